@@ -1,0 +1,12 @@
+namespace Fenlalio.Receiver.Entities.Certificatekb
+{
+    public enum ActionTypeEnum
+    {
+        RegisterUser,
+        RegisterCompany,
+        AuthenticateUser,
+        SignDocument,
+        SignDocumentWithRepresentation,
+        DataEncryption
+    }
+}

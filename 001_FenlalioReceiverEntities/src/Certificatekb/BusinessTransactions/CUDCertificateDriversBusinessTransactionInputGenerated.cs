@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
+{
+    /// <summary>Input of transaction.</summary>
+    public class CUDCertificateDriversBusinessTransactionInputGenerated
+    {
+        /// <summary>Serialized as EntitiesToCreate</summary>
+        public CustomList<CertificateDrivers> EntitiesToCreate { get; set; }
+        /// <summary>Serialized as EntitiesToUpdate</summary>
+        public CustomList<CertificateDrivers> EntitiesToUpdate { get; set; }
+        /// <summary>Serialized as EntitiesToDelete</summary>
+        public CustomList<long> EntitiesToDelete { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
+{
+    /// <summary>Input of transaction.</summary>
+    public class CUDCertificateInfoBusinessTransactionInput : CUDCertificateInfoBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
+{
+    /// <summary>Output of transaction.</summary>
+    public class CUDCertificateInfoBusinessTransactionOuput : CUDCertificateInfoBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,56 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.DataSources;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using ServiceContracts = Fenlalio.Receiver.Services.Contracts;
+using Fenlalio.CommonLibrary.ExceptionManagement;
+using Fenlalio.CommonLibrary.EntitiesBase.Resources;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Events;
+using Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions;
+
+namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
+{
+  public class CertificateInfoGetAllBusinessTransactionOuput : CertificateInfoGetAllBusinessTransactionOuputGenerated
+   {      
+	}
+
+  /// <summary>
+  /// Lists stored CertificateInfo records. The query lives in the generated base's ExecuteInternal.
+  /// </summary>
+  public class CertificateInfoGetAllBusinessTransaction : CertificateInfoGetAllBusinessTransactionGenerated
+  {
+    public CertificateInfoGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+      : base(applicationInfo, sessionInfo, processInfo)
+    {
+      base.SetEventInfo();
+    }
+
+    /// <summary>
+    /// Child constructor that copies the parent's application, session and process info but keeps
+    /// the default name.
+    /// </summary>
+    public CertificateInfoGetAllBusinessTransaction(BusinessTransaction parent)
+      : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+    {
+      base.SetEventInfo();
+    }
+
+    /// <summary>
+    /// Takes an explicit name and billing flag; the other constructors use the default name with
+    /// isBillable false.
+    /// </summary>
+    public CertificateInfoGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+      : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+    {
+      base.SetEventInfo();
+    }
+  }
+
+  public class CertificateInfoGetAllBusinessTransactionInput : CertificateInfoGetAllBusinessTransactionInputGenerated
+   {
+	}
+}

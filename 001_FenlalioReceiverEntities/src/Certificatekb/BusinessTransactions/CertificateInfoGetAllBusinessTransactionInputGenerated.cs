@@ -1,0 +1,21 @@
+using System;
+
+namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
+{
+  public class CertificateInfoGetAllBusinessTransactionInputGenerated
+  {
+    #region Properties
+    
+    /// <summary>
+    /// Passed to the repository unchanged, null included.
+    /// </summary>
+    public Nullable<System.Boolean> GetAuditFields {get; set;}// {Field}
+    #endregion
+
+    public CertificateInfoGetAllBusinessTransactionInputGenerated(            
+    )
+    {
+    }
+
+  }
+}

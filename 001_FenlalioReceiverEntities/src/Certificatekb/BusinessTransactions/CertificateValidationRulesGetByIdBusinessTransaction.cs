@@ -1,0 +1,42 @@
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
+{
+    /// <summary>The transaction gets one or load existing certificate validation rules.</summary>
+    public class CertificateValidationRulesGetByIdBusinessTransaction : CertificateValidationRulesGetByIdBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Uses the default transaction name; event info is set again after the base constructor
+        /// has already set it.
+        /// </summary>
+        public CertificateValidationRulesGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Reuses the parent's application, session and process info, so a nested transaction runs
+        /// in the same context as its caller.
+        /// </summary>
+        public CertificateValidationRulesGetByIdBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Passes a custom name and billable flag through to the base.
+        /// </summary>
+        public CertificateValidationRulesGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

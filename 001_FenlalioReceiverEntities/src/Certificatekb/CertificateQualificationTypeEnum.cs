@@ -1,0 +1,9 @@
+namespace Fenlalio.Receiver.Entities.Certificatekb
+{
+    public enum CertificateQualificationTypeEnum
+    {
+        Normal,
+        Qualified,
+        Representative
+    }
+}

@@ -1,0 +1,8 @@
+namespace Fenlalio.Receiver.Entities.Certificatekb
+{
+    public enum CertificateTypeEnum
+    {
+        Normal,
+        CA
+    }
+}

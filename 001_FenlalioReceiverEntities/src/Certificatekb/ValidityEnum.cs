@@ -1,0 +1,10 @@
+namespace Fenlalio.Receiver.Entities.Certificatekb
+{
+    public enum ValidityEnum
+    {
+        Expired,
+        Revoked,
+        Unknown,
+        Valid
+    }
+}

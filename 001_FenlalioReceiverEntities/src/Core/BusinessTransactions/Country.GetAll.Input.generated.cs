@@ -1,0 +1,17 @@
+namespace Fenlalio.Receiver.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Generated class for the Input of the CountryGetAllBusinessTransaction business transaction
+    /// </summary>
+    /// <remarks>
+    /// Do not change this file.
+    /// This class is generated from the concrete CountryGetAllBusinessTransaction
+    /// </remarks>
+    public class CountryGetAllBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether GetAuditFields
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+    }
+}

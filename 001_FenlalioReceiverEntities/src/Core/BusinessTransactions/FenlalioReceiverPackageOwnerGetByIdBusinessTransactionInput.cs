@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary.System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using System;
+using System.Data.Common;
+
+namespace Fenlalio.Receiver.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Request for the package-owner lookup.
+    /// </summary>
+    public class FenlalioReceiverPackageOwnerGetByIdBusinessTransactionInputGenerated
+    {
+        public Int64 Id { get; set; }
+        /// <summary>
+        /// Nullable, so it can be left unset and is then passed on as null.
+        /// </summary>
+        public Nullable<Boolean> GetAuditFields { get; set; }
+    }
+
+    public class FenlalioReceiverPackageOwnerGetByIdBusinessTransactionInput : FenlalioReceiverPackageOwnerGetByIdBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace Fenlalio.Receiver.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Base for preparing the proposal edit screen; the work itself is done in the derived class.
+    /// </summary>
+    public abstract class InitProposalEditModelBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Registers under its default name and is not billable.
+        /// </summary>
+        public InitProposalEditModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("FenlalioReceiver.Core.InitProposalEditModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        public InitProposalEditModelBusinessTransactionGenerated(String btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        public InitProposalEditModelBusinessTransactionInput Input { get; set; }
+        public InitProposalEditModelBusinessTransactionOuput Output { get; set; }
+		
+		/// <summary>
+		/// Sends UniqueId as the credit detail whenever CreditInfoDetail is blank.
+		/// </summary>
+		protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Deploy;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.Receiver.Entities.Core.BusinessTransactions
+{
+    [JSONRequestResponse]
+    public class ProcedureRulesGetByIdBusinessTransactionInputGenerated 
+    {
+        /// <summary>
+        /// This defaults to 0 when the request omits it.
+        /// </summary>
+        public long Id { get; set; }
+        public bool? GetAuditFields { get; set; }
+    }
+}

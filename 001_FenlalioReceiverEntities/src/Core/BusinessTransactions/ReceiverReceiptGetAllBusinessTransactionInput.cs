@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Deploy;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.Receiver.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// This is the extension point for the request.
+    /// </summary>
+    public class ReceiverReceiptGetAllBusinessTransactionInput : ReceiverReceiptGetAllBusinessTransactionInputGenerated 
+    {
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fenlalio.Receiver.Entities.Core
+{
+    public enum IsSignedEnum
+    {
+        Yes,
+        No,
+        Partial
+    }
+}

@@ -1,0 +1,8 @@
+namespace Fenlalio.Receiver.Entities.Core
+{
+    public enum ProcedureTypeEnum
+    {
+        Limited,
+        Open
+    }
+}

@@ -1,0 +1,7 @@
+namespace Fenlalio.Receiver.Entities.Core
+{
+    public enum ReceiptEventEnum
+    {
+        Submission
+    }
+}

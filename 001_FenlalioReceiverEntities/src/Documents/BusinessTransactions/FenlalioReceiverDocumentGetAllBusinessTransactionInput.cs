@@ -1,0 +1,12 @@
+using Fenlalio.Receiver.Entities.Core; 
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.Receiver.Entities.Documents.BusinessTransactions {
+    /// <summary>
+    /// Extension point over the generated input; it adds no members.
+    /// </summary>
+    public class FenlalioReceiverDocumentGetAllBusinessTransactionInput : FenlalioReceiverDocumentGetAllBusinessTransactionInputGenerated {
+    }
+}

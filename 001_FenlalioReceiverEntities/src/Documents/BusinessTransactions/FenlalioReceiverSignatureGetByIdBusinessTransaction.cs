@@ -1,0 +1,47 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Events;
+using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase.Queues;
+using Fenlalio.CommonLibrary.EntitiesBase.SecurityProvider;
+using Fenlalio.CommonLibrary.EntitiesBase.SystemBasicTypes;
+using Fenlalio.Receiver.Entities.Core; 
+using System.Security.Cryptography;
+
+namespace Fenlalio.Receiver.Entities.Documents.BusinessTransactions {
+    /// <summary>
+    /// Extension point that only adds the constructors; the lookup runs in the generated base.
+    /// </summary>
+    public class FenlalioReceiverSignatureGetByIdBusinessTransaction : FenlalioReceiverSignatureGetByIdBusinessTransactionGenerated {
+        
+        public FenlalioReceiverSignatureGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) 
+            : base(applicationInfo, sessionInfo, processInfo) {
+            
+            this.SetEventInfo();
+            
+        }
+        
+        /// <summary>
+        /// Runs as a child step and shares the parent's context.
+        /// </summary>
+        public FenlalioReceiverSignatureGetByIdBusinessTransaction(BusinessTransaction parent) 
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) {
+            
+            this.SetEventInfo();
+        }
+         
+        public FenlalioReceiverSignatureGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) 
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) {
+            
+            this.SetEventInfo();
+            
+        }
+        
+     
+
+     
+    }
+}

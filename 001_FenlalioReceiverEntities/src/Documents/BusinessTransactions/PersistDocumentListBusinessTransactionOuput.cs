@@ -1,0 +1,13 @@
+using Fenlalio.Receiver.Entities.Core; 
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.EntitiesBase.SystemBasicTypes;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.Receiver.Entities.Documents.BusinessTransactions {
+    /// <summary>
+    /// Extension point over the generated output; it adds no members.
+    /// </summary>
+    public class PersistDocumentListBusinessTransactionOuput : PersistDocumentListBusinessTransactionOuputGenerated {
+    }
+}

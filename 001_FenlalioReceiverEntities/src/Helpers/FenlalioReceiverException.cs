@@ -1,0 +1,11 @@
+using System;
+
+namespace Fenlalio.Receiver.Entities.Helpers
+{
+    internal class FenlalioReceiverException : Exception
+    {
+        public FenlalioReceiverException(string message) : base(message)
+        {
+        }
+    }
+}

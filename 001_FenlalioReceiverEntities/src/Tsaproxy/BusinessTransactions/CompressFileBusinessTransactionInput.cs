@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.Receiver.Services.Contracts.Tsaproxy.Query;
+
+namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions
+{
+    /// <summary>
+    /// Generated Input class for CompressFile.
+    /// <b>Do not edit this class file because it can be overwritten!</b>
+    /// </summary>
+    public class CompressFileBusinessTransactionInput : CompressFileBusinessTransactionInputGenerated
+    {
+    }
+}

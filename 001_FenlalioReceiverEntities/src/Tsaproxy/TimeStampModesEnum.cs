@@ -1,0 +1,8 @@
+namespace Fenlalio.Receiver.Entities.Tsaproxy
+{
+    public enum TimeStampModesEnum
+    {
+        Internal,
+        External
+    }
+}

@@ -1,0 +1,8 @@
+namespace Fenlalio.Receiver.Entities.Tsaproxy
+{
+    public enum TsaDataTypeEnum
+    {
+        Data,
+        Hash
+    }
+}

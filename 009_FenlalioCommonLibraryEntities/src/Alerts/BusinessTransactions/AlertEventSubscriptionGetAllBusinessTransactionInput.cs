@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions 
+{ 
+	/// <summary>
+	/// Hand-editable input subclass.
+	/// </summary>
+	public class AlertEventSubscriptionGetAllBusinessTransactionInput : AlertEventSubscriptionGetAllBusinessTransactionInputGenerated 
+	{
+	} 
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.Entities.Workflow;
+
+namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions 
+{ 
+	/// <summary>
+	/// Hand-editable input subclass.
+	/// </summary>
+	public class AlertEventSubscriptionGetByIdBusinessTransactionInput : AlertEventSubscriptionGetByIdBusinessTransactionInputGenerated 
+	{
+	} 
+}

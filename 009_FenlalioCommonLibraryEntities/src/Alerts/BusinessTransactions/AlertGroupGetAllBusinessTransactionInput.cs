@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions 
+{ 
+	public class AlertGroupGetAllBusinessTransactionInput : AlertGroupGetAllBusinessTransactionInputGenerated 
+	{
+	} 
+}

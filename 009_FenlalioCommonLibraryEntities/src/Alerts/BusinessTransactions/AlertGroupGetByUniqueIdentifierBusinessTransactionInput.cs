@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
+{
+    /// <summary>
+    /// Represents the input of transaction AlertGroupGetByUniqueIdentifier.
+    /// </summary>
+    public class AlertGroupGetByUniqueIdentifierBusinessTransactionInput : AlertGroupGetByUniqueIdentifierBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Core;
+
+namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
+{
+     [Serializable]
+    public class AlertGroupRecipientGetByIdBusinessTransactionInputGenerated
+    {
+
+        public AlertGroupRecipientGetByIdBusinessTransactionInputGenerated()
+        {
+        }
+
+       /// <summary>
+       /// Database key of the recipient.
+       /// </summary>
+       public long Id {get; set; }
+       /// <summary>
+       /// Optional flag, forwarded unchanged to the repository.
+       /// </summary>
+       public bool? GetAuditFields {get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Core;
+
+namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
+{
+     [Serializable]
+    public class AlertGroupSearchBusinessTransactionInputGenerated
+    {
+
+        public AlertGroupSearchBusinessTransactionInputGenerated()
+        {
+        }
+
+        /// <summary>
+        /// This attribute controls how the parameters are serialized, so keep it when the property
+        /// is renamed or its type changes.
+        /// </summary>
+        [FenlalioSerializeOnlyPropertiesWithFullAcess]
+       public AlertGroupSearchQueryParameters QueryParameters {get; set; }
+    }
+}

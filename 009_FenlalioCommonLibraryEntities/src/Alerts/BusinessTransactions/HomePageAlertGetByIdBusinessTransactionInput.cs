@@ -1,0 +1,35 @@
+using Msg = Fenlalio.CommonLibrary.Exceptions.Messages;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntityClient;
+using Fenlalio.CommonLibrary.Entities.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities.CommonLibrary.Customs;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
+{
+    /// <summary>
+    /// Generated custom business transaction <see cref="HomePageAlertGetById"/> input.
+    /// </summary>
+    public class HomePageAlertGetByIdBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Identification property.
+        /// </summary>
+        public long Id { get; set; }
+        /// <summary>
+        /// Nullable, so the caller can leave the audit-field choice to the repository's own
+        /// handling of null.
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+    }
+
+    /// <summary>
+    /// Custom business transaction <see cref="HomePageAlertGetById"/> input.
+    /// </summary>
+    public class HomePageAlertGetByIdBusinessTransactionInput : HomePageAlertGetByIdBusinessTransactionInputGenerated
+    {
+    }
+}

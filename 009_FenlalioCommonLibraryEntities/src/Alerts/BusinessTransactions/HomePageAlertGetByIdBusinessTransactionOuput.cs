@@ -1,0 +1,29 @@
+using Msg = Fenlalio.CommonLibrary.Exceptions.Messages;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntityClient;
+using Fenlalio.CommonLibrary.Entities.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities.CommonLibrary.Customs;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
+{
+    /// <summary>
+    /// Generated custom business transaction <see cref="HomePageAlertGetById"/> output.
+    /// </summary>
+    public class HomePageAlertGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Holds whatever GetById returns for the requested Id; callers should not assume it is
+        /// non-null.
+        /// </summary>
+        public HomePageAlert QueryResult { get; set; }
+    }
+
+    /// <summary>
+    /// Custom business transaction <see cref="HomePageAlertGetById"/> output.
+    /// </summary>
+    public class HomePageAlertGetByIdBusinessTransactionOuput : HomePageAlertGetByIdBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using Msg = Fenlalio.CommonLibrary.Exceptions.Messages;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntityClient;
+using Fenlalio.CommonLibrary.Entities.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities.CommonLibrary.Customs;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
+{
+    /// <summary>
+    /// Generated custom business transaction <see cref="InitChangePasswordModel"/> input.
+    /// </summary>
+    public class InitChangePasswordModelBusinessTransactionInputGenerated
+    {
+    }
+
+    /// <summary>
+    /// Custom business transaction <see cref="InitChangePasswordModel"/> input.
+    /// </summary>
+    public class InitChangePasswordModelBusinessTransactionInput : InitChangePasswordModelBusinessTransactionInputGenerated
+    {
+    }
+}

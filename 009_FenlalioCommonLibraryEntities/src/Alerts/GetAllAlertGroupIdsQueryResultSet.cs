@@ -1,0 +1,10 @@
+using Fenlalio.CommonLibrary.DataAccess;
+namespace Fenlalio.CommonLibrary.Entities.Alerts
+{
+	/// <summary>
+	/// Class that represents the result set value returned by AlertGroupGetAllAlertGroupIds.
+	/// </summary>
+	public class GetAllAlertGroupIdsQueryResultSet : GetAllAlertGroupIdsQueryResultSetGenerated
+	{
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Data.Common;
+using System.Xml.Xsl;
+using System.Xml.XPath;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.EntityReferences;
+using Fenlalio.CommonLibrary.Entities.Listeners;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Util;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using AlneDex.Services.Client.SearchService.Model;
+using Fenlalio.CommonLibrary.SearchService.Client.Objects.Factories.Helpers;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles
+{
+	/// <summary>
+	/// Holds no members of its own; every field and its mapping come from BalancePointGenerated, so
+	/// hand-written additions for a balance record go here.
+	/// </summary>
+	[Serializable]
+	public class BalancePoint : BalancePointGenerated
+	{
+
+	}
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+   	/// <summary>
+   	/// Extension point for the edit-mode by-id output; it adds nothing.
+   	/// </summary>
+   	public class ApplicationUserProfileEditModeGetByIdBusinessTransactionOuput : ApplicationUserProfileEditModeGetByIdBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+	public class ApplicationUserProfileEditModeGetByIdBusinessTransactionOuputGenerated :  BusinessTransactionOutput
+    {
+	/// <summary>
+	/// Holds whatever the repository returns for the id, without a check.
+	/// </summary>
+	public Fenlalio.CommonLibrary.Entities.AppProfiles.ApplicationUserProfileEditMode QueryResult { get; set; }
+    } 
+}

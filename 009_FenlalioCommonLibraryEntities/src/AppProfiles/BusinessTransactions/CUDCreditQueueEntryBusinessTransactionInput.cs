@@ -1,0 +1,34 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.BusinessTransaction;
+using Fenlalio.CommonLibrary.CompositeContracts;
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.Localization;
+using Fenlalio.CommonLibrary.MetaModels.AppProfiles;
+using Fenlalio.CommonLibrary.MetaModels.Common;
+using Fenlalio.CommonLibrary.Search;
+using Fenlalio.CommonLibrary.ServiceInterfaces;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+	/// <summary>
+	/// Input for a CreditQueueEntry batch; each list may be null or empty.
+	/// </summary>
+	public class CUDCreditQueueEntryBusinessTransactionInputGenerated
+	{
+		public CustomList<CreditQueueEntry> EntitiesToCreate { get; set; }
+
+		public CustomList<CreditQueueEntry> EntitiesToUpdate { get; set; }
+
+		/// <summary>
+		/// Ids of CreditQueueEntry records to delete.
+		/// </summary>
+		public CustomList<long> EntitiesToDelete { get; set; }
+
+	}
+
+	public class CUDCreditQueueEntryBusinessTransactionInput : CUDCreditQueueEntryBusinessTransactionInputGenerated
+	{
+		public CUDCreditQueueEntryBusinessTransactionInput() : base() { }
+	}
+}

@@ -1,0 +1,34 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.BusinessTransaction;
+using Fenlalio.CommonLibrary.CompositeContracts;
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.Localization;
+using Fenlalio.CommonLibrary.MetaModels.AppProfiles;
+using Fenlalio.CommonLibrary.MetaModels.Common;
+using Fenlalio.CommonLibrary.Search;
+using Fenlalio.CommonLibrary.ServiceInterfaces;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+	/// <summary>
+	/// Input for a CreditQueueResourceConfiguration batch; null and empty lists are skipped.
+	/// </summary>
+	public class CUDCreditQueueResourceConfigurationBusinessTransactionInputGenerated
+	{
+		public CustomList<CreditQueueResourceConfiguration> EntitiesToCreate { get; set; }
+
+		public CustomList<CreditQueueResourceConfiguration> EntitiesToUpdate { get; set; }
+
+		/// <summary>
+		/// Ids of CreditQueueResourceConfiguration records to delete.
+		/// </summary>
+		public CustomList<long> EntitiesToDelete { get; set; }
+
+	}
+
+	public class CUDCreditQueueResourceConfigurationBusinessTransactionInput : CUDCreditQueueResourceConfigurationBusinessTransactionInputGenerated
+	{
+		public CUDCreditQueueResourceConfigurationBusinessTransactionInput() : base() { }
+	}
+}

@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.BusinessTransaction;
+using Fenlalio.CommonLibrary.CompositeContracts;
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.Localization;
+using Fenlalio.CommonLibrary.MetaModels.AppProfiles;
+using Fenlalio.CommonLibrary.MetaModels.Common;
+using Fenlalio.CommonLibrary.Search;
+using Fenlalio.CommonLibrary.ServiceInterfaces;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+	/// <summary>
+	/// Created and updated CreditsCount records; null when none of that kind were sent.
+	/// </summary>
+	public class CUDCreditsCountBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+
+		public CustomList<CreditsCount> CreatedEntities { get; set; }
+
+		public CustomList<CreditsCount> UpdatedEntities { get; set; }
+	}
+
+	public class CUDCreditsCountBusinessTransactionOuput : CUDCreditsCountBusinessTransactionOuputGenerated
+	{
+		public CUDCreditsCountBusinessTransactionOuput() : base() { }
+	}
+}

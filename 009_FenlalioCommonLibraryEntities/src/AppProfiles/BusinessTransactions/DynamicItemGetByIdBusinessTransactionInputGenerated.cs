@@ -1,0 +1,31 @@
+using System;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Audit;
+using Fenlalio.CommonLibrary.Utils.Types;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Utils.ExtensionMethods;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+    /// <summary>
+    /// Input for the single-record read.
+    /// </summary>
+    public class DynamicItemGetByIdBusinessTransactionInputGenerated
+    {
+        #region Properties
+        /// <summary>
+        /// Defaults to 0 when unset; nothing here rejects it.
+        /// </summary>
+        public long Id { get; set; }
+        /// <summary>
+        /// Null leaves the audit-field choice to the repository.
+        /// </summary>
+        public Nullable<bool> GetAuditFields { get; set; }
+        #endregion        
+    }
+
+    public class DynamicItemGetByIdBusinessTransactionInput : DynamicItemGetByIdBusinessTransactionInputGenerated 
+    {
+    }
+}

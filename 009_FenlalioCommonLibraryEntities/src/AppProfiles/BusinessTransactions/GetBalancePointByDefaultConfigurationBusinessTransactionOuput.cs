@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.PostGreScripts.Parameters;
+using Fenlalio.CommonLibrary.Entities.ServiceLogic;
+
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+    /// <summary>
+    /// Editable output that is preserved when the generator reruns.
+    /// </summary>
+    public class GetBalancePointByDefaultConfigurationBusinessTransactionOuput : GetBalancePointByDefaultConfigurationBusinessTransactionOuputGenerated
+    {
+		#region Constructors (Extended)
+
+        /// <summary>
+        /// Has no members beyond the generated single result.
+        /// </summary>
+        public GetBalancePointByDefaultConfigurationBusinessTransactionOuput()
+        {
+		}
+		#endregion
+    }
+}

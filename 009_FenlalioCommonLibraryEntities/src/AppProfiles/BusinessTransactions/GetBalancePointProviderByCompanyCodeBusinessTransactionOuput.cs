@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.PostGreScripts.Parameters;
+using Fenlalio.CommonLibrary.Entities.ServiceLogic;
+
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+    /// <summary>
+    /// Editable output that survives regeneration.
+    /// </summary>
+    public class GetBalancePointProviderByCompanyCodeBusinessTransactionOuput : GetBalancePointProviderByCompanyCodeBusinessTransactionOuputGenerated
+    {
+		#region Constructors (Extended)
+
+        /// <summary>
+        /// Adds nothing to the generated list.
+        /// </summary>
+        public GetBalancePointProviderByCompanyCodeBusinessTransactionOuput()
+        {
+		}
+		#endregion
+    }
+}

@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.PostGreScripts.Parameters;
+using Fenlalio.CommonLibrary.Entities.ServiceLogic;
+
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+    /// <summary>
+    /// Editable output that is not regenerated.
+    /// </summary>
+    public class GetByCompaniesCodesBusinessTransactionOuput : GetByCompaniesCodesBusinessTransactionOuputGenerated
+    {
+		#region Constructors (Extended)
+
+        /// <summary>
+        /// Has no members beyond the generated list.
+        /// </summary>
+        public GetByCompaniesCodesBusinessTransactionOuput()
+        {
+		}
+		#endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+	/// <summary>
+    /// Class that represents the Output of the BusinessTransaction
+	/// </summary>
+	public partial class GetServiceDirectInvitationConfigurationByCompanyCodeBusinessTransactionOuput : GetServiceDirectInvitationConfigurationByCompanyCodeBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using ValidationResult = Fenlalio.CommonLibrary.Entities.Validations.ValidationResult;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+    /// <summary>
+    /// Input for element get-by-id: an Int64 Id plus the nullable GetAuditFields flag, both from
+    /// the generated base.
+    /// </summary>
+    public class PageConfigurationElementGetByIdBusinessTransactionInput : PageConfigurationElementGetByIdBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using ValidationResult = Fenlalio.CommonLibrary.Entities.Validations.ValidationResult;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+    /// <summary>
+    /// Input for parameter get-by-id: Id and GetAuditFields come from the generated base.
+    /// </summary>
+    public class PageConfigurationElementParameterGetByIdBusinessTransactionInput : PageConfigurationElementParameterGetByIdBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using System.Linq;
+using Fenlalio.CommonLibrary.Common.Extensions.LinqExtensions;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+    /// <summary>
+	///Object class generated from MetaModel to support the contract PointActivityDetailSearchCurrentMonthBusinessTransaction.
+	///This class is generated and it can be updated while regenerating. WARNING: If the class is moved or renamed after the first generation, the subsequent generations might not update it anymore.
+	/// </summary>
+    public partial class PointActivityDetailSearchCurrentMonthBusinessTransactionInputGenerated
+    {
+        /// <summary>Gets or sets the CompanyCode.</summary>
+		public string CompanyCode { get; set; }
+		
+        /// <summary>Gets or sets the CreditQueueId.</summary>
+		public long? CreditQueueId { get; set; }
+    }
+	
+	/// <summary>
+	///Object class generated from MetaModel used as Input to contract PointActivityDetailSearchCurrentMonthBusinessTransaction.
+	///This class was generated only once and it is not updated in a future regenerations.
+	///To complete or change its behavior, modify this class.
+	/// </summary>
+    public class PointActivityDetailSearchCurrentMonthBusinessTransactionInput : PointActivityDetailSearchCurrentMonthBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities.AppProfiles.Enums;
+
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
+{
+    /// <summary>
+    /// Output holding the list of offer items.
+    /// </summary>
+    public class ServiceProvisionOfferItemGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Null until ExecuteInternal runs.
+        /// </summary>
+        public CustomList<ServiceProvisionOfferItem> QueryResult
+        {
+            get;
+            set;
+        }
+    }
+}

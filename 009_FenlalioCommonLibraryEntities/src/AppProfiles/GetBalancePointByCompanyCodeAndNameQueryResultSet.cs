@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Base;
+
+namespace Fenlalio.CommonLibrary.Entities.AppProfiles
+{
+	/// <summary>
+	/// Empty subclass so hand-written members survive regeneration of the base.
+	/// </summary>
+	public class GetBalancePointByCompanyCodeAndNameQueryResultSet: GetBalancePointByCompanyCodeAndNameQueryResultSetGenerated
+	{
+	}
+}

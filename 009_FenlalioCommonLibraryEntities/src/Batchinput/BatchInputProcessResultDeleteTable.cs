@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.EntityRelated;
+
+namespace Fenlalio.CommonLibrary.Entities.Batchinput
+{
+    /// <summary>
+    /// Carries only the ids of the rows to delete.
+    /// </summary>
+    public class BatchInputProcessResultDeleteTable : DeleteTable
+    {
+        public BatchInputProcessResultDeleteTable(IEnumerable<long> items)
+            : base(items)
+        {
+        }
+    }
+}

@@ -1,0 +1,107 @@
+/*  Do not change file name nor location!
+ *  This code is generated!
+ *  In order to change it's content or extend this partial class, operation must be executed from Template BusinessTransactionPackageCodeGenerationForUpdatedEntity. To regenerate it, run again Template BusinessTransactionPackageCodeGenerationForUpdatedEntity
+ * */
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Batchinput.BMO;
+using Fenlalio.CommonLibrary.Entities.Import;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Batchinput.Repositories;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BillableEvents;
+
+namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions {
+    /// <summary>
+    /// Class BusinessTransactionGenerated
+    /// </summary>
+    public abstract class CUDBatchInputProcessBusinessTransactionGenerated : BusinessTransaction 
+    {
+        /// <summary>
+        /// Uses the fixed operation name "CommonLibrary.Batchinput.CUDBatchInputProcess" and passes
+        /// false for billing; the credit event name is this name plus "Event".
+        /// </summary>
+        public CUDBatchInputProcessBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("CommonLibrary.Batchinput.CUDBatchInputProcess", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Lets a subclass run under another operation name and choose whether it is billable.
+        /// </summary>
+        public CUDBatchInputProcessBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Must be set before execution, because ExecuteInternal reads it without a null check.
+        /// </summary>
+        public CUDBatchInputProcessBusinessTransactionInput Input { get; set; }
+
+        public CUDBatchInputProcessBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// ExecuteInternal
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            // One list carries the creates, the updates and the deleted ids, so the repository
+            // receives them together in a single Save call.
+            var listToSave = new EntityList<BatchInputProcess>();
+
+            // A null or empty list is skipped, so any of the three inputs may be left unset.
+            if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
+            {
+                listToSave.AddRange(Input.EntitiesToCreate);
+            }
+
+            if (Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0)
+            {
+                listToSave.AddRange(Input.EntitiesToUpdate);
+            }
+
+            if (Input.EntitiesToDelete != null && Input.EntitiesToDelete.Count > 0)
+            {
+                // Deletes are passed as ids only, through RemovedIds, not as entities.
+                listToSave.RemovedIds.AddRange(Input.EntitiesToDelete);
+            }
+            
+            // If Save throws, Output is never assigned and stays as it was before the call.
+            BatchInputProcessGenerated.Repository.Save(listToSave);
+     
+            // A fresh output is built on each run, so nothing from an earlier run is kept.
+            this.Output = new CUDBatchInputProcessBusinessTransactionOuput();
+            
+            // CreatedEntities is left null, not empty, when nothing was created; callers must
+            // check for null.
+            if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
+            {
+                this.Output.CreatedEntities = new CustomList<BatchInputProcess>();
+                // The output holds the same input entity objects that were passed to Save, so it
+                // reflects whatever Save did to them.
+                this.Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
+            }
+
+            if (Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0)
+            {
+                // UpdatedEntities is left null, not empty, when nothing was updated. Deleted ids
+                // are never echoed in the output.
+                this.Output.UpdatedEntities = new CustomList<BatchInputProcess>();
+                this.Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
+            }
+        }
+
+        /// <summary>
+        /// Credits the queue management.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // CreditInfoDetail is used when it has text; when it is null or whitespace, this run's
+            // UniqueId is recorded instead.
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+/*  Do not change file name nor location!
+ *  This code is generated!
+ *  In order to change it's content or extend this partial class, operation must be executed from Template BusinessTransactionPackageCodeGenerationForUpdatedEntity. To regenerate it, run again Template BusinessTransactionPackageCodeGenerationForUpdatedEntity
+ * */
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Batchinput;
+using Fenlalio.CommonLibrary.Entities.Batchinput.BMO;
+using Fenlalio.CommonLibrary.Entities.Import;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions
+{
+    /// <summary>
+    /// CUDBatchInputProcessParameterBusinessTransactionOuput
+    /// </summary>
+    public class CUDBatchInputProcessParameterBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Null when no entities were given to create; otherwise the same objects that were passed
+        /// in.
+        /// </summary>
+        public CustomList<BatchInputProcessParameter> CreatedEntities { get; set; }
+
+        /// <summary>
+        /// Null when no entities were given to update; otherwise the same objects that were passed
+        /// in.
+        /// </summary>
+        public CustomList<BatchInputProcessParameter> UpdatedEntities { get; set; }
+    }
+}

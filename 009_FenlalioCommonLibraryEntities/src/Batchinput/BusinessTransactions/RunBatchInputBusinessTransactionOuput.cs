@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions
+{	
+	public partial class RunBatchInputBusinessTransactionOuput : RunBatchInputBusinessTransactionOuputGenerated
+    {	
+	}
+}

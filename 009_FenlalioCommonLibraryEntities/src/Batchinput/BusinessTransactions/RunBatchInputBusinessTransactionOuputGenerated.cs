@@ -1,0 +1,21 @@
+#region Using Directives
+
+using CodeMadeSimple.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.XmlHelper;
+
+#endregion
+
+namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions
+{
+	public partial class RunBatchInputBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		/// <summary>
+		/// Both stay null when the job returns no file path.
+		/// </summary>
+		public string ExportedFileId { get; set; }
+		public string ExportedFileName { get; set; }
+
+	}
+}

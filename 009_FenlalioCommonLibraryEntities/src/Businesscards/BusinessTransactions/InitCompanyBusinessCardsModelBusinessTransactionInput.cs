@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.Common.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Businesscards;
+
+using Fenlalio.CommonLibrary.Services.Contracts.DTOs;
+using Fenlalio.CommonLibrary.Data;
+
+
+
+namespace Fenlalio.CommonLibrary.Entities.Businesscards.BusinessTransactions
+{
+    /// <summary>
+    /// This request has no fields, so every call to this operation carries identical input.
+    /// </summary>
+    public class InitCompanyBusinessCardsModelBusinessTransactionInputGenerated
+	{
+	}
+
+	public class InitCompanyBusinessCardsModelBusinessTransactionInput : InitCompanyBusinessCardsModelBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.Common.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Businesscards;
+
+using Fenlalio.CommonLibrary.Services.Contracts.DTOs;
+using Fenlalio.CommonLibrary.Data;
+
+
+
+namespace Fenlalio.CommonLibrary.Entities.Businesscards.BusinessTransactions
+{
+    /// <summary>
+    /// Request data for the user card model operation. ExecuteInternal in this operation never
+    /// reads it.
+    /// </summary>
+    public class InitUserBusinessCardModelBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Name of the controller action that initializes the model. It may be null, because
+		/// nothing here checks it.
+		/// </summary>
+		public string ControllerInitActionName { get; set; }
+	}
+
+	public class InitUserBusinessCardModelBusinessTransactionInput : InitUserBusinessCardModelBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.Common.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Businesscards;
+
+using Fenlalio.CommonLibrary.Services.Contracts.DTOs;
+using Fenlalio.CommonLibrary.Data;
+
+
+
+namespace Fenlalio.CommonLibrary.Entities.Businesscards.BusinessTransactions
+{
+	/// <summary>
+	/// Result of the user card model operation. It adds nothing beyond what
+	/// BusinessTransactionOutput provides, so a new instance carries no card data.
+	/// </summary>
+	public class InitUserBusinessCardModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+	}
+
+	public class InitUserBusinessCardModelBusinessTransactionOuput : InitUserBusinessCardModelBusinessTransactionOuputGenerated
+	{
+    }
+}

@@ -1,0 +1,48 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels.AttributeMetadatas;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+	/// <summary>
+	/// Result of a ContentItem save, holding the same instances that were passed in, not copies
+	/// read back from storage.
+	/// </summary>
+	public class CUDContentItemBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		CustomList<ContentItem> _CreatedEntities;
+		CustomList<ContentItem> _UpdatedEntities;
+
+		/// <summary>
+		/// Entities created in the transaction
+		/// </summary>
+		public CustomList<ContentItem> CreatedEntities {
+		    // Null when the input had no records to create.
+		    get {
+		        return _CreatedEntities;
+		    }
+		    set {
+		        _CreatedEntities = value;
+		    }
+		}
+		
+		/// <summary>
+		/// Entities updated in the transaction
+		/// </summary>
+		public CustomList<ContentItem> UpdatedEntities {
+		    // Null when the input had no records to update.
+		    get {
+		        return _UpdatedEntities;
+		    }
+		    set {
+		        _UpdatedEntities = value;
+		    }
+			
+		}
+	}
+
+	public class CUDContentItemBusinessTransactionOuput : CUDContentItemBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,31 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete transaction for loading all folder owners. It adds a constructor that copies
+    /// application, session and process info from a parent transaction.
+    /// </summary>
+    public class FolderOwnerGetAllBusinessTransaction : FolderOwnerGetAllBusinessTransactionGenerated
+    {
+        public FolderOwnerGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {			
+			SetEventInfo();
+        }
+
+        /// <summary>
+        /// Takes its context from the parent, so the parent must not be null.
+        /// </summary>
+        public FolderOwnerGetAllBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {			
+			SetEventInfo();
+        }
+
+        public FolderOwnerGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {			
+			SetEventInfo();
+        }
+    }
+}

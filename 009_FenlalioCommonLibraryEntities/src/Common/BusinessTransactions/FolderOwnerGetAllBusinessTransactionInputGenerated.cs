@@ -1,0 +1,27 @@
+using _D = Fenlalio.CommonLibrary.Entities.Common;
+using System;
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common.Enumerations;
+using _A=Fenlalio.CommonLibrary.Services.Archive.Pagination;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions.Queues;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Input for loading all folder owners. The nullable audit flag is passed to the repository
+    /// unchanged.
+    /// </summary>
+    public class FolderOwnerGetAllBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Gets or sets the GetAuditFields to the entity.
+        /// </summary>
+        public Nullable<System.Boolean> GetAuditFields { get; set; }
+    }
+}

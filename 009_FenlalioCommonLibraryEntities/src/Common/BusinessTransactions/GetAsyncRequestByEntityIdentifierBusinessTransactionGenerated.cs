@@ -1,0 +1,80 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using System.Transactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{ 
+	/// <summary>
+	/// Generated business transaction class for the <c>CommonLibrary.GetAsyncRequestByEntityIdentifier</c> business transaction.
+	/// </summary>
+	/// <param name="applicationInfo">The application info.</param>
+	/// <param name="sessionInfo">The session info.</param>
+	/// <param name="processInfo">The process info.</param>
+	/// <remarks>
+	/// This business transaction class inherits from <see cref="BusinessTransaction"/>, which provides the basic logic for input/output specific serialization logic generate for each transaction.
+	/// This partial class provides the generated input/output and main execute methodes for the business transaction, without any buisness logic in it.
+	/// The main execute (<see cref="ExecuteInternal"/>) method is responsible of call the appropriate methods in BOs or Repositories that are generated in the EntitiesBase project.
+	/// Each business transaction has a correspondent partial class (without the '.Generated' in the name) that has to be created in the Business project.
+	/// This class will be the one that will be insntanciated when the business transaction is invoked.
+	/// </remarks>
+	public abstract partial class GetAsyncRequestByEntityIdentifierBusinessTransactionGenerated : global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		/// <summary>
+		/// Registers the transaction under its fixed catalogue name and as not billable; callers
+		/// needing another name or billing flag use the five-argument constructor.
+		/// </summary>
+		public GetAsyncRequestByEntityIdentifierBusinessTransactionGenerated(global::Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+				base(
+						"CommonLibrary.Common.GetAsyncRequestByEntityIdentifier", 
+						applicationInfo, sessionInfo, processInfo, 
+						isBillable: false
+				)
+		{
+			// Event info is set here and set again by each derived constructor, so it always
+			// reflects the most derived type once construction ends.
+			this.SetEventInfo();
+		}
+		
+		/// <summary>
+		/// Lets a caller supply both the transaction name and the billable flag, for reuse of this
+		/// query under a different registered name.
+		/// </summary>
+		public GetAsyncRequestByEntityIdentifierBusinessTransactionGenerated(string btName, global::Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+				base(
+						btName, 
+						applicationInfo, sessionInfo, processInfo, 
+						isBillable
+				)
+		{		
+			this.SetEventInfo();
+		}
+		
+		/// <summary>
+		/// The input for the business transaction class. This may be overridden by the inheritor if needed (such as when you need to change the serialization options or the discriminator attribute for that class, for example).
+		/// </summary>
+		public GetAsyncRequestByEntityIdentifierBusinessTransactionInput Input { get; set; }
+		
+		/// <summary>
+		/// The output for the business transaction class. This may be overridden by the inheritor if needed (such as when you need to change the serialization options or the discriminator attribute for that class, for example).
+		/// </summary>
+		public GetAsyncRequestByEntityIdentifierBusinessTransactionOuput Output { get; set; }
+		
+		/// <summary>
+		/// Executes the main logic of the business transaction.
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			// A fresh output object on every run, so a re-executed instance never carries a
+			// previous result.
+			this.Output = new GetAsyncRequestByEntityIdentifierBusinessTransactionOuput();
+			
+			// Query 0 - GetAsyncRequestByEntityIdentifier
+			this.Output.QueryResult = AsyncRequestGenerated.Repository.GetAsyncRequestByEntityIdentifier(this.Input.EntityIdentifier, this.Input.GetAuditFields);
+		}
+		
+	}
+}

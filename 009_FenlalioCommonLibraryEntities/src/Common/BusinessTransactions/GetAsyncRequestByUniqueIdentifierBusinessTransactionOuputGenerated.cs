@@ -1,0 +1,19 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Common;
+using Fenlalio.CommonLibrary.MetaModels;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{ 
+	/// <summary>
+	/// Output class for the <c>CommonLibrary.GetAsyncRequestByUniqueIdentifier</c> business transaction.
+	/// </summary>
+	public partial class GetAsyncRequestByUniqueIdentifierBusinessTransactionOuputGenerated : global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		/// <summary>
+		/// Gets and sets the result of the <see cref="AsyncRequest"/> query.
+		/// </summary>
+		public  AsyncRequest QueryResult { get; set; }
+	}
+}

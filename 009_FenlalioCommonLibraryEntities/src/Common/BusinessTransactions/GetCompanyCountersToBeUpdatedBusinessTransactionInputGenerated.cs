@@ -1,0 +1,29 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{ 
+	/// <summary>
+	/// Input class for the <c>CommonLibrary.GetCompanyCountersToBeUpdated</c> business transaction.
+	/// </summary>
+	public partial class GetCompanyCountersToBeUpdatedBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Gets and sets the CompanyCode
+		/// </summary>
+		public  string  CompanyCode { get; set; }
+		
+		/// <summary>
+		/// Gets and sets the UpdateIntervalInMinutes
+		/// </summary>
+		public int  UpdateIntervalInMinutes { get; set; }
+		
+		/// <summary>
+		/// Gets and sets the CounterTypes
+		/// </summary>
+		public Fenlalio.CommonLibrary.Collections.IntListDataRecord  CounterTypes { get; set; }
+	}
+}

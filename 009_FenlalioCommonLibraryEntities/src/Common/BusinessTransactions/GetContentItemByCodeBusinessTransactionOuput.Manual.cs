@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{ 
+	/// <summary>
+	/// <c>CommonLibrary.GetContentItemByCode</c> output class, you should NEVER edit this file.
+	/// </summary>
+	public partial class GetContentItemByCodeBusinessTransactionOuput : GetContentItemByCodeBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{   
+    /// <summary>
+    /// Extension point. It adds no members.
+    /// </summary>
+    public class GetMetaUserActionByCompanyCodeBusinessTransactionInput : GetMetaUserActionByCompanyCodeBusinessTransactionInputGenerated
+    {
+    }
+}

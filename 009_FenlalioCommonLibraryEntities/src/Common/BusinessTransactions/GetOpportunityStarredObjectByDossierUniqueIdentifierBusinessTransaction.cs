@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.Entities.Common.Repositories;
+using Fenlalio.CommonLibrary.Entities.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{   
+    /// <summary>
+    /// Holds the constructors callers use. The behaviour is inherited.
+    /// </summary>
+    public class GetOpportunityStarredObjectByDossierUniqueIdentifierBusinessTransaction : GetOpportunityStarredObjectByDossierUniqueIdentifierBusinessTransactionGenerated
+	{
+
+   		public GetOpportunityStarredObjectByDossierUniqueIdentifierBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+	    {
+           // Repeats the base constructor's call, so it runs twice per instance.
+           this.SetEventInfo();
+		}
+
+        /// <summary>
+        /// Shares the parent's application, session and process info. It keeps the default name and
+        /// non-billable flag.
+        /// </summary>
+        public GetOpportunityStarredObjectByDossierUniqueIdentifierBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Forwards the custom name and billing flag unchanged.
+        /// </summary>
+        public GetOpportunityStarredObjectByDossierUniqueIdentifierBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : base(btName,applicationInfo, sessionInfo, processInfo,isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+}

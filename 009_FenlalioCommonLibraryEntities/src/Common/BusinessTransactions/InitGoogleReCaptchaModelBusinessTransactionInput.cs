@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Tenders;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for hand-written input members; left empty.
+	/// </summary>
+	public class InitGoogleReCaptchaModelBusinessTransactionInput : InitGoogleReCaptchaModelBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Tenders;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+	public class InitHelpRedirectModelBusinessTransactionInput : InitHelpRedirectModelBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Examples.Entities;
+using ClaimsWebRA.Entities;
+using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Class for the input of business transaction InitXadesUnableToValidateCertificateModel.
+    /// </summary>
+    public class InitXadesUnableToValidateCertificateModelBusinessTransactionInput : InitXadesUnableToValidateCertificateModelBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Examples.Entities;
+using ClaimsWebRA.Entities;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Class for the output of business transaction InitXadesUnableToValidateCertificateModel.
+    /// </summary>
+    public class InitXadesUnableToValidateCertificateModelBusinessTransactionOuput : InitXadesUnableToValidateCertificateModelBusinessTransactionOuputGenerated
+    {
+    
+    }
+}

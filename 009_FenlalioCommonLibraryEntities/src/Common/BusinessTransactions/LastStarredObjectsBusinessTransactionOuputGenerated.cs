@@ -1,0 +1,30 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.MetaModels;
+using ClaimsWebRA.Entities;
+using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
+using Fenlalio.CommonLibrary.Examples.Entities;
+using ClaimsWebRA.Entities.RhClaimsService.Contracts.External;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// This class is part of the generated entity framework and should not be modified manually.
+    /// Generated class for the output of business transaction LastStarredObjects.
+    /// </summary>
+    public class LastStarredObjectsBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// QueryResult
+        /// </summary>
+        /// <value>
+         /// Mandatory input complex Object.
+        /// </value>
+        public Fenlalio.CommonLibrary.Collections.CustomList<LastStarredObjectsQueryResultSet> QueryResult
+        {
+            // Holds whatever the repository returns; this code adds no ordering or limit.
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common.CustomEntities;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// CommonLibrary_Common_MetaObjectContextActivate - Includes complete list of MetaObjects - Activate - Activates the metaObjectContexts
+    /// </summary>
+    public class MetaObjectContextActivateBusinessTransactionInputGenerated
+    {      
+        /// <summary>
+        /// Ids of the contexts to set Active. Null makes the transaction a no-op.
+        /// </summary>
+        public EntityIdListDataRecord MetaObjectContextsToActivate { get; set; }
+        public MetaObjectContextActivateBusinessTransactionInputGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common.CustomEntities;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// CommonLibrary_Common_MetaObjectContextDeactivate - Includes complete list of MetaObjects - Deactivate - Deactivates the metaObjectContexts
+    /// </summary>
+    public class MetaObjectContextDeactivateBusinessTransactionOuput : MetaObjectContextDeactivateBusinessTransactionOuputGenerated
+    {
+    }
+}

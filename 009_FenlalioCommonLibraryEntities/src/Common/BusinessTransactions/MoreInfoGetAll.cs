@@ -1,0 +1,126 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.ElasticSearch.SearchClient.Attributes;         
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+	/// <summary>
+	/// Input for the fetch-all of extra-information entries. It carries only the audit-field
+	/// switch.
+	/// </summary>
+	public class MoreInfoGetAllBusinessTransactionInputGenerated
+	{
+        		/// <summary>
+        		/// Passed to the repository unchanged. Null is forwarded as null, so the
+        		/// repository's own default decides whether audit fields come back.
+        		/// </summary>
+        		public System.Nullable<bool> GetAuditFields { get; set; } //Get audit fields
+
+
+    }// of class
+    
+    /// <summary>
+    /// Concrete input type used by the transaction. Its members live in the generated base.
+    /// </summary>
+    public class MoreInfoGetAllBusinessTransactionInput: MoreInfoGetAllBusinessTransactionInputGenerated
+    {
+        /* Insert additional partial class code or modify generated code here. */
+    }
+    
+
+	/// <summary>
+	/// Output of the fetch-all. The list is whatever the repository returns.
+	/// </summary>
+	public class MoreInfoGetAllBusinessTransactionOuputGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		public Fenlalio.CommonLibrary.Collections.CustomList<MoreInfo> QueryResult { get; set; }
+
+    }// of class
+    
+    public class MoreInfoGetAllBusinessTransactionOuput: MoreInfoGetAllBusinessTransactionOuputGenerated
+    {
+        /* Insert additional partial class code or modify generated code here. */
+    }
+    
+
+	public abstract partial class MoreInfoGetAllBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+        /// <summary>
+        /// The name and billable flag come from static members of the base class, not from literals
+        /// as in the sibling transactions.
+        /// </summary>
+        public MoreInfoGetAllBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base(MoreInfoGetAllBusinessTransactionGenerated.GetNameValue(), applicationInfo, sessionInfo, processInfo, IsBillableValue)
+        { SetEventInfo(); }
+
+        /// <summary>
+        /// Lets a caller pick its own transaction name and billing. SetEventInfo runs after the
+        /// base constructor, so it sees the final name.
+        /// </summary>
+        public MoreInfoGetAllBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        { SetEventInfo(); }
+
+		/// <summary>
+		/// Must be set before execution, because ExecuteInternal reads it without a null check.
+		/// </summary>
+		public Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.MoreInfoGetAllBusinessTransactionInput Input { get; set; }
+
+		public Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.MoreInfoGetAllBusinessTransactionOuput Output { get; set; }
+
+	} // End of Generated abstract class
+
+    public abstract partial class MoreInfoGetAllBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+
+        /// <summary>
+        /// A new output object is created on every run, so a second execution drops the earlier
+        /// result instead of merging into it.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            Output = new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.MoreInfoGetAllBusinessTransactionOuput();
+
+            // Audit fields are requested only through the flag. No filtering happens here, so the
+            // result is the full repository set.
+            Output.QueryResult = Fenlalio.CommonLibrary.EntitiesBase.MoreInfoGenerated.Repository.GetAll(Input.GetAuditFields);
+        }
+
+    } // of class
+
+    /// <summary>
+    /// The concrete transaction. Every constructor calls SetEventInfo again after the base
+    /// constructor has already done so, so it runs twice per instance.
+    /// </summary>
+    public class MoreInfoGetAllBusinessTransaction : MoreInfoGetAllBusinessTransactionGenerated
+    {
+        public MoreInfoGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        { SetEventInfo(); }
+
+        /// <summary>
+        /// A child built from a parent shares the parent's application, session and process info.
+        /// It keeps the default name and billing.
+        /// </summary>
+        public MoreInfoGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent): base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        { SetEventInfo(); }
+
+        /// <summary>
+        /// The explicit name and billing are forwarded unchanged.
+        /// </summary>
+        public MoreInfoGetAllBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        { SetEventInfo(); }
+
+
+    } // of class
+
+} // of namespace

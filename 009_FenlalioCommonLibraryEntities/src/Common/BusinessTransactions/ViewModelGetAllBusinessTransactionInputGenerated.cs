@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Request shape for listing all view models.
+    /// </summary>
+    public class ViewModelGetAllBusinessTransactionInputGenerated
+    {
+        // Properties
+        public Nullable<Boolean> GetAuditFields { get; set; }
+    }
+}

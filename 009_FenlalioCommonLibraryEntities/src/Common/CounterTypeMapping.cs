@@ -1,0 +1,25 @@
+using System;
+using System.Data.Common;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.DBOperations;
+using Fenlalio.CommonLibrary.Services.Membership;
+using System.Xml.Serialization;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.Transactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+	[Serializable]
+	public class CounterTypeMapping : CounterTypeMappingGenerated
+	{
+		#region Constructor
+
+
+
+		public CounterTypeMapping() : base() {}
+
+
+		#endregion
+	}
+}

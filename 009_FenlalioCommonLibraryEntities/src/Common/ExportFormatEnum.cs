@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    public enum ExportFormatEnum
+    {
+        /// <summary>
+        /// Xlsx is 0, the default export format.
+        /// </summary>
+        Xlsx,
+        ODS
+    }
+}

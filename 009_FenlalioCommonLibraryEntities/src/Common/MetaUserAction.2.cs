@@ -1,0 +1,13 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+	/// <summary>
+	/// Serializable so instances can be copied by value across boundaries.
+	/// </summary>
+	[System.Serializable]
+	public class MetaUserAction : MetaUserActionGenerated
+	{
+		public MetaUserAction()
+		{
+		}
+	}
+}

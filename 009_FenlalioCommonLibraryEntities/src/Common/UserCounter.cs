@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    public partial class UserCounter
+    {
+    }
+}

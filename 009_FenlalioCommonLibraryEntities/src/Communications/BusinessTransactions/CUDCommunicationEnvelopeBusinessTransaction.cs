@@ -1,0 +1,49 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Reports;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete envelope transaction; it adds only constructors to the generated base.
+    /// </summary>
+    public class CUDCommunicationEnvelopeBusinessTransaction : CUDCommunicationEnvelopeBusinessTransactionGenerated
+    {
+
+        /// <summary>
+        /// Uses the default transaction name with billing off.
+        /// </summary>
+        public CUDCommunicationEnvelopeBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs under the parent's application, session and process info, but keeps the default
+        /// name and is not billable.
+        /// </summary>
+        public CUDCommunicationEnvelopeBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        public CUDCommunicationEnvelopeBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+
+    }
+
+    public class CUDCommunicationEnvelopeBusinessTransactionInput : CUDCommunicationEnvelopeBusinessTransactionInputGenerated
+    {
+    }
+
+    public class CUDCommunicationEnvelopeBusinessTransactionOuput : CUDCommunicationEnvelopeBusinessTransactionOuputGenerated
+    {
+    }
+    
+}

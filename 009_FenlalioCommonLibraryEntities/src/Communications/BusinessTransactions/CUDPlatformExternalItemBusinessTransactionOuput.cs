@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    /// <summary>
+    /// Each list is null unless the matching input list had at least one item.
+    /// </summary>
+    public class CUDPlatformExternalItemBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Holds the entities passed in, read back after Save.
+        /// </summary>
+        public CustomList<PlatformExternalItem> CreatedEntities { get; set; }
+        public CustomList<PlatformExternalItem> UpdatedEntities { get; set; }
+    }
+
+    public class CUDPlatformExternalItemBusinessTransactionOuput : CUDPlatformExternalItemBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Interfaces;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point that inherits the generated behaviour unchanged.
+    /// </summary>
+    public class CommunicationEnvelopeGetByIdBusinessTransaction : CommunicationEnvelopeGetByIdBusinessTransactionGenerated
+    {
+        public CommunicationEnvelopeGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+        : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs under the parent transaction's application, session and process context.
+        /// </summary>
+        public CommunicationEnvelopeGetByIdBusinessTransaction(BusinessTransaction parent)
+        : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        public CommunicationEnvelopeGetByIdBusinessTransaction(String btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable)
+        : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+
+    }
+}

@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{    
+    #pragma warning disable 1591
+	
+	/// <summary>
+	/// Input structure for business transaction InboxItemGetAll.
+	/// </summary> 
+	public class InboxItemGetAllBusinessTransactionInputGenerated
+	{
+		#region Properties
+	
+        /// <summary>
+        /// Gets or sets getAuditFields
+        /// </summary>
+		public bool? GetAuditFields { get; set; }
+		#endregion // Properties		
+			
+	}
+	
+	#pragma warning restore 1591
+}

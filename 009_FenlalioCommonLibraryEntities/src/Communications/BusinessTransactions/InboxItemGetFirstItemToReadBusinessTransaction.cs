@@ -1,0 +1,36 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.AzureStorageQueue;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using System.Data.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    public class InboxItemGetFirstItemToReadBusinessTransaction : 
+			InboxItemGetFirstItemToReadBusinessTransactionGenerated
+    {
+        public InboxItemGetFirstItemToReadBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) :
+            base(applicationInfo, sessionInfo, processInfo)
+        { 
+			// SetEventInfo already ran in the base constructor, so it runs twice for each new
+			// instance.
+			SetEventInfo();
+        }
+
+        /// <summary>
+        /// Copies the parent's context info under the fixed, non-billable name. A null parent
+        /// throws NullReferenceException.
+        /// </summary>
+        public InboxItemGetFirstItemToReadBusinessTransaction(BusinessTransaction parent) : 
+            base(parent.ApplicationInfo,  parent.SessionInfo, parent.ProcessInfo)
+        {
+			SetEventInfo();
+        }
+
+        public InboxItemGetFirstItemToReadBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) :
+            base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        { 		
+			SetEventInfo();
+        }
+      
+    }
+}

@@ -1,0 +1,92 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.AzureStorageQueue;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Communications.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Communications.Entities.Base;
+using Fenlalio.CommonLibrary.EntitiesBase.Communications.Repositories;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using CodeMadeSimple.Common;
+using System;
+using System.Data.Common;
+using System.Xml;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// Base for the general inbox search, driven entirely by the QueryParameters object.
+    /// </summary>
+    public abstract class InboxItemSearchBusinessTransactionGenerated : 
+		BusinessTransaction
+    {
+        
+        /// <summary>
+        /// Constructor for InboxItemSearchBusinessTransaction
+        /// </summary>
+        /// <param name="applicationInfo">ApplicationInfo</param>
+        /// <param name="sessionInfo">SessionInfo</param>
+        /// <param name="processInfo">ProcessInfo</param>
+        public InboxItemSearchBusinessTransactionGenerated( ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : 
+                base("CommonLibrary.Communications.InboxItemSearch", applicationInfo, sessionInfo, processInfo, false)
+        {
+			// This form uses a fixed name and is never billable. The name also forms the credit
+			// event name.
+			SetEventInfo();
+        }
+
+        /// <summary>
+        /// Constructor for InboxItemSearchBusinessTransaction
+        /// </summary>
+        /// <param name="btName">BusinessTransaction name</param>
+        /// <param name="applicationInfo">ApplicationInfo</param>
+        /// <param name="sessionInfo">SessionInfo</param>
+        /// <param name="processInfo">ProcessInfo</param>
+        /// <param name="isBillable">Boolean value that identifies if this transaction is billable or not</param>
+        public InboxItemSearchBusinessTransactionGenerated(
+            string btName, 
+            ApplicationInfo applicationInfo, 
+            SessionInfo sessionInfo, 
+            ProcessInfo processInfo, 
+            bool isBillable) : 
+                base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+			SetEventInfo();
+        }
+        #region Properties
+
+        /// <summary>
+        /// Must be set before execution. QueryParameters goes to the repository unchanged, with no
+        /// check here.
+        /// </summary>
+        public InboxItemSearchBusinessTransactionInput Input { get; set; }
+        public InboxItemSearchBusinessTransactionOuput Output { get; set; }
+
+        #endregion // Properties
+
+        #region Overrided Methods
+        protected override void ExecuteInternal()
+        {
+            // Output is replaced on every run. If the search throws, Output keeps a null
+            // QueryResult.
+            Output = new InboxItemSearchBusinessTransactionOuput();
+			Output.QueryResult = InboxItemGenerated.Repository
+				.InboxItemSearch(
+				Input.QueryParameters);
+		}
+		#endregion // Overrided Methods
+
+        #region Methods
+        protected override void CreditQueueManagement()
+		{
+			// The event name is Name plus "Event", for example
+			// "CommonLibrary.Communications.InboxItemSearchEvent". A blank CreditInfoDetail falls
+			// back to UniqueId.
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+		}
+
+		#endregion // Methods
+    }
+    #pragma warning restore 1591
+}

@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Common.ExceptionHandling;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Communications.Repositories;
+using System.Data.Common;
+using Entities = Fenlalio.CommonLibrary.Entities.Communications;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    public class OpportunitiesDigestItemGetAllBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Null is forwarded unchanged to GetAll, and the repository decides what it means.
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Common.ExceptionHandling;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Communications.Repositories;
+using System.Data.Common;
+using Entities = Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    public class OpportunitiesDigestItemGetAllBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Holds the full GetAll result in one list. It is null until the repository call returns,
+        /// and stays null if that call throws.
+        /// </summary>
+        public CustomList<OpportunitiesDigestItem> QueryResult { get; set; }
+    }
+}

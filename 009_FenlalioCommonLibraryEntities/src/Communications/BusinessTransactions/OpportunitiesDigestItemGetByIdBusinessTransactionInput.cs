@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Common.ExceptionHandling;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Communications.Repositories;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    /// <summary>
+    /// This is the type Input holds. ExecuteInternal reads only Id and GetAuditFields, so added
+    /// fields are ignored there.
+    /// </summary>
+    public class OpportunitiesDigestItemGetByIdBusinessTransactionInput : OpportunitiesDigestItemGetByIdBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Common.ExceptionHandling;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Communications.Repositories;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    /// <summary>
+    /// ExecuteInternal creates this type for Output, so members added here reach callers of Output.
+    /// </summary>
+    public class OpportunitiesDigestItemGetByIdBusinessTransactionOuput : OpportunitiesDigestItemGetByIdBusinessTransactionOuputGenerated
+    {
+    }
+}

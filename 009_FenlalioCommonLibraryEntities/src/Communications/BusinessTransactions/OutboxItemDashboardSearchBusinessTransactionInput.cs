@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Common.ExceptionHandling;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Communications.Repositories;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    /// <summary>
+    /// This is the type Input holds. ExecuteInternal reads only QueryParameters, so fields added
+    /// here are not used by the search.
+    /// </summary>
+    public class OutboxItemDashboardSearchBusinessTransactionInput : OutboxItemDashboardSearchBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Common.ExceptionHandling;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Communications.Repositories;
+using System.Data.Common;
+using Entities = Fenlalio.CommonLibrary.Entities.Communications;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    public class OutboxItemDashboardSearchBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Passed to OutboxItemDashboardSearch as is. Null is not rejected here, and the repository
+        /// decides what it does with it.
+        /// </summary>
+        public OutboxItemDashboardSearchQueryParameters QueryParameters { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Common.ExceptionHandling;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Communications.Repositories;
+using System.Data.Common;
+using Entities = Fenlalio.CommonLibrary.Entities.Communications;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+    public class OutboxItemGetByUniqueIdentifierBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Null until the repository call returns, and stays null if that call throws.
+        /// </summary>
+        public OutboxItem QueryResult { get; set; }
+    }
+}

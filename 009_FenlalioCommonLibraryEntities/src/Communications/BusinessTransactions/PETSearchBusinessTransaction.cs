@@ -1,0 +1,102 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Infrastructure;
+        using Fenlalio.CommonLibrary.Communications.Data;
+        using Fenlalio.CommonLibrary.Entities.Communications;
+        using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+        using Fenlalio.CommonLibrary.Implementator.Contracts;
+
+	/// <summary>
+	/// Business Transaction PETSearchBusinessTransaction generated.
+	/// NOTE: generated file, should never be modified!
+	/// </summary>
+	public abstract class PETSearchBusinessTransactionGenerated : BusinessTransaction
+	{
+		/// <summary>
+		/// Constructor
+		/// </summary>
+                public PETSearchBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base( "CommonLibrary.Communications.PETSearch", applicationInfo, sessionInfo, processInfo, false )
+		{
+                        // Event info is set after the base fixes the name and the not-billable
+                        // flag.
+                        SetEventInfo();
+		}
+
+                /// <summary>
+                /// The caller's name also forms the credit event name.
+                /// </summary>
+                public PETSearchBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo,isBillable)
+                {
+                        SetEventInfo();
+                }
+
+		/// <summary>
+		/// Access to business transaction input
+		/// </summary>
+		public PETSearchBusinessTransactionInput Input { get; set; }
+
+		/// <summary>
+		/// Access to business transaction output
+		/// </summary>
+		public PETSearchBusinessTransactionOuput Output { get; set; }
+
+		/// <summary>
+		/// Executes the work unit of PETSearch
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			// Fresh output on each execution.
+			Output = new PETSearchBusinessTransactionOuput();
+                        
+			// A null Input throws here. The query parameters go to the repository unchanged.
+			Output.QueryResult = InboxItemGenerated.Repository.PETSearch(this.Input.QueryParameters);
+
+		}
+                
+    /// <summary>
+    /// One usage event per run.
+    /// </summary>
+    protected override void CreditQueueManagement()
+    {
+        // Falls back to UniqueId when CreditInfoDetail is blank.
+        EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, 
+            string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail
+        );
+    }
+	}
+
+	/// <summary>
+	/// Concrete search transaction. It adds only constructors.
+	/// </summary>
+	public class PETSearchBusinessTransaction : PETSearchBusinessTransactionGenerated
+	{
+		///<summary>
+		/// Constructor
+		/// </summary>
+		public PETSearchBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+		{
+                        // Sets event info again after construction.
+                        SetEventInfo();
+		}
+
+		///<summary>
+		/// Constructor
+		/// </summary>
+		public PETSearchBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+                        // Shares the parent's session context for credit accounting.
+                        SetEventInfo();
+		}
+
+                ///<summary>
+                /// Constructor
+                /// </summary>
+                public PETSearchBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo,isBillable)
+                {
+                        // Custom name and billing flag pass through.
+                        SetEventInfo();
+                }
+	}
+}

@@ -1,0 +1,19 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Exceptions;
+	using Fenlalio.CommonLibrary.Text;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Entities.Exceptions;
+	using DE = Fenlalio.CommonLibrary.Entities;
+
+	public class PlatformExternalItemGetByIdBusinessTransactionInputGenerated
+	{
+		public long Id { get; set; }
+		
+		/// <summary>
+		/// Nullable: null, true and false are all passed through unchanged to the repository.
+		/// </summary>
+		public bool? GetAuditFields { get; set; }
+	}
+}

@@ -1,0 +1,17 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Exceptions;
+	using Fenlalio.CommonLibrary.Text;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Entities.Exceptions;
+	using DE = Fenlalio.CommonLibrary.Entities;
+
+	/// <summary>
+	/// Result of the get-by-id lookup.
+	/// </summary>
+	public class PlatformExternalItemGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		public PlatformExternalItem QueryResult { get; set; }
+	}
+}

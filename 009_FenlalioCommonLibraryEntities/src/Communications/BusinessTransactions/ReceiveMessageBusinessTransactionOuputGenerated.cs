@@ -1,0 +1,17 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Exceptions;
+	using Fenlalio.CommonLibrary.Text;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Entities.Exceptions;
+	using DE = Fenlalio.CommonLibrary.Entities;
+
+	public class ReceiveMessageBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		/// <summary>
+		/// Set to true only after the inbox item has been persisted.
+		/// </summary>
+		public bool DeliveryAcknowledge { get; set; }
+	}
+}

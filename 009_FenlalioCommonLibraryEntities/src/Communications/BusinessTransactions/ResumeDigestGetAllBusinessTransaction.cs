@@ -1,0 +1,32 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+
+	/// <summary>
+	/// Concrete handler for listing all digests; put custom behaviour here.
+	/// </summary>
+	public class ResumeDigestGetAllBusinessTransaction : ResumeDigestGetAllBusinessTransactionGenerated
+	{
+
+		public ResumeDigestGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+		
+		/// <summary>
+		/// Runs within the parent transaction's application, session and process context.
+		/// </summary>
+		public ResumeDigestGetAllBusinessTransaction(BusinessTransaction parent)
+			: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+		
+		public ResumeDigestGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System.Data.SqlTypes;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.EntityCore;
+using Fenlalio.EntityCore.Repositories;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    /// <summary>
+    /// This class is entity repository for procedures that are working with ResumeDigestItem entities.
+    ///     Functionality is extended in this class
+    /// </summary>     
+    public class ResumeDigestItemRepository : ResumeDigestItemRepositoryGenerated
+    {
+        #region Constructors
+        /// <summary>
+        /// Will call default databaseName constructor that is defined in configuration
+        /// </summary>
+        public ResumeDigestItemRepository(string databaseName) : base(databaseName) { }
+
+        #endregion
+    }
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the generated input.
+    /// </summary>
+    public class CUDBusinessUnitEntryBusinessTransactionInput : CUDBusinessUnitEntryBusinessTransactionInputGenerated
+    {
+    }
+}

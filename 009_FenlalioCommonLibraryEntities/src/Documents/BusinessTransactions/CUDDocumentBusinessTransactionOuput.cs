@@ -1,0 +1,10 @@
+using Fenlalio.CommonLibrary.Collections;
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the generated output.
+    /// </summary>
+    public class CUDDocumentBusinessTransactionOuput : CUDDocumentBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.SecuredData;
+using Fenlalio.CommonLibrary.ApplicationData;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataProviders.DatabaseData;
+using Fenlalio.CommonLibrary.Repositories;
+using Fenlalio.CommonLibrary.SoftDelete;
+
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{ 
+                public class DocumentGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+                    { 
+                        public Document QueryResult { get; set; }
+                    }
+}

@@ -1,0 +1,67 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntityModel.Querying;
+using Fenlalio.CommonLibrary.Extensions;
+using Fenlalio.CommonLibrary.Querying;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using DvtSql = Microsoft.Practices.EnterpriseLibrary.Data.SqlServer;
+using Fenlalio.CommonLibrary.DataProviders.DatabaseData;
+using Fenlalio.CommonLibrary.Query;
+using Fenlalio.CommonLibrary.Querying;
+using Fenlalio.CommonLibrary.Entities.Documents.QueryData;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.SoftDelete;
+using Fenlalio.CommonLibrary.ExtensionMethodOperationsSql;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Files;
+using Fenlalio.CommonLibrary.Repositories;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.ConfigurationProperties;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.DataModelSpocSP;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	/// <summary>
+	/// DocumentGetByIdsOwnerModelListBusinessTransaction
+	/// </summary>
+	public abstract class DocumentGetByIdsOwnerModelListBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+        /// <summary>
+        /// DocumentGetByIdsOwnerModelListBusinessTransaction
+        /// </summary>
+        public DocumentGetByIdsOwnerModelListBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo):
+			base("CommonLibrary.Documents.DocumentGetByIdsOwnerModelList", applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+
+        /// <summary>
+        /// DocumentGetByIdsOwnerModelListBusinessTransaction
+        /// </summary>
+        public DocumentGetByIdsOwnerModelListBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable):
+			base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+
+
+        public  DocumentGetByIdsOwnerModelListBusinessTransactionInput Input { get; set; }
+        public  DocumentGetByIdsOwnerModelListBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+            Output = new DocumentGetByIdsOwnerModelListBusinessTransactionOuput();
+            // The id list goes straight to the repository; null or empty lists are not checked
+            // here.
+            Output.QueryResult = DocumentGenerated.Repository.DocumentGetByIdsOwnerModelList(Input.Ids);
+        }
+
+        protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name,
+				string.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);
+		}
+		
+	}
+}

@@ -1,0 +1,8 @@
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+   public class DocumentGetByIdsOwnerModelListBusinessTransactionInput : DocumentGetByIdsOwnerModelListBusinessTransactionInputGenerated
+                    { 
+                       
+
+                    }
+}

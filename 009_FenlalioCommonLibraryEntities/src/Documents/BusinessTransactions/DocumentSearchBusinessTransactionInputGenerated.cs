@@ -1,0 +1,50 @@
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+    #region Usings
+
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Common.LOVs;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.ElasticSearch;
+
+    #endregion Usings
+
+    /// <summary>
+    /// Input for the document search.
+    /// </summary>
+    public class DocumentSearchBusinessTransactionInputGenerated
+    {
+		/// <summary>
+        /// QueryParameters
+        /// </summary>
+        public DocumentSearchQueryParameters QueryParameters
+        {
+            // Not validated here.
+            get;
+			set;
+        }
+
+    }
+	
+	
+	/// <summary>
+    /// Business Transaction Input DocumentSearchBusinessTransactionInput
+    /// </summary>
+    public class DocumentSearchBusinessTransactionInput : DocumentSearchBusinessTransactionInputGenerated
+    {
+        #region public methods
+        
+		/// <summary>
+		/// QueryParameters starts as null.
+		/// </summary>
+		public DocumentSearchBusinessTransactionInput() : base() { }
+
+        #endregion
+    }
+}

@@ -1,0 +1,38 @@
+using System.Xml; //System.Xml
+using System.Transactions; //System.Transactions
+
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.SearchBase;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+    /// <summary>
+    /// Adds nothing to the generated behaviour; the constructors only forward context.
+    /// </summary>
+    public class FileExtensionAllowedListBusinessTransaction : FileExtensionAllowedListBusinessTransactionGenerated
+    {
+        public FileExtensionAllowedListBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Inherits context from the parent transaction.
+        /// </summary>
+        public FileExtensionAllowedListBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public FileExtensionAllowedListBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

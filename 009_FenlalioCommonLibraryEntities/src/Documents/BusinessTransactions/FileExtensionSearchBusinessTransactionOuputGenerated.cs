@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using CodeMadeSimple.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Entities.Documents.Events;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	public partial class FileExtensionSearchBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		/// <summary>
+		/// Holds the search rows from the repository; it stays null until ExecuteInternal runs.
+		/// </summary>
+		public CustomList<FileExtensionSearchQueryResultSet> QueryResult{ get; set; }
+	}
+}

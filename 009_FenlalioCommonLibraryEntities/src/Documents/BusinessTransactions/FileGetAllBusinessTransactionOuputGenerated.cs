@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using CodeMadeSimple.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Entities.Documents.Events;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	public partial class FileGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		/// <summary>
+		/// Every file returned by GetAll; it stays null before execution.
+		/// </summary>
+		public CustomList<File> QueryResult{ get; set; }
+	}
+}

@@ -1,0 +1,42 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
+    /// <summary>
+    /// Class that implements FileGetBulkIndexData 
+    /// </summary>
+    public partial class FileGetBulkIndexDataBusinessTransaction : FileGetBulkIndexDataBusinessTransactionGenerated {
+
+        /// <summary>
+        /// FileGetBulkIndexDataBusinessTransaction constructor 
+        /// </summary>
+        /// <param name="applicationInfo">Application info</param>
+        /// <param name="sessionInfo">Session info</param>
+        /// <param name="processInfo">Process info</param>
+        public FileGetBulkIndexDataBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base (applicationInfo, sessionInfo, processInfo) {
+            // Event info is set again after the subclass is built.
+            SetEventInfo();
+        }
+        
+        /// <summary>
+        /// FileGetBulkIndexDataBusinessTransaction constructor 
+        /// </summary>
+        /// <param name="parent">Parent BT</param>
+        public FileGetBulkIndexDataBusinessTransaction(BusinessTransaction parent) : base (parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) {
+            // Takes its context from the parent transaction.
+            SetEventInfo();
+        }
+        
+        /// <summary>
+        /// FileGetBulkIndexDataBusinessTransaction constructor 
+        /// </summary>
+        /// <param name="btName">Bt name</param>
+        /// <param name="applicationInfo">Application info</param>
+        /// <param name="sessionInfo">Session info</param>
+        /// <param name="processInfo">Process info</param>
+        /// <param name="isBillable">Is Billable?</param>
+        public FileGetBulkIndexDataBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base (btName, applicationInfo, sessionInfo, processInfo, isBillable) {
+            // Custom name and billing flag.
+            SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Documents.DataAccess;
+using Fenlalio.CommonLibrary.Entities.Documents.DataRecords;
+using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.Events;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Documents.Request;
+using Fenlalio.CommonLibrary.Entities.Documents.Reply;
+using CodeMadeSimple.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Documents.DataAccess.Factory;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
+    /// <summary>BusinessTransactionGenerated FileGetById </summary>
+    public abstract class FileGetByIdBusinessTransactionGenerated : BusinessTransaction {    
+
+        /// <summary>
+        /// FileGetByIdBusinessTransactionGenerated constructor 
+        /// </summary>
+        /// <param name="applicationInfo">Application info</param>
+        /// <param name="sessionInfo">Session info</param>
+        /// <param name="processInfo">Process info</param>
+        public FileGetByIdBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base ("CommonLibrary.Documents.FileGetById", applicationInfo, sessionInfo, processInfo, false) {
+            // Fixes the name "CommonLibrary.Documents.FileGetById", not billable.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// FileGetByIdBusinessTransactionGenerated constructor 
+        /// </summary>
+        /// <param name="btName">Bt name</param>
+        /// <param name="applicationInfo">Application info</param>
+        /// <param name="sessionInfo">Session info</param>
+        /// <param name="processInfo">Process info</param>
+        /// <param name="isBillable">Is Billable?</param>
+        public FileGetByIdBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base (btName, applicationInfo, sessionInfo, processInfo, isBillable) {
+            // Custom name and billing flag for subclasses.
+            SetEventInfo();
+        } 
+
+        /// <summary>BT input</summary>
+        public FileGetByIdBusinessTransactionInput Input{ get; set; }
+        
+        /// <summary>BT output</summary>
+        public FileGetByIdBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>ExecuteInternal() </summary>
+        protected override void ExecuteInternal() {
+            // A new Output on each run.
+            Output = new FileGetByIdBusinessTransactionOuput();
+            // Input must be set; Id is not checked here, so a missing id gives whatever the
+            // repository returns.
+            Output.QueryResult = Fenlalio.CommonLibrary.Entities.Documents.FileGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+        }
+
+        /// <summary>CreditQueueManagement()</summary>
+		protected override void CreditQueueManagement()
+		{
+			// Blank CreditInfoDetail falls back to UniqueId.
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) == true ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

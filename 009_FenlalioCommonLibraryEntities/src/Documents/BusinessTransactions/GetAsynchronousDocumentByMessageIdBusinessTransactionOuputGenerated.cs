@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using CodeMadeSimple.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Entities.Documents.Events;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	public partial class GetAsynchronousDocumentByMessageIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		/// <summary>
+		/// A single result set, not a list; it stays null before execution.
+		/// </summary>
+		public GetAsynchronousDocumentByMessageIdQueryResultSet QueryResult{ get; set; }
+	}
+}

@@ -1,0 +1,4 @@
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+
+}

@@ -1,0 +1,77 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services.Contracts.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services.BusinessRules.Rulesets;
+using Fenlalio.CommonLibrary.Services.BusinessRules.Rules;
+using Fenlalio.CommonLibrary.Services.BusinessRules.Exceptions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels.Grids;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.Services.Documents;
+using Fenlalio.CommonLibrary.Services.Tags;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Tag = Fenlalio.CommonLibrary.Entities.Common.Tag;
+using Fenlalio.CommonLibrary.Entities.Common.Grids;
+using Fenlalio.CommonLibrary.Services.Guards;
+using Fenlalio.CommonLibrary.MetaModels.Attributes.Values;
+using Fenlalio.CommonLibrary.Services.Templates;
+using Fenlalio.CommonLibrary.BusinessRules.BusinessObjectSimpleRules;
+using AlneDex.Archive.Client;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+    public class GetDocumentByIdBusinessTransaction : GetDocumentByIdBusinessTransactionGenerated
+    {
+        public GetDocumentByIdBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+                base (applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        public GetDocumentByIdBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) : 
+                base (parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public GetDocumentByIdBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+                base (btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        protected override void ExecuteInternal()
+        {
+            var clientArchive = new ClientArchive();
+            this.Output = new GetDocumentByIdBusinessTransactionOuput();
+            this.Output.Doc = null;
+
+            if (this.Input.DocumentId != null)
+            {
+                this.Output.Doc = DocumentGenerated.Repository.GetById(this.Input.DocumentId.Value);
+            }
+            else if (this.Input.FenlalioReceiptAttachmentId != null)
+            {
+                var  fenlalioReceiptAttachment = Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceiptAttachmentGenerated.Repository.GetById(this.Input.FenlalioReceiptAttachmentId.Value);
+                this.Output.Doc = DocumentGenerated.Repository.GetById(fenlalioReceiptAttachment.ItemId.Value);
+            }
+        }
+    }
+    
+    public class GetDocumentByIdBusinessTransactionInput : GetDocumentByIdBusinessTransactionInputGenerated
+    {
+
+    }
+
+    public class GetDocumentByIdBusinessTransactionOuput : GetDocumentByIdBusinessTransactionOuputGenerated
+    {
+
+    }
+}

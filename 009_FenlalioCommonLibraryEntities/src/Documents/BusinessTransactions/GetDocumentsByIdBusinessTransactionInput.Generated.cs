@@ -1,0 +1,33 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.DataContracts;
+using Fenlalio.CommonLibrary.Objects;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	/// <summary>
+    /// This class implements base structure for the input data of a generic Document entities query based
+    /// on a set of Ids. It is supposed to be inherited by the extensor class that will actually be implemented 
+	/// for the BusinessTransaction execution.
+    /// </summary>
+	public class GetDocumentsByIdBusinessTransactionInputGenerated
+	{
+		#region Properties
+
+		/// <summary>
+        /// Gets or sets the SearchFiter to query the data.
+        /// </summary>
+        public EntityIdListDataRecord IdList { get; set; }
+
+
+		/// <summary>
+        /// Gets or sets a boolean to return users and dates.
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+
+
+
+		#endregion
+	}
+}

@@ -1,0 +1,61 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.DataContracts;
+using Fenlalio.CommonLibrary.Objects;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	/// <summary>
+    /// This class implements the structure for the Document entities query for user documentation.
+    /// </summary>
+	public abstract class GetDocumentsInfoBusinessTransactionGenerated : BusinessTransaction
+	{
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GetDocumentsInfoBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="applicationInfo">Indicates the Application Information</param>
+        /// <param name="sessionInfo">The Session Information</param>
+        /// <param name="processInfo">Extra Information</param>
+        public GetDocumentsInfoBusinessTransactionGenerated(ApplicationInfo applicationInfo,
+            SessionInfo sessionInfo, ProcessInfo processInfo): base("CommonLibrary.Documents.GetDocumentsInfo", applicationInfo,
+            sessionInfo, processInfo, false) 
+        {
+
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GetDocumentsInfoBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="applicationInfo">Indicates the Application Information</param>        
+        /// <param name="sessionInfo">Indicates the SessionInfo</param>       
+        /// <param name="processInfo">Indicates the ProcessInfo</param>        
+        public GetDocumentsInfoBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo,
+            SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+		/// <summary>
+        /// Gets or sets the input given to the business transaction.
+        /// </summary>
+		public GetDocumentsInfoBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Gets or sets the output of the business transaction.
+        /// </summary>
+		public GetDocumentsInfoBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// This method must be called before execution.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(),Name + "Event", Name, 
+                string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	/// <summary>
+    /// This class implements the structure for the Document entities query based on a set of ids.
+    /// </summary>
+	public class GetDocumentsPaginatedByIdsBusinessTransaction : GetDocumentsPaginatedByIdsBusinessTransactionGenerated
+	{
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GetDocumentsPaginatedByIdsBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="applicationInfo">Indicates the Application Information</param>
+        /// <param name="sessionInfo">The Session Information</param>
+        /// <param name="processInfo">Extra Information</param>
+        public GetDocumentsPaginatedByIdsBusinessTransaction(ApplicationInfo applicationInfo,
+            SessionInfo sessionInfo, ProcessInfo processInfo): base(applicationInfo, sessionInfo, processInfo) 
+        {
+
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GetDocumentsPaginatedByIdsBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="parent">Indicates the Parent Business Transaction</param>
+        public GetDocumentsPaginatedByIdsBusinessTransaction(BusinessTransaction parent): base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GetDocumentsPaginatedByIdsBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="applicationInfo">Indicates the Application Information</param>        
+        /// <param name="sessionInfo">Indicates the SessionInfo</param>       
+        /// <param name="processInfo">Indicates the ProcessInfo</param>        
+        public GetDocumentsPaginatedByIdsBusinessTransaction(string btName, ApplicationInfo applicationInfo,
+            SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

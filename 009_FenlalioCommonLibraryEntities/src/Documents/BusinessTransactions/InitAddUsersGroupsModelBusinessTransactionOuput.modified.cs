@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Groups;
+using Fenlalio.CommonLibrary.Services.Contracts.Users;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	/// <summary>
+	/// InitAddUsersGroupsModelBusinessTransactionOuput business logic contract output
+	/// </summary>
+    public class InitAddUsersGroupsModelBusinessTransactionOuput : InitAddUsersGroupsModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,50 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataAccess.DataLayer;
+using Fenlalio.CommonLibrary.ObjectEvents;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
+using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataAccess.ObjectSets;
+using Fenlalio.CommonLibrary.Entities.Documents.KeyLocations;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Common.Repositories;
+using AlneDex.Community.Document.Client;
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Services.UserService.Contracts;
+using Fenlalio.CommonLibrary.Common.PDFSigner;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("QueryBuilder", "1.0")]
+    public abstract class InitDocumentDisplayModelBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Default constructor. 
+        /// Do NOT instantiate this class - use the CreateBusinessTransaction method of the BusinessTransaction class
+        /// </summary>
+        public InitDocumentDisplayModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("CommonLibrary.Documents.InitDocumentDisplayModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        public InitDocumentDisplayModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        #region Properties
+        public InitDocumentDisplayModelBusinessTransactionInput Input { get; set; }
+        public InitDocumentDisplayModelBusinessTransactionOuput Output { get; set; }
+        #endregion
+
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	/// <summary>
+	/// Output data of the Sign Document Business Transaction
+	/// <br/>DO NOT change manually
+	/// </summary>
+	public class SignDocumentBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		/// <summary>
+		/// Indicates whether the document was signed
+		/// </summary>
+		public bool DocumentSigned { get; set; }
+
+		/// <summary>
+		/// Creates a new instance of <see cref="Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.SignDocumentBusinessTransactionOuputGenerated"/>
+		/// </summary>
+		public SignDocumentBusinessTransactionOuputGenerated()
+        {
+		}
+	}
+}

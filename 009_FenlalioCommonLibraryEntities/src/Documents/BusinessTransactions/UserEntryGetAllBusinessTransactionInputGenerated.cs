@@ -1,0 +1,21 @@
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	/// <summary>
+	/// Input data of the UserEntryGetAll BusinessTransaction
+	/// <br/>DO NOT change manually
+	/// </summary>
+	public class UserEntryGetAllBusinessTransactionInputGenerated
+    {
+		/// <summary>
+		/// Specifies if the audit fields should be retrieved
+		/// </summary>
+		public bool? GetAuditFields { get; set; }
+
+		/// <summary>
+		/// Creates a new instance of <see cref="Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.UserEntryGetAllBusinessTransactionInputGenerated"/>
+		/// </summary>
+		public UserEntryGetAllBusinessTransactionInputGenerated()
+		{
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataExceptions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.MetaModel;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
+{
+	/// <summary>
+	/// Encapsulates UserEntryGetById BusinessTransaction
+	/// Description: Facilitates API generation
+	/// <br/>
+	/// <br/>Provides the base class to extend, adding/overriding methods for internal execution or event handling
+	/// <br/>DO NOT change manually
+	/// </summary>
+	public class UserEntryGetByIdBusinessTransactionOuput : UserEntryGetByIdBusinessTransactionOuputGenerated
+    {
+		/// <summary>
+		/// Creates a new instance of <see cref="Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.UserEntryGetByIdBusinessTransaction"/>
+		/// </summary>
+		public UserEntryGetByIdBusinessTransactionOuput()
+        {
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace Fenlalio.CommonLibrary.Entities.Documents
+{
+	/// <summary>
+	/// Extension point over the generated class; it adds nothing yet.
+	/// </summary>
+	public class DocumentIndexedSearchQueryResultSet : DocumentIndexedSearchQueryResultSetGenerated
+	{
+		public DocumentIndexedSearchQueryResultSet()
+		{
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common.Fault;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
+{
+    /// <summary>
+    /// Class that represents a local business transaction output params.
+    /// </summary>
+    public class CUDGlobalSearchParametersBusinessTransactionOuput : CUDGlobalSearchParametersBusinessTransactionOuputGenerated
+    {
+    }
+}

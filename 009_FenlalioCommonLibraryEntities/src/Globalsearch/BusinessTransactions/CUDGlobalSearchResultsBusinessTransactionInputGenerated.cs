@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
+{
+    /// <summary>
+    /// Each list may be null or empty.
+    /// </summary>
+    public class CUDGlobalSearchResultsBusinessTransactionInputGenerated
+    {  
+      public CustomList<GlobalSearchResults> EntitiesToCreate { get; set; }
+      public CustomList<GlobalSearchResults> EntitiesToUpdate { get; set; }
+      /// <summary>
+      /// Ids of rows to delete.
+      /// </summary>
+      public CustomList<long> EntitiesToDelete { get; set; }
+    }
+}

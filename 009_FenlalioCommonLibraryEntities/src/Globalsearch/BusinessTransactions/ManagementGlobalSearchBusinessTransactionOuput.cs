@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
+{
+    /// <summary>
+    /// Business transaction's return object
+    /// </summary>
+    public class ManagementGlobalSearchBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// A set of attributes called 'Ids'
+        /// </summary>
+        public CustomList<string> Ids { get; set; }
+    }
+
+    /// <summary>
+    /// Class to add more custom code if necessary
+    /// </summary>
+    public class ManagementGlobalSearchBusinessTransactionOuput : ManagementGlobalSearchBusinessTransactionOuputGenerated
+    {
+    }
+}

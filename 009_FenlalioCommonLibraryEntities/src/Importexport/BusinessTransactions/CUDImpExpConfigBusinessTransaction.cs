@@ -1,0 +1,164 @@
+using System.Collections.Generic;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace Fenlalio.CommonLibrary.Entities.Importexport.BusinessTransactions
+{
+    /// <summary>
+    /// Represents a class that defines a UPDATE business transaction <see cref="ImpExpConfig"/>. 
+    /// This is the base (generated) class.
+    /// </summary>
+    /// <remarks>
+    /// This is an auto generated class by Fenlalio.CommonLibrary.ModelParser.exe. Do not change this file.
+    /// </remarks>
+    public abstract class CUDImpExpConfigBusinessTransactionGenerated : BusinessTransaction
+    {
+        #region Constructors
+        /// <summary>
+        /// CUDImpExpConfigBusinessTransactionGenerated 
+        /// </summary>
+        /// <param name="applicationInfo">applicationInfo</param>
+        /// <param name="sessionInfo">sessionInfo</param>
+        /// <param name="processInfo">processInfo</param>
+        public CUDImpExpConfigBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("CommonLibrary.Importexport.CUDImpExpConfig", applicationInfo, sessionInfo, processInfo, false)
+        {
+            // This constructor is non-billable: the base receives false and a fixed transaction
+            // name.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// CUDImpExpConfigBusinessTransactionGenerated 
+        /// </summary>
+        /// <param name="applicationInfo">applicationInfo</param>
+        /// <param name="sessionInfo">sessionInfo</param>
+        /// <param name="processInfo">processInfo</param>
+        /// <param name="isBillable">parameter to allow inhibition of the credit queue</param>
+        public CUDImpExpConfigBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        } 
+
+        #endregion
+
+        /// <summary>
+        /// Input
+        /// </summary>
+        public CUDImpExpConfigBusinessTransactionInput Input { get; set; }
+        
+        /// <summary>
+        /// Output
+        /// </summary>
+        public CUDImpExpConfigBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Responsible for execute the business logic once all the fields are correctly validated (publicly accessed through BusinessTransaction.Execute()).
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+					// Creates, updates and deletes are gathered into one list so that a single
+					// Save call sends all of them together.
+					EntityList<ImpExpConfig> oEntities = new EntityList<ImpExpConfig>();
+
+					// Null and empty inputs are both skipped. If all three are empty, Save still
+					// receives an empty list.
+					if(Input.EntitiesToCreate != null  && Input.EntitiesToCreate.Count > 0)
+						oEntities.AddRange(Input.EntitiesToCreate);
+
+					if(Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0)
+						oEntities.AddRange(Input.EntitiesToUpdate);
+
+					// Deletes go in only as ids through RemovedIds, never as entities.
+					if(Input.EntitiesToDelete != null && Input.EntitiesToDelete.Count > 0)
+						oEntities.RemovedIds.AddRange(Input.EntitiesToDelete);
+
+					// Output is built only after Save returns, so a Save that throws leaves Output
+					// unset.
+					ImpExpConfigGenerated.Repository.Save(oEntities);
+
+            //Prepare the output.
+			Output = new CUDImpExpConfigBusinessTransactionOuput();
+
+            // The output holds the same entity instances that were passed in, so any values Save
+            // set on them show up here. An empty input leaves the matching output list null rather
+            // than empty.
+            if (Input.EntitiesToCreate != null  && Input.EntitiesToCreate.Count > 0) 
+            {
+				Output.CreatedEntities = new CustomList<ImpExpConfig>();
+				Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
+			}
+            if (Input.EntitiesToUpdate != null  && Input.EntitiesToUpdate.Count > 0) 
+            {
+				Output.UpdatedEntities = new CustomList<ImpExpConfig>();
+				Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
+			}
+        }
+
+        /// <summary>
+        /// Billing event name is the transaction name plus "Event". When CreditInfoDetail is blank,
+        /// the detail falls back to this instance's UniqueId.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event"
+            , Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+
+
+
+
+    }
+
+    /// <summary>
+    /// Represents a class that defines a UPDATE business transaction <see cref="ImpExpConfig"/>.
+    /// </summary>
+    /// <remarks>
+    /// This is an auto generated class by Fenlalio.CommonLibrary.ModelParser.exe.
+    /// </remarks>
+    public class CUDImpExpConfigBusinessTransaction : CUDImpExpConfigBusinessTransactionGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// CUDImpExpConfigBusinessTransaction 
+        /// </summary>
+        /// <param name="applicationInfo">applicationInfo</param>
+        /// <param name="sessionInfo">sessionInfo</param>
+        /// <param name="processInfo">processInfo</param>
+        public CUDImpExpConfigBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            // SetEventInfo also runs in the base constructor, so it runs twice in total.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// CUDImpExpConfigBusinessTransaction 
+        /// </summary>
+        /// <param name="parent">parent</param>
+        public CUDImpExpConfigBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// CUDImpExpConfigBusinessTransaction 
+        /// </summary>
+        /// <param name="applicationInfo">applicationInfo</param>
+        /// <param name="sessionInfo">sessionInfo</param>
+        /// <param name="processInfo">processInfo</param>
+        /// <param name="isBillable">parameter to allow inhibition of the credit queue</param>
+        public CUDImpExpConfigBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        #endregion
+    }
+} 

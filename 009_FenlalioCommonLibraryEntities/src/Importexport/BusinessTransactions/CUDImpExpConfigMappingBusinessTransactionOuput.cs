@@ -1,0 +1,36 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Importexport.BusinessTransactions
+{
+	/// <summary>
+    /// Represents a class that defines the output of the CUDImpExpConfigMappingBusinessTransaction BT 
+	/// </summary>
+	/// <remarks>
+    /// This is an auto generated class by Fenlalio.CommonLibrary.ModelParser.exe. Do not change this file.
+    /// </remarks>
+	public class CUDImpExpConfigMappingBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+        /// <summary>
+		/// CreatedEntities Business Event  
+		/// </summary>	
+		public CustomList<ImpExpConfigMapping> CreatedEntities { get; set; } 
+
+        /// <summary>
+		/// UpdatedEntities Business Event  
+		/// </summary>	
+		public CustomList<ImpExpConfigMapping> UpdatedEntities { get; set; } 
+	}
+
+	/// <summary>
+    /// Represents a class that defines the output of the CUDImpExpConfigMappingBusinessTransaction BT 
+	/// </summary>
+	/// <remarks>
+    /// This is an auto generated class by Fenlalio.CommonLibrary.ModelParser.exe.
+    /// </remarks>
+	public class CUDImpExpConfigMappingBusinessTransactionOuput : CUDImpExpConfigMappingBusinessTransactionOuputGenerated
+	{
+		#region constructors 
+		#endregion
+	}
+}

@@ -1,0 +1,3 @@
+namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
+{
+}

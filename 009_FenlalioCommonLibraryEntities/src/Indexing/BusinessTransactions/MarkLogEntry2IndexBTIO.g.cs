@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
+{
+    /** Generated. Do not modify. */
+    public class MarkLogEntry2IndexBusinessTransactionInputGenerated
+    {
+
+        public MarkLogEntry2IndexBusinessTransactionInputGenerated()
+        {
+        }
+    }
+}

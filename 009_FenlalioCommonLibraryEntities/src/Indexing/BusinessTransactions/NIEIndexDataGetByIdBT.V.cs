@@ -1,0 +1,36 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written side of reading one index data record by Id through the generated base.
+    /// </summary>
+    public class NIEIndexDataGetByIdBusinessTransaction : NIEIndexDataGetByIdBusinessTransactionGenerated
+    {
+        public NIEIndexDataGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Nested use: the parent's context objects are passed on so records stay tied to the
+        /// parent transaction.
+        /// </summary>
+        public NIEIndexDataGetByIdBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+            //This is for calls that are made within the active context of another parent BT - use this to maintain records and transaction integrity.
+        }
+        /// <summary>
+        /// Lets a caller supply its own transaction name and billable flag instead of the generated
+        /// defaults.
+        /// </summary>
+        public NIEIndexDataGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
+{
+    /** Generated. Do not modify. */
+    public class NIEIndexDataGetByIdBusinessTransactionInputGenerated
+    {
+        public long Id { get; set; }
+        public bool? GetAuditFields { get; set; }
+
+        public NIEIndexDataGetByIdBusinessTransactionInputGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using Fenlalio.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Utils.Extensions;
+using Fenlalio.CommonLibrary.Entities.Webshop;
+using Fenlalio.CommonLibrary.Webshop;
+using Fenlalio.CommonLibrary.Webshop.Exceptions;
+using Fenlalio.CommonLibrary.Entities.AON.Base;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BatchInputFactory;
+using Fenlalio.CommonLibrary.Entities.Procedures.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
+{
+    public class CUDMessageBoxBusinessTransaction : CUDMessageBoxBusinessTransactionGenerated
+    {
+        public CUDMessageBoxBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo) 
+        {
+            SetEventInfo();
+        }
+
+        public CUDMessageBoxBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public CUDMessageBoxBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.ModelObjects;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages.Messages;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.CQSScannerAttributes;
+using Fenlalio.CommonLibrary.SOA.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Services.Community.Contracts.SupportData;
+using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Archive.Client;
+using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
+{
+    /// <summary>
+    /// Adds nothing to the generated input; it is here so the transaction code has a non-generated
+    /// type to refer to.
+    /// </summary>
+    public class ExportMessageQuestionsBusinessTransactionInput : ExportMessageQuestionsBusinessTransactionInputGenerated
+    {
+        public ExportMessageQuestionsBusinessTransactionInput()
+            : base()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Adds nothing to the generated output; the transaction sets ExportedFileId, ExportedFileName
+    /// and FinishedSuccessfully on it.
+    /// </summary>
+    public class ExportMessageQuestionsBusinessTransactionOuput : ExportMessageQuestionsBusinessTransactionOuputGenerated
+    {
+        public ExportMessageQuestionsBusinessTransactionOuput()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
+{
+    /// <summary>
+	/// Generated Business Transaction Output for method 'GetMessageByIdAndOwner::Messages'
+	/// </summary>
+	public partial class GetMessageByIdAndOwnerBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+	
+		/// <summary>
+		///  A Message
+		/// </summary>
+        public Message QueryResult { get; set; } 
+			}
+
+    /// <summary>
+    /// Output partial class on which you should add additional 'get data' 
+    /// method used to retrieve results in front-end layers (such as portals, applications, etc.) 
+    /// </summary>
+    public partial class GetMessageByIdAndOwnerBusinessTransactionOuput : GetMessageByIdAndOwnerBusinessTransactionOuputGenerated
+    {
+    }
+}

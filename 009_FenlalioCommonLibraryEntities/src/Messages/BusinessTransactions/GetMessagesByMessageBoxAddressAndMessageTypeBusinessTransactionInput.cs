@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
+{
+    /// <summary>
+	/// Generated Business Transaction Input for method 'GetMessagesByMessageBoxAddressAndMessageType::Messages'
+	/// </summary>
+	public partial class GetMessagesByMessageBoxAddressAndMessageTypeBusinessTransactionInputGenerated
+	{
+	
+		/// <summary>
+		///  GetMessagesByMessageBoxAddressAndMessageTypeQueryParameters value
+		/// </summary>
+		public GetMessagesByMessageBoxAddressAndMessageTypeQueryParameters QueryParameters { get; set; } 
+	
+
+	}
+
+    /// <summary>
+    /// Business Transaction Input partial class on which you should add additional 'subimt data' 
+    /// methods that will receive submited UI valuse for this Input parameter
+    /// </summary>
+    public partial class GetMessagesByMessageBoxAddressAndMessageTypeBusinessTransactionInput : GetMessagesByMessageBoxAddressAndMessageTypeBusinessTransactionInputGenerated
+    {
+    }
+}

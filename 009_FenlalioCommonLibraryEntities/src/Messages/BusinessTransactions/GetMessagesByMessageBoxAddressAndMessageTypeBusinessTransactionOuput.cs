@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
+{
+    /// <summary>
+	/// Generated Business Transaction Output for method 'GetMessagesByMessageBoxAddressAndMessageType::Messages'
+	/// </summary>
+	public partial class GetMessagesByMessageBoxAddressAndMessageTypeBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+	
+		/// <summary>
+		///  GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSet value
+		/// </summary>
+        public CustomList<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSet> QueryResult { get; set; } 
+			}
+
+    /// <summary>
+    /// Output partial class on which you should add additional 'get data' 
+    /// method used to retrieve results in front-end layers (such as portals, applications, etc.) 
+    /// </summary>
+    public partial class GetMessagesByMessageBoxAddressAndMessageTypeBusinessTransactionOuput : GetMessagesByMessageBoxAddressAndMessageTypeBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
+{
+    public class InitMessageEditModelBusinessTransactionOuput : InitMessageEditModelBusinessTransactionOuputGenerated
+    {
+    }
+}

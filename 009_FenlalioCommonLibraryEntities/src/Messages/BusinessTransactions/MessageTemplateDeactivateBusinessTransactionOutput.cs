@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
+using Fenlalio.CommonLibrary.Entities.Generics;
+using Fenlalio.CommonLibrary.EntitiesBase.Security;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
+{
+	/// <summary>
+	/// Output for deactivation carries only the common transaction output fields.
+	/// </summary>
+	public class MessageTemplateDeactivateBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		public MessageTemplateDeactivateBusinessTransactionOuputGenerated ()
+		{
+		}    
+	}
+	public class MessageTemplateDeactivateBusinessTransactionOuput : MessageTemplateDeactivateBusinessTransactionOuputGenerated
+	{
+		public MessageTemplateDeactivateBusinessTransactionOuput()
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase.Security;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
+{
+	public class MessageTemplateIndexedSearchBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		/// <summary>
+		/// Rows are result-set projections rather than full MessageTemplate entities.
+		/// </summary>
+		public CustomList<MessageTemplateIndexedSearchQueryResultSet> QueryResult { get; set; }
+    }
+    
+	public class MessageTemplateIndexedSearchBusinessTransactionOuput : MessageTemplateIndexedSearchBusinessTransactionOuputGenerated
+	{
+		public MessageTemplateIndexedSearchBusinessTransactionOuput()
+		{
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Xml.Serialization;
+using System.Transactions;
+using System.CodeDom.Compiler;
+using MdaStudio.GindiDatabaseContext;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Marketplace;
+using Fenlalio.CommonLibrary.Entities.TEB2B;
+using Fenlalio.CommonLibrary.Entities.Community;
+using Fenlalio.CommonLibrary.Entities.Generated;
+using Fenlalio.CommonLibrary.Entities.Interfaces;
+using MdaStudio.TranslatorIntegrationContext;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages
+{
+	/// <summary>
+	///  <p>
+	///  Message questions
+	///  </p>
+	/// </summary>
+	[Serializable]
+	public class MessageQuestion : MessageQuestionGenerated
+	{
+		/// <summary>
+		/// Parameterless so Clone can build copies; it sets no fields, so MessageQuestionsId stays
+		/// null and the owning message loads only once an id is assigned.
+		/// </summary>
+		public MessageQuestion()
+		{
+		}
+	}
+}

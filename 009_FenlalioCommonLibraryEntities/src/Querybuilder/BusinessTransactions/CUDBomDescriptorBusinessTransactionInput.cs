@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.EntitiesBase.Entities;
+
+namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for hand-written input members.
+	/// </summary>
+	public class CUDBomDescriptorBusinessTransactionInput : CUDBomDescriptorBusinessTransactionInputGenerated
+	{
+	}
+}

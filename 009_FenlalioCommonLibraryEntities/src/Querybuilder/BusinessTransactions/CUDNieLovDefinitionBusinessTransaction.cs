@@ -1,0 +1,32 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point. Every constructor calls SetEventInfo again after the base.
+	/// </summary>
+	public class CUDNieLovDefinitionBusinessTransaction : CUDNieLovDefinitionBusinessTransactionGenerated
+	{
+		public CUDNieLovDefinitionBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base (applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+		
+		/// <summary>
+		/// Runs under the parent's context, with the default name and billing.
+		/// </summary>
+		public CUDNieLovDefinitionBusinessTransaction(BusinessTransaction parent)
+			: base (parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		public CUDNieLovDefinitionBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base (btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+}

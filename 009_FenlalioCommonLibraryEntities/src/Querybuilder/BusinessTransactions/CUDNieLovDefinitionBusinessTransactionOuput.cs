@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for hand-written output members.
+	/// </summary>
+	public class CUDNieLovDefinitionBusinessTransactionOuput : CUDNieLovDefinitionBusinessTransactionOuputGenerated
+	{	
+	}
+}

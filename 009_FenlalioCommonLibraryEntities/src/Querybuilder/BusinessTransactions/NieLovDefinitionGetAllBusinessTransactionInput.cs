@@ -1,0 +1,10 @@
+namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
+{
+    public class NieLovDefinitionGetAllBusinessTransactionInput : NieLovDefinitionGetAllBusinessTransactionInputGenerated
+    {
+        public NieLovDefinitionGetAllBusinessTransactionInput()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete fetch-by-id handler for value-list definitions.
+    /// </summary>
+    public class NieLovDefinitionGetByIdBusinessTransaction : NieLovDefinitionGetByIdBusinessTransactionGenerated
+    {
+        public NieLovDefinitionGetByIdBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)            
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Child transaction sharing the parent's context objects. parent must be non-null.
+        /// </summary>
+        public NieLovDefinitionGetByIdBusinessTransaction(BusinessTransaction parent) 
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)       
+        {
+            SetEventInfo();
+        }
+
+        public NieLovDefinitionGetByIdBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
+{
+    public class NieLovItemGetByIdBusinessTransactionInput : NieLovItemGetByIdBusinessTransactionInputGenerated
+    {
+        public NieLovItemGetByIdBusinessTransactionInput()
+            : base()
+        {
+        }
+    }
+}

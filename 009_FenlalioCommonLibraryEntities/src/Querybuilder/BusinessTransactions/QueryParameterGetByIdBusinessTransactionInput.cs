@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
+{
+	/// <summary>
+	/// Class that wraps and holds the input of the Business Transaction
+	/// </summary>
+	public class QueryParameterGetByIdBusinessTransactionInput : QueryParameterGetByIdBusinessTransactionInputGenerated
+	{
+	} // end of Input
+}

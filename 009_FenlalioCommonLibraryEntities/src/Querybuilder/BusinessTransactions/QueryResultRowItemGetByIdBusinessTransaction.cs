@@ -1,0 +1,35 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common.ObjectHelpClasses;
+using Fenlalio.CommonLibrary.Constants;
+
+namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
+{
+    public class QueryResultRowItemGetByIdBusinessTransaction : QueryResultRowItemGetByIdBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Partial side of the generated base; the default name and non-billable flag come from the
+        /// base constructor.
+        /// </summary>
+        public QueryResultRowItemGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs as a child of another transaction, sharing its application, session and process
+        /// info, with the default name and not billable.
+        /// </summary>
+        public QueryResultRowItemGetByIdBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Name and billing chosen by the caller, for reuse under another transaction name.
+        /// </summary>
+        public QueryResultRowItemGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.ElasticSearch.Client;
+
+namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for hand-written output members.
+    /// </summary>
+    public class SelectedColumnGetByIdBusinessTransactionOuput : SelectedColumnGetByIdBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System.Data.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DBUtils;
+
+namespace Fenlalio.CommonLibrary.Entities.Security 
+{
+	/// <summary>
+	/// Repository shared by every ExternalIntegrationSecurityHistory entity and created lazily
+	/// once, using the CommonDataBaseName app setting.
+	/// </summary>
+	public class ExternalIntegrationSecurityHistoryRepository : ExternalIntegrationSecurityHistoryRepositoryGenerated
+	{
+        public ExternalIntegrationSecurityHistoryRepository(string databaseName)	: base(databaseName)
+		{
+		}
+	} 
+}

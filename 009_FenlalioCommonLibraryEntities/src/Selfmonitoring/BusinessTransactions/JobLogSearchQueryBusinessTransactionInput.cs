@@ -1,0 +1,29 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Authority;
+using Fenlalio.CommonLibrary.Authority.Functions;
+using Fenlalio.CommonLibrary.Contracts;
+using Fenlalio.CommonLibrary.Services.Models;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Map;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring.BusinessTransactions
+{
+    /// <summary>
+    /// Caller-facing input type for the job log search. It adds nothing to the generated base.
+    /// </summary>
+    public class JobLogSearchQueryBusinessTransactionInput : JobLogSearchQueryBusinessTransactionInputGenerated
+    {
+    }
+
+    public class JobLogSearchQueryBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Search criteria forwarded as-is to JobLog.Repository.JobLogSearchQuery.
+        /// </summary>
+        public JobLogSearchQueryQueryParameters QueryParameters { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Authority;
+using Fenlalio.CommonLibrary.Authority.Functions;
+using Fenlalio.CommonLibrary.Contracts;
+using Fenlalio.CommonLibrary.Services.Models;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Map;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring.BusinessTransactions
+{
+    /// <summary>
+    /// Caller-facing input type for the list-all read. It adds nothing to the generated base.
+    /// </summary>
+    public class JobReportGetAllBusinessTransactionInput : JobReportGetAllBusinessTransactionInputGenerated
+    {
+    }
+
+    /// <summary>
+    /// The only option is GetAuditFields; there are no paging or filter fields.
+    /// </summary>
+    public class JobReportGetAllBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Nullable, so callers may leave it unset. The repository decides what null means.
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+    }
+}

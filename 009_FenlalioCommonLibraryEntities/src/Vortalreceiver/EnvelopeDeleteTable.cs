@@ -1,0 +1,37 @@
+using Common.Utilities.Extensions;
+using Common.Utilities.Logging;
+using Microsoft.SqlServer.Server;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.CodeDom.Compiler;
+using Fenlalio.CommonLibrary.Interfaces;
+using Fenlalio.CommonLibrary.Interfaces.Generic;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.DataAccess.Replication;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Masterdata;
+using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.CommonLibrary.Entities.Vortalreceiver.Mapping;
+using Fenlalio.CommonLibrary.Entities.Masterdata.Mapping;
+
+namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
+{
+    /// <summary>
+    /// Carries the ids of envelopes to delete; all row building is left to the base table.
+    /// </summary>
+    public class EnvelopeDeleteTable : DeleteTable
+    {
+        /// <summary>
+        /// Takes plain 64-bit ids rather than entities, so no other envelope fields reach the
+        /// delete.
+        /// </summary>
+        public EnvelopeDeleteTable(IEnumerable<Int64> items)
+            : base(items)
+        {
+        }
+    }
+}

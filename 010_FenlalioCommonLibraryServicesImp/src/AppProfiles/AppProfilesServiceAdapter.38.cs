@@ -1,0 +1,470 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
+{
+    public partial class AppProfilesServiceAdapter : ServiceAdapterBase
+    {
+        /// <summary>
+        /// Converts a paged list of internal profile scopes into its contract form; each item goes
+        /// through the single-value Transform, so one unmapped value aborts the whole list with
+        /// NotSupportedException.
+        /// </summary>
+        public static CustomListDataContract<ProcedureProfileScopeDataContract> Transform(CustomList<ProcedureProfileScopeEnum> enumList)
+        {
+            // A null list and an empty list both yield null rather than an empty contract, so
+            // callers must treat null as "no items".
+            if (enumList != null && enumList.Count > 0)
+            {
+                CustomListDataContract<ProcedureProfileScopeDataContract> listContract = new CustomListDataContract<ProcedureProfileScopeDataContract>();
+                listContract.Items = new CustomList<ProcedureProfileScopeDataContract>();
+                // The paging flag is carried over as is, so a client can still tell that more
+                // entries exist beyond this page.
+                listContract.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (ProcedureProfileScopeEnum enumValue in enumList)
+                    listContract.Items.Add(Transform(enumValue));
+
+                return listContract;
+            }
+
+            // An empty input comes back as null here, never as an empty contract list.
+            return null;
+        }
+        /// <summary>
+        /// Maps a contract ordering choice onto the internal ordering value member by member, never
+        /// by numeric cast, so the two enums may differ in underlying values.
+        /// </summary>
+        public static ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum Transform(ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract enumDcValue)
+        {
+            // None is mapped explicitly like any other member; it is a real ordering choice and is
+            // never used as a fallback for unknown input.
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.None)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.None;
+
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Type)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Type;
+
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.RoleName)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.RoleName;
+
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ObjectName)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ObjectName;
+
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Scope)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Scope;
+
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ResourceKeyDescription)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ResourceKeyDescription;
+
+            // Any value not listed above, such as a member added to the contract only or an
+            // out-of-range integer, is rejected here rather than passed through.
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// The nullable overload returns null for a missing value and otherwise applies the same
+        /// member-by-member mapping as the non-nullable one.
+        /// </summary>
+        public static ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum? Transform(ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.None)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.None;
+
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Type)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Type;
+
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.RoleName)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.RoleName;
+
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ObjectName)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ObjectName;
+
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Scope)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Scope;
+
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ResourceKeyDescription)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ResourceKeyDescription;
+
+                // A present but unmapped value still throws; only an absent value becomes null.
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a contract list of ordering choices to the internal paged list, keeping the
+        /// order of the items.
+        /// </summary>
+        public static CustomList<ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum> Transform(CustomListDataContract<ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum> entityList = null;
+            // Null or empty input leaves entityList null, so the caller receives null instead of
+            // an empty list.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                entityList = new CustomList<ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum>();
+                // Copied before the items are added, so the paging flag survives even if a later
+                // item throws partway through.
+                entityList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                // The items come from the contract's Items collection, while the emptiness check
+                // above uses the contract's own Count.
+                foreach (ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract enumDcValue in enumDcListValue.Items)
+                    entityList.Add(Transform(enumDcValue));
+            }
+
+            return entityList;
+        }
+        /// <summary>
+        /// Reverse direction of the ordering mapping; each member must stay paired with the
+        /// contract-to-internal mapping above, or a value will not round-trip.
+        /// </summary>
+        public static ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract Transform(ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum enumValue)
+        {
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.None)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.None;
+
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Type)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Type;
+
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.RoleName)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.RoleName;
+
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ObjectName)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ObjectName;
+
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Scope)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Scope;
+
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ResourceKeyDescription)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ResourceKeyDescription;
+
+            // An internal ordering value with no contract counterpart cannot be sent to clients
+            // and is rejected here.
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// Null passes through as null; a present value follows the non-nullable rules, including
+        /// the exception for an unknown member.
+        /// </summary>
+        public static ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract? Transform(ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.None)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.None;
+
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Type)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Type;
+
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.RoleName)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.RoleName;
+
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ObjectName)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ObjectName;
+
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Scope)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Scope;
+
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ResourceKeyDescription)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ResourceKeyDescription;
+
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Builds the contract list for ordering choices; null or empty input gives null, and the
+        /// paging flag is copied from the source list.
+        /// </summary>
+        public static CustomListDataContract<ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract> Transform(CustomList<ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum> enumList)
+        {
+            if (enumList != null && enumList.Count > 0)
+            {
+                CustomListDataContract<ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract> listContract = new CustomListDataContract<ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract>();
+                // Items is created explicitly before the loop, since the Add calls below need a
+                // list to put the values into.
+                listContract.Items = new CustomList<ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract>();
+                listContract.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum enumValue in enumList)
+                    listContract.Items.Add(Transform(enumValue));
+
+                return listContract;
+            }
+
+            return null;
+        }
+        /// <summary>
+        /// Edit modes map member by member; None is a valid mode here and gets its own explicit
+        /// branch.
+        /// </summary>
+        public static EditModesEnum Transform(EditModesDataContract enumDcValue)
+        {
+            if (enumDcValue == EditModesDataContract.None)
+                return EditModesEnum.None;
+
+            if (enumDcValue == EditModesDataContract.SelfOnly)
+                return EditModesEnum.SelfOnly;
+
+            if (enumDcValue == EditModesDataContract.Full)
+                return EditModesEnum.Full;
+
+            // Edit modes outside None, SelfOnly and Full are refused instead of being cast across.
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// A missing edit mode stays null; a present but unknown one throws.
+        /// </summary>
+        public static EditModesEnum? Transform(EditModesDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == EditModesDataContract.None)
+                    return EditModesEnum.None;
+
+                if (enumDcValue.Value == EditModesDataContract.SelfOnly)
+                    return EditModesEnum.SelfOnly;
+
+                if (enumDcValue.Value == EditModesDataContract.Full)
+                    return EditModesEnum.Full;
+
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Null or empty input returns null; otherwise each edit mode is converted in order and the
+        /// paging flag is kept.
+        /// </summary>
+        public static CustomList<EditModesEnum> Transform(CustomListDataContract<EditModesDataContract> enumDcListValue)
+        {
+            CustomList<EditModesEnum> entityList = null;
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                entityList = new CustomList<EditModesEnum>();
+                entityList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (EditModesDataContract enumDcValue in enumDcListValue.Items)
+                    entityList.Add(Transform(enumDcValue));
+            }
+
+            return entityList;
+        }
+        /// <summary>
+        /// Internal-to-contract edit mode mapping; it must stay the mirror of the
+        /// contract-to-internal method above.
+        /// </summary>
+        public static EditModesDataContract Transform(EditModesEnum enumValue)
+        {
+            if (enumValue == EditModesEnum.None)
+                return EditModesDataContract.None;
+
+            if (enumValue == EditModesEnum.SelfOnly)
+                return EditModesDataContract.SelfOnly;
+
+            if (enumValue == EditModesEnum.Full)
+                return EditModesDataContract.Full;
+
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// Nullable form of the edit mode mapping above; null in gives null out.
+        /// </summary>
+        public static EditModesDataContract? Transform(EditModesEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == EditModesEnum.None)
+                    return EditModesDataContract.None;
+
+                if (enumValue.Value == EditModesEnum.SelfOnly)
+                    return EditModesDataContract.SelfOnly;
+
+                if (enumValue.Value == EditModesEnum.Full)
+                    return EditModesDataContract.Full;
+
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Builds the contract list of edit modes; an empty source gives null, not an empty
+        /// contract.
+        /// </summary>
+        public static CustomListDataContract<EditModesDataContract> Transform(CustomList<EditModesEnum> enumList)
+        {
+            if (enumList != null && enumList.Count > 0)
+            {
+                CustomListDataContract<EditModesDataContract> listContract = new CustomListDataContract<EditModesDataContract>();
+                listContract.Items = new CustomList<EditModesDataContract>();
+                listContract.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (EditModesEnum enumValue in enumList)
+                    listContract.Items.Add(Transform(enumValue));
+
+                return listContract;
+            }
+
+            return null;
+        }
+        /// <summary>
+        /// Profile modes have no None member: only Basic and Advanced map, so a default or zero
+        /// value not matching either one throws.
+        /// </summary>
+        public static ProfileModeEnum Transform(ProfileModeDataContract enumDcValue)
+        {
+            if (enumDcValue == ProfileModeDataContract.Basic)
+                return ProfileModeEnum.Basic;
+
+            if (enumDcValue == ProfileModeDataContract.Advanced)
+                return ProfileModeEnum.Advanced;
+
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// Null gives null; a present value outside Basic or Advanced throws.
+        /// </summary>
+        public static ProfileModeEnum? Transform(ProfileModeDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == ProfileModeDataContract.Basic)
+                    return ProfileModeEnum.Basic;
+
+                if (enumDcValue.Value == ProfileModeDataContract.Advanced)
+                    return ProfileModeEnum.Advanced;
+
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Null or empty input returns null; otherwise each profile mode is converted in order and
+        /// the paging flag is kept.
+        /// </summary>
+        public static CustomList<ProfileModeEnum> Transform(CustomListDataContract<ProfileModeDataContract> enumDcListValue)
+        {
+            CustomList<ProfileModeEnum> entityList = null;
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                entityList = new CustomList<ProfileModeEnum>();
+                entityList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (ProfileModeDataContract enumDcValue in enumDcListValue.Items)
+                    entityList.Add(Transform(enumDcValue));
+            }
+
+            return entityList;
+        }
+        /// <summary>
+        /// Mirror of the contract-to-internal profile mode mapping; both must list the same
+        /// members.
+        /// </summary>
+        public static ProfileModeDataContract Transform(ProfileModeEnum enumValue)
+        {
+            if (enumValue == ProfileModeEnum.Basic)
+                return ProfileModeDataContract.Basic;
+
+            if (enumValue == ProfileModeEnum.Advanced)
+                return ProfileModeDataContract.Advanced;
+
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// Nullable form of the profile mode mapping above; null in gives null out.
+        /// </summary>
+        public static ProfileModeDataContract? Transform(ProfileModeEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == ProfileModeEnum.Basic)
+                    return ProfileModeDataContract.Basic;
+
+                if (enumValue.Value == ProfileModeEnum.Advanced)
+                    return ProfileModeDataContract.Advanced;
+
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Builds the contract list of profile modes; null or empty input yields null.
+        /// </summary>
+        public static CustomListDataContract<ProfileModeDataContract> Transform(CustomList<ProfileModeEnum> enumList)
+        {
+            if (enumList != null && enumList.Count > 0)
+            {
+                CustomListDataContract<ProfileModeDataContract> listContract = new CustomListDataContract<ProfileModeDataContract>();
+                listContract.Items = new CustomList<ProfileModeDataContract>();
+                listContract.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (ProfileModeEnum enumValue in enumList)
+                    listContract.Items.Add(Transform(enumValue));
+
+                return listContract;
+            }
+
+            return null;
+        }
+        /// <summary>
+        /// Page parameter types accept only Value and Query, and anything else throws; there is no
+        /// None member to fall back on.
+        /// </summary>
+        public static PageConfigurationElementParameterTypeEnum Transform(PageConfigurationElementParameterTypeDataContract enumDcValue)
+        {
+            if (enumDcValue == PageConfigurationElementParameterTypeDataContract.Value)
+                return PageConfigurationElementParameterTypeEnum.Value;
+
+            if (enumDcValue == PageConfigurationElementParameterTypeDataContract.Query)
+                return PageConfigurationElementParameterTypeEnum.Query;
+
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// Null gives null; a present value outside Value or Query throws.
+        /// </summary>
+        public static PageConfigurationElementParameterTypeEnum? Transform(PageConfigurationElementParameterTypeDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == PageConfigurationElementParameterTypeDataContract.Value)
+                    return PageConfigurationElementParameterTypeEnum.Value;
+
+                if (enumDcValue.Value == PageConfigurationElementParameterTypeDataContract.Query)
+                    return PageConfigurationElementParameterTypeEnum.Query;
+
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Contract-to-internal list of page parameter types; null or empty input gives null, and
+        /// the paging flag is copied before the items are converted.
+        /// </summary>
+        public static CustomList<PageConfigurationElementParameterTypeEnum> Transform(CustomListDataContract<PageConfigurationElementParameterTypeDataContract> enumDcListValue)
+        {
+            CustomList<PageConfigurationElementParameterTypeEnum> entityList = null;
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                entityList = new CustomList<PageConfigurationElementParameterTypeEnum>();
+                entityList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (PageConfigurationElementParameterTypeDataContract enumDcValue in enumDcListValue.Items)
+                    entityList.Add(Transform(enumDcValue));
+            }
+
+            return entityList;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.Caching.Registration;
+using Fenlalio.CommonLibrary.IoC;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.Common
+{
+    /// <remarks>To be extended by the developers to implement the adapting and transformations necessary</remarks>
+    public partial class CommonServiceAdapter : ServiceAdapterBase
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Common.EntitiesMap; 
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
+{
+    /// <summary>
+    /// Adds no members; all service behaviour comes from ConfigurationServiceGenerated.
+    /// </summary>
+    public class ConfigurationService : ConfigurationServiceGenerated
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
+{
+    using Fenlalio.CommonLibrary.Services.Implementation.Logging;
+
+    /// <summary>
+    /// Behaviour comes from the generated base; hand-written additions go here.
+    /// </summary>
+    public class LoggingService : LoggingServiceGenerated
+    {
+        /// <summary>
+        /// Empty on purpose; base construction does all setup.
+        /// </summary>
+        public LoggingService()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Fenlalio.CommonLibrary.Services.Implementation.Tests {
+    /// <summary>
+    /// WCF hosting needs a concrete, constructible type; the generated base is abstract.
+    /// </summary>
+    public class TestsService : TestsServiceGenerated {
+		public TestsService() : base() { }
+	}
+}

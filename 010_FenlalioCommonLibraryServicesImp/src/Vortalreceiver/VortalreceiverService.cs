@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.EntitiesBase.Base;
+using Fenlalio.CommonLibrary.Services.Contracts.Base;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver {
+    /// <summary>
+    /// Adds no members; behaviour comes entirely from VortalreceiverServiceGenerated.
+    /// </summary>
+    public class VortalreceiverService : VortalreceiverServiceGenerated {
+        public VortalreceiverService() : base() {
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks {
+  public enum GetAttentionTaskAction {
+    BlinkTaskBar,
+    BringToFront,
+    BlinkThenBringToFront
+  }
+}

@@ -1,0 +1,6 @@
+namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks {
+  public enum GetAttentionTaskIcon {
+    OK,
+    Error
+  }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks {
+  public interface IChronometer {
+    void Start();
+    TimeSpan Stop();
+
+    bool IsRunning();
+  }
+}

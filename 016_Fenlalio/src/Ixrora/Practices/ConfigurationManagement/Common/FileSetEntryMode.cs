@@ -1,0 +1,6 @@
+namespace Ixrora.Practices.ConfigurationManagement.Common {
+  public enum FileSetEntryMode {
+    Include,
+    Exclude
+  }
+}

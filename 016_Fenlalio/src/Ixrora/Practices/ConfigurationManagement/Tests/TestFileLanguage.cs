@@ -1,0 +1,7 @@
+namespace Ixrora.Practices.ConfigurationManagement.Tests {
+  public enum TestFileLanguage {
+    None,
+    Selenium,
+    SITEService
+  }
+}

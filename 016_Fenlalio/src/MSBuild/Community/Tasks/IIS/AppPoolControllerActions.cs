@@ -1,0 +1,10 @@
+namespace MSBuild.Community.Tasks.IIS
+{
+  public enum AppPoolControllerActions
+  {
+    Start,
+    Stop,
+    Restart,
+    Recycle
+  }
+}

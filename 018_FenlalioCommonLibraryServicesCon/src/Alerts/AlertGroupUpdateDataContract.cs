@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using AlneDex.Archive.Client;
+using AlneDex.Archive.Client.Annotations;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Helper;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Alerts.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.Validators;
+using Fenlalio.CommonLibrary.Helper.Validation;
+
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Alerts
+{
+    /// <summary>
+    ///  Data contract for an update request over a 'Group' object.
+    /// </summary>
+    /// <iisModule>Alerts</iisModule>
+    /// <iisService>AlertGroupUpdate</iisService>
+    [Serializable()]
+    [DataContract(Name = "AlertGroupUpdate", Namespace = "http://www.alnedex.pt/commonlibrary/Alerts")]
+    public class AlertGroupUpdateDataContract : Fenlalio.CommonLibrary.Services.Contracts.Alerts.Generated.AlertGroupUpdateDataContractGenerated
+    {
+    }
+}

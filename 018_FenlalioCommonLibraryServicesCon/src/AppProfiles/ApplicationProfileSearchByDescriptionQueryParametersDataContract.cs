@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Constants;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Archive.Client;
+
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
+{
+    /// <summary>
+    /// Fixed wire name for the description-search parameters.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "ApplicationProfileSearchByDescriptionQueryParameters", Namespace = ProfileServiceNamespaces.DataContractsNamespace)]
+    public class ApplicationProfileSearchByDescriptionQueryParametersDataContract : Generated.ApplicationProfileSearchByDescriptionQueryParametersDataContractGenerated
+    {
+        public ApplicationProfileSearchByDescriptionQueryParametersDataContract() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
+{
+    using System.ServiceModel;
+
+    /// <summary>
+    /// Empty subclass exposing the reply under its public name.
+    /// </summary>
+    [MessageContract]
+    public class ApplicationUserProfileDeactivateResponseMessage : Generated.ApplicationUserProfileDeactivateResponseMessageGenerated
+    {
+    }
+}

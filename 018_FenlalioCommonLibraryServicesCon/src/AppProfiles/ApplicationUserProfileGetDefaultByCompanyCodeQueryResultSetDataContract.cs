@@ -1,0 +1,21 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
+{
+    /// <summary>
+    /// Named wire contract for a default-listing row. Renaming the class leaves the contract
+    /// unchanged.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name="ApplicationUserProfileGetDefaultByCompanyCodeQueryResultSet", Namespace="http://www.libvendor.example/commonlibrary/AppProfiles")]
+    public class ApplicationUserProfileGetDefaultByCompanyCodeQueryResultSetDataContract : ApplicationUserProfileGetDefaultByCompanyCodeQueryResultSetDataContractGenerated
+    {
+        public ApplicationUserProfileGetDefaultByCompanyCodeQueryResultSetDataContract()
+        {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
+{
+    /// <summary>
+    /// Concrete reset-default response, with the same wire shape as its base.
+    /// </summary>
+    [MessageContract()]
+    public class ApplicationUserProfileResetDefaultResponseMessage : Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated.ApplicationUserProfileResetDefaultResponseMessageGenerated
+    {
+        
+        public ApplicationUserProfileResetDefaultResponseMessage()
+        {
+        }
+    }
+}

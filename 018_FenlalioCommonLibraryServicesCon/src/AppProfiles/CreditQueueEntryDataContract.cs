@@ -1,0 +1,13 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
+{
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
+
+/// <summary>
+/// Representes a Credit Queue Entry
+/// </summary>
+[System.SerializableAttribute()]
+[System.Runtime.Serialization.DataContract(Name = "CreditQueueEntry", Namespace = "http://www.contracts.example/commonlibrary/AppProfiles")]
+public class CreditQueueEntryDataContract : Generated.CreditQueueEntryDataContractGenerated
+{
+}
+}

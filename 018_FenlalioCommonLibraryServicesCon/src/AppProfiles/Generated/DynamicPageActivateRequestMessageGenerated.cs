@@ -1,0 +1,58 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated
+{
+    [MessageContract]
+    public partial class DynamicPageActivateRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Ids of the dynamic pages to activate; null until the caller assigns it.
+        /// </summary>
+        private EntityIdListDataRecord _dynamicPagesToActivate;
+        /// <summary>
+        /// Not binary serialized; it only stores unrecognised members during data contract
+        /// serialization.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        /// <summary>
+        /// Protected so only the serializer and subclasses build it without caller context.
+        /// </summary>
+        protected DynamicPageActivateRequestMessageGenerated() : base() { }
+        public DynamicPageActivateRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller) { }
+        public DynamicPageActivateRequestMessageGenerated(RequestMessageInfo reqInfo) : base(reqInfo) { }
+        /// <summary>
+        /// Serialized as the message body so all page ids travel in one request.
+        /// </summary>
+        [MessageBodyMember]
+        public EntityIdListDataRecord DynamicPagesToActivate
+        {
+            get
+            {
+                return this._dynamicPagesToActivate;
+            }
+            set
+            {
+                this._dynamicPagesToActivate = value;
+            }
+        }
+        /// <summary>
+        /// Round-trips unknown members so data from another contract version is not lost.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,203 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated
+{
+	#region Data Contract
+	/// <summary>
+	/// Holds all members of the read form, while MenuItemDataContract gives the wire name. Without
+	/// an Order on any DataMember, the serializer writes members alphabetically by Name, so
+	/// reordering these declarations does not change the message.
+	/// </summary>
+	[Serializable()]
+	[DataContract(Namespace="http://www.platform.example/commonlibrary/AppProfiles")]
+	public class MenuItemDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+		#region Serialized Properties
+		MenuItemTypeDataContract _type;
+		string _name;
+		string _releaseName;
+		string _screenCode;
+		string _actionName;
+		string _description;
+		string _fallBackLabel;
+		bool _checked;
+		bool _default;
+		int _order;
+		string _imageSource;
+		string _sentenceCode;
+		bool? _isProcedureProfileSentenceCode;
+		string _url;
+		ProcedureProfileScopeDataContract? _scope;
+		string _descriptionSentenceCode;
+		MenuItemCUDListDataContract _subItems;
+		MenuItemParameterCUDListDataContract _parameters;
+		long _id;
+		long? _configurationId;
+		long? _parentItemId;
+		long? _applicationUserProfileTopMenuItemsId;
+		long? _applicationUserProfileExcludedMenuItemsId;
+		long? _applicationUserProfileIncludedMenuItemsId;
+		long? _applicationUserProfileQuickAccessLinksId;
+		#endregion
+
+		#region Public Properties
+		[DataMember(
+			IsRequired=true,
+			Name="Type"
+    		)]
+		public MenuItemTypeDataContract Type { get {return _type;} set {_type = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="Name"
+    		)]
+		public string Name { get {return _name;} set {_name = value;} }
+		/// <summary>
+		/// A nil element satisfies IsRequired, so required strings such as ReleaseName and
+		/// FallBackLabel may still be null after reading.
+		/// </summary>
+		[DataMember(
+			IsRequired=true,
+			Name="ReleaseName"
+    		)]
+		public string ReleaseName { get {return _releaseName;} set {_releaseName = value;} }
+		[DataMember(
+			IsRequired=true,
+			Name="ScreenCode"
+    		)]
+		public string ScreenCode { get {return _screenCode;} set {_screenCode = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="ActionName"
+    		)]
+		public string ActionName { get {return _actionName;} set {_actionName = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="Description"
+    		)]
+		public string Description { get {return _description;} set {_description = value;} }
+		[DataMember(
+			IsRequired=true,
+			Name="FallBackLabel"
+    		)]
+		public string FallBackLabel { get {return _fallBackLabel;} set {_fallBackLabel = value;} }
+		/// <summary>
+		/// Checked, Default and Order must appear in every message. A missing one fails
+		/// deserialization instead of defaulting to false or 0.
+		/// </summary>
+		[DataMember(
+			IsRequired=true,
+			Name="Checked"
+    		)]
+		public bool Checked { get {return _checked;} set {_checked = value;} }
+		[DataMember(
+			IsRequired=true,
+			Name="Default"
+    		)]
+		public bool Default { get {return _default;} set {_default = value;} }
+		[DataMember(
+			IsRequired=true,
+			Name="Order"
+    		)]
+		public int Order { get {return _order;} set {_order = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="ImageSource"
+    		)]
+		public string ImageSource { get {return _imageSource;} set {_imageSource = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="SentenceCode"
+    		)]
+		public string SentenceCode { get {return _sentenceCode;} set {_sentenceCode = value;} }
+		/// <summary>
+		/// Nullable members left out of a message stay null. A null value is written as a nil
+		/// element.
+		/// </summary>
+		[DataMember(
+			IsRequired=false,
+			Name="IsProcedureProfileSentenceCode"
+    		)]
+		public bool? IsProcedureProfileSentenceCode { get {return _isProcedureProfileSentenceCode;} set {_isProcedureProfileSentenceCode = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="Url"
+    		)]
+		public string Url { get {return _url;} set {_url = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="Scope"
+    		)]
+		public ProcedureProfileScopeDataContract? Scope { get {return _scope;} set {_scope = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="DescriptionSentenceCode"
+    		)]
+		public string DescriptionSentenceCode { get {return _descriptionSentenceCode;} set {_descriptionSentenceCode = value;} }
+		/// <summary>
+		/// The read form also nests sub-items through the create/update list type, not as
+		/// MenuItemDataContract.
+		/// </summary>
+		[DataMember(
+			IsRequired=false,
+			Name="SubItems"
+    		)]
+		public MenuItemCUDListDataContract SubItems { get {return _subItems;} set {_subItems = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="Parameters"
+    		)]
+		public MenuItemParameterCUDListDataContract Parameters { get {return _parameters;} set {_parameters = value;} }
+		[DataMember(
+			IsRequired=true,
+			Name="Id"
+    		)]
+		public long Id { get {return _id;} set {_id = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="ConfigurationId"
+    		)]
+		public long? ConfigurationId { get {return _configurationId;} set {_configurationId = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="ParentItemId"
+    		)]
+		public long? ParentItemId { get {return _parentItemId;} set {_parentItemId = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="ApplicationUserProfileTopMenuItemsId"
+    		)]
+		public long? ApplicationUserProfileTopMenuItemsId { get {return _applicationUserProfileTopMenuItemsId;} set {_applicationUserProfileTopMenuItemsId = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="ApplicationUserProfileExcludedMenuItemsId"
+    		)]
+		public long? ApplicationUserProfileExcludedMenuItemsId { get {return _applicationUserProfileExcludedMenuItemsId;} set {_applicationUserProfileExcludedMenuItemsId = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="ApplicationUserProfileIncludedMenuItemsId"
+    		)]
+		public long? ApplicationUserProfileIncludedMenuItemsId { get {return _applicationUserProfileIncludedMenuItemsId;} set {_applicationUserProfileIncludedMenuItemsId = value;} }
+		[DataMember(
+			IsRequired=false,
+			Name="ApplicationUserProfileQuickAccessLinksId"
+    		)]
+		public long? ApplicationUserProfileQuickAccessLinksId { get {return _applicationUserProfileQuickAccessLinksId;} set {_applicationUserProfileQuickAccessLinksId = value;} }
+		#endregion
+		#region IExtensibleDataObject
+		/// <summary>
+		/// Not written by [Serializable] formatting. Extension data is kept only through
+		/// DataContractSerializer.
+		/// </summary>
+		[NonSerialized]
+		ExtensionDataObject _extensionDataField;
+		/// <summary>
+		/// Carries unknown elements from newer senders so they are written back when this object is
+		/// serialized again.
+		/// </summary>
+		public ExtensionDataObject ExtensionData { get {return _extensionDataField;} set {_extensionDataField = value;} }
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,23 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput
+{  
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Services.Detachment;
+    using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated;
+   
+	/// <summary>
+	/// The public parameterless constructor lets the service build the response directly.
+	/// </summary>
+	[MessageContract]
+    public class InitBatchInputProcessManagementModelResponseMessage: InitBatchInputProcessManagementModelResponseMessageGenerated
+    {
+		 
+        #region Constructors
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public InitBatchInputProcessManagementModelResponseMessage()
+        { }
+
+        #endregion
+    }
+}

@@ -1,0 +1,41 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput
+{  
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Detachment;
+    using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated;
+   
+	/// <summary>
+	/// The protected default constructor means callers must use an IRequestCaller or a
+	/// RequestMessageInfo overload.
+	/// </summary>
+	[MessageContract]
+    public class InitBatchInputProcessParameterInputModelRequestMessage: InitBatchInputProcessParameterInputModelRequestMessageGenerated
+    {
+		 
+        #region Constructors
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        protected InitBatchInputProcessParameterInputModelRequestMessage() : 
+                base()
+        {
+        }
+
+        /// <summary>
+        /// Overloaded constructor
+        /// </summary>
+        public InitBatchInputProcessParameterInputModelRequestMessage(IRequestCaller reqCaller)
+                        : base(reqCaller)
+        { }
+
+        /// <summary>
+        /// Overloaded constructor
+        /// </summary>
+        public InitBatchInputProcessParameterInputModelRequestMessage(RequestMessageInfo reqInfo)
+                        : base(reqInfo)
+        { }
+
+        #endregion
+    }
+}

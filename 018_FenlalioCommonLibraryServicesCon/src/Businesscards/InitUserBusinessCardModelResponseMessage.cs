@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts.Businesscards.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Businesscards
+{
+	/// <summary>
+	/// Concrete response type adding nothing to the generated base.
+	/// </summary>
+	[MessageContract]
+	public class InitUserBusinessCardModelResponseMessage : InitUserBusinessCardModelResponseMessageGenerated
+	{
+		public InitUserBusinessCardModelResponseMessage () : base() {}
+	}
+}

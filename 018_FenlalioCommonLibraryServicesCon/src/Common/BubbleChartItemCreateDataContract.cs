@@ -1,0 +1,28 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+
+/// <summary>
+/// Data contracts of the Common Contracts.
+/// </summary>
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common 
+{
+	/// <summary>
+	/// Data Contract for Data Creation of the BubbleChartItem entity.
+	/// The Create Operation receives this DataContract.
+	/// </summary>
+	[DataContract(Name = "BubbleChartItemCreate", Namespace = "http://www.procurement-platform.example/commonlibrary/Common")]
+	[Serializable]
+	public class BubbleChartItemCreateDataContract : BubbleChartItemCreateDataContractGenerated
+	{
+		/// <summary>
+		/// Constructor of BubbleChartItemCreateDataContract
+		/// </summary>
+		public BubbleChartItemCreateDataContract()
+		{
+		}
+	}
+}

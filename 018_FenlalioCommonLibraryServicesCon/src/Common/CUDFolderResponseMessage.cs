@@ -1,0 +1,13 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    /// <summary>
+    /// Concrete folder response with no members of its own.
+    /// </summary>
+    [MessageContract]
+    public class CUDFolderResponseMessage : CUDFolderResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    /// <summary>
+    /// Data contract class for the response CacheInvalidation.
+    /// </summary>
+    /// <remarks>
+    /// This class is what we call a 'user' class, or one that you can add code or manually edit.
+    /// For the generated class that is guaranteed to be overwritten, see the generated class that
+    /// this one inherits from.
+    /// </remarks>
+    [MessageContract]
+    public class CacheInvalidationResponseMessage : CacheInvalidationResponseMessageGenerated
+    {
+        /// <summary>
+        /// Initializes a new instance of the CacheInvalidationResponseMessage class.
+        /// </summary>
+        public CacheInvalidationResponseMessage() {}
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Runtime.Serialization;
+
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    /// <summary>
+    /// Each member's number is what goes over the wire and may be stored, so existing numbers must
+    /// never change or be reused. New dates go at the end with the next free number, 89 after the
+    /// last one here. Several names look alike, such as DeliveryExecutionStartDate,
+    /// ContractExecutionStartDate and ContractStartDate, yet they are separate values that clients
+    /// tell apart by number. Misspelt names like AwardDecisioPublishingDate are part of the
+    /// contract: the EnumMember name is serialized, so renaming one breaks clients still sending
+    /// the old name.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public enum DateTypeDataContract
+    {
+        [EnumMember] PublishingPlan = 0,
+        [EnumMember] AmendmentEffectiveDate = 1,
+        [EnumMember] StartDateTime = 2,
+        [EnumMember] OpeningRepliesDate = 3,
+        [EnumMember] DueDateForReceivingReplies = 4,
+        [EnumMember] DueDateForReceivingClarifications = 5,
+        [EnumMember] DueDateForReceivingObjections = 6,
+        [EnumMember] InternationalOfficialPublishingDate = 7,
+        [EnumMember] NationalOfficialPublishingDate = 8,
+        [EnumMember] DeliveryExecutionStartDate = 9,
+        [EnumMember] DeliveryExecutionEndDate = 10,
+        [EnumMember] AuctionPublishParticipantsDateTime = 11,
+        [EnumMember] AuctionStartDateTime = 12,
+        [EnumMember] AuctionEndDateTime = 13,
+        [EnumMember] AuctionPublishingDate = 14,
+        [EnumMember] ContractSignatureDate = 15,
+        [EnumMember] StartDateExecutionOfContract = 16,
+        [EnumMember] ExecutionOfContractTerm = 17,
+        [EnumMember] TargetDateForReplyRegistration = 18,
+        [EnumMember] PublicAnnouncementForPreQualificationPublishingDate = 19,
+        [EnumMember] DeadlineToShowInterest = 20,
+        [EnumMember] DeadlineToEvaluateInterestedSuppliers = 21,
+        [EnumMember] ShortlistReportPublishingDate = 22,
+        [EnumMember] DeadlineToSubmitShortlistReportObjections = 23,
+        [EnumMember] ShortlistApprovalDate = 24,
+        [EnumMember] PublicAnnouncementPublishingDate = 25,
+        [EnumMember] LegalAnnouncementPublishingDate = 26,
+        [EnumMember] DeadlineToRequireSMELimitation = 27,
+        [EnumMember] DeadlineToMakeAmendments = 28,        
+        [EnumMember] DeadlineToReplyClarificationsAboutDraftSpecifications = 29,
+        [EnumMember] DeadlineToSubmitObjectionsToEvaluationReport = 30,
+        [EnumMember] EligibilityDate = 31,
+        [EnumMember] TechnicalAndEconomicAppraisalDate = 32,
+        [EnumMember] AwardExpeditionDate = 33,
+        [EnumMember] DeadlineForContractSubscription = 34,
+        [EnumMember] ContractWarrantyDeliveryDate = 35,
+        [EnumMember] ContractWarrantyApprovalDateAndContractExecutionStartDate = 36,
+        [EnumMember] RiskAssessmentMeetingDate = 37,
+        [EnumMember] DeadlineToSubmitClarificationsAboutReplies = 38,
+        [EnumMember] RepliesListPublishingDate = 39,
+        [EnumMember] OfferAcceptancePublishingDate = 40,
+        [EnumMember] AwardDecisionMeetingDate = 41,
+        [EnumMember] AwardDecisioPublishingDate = 42,
+        [EnumMember] LotteryDate = 43,
+        [EnumMember] LotteryPublication = 44,
+        [EnumMember] InvitationPublishingDate = 45,
+        [EnumMember] DeadlineToSubmitDocuments = 46,
+        [EnumMember] QualifyingRequirmentsReportPublishingDate = 47,
+        [EnumMember] DeadlineToSubmitObjectionsToTheAccreditationReport = 48,
+        [EnumMember] DraftDocumentsPublishingDate = 49,
+        [EnumMember] OfficialStartDateForSelectionProcess = 50,
+        [EnumMember] Deadline2SubmitClarificationsAboutFinalSpecs = 51,
+        [EnumMember] Deadline2ReplyClarificationsAboutFinalSpecs = 52,
+        [EnumMember] EvaluationReportPublishingDate = 53,
+        [EnumMember] RequestPlatformPublishingDate = 54,
+        [EnumMember] NationalOfficialPublishingDateBOEBOP = 55,
+        [EnumMember] ExpectedAwardDate = 56,
+        [EnumMember] RequestOnlinePublishingDate = 57,
+        [EnumMember] DueDateForVisits = 58,
+        [EnumMember] ContractExecutionStartDate = 59,
+        [EnumMember] ContractExecutionEndDate = 60,
+        [EnumMember] ContractEndDate = 61,
+        [EnumMember] PreliminarReportObjectionsDueDate = 62,
+        [EnumMember] DueDateForBidMaintenanceTerm = 63,
+        [EnumMember] FinalSpecificationsPublishingDateEstimate = 64,
+        [EnumMember] EAuctionStartDate = 65,
+        [EnumMember] EAuctionEndDate = 66,
+        [EnumMember] ContractInvoiceDueDate = 67,
+        [EnumMember] ContractWarrantyEndDate = 68,
+        [EnumMember] LiquidationEndDate = 69,
+        [EnumMember] EnvironmentObligationEndDate = 70,
+        [EnumMember] PostConsumptionObligationEndDate = 71,
+        [EnumMember] ReversionEndDate = 72,
+        [EnumMember] InternalCommentDate = 73,
+        [EnumMember] DeadlineForSupplierToDeliverAwardDocuments = 74,
+        [EnumMember] SupplierDocumentsDeliveryDate = 75,
+        [EnumMember] ContractStartDate = 76,
+        [EnumMember] ProcedureReplySubmissionDateTime = 77,
+        [EnumMember] SendToSupplierDate = 78,
+        [EnumMember] BreakingDate = 79,
+        [EnumMember] RenewalDate = 80,
+        [EnumMember] DeliverStartDate = 81,
+        [EnumMember] DeliverEndDate = 82,
+        [EnumMember] PaymentEstimatedDate = 83,
+        [EnumMember] WarrantyExpirationDate = 84,
+        [EnumMember] DueDateRenewingContract = 85,
+        [EnumMember] DueDateForReceivingObservations = 86,
+        [EnumMember] DueDateForReplyObservations = 87,
+        [EnumMember] DeadlineToPublicateSMELimitationNotice = 88
+    }
+}

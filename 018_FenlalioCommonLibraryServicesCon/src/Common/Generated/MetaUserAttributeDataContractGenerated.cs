@@ -1,0 +1,200 @@
+using Fenlalio.CommonLibrary.SOA;
+using System;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common.Generated
+{
+	/// <summary>
+	/// Read form of a user attribute; same members and required flags as the create form.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace="http://www.alnedex.pt/commonlibrary/Common")]
+	public class MetaUserAttributeDataContractGenerated : 
+		EntityDataContract,
+		IExtensibleDataObject
+	{
+		#region Fields
+		private string _companyCode;
+		private string _objectClassName;
+		private string _name;
+		private string _key;
+		private string _text;
+		private string _type;
+		private bool _isRequired;
+		private string _limitedValues;
+		private bool _isMultiSelection;
+		/// <summary>
+		/// Nullable so an absent Deleted stays null rather than false.
+		/// </summary>
+		private Nullable<bool> _deleted;
+		private long _id;
+		private long _metaObjectContextMetaUserAttributeId;
+		/// <summary>
+		/// Excluded from binary serialization; carried only by the data contract serializer.
+		/// </summary>
+		[NonSerialized] private ExtensionDataObject _extensionDataField;
+		#endregion Fields
+		/// <summary>
+		/// Must be present on the wire, though an explicit null still passes.
+		/// </summary>
+		[DataMember(IsRequired=true)]
+        public string CompanyCode
+        {
+            get
+            {
+            	return _companyCode;
+            } 
+            set
+            {
+                _companyCode = value;
+            } 
+        }
+		[DataMember(IsRequired=true)]
+        public string ObjectClassName
+        {
+            get
+            {
+            	return _objectClassName;
+            } 
+            set
+            {
+                _objectClassName = value;
+            } 
+        }
+		[DataMember(IsRequired=true)]
+        public string Name
+        {
+            get
+            {
+            	return _name;
+            } 
+            set
+            {
+                _name = value;
+            } 
+        }
+		[DataMember(IsRequired=true)]
+        public string Key
+        {
+            get
+            {
+            	return _key;
+            } 
+            set
+            {
+                _key = value;
+            } 
+        }
+		[DataMember(IsRequired=false)]
+        public string Text
+        {
+            get
+            {
+            	return _text;
+            } 
+            set
+            {
+                _text = value;
+            } 
+        }
+		[DataMember(IsRequired=true)]
+        public string Type
+        {
+            get
+            {
+            	return _type;
+            } 
+            set
+            {
+                _type = value;
+            } 
+        }
+		[DataMember(IsRequired=true)]
+        public bool IsRequired
+        {
+            get
+            {
+            	return _isRequired;
+            } 
+            set
+            {
+                _isRequired = value;
+            } 
+        }
+		[DataMember(IsRequired=false)]
+        public string LimitedValues
+        {
+            get
+            {
+            	return _limitedValues;
+            } 
+            set
+            {
+                _limitedValues = value;
+            } 
+        }
+		[DataMember(IsRequired=true)]
+        public bool IsMultiSelection
+        {
+            get
+            {
+            	return _isMultiSelection;
+            } 
+            set
+            {
+                _isMultiSelection = value;
+            } 
+        }
+		[DataMember(IsRequired=false)]
+        public Nullable<bool> Deleted
+        {
+            get
+            {
+            	return _deleted;
+            } 
+            set
+            {
+                _deleted = value;
+            } 
+        }
+		[DataMember(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+            	return _id;
+            } 
+            set
+            {
+                _id = value;
+            } 
+        }
+		[DataMember(IsRequired=true)]
+        public long MetaObjectContextMetaUserAttributeId
+        {
+            get
+            {
+            	return _metaObjectContextMetaUserAttributeId;
+            } 
+            set
+            {
+                _metaObjectContextMetaUserAttributeId = value;
+            } 
+        }
+
+        /// <summary>
+        /// Round-trips members unknown to this contract version.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+            	return _extensionDataField;
+            } 
+            set
+            {
+                _extensionDataField = value;
+            } 
+        }
+	}
+}

@@ -1,0 +1,67 @@
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using System;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common.Generated
+{
+    /// <summary>
+    /// Create payload for a view model: an Id and an optional create/update list of named property
+    /// values.
+    /// </summary>
+    [global::System.Serializable()]
+	[global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/commonlibrary/Common")]
+	public class ViewModelCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+	{
+		
+		private Fenlalio.CommonLibrary.Services.Contracts.Common.ViewModelValueCUDListDataContract _values;
+		
+		private long _id;
+		
+		[global::System.NonSerializedAttribute()]
+		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+		/// <summary>
+		/// Not required; a missing element leaves Values null rather than an empty list.
+		/// </summary>
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public Fenlalio.CommonLibrary.Services.Contracts.Common.ViewModelValueCUDListDataContract Values
+		{
+			get
+			{
+				return this._values;
+			}
+			set
+			{
+				this._values = value;
+			}
+		}
+		
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+		public long Id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				this._id = value;
+			}
+		}
+		
+		/// <summary>
+		/// Keeps unknown members so they survive a round trip through this version.
+		/// </summary>
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return this._extensionDataField;
+			}
+			set
+			{
+				this._extensionDataField = value;
+			}
+		}
+	}
+}

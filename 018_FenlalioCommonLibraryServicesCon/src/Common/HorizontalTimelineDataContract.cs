@@ -1,0 +1,19 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common {
+	using System;
+	using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+	
+	/// <summary>
+	/// Keeps the wire name HorizontalTimeline fixed. The namespace must match the base class.
+	/// </summary>
+	[System.Runtime.Serialization.DataContractAttribute(Name="HorizontalTimeline", Namespace="http://www.alnedex.pt/commonlibrary/Common")]
+    [global::System.SerializableAttribute()]
+	public class HorizontalTimelineDataContract : HorizontalTimelineDataContractGenerated {
+		
+		/// <summary>
+		/// The parameterless constructor is needed by serializers.
+		/// </summary>
+		public HorizontalTimelineDataContract() {
+		}
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using System;
+
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [DataContract(Name="HorizontalTimelineItem", Namespace="http://contracts.example/commonlibrary/Common")]
+    [Serializable]
+    public class HorizontalTimelineItemDataContract : HorizontalTimelineItemDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [MessageContract]
+    public class InitBPINContractInformationResultsModelResponseMessage : InitBPINContractInformationResultsModelResponseMessageGenerated
+    {
+    }
+}

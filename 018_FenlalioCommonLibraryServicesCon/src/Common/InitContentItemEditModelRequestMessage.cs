@@ -1,0 +1,28 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [MessageContract]
+    public class InitContentItemEditModelRequestMessage : InitContentItemEditModelRequestMessageGenerated
+    {
+        protected InitContentItemEditModelRequestMessage() : base()
+        {
+        }
+        /// <summary>
+        /// Constructor of the class.
+        /// </summary>
+        /// <param name="reqCaller">Client that is making the call to the service</param>
+        public InitContentItemEditModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+        /// <summary>
+        /// Constructor of the class.
+        /// </summary>
+        /// <param name="reqInfo">RequestInfo containing the information about the request to execute (or being executed)</param>
+        public InitContentItemEditModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [Serializable]
+    [DataContract(Namespace = "http://www.vendor.example/commonlibrary/Common")]
+    public partial class KeyValuePairCUDListDataContract : CUDListDataContract<KeyValuePairCreateDataContract, KeyValuePairUpdateDataContract>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [Serializable]
+    [DataContract(Name="LastStarredObjectsQueryParameters",Namespace = "http://www.vendor.example/commonlibrary/Common")]
+    public partial class LastStarredObjectsQueryParametersDataContract : LastStarredObjectsQueryParametersDataContractGenerated
+    {
+    }
+}

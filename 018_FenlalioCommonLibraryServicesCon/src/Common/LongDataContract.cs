@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [Serializable]
+    [DataContract(Name="Long",Namespace = "http://www.vendor.example/commonlibrary/Common")]
+    public partial class LongDataContract : LongDataContractGenerated
+    {
+    }
+}

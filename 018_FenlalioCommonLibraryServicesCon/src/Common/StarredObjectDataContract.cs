@@ -1,0 +1,32 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    using System;
+
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+
+
+    using Fenlalio.CommonLibrary.SOA;
+
+
+    /// <summary>
+    /// A data contract for the StarredObject business entity.
+    /// </summary>
+    /// <remarks>
+    /// date: 22/06/2019 12:06
+	/// project: CommonLibrary
+    /// </remarks>
+    [Serializable]
+    [DataContract(Name = "StarredObject", Namespace="http://www.contracts.example/commonlibrary/Common")]
+    public class StarredObjectDataContract : Fenlalio.CommonLibrary.Services.Contracts.Common.Generated.StarredObjectDataContractGenerated
+    {
+
+		///<summary>
+		/// Parameterless constructor needed for serialization.
+		///</summary>
+		public StarredObjectDataContract()
+		{
+		}
+
+	}
+}

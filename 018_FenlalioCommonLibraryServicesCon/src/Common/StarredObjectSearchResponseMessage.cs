@@ -1,0 +1,20 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+	using System.ServiceModel;
+
+
+	using Fenlalio.CommonLibrary.SOA;
+
+
+    /// <summary>
+	/// A message contract for the StarredObject search query response message.
+	/// </summary>
+	/// <remarks>
+    /// date: 22/06/2019 12:06    
+	/// project: CommonLibrary
+	/// </remarks>
+	[MessageContract()]
+    public class StarredObjectSearchResponseMessage: Fenlalio.CommonLibrary.Services.Contracts.Common.Generated.StarredObjectSearchResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+using System.ServiceModel;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    /// <summary>
+    /// Obtains a Validation Message Object that corresponds to a certain identifier.
+    /// </summary>
+    [MessageContract]
+    public class ValidationMessageObjectGetByIdResponseMessage : ValidationMessageObjectGetByIdResponseMessageGenerated
+    {
+    }
+}

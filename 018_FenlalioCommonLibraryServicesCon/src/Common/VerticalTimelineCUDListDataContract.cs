@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    /// <summary>
+    /// Pairs the create and update contracts of timelines in one list.
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace = "http://services.example/commonlibrary/Common")]
+    public class VerticalTimelineCUDListDataContract : CUDListDataContract<VerticalTimelineCreateDataContract, VerticalTimelineUpdateDataContract>
+    {
+    }
+}

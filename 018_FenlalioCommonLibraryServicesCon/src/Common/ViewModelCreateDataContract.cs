@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    /// <summary>
+    /// Serialized under the name ViewModelCreate.
+    /// </summary>
+    [global::System.Serializable()]
+	[global::System.Runtime.Serialization.DataContractAttribute(Name="ViewModelCreate", Namespace="http://www.alnedex.pt/commonlibrary/Common")]
+	public class ViewModelCreateDataContract : ViewModelCreateDataContractGenerated {
+	}
+}

@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
+{
+	/// <summary>
+	/// Custom message parameter for a service method. It is used to define the outgoing service method message parameter structure.
+	/// </summary>
+	[MessageContract]
+	public class DigestNotificationItemGetByIdResponseMessage : DigestNotificationItemGetByIdResponseMessageGenerated
+	{
+	}
+}

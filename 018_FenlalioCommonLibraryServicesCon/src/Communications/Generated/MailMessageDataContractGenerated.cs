@@ -1,0 +1,172 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated
+{
+    
+    /// <summary>
+    /// Read model for a mail message. It has the same members as the create payload but also
+    /// implements IMailMessageDataContract, and it carries no VersionNumber.
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/commonlibrary/Communications")]
+    public class MailMessageDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, IMailMessageDataContract      
+    {
+        
+        private long _id;
+        
+        private MailContactDataContract _sender;
+        
+        private string _subject;
+        
+        private string _body;
+        
+        private System.Nullable<bool> _signedMessage;
+        
+        private System.Nullable<bool> _addDispositionNotification;
+        
+        /// <summary>
+        /// Null when priority was not sent. It is not mapped to a default enum value.
+        /// </summary>
+        private System.Nullable<MailPriorityDataContract> _priority;
+        
+        private string _signatureCertificateThumbprint;
+        
+        private bool _onlyProcessPETEvent;
+
+        [System.NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public MailContactDataContract Sender
+        {
+            get
+            {
+                return this._sender;
+            }
+            set
+            {
+                this._sender = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string Subject
+        {
+            get
+            {
+                return this._subject;
+            }
+            set
+            {
+                this._subject = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string Body
+        {
+            get
+            {
+                return this._body;
+            }
+            set
+            {
+                this._body = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<bool> SignedMessage
+        {
+            get
+            {
+                return this._signedMessage;
+            }
+            set
+            {
+                this._signedMessage = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<bool> AddDispositionNotification
+        {
+            get
+            {
+                return this._addDispositionNotification;
+            }
+            set
+            {
+                this._addDispositionNotification = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<MailPriorityDataContract> Priority
+        {
+            get
+            {
+                return this._priority;
+            }
+            set
+            {
+                this._priority = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string SignatureCertificateThumbprint
+        {
+            get
+            {
+                return this._signatureCertificateThumbprint;
+            }
+            set
+            {
+                this._signatureCertificateThumbprint = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required on the wire, so absence is a deserialization error rather than false.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool OnlyProcessPETEvent
+        {
+            get
+            {
+                return this._onlyProcessPETEvent;
+            }
+            set
+            {
+                this._onlyProcessPETEvent = value;
+            }
+        }
+        
+        /// <summary>
+        /// Carries unknown members through a read, modify and write cycle.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

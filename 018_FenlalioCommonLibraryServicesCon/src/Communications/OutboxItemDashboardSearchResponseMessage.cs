@@ -1,0 +1,10 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
+{
+    using System.ServiceModel;
+
+
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class OutboxItemDashboardSearchResponseMessage : Generated.OutboxItemDashboardSearchResponseMessageGenerated
+    {
+    }
+}

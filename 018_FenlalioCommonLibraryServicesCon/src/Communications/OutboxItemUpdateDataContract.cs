@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
+{
+	public partial class OutboxItemUpdateDataContract : Generated.OutboxItemUpdateDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,18 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
+{
+    using System;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
+
+
+    [DataContract( Name = "PlatformExternalItemDataCreate", Namespace = "http://www.vendor.example/commonlibrary/Communications")]
+    [Serializable()]
+    public partial class PlatformExternalItemDataCreateDataContract : PlatformExternalItemDataCreateDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration {
+    /// <summary>
+    /// Public layer over the generated response, kept apart from the generated base.
+    /// </summary>
+    [MessageContract()]
+    public class CUDDeployedApplicationInfoResponseMessage : Fenlalio.CommonLibrary.Services.Contracts.Configuration.Generated.CUDDeployedApplicationInfoResponseMessageGenerated
+    {
+        public CUDDeployedApplicationInfoResponseMessage(): 
+                base()
+        {
+        }
+    }
+}

@@ -1,0 +1,141 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration.Generated
+{
+	/// <summary>
+	/// Per-node addressing and endpoint names shared with other services; every member but the
+	/// query builder endpoint must be present on the wire or deserialization fails.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace = "http://www.platform.example/commonlibrary/Configuration")]
+	public class NodeConfigurationCommonDataDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+		/// <summary>
+		/// Required, so a missing Id is rejected on read; a sent value of zero is still accepted.
+		/// </summary>
+		private long _id;
+
+		[DataMember(IsRequired = true)]
+		public long Id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+		private string _name;
+
+		[DataMember(IsRequired = true)]
+		public string Name
+		{
+			get { return _name; }
+			set { _name = value; }
+		}
+		private string _baseURL;
+
+		[DataMember(IsRequired = true)]
+		public string BaseURL
+		{
+			get { return _baseURL; }
+			set { _baseURL = value; }
+		}
+		private string _baseServiceURL;
+
+		[DataMember(IsRequired = true)]
+		public string BaseServiceURL
+		{
+			get { return _baseServiceURL; }
+			set { _baseServiceURL = value; }
+		}
+		private NodeTypeDataContract _nodeType;
+
+		[DataMember(IsRequired = true)]
+		public NodeTypeDataContract NodeType
+		{
+			get { return _nodeType; }
+			set { _nodeType = value; }
+		}
+		private string _commonServiceBaseURL;
+
+		[DataMember(IsRequired = true)]
+		public string CommonServiceBaseURL
+		{
+			get { return _commonServiceBaseURL; }
+			set { _commonServiceBaseURL = value; }
+		}
+		private string _commonLoggingServiceEndpointName;
+
+		[DataMember(IsRequired = true)]
+		public string CommonLoggingServiceEndpointName
+		{
+			get { return _commonLoggingServiceEndpointName; }
+			set { _commonLoggingServiceEndpointName = value; }
+		}
+		private string _globalSearchServiceEndpointName;
+
+		[DataMember(IsRequired = true)]
+		public string GlobalSearchServiceEndpointName
+		{
+			get { return _globalSearchServiceEndpointName; }
+			set { _globalSearchServiceEndpointName = value; }
+		}
+		private string _commonCommunicationsServiceEndpointName;
+
+		[DataMember(IsRequired = true)]
+		public string CommonCommunicationsServiceEndpointName
+		{
+			get { return _commonCommunicationsServiceEndpointName; }
+			set { _commonCommunicationsServiceEndpointName = value; }
+		}
+		private string _commonQueryBuilderServiceEndpointName;
+
+		/// <summary>
+		/// The only optional member here, so nodes without a query builder endpoint can still send
+		/// this contract.
+		/// </summary>
+		[DataMember(IsRequired = false)]
+		public string CommonQueryBuilderServiceEndpointName
+		{
+			get { return _commonQueryBuilderServiceEndpointName; }
+			set { _commonQueryBuilderServiceEndpointName = value; }
+		}
+		private string _fenlalioReceiverServiceEndpointName;
+
+		[DataMember(IsRequired = true)]
+		public string FenlalioReceiverServiceEndpointName
+		{
+			get { return _fenlalioReceiverServiceEndpointName; }
+			set { _fenlalioReceiverServiceEndpointName = value; }
+		}
+		private string _nodeUniqueId;
+
+		[DataMember(IsRequired = true)]
+		public string NodeUniqueId
+		{
+			get { return _nodeUniqueId; }
+			set { _nodeUniqueId = value; }
+		}
+		private string _nodePrefix;
+
+		[DataMember(IsRequired = true)]
+		public string NodePrefix
+		{
+			get { return _nodePrefix; }
+			set { _nodePrefix = value; }
+		}
+
+		/// <summary>
+		/// Not written by binary serialization; only the data contract serializer carries it
+		/// across.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Configuration.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
+{
+	/// <summary>
+	/// Wire name is fixed by the attribute; keep it stable for existing callers.
+	/// </summary>
+	[Serializable]
+	[DataContract(Name = "NodeConfiguration", Namespace = "http://www.platform.example/commonlibrary/Configuration")]
+	public class NodeConfigurationDataContract : NodeConfigurationDataContractGenerated { }
+}

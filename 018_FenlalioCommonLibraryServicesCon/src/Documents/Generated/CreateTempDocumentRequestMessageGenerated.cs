@@ -1,0 +1,88 @@
+#pragma warning disable 1591
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated {
+    
+    
+    /// <summary>
+    /// Temporary document request; same fields as the background-upload create request.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CreateTempDocumentRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private string _fileName;
+        
+        private string _fileId;
+        
+        private long _fileSize;
+        
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerDataContract> _owners;
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Protected for WCF construction; callers use the caller or request-info overloads.
+        /// </summary>
+        protected CreateTempDocumentRequestMessageGenerated() {
+        }
+        
+        public CreateTempDocumentRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public CreateTempDocumentRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public string FileName {
+            get {
+                return this._fileName;
+            }
+            set {
+                this._fileName = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public string FileId {
+            get {
+                return this._fileId;
+            }
+            set {
+                this._fileId = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public long FileSize {
+            get {
+                return this._fileSize;
+            }
+            set {
+                this._fileSize = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerDataContract> Owners {
+            get {
+                return this._owners;
+            }
+            set {
+                this._owners = value;
+            }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

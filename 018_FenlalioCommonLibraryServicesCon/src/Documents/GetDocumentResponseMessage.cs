@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
+using System.ServiceModel;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+	/// <summary>
+	/// Extension subclass of the generated document detail reply.
+	/// </summary>
+	[MessageContract]
+	public class GetDocumentResponseMessage : GetDocumentResponseMessageGenerated
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+/// <summary>
+/// Wire name is fixed to GetFileExtensionByCodeInMarketplaceQueryResultSet, independent of the
+/// class name.
+/// </summary>
+[DataContract(Name="GetFileExtensionByCodeInMarketplaceQueryResultSet", Namespace="http://schemas.example/commonlibrary/Documents")]
+[Serializable()]
+public class GetFileExtensionByCodeInMarketplaceQueryResultSetDataContract : GetFileExtensionByCodeInMarketplaceQueryResultSetDataContractGenerated
+{
+    public GetFileExtensionByCodeInMarketplaceQueryResultSetDataContract() { }
+
+}
+}

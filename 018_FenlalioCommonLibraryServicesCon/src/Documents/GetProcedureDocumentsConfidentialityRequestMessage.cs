@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.SOA;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using System.ServiceModel;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+/// <summary>
+/// Public request type; create it from a caller or request info.
+/// </summary>
+[MessageContract]
+public class GetProcedureDocumentsConfidentialityRequestMessage: GetProcedureDocumentsConfidentialityRequestMessageGenerated
+{
+    // protected constructor
+    protected GetProcedureDocumentsConfidentialityRequestMessage() { }
+
+    /// <summary>
+    /// Both constructors pass straight to the generated base.
+    /// </summary>
+    public GetProcedureDocumentsConfidentialityRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+     public GetProcedureDocumentsConfidentialityRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+         { }
+}
+}

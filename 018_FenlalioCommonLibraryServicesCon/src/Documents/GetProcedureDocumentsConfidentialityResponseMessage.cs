@@ -1,0 +1,16 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+/// <summary>
+/// Public response type for the confidentiality query.
+/// </summary>
+[MessageContract]
+public class GetProcedureDocumentsConfidentialityResponseMessage: GetProcedureDocumentsConfidentialityResponseMessageGenerated
+{ 
+    public GetProcedureDocumentsConfidentialityResponseMessage() { }
+}
+}

@@ -1,0 +1,47 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
+    using System.Data.Linq;
+    using System.Linq.Expressions;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary;
+
+    
+    /// <summary>
+    ///Esta estrutura representa a classe GetSignatureIdRequestMessage no contrato da mensagem
+    ///</summary>
+    [MessageContract()]
+    public partial class GetSignatureIdRequestMessage : GetSignatureIdRequestMessageGenerated
+    {
+        #region Class Constructors
+        
+        /// <summary>
+        /// Protected so instances without caller data come only from deserialization or subclasses.
+        /// </summary>
+        protected GetSignatureIdRequestMessage() : 
+                base()
+        {
+        }
+
+        /// <summary>
+        /// Construtor da mensagem de pedido.
+        /// </summary>
+        /// <param name="reqCaller">Objecto com informação relativa a quem originou a chamada</param>
+        public GetSignatureIdRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Construtor da mensagem de pedido.
+        /// </summary>
+        /// <param name="reqInfo">Objecto com informação relativa ao pedido</param>
+        public GetSignatureIdRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+        
+        #endregion
+    }
+}

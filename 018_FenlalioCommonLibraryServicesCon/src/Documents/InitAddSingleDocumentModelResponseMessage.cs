@@ -1,0 +1,18 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
+{
+    using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
+    using System.Data.Linq;
+    using System.Linq.Expressions;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary;
+
+    
+    /// <summary>
+    ///Esta estrutura representa a classe InitAddSingleDocumentModelResponseMessage no contrato da mensagem
+    ///</summary>
+    [MessageContract()]
+    public partial class InitAddSingleDocumentModelResponseMessage : InitAddSingleDocumentModelResponseMessageGenerated
+    {
+    }
+}

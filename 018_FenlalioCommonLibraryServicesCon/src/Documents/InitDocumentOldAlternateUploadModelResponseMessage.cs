@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents {
+    
+    
+    /// <summary>
+    /// Hand-written extension point over the generated response; members added here remain when the
+    /// base is regenerated.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class InitDocumentOldAlternateUploadModelResponseMessage : Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated.InitDocumentOldAlternateUploadModelResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Documents {
+    using System.Runtime.Serialization;
+    using System;
+    using Generated;
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QuestionnaireDocumentsItem", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    public partial class QuestionnaireDocumentsItemDataContract : QuestionnaireDocumentsItemDataContractGenerated {
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Document;
+using Fenlalio.CommonLibrary.Workflows;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.CommonLib;
+using Fenlalio.CommonLibrary.Services.Contracts.Commons;
+using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
+using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch.Generated;
+																																			
+namespace Fenlalio.CommonLibrary.Services.Contracts.Globalsearch
+{
+	/// <summary>
+	/// Persistent class representing the GlobalSearchResultItem Update Attribute Group.
+	/// </summary>
+	#region CommonLibrary.Globalsearch.GlobalSearchResultItemUpdateDataContract
+	
+	[Serializable]
+	[DataContract(Name="GlobalSearchResultItemUpdate", Namespace = "http://schemas.procurement.example/commonlibrary/Globalsearch")]
+	public class GlobalSearchResultItemUpdateDataContract: GlobalSearchResultItemUpdateDataContractGenerated
+	{
+		
+	}
+	#endregion
+}

@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Importexport.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Importexport
+{
+    /// <summary>
+    /// The DataContract created to represent a ImpExpConfigMappingCreate
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "ImpExpConfigMappingCreate", Namespace = "http://www.alnedex.pt/commonlibrary/Importexport")]
+    public partial class ImpExpConfigMappingCreateDataContract : ImpExpConfigMappingCreateDataContractGenerated
+    {
+    }
+}

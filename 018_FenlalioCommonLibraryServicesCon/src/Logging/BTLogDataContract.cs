@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Logging {
+    using Generated;
+
+    using System.Runtime.Serialization;
+    using System;
+
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BTLog", Namespace="http://www.alnedex.pt/commonlibrary/Logging")]
+    public partial class BTLogDataContract : BTLogDataContractGenerated {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
+{
+
+    /// <summary>
+    /// Response message for the CUDServiceOperationCallLog Service Operation with inserted
+    /// and updated entities and the complete returned message status.
+    /// </summary>
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public class CUDServiceOperationCallLogResponseMessage : Fenlalio.CommonLibrary.Services.Contracts.Logging.Generated.CUDServiceOperationCallLogResponseMessageGenerated
+    {
+    }
+}

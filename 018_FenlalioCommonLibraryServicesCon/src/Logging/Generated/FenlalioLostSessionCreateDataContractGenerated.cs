@@ -1,0 +1,137 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+namespace Fenlalio.CommonLibrary.Services.Contracts.Logging.Generated
+{ 
+	/// <summary>
+	/// Data Contract FenlalioLostSessionCreateDataContractGenerated;
+	/// Base Type : Fenlalio.CommonLibrary.SOA.EntityDataContract;
+	/// Derived Concrete Class Name : FenlalioLostSessionCreateDataContract;
+	/// Extension Location : Services\Contracts; 
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace="http://www.contracts.example/commonlibrary/Logging")]
+ 	public class FenlalioLostSessionCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+#region Private
+
+		/// <summary>
+		/// ResponsibleUserName, CompanyCode, ClientApplicationName and ClientApplicationDateTime
+		/// are required; all request details below are optional.
+		/// </summary>
+		private string _responsibleUserName		;
+		private string _companyCode		;
+		private string _clientApplicationName		;
+		private string _detailedFailureReason		;
+		/// <summary>
+		/// A DateTime cannot be null, so a sender that never sets it transmits DateTime.MinValue
+		/// instead of leaving it out.
+		/// </summary>
+		private DateTime _clientApplicationDateTime		;
+		private string _sessionID		;
+		private string _remoteHostAddress		;
+		/// <summary>
+		/// The field is named _uRL to follow the property URL; both are kept so the wire member
+		/// name stays URL.
+		/// </summary>
+		private string _uRL		;
+		private string _userAgent		;
+		private string _urlReferrer		;
+		/// <summary>
+		/// Id is required even on create, so callers must send it, typically as zero for a record
+		/// not yet stored.
+		/// </summary>
+		private long _id		;
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+#endregion
+#region Public
+
+		[DataMemberAttribute(IsRequired=true)]
+		public string ResponsibleUserName		
+		{
+			get{  return _responsibleUserName; }
+			set{ _responsibleUserName= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=true)]
+		public string CompanyCode		
+		{
+			get{  return _companyCode; }
+			set{ _companyCode= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=true)]
+		public string ClientApplicationName		
+		{
+			get{  return _clientApplicationName; }
+			set{ _clientApplicationName= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=false)]
+		public string DetailedFailureReason		
+		{
+			get{  return _detailedFailureReason; }
+			set{ _detailedFailureReason= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=true)]
+		public DateTime ClientApplicationDateTime		
+		{
+			get{  return _clientApplicationDateTime; }
+			set{ _clientApplicationDateTime= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=false)]
+		public string SessionID		
+		{
+			get{  return _sessionID; }
+			set{ _sessionID= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=false)]
+		public string RemoteHostAddress		
+		{
+			get{  return _remoteHostAddress; }
+			set{ _remoteHostAddress= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=false)]
+		public string URL		
+		{
+			get{  return _uRL; }
+			set{ _uRL= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=false)]
+		public string UserAgent		
+		{
+			get{  return _userAgent; }
+			set{ _userAgent= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=false)]
+		public string UrlReferrer		
+		{
+			get{  return _urlReferrer; }
+			set{ _urlReferrer= value ; }
+		}
+		
+		[DataMemberAttribute(IsRequired=true)]
+		public long Id		
+		{
+			get{  return _id; }
+			set{ _id= value ; }
+		}
+		/// <summary>
+		/// Carries unrecognised elements through a round trip between contract versions.
+		/// </summary>
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+#endregion
+	}
+}

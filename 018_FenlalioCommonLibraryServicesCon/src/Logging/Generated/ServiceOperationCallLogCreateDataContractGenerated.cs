@@ -1,0 +1,179 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.DataAccess;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Logging.Generated
+{
+	/// <summary>
+	/// Same members as ServiceOperationCallLog minus VersionNumber; Name, Id and UniqueId are
+	/// required, the rest optional.
+	/// </summary>
+	[DataContract(Namespace="http://schemas.example/commonlibrary/Logging")]
+	[Serializable()]
+	public class ServiceOperationCallLogCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, IExtensibleDataObject
+    {
+	
+		#region Private Fields
+		private string _name;
+		private string _input;
+		private string _output;
+		private string _companyCode;
+		private string _userCode;
+		private long _id;
+		private Guid _uniqueId;
+		private Nullable<Guid> _executionUniqueId;
+		private Nullable<int> _executionTime;
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// Required: the element must be present even though the string value may be null.
+		/// </summary>
+		[DataMember(IsRequired=true)]
+		public string Name
+		{
+			get
+			{
+				return this._name;
+			}
+			set
+			{
+				this._name = value;
+			}
+		}
+		
+		[DataMember(IsRequired=false)]
+		public string Input
+		{
+			get
+			{
+				return this._input;
+			}
+			set
+			{
+				this._input = value;
+			}
+		}
+		
+		[DataMember(IsRequired=false)]
+		public string Output
+		{
+			get
+			{
+				return this._output;
+			}
+			set
+			{
+				this._output = value;
+			}
+		}
+		
+		[DataMember(IsRequired=false)]
+		public string CompanyCode
+		{
+			get
+			{
+				return this._companyCode;
+			}
+			set
+			{
+				this._companyCode = value;
+			}
+		}
+		
+		[DataMember(IsRequired=false)]
+		public string UserCode
+		{
+			get
+			{
+				return this._userCode;
+			}
+			set
+			{
+				this._userCode = value;
+			}
+		}
+		
+		/// <summary>
+		/// Required although a create may not yet have a store key; a value type that is left unset
+		/// sends 0.
+		/// </summary>
+		[DataMember(IsRequired=true)]
+		public long Id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				this._id = value;
+			}
+		}
+		
+		/// <summary>
+		/// Guid.Empty is sent if left unset, since the field is a value type.
+		/// </summary>
+		[DataMember(IsRequired=true)]
+		public Guid UniqueId
+		{
+			get
+			{
+				return this._uniqueId;
+			}
+			set
+			{
+				this._uniqueId = value;
+			}
+		}
+		
+		[DataMember(IsRequired=false)]
+		public Nullable<Guid> ExecutionUniqueId
+		{
+			// Null means no execution id was recorded; an optional member may be left out of the
+			// payload.
+			get
+			{
+				return this._executionUniqueId;
+			}
+			set
+			{
+				this._executionUniqueId = value;
+			}
+		}
+		
+		/// <summary>
+		/// Null means no timing was recorded; the unit is not set by this contract.
+		/// </summary>
+		[DataMember(IsRequired=false)]
+		public Nullable<int> ExecutionTime
+		{
+			get
+			{
+				return this._executionTime;
+			}
+			set
+			{
+				this._executionTime = value;
+			}
+		}
+		
+		public ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return this._extensionDataField;
+			}
+			set
+			{
+				this._extensionDataField = value;
+			}
+		}
+		#endregion
+	}
+
+}

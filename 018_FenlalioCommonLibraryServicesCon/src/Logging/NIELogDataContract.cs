@@ -1,0 +1,20 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Services.Contracts.Logging.Generated;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Wire name NIELog is fixed here, decoupled from the class name.
+    /// </summary>
+    [global::System.SerializableAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="NIELog", Namespace="http://www.platform.example/commonlibrary/Logging")]
+    public class NIELogDataContract : NIELogDataContractGenerated
+    {
+    }
+}

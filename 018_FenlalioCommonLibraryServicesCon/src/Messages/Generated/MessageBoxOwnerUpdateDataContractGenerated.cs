@@ -1,0 +1,100 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated
+{
+    using System;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+    using MSsoa = Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Update payload for a box owner. It matches the create shape and adds a required
+    /// VersionNumber.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/commonlibrary/Messages")]
+    [System.SerializableAttribute()]
+    public class MessageBoxOwnerUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        private string _ownerCode;
+        
+        private string _companyCode;
+        
+        private long _id;
+        
+        private int _versionNumber;
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string OwnerCode
+        {
+            get
+            {
+                return this._ownerCode;
+            }
+            set
+            {
+                this._ownerCode = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string CompanyCode
+        {
+            get
+            {
+                return this._companyCode;
+            }
+            set
+            {
+                this._companyCode = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required. It is sent with the update alongside Id, and its range is not checked here.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int VersionNumber
+        {
+            get
+            {
+                return this._versionNumber;
+            }
+            set
+            {
+                this._versionNumber = value;
+            }
+        }
+        
+        /// <summary>
+        /// Keeps unknown members through round trips.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{
+    [MessageContract()]
+    public partial class GetLastMessageSentDateTimeByBuyerPPIResponseMessage : GetLastMessageSentDateTimeByBuyerPPIResponseMessageGenerated
+    {
+
+        public GetLastMessageSentDateTimeByBuyerPPIResponseMessage()
+                    : base()
+        { }
+
+
+    }
+}

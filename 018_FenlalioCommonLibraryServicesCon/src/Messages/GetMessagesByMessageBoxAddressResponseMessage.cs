@@ -1,0 +1,17 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages {
+    using System.Security.Principal;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
+    using Fenlalio.CommonLibrary.Services.Contracts.Messages;
+    
+    
+    /// <summary>
+    /// GetMessagesByMessageBoxAddressResponseMessage
+    /// </summary>
+    [MessageContract()]
+    public class GetMessagesByMessageBoxAddressResponseMessage : GetMessagesByMessageBoxAddressResponseMessageGenerated {
+    }
+}

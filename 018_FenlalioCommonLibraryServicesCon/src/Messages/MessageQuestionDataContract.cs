@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{
+    /// <summary>
+    /// Data transfer object class to transfer between messages
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "MessageQuestion", Namespace = "http://www.provider.example/commonlibrary/Messages")]
+    public class MessageQuestionDataContract : MessageQuestionDataContractGenerated
+    {
+
+    }
+}

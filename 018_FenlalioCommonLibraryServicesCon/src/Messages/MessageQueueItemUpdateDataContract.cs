@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{ 
+	///<summary>
+	/// Container for MessageQueueItemUpdate objects
+	///</summary>
+	
+	[Serializable]
+	[DataContract( Name = "MessageQueueItemUpdate", Namespace = "http://contracts.example/commonlibrary/Messages")]
+	public class MessageQueueItemUpdateDataContract : Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated.MessageQueueItemUpdateDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,25 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
+{
+    using System;
+    using System.Web.Services;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    using System.ServiceModel.Channels;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
+
+    [System.Runtime.Serialization.DataContractAttribute(Name="MessageTemplateIndexedSearchQueryParameters", Namespace="http://www.alnedex.pt/commonlibrary/Messages")]
+    [System.SerializableAttribute()]
+    public partial class MessageTemplateIndexedSearchQueryParametersDataContract : MessageTemplateIndexedSearchQueryParametersDataContractGenerated
+    {
+        /// <summary>
+        /// Serialized as "MessageTemplateIndexedSearchQueryParameters" whatever the class is
+        /// called.
+        /// </summary>
+        public MessageTemplateIndexedSearchQueryParametersDataContract()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
+{
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
+    using Fenlalio.CommonLibrary.SOA;
+
+        /// <summary>
+        /// Name fixes the wire contract name for the update form, so changing it breaks existing
+        /// callers.
+        /// </summary>
+        [System.SerializableAttribute()]
+        [System.Runtime.Serialization.DataContractAttribute(Name = "NieLovDefinitionUpdate", Namespace="http://www.alnedex.pt/commonlibrary/Querybuilder")]
+        public class NieLovDefinitionUpdateDataContract : NieLovDefinitionUpdateDataContractGenerated {
+        }
+}

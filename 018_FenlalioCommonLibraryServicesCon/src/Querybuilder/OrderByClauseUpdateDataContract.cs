@@ -1,0 +1,14 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
+{
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
+    using Fenlalio.CommonLibrary.SOA;
+
+        /// <summary>
+        /// Name fixes the wire contract name for the sort clause update form.
+        /// </summary>
+        [System.SerializableAttribute()]
+        [System.Runtime.Serialization.DataContractAttribute(Name = "OrderByClauseUpdate", Namespace="http://www.alnedex.pt/commonlibrary/Querybuilder")]
+        public class OrderByClauseUpdateDataContract : OrderByClauseUpdateDataContractGenerated {
+        }
+}

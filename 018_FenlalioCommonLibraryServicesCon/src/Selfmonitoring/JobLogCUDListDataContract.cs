@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+using log4net;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Enums;
+using Fenlalio.CommonLibrary.Diagnostics.Tracing;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
+{
+    /// <summary>
+    /// Business Entity CUD List Definition: JobLog
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/Selfmonitoring")]
+    public class JobLogCUDListDataContract : CUDListDataContract<JobLogCreateDataContract, JobLogUpdateDataContract>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring {
+	/// <summary>
+	/// JobLog data transfer object
+	/// </summary>
+	[Serializable, DataContract(Name="JobLog", Namespace="http://www.alnedex.pt/commonlibrary/Selfmonitoring")]
+	public class JobLogDataContract : JobLogDataContractGenerated {
+
+
+
+
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring {
+	/// <summary>
+	/// JobLogUpdate data transfer object
+	/// </summary>
+	[Serializable, DataContract(Name="JobLogUpdate", Namespace="http://www.alnedex.pt/commonlibrary/Selfmonitoring")]
+	public class JobLogUpdateDataContract : JobLogUpdateDataContractGenerated {
+
+
+
+
+	}
+}

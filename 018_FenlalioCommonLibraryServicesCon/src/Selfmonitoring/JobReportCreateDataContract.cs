@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring {
+	/// <summary>
+	/// JobReportCreate data transfer object
+	/// </summary>
+	[Serializable, DataContract(Name="JobReportCreate", Namespace="http://www.alnedex.pt/commonlibrary/Selfmonitoring")]
+	public class JobReportCreateDataContract : JobReportCreateDataContractGenerated {
+
+
+
+
+	}
+}

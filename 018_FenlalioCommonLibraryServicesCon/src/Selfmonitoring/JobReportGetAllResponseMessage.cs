@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring {
+	/// <summary>
+	/// JobReportGetAll response message contract
+	/// </summary>
+	[MessageContract]
+	public class JobReportGetAllResponseMessage : JobReportGetAllResponseMessageGenerated {
+
+	}
+}

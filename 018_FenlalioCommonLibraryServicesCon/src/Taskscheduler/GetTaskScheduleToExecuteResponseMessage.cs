@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using AlneDex.Archive.Client;
+using AlneDex.Archive.Client.Helpers;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler
+{
+  /// <summary>
+  /// This concrete response type is the one the service client returns.
+  /// </summary>
+  [MessageContract]
+  public class GetTaskScheduleToExecuteResponseMessage : GetTaskScheduleToExecuteResponseMessageGenerated
+  {
+    public GetTaskScheduleToExecuteResponseMessage()
+      : base()
+    {}
+
+  }
+}

@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using AlneDex.Archive.Client;
+using AlneDex.Archive.Client.Helpers;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
+{
+  /// <summary>
+  /// Concrete search response, with a public parameterless constructor.
+  /// </summary>
+  [MessageContract]
+  public class BuyerReceiptSearchResponseMessage : BuyerReceiptSearchResponseMessageGenerated
+  {
+    public BuyerReceiptSearchResponseMessage()
+      : base()
+    {}
+
+  }
+}

@@ -1,0 +1,16 @@
+namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;
+
+    /// <summary>
+    /// Classe que representa o DC que contem os dados de um DocumentReceiver
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "DocumentReceiver", Namespace = "http://www.servicehub.example/commonlibrary/Vortalreceiver")]    
+    public class DocumentReceiverDataContract : DocumentReceiverDataContractGenerated
+    {        
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
+{
+   /// <summary>
+   /// Mirrors the read contract plus VersionNumber; field order and names must stay aligned with
+   /// it.
+   /// </summary>
+   [DataContractAttribute(Namespace="http://www.contracts.example/commonlibrary/Vortalreceiver")]
+   [Serializable]
+   public class FenlalioPackageSenderUpdateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+   {
+       [DataMemberAttribute(IsRequired = true)]
+       public string PartyExternalId
+       {
+           get { return _partyExternalId; }
+           set { _partyExternalId = value; }
+       }
+       [DataMemberAttribute(IsRequired = true)]
+       public string PartyExternalIdType
+       {
+           get { return _partyExternalIdType; }
+           set { _partyExternalIdType = value; }
+       }
+       [DataMemberAttribute(IsRequired = true)]
+       public string PartyUniqueIdentifier
+       {
+           get { return _partyUniqueIdentifier; }
+           set { _partyUniqueIdentifier = value; }
+       }
+       [DataMemberAttribute(IsRequired = false)]
+       public string PartyName
+       {
+           get { return _partyName; }
+           set { _partyName = value; }
+       }
+       [DataMemberAttribute(IsRequired = true)]
+       public string PartyCountry
+       {
+           get { return _partyCountry; }
+           set { _partyCountry = value; }
+       }
+       [DataMemberAttribute(IsRequired = false)]
+       public string ProcedureProfileId
+       {
+           get { return _procedureProfileId; }
+           set { _procedureProfileId = value; }
+       }
+       [DataMemberAttribute(IsRequired = true)]
+       public string SenderUserCode
+       {
+           get { return _senderUserCode; }
+           set { _senderUserCode = value; }
+       }
+       [DataMemberAttribute(IsRequired = false)]
+       public string SenderCompanyCode
+       {
+           get { return _senderCompanyCode; }
+           set { _senderCompanyCode = value; }
+       }
+       [DataMemberAttribute(IsRequired = false)]
+       public string SenderEmail
+       {
+           get { return _senderEmail; }
+           set { _senderEmail = value; }
+       }
+       [DataMemberAttribute(IsRequired = true)]
+       public long Id
+       {
+           get { return _id; }
+           set { _id = value; }
+       }
+       [DataMemberAttribute(IsRequired = true)]
+       public long FenlalioPackageFromId
+       {
+           get { return _fenlalioPackageFromId; }
+           set { _fenlalioPackageFromId = value; }
+       }
+       /// <summary>
+       /// Only the update shape carries a version number, and it is required, so every update must
+       /// state which version it changes.
+       /// </summary>
+       [DataMemberAttribute(IsRequired = true)]
+       public int VersionNumber
+       {
+           get { return _versionNumber; }
+           set { _versionNumber = value; }
+       }
+       #region Properties ********************************************************************************************
+
+		public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+		#endregion
+
+		#region Instance Fields ****************************************************************************************
+
+		private string _partyExternalId = null;
+        private string _partyExternalIdType = null;
+        private string _partyUniqueIdentifier = null;
+        private string _partyName = null;
+        private string _partyCountry = null;
+        private string _procedureProfileId = null;
+        private string _senderUserCode = null;
+        private string _senderCompanyCode = null;
+        private string _senderEmail = null;
+        private long _id = default(long);
+        private long _fenlalioPackageFromId = default(long);
+        private int _versionNumber = default(int);
+		#endregion
+		#region Private Instance Fields ********************************************************************************
+
+		[NonSerialized]
+        private ExtensionDataObject _extensionDataField = null;
+		#endregion
+   }
+}

@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Success is true only after every matched time zone was saved.
+    /// </summary>
+    [Serializable]
+    public class ActiveReferenceDataTimesZoneByIdListBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public bool Success { get; set; }
+    }
+}

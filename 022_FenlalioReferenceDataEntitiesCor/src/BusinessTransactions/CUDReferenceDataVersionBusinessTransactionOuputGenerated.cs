@@ -1,0 +1,27 @@
+namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+
+    /// <summary>
+    /// Business Transaction Primary Output Params
+    /// </summary>
+    public class CUDReferenceDataVersionBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+
+        #region Properties ....................................................
+        /// <summary>
+        /// Gets or sets the new entities.
+        /// </summary>
+        /// <value>The new entities.</value>
+        public CustomList<ReferenceDataVersion> CreatedEntities { get; set; }
+        /// <summary>
+        /// Gets or sets the updated entities.
+        /// </summary>
+        /// <value>The updated entities.</value>
+        public CustomList<ReferenceDataVersion> UpdatedEntities { get; set; }
+        #endregion ............................................................
+   }
+}

@@ -1,0 +1,22 @@
+namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+
+    /// <summary>
+    /// Business Transaction Primary Output Params
+    /// </summary>
+    public class CurrencyRefDataGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+
+        #region Properties ....................................................
+        /// <summary>
+        /// Gets or sets the queried entities.
+        /// </summary>
+        /// <value>The queried entities.</value>
+        public CustomList<CurrencyRefData> QueryResult { get; set; }
+        #endregion ............................................................
+   }
+}

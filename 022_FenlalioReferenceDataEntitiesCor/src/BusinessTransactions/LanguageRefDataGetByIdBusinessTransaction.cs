@@ -1,0 +1,183 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Search;
+using Fenlalio.CommonLibrary.Data.FenlalioDatabase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase;
+namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions
+{
+    ///<summary>
+    /// Generated class to be the base for each BT related to sp ReferenceData.Core.LanguageRefDataGetByIdBusinessTransactionGenerated
+    ///</summary>
+    public abstract class LanguageRefDataGetByIdBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Default constructor.
+        /// <remarks>name is by default ReferenceData.Core.LanguageRefDataGetById</remarks>
+        /// <remarks>isBillable is by default false</remarks>
+        /// </summary>
+        ///<param name="applicationInfo">The BT Application Session Info.</param>
+        ///<param name="sessionInfo">The BT User Session Info.</param>
+        ///<param name="processInfo">The BT Process Session Info.</param>
+        public LanguageRefDataGetByIdBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("ReferenceData.Core.LanguageRefDataGetById", applicationInfo, sessionInfo, processInfo, false)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Generated Constructor. Will be used when defining the constructor from the database, if the data has changed.
+        /// </summary>
+        ///<param name="btName">The BT name.</param>
+        ///<param name="applicationInfo">The BT Application Session Info.</param>
+        ///<param name="sessionInfo">The BT User Session Info.</param>
+        ///<param name="processInfo">The BT Process Session Info.</param>
+        ///<param name="isBillable">True to the BT be billable.</param>
+        public LanguageRefDataGetByIdBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo,isBillable)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+
+        /// <summary>
+        ///Input to the BT.
+        ///</summary>
+        public LanguageRefDataGetByIdBusinessTransactionInput Input
+        {
+            // Nothing in this class assigns Input, so the caller must set it before execution; a
+            // null Input fails in ExecuteInternal.
+            get; set;
+        }
+
+        /// <summary>
+        ///Output of the BT.
+        ///</summary>
+        public LanguageRefDataGetByIdBusinessTransactionOuput Output
+        {
+            // Output stays null until ExecuteInternal runs, and each execution replaces it.
+            get; set;
+        }
+        /// <summary>
+        /// Output is created before the query, so a failed GetById leaves Output with a null
+        /// QueryResult.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            //Don't delete, override on the class to implement your logic.
+            //Build BT OutputContract
+            Output = new LanguageRefDataGetByIdBusinessTransactionOuput();
+
+            // Code, Version and Norm together identify one language, and the argument order must
+            // match GetById, since all three are strings. QueryResult holds a single entity.
+            Output.QueryResult = LanguageRefDataGenerated.Repository.GetById(Input.Code, Input.Version, Input.Norm, Input.GetAuditFields);
+        }
+        /// <summary>
+        /// The event name is the BT name plus "Event". The detail falls back to UniqueId when
+        /// CreditInfoDetail is blank.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            //Don't delete, override on the class to implement your logic.
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, (String.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail));
+        }
+    }
+
+    ///<summary>
+    ///User implementable class of the business transaction
+    ///<remarks>Corresponds to the sp ReferenceData.Core.LanguageRefDataGetByIdBusinessTransaction</remarks>
+    ///</summary>    
+    public class LanguageRefDataGetByIdBusinessTransaction : LanguageRefDataGetByIdBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        /// <param name="applicationInfo">The BT Application Session Info.</param>
+        /// <param name="sessionInfo">The BT User Session Info.</param>
+        /// <param name="processInfo">The BT Process Session Info.</param>
+        public LanguageRefDataGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Constructor to be called when a BT is inside another BT.
+        /// </summary>
+        /// <param name="parent"></param>
+        public LanguageRefDataGetByIdBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Generated Constructor. Will be used when defining the constructor from the database, if the data has changed.
+        /// </summary>
+        ///<param name="btName">The BT name.</param>
+        ///<param name="applicationInfo">The BT Application Session Info.</param>
+        ///<param name="sessionInfo">The BT User Session Info.</param>
+        ///<param name="processInfo">The BT Process Session Info.</param>
+        ///<param name="isBillable">True to the BT be billable.</param>
+        public LanguageRefDataGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo,isBillable)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+    }
+
+    ///<summary>
+    ///Input class of the business transaction
+    ///</summary>    
+    public class LanguageRefDataGetByIdBusinessTransactionInputGenerated
+    {
+        ///<summary>Variable to store the parameter Code.</summary>
+        ///<remarks>Code to query.</remarks>
+        public string Code { get; set; }
+
+        ///<summary>Variable to store the parameter Version.</summary>
+        ///<remarks>Version to query.</remarks>
+        public string Version { get; set; }
+
+        ///<summary>Variable to store the parameter Norm.</summary>
+        ///<remarks>Norm to query.</remarks>
+        public string Norm { get; set; }
+
+        ///<summary>Variable to store the parameter GetAuditFields.</summary>
+        ///<remarks>Determines if the audit fields should be brought in the query.</remarks>
+        public Nullable<bool> GetAuditFields { get; set; }
+
+        /// <summary>
+        /// This constructor is empty, so Code, Version and Norm start as null and GetAuditFields
+        /// starts with no value.
+        /// </summary>
+        public LanguageRefDataGetByIdBusinessTransactionInputGenerated()
+        {
+        }
+    }
+
+    ///<summary>
+    ///Input of an User Implementable LanguageRefDataGetByIdBusinessTransaction.
+    ///</summary>    
+    public class LanguageRefDataGetByIdBusinessTransactionInput : LanguageRefDataGetByIdBusinessTransactionInputGenerated
+    {
+    }
+
+    ///<summary>
+    ///Output class of the business transaction
+    ///</summary>
+    public class LanguageRefDataGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        ///<summary>Variable to store the parameter QueryResult.</summary>
+        ///<remarks>BT Query Result.</remarks>
+        public LanguageRefData QueryResult { get; set; }
+
+    }
+
+    ///<summary>
+    ///Output of an User Implementable LanguageRefDataGetByIdBusinessTransactionOuput.
+    ///</summary>    
+    public class LanguageRefDataGetByIdBusinessTransactionOuput : LanguageRefDataGetByIdBusinessTransactionOuputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,170 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Search;
+using Fenlalio.CommonLibrary.Data.FenlalioDatabase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase;
+namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions
+{
+    ///<summary>
+    /// Generated class to be the base for each BT related to sp ReferenceData.Core.LocationRefDataGetAllBusinessTransactionGenerated
+    ///</summary>
+    public abstract class LocationRefDataGetAllBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Default constructor.
+        /// <remarks>name is by default ReferenceData.Core.LocationRefDataGetAll</remarks>
+        /// <remarks>isBillable is by default false</remarks>
+        /// </summary>
+        ///<param name="applicationInfo">The BT Application Session Info.</param>
+        ///<param name="sessionInfo">The BT User Session Info.</param>
+        ///<param name="processInfo">The BT Process Session Info.</param>
+        public LocationRefDataGetAllBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("ReferenceData.Core.LocationRefDataGetAll", applicationInfo, sessionInfo, processInfo, false)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Generated Constructor. Will be used when defining the constructor from the database, if the data has changed.
+        /// </summary>
+        ///<param name="btName">The BT name.</param>
+        ///<param name="applicationInfo">The BT Application Session Info.</param>
+        ///<param name="sessionInfo">The BT User Session Info.</param>
+        ///<param name="processInfo">The BT Process Session Info.</param>
+        ///<param name="isBillable">True to the BT be billable.</param>
+        public LocationRefDataGetAllBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo,isBillable)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+
+        /// <summary>
+        ///Input to the BT.
+        ///</summary>
+        public LocationRefDataGetAllBusinessTransactionInput Input
+        {
+            // Nothing in this class assigns Input, so the caller must set it before execution; a
+            // null Input fails in ExecuteInternal.
+            get; set;
+        }
+
+        /// <summary>
+        ///Output of the BT.
+        ///</summary>
+        public LocationRefDataGetAllBusinessTransactionOuput Output
+        {
+            // Output stays null until ExecuteInternal runs, and each execution replaces it.
+            get; set;
+        }
+        /// <summary>
+        /// Output is created before the query, so a failed GetAll leaves Output with a null
+        /// QueryResult.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            //Don't delete, override on the class to implement your logic.
+            //Build BT OutputContract
+            Output = new LocationRefDataGetAllBusinessTransactionOuput();
+
+            // Only the audit flag is passed, so every location is returned regardless of version
+            // or norm. A null flag is forwarded unchanged.
+            Output.QueryResult = LocationRefDataGenerated.Repository.GetAll(Input.GetAuditFields);
+        }
+        /// <summary>
+        /// The event name is the BT name plus "Event". The detail falls back to UniqueId when
+        /// CreditInfoDetail is blank.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            //Don't delete, override on the class to implement your logic.
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, (String.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail));
+        }
+    }
+
+    ///<summary>
+    ///User implementable class of the business transaction
+    ///<remarks>Corresponds to the sp ReferenceData.Core.LocationRefDataGetAllBusinessTransaction</remarks>
+    ///</summary>    
+    public class LocationRefDataGetAllBusinessTransaction : LocationRefDataGetAllBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        /// <param name="applicationInfo">The BT Application Session Info.</param>
+        /// <param name="sessionInfo">The BT User Session Info.</param>
+        /// <param name="processInfo">The BT Process Session Info.</param>
+        public LocationRefDataGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Constructor to be called when a BT is inside another BT.
+        /// </summary>
+        /// <param name="parent"></param>
+        public LocationRefDataGetAllBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Generated Constructor. Will be used when defining the constructor from the database, if the data has changed.
+        /// </summary>
+        ///<param name="btName">The BT name.</param>
+        ///<param name="applicationInfo">The BT Application Session Info.</param>
+        ///<param name="sessionInfo">The BT User Session Info.</param>
+        ///<param name="processInfo">The BT Process Session Info.</param>
+        ///<param name="isBillable">True to the BT be billable.</param>
+        public LocationRefDataGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo,isBillable)
+        {
+            //Don't delete, override on the class to set needed informations for the BT
+            SetEventInfo();
+        }
+    }
+
+    ///<summary>
+    ///Input class of the business transaction
+    ///</summary>    
+    public class LocationRefDataGetAllBusinessTransactionInputGenerated
+    {
+        ///<summary>Variable to store the parameter GetAuditFields.</summary>
+        ///<remarks>Determines if the audit fields should be bring on the query.</remarks>
+        public Nullable<bool> GetAuditFields { get; set; }
+
+        /// <summary>
+        /// This constructor is empty, so GetAuditFields starts with no value.
+        /// </summary>
+        public LocationRefDataGetAllBusinessTransactionInputGenerated()
+        {
+        }
+    }
+
+    ///<summary>
+    ///Input of an User Implementable LocationRefDataGetAllBusinessTransaction.
+    ///</summary>    
+    public class LocationRefDataGetAllBusinessTransactionInput : LocationRefDataGetAllBusinessTransactionInputGenerated
+    {
+    }
+
+    ///<summary>
+    ///Output class of the business transaction
+    ///</summary>
+    public class LocationRefDataGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        ///<summary>Variable to store the parameter QueryResult.</summary>
+        ///<remarks>BT Query Result.</remarks>
+        public CustomList<LocationRefData> QueryResult { get; set; }
+
+    }
+
+    ///<summary>
+    ///Output of an User Implementable LocationRefDataGetAllBusinessTransactionOuput.
+    ///</summary>    
+    public class LocationRefDataGetAllBusinessTransactionOuput : LocationRefDataGetAllBusinessTransactionOuputGenerated
+    {
+
+    }
+}

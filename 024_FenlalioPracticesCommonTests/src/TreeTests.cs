@@ -1,0 +1,21 @@
+namespace Fenlalio.Practices.Common.Tests
+{
+	using NUnit.Framework;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Tests;
+
+	[TestFixture]
+	public class TreeTests
+	{
+		/// <summary>
+		/// The body is empty, so this test always passes.
+		/// </summary>
+		[Test]
+		public void PareNodeConstructor ()
+		{
+
+		}
+
+
+	}
+}

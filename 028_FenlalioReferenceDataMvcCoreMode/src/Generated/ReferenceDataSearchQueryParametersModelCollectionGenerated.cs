@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Globalization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.DataProvider;
+
+namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
+{
+    /// <summary>
+    /// Collection base for search-parameter models.
+    /// </summary>
+    [Serializable()]
+    public abstract class ReferenceDataSearchQueryParametersModelCollectionGenerated : NodeBase<ReferenceDataSearchQueryParametersModel>
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Globalization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.DataProvider;
+
+namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
+{
+    /// <summary>
+    /// Value node that wraps a search-parameter model.
+    /// </summary>
+    [Serializable()]
+    public abstract class ReferenceDataSearchQueryParametersModelValueNodeGenerated : CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<ReferenceDataSearchQueryParametersModel>
+    {
+        #region CTORs
+
+        public ReferenceDataSearchQueryParametersModelValueNodeGenerated()
+			: base()
+        {
+        }
+
+        public ReferenceDataSearchQueryParametersModelValueNodeGenerated(ReferenceDataSearchQueryParametersModel value) : base(value)
+        {
+        }
+
+        #endregion
+    }
+}

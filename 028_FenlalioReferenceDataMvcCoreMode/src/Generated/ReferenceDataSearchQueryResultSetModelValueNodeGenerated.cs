@@ -1,0 +1,29 @@
+using System;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Globalization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.DataProvider;
+
+namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
+{
+    /// <summary>
+    /// Value node that wraps a result-set model.
+    /// </summary>
+    [Serializable()]
+    public abstract class ReferenceDataSearchQueryResultSetModelValueNodeGenerated : CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<ReferenceDataSearchQueryResultSetModel>
+    {
+        #region CTORs
+
+        public ReferenceDataSearchQueryResultSetModelValueNodeGenerated()
+			: base()
+        {
+        }
+
+        public ReferenceDataSearchQueryResultSetModelValueNodeGenerated(ReferenceDataSearchQueryResultSetModel value) : base(value)
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Web.Mvc;
+using BLToolkit.Mapping;
+using BLToolkit.Reflection;
+using BLToolkit.Reflection.Extension;
+using Fenlalio.CommonLibrary.AlgorithmUtilities;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Conversion;
+using Fenlalio.CommonLibrary.DataWeaving.DataAccessHelpers;
+using Fenlalio.CommonLibrary.Logging.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.Adapters;
+using Fenlalio.CommonLibrary.MvcLib.Extensions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.BaseTypes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MultiLanguageValueNodes;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.MessagePropagation;
+using Fenlalio.CommonLibrary.STS;
+using Fenlalio.CommonLibrary.SystemConfigUtilities;
+using Fenlalio.CommonLibrary.Threading;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.SystemConfigHandlers.StaticReferenceDataMVCModelConfigHandling.ConfiguredStoredProcedures;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
+
+namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
+{
+	/// <summary>
+	/// Base for a value node whose value is a collection of TimeZoneRefDataModelValueNode items,
+	/// each wrapping a TimeZoneRefDataModel. Serializable like the other model types.
+	/// </summary>
+	[Serializable]
+	public abstract class TimeZoneRefDataModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<TimeZoneRefDataModelValueNode, TimeZoneRefDataModel>
+	{
+		/// <summary>
+		/// Protected constructor; instances come only from the concrete derived class.
+		/// </summary>
+		protected TimeZoneRefDataModelValueNodeCollectionValueNodeGenerated()
+		{
+		}
+	} // TimeZoneRefDataModelValueNodeCollectionValueNodeGenerated
+} // Fenlalio.ReferenceData.Mvc.Core.Models.Generated

@@ -1,0 +1,15 @@
+namespace Fenlalio.ReferenceData.Mvc.Core.Models
+{
+	using System;
+	using Fenlalio.CommonLibrary.Localization;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
+
+	/// <summary>
+	/// Concrete validator class that adds nothing to the generated base.
+	/// </summary>
+	[Serializable]
+	public class IndustrialClassificationRefDataModelValidator : IndustrialClassificationRefDataModelValidatorGenerated
+	{
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
+using ModelList = Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomNodeBase<Fenlalio.ReferenceData.Mvc.Core.Models.LanguageRefDataModel>;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
+
+namespace Fenlalio.ReferenceData.Mvc.Core.Models
+{
+	/// <summary>
+	/// Validator set on each LanguageRefDataModel; it adds no rules to its base.
+	/// </summary>
+	[Serializable]
+	public class LanguageRefDataModelValidator : LanguageRefDataModelValidatorGenerated
+	{
+	}
+}

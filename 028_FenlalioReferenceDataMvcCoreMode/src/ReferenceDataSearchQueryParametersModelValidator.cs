@@ -1,0 +1,19 @@
+using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
+using System;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Globalization;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.DataProvider;
+
+namespace Fenlalio.ReferenceData.Mvc.Core.Models
+{
+    /// <summary>
+    /// Search-parameter validator with only the always-passing generated rules.
+    /// </summary>
+    [Serializable()]
+    public class ReferenceDataSearchQueryParametersModelValidator : ReferenceDataSearchQueryParametersModelValidatorGenerated
+    {    
+    }
+}

@@ -1,0 +1,16 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models
+{
+    using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcBase.Alerts.Models;
+    using System;
+    using global::Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated;
+
+
+    /// <summary>
+    /// Extension point for subscription rules; with no overrides every subscription passes.
+    /// </summary>
+    [Serializable]
+    public class AlertEventSubscriptionModelValidator : AlertEventSubscriptionModelValidatorGenerated
+    {
+    }
+}

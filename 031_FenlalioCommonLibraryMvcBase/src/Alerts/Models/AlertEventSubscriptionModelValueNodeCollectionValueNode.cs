@@ -1,0 +1,17 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models
+{
+    using global::Fenlalio.CommonLibrary.MvcLib.Models;
+    using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using global::Fenlalio.CommonLibrary.MvcBase.Alerts.Models;
+    using System;
+    using global::Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated;
+
+
+    /// <summary>
+    /// The concrete collection value node of subscription models, with no members of its own.
+    /// </summary>
+    [Serializable]
+    public class AlertEventSubscriptionModelValueNodeCollectionValueNode : AlertEventSubscriptionModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
+
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Alerts;
+using Fenlalio.CommonLibrary.MvcBase.Alerts.Models;
+
+using Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models
+{
+	/// <summary>
+	/// Concrete search parameters model; everything comes from the generated base.
+	/// </summary>
+	[Serializable]
+	public class AlertGroupSearchQueryParametersModel : AlertGroupSearchQueryParametersModelGenerated
+	{
+	}
+}

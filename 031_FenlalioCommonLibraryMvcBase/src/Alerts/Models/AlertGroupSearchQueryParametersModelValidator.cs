@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.MetaModels;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+using Fenlalio.CommonLibrary.MvcBase.Alerts;
+using Fenlalio.CommonLibrary.MvcBase.Alerts.Models;
+
+using Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models
+{
+	/// <summary>
+	/// Concrete search validator; inherits the empty rule set.
+	/// </summary>
+	[Serializable]
+	public class AlertGroupSearchQueryParametersModelValidator : AlertGroupSearchQueryParametersModelValidatorGenerated
+	{
+	}
+}

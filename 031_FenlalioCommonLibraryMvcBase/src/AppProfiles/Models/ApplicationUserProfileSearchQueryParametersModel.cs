@@ -1,0 +1,34 @@
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.MetaModels;
+    using Fenlalio.CommonLibrary.MvcBase.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.STS;
+    using Fenlalio.CommonLibrary.MvcLib.Validation;
+    using Fenlalio.CommonLibrary.SOA;
+    using System;
+    using System.Net.Http;
+    using System.Web;
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+    using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Models;
+
+    using Generated = Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
+
+    /// <summary>
+    /// Concrete search criteria model. All fields, child nodes and the validator come from the
+    /// generated base.
+    /// </summary>
+    [Serializable]
+    public class ApplicationUserProfileSearchQueryParametersModel : Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated.ApplicationUserProfileSearchQueryParametersModelGenerated
+    {
+        public ApplicationUserProfileSearchQueryParametersModel() : base()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+	#region Using Directives
+		using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
+	#endregion
+
+	#region CreditQueueEntryModel
+	/// <summary>
+	/// .
+	/// </summary>
+	[System.SerializableAttribute()]
+	public  class CreditQueueEntryModel : CreditQueueEntryModelGenerated
+	{
+	}
+	#endregion
+
+}

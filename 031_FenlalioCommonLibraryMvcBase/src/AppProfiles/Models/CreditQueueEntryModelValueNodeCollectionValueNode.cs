@@ -1,0 +1,20 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+	#region Using Directives
+		using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
+	#endregion
+
+	#region CreditQueueEntryModelValueNodeCollectionValueNode
+	/// <summary>
+	/// .
+	/// </summary>
+	[System.SerializableAttribute()]
+	public  class CreditQueueEntryModelValueNodeCollectionValueNode :
+		CreditQueueEntryModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+	#endregion
+
+}

@@ -1,0 +1,21 @@
+using System;
+
+using System.Web;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+using Fenlalio.CommonLibrary.Services.Contracts.Common; 
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+    /// <summary>
+    /// Collection of orientation nodes whose values are nullable enums, so an entry may carry no
+    /// value.
+    /// </summary>
+    [Serializable]
+    public class DynamicPageAreaOrientationValueNodeCollection : PrimitiveValueNodeCollectionBase<DynamicPageAreaOrientationValueNode, DynamicPageAreaOrientationDataContract?>
+    {
+        
+    }//Class_End
+}//Namespace_End

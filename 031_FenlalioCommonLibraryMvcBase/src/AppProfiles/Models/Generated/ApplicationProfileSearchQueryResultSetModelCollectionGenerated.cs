@@ -1,0 +1,10 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated {
+    /// <summary>
+    /// Node holding result-row models as children; it adds no members.
+    /// </summary>
+    [Serializable]
+    public abstract class ApplicationProfileSearchQueryResultSetModelCollectionGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.ApplicationProfileSearchQueryResultSetModel> {
+    }
+}

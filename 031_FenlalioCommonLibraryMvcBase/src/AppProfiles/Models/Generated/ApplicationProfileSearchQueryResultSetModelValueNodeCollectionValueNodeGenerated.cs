@@ -1,0 +1,10 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated {
+    /// <summary>
+    /// Typed collection of result-row value nodes; it adds no members.
+    /// </summary>
+    [Serializable]
+    public abstract class ApplicationProfileSearchQueryResultSetModelValueNodeCollectionValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeCollectionBase<Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.ApplicationProfileSearchQueryResultSetModelValueNode, Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.ApplicationProfileSearchQueryResultSetModel> {
+    }
+}

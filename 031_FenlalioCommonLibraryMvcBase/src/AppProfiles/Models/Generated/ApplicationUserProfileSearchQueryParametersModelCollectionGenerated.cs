@@ -1,0 +1,30 @@
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
+{
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.MetaModels;
+    using Fenlalio.CommonLibrary.MvcBase.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.STS;
+    using Fenlalio.CommonLibrary.MvcLib.Validation;
+    using Fenlalio.CommonLibrary.SOA;
+    using System;
+    using System.Net.Http;
+    using System.Web;
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+    using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Models;
+
+    /// <summary>
+    /// Generated base for a node holding search criteria models. It has no members of its own.
+    /// </summary>
+    [Serializable]
+    public abstract class ApplicationUserProfileSearchQueryParametersModelCollectionGenerated : NodeBase<ApplicationUserProfileSearchQueryParametersModel>
+    {
+        protected ApplicationUserProfileSearchQueryParametersModelCollectionGenerated()
+        {
+        }
+    }
+}

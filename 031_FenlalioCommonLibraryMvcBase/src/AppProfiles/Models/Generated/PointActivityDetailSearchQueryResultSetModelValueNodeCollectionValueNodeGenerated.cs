@@ -1,0 +1,26 @@
+//----------------------------------------------------------------
+// Generated from Biggy EACG version 1.2
+// This is the first part of the auto-generated class
+//----------------------------------------------------------------
+
+using System;
+using System.Linq;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Factory;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models.Annotations;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
+{
+   /// <summary>
+   /// Use the class <see cref="PointActivityDetailSearchQueryResultSetModelValueNodeCollectionValueNode"/>.
+   /// </summary>
+   [System.SerializableAttribute()]
+   public abstract class PointActivityDetailSearchQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<PointActivityDetailSearchQueryResultSetModelValueNode, PointActivityDetailSearchQueryResultSetModel>
+   {
+   }
+}

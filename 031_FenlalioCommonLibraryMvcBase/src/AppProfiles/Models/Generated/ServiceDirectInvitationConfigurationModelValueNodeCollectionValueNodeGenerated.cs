@@ -1,0 +1,25 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
+{
+	/// <summary>
+	/// Value node for a ServiceDirectInvitationConfigurationModelValueNode instance.
+	///
+	/// This class is an auto generated class!
+	/// To provide custom implementation override this class in WELROBEX.CommonLibrary.MvcBase/MvcBase/AppProfiles/Models/ServiceDirectInvitationConfigurationModelValueNodeCollectionValueNode.cs!
+	/// </summary>
+	[Serializable]
+	public abstract class ServiceDirectInvitationConfigurationModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<ServiceDirectInvitationConfigurationModelValueNode, ServiceDirectInvitationConfigurationModel>
+	{
+		/// <summary>
+        /// Creates a new instance of ServiceDirectInvitationConfigurationModelValueNodeCollectionValueNode.
+        /// </summary>
+		protected ServiceDirectInvitationConfigurationModelValueNodeCollectionValueNodeGenerated()
+		{
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Localization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Validation.Validators;
+using Fenlalio.CommonLibrary.Common;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
+{
+	[Serializable]
+	public abstract partial class VSAGetCompanyServicesQueryParametersModelValueNodeCollectionValueNodeGenerated
+		: MVCModelValueNodeCollectionBase<VSAGetCompanyServicesQueryParametersModelValueNode, VSAGetCompanyServicesQueryParametersModel>
+	{ 
+	}
+}

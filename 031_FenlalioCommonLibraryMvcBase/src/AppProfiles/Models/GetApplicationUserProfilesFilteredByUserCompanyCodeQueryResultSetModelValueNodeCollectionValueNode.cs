@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+    /// <summary>
+    /// ValueNode collection that holds instances of MVCModelValueNode GetApplicationUserProfilesFilteredByUserCompanyCodeQueryResultSetModelValueNode
+    /// </summary>
+    [Serializable]
+    public class GetApplicationUserProfilesFilteredByUserCompanyCodeQueryResultSetModelValueNodeCollectionValueNode : GetApplicationUserProfilesFilteredByUserCompanyCodeQueryResultSetModelValueNodeCollectionValueNodeGenerated
+    {
+        /// <summary>
+        /// Concrete, instantiable form of the generated value-node collection.
+        /// </summary>
+        public GetApplicationUserProfilesFilteredByUserCompanyCodeQueryResultSetModelValueNodeCollectionValueNode()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+
+    /// <summary>
+    /// Concrete collection value node for result models.
+    /// </summary>
+    [System.Serializable]
+    public class PlatformResourceMetaActionGetByCompanyCodeQueryResultSetModelValueNodeCollectionValueNode : Generated.PlatformResourceMetaActionGetByCompanyCodeQueryResultSetModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

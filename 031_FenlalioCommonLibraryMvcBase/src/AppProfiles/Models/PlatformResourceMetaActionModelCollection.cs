@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+
+    /// <summary>
+    /// Concrete collection of entity models.
+    /// </summary>
+    [System.Serializable]
+    public class PlatformResourceMetaActionModelCollection : Generated.PlatformResourceMetaActionModelCollectionGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+	/// <summary>
+	/// Class for validating the ServiceDirectInvitationConfigurationModel.
+	/// </summary>
+	[Serializable]
+	public class ServiceDirectInvitationConfigurationModelValidator : ServiceDirectInvitationConfigurationModelValidatorGenerated
+	{
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Localization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Validation.Validators;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+	[Serializable]
+	public partial class VSAGetCompanyServicesQueryParametersModelValueNode : VSAGetCompanyServicesQueryParametersModelValueNodeGenerated
+	{
+		/// <summary>
+		/// Parameterless constructor, passed straight to the base.
+		/// </summary>
+		public VSAGetCompanyServicesQueryParametersModelValueNode()
+			: base()
+		{
+		}
+
+		/// <summary>
+		/// Wraps an existing parameters model as the node's value.
+		/// </summary>
+		public VSAGetCompanyServicesQueryParametersModelValueNode(VSAGetCompanyServicesQueryParametersModel value)
+			: base(value)
+		{
+		}
+	}
+}

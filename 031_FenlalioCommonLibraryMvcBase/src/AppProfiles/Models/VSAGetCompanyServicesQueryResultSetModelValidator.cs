@@ -1,0 +1,13 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
+{
+    /// <summary>
+    /// class VSAGetCompanyServicesQueryResultSetModelValidator
+    /// </summary>
+    
+    [Serializable]
+    public class VSAGetCompanyServicesQueryResultSetModelValidator : Generated.VSAGetCompanyServicesQueryResultSetModelValidatorGenerated
+    {
+    }
+}

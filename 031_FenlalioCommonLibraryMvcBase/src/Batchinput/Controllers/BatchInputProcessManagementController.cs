@@ -1,0 +1,27 @@
+using System.Web;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.DataContracts;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.Utilities;
+using Fenlalio.CommonLibrary.MvcLib.Messages;
+using Fenlalio.CommonLibrary.Globalresources;
+using Fenlalio.CommonLibrary.MvcLib.ModelStates;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
+using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
+using Fenlalio.CommonLibrary.MvcBase.Batchinput.Presenters;
+using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated;
+
+
+namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers
+{
+    /// <summary>
+    /// Concrete controller for the page; all behaviour is inherited from the generated base, so
+    /// overrides of its virtual search, grid and widget methods belong here rather than in the
+    /// generated file.
+    /// </summary>
+    public class BatchInputProcessManagementController : BatchInputProcessManagementControllerGenerated
+    {
+    
+    }
+}

@@ -1,0 +1,43 @@
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
+using Fenlalio.CommonLibrary.Common.Constants;
+using Fenlalio.CommonLibrary.Services.Contracts.Sql;
+using Fenlalio.CommonLibrary.Services.Contracts.Artifacts;
+using Fenlalio.CommonLibrary.Services.Contracts.MetadataModeler;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts.MyContent;
+using Fenlalio.CommonLibrary.Threading;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Services.Community.Contracts;
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.Translator.Services.Contracts.RefsMigration;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers
+{
+    /// <summary>
+    /// Controller for connectivity tests.
+    /// </summary>
+    public class TestController : FenlalioControllerBase
+    {
+        /// <summary>
+        /// All arguments are optional and passed on unchanged to the base Ping, which decides the
+        /// delays and whether the back end and database are reached.
+        /// </summary>
+        public ActionResult Ping(int? feSleep, int? beSleep, bool? goToBE, int? dbSleep, bool? goToDB)
+        {
+            // The service client is disposed when the block exits, so it only lives for this
+            // single ping.
+            using (var client = new BatchinputServiceClient())
+            {
+                base.Ping(ServiceLocator.GetService<IThreadManager>(), client, feSleep, beSleep, goToBE, dbSleep, goToDB);
+            }
+
+            // The response has no body; only success and timing matter to the caller.
+            return new EmptyResult();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
+{
+    using System;
+
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    /// <summary>
+    /// A plain tree node whose children are display models.
+    /// </summary>
+    [Serializable]
+    public abstract class BatchInputProcessDisplayModelCollectionGenerated : NodeBase<BatchInputProcessDisplayModel>
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
+{
+    using System;
+    
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    /// <summary>
+    /// A collection node whose items are display model value nodes, each wrapping one display
+    /// model.
+    /// </summary>
+    [Serializable]
+    public abstract class BatchInputProcessDisplayModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<BatchInputProcessDisplayModelValueNode, BatchInputProcessDisplayModel> 
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+
+namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
+{
+	/// <summary />
+	[Serializable]
+	public abstract class BatchInputProcessIndexedSearchQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<BatchInputProcessIndexedSearchQueryResultSetModelValueNode, BatchInputProcessIndexedSearchQueryResultSetModel>
+	{
+	}
+}

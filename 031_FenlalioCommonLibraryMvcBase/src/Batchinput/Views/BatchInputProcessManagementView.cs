@@ -1,0 +1,12 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Views
+{
+    using Fenlalio.CommonLibrary.MvcBase.Batchinput.Views.Generated;
+
+    /// <summary>
+    /// Management page; the generated base supplies form and table setup.
+    /// </summary>
+    public class BatchInputProcessManagementView : BatchInputProcessManagementViewGenerated
+    {
+
+    }
+}

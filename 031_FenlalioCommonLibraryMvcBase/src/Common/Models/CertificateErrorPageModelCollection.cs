@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
+using Fenlalio.CommonLibrary.Resources.Markups;
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+	/// <summary>
+	/// Concrete collection of certificate error page models, with nothing added to the base.
+	/// </summary>
+	[Serializable()]
+	public class CertificateErrorPageModelCollection : CertificateErrorPageModelCollectionGenerated
+	{
+		
+		public CertificateErrorPageModelCollection()
+			: base()
+		{
+
+		}
+	}
+}

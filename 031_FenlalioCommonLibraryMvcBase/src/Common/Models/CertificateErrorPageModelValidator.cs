@@ -1,0 +1,20 @@
+using System;
+using System.Web;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
+using Fenlalio.CommonLibrary.Resources.Markups;
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    /// <summary>
+    /// Concrete validator; it adds no rules, so every model validates.
+    /// </summary>
+    [Serializable()]
+    public class CertificateErrorPageModelValidator: CertificateErrorPageModelValidatorGenerated
+    {
+        public CertificateErrorPageModelValidator()
+            : base()
+        {
+
+        }
+    }
+}

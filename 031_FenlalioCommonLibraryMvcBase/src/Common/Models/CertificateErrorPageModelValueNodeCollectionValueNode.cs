@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
+using Fenlalio.CommonLibrary.Resources.Markups;
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    /// <summary>
+    /// Concrete collection of certificate error page model value nodes.
+    /// </summary>
+    [Serializable()]
+    public class CertificateErrorPageModelValueNodeCollectionValueNode: CertificateErrorPageModelValueNodeCollectionValueNodeGenerated
+    {
+        /// <summary>
+        /// Public constructor, since the base constructor is protected.
+        /// </summary>
+        public CertificateErrorPageModelValueNodeCollectionValueNode()
+            : base()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+	/// <summary>
+	/// Auto generated Validation logic for  <see cref="CompanyCounterModel"/>
+	/// </summary>
+	[Serializable]
+	public class CompanyCounterModelValidator : CompanyCounterModelValidatorGenerated
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+	/// <summary>
+	/// Auto generated implementationRepresents a strongly typed
+	/// NodeCollection for an instances of the <see cref="ConcurrentUpdateErrorPageModelValueNode"/>
+	/// </summary>
+	[Serializable]
+    public class ConcurrentUpdateErrorPageModelValueNodeCollectionValueNode : ConcurrentUpdateErrorPageModelValueNodeCollectionValueNodeGenerated
+	{
+    }
+}

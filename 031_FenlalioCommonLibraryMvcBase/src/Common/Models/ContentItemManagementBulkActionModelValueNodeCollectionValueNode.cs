@@ -1,0 +1,22 @@
+using System;
+using System.Web.Mvc;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+	/// <summary>
+	/// Collection-valued node holding bulk action model value nodes.
+	/// </summary>
+	[Serializable]
+	public class ContentItemManagementBulkActionModelValueNodeCollectionValueNode : Generated.ContentItemManagementBulkActionModelValueNodeCollectionValueNodeGenerated
+	{
+		public ContentItemManagementBulkActionModelValueNodeCollectionValueNode()
+		{            
+		}
+
+		
+    }
+}

@@ -1,0 +1,22 @@
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    /// <summary>
+    /// Entry actions for the error page; Index is the only one.
+    /// </summary>
+    public enum ErrorPageInitActionEnum
+    {
+        Index,
+    }
+
+    /// <summary>
+    /// View modes for the error page; only the default is defined.
+    /// </summary>
+    public enum ErrorPagePerspectiveEnum
+    {
+        Default,
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
+    /// <summary>
+    /// Value-node collection whose elements are page value nodes, each holding a page model.
+    /// </summary>
+    [Serializable]
+    public abstract class BubbleChartPageModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<BubbleChartPageModelValueNode, BubbleChartPageModel>
+    {
+    }
+}
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models {
+
+    /// <summary>
+    /// Concrete collection type. Its constructor leaves the collection empty.
+    /// </summary>
+    [Serializable]
+    public class BubbleChartPageModelValueNodeCollectionValueNode : Generated.BubbleChartPageModelValueNodeCollectionValueNodeGenerated
+    {
+		
+		public BubbleChartPageModelValueNodeCollectionValueNode()
+		{
+		}
+    }
+}

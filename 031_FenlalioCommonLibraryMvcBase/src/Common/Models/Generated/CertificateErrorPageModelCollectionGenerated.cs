@@ -1,0 +1,14 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
+using Fenlalio.CommonLibrary.Resources.Markups;
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+	/// <summary>
+	/// Base collection node over certificate error page models.
+	/// </summary>
+	[Serializable()]
+	public abstract class CertificateErrorPageModelCollectionGenerated : NodeBase<CertificateErrorPageModel>
+	{
+	}
+}

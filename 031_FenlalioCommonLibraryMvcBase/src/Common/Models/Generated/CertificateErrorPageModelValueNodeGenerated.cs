@@ -1,0 +1,31 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
+using Fenlalio.CommonLibrary.Resources.Markups;
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+	/// <summary>
+	/// Base value node that wraps a single certificate error page model.
+	/// </summary>
+	[Serializable()]
+	public abstract class CertificateErrorPageModelValueNodeGenerated : MVCModelValueNodeBase<CertificateErrorPageModel>
+	{   
+		#region constructors
+        public CertificateErrorPageModelValueNodeGenerated()
+            : base()
+        {
+
+        }
+
+		/// <summary>
+		/// Wraps the given model; the default constructor leaves the node without one.
+		/// </summary>
+		public CertificateErrorPageModelValueNodeGenerated(CertificateErrorPageModel value)
+			: base(value)
+		{
+
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Common.MessageHandling;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+	/// <summary> Auto generated  <see cref="CompatibleVersionModel"/> implementation. </summary>
+	[Serializable]
+	public abstract class CompatibleVersionModelValidatorGenerated : NodeValidator<CompatibleVersionModel>
+	{
+        /// <summary>
+        /// Every CompatibleVersionModel passes; no field rules are checked here.
+        /// </summary>
+        protected override bool OnValidate(CompatibleVersionModel node)
+		{
+			bool isValid = true;
+
+			return isValid;
+		}
+   }
+}

@@ -1,0 +1,31 @@
+/// <summary>
+/// Generated model code for model 'ErrorsImportModel'
+/// </summary>
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Common;
+using Fenlalio.CommonLibrary.Common;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+    /// <summary>
+    /// Generated model validator for this model
+    /// with its associated validation rules
+    /// </summary>
+    [Serializable]
+    public abstract class ErrorsImportModelValidatorGenerated : NodeValidator<ErrorsImportModel>
+    {
+        /// <summary>
+        /// No rules yet: every import error entry validates as true.
+        /// </summary>
+        protected override bool OnValidate(ErrorsImportModel node)
+        {
+            bool isValid = true;
+            
+            return isValid;
+            
+        }
+    }
+}

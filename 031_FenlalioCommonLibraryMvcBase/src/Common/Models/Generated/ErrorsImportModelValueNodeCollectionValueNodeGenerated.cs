@@ -1,0 +1,19 @@
+/// <summary>
+/// Generated model code for model 'ErrorsImportModel'
+/// </summary>
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+    /// <summary>
+    /// Collection node holding import error value nodes.
+    /// </summary>
+    [Serializable]
+    public abstract class ErrorsImportModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<ErrorsImportModelValueNode, ErrorsImportModel>
+    {
+    }
+}

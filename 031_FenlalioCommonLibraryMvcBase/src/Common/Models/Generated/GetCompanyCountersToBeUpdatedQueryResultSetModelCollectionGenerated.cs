@@ -1,0 +1,20 @@
+using Newtonsoft.Json;
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+//BEGIN CUSTOM CODE [CustomUsings]
+using Fenlalio.CommonLibrary.Common;
+//END CUSTOM CODE [CustomUsings]
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+    /// <summary>
+    /// Tree node base typed to company counters result models.
+    /// </summary>
+    [Serializable()]
+    public abstract class GetCompanyCountersToBeUpdatedQueryResultSetModelCollectionGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.GetCompanyCountersToBeUpdatedQueryResultSetModel>
+    {
+    }
+}

@@ -1,0 +1,46 @@
+using System; 
+using Fenlalio.CommonLibrary.Common; 
+using Fenlalio.CommonLibrary.Common.Models; 
+using Fenlalio.CommonLibrary.MvcLib; 
+using Fenlalio.CommonLibrary.MvcLib.Models; 
+using Fenlalio.CommonLibrary.MvcLib.Render; 
+using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
+using Fenlalio.CommonLibrary.MvcLib.Validation; 
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated 
+{ 
+	#region GlobalViewSearchQueryParametersModelCollectionGenerated
+
+    [Serializable]
+    public abstract partial class GlobalViewSearchQueryParametersModelCollectionGenerated 
+		: NodeBase<GlobalViewSearchQueryParametersModel>
+    {
+        #region Methods
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+        protected GlobalViewSearchQueryParametersModelCollectionGenerated()
+        { 
+        }
+        #endregion 
+    }
+	#endregion
+	#region GlobalViewSearchQueryParametersModelValueNodeCollectionValueNodeGenerated
+
+    [Serializable]
+    public abstract partial class GlobalViewSearchQueryParametersModelValueNodeCollectionValueNodeGenerated 
+		: MVCModelValueNodeCollectionBase<GlobalViewSearchQueryParametersModelValueNode, GlobalViewSearchQueryParametersModel>
+    {
+        #region Methods
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+        protected GlobalViewSearchQueryParametersModelValueNodeCollectionValueNodeGenerated()
+        { 
+        }
+        #endregion 
+    }
+	#endregion 
+}

@@ -1,0 +1,23 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcLib.HtmlGenerators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+    [Serializable()]
+    public abstract class LogOutModelValidatorGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidator<Fenlalio.CommonLibrary.MvcBase.Common.Models.LogOutModel>
+    {
+        /// <summary>
+        /// No rules yet: every LogOutModel passes validation.
+        /// </summary>
+        protected override bool OnValidate(Fenlalio.CommonLibrary.MvcBase.Common.Models.LogOutModel node)
+        {
+            bool isValid = true;
+            return isValid;
+        }
+    }
+}

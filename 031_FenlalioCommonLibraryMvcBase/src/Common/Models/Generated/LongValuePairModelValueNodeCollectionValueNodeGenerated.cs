@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcLib.HtmlGenerators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+    /// <summary>
+    /// Base for a collection of LongValuePairModel value nodes, with no added members.
+    /// </summary>
+    [Serializable()]
+    public abstract class LongValuePairModelValueNodeCollectionValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelValueNodeCollectionBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.LongValuePairModelValueNode, Fenlalio.CommonLibrary.MvcBase.Common.Models.LongValuePairModel>
+    {
+    }
+}

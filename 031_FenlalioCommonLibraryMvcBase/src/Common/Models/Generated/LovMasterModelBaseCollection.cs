@@ -1,0 +1,27 @@
+using System;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.CollectionModel;
+
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
+	/// <summary>
+	/// Tree node whose children are LovMasterModel entries.
+	/// </summary>
+	[Serializable]
+	public abstract class LovMasterModelCollectionGenerated
+		: NodeBase<LovMasterModel> {
+
+	}
+
+	/// <summary>
+	/// Value node whose value is a collection of LovMasterModelValueNode items.
+	/// </summary>
+	[Serializable]
+	public abstract class LovMasterModelValueNodeCollectionValueNodeGenerated
+		: Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelValueNodeCollectionBase<LovMasterModelValueNode, LovMasterModel> {
+
+	}
+
+}

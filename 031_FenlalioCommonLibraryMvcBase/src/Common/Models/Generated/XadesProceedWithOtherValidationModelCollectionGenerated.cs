@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
+{
+    /// <summary>
+    /// Typed node container for these models, with no added behaviour.
+    /// </summary>
+    [Serializable]
+	public abstract class XadesProceedWithOtherValidationModelCollectionGenerated : NodeBase<XadesProceedWithOtherValidationModel>
+	{
+        protected XadesProceedWithOtherValidationModelCollectionGenerated() { }
+	}
+}

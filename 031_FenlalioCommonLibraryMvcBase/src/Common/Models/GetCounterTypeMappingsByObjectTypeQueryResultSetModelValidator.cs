@@ -1,0 +1,18 @@
+using Newtonsoft.Json;
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    /// <summary>
+    /// Concrete validator for counter type mapping results; the generated base accepts every model.
+    /// </summary>
+    [Serializable()]
+    public class GetCounterTypeMappingsByObjectTypeQueryResultSetModelValidator : Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.GetCounterTypeMappingsByObjectTypeQueryResultSetModelValidatorGenerated
+    {
+		
+    }
+}

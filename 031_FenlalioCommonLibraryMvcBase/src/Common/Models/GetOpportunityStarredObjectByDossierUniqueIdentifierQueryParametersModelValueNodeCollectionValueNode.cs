@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+	/// <summary>
+	/// Hand-written wrapper that holds a collection of parameter value nodes as one value.
+	/// </summary>
+	[Serializable]
+	public class GetOpportunityStarredObjectByDossierUniqueIdentifierQueryParametersModelValueNodeCollectionValueNode : GetOpportunityStarredObjectByDossierUniqueIdentifierQueryParametersModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcLib.HtmlGenerators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    /// <summary>
+    /// Concrete collection of LongModel nodes, with all behaviour inherited.
+    /// </summary>
+    [Serializable()]
+    public class LongModelCollection : Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.LongModelCollectionGenerated
+    {
+        public LongModelCollection()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcLib.HtmlGenerators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    /// <summary>
+    /// Empty subclass, needed so the constructor can create a concrete validator.
+    /// </summary>
+    [Serializable()]
+    public class LovMasterItemModelValidator : Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.LovMasterItemModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    [System.Serializable()]
+    public partial class MetaUserActionEnumsModelValidator : Generated.MetaUserActionEnumsModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+
+    /// <summary>
+    /// Collection of role type value nodes, whose item values may be null.
+    /// </summary>
+    [Serializable]
+    public class RoleTypeValueNodeCollection : PrimitiveValueNodeCollectionBase<RoleTypeValueNode, RoleTypeDataContract?>
+    {
+        public RoleTypeValueNodeCollection()
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+	using System;
+	using System.Xml.Serialization;
+
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
+	
+	using Fenlalio.CommonLibrary.Common.Contracts;
+
+	/// <summary>
+	/// Concrete collection of model value nodes. It adds nothing to the generated base.
+	/// </summary>
+	[Serializable]
+	public class SystemRequirementsValidatorCommonModelValueNodeCollectionValueNode : SystemRequirementsValidatorCommonModelValueNodeCollectionValueNodeGenerated{ }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Views
+{
+    /// <summary>
+    /// Concrete class for ContentItemViewView.
+    /// </summary>
+    public class ContentItemViewView : Generated.ContentItemViewViewGenerated
+    {
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+
+
+
+
+
+
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
+
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated
+
+{
+   /// <summary>
+
+   /// MailMessageModel collection.
+
+   /// </summary>
+
+    [Serializable()]
+    public abstract class MailMessageModelCollectionGenerated : NodeBase<MailMessageModel>
+    {
+
+
+    }
+}

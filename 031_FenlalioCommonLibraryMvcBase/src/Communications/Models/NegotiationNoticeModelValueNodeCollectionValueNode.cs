@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+
+namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
+    {
+    /// <summary>
+    /// Collection of notice value nodes. Custom members belong here rather than in the generated
+    /// base.
+    /// </summary>
+    [Serializable]
+    public class NegotiationNoticeModelValueNodeCollectionValueNode : NegotiationNoticeModelValueNodeCollectionValueNodeGenerated
+        {
+        }
+    }

@@ -1,0 +1,12 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
+namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
+{
+    /// <summary>
+    /// Concrete collection of SMS message value nodes.
+    /// </summary>
+    [Serializable]
+    public class SMSMessageModelValueNodeCollectionValueNode : SMSMessageModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Translator.MLTranslator.Services.Contracts.Translations;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
+{
+    /// <summary> 
+    /// The Document domain entity. 
+    /// </summary>
+    [Serializable]
+    public class DocumentModelValueNodeCollectionValueNode : DocumentModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
+{
+    /// <summary>
+    /// Concrete result row model. The constructor only runs the generated setup.
+    /// </summary>
+    [Serializable]
+    public class DocumentSearchByExtQueryResultSetModel : DocumentSearchByExtQueryResultSetModelGenerated
+    {
+         public DocumentSearchByExtQueryResultSetModel() : base() { }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
+    
+    
+    /// <summary>
+    /// Concrete collection value node for row value nodes, with no members of its own.
+    /// </summary>
+    [Serializable]
+    public class DocumentSearchQueryResultSetModelValueNodeCollectionValueNode : DocumentSearchQueryResultSetModelValueNodeCollectionValueNodeGenerated
+    {
+        
+        public DocumentSearchQueryResultSetModelValueNodeCollectionValueNode()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
+{
+    /// <summary>
+    /// Collection node whose items are value nodes wrapping parameter models.
+    /// </summary>
+    [Serializable]
+    public abstract class DocumentAsyncSearchQueryParametersModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<DocumentAsyncSearchQueryParametersModelValueNode, DocumentAsyncSearchQueryParametersModel>
+    {
+    }
+}

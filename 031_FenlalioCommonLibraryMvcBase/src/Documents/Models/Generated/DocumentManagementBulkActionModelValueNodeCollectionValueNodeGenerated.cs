@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
+{
+    /// <summary>
+    /// The model that wraps the datasources and various search toggles for the document management screen.
+    /// </summary>
+    [Serializable]
+	public abstract class DocumentManagementBulkActionModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<DocumentManagementBulkActionModelValueNode, DocumentManagementBulkActionModel>
+	{
+		
+	}
+}

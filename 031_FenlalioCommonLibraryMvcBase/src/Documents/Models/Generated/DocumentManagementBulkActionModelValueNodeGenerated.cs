@@ -1,0 +1,31 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
+{
+    /// <summary>
+    /// The model that wraps the datasources and various search toggles for the document management screen.
+    /// </summary>
+    [Serializable]
+	public abstract class DocumentManagementBulkActionModelValueNodeGenerated : MVCModelValueNodeBase<DocumentManagementBulkActionModel>
+	{
+		/// <summary>
+		/// Creates a value node that holds no bulk action model.
+		/// </summary>
+		public DocumentManagementBulkActionModelValueNodeGenerated():base()
+        {
+            
+        }
+
+		/// <summary>
+		/// Wraps the given bulk action model as a node value.
+		/// </summary>
+		public DocumentManagementBulkActionModelValueNodeGenerated(DocumentManagementBulkActionModel value):base(value)
+		{
+			
+		}
+	}
+}

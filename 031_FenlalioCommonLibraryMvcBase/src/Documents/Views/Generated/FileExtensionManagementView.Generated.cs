@@ -1,0 +1,37 @@
+using System;
+using System.Web.Mvc;
+
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Views.Generated
+{
+    /// <summary>
+    /// Core abstract class for FileExtensionManagementView. This view was generated, do not make any changes
+    /// </summary>
+    public abstract partial class FileExtensionManagementViewGenerated : MVCCommonViewPage<Fenlalio.CommonLibrary.MvcBase.Documents.Models.FileExtensionManagementModel>
+    {
+        // Elements
+        protected MVCViewForm _frmMainForm;
+        protected MVCViewTable _tblMainTable;
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            
+            this.InitControls();
+        }
+
+        protected virtual void InitControls()
+        {
+            _frmMainForm = (MVCViewForm)ViewData["frmMainForm"];
+            _tblMainTable = (MVCViewTable)ViewData["tblMainTable"];
+        }
+
+    }
+}

@@ -1,0 +1,15 @@
+using System.Web.Mvc;
+
+using Fenlalio.CommonLibrary.MvcBase.Documents.Views.Generated;
+
+
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Views
+{
+    /// <summary>
+    /// Main Class for SelectDocClassificationView.
+    /// </summary>
+    public partial class SelectDocClassificationView : SelectDocClassificationViewGenerated
+    {
+        
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.QueryBuilder.Client;
+
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeCollections;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated
+{
+/// <summary>
+/// Object model collection
+/// </summary>
+[Serializable]
+public abstract class GlobalSearchResultItemModelCollectionGenerated : NodeBase<GlobalSearchResultItemModel>
+{
+}
+} // namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated

@@ -1,0 +1,64 @@
+using System.Web.Mvc;
+using AlneDex.Library;
+using AlneDex.Services.Community.Contracts.Participant;
+using AlneDex.Services.Delegate.Contracts.Environment;
+using AlneDex.Services.Marketplace.Contracts.Marketplace.Community.Marketplace.Manager;
+using Await = AlneDex.Services.Community.Contracts.Participant.Await;
+using AlneDex.Services.Marketplace.Contracts.Framework.Marketplace;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.CustomExceptions;
+using Fenlalio.CommonLibrary.Common.CustomUserControlsDataGenerated.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Controllers.PopUps;
+using Fenlalio.CommonLibrary.MvcBase.Controllers.Rendering;
+using Fenlalio.CommonLibrary.MvcBase.CustomExceptions;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Helpers.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Helpers.Validation;
+using Fenlalio.CommonLibrary.MvcBase.Httproutes;
+using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
+using Fenlalio.CommonLibrary.MvcBase.Models.Boxes;
+using Fenlalio.CommonLibrary.MvcBase.Models.Management;
+using Fenlalio.CommonLibrary.MvcBase.Pager.Generated;
+using Fenlalio.CommonLibrary.MvcLib.ActionResults;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models.Boxes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Utilities;
+using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
+using Fenlalio.CommonLibrary.Common.ProgressBars;
+using Fenlalio.CommonLibrary.Common.JsonExceptions;
+using Fenlalio.CommonLibrary.Common.CustomTypes;
+
+
+
+namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
+{
+		public abstract partial class ImpExpConfigManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase <ImpExpConfigManagementBulkActionModel>
+		{
+			/// <summary>
+			/// Navigation targets the bulk action page can lead to. The numeric values matter
+			/// wherever a target is stored or compared as an integer, so append new members rather
+			/// than reordering.
+			/// </summary>
+			protected enum PerpectiveFoldersEnum
+			{
+				/// <summary>
+				/// Back is pinned to zero, so it is also the default value of an uninitialised
+				/// variable of this enum type.
+				/// </summary>
+				Back = 0,
+				TopDelete,
+				ClosePopUp
+			}
+			
+			/// <summary>
+			/// Shape of a single call that applies the bulk action through the import/export
+			/// service client, given the numbers of the selected configurations. The invoker
+			/// receives the client and does not own its lifetime.
+			/// </summary>
+			protected delegate void ServiceInvoker(ImportexportServiceClient client, CustomList<long> selectedIds);
+			
+	}
+}

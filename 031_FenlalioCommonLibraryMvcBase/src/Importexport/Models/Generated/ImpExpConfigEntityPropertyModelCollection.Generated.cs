@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Models.Generated 
+{
+	/// <summary>
+	/// Generated collection node for entity property models; it adds nothing to NodeBase.
+	/// </summary>
+	[Serializable]
+	public abstract class ImpExpConfigEntityPropertyModelCollectionGenerated : NodeBase <ImpExpConfigEntityPropertyModel> 
+	{
+		
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
+using Fenlalio.CommonLibrary.Common.Entities;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Models.Generated
+{
+    /// <summary>
+    /// Abstract validator base for result rows; the concrete subclass adds no rules.
+    /// </summary>
+    [Serializable]
+        abstract public class ImpExpConfigSearchQueryResultSetModelValidatorGenerated : NodeValidator<ImpExpConfigSearchQueryResultSetModel>
+    {
+
+        /// <summary>
+        /// Default value validation inferences
+        /// </summary>
+        protected override bool OnValidate(ImpExpConfigSearchQueryResultSetModel node)
+        {
+            // No field rules are generated, so validation always succeeds here.
+            bool isValid = true;
+            
+            return isValid;
+        }
+    }
+}

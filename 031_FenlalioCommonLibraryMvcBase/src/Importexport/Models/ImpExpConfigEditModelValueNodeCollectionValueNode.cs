@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Importexport.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Models 
+{
+	/// <summary>
+	/// Concrete collection of edit model value nodes; it adds nothing to its base.
+	/// </summary>
+	[Serializable]
+	public class ImpExpConfigEditModelValueNodeCollectionValueNode : ImpExpConfigEditModelValueNodeCollectionValueNodeGenerated 
+	{
+
+	}
+}

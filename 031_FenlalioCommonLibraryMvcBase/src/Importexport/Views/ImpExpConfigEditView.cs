@@ -1,0 +1,42 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Views
+{
+    using Fenlalio.CommonLibrary.MvcBase;
+    using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Importexport.Views.Generated;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using System.Web.Mvc;
+    using System.Web.Mvc.Html;
+    using Fenlalio.CommonLibrary.QueryBuilder.Client.Models;
+    using Fenlalio.CommonLibrary.QueryBuilder.Client.Utils;
+    using Fenlalio.CommonLibrary.Common.Utils;
+    using Fenlalio.CommonLibrary.MvcLib.Utilities;
+
+    /// <summary>
+    /// Contains the view for editing the ImpExpConfig entity.
+    /// </summary>
+    public class ImpExpConfigEditView : ImpExpConfigEditViewGenerated
+    {
+        /// <summary>
+        /// prepares a new instance
+        /// </summary>
+        public ImpExpConfigEditView()
+        {
+        }
+    }
+
+
+    /// <summary>
+    /// Contains the view for editing the ImpExpConfig entity.
+    /// </summary>
+    public class AddMappingSupportView : AddMappingSupportViewGenerated
+    {
+        /// <summary>
+        /// prepares a new instance
+        /// </summary>
+        public AddMappingSupportView()
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Views
+{
+    using Fenlalio.CommonLibrary.MvcBase;
+    using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Importexport.Views.Generated;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+    /// <summary>
+    /// Contains the view for editing the ImpExpExecute entity.
+    /// </summary>
+    public class ImpExpExecuteView : ImpExpExecuteViewGenerated
+    {
+        /// <summary>
+        /// prepares a new instance
+        /// </summary>
+        public ImpExpExecuteView()
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
+{
+	[Serializable]
+	public partial class POTSearchQueryResultSetModelCollection : POTSearchQueryResultSetModelCollectionGenerated
+	{
+		/// <summary>
+		/// The collection starts empty.
+		/// </summary>
+		public POTSearchQueryResultSetModelCollection()
+		{
+
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Services.Contracts.Logging;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
+{
+    [Serializable]
+    public partial class POTSearchV2ForGridOrderParamValueNodeCollection : PrimitiveValueNodeCollectionBase<POTSearchV2ForGridOrderParamValueNode, POTSearchV2ForGridOrderParamDataContract?>
+    {
+        
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
+{
+    /// <summary>
+    /// The POTSearchV2ForGridQueryResultSetModelValueNodeCollectionValueNode class.
+    /// Wrapper class for POTSearchV2ForGridQueryResultSetModelValueNodeCollectionValueNodeGenerated. Any custom code should go in here.
+    /// </summary>
+    [Serializable]
+    public class POTSearchV2ForGridQueryResultSetModelValueNodeCollectionValueNode : POTSearchV2ForGridQueryResultSetModelValueNodeCollectionValueNodeGenerated
+    {
+
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
+
+
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
+{	
+	/// <summary>
+	/// Used for custom business logic for a(n) CountMessagesReceivedByBuyerPPIQueryResultSetModel.
+	/// </summary>
+	[Serializable]
+	public class CountMessagesReceivedByBuyerPPIQueryResultSetModel : CountMessagesReceivedByBuyerPPIQueryResultSetModelGenerated
+	{
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using System.Linq.Expressions;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated
+{   
+	/// <summary>
+	/// Node type for result sets keyed by owner code. The constructor is protected, so only the
+	/// hand-written subclass can be created.
+	/// </summary>
+	[Serializable]
+	public abstract class CountSentOrReceivedMessagesByOwnerCodeQueryResultSetModelCollectionGenerated : NodeBase<CountSentOrReceivedMessagesByOwnerCodeQueryResultSetModel>
+	{
+		#region Constructors
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		protected CountSentOrReceivedMessagesByOwnerCodeQueryResultSetModelCollectionGenerated()
+		{
+		}
+		#endregion
+	}
+}

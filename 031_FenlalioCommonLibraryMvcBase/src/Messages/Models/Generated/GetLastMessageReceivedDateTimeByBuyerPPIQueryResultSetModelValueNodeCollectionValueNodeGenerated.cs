@@ -1,0 +1,25 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using System.Linq.Expressions;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated
+{   
+	/// <summary>
+	/// Collection value node for last-received result sets. Only subclasses can construct it.
+	/// </summary>
+	[Serializable]
+	public abstract class GetLastMessageReceivedDateTimeByBuyerPPIQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<GetLastMessageReceivedDateTimeByBuyerPPIQueryResultSetModelValueNode, GetLastMessageReceivedDateTimeByBuyerPPIQueryResultSetModel>
+	{
+		#region Constructors
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		protected GetLastMessageReceivedDateTimeByBuyerPPIQueryResultSetModelValueNodeCollectionValueNodeGenerated()
+		{
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
+using Fenlalio.CommonLibrary.MetaModels;
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated
+{
+	/// <summary>
+	/// NOTE: The class GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryParametersModelCollectionGenerated is for internal use only. Derived classes should be used instead (GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryParametersModelCollection).
+	/// </summary>
+    [Serializable]
+    public abstract partial class GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryParametersModelCollectionGenerated : NodeBase<GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryParametersModel>
+	{	
+}
+}

@@ -1,0 +1,14 @@
+using System;
+
+using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
+{
+	/// <summary>
+	/// Used for custom business logic for a(n) GetLastMessageReceivedDateTimeByBuyerPPIQueryParametersModel collection node.
+	/// </summary>
+	[Serializable]
+	public class GetLastMessageReceivedDateTimeByBuyerPPIQueryParametersModelValueNodeCollectionValueNode : GetLastMessageReceivedDateTimeByBuyerPPIQueryParametersModelValueNodeCollectionValueNodeGenerated
+	{
+    }
+}

@@ -1,0 +1,14 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcBase.Messages.Contracts;
+    using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
+
+    /// <summary>
+    /// GetLastMessageSentDateTimeByBuyerPPIQueryResultSetModel Validator
+    /// </summary>
+    [Serializable]
+    public class GetLastMessageSentDateTimeByBuyerPPIQueryResultSetModelValidator : GetLastMessageSentDateTimeByBuyerPPIQueryResultSetModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
+{
+    
+    
+    [System.SerializableAttribute()]
+    public partial class GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelCollection : Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated.GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelCollectionGenerated
+    {
+    }
+}

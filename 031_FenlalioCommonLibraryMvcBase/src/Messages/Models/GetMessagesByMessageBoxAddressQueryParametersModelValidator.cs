@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
+{
+    
+    
+    [System.SerializableAttribute()]
+    public partial class GetMessagesByMessageBoxAddressQueryParametersModelValidator : Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated.GetMessagesByMessageBoxAddressQueryParametersModelValidatorGenerated
+    {
+    }
+}

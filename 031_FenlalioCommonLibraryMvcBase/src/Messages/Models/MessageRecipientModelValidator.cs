@@ -1,0 +1,13 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
+{
+	using System;
+	using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
+	
+	/// <summary>
+	/// Concrete validator that the model constructor creates.
+	/// </summary>
+	[Serializable]
+	public class MessageRecipientModelValidator : MessageRecipientModelValidatorGenerated
+	{
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.TreeValidators;
+namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models {
+    /// <summary>
+    /// Concrete list definition; behaviour lives in the generated base.
+    /// </summary>
+    [Serializable()]
+	public class NieLovDefinitionModel : NieLovDefinitionModelGenerated
+    {
+	   public NieLovDefinitionModel(): base()
+	   {
+	   }
+    }
+
+}

@@ -1,0 +1,21 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
+{
+    /// <summary>
+    /// Model's value node class.
+    /// </summary>
+    [Serializable]
+    public class QueryParameterModelValueNodeCollectionValueNode : QueryParameterModelValueNodeCollectionValueNodeGenerated
+    {
+        #region Life cycle management (constructor, destructor)
+        /// <summary>
+		/// Initializes a new instance of the <see cref="QueryParameterModelValueNodeCollectionValueNode"/> class.
+		/// </summary>
+		public QueryParameterModelValueNodeCollectionValueNode():base()
+		{
+		}
+        #endregion
+    }
+}

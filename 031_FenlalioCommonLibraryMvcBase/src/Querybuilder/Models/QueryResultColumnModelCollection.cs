@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
+{
+    /// <summary>
+    /// Model class for QueryResultColumnModel.
+    /// </summary>
+    [Serializable]
+    public class QueryResultColumnModelCollection : QueryResultColumnModelCollectionGenerated
+    {
+        #region Life cycle management (constructor, destructor)
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="QueryResultColumnModelCollection"/> class.
+        /// </summary>
+        public QueryResultColumnModelCollection():base()
+        {}
+
+        #endregion
+    }
+}

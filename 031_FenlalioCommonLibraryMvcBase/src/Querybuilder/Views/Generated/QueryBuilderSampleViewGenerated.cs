@@ -1,0 +1,53 @@
+namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Views.Generated
+{
+    using System;
+    using System.ServiceModel;
+    using System.Web;
+
+    using log4net;
+
+    using AlneDex.Archive.Client;
+    using AlneDex.Archive.Contracts;
+    using AlneDex.Services.Marketplace.Contracts;
+    using Fenlalio.CommonLibrary.Common.Notifications;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.Common.Globalization;
+    using Fenlalio.CommonLibrary.MvcLib.Constants;
+    using Fenlalio.CommonLibrary.Common.Operations;
+    using Fenlalio.CommonLibrary.Common.Security;
+    using Fenlalio.CommonLibrary.Common.Security.Constants;
+    using Fenlalio.CommonLibrary.MvcLib.Resources;
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+    using Fenlalio.CommonLibrary.Common.Logging;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
+    using Fenlalio.CommonLibrary.Common.ConfigurationSections;
+    using Fenlalio.CommonLibrary.Common;
+    using DWFile = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.File;
+
+    /// <summary>
+    /// Page base for the sample page that pulls the form and table from ViewData.
+    /// </summary>
+    public abstract class QueryBuilderSampleViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryBuilderSampleModel>
+    {
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainTable;
+
+        protected override void OnInit(EventArgs e)
+        {
+            // The base initialisation runs first, so ViewData is available before the controls are
+            // read.
+            base.OnInit(e);
+            InitControls();
+        }
+
+        protected virtual void InitControls()
+        { 
+            // A missing key gives null, and an entry of the wrong type throws
+            // InvalidCastException.
+            _frmMainForm = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm)ViewData["frmMainForm"];
+            // The controller must put the table under "tblMainTable", or this field stays null.
+            _frmMainFormTblMainTable = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable)ViewData["tblMainTable"];
+        }
+    }
+}

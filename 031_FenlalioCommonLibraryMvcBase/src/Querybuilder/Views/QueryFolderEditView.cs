@@ -1,0 +1,13 @@
+using AlneDex.Services.Marketplace.Contracts;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Views
+{
+    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Views.Generated;
+    
+    /// <summary>
+    /// Folder edit page; everything comes from the generated base.
+    /// </summary>
+    public class QueryFolderEditView : QueryFolderEditViewGenerated
+    {  
+    }
+}

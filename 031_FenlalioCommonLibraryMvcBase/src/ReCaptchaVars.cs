@@ -1,0 +1,6 @@
+public class ReCaptchaVars
+{
+    public bool success;
+    public string challenge_ts;
+    public string hostname;
+}

@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Tools;
+using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
+{
+    /// <summary>
+    /// Concrete collection of wrapped parameters models, adding nothing of its own.
+    /// </summary>
+    [Serializable]
+    public class BuyerReceiptSearchQueryParametersModelValueNodeCollectionValueNode : Generated.BuyerReceiptSearchQueryParametersModelValueNodeCollectionValueNodeGenerated
+    {
+        
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
+{
+    /// <summary>
+    /// Represents a collection of DocumentTypeValueNode nodes.
+    /// </summary>
+    [Serializable]
+    public partial class DocumentTypeValueNodeCollection : PrimitiveValueNodeCollectionBase<DocumentTypeValueNode, DocumentTypeDataContract?>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
+{
+
+    /// <summary>
+    /// Represents a validator adapter for a 'EnvelopeModelValidator' node.
+    /// </summary>
+    [Serializable]
+    public partial class EnvelopeModelValidator : EnvelopeModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Serializers;
+using System;
+using System.Web;
+using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
+{
+	/// <summary>
+	/// Concrete destination validator; it keeps the generated OnValidate unchanged.
+	/// </summary>
+	[Serializable]
+	public class FenlalioPackageDestinationModelValidator : FenlalioPackageDestinationModelValidatorGenerated
+	{
+		#region Constructors
+		public FenlalioPackageDestinationModelValidator() : base()
+		{
+
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+
+namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
+{
+    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+    /// <summary>
+    /// Wraps the <see cref="FenlalioPackageSearchQueryParametersDataContract"/>.
+    /// </summary>
+    [Serializable]
+    public class FenlalioPackageSearchQueryParametersModelValueNode : FenlalioPackageSearchQueryParametersModelValueNodeGenerated
+    {
+     
+        /// <summary>
+        /// The parameterless constructor leaves the wrapped parameter model to the base class.
+        /// </summary>
+        public FenlalioPackageSearchQueryParametersModelValueNode() : base() { }
+        /// <summary>
+        /// Wraps an existing search parameter model as the node value.
+        /// </summary>
+        public FenlalioPackageSearchQueryParametersModelValueNode(FenlalioPackageSearchQueryParametersModel value) : base(value) { }
+   
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
+{
+	/// <summary>
+	/// Generated
+	/// </summary>
+	[Serializable]
+	public class FenlalioReceiptAttachmentModelValueNodeCollectionValueNode : FenlalioReceiptAttachmentModelValueNodeCollectionValueNodeGenerated
+    {
+        /// <summary>
+        /// Generated
+        /// </summary>
+        public FenlalioReceiptAttachmentModelValueNodeCollectionValueNode()
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
+{
+    /// <summary>
+    /// Empty base for a node typed on the result row model.
+    /// </summary>
+    [Serializable]
+    public abstract class BuyerReceiptSearchQueryResultSetModelCollectionGenerated : NodeBase<BuyerReceiptSearchQueryResultSetModel>
+    {
+    }
+}

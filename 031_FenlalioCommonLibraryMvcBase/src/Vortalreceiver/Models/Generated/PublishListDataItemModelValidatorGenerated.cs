@@ -1,0 +1,26 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
+{
+    [Serializable]
+    public abstract partial class PublishListDataItemModelValidatorGenerated : NodeValidator<PublishListDataItemModel>
+    {
+        #region Methods
+        /// <summary>
+        /// Validates the specified instance.
+        /// </summary>
+        /// <param name="node">The node to validate.</param>
+        /// <returns>True if node is valid. False otherwise.</returns>
+        protected override bool OnValidate(PublishListDataItemModel node)
+        {
+            // No rules are checked here; every list entry passes.
+            var result = true;
+            // Return status
+            return result;
+        }
+        #endregion
+    }
+
+}

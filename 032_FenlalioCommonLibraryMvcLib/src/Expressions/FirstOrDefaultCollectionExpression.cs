@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    /// <summary>
+    /// An empty collection gives default(T), which also makes HasValue false.
+    /// </summary>
+    public class FirstOrDefaultCollectionExpression<T> : ExpressionBase<T>
+    {
+
+        public Func<IEnumerable<T>> Collection { get; set; }
+
+        #region Override Methods
+
+        public override T Evaluate()
+        {
+            return Collection().FirstOrDefault();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    public class IfValueWrapper<T> : ValueWrapper<T>
+    {
+        public IfValueWrapper()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions.Validation
+{
+    public class CustomValidationRule
+    {
+    }
+}

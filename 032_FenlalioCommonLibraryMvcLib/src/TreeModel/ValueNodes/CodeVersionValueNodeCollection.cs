@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+    /// <summary>
+    /// Collection of nodes that each wrap a single CodeVersion value.
+    /// </summary>
+    [Serializable]
+    public class CodeVersionValueNodeCollection : ValueNodeCollectionBase<CodeVersionValueNode, CodeVersion>
+    {
+    }
+}

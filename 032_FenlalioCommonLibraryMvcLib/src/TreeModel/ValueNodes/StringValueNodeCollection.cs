@@ -1,0 +1,47 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
+{
+	[Serializable]
+	public class StringValueNodeCollection : PrimitiveValueNodeCollectionBase<StringValueNode, string>
+	{
+		/// <summary>
+		/// Comma-separated text becomes one child per part, with no trimming; "a, b" yields "a" and
+		/// " b".
+		/// </summary>
+		protected override void SetValueFromStringInternal(string value)
+		{
+			// Null or empty text clears the whole collection to null, not to an empty list.
+			if (!string.IsNullOrEmpty(value))
+			{
+				if (this.Value == null)
+				{
+					this.Value = new NodeBase<StringValueNode>();
+				}
+				else
+				{
+					// Existing children are removed first, so each call replaces the list rather
+					// than appending.
+					this.Value.ClearChildNodes();
+				}
+
+				string[] values = value.Split(',');
+								
+				StringValueNode newNode;
+
+				foreach (string nodevalue in values)
+				{
+					newNode = new StringValueNode();
+					// Each part goes through SetValue, so a child's MaxLength rule applies.
+					newNode.SetValue(nodevalue);
+
+					this.Value.AddChildNode(newNode);
+				}
+			}
+			else
+			{
+				this.Value = null;
+			}
+		}
+	}
+}

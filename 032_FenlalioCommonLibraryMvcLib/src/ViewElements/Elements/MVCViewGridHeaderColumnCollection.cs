@@ -1,0 +1,22 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Messages;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    /// <summary>
+    /// A named list type for the header columns of a grid.
+    /// </summary>
+    public class MVCViewGridHeaderColumnCollection : CustomList<MVCViewGridHeaderColumn>
+    {
+
+        public MVCViewGridHeaderColumnCollection()
+        {
+        }
+
+    }
+}

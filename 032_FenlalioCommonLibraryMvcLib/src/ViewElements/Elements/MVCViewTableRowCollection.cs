@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    public class MVCViewTableRowCollection : CustomList<MVCViewTableRow>
+    {
+        public MVCViewTableRowCollection()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    /// <summary>
+    /// Whether an element is shown or hidden.
+    /// </summary>
+    public enum MVCViewElementDisplay
+    {
+        Block,
+        None
+    }
+}

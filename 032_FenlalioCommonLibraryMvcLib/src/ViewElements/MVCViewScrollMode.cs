@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    /// <summary>
+    /// Scroll direction.
+    /// </summary>
+    public enum MVCViewScrollMode
+    {
+        Up,
+        Down
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
+using System.Web;
+using System.Web.Mvc;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    /// <summary>
+    /// A named argument for a client callback; its value writes itself as script.
+    /// </summary>
+    public class MVCViewArgument
+    {
+        public string Name { get; set; }
+        public IMVCViewArgumentValue Value { get; set; }
+        /// <summary>
+        /// Lets a value be written without encoding.
+        /// </summary>
+        public bool AvoidEncode { get; set; }
+    }
+
+    public class MVCViewArgumentCollection : CustomList<MVCViewArgument>
+    {
+        public MVCViewArgumentCollection()
+        {
+        }
+
+        public MVCViewArgumentCollection(IEnumerable<MVCViewArgument> list)
+            : base(list)
+        {
+        }
+    }
+}

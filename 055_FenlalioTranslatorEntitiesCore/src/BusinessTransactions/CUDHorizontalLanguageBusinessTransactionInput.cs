@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Input for CUDHorizontalLanguageBusinessTransaction.
+    /// </summary>
+    public class CUDHorizontalLanguageBusinessTransactionInput : CUDHorizontalLanguageBusinessTransactionInputGenerated 
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Common;
+ 
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+    public class CUDLanguageBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public CustomList<Language > CreatedEntities { get; set; }
+
+        public CustomList<Language > UpdatedEntities { get; set; }
+    }
+}

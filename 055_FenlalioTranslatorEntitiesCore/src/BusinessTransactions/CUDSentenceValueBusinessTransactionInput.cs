@@ -1,0 +1,6 @@
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+    public partial class CUDSentenceValueBusinessTransactionInput : CUDSentenceValueBusinessTransactionInputGenerated
+    {
+    }
+}

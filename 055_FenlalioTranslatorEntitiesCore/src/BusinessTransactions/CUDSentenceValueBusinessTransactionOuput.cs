@@ -1,0 +1,7 @@
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+    public partial class CUDSentenceValueBusinessTransactionOuput : CUDSentenceValueBusinessTransactionOuputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,30 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.ErrorHandling;
+using Fenlalio.CommonLibrary.Files;
+using Fenlalio.CommonLibrary.ModuleControl;
+using Fenlalio.CommonLibrary.Queries;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Util;
+using Fenlalio.Logging.Client;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Output for the removal of languages by parent ids. It extends the common transaction output
+    /// with the affected languages.
+    /// </summary>
+    public class DeleteLanguagesByParentLanguageIdsBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Language entities returned by the operation. It stays null until a transaction assigns
+        /// it.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<Language> QueryResult { get; set; }
+
+        public DeleteLanguagesByParentLanguageIdsBusinessTransactionOuputGenerated()
+        {        
+        }
+            
+    }
+}

@@ -1,0 +1,12 @@
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written extension point over the generated input.
+    /// </summary>
+    public class GarbageRemovalFromImportedFileBusinessTransactionInput : GarbageRemovalFromImportedFileBusinessTransactionInputGenerated
+    {
+        public GarbageRemovalFromImportedFileBusinessTransactionInput()
+        {
+        }
+    }
+}

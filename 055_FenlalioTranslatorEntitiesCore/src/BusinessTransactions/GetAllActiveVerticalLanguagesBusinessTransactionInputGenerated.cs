@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels.Mapping;
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Empty input, because the query takes no parameters.
+    /// </summary>
+    public class GetAllActiveVerticalLanguagesBusinessTransactionInputGenerated
+    {
+        public GetAllActiveVerticalLanguagesBusinessTransactionInputGenerated()
+        {
+        }
+    
+    }
+}

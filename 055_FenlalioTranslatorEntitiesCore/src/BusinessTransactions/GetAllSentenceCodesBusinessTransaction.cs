@@ -1,0 +1,36 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.Logging.Client;
+
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete sentence-code transaction, which only adds constructors.
+    /// </summary>
+    public class GetAllSentenceCodesBusinessTransaction : GetAllSentenceCodesBusinessTransactionGenerated
+    {
+        public GetAllSentenceCodesBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo,
+            ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Reuses the parent's context with the default name and billing flag.
+        /// </summary>
+        public GetAllSentenceCodesBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo,
+            parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public GetAllSentenceCodesBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo,
+            ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Fenlalio.CommonLibrary.Common.DomainTypes;
+using Fenlalio.CommonLibrary.Common.DomainTypes.AttributeValues;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.MetaModelStructures;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Behaviors.RepositoryEnterpriseLibrary;
+using Fenlalio.CommonLibrary.Services.ServiceHost;
+using Fenlalio.ReferenceData.Entities.Core;
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+	/// <summary>
+	/// Input for the horizontal language lookup by code.
+	/// </summary>
+	public class GetHorizontalLanguageByCodeBusinessTransactionInputGenerated
+	{	
+		public string Code { get; set; }
+	
+		/// <summary>
+		/// Nullable, so a caller can leave the audit-field choice to the repository.
+		/// </summary>
+		public bool? GetAuditFields { get; set; }
+	}
+}

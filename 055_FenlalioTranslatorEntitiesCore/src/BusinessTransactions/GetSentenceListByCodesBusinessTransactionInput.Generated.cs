@@ -1,0 +1,30 @@
+using Fenlalio.CommonLibrary.Common.DomainTypes;
+using Fenlalio.CommonLibrary.Common.DomainTypes.AttributeValues;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.MetaModelStructures;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Behaviors.RepositoryEnterpriseLibrary;
+using Fenlalio.CommonLibrary.Services.ServiceHost;
+using Fenlalio.ReferenceData.Entities.Core;
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+	/// <summary>
+	/// Input for the multi-code sentence list.
+	/// </summary>
+	public class GetSentenceListByCodesBusinessTransactionInputGenerated
+	{	
+		public StringListDataRecord Codes { get; set; }
+	
+		/// <summary>
+		/// Non-nullable, so an unset value is the enum's default member.
+		/// </summary>
+		public SentenceTypeEnum SentenceType { get; set; }
+	
+		public bool? GetAuditFields { get; set; }
+	}
+}

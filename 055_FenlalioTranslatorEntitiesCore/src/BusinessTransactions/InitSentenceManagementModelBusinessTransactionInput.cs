@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Validator;
+using Fenlalio.CommonLibrary;
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+	public partial class InitSentenceManagementModelBusinessTransactionInput : InitSentenceManagementModelBusinessTransactionInputGenerated {
+
+		/// <summary>
+		/// Holds the request for the sentence list screen.
+		/// </summary>
+		public InitSentenceManagementModelBusinessTransactionInput() {
+		}
+	}
+}

@@ -1,0 +1,5 @@
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+	public partial class InitTranslationManagementModelBusinessTransactionOuputGenerated : CommonLibrary.BusinessTransactions.BusinessTransactionOutput  {
+	}
+}

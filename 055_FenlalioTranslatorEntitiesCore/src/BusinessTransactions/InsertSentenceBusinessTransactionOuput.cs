@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Validator;
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+	public partial class InsertSentenceBusinessTransactionOuput : InsertSentenceBusinessTransactionOuputGenerated {
+
+		/// <summary>
+		/// ValueSaved starts null.
+		/// </summary>
+		public InsertSentenceBusinessTransactionOuput() {
+		}
+	}
+}

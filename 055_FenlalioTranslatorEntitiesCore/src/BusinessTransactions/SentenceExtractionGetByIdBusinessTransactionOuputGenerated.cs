@@ -1,0 +1,22 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Notification;
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+	/// <summary>
+	/// QueryResult holds whatever the repository returns for the id.
+	/// </summary>
+	public class SentenceExtractionGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		#region Output Properties
+		
+		public SentenceExtraction QueryResult
+		{
+			get;
+			set;
+		}
+
+		#endregion
+	}
+}

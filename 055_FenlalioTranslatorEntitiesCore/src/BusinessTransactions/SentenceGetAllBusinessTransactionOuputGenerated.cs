@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Notification;
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+	/// <summary>
+	/// Holds the full sentence list from the repository.
+	/// </summary>
+	public class SentenceGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		#region Output Properties
+		
+		public CustomList<Sentence> QueryResult
+		{
+			get;
+			set;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.ReferenceData.Entities.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Services;
+
+using Fenlalio.Translator.Entities.Core.Services.Contracts.SOAP.RequestTypes;
+using Fenlalio.Translator.Entities.Core.Services.Contracts.SOAP.ResponseTypes;
+using AlneDex.Services.Community.Contracts.RequestResponse;
+using AlneDex.ReferenceData.Entities.Client.Services;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
+
+namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
+{
+	/// <summary>
+	/// Input for the by-code lookup. GetAuditFields is nullable, so a caller may leave it unset.
+	/// </summary>
+	public class SentenceGetByCodeBusinessTransactionInputGenerated
+	{
+		public string Code { get; set; }
+		public SentenceTypeEnum SentenceType { get; set; }
+		public Nullable<Boolean> GetAuditFields { get; set; }
+	}
+
+	public class SentenceGetByCodeBusinessTransactionInput: SentenceGetByCodeBusinessTransactionInputGenerated
+	{
+	}
+
+	/// <summary>
+	/// Output type; QueryResult carries the sentence that was found.
+	/// </summary>
+	public class SentenceGetByCodeBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		public Sentence QueryResult { get; set; }
+	}
+
+	public class SentenceGetByCodeBusinessTransactionOuput: SentenceGetByCodeBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,23 @@
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Metamodels;
+using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Services.Community.Client;
+using AlneDex.WorkFlows.Services;
+using AlneDex.Archive.Entities;
+using AlneDex.ReferenceData.Entities;
+using AlneDex.Translator.Entities;
+    
+namespace Fenlalio.Translator.Entities.Core
+{
+	public partial class CountTranslationsQueryParameters : BaseEntity4Search
+	{
+		/// <summary>
+		/// This class carries no filter of its own, and this property is the only member it adds to
+		/// the search base.
+		/// </summary>
+		public string Dummy {get; set;}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Fenlalio.Translator.Entities.Core
+{
+    /// <summary>
+    /// Query result set entity for GetAllSentenceIds operation.
+    /// </summary>
+    public class GetAllSentenceIdsQueryResultSet : GetAllSentenceIdsQueryResultSetGenerated
+    {
+    }
+}

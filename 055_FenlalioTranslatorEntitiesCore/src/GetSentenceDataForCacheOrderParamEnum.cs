@@ -1,0 +1,15 @@
+namespace Fenlalio.Translator.Entities.Core {
+    /// <summary>
+    /// Sort order type 
+    /// </summary>
+    public enum GetSentenceDataForCacheOrderParamEnum {
+        /// <summary>
+        /// Sort by Id - Ascending
+        /// </summary>
+        IdASC,
+        /// <summary>
+        /// Sort by Id - Descending
+        /// </summary>
+        IdDESC
+    }
+}

@@ -1,0 +1,53 @@
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Metamodels;
+using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Services.Community.Client;
+using AlneDex.WorkFlows.Services;
+using AlneDex.Archive.Entities;
+using AlneDex.ReferenceData.Entities;
+using AlneDex.Translator.Entities;
+    
+namespace Fenlalio.Translator.Entities.Core
+{
+	public partial class GetVerticalCodesByLanguageIdsQueryResultSetGenerated : BaseEntity4Search, IFillable
+	{
+		public virtual string Code {get; set;}
+		public virtual long Id {get; set;}
+		public virtual string Name {get; set;}
+		public virtual BaseStateEnum BaseState {get; set;}
+
+    	/// <summary>
+    	/// Every column read here must be in the result set, or GetOrdinal fails before any value
+    	/// is checked.
+    	/// </summary>
+    	public void Fill(IDataReader dr)
+        {
+			if (!dr.IsDBNull(dr.GetOrdinal("Code")))
+			{
+				Code = BaseEntity.GetString(dr, "Code");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("Id")))
+			{
+				Id = BaseEntity.GetInt64(dr, "Id");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("Name")))
+			{
+				Name = BaseEntity.GetString(dr, "Name");
+			}
+
+			// The stored integer is cast without a range check, so a value not defined in
+			// BaseStateEnum passes through unchanged.
+			if (!dr.IsDBNull(dr.GetOrdinal("BaseState")))
+			{
+				BaseState = (BaseStateEnum) BaseEntity.GetInt32(dr, "BaseState");
+			}
+
+        }
+	}
+}

@@ -1,0 +1,39 @@
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Metamodels;
+using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Services.Community.Client;
+using AlneDex.WorkFlows.Services;
+using AlneDex.Archive.Entities;
+using AlneDex.ReferenceData.Entities;
+using AlneDex.Translator.Entities;
+    
+namespace Fenlalio.Translator.Entities.Core
+{
+	public partial class GetVerticalLanguageAndScopesByCodeQueryResultSetGenerated : BaseEntity4Search, IFillable
+	{
+		public virtual long LanguageId {get; set;}
+		public virtual string LanguageCode {get; set;}
+
+    	/// <summary>
+    	/// Both columns must be returned by the query; a null value leaves its property unchanged.
+    	/// </summary>
+    	public void Fill(IDataReader dr)
+        {
+			// A null LanguageId leaves the property at 0.
+			if (!dr.IsDBNull(dr.GetOrdinal("LanguageId")))
+			{
+				LanguageId = BaseEntity.GetInt64(dr, "LanguageId");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("LanguageCode")))
+			{
+				LanguageCode = BaseEntity.GetString(dr, "LanguageCode");
+			}
+
+        }
+	}
+}

@@ -1,0 +1,44 @@
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Metamodels;
+using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Services.Community.Client;
+using AlneDex.WorkFlows.Services;
+using AlneDex.Archive.Entities;
+using AlneDex.ReferenceData.Entities;
+using AlneDex.Translator.Entities;
+    
+namespace Fenlalio.Translator.Entities.Core
+{
+	public partial class LanguageSearchQueryQueryResultSetGenerated : BaseEntity4Search, IFillable
+	{
+		public virtual long LanguageId {get; set;}
+		public virtual string Code {get; set;}
+		public virtual string Name {get; set;}
+
+    	/// <summary>
+    	/// All three columns must be present; a null LanguageId leaves the property at 0.
+    	/// </summary>
+    	public void Fill(IDataReader dr)
+        {
+			if (!dr.IsDBNull(dr.GetOrdinal("LanguageId")))
+			{
+				LanguageId = BaseEntity.GetInt64(dr, "LanguageId");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("Code")))
+			{
+				Code = BaseEntity.GetString(dr, "Code");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("Name")))
+			{
+				Name = BaseEntity.GetString(dr, "Name");
+			}
+
+        }
+	}
+}

@@ -1,0 +1,64 @@
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Metamodels;
+using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Services.Community.Client;
+using AlneDex.WorkFlows.Services;
+using AlneDex.Archive.Entities;
+using AlneDex.ReferenceData.Entities;
+using AlneDex.Translator.Entities;
+    
+namespace Fenlalio.Translator.Entities.Core
+{
+	public partial class LanguageSearchQueryResultSetGenerated : BaseEntity4Search, IFillable
+	{
+		public virtual long Id {get; set;}
+		public virtual string Name {get; set;}
+		public virtual string Code {get; set;}
+		public virtual string FlagImageHash {get; set;}
+		public virtual string FlagImageURI {get; set;}
+		public virtual BaseStateEnum State {get; set;}
+
+    	/// <summary>
+    	/// GetOrdinal fails if a column is absent, so the query must return all six columns even
+    	/// when their values are null.
+    	/// </summary>
+    	public void Fill(IDataReader dr)
+        {
+			if (!dr.IsDBNull(dr.GetOrdinal("Id")))
+			{
+				Id = BaseEntity.GetInt64(dr, "Id");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("Name")))
+			{
+				Name = BaseEntity.GetString(dr, "Name");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("Code")))
+			{
+				Code = BaseEntity.GetString(dr, "Code");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("FlagImageHash")))
+			{
+				FlagImageHash = BaseEntity.GetString(dr, "FlagImageHash");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("FlagImageURI")))
+			{
+				FlagImageURI = BaseEntity.GetString(dr, "FlagImageURI");
+			}
+
+			// The integer is cast to BaseStateEnum without checking that it is a defined member.
+			if (!dr.IsDBNull(dr.GetOrdinal("State")))
+			{
+				State = (BaseStateEnum) BaseEntity.GetInt32(dr, "State");
+			}
+
+        }
+	}
+}

@@ -1,0 +1,11 @@
+using Fenlalio.Practices.AOP.Tests.Interfaces;
+
+namespace Fenlalio.Practices.AOP.Tests
+{
+    public class DummyService1 : IDummyService1
+    {
+        public DummyService1()
+        {
+        }
+    }
+}

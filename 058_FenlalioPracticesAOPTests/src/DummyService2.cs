@@ -1,0 +1,11 @@
+using Fenlalio.Practices.AOP.Tests.Interfaces;
+
+namespace Fenlalio.Practices.AOP.Tests
+{
+    public class DummyService2 : IDummyService2
+    {
+        public DummyService2()
+        {
+        }
+    }
+}

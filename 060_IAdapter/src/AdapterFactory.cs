@@ -1,0 +1,89 @@
+using System;
+using Fenlalio.Archive.Entities.Base;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.Archive.Entities.Enums;
+using System.IO;
+using IAdapter.Configurations;
+using Fenlalio.CommonLibrary.Helpers.Xml;
+using Spring.Core.IO;
+using Spring.Context;
+using Spring.Context.Support;
+
+namespace IAdapter
+{
+    public class AdapterFactory
+    {
+
+        /// <summary>
+        /// Built once from the first xmlResources passed in; later calls with a different file
+        /// still use this first context.
+        /// </summary>
+        static IApplicationContext ctx;
+        public static IAdapterInterface GetAdapter(string name, string xmlResources)
+        {
+            try
+            {
+                // The null check is not locked, so two first calls at the same time can each build
+                // a context and the last one stays.
+                if (ctx == null)
+                {
+                    ctx = new XmlApplicationContext(new string[] { xmlResources });
+                }
+            }
+            catch (Exception ex)
+            {
+                LogHelper.Instance.Error(ex);
+                // Rethrown so a broken container file stops the call instead of leaving ctx null
+                // for the next lookup.
+                throw;
+            }
+
+            // The object is fetched and cast before the name is checked, so an unknown name may
+            // fail in Spring before the default case is reached.
+            IAdapterInterface adapterIn = (IAdapterInterface)ctx.GetObject(name);
+
+            // The object name must match an enum member exactly and is case sensitive; the tag is
+            // set on each returned object.
+            switch (name)
+            {
+                case "Any":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.Any;
+                    break;
+                case "AssemblyStorage":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.AssemblyStorage;
+                    break;
+                case "Backup":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.Backup;
+                    break;
+                case "File":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.File;
+                    break;
+                case "Public":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.Public;
+                    break;
+                case "Temp":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.Temp;
+                    break;
+                case "SQL":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.SQL;
+                    break;
+                case "SQLFileStream":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.SQLFileStream;
+                    break;
+                case "UnusedStorage":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.UnusedStorage;
+                    break;
+                case "AsyncStorage":
+                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.AsyncStorage;
+                    break;
+                // Only reached when the container holds an object under a name not listed above.
+                default:
+                    Exception ex = new Exception("Unable to get adapter \"" + name + "\"");
+                    LogHelper.Instance.Error(ex);
+                    throw ex;
+            }
+
+            return adapterIn;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace IAdapter.Configurations
+{
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=true)]
+    public class FolderPath : FolderPathGenerated
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace IAdapter.Configurations
+{
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public class StorageResourcesManagement : StorageResourcesManagementGenerated
+    {
+    }
+}

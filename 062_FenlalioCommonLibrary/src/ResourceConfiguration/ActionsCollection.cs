@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+namespace Fenlalio.CommonLibrary.ResourceConfiguration
+{
+    [XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = true)]
+    public class ActionsCollection : ActionsCollectionGenerated
+	{
+	}
+}

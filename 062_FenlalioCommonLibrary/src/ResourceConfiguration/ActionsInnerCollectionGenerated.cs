@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Fenlalio.CommonLibrary.ResourceConfiguration
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    public class ActionsInnerCollectionGenerated
+    {
+        private List<ActionsElement> actionField;
+
+        [System.Xml.Serialization.XmlElementAttribute("Action")]
+        public virtual List<ActionsElement> Action {
+            get {
+                return this.actionField;
+            }
+            set {
+                this.actionField = value;
+            }
+        }
+    }
+}

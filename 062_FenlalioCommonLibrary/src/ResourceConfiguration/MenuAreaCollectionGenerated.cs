@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Fenlalio.CommonLibrary.ResourceConfiguration
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    public class MenuAreaCollectionGenerated
+    {
+        private List<MenuAreaElement> menuAreaField;
+
+        [System.Xml.Serialization.XmlElementAttribute("MenuArea")]
+        public virtual List<MenuAreaElement> MenuArea {
+            get {
+                return this.menuAreaField;
+            }
+            set {
+                this.menuAreaField = value;
+            }
+        }
+    }
+}

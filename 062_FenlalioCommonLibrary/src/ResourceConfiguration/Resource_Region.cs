@@ -1,0 +1,34 @@
+namespace Fenlalio.CommonLibrary.ResourceConfiguration
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel", IsNullable=true)]
+    public class RegionElementGenerated : object {
+        
+        private RegionType codeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual RegionType Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel", IsNullable=true)]
+    [GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    public class RegionElement : RegionElementGenerated
+    {
+    }
+}

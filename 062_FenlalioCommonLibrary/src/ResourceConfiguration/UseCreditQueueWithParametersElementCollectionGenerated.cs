@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Fenlalio.CommonLibrary.ResourceConfiguration
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    public class UseCreditQueueWithParametersElementCollectionGenerated
+    {
+        private List<UseCreditQueueElement> creditQueueConfigField;
+
+        [System.Xml.Serialization.XmlElementAttribute("CreditQueueConfig")]
+        public virtual List<UseCreditQueueElement> CreditQueueConfig {
+            get {
+                return this.creditQueueConfigField;
+            }
+            set {
+                this.creditQueueConfigField = value;
+            }
+        }
+    }
+}

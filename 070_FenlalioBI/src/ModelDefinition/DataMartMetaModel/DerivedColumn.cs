@@ -1,0 +1,76 @@
+namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel
+{
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mdastudio.example/models/DataMartModel")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public partial class DerivedColumnGenerated
+    {
+        
+        private System.Collections.Generic.List<DerivedNewColumn> derivedNewColumnsField;
+
+        private System.Collections.Generic.List<InputDataset> inputDatasetsField;
+
+        private System.Collections.Generic.List<OutputDataset> outputDatasetsField;
+
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("DerivedNewColumn", IsNullable=false)]
+        public virtual System.Collections.Generic.List<DerivedNewColumn> DerivedNewColumns
+        {
+            get
+            {
+                return this.derivedNewColumnsField;
+            }
+            set
+            {
+                this.derivedNewColumnsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("InputDataset", IsNullable=false)]
+        public virtual System.Collections.Generic.List<InputDataset> InputDatasets
+        {
+            get
+            {
+                return this.inputDatasetsField;
+            }
+            set
+            {
+                this.inputDatasetsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("OutputDataset", IsNullable=false)]
+        public virtual System.Collections.Generic.List<OutputDataset> OutputDatasets
+        {
+            get
+            {
+                return this.outputDatasetsField;
+            }
+            set
+            {
+                this.outputDatasetsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mdastudio.example/models/DataMartModel")]
+    public partial class DerivedColumn : DerivedColumnGenerated
+    {
+    }
+}

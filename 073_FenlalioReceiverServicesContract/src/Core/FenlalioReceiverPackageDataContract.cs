@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.Receiver.Services.Contracts.Core.Generated;
+
+namespace Fenlalio.Receiver.Services.Contracts.Core
+{
+	/// <summary>
+	/// Wire name of the package read contract.
+	/// </summary>
+	[DataContract(Name = "FenlalioReceiverPackage", Namespace = "http://www.receiver-contracts.example/vortalreceiver/Core")]
+    [Serializable]
+	public class FenlalioReceiverPackageDataContract : FenlalioReceiverPackageDataContractGenerated
+	{ 
+	}
+}

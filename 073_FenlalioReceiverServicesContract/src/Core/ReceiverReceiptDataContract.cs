@@ -1,0 +1,22 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.Receiver.Services.Contracts.Documents;
+using Fenlalio.Receiver.Services.Contracts.Core.Generated;
+
+namespace Fenlalio.Receiver.Services.Contracts.Core {
+    #region class ReceiverReceiptDataContract
+
+    /// <summary>
+    /// ReceiverReceipt object for data contact.
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReceiverReceipt", Namespace="http://contracts.example/receiver/Core")]
+    public partial class ReceiverReceiptDataContract : ReceiverReceiptDataContractGenerated {
+    }
+    
+    #endregion
+}

@@ -1,0 +1,15 @@
+using Fenlalio.Receiver.Services.Contracts.Core.Generated;
+using Fenlalio.CommonLibrary.SOA;
+using System.Data.SqlClient;
+using System.ServiceModel;
+
+namespace Fenlalio.Receiver.Services.Contracts.Core
+{
+    /// <summary>
+    /// Empty extension point over the generated response.
+    /// </summary>
+    [MessageContract]
+    public class SerializeRuleResponseMessage : SerializeRuleResponseMessageGenerated
+    {
+    }
+}

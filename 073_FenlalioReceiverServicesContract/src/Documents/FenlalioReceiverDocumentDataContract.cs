@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.Receiver.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.Receiver.Services.Contracts.Documents.Generated;
+
+namespace Fenlalio.Receiver.Services.Contracts.Documents
+{
+	/// <summary>
+	/// Data contract that represents the entity <see cref="FenlalioReceiverDocumentDataContract"/> contract.
+	/// </summary>
+	[Serializable()]
+	[DataContract(IsReference = false, Namespace = "http://contracts.example/receiver/Documents", Name = "FenlalioReceiverDocument")]
+	public class FenlalioReceiverDocumentDataContract : FenlalioReceiverDocumentDataContractGenerated
+	{
+		/// <summary>
+		/// Initializes a new instance of the <see cref="FenlalioReceiverDocumentDataContract"/> class.
+		/// </summary>
+		public FenlalioReceiverDocumentDataContract()
+		{
+		}
+	}
+}

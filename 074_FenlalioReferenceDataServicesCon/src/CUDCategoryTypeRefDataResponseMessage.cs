@@ -1,0 +1,14 @@
+namespace Fenlalio.ReferenceData.Services.Contracts.Core
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
+
+    /// <summary>
+    /// Category type response used by callers. It adds nothing to the generated base.
+    /// </summary>
+    [MessageContract]
+    public class CUDCategoryTypeRefDataResponseMessage : CUDCategoryTypeRefDataResponseMessageGenerated
+    {
+    } // end of class
+} // end of namespace

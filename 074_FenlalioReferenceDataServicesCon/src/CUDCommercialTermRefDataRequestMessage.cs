@@ -1,0 +1,40 @@
+namespace Fenlalio.ReferenceData.Services.Contracts.Core
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
+
+    /// <summary>
+    /// Commercial term request used by callers. It only adds constructors over the generated base.
+    /// </summary>
+    [MessageContract]
+    public class CUDCommercialTermRefDataRequestMessage : CUDCommercialTermRefDataRequestMessageGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// for WCF serialization
+        /// </summary>
+        protected CUDCommercialTermRefDataRequestMessage() : base()
+        {
+        }
+
+        /// <summary>
+        /// Passes the caller straight to the generated base.
+        /// </summary>
+        public CUDCommercialTermRefDataRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Passes the request information straight to the generated base.
+        /// </summary>
+        public CUDCommercialTermRefDataRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+
+        #endregion
+
+    } // end of class
+
+} // end of namespace

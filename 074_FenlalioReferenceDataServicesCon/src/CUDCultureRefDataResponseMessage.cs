@@ -1,0 +1,15 @@
+namespace Fenlalio.ReferenceData.Services.Contracts.Core
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
+
+    /// <summary>
+    /// Culture response used by callers. It adds nothing to the generated base.
+    /// </summary>
+    [MessageContract]
+    public class CUDCultureRefDataResponseMessage : CUDCultureRefDataResponseMessageGenerated
+    {
+    } // end of class
+
+} // end of namespace

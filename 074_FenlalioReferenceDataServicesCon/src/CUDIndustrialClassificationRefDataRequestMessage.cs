@@ -1,0 +1,41 @@
+namespace Fenlalio.ReferenceData.Services.Contracts.Core
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
+
+    /// <summary>
+    /// Industrial classification request used by callers. It only adds constructors over the
+    /// generated base.
+    /// </summary>
+    [MessageContract]
+    public class CUDIndustrialClassificationRefDataRequestMessage : CUDIndustrialClassificationRefDataRequestMessageGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// for WCF serialization
+        /// </summary>
+        protected CUDIndustrialClassificationRefDataRequestMessage() : base()
+        {
+        }
+
+        /// <summary>
+        /// Passes the caller straight to the generated base.
+        /// </summary>
+        public CUDIndustrialClassificationRefDataRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Passes the request information straight to the generated base.
+        /// </summary>
+        public CUDIndustrialClassificationRefDataRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+
+        #endregion
+
+    } // end of class
+
+} // end of namespace

@@ -1,0 +1,53 @@
+namespace Fenlalio.ReferenceData.Services.Contracts.Core.Generated
+{
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// Message contract for the time-zone activity check. Time zones are keyed by plain string
+    /// codes.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class ActiveReferenceDataTimesZoneByIdListRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+        private StringListDataRecord _codeList;
+        private bool _isActive;
+        /// <summary>
+        /// Kept out of binary serialization. It only preserves unknown elements during a
+        /// data-contract round trip.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Protected so that only the serializer and subclasses can create an instance without
+        /// caller context.
+        /// </summary>
+        protected ActiveReferenceDataTimesZoneByIdListRequestMessageGenerated() { }
+
+        public ActiveReferenceDataTimesZoneByIdListRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller) { }
+        public ActiveReferenceDataTimesZoneByIdListRequestMessageGenerated(RequestMessageInfo reqInfo) : base(reqInfo) { }
+
+        [MessageBodyMemberAttribute()]
+        public StringListDataRecord CodeList
+        {
+            get { return this._codeList; }
+            set { this._codeList = value; }
+        }
+
+        [MessageBodyMemberAttribute()]
+        public bool IsActive
+        {
+            get { return this._isActive; }
+            set { this._isActive = value; }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get { return this._extensionDataField; }
+            set { this._extensionDataField = value; }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+namespace Fenlalio.ReferenceData.Services.Contracts.Core.Generated
+{
+    using System;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.ParserTransformer;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// Response for a culture batch. Both lists use the plain culture contract, and deletes return
+    /// no list.
+    /// </summary>
+    [MessageContract]
+    public class CUDCultureRefDataResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Cultures created by the batch. Null when nothing was assigned.
+        /// </summary>
+        [MessageBodyMember]
+        public CustomListDataContract<CultureRefDataDataContract> CreatedEntities
+        {
+            get { return this._createdEntities;}
+            set { this._createdEntities = value; }
+        }
+        private CustomListDataContract<CultureRefDataDataContract> _createdEntities;
+
+        /// <summary>
+        /// Cultures updated by the batch, in the same type as the created list.
+        /// </summary>
+        [MessageBodyMember]
+        public CustomListDataContract<CultureRefDataDataContract> UpdatedEntities
+        {
+            get { return this._updatedEntities;}
+            set { this._updatedEntities = value; }
+        }
+        private CustomListDataContract<CultureRefDataDataContract> _updatedEntities;
+
+        /// <summary>
+        /// for WCF serialization
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        /// <summary>
+        /// for WCF serialization
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            // Keeps unknown members received with the response across a round trip.
+            get { return this._extensionDataField; }
+            set { this._extensionDataField = value; }
+        }
+    } // end of class
+
+} // end of namespace

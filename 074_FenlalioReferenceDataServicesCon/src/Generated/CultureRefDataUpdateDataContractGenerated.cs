@@ -1,0 +1,185 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.ReferenceData.Services.Contracts.Core.Generated
+{
+    /// <summary>
+    /// Represents a Culture ReferenceData update entity data contract
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace = "http://www.refdata.example/referencedata/Core")]
+    public class CultureRefDataUpdateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Update shape has the same members as create; nothing on it identifies the entry apart
+        /// from its own members.
+        /// </summary>
+        public CultureRefDataUpdateDataContractGenerated() : base() { }
+
+        private MultiLanguageDataContractValueCollection<string> _description;
+        /// <summary>
+        /// Gets or sets Description property
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public MultiLanguageDataContractValueCollection<string> Description
+        {
+            get
+            {
+                return this._description;
+            }
+            set
+            {
+                this._description = value;
+            }
+        }
+
+        /// <summary>
+        /// Required on updates too; a missing Code fails deserialization before any update logic
+        /// runs.
+        /// </summary>
+        private string _code;
+        /// <summary>
+        /// Gets or sets Code property
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public string Code
+        {
+            get
+            {
+                return this._code;
+            }
+            set
+            {
+                this._code = value;
+            }
+        }
+
+        /// <summary>
+        /// Required, so an update must always restate the active flag, even when unchanged.
+        /// </summary>
+        private bool _isActive;
+        /// <summary>
+        /// Gets or sets IsActive property
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public bool IsActive
+        {
+            get
+            {
+                return this._isActive;
+            }
+            set
+            {
+                this._isActive = value;
+            }
+        }
+
+        private MultiLanguageDataContractValueCollection<string> _htmlCode;
+        /// <summary>
+        /// Gets or sets HtmlCode property
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public MultiLanguageDataContractValueCollection<string> HtmlCode
+        {
+            get
+            {
+                return this._htmlCode;
+            }
+            set
+            {
+                this._htmlCode = value;
+            }
+        }
+
+        private string _version;
+        /// <summary>
+        /// Gets or sets Version property
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public string Version
+        {
+            get
+            {
+                return this._version;
+            }
+            set
+            {
+                this._version = value;
+            }
+        }
+
+        private string _norm;
+        /// <summary>
+        /// Gets or sets Norm property
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public string Norm
+        {
+            get
+            {
+                return this._norm;
+            }
+            set
+            {
+                this._norm = value;
+            }
+        }
+
+        /// <summary>
+        /// Required on update as on create; the whole set must be resent with each update.
+        /// </summary>
+        private MultiLanguageDataContractValueCollection<string> _resources;
+        /// <summary>
+        /// Gets or sets Resources property
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public MultiLanguageDataContractValueCollection<string> Resources
+        {
+            get
+            {
+                return this._resources;
+            }
+            set
+            {
+                this._resources = value;
+            }
+        }
+
+        /// <summary>
+        /// Required string; not validated against Resources here.
+        /// </summary>
+        private string _defaultLanguage;
+        /// <summary>
+        /// Gets or sets DefaultLanguage property
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public string DefaultLanguage
+        {
+            get
+            {
+                return this._defaultLanguage;
+            }
+            set
+            {
+                this._defaultLanguage = value;
+            }
+        }
+
+        /// <summary>
+        /// Not binary-serialized; set through ExtensionData by the data contract serializer.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Keeps members from a newer sender so they survive a round trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return this._extensionDataField; }
+            set { this._extensionDataField = value; }
+        }
+    }
+}

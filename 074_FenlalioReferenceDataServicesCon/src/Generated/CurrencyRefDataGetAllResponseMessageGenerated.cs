@@ -1,0 +1,27 @@
+using Fenlalio.CommonLibrary.SOA;
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.ReferenceData.Services.Contracts.Core.Generated
+{
+    /// <summary>
+    /// Response carrying every currency.
+    /// </summary>
+    [MessageContract]
+    public class CurrencyRefDataGetAllResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Null unless the service fills it in.
+        /// </summary>
+        private CustomListDataContract<CurrencyRefDataDataContract> _queryResult;
+        [MessageBodyMember]
+        public CustomListDataContract<CurrencyRefDataDataContract> QueryResult { get { return _queryResult; } set { _queryResult = value; } }
+
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        public ExtensionDataObject ExtensionData { get { return _extensionDataField; } set { _extensionDataField = value; } }
+
+        public  CurrencyRefDataGetAllResponseMessageGenerated()  { }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Fenlalio.ReferenceData.Services.Contracts.Core
+{
+    using System.ServiceModel;
+    using Generated = Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
+
+    /// <summary>
+    /// Empty on purpose, so hand-written additions stay apart from the generated class.
+    /// </summary>
+    [MessageContract]
+    public class SaveReferenceDataCultureItemResponseMessage
+        : Generated.SaveReferenceDataCultureItemResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using System.Web.Mvc;
+using UIPathAttribute = Fenlalio.CommonLibrary.Services.Contracts.UIPathAttribute;
+using UIRoleAttribute= Fenlalio.CommonLibrary.Services.Contracts.UIRoleAttribute;
+using UIOtherLangsPathAttribute = Fenlalio.CommonLibrary.Services.Contracts.UIOtherLangsPathAttribute;
+using FactoryNameAttribute = Fenlalio.Translator.Services.Contracts.FactoryNameAttribute;
+using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.ValidationFunctions;
+
+
+namespace Fenlalio.Translator.Services.Contracts.Core.Generated
+{
+    /// <summary>
+    /// The statistics response carries only the translation count rows.
+    /// </summary>
+    [MessageContract(IsWrapped = false)]
+	public class InitStatisticsModelResponseMessageGenerated :
+        ResponseMessageDataContract,
+        IExtensibleDataObject
+    {
+        [MessageBodyMember(Order = 0)]
+        public CustomListDataContract<CountTranslationsQueryResultSetDataContract> CountTranslationsResults
+        {
+            get { return _countTranslationsResults; }
+            set { _countTranslationsResults = value; }
+        }
+
+        /// <summary>
+        /// A null list and an empty list are different on the wire; readers should handle both.
+        /// </summary>
+        private CustomListDataContract<CountTranslationsQueryResultSetDataContract> _countTranslationsResults;
+
+        /// <summary>
+        /// Keeps unknown elements when the peer's contract is newer.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+    }
+}

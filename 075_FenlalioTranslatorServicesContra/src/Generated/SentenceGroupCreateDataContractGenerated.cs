@@ -1,0 +1,76 @@
+namespace Fenlalio.Translator.Services.Contracts.Core.Generated
+{
+    using System;
+    using System.ServiceModel;
+    using System.ServiceModel.Description;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Utilities;
+    using Fenlalio.Translator.Services.Contracts.Core.Faults;
+
+    /// <summary>
+    /// Generated create contract. Its fields match the group entity, so the two stay
+    /// interchangeable on the wire only while they are changed together.
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace = "http://www.lingua-vendor.example/translator/Core")]
+    public class SentenceGroupCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        private string _code;
+        private string _description;
+        private SentenceGroupTypeDataContract _groupType;
+        private bool _createdFromImport;
+        private long _id;
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        [DataMember(IsRequired = true)]
+        public string Code
+        {
+            get { return _code; }
+            set { _code = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public string Description
+        {
+            get { return _description; }
+            set { _description = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public SentenceGroupTypeDataContract GroupType
+        {
+            get { return _groupType; }
+            set { _groupType = value; }
+        }
+
+        /// <summary>
+        /// Required bool, so it must be sent explicitly even when false.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public bool CreatedFromImport
+        {
+            get { return _createdFromImport; }
+            set { _createdFromImport = value; }
+        }
+
+        /// <summary>
+        /// Required even on create, so a caller has to send a value such as 0 before an id exists.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public long Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+    }
+}

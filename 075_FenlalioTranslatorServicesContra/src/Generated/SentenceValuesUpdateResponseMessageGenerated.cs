@@ -1,0 +1,46 @@
+using Fenlalio.CommonLibrary.SOA;
+using System;
+using System.Web;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core.Generated;
+
+namespace Fenlalio.Translator.Services.Contracts.Core.Generated
+{
+    /// <summary>
+    /// Data contract of type response message for OperationContract method named SentenceValuesUpdate in service contract ICoreService [Generated]
+    ///     return type (key property) None
+    /// </summary>    
+    [MessageContract]
+    public partial class SentenceValuesUpdateResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+
+#region IExtensibleDataObject Members
+        /// <summary>
+        /// Property that gives access to IExtensibleDataObject
+        /// </summary>
+        [NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Implements IExtensibleDataObject Property
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            // Keeps members this version does not know about, so they survive a round trip. The
+            // reply has no other members of its own.
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+#endregion
+
+        /// <summary>
+        /// Parameterless constructor required for message deserialization.
+        /// </summary>
+        public SentenceValuesUpdateResponseMessageGenerated()
+        {
+        }
+    }
+}

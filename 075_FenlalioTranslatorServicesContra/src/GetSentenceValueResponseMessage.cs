@@ -1,0 +1,33 @@
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// MessageContract for GetSentenceValue Service.
+    /// Wraps the 'ResponseMessage' in a unique wrapper entity to be used in all Service Operations.
+    /// It contains the esstential 'ResponseMessageHeader', 'ResponseFlags' and 'ResponseStatus'. 
+    /// The Output Parameters are also located in this entity.
+    /// </summary>
+    [MessageContract(WrapperName = "GetSentenceValueResponse", WrapperNamespace = MessageContractConstants.MessageContractNamespaceGetSentenceValue)]
+    public partial class GetSentenceValueResponseMessage : Generated.GetSentenceValueResponseMessageGenerated
+    {
+        /// <summary>
+        /// Empty Constructor of the 'GetSentenceValueResponseMessage' class.
+        /// As default the ResponseStatus Result is set to 'Success'. 
+        /// The Operation is responsible for the correctness of the response by
+        /// changing this value when other than 'Success' and providing, for instance,
+        /// a ValidationStatus object and/or a ResponseException.
+        /// </summary>
+        public GetSentenceValueResponseMessage() : base()
+        {
+            // Public, so the service can create the response directly. Value remains null after
+            // this call until the operation sets it.
+            return;
+        }
+    }
+}

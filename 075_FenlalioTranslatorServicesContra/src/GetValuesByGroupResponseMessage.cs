@@ -1,0 +1,33 @@
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// MessageContract for GetValuesByGroup Service.
+    /// Wraps the 'ResponseMessage' in a unique wrapper entity to be used in all Service Operations.
+    /// It contains the esstential 'ResponseMessageHeader', 'ResponseFlags' and 'ResponseStatus'. 
+    /// The Output Parameters are also located in this entity.
+    /// </summary>
+    [MessageContract(WrapperName = "GetValuesByGroupResponse", WrapperNamespace = MessageContractConstants.MessageContractNamespaceGetValuesByGroup)]
+    public partial class GetValuesByGroupResponseMessage : Generated.GetValuesByGroupResponseMessageGenerated
+    {
+        /// <summary>
+        /// Empty Constructor of the 'GetValuesByGroupResponseMessage' class.
+        /// As default the ResponseStatus Result is set to 'Success'. 
+        /// The Operation is responsible for the correctness of the response by
+        /// changing this value when other than 'Success' and providing, for instance,
+        /// a ValidationStatus object and/or a ResponseException.
+        /// </summary>
+        public GetValuesByGroupResponseMessage() : base()
+        {
+            // Public, unlike the request constructors, so the service can create the response
+            // directly. QueryResult is null until assigned.
+            return;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.Translator.Services.Contracts.Core.Generated;
+
+namespace Fenlalio.Translator.Services.Contracts.Core {
+   // Class Extension
+
+   [MessageContract()]
+   public class GetVerticalCodesByLanguageIdsResponseMessage : GetVerticalCodesByLanguageIdsResponseMessageGenerated
+   {
+      // Constructor
+
+      public GetVerticalCodesByLanguageIdsResponseMessage ()
+         : base ()
+      {
+      }
+   }
+}

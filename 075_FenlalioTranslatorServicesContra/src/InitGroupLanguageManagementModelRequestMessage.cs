@@ -1,0 +1,23 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.Translator.Services.Contracts.Core.Generated;
+
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    /// <summary>
+    /// Public wrapper over the generated start request; its constructors only forward to the base.
+    /// </summary>
+    [MessageContract]
+    public class InitGroupLanguageManagementModelRequestMessage : InitGroupLanguageManagementModelRequestMessageGenerated
+    {
+        #region Constructors
+        /// <summary>
+        /// The protected constructor still allows deserialization.
+        /// </summary>
+        protected InitGroupLanguageManagementModelRequestMessage() { }
+        public InitGroupLanguageManagementModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+        public InitGroupLanguageManagementModelRequestMessage(RequestMessageInfo reqInfo): base(reqInfo) { }
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.Translator.Services.Contracts.Core.Generated;
+
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    /// <summary>
+    /// Hand-written extension point over the generated response; it adds nothing.
+    /// </summary>
+    [MessageContract]
+    public class InitGroupLanguageManagementModelResponseMessage : InitGroupLanguageManagementModelResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Tasklist;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using Fenlalio.Translator.Services.Contracts.Core.Generated;
+
+namespace Fenlalio.Translator.Services.Contracts.Core {	
+	/// <summary>
+	/// Hand-written half of the bulk-action response. It adds no members of its own.
+	/// </summary>
+	[MessageContract()]
+	public class InitLanguageManagementBulkActionModelResponseMessage : Fenlalio.Translator.Services.Contracts.Core.Generated.InitLanguageManagementBulkActionModelResponseMessageGenerated {
+	}
+}

@@ -1,0 +1,47 @@
+using System.ServiceModel;
+using System.ServiceModel.Dispatcher;
+using System.ComponentModel.DataAnnotations;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Net;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA.BusinessClasses;
+using CdlDataContractGenExtensions;
+
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    /// <summary>
+    /// Request message for InitStatisticsModel WCF operation
+    /// </summary>
+    [MessageContract(IsWrapped = false)]
+    public class InitStatisticsModelRequestMessage : Generated.InitStatisticsModelRequestMessageGenerated
+    {
+        /// <summary>
+        /// Protected parameterless form, used by deserialization.
+        /// </summary>
+        protected InitStatisticsModelRequestMessage()
+            :
+                base()
+        {
+        }
+
+        /// <summary>
+        /// Constructs Request Message using SOA Session information, and is used on the Client Side
+        /// </summary>
+        /// <param name="reqCaller">SOA Session request caller</param>
+        public InitStatisticsModelRequestMessage(IRequestCaller reqCaller)
+            :
+                base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Server side constructor, for wrapping service contracts request messages
+        /// </summary>
+        public InitStatisticsModelRequestMessage(RequestMessageInfo reqInfo)
+            :
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using System.ServiceModel.Dispatcher;
+using System.ComponentModel.DataAnnotations;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Net;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA.BusinessClasses;
+using CdlDataContractGenExtensions;
+
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    /// <summary>
+    /// Response message for InitStatisticsModel WCF operation
+    /// </summary>
+    [MessageContract(IsWrapped = false)]
+    public class InitStatisticsModelResponseMessage : Generated.InitStatisticsModelResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,26 @@
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    using System;
+    using System.ServiceModel;
+    using System.ServiceModel.Description;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Utilities;
+    using Fenlalio.Translator.Services.Contracts.Core.Generated;
+    using Fenlalio.Translator.Services.Contracts.Core.Faults;
+
+    /// <summary>
+    /// Lightweight group description with id, code and type only, under a fixed wire name.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "SentenceGroupCode", Namespace = "http://www.lingua-vendor.example/translator/Core")]
+    public class SentenceGroupCodeDataContract : SentenceGroupCodeDataContractGenerated
+    {
+        public SentenceGroupCodeDataContract()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using Fenlalio.CommonLibrary.SOA;
+using System.Web;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core.Generated;
+
+
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    /// <summary>
+    /// Data contract of type request message for the operation UpdateMCVFiles of service contract ICoreService [Generated]
+    /// </summary>    
+    [MessageContract]
+    public partial class UpdateMCVFilesRequestMessage : UpdateMCVFilesRequestMessageGenerated
+    { 
+        /// <summary>
+        /// Protected parameterless constructor kept for serialization; use a public constructor so
+        /// the caller context is set.
+        /// </summary>
+        protected UpdateMCVFilesRequestMessage ()
+            : base() { }
+
+        /// <summary> 
+        /// Constructor of UpdateMCVFilesRequestMessage 
+        /// Build operational request message of type UpdateMCVFilesRequestMessage with userContext
+        /// </summary>
+        /// <param name="reqCaller"> UserContext has contextual information about the request, such as the culture, technological information </param>
+        public UpdateMCVFilesRequestMessage (IRequestCaller reqCaller)
+            : base(reqCaller) { }
+        
+        /// <summary> 
+        /// Constructor of UpdateMCVFilesRequestMessage 
+        /// Build operational request message of type UpdateMCVFilesRequestMessage with userContext and IExtensibleDataObject
+        /// </summary>
+        /// <param name="reqInfo">UserContext has contextual information about the request, such as the culture, technological information</param>
+        public UpdateMCVFilesRequestMessage (RequestMessageInfo reqInfo)
+            : base(reqInfo) { }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public partial class AccountCollectionGenerated {
+        private System.Collections.Generic.List<Account> itemsField;
+        
+        [System.Xml.Serialization.XmlElement("UserAccount", typeof(UserAccount))]
+        [System.Xml.Serialization.XmlElement("GroupAccount", typeof(GroupAccount))]
+        public virtual System.Collections.Generic.List<Account> Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+}

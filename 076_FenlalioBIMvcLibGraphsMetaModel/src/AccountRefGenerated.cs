@@ -1,0 +1,27 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserAccountRef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GroupAccountRef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DomainUserAccountRef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DomainGroupAccountRef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DomainAccountRef))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class AccountRefGenerated {
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [XmlType(Namespace = "http://www.studio-models.example/mdastudio/models/expressionsModel")]
+    [XmlRoot(Namespace = "http://www.studio-models.example/mdastudio/models/expressionsModel", IsNullable = true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public class AddItemsToListFromLovGenerated
+    {
+        private string lovNameField;
+        
+        [XmlAttributeAttribute()]
+        public virtual string LovName
+        {
+            get
+            {
+                return this.lovNameField;
+            }
+            set
+            {
+                this.lovNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public partial class ApplicationPropertiesOverridesCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<ApplicationPropertiesOverrides> applicationField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Application")]
+        public virtual System.Collections.Generic.List<ApplicationPropertiesOverrides> Application
+        {
+            get
+            {
+                return this.applicationField;
+            }
+            set
+            {
+                this.applicationField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public partial class ApplicationPropertiesOverridesCollection : ApplicationPropertiesOverridesCollectionGenerated
+    {
+    }
+}

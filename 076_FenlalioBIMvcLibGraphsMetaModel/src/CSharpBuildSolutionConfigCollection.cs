@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class CSharpBuildSolutionConfigCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<CSharpBuildSolutionConfig> configurationField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Configuration")]
+        public virtual System.Collections.Generic.List<CSharpBuildSolutionConfig> Configuration
+        {
+            get
+            {
+                return this.configurationField;
+            }
+            set
+            {
+                this.configurationField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class CSharpBuildSolutionConfigCollection : CSharpBuildSolutionConfigCollectionGenerated {
+    }
+}

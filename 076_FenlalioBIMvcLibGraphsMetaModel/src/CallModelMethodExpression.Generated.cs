@@ -1,0 +1,31 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    public class CallModelMethodExpressionGenerated : Expression {
+        
+        private ExpressionChoice itemTypeField;
+        
+        private string methodNameField;
+
+        public virtual ExpressionChoice itemType {
+            get {
+                return this.itemTypeField;
+            }
+            set {
+                this.itemTypeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string MethodName {
+            get {
+                return this.methodNameField;
+            }
+            set {
+                this.methodNameField = value;
+            }
+        }
+    }
+}

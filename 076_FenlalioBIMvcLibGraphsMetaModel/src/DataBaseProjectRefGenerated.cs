@@ -1,0 +1,33 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public partial class DataBaseProjectRefGenerated {
+        
+        private string nameField;
+        
+        private string applicationField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string Application {
+            get {
+                return this.applicationField;
+            }
+            set {
+                this.applicationField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScriptsDataBaseLoaderProject))]
+    public class DataBaseSchemaGenerated : Project {
+        
+        private bool replaceCmdsField;
+        
+        private string dataBaseNameField;
+        
+        public DataBaseSchemaGenerated() {
+            this.replaceCmdsField = false;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public virtual bool ReplaceCmds {
+            get {
+                return this.replaceCmdsField;
+            }
+            set {
+                this.replaceCmdsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string DataBaseName {
+            get {
+                return this.dataBaseNameField;
+            }
+            set {
+                this.dataBaseNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateTimeAddMonthsExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateTimeNowExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateTimeAddYearsExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateTimeAddDaysExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateTimeComputedValueExpression))]
+    public class DateTimeExpression : DateTimeExpressionGenerated
+    {
+    }
+}

@@ -1,0 +1,35 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolvendor.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolvendor.example/mdastudio/models/expressionsModel", IsNullable=true)]
+    public class DelegateValuePropertyExpressionGenerated : Expression {
+        
+        private System.Collections.Generic.List<MethodArgumentsExpression> methodArgumentsField;
+        
+        private string methodNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("MethodArguments")]
+        public virtual System.Collections.Generic.List<MethodArgumentsExpression> MethodArguments {
+            get {
+                return this.methodArgumentsField;
+            }
+            set {
+                this.methodArgumentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string MethodName {
+            get {
+                return this.methodNameField;
+            }
+            set {
+                this.methodNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel", IsNullable=true)]
+	public class EventChoiceGenerated {
+		
+		private object itemField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("CallAction", typeof(CallActionConfiguration))]
+		[System.Xml.Serialization.XmlElementAttribute("DrillsDownTo", typeof(GraphDrillDownConfiguration))]
+		public virtual object Item {
+			get {
+				return this.itemField;
+			}
+			set {
+				this.itemField = value;
+			}
+		}
+	}
+}

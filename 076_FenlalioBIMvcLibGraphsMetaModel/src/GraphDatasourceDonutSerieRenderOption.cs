@@ -1,0 +1,53 @@
+using System.Linq;
+using System.Web.UI;
+using Fenlalio.BI.MvcLib.Graphs.Mdx;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    public class GraphDatasourceDonutSerieRenderOptionGenerated : GraphDatasourceSerieRenderOption
+    {
+    }
+
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    public class GraphDatasourceDonutSerieRenderOption : GraphDatasourceDonutSerieRenderOptionGenerated
+    {
+        public override void WriteData(MVCViewGraphElement element, Data data, Serie serie, HtmlTextWriter writer)
+        {
+            int i = 0;
+            var values = serie.GetValues();
+
+            var tooltip = serie.CustomToolTips != null
+                          && serie.CustomToolTips.Count > 0
+                          && serie.CustomToolTips.Any(customToolTip => customToolTip.CustomToolTips.Count > 0);
+
+            if (values != null)
+            {
+                foreach (SerieValue value in values)
+                {
+                    writer.Write("{");
+                    writer.Write($"name: '{data.XValues[i]}',");
+                    writer.Write($"color: '{element.GetNextColor()}',");
+                    writer.Write($"y: {value.ToHighChartsValue()}, yString: \"{value.ToHighChartsValue()}\"");
+                    if (tooltip)
+                    {
+                        writer.Write($" ,{GraphDatasourceReference.GetCustomTooltip(i, serie)}");
+                        writer.Write($" ,{GraphDatasourceReference.GetCustomLabel(i, serie)}");
+                    }
+                    writer.Write("},");
+                    i++;
+                }
+            }
+        }
+
+        public override string GetHighChartsType()
+        {
+            return "pie";
+        }
+
+    }
+}

@@ -1,0 +1,47 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel", IsNullable=true)]
+	public class GraphDatasourceParameterConfigurationGenerated {
+		
+		private string nameField;
+		
+		private string fillWithGraphParameterNameField;
+		
+		private string valueField;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public virtual string Name {
+			get {
+				return this.nameField;
+			}
+			set {
+				this.nameField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public virtual string FillWithGraphParameterName {
+			get {
+				return this.fillWithGraphParameterNameField;
+			}
+			set {
+				this.fillWithGraphParameterNameField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public virtual string Value {
+			get {
+				return this.valueField;
+			}
+			set {
+				this.valueField = value;
+			}
+		}
+	}
+}

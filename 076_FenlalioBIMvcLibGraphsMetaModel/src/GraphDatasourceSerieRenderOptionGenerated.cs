@@ -1,0 +1,18 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourceColumnSerieRenderOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourceStackedColumnNormalSerieRenderOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourceCurveLineSerieRenderOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourceLineSerieRenderOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourceAreaSerieRenderOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourceDonutSerieRenderOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourcePieSerieRenderOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourceStackedColumnPercentageSerieRenderOption))]
+    public class GraphDatasourceSerieRenderOptionGenerated {
+    }
+}

@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel", IsNullable=true)]
+	public class GraphDrillDownConfigurationArgumentValueChoiceGenerated {
+		
+		private GraphDrillDownConfigurationArgumentValue itemField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("SelectedXPointValue", typeof(GraphDrillDownConfigurationSelectedXPointValueArgumentValue))]
+		[System.Xml.Serialization.XmlElementAttribute("SelectedXPointIndex", typeof(GraphDrillDownConfigurationSelectedXPointIndexArgumentValue))]
+		[System.Xml.Serialization.XmlElementAttribute("SelectedYPoint", typeof(GraphDrillDownConfigurationSelectedYPointArgumentValue))]
+		public virtual GraphDrillDownConfigurationArgumentValue Item {
+			get {
+				return this.itemField;
+			}
+			set {
+				this.itemField = value;
+			}
+		}
+	}
+}

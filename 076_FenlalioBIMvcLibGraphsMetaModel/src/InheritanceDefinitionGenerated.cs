@@ -1,0 +1,17 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/common")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/common", IsNullable = true)]
+	public class InheritanceDefinitionGenerated {
+		private BaseTypeChoice baseField;
+
+		public virtual BaseTypeChoice Base {
+			get {
+				return this.baseField;
+			}
+			set {
+				this.baseField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [XmlType(Namespace = "http://www.studio-models.example/mdastudio/models/expressionsModel")]
+    [XmlRoot(Namespace = "http://www.studio-models.example/mdastudio/models/expressionsModel", IsNullable = true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public class InvokeBusinessTransactionExpressionInputGenerated
+    {
+        private ExpressionChoice valueField;
+        
+        private string nameField;
+        
+        public virtual ExpressionChoice Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+        
+        [XmlAttributeAttribute()]
+        public virtual string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+}

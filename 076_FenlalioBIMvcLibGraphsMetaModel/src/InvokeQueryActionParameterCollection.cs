@@ -1,0 +1,31 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class InvokeQueryActionParameterCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<InvokeQueryActionParameter> parameterField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Parameter")]
+        public virtual System.Collections.Generic.List<InvokeQueryActionParameter> Parameter
+        {
+            get
+            {
+                return this.parameterField;
+            }
+            set
+            {
+                this.parameterField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class InvokeQueryActionParameterCollection : InvokeQueryActionParameterCollectionGenerated
+    {
+    }
+}

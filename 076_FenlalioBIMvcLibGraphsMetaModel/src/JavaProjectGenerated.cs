@@ -1,0 +1,23 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JavaRCP))]
+    public class JavaProjectGenerated : Project {
+        
+        private string buildFileField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string BuildFile {
+            get {
+                return this.buildFileField;
+            }
+            set {
+                this.buildFileField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class NextVisionApplicationGroupGenerated
+    {
+        
+        private System.Collections.Generic.List<NextVisionApplication> applicationField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Application")]
+        public virtual System.Collections.Generic.List<NextVisionApplication> Application
+        {
+            get
+            {
+                return this.applicationField;
+            }
+            set
+            {
+                this.applicationField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class NextVisionApplicationGroup : NextVisionApplicationGroupGenerated {
+    }
+}

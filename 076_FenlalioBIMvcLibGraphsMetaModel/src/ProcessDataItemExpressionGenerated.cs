@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [XmlInclude(typeof(RequestProcessDataItemExpression))]
+    [XmlInclude(typeof(ReplyProcessDataItemExpression))]
+    [XmlType(Namespace = "http://www.studio-models.example/mdastudio/models/expressionsModel")]
+    [XmlRoot(Namespace = "http://www.studio-models.example/mdastudio/models/expressionsModel", IsNullable = true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public class ProcessDataItemExpressionGenerated : Expression
+    {
+        private string nameField;
+        
+        [XmlAttributeAttribute()]
+        public virtual string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+}

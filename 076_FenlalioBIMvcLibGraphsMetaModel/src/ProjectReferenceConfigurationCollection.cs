@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class ProjectReferenceConfigurationCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<ProjectReferenceConfiguration> projectField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Project")]
+        public virtual System.Collections.Generic.List<ProjectReferenceConfiguration> Project
+        {
+            get
+            {
+                return this.projectField;
+            }
+            set
+            {
+                this.projectField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class ProjectReferenceConfigurationCollection : ProjectReferenceConfigurationCollectionGenerated {
+    }
+}

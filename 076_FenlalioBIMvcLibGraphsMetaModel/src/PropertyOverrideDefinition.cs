@@ -1,0 +1,10 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://codemadesimple.codeplex.com/propertiesManagement")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://codemadesimple.codeplex.com/propertiesManagement", IsNullable=true)]
+    public class PropertyOverrideDefinition : PropertyOverrideDefinitionGenerated {
+    }
+}

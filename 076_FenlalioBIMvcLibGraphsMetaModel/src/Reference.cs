@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel 
+{ 
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectReference))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LibraryReference))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceReference))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectReferenceDeploySource))]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+	public partial class Reference : ReferenceGenerated
+	{ 
+	} 
+
+}

@@ -1,0 +1,39 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class SCMWebManagerConfigGenerated {
+        
+        private VirtualDirectoryDeployMethodChoice deployMethodField;
+        
+        private string applicationPathField;
+        
+        public virtual VirtualDirectoryDeployMethodChoice DeployMethod {
+            get {
+                return this.deployMethodField;
+            }
+            set {
+                this.deployMethodField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string ApplicationPath {
+            get {
+                return this.applicationPathField;
+            }
+            set {
+                this.applicationPathField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class SCMWebManagerConfig : SCMWebManagerConfigGenerated {
+    }
+}

@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel 
+{ 
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+	public partial class ServiceReferenceGenerated : Reference
+	{ 
+		private  string applicationNameField ; 
+		[System.Xml.Serialization.XmlAttributeAttribute ()]
+		public virtual string ApplicationName{
+			get { 
+				return this.applicationNameField ;
+			} 
+			set { 
+				this.applicationNameField = value ;
+			} 
+		} 
+	} 
+
+}

@@ -1,0 +1,31 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class StringBuilderAppendItemCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<StringBuilderAppendItem> valueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Value")]
+        public virtual System.Collections.Generic.List<StringBuilderAppendItem> Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
+    public partial class StringBuilderAppendItemCollection : StringBuilderAppendItemCollectionGenerated
+    {
+    }
+}

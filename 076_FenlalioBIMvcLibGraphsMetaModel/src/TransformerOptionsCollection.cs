@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class TransformerOptionsCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<TransformerOptions> transformerField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Transformer")]
+        public virtual System.Collections.Generic.List<TransformerOptions> Transformer
+        {
+            get
+            {
+                return this.transformerField;
+            }
+            set
+            {
+                this.transformerField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public class TransformerOptionsCollection : TransformerOptionsCollectionGenerated {
+    }
+}

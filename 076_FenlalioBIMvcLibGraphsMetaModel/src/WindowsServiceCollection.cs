@@ -1,0 +1,31 @@
+namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public partial class WindowsServiceCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<WindowsService> windowsServiceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("WindowsService")]
+        public virtual System.Collections.Generic.List<WindowsService> WindowsService
+        {
+            get
+            {
+                return this.windowsServiceField;
+            }
+            set
+            {
+                this.windowsServiceField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    public partial class WindowsServiceCollection : WindowsServiceCollectionGenerated
+    {
+    }
+}

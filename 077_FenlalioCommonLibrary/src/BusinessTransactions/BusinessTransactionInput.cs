@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.BusinessTransactions
+{
+    ///<summary>
+    /// Class that represents the input of a business transaction.
+    ///</summary>
+    public class BusinessTransactionInput
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Common.Logger;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace Fenlalio.CommonLibrary.Caching
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class CacheEntry<V> 
+    {        
+    }
+}

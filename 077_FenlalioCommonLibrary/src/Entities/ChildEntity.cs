@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.DataTypes;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Databases.DAL;
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.Databases;
+
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// Placeholder type with only a default constructor; it carries no state or behaviour.
+    /// </summary>
+    class ChildEntity 
+    {
+        public ChildEntity()
+        {
+        }
+    }
+
+}

@@ -1,0 +1,21 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DAO;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.QueryParameters;
+using Fenlalio.CommonLibrary.WCFUtils;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete output type assigned to Output after a successful Save.
+    /// </summary>
+    public class CUDKeyListValuePairBusinessTransactionOuput : CUDKeyListValuePairBusinessTransactionOuputGenerated
+    {
+    }
+}

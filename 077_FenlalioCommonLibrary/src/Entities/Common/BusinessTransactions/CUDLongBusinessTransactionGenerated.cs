@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
+using Fenlalio.CommonLibrary.DAO;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.QueryParameters;
+using Fenlalio.CommonLibrary.ServiceInterfaces;
+using Fenlalio.CommonLibrary.Utils;
+
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Base transaction that writes one batch of Long entity creates, updates and deletes through a
+    /// single repository Save, then reports the created and updated records.
+    /// </summary>
+    public abstract class CUDLongBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Uses the fixed transaction name "CommonLibrary.Common.CUDLong" and marks the run as not
+        /// billable.
+        /// </summary>
+        public CUDLongBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("CommonLibrary.Common.CUDLong", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Lets a caller choose the transaction name and billing flag instead of the defaults.
+        /// </summary>
+        public CUDLongBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Must be set before execution, because ExecuteInternal reads it without a null check.
+        /// </summary>
+        public CUDLongBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Stays null until ExecuteInternal reaches the end of the Save call.
+        /// </summary>
+        public CUDLongBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+            // Long is an entity type here, not the built-in long that is used for the delete ids.
+            var entityList = new EntityList<Long>();
+            
+            // A null or empty list is skipped, so callers may leave any of the three lists unset.
+            if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+            {
+                entityList.AddRange(this.Input.EntitiesToCreate);
+            }
+            
+            if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
+            {
+                entityList.AddRange(this.Input.EntitiesToUpdate);
+            }
+            
+            // Deletes are passed as ids only, through RemovedIds.
+            if (this.Input.EntitiesToDelete != null && this.Input.EntitiesToDelete.Count > 0)
+            {
+                entityList.RemovedIds.AddRange(this.Input.EntitiesToDelete);
+            }
+            
+            // If Save throws, the method stops here and Output is not assigned.
+            LongGenerated.Repository.Save(entityList);
+            
+            this.Output = new CUDLongBusinessTransactionOuput();
+
+            // Each result list is created only when its input list had items, so it stays null
+            // otherwise.
+            if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+            {
+                this.Output.CreatedEntities = new CustomList<Long>();
+                this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
+            }
+
+            if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
+            {
+                this.Output.UpdatedEntities = new CustomList<Long>();
+                this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
+            }
+        }
+    }
+}

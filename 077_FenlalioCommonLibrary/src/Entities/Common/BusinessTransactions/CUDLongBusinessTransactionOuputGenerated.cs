@@ -1,0 +1,32 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DAO;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.QueryParameters;
+using Fenlalio.CommonLibrary.WCFUtils;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Result shape. A list is null when the matching input list was null or empty.
+    /// </summary>
+    public class CUDLongBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Gets or sets the created entities.
+        /// </summary>
+        /// <value>The created entities.</value>
+        public CustomList<Long> CreatedEntities { get; set; }
+
+        /// <summary>
+        /// Gets or sets the updated entities.
+        /// </summary>
+        /// <value>The updated entities.</value>
+        public CustomList<Long> UpdatedEntities { get; set; }
+    }
+}

@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
+using Fenlalio.CommonLibrary.DAO;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.QueryParameters;
+using Fenlalio.CommonLibrary.ServiceInterfaces;
+using Fenlalio.CommonLibrary.Utils;
+
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Base transaction that writes one batch of MetaUserActionEnums creates, updates and deletes
+    /// through a single repository Save, then reports the created and updated records.
+    /// </summary>
+    public abstract class CUDMetaUserActionEnumsBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Uses the fixed transaction name "CommonLibrary.Common.CUDMetaUserActionEnums" and marks
+        /// the run as not billable.
+        /// </summary>
+        public CUDMetaUserActionEnumsBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("CommonLibrary.Common.CUDMetaUserActionEnums", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Lets a caller choose the transaction name and billing flag instead of the defaults.
+        /// </summary>
+        public CUDMetaUserActionEnumsBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Must be set before execution, because ExecuteInternal reads it without a null check.
+        /// </summary>
+        public CUDMetaUserActionEnumsBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Stays null until ExecuteInternal reaches the end of the Save call.
+        /// </summary>
+        public CUDMetaUserActionEnumsBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+            // Created and updated records go into one list, so all three kinds of change reach the
+            // repository in a single Save.
+            var entityList = new EntityList<MetaUserActionEnums>();
+            
+            // A null or empty list is skipped, so callers may leave any of the three lists unset.
+            if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+            {
+                entityList.AddRange(this.Input.EntitiesToCreate);
+            }
+            
+            if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
+            {
+                entityList.AddRange(this.Input.EntitiesToUpdate);
+            }
+            
+            // Deletes are passed as ids only, through RemovedIds, not as entities.
+            if (this.Input.EntitiesToDelete != null && this.Input.EntitiesToDelete.Count > 0)
+            {
+                entityList.RemovedIds.AddRange(this.Input.EntitiesToDelete);
+            }
+            
+            // If Save throws, the method stops here and Output is not assigned.
+            MetaUserActionEnumsGenerated.Repository.Save(entityList);
+            
+            this.Output = new CUDMetaUserActionEnumsBusinessTransactionOuput();
+
+            // Each result list is created only when its input list had items, so it stays null
+            // rather than empty when there was nothing to create or update.
+            if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+            {
+                this.Output.CreatedEntities = new CustomList<MetaUserActionEnums>();
+                this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
+            }
+
+            if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
+            {
+                this.Output.UpdatedEntities = new CustomList<MetaUserActionEnums>();
+                this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
+            }
+        }
+    }
+}

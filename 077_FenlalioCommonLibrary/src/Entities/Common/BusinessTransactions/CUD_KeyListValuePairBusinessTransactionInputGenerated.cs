@@ -1,0 +1,69 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DAO;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.QueryParameters;
+using Fenlalio.CommonLibrary.WCFUtils;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete KeyListValuePair transaction that adds constructor overloads on top of the base
+    /// class.
+    /// </summary>
+    public class CUDKeyListValuePairBusinessTransaction : CUDKeyListValuePairBusinessTransactionGenerated
+    {      
+        public CUDKeyListValuePairBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        // Parent BT
+        public CUDKeyListValuePairBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Set the specified BT name.
+        /// </summary>
+        /// <param name="btName">Bt name.</param>
+        public CUDKeyListValuePairBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+
+    /// <summary>
+    /// Request shape. Any of the lists may be null or empty. Deletes are given as ids only.
+    /// </summary>
+    public class CUDKeyListValuePairBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Gets or sets the entities to create.
+        /// </summary>
+        /// <value>The entities to create.</value>
+        public CustomList<KeyListValuePair> EntitiesToCreate { get; set; }
+
+        /// <summary>
+        /// Gets or sets the entities to update.
+        /// </summary>
+        /// <value>The entities to update.</value>
+        public CustomList<KeyListValuePair> EntitiesToUpdate { get; set; }
+
+        /// <summary>
+        /// Gets or sets the ids of the entities to delete.
+        /// </summary>
+        /// <value>The ids of the entities to delete.</value>
+        public CustomList<long> EntitiesToDelete { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntityFramework;
+using Fenlalio.CommonLibrary.Data.Transactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+	/// <summary>
+	/// Lookup parameters: the record id and whether audit fields are loaded.
+	/// </summary>
+	public class KeyValueIntPairGetByIdBusinessTransactionInputGenerated
+	{
+	public 	long Id  { get; set; }
+		
+		/// <summary>
+		/// Nullable so a caller can leave the choice to the repository.
+		/// </summary>
+		public Boolean? GetAuditFields { get; set; }
+	}
+}

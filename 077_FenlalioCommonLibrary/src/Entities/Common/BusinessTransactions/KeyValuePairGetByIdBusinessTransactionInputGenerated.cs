@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntityFramework;
+using Fenlalio.CommonLibrary.Data.Transactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+	/// <summary>
+	/// Lookup parameters: the record id and whether audit fields are loaded.
+	/// </summary>
+	public class KeyValuePairGetByIdBusinessTransactionInputGenerated
+	{
+	public 	long Id  { get; set; }
+		
+		public Boolean? GetAuditFields { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntityFramework;
+using Fenlalio.CommonLibrary.Data.Transactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+	/// <summary>
+	/// Empty extension point for input fields.
+	/// </summary>
+	public class LongGetAllBusinessTransactionInput :LongGetAllBusinessTransactionInputGenerated
+	{
+	}
+}

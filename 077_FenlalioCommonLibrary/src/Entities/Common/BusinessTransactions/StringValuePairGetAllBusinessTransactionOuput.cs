@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
+{
+    /// <summary>
+    /// StringValuePairGetAll OutPut
+    /// </summary>
+    public class StringValuePairGetAllBusinessTransactionOuput : StringValuePairGetAllBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions
+{
+	/// <summary>
+	/// CreatedEntities and UpdatedEntities stay null when the matching input list was null or
+	/// empty.
+	/// </summary>
+	public class CUDNIELogBusinessTransactionOuputGenerated : BusinessTransactionOutput 
+	{
+		public CustomList<NIELog> CreatedEntities { get; set; }
+
+		public CustomList<NIELog> UpdatedEntities { get; set; }
+	}
+}

@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions
+{
+	/// <summary>
+	/// Each constructor calls SetEventInfo again after the base constructor has already called it.
+	/// </summary>
+	public class CUDServiceOperationCallLogBusinessTransaction : CUDServiceOperationCallLogBusinessTransactionGenerated
+	{
+		public CUDServiceOperationCallLogBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+		{ SetEventInfo(); }
+
+		/// <summary>
+		/// Borrows the parent's application, session and process info so this runs under the same
+		/// context.
+		/// </summary>
+		public CUDServiceOperationCallLogBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{ SetEventInfo(); }
+
+		public CUDServiceOperationCallLogBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{ SetEventInfo(); }
+	}
+}

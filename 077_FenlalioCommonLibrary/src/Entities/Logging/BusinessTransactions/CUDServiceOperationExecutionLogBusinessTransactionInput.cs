@@ -1,0 +1,12 @@
+namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions
+{
+	/// <summary>
+	/// Every field is left null until the caller fills it in.
+	/// </summary>
+	public class CUDServiceOperationExecutionLogBusinessTransactionInput : CUDServiceOperationExecutionLogBusinessTransactionInputGenerated
+	{
+		public CUDServiceOperationExecutionLogBusinessTransactionInput()
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions
+{
+	/// <summary>
+	/// Both result lists stay null until ExecuteInternal fills them.
+	/// </summary>
+	public class CUDServiceOperationExecutionLogBusinessTransactionOuput : CUDServiceOperationExecutionLogBusinessTransactionOuputGenerated
+	{
+		public CUDServiceOperationExecutionLogBusinessTransactionOuput()
+		{
+		}
+	}
+}

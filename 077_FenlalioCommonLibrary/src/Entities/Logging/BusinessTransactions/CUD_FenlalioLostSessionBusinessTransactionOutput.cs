@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions
+{
+    /// <summary>
+    /// Both lists stay null when the matching input list was null or empty.
+    /// </summary>
+    public class CUDFenlalioLostSessionBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public CustomList<FenlalioLostSession> CreatedEntities { get; set; }
+
+        public CustomList<FenlalioLostSession> UpdatedEntities { get; set; }
+	}
+
+	public class CUDFenlalioLostSessionBusinessTransactionOuput : CUDFenlalioLostSessionBusinessTransactionOuputGenerated
+    { }
+}

@@ -1,0 +1,13 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions
+{
+    /// <summary>
+    /// Input for the V2 search. It wraps a single query parameters object.
+    /// </summary>
+    public class POTSearchV2BusinessTransactionInput : POTSearchV2BusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions
+{
+    /// <summary>
+    /// Empty extension point over the generated output.
+    /// </summary>
+    public class SaveFenlalioLostSessionBusinessTransactionOuput : SaveFenlalioLostSessionBusinessTransactionOuputGenerated
+    {
+    }
+}

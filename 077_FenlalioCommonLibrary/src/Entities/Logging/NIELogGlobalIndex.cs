@@ -1,0 +1,24 @@
+using System;
+using System.CodeDom;
+using System.Data.Common;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Annotations;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Data;
+
+
+namespace Fenlalio.CommonLibrary.Entities.Logging
+{
+	public class NIELogGlobalIndex : NIELogGlobalIndexGenerated
+	{
+		/// <summary>
+		/// Reports the NIELog class name so that index rows are treated as NIELog entries.
+		/// </summary>
+		public override String ClassName
+		{
+			get { return "Fenlalio.CommonLibrary.Entities.Logging.NIELog"; }
+		}
+    
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using JalriviaTech.Common.Utils.Core;
+using Fenlalio.CommonLibrary.Cache;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Database;
+using Fenlalio.CommonLibrary.DataLayer;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Utils.Serialize;
+using Fenlalio.CommonLibrary.Extensions.Linq;
+
+namespace Fenlalio.CommonLibrary.Entities.Logging
+{
+    /// <summary>
+    /// Log entry for one procedure call; also serves as an execution point keyed by its UniqueId.
+    /// </summary>
+    [Serializable]
+	public class StoredProcedureLog: StoredProcedureLogGenerated, IExecutionPoint
+    {
+	    #region IExecutionPoint
+	    bool IExecutionPoint.Equals(IExecutionPoint other, BaseEntityComparisonOptionsCollection compareOptionsList)
+	    {
+		    return Object.Equals(other, compareOptionsList);
+	    }
+
+	
+
+		bool IExecutionPoint.Equals(IExecutionPoint other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+	    {
+	        // Throws InvalidCastException if other is not a StoredProcedureLog.
+	        return Equals((StoredProcedureLog)other, compareOptionsList, compareHandler);
+	    }
+
+        IExecutionPoint IExecutionPoint.Clone(bool markAsNew)
+	    {
+	        return Clone(markAsNew);
+	    }
+
+        IExecutionPoint IExecutionPoint.Clone(EntityCloneConfiguration configuration)
+        {
+            return Clone(configuration);
+        }
+
+	    /// <summary>
+	    /// The late-persist id is the UniqueId as text, so it exists before the database assigns
+	    /// Id.
+	    /// </summary>
+	    public string GetLatePersistId()
+	    {
+	        return this.UniqueId.ToString();
+	    }
+    #endregion
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Database;
+
+namespace Fenlalio.CommonLibrary.Entities.Logging
+{
+	/// <summary>
+	/// Carries only the Id values of the entries to delete.
+	/// </summary>
+	public class StoredProcedureLogDeleteTable: DeleteTable
+	{
+		public StoredProcedureLogDeleteTable(IEnumerable<long> items) : base(items)
+		{
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Exceptions
+{
+    /// <summary>
+    /// The fenlalio base exception.
+    /// </summary>
+    public class FenlalioBaseException : Exception
+    {
+        #region Fields
+
+        /// <summary>
+        /// The _error type code.
+        /// </summary>
+        protected string _errorTypeCode;
+
+        #endregion
+
+        #region Constructors and Destructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="FenlalioBaseException"/> class.
+        /// </summary>
+        /// <param name="message">
+        /// The message.
+        /// </param>
+        /// <param name="errorTypeCode">
+        /// The error type code.
+        /// </param>
+        public FenlalioBaseException(string message, string errorTypeCode)
+            : base(message)
+        {
+            // Stored for subclasses only, since it has no public getter. The subclasses here pass
+            // an empty message and override Message instead.
+            _errorTypeCode = errorTypeCode;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,12 @@
+using System.ServiceModel;
+
+namespace Fenlalio.CommonLibrary.SOA
+{
+    [MessageContract]
+    public abstract class ResponseMessageDataContract
+    {
+        protected ResponseMessageDataContract()
+        {
+        }
+    }
+}

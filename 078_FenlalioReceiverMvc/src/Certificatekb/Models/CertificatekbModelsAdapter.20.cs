@@ -1,0 +1,290 @@
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.Receiver.Mvc.Certificatekb.Controllers;
+using Fenlalio.Receiver.Services.Contracts.Certificatekb.Generated;
+using Fenlalio.Receiver.Services.Contracts.Certificatekb;
+using Fenlalio.Receiver.Services.Contracts.Users;
+using Fenlalio.Receiver.Services.Contracts.Configurations;
+
+
+
+namespace Fenlalio.Receiver.Mvc.Certificatekb.Models
+{
+	public static partial class CertificatekbModelsAdapter
+	{
+		/// <summary>
+		/// Copies a create data contract onto a form model, setting each field's Value and
+		/// OriginalValue to the same loaded value so the form starts unchanged. Returns the given
+		/// model (or a new one), and returns the model argument untouched, possibly null, when dc
+		/// is null.
+		/// </summary>
+		public static BusinessCertificateReceiverModel Transform(BusinessCertificateReceiverModel model, BusinessCertificateReceiverCreateDataContract dc)
+		{
+			// A null contract is not an error here: nothing is created or changed, so a caller
+			// passing a null model and a null contract gets null back.
+			if (dc != null)
+			{
+				// An existing model is filled in place, so fields skipped below keep whatever the
+				// caller's instance already held.
+				if (model == null) model = new BusinessCertificateReceiverModel();
+
+
+				model.InternalUID = dc.InternalUID;
+				model.Id.Value = dc.Id;
+				// OriginalValue is read back from Value after the assignment rather than from dc,
+				// so both hold exactly what the model field stored.
+				model.Id.OriginalValue = model.Id.Value;
+				// Optional fields are copied only when the contract carries a value. A null in the
+				// contract never clears a field on a reused model, and that field's OriginalValue
+				// is left as it was too.
+				if (dc.Code != null)
+				{
+					model.Code.Value = dc.Code;
+					model.Code.OriginalValue = model.Code.Value;
+				}
+				// Subject and Issuer are copied even when null, unlike the optional text fields,
+				// so a reused model always ends up matching the contract for these.
+				model.Subject.Value = dc.Subject;
+				model.Subject.OriginalValue = model.Subject.Value;
+				model.Issuer.Value = dc.Issuer;
+				model.Issuer.OriginalValue = model.Issuer.Value;
+				if (dc.IssuersXML != null)
+				{
+					model.IssuersXML.Value = dc.IssuersXML;
+					model.IssuersXML.OriginalValue = model.IssuersXML.Value;
+				}
+				if (dc.FullName != null)
+				{
+					model.FullName.Value = dc.FullName;
+					model.FullName.OriginalValue = model.FullName.Value;
+				}
+				if (dc.GivenName != null)
+				{
+					model.GivenName.Value = dc.GivenName;
+					model.GivenName.OriginalValue = model.GivenName.Value;
+				}
+				if (dc.SurName != null)
+				{
+					model.SurName.Value = dc.SurName;
+					model.SurName.OriginalValue = model.SurName.Value;
+				}
+				if (dc.Initials != null)
+				{
+					model.Initials.Value = dc.Initials;
+					model.Initials.OriginalValue = model.Initials.Value;
+				}
+				if (dc.CompanyName != null)
+				{
+					model.CompanyName.Value = dc.CompanyName;
+					model.CompanyName.OriginalValue = model.CompanyName.Value;
+				}
+				if (dc.Department != null)
+				{
+					model.Department.Value = dc.Department;
+					model.Department.OriginalValue = model.Department.Value;
+				}
+				if (dc.UserId != null)
+				{
+					model.UserId.Value = dc.UserId;
+					model.UserId.OriginalValue = model.UserId.Value;
+				}
+				if (dc.UserFiscalId != null)
+				{
+					model.UserFiscalId.Value = dc.UserFiscalId;
+					model.UserFiscalId.OriginalValue = model.UserFiscalId.Value;
+				}
+				if (dc.CompanyFiscalId != null)
+				{
+					model.CompanyFiscalId.Value = dc.CompanyFiscalId;
+					model.CompanyFiscalId.OriginalValue = model.CompanyFiscalId.Value;
+				}
+				if (dc.RepresentativeName != null)
+				{
+					model.RepresentativeName.Value = dc.RepresentativeName;
+					model.RepresentativeName.OriginalValue = model.RepresentativeName.Value;
+				}
+				if (dc.RepresentativeId != null)
+				{
+					model.RepresentativeId.Value = dc.RepresentativeId;
+					model.RepresentativeId.OriginalValue = model.RepresentativeId.Value;
+				}
+				if (dc.RepresentativeEmail != null)
+				{
+					model.RepresentativeEmail.Value = dc.RepresentativeEmail;
+					model.RepresentativeEmail.OriginalValue = model.RepresentativeEmail.Value;
+				}
+				if (dc.Entitlement != null)
+				{
+					model.Entitlement.Value = dc.Entitlement;
+					model.Entitlement.OriginalValue = model.Entitlement.Value;
+				}
+				if (dc.Title != null)
+				{
+					model.Title.Value = dc.Title;
+					model.Title.OriginalValue = model.Title.Value;
+				}
+				if (dc.SerialNumber != null)
+				{
+					model.SerialNumber.Value = dc.SerialNumber;
+					model.SerialNumber.OriginalValue = model.SerialNumber.Value;
+				}
+				if (dc.UserAddress != null)
+				{
+					model.UserAddress.Value = dc.UserAddress;
+					model.UserAddress.OriginalValue = model.UserAddress.Value;
+				}
+				if (dc.UserPostalCode != null)
+				{
+					model.UserPostalCode.Value = dc.UserPostalCode;
+					model.UserPostalCode.OriginalValue = model.UserPostalCode.Value;
+				}
+				if (dc.UserState != null)
+				{
+					model.UserState.Value = dc.UserState;
+					model.UserState.OriginalValue = model.UserState.Value;
+				}
+				if (dc.UserLocation != null)
+				{
+					model.UserLocation.Value = dc.UserLocation;
+					model.UserLocation.OriginalValue = model.UserLocation.Value;
+				}
+				if (dc.UserCity != null)
+				{
+					model.UserCity.Value = dc.UserCity;
+					model.UserCity.OriginalValue = model.UserCity.Value;
+				}
+				if (dc.UserCountry != null)
+				{
+					model.UserCountry.Value = dc.UserCountry;
+					model.UserCountry.OriginalValue = model.UserCountry.Value;
+				}
+				if (dc.UserEmail != null)
+				{
+					model.UserEmail.Value = dc.UserEmail;
+					model.UserEmail.OriginalValue = model.UserEmail.Value;
+				}
+				if (dc.CompanyAddress != null)
+				{
+					model.CompanyAddress.Value = dc.CompanyAddress;
+					model.CompanyAddress.OriginalValue = model.CompanyAddress.Value;
+				}
+				if (dc.CompanyPostalCode != null)
+				{
+					model.CompanyPostalCode.Value = dc.CompanyPostalCode;
+					model.CompanyPostalCode.OriginalValue = model.CompanyPostalCode.Value;
+				}
+				if (dc.CompanyState != null)
+				{
+					model.CompanyState.Value = dc.CompanyState;
+					model.CompanyState.OriginalValue = model.CompanyState.Value;
+				}
+				if (dc.CompanyLocation != null)
+				{
+					model.CompanyLocation.Value = dc.CompanyLocation;
+					model.CompanyLocation.OriginalValue = model.CompanyLocation.Value;
+				}
+				if (dc.CompanyCity != null)
+				{
+					model.CompanyCity.Value = dc.CompanyCity;
+					model.CompanyCity.OriginalValue = model.CompanyCity.Value;
+				}
+				if (dc.CompanyCountry != null)
+				{
+					model.CompanyCountry.Value = dc.CompanyCountry;
+					model.CompanyCountry.OriginalValue = model.CompanyCountry.Value;
+				}
+				if (dc.CompanyEmail != null)
+				{
+					model.CompanyEmail.Value = dc.CompanyEmail;
+					model.CompanyEmail.OriginalValue = model.CompanyEmail.Value;
+				}
+				if (dc.TermsOfUse != null)
+				{
+					model.TermsOfUse.Value = dc.TermsOfUse;
+					model.TermsOfUse.OriginalValue = model.TermsOfUse.Value;
+				}
+				if (dc.CertificateProfile != null)
+				{
+					model.CertificateProfile.Value = dc.CertificateProfile;
+					model.CertificateProfile.OriginalValue = model.CertificateProfile.Value;
+				}
+				if (dc.Generation != null)
+				{
+					model.Generation.Value = dc.Generation;
+					model.Generation.OriginalValue = model.Generation.Value;
+				}
+				if (dc.DomainComponent != null)
+				{
+					model.DomainComponent.Value = dc.DomainComponent;
+					model.DomainComponent.OriginalValue = model.DomainComponent.Value;
+				}
+				if (dc.DistinguishedNameQualifier != null)
+				{
+					model.DistinguishedNameQualifier.Value = dc.DistinguishedNameQualifier;
+					model.DistinguishedNameQualifier.OriginalValue = model.DistinguishedNameQualifier.Value;
+				}
+				if (dc.UID != null)
+				{
+					model.UID.Value = dc.UID;
+					model.UID.OriginalValue = model.UID.Value;
+				}
+				// Validity dates, usage flags and the other fields from here to KeyUsage are
+				// copied without a null check, so each always overwrites the model, whatever its
+				// value.
+				model.ValidFrom.Value = dc.ValidFrom;
+				model.ValidFrom.OriginalValue = model.ValidFrom.Value;
+				model.ValidTo.Value = dc.ValidTo;
+				model.ValidTo.OriginalValue = model.ValidTo.Value;
+				model.RegisterUser.Value = dc.RegisterUser;
+				model.RegisterUser.OriginalValue = model.RegisterUser.Value;
+				model.RegisterCompany.Value = dc.RegisterCompany;
+				model.RegisterCompany.OriginalValue = model.RegisterCompany.Value;
+				model.AuthenticateUser.Value = dc.AuthenticateUser;
+				model.AuthenticateUser.OriginalValue = model.AuthenticateUser.Value;
+				model.SignDocuments.Value = dc.SignDocuments;
+				model.SignDocuments.OriginalValue = model.SignDocuments.Value;
+				model.SignDocumentsWithRepresentation.Value = dc.SignDocumentsWithRepresentation;
+				model.SignDocumentsWithRepresentation.OriginalValue = model.SignDocumentsWithRepresentation.Value;
+				model.DataEncryption.Value = dc.DataEncryption;
+				model.DataEncryption.OriginalValue = model.DataEncryption.Value;
+				model.IsRecognized.Value = dc.IsRecognized;
+				model.IsRecognized.OriginalValue = model.IsRecognized.Value;
+				model.Validity.Value = dc.Validity;
+				model.Validity.OriginalValue = model.Validity.Value;
+				model.CertificateSerialNumber.Value = dc.CertificateSerialNumber;
+				model.CertificateSerialNumber.OriginalValue = model.CertificateSerialNumber.Value;
+				model.KeyUsage.Value = dc.KeyUsage;
+				model.KeyUsage.OriginalValue = model.KeyUsage.Value;
+				// The revocation points OCSPLocation and PELDAVELAddress follow the optional rule: a
+				// missing value keeps the model's existing one.
+				if (dc.OCSPLocation != null)
+				{
+					model.OCSPLocation.Value = dc.OCSPLocation;
+					model.OCSPLocation.OriginalValue = model.OCSPLocation.Value;
+				}
+				if (dc.PELDAVELAddress != null)
+				{
+					model.PELDAVELAddress.Value = dc.PELDAVELAddress;
+					model.PELDAVELAddress.OriginalValue = model.PELDAVELAddress.Value;
+				}
+				// ThumbPrint and CertificateQualificationType are always overwritten, even though
+				// they sit between fields that are copied only when present.
+				model.ThumbPrint.Value = dc.ThumbPrint;
+				model.ThumbPrint.OriginalValue = model.ThumbPrint.Value;
+				model.CertificateQualificationType.Value = dc.CertificateQualificationType;
+				model.CertificateQualificationType.OriginalValue = model.CertificateQualificationType.Value;
+				// BinaryData is assigned by reference when present; after this, Value and
+				// OriginalValue point to the same data object.
+				if (dc.BinaryData != null)
+				{
+					model.BinaryData.Value = dc.BinaryData;
+					model.BinaryData.OriginalValue = model.BinaryData.Value;
+				}
+			}
+			// The returned instance is the same object passed in when model was not null, so
+			// callers may ignore the return value in that case.
+			return model;
+		}
+	}
+}

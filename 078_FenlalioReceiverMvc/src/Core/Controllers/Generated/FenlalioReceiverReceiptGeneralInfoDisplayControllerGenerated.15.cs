@@ -1,0 +1,225 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcLib.ClientSide;
+using Fenlalio.CommonLibrary.MvcLib.CompositeViewElements;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.EventControllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces.CompositeElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewsLib;
+using Fenlalio.CommonLibrary.MvcLib.ClientSide.Libraries.jqxWidgets;
+using Fenlalio.CommonLibrary.MvcLib.ClientSide.Libraries;
+using Fenlalio.CommonLibrary.MvcLib.ClientSide.Libraries.DatePickerLibs;
+using Fenlalio.CommonLibrary.MvcLib.Facets;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Events.Client;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Events.Dispatcher;
+using Fenlalio.CommonLibrary.PortalLib.ContextsLib;
+using Fenlalio.CommonLibrary.ExportLib;
+using Fenlalio.CommonLibrary.ExportLib.ExportBaseLib;
+using Fenlalio.CommonLibrary.MvcLib.Messaging;
+using Fenlalio.CommonLibrary.PortalLib.Interfaces.Notifications;
+using Fenlalio.Receiver.Mvc.Core.Models;
+using Fenlalio.CommonLibrary.MvcLib.Events;
+using Fenlalio.Receiver.WebContracts.Facets;using Fenlalio.CommonLibrary.MvcLib.Exceptions;
+using System.Web;
+using Fenlalio.Receiver.Entities.Enums;
+
+
+
+namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
+{ 
+ ///<summary>
+ /// Contains all controls and functionality used on FenlalioReceiverReceiptGeneralInfoDisplay page
+ ///</summary>
+ public abstract partial class FenlalioReceiverReceiptGeneralInfoDisplayControllerGenerated : FenlalioReceiverControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel>  
+ {
+
+  /// <summary>
+  /// Builds the value cell in row 2 of the scope-information table and places the procedure
+  /// reference text box in it.
+  /// </summary>
+  public virtual void InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow2TableLitScopeInformationRow2Cell2Element()
+  {
+   
+   // The null check lets this method be called again. A second call keeps the existing cell and
+   // does not add the text box twice, because the child is added only in the branch that creates
+   // the cell.
+   if(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2 == null)
+   {
+    _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2 = new MVCViewTableCell();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2.Controller = this;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2.Id = "frmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow2_tdTableLitScopeInformationRow2Cell2";
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2.CssClass = "Field";
+      // This reads the row 2 field as it stands now, so that row should already be built;
+      // otherwise the cell gets a null parent.
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2.ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+      
+   
+   // The text box field is null until its initializer runs, so this call must come before the Add
+   // below.
+   InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow2TableLitScopeInformationRow2Cell2ProcedureReferenceTBElement();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2.ChildElements.Add(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB);
+    }
+  }
+
+  /// <summary>
+  /// Creates the procedure reference text box, binds it to the receipt model and, when the model
+  /// node is enabled, tags that node with the text box's element id.
+  /// </summary>
+  public virtual void InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow2TableLitScopeInformationRow2Cell2ProcedureReferenceTBElement()
+  {
+   
+   if(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB == null)
+   {
+    _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB = new MVCViewTextBox();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB.Controller = this;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB.Id = "frmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow2_tdTableLitScopeInformationRow2Cell2_txtProcedureReferenceTB";
+      
+      // Name is the short model property name, while Id is the full path-based element id, so the
+      // two are not interchangeable.
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB.Name = "ProcedureReference";
+      // The lambda reads Model each time it is invoked, so it follows a model replaced after
+      // initialization. Value, set below, is read only once, here.
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB.ValueNode = () => Model.FenlalioReceiverReceipt.Value.ProcedureReference;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB.CssClass = "MVCViewTextBox";
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB.ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB.Value = Model.FenlalioReceiverReceipt.Value.ProcedureReference;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow2TdTableLitScopeInformationRow2Cell2TxtProcedureReferenceTB.MaxLength = 100;
+      // No node identifier is attached when the receipt has no value, the procedure reference node
+      // is null or the node is disabled. The text box is still built, and the node keeps whatever
+      // NodeId it already had.
+      if(Model.FenlalioReceiverReceipt.HasValue 
+         && Model.FenlalioReceiverReceipt.Value.ProcedureReference != null && Model.FenlalioReceiverReceipt.Value.ProcedureReference.IsEnabled)
+      {
+       // The identifier is built from the model node itself, so it refers to this receipt's
+       // procedure reference node.
+       var refmfrmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow2_tdTableLitScopeInformationRow2Cell2_txtProcedureReferenceTBId = new MVCViewElementNodeIdentifier(Model.FenlalioReceiverReceipt.Value.ProcedureReference);
+       // This name must stay identical to the Id set on the text box above, since that match is
+       // what ties the model node to this element. Changing one string without the other breaks
+       // the link.
+       refmfrmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow2_tdTableLitScopeInformationRow2Cell2_txtProcedureReferenceTBId.Name = "frmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow2_tdTableLitScopeInformationRow2Cell2_txtProcedureReferenceTB";
+       Model.FenlalioReceiverReceipt.Value.ProcedureReference.NodeId = (INodeIdentifier)refmfrmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow2_tdTableLitScopeInformationRow2Cell2_txtProcedureReferenceTBId;
+      }
+    }
+  }
+
+  /// <summary>
+  /// Builds row 3 of the scope-information table: a label cell followed by the cell that holds the
+  /// buyer entity value.
+  /// </summary>
+  public virtual void InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow3Element()
+  {
+   
+   // As in the other initializers, the cells are created and added only when the row is first
+   // built, so repeated calls do not add duplicate cells.
+   if(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3 == null)
+   {
+    _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3 = new MVCViewTableRow();
+     _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3.Controller = this;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3.Id = "frmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow3";
+      // The parent is the scope-information table field as it stands now, so the table should be
+      // built before this row.
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3.ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformation;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3.Cells= new MVCViewTableCellCollection();
+      
+   
+   // Cell1 is added before Cell2, which keeps the label ahead of its value in the row's Cells
+   // collection.
+   InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow3TableLitScopeInformationRow3Cell1Element();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3.Cells.Add(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1);
+   
+   InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow3TableLitScopeInformationRow3Cell2Element();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3.Cells.Add(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2);
+    }
+  }
+
+  /// <summary>
+  /// Label cell for row 3. CssClass "Label" pairs it with the "Field" class used on the value
+  /// cells.
+  /// </summary>
+  public virtual void InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow3TableLitScopeInformationRow3Cell1Element()
+  {
+   
+   if(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1 == null)
+   {
+    _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1 = new MVCViewTableCell();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1.Controller = this;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1.Id = "frmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow3_tdTableLitScopeInformationRow3Cell1";
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1.CssClass = "Label";
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1.ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+      
+   
+   // This must run before the Add below so the label field is set when it is added.
+   InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow3TableLitScopeInformationRow3Cell1BuyerEntityLBElement();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1.ChildElements.Add(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB);
+    }
+  }
+
+  /// <summary>
+  /// Creates the "Buyer Entity :" label. Its text is a fixed string and is not bound to the model.
+  /// </summary>
+  public virtual void InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow3TableLitScopeInformationRow3Cell1BuyerEntityLBElement()
+  {
+   
+   if(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB == null)
+   {
+    _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB = new MVCViewLabel();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB.Controller = this;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB.Id = "frmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow3_tdTableLitScopeInformationRow3Cell1_lblBuyerEntityLB";
+      
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB.ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB.Text = new StringValueWrapper("Buyer Entity :");
+      // Only a format wrapper carries sentence values. Any other wrapper leaves the
+      // data-sentencevalues attribute unset.
+      if(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB.Text is StringFormatValueWrapper)
+      {
+       // This cannot be null, since the type test above has already passed.
+       var refDataSentenceValuesold = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB.Text as StringFormatValueWrapper;
+       List<object> DataSentenceValues = new List<object>();
+       foreach (var value in  refDataSentenceValuesold.Values)
+       {
+        // Each value becomes one entry with an empty Parameter, and a value without HasValue
+        // becomes an empty string, so there is always one entry per value. For a set value "A"
+        // followed by an unset one, the list holds two entries whose Value fields are "A" and "".
+        DataSentenceValues.Add(new {Parameter = string.Empty, Value = value.HasValue ? value.Value : string.Empty});
+       }
+       // The entries are serialized for use as an HTML attribute, in the same order as Values.
+       _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell1LblBuyerEntityLB.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(DataSentenceValues);
+       }
+    }
+  }
+
+  /// <summary>
+  /// Value cell for row 3, holding the buyer entity text box, with the same "Field" class as the
+  /// procedure reference value cell.
+  /// </summary>
+  public virtual void InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow3TableLitScopeInformationRow3Cell2Element()
+  {
+   
+   // The child is added only when this cell is first created, so calling the method again does not
+   // add the text box twice.
+   if(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2 == null)
+   {
+    _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2 = new MVCViewTableCell();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2.Controller = this;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2.Id = "frmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow2_tdMainTableRow2Cell1_fdsFieldSetLitScopeInformation_tblTableLitScopeInformation_trTableLitScopeInformationRow3_tdTableLitScopeInformationRow3Cell2";
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2.CssClass = "Field";
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2.ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3;
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+      
+   
+   // This must run before the Add below so the text box field is set when it is added.
+   InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow2MainTableRow2Cell1FieldSetLitScopeInformationTableLitScopeInformationTableLitScopeInformationRow3TableLitScopeInformationRow3Cell2BuyerEntityTBElement();
+      _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2.ChildElements.Add(_frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2TxtBuyerEntityTB);
+    }
+  }
+ }
+}

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.Receiver.Mvc.Core.Models.Generated;
+using Fenlalio.Receiver.Mvc.Core.Models.Enums;
+
+namespace Fenlalio.Receiver.Mvc.Core.Models
+{
+    [Serializable]
+    public class ContractDocumentRoleModelValidator : ContractDocumentRoleModelValidatorGenerated
+    {
+        /// <summary>
+        /// All checks come from the base validator.
+        /// </summary>
+        public ContractDocumentRoleModelValidator()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.Models.Shared;
+using Fenlalio.Receiver.Mvc.Core.Models.Generated;
+
+namespace Fenlalio.Receiver.Mvc.Core.Models
+{
+
+	/// <summary>
+    /// We define validation for this specific model type.
+    /// </summary>
+	[Serializable]
+	public class FenlalioReceiverEnvelopeModelValidator : FenlalioReceiverEnvelopeModelValidatorGenerated
+	{
+
+	}
+
+}

@@ -1,0 +1,22 @@
+namespace Fenlalio.Receiver.Mvc.Core.Models
+{
+	using System;
+	using Fenlalio.CommonLibrary.MvcLib.Models;	
+	using Fenlalio.Receiver.Services.Contracts;	
+	using Fenlalio.Receiver.Mvc.Core.Models.Generated;
+
+	/// <summary>
+	/// Concrete collection of sender value nodes. It adds nothing to its generated base.
+	/// </summary>
+	[Serializable]
+	public class FenlalioReceiverPackageSenderModelValueNodeCollectionValueNode : FenlalioReceiverPackageSenderModelValueNodeCollectionValueNodeGenerated
+	{		
+		#region Constructor
+
+		public FenlalioReceiverPackageSenderModelValueNodeCollectionValueNode()
+		{
+		}
+
+		#endregion
+	}
+}

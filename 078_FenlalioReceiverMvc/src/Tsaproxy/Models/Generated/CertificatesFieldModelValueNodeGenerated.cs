@@ -1,0 +1,30 @@
+namespace Fenlalio.Receiver.Mvc.Tsaproxy.Models.Generated
+{
+    using System;
+    using System.Linq;
+    using System.Web;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    /// <summary>
+    /// This is a generated class. Add your custom code in the user file that this class derives from.
+    /// </summary>
+    [Serializable]
+    public abstract class CertificatesFieldModelValueNodeGenerated : MVCEntityModelValueNodeBase<CertificatesFieldModel>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Fenlalio.Receiver.Mvc.Tsaproxy.Models.Generated.CertificatesFieldModelValueNodeGenerated"/> class.
+        /// </summary>
+        public CertificatesFieldModelValueNodeGenerated()
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Fenlalio.Receiver.Mvc.Tsaproxy.Models.Generated.CertificatesFieldModelValueNodeGenerated"/> class.
+        /// </summary>
+        public CertificatesFieldModelValueNodeGenerated(CertificatesFieldModel value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+
+using Fenlalio.CommonLibrary.Common.Map;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Faults;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.States;
+using Fenlalio.CommonLibrary.MvcLib.Renderer;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+
+using Fenlalio.Translator.Mvc.Core.Models;
+using Fenlalio.Translator.Mvc.Core.Models.Generated;
+using Fenlalio.Translator.Mvc.Core.Utils;
+using Fenlalio.Translator.Mvc.Core.Server.Modules.Common;
+using Fenlalio.Translator.Mvc.Core.Server.Adapter.Common.MapTranslator;
+
+
+namespace Fenlalio.Translator.Mvc.Core.Models.Generated
+{
+    /// <summary>
+    /// 	ValueNode de tipo Object container para o modelo para baseada na arquitectura Tree-Model com todos os diálogos
+  	/// </summary>
+    [Serializable]
+    public abstract class HorizontalLanguageManagementBulkActionModelValueNodeGenerated : MVCModelValueNodeBase<HorizontalLanguageManagementBulkActionModel>
+    {
+        #region _CTOR
+
+        /// <summary>
+        /// 	Inicialização de um novo exemplar da classe <see cref="{0}"/> e sem associar um valor ao ValueNode.
+        /// </summary>
+        public HorizontalLanguageManagementBulkActionModelValueNodeGenerated() : base() { }
+
+        /// <summary>
+        /// 	Inicialização de um novo exemplar da classe <see cref="__NODENAME__"/> e associando um valor inicial ao ValueNode.
+        /// </summary>
+        /// <param name="value">
+        /// 	Valor a associar ao <see cref="IObjectContainerBase.Value"/> da instância.
+        /// </param>
+        public HorizontalLanguageManagementBulkActionModelValueNodeGenerated(HorizontalLanguageManagementBulkActionModel value) : base(value) { }
+
+        #endregion // _CTOR
+    } // class HorizontalLanguageManagementBulkActionModelValueNodeGenerated : MVCModelValueNodeBase<HorizontalLanguageManagementBulkActionModel>
+} // namespace Fenlalio.Translator.Mvc.Core.Models.Generated

@@ -1,0 +1,59 @@
+using System;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using System.IO.Ports;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using ValueNodes = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.Services.Community.Contracts;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Constants;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.Translator.Mvc.Querybuilder.Constants;
+using Fenlalio.Translator.Mvc.Querybuilder.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.Translator.Mvc.Core.Presenter;
+using Fenlalio.Translator.Mvc.Core.Presenter.ActionHandlers;
+using Fenlalio.Translator.Mvc.Core.ValidationRules.Core.Models;
+using Fenlalio.Translator.Mvc.Core.ValidationRules.Core;
+using Fenlalio.Translator.Mvc.Core.ValidationRules;
+using Fenlalio.Translator.Mvc.Core.Rules;
+
+namespace Fenlalio.Translator.Mvc.Core.Models.Generated
+{
+    /// <summary>
+    /// LanguageManagementBulkActionModelCollectionGenerated
+    /// </summary>
+    [Serializable]
+    public abstract class LanguageManagementBulkActionModelCollectionGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LanguageManagementBulkActionModel>
+    {
+        /// <summary>
+        /// Protected so only the concrete collection type below can be created.
+        /// </summary>
+        protected LanguageManagementBulkActionModelCollectionGenerated()
+            : base()
+        {
+        }
+    }
+}
+
+namespace Fenlalio.Translator.Mvc.Core.Models
+{
+    /// <summary>
+    /// LanguageManagementBulkActionModelCollection
+    /// </summary>
+    [Serializable]
+    public class LanguageManagementBulkActionModelCollection : Fenlalio.Translator.Mvc.Core.Models.Generated.LanguageManagementBulkActionModelCollectionGenerated
+    {
+        /// <summary>
+        /// Concrete collection of bulk action models; it starts empty.
+        /// </summary>
+        public LanguageManagementBulkActionModelCollection()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Fenlalio.Translator.Mvc.Core.Models.Generated;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.Translator.Mvc.Core.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Validators;
+
+namespace Fenlalio.Translator.Mvc.Core.Models.Generated
+{
+    /// <summary>
+    /// Holds no rules, so every quick search model passes validation.
+    /// </summary>
+    [Serializable]
+    public abstract class LanguageSearchQueryQueryParametersModelValidatorGenerated : NodeValidator<LanguageSearchQueryQueryParametersModel>
+    {
+        protected override bool OnValidate(Core.Models.LanguageSearchQueryQueryParametersModel node)
+        {
+            // Starts true and nothing sets it false.
+            bool retVal = true;
+
+
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace Fenlalio.Translator.Mvc.Core.Models.Generated {
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.Translator.Mvc.Core.Models;
+    
+    
+    /// <summary>
+    /// This class implements the validation checks for validating the node LanguageSearchQueryResultSetModel<para />
+    /// In this class all the instantiated child nodes are transversed and its validate methods invoked.<para />
+    /// The code inside this class should not be modified, instead insert additional validation code inside the partial OnValidate method<para />
+    /// to allow for an easy upgrade of the surrounding template when new functionality is added or updated.
+    /// </summary>
+    [Serializable()]
+    public abstract class LanguageSearchQueryResultSetModelValidatorGenerated : NodeValidator<LanguageSearchQueryResultSetModel>
+    {
+        
+        #region Validate method
+        /// <summary>
+        /// This always returns true, so the result row has no row-level rule and its validity
+        /// depends only on the validation done by the base class.
+        /// </summary>
+        protected override bool OnValidate(LanguageSearchQueryResultSetModel node)
+        {
+            bool isValid = true;
+            return isValid;
+        }
+        #endregion
+    }
+}

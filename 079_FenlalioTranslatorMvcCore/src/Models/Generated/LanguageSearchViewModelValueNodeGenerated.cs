@@ -1,0 +1,34 @@
+namespace Fenlalio.Translator.Mvc.Core.Models.Generated {
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.Translator.Mvc.Core.Models;
+    
+    
+    /// <summary>
+    /// This class encapsulates all the logic for the LanguageSearchViewModelValueNode model class.<para />
+    /// The code inside this class should not be modified, instead add new code in all partial methods
+    /// to allow for an easy upgrade of the surrounding template when new functionality is added or updated.
+    /// </summary>
+    [Serializable()]
+    public abstract class LanguageSearchViewModelValueNodeGenerated : MVCModelValueNodeBase<LanguageSearchViewModel>
+    {
+        
+        #region Constructors
+        /// <summary>
+        /// Builds the node without a wrapped view model, for callers that set the value later.
+        /// </summary>
+        public LanguageSearchViewModelValueNodeGenerated()
+        {
+        }
+        
+        /// <summary>
+        /// Hands the given view model to the base class, which holds it as the node's value.
+        /// </summary>
+        public LanguageSearchViewModelValueNodeGenerated(LanguageSearchViewModel value) : 
+                base(value)
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,21 @@
+namespace Fenlalio.Translator.Mvc.Core.Models.Generated
+{
+	#region Using Directives
+	using System;
+	
+	
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+	#endregion
+
+	/// <summary>
+	/// The generated base class for <see cref="LocalizedSentenceGroupDisplayModelValueNodeCollectionValueNode"/>.
+	/// DO NOT MODIFY THIS TYPE. Any modifications made to this class will be lost. 
+	/// Make changes in the derived class <see cref="LocalizedSentenceGroupDisplayModelValueNodeCollectionValueNode"/> instead.
+	/// </summary>
+	[Serializable]
+	public abstract class LocalizedSentenceGroupDisplayModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<LocalizedSentenceGroupDisplayModelValueNode, LocalizedSentenceGroupDisplayModel>
+	{
+	}
+}

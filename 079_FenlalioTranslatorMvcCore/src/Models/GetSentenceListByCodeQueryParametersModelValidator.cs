@@ -1,0 +1,22 @@
+using System;
+
+namespace Fenlalio.Translator.Mvc.Core.Models
+{
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+	using Fenlalio.Translator.Mvc.Core.Models.Generated;
+	using AlneDex.Services.Community.Contracts.Core;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.MvcBase.Models.Core;
+	using Fenlalio.CommonLibrary.MvcLib.Util;
+	using Fenlalio.Translator.Services.Contracts.Core;
+
+	/// <summary>
+	/// Validator for <see cref="Fenlalio.Translator.Mvc.Core.Models.GetSentenceListByCodeQueryParametersModel"/>.
+	/// </summary>
+	[Serializable]
+	public class GetSentenceListByCodeQueryParametersModelValidator : GetSentenceListByCodeQueryParametersModelValidatorGenerated
+	{
+	}
+}

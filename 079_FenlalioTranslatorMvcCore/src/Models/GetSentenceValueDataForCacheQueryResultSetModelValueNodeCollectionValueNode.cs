@@ -1,0 +1,25 @@
+namespace Fenlalio.Translator.Mvc.Core.Models {
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.Translator.Mvc.Core.Models.Generated;
+   
+    
+    /// <summary>
+    /// Technical Name: GetSentenceValueDataForCacheQueryResultSetModel
+    /// Model Schema: GetSentenceValueDataForCacheQueryResultSetModel
+    /// Collection Technical Name: GetSentenceValueDataForCacheQueryResultSetModelCollection
+    /// Collection Nested Type Name: GetSentenceValueDataForCacheQueryResultSetModelValueNodeCollection
+    /// </summary>
+    [System.SerializableAttribute()]
+    public partial class GetSentenceValueDataForCacheQueryResultSetModelValueNodeCollectionValueNode : GetSentenceValueDataForCacheQueryResultSetModelValueNodeCollectionValueNodeGenerated {
+        
+        /// <summary>
+        /// This is the concrete collection of value nodes. Each entry wraps one
+        /// GetSentenceValueDataForCacheQueryResultSetModel.
+        /// </summary>
+        public GetSentenceValueDataForCacheQueryResultSetModelValueNodeCollectionValueNode() {
+        }
+    }
+}

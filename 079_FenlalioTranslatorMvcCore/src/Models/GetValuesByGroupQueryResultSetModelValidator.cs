@@ -1,0 +1,11 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.Translator.Mvc.Core.Models.Generated;
+namespace Fenlalio.Translator.Mvc.Core.Models
+{
+    [Serializable]
+    public partial class GetValuesByGroupQueryResultSetModelValidator : 
+    GetValuesByGroupQueryResultSetModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using Fenlalio.Translator.Mvc.Core.Models.Generated;
+namespace Fenlalio.Translator.Mvc.Core.Models
+{
+    [Serializable]
+    public partial class GetVerticalLanguagesQueryResultSetModelCollection : GetVerticalLanguagesQueryResultSetModelCollectionGenerated
+    {
+    }
+}

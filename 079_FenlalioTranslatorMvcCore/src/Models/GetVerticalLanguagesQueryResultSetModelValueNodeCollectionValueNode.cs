@@ -1,0 +1,8 @@
+using System;
+namespace Fenlalio.Translator.Mvc.Core.Models
+{
+    [Serializable]
+    public partial class GetVerticalLanguagesQueryResultSetModelValueNodeCollectionValueNode : Generated.GetVerticalLanguagesQueryResultSetModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

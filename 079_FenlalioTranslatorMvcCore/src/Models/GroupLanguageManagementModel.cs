@@ -1,0 +1,21 @@
+namespace Fenlalio.Translator.Mvc.Core.Models {
+    using System;
+    using System.Web;
+    using System.Runtime.CompilerServices;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.Translator.Mvc.Core.Models.Generated;
+
+    
+    /// <summary>
+    /// Stores the MVC Page Model GroupLanguageManagement.
+    /// </summary>
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute(@"FENLALIO Visual Studio Code Generation Toolset", @"3.0")]
+    public partial class GroupLanguageManagementModel : Generated.GroupLanguageManagementModelGenerated {
+
+        public GroupLanguageManagementModel(Nullable<GroupLanguageManagementInitActionEnum> initAction, Nullable<GroupLanguageManagementPerspectiveEnum> initPerspective) 
+                : base(initAction, initPerspective) {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Common;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+
+using Fenlalio.Translator.Mvc;
+using Fenlalio.Translator.Mvc.Core;
+using Fenlalio.Translator.Mvc.Core.Models.Generated;
+
+
+namespace Fenlalio.Translator.Mvc.Core.Models
+{
+	/// <summary>
+	/// Value node for a display model. It only forwards its constructors to the generated base.
+	/// </summary>
+	[Serializable]
+	public class LanguageDisplayModelValueNode : LanguageDisplayModelValueNodeGenerated
+	{
+		#region Constructor
+		public LanguageDisplayModelValueNode() : base()
+		{
+		}
+
+		public LanguageDisplayModelValueNode(LanguageDisplayModel value) : base(value)
+		{
+		}
+		#endregion Constructor
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Common;
+
+using Fenlalio.Translator.Mvc;
+using Fenlalio.Translator.Mvc.Core;
+using Fenlalio.Translator.Mvc.Core.Models.Generated;
+
+namespace Fenlalio.Translator.Mvc.Core.Models
+{
+	/// <summary>
+	/// Concrete validator attached by the edit model constructor. Its inherited OnValidate always
+	/// returns true.
+	/// </summary>
+	[Serializable]
+	public class LanguageEditModelValidator : LanguageEditModelValidatorGenerated
+	{
+		#region Constructor
+		
+		public LanguageEditModelValidator()
+		{ }
+		#endregion Constructor
+
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.Translator.Mvc.Core.Models.Generated;
+
+namespace Fenlalio.Translator.Mvc.Core.Models
+{
+    /// <summary>
+    /// Criteria validator, with no rules added.
+    /// </summary>
+    [Serializable]
+    public class SentenceSearchQueryParametersModelValidator : SentenceSearchQueryParametersModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,66 @@
+namespace Fenlalio.Translator.Mvc.Core.Views.Generated
+{
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.Translator.Mvc.Core.Models;
+    using Fenlalio.Translator.Mvc.Core.Controllers;
+    
+    
+    /// <summary>
+    /// Base class for TranslationManagementView.
+    /// </summary>
+    public abstract class TranslationManagementViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<Fenlalio.Translator.Mvc.Core.Models.TranslationManagementModel>
+    {
+        
+        /// <summary>
+        /// Field for ViewElement 'Form' with Name = 'frmMainForm'.
+        /// </summary>
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
+        
+        /// <summary>
+        /// Field for ViewElement 'Table' with Name = 'tblMainTable'.
+        /// </summary>
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainTable;
+        
+        /// <summary>
+        /// Performs processing that occurs when the view is initialized.
+        /// </summary>
+        /// <param name="e">
+        /// The event data.
+        /// </param>
+        protected override void OnInit(System.EventArgs e)
+        {
+            // The base OnInit has to finish before InitControls reads ViewData.
+            base.OnInit(e);
+            this.InitControls();
+        }
+        
+        /// <summary>
+        /// Performs processing that occurs to init view controls.
+        /// </summary>
+        protected virtual void InitControls()
+        {
+            this._frmMainForm = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm)(ViewData["frmMainForm"]));
+            // The field is named _frmMainFormTblMainTable, but it reads the ViewData key
+            // "tblMainTable".
+            this._frmMainFormTblMainTable = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable)(ViewData["tblMainTable"]));
+        }
+    }
+}
+namespace Fenlalio.Translator.Mvc.Core.Views
+{
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.Translator.Mvc.Core.Models;
+    using Fenlalio.Translator.Mvc.Core.Controllers;
+    
+    
+    /// <summary>
+    /// Concrete class for TranslationManagementView.
+    /// </summary>
+    public class TranslationManagementView : Fenlalio.Translator.Mvc.Core.Views.Generated.TranslationManagementViewGenerated
+    {
+    }
+}
