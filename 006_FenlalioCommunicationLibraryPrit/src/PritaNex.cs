@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.Receiver.Entities.Certificatekb;
 using Fenlalio.Receiver.Entities.Documents;
-using Fenlalio.Receiver.Client;
 using Fenlalio.Communication.Library.DispatcherAgent;
 
 namespace Fenlalio.Communication.Library.PritaNex

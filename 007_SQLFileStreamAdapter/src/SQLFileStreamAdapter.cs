@@ -8,7 +8,6 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Archive.Entities.Base;
 using IAdapter;
 using IAdapter.Configurations;
 

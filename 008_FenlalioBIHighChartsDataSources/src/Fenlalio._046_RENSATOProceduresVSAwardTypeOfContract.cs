@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.Linq;
-using Fenlalio.BI.IDataSource;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {

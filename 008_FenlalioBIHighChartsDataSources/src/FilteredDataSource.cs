@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Microsoft.AnalysisServices.AdomdClient;
-using Fenlalio.BI.IDataSource;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Common;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Xml.Linq;
 using Microsoft.AnalysisServices.AdomdClient;
-using Fenlalio.BI.IDataSource;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace Fenlalio.BI.HighChartsDataSources

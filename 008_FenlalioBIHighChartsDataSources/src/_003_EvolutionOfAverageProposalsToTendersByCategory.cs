@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using Fenlalio.BI.IDataSource;
 using System.Data.SqlClient;
 using System.Configuration;
 using System.Globalization;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using Fenlalio.BI.IDataSource;
 using System.Globalization;
 using Microsoft.AnalysisServices.AdomdClient;
 using System.Configuration;

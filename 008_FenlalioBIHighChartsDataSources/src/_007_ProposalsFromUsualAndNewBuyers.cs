@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Globalization;
-using Fenlalio.BI.IDataSource;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {

@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.BI.IDataSource;
 using Fenlalio.Translator.Services.Contracts;
 using System;
 using System.Collections.Generic;

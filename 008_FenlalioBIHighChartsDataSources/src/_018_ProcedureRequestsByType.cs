@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Configuration;
 using System.Globalization;
-using Fenlalio.BI.IDataSource;
 
 
 namespace Fenlalio.BI.HighChartsDataSources

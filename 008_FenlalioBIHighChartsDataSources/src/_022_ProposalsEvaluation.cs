@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Data;
-using Fenlalio.BI.IDataSource;
 using Microsoft.AnalysisServices.AdomdClient;
 
 namespace Fenlalio.BI.HighChartsDataSources

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
-using Fenlalio.BI.IDataSource;
 using Microsoft.AnalysisServices.AdomdClient;
 
 namespace Fenlalio.BI.HighChartsDataSources

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.BI.IDataSource;
 using Fenlalio.CommonLibrary.Common;
 using System.Configuration;
 using System.Collections.Generic;

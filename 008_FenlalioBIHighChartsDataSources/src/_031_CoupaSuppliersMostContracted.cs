@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
 using System.Resources;
-using Fenlalio.BI.IDataSource;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace Fenlalio.BI.HighChartsDataSources

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.Globalization;
-using Fenlalio.BI.IDataSource;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {

@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
-using Fenlalio.BI.IDataSource;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {

@@ -8,9 +8,7 @@ using System.Web;
 using AlneDex.Services.Community.Contracts;
 using _GetAllCurrentProceduresForMassAdjudication = Fenlalio.BI.HighChartsDataSources.HighChartsDataSourcesLogic.HighChartsDataSourcesLogic._GetAllCurrentProceduresForMassAdjudication;
 using System.Linq.Expressions;
-using Fenlalio.BI.IDataSource;
 using Fenlalio.CommonLibrary;
-using Fenlalio.Services.Infrastructure;
 
 
 namespace Fenlalio.BI.HighChartsDataSources

@@ -4,9 +4,7 @@ using System.Data.SqlClient;
 using System.Configuration;
 using System.Globalization;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.BI.IDataSource;
 using Fenlalio.CommonLibrary;
-using Fenlalio.Services.Infrastructure;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {

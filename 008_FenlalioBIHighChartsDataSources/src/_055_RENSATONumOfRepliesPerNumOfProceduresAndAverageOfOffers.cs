@@ -8,9 +8,7 @@ using System.Configuration;
 using System.Web;
 using AlneDex.Services.Community.Contracts;
 using _GetAllCurrentProceduresForMassAdjudication = Fenlalio.BI.HighChartsDataSources.HighChartsDataSourcesLogic.HighChartsDataSourcesLogic._GetAllCurrentProceduresForMassAdjudication;
-using Fenlalio.BI.IDataSource;
 using Fenlalio.CommonLibrary;
-using Fenlalio.Services.Infrastructure;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {

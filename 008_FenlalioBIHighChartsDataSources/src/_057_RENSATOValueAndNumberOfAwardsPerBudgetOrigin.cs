@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
-using Fenlalio.BI.IDataSource;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;

@@ -1,4 +1,3 @@
-using Fenlalio.BI.Filters;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
-using Fenlalio.BI.IDataSource;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {

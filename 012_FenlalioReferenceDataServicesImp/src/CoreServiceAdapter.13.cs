@@ -2,7 +2,6 @@ using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
 using Fenlalio.ReferenceData.Entities.Core.BusinessTransactions;
 using System;
-using Fenlalio.CommonLibrary.DataTransferObject.DataContract.WCF;
 using Fenlalio.CommonLibrary.SOA;
 namespace Fenlalio.ReferenceData.Services.Implementation.Core
 {

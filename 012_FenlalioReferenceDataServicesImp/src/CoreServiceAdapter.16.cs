@@ -1,7 +1,6 @@
 namespace Fenlalio.ReferenceData.Services.Implementation.Core
 {
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Common.Contract;
 
     // Service Contracts
     using Fenlalio.ReferenceData.Services.Contracts.Core;
@@ -10,10 +9,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 
     // Business Entities Lightweight
     using Fenlalio.ReferenceData.Entities.Core.BusinessTransactions;
-    using Fenlalio.ReferenceData.Entities.Core.DomainEntities;
-    using Fenlalio.ReferenceData.Entities.Core.Classes;
     using Fenlalio.ReferenceData.Entities.Core;
-    using Fenlalio.ReferenceData.Entities.Core.Catalog;
 
     public partial class CoreServiceAdapter : ServiceAdapterBase
     {

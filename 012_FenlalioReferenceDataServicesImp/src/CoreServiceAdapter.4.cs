@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Services.Contracts.Core;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.SQL;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities.Core;

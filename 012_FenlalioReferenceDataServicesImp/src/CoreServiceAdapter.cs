@@ -4,8 +4,6 @@ using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.ReferenceData.Entities.Core.Enums;
-using Fenlalio.ReferenceData.Services.Contracts.Core.Enums;
 using GCCH=Fenlalio.CommonLibrary.Hierarchy;
 using C=Fenlalio.CommonLibrary.Collections;
 

@@ -1,4 +1,3 @@
-using Fenlalio.Communication.Library.ConsumerAgent;
 using System;
 using System.Collections.Generic;
 using System.Configuration;

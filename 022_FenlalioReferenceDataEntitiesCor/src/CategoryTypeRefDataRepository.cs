@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Security;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Logging;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;

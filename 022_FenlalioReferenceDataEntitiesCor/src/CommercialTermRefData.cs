@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 
 namespace Fenlalio.ReferenceData.Entities.Core
 {

@@ -6,7 +6,6 @@ using System.Text;
 using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DataAccessLayer;
 using Fenlalio.CommonLibrary.Collections;
 using System.Data;
 using System.Data.Common;

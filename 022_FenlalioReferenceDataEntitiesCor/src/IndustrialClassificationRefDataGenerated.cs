@@ -6,7 +6,6 @@ using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
-using Fenlalio.CommonLibrary.Common.Utils;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;

@@ -1,13 +1,10 @@
 using System;
-using Fenlalio.CommonLibrary.Entities.Specification;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.ReferenceData.Entities.Automated;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data;
 
 namespace Fenlalio.ReferenceData.Entities.Core
 {

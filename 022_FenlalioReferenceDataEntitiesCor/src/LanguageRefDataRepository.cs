@@ -1,10 +1,8 @@
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.ReferenceData.Entities.Automated;
 using Microsoft.SqlServer.Server;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Entities.Specification;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Search;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

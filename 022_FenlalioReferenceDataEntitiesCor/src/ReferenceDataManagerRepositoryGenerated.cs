@@ -8,7 +8,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Search;
 
 namespace Fenlalio.ReferenceData.Entities.Core
 {

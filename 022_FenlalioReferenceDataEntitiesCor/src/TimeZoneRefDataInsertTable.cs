@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Cultures;
 
 namespace Fenlalio.ReferenceData.Entities.Core
 {

@@ -7,9 +7,7 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Data;
 using System.Data.Common;
 using System.Text;
-using Fenlalio.ReferenceData.Entities.Core.Localization;
 using System.Globalization;
-using Fenlalio.CommonLibrary.Cultures;
 
 namespace Fenlalio.ReferenceData.Entities.Core
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using IAdapter;
 using System.IO;
-using Fenlalio.Archive.Entities.Base;
 using Fenlalio.CommonLibrary.Helpers;
 using IAdapter.Configurations;
 using System.Configuration;

@@ -1,6 +1,5 @@
 using CodeMadeSimple.Common.System;
 using NUnit.Framework;
-using Fenlalio.CommonLibrary.Graphs;
 
 namespace Fenlalio.Practices.Common.Tests
 {

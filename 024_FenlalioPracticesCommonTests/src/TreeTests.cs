@@ -2,7 +2,6 @@ namespace Fenlalio.Practices.Common.Tests
 {
 	using NUnit.Framework;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Tests;
 
 	[TestFixture]
 	public class TreeTests

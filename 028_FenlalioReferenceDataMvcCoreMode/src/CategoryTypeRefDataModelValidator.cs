@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 
-using Fenlalio.CommonLibrary.Common.CultureInfoUtilities;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.PageModel.Rules;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 

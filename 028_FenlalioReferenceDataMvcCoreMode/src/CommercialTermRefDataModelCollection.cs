@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.PageModel.Rules;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models

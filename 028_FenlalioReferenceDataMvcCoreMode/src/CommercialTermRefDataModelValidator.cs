@@ -2,10 +2,7 @@ using System;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.PageModel.Rules;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.Core.Localization;
-using Fenlalio.ReferenceData.Mvc.Core.Validation;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {

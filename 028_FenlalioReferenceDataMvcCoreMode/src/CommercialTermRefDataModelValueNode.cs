@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.PageModel.Rules;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models

@@ -5,7 +5,6 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
     using System.Linq;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validators;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Services.Contracts.Core;
     #endregion

@@ -5,10 +5,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
     using Fenlalio.ReferenceData.Services.Contracts.Core;
     using Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
-    using Fenlalio.ReferenceData.Services.Contracts.Core.ValueObjects;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Web;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 

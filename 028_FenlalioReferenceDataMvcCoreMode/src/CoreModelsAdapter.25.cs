@@ -1,14 +1,8 @@
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Services.Contracts.Core.Messages;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System;
-using Fenlalio.ReferenceData.Core.BusinessEntities;
-using Fenlalio.ReferenceData.Core.Enums;
-using Fenlalio.ReferenceData.Core.DAOs;
-using Fenlalio.ReferenceData.Mvc.Core.Enums;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Core.TreeData;
              
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models

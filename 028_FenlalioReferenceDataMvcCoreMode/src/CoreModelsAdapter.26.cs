@@ -1,22 +1,9 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Localization.Model;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.Mvc.Suru.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Properties;
-using Fenlalio.CommonLibrary.MvcLib.Models.Properties.DTO;
-using Fenlalio.CommonLibrary.MvcLib.Models.Properties.ModelChoice;
-using Fenlalio.CommonLibrary.MvcLib.Models.Properties.Operations;
-using Fenlalio.CommonLibrary.MvcLib.Models.Properties.PropertyGroups;
-using Fenlalio.CommonLibrary.MvcLib.Models.Properties.PropertyGroups.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Models.Properties.PropertyGroups.PredefinedValues;
-using Fenlalio.CommonLibrary.MvcLib.Models.Translation.PropertyTranslation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.Common.Identity;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Services.Contracts.Core.ImportExport;
 
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models {

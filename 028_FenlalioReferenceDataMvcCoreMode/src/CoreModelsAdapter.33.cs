@@ -2,8 +2,6 @@ using System; using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.ServicesLib;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {

@@ -4,12 +4,9 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Objects;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Operations;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Fenlalio.ReferenceData.Services.Contracts.Core;

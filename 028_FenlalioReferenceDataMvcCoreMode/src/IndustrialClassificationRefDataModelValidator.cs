@@ -1,7 +1,6 @@
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
 	using System;
-	using Fenlalio.CommonLibrary.Localization;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 

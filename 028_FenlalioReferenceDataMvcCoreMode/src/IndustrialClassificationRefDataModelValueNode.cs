@@ -2,10 +2,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
 	using System;
 	using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcBase.STS;
-    using Fenlalio.CommonLibrary.MvcBase.WCF;
     using Fenlalio.CommonLibrary.Exceptions;
 
 	[Serializable]

@@ -1,11 +1,9 @@
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using System;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.DataProvider;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
-using Fenlalio.Communication.Library.ConsumerAgent;
-using Fenlalio.Communication.Library.ConsumerAgent.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.Communication.Library.Converters;
 
 namespace Fenlalio.Communication.Library.ContractConsumerAgent
 {

@@ -1,6 +1,4 @@
 using System;
-using Fenlalio.Communication.Library.ConsumerAgent;
-using Fenlalio.Communication.Library.IConsumerAgent;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -8,11 +8,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Groups;
-using Fenlalio.CommonLibrary.Entities.Profiles;
-using Fenlalio.CommonLibrary.Entities.Users;
 
-using Fenlalio.Communication.Library.ConsumerAgent;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Common;

@@ -6,7 +6,6 @@ using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.Communication.Library.ConsumerAgent;
 using AlneDex.BLTemplate.Entities.Helpers;
 
 namespace Fenlalio.Communication.Library.ContractConsumerAgent

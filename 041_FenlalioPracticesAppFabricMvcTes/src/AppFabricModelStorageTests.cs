@@ -1,5 +1,4 @@
 using NUnit.Framework;
-using Fenlalio.Practices.AppFabric.Tests;
 
 namespace Fenlalio.Practices.AppFabric.Mvc.Tests
 {

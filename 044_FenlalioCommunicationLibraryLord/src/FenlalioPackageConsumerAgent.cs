@@ -1,4 +1,3 @@
-using Fenlalio.Communication.Library.ConsumerAgent;
 using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Entities.Marketplace.References;

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Communication.Library.ConsumerAgent;
 using System;
 using System.Collections.Generic;
 using System.IO;

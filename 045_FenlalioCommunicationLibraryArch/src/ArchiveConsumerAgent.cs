@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Communication.Library.ConsumerAgent;
 using AlneDex.Archive.Client;
 
 namespace Fenlalio.Communication.Library.ArchiveConsumerAgent

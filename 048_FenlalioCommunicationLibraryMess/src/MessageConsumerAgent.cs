@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.Communication.Library.ConsumerAgent;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;

@@ -7,8 +7,6 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Services.Contracts.Surrogates.ContractNotice;
 using AlneDex.Services.Community.Contracts.Notification;
 using AlneDex.Services.Marketplace.Contracts.Crm;
-using Fenlalio.Communication.Library.ConsumerAgent;
-using Fenlalio.Communication.Library.CommunicationService;
 
 // Entities
 using Fenlalio.CommonLibrary.Entities;
@@ -20,7 +18,6 @@ using Fenlalio.CommonLibrary.SOA;
 // END SOA
 
 // Utils
-using Fenlalio.CommonLibrary.Common.Utils;
 // END Utils
 
 // Collections
@@ -28,13 +25,10 @@ using Fenlalio.CommonLibrary.Collections;
 // END Collections
 
 // Surrogates
-using Fenlalio.CommonLibrary.SOA.Surrogates.Request;
-using Fenlalio.CommonLibrary.SOA.Surrogates.Response;
 // END Surrogates
 
 // BusinessTransactions
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Communication.Library.MessageBuilder;
 using Fenlalio.CommonLibrary.Common;
 using System.Xml;
 using AlneDex.Services.Marketplace.Contracts.Notification;

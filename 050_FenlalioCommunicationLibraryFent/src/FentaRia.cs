@@ -1,6 +1,5 @@
 namespace Fenlalio.Communication.Library.FentaRia
 {
-    using Fenlalio.Communication.Library.ConsumerAgent;
     using Fenlalio.CommonLibrary.Entities.Communications;
     using System.Collections.Generic;
 

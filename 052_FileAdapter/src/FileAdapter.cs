@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Archive.Entities.Base;
 using IAdapter;
 using IAdapter.Configurations;
 using System.Configuration;

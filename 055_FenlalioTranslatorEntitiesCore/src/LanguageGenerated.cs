@@ -18,11 +18,7 @@ namespace Fenlalio.Translator.Entities.Core
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Common;    
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.IoC;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Security.Identity;
-    using Fenlalio.CommonLibrary.Security.Authorization;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Serialization;

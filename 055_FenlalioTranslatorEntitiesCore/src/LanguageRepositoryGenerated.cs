@@ -10,14 +10,11 @@ namespace Fenlalio.Translator.Entities.Core
     using System.Data.Common;
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Contracts.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.Translator.Entities;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Interfaces;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.CustomTypes;
 
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract class LanguageRepositoryGenerated : EntityRepository<Language>

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Metamodels;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Services.Community.Client;
 using AlneDex.WorkFlows.Services;

@@ -1,19 +1,11 @@
-using Fenlalio.Translator.Entities.EntitiesSearch;
-using Fenlalio.Translator.Entities.ProcessYann.ModelAttributes;
 using AlneDex.Services.Community.Contract.ModelAttributes;
 using System;
 using System.Data;
 using System.Linq;
 using System.Text;
-using Fenlalio.Translator.Entities.SentenceCore;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.EntityInterface;
-using Fenlalio.CommonLibrary.Common.ModelAttributes.ModelMetadata;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Search;
-using Fenlalio.CommonLibrary.Control;
 using AlneDex.Services.Community.Contract.ModelAttributes.Association;
-using Fenlalio.CommonLibrary.Common.ModelAttributes;
 
 namespace Fenlalio.Translator.Entities.Core
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 using Fenlalio.Translator.Entities.Core;

@@ -11,7 +11,6 @@ namespace Fenlalio.Translator.Entities.Core
     
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Serviceable;
     using Fenlalio.CommonLibrary.Serialization;
     
     using Fenlalio.Translator.Entities.Core;

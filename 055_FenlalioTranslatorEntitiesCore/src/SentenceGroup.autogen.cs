@@ -16,7 +16,6 @@ using System.Linq;
 
 using System.Data.Common;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;

@@ -10,7 +10,6 @@ using System.Transactions;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Caching;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;

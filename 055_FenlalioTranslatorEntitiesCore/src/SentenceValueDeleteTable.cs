@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 

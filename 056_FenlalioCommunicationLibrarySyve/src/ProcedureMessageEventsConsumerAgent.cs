@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.Services.Implementation.Messages;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.Communication.Library.ConsumerAgent;
 using ApplicationInfo = Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo;
 
 #endregion

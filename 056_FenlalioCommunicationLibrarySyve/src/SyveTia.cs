@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Communication.Library.ConsumerAgent;
 using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.Tendering;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;

@@ -1,4 +1,3 @@
-using Fenlalio.Practices.AOP.Tests.Interfaces;
 
 namespace Fenlalio.Practices.AOP.Tests
 {

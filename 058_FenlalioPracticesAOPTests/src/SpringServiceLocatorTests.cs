@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using System.Linq;
-using Fenlalio.Practices.AOP.Tests.Interfaces;
 using Spring.Context.Support;
 using Spring.Context;
 using Moq;

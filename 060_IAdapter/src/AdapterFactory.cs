@@ -1,10 +1,7 @@
 using System;
-using Fenlalio.Archive.Entities.Base;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Archive.Entities.Enums;
 using System.IO;
 using IAdapter.Configurations;
-using Fenlalio.CommonLibrary.Helpers.Xml;
 using Spring.Core.IO;
 using Spring.Context;
 using Spring.Context.Support;

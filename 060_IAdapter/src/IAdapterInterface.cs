@@ -1,8 +1,4 @@
-using Fenlalio.Archive.Entities.Base;
 using System.IO;
-using Fenlalio.Archive.Entities.Enums;
-using Fenlalio.CommonLibrary.Helpers.Xml;
-using Fenlalio.CommonLibrary.Hash;
 using Fenlalio.CommonLibrary.Helpers;
 using IAdapter.Configurations;
 

@@ -1,5 +1,3 @@
-using Fenlalio.Archive.Entities.Base;
-using Fenlalio.Archive.Entities.Enums;
 
 namespace IAdapter
 {

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities.Communications;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities.Services.Tendering;
 using AlneDex.BLTemplate.Entities.Common.BusinessTransactionsOfInfrastructureOutput;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Output;
-using Fenlalio.Communication.Library.ConsumerAgent;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 

@@ -22,7 +22,6 @@ using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Communication.Library.ConsumerAgent;
 
 namespace Fenlalio.Communication.Library.CustomMailMessageConsumerAgent
 {

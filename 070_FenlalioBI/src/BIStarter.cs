@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Fenlalio.BI.Controls;
 using Fenlalio.BI.CubeSection;
 using Fenlalio.BI.DataMartSection;
-using Fenlalio.BI.Extensions;
 using Fenlalio.BI.Helpers;
 using Fenlalio.BI.JobSection;
 using Fenlalio.BI.ModelDefinition.CubeMetaModel;

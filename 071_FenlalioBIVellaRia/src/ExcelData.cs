@@ -7,7 +7,6 @@ using Fenlalio.BI.VellaRia.Repositories;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Data;
 using System.Data.SqlClient;
-using Fenlalio.BI.VellaRia.Models;
 using Fenlalio.BI.VellaRia.Common;
 
 namespace Fenlalio.BI.VellaRia

@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.Core.ServiceContracts.Create;
-using Fenlalio.ReferenceData.Services.Contracts.Core.ServiceContracts.Update;
 
 namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {

@@ -4,15 +4,9 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 
-using Fenlalio.CommonLibrary.Tags;
 using Fenlalio.CommonLibrary.Collections;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Records;
 using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.SOA.ValidationPreCalls;
-using Fenlalio.CommonLibrary.SOA.ValidationPreCalls.Errors;
-using Fenlalio.CommonLibrary.SOA.ValidationPreCalls.IdentityChecks;
-using Fenlalio.CommonLibrary.SOA.ValidationPreCalls.ParameterNullChecks;
 
 namespace Fenlalio.Translator.Services.Contracts.Core
 {

@@ -3,9 +3,7 @@ using System.ServiceModel.Dispatcher;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Net;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.SOA.BusinessClasses;
 using CdlDataContractGenExtensions;
 
 namespace Fenlalio.Translator.Services.Contracts.Core

@@ -2,7 +2,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Exceptions;
 using CommonLibrary = Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
 using Fenlalio.CommonLibrary.Collections;
 /* 

@@ -4,7 +4,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     using System.ServiceModel.Description;
     using Fenlalio.CommonLibrary;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Response for the all-by-language-and-group query; every body member comes from the generated

@@ -7,9 +7,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Wire name and namespace are part of the service contract; changing either breaks clients

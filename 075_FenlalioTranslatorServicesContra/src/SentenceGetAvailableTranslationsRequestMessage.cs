@@ -6,9 +6,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Request for the languages a sentence is translated into. The protected parameterless

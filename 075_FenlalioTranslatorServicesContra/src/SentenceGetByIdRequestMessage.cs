@@ -6,9 +6,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Request to fetch one sentence by numeric id; like the other requests, the parameterless

@@ -6,9 +6,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Request wrapping the all-languages query parameters; build it with a caller or request info.

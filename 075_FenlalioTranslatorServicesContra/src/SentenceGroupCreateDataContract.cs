@@ -7,9 +7,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Payload for creating a sentence group; its members match SentenceGroupDataContract,

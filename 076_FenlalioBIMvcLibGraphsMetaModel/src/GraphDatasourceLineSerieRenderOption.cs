@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Web.UI;
-using Fenlalio.BI.MvcLib.Graphs.Mdx;
 
 namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 {

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.ViewRenderEngine.Base;
 
 namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     using System.Xml.Serialization;

@@ -28,7 +28,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Serialization; 
 using Fenlalio.CommonLibrary.Collections; 
 

@@ -22,7 +22,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace Fenlalio.Receiver.Entities.Core
 {  

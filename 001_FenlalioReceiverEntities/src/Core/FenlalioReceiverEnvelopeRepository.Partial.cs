@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 
 namespace Fenlalio.Receiver.Entities.Core
 {

@@ -1,6 +1,5 @@
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using System.Data.Common;
 
 namespace Fenlalio.Receiver.Entities.Core

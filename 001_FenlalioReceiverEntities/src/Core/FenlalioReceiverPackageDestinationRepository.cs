@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataStorage;
 using System.Data.Common;
 using System.Transactions;
 using System.Diagnostics.CodeAnalysis;

@@ -1,8 +1,6 @@
 using System;
-using Fenlalio.CommonLibrary.Dal;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex;
-using Fenlalio.CommonLibrary.Dal.Exceptions;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Common;

@@ -1,7 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Dal;
-using Fenlalio.CommonLibrary.Dal.Exceptions;
 using System.Data.Common;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.CommonLibrary.Common;

@@ -3,9 +3,7 @@ using System.CodeDom.Compiler;
 using System.Linq;
 using System.Data;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Dal;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Dal.QueryProperties.Aggregations;
 using Fenlalio.Receiver.Entities.Core;
 
 namespace Fenlalio.Receiver.Entities.Core

@@ -14,7 +14,6 @@ namespace Fenlalio.Receiver.Entities.Core
     using System.Data.Common;
     using System.CodeDom.Compiler;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Validation;
     using Fenlalio.CommonLibrary.Entities;
     using Microsoft.SqlServer.Server;
     using Dependencies = Fenlalio.CommonLibrary.Entities.Vortalreceiver;

@@ -4,7 +4,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Receiver.Entities.Documents;
 

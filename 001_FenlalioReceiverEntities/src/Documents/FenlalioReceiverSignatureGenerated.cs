@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Factory;
-using Fenlalio.CommonLibrary.Xml;
 using System.Xml;
 using System.IO;
 	using Fenlalio.Receiver.Entities;

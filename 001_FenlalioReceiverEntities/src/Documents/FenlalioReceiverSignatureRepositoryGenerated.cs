@@ -3,7 +3,6 @@ using System.Data;
 
 using System.Data.Common;
 using System.CodeDom.Compiler;using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.ComunityWS;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -15,8 +15,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.Receiver.Entities.Core;
 using Fenlalio.Receiver.Entities.Documents;
 using System.Security.Cryptography;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.Receiver.Entities.Exceptions;
 using ex=Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using System.Configuration;
 using IsSignedEnum = Fenlalio.Receiver.Entities.Core.IsSignedEnum;

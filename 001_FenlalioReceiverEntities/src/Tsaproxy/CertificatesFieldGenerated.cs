@@ -12,7 +12,6 @@ using System.CodeDom.Compiler;
 
 using System.Transactions;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Integration;
 using Microsoft.SqlServer.Server;
 using AlneDex.Community.TSA.Client.TSAProxyService;
 

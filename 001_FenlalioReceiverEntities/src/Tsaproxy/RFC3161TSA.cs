@@ -9,10 +9,8 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.OqlParsers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.CompressionHelper;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy
 {

@@ -6,8 +6,6 @@ using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions.RepositoryExceptions;
-using Fenlalio.CommonLibrary.CommonRepositoryAuxiliar;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy
 {

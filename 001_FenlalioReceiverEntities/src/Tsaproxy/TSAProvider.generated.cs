@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Backup;
-using Fenlalio.CommonLibrary.Cryptography;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.Receiver.Entities.Tsaproxy;

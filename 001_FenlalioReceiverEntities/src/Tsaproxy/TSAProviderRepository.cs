@@ -5,7 +5,6 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilding;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy
 {

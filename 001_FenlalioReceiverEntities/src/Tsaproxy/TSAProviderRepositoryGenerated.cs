@@ -9,7 +9,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilding;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy
 {

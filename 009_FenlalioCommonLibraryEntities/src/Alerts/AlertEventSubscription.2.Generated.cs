@@ -11,7 +11,6 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.GeneratedProperties;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {

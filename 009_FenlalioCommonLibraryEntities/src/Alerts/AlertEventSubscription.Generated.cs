@@ -13,7 +13,6 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.QueryFilters;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {

@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Common.Messages;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {

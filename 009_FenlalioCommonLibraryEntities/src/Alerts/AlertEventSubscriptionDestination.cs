@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Messages;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts

@@ -11,10 +11,7 @@ using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CSV;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Common.Messages;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {

@@ -1,14 +1,12 @@
 using System;
 using System.Data;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Container;
 using System.Xml;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;

@@ -8,7 +8,6 @@ using System.Linq;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.NetSystemDataSqlClient;
 
 #endregion
 

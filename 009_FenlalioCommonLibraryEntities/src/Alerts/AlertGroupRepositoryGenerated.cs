@@ -6,7 +6,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Collections;
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Data;
-using Fenlalio.CommonLibrary.DataAccess;
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {
 	/// <summary>

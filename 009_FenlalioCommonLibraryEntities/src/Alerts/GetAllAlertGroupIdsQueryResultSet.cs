@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.DataAccess;
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Fenlalio.CommonLibrary.DataAccess;
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {
 	/// <summary>

@@ -1,5 +1,3 @@
-using Fenlalio.CommonLibrary.Entities.Search;
-using Fenlalio.CommonLibrary.Data.Core;
 using System.Data;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts

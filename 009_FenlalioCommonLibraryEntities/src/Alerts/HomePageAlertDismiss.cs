@@ -14,16 +14,10 @@ using System.Xml.Serialization;
 using MdaStudio.DataAccess.Database;
 using MdaStudio.Attributes;
 
-using Fenlalio.ElasticSearch.Common;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.ElasticSearch;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataContext.Core;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.Diagnostics.Alerts;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Serialization;
 
 

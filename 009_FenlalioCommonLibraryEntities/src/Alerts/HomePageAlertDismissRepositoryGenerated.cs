@@ -15,13 +15,8 @@ using MdaStudio.Attributes;
 using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.BatchExecutor.Core;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataContext.Core;
-using Fenlalio.CommonLibrary.Security.Core;
-using Fenlalio.CommonLibrary.Services.Core;
-using Fenlalio.CommonLibrary.Services.Dispatcher;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq.Expressions;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Entities.Translators;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessRules.Expressions;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Search;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts
 {

@@ -19,13 +19,10 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase.AppProfiles;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.ResourcesConfiguration;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.ResourceConfiguration;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Crm;
-    using Fenlalio.CommonLibrary.Services.Contracts.Marketplace;
     using Fenlalio.Translator.Services.Contracts.Core;
 
     public class AppProfileLoader

@@ -6,10 +6,8 @@ using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Services;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Rule;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Cache;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 using System.Collections;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Common.Data;
 
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable InconsistentNaming

@@ -11,7 +11,6 @@ using MetaMSD.Core.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Data.EntityBase;using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

@@ -7,8 +7,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using MetaMSD.Core.Data;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Common.Data;
-using Fenlalio.CommonLibrary.Common.Data.EntityBase;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

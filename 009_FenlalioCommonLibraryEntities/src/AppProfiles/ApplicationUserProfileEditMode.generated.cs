@@ -7,10 +7,7 @@ using System.Data.Common;
 using System.Xml;
 using System.Transactions;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Entities.ServiceRequests;
-using Fenlalio.CommonLibrary.Const.ServiceRequests;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Tools;
 
 #endregion
 

@@ -20,11 +20,8 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MetaModel;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -11,10 +11,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Errors;
-using Fenlalio.CommonLibrary.Entities.MasterData.Metadata;
-using Fenlalio.CommonLibrary.Entities.Namings;
-using Fenlalio.CommonLibrary.Entities.Reviews;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

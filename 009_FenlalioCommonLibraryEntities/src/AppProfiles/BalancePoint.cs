@@ -5,14 +5,10 @@ using System.Xml.XPath;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.EntityReferences;
-using Fenlalio.CommonLibrary.Entities.Listeners;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using AlneDex.Services.Client.SearchService.Model;
-using Fenlalio.CommonLibrary.SearchService.Client.Objects.Factories.Helpers;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

@@ -10,7 +10,6 @@ using System.Transactions;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.CommonLibrary.Repositories.Querying;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles 

@@ -4,11 +4,9 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.EntityReferences;
 using Fenlalio.CommonLibrary.Entities.Security;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

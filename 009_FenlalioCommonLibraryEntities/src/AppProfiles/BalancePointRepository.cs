@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.EntityReferences;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {	

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -6,14 +6,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Xml;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Metadata;
-using Fenlalio.CommonLibrary.Search.Indexation;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Services.Common;
-using Fenlalio.CommonLibrary.Services.Common.BatchXmlImport;
-using Fenlalio.CommonLibrary.Services.Common.TransactionManagement;
-using Fenlalio.CommonLibrary.Translator;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

@@ -9,9 +9,6 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntityGenerator;
-    using Fenlalio.CommonLibrary.BusinessComponents;
-	using Fenlalio.CommonLibrary.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -4,9 +4,6 @@ using System.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Master;
-using Fenlalio.CommonLibrary.EntitiesBase.Modification;
-using Fenlalio.CommonLibrary.EntitiesBase.Operations;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 #endregion TOP_FILE_DECLARATIONS

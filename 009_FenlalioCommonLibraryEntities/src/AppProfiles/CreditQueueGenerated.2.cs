@@ -7,7 +7,6 @@ using System.Data.Common;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
 using CodeMadeSimple.Common.ElasticSearch.Attributes;
-using Fenlalio.CommonLibrary.Entities.ConsultingProfiles;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.EntitySerialization;
-using Fenlalio.CommonLibrary.Data;
 using System.Data;
 using System.Configuration;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -5,7 +5,6 @@ using System.Data;
 using MdaStudio.Attribute;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Entities.Enums;
 using System.CodeDom.Compiler;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

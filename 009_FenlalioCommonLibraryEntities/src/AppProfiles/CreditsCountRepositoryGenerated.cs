@@ -3,11 +3,8 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Tracing;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Functional;
 using System.Linq;
-using Fenlalio.CommonLibrary.DataHelper;
 using System.CodeDom.Compiler;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

@@ -11,26 +11,12 @@ using System.Configuration;
 
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Base.OperationContracts;
-using Fenlalio.CommonLibrary.Base.ServiceContracts;
-using Fenlalio.CommonLibrary.Base.ServiceImplementations;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Misc;
-using Fenlalio.CommonLibrary.Global;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Web;
-using Fenlalio.CommonLibrary.Web.Interfaces;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.UserData;
-using Fenlalio.CommonLibrary.Workflow;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 
@@ -38,11 +24,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.Translator.Services.Contracts;
 #endregion CENSORED
 
-using Fenlalio.CommonLibrary.Entities.Erp;
-using Fenlalio.CommonLibrary.Entities.Common.Erp;
 using Fenlalio.CommonLibrary.Services.Contracts;
 #region CENSORED
-using Fenlalio.CommonLibrary.Configuration;
 using GlobalIndex.Services.SearchService.Contracts;
 using GlobalIndex.Services.SearchService.Contracts.SearchItemMetaData;
 using GlobalIndex.Services.SearchService.Contracts.MessageContracts;

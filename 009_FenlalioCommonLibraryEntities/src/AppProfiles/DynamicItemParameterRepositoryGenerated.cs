@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Validation;
-using Fenlalio.CommonLibrary.Utilities;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Extensions;
 

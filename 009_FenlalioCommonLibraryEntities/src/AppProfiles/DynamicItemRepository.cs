@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Linq;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Caches;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;

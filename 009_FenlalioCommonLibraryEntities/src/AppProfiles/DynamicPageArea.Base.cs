@@ -18,7 +18,6 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Microsoft.SqlServer.Server;
 

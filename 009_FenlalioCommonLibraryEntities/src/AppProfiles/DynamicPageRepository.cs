@@ -2,7 +2,6 @@ using System.Data.Common;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 

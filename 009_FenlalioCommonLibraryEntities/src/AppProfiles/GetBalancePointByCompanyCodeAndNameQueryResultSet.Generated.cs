@@ -1,9 +1,6 @@
 using System;
 using System.Data;
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
-using Fenlalio.CommonLibrary.Entities.EntityReferences;
 using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 

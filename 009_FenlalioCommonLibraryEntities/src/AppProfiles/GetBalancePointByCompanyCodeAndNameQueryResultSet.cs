@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Base;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

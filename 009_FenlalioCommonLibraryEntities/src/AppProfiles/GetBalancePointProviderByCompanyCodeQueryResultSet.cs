@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.SearchResult;
 using Search = Fenlalio.CommonLibrary.Entities.Search; 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

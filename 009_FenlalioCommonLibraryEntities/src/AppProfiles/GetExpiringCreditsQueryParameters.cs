@@ -3,8 +3,6 @@ using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Master;
-using Fenlalio.CommonLibrary.EntitiesBase.Operations;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 #endregion TOP_FILE_DECLARATIONS
 

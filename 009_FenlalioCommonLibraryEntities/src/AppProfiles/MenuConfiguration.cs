@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.CounterModule;
-using Fenlalio.CommonLibrary.Utils;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {
     [Serializable]

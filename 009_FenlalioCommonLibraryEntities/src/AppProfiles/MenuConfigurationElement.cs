@@ -11,11 +11,7 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data.Common;
-using Fenlalio.CommonLibrary.Entities.Communities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.BusinessRules;
-using Fenlalio.CommonLibrary.Entities.ServiceProcesses;
 using Microsoft.SqlServer.Server;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -6,13 +6,9 @@ using System.Data.Common;
 using System.Transactions;
 using Microsoft.SqlServer.Server;
 
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exception;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Entities.MetaModel;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using System.CodeDom.Compiler;
 

@@ -16,11 +16,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Linq;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Data.Records;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.Exceptions;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Configuration.Exceptions;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

@@ -10,11 +10,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Data.Records;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.Exceptions;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Configuration.Exceptions;
 using AlneDex.BatchInput;
 using System.ServiceModel;
 

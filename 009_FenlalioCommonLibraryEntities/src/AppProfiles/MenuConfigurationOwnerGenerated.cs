@@ -8,13 +8,9 @@ using System.Transactions;
 using System.Linq;
 using Microsoft.SqlServer.Server;
 
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exception;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.DataAccess.DataConvertor;
-using Fenlalio.CommonLibrary.Entities.MetaModel;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using System.CodeDom.Compiler;
 

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Primitives;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.IO;
 using Microsoft.SqlServer.Server;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

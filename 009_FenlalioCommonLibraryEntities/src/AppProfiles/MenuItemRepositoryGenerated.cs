@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Primitives;
 using System.Data.Common;
 using System.Data;
 using System.Linq;
-using Fenlalio.CommonLibrary.IO;
 using Microsoft.SqlServer.Server;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -9,16 +9,11 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.FilterParsing;
-using Fenlalio.CommonLibrary.FilterParsing.Converters;
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.ElasticSearch;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

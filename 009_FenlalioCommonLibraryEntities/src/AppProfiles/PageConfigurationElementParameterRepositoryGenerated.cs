@@ -14,10 +14,8 @@ using MSS = Microsoft.SqlServer.Server;
 using System.Xml;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Diagnostic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.MetaModels.BusinessTransaction;
 using Fenlalio.Translator.Services.Contracts;
 
 

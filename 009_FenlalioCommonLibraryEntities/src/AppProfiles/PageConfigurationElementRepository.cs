@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Data.Common;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Bitwise;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles {

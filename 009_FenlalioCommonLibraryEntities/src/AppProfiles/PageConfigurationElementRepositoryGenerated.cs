@@ -10,10 +10,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.IoCoC;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Persistence;
-using Fenlalio.CommonLibrary.Bitwise;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 

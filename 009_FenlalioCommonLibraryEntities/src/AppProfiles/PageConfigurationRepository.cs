@@ -4,14 +4,7 @@ using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.AuditFields;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Connectors;
-using Fenlalio.CommonLibrary.Entities.ExtAuthTokenCredentials;
-using Fenlalio.CommonLibrary.Entities.RegularMaintenance;
-using Fenlalio.CommonLibrary.Entities.Scheduler;
-using Fenlalio.CommonLibrary.Entities.StampFields;
-using Fenlalio.CommonLibrary.Entities.FenlalioQuotas;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

@@ -9,17 +9,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.AuditFields;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Connectors;
-using Fenlalio.CommonLibrary.Entities.DocumentIntegration;
-using Fenlalio.CommonLibrary.Entities.ExtAuthTokenCredentials;
-using Fenlalio.CommonLibrary.Entities.RegularMaintenance;
-using Fenlalio.CommonLibrary.Entities.Scheduler;
-using Fenlalio.CommonLibrary.Entities.SourceApplication;
-using Fenlalio.CommonLibrary.Entities.StampFields;
-using Fenlalio.CommonLibrary.Entities.StatsTracking;
-using Fenlalio.CommonLibrary.Entities.FenlalioQuotas;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

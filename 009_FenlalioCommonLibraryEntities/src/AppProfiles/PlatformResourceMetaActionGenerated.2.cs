@@ -6,7 +6,6 @@ using Microsoft.SqlServer.Server;
 using System.Data.Sql;
 using System.Data;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;

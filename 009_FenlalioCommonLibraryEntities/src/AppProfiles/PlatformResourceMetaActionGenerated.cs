@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Fenlalio.CommonLibrary.Translation;
 using Fenlalio.CommonLibrary.Serialization;
 using System.IO;
 using System.Xml;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Xml;
-using Fenlalio.CommonLibrary.Common.PersistenceCommon;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using CodeMadeSimple.Common;

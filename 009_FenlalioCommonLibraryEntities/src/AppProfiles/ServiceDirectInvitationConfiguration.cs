@@ -2,9 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Resources;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.BusinessRule;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Parsing.Xml;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
 	/// <summary>

@@ -8,9 +8,7 @@ using System.Resources;
 using System.Collections.Generic;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.BusinessRule;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Parsing.Xml;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

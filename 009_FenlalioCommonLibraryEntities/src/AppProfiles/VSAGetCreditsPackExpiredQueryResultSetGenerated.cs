@@ -1,10 +1,5 @@
 using System;
-using Fenlalio.CommonLibrary.Entities.MetaModels.EntityRegister;
-using Fenlalio.CommonLibrary.Entities.MetaModels.QueryManager;
-using Fenlalio.CommonLibrary.Search;
-using Fenlalio.ElasticSearch.Index.DataProviders;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Entities.Common.DataAnnotations;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Entities.Common;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -9,7 +9,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using AlneDex.BatchInput;
-using Fenlalio.CommonLibrary.Entities.CommonEntities;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput
 {

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Translation;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;

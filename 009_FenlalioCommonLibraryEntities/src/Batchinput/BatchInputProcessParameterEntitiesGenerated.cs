@@ -10,7 +10,6 @@ using System.Data;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Community.Tendering.Common.Entities;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput

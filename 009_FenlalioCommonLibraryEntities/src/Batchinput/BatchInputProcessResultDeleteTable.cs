@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.EntityRelated;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput
 {

@@ -17,7 +17,6 @@ using AlneDex.BatchInput;
 using System.Transactions;
 using ESearch = Fenlalio.ElasticSearch;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.CommonEntities;
 using System.Runtime.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput

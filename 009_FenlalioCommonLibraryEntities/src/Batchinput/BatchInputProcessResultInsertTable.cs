@@ -3,16 +3,9 @@ using System.Data;
 using System.Data.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.ElasticSearch;
-using Fenlalio.CommonLibrary.DbEntities;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Runtime.Authorization;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.EntityRelated;
 using Microsoft.SqlServer.Server;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput

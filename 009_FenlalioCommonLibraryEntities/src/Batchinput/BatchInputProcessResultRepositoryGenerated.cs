@@ -5,16 +5,9 @@ using System.Data.Common;
 using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.ElasticSearch;
-using Fenlalio.CommonLibrary.DbEntities;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Runtime.Authorization;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.EntityRelated;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Batchinput;
 

@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.Batchinput;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Assertion;
-using Fenlalio.CommonLibrary.Log;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput

@@ -3,8 +3,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities.Batchinput;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataStore;
-using Fenlalio.CommonLibrary.Log;
 namespace Fenlalio.CommonLibrary.Entities.Batchinput
 {
 	/// <summary>

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.BaseEntities;
 using System.Data;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Entities.Databank;
 
 
 using System.Transactions;

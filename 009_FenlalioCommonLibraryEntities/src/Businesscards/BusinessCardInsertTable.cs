@@ -12,11 +12,8 @@ using System.Runtime.CompilerServices;
 using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary.Collections; 
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Batching;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Contracts;
 using Fenlalio.CommonLibrary.Entities.Businesscards;
 
 namespace Fenlalio.CommonLibrary.Entities.Businesscards 

@@ -10,12 +10,8 @@ using System.Runtime.CompilerServices;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.Collections; 
-using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.Core.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Batching;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Contracts;
 using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.Entities.Businesscards;
 

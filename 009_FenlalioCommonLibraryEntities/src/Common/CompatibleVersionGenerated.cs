@@ -15,7 +15,6 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 	using System.Threading;
     using System.IO;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Cache;
 
 	[Serializable]
 	[BaseEntityMetaData(TypeCode=43292627, XmlElementName="Fenlalio.CommonLibrary.Entities.Common.CompatibleVersion")]

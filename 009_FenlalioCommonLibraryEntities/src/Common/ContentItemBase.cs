@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using System.Transactions;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Entities.Base;
 
 namespace Fenlalio.CommonLibrary.Entities.Common
 {

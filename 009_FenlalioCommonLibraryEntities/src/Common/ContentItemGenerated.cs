@@ -12,7 +12,6 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.CommonLibrary.Repositories.Integration;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.AOP;

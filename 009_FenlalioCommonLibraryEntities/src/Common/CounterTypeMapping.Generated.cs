@@ -9,9 +9,7 @@ using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DBOperations;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Services.Membership;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Xml;
 using Fenlalio.CommonLibrary.Serialization;

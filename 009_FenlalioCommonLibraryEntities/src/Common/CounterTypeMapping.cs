@@ -2,8 +2,6 @@ using System;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DBOperations;
-using Fenlalio.CommonLibrary.Services.Membership;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Transactions;

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Services.Types;
 using System.ServiceModel;
 using System.Configuration;
 

@@ -12,7 +12,6 @@ using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.Types;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Common

@@ -7,19 +7,12 @@ using System.Configuration;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Commands;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Tracing;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.Search.Indexing;
-using Fenlalio.CommonLibrary.Notifications.Events;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Transactions;
 
 using System.Transactions;
 

@@ -4,15 +4,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Mapping;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Serialization.Serializers;
 using Fenlalio.CommonLibrary.Collections;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Query;
 using Fenlalio.CommonLibrary.Entities.Common;
 namespace Fenlalio.CommonLibrary.Entities.Common
 {

@@ -2,7 +2,6 @@ using System.Data;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Dependency;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace Fenlalio.CommonLibrary.Entities.Common

@@ -12,8 +12,6 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Shared;
-using Fenlalio.CommonLibrary.UtilityClasses;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Common

@@ -7,10 +7,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using Microsoft.SqlServer.Server;
-    using Fenlalio.CommonLibrary.Web;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Types;
     using Fenlalio.CommonLibrary.MetaModels;
     
     /// <summary>

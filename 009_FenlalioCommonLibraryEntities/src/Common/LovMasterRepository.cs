@@ -4,12 +4,10 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     using System.Transactions;
     using Microsoft.SqlServer.Server;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Validators;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Types;
     using Fenlalio.CommonLibrary.MetaModels;
 
     /// <summary>

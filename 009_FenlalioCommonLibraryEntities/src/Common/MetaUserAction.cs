@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Data.Historification;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -12,12 +12,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     using System.Xml;
     using System.Xml.Serialization;
 
-    using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.AppProfiles;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Data.Historification;
-    using Fenlalio.ElasticSearch;
     
     /// <summary>
     /// User actions metadata

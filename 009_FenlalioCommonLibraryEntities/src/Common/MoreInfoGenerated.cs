@@ -5,8 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Collections.Generic;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Entities;
 
 using Fenlalio.CommonLibrary.Entities.Common;

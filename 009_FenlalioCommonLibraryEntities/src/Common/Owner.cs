@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Tools.Export;
     using System.Data.Common;
     using System.Data;
     using Microsoft.SqlServer.Server;

@@ -4,7 +4,6 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
     using System.Collections.Generic;
     using System.Data;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Database;
     using Fenlalio.CommonLibrary.Serialization;
     
     

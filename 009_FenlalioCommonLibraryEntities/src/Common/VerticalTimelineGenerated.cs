@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
 

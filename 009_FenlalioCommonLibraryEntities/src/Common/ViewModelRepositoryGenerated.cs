@@ -5,8 +5,6 @@ using System.Data.SqlTypes;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.ObjectExtensions;
-using Fenlalio.CommonLibrary.QuerySupport;
 using System.Transactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Common

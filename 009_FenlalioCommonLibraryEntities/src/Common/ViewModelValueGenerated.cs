@@ -10,8 +10,6 @@ using System.Configuration;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 

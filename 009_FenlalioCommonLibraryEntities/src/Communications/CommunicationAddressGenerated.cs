@@ -15,11 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 	using System.Linq;
 	using Fenlalio.CommonLibrary.Caching;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Configuration;
-	using Fenlalio.CommonLibrary.DataAccess;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Microsoft.Practices.EnterpriseLibrary.Data;
-	using Fenlalio.ElasticSearch.Data;
 
 	/// <summary>
 	/// Entity class <c>CommunicationAddressGenerated</c> which is the base entity class for <see cref="CommunicationAddress" />. 

@@ -9,10 +9,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Validations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Repository;
-using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using AppSettings = Fenlalio.CommonLibrary.Configuration.AppSettings;
 

@@ -2,9 +2,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Repository;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
 using Fenlalio.CommonLibrary.Entities.Administration;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Caches;
 using Fenlalio.CommonLibrary.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 #region

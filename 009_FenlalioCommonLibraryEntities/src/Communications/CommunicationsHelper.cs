@@ -3,12 +3,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DataFields;
-using Fenlalio.CommonLibrary.EntitiesBase.DataFields.Types;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MetaModels.ElasticSearch.Setup;
-using Fenlalio.ElasticSearch;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

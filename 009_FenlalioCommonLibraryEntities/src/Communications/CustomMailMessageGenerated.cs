@@ -10,12 +10,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Mail;
-using Fenlalio.CommonLibrary.Entities.WorkFlows;
-using Fenlalio.CommonLibrary.MetaModels.Core.Validation;
-using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Models.Custom.QRCheck;
-using Fenlalio.CommonLibrary.Services.Contracts.PlatformIntegration;
 using Fenlalio.CommonLibrary.MetaModels;
 
 

@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     using Fenlalio.CommonLibrary.Caching;	
     using Fenlalio.CommonLibrary.Collections;        
     using Fenlalio.CommonLibrary.Common;            
-	using Fenlalio.CommonLibrary.Dal;
     using Fenlalio.CommonLibrary.Entities;                                                       
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;    

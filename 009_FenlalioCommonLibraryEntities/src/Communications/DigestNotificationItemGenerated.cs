@@ -14,11 +14,8 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Newtonsoft.Json;
 using AlneDex.BatchInput.Utils;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.ElasticSearch;
-using Fenlalio.Services.ServiceContracts;
 using DataWriter = Fenlalio.CommonLibrary.Common.DataWriter;
 
 // ReSharper disable RedundantDefaultMemberInitializer

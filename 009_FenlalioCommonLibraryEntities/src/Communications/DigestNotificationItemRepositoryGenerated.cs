@@ -12,7 +12,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;        
     using Fenlalio.CommonLibrary.Entities.Common;    
-    using Fenlalio.CommonLibrary.Entities.Marketplace;
 
     using Fenlalio.CommonLibrary.MetaModels;
     

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.Utils.General;
 using System.Data.Common; 
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -1,4 +1,3 @@
-using Fenlalio.Utils.General;
 using System.Data.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -2,10 +2,7 @@ using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.ListObjects;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Communications;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

@@ -4,9 +4,6 @@ using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
-using Fenlalio.CommonLibrary.QueryItems;
-using Fenlalio.CommonLibrary.DbUtils;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

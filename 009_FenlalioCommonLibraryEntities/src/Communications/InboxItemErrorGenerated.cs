@@ -11,9 +11,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
 using System.Configuration;
-using Fenlalio.CommonLibrary.QueryItems;
-using Fenlalio.CommonLibrary.DbUtils;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
 using System.Globalization;
 
 

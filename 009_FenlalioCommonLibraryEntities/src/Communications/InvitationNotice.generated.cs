@@ -5,9 +5,6 @@ using System.Linq;
 using System.Xml;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.Persistence;
-using Fenlalio.CommonLibrary.Reports;
 
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary;

@@ -8,7 +8,6 @@ using System.IO;
 using System.Configuration;
 
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Serialization;
 
 

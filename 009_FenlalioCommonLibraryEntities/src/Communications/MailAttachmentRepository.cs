@@ -3,7 +3,6 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Entities.Communications;
 
 

@@ -9,10 +9,6 @@ using System.Transactions;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.DataCompression;
-using Fenlalio.CommonLibrary.Data.DataEncryption;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using System.Xml;

@@ -11,17 +11,9 @@ using System.Security.Permissions;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.DataCompression;
-using Fenlalio.CommonLibrary.Data.DataEncryption;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Cms;
-using Fenlalio.CommonLibrary.Entities.Enumerations;
 using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.Entities.Workflow;
-using Fenlalio.CommonLibrary.Security.Permissions;
 
 using System.CodeDom.Compiler;
 

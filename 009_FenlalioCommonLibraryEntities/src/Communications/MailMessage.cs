@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Types;
 using System;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -8,12 +8,10 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
     using System.Xml;
     using System.Configuration;
     using System.CodeDom.Compiler;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.Entities;
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Serialization.AttributeBased;
 
     /// <summary>
     /// Entity MailMessage generated from:

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary;
 using System.Data.Common;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DAO;
-using Fenlalio.CommonLibrary.Types;
 using Microsoft.SqlServer.Server;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -5,17 +5,13 @@ using System.Xml.Serialization;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data;
 using System.Xml;
 using System.IO;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Query;
 using System.ServiceModel.Activation;
 using System.Configuration;
 using System.CodeDom.Compiler;
 using System.Transactions;
-using Fenlalio.CommonLibrary.IO.Serialization;
-using Fenlalio.CommonLibrary.Entities.RulesAndValidations;
 using Fenlalio.CommonLibrary.Entities.Communications;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

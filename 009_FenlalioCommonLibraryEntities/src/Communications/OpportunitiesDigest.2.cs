@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Dynamic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Helpers.String;
-using Fenlalio.CommonLibrary.Entities.Contacts;
 
 using System.Data.Common;
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -10,15 +10,10 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Factories;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Serialization.Binary;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.EventHandling;
-using Fenlalio.CommonLibrary.EventHandling.ApplicationEvents;
-using Fenlalio.CommonLibrary.Communications;
 using IndexAttribute = Fenlalio.CommonLibrary.Attributes.IndexableEntityAttribute;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -1,9 +1,6 @@
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Internal;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ElasticSearch.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

@@ -4,10 +4,7 @@ using System.Linq;
 using Microsoft.SqlServer.Server;
 using System.Data;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Internal;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ElasticSearch.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

@@ -3,8 +3,6 @@ using Microsoft.SqlServer.Server;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Internal;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

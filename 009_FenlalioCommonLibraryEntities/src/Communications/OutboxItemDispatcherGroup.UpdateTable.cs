@@ -4,8 +4,6 @@ using System.Linq;
 using Microsoft.SqlServer.Server;
 using System.Data;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Internal;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

@@ -1,4 +1,3 @@
-    using Fenlalio.CommonLibrary.Utilities;
     using System.Collections.Generic;
     using System.Data.SqlClient;
     using Fenlalio.CommonLibrary.Entities;

@@ -7,12 +7,7 @@
     using Fenlalio.CommonLibrary.Entities.Configuration;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Reporting;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.CommonLibrary.Entities.Auditing;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.AuthorizationManager.EntitiesBase;
-    using Fenlalio.CommonLibrary.AuthorizationManager.MetaModels;
-    using Fenlalio.CommonLibrary.AuthorizationManager.Data;
 
 /// <summary>
 /// Data Table to be passed to the insert stored procedures.

@@ -1,17 +1,11 @@
-    using Fenlalio.CommonLibrary.AuthenticationManager.EntitiesBase;
 
     using System.Data.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Reporting;
-    using Fenlalio.CommonLibrary.AuthorizationManager.Data;
-    using Fenlalio.CommonLibrary.AuthorizationManager.EntitiesBase;
-    using Fenlalio.CommonLibrary.AuthorizationManager.MetaModels;
 
     using Fenlalio.CommonLibrary.Entities.Configuration;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.CommonLibrary.Entities.Auditing;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -7,18 +7,12 @@
     using Fenlalio.CommonLibrary.Entities.Configuration;
     using Fenlalio.CommonLibrary.Reporting;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.AuthorizationManager.Data;
-    using Fenlalio.CommonLibrary.AuthorizationManager.EntitiesBase;
-    using Fenlalio.CommonLibrary.AuthorizationManager.MetaModels;
-    using Fenlalio.CommonLibrary.Entities.Auditing;
     using System.Data;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
 
 
     using System.Data.Common;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.CommonLibrary.AuthenticationManager.EntitiesBase;
 
 
 

@@ -5,12 +5,8 @@
     using Microsoft.SqlServer.Server;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Configuration;
-    using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.Auditing;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.AuthorizationManager.EntitiesBase;
-    using Fenlalio.CommonLibrary.AuthorizationManager.MetaModels;
 /// <summary>
 /// Data Table to be passed to the update stored procedures.
 /// </summary>

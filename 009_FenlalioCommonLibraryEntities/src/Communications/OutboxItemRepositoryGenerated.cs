@@ -7,7 +7,6 @@ using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntityBase;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

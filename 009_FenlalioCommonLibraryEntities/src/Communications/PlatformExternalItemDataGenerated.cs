@@ -6,14 +6,9 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Configuration;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Extended;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.ElasticSearch.ElasticSearchNodes;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceResults;
-using Fenlalio.CommonLibrary.Entities.Trainings;
-using Fenlalio.CommonLibrary.Entities.Contests;
 
     [BaseEntityMetaDataAttribute(TypeCode=762687358, XmlElementName="Fenlalio.CommonLibrary.Entities.Communications.PlatformExternalItemData")]
     [Serializable()]

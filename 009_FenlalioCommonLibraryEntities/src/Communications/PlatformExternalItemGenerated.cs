@@ -5,20 +5,8 @@ using System.IO;
 using System.Xml;
 using System.Transactions;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Entities.Marketplace.Services;
-using Fenlalio.CommonLibrary.Entities.CustomFields.BusinessLogic;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Communications.Services;
-using Fenlalio.CommonLibrary.Entities.Communications.Utilities;
-using Fenlalio.CommonLibrary.Entities.Communications.IndexProcessors;
-using Fenlalio.CommonLibrary.Entities.NWAdvertising.Utilities;
-using Fenlalio.CommonLibrary.Entities.NWPresentation.Utilities;
-using Fenlalio.CommonLibrary.Entities.OMP.Utilities;
-using Fenlalio.CommonLibrary.Entities.OperationsMonitor.Utilities;
-using Fenlalio.CommonLibrary.Entities.Security.Utilities;
-using Fenlalio.CommonLibrary.Entities.SurveyComplet.Utilities;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Entities.Workflow.Utilities;
 using System.Linq;
 												namespace Fenlalio.CommonLibrary.Entities.Communications {
 	/// <summary>

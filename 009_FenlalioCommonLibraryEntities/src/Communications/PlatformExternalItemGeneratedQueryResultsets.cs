@@ -6,18 +6,11 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
 
 	using Microsoft.Practices.EnterpriseLibrary.Data;
 
-	using Fenlalio.CommonLibrary.Common.Utils;
 
-	using Fenlalio.CommonLibrary.Entities.Contact;
-	using Fenlalio.CommonLibrary.Entities.Marketplaces;
-	using Fenlalio.CommonLibrary.Entities.Tendering;
-	using Fenlalio.CommonLibrary.Entities.Tendering.ItemSource;
-	using Fenlalio.CommonLibrary.Entities.User;
 
 	using Fenlalio.CommonLibrary.Entities.Common;
 
 	using EnumsBase.Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Entities.Tendering.Template;
 
 	/// <summary>
 	/// Row read back from the next-configured-items query; each column is looked up by name, so the

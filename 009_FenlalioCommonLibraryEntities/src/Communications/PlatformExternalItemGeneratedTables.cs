@@ -6,11 +6,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
 	using System.Data.SqlClient;
 	using Microsoft.SqlServer.Server;
 
-	using Fenlalio.CommonLibrary.Common.Utils;
 
 	using Fenlalio.CommonLibrary.Entities.Common;
 
-	using Fenlalio.CommonLibrary.Entities.Tendering.ItemSource;
 
 	/// <summary>
 	/// Streams the items as a table-valued parameter for bulk insert. The column order and types

@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {
-    using Fenlalio.Common.UserContext;
     using Fenlalio.CommonLibrary.Collections;
     using System;
     using System.Collections.Generic;

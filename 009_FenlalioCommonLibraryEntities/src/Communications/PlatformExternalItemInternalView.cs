@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Entities.Base;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Entities.Communications;
 

@@ -9,8 +9,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.ExceptionHandling;
-	using Fenlalio.CommonLibrary.Security;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 

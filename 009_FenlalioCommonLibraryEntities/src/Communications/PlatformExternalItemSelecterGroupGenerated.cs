@@ -1,7 +1,5 @@
 using System.Data;
 using System.Linq.Expressions;
-using Fenlalio.MetaModels;
-using Fenlalio.PersistentModel;
 using Microsoft.SqlServer.Server;
 using System.Data.Common;
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -1,8 +1,6 @@
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.EntityCore;
-using Fenlalio.EntityCore.Repositories;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 

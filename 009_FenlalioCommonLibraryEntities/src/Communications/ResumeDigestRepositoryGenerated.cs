@@ -4,8 +4,6 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.EntityCore;
-using Fenlalio.EntityCore.Repositories;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

@@ -6,11 +6,9 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Common.Utils.ObjectDiff;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
 using System.IO;
-using Fenlalio.CommonLibrary.Common.SerializerUtils;
 using Fenlalio.CommonLibrary.Entities.Communications;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

@@ -2,8 +2,6 @@ using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.EntityCore;
-using Fenlalio.EntityCore.Repositories;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 

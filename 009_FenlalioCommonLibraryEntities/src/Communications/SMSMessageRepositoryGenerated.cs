@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.EntityCore;
-using Fenlalio.EntityCore.Repositories;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Communications

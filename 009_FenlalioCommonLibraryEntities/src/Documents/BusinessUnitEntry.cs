@@ -5,8 +5,6 @@ using System.IO;
 using System.Transactions;
 using System.Xml;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents

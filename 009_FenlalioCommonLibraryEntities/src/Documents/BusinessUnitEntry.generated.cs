@@ -1,15 +1,9 @@
 using System;
 using System.Data;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Configuration.Repositories;
-using Fenlalio.CommonLibrary.Entities.Configuration.ValueObjects;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using System.Data.SqlClient;
 

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Logging;
 using System.ServiceModel;
 using System.Data.SqlClient;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using System.IO;
 using System.Xml;
@@ -11,8 +10,6 @@ using System.Configuration;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using System.Transactions;
-using Fenlalio.CommonLibrary.ExpressionProcessor;
-using Fenlalio.CommonLibrary.Common.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents

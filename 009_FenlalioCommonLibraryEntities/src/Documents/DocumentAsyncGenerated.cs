@@ -5,13 +5,10 @@ using System.Data.Common;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.JsonHelper;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Community.Tendering.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.SecurityValidation;
-using Fenlalio.CommonLibrary.SharedCache;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents
 {

@@ -19,10 +19,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 	using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.Comparison.Entities;
 	using ElasticSearch.Framework.Attributes;
-    using Fenlalio.CommonLibrary.Common.BaseClasses;
-    using Fenlalio.CommonLibrary.Common.XmlSerialization;
 	
 	/// <summary>
 	/// Generated base for Document. Tracks changes per property for merge and persistence, lazily

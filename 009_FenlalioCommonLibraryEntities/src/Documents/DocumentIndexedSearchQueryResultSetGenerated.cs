@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Fenlalio.CommonLibrary.Interfaces;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents
 {

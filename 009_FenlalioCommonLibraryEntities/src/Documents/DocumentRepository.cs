@@ -1,9 +1,6 @@
 using System.Data.SqlClient;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Interfaces;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents
 {

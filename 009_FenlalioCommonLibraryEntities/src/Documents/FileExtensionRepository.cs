@@ -9,7 +9,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Configuration;
 
 using Fenlalio.CommonLibrary.Common;
 

@@ -5,7 +5,6 @@ using System.Data.Common;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Configuration;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents
 {

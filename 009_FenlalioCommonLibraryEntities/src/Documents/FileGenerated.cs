@@ -11,7 +11,6 @@ using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Entities;
 
 

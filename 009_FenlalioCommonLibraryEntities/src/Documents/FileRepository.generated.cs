@@ -11,17 +11,10 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.ElasticSearch;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Miscellaneous;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.RepositoryCommunication;
-using Fenlalio.CommonLibrary.Services.ServiceCommunication;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents
 {

@@ -4,7 +4,6 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using System.Linq;
-using Fenlalio.CommonLibrary.Entities.Procurement;
 
 #region Namespaces
 

@@ -4,8 +4,6 @@ using System.ServiceModel;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DataAccess;
-using Fenlalio.CommonLibrary.Common.ORM;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using Fenlalio.CommonLibrary.Entities.Documents;

@@ -4,10 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Queries;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonModule;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BatchInput;
 

@@ -9,11 +9,8 @@ using System.Transactions;
 using System.Configuration;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonModule;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BatchInput;
 

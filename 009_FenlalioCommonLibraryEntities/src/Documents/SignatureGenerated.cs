@@ -7,10 +7,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataAccess.DatabaseServices.Databases;
-using  Fenlalio.CommonLibrary.DataAccess.Repositories.Generics;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 

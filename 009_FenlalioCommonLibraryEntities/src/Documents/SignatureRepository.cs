@@ -6,7 +6,6 @@ using System.IO.Compression;
 
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.NIE;
 using System.Security.Cryptography;
 
 #endregion Namespace

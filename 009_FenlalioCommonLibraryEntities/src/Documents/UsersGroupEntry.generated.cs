@@ -8,7 +8,6 @@ using System.CodeDom.Compiler;
 using System.Transactions;
 using System.Xml;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents

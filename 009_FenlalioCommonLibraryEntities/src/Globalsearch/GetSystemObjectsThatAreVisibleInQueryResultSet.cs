@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Globalsearch;
-using Fenlalio.CommonLibrary.DataAccess.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryResults;
 
 namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 {

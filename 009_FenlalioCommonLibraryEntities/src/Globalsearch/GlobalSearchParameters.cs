@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;

@@ -11,9 +11,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
     using System.Xml;
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Entities.Base;
 
     [Serializable()]
     [BaseEntityMetaData(TypeCode = -471019412, XmlElementName = "Fenlalio.CommonLibrary.Entities.Globalsearch.GlobalSearchResultItem")]

@@ -6,8 +6,6 @@ using System.Data.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CoreException;
-using Fenlalio.CommonLibrary.CoreException.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using Newtonsoft.Json;
 using Microsoft.SqlServer.Server;

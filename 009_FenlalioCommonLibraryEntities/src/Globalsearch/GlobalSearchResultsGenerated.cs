@@ -13,7 +13,6 @@ using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities.Globalsearch {

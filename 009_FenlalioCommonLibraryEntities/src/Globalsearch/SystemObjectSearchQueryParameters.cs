@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Search;
 
 namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 {

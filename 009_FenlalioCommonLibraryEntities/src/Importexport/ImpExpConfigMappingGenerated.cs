@@ -10,8 +10,6 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
     using Fenlalio.CommonLibrary.Services.Contracts;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.BaseEntityService;
-    using Fenlalio.CommonLibrary.Service;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.AOP;
     

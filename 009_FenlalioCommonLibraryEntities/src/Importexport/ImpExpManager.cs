@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccessLayer;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Color = System.Drawing.Color;

@@ -3,9 +3,7 @@ using System.Data;
 using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataSegregation;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.TimeTracker.EntityFramework;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages
 {

@@ -12,18 +12,11 @@ using System.IO;
 using System.Configuration;
 using System.Globalization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Dynamic;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Query;
 using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.Retrival;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Sorting;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Xml;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Documents;
 

@@ -6,12 +6,6 @@ using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Data;
-using Fenlalio.Common;
-using Fenlalio.Services.Common.Repository;
-using Fenlalio.Services.Common.Entity;
-using Fenlalio.Services.Entity.DataRetrver.Core;
-using Fenlalio.Data.MetaData;
 using Microsoft.SqlServer.Server;
 
 

@@ -5,11 +5,6 @@ using System.CodeDom.Compiler;
 using MdaStudio.GindiDatabaseContext;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Marketplace;
-using Fenlalio.CommonLibrary.Entities.TEB2B;
-using Fenlalio.CommonLibrary.Entities.Community;
-using Fenlalio.CommonLibrary.Entities.Generated;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 using MdaStudio.TranslatorIntegrationContext;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages

@@ -3,7 +3,6 @@ using System.Transactions;
 using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DatabaseFeedBack;
 
 using Microsoft.SqlServer.Server;
 

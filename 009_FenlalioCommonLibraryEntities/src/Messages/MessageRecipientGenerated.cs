@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.Repositories.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Repositories.Messages.Filter;
 
 namespace  Fenlalio.CommonLibrary.Entities.Messages
 {

@@ -1,12 +1,8 @@
-using Fenlalio.CommonLibrary.DatabaseFeedBack;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Collections.Factories;
-using Fenlalio.CommonLibrary.QueryTypes;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.Business.AcessoryLayer.CommunityTeam;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common.Extensions;
 

@@ -7,12 +7,9 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Linq;
 
-using Fenlalio.CommonLibrary.DatabaseFeedBack;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.QueryTypes;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Collections.Factories;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using Microsoft.SqlServer.Server;

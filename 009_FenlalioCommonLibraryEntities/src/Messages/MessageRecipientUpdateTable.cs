@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DatabaseFeedBack;
 
 using Microsoft.SqlServer.Server;
 

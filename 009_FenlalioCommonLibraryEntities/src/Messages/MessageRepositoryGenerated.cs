@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
     using System.Linq;
     using System.CodeDom.Compiler;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.DataAccessEntityMappings;
     using Fenlalio.CommonLibrary.Collections;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Entities.Documents;

@@ -10,16 +10,10 @@ using System.Configuration;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utility;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Messages.Exceptions;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Contracts;
-using Fenlalio.CommonLibrary.CacheUtility;
 
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Validation.DataAnnotations;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 

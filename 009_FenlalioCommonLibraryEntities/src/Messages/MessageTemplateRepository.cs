@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataAccessLayer;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.NIE;
-using Fenlalio.CommonLibrary.Entities.ValidationMetaData;
 using System;
 using System.Data;
 using System.Data.Common;

@@ -14,12 +14,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DataAccessLayer;
-    using Fenlalio.CommonLibrary.DataAccessLayer.ES;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.NIE;
-    using Fenlalio.CommonLibrary.Entities.ValidationMetaData;
-    using Fenlalio.CommonLibrary.Common.Licensing;
     
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract class MessageTemplateRepositoryGenerated : EntityRepository<MessageTemplate>

@@ -1,9 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataSegregation;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.TimeTracker.EntityFramework;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Interfaces;
 using Microsoft.SqlServer.Server;
 using System.Collections;
 

@@ -2,7 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.ExtensionMethods;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;

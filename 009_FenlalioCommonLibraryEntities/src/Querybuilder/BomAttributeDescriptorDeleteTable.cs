@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Common.SqlServerUdt;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.ExtensionMethods;
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary;
 
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services;

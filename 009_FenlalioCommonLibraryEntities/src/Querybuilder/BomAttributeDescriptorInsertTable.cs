@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Common.SqlServerUdt;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.ExtensionMethods;
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 {

@@ -9,7 +9,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExtensionMethods;
 using System.CodeDom.Compiler;
 using System.Transactions;
 

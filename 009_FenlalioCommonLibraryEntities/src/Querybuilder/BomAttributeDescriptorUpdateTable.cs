@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Data;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Common.SqlServerUdt;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExtensionMethods;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder

@@ -14,13 +14,9 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntityFramework;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Model.Utils;
-using Fenlalio.CommonLibrary.Services.ESQueryServices;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Common.Extension;
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 {

@@ -11,7 +11,6 @@ using System.Xml.Serialization;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExtensionMethods;
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 {

@@ -4,17 +4,11 @@ using System.Xml;
 using System.Data;
 using CodeMadeSimple.Common.Logging;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Serialization;
 using System.CodeDom.Compiler;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Db;
-using Fenlalio.CommonLibrary.Collections.Sorting;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 

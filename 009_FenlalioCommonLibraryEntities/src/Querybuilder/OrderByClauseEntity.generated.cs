@@ -7,7 +7,6 @@ using System.Linq;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.UserManagement;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 

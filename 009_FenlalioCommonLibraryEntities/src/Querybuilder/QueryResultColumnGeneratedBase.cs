@@ -11,27 +11,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Alerts;
-	using Fenlalio.CommonLibrary.Entities.Committees;
-	using Fenlalio.CommonLibrary.Entities.ContractManagement;
-	using Fenlalio.CommonLibrary.Entities.Emails;
 	using Fenlalio.CommonLibrary.Entities.Events;
-	using Fenlalio.CommonLibrary.Entities.Fundings;
-	using Fenlalio.CommonLibrary.Entities.Imports;
-	using Fenlalio.CommonLibrary.Entities.Ncas;
-	using Fenlalio.CommonLibrary.Entities.Notes;
-	using Fenlalio.CommonLibrary.Entities.Notifications;
-	using Fenlalio.CommonLibrary.Entities.Preferences;
-	using Fenlalio.CommonLibrary.Entities.Processes;
-	using Fenlalio.CommonLibrary.Entities.Proposals;
 	using Fenlalio.CommonLibrary.Entities.Querybuilder;
-	using Fenlalio.CommonLibrary.Entities.Qualifications;
-	using Fenlalio.CommonLibrary.Entities.References;
-	using Fenlalio.CommonLibrary.Entities.Resources;
-	using Fenlalio.CommonLibrary.Entities.Scoring;
 	using Fenlalio.CommonLibrary.Entities.Security;
-	using Fenlalio.CommonLibrary.Entities.SopsAndGdpr;
-	using Fenlalio.CommonLibrary.Entities.TimeTracking;
-	using Fenlalio.CommonLibrary.Entities.Workflows;
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	// This class is marked as abstract so it cannot be accidentally deployed without the inheriting class
 	public abstract class QueryResultColumnRepositoryGenerated : EntityRepository<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Context;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder

@@ -1,6 +1,5 @@
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DBUtils;
 
 namespace Fenlalio.CommonLibrary.Entities.Security 
 {

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DBUtils;
 
 namespace Fenlalio.CommonLibrary.Entities.Security
 {

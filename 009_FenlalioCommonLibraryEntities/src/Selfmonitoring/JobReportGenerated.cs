@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring {
 	using System.Text;
 	using Fenlalio.CommonLibrary.Serialization;
 	using System.Xml;
-	using Fenlalio.CommonLibrary.Utilities;
 	using System.CodeDom.Compiler;
 
 	[Serializable]

@@ -7,16 +7,13 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Common.Reflection;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Timing;
 
 using AlneDex.BatchInput.Database;
 using AlneDex.BatchInput.NotificationObjects;
 
-using Fenlalio.CommonLibrary.ElasticSearch.LogInsight;
 
 namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 {

@@ -5,7 +5,6 @@ using System.Configuration;
 using System.Data;
 using System.Collections.Generic;
 using CodeMadeSimple.Common;
-using Fenlalio.CommonLibrary.Dal;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
@@ -13,11 +12,6 @@ using System.Xml;
 using System.IO;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.MetaModels.VTables;
-using Fenlalio.CommonLibrary.Services.Contracts.Log;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Language.Contracts;
-using Fenlalio.CommonLibrary.Language;
 using System.Linq;
 namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
 {

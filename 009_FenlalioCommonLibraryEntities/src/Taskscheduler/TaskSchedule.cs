@@ -1,13 +1,7 @@
 using System;
 using CodeMadeSimple.Common;
-using Fenlalio.CommonLibrary.Dal;
 using System.Xml.Serialization;
 using System.Transactions;
-using Fenlalio.CommonLibrary.MetaModels.VTables;
-using Fenlalio.CommonLibrary.Services.Contracts.Log;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Language.Contracts;
-using Fenlalio.CommonLibrary.Language;
 namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Base;
 
 namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
 {

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Entities.Base;
-using Fenlalio.CommonLibrary.MetaModels.Scaffolding;
 
 namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
 {

@@ -10,13 +10,8 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 using CD.DLS.Common.MDA;
-using Fenlalio.CommonLibrary.EntitiesBase.Mda;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Exceptions.Resources;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Base;
-using Fenlalio.CommonLibrary.Exceptions.Handlers;
-using Fenlalio.CommonLibrary.MetaModels.Scaffolding;
 
 namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
 {

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.Common;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Handlers;
-using Fenlalio.CommonLibrary.MetaModels.Scaffolding;
 
 namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
 {

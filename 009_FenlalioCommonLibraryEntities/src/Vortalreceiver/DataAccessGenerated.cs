@@ -6,8 +6,6 @@ using System.Data.Common;
 using System.Linq;
 using Microsoft.SqlServer.Server; 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Data.Access;
-using Fenlalio.CommonLibrary.Entities.Enums;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Common;
 

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Entities;
 
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 {

@@ -10,7 +10,6 @@ using System.IO;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Entities;
 
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 {

@@ -6,7 +6,6 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Diagnostics;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver {
 	/// <summary>

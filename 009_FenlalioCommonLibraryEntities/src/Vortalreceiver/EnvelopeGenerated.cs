@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.RepositoryCore;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 {

@@ -10,10 +10,8 @@ using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.MetaModels;
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 {

@@ -11,7 +11,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MDAExceptions;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver

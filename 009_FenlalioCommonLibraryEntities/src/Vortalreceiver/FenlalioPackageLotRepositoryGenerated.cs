@@ -10,7 +10,6 @@ using System.Data.SqlTypes;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
 using System.Data;
-using Fenlalio.CommonLibrary.Interfaces;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 {

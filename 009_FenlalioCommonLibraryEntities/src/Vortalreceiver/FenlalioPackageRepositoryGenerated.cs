@@ -5,9 +5,7 @@ using System.Data.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Globalization;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Analytics;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 {

@@ -2,11 +2,7 @@ using System;
 using System.Data.SqlClient;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Fenlalio;
-using Fenlalio.CommonLibrary.Entities.Base;
-using Fenlalio.CommonLibrary.Entities.Translator;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver

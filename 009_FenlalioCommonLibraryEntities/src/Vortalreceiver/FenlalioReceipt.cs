@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Authentication.Users;
 using System.ServiceModel;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.ProductCatalogue;
 using Microsoft.SqlServer.Server;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver

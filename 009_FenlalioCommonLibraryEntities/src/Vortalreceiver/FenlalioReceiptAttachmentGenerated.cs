@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Serialization;
 

@@ -3,7 +3,6 @@
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver {
 	using System;
 	using Fenlalio.CommonLibrary;
-	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Services;
 	using System.Collections.Generic;

@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataServices;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
     

@@ -5,10 +5,8 @@ using System.Data.SqlClient;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Vortaltender; 
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver; 
 using Fenlalio.CommonLibrary.Serialization; 
-using Fenlalio.CommonLibrary.DatabaseUtils;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver

@@ -11,7 +11,6 @@ using System.Xml.Xsl;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Configurations;
 using System.Configuration;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Alerts;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;

@@ -2,19 +2,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.PlaceHolders;
-    using Fenlalio.CommonLibrary.Entities.SearchParameters;
-    using Fenlalio.CommonLibrary.Search;
 
-    using Fenlalio.CommonLibrary.BusinessLayer;
     using Fenlalio.CommonLibrary.Entities.Alerts;
     using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Files;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Alerts.Generated;
-    using Fenlalio.CommonLibrary.Collections.Alerts;
     /// <summary>
     /// Static converters between alert business records and their service data contracts. Every
     /// method returns null for null input, so callers must null-check results before use.

@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Interface;
-using Fenlalio.CommonLibrary.SOA.ServiceOperation;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using System;

@@ -4,17 +4,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Services.Contracts.Integration;
 
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
     using Fenlalio.CommonLibrary.Entities.AppProfiles;
-    using Fenlalio.CommonLibrary.Entities.Integration;
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
-    using Fenlalio.CommonLibrary.Services.Implementation.Integration;
-    using Fenlalio.CommonLibrary.Entities.Authorization;
-    using Fenlalio.CommonLibrary.Services.Implementation.Authorization;
-    using Fenlalio.CommonLibrary.Services.Contracts.Authorization;
 
     public partial class AppProfilesServiceAdapter : ServiceAdapterBase
     {

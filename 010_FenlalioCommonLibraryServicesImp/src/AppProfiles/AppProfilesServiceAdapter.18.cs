@@ -1,26 +1,13 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Generated;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Performance.Analysis;
-using Fenlalio.CommonLibrary.Entities.Systematization;
 using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.WorkPlan;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.Encapsulates;
-using Fenlalio.CommonLibrary.Entities.Improvements;
-using Fenlalio.CommonLibrary.Entities.Improvements.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Performance.Analysis;
-using Fenlalio.CommonLibrary.Services.Contracts.Systematization;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkPlan;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Encapsulates;
-using Fenlalio.CommonLibrary.Services.Contracts.Improvements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExpressionTree;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 {

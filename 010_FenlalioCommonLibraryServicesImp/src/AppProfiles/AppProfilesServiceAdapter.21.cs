@@ -6,11 +6,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     using System.Xml.Serialization;
     
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Reflection;
-    using Fenlalio.CommonLibrary.Common.Queries;
-    using Fenlalio.CommonLibrary.Common.Unique;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Metadata;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Common;
@@ -19,7 +14,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     using Fenlalio.CommonLibrary.EntitiesBase;
     
     using Fenlalio.CommonLibrary.Entities.AppProfiles;
-    using Fenlalio.CommonLibrary.Entities.AppProfiles.States;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
     #endregion
     

@@ -1,19 +1,12 @@
-using Fenlalio.CommonLibrary.API.REST;
-using Fenlalio.CommonLibrary.API.REST.Api.AppProfiles;
-using Fenlalio.CommonLibrary.API.REST.Api.AppProfiles.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions;
-using Fenlalio.CommonLibrary.Service.Adapters;
-using Fenlalio.CommonLibrary.Service.QueryParameters;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Mapper;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.Navigation;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 {

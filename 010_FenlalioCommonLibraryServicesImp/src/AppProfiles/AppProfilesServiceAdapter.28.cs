@@ -3,14 +3,9 @@
 namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.BLComponents;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.BusinessComponents;
-    using Fenlalio.CommonLibrary.Common.Enumerations;
-    using Fenlalio.CommonLibrary.Common.Filters;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-    using Fenlalio.CommonLibrary.SOA.Status;
     using Fenlalio.CommonLibrary.Entities.AppProfiles;
 
     /// <summary>

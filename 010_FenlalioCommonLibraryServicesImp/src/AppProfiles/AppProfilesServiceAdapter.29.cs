@@ -1,13 +1,10 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessEntities;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions;
 // Generated
 
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessEntities.Generated;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions.Generated;
 
 
 

@@ -3,8 +3,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     using System;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.AppProfiles;
-    using Fenlalio.CommonLibrary.Common.Messaging;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.AppProfiles;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;

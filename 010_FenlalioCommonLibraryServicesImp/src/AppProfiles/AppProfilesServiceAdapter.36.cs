@@ -4,12 +4,9 @@ using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Filter;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Events;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 {

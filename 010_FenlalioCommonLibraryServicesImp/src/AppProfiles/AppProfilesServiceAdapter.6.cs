@@ -1,12 +1,9 @@
 #pragma warning disable
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ExceptionHandler;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
 using EntityEntitiesAppProfiles = Fenlalio.CommonLibrary.Entities.AppProfiles;

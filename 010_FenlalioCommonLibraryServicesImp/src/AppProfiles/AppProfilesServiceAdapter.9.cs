@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Properties;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;

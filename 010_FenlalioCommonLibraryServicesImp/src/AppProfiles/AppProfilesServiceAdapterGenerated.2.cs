@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Entities.AppProfiles;
-	using Fenlalio.CommonLibrary.Entities.AppProfiles.LazyLoad;
 	using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 	using C = Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 	using E = Fenlalio.CommonLibrary.Entities;

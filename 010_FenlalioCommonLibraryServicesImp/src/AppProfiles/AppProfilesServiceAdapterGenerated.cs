@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.Enumerations;
-using Fenlalio.CommonLibrary.Entities.Data.Importation;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Extensions;

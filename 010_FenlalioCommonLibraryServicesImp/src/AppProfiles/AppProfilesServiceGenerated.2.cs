@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-    using Fenlalio.CommonLibrary.SOA.ExceptionHandling;
     
     
     [System.ServiceModel.ServiceBehaviorAttribute(ConcurrencyMode=System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode=System.ServiceModel.InstanceContextMode.Single)]

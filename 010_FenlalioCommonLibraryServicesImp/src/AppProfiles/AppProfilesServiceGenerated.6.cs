@@ -1,17 +1,12 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.WCF;
-using Fenlalio.CommonLibrary.SOA.Entities;
-using Fenlalio.CommonLibrary.Services.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessEntities;
 using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles

@@ -1,11 +1,8 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Entities.Archive;
 using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
-using Fenlalio.CommonLibrary.Global.Exceptions;
-using Fenlalio.CommonLibrary.RulesEngine;
 using Fenlalio.CommonLibrary.Services.Contracts.Archive;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Archive
 {

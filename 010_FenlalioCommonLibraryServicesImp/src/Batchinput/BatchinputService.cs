@@ -1,12 +1,9 @@
 namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 {
-	using Fenlalio.CommonLibrary.BusinessConcepts;
-	using Fenlalio.CommonLibrary.CallersInfo;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Batchinput;
 	using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Utilities;
 	using ApplicationInfo = Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo;
 	using SessionInfo = Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo;
 	using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;

@@ -1,16 +1,9 @@
 #region Directives
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Cryptography;
-using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.Entities.Audit;
-using Fenlalio.CommonLibrary.Entities.Auditless;
-using Fenlalio.CommonLibrary.Entities.Dynamic;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Facade;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Entities.Validation;
 
 
 using Fenlalio.CommonLibrary.Entities.Batchinput;

@@ -1,14 +1,11 @@
 using System;
 
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Common;
 
 //ENTITIES
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Entities.Certificatekb;
-using Fenlalio.CommonLibrary.Entities.Certificatekb.Generated;
 
 //DATACONTRACTS
 using Fenlalio.CommonLibrary.SOA;

@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
-using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.Certificatekb.Enums;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb

@@ -1,19 +1,13 @@
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Coordinator;
 using Fenlalio.CommonLibrary.Collections; 
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Exceptions;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Coordinator.Common;
-using Fenlalio.CommonLibrary.Providers.Common;
 
-using Fenlalio.CommonLibrary.Tracing;
-using Fenlalio.CommonLibrary.Tracing.Managers;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {

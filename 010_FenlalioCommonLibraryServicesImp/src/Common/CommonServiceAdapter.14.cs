@@ -9,7 +9,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	using SOA = Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Entities.Search;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using DC = Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.Entities;

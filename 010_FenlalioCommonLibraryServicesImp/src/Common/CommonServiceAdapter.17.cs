@@ -5,13 +5,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Common.Enums;
-    using Fenlalio.CommonLibrary.Entities.Common.Encryptors;
-    using Fenlalio.CommonLibrary.Entities.Common.Chaining;
-    using Fenlalio.CommonLibrary.Entities.Common.Chaining.Enums;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Entities.Common.Enums.RDBMSFundamentals;
-    using Fenlalio.CommonLibrary.Entities.Common.DBScriptsGeneration;
     
     public partial class CommonServiceAdapter : ServiceAdapterBase
     {

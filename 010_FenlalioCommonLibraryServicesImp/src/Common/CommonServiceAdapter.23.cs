@@ -2,11 +2,8 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Search;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Search.Messages;
 using Fenlalio.CommonLibrary.Common.Extensions;
 
 

@@ -1,7 +1,6 @@
 using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;

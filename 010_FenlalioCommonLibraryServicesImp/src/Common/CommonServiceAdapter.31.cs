@@ -1,7 +1,5 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Contracts.MessageContracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.ContentItems;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts;

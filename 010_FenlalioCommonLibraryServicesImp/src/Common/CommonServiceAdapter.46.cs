@@ -1,11 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Dashboard.Vendor;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Dashboard.Tasks;
-using Fenlalio.CommonLibrary.Services.Contracts.Dashboard.Vendor;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {

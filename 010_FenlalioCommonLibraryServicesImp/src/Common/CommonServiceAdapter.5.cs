@@ -1,5 +1,3 @@
-using Fenlalio.CommonLibrary.Caching.Registration;
-using Fenlalio.CommonLibrary.IoC;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common

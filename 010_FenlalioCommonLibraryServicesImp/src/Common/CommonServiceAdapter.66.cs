@@ -3,15 +3,11 @@ using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessCriteria;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Contracts;
-using Fenlalio.CommonLibrary.Entities.MasterData;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.Assets;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {

@@ -3,9 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Collections.Bases;
-using Fenlalio.CommonLibrary.Services.Contracts.Bases;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common

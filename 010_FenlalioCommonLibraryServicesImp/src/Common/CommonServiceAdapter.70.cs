@@ -1,24 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.Entities.Attachment;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Partner;
-using Fenlalio.CommonLibrary.Entities.Company;
-using Fenlalio.CommonLibrary.Entities.Contract;
-using Fenlalio.CommonLibrary.Entities.Document;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Auction;
-using Fenlalio.CommonLibrary.Services.Contracts.Catalog;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Partner;
-using Fenlalio.CommonLibrary.Services.Contracts.Company;
-using Fenlalio.CommonLibrary.Services.Contracts.Contract;
-using Fenlalio.CommonLibrary.Services.Contracts.Document;
-using Fenlalio.CommonLibrary.Entities.Auction;
-using Fenlalio.CommonLibrary.Entities.Service;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using Fenlalio.CommonLibrary.Entities.Location;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {

@@ -1,10 +1,7 @@
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
     using System.Linq;
-    using Fenlalio.CommonLibrary.Entities.GenericTransactionResult;
-    using Fenlalio.CommonLibrary.Entities.Common.Enums;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Entities.SOA;
     
     
     /// <summary>

@@ -8,13 +8,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	using Fenlalio.CommonLibrary.Caching;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Entities.Exceptions;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Extensibility;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Utilities;
 	
 	#endregion
 	

@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     using System;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.DataContracts;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
     using Fenlalio.CommonLibrary.SOA;

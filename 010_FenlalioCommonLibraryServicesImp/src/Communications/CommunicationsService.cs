@@ -1,10 +1,6 @@
-using Fenlalio.CommonLibrary.Common.Other.WSBase;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Users;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-using Fenlalio.CommonLibrary.Services.Implementation.Base;
 using Fenlalio.CommonLibrary.Services.Implementation.Communications;
-using Fenlalio.CommonLibrary.Services.Implementation.Users;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 {

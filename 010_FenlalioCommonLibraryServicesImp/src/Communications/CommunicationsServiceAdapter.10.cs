@@ -3,16 +3,9 @@ using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Authorization;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Notification;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Infrastructure;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Common.Auditing;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Language;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 {

@@ -4,7 +4,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Communications;
-    using Fenlalio.CommonLibrary.Entities.Processes;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
     using Fenlalio.CommonLibrary.SOA;
 

@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Communications;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Entities.Tendering;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 

@@ -1,19 +1,15 @@
 using System;
 
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Entities.Communications;
 
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Communications;
 
-using Fenlalio.CommonLibrary.Services.Components;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications

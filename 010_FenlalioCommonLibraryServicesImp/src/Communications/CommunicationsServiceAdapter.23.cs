@@ -4,15 +4,10 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Communications.Enums;
-using Fenlalio.CommonLibrary.Mail;
-using Fenlalio.CommonLibrary.Mail.Creator;
-using Fenlalio.CommonLibrary.Publishing;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Email;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications

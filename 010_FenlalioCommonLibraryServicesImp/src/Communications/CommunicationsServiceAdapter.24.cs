@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Construction;
-using Fenlalio.CommonLibrary.Entities.Master;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.SOA;
 using Definition = Fenlalio.CommonLibrary.Entities.Communications;

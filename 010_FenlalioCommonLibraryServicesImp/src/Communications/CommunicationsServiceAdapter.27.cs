@@ -8,8 +8,6 @@ using System.ServiceModel;
 //Specific using statements required for this Service Adapter
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.DashBoards;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications

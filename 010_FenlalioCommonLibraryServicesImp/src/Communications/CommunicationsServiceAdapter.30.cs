@@ -1,17 +1,8 @@
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Localization;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Communications;
-    using Fenlalio.CommonLibrary.EntitySoft.Entities.Dynamics;
-    using Fenlalio.CommonLibrary.EntitySoft.Entities.Dynamics.AttributeGroup;
-    using Fenlalio.CommonLibrary.EntitySoft.Entities.Dynamics.AttributeHandling;
-    using Fenlalio.CommonLibrary.EntitySoft.Entities.Settings;
-    using Fenlalio.CommonLibrary.EntitySoft.FileRepository;
-    using Fenlalio.CommonLibrary.EntitySoft.FileRepository.FileStorages;
-    using Fenlalio.CommonLibrary.EntitySoft.Initialisation;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
     public partial class CommunicationsServiceAdapter : ServiceAdapterBase

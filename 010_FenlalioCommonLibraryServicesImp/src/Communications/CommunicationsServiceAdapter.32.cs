@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using ColDef = Fenlalio.CommonLibrary.Collections;
 using ConEntities = Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Configuration.AttributeDefinitions;
-using Fenlalio.CommonLibrary.Entities.Core;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications

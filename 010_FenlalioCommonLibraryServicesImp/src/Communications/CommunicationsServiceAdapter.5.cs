@@ -1,11 +1,9 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Communications.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
-using Fenlalio.CommonLibrary.Services.LegacyInterface;
 using System;
 using System.Security.Principal;
 using System.ServiceModel.Channels;

@@ -1,21 +1,13 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Curriculum;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Curriculum;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.ApprovalProcess;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Log;
-using Fenlalio.CommonLibrary.Entities.Notifications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 
-using Fenlalio.CommonLibrary.Entities.Requests;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 {

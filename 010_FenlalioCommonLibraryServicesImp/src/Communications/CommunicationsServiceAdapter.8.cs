@@ -1,32 +1,15 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntityLogic;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Companies;
-using Fenlalio.CommonLibrary.Entities.Companies.ConfigurationFiles;
-using Fenlalio.CommonLibrary.Entities.Communications.Logic;
-using Fenlalio.CommonLibrary.Services.Contracts.Companies;
-using Fenlalio.CommonLibrary.Services.Implementation.Companies;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using System.ServiceModel;
 using System.Transactions;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Data.QueryObject;
-using Fenlalio.CommonLibrary.Entities.Payment;
-using Fenlalio.CommonLibrary.Entities.Companies.Categories;
-using Fenlalio.CommonLibrary.Services.Implementation.CPV;
-using Fenlalio.CommonLibrary.Entities.CPV;
-using Fenlalio.CommonLibrary.Entities.Opportunities;
-using Fenlalio.CommonLibrary.Services.Contracts.Calendars;
-using Fenlalio.CommonLibrary.Entities.Logic.Enumerations;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 {

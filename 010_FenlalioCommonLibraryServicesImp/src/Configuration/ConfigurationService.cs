@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Common.EntitiesMap; 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 

@@ -5,15 +5,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     using System;
     using System.ServiceModel;
     
-    using Fenlalio.CommonLibrary.Common.Serializable;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Logging.Log;
-    using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Collections;
     
-    using Fenlalio.CommonLibrary.Entities.Enums;
     using Fenlalio.CommonLibrary.Entities.Documents;
 
     public partial class DocumentsServiceAdapter : ServiceAdapterBase    {

@@ -9,15 +9,12 @@ using Fenlalio.CommonLibrary.Services.Implementation.Certificatekb;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Addresses;
-using Fenlalio.CommonLibrary.Services.Implementation.Addresses;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utility;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {

@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {
-    using Fenlalio.CommonLibrary.Common.AppService;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.SOA;

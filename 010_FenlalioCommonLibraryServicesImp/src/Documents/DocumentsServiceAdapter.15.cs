@@ -2,7 +2,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SOA.Composition;
 using ServiceContracts = Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Bts = Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Entities = Fenlalio.CommonLibrary.Entities.Documents;

@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Common;
 
-using Fenlalio.CommonLibrary.Entities.Documents.Common;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 
 

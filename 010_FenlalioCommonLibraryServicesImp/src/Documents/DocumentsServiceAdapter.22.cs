@@ -3,9 +3,7 @@ using System.Security;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Generated;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;

@@ -1,10 +1,8 @@
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Entities.Core.Documents.Generated;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.Documents.OperationResults;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Certificatekb;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Entities.Primitives;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.PaginatedSearch;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Documents.Communication;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;

@@ -2,26 +2,13 @@
 
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Configuration.Services;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 
-using Fenlalio.CommonLibrary.Entities.BidLookup;
-using Fenlalio.CommonLibrary.Services.Contracts.BidLookup;
-using Fenlalio.CommonLibrary.Services.Contracts.Validations;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.BidLookup.TokenInformation;
-using Fenlalio.CommonLibrary.Services.Contracts.ProcessEvents;
-using Fenlalio.CommonLibrary.Entities.ProcessEvents;
-using Fenlalio.CommonLibrary.Services.Contracts.Marketplaces;
-using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-using Fenlalio.CommonLibrary.Entities.Notifications;
 
 #endregion
 

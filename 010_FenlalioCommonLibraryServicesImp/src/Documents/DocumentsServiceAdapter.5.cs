@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Documents.Generated;
 
 using Fenlalio.CommonLibrary.SOA;
 #endregion

@@ -4,14 +4,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Employees;
-using Fenlalio.CommonLibrary.Entities.OptionSets;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Customers;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Employees;
-using Fenlalio.CommonLibrary.Services.Contracts.SerializationHelpers;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {

@@ -1,22 +1,12 @@
-using Fenlalio.CommonLibrary.ToolBox.Serialization;
-using Fenlalio.CommonLibrary.SOA.ServiceInterface;
-using Fenlalio.CommonLibrary.Common.Documents;
-using Fenlalio.CommonLibrary.Common.Generated;
-using Fenlalio.CommonLibrary.Directory;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using System;
-using Fenlalio.CommonLibrary.ToolBox.DataAccess.Searching;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.ToolBox.Interop;
-using Fenlalio.CommonLibrary.ToolBox;
-using Fenlalio.CommonLibrary.Adapters;
-using Fenlalio.CommonLibrary.ToolBox.DataAccess;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {

@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.Services.Contracts.Base;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Globalsearch;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Globalsearch

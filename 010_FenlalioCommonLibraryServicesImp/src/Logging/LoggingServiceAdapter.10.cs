@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Entities.Searching;
     using global::System;
     using System.ServiceModel;
     using System.Runtime.CompilerServices;

@@ -1,12 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Conversion;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utilities;
 
 #pragma warning disable 0108, 1591, CS1591
 

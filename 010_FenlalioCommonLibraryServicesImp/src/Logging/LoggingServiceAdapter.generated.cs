@@ -1,9 +1,7 @@
-using Fenlalio.CommonLibrary.Common.Localization.Core;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Logging.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging.Generated;
 using Fenlalio.CommonLibrary.Common;

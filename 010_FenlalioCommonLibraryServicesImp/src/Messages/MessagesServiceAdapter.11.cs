@@ -1,6 +1,5 @@
 using System.Linq;
 
-using Fenlalio.CommonLibrary.DAL;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
 

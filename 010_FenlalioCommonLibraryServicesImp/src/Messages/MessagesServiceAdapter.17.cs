@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
 
 using MessageBoxSearchQueryParametersDataContractReference = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageBoxSearchQueryParametersDataContract;
 using MessageBoxSearchQueryParametersReference = Fenlalio.CommonLibrary.Entities.Messages.MessageBoxSearchQueryParameters;

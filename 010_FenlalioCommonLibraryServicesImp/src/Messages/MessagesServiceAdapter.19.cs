@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Fault;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.SOA;
 

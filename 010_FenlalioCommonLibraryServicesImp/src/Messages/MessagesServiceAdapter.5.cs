@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
 using System.Runtime.Remoting.Contexts;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.Entities.Documents;

@@ -3,23 +3,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.ExceptionManagement.Exceptions;
-using Fenlalio.CommonLibrary.ExceptionManagement.Exceptions.Entities;
-using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageTemplates.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageTemplates.Results;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageTemplates.Results.Generated;
 using Fenlalio.CommonLibrary.Services.Implementation.Communications;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Messages.MessageTemplates.Results;
-using Fenlalio.CommonLibrary.Search.Common;
-using Fenlalio.CommonLibrary.Common.Results.Messages;
-using Fenlalio.CommonLibrary.Common.Results.Messages.Generated;
-using Fenlalio.CommonLibrary.Entities.Messages.Generated;
-using Fenlalio.CommonLibrary.Entities.Messages.MessageTemplates.Results.Generated;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Messages

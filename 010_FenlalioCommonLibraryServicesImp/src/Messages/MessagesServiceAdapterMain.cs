@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
@@ -8,19 +7,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Entities.Products;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic;
-using Fenlalio.CommonLibrary.Services.Contracts.Shared;
-using Fenlalio.CommonLibrary.Entities.Customizations;
-using Fenlalio.CommonLibrary.Entities.HelperEntities;
-using Fenlalio.CommonLibrary.Services.Contracts.Management.WorkflowValidation;
-using Fenlalio.CommonLibrary.Services.Contracts.Procedures;
-using Fenlalio.CommonLibrary.Entities.Messages.GenerationRules;
-using Fenlalio.CommonLibrary.Entities.Messages.ListenerSchedule;
-using Fenlalio.CommonLibrary.Entities.Messages.ReplyTemplates;
-using Fenlalio.CommonLibrary.Entities.Messages.SendingRules;
-using Fenlalio.CommonLibrary.Entities.Messages.Settings;
-using Fenlalio.CommonLibrary.Entities.Messages.MessageBoxGroup;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 {

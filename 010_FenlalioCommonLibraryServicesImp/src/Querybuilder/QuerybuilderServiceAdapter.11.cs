@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Conversion;
 using Fenlalio.CommonLibrary.SOA;     
 using EntityModels = Fenlalio.CommonLibrary.Entities;
 using DataContracts = Fenlalio.CommonLibrary.Services.Contracts;

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;

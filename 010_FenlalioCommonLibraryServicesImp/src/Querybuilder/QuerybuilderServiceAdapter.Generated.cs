@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
 using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Scheduler;
 
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder

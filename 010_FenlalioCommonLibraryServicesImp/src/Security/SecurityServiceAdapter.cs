@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Security
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Entities.Security.BusinessTransactions;
 
     /// <summary>
     /// Service Adapter class.

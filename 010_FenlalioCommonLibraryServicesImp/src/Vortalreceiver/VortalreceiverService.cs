@@ -1,5 +1,3 @@
-using Fenlalio.CommonLibrary.EntitiesBase.Base;
-using Fenlalio.CommonLibrary.Services.Contracts.Base;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver {
     /// <summary>

@@ -8,13 +8,10 @@ using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Entities.Vortalreceiver.Enumerators;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.Services.Implementation.Messages;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
-using Fenlalio.CommonLibrary.Services.Implementation.Vortalgroups;
 using Fenlalio.CommonLibrary.Services.Implementation.Security;
-using Fenlalio.CommonLibrary.Services.Implementation.Vortalcompany;
 using Fenlalio.CommonLibrary.Entities.Security;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver 

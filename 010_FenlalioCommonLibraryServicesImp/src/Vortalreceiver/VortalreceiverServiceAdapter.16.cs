@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Serializer;
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;

@@ -6,13 +6,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.AOP;
-	using Fenlalio.CommonLibrary.Internationalization;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Validation;
-	using Fenlalio.CommonLibrary.DLO;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.DataAccess;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 	using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;

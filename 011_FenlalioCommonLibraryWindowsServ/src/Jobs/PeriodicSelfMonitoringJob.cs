@@ -6,7 +6,6 @@ using System.Threading;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Agent;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Configuration;
-using Fenlalio.CommonLibrary.WindowsServicesBase.DebugableJob;
 using Fenlalio.CommonLibrary.WindowsServicesBase.SelfReporting;
 
 namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs

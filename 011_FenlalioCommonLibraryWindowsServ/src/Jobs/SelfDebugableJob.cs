@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.WindowsServicesBase.DebugableJob;
 
 namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
 {

@@ -4,7 +4,6 @@ using System.Timers;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Agent;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Configuration;
-using Fenlalio.CommonLibrary.WindowsServicesBase.DebugableJob;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Reporting;
 using Fenlalio.CommonLibrary.WindowsServicesBase.SelfReporting;
 

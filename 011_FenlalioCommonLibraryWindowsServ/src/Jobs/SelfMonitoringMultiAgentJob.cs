@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Agent;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Configuration;
-using Fenlalio.CommonLibrary.WindowsServicesBase.DebugableJob;
 using Fenlalio.CommonLibrary.WindowsServicesBase.SelfReporting;
 
 namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs

@@ -3,7 +3,6 @@ using System.ServiceProcess;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Configuration;
-using Fenlalio.CommonLibrary.WindowsServicesBase.DebugableJob;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Reporting;
 using Fenlalio.CommonLibrary.WindowsServicesBase.SelfReporting;
 

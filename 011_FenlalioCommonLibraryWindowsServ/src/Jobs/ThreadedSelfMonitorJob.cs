@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Linq;
 using System.Threading;
-using Fenlalio.CommonLibrary.WindowsServicesBase.DebugableJob;
 
 namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.Timers;
-using Fenlalio.CommonLibrary.WindowsServicesBase.DebugableJob;
 
 
 namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs

@@ -5,11 +5,8 @@ using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Annotations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Helper;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Validators;
-using Fenlalio.CommonLibrary.Helper.Validation;
 
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Alerts

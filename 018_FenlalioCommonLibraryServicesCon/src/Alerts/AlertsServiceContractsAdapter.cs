@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts.Generated;
-using Fenlalio.CommonLibrary.Helper.Validation;
-using Fenlalio.CommonLibrary.Helper;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary;
 

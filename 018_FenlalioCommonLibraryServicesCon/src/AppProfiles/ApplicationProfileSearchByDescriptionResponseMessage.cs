@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Constants;
 
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Archive.Client;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Constants;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Archive.Client;
 

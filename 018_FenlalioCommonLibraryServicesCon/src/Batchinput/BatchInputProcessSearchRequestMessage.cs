@@ -3,11 +3,7 @@
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.QueryModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.ServiceImplementationSupport.ConcurrencyLocks;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated;
 
 #endregion

@@ -1,6 +1,5 @@
 #region using statements
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.QueryModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;

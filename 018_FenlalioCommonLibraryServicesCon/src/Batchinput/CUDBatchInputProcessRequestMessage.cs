@@ -4,7 +4,6 @@ using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated;
 
 #endregion

@@ -1,7 +1,6 @@
 namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput {
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Batchinput;
 	using Fenlalio.CommonLibrary.SOA;
 	// ----------------------------------------------------------------------
 

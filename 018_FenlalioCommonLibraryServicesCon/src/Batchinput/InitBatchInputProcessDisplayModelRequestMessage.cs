@@ -2,7 +2,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput
 {  
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Detachment;
     using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated;
    
 	/// <summary>

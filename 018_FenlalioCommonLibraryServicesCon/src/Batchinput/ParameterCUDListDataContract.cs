@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Helpers.Extensions;
     using System;
     
     /// <summary>

@@ -3,11 +3,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.ContractValidators.DataContract;
-    using Fenlalio.CommonLibrary.Helpers.Extensions;
     using System;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Services.Detachment;
     using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated;
 	
 	 

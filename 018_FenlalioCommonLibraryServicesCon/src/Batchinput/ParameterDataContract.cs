@@ -5,12 +5,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Common.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Batchparameterdefinition;
-    using Fenlalio.CommonLibrary.Services.Contracts.Batchparameterdefinition.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Batchprocess;
-    using Fenlalio.CommonLibrary.Services.Contracts.Batchprocess.Generated;
     
     [Serializable()]
     [DataContract(Name="Parameter", Namespace="http://www.alnedex.pt/commonlibrary/Batchinput")]

@@ -4,12 +4,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput
     using System.ServiceModel.Channels;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Batchparameterdefinition;
-    using Fenlalio.CommonLibrary.Services.Contracts.Batchparameterdefinition.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Batchprocess;
-    using Fenlalio.CommonLibrary.Services.Contracts.Batchprocess.Generated;
     
     /// <summary>
     /// Serviço:  - "Batchinput" - Lança um batch input

@@ -5,12 +5,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Businesscards
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Common.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Businesscards.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Address;
-    using Fenlalio.CommonLibrary.Services.Contracts.Address.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Businesscardoperatingbusinessunit;
-    using Fenlalio.CommonLibrary.Services.Contracts.Businesscardoperatingbusinessunit.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
     
     [Serializable()]

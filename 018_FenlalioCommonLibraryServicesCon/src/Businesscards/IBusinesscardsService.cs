@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Businesscards {
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Businesscards;
 	using Fenlalio.CommonLibrary.SOA;
 	// ----------------------------------------------------------------------
 

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ConfigurationManager;
 using System.Web;
 
 using System.CodeDom.Compiler;

@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Certificatekb {
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Certificatekb;
 	using Fenlalio.CommonLibrary.SOA;
 	// ----------------------------------------------------------------------
 

@@ -2,12 +2,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.BusinessEngine;
-using Fenlalio.CommonLibrary.CLIEngine;
-using Fenlalio.CommonLibrary.Communications;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Context;
-using Fenlalio.CommonLibrary.Handler;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common

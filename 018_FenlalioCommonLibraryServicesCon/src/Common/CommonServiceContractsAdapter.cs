@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Util;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {

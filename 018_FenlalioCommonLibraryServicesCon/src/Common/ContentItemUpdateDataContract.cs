@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Fenlalio.CommonLibrary.BusinessEngine;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Fenlalio.CommonLibrary.BusinessEngine;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 

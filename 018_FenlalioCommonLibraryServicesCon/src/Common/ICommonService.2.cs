@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Serialization;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {

@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common {
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Common;
 	using Fenlalio.CommonLibrary.SOA;
 	// ----------------------------------------------------------------------
 

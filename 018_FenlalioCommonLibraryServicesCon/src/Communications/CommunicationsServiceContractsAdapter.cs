@@ -1,19 +1,8 @@
 using System;
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.Agents;
-using Fenlalio.CommonLibrary.Channels;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.i18n.Enums;
-using Fenlalio.CommonLibrary.Configuration.Services;
-using Fenlalio.CommonLibrary.i18n;
-using Fenlalio.CommonLibrary.Identification;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Enumerations;
-using Fenlalio.CommonLibrary.Transformation;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.CommonLibrary.Validations;
 
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Message;
-using Fenlalio.CommonLibrary.Domain;
 using AlneDex.Diagnostics;
 using AlneDex.Archive.Client;
 

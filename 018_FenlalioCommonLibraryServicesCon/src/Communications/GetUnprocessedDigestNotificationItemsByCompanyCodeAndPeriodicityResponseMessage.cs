@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Common;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 {

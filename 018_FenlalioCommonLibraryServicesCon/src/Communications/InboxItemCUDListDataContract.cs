@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 {

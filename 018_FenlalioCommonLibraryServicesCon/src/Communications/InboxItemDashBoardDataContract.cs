@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
-using Fenlalio.CommonLibrary.Utilities;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 {

@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 using Fenlalio.CommonLibrary.Collections;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Common;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 {

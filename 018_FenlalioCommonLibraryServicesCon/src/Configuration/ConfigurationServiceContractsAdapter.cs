@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.SOA.Validation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration {

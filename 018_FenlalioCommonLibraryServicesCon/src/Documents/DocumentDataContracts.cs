@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.Web;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.BOs;
-using Fenlalio.CommonLibrary.Services.Contracts.Shared.BOs;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {

@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     using System;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.Data;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;

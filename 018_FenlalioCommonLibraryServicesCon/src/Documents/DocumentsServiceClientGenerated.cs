@@ -10,14 +10,10 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Documents.Models;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Newtonsoft.Json;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Suppliers.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonAttributes.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.SchemaDefinitions.Models;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {

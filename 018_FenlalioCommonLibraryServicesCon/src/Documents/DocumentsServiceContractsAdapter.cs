@@ -1,16 +1,9 @@
 using System;
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Contracts.Solid;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Types;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Client;
-using Fenlalio.CommonLibrary.SOA.ServiceHost;
-using Fenlalio.CommonLibrary.SOA.Users;
 
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.SOA;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using System.ServiceModel;

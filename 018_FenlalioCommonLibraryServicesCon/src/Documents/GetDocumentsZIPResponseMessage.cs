@@ -1,7 +1,6 @@
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {

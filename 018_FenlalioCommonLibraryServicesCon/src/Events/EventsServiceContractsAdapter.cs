@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Services.Contracts.Events;
-using Fenlalio.CommonLibrary.Translators;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 

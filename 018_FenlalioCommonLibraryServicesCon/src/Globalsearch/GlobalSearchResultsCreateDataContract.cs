@@ -4,12 +4,7 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Document;
-using Fenlalio.CommonLibrary.Workflows;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonLib;
-using Fenlalio.CommonLibrary.Services.Contracts.Commons;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch.Generated;
 																																		

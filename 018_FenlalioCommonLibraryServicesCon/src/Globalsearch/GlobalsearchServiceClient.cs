@@ -5,12 +5,7 @@ using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonLib;
-using Fenlalio.CommonLibrary.Services.Contracts.Commons;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Globalsearch

@@ -2,12 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Commons;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonLib;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.WCF;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Globalsearch

@@ -1,7 +1,5 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Shared.BOs;
-using Fenlalio.CommonLibrary.Services.Contracts.Importexport.BOs;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Importexport
 {

@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Shared.BOs;
-using Fenlalio.CommonLibrary.Services.Contracts.Logging.BOs;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
 {

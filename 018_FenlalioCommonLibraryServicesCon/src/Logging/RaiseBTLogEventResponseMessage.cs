@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Business;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Logging

@@ -2,10 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging.Generated;
-using Fenlalio.CommonLibrary.SOA.Security;
-using Fenlalio.CommonLibrary.SOA.Extensions;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
 {
 /// <summary>

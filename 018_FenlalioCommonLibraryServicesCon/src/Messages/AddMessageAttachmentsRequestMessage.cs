@@ -1,9 +1,6 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.SOA.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Security;
-using Fenlalio.CommonLibrary.SOA.Extensions;
 using Fenlalio.CommonLibrary.Common;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DataModel.Entities;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 {

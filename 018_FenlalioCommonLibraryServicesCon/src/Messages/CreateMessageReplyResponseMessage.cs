@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 
-using Fenlalio.CommonLibrary.DataModel.Entities;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 {

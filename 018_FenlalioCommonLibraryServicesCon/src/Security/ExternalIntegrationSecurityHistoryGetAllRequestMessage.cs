@@ -1,11 +1,8 @@
 using System.ServiceModel;
 using log4net;
 
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Services.Contracts.Security.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Attributes;
-using Fenlalio.CommonLibrary.SOA.Enums;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Security
 {

@@ -1,8 +1,6 @@
 using System.ServiceModel;
 using log4net;
 
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.Diagnostics.Tracing;
 using Fenlalio.CommonLibrary.Services.Contracts.Security.Generated;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Security

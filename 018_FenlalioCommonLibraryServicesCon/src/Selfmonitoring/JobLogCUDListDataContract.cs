@@ -4,8 +4,6 @@ using log4net;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Enums;
-using Fenlalio.CommonLibrary.Diagnostics.Tracing;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
 {

@@ -2,8 +2,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Signaturedetail.InitSignatureDetailModel;
-using Fenlalio.CommonLibrary.Domain;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Signaturedetail {

@@ -2,10 +2,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Domain;
-using Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler.GetTaskScheduleToExecute;
-using Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler.CUDTaskSchedule;
-using Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler.GetLastExecutionDateByTaskName;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler {

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Services;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler
 {

@@ -6,7 +6,6 @@ using System.ServiceModel.Channels;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler.Generated;
 

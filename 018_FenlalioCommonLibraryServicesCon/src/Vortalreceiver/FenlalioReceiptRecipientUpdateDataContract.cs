@@ -3,12 +3,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
     using System;
     using System.Data.SqlClient;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.Resource;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Db;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.CustomTypes;
 
     /// <summary>
     /// The Name here fixes the wire name to "FenlalioReceiptRecipientUpdate", whatever the C# class

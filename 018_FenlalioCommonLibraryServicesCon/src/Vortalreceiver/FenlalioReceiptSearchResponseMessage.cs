@@ -2,12 +2,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
 {
     using System.Data.SqlClient;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.Resource;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Db;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.CustomTypes;
 
     /// <summary>
     /// Concrete response type. Unlike the request, it has a public parameterless constructor so

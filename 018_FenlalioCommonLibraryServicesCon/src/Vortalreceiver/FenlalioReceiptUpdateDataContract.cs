@@ -4,12 +4,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
     using System.Data.SqlClient;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
-    using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.Resource;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Db;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.CustomTypes;
 
     /// <summary>
     /// Wire name "FenlalioReceiptUpdate". Both this Name and the Namespace must stay stable for

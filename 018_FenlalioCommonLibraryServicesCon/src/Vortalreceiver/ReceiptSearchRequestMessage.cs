@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Management;
     using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;
 
     /// <summary>

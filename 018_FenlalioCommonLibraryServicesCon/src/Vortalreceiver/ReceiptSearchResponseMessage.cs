@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Management;
     using Fenlalio.CommonLibrary.SOA;
 
 

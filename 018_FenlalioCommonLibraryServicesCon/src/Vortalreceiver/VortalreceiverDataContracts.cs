@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Domain;
 using Fenlalio.CommonLibrary.SOA;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver {
     /// <summary>

@@ -1,8 +1,6 @@
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Types;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.BusinessObjects.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions

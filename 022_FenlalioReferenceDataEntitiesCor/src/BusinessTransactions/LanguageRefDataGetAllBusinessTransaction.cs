@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.Data.FenlalioDatabase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions

@@ -1,7 +1,6 @@
 using System.Xml;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.DTOs;
 
 using Fenlalio.ReferenceData.Entities.Core.BusinessTransactions;
 namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions

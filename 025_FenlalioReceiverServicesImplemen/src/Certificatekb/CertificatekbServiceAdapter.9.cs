@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Criterias;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.Receiver.Entities.Certificatekb;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 namespace Fenlalio.Receiver.Services.Implementation.Certificatekb

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Enumerations;
 
 
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;

@@ -4,7 +4,6 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
    using Fenlalio.CommonLibrary.Attributes;
    using Fenlalio.CommonLibrary.Common;
    using Fenlalio.CommonLibrary.Entities;
-   using Fenlalio.CommonLibrary.Interfaces;
    using Fenlalio.CommonLibrary.SOA;
    using Entity = Fenlalio.Receiver.Entities.Certificatekb;
    using ErrorHandling = Fenlalio.CommonLibrary.ErrorHandling;
@@ -12,10 +11,6 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
    using Utilities = Fenlalio.CommonLibrary.Utilities;
 
    using Fenlalio.CommonLibrary.Collections;
-   using Fenlalio.CommonLibrary.EntityConstants;
-   using Fenlalio.CommonLibrary.EntityMetadata;
-   using Fenlalio.CommonLibrary.Linq;
-   using Fenlalio.CommonLibrary.Utilities;
    using Fenlalio.Receiver.Entities.Certificatekb;
    using Fenlalio.CommonLibrary.Services.Implementation.Common;
    using CommonType = Fenlalio.CommonLibrary.Entities;

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.Receiver.Services.Contracts;
 
-using Fenlalio.Receiver.Services.Contracts.Annex;
 
 using Fenlalio.Receiver.Services.Contracts.Core;
 using Fenlalio.Receiver.Entities.Core;

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.BusinessTransaction;
 
 using Fenlalio.Receiver.Entities.Documents;
 using Fenlalio.Receiver.Entities.Documents.BusinessTransactions;

@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web;
-using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 

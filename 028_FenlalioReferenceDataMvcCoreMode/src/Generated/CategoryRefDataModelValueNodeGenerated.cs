@@ -3,7 +3,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Attributes;
 
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 

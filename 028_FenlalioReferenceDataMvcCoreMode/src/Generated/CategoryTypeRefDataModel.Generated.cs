@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Paging;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 {

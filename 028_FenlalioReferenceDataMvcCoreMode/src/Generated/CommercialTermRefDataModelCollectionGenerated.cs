@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.ReferenceData.Mvc.Core.Models.Settings;	
-using Fenlalio.ReferenceData.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Common.Converters;
 using System;
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 {

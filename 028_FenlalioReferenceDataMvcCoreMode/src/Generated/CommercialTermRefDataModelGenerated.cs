@@ -1,12 +1,8 @@
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.ComponentModel;
-using Fenlalio.CommonLibrary.Common.Converters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
-using Fenlalio.ReferenceData.Services.Contracts.Models;
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 {
     /// <summary>

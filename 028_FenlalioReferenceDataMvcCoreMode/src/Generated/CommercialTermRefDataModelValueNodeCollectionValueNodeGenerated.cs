@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Services.Contracts.Models;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated

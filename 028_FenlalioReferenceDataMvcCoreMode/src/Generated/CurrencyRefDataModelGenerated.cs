@@ -4,7 +4,6 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
  	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
 
 	using System; 
-	using Fenlalio.CommonLibrary.MvcBase.Mappings; 
 	using Fenlalio.CommonLibrary.MvcBase.Helpers; 
 	using Fenlalio.CommonLibrary.MvcLib.Models; 
 

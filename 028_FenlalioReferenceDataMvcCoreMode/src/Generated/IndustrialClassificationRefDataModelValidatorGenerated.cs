@@ -1,7 +1,6 @@
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Localization;
     
     
     /// <summary>

@@ -1,8 +1,6 @@
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.View;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     

@@ -1,9 +1,6 @@
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated {
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.View;
     
     
     /// <summary>

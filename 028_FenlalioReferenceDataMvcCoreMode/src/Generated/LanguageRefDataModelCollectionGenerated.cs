@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metadata;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated

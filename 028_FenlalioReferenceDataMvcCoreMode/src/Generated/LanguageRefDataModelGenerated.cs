@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using ValueNodeList = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ListValueNodeBase;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metadata;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated

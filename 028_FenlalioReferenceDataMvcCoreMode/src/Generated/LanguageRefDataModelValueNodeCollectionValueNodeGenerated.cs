@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using NodeValue = Fenlalio.ReferenceData.Mvc.Core.Models.LanguageRefDataModel;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metadata;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated

@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Linq.Expressions;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.SearchObjects;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Services.Contracts.Interfaces;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 {

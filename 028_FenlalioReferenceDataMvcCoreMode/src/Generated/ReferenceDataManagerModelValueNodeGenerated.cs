@@ -1,9 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.DataProvider;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 {

@@ -1,14 +1,7 @@
-using Fenlalio.CommonLibrary.MvcBase.Generated.Grid;
-using Fenlalio.CommonLibrary.MvcBase.Generated.Menu;
-using Fenlalio.CommonLibrary.MvcBase.Generated.TopMenu;
-using Fenlalio.CommonLibrary.MvcBase.Generated.GridActions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Search.QueryStringHelper;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -17,9 +10,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Udt;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Serialization;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.Translator.Services.Contracts.Core;

@@ -1,7 +1,6 @@
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers

@@ -2,12 +2,7 @@ using System.Linq;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Objects;
-using Fenlalio.CommonLibrary.MvcLib.Resolvers;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Attributes;
-using Fenlalio.CommonLibrary.ServiceProxy.ServiceContainer.Contract;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcBase.Properties;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using System.IO;
 using System.Collections.Generic;

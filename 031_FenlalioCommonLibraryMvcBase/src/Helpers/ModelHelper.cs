@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Resolvers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {

@@ -5,7 +5,6 @@ using AlneDex.Application.MVC.Helper;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Json;
 
 
     /// <summary>

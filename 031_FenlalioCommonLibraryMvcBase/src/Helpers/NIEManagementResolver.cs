@@ -1,5 +1,4 @@
 using System.Web;
-using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.MvcLib;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers

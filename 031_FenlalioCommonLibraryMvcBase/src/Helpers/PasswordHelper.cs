@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Properties;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Services.Community.Contracts.Users;
 

@@ -4,7 +4,6 @@ using System.Configuration;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.Services.Contracts.Skins;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Values;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.Translator.Services.Contracts.Core;

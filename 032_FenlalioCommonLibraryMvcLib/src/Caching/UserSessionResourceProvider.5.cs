@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.ApplicationProfileConfiguration;
-using Fenlalio.CommonLibrary.MetaModels.AccessControl;
 using System.Text.RegularExpressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MetaModels.Caching;

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.StaticContent;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Threading.Contracts;
 using System.IO;
 using log4net.Layout;
 using log4net.Repository.Hierarchy;

@@ -13,52 +13,35 @@ using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Messages;
 
-using Fenlalio.CommonLibrary.ExceptionHandling.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.CommonLibrary.Delegates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessagesPanels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.CommonUtilities;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 
-using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MVVMLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
-using Fenlalio.CommonLibrary.MetaModelDef;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.Design;
 using System.Web.UI.HtmlControls;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.MvcLib.ModelBindContext;
 using System.Security.Cryptography.X509Certificates;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using AlneDex.Archive.Client;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using CodeMadeSimple.Common.ObjectMapping;
 using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using System.Dynamic;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Synchronization;
 using Microsoft.JScript;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using log4net;
 
 

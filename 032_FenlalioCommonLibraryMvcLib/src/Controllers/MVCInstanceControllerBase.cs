@@ -6,8 +6,6 @@ using System.Web.Routing;
 using System.Web.UI;
 using CodeMadeSimple.Common.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.DataClasses;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
@@ -19,14 +17,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Threading.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataClasses.ArchiveSettings;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.MetaModels.CurrentObject.Contract;
-using Fenlalio.CommonLibrary.MetaModels.CurrentObject.Data;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {

@@ -3,7 +3,6 @@ using System.Reflection;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MetaModel;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Entities
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.AppDomains;
 using Fenlalio.CommonLibrary.Common;
 using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using Fenlalio.CommonLibrary.MvcLib.AppDomains;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Global;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using System.Web;
 using System.Web.Mvc;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 {

@@ -6,18 +6,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers {
     using System.Runtime.Serialization.Json;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
-    using Fenlalio.CommonLibrary.MetaModelDTO;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.LegalEntities;
-    using Fenlalio.CommonLibrary.Services.Contracts.LookUps;
-    using Fenlalio.CommonLibrary.Services.Contracts.Sequences;
-    using Fenlalio.CommonLibrary.Services.Contracts.Suppliers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Users;
     using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileTransferHubs;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileTransfers;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-    using Fenlalio.CommonLibrary.Services.Contracts.Bookmarks;
     using Fenlalio.CommonLibrary.Common;
     using Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

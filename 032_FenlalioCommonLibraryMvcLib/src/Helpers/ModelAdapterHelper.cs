@@ -1,10 +1,8 @@
 namespace Fenlalio.CommonLibrary.MvcLib.Helpers {
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MetaModelDTO;
     using Fenlalio.CommonLibrary.SOA;
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-    using Fenlalio.CommonLibrary.Services.Contracts.LookUps;
     /// <summary>
     /// Fills a page model's audit details and version number from a service record, marking each
     /// copied value as unchanged.

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements {
     /// <summary>

@@ -13,7 +13,6 @@ using System.Xml.Serialization;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -1,7 +1,6 @@
 #pragma warning disable 1591 // Disable warning CS1591: Missing XML comment for publicly visible type or member
 
 
-using Fenlalio.CommonLibrary.Validations;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

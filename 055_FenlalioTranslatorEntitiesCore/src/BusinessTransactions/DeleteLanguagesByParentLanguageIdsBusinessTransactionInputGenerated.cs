@@ -1,13 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.Hashing;
-using Fenlalio.CommonLibrary.MetaModels.Mapping;
-using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.CommonLibrary.Validations;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

@@ -1,11 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.Files;
-using Fenlalio.CommonLibrary.ModuleControl;
-using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.Logging.Client;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions

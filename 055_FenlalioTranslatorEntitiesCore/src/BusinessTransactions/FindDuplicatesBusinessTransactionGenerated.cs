@@ -5,9 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.Data.Entity.Filters;
-using Fenlalio.Logging.Client;
 using Fenlalio.CommonLibrary.Collections;
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

@@ -2,10 +2,7 @@ using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entity;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.Logging.Client;
 using AlneDex.Archive.Client;
 using Aspose.Cells;
 using System.Configuration;

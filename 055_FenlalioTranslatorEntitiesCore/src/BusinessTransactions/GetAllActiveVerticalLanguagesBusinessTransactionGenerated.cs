@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.Logging.Client;
 using Fenlalio.CommonLibrary.Collections;
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

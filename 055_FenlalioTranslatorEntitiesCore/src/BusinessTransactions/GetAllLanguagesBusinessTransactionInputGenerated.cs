@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Mapping;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

@@ -1,16 +1,9 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entity;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.Files;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ModuleControl;
-using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.Logging.Client;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

@@ -1,16 +1,11 @@
 using System;
 using System.Xml;
-using Fenlalio.CommonLibrary.Common.DomainTypes;
-using Fenlalio.CommonLibrary.Common.DomainTypes.AttributeValues;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.MetaModelStructures;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Behaviors.RepositoryEnterpriseLibrary;
-using Fenlalio.CommonLibrary.Services.ServiceHost;
 using Fenlalio.ReferenceData.Entities.Core;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions

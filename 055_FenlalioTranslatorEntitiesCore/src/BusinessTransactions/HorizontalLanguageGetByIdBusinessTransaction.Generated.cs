@@ -1,7 +1,6 @@
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.Translator.Entities.Core;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Translator.Entities.Core.Repositories;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions

@@ -1,16 +1,9 @@
 using System.Data.SqlTypes;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Entities;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Locators;
-using Fenlalio.CommonLibrary.EntitiesBase.ModelElements.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.ModelElements.DisplayModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
-using Fenlalio.CommonLibrary.Entities.MasterEntities;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

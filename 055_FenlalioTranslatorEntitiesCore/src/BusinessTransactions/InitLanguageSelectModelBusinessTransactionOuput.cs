@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Framework.Catalog;
 using Fenlalio.CommonLibrary.Collections;
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

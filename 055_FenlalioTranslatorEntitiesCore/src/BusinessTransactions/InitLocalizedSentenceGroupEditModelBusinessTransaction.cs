@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.SqlConfiguration.Mapping;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions

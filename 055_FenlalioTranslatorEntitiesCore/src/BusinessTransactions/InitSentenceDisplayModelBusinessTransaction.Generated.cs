@@ -5,10 +5,8 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
   using System.Collections.Generic;
   using System.Linq;
   using Fenlalio.CommonLibrary.BusinessTransactions;
-  using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
   using Fenlalio.CommonLibrary.EntitiesBase.Helpers;  
   using Fenlalio.CommonLibrary.EntitiesBase;
-  using Fenlalio.CommonLibrary.Entities.SqlConfiguration.Mapping;
   using Fenlalio.CommonLibrary.Entities.Querybuilder;
   
   

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Validator;
 using Fenlalio.CommonLibrary;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Validator;
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {
 	public partial class InitTranslationManagementModelBusinessTransactionOuput : InitTranslationManagementModelBusinessTransactionOuputGenerated {

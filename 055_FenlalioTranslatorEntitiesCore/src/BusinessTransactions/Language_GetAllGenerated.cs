@@ -8,16 +8,12 @@ using System.Security.Principal;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Repository;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Entities.ABC;
-using Fenlalio.CommonLibrary.Repository.Validation;
-using Fenlalio.CommonLibrary.Services.Contracts.Permissions;
 using Fenlalio_Entities = Fenlalio.CommonLibrary.Entities;
 
 #endregion

@@ -3,18 +3,15 @@ using System.Configuration;
 using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Commands;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
-using Fenlalio.CommonLibrary.DatabaseAbstraction;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Archive.Client;
 using AlneDex.ReferenceData.Entities.Client;
-using Fenlalio.Framework.Entities;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

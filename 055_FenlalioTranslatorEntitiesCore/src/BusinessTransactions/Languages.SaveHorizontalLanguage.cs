@@ -2,17 +2,12 @@ using System.Collections.Generic;
 using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Commands;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DatabaseAbstraction;
-using Fenlalio.CommonLibrary.RemoteServices;
-using Fenlalio.CommonLibrary.Contexts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.Framework.Entities;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

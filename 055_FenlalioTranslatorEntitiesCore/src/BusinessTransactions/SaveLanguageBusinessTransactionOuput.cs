@@ -3,7 +3,6 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Notification;
 	using Fenlalio.Translator.Entities;
 	using Fenlalio.Translator.Entities.Core;
 

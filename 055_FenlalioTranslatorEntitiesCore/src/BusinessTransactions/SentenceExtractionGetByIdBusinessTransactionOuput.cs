@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Notification;
 using Fenlalio.Translator.Entities;
 using Fenlalio.Translator.Entities.Core;
 

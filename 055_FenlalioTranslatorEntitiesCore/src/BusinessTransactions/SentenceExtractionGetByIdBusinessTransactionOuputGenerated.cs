@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Notification;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Notification;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 
 using Fenlalio.Translator.Entities;

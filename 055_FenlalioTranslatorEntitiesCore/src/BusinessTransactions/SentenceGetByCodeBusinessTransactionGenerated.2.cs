@@ -3,18 +3,13 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.ReferenceData.Entities.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Services;
 
-using Fenlalio.Translator.Entities.Core.Services.Contracts.SOAP.RequestTypes;
-using Fenlalio.Translator.Entities.Core.Services.Contracts.SOAP.ResponseTypes;
 using AlneDex.Services.Community.Contracts.RequestResponse;
 using AlneDex.ReferenceData.Entities.Client.Services;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

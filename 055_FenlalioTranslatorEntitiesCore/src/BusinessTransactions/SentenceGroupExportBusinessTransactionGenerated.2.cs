@@ -5,10 +5,8 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.SystemParameterization;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
-using Fenlalio.CommonLibrary.Events;
 using Fenlalio.Translator.Entities.Helpers;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.SystemParameterization;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

@@ -1,20 +1,11 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Persistency;
-using Fenlalio.CommonLibrary.Resolvers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.RuleEngine;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.EntitiesAspects.ObjectLegalHold;
-using Fenlalio.CommonLibrary.FakeServices.DownloadFileService;
-using Fenlalio.CommonLibrary.FakeServices.ReferenceDataService;
-using Fenlalio.CommonLibrary.Services.Generated;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.CommonLibraryEntities;
 
 using Fenlalio.Translator.Entities;
 

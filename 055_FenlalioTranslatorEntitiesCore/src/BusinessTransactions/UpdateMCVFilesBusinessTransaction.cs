@@ -13,13 +13,9 @@ using System.Resources;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Persistency;
-using Fenlalio.CommonLibrary.Resolvers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.CommonLibraryEntities;
 using Fenlalio.CommonLibrary.Collections;
 
 

@@ -5,14 +5,10 @@ using System.Threading;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Persistency;
-using Fenlalio.CommonLibrary.Resolvers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.CommonLibraryEntities;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions

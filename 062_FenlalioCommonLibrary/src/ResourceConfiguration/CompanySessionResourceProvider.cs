@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.CatalogEvents;
-using Fenlalio.CommonLibrary.Languages.Common;
 using Fenlalio.CommonLibrary.MetaModels.Caching;
 using System.Configuration;
 

@@ -1,13 +1,9 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Admin;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Admin;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 using Fenlalio.CommonLibrary.SOA;
@@ -16,8 +12,6 @@ using Fenlalio.Translator.Entities.Core.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
 using Fenlalio.Translator.Services.Implementation.Core;
-using Fenlalio.CommonLibrary.OperationReadiness;
-using Fenlalio.CommonLibrary.Services.Implementation.OperationReadiness;
 
 namespace Fenlalio.Translator.Services.Implementation.Core
 {

@@ -3,10 +3,7 @@ namespace Fenlalio.Translator.Services.Implementation.Core
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Translator.Common.Constants;
     using Fenlalio.Translator.Entities.Core.BusinessTransactions;
-    using Fenlalio.Translator.Entities.Core.DataModel;
-    using Fenlalio.Translator.Entities.Core.EntityDataModel;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;
 

@@ -3,18 +3,14 @@
 using System.Security.Claims;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Multitenancy;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Auth;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Services.Community.Contracts.Info;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Entities.Community;
 using Fenlalio.Translator.Entities.Core;
 using Fenlalio.Translator.Entities.Core.BusinessTransactions;
-using Fenlalio.Translator.Entities.Core.Enums;
 
 #endregion
 

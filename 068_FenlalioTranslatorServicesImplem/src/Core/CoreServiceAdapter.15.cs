@@ -2,18 +2,10 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Resources.Implementation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Faults;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.Translator.Entities;
-using Fenlalio.Translator.Entities.Common;
 using Fenlalio.Translator.Entities.Core;
-using Fenlalio.Translator.Entities.User;
-using Fenlalio.Translator.Services.Contracts.Common.Faults;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.User;
-using Fenlalio.Translator.Services.Contracts.Hosts;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace Fenlalio.Translator.Services.Implementation.Core

@@ -1,13 +1,10 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Interfaces;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.Translator.Entities;
 using Fenlalio.Translator.Entities.Core;
 using Fenlalio.Translator.Services.Contracts;

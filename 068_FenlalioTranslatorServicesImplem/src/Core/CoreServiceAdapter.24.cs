@@ -5,7 +5,6 @@ using System.Data.Common;
 using Fenlalio.Translator.Entities.Core;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data.Search;
 using System.ServiceModel;
 namespace Fenlalio.Translator.Services.Implementation.Core
 {

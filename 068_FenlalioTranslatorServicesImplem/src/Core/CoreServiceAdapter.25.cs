@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Security;
 using System.ServiceModel;
 using Fenlalio.Translator.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;

@@ -5,13 +5,7 @@ namespace Fenlalio.Translator.Services.Implementation.Core
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Common.ResultSets;
-    using Fenlalio.CommonLibrary.Data;
-    using Fenlalio.CommonLibrary.Data.SqlServer;
-    using Fenlalio.CommonLibrary.SecurityFramework;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Behaviors;
-    using Fenlalio.CommonLibrary.SOA.Audit;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
     using Fenlalio.Translator.Services.Contracts.Core;

@@ -3,19 +3,11 @@ using System.Xml.Schema;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.BusinessRules;
-using Fenlalio.CommonLibrary.BusinessRules.Implementation;
-using Fenlalio.CommonLibrary.Files;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Runtime;
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.Translator.Entities.Core;
 using Fenlalio.Translator.Entities.Core.BusinessTransactions;
-using Fenlalio.Translator.Entities.Core.Workflow;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Components.Core;
-using Fenlalio.Translator.Services.Contracts.Core.Workflow;
 
 namespace Fenlalio.Translator.Services.Implementation.Core
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Web;
 using Fenlalio.Translator.Entities.Core;
 using Fenlalio.Translator.Entities.Core.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;

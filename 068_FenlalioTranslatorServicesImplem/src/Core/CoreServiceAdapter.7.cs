@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Common;
 using enumsGenerated = Fenlalio.Translator.Entities.Enums.Generated;
 using enums = CommonLibrary.Enums;
 using Fenlalio.Translator.Entities.Core.BusinessTransactions;
-using Fenlalio.Translator.Entities.Core.Models;
 using Fenlalio.Translator.Entities.Core;
 using btOutputGenerated = Fenlalio.Translator.Entities.Core.BusinessTransactions.Generated;
 using Fenlalio.Translator.Services.Contracts.Core;

@@ -7,9 +7,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.Translator.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Entities.Core.SystemObjects;
 using Fenlalio.Translator.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Entities.SystemObjects;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
 using Fenlalio.Translator.Services.Implementation.Core;
 

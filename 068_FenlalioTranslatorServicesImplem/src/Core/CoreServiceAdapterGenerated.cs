@@ -1,11 +1,9 @@
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.PublicData;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Entities.Core;
 using Fenlalio.Translator.Entities.Core.BusinessTransactions;
-using Fenlalio.Translator.Entities.Core.PublicData;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.Translator.Services.Implementation.Core

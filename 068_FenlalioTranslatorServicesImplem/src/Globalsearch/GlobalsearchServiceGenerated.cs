@@ -6,20 +6,13 @@ namespace Fenlalio.Translator.Services.Implementation.Globalsearch
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.ResultSets;
-    using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Behaviors;
-    using Fenlalio.CommonLibrary.SOA.Audit;
-    using Fenlalio.CommonLibrary.SOA.Marshaling;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
     using Fenlalio.Translator.Entities.Globalsearch.BusinessTransactions;
     using Fenlalio.Translator.Entities.Globalsearch;
-    using Fenlalio.Translator.Services.Contracts.Enums.Globalsearch;
     using Fenlalio.Translator.Services.Contracts.Globalsearch;
-    using Fenlalio.Translator.Services.Contracts.Globalsearch.Generated;
 
     /// <summary>
     /// Contains operations that are related to the Global search of the new GUI.

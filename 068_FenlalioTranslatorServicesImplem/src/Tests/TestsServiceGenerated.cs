@@ -5,15 +5,10 @@ namespace Fenlalio.Translator.Services.Implementation.Tests
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.SecurityFramework;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Behaviors;
-    using Fenlalio.CommonLibrary.SOA.Audit;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
-    using Fenlalio.Translator.Services.Contracts.Enums.Tests;
     using Fenlalio.Translator.Services.Contracts.Tests;
-    using Fenlalio.Translator.Services.Contracts.Tests.Generated;
 
     /// <summary>
     /// Service implementation class for managing services in the Translator.

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Fenlalio.BI.Helpers;
 using Fenlalio.BI.ModelDefinition.JobMetaModel;
-using Fenlalio.BI.Extensions;
 using static Fenlalio.BI.Helpers.SubFormHelper;
 using static Fenlalio.BI.JobSection.JobInformationOnEnvironment;
 

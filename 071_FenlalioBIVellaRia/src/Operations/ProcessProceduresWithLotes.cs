@@ -7,7 +7,6 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Fenlalio.BI.VellaRia.Entities;
 using Fenlalio.BI.VellaRia.Repositories;
 using Fenlalio.BI.VellaRia.Common;
 using Fenlalio.BI.VellaRia.Schemas;

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using Fenlalio.BI.VellaRia.Common;
-using Fenlalio.BI.VellaRia.Entities;
 using Fenlalio.BI.VellaRia.Repositories;
 using Fenlalio.BI.VellaRia.Schemas;
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
-using Fenlalio.CommonLibrary.Collections.Sorting;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entity;
 
 namespace Fenlalio.Receiver.Services.Contracts.Core {
     #region class ProcedureRulesCUDListDataContract

@@ -1,9 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Consts;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Common;
 
 namespace Fenlalio.Receiver.Services.Contracts.Documents

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.Receiver.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.Receiver.Services.Contracts.Documents.Generated;
 
 namespace Fenlalio.Receiver.Services.Contracts.Documents

@@ -4,7 +4,6 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core.Generated
     using System.ServiceModel;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.ParserTransformer;
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core.Generated
     using System;
     using System.ServiceModel;
     using System.Runtime.Serialization;
-    using Fenlalio.ReferenceData.Helpers.Contracts;
     using Fenlalio.CommonLibrary.SOA;
 
 	/// <summary>

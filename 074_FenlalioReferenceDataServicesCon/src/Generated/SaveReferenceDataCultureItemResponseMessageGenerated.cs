@@ -4,7 +4,6 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core.Generated
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using Fenlalio.ReferenceData.Helpers.Contracts;
     using Fenlalio.CommonLibrary.SOA;
     using System.Runtime.Serialization.Json;
 

@@ -10,7 +10,6 @@ using FactoryNameAttribute = Fenlalio.Translator.Services.Contracts.FactoryNameA
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.ValidationFunctions;
 
 
 namespace Fenlalio.Translator.Services.Contracts.Core.Generated

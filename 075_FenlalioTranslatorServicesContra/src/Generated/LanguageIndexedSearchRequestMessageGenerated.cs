@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using CommonLibrary = Fenlalio.CommonLibrary;
 using CommonLibraryGenerated = Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Services.Contracts.Collections;
 
 
 /* 

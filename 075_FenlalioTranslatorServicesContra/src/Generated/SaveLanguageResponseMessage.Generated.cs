@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-using Fenlalio.Translator.Services.Interfaces.Core;
 
 namespace Fenlalio.Translator.Services.Contracts.Core.Generated
 {

@@ -8,8 +8,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Generated base for the available-translations parameters. Extension data keeps unknown

@@ -7,8 +7,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core.Generated
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Generated base for one available-translation row; every member is required on the wire.

@@ -7,8 +7,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core.Generated
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Generated all-languages parameters; only SentenceId is required.

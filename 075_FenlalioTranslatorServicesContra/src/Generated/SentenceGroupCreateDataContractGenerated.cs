@@ -7,8 +7,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core.Generated
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Generated create contract. Its fields match the group entity, so the two stay

@@ -8,8 +8,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.Translator.Services.Contracts.Core.Faults;
 
     /// <summary>
     /// Generated export request. LanguageId is required, while scope, group and master language are

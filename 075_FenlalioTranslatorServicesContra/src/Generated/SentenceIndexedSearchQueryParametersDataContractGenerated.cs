@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Services.Contracts.Assets;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.Translator.Services.Contracts.Core.Generated

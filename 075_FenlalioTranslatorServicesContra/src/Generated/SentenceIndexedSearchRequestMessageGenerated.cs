@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Services.Contracts.Assets;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.Translator.Services.Contracts.Core.Generated

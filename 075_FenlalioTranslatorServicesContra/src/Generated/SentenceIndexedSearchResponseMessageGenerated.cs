@@ -8,7 +8,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Services.Contracts.Assets;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.Translator.Services.Contracts.Core.Generated

@@ -6,7 +6,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Services.Contracts.Assets;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.Translator.Services.Contracts.Core.Generated

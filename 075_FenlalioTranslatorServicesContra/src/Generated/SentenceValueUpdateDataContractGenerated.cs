@@ -3,7 +3,6 @@ using System.Web;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Validations;
 
 namespace Fenlalio.Translator.Services.Contracts.Core.Generated
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Persistence.Persisters;
 
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {

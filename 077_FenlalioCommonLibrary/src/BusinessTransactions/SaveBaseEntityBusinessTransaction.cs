@@ -1,6 +1,4 @@
-using Fenlalio.CommonLibrary.Caching.Service;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.General;
 
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Fenlalio.CommonLibrary.Common.Caching;
-using Fenlalio.CommonLibrary.Common.Logger;
 
 namespace Fenlalio.CommonLibrary.Caching
 {

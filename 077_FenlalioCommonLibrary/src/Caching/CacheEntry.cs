@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Common.Logger;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace Fenlalio.CommonLibrary.Caching

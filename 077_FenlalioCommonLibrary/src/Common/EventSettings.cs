@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Community;
 using Fenlalio.CommonLibrary.Reflection;
 using System.Collections.Generic;
 

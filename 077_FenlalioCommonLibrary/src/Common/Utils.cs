@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.Common
     using System;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Diagnostics;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
     /// <summary>

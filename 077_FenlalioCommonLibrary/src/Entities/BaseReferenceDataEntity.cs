@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Fenlalio.CommonLibrary.BLL;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace Fenlalio.CommonLibrary.Entities

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Databases.DAL;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.Databases;
 
 namespace Fenlalio.CommonLibrary.Entities
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.BLL;
 
 namespace Fenlalio.CommonLibrary.Entities
 {

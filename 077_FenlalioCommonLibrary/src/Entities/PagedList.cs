@@ -4,9 +4,7 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Finders;
 
 namespace Fenlalio.CommonLibrary.Entities
 {

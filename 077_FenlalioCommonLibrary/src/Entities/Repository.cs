@@ -11,7 +11,6 @@ namespace Fenlalio.CommonLibrary.Entities
   using Fenlalio.CommonLibrary.Entities.Logging;
   using Fenlalio.CommonLibrary.Exceptions;
   using Fenlalio.CommonLibrary.LatePersist;
-  using Fenlalio.CommonLibrary.Logging;
   using Fenlalio.CommonLibrary.Serialization;
 
   using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Resources.Language;
 using System;
 
 namespace Fenlalio.CommonLibrary.Exceptions

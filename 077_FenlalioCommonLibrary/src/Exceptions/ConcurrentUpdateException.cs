@@ -1,11 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Extensions.String;
-using Fenlalio.CommonLibrary.Resources.Language;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Models;
-using Fenlalio.CommonLibrary.Utilities.ExceptionHandling;
 using System;
 
 namespace Fenlalio.CommonLibrary.Exceptions

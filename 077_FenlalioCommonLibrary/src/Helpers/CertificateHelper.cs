@@ -15,7 +15,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Xml;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Complex_Types;
 using X509Extension = System.Security.Cryptography.X509Certificates.X509Extension;
 
 namespace Fenlalio.CommonLibrary.Helpers

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ContractLibrary.Data.DataContracts;
-using Fenlalio.ContractLibrary.Data.Model;
 using System.Linq;
 using Newtonsoft.Json;
 using System.Web.SessionState;
@@ -18,7 +16,6 @@ using System.Security.Claims;
 using System.Text;
 using System.Web.Configuration;
 using System.Web.Security;
-using Fenlalio.ConfigurationLibrary.Client.SystemConfiguration;
 
 namespace Fenlalio.CommonLibrary.Helpers
 {

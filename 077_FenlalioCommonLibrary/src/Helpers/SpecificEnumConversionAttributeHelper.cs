@@ -1,10 +1,4 @@
-using Fenlalio.BidLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ContractLibrary.Data;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.ContractLibrary.Data.DataContracts;
-using Fenlalio.BidLibrary.Common;
-using Fenlalio.BidLibrary.Common.Data.DataContracts;
 
 namespace Fenlalio.CommonLibrary.Helpers
 {

@@ -1,7 +1,4 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.ContractLibrary.Data.DataContracts;
-using Fenlalio.ContractLibrary.Data.Model;
 
 
 namespace Fenlalio.CommonLibrary.Helpers

@@ -1,9 +1,6 @@
 using System.ComponentModel.Extension;
 using log4net;
-using Fenlalio.BidLibrary.Common.Data.DataContracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ContractLibrary.Data;
-using Fenlalio.ContractLibrary.Data.DataContracts;
 
 namespace Fenlalio.CommonLibrary.Helpers
 {

@@ -3,17 +3,14 @@ using System.Collections.Generic;
 using System.Xml;
 using System.IO;
 using System.Transactions;
-using Fenlalio.CommonLibrary.ApplicationEvents;
 using Fenlalio.CommonLibrary.Resources;
 using System.Runtime.CompilerServices;
 using System.Web.Mvc;
 using System.Web;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Triage;
 using System.Xml.Linq;
 using System.Resources;
 using System.Xml.XPath;
-using Fenlalio.CommonLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Fenlalio.CommonLibrary.Reporting

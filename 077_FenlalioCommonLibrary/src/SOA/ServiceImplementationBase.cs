@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Entities.Logging.BTLogGenerated;
 using Fenlalio.CommonLibrary.LatePersist;
 using Fenlalio.CommonLibrary.Entities.Logging;
 

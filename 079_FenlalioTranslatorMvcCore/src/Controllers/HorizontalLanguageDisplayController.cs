@@ -1,17 +1,12 @@
 using System.CodeDom.Compiler;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Service;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.Translator.Mvc.Core.Constants;
 using Fenlalio.Translator.Mvc.Core.Controllers.Generated;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
-using Fenlalio.Translator.Services.Contracts.Core.Methods;
-using Fenlalio.Translator.Mvc.Core.ServiceMethodCallerProvider;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers

@@ -3,13 +3,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementProxy.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Mvc.Core.Common.FenlalioNavigationBar;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
 using Fenlalio.Translator.Mvc.Core.Controllers.Generated;
 

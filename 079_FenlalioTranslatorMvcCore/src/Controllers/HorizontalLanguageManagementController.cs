@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Net.Mail;
-using Fenlalio.CommonLibrary.Common.Generated;
 
     using MVCViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
     using MVCViewTextBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox;

@@ -4,15 +4,11 @@ using System.Threading;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Common.Registration.DataContracts;
-using Fenlalio.CommonLibrary.Common.Registration.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MetaData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Generated;
 using Fenlalio.Translator.Mvc.Core.Controllers.Generated;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Helpers;
@@ -22,7 +18,6 @@ using Fenlalio.Translator.Services.Contracts.Core.Generated;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.MvcBase.Extension;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers

@@ -1,17 +1,14 @@
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.Mvc;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.ModelValidation;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.SOA;
 using System.Resources;
-using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers
 {

@@ -1,15 +1,11 @@
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelListeners;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.Translator.Services.Contracts.Core.Entities;
-using Fenlalio.Translator.Core.Enumerations;
-using Fenlalio.Translator.Mvc.Core.ViewElements;
 
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers

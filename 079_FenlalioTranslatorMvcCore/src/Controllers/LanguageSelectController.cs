@@ -1,23 +1,18 @@
 using System;
-using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.ReferenceData.Mvc.Extensions;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.Translator.Mvc.Helpers;
-using Fenlalio.Translator.Mvc.Helpers.ContextLinks;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Selection;
 namespace Fenlalio.Translator.Mvc.Core.Controllers
 {
     public class LanguageSelectController : Fenlalio.Translator.Mvc.Core.Controllers.Generated.LanguageSelectControllerGenerated

@@ -9,17 +9,12 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
     using System.Web;
     using System.Web.Mvc;
     using System.Web.UI;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.Common.Utilities;
-    using Fenlalio.CommonLibrary.Common.Utilities.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.EventArgsClasses;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.ReferenceData.Mvc.Client;
 
 	public class SentenceDisplayController : SentenceDisplayControllerGenerated
 	{

@@ -7,17 +7,12 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Ordering;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
-using Fenlalio.Translator.Mvc.Helpers.TranslatorSentences;
 using System.Web;
-using Fenlalio.CommonLibrary.Helper;
-using Fenlalio.CommonLibrary.Caching.Services;
 
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers

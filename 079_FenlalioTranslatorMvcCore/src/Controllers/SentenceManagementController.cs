@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.Translator.Mvc.Core.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Types.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,7 +11,6 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
-using Fenlalio.Translator.Mvc.Core.Common.Resources;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
 

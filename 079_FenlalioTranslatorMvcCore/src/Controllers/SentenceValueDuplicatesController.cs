@@ -1,21 +1,14 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Resources;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.Translation;
-using Fenlalio.Translator.Mvc.Core.ViewElements;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.CommonModels.Filters.FilterConditions;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.Translator.Mvc.Core.ReferenceData.Repositories;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Context;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers
 {

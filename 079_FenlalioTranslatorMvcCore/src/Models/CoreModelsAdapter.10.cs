@@ -1,10 +1,7 @@
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.FilterSortSearch;
-using Fenlalio.CommonLibrary.MvcBase.FilterSortSearch.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Core.Metadata;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 namespace Fenlalio.Translator.Mvc.Core.Models
 {
-	using Fenlalio.Translator.Mvc.Core.Services.Generated;
-	using Fenlalio.Translator.Mvc.Core.Services;
 	using System;
 	using Fenlalio.CommonLibrary.SOA;
 	using System.Linq;

@@ -1,16 +1,12 @@
 namespace Fenlalio.Translator.Mvc.Core.Models
 {
     using System;
-    using Fenlalio.Translator.Resources.Core;
-    using Fenlalio.Translator.EditModels.Core;
-    using Fenlalio.Translator.MvcModels.Core;
     using Fenlalio.Translator.Services.Contracts.Core;
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using NodeValueValidationResult = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueValidationResult<LanguageModel>;
     using Fenlalio.CommonLibrary.SOA;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using System.Linq;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;

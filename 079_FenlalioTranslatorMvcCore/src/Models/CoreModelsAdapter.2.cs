@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 namespace Fenlalio.Translator.Mvc.Core.Models {
   public static partial class CoreModelsAdapter {

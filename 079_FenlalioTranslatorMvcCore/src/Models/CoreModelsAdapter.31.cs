@@ -2,7 +2,6 @@ using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace Fenlalio.Translator.Mvc.Core.Models

@@ -5,7 +5,6 @@ using AlneDex.ReferenceData.MvcModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.MvcModels.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.Translator.Mvc.Core.Models

@@ -2,25 +2,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Web.Mvc;
-using Fenlalio.CommonLibrary.SOA.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.SOA.ViewModels.Meta;
-using Fenlalio.CommonLibrary.SOA.ViewModels.DataBinders;
-using Fenlalio.CommonLibrary.SOA.ViewModels.DataBinders.Sql;
-using Fenlalio.CommonLibrary.SOA.ViewModels.StartUpBinders;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SOA.ViewModels.Validators;
 using Fenlalio.Translator.Mvc.Core;
-using Fenlalio.CommonLibrary.SOA.ViewModels.Params;
-using Fenlalio.CommonLibrary.SOA.ViewModels.Scroll;
-using Fenlalio.CommonLibrary.SOA.ViewModels.Variables;
-using Fenlalio.CommonLibrary.SOA.ViewModels.Variables.Sql;
-using Fenlalio.CommonLibrary.SOA.Auth;
-using Fenlalio.CommonLibrary.SOA.Log;
 using AlneDex.Services.Mvc.Client;
-using Fenlalio.ReferenceData.Adapters.ServiceClients.Common;
 using AlneDex.Services.Community.Contracts.Community;
-using Fenlalio.ReferenceData.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Extensions;
 
 namespace Fenlalio.Translator.Mvc.Core.Models

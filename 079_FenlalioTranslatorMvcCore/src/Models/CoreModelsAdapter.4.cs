@@ -1,12 +1,9 @@
 namespace Fenlalio.Translator.Mvc.Core.Models
 {
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.PageDataModel;
-    using Fenlalio.CommonLibrary.MvcLib.PageDataModel.Constants;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using CommonExceptions;
     

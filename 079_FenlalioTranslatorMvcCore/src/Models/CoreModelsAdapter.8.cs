@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
-using Fenlalio.Translator.Services.Contracts.Core.NotGenerated;
-using Fenlalio.Translator.Mvc.Core.Models.Core;
 using System.Linq;
 
 namespace Fenlalio.Translator.Mvc.Core.Models

@@ -1,7 +1,6 @@
 namespace Fenlalio.Translator.Mvc.Core.Models {
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.Translator.Mvc.Core.Models.Generated;
    

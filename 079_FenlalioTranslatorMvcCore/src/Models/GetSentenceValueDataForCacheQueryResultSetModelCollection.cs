@@ -2,7 +2,6 @@ namespace Fenlalio.Translator.Mvc.Core.Models {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.Translator.Mvc.Core.Models.Generated;
    

@@ -3,7 +3,6 @@ namespace Fenlalio.Translator.Mvc.Core.Models {
     using System.Web;
     using System.Runtime.CompilerServices;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.Translator.Mvc.Core.Models.Generated;
 

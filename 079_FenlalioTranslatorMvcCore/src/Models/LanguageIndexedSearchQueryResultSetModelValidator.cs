@@ -5,7 +5,6 @@ using System.IO.Ports;
 using System.Net.Mail;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
-using Fenlalio.Shared.Infrastructure.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using ValueNodes = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -15,21 +14,11 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Constants;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.Translator.Mvc.Querybuilder.Constants;
-using Fenlalio.Translator.Mvc.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Core.Constants;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Translator.Mvc.Core.Presenter;
-using Fenlalio.Translator.Mvc.Core.Presenter.ActionHandlers;
-using Fenlalio.Translator.Mvc.Core.ValidationRules.Core.Models;
-using Fenlalio.Translator.Mvc.Core.ValidationRules.Core;
-using Fenlalio.Translator.Mvc.Core.ValidationRules;
-using Fenlalio.Translator.Mvc.Core.Rules;
 
 namespace Fenlalio.Translator.Mvc.Core.Models
 {

@@ -1,7 +1,5 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;
 
 namespace Fenlalio.Translator.Mvc.Core.Models {

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;

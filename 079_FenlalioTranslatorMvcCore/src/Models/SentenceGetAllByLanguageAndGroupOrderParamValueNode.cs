@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.DataAccess.QueryParameters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Translator.Services.Contracts.Core;
 

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.Translator.Mvc.Core;
 
 namespace Fenlalio.Translator.Mvc.Core.Models

@@ -1,8 +1,5 @@
 using System;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.GenericAttributes;
-using Fenlalio.CommonLibrary.Common.ContractValidation;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

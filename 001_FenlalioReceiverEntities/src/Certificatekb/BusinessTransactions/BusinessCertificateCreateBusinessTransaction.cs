@@ -15,7 +15,6 @@ using Fenlalio.Receiver.Entities.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Xml;
 using static Fenlalio.CommonLibrary.Helpers.CertificateHelper;
-using Fenlalio.CommonLibrary.Enumerations;
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
 {
     public class BusinessCertificateCreateBusinessTransaction : BusinessCertificateCreateBusinessTransactionGenerated

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Validation.Helpers;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions 
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Validation.Helpers;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions 
 {

@@ -1,16 +1,12 @@
 using System.Xml.Serialization;
 using System.Xml;
-using Fenlalio.CommonLibrary.DataSources;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using ServiceContracts = Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.EntitiesBase.Resources;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Events;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
 {

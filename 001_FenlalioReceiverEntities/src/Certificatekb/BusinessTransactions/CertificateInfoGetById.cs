@@ -1,15 +1,11 @@
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.DataSources;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using ServiceContracts = Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.EntitiesBase.Resources;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Events;
 using Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions

@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions

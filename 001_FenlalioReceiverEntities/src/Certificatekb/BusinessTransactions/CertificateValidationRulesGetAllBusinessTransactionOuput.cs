@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions

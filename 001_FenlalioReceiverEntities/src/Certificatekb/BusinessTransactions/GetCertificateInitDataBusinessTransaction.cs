@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Validation.Helpers;
 using Fenlalio.Receiver.Entities.Helpers;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions 

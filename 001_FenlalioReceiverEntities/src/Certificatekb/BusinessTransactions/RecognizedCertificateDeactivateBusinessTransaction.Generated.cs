@@ -5,32 +5,16 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Common.Events.Publishing;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Common.Services.Definitions.OperationContracts.Base;
-using Fenlalio.CommonLibrary.Linq.Orm;
-using Fenlalio.CommonLibrary.Linq.Orm.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Data.Primitives;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Extensions;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Qrtz.Helpers;
-using Fenlalio.CommonLibrary.Entities.Operations;
-using Fenlalio.CommonLibrary.Entities.Reporting.Helpers;
 
-using Fenlalio.Receiver.Entities.Common;
-using Fenlalio.Receiver.Entities.Certificatekb.Validators;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Definitions.OperationContracts;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
 {

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Credits;
-using Fenlalio.CommonLibrary.EntitiesBase.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.ComunityTypes;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.Receiver.Services.Contracts;
 

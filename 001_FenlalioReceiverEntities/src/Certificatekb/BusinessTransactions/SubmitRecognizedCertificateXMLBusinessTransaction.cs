@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Credits;
-using Fenlalio.CommonLibrary.EntitiesBase.Routing;
-using Fenlalio.CommonLibrary.Common.ComunityTypes;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.Receiver.Entities.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CustomBusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Repository;
 using Fenlalio.CommonLibrary.EntitiesBase.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CustomBusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Repository;
 using Fenlalio.CommonLibrary.EntitiesBase.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;

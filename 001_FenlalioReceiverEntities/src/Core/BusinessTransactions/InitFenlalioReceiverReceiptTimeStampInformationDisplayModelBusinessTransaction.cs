@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Deploy;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.Receiver.Entities.Documents;
 

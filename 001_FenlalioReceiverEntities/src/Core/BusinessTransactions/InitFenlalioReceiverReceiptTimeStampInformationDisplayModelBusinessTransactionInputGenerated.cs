@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Deploy;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.Receiver.Entities.Core.BusinessTransactions

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Receiver.Entities.Helpers;
 using Fenlalio.Receiver.Entities.Core.BusinessTransactions;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.Core;
 
 #endregion //using
 

@@ -1,8 +1,6 @@
 #region using
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.Core;
 
 #endregion //using
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Receiver.Entities.Helpers;
-using Fenlalio.CommonLibrary.Core;
 
 #endregion //using
 

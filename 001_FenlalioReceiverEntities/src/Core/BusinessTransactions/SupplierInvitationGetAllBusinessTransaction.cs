@@ -3,8 +3,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Receiver.Entities.Core.BusinessTransactions;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.Core;
 
 #endregion //using
 

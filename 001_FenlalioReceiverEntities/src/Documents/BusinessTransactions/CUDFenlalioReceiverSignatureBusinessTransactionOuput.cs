@@ -1,6 +1,5 @@
 using Fenlalio.Receiver.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataTransferObjects;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Receiver.Services.Contracts;
 

@@ -2,12 +2,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Events;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Queues;
-using Fenlalio.CommonLibrary.EntitiesBase.SecurityProvider;
-using Fenlalio.CommonLibrary.EntitiesBase.SystemBasicTypes;
 using Fenlalio.Receiver.Entities.Core; 
 using System.Security.Cryptography;
 

@@ -1,6 +1,5 @@
 using Fenlalio.Receiver.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataTransferObjects;
 
 namespace Fenlalio.Receiver.Entities.Documents.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using Fenlalio.Receiver.Entities.Core; 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.EntitiesBase.SystemBasicTypes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.Receiver.Entities.Documents.BusinessTransactions {

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.Receiver.Entities.Core; 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.EntitiesBase.SystemBasicTypes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.Receiver.Entities.Documents.BusinessTransactions {

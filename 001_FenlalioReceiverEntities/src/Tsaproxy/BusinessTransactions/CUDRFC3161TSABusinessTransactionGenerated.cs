@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.Receiver.Services.Contracts.Tsaproxy.Query;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions
 {

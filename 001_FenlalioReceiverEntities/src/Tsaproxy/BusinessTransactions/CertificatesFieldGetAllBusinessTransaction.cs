@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using Fenlalio.Receiver.Services.Contracts.Tsaproxy.Query;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions
 {

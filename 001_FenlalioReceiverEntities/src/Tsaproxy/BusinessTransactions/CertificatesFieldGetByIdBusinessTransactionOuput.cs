@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.Receiver.Services.Contracts.Tsaproxy.Query;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions
 {

@@ -2,10 +2,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilding.Criteria;
 
-using Fenlalio.Receiver.Services.Contracts.Tsaproxy.Query;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions

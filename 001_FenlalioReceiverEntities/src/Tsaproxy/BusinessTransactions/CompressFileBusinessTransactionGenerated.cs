@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using Fenlalio.Receiver.Services.Contracts.Tsaproxy.Query;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions
 {

@@ -1,16 +1,10 @@
 using System.Data.Common;
 using CommLib = Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Base;
-using Fenlalio.CommonLibrary.EntitiesBase.Data;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.Receiver.Entities;
 using System.Transactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Validations;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.Sequences;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Entities.Workflow;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions 
 { 

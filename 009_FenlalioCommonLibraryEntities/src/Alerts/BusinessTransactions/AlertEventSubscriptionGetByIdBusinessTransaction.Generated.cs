@@ -11,15 +11,11 @@
 // 
 // ------------------------------------------------------------------------------ 
 using System; 
-using Fenlalio.CommonLibrary.AccessControl; 
 using Fenlalio.CommonLibrary.BusinessTransactions; 
 using Fenlalio.CommonLibrary.Collections; 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers; 
-using Fenlalio.CommonLibrary.Entities.Collaboration; 
-using Fenlalio.CommonLibrary.Entities.Workflow; 
 using Fenlalio.CommonLibrary.Exceptions; 
 using Fenlalio.CommonLibrary.EntitiesBase; 
-using Fenlalio.CommonLibrary.VersionManagement;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions 
 { 

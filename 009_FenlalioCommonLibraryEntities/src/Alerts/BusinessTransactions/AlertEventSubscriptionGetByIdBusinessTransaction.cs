@@ -1,9 +1,5 @@
-using Fenlalio.CommonLibrary.AccessControl;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.Collaboration;
-using Fenlalio.CommonLibrary.Entities.Workflow;
-using Fenlalio.CommonLibrary.VersionManagement;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions 

@@ -11,7 +11,6 @@
 // 
 // ----------------------------------------------------------------------------- 
 using System; 
-using Fenlalio.CommonLibrary.Entities.Workflow;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions 
 { 

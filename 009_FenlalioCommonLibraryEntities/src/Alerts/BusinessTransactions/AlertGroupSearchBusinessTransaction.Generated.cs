@@ -1,14 +1,8 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Core;
-using Fenlalio.CommonLibrary.DataBase.Engine;
-using Fenlalio.CommonLibrary.DataBase.Connector;
-using Fenlalio.CommonLibrary.DataBase.Connector.Client;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.Core.BusinessRules;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Services.Contracts;
     
 

@@ -3,7 +3,6 @@ using System;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Core;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
 {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Core;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
 {

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Core;
-using Fenlalio.CommonLibrary.DataBase.Engine;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
 {

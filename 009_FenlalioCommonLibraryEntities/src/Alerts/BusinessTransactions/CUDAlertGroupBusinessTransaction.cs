@@ -6,13 +6,6 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.DataServices;
-using Fenlalio.CommonLibrary.DAL;
-using Fenlalio.CommonLibrary.ServiceContracts.Communication.Objects;
-using Fenlalio.CommonLibrary.ServiceContracts.Communication.Objects.Placeholders;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibraryServices.SystemEvents;
-using Fenlalio.CommonLibrary.Common.EQ;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities.Security;
 

@@ -1,9 +1,6 @@
 using Msg = Fenlalio.CommonLibrary.Exceptions.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntityClient;
-using Fenlalio.CommonLibrary.Entities.CommonLibrary;
-using Fenlalio.CommonLibrary.Entities.CommonLibrary.Customs;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -2,17 +2,12 @@ using System;
 using System.Security;
 using Msg = Fenlalio.CommonLibrary.Exceptions.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Error;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using AlneDex.Services.SearchService.Contracts;
 

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Entities.Indexing.DataBuilders;
-using Fenlalio.CommonLibrary.MetaModels.BusinessTransactions;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {
 	/// <summary>

@@ -1,14 +1,11 @@
 using System;
 
-using Fenlalio.EntityLibrary.Entities;
-using Fenlalio.EntityLibrary.Entities.Enums;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Contracts;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 
 

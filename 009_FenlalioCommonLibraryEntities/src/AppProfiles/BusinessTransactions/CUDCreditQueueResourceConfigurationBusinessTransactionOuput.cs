@@ -1,13 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.BusinessTransaction;
-using Fenlalio.CommonLibrary.CompositeContracts;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.MetaModels.AppProfiles;
-using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.ServiceInterfaces;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {

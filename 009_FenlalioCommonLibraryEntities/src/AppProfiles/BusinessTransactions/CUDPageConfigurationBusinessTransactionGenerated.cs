@@ -6,32 +6,13 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Security.Permissions;
 using System.Transactions;
-using Fenlalio.Common;
-using Fenlalio.CommonLibrary.AppServices.Config;
-using Fenlalio.CommonLibrary.AppServices.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.DataAccess.Queries;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Protocols.EntityProtocol;
-using Fenlalio.CommonLibrary.Serializers;
-using Fenlalio.CommonLibrary.Serializers.Protocols;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Validators;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.DataAccessLayer.Commands;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.DataAccessLayer.Queries;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.DataAccessLayer.Repository;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.DataAccessLayer;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.DataAccessLayer;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Serializers.Protocols;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation.Entities;
-using Fenlalio.CommonLibrary.Enumerations;
 
 #endregion
 

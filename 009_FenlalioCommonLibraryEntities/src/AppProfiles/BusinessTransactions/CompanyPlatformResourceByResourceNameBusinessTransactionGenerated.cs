@@ -1,28 +1,16 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CoreData;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Trace;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Validation;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
-using Fenlalio.CommonLibrary.Queueing;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions.ExceptionCodes;
 using Fenlalio.Translator;
-using Fenlalio.Translator.Adapters;
 
-using Fenlalio.CommonLibrary.AppProfiles;
 
 using Fenlalio.CommonLibrary.MetaModels;
 
 using AlneDex.Services.Community.Contracts.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.EntityList;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Indexing.Helpers;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {

@@ -1,32 +1,17 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CoreData;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Trace;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Validation;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
-using Fenlalio.CommonLibrary.Queueing;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions.ExceptionCodes;
 using Fenlalio.Translator;
-using Fenlalio.Translator.Adapters;
 
-using Fenlalio.CommonLibrary.AppProfiles;
 
 using Fenlalio.CommonLibrary.MetaModels;
 
 using AlneDex.Services.Community.Contracts.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Indexing.Helpers;
-using Fenlalio.CommonLibrary.Indexing.BulkInput;
-using Fenlalio.CommonLibrary.Indexing.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Indexing.Tokens;
-using Fenlalio.CommonLibrary.Search;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {

@@ -1,12 +1,8 @@
-using Fenlalio.Common.Attributes;
 using System.Diagnostics.CodeAnalysis;
-using Fenlalio.Cache;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System;
 using System.Collections.Generic;
-using Fenlalio.Common.Util;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Compression;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 

@@ -1,22 +1,13 @@
 using System.Transactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.ServiceActors;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.SST;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.TaxFee;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.SST;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.Chrono.Event;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.Bulk;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.Bulk.Log;
 using GlobalIndex.Services.SearchService.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Validation;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions{

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Audit;
-using Fenlalio.CommonLibrary.Utils.Types;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils.ExtensionMethods;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions

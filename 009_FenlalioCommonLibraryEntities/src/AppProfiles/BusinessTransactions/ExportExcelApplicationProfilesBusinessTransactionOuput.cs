@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.PostGreScripts.Parameters;
-using Fenlalio.CommonLibrary.Entities.ServiceLogic;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions

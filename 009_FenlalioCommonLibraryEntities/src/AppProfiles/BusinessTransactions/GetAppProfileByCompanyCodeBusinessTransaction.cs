@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.PostGreScripts.Parameters;
-using Fenlalio.CommonLibrary.Entities.QueryRepositories;
-using Fenlalio.CommonLibrary.Entities.ServiceLogic;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions

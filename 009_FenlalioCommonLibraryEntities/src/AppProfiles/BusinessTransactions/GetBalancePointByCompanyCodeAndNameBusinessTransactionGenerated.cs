@@ -1,13 +1,9 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.QueryRepositories;
-using Fenlalio.CommonLibrary.Entities.PostGreScripts.Parameters;
-using Fenlalio.CommonLibrary.Entities.ServiceLogic;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Configuration;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.PostGreScripts.Parameters;
-using Fenlalio.CommonLibrary.Entities.ServiceLogic;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensions.SysObjectsExtension;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {

@@ -1,9 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Validations;
 using ValidationResult = Fenlalio.CommonLibrary.Entities.Validations.ValidationResult;
 using Fenlalio.CommonLibrary.Common;
 

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Extensions.LinqExtensions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using CodeMadeSimple.Common.Exceptions;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions

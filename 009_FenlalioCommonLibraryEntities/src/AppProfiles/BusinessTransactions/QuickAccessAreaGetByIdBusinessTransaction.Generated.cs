@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Extensions.LinqExtensions;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {

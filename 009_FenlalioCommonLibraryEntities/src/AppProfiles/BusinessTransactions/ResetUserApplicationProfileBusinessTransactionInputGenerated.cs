@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.Enums;
 
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Collections;

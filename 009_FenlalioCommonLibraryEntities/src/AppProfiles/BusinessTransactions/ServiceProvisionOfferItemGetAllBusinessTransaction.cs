@@ -2,7 +2,6 @@ using System;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.Enums;
 
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Collections;

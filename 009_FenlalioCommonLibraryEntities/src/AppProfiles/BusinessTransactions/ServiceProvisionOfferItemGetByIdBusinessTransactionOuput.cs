@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.Enums;
 
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Collections;

@@ -2,17 +2,9 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Master;
-using Fenlalio.CommonLibrary.EntitiesBase.Operations;
-using Fenlalio.CommonLibrary.EntitiesBase.Treatments;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions.Operations;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions.Repositories;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.Collections;
 #endregion TOP_FILE_DECLARATIONS
 

@@ -2,8 +2,6 @@ using System.Xml.Serialization;
 using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Assertion;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Batchinput;

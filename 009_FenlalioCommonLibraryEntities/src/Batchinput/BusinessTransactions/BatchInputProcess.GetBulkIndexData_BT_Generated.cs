@@ -4,8 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Assertion;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Batchinput;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;

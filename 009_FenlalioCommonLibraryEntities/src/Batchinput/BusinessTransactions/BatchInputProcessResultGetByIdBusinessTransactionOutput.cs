@@ -1,7 +1,6 @@
 namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
     using Fenlalio.CommonLibrary.Entities.Batchinput;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     

@@ -5,8 +5,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Batchinput;
-using Fenlalio.CommonLibrary.Entities.Batchinput.BMO;
-using Fenlalio.CommonLibrary.Entities.Import;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

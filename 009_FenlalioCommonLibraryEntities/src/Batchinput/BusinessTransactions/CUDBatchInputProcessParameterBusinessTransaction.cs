@@ -4,14 +4,9 @@
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Import;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BillableEvents;
-using Fenlalio.CommonLibrary.RoleCheck;
-using Fenlalio.CommonLibrary.Localization;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions  {
     /// <summary>

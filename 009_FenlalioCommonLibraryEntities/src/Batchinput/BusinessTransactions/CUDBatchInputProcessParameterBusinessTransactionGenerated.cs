@@ -5,13 +5,9 @@
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Batchinput.BMO;
-using Fenlalio.CommonLibrary.Entities.Import;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Batchinput.Repositories;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BillableEvents;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions {
     /// <summary>

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.XmlHelper;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions
 {

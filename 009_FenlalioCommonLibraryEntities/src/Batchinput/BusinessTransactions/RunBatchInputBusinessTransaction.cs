@@ -2,22 +2,14 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Entities.Users;
-using Fenlalio.CommonLibrary.Entities.Contracts;
-using Fenlalio.CommonLibrary.Entities.Companies;
-using Fenlalio.CommonLibrary.Entities.Tendering;
-using Fenlalio.CommonLibrary.Entities.BusinessDocs;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BatchInput;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Entities.Catalog;
 using AlneDex.BatchInputFactory;
 using System.IO;
 using System.Configuration;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.BusinessTransactions.Communication;
-using Fenlalio.CommonLibrary.Entities.Cloud;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions
 {

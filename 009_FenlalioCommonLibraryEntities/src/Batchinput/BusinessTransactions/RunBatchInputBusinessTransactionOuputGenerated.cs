@@ -3,7 +3,6 @@
 using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.XmlHelper;
 
 #endregion
 

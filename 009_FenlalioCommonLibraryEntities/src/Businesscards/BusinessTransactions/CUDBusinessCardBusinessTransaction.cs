@@ -1,7 +1,6 @@
 using System.Data.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.EntitiesIds;
 
 namespace Fenlalio.CommonLibrary.Entities.Businesscards.BusinessTransactions
 {

@@ -2,13 +2,9 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Businesscards;
 
-using Fenlalio.CommonLibrary.Services.Contracts.DTOs;
-using Fenlalio.CommonLibrary.Data;
 
 
 

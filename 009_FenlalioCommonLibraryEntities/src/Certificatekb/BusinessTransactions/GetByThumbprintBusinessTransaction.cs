@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 namespace Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessTransactions
 {

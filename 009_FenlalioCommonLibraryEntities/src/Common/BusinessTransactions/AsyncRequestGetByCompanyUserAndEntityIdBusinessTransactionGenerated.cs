@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Security;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Security;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

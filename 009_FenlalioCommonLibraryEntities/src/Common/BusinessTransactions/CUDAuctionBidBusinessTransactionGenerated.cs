@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessLogic;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.AttributeMetadatas;
 using Fenlalio.CommonLibrary.Repositories;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

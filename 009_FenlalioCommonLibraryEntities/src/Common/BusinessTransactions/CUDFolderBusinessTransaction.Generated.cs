@@ -2,15 +2,11 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.SQLExecutionHandler;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Metamodel;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Serializer;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Logging;
 #region namespaces
 
 #endregion //Other Namespaces

@@ -6,12 +6,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Localization;
-using Fenlalio.CommonLibrary.EntitiesBase.MailHelper;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.CommonLibrary.Repositories.SortAndPaging;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Text;
 using Fenlalio.CommonLibrary.Validation;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

@@ -1,13 +1,9 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Fenlalio.CommonLibrary.Credit;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Error;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

@@ -2,10 +2,8 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Enumerations;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

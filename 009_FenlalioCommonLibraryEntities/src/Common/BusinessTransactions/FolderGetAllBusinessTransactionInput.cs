@@ -2,11 +2,8 @@ using _D = Fenlalio.CommonLibrary.Entities.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Enumerations;
 using _A=Fenlalio.CommonLibrary.Services.Archive.Pagination;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessTransactions.Queues;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 

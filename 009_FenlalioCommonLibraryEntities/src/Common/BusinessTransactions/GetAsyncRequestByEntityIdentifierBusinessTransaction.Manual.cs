@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 { 

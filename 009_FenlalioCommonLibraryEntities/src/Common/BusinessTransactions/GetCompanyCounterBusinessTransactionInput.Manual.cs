@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.Schemas;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

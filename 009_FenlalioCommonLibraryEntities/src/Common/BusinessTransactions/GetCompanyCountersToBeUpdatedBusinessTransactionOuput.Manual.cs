@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 { 

@@ -3,7 +3,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

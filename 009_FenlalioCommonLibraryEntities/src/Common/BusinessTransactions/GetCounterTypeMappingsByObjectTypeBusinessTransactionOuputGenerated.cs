@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

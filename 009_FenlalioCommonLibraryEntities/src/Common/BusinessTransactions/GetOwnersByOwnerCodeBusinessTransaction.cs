@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Entities.Common.Repositories;
-using Fenlalio.CommonLibrary.Entities.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

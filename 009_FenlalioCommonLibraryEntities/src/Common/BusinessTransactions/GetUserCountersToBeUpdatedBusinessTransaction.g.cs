@@ -5,10 +5,6 @@ using CodeMadeSimple.Common.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CacheManagement;
-using Fenlalio.CommonLibrary.Connection;
-using Fenlalio.CommonLibrary.Contexts;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

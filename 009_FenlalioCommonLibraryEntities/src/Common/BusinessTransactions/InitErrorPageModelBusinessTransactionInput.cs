@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Tenders;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

@@ -1,11 +1,9 @@
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Examples.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using ClaimsWebRA.Entities;
-using Fenlalio.Commons.BusinessNotification.Event;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using ClaimsWebRA.Entities;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-using Fenlalio.CommonLibrary.Examples.Entities;
 using ClaimsWebRA.Entities.RhClaimsService.Contracts.External;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

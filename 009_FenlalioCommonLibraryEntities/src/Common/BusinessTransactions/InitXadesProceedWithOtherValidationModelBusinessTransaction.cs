@@ -3,12 +3,10 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Examples.Entities;
 using ClaimsWebRA.Entities;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 using ClaimsWebRA.Entities.BusinessTransactions;
 using RhService = ClaimsWebRA.Entities.RhClaimsService.Contracts.Serialization;
-using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.Mapper.ErpService;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

@@ -7,7 +7,6 @@ using ClaimsWebRA.Entities;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 using ClaimsWebRA.Entities.BusinessTransactions;
 using RhService = ClaimsWebRA.Entities.RhClaimsService.Contracts.Serialization;
-using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.Mapper.ErpService;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Examples.Entities;
 using ClaimsWebRA.Entities;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;

@@ -4,32 +4,15 @@ using System.Timers;
 using System.Transactions;
 using System.Collections.Generic;
 
-using Fenlalio.BatchInput;
-using Fenlalio.Contracts.CommunityContracts;
-using Fenlalio.Contracts.MarketplacesContracts;
-using Fenlalio.Contracts.BatchInputContracts;
-using Fenlalio.Contracts.TranslatorContracts;
-using Fenlalio.Indexing;
-using Fenlalio.CommonLibrary.Indexing;
-using Fenlalio.Contracts.CommonLibrary.CommonContracts;
-using Fenlalio.Indexing.BulkIndexing;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MetaModels.Settings;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ElasticSearch;
-using Fenlalio.CommonLibrary.EAsyncEvents;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Entities;
-using Fenlalio.CommonLibrary.Entities.Common.Services;
-using Fenlalio.CommonLibrary.Indexing;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.EventArgs;
-using Fenlalio.CommonLibrary.BusinessTransactions.Events;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ServiceContracts;
 
 using BER = Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 

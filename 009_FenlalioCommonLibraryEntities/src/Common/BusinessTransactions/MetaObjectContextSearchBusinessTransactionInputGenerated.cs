@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ServiceContracts;
 
 using BER = Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 

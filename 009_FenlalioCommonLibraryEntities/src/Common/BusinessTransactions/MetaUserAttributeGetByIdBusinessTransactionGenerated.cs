@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.EventArgs;
-using Fenlalio.CommonLibrary.BusinessTransactions.Events;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

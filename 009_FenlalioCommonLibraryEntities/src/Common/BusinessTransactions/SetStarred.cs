@@ -3,11 +3,9 @@ using System.Data.SqlTypes;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.ElasticSearch.SearchClient.Attributes;         
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Communications;
 using Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions

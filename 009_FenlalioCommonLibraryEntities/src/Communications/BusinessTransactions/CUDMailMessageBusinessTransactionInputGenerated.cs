@@ -2,7 +2,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.GenericValue;
 using System.Collections.Generic;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions

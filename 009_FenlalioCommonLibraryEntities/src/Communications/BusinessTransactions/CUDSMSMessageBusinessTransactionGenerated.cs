@@ -3,24 +3,14 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using Fenlalio.CommonLibrary.Common.HttpRuntime;
-using Fenlalio.CommonLibrary.Common.DependencyInjection;
-using Fenlalio.CommonLibrary.Common.Security;
 using System.IO.Compression;
-using Fenlalio.CommonLibrary.Common.ConfigurationSection;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Concurrent;
-using Fenlalio.CommonLibrary.Common.Collections;
-using Fenlalio.CommonLibrary.Common.Evaluation;
 
 #pragma warning disable 1591
 

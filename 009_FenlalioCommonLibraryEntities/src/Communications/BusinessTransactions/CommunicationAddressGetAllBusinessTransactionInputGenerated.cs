@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Communications;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions

@@ -1,6 +1,5 @@
  
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Communications;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions

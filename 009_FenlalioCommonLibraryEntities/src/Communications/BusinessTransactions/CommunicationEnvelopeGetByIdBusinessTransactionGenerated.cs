@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions

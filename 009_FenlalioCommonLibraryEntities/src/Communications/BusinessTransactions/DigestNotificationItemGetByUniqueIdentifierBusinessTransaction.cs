@@ -1,7 +1,6 @@
 using System;
 
 
-using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
 
 // Fenlalio Imports
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,9 +1,7 @@
 using System;
 
 
-using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
 
-using Fenlalio.CommonLibrary.Entities.Communications.Enums;
         
 // Fenlalio Imports
 using Fenlalio.CommonLibrary.BusinessTransactions;

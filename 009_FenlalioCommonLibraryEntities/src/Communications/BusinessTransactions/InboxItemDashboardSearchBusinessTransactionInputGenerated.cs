@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Communications.Entities;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 {    

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.AzureStorageQueue;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Data.Common;
 

@@ -1,10 +1,6 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.AzureStorageQueue;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Communications.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Communications.Entities.Base;
-using Fenlalio.CommonLibrary.EntitiesBase.Communications.Repositories;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using CodeMadeSimple.Common;
 using System;

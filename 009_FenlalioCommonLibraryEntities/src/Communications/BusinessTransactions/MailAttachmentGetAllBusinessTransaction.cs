@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Generated.Entities.Communications;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 {

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Communications.Repositories;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 {

@@ -2,9 +2,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 {
 	using System;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Infrastructure;
 	using Fenlalio.CommonLibrary.Entities.Communications;
-	using Fenlalio.CommonLibrary.Communications.Common.QueryParameters;
 
 	/// <summary>
 	/// Business Transaction OutboxItemSearchBusinessTransaction OutboxItemSearchBusinessTransactionInput input generated.

@@ -2,11 +2,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 {
 	using System;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Infrastructure;
 	using Fenlalio.CommonLibrary.Entities.Communications;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Communications.Common.QueryResults;
 
 	/// <summary>
 	/// Business Transaction PETSearchBusinessTransaction PETSearchBusinessTransactionOuput output generated.

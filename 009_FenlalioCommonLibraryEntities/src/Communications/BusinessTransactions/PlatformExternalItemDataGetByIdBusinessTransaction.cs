@@ -2,11 +2,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 {
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Infrastructure;
-        using Fenlalio.CommonLibrary.Communications.Data;
         using Fenlalio.CommonLibrary.Entities.Communications;
         using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-        using Fenlalio.CommonLibrary.Implementator.Contracts;
 
 	/// <summary>
 	/// Business Transaction PlatformExternalItemDataGetByIdBusinessTransaction generated.

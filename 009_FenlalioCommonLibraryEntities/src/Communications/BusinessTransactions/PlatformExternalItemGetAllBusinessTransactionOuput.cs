@@ -2,7 +2,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 {
 	using System;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Infrastructure;
 	using Fenlalio.CommonLibrary.Entities.Communications;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Collections;

@@ -2,9 +2,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 {
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Text;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Entities.Exceptions;
 	using DE = Fenlalio.CommonLibrary.Entities;
 
 	public class PlatformExternalItemIntegrationErrorsGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput

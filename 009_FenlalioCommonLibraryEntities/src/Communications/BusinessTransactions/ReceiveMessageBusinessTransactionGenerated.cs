@@ -1,7 +1,6 @@
 namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 {
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Entities.Exceptions;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MetaModels;

@@ -7,12 +7,8 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Data;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.LogServices.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
     /// <summary>

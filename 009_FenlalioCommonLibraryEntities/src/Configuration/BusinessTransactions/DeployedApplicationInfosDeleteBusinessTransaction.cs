@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace Fenlalio.CommonLibrary.Entities.Configuration.BusinessTransactions
 {

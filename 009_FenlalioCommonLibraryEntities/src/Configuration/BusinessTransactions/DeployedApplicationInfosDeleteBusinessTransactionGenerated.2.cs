@@ -1,17 +1,10 @@
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Configuration.Repositories;
-using Fenlalio.CommonLibrary.Entities.Configuration.ValueObjects;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.ServiceModel;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Entities.Configuration.BusinessTransactions

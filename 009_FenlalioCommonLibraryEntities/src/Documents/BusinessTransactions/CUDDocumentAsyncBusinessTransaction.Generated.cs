@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using System;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

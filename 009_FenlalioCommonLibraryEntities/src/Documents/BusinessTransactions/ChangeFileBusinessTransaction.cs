@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using System;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

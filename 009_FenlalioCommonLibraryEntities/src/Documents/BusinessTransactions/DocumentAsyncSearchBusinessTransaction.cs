@@ -1,24 +1,13 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntityModel.Querying;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Querying;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using DvtSql = Microsoft.Practices.EnterpriseLibrary.Data.SqlServer;
-using Fenlalio.CommonLibrary.DataProviders.DatabaseData;
-using Fenlalio.CommonLibrary.Query;
-using Fenlalio.CommonLibrary.Querying;
-using Fenlalio.CommonLibrary.Entities.Documents.QueryData;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.SoftDelete;
-using Fenlalio.CommonLibrary.ExtensionMethodOperationsSql;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Files;
 using Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ConfigurationProperties;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataModelSpocSP;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -5,10 +5,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.MessageHandling;
     using Repositories;
     using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.RepositoryInstances;
     using Fenlalio.CommonLibrary.Entities.Indexing;
 
     /// <summary>

@@ -3,11 +3,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using CommonLibrary.Entities.Indexing.BusinessTransactions;
     using EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Entities.ForeignKeys;
     using Fenlalio.CommonLibrary.Entities.Indexing;
     using System.Collections;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Entities.RepositoryInstances;
     using Fenlalio.CommonLibrary.Collections;
     using Repositories;
     using Fenlalio.CommonLibrary.Exceptions;

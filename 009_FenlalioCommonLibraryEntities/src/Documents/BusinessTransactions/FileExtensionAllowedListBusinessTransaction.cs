@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.SearchBase;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -8,7 +8,6 @@ using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SearchBase;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using CodeMadeSimple.Common.ErrorHandling;
-using Fenlalio.CommonLibrary.Common.ErrorHandling;
-using Fenlalio.CommonLibrary.Entities.Documents.Events;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

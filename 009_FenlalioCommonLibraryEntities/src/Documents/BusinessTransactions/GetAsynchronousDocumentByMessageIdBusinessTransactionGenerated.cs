@@ -1,14 +1,9 @@
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Documents.DataAccess;
-using Fenlalio.CommonLibrary.Entities.Documents.DataRecords;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Documents.Request;
-using Fenlalio.CommonLibrary.Entities.Documents.Reply;
 using CodeMadeSimple.Common.ErrorHandling;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Documents.DataAccess.Factory;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 

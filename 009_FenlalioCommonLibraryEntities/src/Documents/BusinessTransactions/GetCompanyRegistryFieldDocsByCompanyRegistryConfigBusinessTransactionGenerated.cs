@@ -2,12 +2,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Documents.DataRecords;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.Events;
-using Fenlalio.CommonLibrary.Entities.Documents.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.Documents.Request;
-using Fenlalio.CommonLibrary.Entities.Documents.Reply;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
     /// <summary>BusinessTransactionGenerated GetCompanyRegistryFieldDocsByCompanyRegistryConfig </summary>

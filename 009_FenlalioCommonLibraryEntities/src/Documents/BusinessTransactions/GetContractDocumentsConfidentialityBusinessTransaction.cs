@@ -3,7 +3,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModel.Attributes;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

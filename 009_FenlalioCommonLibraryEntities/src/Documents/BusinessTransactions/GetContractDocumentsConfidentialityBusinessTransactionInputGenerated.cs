@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModel.Attributes;
 using BatchInput = AlneDex.BatchInput.IDataRowSource;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 

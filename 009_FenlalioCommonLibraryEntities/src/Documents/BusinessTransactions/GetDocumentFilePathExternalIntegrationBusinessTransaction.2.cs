@@ -3,16 +3,12 @@ using System.IO;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DataContracts;
-using Fenlalio.CommonLibrary.Objects;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using Fenlalio.CommonLibrary.Configurations;
 
-using Fenlalio.CommonLibrary.Services.Common;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;

@@ -1,28 +1,13 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.BusinessRules.Rulesets;
-using Fenlalio.CommonLibrary.Services.BusinessRules.Rules;
-using Fenlalio.CommonLibrary.Services.BusinessRules.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Grids;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Documents;
-using Fenlalio.CommonLibrary.Services.Tags;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Tag = Fenlalio.CommonLibrary.Entities.Common.Tag;
-using Fenlalio.CommonLibrary.Entities.Common.Grids;
-using Fenlalio.CommonLibrary.Services.Guards;
-using Fenlalio.CommonLibrary.MetaModels.Attributes.Values;
-using Fenlalio.CommonLibrary.Services.Templates;
-using Fenlalio.CommonLibrary.BusinessRules.BusinessObjectSimpleRules;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -2,12 +2,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {
     using System.Transactions;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Utils;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessRules.BusinessObjectSimpleRules;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Common = Fenlalio.CommonLibrary.Entities.Common;
     using Documents = Fenlalio.CommonLibrary.Entities.Documents;

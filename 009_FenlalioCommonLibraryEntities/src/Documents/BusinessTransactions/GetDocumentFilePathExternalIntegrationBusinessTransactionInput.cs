@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DataContracts;
-using Fenlalio.CommonLibrary.Objects;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 

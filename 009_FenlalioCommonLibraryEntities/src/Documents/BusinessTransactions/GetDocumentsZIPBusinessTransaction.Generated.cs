@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DataContracts;
-using Fenlalio.CommonLibrary.Objects;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Configurations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DataContracts;
-using Fenlalio.CommonLibrary.Objects;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 

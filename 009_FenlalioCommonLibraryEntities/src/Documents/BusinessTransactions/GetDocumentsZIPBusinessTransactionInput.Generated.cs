@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DataContracts;
-using Fenlalio.CommonLibrary.Objects;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -11,15 +11,11 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
     using System.Data.EntityClient;
     using System.Data.SqlClient;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Validation.Attirbutes;
-    using Fenlalio.CommonLibrary.GlobalIndex.Services;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Mappers;
 
     /// <summary>
     /// This is the Business Transaction Class. Responsible to call the repository of each entity (on the Repositories directory), the input and output are on the same namespace.

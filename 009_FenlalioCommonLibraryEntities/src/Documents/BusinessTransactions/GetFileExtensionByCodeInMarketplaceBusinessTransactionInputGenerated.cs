@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
     using System.Web;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Validation.Attirbutes;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -4,27 +4,19 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using C = Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Classes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Certificatekb;
-using Fenlalio.CommonLibrary.Entities.CertificateManagement;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.TimeStampCommon;
-using Fenlalio.CommonLibrary.Services.Contracts.CertificateManagement;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Utilities.Mail;
-using Fenlalio.CommonLibrary.Utilities.OpcodeProtocol;
 using VC.Cache;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.ElasticSearch;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 #endregion
 

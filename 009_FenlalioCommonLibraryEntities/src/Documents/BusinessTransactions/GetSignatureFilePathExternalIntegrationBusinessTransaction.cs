@@ -7,11 +7,9 @@ using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Utilities;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Utilities.Security;
 #endregion
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

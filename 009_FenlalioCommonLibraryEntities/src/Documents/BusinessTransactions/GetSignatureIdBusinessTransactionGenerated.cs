@@ -1,7 +1,6 @@
 #region Usings
 using System.Transactions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.TimeStampCommon;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -11,11 +10,6 @@ using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Utilities.Mail;
-using Fenlalio.CommonLibrary.Utilities.OpcodeProtocol;
-using Fenlalio.CommonLibrary.Entities.CertificateManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.CertificateManagement;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

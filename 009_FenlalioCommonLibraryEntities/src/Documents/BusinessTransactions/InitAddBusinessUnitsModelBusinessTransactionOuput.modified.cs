@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessUnits;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

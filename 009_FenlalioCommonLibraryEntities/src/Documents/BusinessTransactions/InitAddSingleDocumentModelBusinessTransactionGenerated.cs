@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessUnits;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;
 
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 using DocumentGenerated = Fenlalio.CommonLibrary.Entities.Documents.DocumentGenerated;

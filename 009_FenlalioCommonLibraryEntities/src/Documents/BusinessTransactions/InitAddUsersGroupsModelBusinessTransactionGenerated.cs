@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Groups;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;

@@ -12,7 +12,6 @@ using CustomList = Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.Common
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Companies;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -4,11 +4,9 @@ using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Entities;
 
-using Fenlalio.CommonLibrary.Entities.Contracts.Documents;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using CustomList = Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>;
-using Fenlalio.CommonLibrary.Services.Contracts.Companies;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

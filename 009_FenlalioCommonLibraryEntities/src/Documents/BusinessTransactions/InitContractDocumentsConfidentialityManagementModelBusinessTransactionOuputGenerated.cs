@@ -5,11 +5,9 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Entities;
 
-using Fenlalio.CommonLibrary.Entities.Contracts.Documents;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using CustomList = Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Documents.Document>;
-using Fenlalio.CommonLibrary.Services.Contracts.Companies;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -4,16 +4,11 @@ using AlneDex.Community.TSA.Client;
 using AlneDex.Community.Tendering.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Mock.Domain.Entity.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Transactions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Client;
-using Fenlalio.CommonLibrary.SOA.Execution.Services;
-using Fenlalio.CommonLibrary.Web.Entity;
-using Fenlalio.CommonLibrary.Common.Log;
 using Fenlalio.CommonLibrary.Common.Caching;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

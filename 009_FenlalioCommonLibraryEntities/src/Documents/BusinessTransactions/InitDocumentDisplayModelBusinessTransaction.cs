@@ -2,27 +2,16 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess.DataLayer;
 using System.Security.Cryptography;
-using Fenlalio.CommonLibrary.ObjectEvents;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess.ObjectSets;
-using Fenlalio.CommonLibrary.Entities.Documents.KeyLocations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Repositories;
 using AlneDex.Community.Document.Client;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Services.UserService.Contracts;
-using Fenlalio.CommonLibrary.Common.PDFSigner;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Client;
-using Fenlalio.CommonLibrary.Web.Entity;
-using Fenlalio.CommonLibrary.Common.Log;
-using Fenlalio.CommonLibrary.Security;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -1,16 +1,11 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess.DataLayer;
-using Fenlalio.CommonLibrary.ObjectEvents;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess.ObjectSets;
-using Fenlalio.CommonLibrary.Entities.Documents.KeyLocations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Repositories;
 using AlneDex.Community.Document.Client;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

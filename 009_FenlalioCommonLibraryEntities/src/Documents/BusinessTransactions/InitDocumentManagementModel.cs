@@ -9,21 +9,12 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.Utils.ExceptionManagement;
-using Fenlalio.CommonLibrary.Utils.EntitiesBase;
-using Fenlalio.CommonLibrary.Utils.DataAccessLayer;
 using AlneDex.CodeMadeSimple.Common.DependencyManagement;
-using Fenlalio.CommonLibrary.Entities.UI.BusinessTransactions;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.Community.Document.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BatchInput;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Entities.Supplier;
-using Fenlalio.CommonLibrary.Entities.General;
-using Fenlalio.CommonLibrary.Entities.Tenderer;
-using Fenlalio.CommonLibrary.Utils.ConstantValues;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -1,12 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.Utils.ExceptionManagement;
-using Fenlalio.CommonLibrary.Utils.EntitiesBase;
-using Fenlalio.CommonLibrary.Utils.DataAccessLayer;
 using AlneDex.CodeMadeSimple.Common.DependencyManagement;
-using Fenlalio.CommonLibrary.Entities.UI.BusinessTransactions;
 using AlneDex.Community.Document.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

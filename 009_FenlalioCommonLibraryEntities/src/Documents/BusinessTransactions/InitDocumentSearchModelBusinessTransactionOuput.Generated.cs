@@ -4,16 +4,8 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.DataAccess.Core;
-using Fenlalio.CommonLibrary.Utils.Security;
-using Fenlalio.CommonLibrary.Utils;
 
 
-using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryParameters;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryResults;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Constants;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataExceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.MetaModel;
 using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

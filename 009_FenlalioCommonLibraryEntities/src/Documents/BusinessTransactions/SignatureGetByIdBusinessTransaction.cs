@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Bootstrap;
 using CommonLibrary.Common.Cache;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.BusinessTransactions;

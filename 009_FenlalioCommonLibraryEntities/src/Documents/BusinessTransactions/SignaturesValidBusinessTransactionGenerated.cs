@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CreditManagement;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesEvents.Documents;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesEvents.Documents;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -2,16 +2,11 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Collaboration;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityClasses;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.Translator.Services.Contracts.Entity;
 
 using AlneDex.Community.TSA.Client;
-using Fenlalio.CommonLibrary.EntitiesBase.ReceiptHelper;
-using Fenlalio.CommonLibrary.Services.Contracts.ReceiptProviderService;
 using Owner = Fenlalio.CommonLibrary.Entities.Common.Owner;
 
 namespace Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions

@@ -1,13 +1,9 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Collaboration;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityClasses;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.Translator.Services.Contracts.Entity;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Events.ProcessReceiptEvent;
 
 namespace Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions
 {

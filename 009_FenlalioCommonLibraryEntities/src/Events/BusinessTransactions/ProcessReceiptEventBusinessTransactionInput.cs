@@ -1,10 +1,7 @@
-using Fenlalio.CommonLibrary.Messaging ;
 using Fenlalio.CommonLibrary.BusinessTransactions ;
 using Fenlalio.CommonLibrary.Entities.Common ;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.EntityOperations.PermissionOperations;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Reports;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 
 namespace Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions

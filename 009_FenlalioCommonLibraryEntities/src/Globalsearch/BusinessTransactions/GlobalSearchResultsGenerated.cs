@@ -7,12 +7,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.ErrorManagement;
-using Fenlalio.CommonLibrary.Exceptions.PersistenceServices;
-using Fenlalio.CommonLibrary.Globalization;
-using Fenlalio.CommonLibrary.MermaidProxy;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Persistency;
 
 namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
 {

@@ -3,14 +3,11 @@ using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Globalsearch;
-using Fenlalio.CommonLibrary.Entities.Globalsearch.EntityParameters;
 using Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Credit.EntityParameters;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Shared;
 namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
 {
     /// <summary>

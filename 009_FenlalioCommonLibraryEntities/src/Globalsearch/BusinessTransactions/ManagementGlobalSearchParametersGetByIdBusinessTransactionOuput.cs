@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Globalsearch.EntityParameters;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 

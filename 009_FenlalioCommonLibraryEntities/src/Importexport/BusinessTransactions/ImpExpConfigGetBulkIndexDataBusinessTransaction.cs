@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.DataRecords;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.TransactionProcess;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.AuditTracing;
 
 namespace Fenlalio.CommonLibrary.Entities.Importexport.BusinessTransactions
 {

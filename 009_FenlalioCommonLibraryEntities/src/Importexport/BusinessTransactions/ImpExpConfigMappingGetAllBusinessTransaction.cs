@@ -1,9 +1,6 @@
 using System;
-using Fenlalio.CommonLibrary.DataRecords;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.TransactionProcess;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.AuditTracing;
 
 namespace Fenlalio.CommonLibrary.Entities.Importexport.BusinessTransactions
 {

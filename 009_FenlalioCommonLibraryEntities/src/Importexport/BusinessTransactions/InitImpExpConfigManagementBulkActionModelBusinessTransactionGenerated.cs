@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.EventsAndSchedule;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using System;

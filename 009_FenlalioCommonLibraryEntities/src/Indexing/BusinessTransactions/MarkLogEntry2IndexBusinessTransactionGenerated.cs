@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Caches;
 using log = Fenlalio.CommonLibrary.Entities.Logging;
 
 namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions

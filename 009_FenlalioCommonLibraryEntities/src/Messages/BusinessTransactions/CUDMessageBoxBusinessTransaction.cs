@@ -1,14 +1,5 @@
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Utils.Extensions;
-using Fenlalio.CommonLibrary.Entities.Webshop;
-using Fenlalio.CommonLibrary.Webshop;
-using Fenlalio.CommonLibrary.Webshop.Exceptions;
-using Fenlalio.CommonLibrary.Entities.AON.Base;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BatchInputFactory;
-using Fenlalio.CommonLibrary.Entities.Procedures.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {

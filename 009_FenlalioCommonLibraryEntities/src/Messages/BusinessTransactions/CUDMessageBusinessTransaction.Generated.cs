@@ -1,10 +1,6 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Utils.Extensions;
-using Fenlalio.CommonLibrary.Entities.Webshop;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Procedures;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Procedures.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions

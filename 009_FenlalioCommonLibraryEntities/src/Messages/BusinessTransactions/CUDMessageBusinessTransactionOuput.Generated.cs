@@ -1,12 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Utils.Extensions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Procedures;
-using Fenlalio.CommonLibrary.Entities.Procedures.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Webshop;
-using Fenlalio.CommonLibrary.Serializer;
-using Fenlalio.CommonLibrary.Common.IO;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {

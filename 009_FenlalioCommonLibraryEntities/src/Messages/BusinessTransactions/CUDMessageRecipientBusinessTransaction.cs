@@ -2,11 +2,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ExtensionMethods.Collections;
-using Fenlalio.CommonLibrary.ExtensionMethods.ErrorManagement;
-using Fenlalio.CommonLibrary.ExtensionMethods.Primitives;
-using Fenlalio.CommonLibrary.ExtensionMethods.Threading;
-using Fenlalio.CommonLibrary.Messages.Contracts.EventMessages;
 using MetaDataServices = Fenlalio.CommonLibrary.MetaModels.MetaData;
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {

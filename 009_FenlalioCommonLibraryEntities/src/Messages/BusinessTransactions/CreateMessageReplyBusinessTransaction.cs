@@ -2,9 +2,7 @@ using System;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Serializer;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Utils.Extensions;
 using static Fenlalio.CommonLibrary.EntitiesBase.Helpers.MessageBoxHelper;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

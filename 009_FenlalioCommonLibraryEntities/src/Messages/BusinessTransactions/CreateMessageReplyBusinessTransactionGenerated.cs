@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.DataSegregation;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.ModelObjects;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Aspose.Cells;

@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.ModelObjects;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Messages;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.CQSScannerAttributes;
-using Fenlalio.CommonLibrary.SOA.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

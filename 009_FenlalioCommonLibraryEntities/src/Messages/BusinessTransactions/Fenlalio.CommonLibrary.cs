@@ -5,28 +5,11 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Database;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Factory;
-using Fenlalio.CommonLibrary.Entities.ModelObjects;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Messages;
-using Fenlalio.CommonLibrary.EntitiesBase.Providers;
-using Fenlalio.CommonLibrary.EntitiesBase.Providers.ObjectGeneric;
-using Fenlalio.CommonLibrary.EntitiesBase.Providers.Proxy;
-using Fenlalio.CommonLibrary.EntitiesBase.Providers.Proxy.SupportData;
-using Fenlalio.CommonLibrary.EntitiesBase.SOA;
-using Fenlalio.CommonLibrary.EntitiesBase.SOA.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.SOA.Generic;
-using Fenlalio.CommonLibrary.EntitiesBase.SOA.Packets.LineStructureExcel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
-using Fenlalio.CommonLibrary.Services.Contracts.SupportData;
-using Fenlalio.CommonLibrary.CQSScannerAttributes;
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {    
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.ComponentModel;
 

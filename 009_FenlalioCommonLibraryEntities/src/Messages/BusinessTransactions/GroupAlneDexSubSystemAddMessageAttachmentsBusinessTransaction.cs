@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.DataSegregation;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

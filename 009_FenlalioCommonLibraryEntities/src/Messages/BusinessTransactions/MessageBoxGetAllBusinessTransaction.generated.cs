@@ -2,9 +2,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {
     using System.Transactions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Entities.Messages.Exceptions;
 
     public abstract class MessageBoxGetAllBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {

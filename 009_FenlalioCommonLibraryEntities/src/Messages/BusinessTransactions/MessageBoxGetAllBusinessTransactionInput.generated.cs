@@ -1,13 +1,10 @@
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.DA.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Messages;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.Entities.Certificates;
     using Fenlalio.CommonLibrary.Repositories;
-    using Fenlalio.CommonLibrary.Database;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.SOA;

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {

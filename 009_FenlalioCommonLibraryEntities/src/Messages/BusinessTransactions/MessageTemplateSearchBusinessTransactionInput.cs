@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Security.Validation;
-using Fenlalio.CommonLibrary.EntitiesBase.Validations;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions

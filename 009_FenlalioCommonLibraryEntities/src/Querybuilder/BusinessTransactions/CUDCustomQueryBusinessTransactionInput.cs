@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
 {

@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.ServiceUtils.Contexts;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.EntitiesBase.Seeder;
-using Fenlalio.CommonLibrary.EntitiesBase.Contexts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 

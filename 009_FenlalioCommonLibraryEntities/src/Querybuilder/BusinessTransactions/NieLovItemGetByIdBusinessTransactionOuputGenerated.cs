@@ -1,29 +1,17 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Cryptography;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Validators.Types;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ORMapping;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.BusinessTransactions.Outbox;
-using Fenlalio.CommonLibrary.BusinessTransactions.Inbox;
-using Fenlalio.CommonLibrary.Data.DBOLayer;
-using Fenlalio.CommonLibrary.DBOManager;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.SqlDbContext;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ElasticSearch.Client;
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions
 {

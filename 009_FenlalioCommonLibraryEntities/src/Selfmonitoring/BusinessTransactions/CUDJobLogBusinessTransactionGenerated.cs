@@ -4,7 +4,6 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,12 +1,7 @@
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Authority;
-using Fenlalio.CommonLibrary.Authority.Functions;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Services.Models;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Map;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring.BusinessTransactions

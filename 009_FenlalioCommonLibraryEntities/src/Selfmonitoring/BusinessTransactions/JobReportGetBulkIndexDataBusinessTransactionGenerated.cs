@@ -1,16 +1,10 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.Authority;
-using Fenlalio.CommonLibrary.Authority.Functions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Map;
-using Fenlalio.CommonLibrary.Services.Models;
-using Fenlalio.ElasticSearch;
 
 namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using System;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Entities.Base;
 
 namespace Fenlalio.CommonLibrary.Entities.Taskscheduler.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Base;
 
 namespace Fenlalio.CommonLibrary.Entities.Taskscheduler.BusinessTransactions
 {

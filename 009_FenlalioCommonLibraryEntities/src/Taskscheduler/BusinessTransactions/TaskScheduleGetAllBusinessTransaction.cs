@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.QueueManagement;
 using Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -3,9 +3,7 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Certificatekb;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver.BusinessTransactions

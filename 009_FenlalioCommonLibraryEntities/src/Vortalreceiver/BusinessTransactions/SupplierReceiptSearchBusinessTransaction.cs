@@ -1,13 +1,9 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
-using Fenlalio.Services.Contracts;
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver.BusinessTransactions
 {
 	//Input

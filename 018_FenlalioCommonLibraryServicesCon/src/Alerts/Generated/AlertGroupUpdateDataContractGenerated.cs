@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Helper.Validation;
-using Fenlalio.CommonLibrary.Helper;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Annotations;
 using Fenlalio.CommonLibrary.Exceptions;

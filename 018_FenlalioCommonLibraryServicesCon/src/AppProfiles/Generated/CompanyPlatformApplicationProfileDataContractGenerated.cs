@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MultiLanguage;
     using Fenlalio.CommonLibrary.SOA;
 
     #endregion

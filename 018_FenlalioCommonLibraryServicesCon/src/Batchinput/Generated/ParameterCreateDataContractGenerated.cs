@@ -3,8 +3,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated
     using System;
     using System.ServiceModel;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.Services.Detachment;
-    using Fenlalio.CommonLibrary.Helpers.Extensions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
     

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Batchparameterdefinition;
-using Fenlalio.CommonLibrary.Services.Contracts.Batchprocess;
 
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Error;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.Generated
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Web;
 using Fenlalio.CommonLibrary.Collections;
 using System.Runtime.Serialization.Json;
 

@@ -2,7 +2,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common.Generated
 {
     using System.CodeDom;
     using System.CodeDom.Compiler;
-    using Fenlalio.CommonLibrary.Modules;
     using System.Resources;
     using System.Security.Permissions;
     using System;

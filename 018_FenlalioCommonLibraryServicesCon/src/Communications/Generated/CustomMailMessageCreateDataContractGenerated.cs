@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Definitions;
 
     /// <summary>
     /// Defines the base create entity data contract CustomMailMessage

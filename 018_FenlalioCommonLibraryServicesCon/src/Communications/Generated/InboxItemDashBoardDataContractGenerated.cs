@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Utilities;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated
 {
     /// <summary>

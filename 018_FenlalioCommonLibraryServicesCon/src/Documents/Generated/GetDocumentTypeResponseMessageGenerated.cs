@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated
 {

@@ -2,10 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Assemblers.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Domain;
-using Fenlalio.CommonLibrary.Services.Contracts.Work;
-using Fenlalio.CommonLibrary.Services.Contracts.UI;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated
 {
@@ -74,9 +70,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Assemblers.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Domain;
-	using Fenlalio.CommonLibrary.Services.Contracts.Work;
 	using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
 
 	/// <summary>

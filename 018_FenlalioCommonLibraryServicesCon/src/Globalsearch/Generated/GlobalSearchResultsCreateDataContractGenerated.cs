@@ -5,11 +5,7 @@ using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Document;
-using Fenlalio.CommonLibrary.Workflows;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.Commons;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonLib;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Globalsearch.Generated

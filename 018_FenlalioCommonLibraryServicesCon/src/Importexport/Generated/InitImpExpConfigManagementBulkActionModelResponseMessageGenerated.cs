@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.SOA.AOP;
 
 
 using Fenlalio.CommonLibrary.Common;

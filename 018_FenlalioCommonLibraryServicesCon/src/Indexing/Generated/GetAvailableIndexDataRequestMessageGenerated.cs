@@ -8,7 +8,6 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.SOA.AOP;
 
 
 

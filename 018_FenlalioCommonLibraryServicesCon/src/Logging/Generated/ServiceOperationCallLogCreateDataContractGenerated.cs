@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DataAccess;
 using System.ComponentModel.DataAnnotations;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Logging.Generated

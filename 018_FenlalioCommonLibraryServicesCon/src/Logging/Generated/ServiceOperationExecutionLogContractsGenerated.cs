@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.Tracking;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Logging.Generated
 {

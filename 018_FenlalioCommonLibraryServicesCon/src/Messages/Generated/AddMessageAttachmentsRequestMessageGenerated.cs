@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Exception;
 using Fenlalio.CommonLibrary.Common;
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated
 { 

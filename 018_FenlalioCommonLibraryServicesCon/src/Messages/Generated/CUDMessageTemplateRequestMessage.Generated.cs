@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 
-using Fenlalio.CommonLibrary.DataModel.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated

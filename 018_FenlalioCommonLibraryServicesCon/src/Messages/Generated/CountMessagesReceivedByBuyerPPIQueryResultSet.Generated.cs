@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 
-using Fenlalio.CommonLibrary.DataModel.Entities;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated
 {

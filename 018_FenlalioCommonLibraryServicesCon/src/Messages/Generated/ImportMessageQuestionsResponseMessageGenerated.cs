@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.SOA;
 using RefRes = Fenlalio.CommonLibrary.Common.Res.CommonLibraryRes;
 

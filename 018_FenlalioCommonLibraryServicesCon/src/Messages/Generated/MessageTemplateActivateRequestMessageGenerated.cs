@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.SOA.ExceptionHandling;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated

@@ -5,12 +5,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
     using System.ServiceModel;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
-    using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.Resource;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Db;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.CustomTypes;
     using Fenlalio.CommonLibrary.Services;
 
     /// <summary>

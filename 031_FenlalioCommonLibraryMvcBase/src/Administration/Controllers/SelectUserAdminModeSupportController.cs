@@ -6,7 +6,6 @@ using System.Web.UI;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Services.Contracts.Administration;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Administration;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers

@@ -1,28 +1,13 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Collection;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.ClientServices.Contracts.Common.Search;
-using Fenlalio.CommonLibrary.ClientServices.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.ClientServices.Contracts.Messages;
-using Fenlalio.CommonLibrary.ClientServices.Contracts.Services;
-using Fenlalio.CommonLibrary.ClientServices.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using AlneDex.Archive.Services.Contracts.Messages;
 using AlneDex.Archive.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.DotNet.Paging;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateValidation.ValidationRules;
-using Fenlalio.CommonLibrary.Common.Tools;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.ClientServices.Contracts.Messages.Community;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateValidation.ClientValidation.ClientValidationRules;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateValidation.ClientValidation;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Administration.Models
 {

@@ -1,24 +1,14 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DynamicAccess;
-using Fenlalio.CommonLibrary.Enumerators;
-using Fenlalio.CommonLibrary.Extensions.Assert;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Mvc.WhereBuilders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Alerts.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Files;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.DataContracts;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Marketplace.Contracts.Configurations;
-using Fenlalio.Translator.Services.Contracts.Languages;
 using Fenlalio.CommonLibrary.MvcBase.Alerts.Controllers.Generated;
 
 

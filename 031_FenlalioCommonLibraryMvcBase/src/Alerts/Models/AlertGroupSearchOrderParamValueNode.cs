@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Util;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models
 {

@@ -2,14 +2,9 @@ using System.Web;
 
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Lookups;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Lookups;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Resources;

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Types;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
 using Fenlalio.CommonLibrary.SOA;
 

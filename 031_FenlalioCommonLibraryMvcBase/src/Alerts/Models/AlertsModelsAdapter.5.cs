@@ -16,8 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models
 	using AlneDex.Services.Marketplace.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Security;
-	using Fenlalio.CommonLibrary.MvcBase.Security.Account;
-	using Fenlalio.CommonLibrary.BusinessRules;
 	
 	
 	

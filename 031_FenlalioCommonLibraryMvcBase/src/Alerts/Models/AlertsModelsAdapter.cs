@@ -6,8 +6,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.ContentManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.ContentManagement.Search;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 

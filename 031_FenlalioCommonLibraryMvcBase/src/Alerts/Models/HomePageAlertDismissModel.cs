@@ -4,7 +4,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.BindingModels.Attributes;
 
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;

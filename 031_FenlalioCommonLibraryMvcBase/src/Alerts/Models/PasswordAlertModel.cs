@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.DocumentsManager.Core.BuildingContext;
 using System.Web;
 
 

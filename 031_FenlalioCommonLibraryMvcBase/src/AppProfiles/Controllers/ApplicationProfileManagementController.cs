@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Headers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -19,10 +18,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Reflection;
 using Fenlalio.CommonLibrary.Serialization;
 
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.MainTable;
-using Fenlalio.CommonLibrary.MvcBase.MainForm;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
@@ -33,8 +29,6 @@ using System.Web;
 using System.Web.UI;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
-using Fenlalio.CommonLibrary.SOA.Serialization;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;

@@ -3,13 +3,8 @@ using System.Web;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PresentationModel;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Items;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Content;
-using Fenlalio.CommonLibrary.MvcLib.Cache;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.Sources;
 using Fenlalio.CommonLibrary.SOA;
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {

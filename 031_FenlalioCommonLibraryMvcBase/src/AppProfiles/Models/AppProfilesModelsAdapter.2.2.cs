@@ -1,12 +1,10 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.ModelAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.Translator.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {

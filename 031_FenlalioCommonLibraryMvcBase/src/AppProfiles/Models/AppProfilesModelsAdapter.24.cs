@@ -2,7 +2,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Clients;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;

@@ -4,13 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.PetaPoco;
-    using Fenlalio.CommonLibrary.QueryBuilder;
-    using Fenlalio.CommonLibrary.QueryBuilder.Extensions;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
     using Fenlalio.CommonLibrary.SOA;
 

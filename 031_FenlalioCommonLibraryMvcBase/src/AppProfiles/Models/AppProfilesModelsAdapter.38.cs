@@ -4,10 +4,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 	using System.Linq;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Navigation.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-	using Fenlalio.CommonLibrary.Services.Contracts.Configurations.Models;
 	using Fenlalio.CommonLibrary.SOA;
 
 	public static partial class AppProfilesModelsAdapter

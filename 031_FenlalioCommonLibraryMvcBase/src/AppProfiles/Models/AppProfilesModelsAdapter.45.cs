@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.AppProfiles;
-using Fenlalio.CommonLibrary.Common.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Nodes;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
 

@@ -1,12 +1,8 @@
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeBuilder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.SOA.AppProfiles;
-using Fenlalio.CommonLibrary.SOA.AppProfiles.Enums;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Transformer;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.ModelAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.SOA;

@@ -3,17 +3,12 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilder;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Subscriptions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.UXConfiguration;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated.Subscriptions;
 using AlneDex.Services.Community.Contracts.Generated.Subscriptions;
 using AlneDex.Services.Community.Contracts.Subscriptions;
 using AlneDex.Services.Community.Contracts.Subscriptions.Generated;

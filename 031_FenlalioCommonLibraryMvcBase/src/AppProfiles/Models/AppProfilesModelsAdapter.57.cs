@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Web.Models;
     using System.Collections.Generic;
     using System.Linq;
 

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Generics;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;

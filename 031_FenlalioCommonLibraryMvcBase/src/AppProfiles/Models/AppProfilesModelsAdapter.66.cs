@@ -4,18 +4,12 @@ using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Globalisation.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Community.Links;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.Services.Contracts.Community.Links.Core;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utils;
 using System.Resources;
-using Fenlalio.CommonLibrary.MvcLib.DataMasking;
-using Fenlalio.CommonLibrary.MvcLib.Sortable;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {

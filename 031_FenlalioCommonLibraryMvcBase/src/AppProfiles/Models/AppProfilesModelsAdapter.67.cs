@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Translator.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 

@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.Net.Http;
@@ -15,7 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
     using AppProfilesServiceRef = Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;

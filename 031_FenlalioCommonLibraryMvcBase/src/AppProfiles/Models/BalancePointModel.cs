@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilder;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models

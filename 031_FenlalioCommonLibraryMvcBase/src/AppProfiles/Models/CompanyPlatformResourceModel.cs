@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Api;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {

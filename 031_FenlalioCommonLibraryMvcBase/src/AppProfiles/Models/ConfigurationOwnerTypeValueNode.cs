@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models

@@ -1,14 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.FormBuilding.Controls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Validators;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Services.Contracts.Shared;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models{
 [Serializable]

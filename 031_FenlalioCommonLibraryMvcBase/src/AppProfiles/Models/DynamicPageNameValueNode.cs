@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models

@@ -1,8 +1,5 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.FormBuilding.Controls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
 

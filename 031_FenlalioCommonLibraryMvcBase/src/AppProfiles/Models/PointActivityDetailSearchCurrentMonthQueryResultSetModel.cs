@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Logging;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {

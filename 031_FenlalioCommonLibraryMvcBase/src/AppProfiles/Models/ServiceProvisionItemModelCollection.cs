@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
-using Fenlalio.CommonLibrary.BusinessEntities;
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {
 	/// <summary>

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
-using Fenlalio.CommonLibrary.BusinessEntities;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Validation.Validators;
 using Fenlalio.CommonLibrary.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
@@ -14,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {

@@ -2,16 +2,13 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Batchinput.Layouts.ProcessDisplayLayout;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-using Fenlalio.CommonLibrary.Batchinput.ServiceAdapters.Generated;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Common.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers

@@ -1,15 +1,9 @@
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.Globalresources;
-using Fenlalio.CommonLibrary.MvcLib.ModelStates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-using Fenlalio.CommonLibrary.MvcBase.Batchinput.Presenters;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated;
 
 

@@ -2,19 +2,13 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Services.Contracts.Sql;
-using Fenlalio.CommonLibrary.Services.Contracts.Artifacts;
-using Fenlalio.CommonLibrary.Services.Contracts.MetadataModeler;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Contracts.MyContent;
 using Fenlalio.CommonLibrary.Threading;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.Translator.Services.Contracts.RefsMigration;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers
 {

@@ -7,8 +7,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
-using Fenlalio.CommonLibrary.Common.Http;
-using Fenlalio.CommonLibrary.MvcBase.Batchinput.ControllerExtensions.BatchInputProcessManagementController;
     
     /// <summary>
     /// Model class for the management interface.

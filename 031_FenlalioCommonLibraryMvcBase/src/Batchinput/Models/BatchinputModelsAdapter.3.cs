@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Contracts;
-using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Responses;
 using Fenlalio.CommonLibrary.Common;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers

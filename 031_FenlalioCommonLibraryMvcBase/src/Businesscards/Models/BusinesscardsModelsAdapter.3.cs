@@ -1,6 +1,4 @@
-using Fenlalio.CommonLibrary.Common.Operations.Extensions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Utils;
 
 
 using Fenlalio.CommonLibrary.MvcLib.Models;

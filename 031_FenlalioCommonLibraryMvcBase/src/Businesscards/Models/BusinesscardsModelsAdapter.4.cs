@@ -1,12 +1,7 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Conversions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Forms;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.SalesSpot;
-using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
 

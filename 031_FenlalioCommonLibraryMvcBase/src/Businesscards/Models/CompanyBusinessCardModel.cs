@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Infrastructure.Utils.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Models

@@ -1,9 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.QueryBuilder;
-using Fenlalio.CommonLibrary.Serialize.JsonMetaModel;
 using System.Web;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;

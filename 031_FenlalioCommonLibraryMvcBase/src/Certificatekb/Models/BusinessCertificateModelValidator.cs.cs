@@ -1,6 +1,5 @@
 using System;
 
-using Fenlalio.CommonLibrary.Common.Validation;
 
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models.Generated;
 

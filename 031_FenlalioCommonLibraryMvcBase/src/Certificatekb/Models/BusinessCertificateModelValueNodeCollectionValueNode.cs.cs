@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models.Generated;
 using System;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Attributes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
 {

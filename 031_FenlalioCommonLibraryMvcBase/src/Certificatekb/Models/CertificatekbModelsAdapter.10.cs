@@ -2,9 +2,6 @@ using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.MvcAreas.Certificatekb;
-using Fenlalio.CommonLibrary.SOA.Client;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.Generated;
 

@@ -2,7 +2,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
 {
    using System.Linq;
    using Fenlalio.CommonLibrary.MvcLib.Models;
-   using Fenlalio.CommonLibrary.MvcLib.Translate;
    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
    using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;

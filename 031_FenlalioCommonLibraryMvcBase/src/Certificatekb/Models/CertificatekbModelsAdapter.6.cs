@@ -1,30 +1,16 @@
 using System.Web;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Certificatekb;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.HandleErrors;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Common.TempData;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.TreeListModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ServiceContracts;
-using Fenlalio.CommonLibrary.Common.ErrorHandling;
-using Fenlalio.CommonLibrary.MetaModels.Certificatekb;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Certificates;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Certificatekb.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
 {

@@ -2,16 +2,8 @@
 using System.Web;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Archive.Client.Service;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.Adapter;
-using Fenlalio.Common.NavigationService.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.Common.Utils;
-using Fenlalio.Common.BaseDataContracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Common.Mvc.Services;
-using Fenlalio.Common.Mvc.Infrastructure;
-using Fenlalio.CommonLibrary.Services.Client.Certificatekb;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 #endregion

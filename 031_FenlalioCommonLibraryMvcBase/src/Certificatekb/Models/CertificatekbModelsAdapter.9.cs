@@ -7,10 +7,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Query;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
-using Fenlalio.CommonLibrary.Services.Contracts.Columns;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
 {

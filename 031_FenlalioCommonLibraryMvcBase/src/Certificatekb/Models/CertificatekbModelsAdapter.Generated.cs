@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.Generated;

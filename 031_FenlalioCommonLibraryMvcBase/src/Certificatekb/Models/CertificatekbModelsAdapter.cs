@@ -1,6 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Entities.Certificatekb;
-using Fenlalio.CommonLibrary.Common.Models.Certificatekb;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
 {

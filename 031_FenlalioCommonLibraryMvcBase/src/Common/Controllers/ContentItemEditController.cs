@@ -2,25 +2,16 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Formaters.Persistance;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Strategies;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Expressions;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.EntityMapping;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
 using Fenlalio.CommonLibrary.Messages;
 using System.Net;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeFormatters;
 using System.Threading;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers

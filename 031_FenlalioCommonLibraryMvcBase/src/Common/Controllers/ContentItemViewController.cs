@@ -7,23 +7,15 @@ using AlneDex.Archive.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Base;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using AlneDex.CertificateValidator.Client;
 using System.Security.Cryptography.X509Certificates;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.BaseServices.Common.Extending;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Services.Common;
 using static Fenlalio.CommonLibrary.MvcLib.Models.Generated.ViewModelGenerated;
 using static Fenlalio.CommonLibrary.MvcLib.Models.ViewModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ModelFields;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-using Fenlalio.CommonLibrary.MetaModels.Model;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Common.LibraryServices;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
 {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Linq;

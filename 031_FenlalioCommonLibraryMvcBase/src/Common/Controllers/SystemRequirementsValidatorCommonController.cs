@@ -7,33 +7,17 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.DTO;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Searcher;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Renders.API;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.JsParser;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.SmartCombo;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DataTable.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.CollapsibleWidget;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DataTable.SortElements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Views;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behavior;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MultiLanguageTranslation;
-using Fenlalio.CommonLibrary.MvcLib.Triggers.ContainerTriggers.ElementTriggers;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.State;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsCommon;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.CollapsibleWidget.CollapsibleWidgetItem;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
 {

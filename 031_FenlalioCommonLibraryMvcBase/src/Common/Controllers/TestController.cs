@@ -4,10 +4,8 @@ using System.Collections.Concurrent;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Renders.API;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Ping;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
 {

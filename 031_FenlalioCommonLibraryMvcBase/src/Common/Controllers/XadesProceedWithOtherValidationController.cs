@@ -1,13 +1,8 @@
 using System.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Parsers;
-using Fenlalio.CommonLibrary.Common.UtilityClasses;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.MvcBase.ActionFilters;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -1,8 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.MvcLib.Execution;
-using Fenlalio.CommonLibrary.Logging;
 using System.IO.Compression;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 

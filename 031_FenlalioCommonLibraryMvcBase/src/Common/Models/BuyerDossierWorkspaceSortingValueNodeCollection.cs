@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Core;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
 	/// <summary>

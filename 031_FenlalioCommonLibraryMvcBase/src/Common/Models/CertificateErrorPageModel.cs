@@ -1,7 +1,6 @@
 using System;
 using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.Resources.Markups;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
-using Fenlalio.CommonLibrary.Resources.Markups;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     /// <summary>

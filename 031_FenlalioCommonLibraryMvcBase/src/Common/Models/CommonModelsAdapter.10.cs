@@ -1,6 +1,4 @@
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Adapters;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

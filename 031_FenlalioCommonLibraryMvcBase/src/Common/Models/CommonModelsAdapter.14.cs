@@ -2,12 +2,10 @@ using System;
 using System.Linq;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Mail.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {

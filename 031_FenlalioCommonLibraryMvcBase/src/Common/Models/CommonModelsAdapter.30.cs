@@ -1,15 +1,11 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.AttributeBindModels;
-using Fenlalio.CommonLibrary.MvcLib.AttributeBindModels.ParserHelper;
-using Fenlalio.CommonLibrary.MvcLib.Components;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Services.Contracts.Language;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Resource;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Security.Cryptography.X509Certificates;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Cmn = Fenlalio.CommonLibrary.Services.Contracts.Common;
 

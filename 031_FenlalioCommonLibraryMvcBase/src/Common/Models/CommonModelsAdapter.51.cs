@@ -5,7 +5,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
-using Fenlalio.CommonLibrary.Services.Contracts.General;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using ISolutionLib = Fenlalio.CommonLibrary.Services.Contracts;

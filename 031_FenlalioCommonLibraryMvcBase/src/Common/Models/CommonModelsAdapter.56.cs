@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.MetaModels.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

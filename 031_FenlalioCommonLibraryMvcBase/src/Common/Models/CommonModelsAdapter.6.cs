@@ -9,7 +9,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.QueryBuilder.Client;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 	public static partial class CommonModelsAdapter 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Enums.WorkflowList.Paging;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.ShoppingCart;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -11,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkflowAPI;
-using Fenlalio.CommonLibrary.MvcLib.Models.CustomListViewPages;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models

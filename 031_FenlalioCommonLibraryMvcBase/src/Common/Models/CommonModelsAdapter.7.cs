@@ -7,19 +7,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     #endregion
     // Namespaces available for UI app models
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.AlneDex.Models;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcBase.Document.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Managers;
     // -- Contract namespaces -- //
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Log;
-    using Fenlalio.CommonLibrary.Services.Contracts.Notification;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using Fenlalio.CommonLibrary.Services.Contracts.InSite;
     // -- Contract namespaces -- //
 
 

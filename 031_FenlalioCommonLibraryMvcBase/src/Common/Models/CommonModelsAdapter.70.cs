@@ -1,9 +1,5 @@
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.DependencyInjection;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Abstract;
-using Fenlalio.CommonLibrary.MvcLib.Localize;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Services.Community.Contracts.Community;
@@ -15,26 +11,11 @@ using AlneDex.Services.Community.Contracts.Official.Values;
 using AlneDex.Services.Community.Contracts.Talent;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MetaModels.Helper;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Runtime.Helpers;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Runtime.SOA;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Translator;
-using Fenlalio.CommonLibrary.QueryMappers.Runtime.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels.Company;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.Models.Common.Validation;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Crud;
-using Fenlalio.CommonLibrary.MvcLib.Common.Models.Crud;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.FileUploadResult;
-using Fenlalio.CommonLibrary.MvcLib.Common.Models.Common;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models

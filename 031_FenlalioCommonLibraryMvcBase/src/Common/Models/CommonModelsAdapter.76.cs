@@ -1,16 +1,9 @@
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.IDataContracts;
-using Fenlalio.CommonLibrary.Services.IDataContracts;
-using Fenlalio.CommonLibrary.Services.Translator;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MetaModels.RDModels;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Common;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.PageContainers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;

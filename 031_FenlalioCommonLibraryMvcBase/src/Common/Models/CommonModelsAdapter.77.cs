@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
-	using Fenlalio.CommonLibrary.BLL.Transforms;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;

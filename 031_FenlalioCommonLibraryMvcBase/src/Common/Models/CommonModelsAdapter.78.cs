@@ -2,10 +2,7 @@ using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.Provider;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -5,11 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.CBotUtil;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-using Fenlalio.CommonLibrary.MvcLib.RestAdapters;
-using Fenlalio.CommonLibrary.MvcLib.ServiceRoutes;
-using Fenlalio.CommonLibrary.SOA.Rest;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Serialization;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;

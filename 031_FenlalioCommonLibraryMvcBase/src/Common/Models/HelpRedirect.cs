@@ -1,15 +1,11 @@
 using System; 
 using System.Linq; 
 using Fenlalio.CommonLibrary.Common; 
-using Fenlalio.CommonLibrary.Common.Models; 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models; 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated; 
-using Fenlalio.CommonLibrary.MvcBase.Common.Utility; 
 using Fenlalio.CommonLibrary.MvcLib; 
 using Fenlalio.CommonLibrary.MvcLib.Models; 
-using Fenlalio.CommonLibrary.MvcLib.Render; 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
-using Fenlalio.CommonLibrary.MvcLib.Validation; 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models 
 { 

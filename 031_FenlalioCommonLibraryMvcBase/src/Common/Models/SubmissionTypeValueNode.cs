@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MetaAttributes;
     
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 	
-	using Fenlalio.CommonLibrary.Common.Contracts;
 
 	/// <summary>
 	/// Concrete value node for the page model. Both constructors pass straight through to the

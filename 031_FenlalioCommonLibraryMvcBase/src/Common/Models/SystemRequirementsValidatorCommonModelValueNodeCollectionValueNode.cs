@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 	
-	using Fenlalio.CommonLibrary.Common.Contracts;
 
 	/// <summary>
 	/// Concrete collection of model value nodes. It adds nothing to the generated base.

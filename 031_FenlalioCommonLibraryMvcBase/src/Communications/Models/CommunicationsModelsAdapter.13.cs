@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-using Fenlalio.CommonLibrary.MvcBase.Contacts.Models;
-using Fenlalio.CommonLibrary.MvcBase.Files.Models;
-using Fenlalio.CommonLibrary.MvcBase.Resources.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Files.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Resources.Generated;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models

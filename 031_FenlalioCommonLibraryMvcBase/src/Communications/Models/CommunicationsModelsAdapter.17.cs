@@ -1,12 +1,9 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-using Fenlalio.CommonLibrary.JournalOfOperations;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.ParticipantServices.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models

@@ -34,8 +34,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.Configurations;
-    using Fenlalio.CommonLibrary.MvcBase.Services.Factories;
 
     #endregion
 

@@ -1,16 +1,12 @@
 #region using directives
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Dates;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
-using Fenlalio.CommonLibrary.MvcLib.HTMLControls;
-using Fenlalio.CommonLibrary.HTMLHelpers;
-using Fenlalio.CommonLibrary.Text;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 #endregion

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
-using Fenlalio.CommonLibrary.MetaModels.SystemGenerated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
 {

@@ -4,19 +4,11 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.MenuBuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Security.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Structures;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.PredefinedValueNodes;
-using Fenlalio.CommonLibrary.QueryBuilder.Contracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.StateManagement;
 
 using contracts = Fenlalio.CommonLibrary.Services.Contracts;
 

@@ -2,20 +2,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     {
     using System.Linq;
 
-    using Fenlalio.CommonLibrary.Common.ReflectionHelpers;
-    using Fenlalio.CommonLibrary.Communication.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Result.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.JsonSchema.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Common.ExtentionMethods;
-    using Fenlalio.CommonLibrary.MvcLib.Workflows.Configurations;
-    using Fenlalio.CommonLibrary.MvcLib.Startup;
-    using Fenlalio.CommonLibrary.MvcLib.Services.AccessControl.AttributesLogic;
 
     using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 

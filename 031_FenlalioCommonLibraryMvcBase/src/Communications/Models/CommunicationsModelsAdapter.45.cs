@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utils;
     using System;
     using System.Collections.Generic;
 

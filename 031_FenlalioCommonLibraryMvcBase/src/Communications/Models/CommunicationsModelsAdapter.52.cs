@@ -2,21 +2,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
 {
 	using System.Web;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Communications;
-	using Fenlalio.CommonLibrary.Localization;
-	using Fenlalio.CommonLibrary.MvcLib.Localization;
-	using Fenlalio.CommonLibrary.MvcLib.Mvc;
-	using Fenlalio.CommonLibrary.MvcLib.Services.Contracts.Communications.Transformation;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelAdapters;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-	using Fenlalio.CommonLibrary.Services.Contracts.M2M;
-	using Fenlalio.CommonLibrary.Services.DataProvider.Communications;
-	using Fenlalio.CommonLibrary.Services.DataProvider.M2M;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Utils;
 	using m = Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated.OutboxItemUpdateDataContractGenerated;
 	using sm = Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated.OutboxItemContentDataContractGenerated;
 	using smc = Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated.OutboxItemManagementConsoleDataContractGenerated;

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Communications;
-using Fenlalio.CommonLibrary.Services.Contracts.Communications.Adapters;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 
 

@@ -8,14 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Converters;
-using Fenlalio.CommonLibrary.MvcLib.Klawr.Models;
-using Fenlalio.CommonLibrary.MvcLib.MvcViewModels;
-using Fenlalio.CommonLibrary.MvcLib.UrlParser;
-using Fenlalio.CommonLibrary.Services.Contracts.ContentManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.Global;
-using Fenlalio.CommonLibrary.Services.Contracts.LiveConsole;
-using Fenlalio.CommonLibrary.Services.Contracts.SupplierRelationManagementService;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models

@@ -1,18 +1,13 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generics;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.Web;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.QueryBuilder.Querying;
-using Fenlalio.CommonLibrary.QueryBuilder.Selecting;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.QueryBuilder.SqlBuilding;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -5,7 +5,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
-using Fenlalio.CommonLibrary.Common.DataTypes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -4,12 +4,10 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Network.QueryModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcLib.Models.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using QF = Fenlalio.CommonLibrary.MvcLib.Network.QueryModel.QueryFilterHelper;
 

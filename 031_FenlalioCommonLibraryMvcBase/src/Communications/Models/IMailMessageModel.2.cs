@@ -1,12 +1,9 @@
 #region Using Directives
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaDataValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 #endregion
 
 namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models

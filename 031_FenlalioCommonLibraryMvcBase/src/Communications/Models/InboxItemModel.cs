@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Validator;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;

@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     using System;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 

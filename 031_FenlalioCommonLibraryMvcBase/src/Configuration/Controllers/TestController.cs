@@ -2,12 +2,8 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Caching.SessionState;
-using Fenlalio.CommonLibrary.Diagnostics.Logging;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Application;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Controllers
 {

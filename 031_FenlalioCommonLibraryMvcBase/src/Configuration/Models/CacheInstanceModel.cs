@@ -4,10 +4,8 @@ using System.Linq;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Diagnostics.Logging;
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Translate;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models

@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using System.Dynamic;
 
-using Fenlalio.CommonLibrary.QueryBuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Queries;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models

@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Configuration.UIModels;
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
-using Fenlalio.CommonLibrary.MvcBase.Configuration.ViewModels;
-using Fenlalio.CommonLibrary.Resources.Types;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using Fenlalio.CommonLibrary.SOA;
 using System.Linq;
@@ -10,10 +7,7 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
-using Fenlalio.CommonLibrary.MvcBase.Configuration.Controllers.Base;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration.Generated;
-using Fenlalio.CommonLibrary.Common.DataModel.Schema;
-using Fenlalio.CommonLibrary.MetaModels.Schema;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
 {

@@ -4,13 +4,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.QueryBuilder.Core.ConfigurationNode;
-using Fenlalio.CommonLibrary.QueryBuilder.Services.Contracts.ConfigurationNode;
-using Fenlalio.CommonLibrary.ServiceDataContract.Generated.ConfigurationNode;
-using Fenlalio.CommonLibrary.ServiceDataContract.MetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models

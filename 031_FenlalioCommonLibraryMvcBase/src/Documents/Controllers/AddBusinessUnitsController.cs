@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers

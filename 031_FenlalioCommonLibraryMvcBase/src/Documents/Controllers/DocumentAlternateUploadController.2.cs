@@ -7,22 +7,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.DataTransferObjects;
-    using Fenlalio.CommonLibrary.Documents.Metamodels;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.Modules.Documents.Translators.Translators.Base;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Translators;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using Fenlalio.Translator.Services.Contracts.DataContracts;
     /// <summary>
     /// Adds localized titles, a browser-check loading panel and the upload/download row templates
     /// and uploader options to the generated document upload controller.

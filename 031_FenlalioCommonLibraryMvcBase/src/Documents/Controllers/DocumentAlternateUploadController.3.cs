@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.DataValidation;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -21,7 +20,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentAlternateUpload;
 using System.Text.RegularExpressions;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers

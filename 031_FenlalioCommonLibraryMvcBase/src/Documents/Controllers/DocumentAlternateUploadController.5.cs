@@ -27,9 +27,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
     using MvcLib.TreeModel.ValueNodes;
     using AlneDex.Archive.Client.DomainTransfer;
     using Resources.mx;
-    using Fenlalio.Translator.RepositoryInterfaces;
     using ArchiveConstants = Constants;
-    using Fenlalio.CommonLibrary.Common.Security;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Repositories;
     using Fenlalio.CommonLibrary.Services.Contracts.Logging;

@@ -5,27 +5,18 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using System.IO;
-using Fenlalio.CommonLibrary.Common.Converters;
-using Fenlalio.CommonLibrary.Common.DataAccess;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Company;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common.Caching;
-using Fenlalio.CommonLibrary.Services.Contracts.Marketplace;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Marketplace.CommonRequestData;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers

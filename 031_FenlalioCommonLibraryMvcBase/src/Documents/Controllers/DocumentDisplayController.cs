@@ -25,12 +25,10 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using System.ServiceModel;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 

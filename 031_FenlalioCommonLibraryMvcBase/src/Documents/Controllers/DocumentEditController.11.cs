@@ -1,5 +1,4 @@
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.MvcLib.Html;
 using AlneDex.Services.Archive;
 using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using AlneDex.Services.Marketplace.Contracts.Linkages;
@@ -14,27 +13,19 @@ using System.Web.UI;
 using log4net;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MetaModels.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
-using Fenlalio.CommonLibrary.QueryBuilder;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaDataSearch;
 using Fenlalio.CommonLibrary.SOA;
 
 
 
-using Fenlalio.CommonLibrary.SOA.Enums;
 
-using Fenlalio.Translator.Services.Client;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Packet.Exceptions;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.DocumentsManager;
@@ -43,18 +34,12 @@ using AlneDex.Services.Community.Contracts.CommonSchemas;
 using System.Security.Cryptography.X509Certificates;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.SOA.Clients;
-using Fenlalio.CommonLibrary.QueryBuilder.Messages;
-using Fenlalio.CommonLibrary.QueryBuilder;
-using Fenlalio.CommonLibrary.MvcBase.DataScopes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using static Fenlalio.CommonLibrary.MvcBase.Common.CommonNames;
 using Fenlalio.CommonLibrary.Collections;

@@ -14,11 +14,7 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts.MetaModels.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Security.Generated;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -5,54 +5,32 @@ using System.Text;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Generated;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.Modelling;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Deprecated;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.SOA.Contracts.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Utilities;
 using Fenlalio.CommonLibrary.Messages;
 
 
-using Fenlalio.CommonLibrary.Services.Contracts.StartUp;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityCommunity;
-using Fenlalio.CommonLibrary.Services.Contracts.Auditing;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Preferences;
 
 
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.Viewslots;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.HelperExtensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Config;
 
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Collections.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using System.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Annotations;
 using static Fenlalio.CommonLibrary.MvcBase.Core.EnumHelpers;
 
 using AlneDex.Archive.Client;

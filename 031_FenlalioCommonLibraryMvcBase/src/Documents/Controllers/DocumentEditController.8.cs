@@ -6,11 +6,7 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.Common.Interfaces.ServiceContracts.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.Models.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.ServiceMessages.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.MenuManager;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -21,22 +17,13 @@ using Fenlalio.CommonLibrary.MvcLib.Settings;
 using AlneDex.Services.Community.Contracts.Services.UserProfile;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.CertificateValidation;
-using Fenlalio.CommonLibrary.CertificateValidation.SignModels;
 using System.Xml;
 using System.Security.Cryptography.X509Certificates;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MvcBusiness.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
 using AlneDex.Entities.CommonLibrary.CertKB;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Presentation;
-using Fenlalio.CommonLibrary.MvcLib.MenuManager.Events.Eventargs;
-using Fenlalio.CommonLibrary.MvcLib.MenuManager.Events;
-using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.AutoComplete.Models;
-using Fenlalio.CommonLibrary.MvcLib.AutoComplete;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -1,7 +1,6 @@
 using System.IO;
 using System.Text;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Language;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

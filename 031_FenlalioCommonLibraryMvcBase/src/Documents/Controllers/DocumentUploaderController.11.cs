@@ -3,7 +3,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewResolvers;
 using System.Configuration;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.ProofOfDelivery;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers

@@ -2,37 +2,22 @@ using System;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Crypto;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Json;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Assinatura;
-using Fenlalio.CommonLibrary.Common.Cryptography;
-using Fenlalio.Web.Services.Contracts.Configurations;
 using AlneDex.CertificateValidator.Client;
-using Fenlalio.CommonLibrary.Services.Client.Documents;
 using Newtonsoft.Json.Linq;
-using Fenlalio.Common.ServiceUtil.Channel;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
-using Fenlalio.Common.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Client.Caching.Crypto;
 using Fenlalio.CommonLibrary.MvcBase.Caching;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using AlneDex.Services.Community.Contracts.Common.Generated;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Archive.Client.Downloads;
 using System.Security.Cryptography.Pkcs;
-using Fenlalio.CommonLibrary.MetaModels.MetaModels;
 using System.Xml;
-using Fenlalio.Common.Xml;
-using Fenlalio.Common.File;
 using System.Text;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.CertificateValidator.Client.CertificateValidator;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -4,27 +4,17 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcBase.Resources;
-using Fenlalio.CommonLibrary.MvcBase.SOAUtils;
-using Fenlalio.CommonLibrary.MvcLib.ContainedComponents;
-using Fenlalio.CommonLibrary.MvcLib.ControllerExtensions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Json;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.QueryContracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.SFS;
-using Fenlalio.CommonLibrary.communityTransportChannelService;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -7,15 +7,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Views;
-using Fenlalio.CommonLibrary.MvcLib.Executors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.DataRecords;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.UserContexts;
 using System.Security.Principal;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.Messaging.DataRecords;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -11,25 +11,16 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Lists;
-using Fenlalio.CommonLibrary.MvcLib.Models.Results;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Html;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.QueryBuilder;
-using Fenlalio.CommonLibrary.QueryBuilder.Collections;
-using Fenlalio.CommonLibrary.QueryBuilder.Queries;
-using Fenlalio.CommonLibrary.QueryBuilder.Queries.Functions;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Specific;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Translator.MLTranslator.Services.Contracts.Translations;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {

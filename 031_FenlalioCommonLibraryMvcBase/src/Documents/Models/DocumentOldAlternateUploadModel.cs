@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ActionResults.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.Archive.Client;

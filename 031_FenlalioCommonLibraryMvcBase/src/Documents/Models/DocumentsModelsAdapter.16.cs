@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Signatures;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Tags;
 using System;
 using System.Linq;
 

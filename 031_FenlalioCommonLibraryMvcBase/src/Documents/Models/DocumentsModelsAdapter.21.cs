@@ -2,14 +2,10 @@ using AlneDex.Resources;
 using System;
 using System.Web;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.MvcLib.ModelsLoaders;
-using Fenlalio.CommonLibrary.MvcLib.Config;
 using AlneDex.Services.Community.Contracts.Binding.Models.Search;
-using Fenlalio.CommonLibrary.MetaModels.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.ConsortiumDocument.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models

@@ -5,17 +5,8 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.AssetManagement.Models;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
-using Fenlalio.CommonLibrary.MvcBase.Applications.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Contracts.Models;
-using Fenlalio.CommonLibrary.MvcBase.DataQualityManagement.Models;
-using Fenlalio.CommonLibrary.MvcBase.Financial.Models;
-using Fenlalio.CommonLibrary.MvcBase.Locations.Models;
-using Fenlalio.CommonLibrary.MvcBase.Marketplace.Models;
-using Fenlalio.CommonLibrary.MvcBase.MetaData.Models;
-using Fenlalio.CommonLibrary.MvcBase.Notifications.Models;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models

@@ -1,33 +1,12 @@
 using System;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.SearchCriteria;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.MvcLib.Attributes.DataSource;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.ModelBinders;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Validation;
-using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.CustomFieldModels;
-using Fenlalio.CommonLibrary.MvcLib.Models.CustomFieldModels.ExpressionEditor.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.CustomFieldModels.Generic;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelHelpers;
-using Fenlalio.CommonLibrary.SOA.Args;
-using Fenlalio.CommonLibrary.SOA.Session;
-using Fenlalio.CommonLibrary.Security.Cryptography;
-using Fenlalio.CommonLibrary.ProxyManager;
-using Fenlalio.CommonLibrary.ProgramConfig;
-using Fenlalio.CommonLibrary.CustomField;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.DataSources;
-using Fenlalio.CommonLibrary.Services.Contracts.LookUpData;
-using Fenlalio.CommonLibrary.MvcBase.Admin.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Admin;
-using Fenlalio.CommonLibrary.MvcLib.Models.CustomFieldModels.Generic.ValidationRules;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {

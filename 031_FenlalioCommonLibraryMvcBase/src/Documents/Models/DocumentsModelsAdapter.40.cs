@@ -5,13 +5,11 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models

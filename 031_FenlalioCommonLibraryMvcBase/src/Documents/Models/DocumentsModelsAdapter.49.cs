@@ -2,7 +2,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;

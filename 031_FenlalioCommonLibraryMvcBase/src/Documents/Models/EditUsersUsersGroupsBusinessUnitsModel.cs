@@ -1,11 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaDataValidation;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.MetaForms;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models

@@ -4,18 +4,12 @@ using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Support.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Support.Flows;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Support.Views;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcSM.Support.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Menu.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Views.Common;
 
 
 

@@ -6,15 +6,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.Db;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Support.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Support.Flows;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Support.Views;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Menu.Models;
 using NWOrgs = AlneDex.Services.Community.Contracts.Organisation;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Adapters;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models

@@ -1,12 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using Fenlalio.CommonLibrary.Common.Error;
-using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.Utilities.ComparisonModeStrategies;
-using Fenlalio.CommonLibrary.Common.Utilities.Locking;
-using Fenlalio.CommonLibrary.Common.Validations;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
 	using System.Web.UI;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.Editors;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 
 	

@@ -5,14 +5,10 @@ using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterBars;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Saving.SupportView;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Models.Search;
@@ -20,23 +16,11 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Models.Globalsearch;
 using AlneDex.Services.Marketplace.Contracts.Ping;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Bean;
-using Fenlalio.CommonLibrary.MvcLib.Processes.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Util.ExternalLinks;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.Processes.Actions;
-using Fenlalio.CommonLibrary.MetaModels.Processes.ActionParameters;
-using Fenlalio.CommonLibrary.MetaModels.Processes.Entities;
-using Fenlalio.CommonLibrary.DataProcessing;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Threading.Util;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.CommonLibrary.MvcLib.Processes;
-using Fenlalio.CommonLibrary.MvcLib.Util.FileElements;
-using Fenlalio.Translator.Services.Contracts.Validations;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers {
     /// <summary>

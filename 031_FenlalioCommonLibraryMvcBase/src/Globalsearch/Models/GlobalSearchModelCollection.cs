@@ -1,7 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.DomainValue;
-using Fenlalio.CommonLibrary.MetaModels.Processes.Entities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models;
 using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated;

@@ -4,10 +4,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Util;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.DomainValue;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
-using Fenlalio.CommonLibrary.Utilities;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models{
     /// <summary>

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.CustomDataTypes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;

@@ -9,10 +9,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Attributes;
-using Fenlalio.CommonLibrary.OperationContext;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch.Generated;
 

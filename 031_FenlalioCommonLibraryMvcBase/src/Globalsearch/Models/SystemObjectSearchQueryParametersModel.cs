@@ -4,13 +4,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models
   using System.Xml.Serialization;
 
   using Fenlalio.CommonLibrary.Common;
-  using Fenlalio.CommonLibrary.Common.Logger;
-  using Fenlalio.CommonLibrary.CommonExceptions;
-  using Fenlalio.CommonLibrary.CommonExceptions.WebExceptions;
-  using Fenlalio.CommonLibrary.ServicesContracts.ApplicationContract;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-  using Fenlalio.CommonLibrary.MvcLib.TreeModel.Constraints;
   using Fenlalio.CommonLibrary.MvcLib.Models;
   using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated;

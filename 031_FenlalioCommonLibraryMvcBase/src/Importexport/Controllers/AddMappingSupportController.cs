@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.Extensions.ModelControllers;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;

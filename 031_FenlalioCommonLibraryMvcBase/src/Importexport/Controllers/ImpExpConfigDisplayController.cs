@@ -7,22 +7,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
     using System.Web.Mvc;
     using System.Web.UI;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Dto;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntityFramework;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Providers;
-    using Fenlalio.CommonLibrary.Providers;
-    using Fenlalio.CommonLibrary.Nullables;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.TupleModel;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Common.Settings;
-    using Fenlalio.CommonLibrary.MetaModels.Constants;
-    using Fenlalio.CommonLibrary.MetaModels.Translator;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
     /// <summary>

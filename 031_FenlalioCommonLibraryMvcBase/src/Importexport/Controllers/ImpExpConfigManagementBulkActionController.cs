@@ -1,13 +1,9 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.CustomExceptions;
 
 using AlneDex.Library;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.PopUps;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Validation;
-using Fenlalio.CommonLibrary.MvcBase.CustomExceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers

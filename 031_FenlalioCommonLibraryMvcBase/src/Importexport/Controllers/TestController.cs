@@ -1,11 +1,6 @@
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Messaging;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Session;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
 {

@@ -7,25 +7,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Models
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.MetaData;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Core;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
-    using Fenlalio.CommonLibrary.QueryBuilder;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Operation;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Search;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.QueryBuilder.Enumerators;
     using Fenlalio.CommonLibrary.Services.Contracts.Archive;
-    using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-    using Fenlalio.CommonLibrary.Services.Contracts.Search;
 
     using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
     #endregion

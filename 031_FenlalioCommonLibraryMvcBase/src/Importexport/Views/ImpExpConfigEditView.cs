@@ -8,10 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Views
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Web.Mvc;
     using System.Web.Mvc.Html;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Models;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Utils;
-    using Fenlalio.CommonLibrary.Common.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.Utilities;
 
     /// <summary>
     /// Contains the view for editing the ImpExpConfig entity.

@@ -9,10 +9,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Views
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Mvc.Html;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Models;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Utils;
-    using Fenlalio.CommonLibrary.Common.Utils.Web;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Collections;
 

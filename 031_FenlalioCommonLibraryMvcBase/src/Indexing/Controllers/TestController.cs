@@ -1,7 +1,6 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Security.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts.Indexing;
 using Fenlalio.CommonLibrary.Threading;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Commons;
 using Fenlalio.CommonLibrary.Services.Contracts.Indexing;
 using Fenlalio.CommonLibrary.SOA;
 

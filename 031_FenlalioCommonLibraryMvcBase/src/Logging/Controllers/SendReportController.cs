@@ -3,7 +3,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Menus;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Controllers
 {

@@ -4,7 +4,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
     using System.Collections.Generic;
     using System.Linq;
     using Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Logging;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Logging;

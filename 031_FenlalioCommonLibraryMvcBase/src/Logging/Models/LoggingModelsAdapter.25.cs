@@ -1,7 +1,6 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
 {

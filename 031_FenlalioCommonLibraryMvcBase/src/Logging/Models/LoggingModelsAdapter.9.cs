@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.QueryLanguage;
 	using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 	using Fenlalio.CommonLibrary.SOA;
 

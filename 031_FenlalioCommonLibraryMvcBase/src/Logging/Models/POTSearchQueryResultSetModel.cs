@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilder;
-using Fenlalio.CommonLibrary.Common.UI;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MvcBase.Models.Translation;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 
 

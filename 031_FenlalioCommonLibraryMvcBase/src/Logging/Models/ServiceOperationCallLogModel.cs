@@ -3,13 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Datatypes;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Attributes;
-using Fenlalio.CommonLibrary.QueryParameters;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models

@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
 	using Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections;
 	
 	/// <summary>
 	/// StoredProcedureLogModelValueNodeCollectionValueNode.

@@ -1,7 +1,6 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcBase.Messages.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 
     /// <summary>

@@ -1,12 +1,8 @@
-using Fenlalio.CommonLibrary.Services.Contracts.MasterData.ValueObjects;
-using Fenlalio.CommonLibrary.MvcBase.Localization.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Wizards;
-using Fenlalio.CommonLibrary.Mvc;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.MasterData.ValueObjects;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models

@@ -1,18 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ApplicationConstants;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.FileTypeHelpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.Messages.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Shared.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.SharedDTO.Messages;
-using Fenlalio.Translator.Services.Contracts.UIDTO.MyMessages;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {

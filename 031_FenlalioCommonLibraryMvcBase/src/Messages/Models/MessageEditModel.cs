@@ -1,12 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models {
-    using Fenlalio.CommonLibrary.MvcLib.Models.TreeModel;
 
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models {

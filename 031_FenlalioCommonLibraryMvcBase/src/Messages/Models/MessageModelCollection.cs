@@ -2,8 +2,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {
     using System;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.SOA.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 
     /// <summary>

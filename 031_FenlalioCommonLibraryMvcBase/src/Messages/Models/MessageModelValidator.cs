@@ -3,18 +3,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
     using System;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Logging;
-    using Fenlalio.CommonLibrary.SOA.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Paginator;
-    using Fenlalio.CommonLibrary.SOA.Security;
-    using Fenlalio.CommonLibrary.SOA.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Model;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 

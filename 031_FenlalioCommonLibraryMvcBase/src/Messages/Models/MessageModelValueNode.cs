@@ -3,8 +3,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
     using System;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.SOA.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;    
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 
     /// <summary>

@@ -3,9 +3,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
     using System;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.SOA.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;    
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     /// <summary>

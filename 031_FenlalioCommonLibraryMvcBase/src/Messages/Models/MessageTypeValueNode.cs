@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.Utils;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 

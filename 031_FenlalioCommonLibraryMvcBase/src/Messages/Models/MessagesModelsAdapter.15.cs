@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.CustomList;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translations;
-using Fenlalio.CommonLibrary.Translations.Client.ModelBinding;
-using Fenlalio.CommonLibrary.Validations;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {

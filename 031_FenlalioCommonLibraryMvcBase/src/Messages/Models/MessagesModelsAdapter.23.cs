@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.MEF;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

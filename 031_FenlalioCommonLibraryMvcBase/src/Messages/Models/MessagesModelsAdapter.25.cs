@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.DocumentTemplates;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.SortDetails;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Services.Contracts.Code;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageReaders;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.SOA;
 using System;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.SearchQueryParameters;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
 using Fenlalio.CommonLibrary.Collections;
 

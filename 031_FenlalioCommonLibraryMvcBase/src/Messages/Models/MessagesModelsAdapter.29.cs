@@ -6,16 +6,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
     using Fenlalio.CommonLibrary.MvcBase.Common;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.PDF.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.SecurityValues;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
     using Fenlalio.CommonLibrary.Services.Contracts.Archive;  
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-    using Fenlalio.CommonLibrary.Services.Contracts.Messages.Requests;
 
 
 

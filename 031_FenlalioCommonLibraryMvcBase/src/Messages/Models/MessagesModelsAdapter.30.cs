@@ -4,12 +4,9 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.Language;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Communities;
-using Fenlalio.CommonLibrary.Common.Translation;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {

@@ -2,15 +2,8 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Community.Enumerators;
-using Fenlalio.CommonLibrary.Services.Contracts.Community;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.QueryBuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Association;
 using AlneDex.Services.Marketplace.Contracts.Messaging;
 using AlneDex.Services.Marketplace.Contracts.Messaging.Messages;
 

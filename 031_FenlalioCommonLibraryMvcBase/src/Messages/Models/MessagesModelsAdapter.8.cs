@@ -3,12 +3,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using System.Linq;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflows;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflows.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Communities.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Communities;
-using Fenlalio.CommonLibrary.MvcLib.Finances.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {

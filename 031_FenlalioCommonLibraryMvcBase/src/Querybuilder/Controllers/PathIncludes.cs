@@ -4,12 +4,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.QueryBuilderService.Client;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 {

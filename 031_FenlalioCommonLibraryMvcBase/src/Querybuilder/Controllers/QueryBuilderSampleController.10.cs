@@ -1,17 +1,11 @@
-using Fenlalio.CommonLibrary.Common.Querybuilder;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.BomProxies;
-using Fenlalio.CommonLibrary.Metamodels.Domain.BomProxies;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.UserService.Client;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.Services.Community.Contracts.Users;
 using System;
@@ -23,16 +17,7 @@ using System.Web.UI;
 using System.Xml.XPath;
 using Ucu;
 using AlneDex.Services.Design.Contracts.Queryrules;
-using Fenlalio.CommonLibrary.QueryRulesServiceClient;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryRules;
-using Fenlalio.CommonLibrary.ExcelHeadersClient;
-using Fenlalio.CommonLibrary.Metamodels.Domain.BomProxies.Views;
-using Fenlalio.Translator.Services.Contracts.Queryrules;
-using Fenlalio.CommonLibrary.DocumentsHandlerClient;
 using AlneDex.Services.Marketplace.Contracts.Queryrules;
-using Fenlalio.CommonLibrary.Common.Databrokers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ToolBars;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubTabView;
 using System.Security;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers

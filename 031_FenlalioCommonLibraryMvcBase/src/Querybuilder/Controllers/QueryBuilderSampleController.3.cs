@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web.Mvc;
 using System.Configuration;
 
-using Fenlalio.CommonLibrary.MvcLib.UIElements.Grid;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 

@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     public partial class QueryBuilderSampleController : QueryBuilderSampleControllerGenerated

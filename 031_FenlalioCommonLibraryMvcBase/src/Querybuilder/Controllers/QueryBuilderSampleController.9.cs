@@ -7,37 +7,19 @@ using System.Linq;
 
 using System.Xml.Serialization;
 
-using Fenlalio.CommonLibrary.MetaModels.Querybuilder;
-using Fenlalio.CommonLibrary.MetaModels.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.QuerybuilderObjects;
-using Fenlalio.CommonLibrary.MetaModels.QuerybuilderObjects.Helpers;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Json;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewManager;
-using Fenlalio.CommonLibrary.MvcLib.RequestHandling;
-using Fenlalio.CommonLibrary.MvcLib.MvcViewManager;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visitor;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseElements;
 
-using Fenlalio.CommonLibrary.MvcBase.Column.Models;
-using Fenlalio.CommonLibrary.MvcBase.Actions.Models;
-using Fenlalio.CommonLibrary.MvcBase.Actions.Services;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers.JavaScriptEntities;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.GridQueryAnalyzerObjects.Nodes;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Nqlx;
 
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Tests;
 
 #endregion using statements
 

@@ -1,30 +1,14 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.QueryBuilder.Providers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated;
 using System.Web.Mvc;
-using Fenlalio.Translator.Services.Contracts.ResponseDTO;
-using Fenlalio.CommonLibrary.MetaModels.Dictionary;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models.XmlBusinessLayer;
-using Fenlalio.CommonLibrary.Client.Document;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.CommonLibrary.Client.SecurityService;
-using Fenlalio.CommonLibrary.SampleMetaModels.Dictionary;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Dictionary;
-using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Services;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Dictionary;
-using Fenlalio.CommonLibrary.DocumentsManager.Common.Dictionary;
-using Fenlalio.CommonLibrary.Common.Cache;
-using Fenlalio.CommonLibrary.MvcBase.Common.Engagement;
-using Fenlalio.CommonLibrary.MvcBase.EngagementEngine.UI.Models.Dictionary;
-using Fenlalio.CommonLibrary.MvcBase.EngagementEngine.Utils;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 {

@@ -1,7 +1,6 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Threading;
 

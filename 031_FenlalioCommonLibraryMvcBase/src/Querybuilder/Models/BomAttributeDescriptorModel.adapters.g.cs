@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Attribute;
-using Fenlalio.CommonLibrary.MvcLib.Models.Culture;
-using Fenlalio.CommonLibrary.MvcLib.Models.GUI;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.CollaborationModule.ProjectManagement.Data;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.SOA;
 

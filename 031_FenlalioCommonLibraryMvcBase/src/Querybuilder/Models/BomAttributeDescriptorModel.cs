@@ -4,7 +4,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeValidators;
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models {
     /// <summary>
     /// Wraps a nullable DataTypeDataContract as a tree value node so it can be compared against

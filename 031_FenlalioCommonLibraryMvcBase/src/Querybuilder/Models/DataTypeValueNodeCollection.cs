@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.MvcLib.TreeValidators;
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models {
     /// <summary>
     /// Typed list of DataTypeValueNode holding nullable DataTypeDataContract values.

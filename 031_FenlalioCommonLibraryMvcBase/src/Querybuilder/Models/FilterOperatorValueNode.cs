@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeValidators;
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models {
     /// <summary>
     /// Value node for FilterOperatorDataContract; compares to member names, with null node and

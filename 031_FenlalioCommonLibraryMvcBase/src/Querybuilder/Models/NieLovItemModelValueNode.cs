@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeValidators;
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models {
     /// <summary>
     /// Value node wrapping one NieLovItemModel.

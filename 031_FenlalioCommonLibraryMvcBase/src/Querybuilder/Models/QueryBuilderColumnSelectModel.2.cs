@@ -4,10 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ValueObjects;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.ViewObjects;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
 {

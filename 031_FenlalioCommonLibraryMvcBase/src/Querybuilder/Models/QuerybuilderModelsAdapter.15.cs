@@ -2,7 +2,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.Translator.Services.Contracts.VTQueryBuilder;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
 {

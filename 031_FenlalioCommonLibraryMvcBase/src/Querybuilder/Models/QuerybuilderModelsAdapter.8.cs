@@ -3,25 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.BLL.Querybuilder;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Querybuilder;
-using Fenlalio.CommonLibrary.BLLBase;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.View;
-using Fenlalio.CommonLibrary.MvcLib.Models.Converters.Querybuilder;
-using Fenlalio.CommonLibrary.MvcLib.Models.Filters.Querybuilder;
-using Fenlalio.CommonLibrary.MvcLib.Models.Querybuilder;
-using Fenlalio.CommonLibrary.MvcLib.MVCControllers.Querybuilder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
-using Fenlalio.CommonLibrary.SOABase;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.ViewModels.QueryResults;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.CriteriaBase;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.ViewModels.JSON;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models {

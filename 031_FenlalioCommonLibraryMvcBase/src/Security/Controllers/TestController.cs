@@ -2,15 +2,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Security.Controllers
 {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Constants;
-    using Fenlalio.CommonLibrary.Common.Security;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.Threading;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Operations;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
 
     /// <summary>

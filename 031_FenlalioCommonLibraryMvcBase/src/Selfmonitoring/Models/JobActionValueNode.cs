@@ -1,7 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Contracts.ExceptionManagment;
-using Fenlalio.CommonLibrary.Contracts.Users;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 

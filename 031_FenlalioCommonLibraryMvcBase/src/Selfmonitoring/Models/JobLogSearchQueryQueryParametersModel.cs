@@ -1,12 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.Contracts.ExceptionManagment;
-using Fenlalio.CommonLibrary.Contracts.Users;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 

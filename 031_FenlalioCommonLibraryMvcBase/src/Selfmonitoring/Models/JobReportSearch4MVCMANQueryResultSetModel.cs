@@ -1,17 +1,10 @@
 using System;
 using AlneDex.CodeGeneration.TreeModelCodeGenerator.CodeGenerator;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation.AbstractTransformers;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation.ParameterTransformers;
-using Fenlalio.CommonLibrary.MvcLib.Shared.IFilterAndTranslate.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Shared.IFilterAndTranslate;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using AlneDex.CodeGeneration.TreeModelCodeGenerator.CodeGenerator.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Shared;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models

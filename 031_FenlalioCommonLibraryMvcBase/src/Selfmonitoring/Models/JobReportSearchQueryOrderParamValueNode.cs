@@ -1,17 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Shared;
-using Fenlalio.CommonLibrary.MvcLib.Shared.IFilterAndTranslate;
-using Fenlalio.CommonLibrary.MvcLib.Shared.IFilterAndTranslate.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controller;
 using AlneDex.Utils;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Transformations;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation.AbstractTransformers;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation.ParameterTransformers;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models

@@ -1,16 +1,12 @@
 using System;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.QueryBuilder;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.BO;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Models.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Enums;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;

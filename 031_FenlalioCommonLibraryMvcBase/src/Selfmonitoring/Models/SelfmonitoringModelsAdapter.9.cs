@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.QueryBuilder.QueryStringBuilders;
-using Fenlalio.CommonLibrary.QueryBuilderStr;
-using Fenlalio.CommonLibrary.QueryBuilderStr.EnumParams;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
-using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.EnumParams;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models

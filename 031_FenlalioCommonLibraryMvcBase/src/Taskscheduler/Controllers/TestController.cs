@@ -10,19 +10,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Taskscheduler.Controllers
     using Fenlalio.CommonLibrary.AOP;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Caching;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Threading;
-    using Fenlalio.CommonLibrary.STSCommon;
-    using Fenlalio.CommonLibrary.SOA.Middleware;
 
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.Acl;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Extensions;
 
-    using Fenlalio.CommonLibrary.Services.Contracts.Community;
     using Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler;
 
     #endregion

@@ -11,26 +11,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.MenuResources;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
 
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.MvcLib.Security.Criptograph.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Security.Criptograph.Both;
 using AlneDex.CertificateValidator.Client;
-using Fenlalio.CommonLibrary.MvcLib.Model;
-using  Fenlalio.CommonLibrary.Services.Contracts.Attachments;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using System.Security.Cryptography.X509Certificates;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewState.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
 {

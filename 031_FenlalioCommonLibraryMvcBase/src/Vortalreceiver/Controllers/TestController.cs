@@ -2,11 +2,8 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.QueryBuilder;
-using Fenlalio.CommonLibrary.QueryBuilder.QEAdapter;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Controllers
 {

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Serializers;
 using System;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;

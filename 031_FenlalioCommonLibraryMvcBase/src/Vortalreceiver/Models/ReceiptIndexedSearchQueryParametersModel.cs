@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
 using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;

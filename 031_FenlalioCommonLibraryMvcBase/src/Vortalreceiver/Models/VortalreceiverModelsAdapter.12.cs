@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Result;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models

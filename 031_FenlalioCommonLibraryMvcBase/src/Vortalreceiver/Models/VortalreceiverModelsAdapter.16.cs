@@ -5,14 +5,9 @@ using System.Transactions;
 using Newtonsoft.Json.Linq;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.CustomException;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.JsonTransform;
-using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.MvcBase.Filters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.XmlTransform;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models

@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-    using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ActionContainers;
     using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;
     using FenlalioLib = Fenlalio.CommonLibrary.MvcLib;
     /// <summary>

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.QueryBuilder.Object.Constant;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models

@@ -6,16 +6,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
 	using System.Linq.Expressions;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.QueryBuilder;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MetaModels.Core;
-	using Fenlalio.CommonLibrary.Validation.Client;
-	using Fenlalio.CommonLibrary.SOA.MetaModels.Core;
 	using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Common;
 	#endregion

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Models.PageMeta;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;

@@ -1,22 +1,12 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Dictionaries;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
-using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UI.Message;
-using Fenlalio.CommonLibrary.MvcLib.UI.Resources;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Document;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageCenter;
-using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.Common.Parsing;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
 {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.SOA;
 using DataContracts = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;

@@ -1,10 +1,7 @@
 using System.Linq;
-using Fenlalio.CommonLibrary.Private;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.MvcLib.HtmlLib;
 
 using DTO = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;

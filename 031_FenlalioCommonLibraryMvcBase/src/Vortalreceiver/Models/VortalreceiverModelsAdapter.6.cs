@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MetaModels.Metadata;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MetaModels.Vortalreceiver;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
 {

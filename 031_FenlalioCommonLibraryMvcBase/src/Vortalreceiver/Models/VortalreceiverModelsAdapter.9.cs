@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models {
     public static partial class VortalreceiverModelsAdapter { 

@@ -1,16 +1,11 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.ObjectStates;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translators;
-using Fenlalio.CommonLibrary.Translators.Messages;
-using Fenlalio.CommonLibrary.Translators.Vortalreceiver;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels.Models.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseElements;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.ChartModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements {
     /// <summary>

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
 using System;
 using System.Linq;
 using System.Text;

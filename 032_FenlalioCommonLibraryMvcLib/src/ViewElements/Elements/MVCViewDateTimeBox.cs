@@ -5,7 +5,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions.ClientScript;
 using Fenlalio.CommonLibrary.Services;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions.ClientScript;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 

@@ -1,9 +1,5 @@
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.KVPs;
-using Fenlalio.CommonLibrary.MetaModels.MetaClassifications;
-using Fenlalio.CommonLibrary.MetaModels.Tags;
-using Fenlalio.CommonLibrary.MetaModels.UserManagement;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System;
@@ -11,9 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MetaModels.Repositories;
-using Fenlalio.CommonLibrary.MetaModels.Ratings;
-using Fenlalio.CommonLibrary.MetaModels.Products;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {

@@ -1,7 +1,6 @@
 using System; 
 using System.Collections.Generic;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.Constants; 
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {

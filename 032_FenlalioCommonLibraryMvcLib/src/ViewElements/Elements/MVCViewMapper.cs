@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MetaModels.KVPs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -2,13 +2,10 @@ using CodeMadeSimple.Common.ErrorHandling.ExceptionTypes.Library;
 using CodeMadeSimple.Common.ErrorHandling.Messages.Library;
 using System;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.System;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExtensionMethods.Library;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Globalization;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {

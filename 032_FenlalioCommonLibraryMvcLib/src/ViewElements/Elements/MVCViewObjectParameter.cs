@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExtensionMethods.Library;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements

@@ -6,8 +6,6 @@ using System.Web.UI;
 using System.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExtensionMethods.Library;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.System;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.Common.Logger;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LazyBind;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements

@@ -1,19 +1,11 @@
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Requests.Mappings;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.Requests;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.Common.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.ServiceAccess.Files;
 using System.Web;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Binding;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {

@@ -5,9 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.StateWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Requests;
 using System.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 

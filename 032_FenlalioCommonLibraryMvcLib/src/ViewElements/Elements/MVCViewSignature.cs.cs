@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.ApplicationEnums.SignatureEnums;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

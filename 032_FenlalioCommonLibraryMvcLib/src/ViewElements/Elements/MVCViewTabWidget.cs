@@ -1,10 +1,8 @@
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 

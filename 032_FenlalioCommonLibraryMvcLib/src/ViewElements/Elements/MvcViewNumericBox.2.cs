@@ -1,7 +1,6 @@
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions.JavaScript;
 using Fenlalio.CommonLibrary.MvcLib.Css;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

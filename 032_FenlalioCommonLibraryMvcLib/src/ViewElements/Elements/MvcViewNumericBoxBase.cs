@@ -4,7 +4,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions.JavaScript;
 using Fenlalio.CommonLibrary.MvcLib.Css;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -13,15 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.AutoNumeric;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
 using Fenlalio.CommonLibrary.Common.Settings;
-using Fenlalio.CommonLibrary.MvcLib.Core;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Model.Messages;
-using Fenlalio.CommonLibrary.MvcLib.STS.Impersonation;
-using Fenlalio.CommonLibrary.MvcLib.Model.Validations;
-using Fenlalio.CommonLibrary.MvcLib.UI.Validations;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Common.Settings.Portals;
-using Fenlalio.CommonLibrary.MetaModels.Common.LanguageSettings;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {

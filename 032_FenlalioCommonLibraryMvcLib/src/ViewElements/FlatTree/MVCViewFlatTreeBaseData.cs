@@ -9,16 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQueryUI;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.CustomPropertySystem;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LabelValues.UIAdapters;
-using Fenlalio.CommonLibrary.MvcLib.ViewTags;
-using Fenlalio.CommonLibrary.Common.EnumAttributes;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 {

@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     using System.Web.Mvc;
     using System.Web.UI;
 
-    using Fenlalio.CommonLibrary.Common.Utils;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

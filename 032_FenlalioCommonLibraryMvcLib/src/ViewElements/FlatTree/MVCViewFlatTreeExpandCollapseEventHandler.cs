@@ -3,12 +3,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     using System.Web.Mvc;
     using System.Web.UI;
 
-    using Fenlalio.CommonLibrary.MvcLib.Constants;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Render;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     using MVCViewFlatTreeEventArgument = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument;

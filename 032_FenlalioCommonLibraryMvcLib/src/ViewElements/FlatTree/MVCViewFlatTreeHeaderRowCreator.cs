@@ -36,7 +36,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     using System;
     using System.Diagnostics.CodeAnalysis;
 
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Handlers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     /// <summary>

@@ -4,7 +4,6 @@ using System;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Code;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

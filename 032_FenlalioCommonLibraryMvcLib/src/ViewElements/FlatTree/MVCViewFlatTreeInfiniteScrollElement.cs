@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Code;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 using Fenlalio.CommonLibrary.MvcLib.Paging;

@@ -5,7 +5,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Action;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Action;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 {

@@ -6,13 +6,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Preferences.Components;
-using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.DictionaryKeys;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MvcLib.Subscriptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using CSS = Fenlalio.CommonLibrary.MvcLib.DictionaryKeys.ControlsCssClasses;

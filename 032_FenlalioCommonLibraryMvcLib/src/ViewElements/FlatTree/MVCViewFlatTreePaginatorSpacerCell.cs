@@ -3,7 +3,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Preferences.Components;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree

@@ -1,16 +1,10 @@
 using System;
 
-using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.Common.WebResource;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Preferences.Components;
 
-using Fenlalio.CommonLibrary.MvcLib.Applications.CorpMin;
-using Fenlalio.CommonLibrary.MvcLib.DictionaryKeys;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ActionProviders;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;

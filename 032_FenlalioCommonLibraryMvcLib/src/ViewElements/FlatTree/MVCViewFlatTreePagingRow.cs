@@ -1,20 +1,15 @@
 using System.Web;
 using System.Web.UI;
 
-using Fenlalio.CommonLibrary.Common.Serialization;
 
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 
-using Fenlalio.CommonLibrary.MvcLib.Applications.CorpMin;
-using Fenlalio.CommonLibrary.MvcLib.DictionaryKeys;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Preferences.Components;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ActionProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;

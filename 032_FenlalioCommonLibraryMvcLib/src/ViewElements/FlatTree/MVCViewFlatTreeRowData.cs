@@ -1,10 +1,7 @@
 #region INCLUDES
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Connection;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;

@@ -15,7 +15,6 @@ using Newtonsoft.Json;
 using System.Dynamic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Loggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -1,9 +1,7 @@
 using System;
 using System.Web;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
 using System.Web.Mvc;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers

@@ -2,8 +2,6 @@ using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {

@@ -6,9 +6,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Colors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resourcers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomStyles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets

@@ -3,7 +3,6 @@ using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Colors;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {

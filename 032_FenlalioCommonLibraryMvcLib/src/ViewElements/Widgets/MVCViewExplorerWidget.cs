@@ -1,11 +1,9 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Text;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomStyles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MetaModels;
 using CodeMadeSimple.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resourcers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {

@@ -1,7 +1,6 @@
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions.ExpressionModels;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {

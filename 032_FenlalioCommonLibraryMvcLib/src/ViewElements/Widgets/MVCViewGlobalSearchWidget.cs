@@ -1,5 +1,4 @@
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.Extension;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

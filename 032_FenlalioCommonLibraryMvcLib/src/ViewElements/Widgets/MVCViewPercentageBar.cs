@@ -1,22 +1,17 @@
 using System;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ComponentModel;
-using Fenlalio.CommonLibrary.MetaModels.Fields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Actions;
-using Fenlalio.CommonLibrary.MetaModels.Extensibility.Context;
 using System.Web.Mvc;
 using System.Web;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MetaModels.Messages;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.IO;
 using Fenlalio.CommonLibrary.MvcLib.Entities;

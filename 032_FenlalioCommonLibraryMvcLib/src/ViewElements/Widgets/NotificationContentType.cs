@@ -1,7 +1,5 @@
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 

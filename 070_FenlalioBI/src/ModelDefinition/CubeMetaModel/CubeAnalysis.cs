@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Fenlalio.BI.CubeGen ;
 using Fenlalio.BI.ModelDefinition.JobMetaModel;
 
 namespace Fenlalio.BI.ModelDefinition.CubeMetaModel

@@ -3,7 +3,6 @@ namespace Fenlalio.BI.ModelDefinition.JobMetaModel
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using Fenlalio.BI.JobGen ;
     #region XML Schema Documentation
     /* 
      * Name spaces for the XML Schema documentation:

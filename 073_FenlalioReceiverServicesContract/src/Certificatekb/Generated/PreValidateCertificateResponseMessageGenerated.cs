@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Receiver.Entities;
-using Fenlalio.Receiver.Types;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 
 namespace Fenlalio.Receiver.Services.Contracts.Certificatekb.Generated

@@ -4,7 +4,6 @@ namespace Fenlalio.Receiver.Services.Contracts.Documents.Generated
     using System.Runtime.Serialization;
     using Fenlalio.Receiver.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Common;
 
     

@@ -4,10 +4,7 @@ namespace Fenlalio.Receiver.Services.Contracts.Documents.Generated
 	using System.Runtime.Serialization;
 	using System;
 	using System.ComponentModel;
-	using Fenlalio.CommonLibrary.Security;
-	using Fenlalio.CommonLibrary.Util;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.SOA.Consts;
 	using Fenlalio.CommonLibrary.Common;
 
 	/// <summary>

@@ -4,10 +4,7 @@ namespace Fenlalio.Receiver.Services.Contracts.Documents.Generated
 	using System.ServiceModel;
 	using System.Runtime.Serialization;
 	using System;
-	using Fenlalio.CommonLibrary.Security;
-	using Fenlalio.CommonLibrary.Util;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.SOA.Consts;
 	using Fenlalio.CommonLibrary.Common;
 
 	/// <summary>

@@ -15,7 +15,6 @@ namespace Fenlalio.CommonLibrary.Entities.Common
   using Fenlalio.CommonLibrary.Serialization;
   using Fenlalio.CommonLibrary.LatePersist;
   using Fenlalio.CommonLibrary.Exceptions;
-  using Fenlalio.CommonLibrary.Logging;
 
   /// <summary>
   /// Counter is an entity of the Common domain that represents

@@ -4,9 +4,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
   using System.ComponentModel;
   using System.Linq;
   using System.Reflection;
-  using Fenlalio.CommonLibrary.BusinessEntitiesQuery;
   using Fenlalio.CommonLibrary.Common;
-  using Fenlalio.CommonLibrary.Entities.Common.Filters;
   using Fenlalio.CommonLibrary.Exceptions;
   
   /// <summary>

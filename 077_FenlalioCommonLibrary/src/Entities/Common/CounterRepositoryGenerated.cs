@@ -18,9 +18,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Filters;
 // Database Name: CommonLibrary
 
 

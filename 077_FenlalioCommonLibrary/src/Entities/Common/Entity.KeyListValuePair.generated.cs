@@ -7,9 +7,7 @@ using System.Data.Common;
 using System.Configuration;
 using System.Transactions;
 
-using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Core.Transactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Common
 {

@@ -11,7 +11,6 @@ using System.Xml.Schema;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Users;
-using Fenlalio.CommonLibrary.Core;
 
 namespace Fenlalio.CommonLibrary.Entities.Configuration
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.DataAccess;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

@@ -15,9 +15,6 @@ using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Persistence;
 using Fenlalio.CommonLibrary.Serialization;
 
 using Fenlalio.CommonLibrary.Entities.Logging;

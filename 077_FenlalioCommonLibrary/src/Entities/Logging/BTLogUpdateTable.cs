@@ -2,7 +2,6 @@ using Microsoft.SqlServer.Server;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using Fenlalio.CommonLibrary.DataAccess;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

@@ -5,15 +5,9 @@ using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CacheHandling;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.FourEyes;
-using Fenlalio.CommonLibrary.Entities.Permissions;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Customization;
-using Fenlalio.CommonLibrary.Entities.Storage;
-using Fenlalio.CommonLibrary.Entities.Archiving;
 using Fenlalio.CommonLibrary.LatePersist;
 /// <summary>
 /// MVCRequestLog

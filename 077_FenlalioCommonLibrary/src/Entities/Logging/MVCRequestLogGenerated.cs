@@ -9,15 +9,9 @@ using System.Collections.Generic;
 using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CacheHandling;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.FourEyes;
-using Fenlalio.CommonLibrary.Entities.Permissions;
-using Fenlalio.CommonLibrary.Entities.Customization;
-using Fenlalio.CommonLibrary.Entities.Storage;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Archiving;
 /// <summary>
 /// Generated abstract class with full implementation for <see cref="MVCRequestLog"/> entities.
 /// </summary>

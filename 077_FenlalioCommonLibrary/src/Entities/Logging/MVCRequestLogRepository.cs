@@ -1,11 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CacheHandling;
-using Fenlalio.CommonLibrary.Entities.FourEyes;
-using Fenlalio.CommonLibrary.Entities.Permissions;
-using Fenlalio.CommonLibrary.Entities.Customization;
-using Fenlalio.CommonLibrary.Entities.Storage;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Archiving;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

@@ -9,14 +9,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ConstrainedExecution;
-using Fenlalio.CommonLibrary.CacheHandling;
-using Fenlalio.CommonLibrary.Entities.FourEyes;
-using Fenlalio.CommonLibrary.Entities.Permissions;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Customization;
-using Fenlalio.CommonLibrary.Entities.Storage;
-using Fenlalio.CommonLibrary.Entities.Archiving;
 /// <summary>
 /// Generated abstract class with full implementation of <see cref="MVCRequestLog"/> entities repository.
 /// </summary>

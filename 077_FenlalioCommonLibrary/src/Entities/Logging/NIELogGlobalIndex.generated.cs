@@ -3,10 +3,8 @@ using System.CodeDom;
 using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

@@ -5,9 +5,7 @@ using System.Data.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Annotations;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

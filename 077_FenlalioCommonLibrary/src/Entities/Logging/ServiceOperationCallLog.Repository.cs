@@ -4,15 +4,11 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Validations;
 using Fenlalio.CommonLibrary.Exceptions;
 
 using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.ProductsAndServices;
-using Fenlalio.CommonLibrary.Entities.ServiceOperations;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

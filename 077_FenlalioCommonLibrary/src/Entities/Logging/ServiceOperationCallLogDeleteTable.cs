@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.ProductsAndServices;
-using Fenlalio.CommonLibrary.Entities.ServiceOperations;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

@@ -8,15 +8,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Workflow.ABEventSystem;
-using Fenlalio.CommonLibrary.Workflow;
-using Fenlalio.CommonLibrary.Workflow.StateMachine;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Entities.BankConnector;
-using Fenlalio.CommonLibrary.Entities.History;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.ProductsAndServices;
-using Fenlalio.CommonLibrary.Entities.ServiceOperations;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Logging

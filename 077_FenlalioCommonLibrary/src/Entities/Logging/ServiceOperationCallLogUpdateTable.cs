@@ -6,8 +6,6 @@ using Microsoft.SqlServer.Server;
 using System.Data;
 
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.ProductsAndServices;
-using Fenlalio.CommonLibrary.Entities.ServiceOperations;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Xml;
-using Fenlalio.CommonLibrary.Library.Collections;
 using Fenlalio.CommonLibrary.LatePersist;
 using Fenlalio.CommonLibrary.Entities.Logging;
 

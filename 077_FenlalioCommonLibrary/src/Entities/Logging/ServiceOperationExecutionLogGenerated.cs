@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Transactions;
 
-using Fenlalio.CommonLibrary.Library.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
 

@@ -1,12 +1,7 @@
 using System;
 using JalriviaTech.Common.Utils.Core;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Database;
-using Fenlalio.CommonLibrary.DataLayer;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utils.Serialize;
-using Fenlalio.CommonLibrary.Extensions.Linq;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

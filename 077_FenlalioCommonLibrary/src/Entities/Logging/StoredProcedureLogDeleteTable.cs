@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Database;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {

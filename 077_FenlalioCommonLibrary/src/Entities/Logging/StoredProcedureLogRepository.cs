@@ -1,8 +1,5 @@
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Database;
-using Fenlalio.CommonLibrary.DataLayer;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Microsoft.SqlServer.Server;

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Database;
 using System.Data;
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;

@@ -15,12 +15,8 @@ using Fenlalio.CommonLibrary.Exceptions;
 using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions.Security;
-using Fenlalio.CommonLibrary.Exceptions.Validation;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging{
     using BaseEntity = Fenlalio.CommonLibrary.Entities.BaseEntity;

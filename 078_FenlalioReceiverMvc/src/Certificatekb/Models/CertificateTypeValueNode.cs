@@ -1,7 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Rest;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 
 namespace Fenlalio.Receiver.Mvc.Certificatekb.Models

@@ -2,25 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.XMLContracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.XMLContracts;
-using Fenlalio.CommonLibrary.MvcLib.Geography;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb.Generated;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.Receiver.Entities.SystemParameters.Generated;
-using Fenlalio.CommonLibrary.SOA.Proxies.Notifications;
-using Fenlalio.Receiver.Services.Contracts.Master.Generated;
-using Fenlalio.Receiver.Services.Contracts.Master;
-using Fenlalio.Receiver.Services.Contracts.SystemParameters.Generated;
-using Fenlalio.CommonLibrary.Common.Geography.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentArchive;
-using Fenlalio.CommonLibrary.Services.Contracts.SystemParameters.Generated;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.Translator.Services.Contracts.Interface;
 
 namespace Fenlalio.Receiver.Mvc.Certificatekb.Models
 {

@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Certificate;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.ModelAdapter;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;

@@ -6,20 +6,11 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.API;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.API;
 using Fenlalio.Receiver.Entities;
-using Fenlalio.Receiver.Entities.Filters;
-using Fenlalio.Receiver.Mvc.API;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
-using Fenlalio.Receiver.Services.Contracts.Generated;
-using Fenlalio.Receiver.Services.Client;
-using Fenlalio.Receiver.Services.Client.Certificatekb;
 using Fenlalio.Receiver.Services.Implementation;
-using Fenlalio.Receiver.Services.Contracts.Capabilitykb;
 
 
 namespace Fenlalio.Receiver.Mvc.Certificatekb.Models

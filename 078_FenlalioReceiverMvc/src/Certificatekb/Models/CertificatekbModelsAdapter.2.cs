@@ -13,7 +13,6 @@ namespace Fenlalio.Receiver.Mvc.Certificatekb.Models
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Receiver.Mvc.Generated.Common.Models;
     using Fenlalio.Receiver.Services.Contracts.Certificatekb;
     using Fenlalio.Receiver.Services.Contracts.Certificatekb.Generated;
     

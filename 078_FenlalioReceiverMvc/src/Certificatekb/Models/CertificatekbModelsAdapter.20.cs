@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Receiver.Mvc.Certificatekb.Controllers;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb.Generated;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
-using Fenlalio.Receiver.Services.Contracts.Users;
-using Fenlalio.Receiver.Services.Contracts.Configurations;
 
 
 

@@ -1,16 +1,10 @@
 namespace Fenlalio.Receiver.Mvc.Certificatekb.Models
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlTemplate;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.Services.Contracts.HtmlTemplate;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.Receiver.Mvc.Certificatekb.Controllers;
-    using Fenlalio.Receiver.Mvc.Certificatekb.Content;
-    using Fenlalio.Receiver.Mvc.Certificatekb.ModelValidation;
-    using Fenlalio.Receiver.Mvc.Certificatekb.Services;
     using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 
     public static partial class CertificatekbModelsAdapter

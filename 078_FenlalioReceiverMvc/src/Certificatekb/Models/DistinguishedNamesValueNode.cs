@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Primitives;
 
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 namespace Fenlalio.Receiver.Mvc.Certificatekb.Models

@@ -1,11 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Primitives;
 
-using Fenlalio.Receiver.Services.Contracts.Receiver;
 using Fenlalio.Receiver.Mvc.Certificatekb.Models.Generated;
 
 using Fenlalio.CommonLibrary.Services.Contracts;

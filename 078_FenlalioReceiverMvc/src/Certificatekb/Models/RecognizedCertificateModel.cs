@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -10,15 +9,12 @@ using Fenlalio.Receiver.Entities;
 using Fenlalio.Receiver.Mvc.Certificatekb;
 using Fenlalio.Receiver.Mvc.Certificatekb.Models.Generated;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
-using Fenlalio.Receiver.Services.Contracts.Interaction.Generated;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.UserContextTreeModel;
 using Fenlalio.Receiver.Mvc.Certificatekb.Models;
-using Fenlalio.Translator.Services.Contracts.Project;
 using Fenlalio.Receiver.Services.Contracts;
 
 namespace Fenlalio.Receiver.Mvc.Certificatekb.Models

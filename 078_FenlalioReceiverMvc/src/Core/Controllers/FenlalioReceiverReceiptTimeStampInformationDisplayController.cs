@@ -1,14 +1,11 @@
 using Fenlalio.Receiver.Mvc.Core.Models;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.Receiver.Mvc.Core.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Receiver.Services.Contracts.Core;
-using Fenlalio.Receiver.Mvc.Core.Models.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.Receiver.Services.Contracts.Enums;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers
 {

@@ -2,7 +2,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.Receiver.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Enum;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers
 {

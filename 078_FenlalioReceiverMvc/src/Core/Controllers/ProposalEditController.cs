@@ -5,8 +5,6 @@ using Fenlalio.Receiver.Mvc.Core.Controllers.Generated;
 using System;
 using System.Collections.Generic;
 using Fenlalio.Receiver.Services.Contracts.Core;
-using Fenlalio.Receiver.Services.Contexts.Core;
-using Fenlalio.Receiver.Services.Contexts.Exceptions;
 using Fenlalio.Receiver.Entities.Helpers;
 using System.Web.UI;
 using Fenlalio.Receiver.Entities.Core;

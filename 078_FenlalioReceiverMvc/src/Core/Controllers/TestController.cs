@@ -1,5 +1,4 @@
 using Fenlalio.Receiver.Services.Contracts.Core;
-using Fenlalio.Receiver.Services.Contexts.Core;
 using Fenlalio.Receiver.Entities.Core;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.AOP;
@@ -7,7 +6,6 @@ using Fenlalio.CommonLibrary.SOA;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Common.Contexts.Database;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers
 {

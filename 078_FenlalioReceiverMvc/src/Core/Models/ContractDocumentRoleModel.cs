@@ -1,11 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Entities.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.Receiver.Mvc.Core.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.Receiver.Mvc.Core.Models.Enums;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models
 {

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.Receiver.Mvc.Core.Models.Generated;
-using Fenlalio.Receiver.Mvc.Core.Models.Enums;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models
 {

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Receiver.Mvc.Core.Models.Generated;
-using Fenlalio.Receiver.Mvc.Core.Models.Enums;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models
 {

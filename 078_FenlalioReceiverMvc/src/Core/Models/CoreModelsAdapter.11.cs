@@ -4,16 +4,11 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Security;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Receiver.Mvc.Core.Helpers;
 using Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.Receiver.Services.Contracts.Core;
 

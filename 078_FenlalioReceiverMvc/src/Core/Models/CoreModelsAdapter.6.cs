@@ -7,13 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Receiver.Services.Contracts.Core.Generated;
-using Fenlalio.Receiver.Services.Contracts.Reporting;
-using Fenlalio.Receiver.Mvc.Reporting.Models;
-using Fenlalio.Translator.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Receiver.Mvc.Core.Models.Identity;
-using Fenlalio.CommonLibrary.Services.Contracts.Community;
-using Fenlalio.Receiver.Services.Contracts.FileAssociation;
 using AlneDex.Services.Community.Contracts.Community;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models

@@ -1,12 +1,6 @@
 namespace Fenlalio.Receiver.Mvc.Core.Models
 {
-    using Fenlalio.CommonLibrary.Common.CommonEnums;
-    using Fenlalio.CommonLibrary.Common.DocumentModel;
-    using Fenlalio.CommonLibrary.Common.SqlGeneratorModel;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.AuditModel;
-    using Fenlalio.CommonLibrary.MvcLib.MessagesModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.Receiver.Mvc.Documents.Models;

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Models.Shared;
 using Fenlalio.Receiver.Mvc.Core.Models.Generated;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models

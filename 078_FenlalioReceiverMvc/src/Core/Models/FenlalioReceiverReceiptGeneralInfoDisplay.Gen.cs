@@ -1,15 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Receiver.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generators;
-using Fenlalio.Receiver.Mvc.Globalization;
 using Fenlalio.Receiver.Services.Contracts.Documents;
-using Fenlalio.Receiver.Services.Contracts.Documents.Entities;
-using Fenlalio.Receiver.Services.Contracts.Reports;
-using Fenlalio.Receiver.Services.Contracts.Reports.Entities;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models
 {

@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.MvcActions;
 using Fenlalio.Receiver.Mvc.Core.Models.Generated;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models

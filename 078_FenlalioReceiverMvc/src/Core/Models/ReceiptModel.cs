@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.Receiver.Entities.Core.Enums;
 using Fenlalio.Receiver.Services.Contracts.Core;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models

@@ -1,13 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Receiver.Mvc.Documents.Models;
 using Fenlalio.Receiver.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generators;
 using Fenlalio.Receiver.Services.Contracts.Documents;
-using Fenlalio.Receiver.Services.Contracts.Documents.Entities;
 
 namespace Fenlalio.Receiver.Mvc.Documents.Models
 {

@@ -5,7 +5,6 @@ namespace Fenlalio.Receiver.Mvc.Documents.Models
 	using System;	
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.IoC;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.Receiver.Mvc;

@@ -3,10 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Receiver.Services.Contracts.Documents;
-using Fenlalio.Receiver.Services.Contracts.Files;
-using Fenlalio.Receiver.Services.Contracts.Signatures;
-using Fenlalio.Receiver.Mvc.Files.Models;
-using Fenlalio.Receiver.Mvc.Signatures.Models;
 
 namespace Fenlalio.Receiver.Mvc.Documents.Models
 {

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Receiver.Services.Contracts.Documents;
-using Fenlalio.Receiver.Services.Contracts.Security;
 
 namespace Fenlalio.Receiver.Mvc.Documents.Models
 {

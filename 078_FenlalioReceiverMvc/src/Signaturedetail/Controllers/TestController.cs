@@ -5,12 +5,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.Receiver.Services.Contracts.Signaturedetail;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Router;
 using Fenlalio.CommonLibrary.Threading;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Services.Contracts.InputOutput;
-using Fenlalio.CommonLibrary.Integration.eDelivery;
 
 
 namespace Fenlalio.Receiver.Mvc.Signaturedetail.Controllers {

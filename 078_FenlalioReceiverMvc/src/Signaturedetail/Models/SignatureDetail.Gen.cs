@@ -1,12 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Receiver.Mvc.Signaturedetail.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generators;
 using Fenlalio.Receiver.Services.Contracts.Documents;
-using Fenlalio.Receiver.Services.Contracts.Documents.Entities;
 
 namespace Fenlalio.Receiver.Mvc.Signaturedetail.Models
 {

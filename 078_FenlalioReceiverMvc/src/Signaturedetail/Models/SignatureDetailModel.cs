@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Receiver.Mvc.Signaturedetail.Models.Generated;
-using Fenlalio.Receiver.Services.Contracts.DigitalSignatures;
 
 namespace Fenlalio.Receiver.Mvc.Signaturedetail.Models
 {

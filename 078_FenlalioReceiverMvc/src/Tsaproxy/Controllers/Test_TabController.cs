@@ -1,18 +1,11 @@
 using System.Web;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Receiver.Services.Contracts.Tsaproxy;
-using Fenlalio.Receiver.Services.Contracts.Utils;
-using Fenlalio.Receiver.Services.Contracts.Utils.UTIL_GENERAL;
-using Fenlalio.Receiver.Services.Contracts.Test;
-using Fenlalio.CommonLibrary.Raise;
-using Fenlalio.CommonLibrary.SearchObjects;
-using Fenlalio.CommonLibrary.TranslatorLib;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Receiver.Mvc.Tsaproxy.Models;
 using Fenlalio.Receiver.Mvc.Tsaproxy.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
 
 namespace Fenlalio.Receiver.Mvc.Tsaproxy.Controllers
 {

@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Receiver.Mvc.Tsaproxy.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generators;
 
 namespace Fenlalio.Receiver.Mvc.Tsaproxy.Models
 {

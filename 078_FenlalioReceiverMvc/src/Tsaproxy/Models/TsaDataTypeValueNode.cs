@@ -2,7 +2,6 @@ namespace Fenlalio.Receiver.Mvc.Tsaproxy.Models
 {
     using System;
     using System.Web;
-    using Fenlalio.CommonLibrary.Common.ExtensionMethods;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.Receiver.Services.Contracts.Tsaproxy;

@@ -3,11 +3,8 @@ using System.Net.Cache;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Receiver.Services.Contracts.Tsaproxy;
-using Fenlalio.Receiver.Services.Contracts.Tsaproxy.Entities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Logging.Services.Contracts.LogManagers;
 
 namespace Fenlalio.Receiver.Mvc.Tsaproxy.Models
 {

@@ -2,13 +2,9 @@ namespace Fenlalio.Receiver.Mvc.Tsaproxy.Models
 {
     using System.Web;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.UIConfigurations;
-    using Fenlalio.CommonLibrary.Common.UIConfigurations.Enums;
-    using Fenlalio.CommonLibrary.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Enums;
     using Fenlalio.Receiver.Services.Contracts.Tsaproxy;
     using Fenlalio.Receiver.Services.Contracts.Tsaproxy.Generated;
 

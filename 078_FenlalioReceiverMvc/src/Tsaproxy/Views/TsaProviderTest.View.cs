@@ -5,11 +5,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Registrator;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.Receiver.Mvc.Tsaproxy.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcCommons.Controls;
 using Fenlalio.Receiver.Mvc.Tsaproxy.Views.Generated;
 
 namespace Fenlalio.Receiver.Mvc.Tsaproxy.Views

@@ -9,27 +9,17 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.FAST;
-using Fenlalio.CommonLibrary.MvcLib.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Search;
-using Fenlalio.CommonLibrary.MvcLib.WindowManagement;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Controllers;
-using Fenlalio.Translator.Mvc.Core.Services;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.SOA.Query;
 using System.Xml.Serialization;
 using System.Configuration;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.UserInterface;
-using Fenlalio.CommonLibrary.Annotations;
 #endregion
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -3,30 +3,15 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     using System.Collections.Generic;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Logger;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase.Initialization;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase.Validators;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableSettings;
-    using Fenlalio.CommonLibrary.MvcLib.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ContextMenu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurators;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurators.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering;
-    using Fenlalio.CommonLibrary.LangCommon;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.CacheService;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBase.Templating;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServiceActionConfigurator;
     
 
     

@@ -13,19 +13,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Repositories;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.Translator.Common.Enums;
 	using Fenlalio.Translator.Mvc.Core.Controllers;
     using Fenlalio.Translator.Mvc.Core.Models;
-	using Fenlalio.Translator.Mvc.Core.Models.FolderModels.AllSentenceGroups;
-	using Fenlalio.Translator.Mvc.Core.Models.FolderModels.LastModifiedSentenceGroups;
 	
     public abstract partial class GroupLanguageManagementControllerGenerated : TranslatorManagementControllerBase<GroupLanguageManagementModel>
     {

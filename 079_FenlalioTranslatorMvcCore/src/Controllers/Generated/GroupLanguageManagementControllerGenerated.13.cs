@@ -5,7 +5,6 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Configuration;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.MvcBase.DataContract;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using ControllerHelper = Fenlalio.CommonLibrary.MvcLib.Helpers.ControllerHelper;
 using ServicesHelper = Fenlalio.CommonLibrary.MvcLib.Helpers.ServicesHelper;
@@ -17,22 +16,13 @@ using ArchiveItemRequestModel = AlneDex.Archive.MvcClient.Models.ArchiveItemRequ
 using ArchiveItemResponseModel = AlneDex.Archive.MvcClient.Models.ArchiveItemResponseModel;
 using ArchiveRequestModel = AlneDex.Archive.MvcClient.Models.ArchiveRequestModel;
 using ArchiveResponseModel = AlneDex.Archive.MvcClient.Models.ArchiveResponseModel;
-using Fenlalio.CommonLibrary.Common.Logging.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.DataContract.Constants;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.AttributesModel;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Models;
-using Fenlalio.ReferenceData.Mvc.Clients;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Constants;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Interfaces;
 using ReferenceDataIntegrationHelper = Fenlalio.Translator.Mvc.Helpers.ReferenceDataIntegrationHelper;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -27,24 +27,16 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.BindingData;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Archive;
-    using Fenlalio.CommonLibrary.Services.Contracts.Multilingual;
-    using Fenlalio.CommonLibrary.Services.Contracts.Notification;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using Fenlalio.Translator.Mvc.Core.Application;
-    using Fenlalio.Translator.Mvc.Core.BindingData;
     using Fenlalio.Translator.Mvc.Core.Controllers;
     using Fenlalio.Translator.Mvc.Core.Controllers.Generated;
-    using Fenlalio.Translator.Mvc.Core.Core;
-    using Fenlalio.Translator.Mvc.Core.Helpers;
     using Fenlalio.Translator.Mvc.Core.Models;    
 
     /// <summary>

@@ -8,40 +8,23 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.Web.UI;
     using System.Web.UI.WebControls;
 	
-	using Fenlalio.CommonLibrary.Common.Resources;
-	using Fenlalio.CommonLibrary.Common.Resources.Objects;
-	using Fenlalio.CommonLibrary.Common.Resources.Patterns;
-	using Fenlalio.CommonLibrary.Exceptions.Common;
 	
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ReferenceDataProvider.References.Providers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Multimedia;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Temporal.BrowserNotification;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tooltip;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.Wrappers;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.EnumerationContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.RequestAndResponseContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts;
 	
-	using Fenlalio.ReferenceData.Services.Contracts.EnumerationContracts;
 	
 	using Fenlalio.Translator.Mvc.Core.Controllers;
 	using Fenlalio.Translator.Mvc.Core.Models;
 	using Fenlalio.Translator.Services.Contracts.Core;
-	using Fenlalio.Translator.Services.Contracts.DataContracts;
-	using Fenlalio.Translator.Services.Contracts.DataContracts.Generated;
-	using Fenlalio.Translator.Services.Contracts.EnumerationContracts;
 	
     public abstract partial class GroupLanguageManagementControllerGenerated : TranslatorManagementControllerBase<GroupLanguageManagementModel>
 	{

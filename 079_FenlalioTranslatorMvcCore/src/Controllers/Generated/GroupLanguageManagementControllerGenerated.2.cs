@@ -5,17 +5,11 @@ using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataManagement;
-using Fenlalio.CommonLibrary.Exceptions.Security;
 using Fenlalio.CommonLibrary.Helpers;
 using Common.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Data.SortedPaging;
-using Fenlalio.CommonLibrary.Data.Paging;
-using Fenlalio.CommonLibrary.UI;
-using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
@@ -23,18 +17,11 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UserDialog;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid.ColumnTypes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FieldGroupContainers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Meta;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.Translator.Services.Contracts.Common.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enums;
 
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -11,35 +11,15 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ActionAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Popups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.HtmlTable;
-using Fenlalio.CommonLibrary.MvcLib.Menus.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.Commands;
-using Fenlalio.CommonLibrary.MvcLib.Menus.ToolMenu;
-using Fenlalio.CommonLibrary.MvcLib.Menus.ViewMenu;
-using Fenlalio.CommonLibrary.DTO.References;
-using Fenlalio.CommonLibrary.MvcLib.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Perspectives.Folders;
-using Fenlalio.CommonLibrary.MvcLib.Repositories.Interfaces;
 
 using Fenlalio.Translator.Mvc.Core.Controllers;
-using Fenlalio.Translator.Mvc.Core.Services;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.DTO.References;
 using AlneDex.Services.Community.Contracts.DTO.References;
-using Fenlalio.Translator.Services.Contracts.DTO;
-using Fenlalio.Translator.Services.Contracts.DTO.Wrappers;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Controllers;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.ReferenceData.CommonLib.RefDataService;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 

@@ -7,7 +7,6 @@
  
  using AlneDex.Archive.Client.Attributes;
  
- using Fenlalio.Translator.Services.Contracts.Core.Contracts;
  
  using Fenlalio.CommonLibrary.Collections;
  using Fenlalio.CommonLibrary.Common;
@@ -20,7 +19,6 @@
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
  using Fenlalio.CommonLibrary.MvcLib.Expressions;
  using Fenlalio.CommonLibrary.MvcLib.TreeModel;
- using Fenlalio.CommonLibrary.MvcLib.Exceptions;
  
  using Fenlalio.Translator.Services.Contracts.Core;
  using Fenlalio.Translator.Mvc.Core.Models;

@@ -6,21 +6,13 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Core.Validators;
-using Fenlalio.CommonLibrary.Core.Validators.Enumerations;
-using Fenlalio.CommonLibrary.Core.Validators.Expression;
-using Fenlalio.CommonLibrary.Core.Validators.FieldTypes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Element = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parsers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServiceInvocations;
 using MvcBase = Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
 using NTaggingAttributes = Fenlalio.CommonLibrary.MvcLib.Grid.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
 using NPersistenceAttributes = Fenlalio.CommonLibrary.Persistence.Attributes;
@@ -29,9 +21,7 @@ using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;
 using System.Web.Routing;
-using Fenlalio.Translator.Mvc.Core.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.Translator.Core.Services.Contracts.API.Concrete;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

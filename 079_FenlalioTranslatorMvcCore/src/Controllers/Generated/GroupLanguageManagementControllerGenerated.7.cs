@@ -5,23 +5,17 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Utilities;
 
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.CombinedControllers;
 
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-    using Fenlalio.CommonLibrary.MvcLib.Client.Actors;
-    using Fenlalio.CommonLibrary.MvcLib.DataAccessRealizationService.ServiceProxies.GenericCRUDComponent;
 
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Commands;
-    using Fenlalio.CommonLibrary.MvcLib.ExecutionContexts;
 
     using Fenlalio.CommonLibrary.Helpers;
 
@@ -29,7 +23,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
     using Fenlalio.Translator.Mvc.Core.Models;
 
-    using Fenlalio.Translator.Services.Contracts.Data; 
 
     using Fenlalio.Translator.Services.Contracts;
 

@@ -2,14 +2,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Arguments;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewOperations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewOperations.Arguments;
     using Fenlalio.Translator.Mvc.Core.Models;
 
     public abstract partial class GroupLanguageManagementControllerGenerated : TranslatorManagementControllerBase<GroupLanguageManagementModel>

@@ -42,7 +42,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
 
     using Fenlalio.Translator.Mvc.Core.Controllers;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using Fenlalio.CommonLibrary.MvcLib.Patterns;
     using AlneDex.Archive.Client;
     using Fenlalio.CommonLibrary.Common;
 

@@ -12,7 +12,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Helpers;
@@ -26,7 +25,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using AlneDex.Services.Community.Contracts.ExtensibilityTool;
     using Fenlalio.ReferenceData.Services.Contracts;
     using System.Text;
-    using Fenlalio.CommonLibrary.Helpers.NumberFormatter;
 
     public abstract class HorizontalLanguageDisplayControllerGenerated : TranslatorControllerBase<HorizontalLanguageDisplayModel>
     {

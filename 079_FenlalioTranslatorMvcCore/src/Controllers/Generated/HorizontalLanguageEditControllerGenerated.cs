@@ -11,10 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ValidationBlocks.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -32,15 +30,10 @@ using CoreModelsAdapter=Fenlalio.Translator.Mvc.Core.Models.CoreModelsAdapter;
  using System.Web.Mvc ; 
  using System.Text ; 
  using System.Web ; 
- using Fenlalio.Translator.Common.Resources ; 
- using Fenlalio.ReferenceData.Mvc.ReferenceDataModels ; 
  using Fenlalio.ReferenceData.Services.Contracts ; 
- using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataModels ; 
- using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataModels.Generated; 
  using AlneDex.Archive.Client ; 
  using AlneDex.Archive.Client.Models ; 
  using AlneDex.Services.Community.Contracts.Generated ; 
- using Fenlalio.ReferenceData.Mvc.Components ; 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
  public abstract class HorizontalLanguageEditControllerGenerated : TranslatorControllerBase<HorizontalLanguageEditModel>

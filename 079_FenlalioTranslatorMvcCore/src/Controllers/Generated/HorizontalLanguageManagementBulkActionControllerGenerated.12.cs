@@ -3,7 +3,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Core.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -2,25 +2,14 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.Translator.Services.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration.ServiceDefinitions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.ComponentModel;
 using Fenlalio.Translator.Mvc.Core.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Results;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LoadingInformation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
-using Fenlalio.CommonLibrary.Services.ComponentModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration.Settings;
-using Fenlalio.CommonLibrary.Common.Globalization;
 using Fenlalio.CommonLibrary.Helpers;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -5,33 +5,22 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.Mvc.Controllers.ValidationAttributes;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Error;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.DataSources;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Fault;
-using Fenlalio.Translator.Mvc.Core.Helpers;
-using Fenlalio.Translator.Mvc.Core.ViewElements;
-using Fenlalio.Translator.Mvc.Core.ViewModels;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.Services.Community.Contracts;
 
 using AlneDex.Archive.Client;
-using Fenlalio.Translator.Mvc.Core.ViewElements.Tables.DataSources;
 
 
 

@@ -9,19 +9,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Upload;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.ReferenceData.Services.Contracts.Common;
     using Fenlalio.Translator.Mvc.Core.Models;
-    using Fenlalio.Translator.Mvc.Core.Helpers;
     using Fenlalio.Translator.Services.Contracts.Common;
-    using Fenlalio.Translator.Services.Contracts.Common.ExceptionDetails;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.Translator.Services.Contracts.Common.References;
-    using Fenlalio.Translator.Services.Contracts.Common.ChangeHistory;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.DateTimeIntervals;
-    using Fenlalio.Translator.Services.Contracts.Common.Options;
-    using Fenlalio.ReferenceData.Services.Contracts.Common.Languages;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     

@@ -1,18 +1,14 @@
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.ReportDefinition.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using System;
-using Fenlalio.CommonLibrary.DataTransferObjects.Presentation;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTransferObjects.Entities;
 using Fenlalio.Translator.Mvc.Core.Models;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -2,25 +2,16 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.RequestMapping;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Navigation;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.ReferenceData.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Mvc.Core;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.Translator.Services.Contracts.Core.Messages;
-using Fenlalio.CommonLibrary.MvcBase.SystemFramework;
-using Fenlalio.Translator.Mvc.Core.Controllers.Translator.Core;
-using Fenlalio.CommonLibrary.MvcBase.Common.Authorization;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated 

@@ -9,16 +9,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementProxy;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementProxy.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.ReferenceData.Mvc.CommonLibrary;
 
-using Fenlalio.Translator.Mvc.Core.Common;
-using Fenlalio.Translator.Mvc.Core.Common.FenlalioNavigationBar;
 
 using Fenlalio.Translator.Services.Contracts.Core;
 

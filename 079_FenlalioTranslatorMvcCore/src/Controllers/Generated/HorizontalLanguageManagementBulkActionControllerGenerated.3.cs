@@ -11,16 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Exceptions.Operations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Exceptions.Input.Grid;
-using Fenlalio.CommonLibrary.Services.Contracts.Data;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.RepresentationModels.Internal;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Parameters;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Data;
-using Fenlalio.Translator.Services.Contracts.Data.RepresentationModels.Internal;
-using Fenlalio.Translator.Services.Contracts.Data.Parameters;
 using Fenlalio.Translator.Mvc.Core.Models;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

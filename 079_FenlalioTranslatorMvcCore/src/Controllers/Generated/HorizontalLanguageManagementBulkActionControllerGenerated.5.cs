@@ -1,12 +1,10 @@
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Forms;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,7 +13,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.DataContracts;
     
     /// <summary>
     /// Declares the four search filter elements of the bulk action screen and their initializers.

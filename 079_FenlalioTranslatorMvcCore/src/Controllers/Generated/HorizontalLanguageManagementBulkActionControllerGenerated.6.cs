@@ -3,14 +3,10 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 
-using Fenlalio.Services;
-using Fenlalio.CommonLibrary.ServiceClientLib;
-using Fenlalio.CommonLibrary.ServiceClientLib.ServiceContracts;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -18,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.Security;
 
 using Fenlalio.Translator.Mvc.Core.Models;
 

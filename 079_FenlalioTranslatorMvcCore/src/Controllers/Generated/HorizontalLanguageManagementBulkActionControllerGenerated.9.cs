@@ -3,33 +3,18 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     #region Using directives
 
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Common.AbstractClasses;
-    using Fenlalio.CommonLibrary.Common.Enumerations;
-    using Fenlalio.CommonLibrary.Common.Structures;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging.Enumerations;
-    using Fenlalio.CommonLibrary.MvcBase.Authorization;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Resources;
-    using Fenlalio.CommonLibrary.MvcBase.StateMachine;
-    using Fenlalio.CommonLibrary.MvcBase.WebsiteAdministration;
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions.Validation;
-    using Fenlalio.CommonLibrary.Services.Contracts.Service.Enumerations;
-    using Fenlalio.CommonLibrary.Services.Contracts.Service.Objects;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System.Web.Mvc;
 
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Enumerations;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-    using Fenlalio.CommonLibrary.MvcLib.MvcObject;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Enumerations;
-    using Fenlalio.Translator.Mvc.Common.Models;
 
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     #endregion

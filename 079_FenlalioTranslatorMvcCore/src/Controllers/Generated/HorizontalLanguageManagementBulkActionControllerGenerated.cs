@@ -8,7 +8,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.Web.UI.WebControls;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.AppBase.MVC;
     using Fenlalio.Translator.Mvc.Core.Models;
 
     public abstract partial class HorizontalLanguageManagementBulkActionControllerGenerated : TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionModel>

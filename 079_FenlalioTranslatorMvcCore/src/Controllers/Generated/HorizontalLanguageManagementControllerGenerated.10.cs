@@ -2,21 +2,14 @@ using System.Linq;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.ViewElements;
-using Fenlalio.CommonLibrary.Mvc.Alerts;
-using Fenlalio.CommonLibrary.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.GenericOperations;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Logging;
-using Fenlalio.Translator.Mvc.Core.Controllers.Interfaces;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -3,26 +3,16 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.JSON;
-using Fenlalio.CommonLibrary.MvcLib.Paged;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.Metamodel;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Mvc.Core.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Paged.ElementPaged;
-using Fenlalio.CommonLibrary.Controls.Helpers;
-using Fenlalio.Translator.Mvc.Core.ViewElements.Widgets;
 using System.Configuration;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcBase.Wrappers;
-using Fenlalio.CommonLibrary.MvcBase.Managers;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI.WebControls;
 
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Interfaces;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceData.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;

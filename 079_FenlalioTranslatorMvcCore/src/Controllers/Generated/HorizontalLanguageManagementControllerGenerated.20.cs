@@ -12,16 +12,12 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
 
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.DataContracts;
 
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
@@ -31,17 +27,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
     using Translator.Service.Contracts.Core.DataContracts;
     using Translator.Service.Contracts.Functions.DataContracts;
-    using Fenlalio.Translator.Services.Contracts.Core.DataContracts;
 
     
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Functions;
     
     using AlneDex.Services.Community.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Core.DataContracts;
     
     using AlneDex.Services.Community.Contracts.File.DataContracts;
     
-    using Fenlalio.ReferenceData.Services.Contracts.Core.DataContracts;
 
     
     using AlneDex.Services.Community.Contracts.Security.DataContracts;
@@ -54,24 +47,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-    using Fenlalio.ReferenceData.Mvc.Client.Core.Controllers;
     
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
     using AlneDex.ReferenceData.Mvc.Core.Models.Generated;
-    using Fenlalio.Translator.Mvc.Core.Models.Querybuilder;
-    using Fenlalio.ReferenceData.Mvc.Core.Controllers.Generated;
-    using Fenlalio.ReferenceData.Mvc.Client.Core.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
     
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Indexing.Data;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Searching.Data;
 
     
-    using Fenlalio.ReferenceData.Services.Contracts.Core.DataContracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.DataContracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Indexing.Data.Common.Filters;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Indexing.Data.Common.Granular;
 
     
     

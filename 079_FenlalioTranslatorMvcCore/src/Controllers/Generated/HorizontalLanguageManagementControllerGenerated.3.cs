@@ -5,10 +5,7 @@ using AlneDex.ReferenceData.Mvc.Core.Models;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessObjects.References;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -16,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.CommonLibrary.MvcLib.Helpers.UriComposition;
-using Fenlalio.CommonLibrary.MvcLib.Security.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

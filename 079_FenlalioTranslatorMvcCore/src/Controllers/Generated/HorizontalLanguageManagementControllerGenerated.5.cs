@@ -3,38 +3,17 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Localization.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.BaseEntities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repository;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Services.Contracts.TranslatorManagement;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using Fenlalio.CommonLibrary.Services.Client.Localization;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Services.Client.TrackAppActivity;
-using Fenlalio.CommonLibrary.Services.Contracts.TrackAppActivity;
-using Fenlalio.CommonLibrary.SessionManagement;
-using Fenlalio.CommonLibrary.MvcBase.ViewStateManager;
-using Fenlalio.CommonLibrary.MvcBase.ViewStateManager.Collections;
-using Fenlalio.CommonLibrary.MvcBase.ViewStateManager.Repository;
 using MVCCommonBase = Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Interfaces;
-using Fenlalio.CommonLibrary.Services.Client.Common;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Navigation.Collections;
 
 /*
  * This file (HorizontalLanguageManagementControllerGenerated.cs) was generated.

@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Services;
-using Fenlalio.CommonLibrary.MvcLib.ViewResourceModelCore.Json.AjaxResponse;
-using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -6,28 +6,17 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Messages;
 using AlneDex.Services.Community.Contracts.Model;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ResponseValues;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.AttributesAndLookup;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.BaseModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Model;
-using Fenlalio.CommonLibrary.Services.Contracts.Model.Translation;
-using Fenlalio.ReferenceData.Mvc.Client.ControllerGlue.ProjectSelectors;
-using Fenlalio.ReferenceData.Mvc.Client.ControllerGlue.ProjectSelectors.Implementations;
-using Fenlalio.ReferenceData.Services.Contracts.Messages;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Messages;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     ///<summary>

@@ -4,13 +4,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Definitions;
-    using Fenlalio.CommonLibrary.Common.Definitions.Defaults;
-    using Fenlalio.CommonLibrary.Components.Support;
-    using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Support;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.Translator.Mvc.Core.Models;
     

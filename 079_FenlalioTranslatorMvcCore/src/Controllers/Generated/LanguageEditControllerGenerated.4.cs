@@ -3,18 +3,15 @@ using System.Web;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.Expressions.QueryParameters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Themes;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

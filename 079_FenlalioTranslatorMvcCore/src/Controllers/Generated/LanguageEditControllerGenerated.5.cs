@@ -7,25 +7,12 @@ using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
-using Fenlalio.CommonLibrary.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.MetaData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ServiceModel;
-using Fenlalio.CommonLibrary.ServiceModel.Configuration;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.Action;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Enums;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Registration.Enums;
-using Fenlalio.CommonLibrary.Common.Registration.DataContracts;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.ReferenceData.Services.Contracts.Generated;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.Data;
 using Fenlalio.ReferenceData.Mvc;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -6,8 +6,6 @@ using System.Web.Mvc;
 using System.Web.Security;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -16,21 +14,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCMessages;
-using Fenlalio.CommonLibrary.MvcLib.UIConstants;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Services;
-using Fenlalio.Translator.Mvc.Core.ViewElements.Filters;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Models.ToolTip;
-using Fenlalio.CommonLibrary.MvcLib.Models.Breadcrumb;
-using Fenlalio.CommonLibrary.MvcLib.Models.Filter;
-using Fenlalio.CommonLibrary.MvcLib.Models.DataGrid;
-using Fenlalio.CommonLibrary.MvcLib.Models.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.Models.MessageBarDialog;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

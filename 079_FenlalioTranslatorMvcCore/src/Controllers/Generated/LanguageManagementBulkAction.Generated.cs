@@ -14,14 +14,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.Validations;
 
-	using Fenlalio.CommonLibrary.Models;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.MvcBase.WebHelpers;
 
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.Collections;
 
@@ -30,10 +26,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-	using Fenlalio.CommonLibrary.MvcBase.QueuedActivities.Controllers;
 
 	using AlneDex.Services.Community.Contracts.ServiceContracts;
-	using Fenlalio.CommonLibrary.Wcf;
 	using System.ServiceModel;
 	using System.Net.Security;
 

@@ -5,13 +5,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.Attribute;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Mvc.Core.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Collections;
-    using Fenlalio.CommonLibrary.FilterDataContract;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     
     /// <summary>

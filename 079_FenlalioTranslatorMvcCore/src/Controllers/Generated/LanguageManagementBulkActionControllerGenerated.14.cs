@@ -4,19 +4,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.Text;
     using System.Web.Mvc;
 
-    using Fenlalio.CommonLibrary.MvcBase.Authorization.Crypt;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.KendoGridSupport;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Communication;
     using Fenlalio.Translator.Mvc.Core;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using Fenlalio.Translator.Mvc.Constants;
-    using Fenlalio.Translator.Mvc.Localization;
 
     /// <summary>
     /// Language Bulk Action (default controller)

@@ -5,18 +5,12 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Tokens;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Version;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.ReferenceData.Mvc.RedactLocalization.Utility;
-using Fenlalio.CommonLibrary.Services.Contracts.Reporting.Sdp;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Manifest;
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
 

@@ -4,26 +4,13 @@ using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using System.Diagnostics;
 
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Converters;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Interaction.MetaActions;
-using Fenlalio.CommonLibrary.MvcLib.Repository;
 
-using Fenlalio.Translator.Common.Attributes;
-using Fenlalio.Translator.MvcLib;
-using Fenlalio.Translator.MvcBase.Helpers;
 using Fenlalio.Translator.Mvc.Core.Controllers;
-using Fenlalio.Translator.Mvc.Core.MetaActions;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.ViewModels;
-using Fenlalio.Translator.Mvc.Core.Repository;
 
 using Fenlalio.Translator.Services.Contracts.Core;
 

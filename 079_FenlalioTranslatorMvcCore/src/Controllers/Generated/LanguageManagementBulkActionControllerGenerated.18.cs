@@ -11,19 +11,12 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using System.Data.SqlClient;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.DataAccess;
-	using Fenlalio.CommonLibrary.DistributedCommand;
 
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Layout;
-	using Fenlalio.CommonLibrary.MvcLib.Navigation;
 
-	using Fenlalio.CommonLibrary.MvcBase.Models.Grid;
-	using Fenlalio.CommonLibrary.MvcBase.Models.Commands;
 
 	using Fenlalio.Translator.Mvc.Core.Models;
-	using Fenlalio.Translator.Mvc.Core.Models.Item;
 
 	using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 

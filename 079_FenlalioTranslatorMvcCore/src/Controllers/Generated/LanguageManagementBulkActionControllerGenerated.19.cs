@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extension;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -4,8 +4,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MvcRequest;
-    using Fenlalio.CommonLibrary.MvcLib.Utilities;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

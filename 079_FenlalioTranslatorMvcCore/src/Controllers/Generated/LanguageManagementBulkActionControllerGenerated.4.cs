@@ -2,23 +2,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Base;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Dom;
-    using Fenlalio.CommonLibrary.Service;
-    using Fenlalio.CommonLibrary.Linq;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Definitions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Js;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Contracts;
     using Fenlalio.Translator.Mvc.Core.Controllers;
     using Fenlalio.Translator.Mvc.Core.Models;
 

@@ -5,23 +5,9 @@ using System.Web.Security;
 using System.Web.Mvc;
 
 
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.Common.Serialization.Formatters;
-using Fenlalio.CommonLibrary.Common.Linq;
-using Fenlalio.CommonLibrary.Common.Caching.Input;
 using Fenlalio.CommonLibrary.Common.Caching;
-using Fenlalio.CommonLibrary.Common.Common.SecurityException;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Common.Configuration.Loggers;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.Json;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.WebTrends;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -35,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 

@@ -7,43 +7,23 @@ using System.Reflection.Emit;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Models;
-using Fenlalio.CommonLibrary.RequestResponse;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Models;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Rules;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.Mvc.BaseModels;
-using Fenlalio.CommonLibrary.Mvc.Controllers.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 
 
 using Fenlalio.Translator.Mvc.Core.Controllers;
-using Fenlalio.Translator.Mvc.Core.Controllers.Base;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Services.Contracts.DataContracts;
-using Fenlalio.Translator.Services.Contracts.ServiceModels;
-using Fenlalio.Translator.Services.Contracts.Definitions;
-using Fenlalio.Translator.Mvc.Managers;
-using Fenlalio.Translator.Mvc.Util;
-using Fenlalio.Translator.Mvc.Models;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -2,29 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityService;
-using Fenlalio.CommonLibrary.Common.DataContracts.SecurityService;
-using Fenlalio.CommonLibrary.MvcBase.SecurityProvider.DataContracts;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Managers.CommandsManager;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Managers.ParametersManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transform;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transform.Builder;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transform.Common;
-using Fenlalio.Translator.Mvc.Base.Controllers;
-using Fenlalio.Translator.Mvc.Base.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Helpers;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

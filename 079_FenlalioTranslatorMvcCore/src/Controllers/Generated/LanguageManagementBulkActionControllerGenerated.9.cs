@@ -11,10 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging; 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements; 
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Core.Model;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Core.Model;
  
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated  
 {

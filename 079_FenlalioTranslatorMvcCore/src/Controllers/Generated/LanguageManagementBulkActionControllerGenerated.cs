@@ -7,18 +7,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Protocol;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TriggerRules;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionBuilder;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.InteractionMode;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Providers.ProgressBarTracker;
-using Fenlalio.CommonLibrary.MvcLib.InteractionMode.MultilineGrid;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -8,7 +8,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Annotations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Helpers;

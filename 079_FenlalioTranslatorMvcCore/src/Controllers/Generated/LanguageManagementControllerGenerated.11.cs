@@ -4,54 +4,22 @@ using System.Reactive.Linq;
 using System.Web.Mvc;
 using System.Web.SessionState;
 
-using Fenlalio.CommonLibrary.Reactive;
-using Fenlalio.CommonLibrary.Bus.Constants.MessageTypes;
-using Fenlalio.CommonLibrary.Bus.Constants.MessageTypes.Context;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.Constants.OperationTypes;
-using Fenlalio.CommonLibrary.Common.Constants.Services;
-using Fenlalio.CommonLibrary.Common.BaseClasses;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Monitoring;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.Security.Contracts;
-using Fenlalio.CommonLibrary.Common.Security.Helpers;
-using Fenlalio.CommonLibrary.Filing;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Reflection.Helpers;
-using Fenlalio.CommonLibrary.Services.Constants;
-using Fenlalio.CommonLibrary.Services.Constants.StandardContract;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.CommonLibrary.Services.Ticketing;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Security.Constants;
-using Fenlalio.CommonLibrary.Web.BaseClasses;
-using Fenlalio.CommonLibrary.WebDesign.Constants;
-using Fenlalio.CommonLibrary.Services.SlimProvider;
-using Fenlalio.CommonLibrary.Archiving;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FillPolicies;
-using Fenlalio.CommonLibrary.MvcLib.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewAccessor;
-using Fenlalio.CommonLibrary.MvcLib.ViewFeatures;
-using Fenlalio.CommonLibrary.MvcLib.WebDesign;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
-using Fenlalio.Translator.Mvc.Core.Helpers;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Models;
 #pragma warning disable 1591
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -7,32 +7,18 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Masters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Workspaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Partials;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchResults;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PreviewResults;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataTables;
 using System.Web.UI.WebControls;
 using System.Web.UI;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ReleaseModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ParameterTriggerEvents;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.RenderableComponents;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Common.Resources;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -4,28 +4,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Contracts;
-    using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.Security;
-    using Fenlalio.CommonLibrary.Common.Security.AuthorizableActions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Texts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.Translator.Mvc.Core.Models;
-    using Fenlalio.Translator.Mvc.Core.Api;
     using Fenlalio.Translator.Mvc.Core.Controllers;
-    using Fenlalio.Translator.Services.Internal.Contracts.Language;
-    using Fenlalio.Translator.Services.Internal.Contracts.Localization.Language;
-    using Fenlalio.CommonLibrary.Common.Serialization;
 
     public abstract partial class LanguageManagementControllerGenerated : TranslatorManagementControllerBase<LanguageManagementModel>
     {

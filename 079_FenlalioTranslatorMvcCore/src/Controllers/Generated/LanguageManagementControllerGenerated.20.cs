@@ -6,31 +6,18 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements.Widgets.Generated;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Credential;
 using Fenlalio.Translator.Mvc.Core;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Policies;
-using Fenlalio.Translator.Mvc.Core.Providers.FileRuleSources;
-using Fenlalio.Translator.Mvc.Core.Resources.Properties;
-using Fenlalio.Translator.Services.Contracts.Arguments;
-using Fenlalio.Translator.Services.Contracts.Compiler;
-using Fenlalio.Translator.Services.Contracts.CompilerUpdater;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Translation;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

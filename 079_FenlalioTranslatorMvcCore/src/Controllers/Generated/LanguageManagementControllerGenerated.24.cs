@@ -1,10 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generic;
-using Fenlalio.CommonLibrary.MvcLib.PageBehaviour;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.ModelValidation;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Common;

@@ -1,7 +1,6 @@
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.Controller;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using System.Web.Mvc;
 	using System.Security.Principal;
@@ -10,12 +9,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.JavaScriptCore;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using System.Web.Mvc.Html;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.Client;
 	using Fenlalio.Translator.Mvc.Core.Models;
 	using Fenlalio.CommonLibrary.Collections;
 	

@@ -2,22 +2,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
 	using System.Collections.Generic;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Common.Contracts.Queries;
-	using Fenlalio.CommonLibrary.Common.Contracts.Requests;
-	using Fenlalio.CommonLibrary.Common.Contracts.Responses;
-	using Fenlalio.CommonLibrary.Common.Models.Providers;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.RegisteredFunctions;
-	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Chart;
-	using Fenlalio.CommonLibrary.Services.Contracts.Models;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.Translator.Mvc.Core.Models;
 	using Fenlalio.Translator.Services.Contracts;

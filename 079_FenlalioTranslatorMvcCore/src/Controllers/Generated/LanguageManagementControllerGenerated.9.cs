@@ -4,8 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using System.Web.Script.Serialization;
-using Fenlalio.CommonLibrary.Common.CommonLibrary.Extensions.FormatEx;
-using Fenlalio.CommonLibrary.Common.CommonLibrary.Extensions.ObjectManipulation;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

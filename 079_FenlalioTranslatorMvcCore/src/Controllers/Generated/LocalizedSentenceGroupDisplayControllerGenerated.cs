@@ -4,7 +4,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using System.Text;
 	using System.Web;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -12,8 +11,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventProvider;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.SOA;
@@ -22,9 +19,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using System.Configuration;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using Fenlalio.CommonLibrary.MvcBase.Grid;
-	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Permissions;
 	#region Translator.Mvc.Core
 
 	/// <summary>

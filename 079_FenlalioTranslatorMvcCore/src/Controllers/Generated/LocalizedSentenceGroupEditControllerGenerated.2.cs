@@ -8,13 +8,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Substitutions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ServiceInvocation;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Services;
-	using Fenlalio.CommonLibrary.MvcLib.Context;
-	using Fenlalio.CommonLibrary.Services.Contracts.Data;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.Translator.Mvc.Core.Controllers;
 	using System.Web.Mvc.Filters;

@@ -8,21 +8,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.Translator.Mvc.Core.Controllers.Generated;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.Breadcrumbs;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Html;
-    using Fenlalio.CommonLibrary.MvcLib.Logging;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Translations;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Views;
-    using Fenlalio.CommonLibrary.MvcLib.AJAXHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
-    using Fenlalio.CommonLibrary.Services.Contracts.Enums;
     using Fenlalio.Translator.Mvc.Core;
     public abstract partial class LocalizedSentenceGroupEditControllerGenerated : TranslatorControllerBase<LocalizedSentenceGroupEditModel>
     {

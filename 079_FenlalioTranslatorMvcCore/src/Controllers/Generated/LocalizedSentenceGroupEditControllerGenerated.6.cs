@@ -4,31 +4,16 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Web;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Common.Configuration;
-	using Fenlalio.CommonLibrary.Common.Configuration.Validation;
-	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Security;
-	using Fenlalio.CommonLibrary.MvcLib.SentenceTranslation;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Data;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Persistence;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Generation.Data;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Generation.Model;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.Translator.Mvc.Core.ModelSaveInterfaces;
 	using Fenlalio.Translator.Mvc.Core.Models;
-	using Fenlalio.Translator.Mvc.Core.Security;
-	using Fenlalio.Translator.Mvc.Core.ValueMappers;
 	using Fenlalio.CommonLibrary.Collections;	
 	
 	public abstract partial class LocalizedSentenceGroupEditControllerGenerated : TranslatorControllerBase<LocalizedSentenceGroupEditModel>

@@ -4,25 +4,18 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common.Caching;
-using Fenlalio.CommonLibrary.MvcLib.HTMLHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ChartModel;
-using Fenlalio.CommonLibrary.MvcLib.LocalizedResources;
-using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 using Fenlalio.Translator.Mvc.Core;
@@ -30,10 +23,8 @@ using Fenlalio.Translator.Mvc.Core.Controllers.Generated;
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Chart;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts.Common;
-using Fenlalio.Translator.Services.Contracts.Enumerations;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

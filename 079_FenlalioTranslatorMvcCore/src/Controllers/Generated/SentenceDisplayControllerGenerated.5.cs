@@ -6,17 +6,12 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ItemsSources;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewResult;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using Fenlalio.CommonLibrary.Services.Contracts.Helpers.Permissions;
-	using Fenlalio.ReferenceData.Mvc.Client.Helpers;
 	using Fenlalio.ReferenceData.Mvc.Core.Models;
-	using Fenlalio.ReferenceData.Services.Contracts.QueryResultSet;
 	using Fenlalio.Translator.Mvc.Core.Models;
 	using System.Collections.Generic;
 	using System.Web;

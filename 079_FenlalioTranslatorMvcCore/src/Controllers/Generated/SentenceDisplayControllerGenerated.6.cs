@@ -16,9 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.Formatting;
-using Fenlalio.CommonLibrary.MvcLib.Formatting.CellFormatting;
-using Fenlalio.CommonLibrary.MvcLib.Formatting.HeaderFormatting;
 using Fenlalio.Translator.Mvc.Core.Models;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

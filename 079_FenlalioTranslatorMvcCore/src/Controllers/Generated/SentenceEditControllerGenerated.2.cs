@@ -10,19 +10,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Framework;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.AutoComplete;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JsTriggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using System.Web.UI.WebControls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImageButtons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImagePopups;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridCellEditors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
     
     public abstract partial class SentenceEditControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorControllerBase<Models.SentenceEditModel>
     {

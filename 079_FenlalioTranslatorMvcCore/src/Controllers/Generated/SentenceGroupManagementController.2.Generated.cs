@@ -7,29 +7,18 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UI.KendoFaUi;
-using Fenlalio.CommonLibrary.MvcLib.UI.KendoFaUi.Controls;
-using Fenlalio.CommonLibrary.MvcLib.UI.KendoFaUi.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.UI.Controls;
-using Fenlalio.Translator.Mvc.Core.UI.Services;
-using Fenlalio.Translator.Mvc.Core.Util;
-using Fenlalio.Translator.Services.Contracts.Core.TranslatorModel;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Module;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.Translator.Mvc.Core.Util.Validation;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Archive.Client.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Model;
 
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -13,7 +13,6 @@ using commonLib = Fenlalio.CommonLibrary.Common;
 using serviceLib = Fenlalio.CommonLibrary.Services.Contracts;
 		using contracts2 = Fenlalio.Translator.Services.Contracts.Core;
 		using ddcsvc = Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Mvc.Core.ResourceResolving;
 using dataContracts = Fenlalio.Translator.Services.Contracts.Core;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -3,15 +3,11 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.ResultSet;
-using Fenlalio.Translator.Mvc.Core.Models.ValueObjects;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Mvc.Core.Screens.Generated;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     public abstract partial class SentenceGroupManagementControllerGenerated : TranslatorManagementControllerBase<Models.SentenceGroupManagementModel>

@@ -14,15 +14,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcBase.Enumerators;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.Translator.Services;
     using Fenlalio.Translator.Services.Contracts;

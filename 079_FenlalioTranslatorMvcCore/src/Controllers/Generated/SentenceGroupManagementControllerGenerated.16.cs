@@ -8,29 +8,18 @@ using System.Web.Mvc;
 using System.Web.UI;
 
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Models.Search;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ModelBase;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Search;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Search.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelPagination;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Services.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.ReferenceData.Services.Contracts.Debugging;
-using Fenlalio.CommonLibrary.MvcBase.Common.Messages;
-using Fenlalio.Translator.Services.Contracts.Core.Exceptions;
 
 #endregion
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

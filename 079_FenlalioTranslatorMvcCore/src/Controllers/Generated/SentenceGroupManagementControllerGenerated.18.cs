@@ -8,8 +8,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.Translator.Mvc.Core.Models;
-    using Fenlalio.Translator.Mvc.Core.Views.Core.Pages;
-    using Fenlalio.Translator.Mvc.Core.Controllers.Core;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -3,24 +3,16 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     using System.Web;
     using System.Web.Script.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Globalization;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceReferences;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.AccessControlViews;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ArchiveViews;
-    using Fenlalio.CommonLibrary.MvcLib.Views.CoreViews;
-    using Fenlalio.CommonLibrary.MvcLib.Views.LocalizationViews;
-    using Fenlalio.CommonLibrary.MvcLib.Views.ReferenceDataViews;
-    using Fenlalio.CommonLibrary.MvcLib.Views.SearchViews;
     using Fenlalio.Translator.Mvc.Core.Models;
     
     

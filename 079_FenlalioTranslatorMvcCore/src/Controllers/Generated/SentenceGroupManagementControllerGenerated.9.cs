@@ -11,7 +11,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 

@@ -2,35 +2,19 @@ using System.Web;
 using System.Web.Routing;
 using System.Web.Mvc;
 
-using Fenlalio.Translator.Services.Contracts.Sentences;
-using Fenlalio.Translator.Services.Contracts.Workers;
-using Fenlalio.Translator.Services.Contracts.Werewolf;
 
 using AlneDex.Services.Community.Contracts.Users;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Paging;
-using Fenlalio.CommonLibrary.Filtering;
-using Fenlalio.CommonLibrary.Range;
-using Fenlalio.CommonLibrary.Containers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.QueryResultReader;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Views;
-using Fenlalio.CommonLibrary.MvcLib.Context;
-using Fenlalio.CommonLibrary.MvcLib.Context.Fluent;
-using Fenlalio.CommonLibrary.SharedResources;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
-using Fenlalio.ReferenceData.Services.Contracts.ViewReferences;
 
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Controllers;

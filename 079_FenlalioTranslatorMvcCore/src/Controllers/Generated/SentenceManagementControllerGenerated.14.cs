@@ -15,33 +15,17 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Contracts;
-    using Fenlalio.CommonLibrary.Handlers;
-    using Fenlalio.CommonLibrary.Filters;
-    using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Providers;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.MessageContracts;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Results;
-    using Fenlalio.CommonLibrary.MvcLib.Eventing.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Handlers;
-    using Fenlalio.CommonLibrary.MvcLib.Hooks;
-    using Fenlalio.CommonLibrary.MvcLib.Hydration;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Report;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
-    using Fenlalio.CommonLibrary.MvcLib.ViewExtensions.SubViewExtensions;
 
     using Fenlalio.Translator.Mvc.Core.Controllers;
     

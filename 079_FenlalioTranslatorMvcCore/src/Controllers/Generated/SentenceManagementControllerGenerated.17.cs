@@ -3,7 +3,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.Translator.Mvc.Core.Helpers;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Services.Contracts.Core;
     using System;
@@ -15,11 +14,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.ComponentModel.DataAnnotations;
     using Microsoft.Practices.ServiceLocation;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.Common.Base;
-    using Fenlalio.CommonLibrary.Common.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.Translator.Mvc.Core.TreeModel;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using TreeModelConstants = Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeModelConstants;

@@ -8,20 +8,13 @@
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.BaseClasses;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;    
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;    
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;    
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.Web;
     
-    using Fenlalio.ReferenceData.Services.Contracts.Common;
-    using Fenlalio.ReferenceData.Services.Contracts.Texts;  
     using Fenlalio.Translator.Mvc.Core.Models;
-	using Fenlalio.Archive.Services.Contracts.Data;    
-    using Fenlalio.Translator.Mvc.Core.Properties;
     
     using Fenlalio.Translator.Services.Contracts.Core;    
     

@@ -5,31 +5,17 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerSelect2.RequestClasses;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Security.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Security.Filters.Computations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.VSearch.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.VSearch.Models.Filters;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Common.Dictionary;
-using Fenlalio.Translator.Mvc.Core.ControllerActions.ForceTranslation;
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Models.ControllerActions.MvsSentences;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Mvc.Core.ControllerActions;
-using Fenlalio.Translator.Mvc.Core.ControllerActions.LocalizationManagement;
-using Fenlalio.Translator.Mvc.Core.ControllerActions.Translators;
-using Fenlalio.Translator.Mvc.Core.ControllerActions.Sentence;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -7,33 +7,18 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.Configuration;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.Translator.Mvc.Core.Controllers;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Viewinfos;
-    using Fenlalio.CommonLibrary.MvcBase.Dictionary;
-    using Fenlalio.CommonLibrary.MvcBase.Grid;
-    using Fenlalio.CommonLibrary.MvcBase.Grid.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Grid.Support;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.ViewComponents;
 
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Responses;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Core;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementInheritanceMapping;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PopupSupport;
-    using Fenlalio.CommonLibrary.MvcLib.Modal;
-    using Fenlalio.CommonLibrary.MvcLib.RequestDispatching;
-    using Fenlalio.CommonLibrary.MvcLib.ViewCaching;
 
 
 

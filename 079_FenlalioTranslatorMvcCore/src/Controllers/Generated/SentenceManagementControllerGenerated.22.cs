@@ -4,23 +4,15 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Vcs.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EditingContainer;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.EditingContainer;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceMessageSupport;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.DatasourceService;
 using AlneDex.DesignByContract;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.MvcLib.GridContext;
 using Fenlalio.Translator.Mvc.Common.Controllers;
 using AlneDex.ReferenceData.Mvc.Client.Global;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Alerts;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -12,9 +12,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Services.Contracts;
     using _ReferenceDataServices = AlneDex.ReferenceData.Mvc.Client._ReferenceDataServices;

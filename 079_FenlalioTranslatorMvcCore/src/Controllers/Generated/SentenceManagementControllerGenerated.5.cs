@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -8,10 +7,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Authentication.Contexts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.Core.Models.Custom;
 using System.Web;
 using System.Web.Mvc;
 

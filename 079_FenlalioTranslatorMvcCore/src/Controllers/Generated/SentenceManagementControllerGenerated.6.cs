@@ -9,10 +9,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Impl;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Core;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Services;
 
     public abstract partial class SentenceManagementControllerGenerated : TranslatorManagementControllerBase<SentenceManagementModel>
     {

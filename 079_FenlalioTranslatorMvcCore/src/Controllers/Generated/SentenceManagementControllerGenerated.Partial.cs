@@ -1,33 +1,22 @@
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.SecurityCalculation.Facade;
 using AlneDex.Services.Community.DataTypes;
 using AlneDex.Services.Community.DataTypes.Criteria;
-using Fenlalio.ReferenceData.Common.Common;
-using Fenlalio.ReferenceData.Common.Enumerations;
-using Fenlalio.ReferenceData.Services.Servants;
 using AlneDex.ReferenceData.Mvc.Client.Utility;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Services.Servants;
-using Fenlalio.Translator.Common.DataModelEnumerations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Common.Exceptions.Predefined;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Viewelements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.CommunicationsModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.Services.Community.DataTypes.Selectors;
-using Fenlalio.Translator.Common.DataModel.Sentence;
 using AlneDex.Services.Community.DataTypes.Paging;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.SortCriteria;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

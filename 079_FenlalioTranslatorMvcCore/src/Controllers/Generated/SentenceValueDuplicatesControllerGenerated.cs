@@ -4,7 +4,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -14,23 +13,15 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.Translator.Mvc.Core.Controllers;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Common.Profiling;
-    using Fenlalio.CommonLibrary.MvcLib.Webs;
-    using Fenlalio.CommonLibrary.MvcLib.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Authorization;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Reporting;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Validations;
     
     
     public abstract class SentenceValueDuplicatesControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorControllerBase<Fenlalio.Translator.Mvc.Core.Models.SentenceValueDuplicatesModel>

@@ -9,14 +9,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -24,10 +21,6 @@ using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using AlneDex.Services.Community.Contracts.FileService;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Core.Enums.Core;
-using Fenlalio.Translator.Core.Entities.Enums.Core;
-using Fenlalio.CommonLibrary.Entities.Enums.Community;
-using Fenlalio.CommonLibrary.Common.Helpers.Community;
 
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

@@ -1,20 +1,10 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Api.Extensions;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Caching;
-using Fenlalio.CommonLibrary.MvcLib.Caching.Data;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.ConfigurationSections;
-using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.Api;
-using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.Translator.Client.Proxy;
 using Fenlalio.Translator.Mvc.Core.Models;
 
 

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections; 
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 

@@ -10,8 +10,6 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated
 	
 	using AlneDex.Services.Community.Contracts.Core;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcBase.Models.Core;
-	using Fenlalio.CommonLibrary.MvcLib.Util;
 	using Fenlalio.Translator.Services.Contracts.Core;
 	
 	[Serializable]

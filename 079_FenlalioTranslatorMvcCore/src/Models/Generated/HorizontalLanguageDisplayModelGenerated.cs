@@ -4,8 +4,6 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated {
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Task.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

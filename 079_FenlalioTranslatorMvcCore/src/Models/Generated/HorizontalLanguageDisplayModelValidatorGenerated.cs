@@ -3,7 +3,6 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated {
     using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     

@@ -1,14 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Paging;
-using Fenlalio.CommonLibrary.MvcBase.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Enum;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validators.ValidatorNodes;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;

@@ -8,19 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Mvc.Querybuilder.Constants;
-using Fenlalio.Translator.Mvc.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Translator.Mvc.Core.Presenter;
-using Fenlalio.Translator.Mvc.Core.Presenter.ActionHandlers;
-using Fenlalio.Translator.Mvc.Core.ValidationRules.Core.Models;
-using Fenlalio.Translator.Mvc.Core.ValidationRules.Core;
-using Fenlalio.Translator.Mvc.Core.ValidationRules;
-using Fenlalio.Translator.Mvc.Core.Rules;
 
 namespace Fenlalio.Translator.Mvc.Core.Models.Generated
 {

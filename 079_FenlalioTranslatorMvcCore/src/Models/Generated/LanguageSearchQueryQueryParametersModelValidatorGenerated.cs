@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Validators;
 
 namespace Fenlalio.Translator.Mvc.Core.Models.Generated
 {

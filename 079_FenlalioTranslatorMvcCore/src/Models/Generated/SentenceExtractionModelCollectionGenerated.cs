@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 using System;
-using Fenlalio.CommonLibrary.Common.DataAccess.QueryParameters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
 
 namespace Fenlalio.Translator.Mvc.Core.Models.Generated {
     /// <summary>

@@ -1,10 +1,7 @@
 #pragma warning disable 1591
 using System;
-using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueObjects;
-using Fenlalio.CommonLibrary.Common.QueryParameters;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.SOA;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Association;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;
 using Fenlalio.Translator.Mvc.Core.Models;
 

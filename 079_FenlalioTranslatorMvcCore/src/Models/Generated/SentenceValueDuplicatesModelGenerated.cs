@@ -1,14 +1,9 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.Common.ContractValidation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.References.Generated.GetVerticalLanguagesQuery;
-using Fenlalio.Translator.Mvc.Core.References.Generated.FindDuplicatesQuery;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.WorkflowHandling;
 
 namespace Fenlalio.Translator.Mvc.Core.Models.Generated
 {

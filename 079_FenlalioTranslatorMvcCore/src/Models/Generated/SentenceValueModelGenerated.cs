@@ -1,11 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.Common.ContractValidation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Translator.Mvc.Core.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.WorkflowHandling;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace Fenlalio.Translator.Mvc.Core.Models.Generated

@@ -2,16 +2,11 @@ using System;
 
 namespace Fenlalio.Translator.Mvc.Core.Views.Generated
 {
-    using Fenlalio.CommonLibrary.MvcBase.GlobalContext;
-    using Fenlalio.CommonLibrary.Common.Utils;
-    using Fenlalio.CommonLibrary.Common.CommonExceptions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
     using AlneDexMvcCustomFilters;
     using Fenlalio.Translator.Mvc.Core.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Resources;
 
     using Fenlalio.Translator.Mvc.Core.Models;
 

@@ -4,23 +4,15 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Documents;
-using Fenlalio.CommonLibrary.EntitiesEvents.Documents;
 
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Users;
 
-using Fenlalio.CommonLibrary.SOA.Exceptions;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.SOA.Dataobject;
-using Fenlalio.CommonLibrary.EntitiesBase.Documents.Configuration;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.BusinessTransactions.Linq;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.Events {
     public abstract class GenerateDocumentAsynchronousZipEventNotificationGenerated{

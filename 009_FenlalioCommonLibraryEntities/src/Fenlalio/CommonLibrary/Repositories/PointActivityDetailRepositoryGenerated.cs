@@ -9,7 +9,6 @@ using System.Linq;
 using CodeMadeSimple.Entity;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.StatementTables;
 
 namespace Fenlalio.CommonLibrary.Repositories 
 {

@@ -3,20 +3,12 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAdapters;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Events;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.OperationResults;
-using Fenlalio.CommonLibrary.Pagination;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Service;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-using Fenlalio.CommonLibrary.Services.Contracts.Communications.DataContracts;
-using Fenlalio.CommonLibrary.MDP.Common.Contracts.Interfaces;
-using Fenlalio.CommonLibrary.MetaModels.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
 using CodeMadeSimple.Common.TextFormatter;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -27,15 +19,7 @@ using System.Web.Mvc;
 using Telerik.Web.Mvc;
 using Telerik.Web.Mvc.UI;
 using Telerik.Web.Mvc.UI.Fluent;
-using Fenlalio.Htmltools.MVC.DataSource;
-using Fenlalio.CommonLibrary.ProcedureRepositoryActiveDirectoryServices.Common;
-using Fenlalio.CommonLibrary.Entities.Messages.Services.Base;
-using Fenlalio.CommonLibrary.NALIntegration.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Utils;
-using Fenlalio.CommonLibrary.Services.Contracts.NAL;
-using Fenlalio.CommonLibrary.NALIntegration.Utils;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.ProcedureRepository.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions.Events
 {

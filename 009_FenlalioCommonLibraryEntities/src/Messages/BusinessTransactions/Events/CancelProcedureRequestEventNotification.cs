@@ -5,10 +5,8 @@ using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Master;
 using System.Transactions;
 
-using Fenlalio.CommonLibrary.Entities.Framework;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Events;
 

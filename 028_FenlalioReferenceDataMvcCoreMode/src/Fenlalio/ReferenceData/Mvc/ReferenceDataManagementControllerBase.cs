@@ -1,26 +1,16 @@
 using System.Web.Mvc;
 using BLToolkit.Mapping;
-using Fenlalio.CommonLibrary.AlgorithmUtilities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Conversion;
-using Fenlalio.CommonLibrary.DataWeaving.DataAccessHelpers;
-using Fenlalio.CommonLibrary.Logging.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.Adapters;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.MessagePropagation;
 using Fenlalio.CommonLibrary.STS;
-using Fenlalio.CommonLibrary.SystemConfigUtilities;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.ReferenceData.Mvc.SystemConfigHandlers.StaticReferenceDataMVCModelConfigHandling.ConfiguredStoredProcedures;
 
 namespace Fenlalio.ReferenceData.Mvc
 {

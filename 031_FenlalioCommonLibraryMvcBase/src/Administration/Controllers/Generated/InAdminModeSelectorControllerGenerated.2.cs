@@ -7,50 +7,24 @@ using System.Web.Security;
 using System.Security.Principal;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntityModels;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueModelBindings;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Access;
-using Fenlalio.CommonLibrary.CustomInterfaces;
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.Common.ModelItems.ModelItemResolvers;
-using Fenlalio.CommonLibrary.Common.ModelItems.ModelItemResolvers.ModelItemExtraResolvers;
-using Fenlalio.CommonLibrary.Common.ModelItems;
-using Fenlalio.CommonLibrary.MvcBase.Common.ModelItems.ModelItemResolvers;
-using Fenlalio.CommonLibrary.MvcBase.Common.ModelItems.ModelItemExtraResolvers;
-using Fenlalio.CommonLibrary.MvcBase.Common.ModelItems;
-using Fenlalio.CommonLibrary.MetaModels.Providers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Providers.MetaModelProvider;
-using Fenlalio.CommonLibrary.EntityTypeResolutors;
-using Fenlalio.CommonLibrary.MetaModels.Filtering;
-using Fenlalio.CommonLibrary.MetaModels.Filtering.Providers;
-using Fenlalio.CommonLibrary.MvcBase.Search;
-using Fenlalio.CommonLibrary.MetaModels.Filtering.Validators;
-using Fenlalio.CommonLibrary.MetaModels.Rights;
-using Fenlalio.CommonLibrary.MetaModels.Rights.Providers;
-using Fenlalio.CommonLibrary.MetaModels.Rights.NodeRestrictions;
-using Fenlalio.CommonLibrary.Extenders;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MetaModels.Rights.NodeRestrictions.ValueExpressions;
 namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
 {
     public abstract partial class InAdminModeSelectorControllerGenerated : AlneDexMVCControllerBase<InAdminModeSelectorModel>

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Criteria.Values;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
@@ -17,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
 using Newtonsoft.Json;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Services.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
 {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.QueryBuilder.Support;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -2,12 +2,8 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Translations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateValidation.ClientValidation;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateValidation.ClientValidation.ClientValidationRules;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Administration.Views.Generated

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Alerts;

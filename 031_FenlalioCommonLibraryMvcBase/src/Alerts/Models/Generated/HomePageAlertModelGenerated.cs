@@ -1,13 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Enums;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.ClientLoadingOption;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Data;
 using System.ServiceModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated

@@ -1,14 +1,7 @@
 using Fenlalio.CommonLibrary.MvcBase.Alerts.Models;
-using Fenlalio.CommonLibrary.MvcBase.Generated.Grid;
-using Fenlalio.CommonLibrary.MvcBase.Generated.Menu;
-using Fenlalio.CommonLibrary.MvcBase.Generated.TopMenu;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Presentation;
-using Fenlalio.CommonLibrary.MvcBase.Properties;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutBase;
 using System;
 using System.Linq.Expressions;
 using System.Web;
@@ -22,7 +15,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.DocumentsManager.Core.BuildingContext;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Views.Generated
 {

@@ -5,34 +5,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Diagnostics;
-	using Fenlalio.CommonLibrary.MvcBase.Extensions;
 	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Converters;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.Config;
-	using Fenlalio.CommonLibrary.Logs;
 	using Fenlalio.CommonLibrary.Messages;
-	using Fenlalio.CommonLibrary.Messages.Specializations;
-	using Fenlalio.CommonLibrary.Messages.Headers;
-	using Fenlalio.CommonLibrary.Security;
-	using Fenlalio.CommonLibrary.Security.Specs;
-	using Fenlalio.CommonLibrary.Services.Behaviors;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Faults;
-	using Fenlalio.CommonLibrary.Services.Proxies;
-	using Fenlalio.CommonLibrary.Services.Router;
-	using Fenlalio.CommonLibrary.Sessions;
 	
 	
 	public abstract partial class ApplicationProfileManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.ApplicationProfileManagementBulkActionModel>

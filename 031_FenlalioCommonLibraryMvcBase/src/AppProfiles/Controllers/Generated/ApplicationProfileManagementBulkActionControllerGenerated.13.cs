@@ -3,15 +3,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.HtmlElements;
-using Fenlalio.CommonLibrary.MvcLib.ContextMenuModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DynamicMenuControl;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated

@@ -3,25 +3,16 @@ using System.Web.Caching;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using System.Runtime.CompilerServices;
-using Fenlalio.CommonLibrary.Common.Diagnostics;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.WebTools;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Creators;
-using Fenlalio.CommonLibrary.MvcLib.Tools.Searches;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.DataContracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 {

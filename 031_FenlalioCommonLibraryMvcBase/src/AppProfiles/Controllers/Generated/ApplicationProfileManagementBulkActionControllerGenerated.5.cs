@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated {

@@ -8,38 +8,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 	using System.Collections.Generic;
 
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-	using Fenlalio.CommonLibrary.Contract;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.MetaModels.Entities;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Actions;
-	using Fenlalio.CommonLibrary.MvcLib.DataCommands;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Acl;
-	using Fenlalio.CommonLibrary.MvcLib.Extenders;
-	using Fenlalio.CommonLibrary.MvcLib.RequestHandler;
-	using Fenlalio.CommonLibrary.MvcLib.StandardCommon;
-	using Fenlalio.CommonLibrary.AccessControl;
-	using Fenlalio.CommonLibrary.AccessControl.Contract;
-	using Fenlalio.CommonLibrary.ErrorHandling;
-	using Fenlalio.CommonLibrary.MvcLib.DataCommands.Sorting;
 	using Fenlalio.CommonLibrary.Helpers;
 
-	using Fenlalio.CommonLibrary.Services.Contract;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Expressions.ValueWrappers;
-	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Expressions.ValueWrappers.AppProfiles;
-	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Expressions.ValueWrappers.AppProfiles.ApplicationProfileManagementBulkAction;
-	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Expressions.ValueWrappers.CommonLibrary;
-	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Expressions.ValueWrappers.CommonLibrary.ApplicationProfileManagementBulkAction;
-	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.AppProfiles;
-	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.AppProfiles.ApplicationProfileManagementBulkAction;
-	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.CommonLibrary;
-	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.CommonLibrary.ApplicationProfileManagementBulkAction;
 	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 
 

@@ -13,9 +13,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.WebPage;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-	using Fenlalio.CommonLibrary.MvcLib.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;

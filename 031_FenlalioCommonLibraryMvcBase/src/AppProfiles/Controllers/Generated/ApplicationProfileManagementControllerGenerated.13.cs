@@ -2,32 +2,22 @@ using System;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.SecurityZones;
 
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Configuration.ConfigurationTypes;
-using Fenlalio.CommonLibrary.MvcBase.Console;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ExternalServices;
 
-using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ElementalData;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Wrappers.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using MVCViewTable = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;
 using log4net;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;

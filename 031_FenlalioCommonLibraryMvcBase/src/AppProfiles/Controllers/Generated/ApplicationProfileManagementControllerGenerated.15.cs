@@ -1,11 +1,8 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Bases;
-using Fenlalio.CommonLibrary.MvcBase.RichTextEditor.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
 

@@ -2,15 +2,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.LookAndFeel;
-using Fenlalio.CommonLibrary.MvcLib.AuxClasses;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.ServiceUtils.Misc;
-using Fenlalio.CommonLibrary.Services.Community;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Services.Contracts.Community;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated {
     public abstract partial class ApplicationProfileManagementControllerGenerated: AlneDexMVCManagementControllerBase<ApplicationProfileManagementModel>

@@ -8,26 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
-using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Child1;
-using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Child2;
-using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Child3;
-using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Child4;
-using Fenlalio.CommonLibrary.MvcBase.MetaModelManagement;
-using Fenlalio.CommonLibrary.MvcBase.MetaModelManagement.Models;
-using Fenlalio.CommonLibrary.MvcBase.MetaModelManagement.Models.Child1;
-using Fenlalio.CommonLibrary.MvcBase.MetaModelManagement.Models.Child2;
-using Fenlalio.CommonLibrary.MvcBase.MetaModelManagement.Models.Child3;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.MetaModels.AppProfiles;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaSearch;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModelsConfig;
-using Fenlalio.CommonLibrary.Services.MetaSearch;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 {

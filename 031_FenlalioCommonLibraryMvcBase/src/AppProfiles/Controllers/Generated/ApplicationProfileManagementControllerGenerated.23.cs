@@ -2,23 +2,17 @@ using System;
 using System.Configuration;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Configuration.MVC.ConfigParams;
-using Fenlalio.CommonLibrary.Configuration.MVC.ConfigParams.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
-using Fenlalio.CommonLibrary.MvcBase.Authentication.Filters.CustomFilters;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Presenters.Events;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Attachments;
-using Fenlalio.CommonLibrary.Services.Contracts.Attachments.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 {

@@ -2,16 +2,12 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
-using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Search;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using lib = Fenlalio.CommonLibrary.MvcLib;
 

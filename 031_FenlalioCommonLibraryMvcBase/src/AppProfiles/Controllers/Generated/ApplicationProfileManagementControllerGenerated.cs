@@ -1,41 +1,22 @@
 using System.Collections.Generic;
 using AlneDex.Services.Marketplace.Contracts;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Reader;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Mappers.ModelToFilter;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Organizations;
-using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.LangResources;
-using Fenlalio.CommonLibrary.Services.Contracts.IconFonts;
-using Fenlalio.CommonLibrary.Services.Contracts.Hierarchies;
-using Fenlalio.CommonLibrary.Services.Contracts.DynamicPages;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflows;
-using Fenlalio.CommonLibrary.Services.Contracts.Mails;
 
 
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Mappers.FilterToModel;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
-using Fenlalio.CommonLibrary.MvcBase.DynamicPages;
 
 
 

@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
 
     [Serializable]
     public abstract class ApplicationUserProfileModelGenerated : MVCEntityModelBase

@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.Net.Http;
@@ -15,7 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-    using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Models;
 
     /// <summary>
     /// Generated base for a node holding search criteria models. It has no members of its own.

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Collections;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 {

@@ -4,10 +4,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilder;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 {

@@ -21,7 +21,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Marketplace;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -6,10 +6,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Helpers; 
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles; 
 using Fenlalio.CommonLibrary.Services.Contracts.Common; 
-using Fenlalio.CommonLibrary.Services.Contracts.Enums; 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
@@ -17,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Helpers;
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated 
 {
 	[Serializable]

@@ -7,9 +7,7 @@ using System;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Factory;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Annotations;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

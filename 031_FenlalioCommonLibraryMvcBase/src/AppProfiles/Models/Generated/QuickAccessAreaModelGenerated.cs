@@ -1,10 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CommandNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Managers;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 

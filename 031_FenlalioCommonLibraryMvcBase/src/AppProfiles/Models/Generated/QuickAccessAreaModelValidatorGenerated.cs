@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using System;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated

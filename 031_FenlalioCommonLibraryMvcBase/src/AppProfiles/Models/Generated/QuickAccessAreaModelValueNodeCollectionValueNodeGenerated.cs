@@ -1,8 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 

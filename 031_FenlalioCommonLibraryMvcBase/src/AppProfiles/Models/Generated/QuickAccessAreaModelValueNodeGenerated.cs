@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Linq.Expressions;

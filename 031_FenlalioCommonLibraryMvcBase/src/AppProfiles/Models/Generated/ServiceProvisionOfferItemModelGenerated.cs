@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Validation.Validators;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Collections;

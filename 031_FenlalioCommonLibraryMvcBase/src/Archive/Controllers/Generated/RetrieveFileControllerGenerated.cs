@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Archive.Controllers.Generated
     using System.Text;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -16,7 +15,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Archive.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Archive.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Archive;

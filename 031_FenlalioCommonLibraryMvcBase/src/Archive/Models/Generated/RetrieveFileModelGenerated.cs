@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcBase.Archive.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValueNodes;
 namespace Fenlalio.CommonLibrary.MvcBase.Archive.Models.Generated
 {
 	/// <summary>

@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Archive.Models.Generated
 	
 	using Fenlalio.CommonLibrary.MvcBase.Archive.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValueNodes;
 	/// <summary>
 	///  The node collection value class for the type RetrieveFileModel.
 	///  

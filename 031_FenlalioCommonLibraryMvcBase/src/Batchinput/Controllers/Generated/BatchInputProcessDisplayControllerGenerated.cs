@@ -8,38 +8,19 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.CommonLibrary.SOA.ServiceBroker;
-using Fenlalio.AlneDex.Common;
-using Fenlalio.AlneDex.Common.Types;
-using Fenlalio.AlneDex.Community.Contracts;
-using Fenlalio.AlneDex.Marketplace.Contracts;
-using Fenlalio.AlneDex.Services.Community.Contracts;
-using Fenlalio.AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.AlneDex.Services.Documents.Contracts;
-using Fenlalio.AlneDex.Services.Community.Contracts.Administration;
-using Fenlalio.AlneDex.Node;
-using Fenlalio.AlneDex.Services.Messaging.Contracts;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
-using Fenlalio.CommonLibrary.MvcBase.Batchinput.Services;
-using Fenlalio.CommonLibrary.SOA.APIGateway;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.ClientDirectivesResolver;
 
 #endregion
 

@@ -5,13 +5,11 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebUtils;
 
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
 

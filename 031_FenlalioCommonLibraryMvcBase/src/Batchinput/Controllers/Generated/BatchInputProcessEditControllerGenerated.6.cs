@@ -1,46 +1,24 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ResourceSentences;
-    using Fenlalio.CommonLibrary.Profiler.Filters;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
     using System.Collections.Generic;
     using System.Security.Cryptography;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Comparison;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.BatchInputProcessEdit_Controller_ControllerGenerated_ControllerCustom;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Profiler;
-    using Fenlalio.CommonLibrary.Profiler.Events;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EmailElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EmailElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client;
-    using Fenlalio.CommonLibrary.Services.Contracts.Attachments;
     using static Fenlalio.CommonLibrary.Helpers.JsonHelper;
     using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Books.Controllers.BookRelationSearch;
-    using Fenlalio.CommonLibrary.MvcBase.Books.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Books.Controllers.BookSearch;
-    using Fenlalio.CommonLibrary.MvcBase.Books.Controllers.BookEdit;
-    using Fenlalio.CommonLibrary.QueryBuilder.Factories;
-    using Fenlalio.CommonLibrary.MvcBase.Books.Controllers.SearchBookKeywordDialog;
     using RatingControllerSpace = Fenlalio.CommonLibrary.MvcBase.Books.Controllers.BookRating;
     using BookSpace = Fenlalio.CommonLibrary.MvcBase.Books.Controllers.Book;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Translator.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.BatchInputProcessEdit_Controller_ControllerGenerated;
     
     
     public abstract partial class BatchInputProcessEditControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.BatchInputProcessEditModel> {

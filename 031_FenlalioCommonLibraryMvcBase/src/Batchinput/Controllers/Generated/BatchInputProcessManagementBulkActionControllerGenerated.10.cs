@@ -5,30 +5,16 @@ using System.Data.SqlTypes;
 using System.Web;
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.Common.DataStructures;
-using Fenlalio.CommonLibrary.Common.DataStructures.Enumerations;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using Fenlalio.CommonLibrary.Common.Extensions.System;
-using Fenlalio.CommonLibrary.Common.Extensions.System.Web;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.TranslationHelpers;
-using Fenlalio.CommonLibrary.Common.TranslationHelpers.Enumerations;
-using Fenlalio.CommonLibrary.Common.TranslationHelpers.Interfaces;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.Wrappers;
 
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.ServiceInvoker;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bags;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UIInteraction;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Utilities;
 using JsonHelper = Fenlalio.CommonLibrary.Helpers.JsonHelper;
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {

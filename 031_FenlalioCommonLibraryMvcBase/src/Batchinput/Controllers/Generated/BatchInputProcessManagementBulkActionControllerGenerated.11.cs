@@ -8,33 +8,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Community.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Communicationprocess.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.ProcessManager.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Notifications.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.ExtendedPartial;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Community.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Codeassist.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Communicationprocess.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.ProcessManager.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Notifications.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.MvcBase.Dashboard.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Docmanagement.Controllers;
 
     public abstract partial class BatchInputProcessManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<BatchInputProcessManagementBulkActionModel>
     {

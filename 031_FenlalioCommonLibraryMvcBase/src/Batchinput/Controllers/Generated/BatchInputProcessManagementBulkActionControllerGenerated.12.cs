@@ -4,32 +4,15 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.Http;
-using Fenlalio.CommonLibrary.Common.LanguageExtensions;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ExecutionEngine;
-using Fenlalio.CommonLibrary.MetaModels.ExecutionEngine.Entities;
-using Fenlalio.CommonLibrary.MetaModels.ExecutionEngine.Entities.Enums;
-using Fenlalio.CommonLibrary.MvcBase.Batchinput.Converters;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Ecotrade.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.PathModels;
-using Fenlalio.CommonLibrary.MvcLib.Transformation.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Transformation.Sorting;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Store;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {

@@ -1,32 +1,20 @@
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Utils.Generic;
 using System.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.DataSource;
 using System.Web.Mvc;
 using System.Web.Security;
-using Fenlalio.CommonLibrary.MvcLib.DataSource.Generics;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Flow;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Security;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Docs;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Window;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using NC = Fenlalio.CommonLibrary.QueryBuilder.Client.NC;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
-using Fenlalio.CommonLibrary.MvcBase.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ContextProviders;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated {
     public abstract partial class BatchInputProcessManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<BatchInputProcessManagementBulkActionModel> {

@@ -6,17 +6,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Batchinput.Configs;
 	using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Branding;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Sitemap;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 	public abstract partial class BatchInputProcessManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<BatchInputProcessManagementBulkActionModel>

@@ -4,12 +4,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 	using System.Collections.Generic;
    
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifiers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.Results;
     
     
 	
@@ -17,10 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Results.Pdf;
 	using System.Linq.Expressions;
 	
    

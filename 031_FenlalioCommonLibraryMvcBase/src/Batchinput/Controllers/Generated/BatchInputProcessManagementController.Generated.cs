@@ -6,34 +6,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelStates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Presenters;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Presenters;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.MvcBase.Documentsmanager.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documentsmanager.Presenters;
-using Fenlalio.CommonLibrary.Services.Contracts.Documentsmanager;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewRenderers;
-using Fenlalio.CommonLibrary.Globalresources;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-using Fenlalio.CommonLibrary.MvcBase.Batchinput.Presenters;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
-using Fenlalio.Translator.Services.Contracts.Translatorservice;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.ViewRenderers;using Fenlalio.CommonLibrary.MvcBase.Common.Utilities;using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {

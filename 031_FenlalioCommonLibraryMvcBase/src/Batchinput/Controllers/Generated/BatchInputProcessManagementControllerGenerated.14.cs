@@ -7,34 +7,21 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ContextManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Positioners;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Common.Managers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Managers.Proxies;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Actions.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Grids;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Pages;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Search;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Selectors;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Iterators;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {

@@ -6,8 +6,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.CurrentContextModel;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -18,10 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.JQuery;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.JQueryModel;
-using Fenlalio.CommonLibrary.MvcBase.Common.Enums;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
@@ -15,7 +13,6 @@ using System.Web.UI;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 /*This is an automatically generated file. You can utilize the partial class to make custom modifications*/
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated

@@ -4,33 +4,19 @@ using log4net;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.Caching.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-using Fenlalio.CommonLibrary.MvcBase.Behaviors;
-using Fenlalio.CommonLibrary.MvcBase.ConfigItems;
 using Fenlalio.CommonLibrary.MvcBase.Logging;
-using Fenlalio.CommonLibrary.MvcBase.Notifications;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Views;
-using Fenlalio.CommonLibrary.MvcBase.Models.DynamicGridModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Layout.Element;
-using Fenlalio.CommonLibrary.Common.User.Models;
-using Fenlalio.CommonLibrary.Common.ConfigurationSections;
-using Fenlalio.CommonLibrary.Common.Folders.Models;
-using Fenlalio.CommonLibrary.MvcBase.Localization;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {

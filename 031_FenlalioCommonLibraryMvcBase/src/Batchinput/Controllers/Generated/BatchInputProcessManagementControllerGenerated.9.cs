@@ -23,26 +23,16 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Interfaces;
-using Fenlalio.CommonLibrary.Common.Plugin;
-using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.Services.Configuration;
-using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcBase.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Viewswitch;
-using Fenlalio.CommonLibrary.Common.Configuration.Elements;
 using System.Xml.Serialization;
 
 

@@ -9,21 +9,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.FileStorage;
-using Fenlalio.CommonLibrary.MvcLib.HTML;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UsefulItems;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.UsefulItems;
-using Fenlalio.CommonLibrary.MvcLib.HTML.Tags;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {

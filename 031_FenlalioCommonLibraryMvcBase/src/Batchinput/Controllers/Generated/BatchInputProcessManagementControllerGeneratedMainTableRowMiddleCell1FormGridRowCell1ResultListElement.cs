@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -4,13 +4,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewOperationControls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MetaModels.Batchinput;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-using Fenlalio.CommonLibrary.MetaModels.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 

@@ -9,8 +9,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated {
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Common.Http;
-using Fenlalio.CommonLibrary.MvcBase.Batchinput.ControllerExtensions.BatchInputProcessManagementController;
     
     /// <summary>
     /// Value node class for the management interface.

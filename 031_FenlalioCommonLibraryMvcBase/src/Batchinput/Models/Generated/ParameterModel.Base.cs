@@ -2,7 +2,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

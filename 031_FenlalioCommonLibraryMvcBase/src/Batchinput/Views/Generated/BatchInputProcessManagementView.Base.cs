@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Views.Generated
     using System.Web.UI.WebControls;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

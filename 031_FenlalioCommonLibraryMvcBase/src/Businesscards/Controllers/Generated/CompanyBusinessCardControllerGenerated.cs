@@ -6,15 +6,10 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Testing;
-using Fenlalio.CommonLibrary.MvcLib.ViewActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ExecutionContext;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Interface;
 
 
 using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;

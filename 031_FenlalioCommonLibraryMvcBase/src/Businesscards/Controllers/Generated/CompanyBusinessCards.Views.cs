@@ -3,45 +3,22 @@ using System.ComponentModel;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Models.Validations;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.Filtering;
-using Fenlalio.CommonLibrary.Common.Messages;
-using Fenlalio.CommonLibrary.MetaModels.Properties;
-using Fenlalio.CommonLibrary.MetaModels.Properties.Filtering;
-using Fenlalio.CommonLibrary.MetaModels.ValueProvider;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.DataSourceProvider;
-using Fenlalio.CommonLibrary.MvcLib.DataSourceProvider.Annotations;
-using Fenlalio.CommonLibrary.MvcLib.DataSourceProvider.DataProvider;
-using Fenlalio.CommonLibrary.MvcLib.DataSourceProvider.ValueWrapper;
-using Fenlalio.CommonLibrary.MvcLib.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.Metadata.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Animations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Results;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.TagHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.ValueProvider;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
 
-using Fenlalio.CommonLibrary.MvcBase.Businesscards.BindingModels;
 using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
-using Fenlalio.CommonLibrary.MvcBase.Businesscards.Filtering;
-using Fenlalio.CommonLibrary.MvcBase.Businesscards.Filtering.BindingModels;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 {

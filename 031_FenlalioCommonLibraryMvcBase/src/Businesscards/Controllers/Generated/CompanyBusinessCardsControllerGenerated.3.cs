@@ -3,9 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 {
     
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client;
     using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Adapters.Table;
     using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
     
     /// <summary>

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;

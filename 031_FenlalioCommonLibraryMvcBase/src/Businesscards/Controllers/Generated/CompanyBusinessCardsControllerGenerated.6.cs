@@ -5,18 +5,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.QueryLanguage;
-using Fenlalio.CommonLibrary.BaseControllers;
-using Fenlalio.CommonLibrary.MetaModel.Contracts;
-using Fenlalio.CommonLibrary.MetaModel.Helpers;
-using Fenlalio.CommonLibrary.ExceptionHandling.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.QueryBuilder.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Archive.TypeExtensions;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using System.Runtime.Caching;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -24,7 +15,6 @@ using Resources;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.RequestModel;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
@@ -32,8 +22,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
 using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
-using Fenlalio.CommonLibrary.MvcBase.Businesscards.Fillers;
-using Fenlalio.CommonLibrary.MvcBase.Businesscards.Services.Loaders;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 {

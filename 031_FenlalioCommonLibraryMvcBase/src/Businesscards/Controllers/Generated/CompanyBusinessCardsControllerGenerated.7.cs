@@ -2,30 +2,16 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.BusinessCardsLibrary.BusinessCardsService;
-using Fenlalio.CommonLibrary.BusinessCardsLibrary.Contracts;
-using Fenlalio.CommonLibrary.BusinessCardsLibrary.Contracts.Enums;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
-using Fenlalio.CommonLibrary.MvcBase.MasterPage.Models;
-using Fenlalio.CommonLibrary.MvcBase.Objects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.ResultModels;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MvcLib.PageDescriptors;
-using Fenlalio.CommonLibrary.MvcLib.ScreenVariables;
-using Fenlalio.CommonLibrary.MvcLib.DataExport;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Snapshot;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.DTOs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AutoCompletes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 {

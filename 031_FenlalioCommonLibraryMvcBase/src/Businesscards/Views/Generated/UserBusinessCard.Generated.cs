@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Views.Generated
     using Telerik.Web.Mvc.UI;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Extensions;
-    using Fenlalio.CommonLibrary.Serializer;
     using System;
     using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
 

@@ -6,43 +6,11 @@ using System.Runtime.CompilerServices;
 using System.Security.Permissions;
 using System.Web;
 using Utilities = Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.QueryHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.BaseControllers;
-using Fenlalio.CommonLibrary.MvcLib.Sorting;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.BusinessLogic.SystemContext;
-using Fenlalio.CommonLibrary.Common.Hierarchies;
-using Fenlalio.CommonLibrary.Common.Installer;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Wcf.DataContracts;
-using Fenlalio.CommonLibrary.Common.Indexing;
-using Fenlalio.CommonLibrary.Common.Querying;
-using Fenlalio.CommonLibrary.Common.Querying.FilteringValues;
-using Fenlalio.CommonLibrary.Common.Querying.SortingValues;
-using Fenlalio.CommonLibrary.Common.Querying.FilteringExpression;
-using Fenlalio.CommonLibrary.Common.Querying.FilteringExpression.Binders.Entities;
-using Fenlalio.CommonLibrary.Common.Querying.FilteringExpression.Binders.Entities.Access;
-using Fenlalio.CommonLibrary.Common.Querying.FilteringExpression.Binders.Extenders.Member;
-using Fenlalio.CommonLibrary.Common.Querying.FilteringExpression.Querybuilders;
-using Fenlalio.CommonLibrary.Common.Querying.FilteringExpression.Querybuilders.Expressions.Connectors;
-using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Common.BusinessLogic;
-using Fenlalio.CommonLibrary.Common.BusinessLogic.Aggregates;
-using Fenlalio.CommonLibrary.Common.ProcessingLibrary;
-using Fenlalio.CommonLibrary.Common.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Models.ExpressionResolving;
-using Fenlalio.CommonLibrary.MvcLib.Models.MetaModelING;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.Common.Indexing;
-using Fenlalio.CommonLibrary.Common.Hierarchies;
-using Fenlalio.CommonLibrary.Common.BusinessLogic;
 // ==== END TEMPLATE: [server]/Models/EntityModelValidator.cs.hbs ====
 
 // ==== BEGIN TEMPLATE: [server]/Models/EntityModelValidatorBase.cs.hbs ====

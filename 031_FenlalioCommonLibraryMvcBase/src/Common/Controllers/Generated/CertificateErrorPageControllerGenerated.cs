@@ -5,12 +5,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     using System.Text;
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Metadata.PartitionedDataView;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.Metadata.Classification;
-    using Fenlalio.CommonLibrary.Metadata.Dba;
-    using Fenlalio.CommonLibrary.Common.Listing;
     using MvcLib.TreeModel;
     using MvcLib.Expressions;
     using MvcLib.ViewElements;

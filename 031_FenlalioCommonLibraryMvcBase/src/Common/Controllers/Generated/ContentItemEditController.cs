@@ -2,25 +2,17 @@ using System;
 using System.Web.Mvc;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.GeneralHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ValidationModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementBuilders.ListCustomization;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementBuilders.ListItemCustomization;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Generated;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated

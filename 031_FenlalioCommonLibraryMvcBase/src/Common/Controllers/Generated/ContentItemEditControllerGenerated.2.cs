@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
@@ -11,13 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Common.Entity;
-using Fenlalio.CommonLibrary.SharedComponents.ContentInsertion;
-using Fenlalio.Translator.Contracts.Translation.Entities;
-using Fenlalio.CommonLibrary.Translation.Customizations;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Common.Customizations.Translation;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {

@@ -4,17 +4,12 @@ using System.Web;
 using log4net;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Contracts.CertificateValidator;
-using Fenlalio.CommonLibrary.Common.Contracts.Messaging;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.DataTables;
-using Fenlalio.CommonLibrary.MvcLib.Common.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Word.Utilities;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {

@@ -1,20 +1,11 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Factories.Loggers;
-using Fenlalio.CommonLibrary.MvcLib.Logger;
-using Fenlalio.CommonLibrary.MvcLib.Instructions;
-using Fenlalio.CommonLibrary.MvcLib.Logger.Instruction;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Other;
-using Fenlalio.CommonLibrary.MvcLib.Lib;
-using Fenlalio.CommonLibrary.MvcLib.DataSource.Filters;
 using System;
 using System.Web.Mvc;
 using System.Collections.Generic;
@@ -22,21 +13,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.DataSource;
-using Fenlalio.CommonLibrary.MvcLib.OA.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JQuery;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Headers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Cells;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs.JQuery;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree.JQuery;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree.KendoUI;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {

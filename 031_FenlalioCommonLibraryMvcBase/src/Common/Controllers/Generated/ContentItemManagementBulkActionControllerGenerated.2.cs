@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Data.InputFields.Grids;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {

@@ -9,12 +9,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Services.ClientProxy;
-    using Fenlalio.CommonLibrary.MvcLib.Services.ClientProxy.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Catalogs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using System;
     using System.Collections.Generic;

@@ -13,19 +13,10 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using Fenlalio.CommonLibrary.MetaModels.FieldMetaData.BasicTypes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewBinding;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MetaModels.Analyzer;
-using Fenlalio.CommonLibrary.Data;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Translation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterConditions;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated

@@ -14,26 +14,9 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ActionModuleFilters;
-using Fenlalio.CommonLibrary.MvcBase.Common.FieldsMetainformation;
-using Fenlalio.CommonLibrary.Common.VO;
-using Fenlalio.CommonLibrary.Common.Providers.LabelProvider;
-using Fenlalio.CommonLibrary.Common.Providers.MenuProvider;
-using Fenlalio.CommonLibrary.Common.Providers.ParameterProvider;
-using Fenlalio.CommonLibrary.Common.Providers.ProfileProvider;
-using Fenlalio.CommonLibrary.Common.Translator;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.TableHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MetaModels.Meta.MetaExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ContextUrl;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utils;
-using Fenlalio.CommonLibrary.MvcLib.TableHelpers.Extensions;
 
 using MenuModuleDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.MenuModuleDataContract;
 using MenuItemDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.MenuItemDataContract;

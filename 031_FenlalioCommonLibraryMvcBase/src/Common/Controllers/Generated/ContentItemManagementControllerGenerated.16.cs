@@ -15,15 +15,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models.Sections;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Permissions;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-    using Fenlalio.CommonLibrary.MvcLib.Models.UIWrappers.Grids;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     public abstract partial class ContentItemManagementControllerGenerated : AlneDexMVCManagementControllerBase<ContentItemManagementModel>

@@ -6,9 +6,7 @@ using System.Web.UI;
 using System.Configuration;
 using System.Web;
 using System.Security.Cryptography.X509Certificates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Containers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
     public abstract partial class ContentItemManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.ContentItemManagementModel>{

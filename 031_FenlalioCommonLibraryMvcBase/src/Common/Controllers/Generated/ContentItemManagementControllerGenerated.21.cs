@@ -6,28 +6,11 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Combo;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Self;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcAttributes.Attributes;
-using Fenlalio.CommonLibrary.MvcAttributes.Exceptions;
-using Fenlalio.CommonLibrary.MvcAttributes.Attributes.Properties;
-using Fenlalio.CommonLibrary.MvcAttributes.Validation;
-using Fenlalio.CommonLibrary.MvcAttributes.Validation.ValidationRules;
-using Fenlalio.CommonLibrary.MvcAttributes.Validation.ValidationRules.Self;
-using Fenlalio.CommonLibrary.MvcAttributes.Validation.ValidationRules.Elements;
-using Fenlalio.CommonLibrary.MvcAttributes.Validation.ValidationRules.Self.Specific;
-using Fenlalio.CommonLibrary.MvcAttributes.Validation.ValidationRules.Model;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Manager;
-using Fenlalio.CommonLibrary.MvcBase.Common.Views.Partial;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Views;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -35,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
-using Fenlalio.CommonLibrary.Common.Generated;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated

@@ -1,24 +1,17 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Infrastructure.Utility;
-using Fenlalio.CommonLibrary.MvcLib.Sitemap;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DOM;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageHandlers.ViewResult.DataIO;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.MVCStatic;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
     public abstract partial class ContentItemManagementControllerGenerated : AlneDexMVCManagementControllerBase<ContentItemManagementModel> {

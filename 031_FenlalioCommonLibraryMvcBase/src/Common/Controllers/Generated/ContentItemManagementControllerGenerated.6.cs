@@ -12,35 +12,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.BindingModels;
-	using Fenlalio.CommonLibrary.MvcBase.CustomActionResults;
-	using Fenlalio.CommonLibrary.MvcBase.Common.BindingModels;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
-	using Fenlalio.CommonLibrary.MvcBase.Common.ControllerServices;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HTML;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Kendo;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Partials;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewResults;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Binders;
-	using Fenlalio.CommonLibrary.MvcLib.Results;
-	using Fenlalio.CommonLibrary.MvcLib.Adapters;
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.QueryBuilder.Client;
-	using Fenlalio.CommonLibrary.DocumentsManager.Library;
 	using Fenlalio.CommonLibrary.MetaModels;
 	#endregion
 	public abstract partial class ContentItemManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.ContentItemManagementModel>

@@ -1,8 +1,6 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
-    using Fenlalio.CommonLibrary.MvcBase.App_GlobalResources;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;

@@ -4,14 +4,12 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.Services.Marketplace.Contracts;
@@ -19,15 +17,9 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.DataModels.Marketplace;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.Services.Community.Contracts;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MetaModels.Services;
-using Fenlalio.CommonLibrary.MetaModels.Core;
-using Fenlalio.CommonLibrary.MetaModels.Classifications;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {

@@ -14,7 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Reflection;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Classes;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using System.Xml.Xsl;
@@ -22,36 +21,23 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using System.Web;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.MvcBase.Schema.Controllers.Generated;
 	using Fenlalio.CommonLibrary.SOA;
 	
-	using Fenlalio.CommonLibrary.MvcBase.Workflow.Helpers;
 	
-	using Fenlalio.CommonLibrary.Services.Contracts.Language;
 	
-	using Fenlalio.CommonLibrary.Services.Contracts.Language.Messages;
 	
-	using Fenlalio.CommonLibrary.Common.MVC.Enuns;
-	using Fenlalio.CommonLibrary.MvcLib.Ajax;
 
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.StateStorage;
 
    	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Archive;
-using Fenlalio.CommonLibrary.MvcBase.Certificates;
-using Fenlalio.CommonLibrary.MvcBase.Community;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Marketplace;
-using Fenlalio.CommonLibrary.MvcBase.Translator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 

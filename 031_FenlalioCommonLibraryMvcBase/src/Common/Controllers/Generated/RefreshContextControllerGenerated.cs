@@ -13,10 +13,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using System.Text;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {

@@ -14,25 +14,16 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using AlneDex.QueryBuilder;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.ExceptionHelperClasses;
-using Fenlalio.CommonLibrary.ExcelHandler.Client;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Pages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelTables;
-using Fenlalio.CommonLibrary.MvcLib.Pages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewloadOptimization;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.Data;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.UICore.Framework;
 using Newtonsoft.Json;
 
 

@@ -1,25 +1,16 @@
-using Fenlalio.CommonLibrary.Common.Filters;
-using Fenlalio.CommonLibrary.Common.Paths;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Common.Views;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.StrategyProviders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Strategies;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 
 #region User defined namespaces
-using Fenlalio.CommonLibrary.MvcBase.Common.Utillities;
 using AlneDex.Services.Community.Contracts;
 using System.ServiceModel;
 #endregion

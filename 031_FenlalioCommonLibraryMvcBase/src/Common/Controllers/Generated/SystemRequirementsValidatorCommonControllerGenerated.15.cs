@@ -1,14 +1,7 @@
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.Common.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.MetaModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Common.Results.ViewResults.ViewPartialResults;
-using Fenlalio.CommonLibrary.MvcLib.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

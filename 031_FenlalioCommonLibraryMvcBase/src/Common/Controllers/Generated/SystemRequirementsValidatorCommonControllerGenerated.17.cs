@@ -3,26 +3,15 @@ using System.Web;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.Ninject;
-using Fenlalio.CommonLibrary.DocumentsManager.Interface;
-using Fenlalio.CommonLibrary.DocumentsManager.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommunityServices.Utilities.DataManipulation;
-using Fenlalio.CommonLibrary.I18N.Resources;
-using Fenlalio.CommonLibrary.Localization;
 using HoverableDiv = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTooltipDiv;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {

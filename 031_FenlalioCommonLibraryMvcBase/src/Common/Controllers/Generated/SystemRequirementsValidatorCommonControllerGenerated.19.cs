@@ -6,28 +6,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Routing;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Enumerations;
-    using Fenlalio.CommonLibrary.Common.Classes;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.DataSource;
-    using Fenlalio.CommonLibrary.MvcLib.Diagnostics;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Extending;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSource;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ToolTip;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Communication;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Utils;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 
     using Common_Enumerations = Fenlalio.CommonLibrary.Common.Enumerations;

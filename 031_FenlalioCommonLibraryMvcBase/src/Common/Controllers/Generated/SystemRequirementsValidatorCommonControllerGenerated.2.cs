@@ -6,21 +6,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Web;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MetaModels.Entities;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Common;
-	using Fenlalio.CommonLibrary.MvcLib.ControllerExceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Common.Reporting;
-	using Fenlalio.CommonLibrary.MvcLib.Common.Reporting.ExportStrategies;
-	using Fenlalio.CommonLibrary.MvcLib.Common.States;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Common.Security;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
-	using Fenlalio.CommonLibrary.Common.Identity;
-	using Fenlalio.CommonLibrary.MvcLib.ClientCommands;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

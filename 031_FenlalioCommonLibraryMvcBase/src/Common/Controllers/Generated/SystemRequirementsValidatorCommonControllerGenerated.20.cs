@@ -7,10 +7,8 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Wrappers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 

@@ -4,14 +4,12 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Infrastructure.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.ObjectBinding.Enums;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {

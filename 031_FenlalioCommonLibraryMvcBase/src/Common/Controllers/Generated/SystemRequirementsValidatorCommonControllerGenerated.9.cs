@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.ViewDefinitions;
 
 using System;
 using System.Collections.Generic;
@@ -7,11 +6,7 @@ using System.Web.Mvc;
 using System.Web;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Middleware;
-using Fenlalio.CommonLibrary.ErrorClasses;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using RM = Fenlalio.CommonLibrary.MvcLib.Generated.Resources.MvcLibResource;
 
@@ -21,14 +16,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
-using Fenlalio.CommonLibrary.MvcBase.Validations;
-using Fenlalio.CommonLibrary.Controllers;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.ViewDefinitions;
-using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Security;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 

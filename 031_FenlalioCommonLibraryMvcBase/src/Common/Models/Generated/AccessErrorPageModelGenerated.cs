@@ -1,10 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ValueExpressions;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {

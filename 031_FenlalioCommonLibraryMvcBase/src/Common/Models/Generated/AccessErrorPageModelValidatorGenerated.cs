@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ValueExpressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Enums;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {

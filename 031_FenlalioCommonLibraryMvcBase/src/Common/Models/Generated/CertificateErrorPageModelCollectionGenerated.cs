@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
-using Fenlalio.CommonLibrary.Resources.Markups;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {
 	/// <summary>

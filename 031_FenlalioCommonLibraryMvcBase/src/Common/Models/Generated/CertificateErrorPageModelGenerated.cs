@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
-using Fenlalio.CommonLibrary.Resources.Markups;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {
 	/// <summary>

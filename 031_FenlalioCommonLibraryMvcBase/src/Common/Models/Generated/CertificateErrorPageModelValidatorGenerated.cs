@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Core;
 using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
-using Fenlalio.CommonLibrary.Resources.Markups;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {
 	/// <summary>

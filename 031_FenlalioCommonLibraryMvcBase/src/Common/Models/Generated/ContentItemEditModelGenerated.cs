@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using WebSecurityFilter = Fenlalio.CommonLibrary.MvcLib.Validation.WebSecurityFilterAttribute;
 using Ncl = Fenlalio.CommonLibrary.Common.NavigationConstants;
 using CommonLib = Fenlalio.CommonLibrary.Common;

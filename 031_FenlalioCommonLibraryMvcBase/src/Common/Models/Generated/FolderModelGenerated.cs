@@ -1,19 +1,13 @@
 using System;
 using System.Xml.Serialization;
 
-using Fenlalio.CommonLibrary.MetaModels.Modeling;
-using Fenlalio.CommonLibrary.MetaModels.Meta;
-using Fenlalio.CommonLibrary.MetaModels.Meta.Modeling;
-using Fenlalio.CommonLibrary.MetaModels.Meta.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.TreeGrid;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewComponents;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 

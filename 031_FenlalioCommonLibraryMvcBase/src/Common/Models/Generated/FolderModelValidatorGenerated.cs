@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.MetaModels.Meta.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.Modeling;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewComponents;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 

@@ -1,11 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.QueryBuilder.Common.QueryMetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Marketplace;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueTables;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated

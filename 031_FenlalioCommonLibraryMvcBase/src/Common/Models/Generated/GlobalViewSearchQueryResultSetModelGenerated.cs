@@ -1,13 +1,10 @@
 using System; 
 using System.Linq; 
 using Fenlalio.CommonLibrary.Common; 
-using Fenlalio.CommonLibrary.Common.Models; 
 using Fenlalio.CommonLibrary.MvcLib; 
 using Fenlalio.CommonLibrary.MvcLib.Models; 
-using Fenlalio.CommonLibrary.MvcLib.Render; 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
-using Fenlalio.CommonLibrary.MvcLib.Validation; 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated 
 { 

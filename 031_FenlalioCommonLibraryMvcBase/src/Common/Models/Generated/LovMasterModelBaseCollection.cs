@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.CollectionModel;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {

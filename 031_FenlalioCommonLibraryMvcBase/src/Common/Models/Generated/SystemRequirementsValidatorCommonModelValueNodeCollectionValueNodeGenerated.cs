@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	
-	using Fenlalio.CommonLibrary.Common.Contracts;
 
 	
 	/// <summary>

@@ -1,9 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelUtils.Declarations;
-using Fenlalio.CommonLibrary.MvcLib.ModelUtils.MetaData;
-using Fenlalio.CommonLibrary.MvcLib.ModelUtils.Parsing;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelUtils.PageModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {

@@ -5,19 +5,10 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.Mvc;
 using System.Web.Script.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-using Fenlalio.CommonLibrary.MvcLib.ViewUtils;
-using Fenlalio.CommonLibrary.MvcLib.ModelUtils.Declarations;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.Parsing;
-using Fenlalio.CommonLibrary.MvcLib.ModelUtils.Parsing;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelUtils.MetaData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 

@@ -7,13 +7,10 @@ using System;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.MvcLib.Binding;
 
-using Fenlalio.CommonLibrary.MvcLib.IOC;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.MVC;
 
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
@@ -23,9 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using Fenlalio.CommonLibrary.MvcLib.Views;
 
-using Fenlalio.CommonLibrary.MvcLib.Facets;
 
-using Fenlalio.CommonLibrary.MvcLib.Communications;
 
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.IO;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Logging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

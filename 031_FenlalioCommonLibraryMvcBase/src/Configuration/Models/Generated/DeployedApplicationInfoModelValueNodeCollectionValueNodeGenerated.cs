@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated
 {

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.CROS;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated
 {

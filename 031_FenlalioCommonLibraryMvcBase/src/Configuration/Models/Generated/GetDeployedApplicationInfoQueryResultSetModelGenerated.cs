@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
 using System.Web;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated

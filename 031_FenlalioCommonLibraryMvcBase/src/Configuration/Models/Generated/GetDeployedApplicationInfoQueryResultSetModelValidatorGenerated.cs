@@ -1,16 +1,10 @@
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Components;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.AuthorizationModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.UndoRedo;
 using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
-using Fenlalio.CommonLibrary.MvcLib.MVVE;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated
 {

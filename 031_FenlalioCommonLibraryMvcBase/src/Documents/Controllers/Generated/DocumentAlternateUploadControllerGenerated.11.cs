@@ -7,16 +7,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Fingerprint;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.Text;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.Common;
     using System.Diagnostics;
-    using Fenlalio.CommonLibrary.DocumentsManager.Delegates.Documents;
 
     public abstract partial class DocumentAlternateUploadControllerGenerated : AlneDexMVCControllerBase<DocumentAlternateUploadModel>
     {

@@ -8,22 +8,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using AlneDex.Services.Community.Contracts.DataContracts;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.TemplateFields;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.MetaModels.TemplateInterfaces;
-    using Fenlalio.CommonLibrary.MvcBase.Auctions.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Elements.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Facades;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     public abstract partial class DocumentAlternateUploadControllerGenerated : 

@@ -4,25 +4,15 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Domain;
-using Fenlalio.CommonLibrary.MetaModels.Domain.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Metadata;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ViewCommons;
-using Fenlalio.CommonLibrary.MvcBase.ViewCommons.Login;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelParser;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

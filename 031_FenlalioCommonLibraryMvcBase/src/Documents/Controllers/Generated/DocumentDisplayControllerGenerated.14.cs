@@ -11,32 +11,20 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Messaging;
-using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ManageResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using VE = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Services.Requests;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ManageResults;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 
-using Fenlalio.CommonLibrary.MvcBase.Documents.Services;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Managers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
-using Fenlalio.CommonLibrary.Services.Contracts.Proxy.Users;
 
 using Resources = Fenlalio.CommonLibrary.Properties.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Collections;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
     public abstract partial class DocumentDisplayControllerGenerated: AlneDexMVCControllerBase<DocumentDisplayModel>

@@ -7,28 +7,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Configuration;
-    using Fenlalio.CommonLibrary.MetaModels.Extensions;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormBrokers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Formatters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Panels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.QueryBuilder;
 
     ///<summary>
     /// Generated base controller methods and effective elements load for controller [DocumentDisplay]

@@ -1,19 +1,14 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated 
 {
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.AssetManagement.Web.Base.Controllers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModelBase;
-    using Fenlalio.CommonLibrary.MvcLib.Web;
     
     
     /// <summary>

@@ -4,9 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     
-    using Fenlalio.CommonLibrary.Common.Translated;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.ModelProviderBase;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

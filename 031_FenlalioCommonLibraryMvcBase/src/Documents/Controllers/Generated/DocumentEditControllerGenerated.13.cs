@@ -4,9 +4,7 @@ using System.Linq;
 using AlneDex.CertificateValidator.Data;
 
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Identifiers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -14,10 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Models.Comparators;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.Common.SSys.Providers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

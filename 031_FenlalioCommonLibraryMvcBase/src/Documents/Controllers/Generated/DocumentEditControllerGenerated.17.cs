@@ -3,23 +3,11 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Connection;
-using Fenlalio.CommonLibrary.Identification;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.DataContracts;
-using Fenlalio.CommonLibrary.Services.DataContracts.Criteria;
-using Fenlalio.CommonLibrary.Services.System.DataContracts.Criteria;
-using Fenlalio.CommonLibrary.Services.Common.DataContracts.View;
-using Fenlalio.CommonLibrary.Services.Common.Life;
-using Fenlalio.CommonLibrary.Services.Common.Identification.Criteria;
-using Fenlalio.CommonLibrary.Services.Common.Communications.Messaging.Criteria;
-using Fenlalio.CommonLibrary.Services.Common.Documents.Criteria;
-using Fenlalio.CommonLibrary.Services.Common.Workflows.Criteria;
-using Fenlalio.CommonLibrary.Services.Common.Criteria;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -10,17 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Services.Marketplace.Contracts.Data;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.Configurations;
-using Fenlalio.CommonLibrary.MvcLib.Content;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using System.Linq.Expressions;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.LogEvents;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

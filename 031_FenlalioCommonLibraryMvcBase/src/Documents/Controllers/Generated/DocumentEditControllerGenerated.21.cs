@@ -12,42 +12,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using Newtonsoft.Json;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Enums;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Enums;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Html;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Types;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Filters;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Utils;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Parser;
-    using Fenlalio.CommonLibrary.MvcBase.jqGrid;
-    using Fenlalio.CommonLibrary.MvcBase.Partners;
     using Fenlalio.CommonLibrary.MvcBase.Documents;
-    using Fenlalio.CommonLibrary.MvcBase.Settings;
-    using Fenlalio.CommonLibrary.MvcBase.Exception;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Renderer;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Renderer.Display;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Renderer.LabelType;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Renderer.Spacer;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Renderer.PlainFieldType;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Renderer.FieldSetType;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Renderer.TableType;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Renderer.TooltipType;
 
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.EntityAttributes;
-    using Fenlalio.CommonLibrary.MvcLib.MetaData;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Types;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets;
    
-    using Fenlalio.QueryBuilder.Client;
     
-    using Fenlalio.CommonLibrary.MvcBase.DMSClient;
     
     public abstract partial class DocumentEditControllerGenerated : AlneDexMVCControllerBase<DocumentEditModel> {
 		

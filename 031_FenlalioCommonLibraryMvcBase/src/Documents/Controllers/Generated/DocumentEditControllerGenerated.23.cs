@@ -1,12 +1,6 @@
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Messages;
-using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.Business.Models;
-using Fenlalio.CommonLibrary.MvcBase.Companies.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;

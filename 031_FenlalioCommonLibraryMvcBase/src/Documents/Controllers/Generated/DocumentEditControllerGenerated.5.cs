@@ -9,11 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlElements;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -21,12 +18,8 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Api;
-using Fenlalio.CommonLibrary.DocumentsManager.Api.Contracts;
 
 using Services = Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Api;
-using Fenlalio.CommonLibrary.Executor;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;

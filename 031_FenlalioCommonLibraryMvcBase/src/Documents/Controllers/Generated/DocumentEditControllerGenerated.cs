@@ -2,20 +2,11 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ViewModels;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.BaseClasses;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Interfaces.Services;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.ViewModelHeaders;
-using Fenlalio.CommonLibrary.MvcBase.ViewModelContents;
-using Fenlalio.CommonLibrary.MvcBase.Interfaces.Services;
 //// AUTO GENERATED - Do not edit
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

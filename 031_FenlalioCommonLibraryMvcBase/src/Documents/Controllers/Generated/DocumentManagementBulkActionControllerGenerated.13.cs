@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using System.IO;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -13,9 +12,7 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers;
 using TreeModelElements = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using System.ServiceModel;
@@ -23,24 +20,15 @@ using System.ServiceModel;
 using System.Web;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Api;
 
 using Models = Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MetaModelMasterData.Contracts;
-using Fenlalio.CommonLibrary.Common.ApiGateway.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Companies;
-using Fenlalio.CommonLibrary.HtmlParsing;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Managers;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Filters;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
 	public abstract partial class DocumentManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<DocumentManagementBulkActionModel>

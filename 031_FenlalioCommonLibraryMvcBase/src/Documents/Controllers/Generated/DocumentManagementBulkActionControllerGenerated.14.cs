@@ -9,20 +9,14 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.MvcLib.BuildHandling;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.ModuleHandling;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Exceptions;
 using AlneDex.Services.Marketplace.Contracts.MasterData;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Constants.Extensions;
-using Fenlalio.CommonLibrary.Helpers.Diagnostic;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
 	public abstract partial class DocumentManagementBulkActionControllerGenerated :  AlneDexMVCManagementControllerBase<DocumentManagementBulkActionModel>

@@ -5,43 +5,18 @@ using System.Web;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.GridProviders;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.GridProviders.Filter;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.GridProviders.Sort;
-using Fenlalio.CommonLibrary.MvcLib.Grid.Pager;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows;
-using Fenlalio.CommonLibrary.MvcLib.Trees;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Http;
-using Fenlalio.CommonLibrary.Common.ModelStack.Attributes;
-using Fenlalio.CommonLibrary.Common.ModelStack.Structures;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.BoxFolder;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.Messages.Paging;
-using Fenlalio.CommonLibrary.Messages.Criteria;
-using Fenlalio.CommonLibrary.MvcLib.Syncing;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Authorization;
-using Fenlalio.CommonLibrary.Srs.Contracts.DataContracts.Enumerations;
 
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ViewElements.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Translatables;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Common.Types;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 
@@ -14,24 +13,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Constants;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.Translator.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Constants.Context;
-using Fenlalio.CommonLibrary.MetaModels.Model;
 using System.Web;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts.Models.AdvancedSearch;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts.Models.AdvancedSearch.Bucket;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts.Models.AdvancedSearch.RangeBucket;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts.Models.AdvancedSearch.RangeValue;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts.Models.AdvancedSearch.Sort;
 using Fenlalio.Translator.Services.Contracts;
 
 

@@ -5,15 +5,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Handlers;
-using Fenlalio.CommonLibrary.QueryBuilder.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Sendmail;
-using Fenlalio.CommonLibrary.Services.Contracts.UtilityTypes;
-using Fenlalio.CommonLibrary.Services.Implementations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.html;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

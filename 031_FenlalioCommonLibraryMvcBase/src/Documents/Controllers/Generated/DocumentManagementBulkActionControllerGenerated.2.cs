@@ -1,32 +1,17 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Action;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Inputs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManagerService;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilderService;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Blocks;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grids;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContextMenus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AjaxPopUps;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PopUps;
-using Fenlalio.CommonLibrary.Services.Contracts.CertificateValidatorService;
-using Fenlalio.CommonLibrary.Services.Contracts.ArchiveService;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using log4net;
 using Newtonsoft.Json;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.DocumentClassification;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
     public abstract partial class DocumentManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<DocumentManagementBulkActionModel>{

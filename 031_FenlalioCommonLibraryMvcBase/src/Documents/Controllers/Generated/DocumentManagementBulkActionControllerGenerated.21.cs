@@ -7,26 +7,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using System.Web.Security;
     using System.Web.WebPages;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Cryptographic;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.Common.Serialization;
-    using Fenlalio.CommonLibrary.Common.Utility;
-    using Fenlalio.CommonLibrary.MetaModels.Models.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.Rendering;
-    using Fenlalio.CommonLibrary.MetaModels.Rendering.ManagementPage.ResultListBrief;
-    using Fenlalio.CommonLibrary.MetaModels.Rendering.Validators;
-    using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.ValidationAttributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Validators;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.Translator.Services.Resources;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
     public abstract partial class DocumentManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentManagementBulkActionModel> 

@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Misc;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using log4net;
     using Fenlalio.CommonLibrary.Services.Contracts;
@@ -9,10 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.CommonLib.Misc.Extensions;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Util;
 
 
     public abstract partial class DocumentManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentManagementBulkActionModel>

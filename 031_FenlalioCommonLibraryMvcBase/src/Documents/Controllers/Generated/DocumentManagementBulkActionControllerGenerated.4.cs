@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
-using Fenlalio.CommonLibrary.MvcLib.Logging;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -7,29 +7,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Campaigns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Campaigns.InitialPhases;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Procurements.LotItemComponents;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Forms;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Control;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Models;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.ApplicationData;
 
 
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.AttributesDefinitions;
 using System.Web.Mvc;
 
 
@@ -41,26 +30,11 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.Services.Marketplace.Contracts;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Models.PluginProcessor;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.PluginProcessor.LogItemsSearch;
 
-using Fenlalio.CommonLibrary.MvcBase.Plugins.Models.LogItemsSearch;
-using Fenlalio.CommonLibrary.MvcBase.Plugins.Models.Monitor;
-using Fenlalio.CommonLibrary.MvcBase.Admin.Models.PluginProcessor;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.PluginProcessor.Monitor;
-using Fenlalio.CommonLibrary.MvcBase.Subscriptions.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Subscriptions;
 
 
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Admin;
-using Fenlalio.CommonLibrary.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.MvcBase.Admin.Models;
-using Fenlalio.CommonLibrary.MvcBase.Legal.Models;
-using Fenlalio.CommonLibrary.MvcBase.Users.Models;
-using Fenlalio.CommonLibrary.MvcBase.Calendars.Models;
 using Fenlalio.CommonLibrary.MvcBase.Archive.Models;
-using Fenlalio.CommonLibrary.MvcBase.ExternalUsers.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

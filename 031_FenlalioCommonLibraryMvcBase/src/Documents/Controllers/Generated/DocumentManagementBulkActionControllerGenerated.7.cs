@@ -17,56 +17,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using System.Web.Mvc;
 
 
-    using Fenlalio.CommonLibrary.Diagnostics;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Categories.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Categories.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Countries.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Countries.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Currencies.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Currencies.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Fields.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Fields.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Localization;
-    using Fenlalio.CommonLibrary.MvcBase.MarketOnline.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.MarketOnline.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Offers.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Offers.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Organizations.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Organizations.Models;
-    using Fenlalio.CommonLibrary.MvcBase.UserInterface.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.UserInterface.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Extenders;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Services.Alert;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Alert;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community;
-    using Fenlalio.CommonLibrary.Services.Contracts.Content;
-    using Fenlalio.CommonLibrary.Services.Contracts.Index;
-    using Fenlalio.CommonLibrary.Services.Membership;
-    using Fenlalio.CommonLibrary.Services.Timing;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Contact.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.PermissionControllers;
-    using Fenlalio.CommonLibrary.MvcBase.UserInterface.helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Items;
-    using Fenlalio.CommonLibrary.Profiling;
-    using Fenlalio.CommonLibrary.Services.Contracts.Semantic;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.PermissionControllers.Marketplace;
     using Fenlalio.Translator.Services.Contracts;
     
     

@@ -6,15 +6,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Views.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Serialization;
-	using Fenlalio.CommonLibrary.DocumentsManager.Serialization;
 
 
 using proxyNamespace = Fenlalio.CommonLibrary.DocumentsManager;
 using modelNamespace = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentManagement;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.QueryBuilder.Serialization.QuerySettings;
-using Fenlalio.CommonLibrary.QueryBuilder.Main;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -2,7 +2,6 @@ using System.IO;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Common.Xls;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -11,16 +10,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Localization;
-using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Targeting.Contracts.Infrastructure;
-using Fenlalio.CommonLibrary.Contracts.Collections.Attributes;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Bindings.MetaModels.Extenders;
-using Fenlalio.CommonLibrary.Services.Contracts.Notes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -8,9 +8,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Attributes;
 using System.Text;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;

@@ -5,10 +5,7 @@ using System.Resources;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Caching;
-using Fenlalio.CommonLibrary.MvcLib.DataStrategy;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Meta;
-using Fenlalio.CommonLibrary.MvcLib.HTML;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;

@@ -8,22 +8,12 @@ using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GlobalLocalization;
-using Fenlalio.CommonLibrary.MvcLib.HtmlExtended;
-using Fenlalio.CommonLibrary.MvcLib.ServiceEngine.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewData;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewStructures;
-using Fenlalio.CommonLibrary.MvcLib.WebUI.Controllers.ControllerAttributes.Authorization;
-using Fenlalio.CommonLibrary.Common.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 #endregion

@@ -9,8 +9,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.StyleSheets;
-    using Fenlalio.CommonLibrary.JavaScript;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
 

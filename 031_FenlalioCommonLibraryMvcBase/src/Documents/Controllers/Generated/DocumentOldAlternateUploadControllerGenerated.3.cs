@@ -1,35 +1,16 @@
 #pragma warning disable 0109
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.MenuBars.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Paths.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Reports.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Sentences.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.SuccessMessages;
-using Fenlalio.CommonLibrary.MvcBase.UI.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.FormModel;
-using Fenlalio.CommonLibrary.MvcLib.Media;
-using Fenlalio.CommonLibrary.MvcLib.RenderEngine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Operations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel;
-using Fenlalio.CommonLibrary.Services.Contracts.JSON;
-using Fenlalio.CommonLibrary.Services.Contracts.ZnetJSON;
-using Fenlalio.CommonLibrary.Settings;
-using Fenlalio.CommonLibrary.MvcLib.Urls;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using CommonLibrary.MvcBase;
 
 using System.Collections.Generic;

@@ -8,20 +8,14 @@ using System.Web.Mvc;
 using AlneDex.CertificateValidator.Client.Mvc;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaData.XmlMetaData;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Utils;
-using Fenlalio.CommonLibrary.Services.Client.Tools;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Tools;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
 using AlneDex.Services.Marketplace.Contracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

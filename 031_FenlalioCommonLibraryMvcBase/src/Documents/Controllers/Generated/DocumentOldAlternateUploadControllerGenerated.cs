@@ -6,35 +6,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Helpers;
-	using Fenlalio.CommonLibrary.Configuration.Models;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Controllers;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Models;
-	using Fenlalio.CommonLibrary.MetaModels.Resources;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Frms.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Models.Configuration.PageModels;
-	using Fenlalio.CommonLibrary.MvcLib.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.JsonParser;
-	using Fenlalio.CommonLibrary.MvcLib.JsonParser.Json;
-	using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-	using Fenlalio.CommonLibrary.MvcLib.ModelBinders.ModelSource;
-	using Fenlalio.CommonLibrary.MvcLib.ModelBinders.Target;
-	using Fenlalio.CommonLibrary.MvcLib.Ninject.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewResults;
-	using Fenlalio.CommonLibrary.Querybuilder;
-	using Fenlalio.CommonLibrary.Querybuilder.Json.Enums;
 	using IIS = System.Web.Configuration;
 
 	public abstract partial class DocumentOldAlternateUploadControllerGenerated : AlneDexMVCControllerBase<DocumentOldAlternateUploadModel>

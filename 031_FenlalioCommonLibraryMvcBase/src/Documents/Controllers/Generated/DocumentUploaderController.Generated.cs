@@ -3,19 +3,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
 	using AlneDex.Services.Community.Client;
-	using Fenlalio.CommonLibrary.Community.Services;
     using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.Core;
-	using Fenlalio.CommonLibrary.MvcBase.Core.Web;
-	using Fenlalio.CommonLibrary.MvcBase.Core.Services;
-	using Fenlalio.CommonLibrary.MvcBase.Core.Services.Community;
-	using Fenlalio.CommonLibrary.MvcBase.Core.Services.Debugging;
-	using Fenlalio.CommonLibrary.MvcBase.Core.Services.Translations;
-	using Fenlalio.CommonLibrary.MvcBase.Models.VComponents;
-	using Fenlalio.CommonLibrary.MvcBase.Models.VModelDialogs;
-	using Fenlalio.CommonLibrary.MvcBase.Navigation;
 	using Microsoft.Practices.Unity;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -30,13 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-	using Fenlalio.CommonLibrary.MvcBase.QueryBuilder.Model;
-	using Fenlalio.CommonLibrary.MvcBase.QueryBuilder;
-	using Fenlalio.CommonLibrary.MvcBase.QueryBuilder.Enums;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Common.Enums;
-	using Fenlalio.CommonLibrary.Common.Models;
-	using Fenlalio.CommonLibrary.MetaModel.Structures;
 	using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Extensions;
     

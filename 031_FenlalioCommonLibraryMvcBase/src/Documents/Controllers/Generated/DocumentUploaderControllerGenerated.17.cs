@@ -6,54 +6,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
     using AlneDex.Services.Archive.Implementation;
     using AlneDex.Services.Archive.Types;
-    using Fenlalio.CommonLibrary.Common.MvcElements;
-    using Fenlalio.CommonLibrary.MvcBase.Logics;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Security.TreeModel;
-	using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.PartialViewModels;
-    using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.TreeModel.Providers.Interfaces;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Factories;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Nodes;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Nodes.Interfaces;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Nodes.Logics;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Nodes.Operators;
-    using Fenlalio.CommonLibrary.Services.Contracts.Entities.Context;
-    using Fenlalio.CommonLibrary.Services.Contracts.Entities.Sorting;
-    using Fenlalio.CommonLibrary.Services.Types.Entities.Context;
-    using Fenlalio.CommonLibrary.Services.Types.Entities.Sorting;
-    using Fenlalio.Translator.Services.Contracts.Types;
 
-    using Fenlalio.CommonLibrary.Common.Constants;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using System;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Filters;
 	using AlneDex.Services.Marketplace.Implementation;
 	using AlneDex.Services.Marketplace.Types;
 	using AlneDex.Services.Community.Implementation;
 	using AlneDex.Services.Community.Types;
-	using Fenlalio.CommonLibrary.MvcBase.Security.Constants;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Factories;
-	using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Nodes;
-	using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Nodes.Interfaces;
-	using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Nodes.Logics;
-	using Fenlalio.CommonLibrary.QueryBuilder.Client.Filters.Nodes.Operators;
-	using Fenlalio.CommonLibrary.Services.Contracts.Entities.Sorting;
-	using Fenlalio.CommonLibrary.Services.Types.Entities.Sorting;
 
 	#region AbstractControllers
 

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.Logging.Log4Net;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.PublicationOffices.MetaModels;
-using Fenlalio.CommonLibrary.Documents.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web;
 

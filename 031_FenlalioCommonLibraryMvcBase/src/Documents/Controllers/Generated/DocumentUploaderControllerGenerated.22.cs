@@ -7,25 +7,13 @@ using System.Web.Routing;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Conditionals;
-using Fenlalio.CommonLibrary.MvcBase.Models.Properties;
-using Fenlalio.CommonLibrary.MvcBase.Models.CustomProperties;
-using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Tables;
-using Fenlalio.CommonLibrary.MvcLib.Tables.Export;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.QueryBuilder.QueryFields;
-using Fenlalio.CommonLibrary.QueryBuilder;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {

@@ -6,30 +6,17 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Client;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Documents;
-using Fenlalio.CommonLibrary.ServicesClient;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcBase.Panels.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtensionMethods;
 using Fenlalio.Translator.Services.Contracts;
 
 using SaveResultEnum = AlneDex.Services.Community.Contracts.SaveResultEnum;
-using Fenlalio.CommonLibrary.MvcBase.Panels.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

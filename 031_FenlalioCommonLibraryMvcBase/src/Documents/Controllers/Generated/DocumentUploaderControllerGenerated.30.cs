@@ -7,9 +7,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Meta;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using System.Web;
 using System.Web.Security;
 using System.Web.Routing;
@@ -19,7 +17,6 @@ using System.Linq;
 using AlneDex.Integration;
 using AlneDex.CommunityServices.WebOperations.CategoriesManager;
 using AlneDex.CommunityServices.WebOperations.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.Contexts;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 	public abstract partial class DocumentUploaderControllerGenerated : AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel>

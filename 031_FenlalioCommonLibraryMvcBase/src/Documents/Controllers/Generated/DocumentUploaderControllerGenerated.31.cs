@@ -7,7 +7,6 @@ using System.Web.Mvc;
 using System.Web.Security;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.SecurityPolicy;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;

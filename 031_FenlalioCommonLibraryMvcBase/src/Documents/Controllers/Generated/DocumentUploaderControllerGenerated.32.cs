@@ -1,16 +1,13 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Containers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using MvcLib = Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Framework;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts;

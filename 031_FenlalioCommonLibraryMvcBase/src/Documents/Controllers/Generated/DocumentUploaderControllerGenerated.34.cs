@@ -5,37 +5,17 @@ using AlneDex.ConnectionManager.Client;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Service;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ViewModels;
-using Fenlalio.CommonLibrary.Common.Extension;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilder;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.Models;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.ViewModels;
-using Fenlalio.CommonLibrary.Security.Authorization.EncryptionControllers;
 using AlneDex.Contracts;
 using AlneDex.Contracts.Messages;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Language;
-using Fenlalio.CommonLibrary.MvcBase.Language.Models;
-using Fenlalio.CommonLibrary.ConfigurationManager.Client;
-using Fenlalio.CommonLibrary.AccessControlManager.Client;
-using Fenlalio.CommonLibrary.AccessControlManager.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.TranslationManager.Client;
-using Fenlalio.CommonLibrary.MvcBase.EcasProxy;
 using AlneDex.Services.Marketplace.Client;
-using Fenlalio.CommonLibrary.MvcBase.Scripts.Api;
 using AlneDex.Services.Marketplace.Contracts.Contracts;
 using System.Web.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Oando;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Workflow;
 using AlneDex.Services.Marketplace.Contracts.Enum;
-using Fenlalio.CommonLibrary.QueryBuilder.Common;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

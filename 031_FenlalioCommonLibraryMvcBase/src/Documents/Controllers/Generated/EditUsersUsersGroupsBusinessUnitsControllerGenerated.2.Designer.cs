@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Base;
 
     using System.Collections.Generic;
 
@@ -24,17 +23,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    using Fenlalio.CommonLibrary.MvcLib.Models.Metadata;
 
-    using Fenlalio.CommonLibrary.ServiceCommunication;
 
-    using Fenlalio.CommonLibrary.ServiceHelper;
 
-    using Fenlalio.CommonLibrary.Services.MVC.Contracts;
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    using Fenlalio.CommonLibrary.Common.Classes;
 
 
     using System.Security.Cryptography.X509Certificates;
@@ -42,15 +36,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 	using Fenlalio.CommonLibrary.Services.Contracts;
 
-	using Fenlalio.CommonLibrary.SecurityMetaDataModel.Common;
 
-	using Fenlalio.CommonLibrary.Services.Community.Contracts.CommunityDTOs.UserDTOs;
 
-	using Fenlalio.CommonLibrary.Services.Community.Contracts.CommunityDTOs.BusinessUnitDTOs;
 
-	using Fenlalio.CommonLibrary.Services.Community.Contracts.CommunityDTOs.RoleDTOs;
 
-	using Fenlalio.CommonLibrary.Services.Community.Contracts.CommunityDTOs.UsersGroupDTOs;
 	
     /// <summary>
     /// Class that represents EditUsersUsersGroupsBusinessUnitsControllerGenerated. This class is generated.

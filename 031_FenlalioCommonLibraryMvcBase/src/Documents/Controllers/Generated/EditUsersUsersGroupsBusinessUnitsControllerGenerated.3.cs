@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -12,11 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.GetValue;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ExtensionMethods;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

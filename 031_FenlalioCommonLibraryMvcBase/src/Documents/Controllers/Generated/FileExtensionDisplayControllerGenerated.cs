@@ -1,17 +1,11 @@
-using Fenlalio.CommonLibrary.MvcLib.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.Validator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Menu.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering.Custom;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
 using System.Collections.Generic;
@@ -20,7 +14,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Parsers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -29,8 +22,6 @@ using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcBase.Security.Models;
 using Fenlalio.CommonLibrary.MvcBase.Communications.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Security.Util;
-using Fenlalio.CommonLibrary.Exception.SessionException;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

@@ -1,31 +1,20 @@
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Common.Logger;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Integrators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Dialogs;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.QueryBuilderIntegration.Arguments;
-using Fenlalio.CommonLibrary.QueryBuilderIntegration.Criteria;
-using Fenlalio.CommonLibrary.QueryBuilderIntegration.Expressions;
 
-using Fenlalio.CommonLibrary.MetaModels.Ods;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.HtmlEditor;
-using Fenlalio.CommonLibrary.DocumentsManager.Documents;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -14,12 +14,9 @@ using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
-using Fenlalio.CommonLibrary.MvcBase.ErrorHandling;
-using Fenlalio.CommonLibrary.MvcBase.EditForm;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 
 
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

@@ -4,31 +4,18 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.AdvancedPropertyNames;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Mappers;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MetaMVC;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.MetaMVC;
-using Fenlalio.CommonLibrary.MvcBase.Managers;
 using AttributeList=System.Collections.Generic.List<System.Attribute>;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Formatters;
-using Fenlalio.CommonLibrary.MvcBase.Models.AccountManagement;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Mappers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Tasks;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ManagerProxies;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.MvcLib.Utils.MvcUtils;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

@@ -16,37 +16,15 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.DataModels;
-using Fenlalio.CommonLibrary.MvcLib.DataModels.Html;
-using Fenlalio.CommonLibrary.MvcLib.HeaderPartial;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Common.SystemContext;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Cache.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Compression;
-using Fenlalio.CommonLibrary.Xsl;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Dialogs;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Dialogs;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Lookups;
-using Fenlalio.CommonLibrary.Services.Contracts.TPMWizard;
-using Fenlalio.CommonLibrary.Services.Contracts.Committee;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Organizations;
-using Fenlalio.CommonLibrary.Services.Contracts.Projects;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

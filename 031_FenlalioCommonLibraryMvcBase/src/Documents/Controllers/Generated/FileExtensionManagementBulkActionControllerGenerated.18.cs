@@ -1,7 +1,3 @@
-using Fenlalio.CommonLibrary.Common.Translations;
-using Fenlalio.CommonLibrary.Common.Translations.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.Translations.MvcBase.Documents.Controllers;
-using Fenlalio.CommonLibrary.Common.Translations.MvcBase.Documents.Models;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
@@ -9,13 +5,10 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomViewStateValues;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using System.Web.Mvc;
@@ -25,7 +18,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
-using Fenlalio.CommonLibrary.Logging;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
     public abstract class FileExtensionManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<FileExtensionManagementBulkActionModel>

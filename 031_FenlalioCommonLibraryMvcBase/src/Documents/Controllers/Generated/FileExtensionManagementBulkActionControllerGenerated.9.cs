@@ -3,22 +3,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using System.Web;
-    using Fenlalio.CommonLibrary.Controllers;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.Constants;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.States;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.Translator.Services.Contracts.Core;
     

@@ -4,14 +4,7 @@ using System.Web.Mvc;
 using System.Linq.Expressions;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Documents.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.DataClasses.Documents;
 //Services
-using Fenlalio.CommonLibrary.Services.Common;
-using Fenlalio.CommonLibrary.Services.BackgroundStateManagement;
-using Fenlalio.CommonLibrary.Services.Authentication;
-using Fenlalio.Analyzer.Services.Contracts.Duplicate;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
@@ -24,37 +17,23 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.UI.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Mvc;
 
 
 
 
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.FileUploader;
-using Fenlalio.CommonLibrary.Services.Contracts.Uploader;
-using Fenlalio.CommonLibrary.Services.Messaging;
-using Fenlalio.CommonLibrary.Documents.Services.DataContracts;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.TranslatorED;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Broker.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Library;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Documents.Services.DataContracts.ED;
-using Fenlalio.CommonLibrary.TranslatorED.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 
 
 //Uploader //
-using Fenlalio.CommonLibrary.MvcBase.Uploader;
 //Uploader //
 
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.TranslatorED;
 
 
 

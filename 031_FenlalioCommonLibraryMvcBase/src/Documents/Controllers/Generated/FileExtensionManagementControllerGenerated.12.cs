@@ -8,26 +8,15 @@ using System.Web.UI;
 using System.Xml.Serialization;
 
 // Import Meta-Gen
-using Fenlalio.CommonLibrary.Services.Contracts.MetaGen.MetaExpressions;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaGen.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaGen.MetaTables;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Services.MetaGen.Models;
 
 // Import Files
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.BusinessLogic.Documents;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.HTML.HTMLParser;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.NavigationMenu;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.LinkPreprocessing;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.PlainMode;
-using Fenlalio.CommonLibrary.MvcBase.UC.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -35,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.BF;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
 	/// <summary>

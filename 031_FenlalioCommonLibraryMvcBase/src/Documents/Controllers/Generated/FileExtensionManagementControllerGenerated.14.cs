@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using System.Runtime.Serialization.Json;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Archive.Client;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

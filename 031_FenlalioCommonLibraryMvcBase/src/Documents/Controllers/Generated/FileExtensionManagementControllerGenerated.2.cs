@@ -12,15 +12,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderer;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Services;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;using Fenlalio.CommonLibrary.MvcLib.XmlDataModel;
-using Fenlalio.CommonLibrary.ContractEventArgs.Common;
  
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
     /// <summary>

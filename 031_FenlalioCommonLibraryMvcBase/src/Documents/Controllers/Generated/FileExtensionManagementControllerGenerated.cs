@@ -1,49 +1,24 @@
 using System;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Common.Utils;
 
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-using Fenlalio.CommonLibrary.MvcLib.Tags;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Functions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Patterns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Reloaders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dom;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementHandlers;
-using Fenlalio.CommonLibrary.MvcLib.ViewCommands.Commands;
-using Fenlalio.CommonLibrary.Common.MiscLib;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.SessionVariables;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewCommands;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Impl;
-using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Patterns;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Hosts;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.MvcLib.VersionInfo;
 
 using System.Xml.Serialization;
 

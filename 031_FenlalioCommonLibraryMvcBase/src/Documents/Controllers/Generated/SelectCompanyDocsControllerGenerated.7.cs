@@ -1,11 +1,8 @@
-using Fenlalio.CommonLibrary.TranslatorMVC;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.LookupModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.Mvc;
 using System;

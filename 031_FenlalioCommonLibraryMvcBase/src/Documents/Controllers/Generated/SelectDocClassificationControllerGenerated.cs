@@ -12,35 +12,19 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Sentences;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.HelperServices;
-using Fenlalio.CommonLibrary.ResourcesFiles;
-using Fenlalio.CommonLibrary.NamedQueries.Search;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Authorization.MvcLib;
-using Fenlalio.CommonLibrary.Authorization.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Sentences;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.FileDownload;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Areas.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.FileUpload;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
     public abstract partial class SelectDocClassificationControllerGenerated : AlneDexMVCControllerBase<SelectDocClassificationModel>

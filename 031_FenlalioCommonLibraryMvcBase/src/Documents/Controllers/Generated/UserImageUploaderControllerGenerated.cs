@@ -7,27 +7,19 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.MetaModels.Documents;
-using Fenlalio.CommonLibrary.MetaModels.Security;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.View;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FixedViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Helpers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

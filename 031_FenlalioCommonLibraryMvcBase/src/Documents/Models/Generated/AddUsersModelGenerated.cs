@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.UserManagement.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 {

@@ -4,7 +4,6 @@ using System.Xml.XPath;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.Parameters;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 {

@@ -3,10 +3,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using System;
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Entities;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
 
     [Serializable]
     public abstract partial class DocumentAlternateUploadModelValidatorGenerated : NodeValidator<DocumentAlternateUploadModel>

@@ -6,24 +6,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using System.Web;
     using System.Web.Routing;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.Attributes;
-    using Fenlalio.CommonLibrary.Common.Bindings;
-    using Fenlalio.CommonLibrary.Common.Methods;
-    using Fenlalio.CommonLibrary.Common.Providers;
-    using Fenlalio.CommonLibrary.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Methods;
-    using Fenlalio.CommonLibrary.MvcLib.Bindings;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.Common.Providers.ModelsProvider.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Catalog.Models;
     using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Participant.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Shared.Models;
     
     #endregion
     

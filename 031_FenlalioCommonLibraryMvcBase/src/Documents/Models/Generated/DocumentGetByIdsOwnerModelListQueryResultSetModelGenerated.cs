@@ -1,33 +1,16 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Queries;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Util;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Services.ExecutingInformationManagement;
 using AlneDex.Util;
-using Fenlalio.CommonLibrary.TechnicalCommon.Progressing;
 using AlneDex.Marketplace.Contracts.Marketplace;
-using Fenlalio.CommonLibrary.Services.Contracts.Catalog;
 using AlneDex.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.Export;
-using Fenlalio.CommonLibrary.MvcLib.Sec;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.Community.Contracts.Community;
 using AlneDex.Archive.Client.Manager;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.Generic;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.TechnicalCommon.ExceptionManagement;
-using Fenlalio.CommonLibrary.MvcLib.HttpPost;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Sec.LogIn;
-using Fenlalio.CommonLibrary.MvcLib.Sec.LogIn.Factories;
 using AlneDex.Marketplace.Contracts.MarketPlace;
-using Fenlalio.CommonLibrary.Services.Contracts.Export;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated {
     /// <summary>

@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.Formatting;
 
 	/// <summary>
 	/// The flags and links are held as value nodes rather than plain values, so each one tracks its

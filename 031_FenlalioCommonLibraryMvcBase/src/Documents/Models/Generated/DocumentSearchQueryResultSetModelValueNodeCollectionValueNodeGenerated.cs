@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 {
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Collection;
     using System;
     
     

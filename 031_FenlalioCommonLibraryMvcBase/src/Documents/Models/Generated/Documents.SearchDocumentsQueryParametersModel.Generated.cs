@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -313,7 +312,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -345,7 +343,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -387,7 +384,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -418,7 +414,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -442,7 +437,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 

@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -414,7 +413,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -446,7 +444,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -488,7 +485,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -519,7 +515,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 
 
 
@@ -543,7 +538,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.Common.Diagnostics;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 

@@ -4,13 +4,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.ServiceModel;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Resourcing.Models.GeneratedContent;
 using Fenlalio.CommonLibrary.MvcLib;
 using resources = Fenlalio.CommonLibrary.MvcLib.Resourcing.Models.InterpolatedResourceNodes;
 using System.Linq;
 using System.Linq.Expressions;
 using log4net;
-using Fenlalio.CommonLibrary.Common.CommonGuards.Attribute;
 
 
 

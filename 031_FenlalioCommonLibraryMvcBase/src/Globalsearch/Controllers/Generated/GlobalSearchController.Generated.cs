@@ -4,23 +4,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers.Generated
 	using System.Linq;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Query;
-	using Fenlalio.CommonLibrary.MvcLib.Services;
-	using Fenlalio.CommonLibrary.MvcLib.Translation;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Translation.Generated;
-	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	
 	public abstract partial class GlobalSearchControllerGenerated : AlneDexMVCControllerBase<GlobalSearchModel>
 	{

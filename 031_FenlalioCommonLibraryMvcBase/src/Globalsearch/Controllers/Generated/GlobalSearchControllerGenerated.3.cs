@@ -14,7 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Authorization;
     using MVCConstants = Fenlalio.CommonLibrary.MvcLib.MVCWebConstants;
     using static Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewTableRow;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -24,25 +24,16 @@ using System;
 
 
 
-    using Fenlalio.CommonLibrary.Requests;
 
-    using Fenlalio.CommonLibrary.ServiceProxy;
 
-    using Fenlalio.CommonLibrary.Replication.ReplicationManager;
 
-    using Fenlalio.CommonLibrary.MvcLib.TypeLibrary;
 
-    using Fenlalio.CommonLibrary.MvcLib.Common;
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    using Fenlalio.CommonLibrary.MvcLib.GridDataProviders;
 
-    using Fenlalio.CommonLibrary.QueryBuilder;
 
-    using Fenlalio.CommonLibrary.Common.IO;
 
-    using Fenlalio.CommonLibrary.Common.DocumentManager.StreamHandlers;
 
         public abstract partial class GlobalSearchControllerGenerated : AlneDexMVCControllerBase<GlobalSearchModel>
         {   

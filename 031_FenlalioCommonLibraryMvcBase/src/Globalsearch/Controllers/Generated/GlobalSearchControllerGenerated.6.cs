@@ -6,15 +6,10 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataContainers;
-using Fenlalio.CommonLibrary.Sessions;
-using Fenlalio.CommonLibrary.DataContext;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Helper;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -5,21 +5,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Processes.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Util;
-using Fenlalio.CommonLibrary.MvcLib.Util.ExternalLinks;
-using Fenlalio.CommonLibrary.MvcLib.Util.FileElements;
-using Fenlalio.CommonLibrary.MvcLib.Processes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterBars;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Saving.SupportView;
-using Fenlalio.CommonLibrary.MvcBase.Globalsearch.ViewModels.Valuenodes;
-using Fenlalio.CommonLibrary.MvcBase.Globalsearch.ViewModels.Valuenodes.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels.Valuenodes.Collections;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels.Valuenodes;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated {

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Models.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

@@ -1,11 +1,9 @@
 using System;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeCollections;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated
 {

@@ -4,19 +4,11 @@ using System.Web;
 namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Views.Generated
 {
   using Fenlalio.CommonLibrary.Common;
-  using Fenlalio.CommonLibrary.Common.Logger;
-  using Fenlalio.CommonLibrary.CommonExceptions;
-  using Fenlalio.CommonLibrary.CommonExceptions.WebExceptions;
-  using Fenlalio.CommonLibrary.ServicesContracts.ApplicationContract;
   using Fenlalio.CommonLibrary.MetaModels;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Views;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Handlers;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Actions;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubmitionElements;
   using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models;
-  using Fenlalio.CommonLibrary.MvcLib.AudittingFilterDefinitionSupport.Models;
 
   public abstract partial class SelectSystemObjectsSupportViewGenerated : MVCCommonViewPage<GlobalSearchModel>
   {

@@ -9,63 +9,31 @@ using System.Web.Mvc;
 using System.Dynamic;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewColumnFilters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Restrictions;
-using Fenlalio.CommonLibrary.MvcLib.Recordsets;
-using Fenlalio.CommonLibrary.MvcLib.Recordsets.RecordsetFilters;
-using Fenlalio.CommonLibrary.MvcLib.Recordsets.RecordsetFilters.Operators;
-using Fenlalio.CommonLibrary.MvcLib.Importexport;
-using Fenlalio.CommonLibrary.MvcLib.Analytics;
-using Fenlalio.CommonLibrary.MvcLib.Serializer;
-using Fenlalio.CommonLibrary.MvcLib.BackgroundTasks;
-using Fenlalio.CommonLibrary.MvcLib.ExecutionManager;
-using Fenlalio.CommonLibrary.MvcLib.Responses;
-using Fenlalio.CommonLibrary.MvcLib.Alert;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.StateManager.Helper;
-using Fenlalio.CommonLibrary.MvcLib.StateManager.StateStorageProviders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Tools;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.CommonConstants;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Serializers;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.BusinessLogic.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.ServiceContracts.Enum;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Importexport;
-using Fenlalio.CommonLibrary.MetaModels.ImportexportRecordsetFilters;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.DocumentManager;
 
-using Fenlalio.CommonLibrary.DataStructures;
 
-using Fenlalio.CommonLibrary.MetaModels.Enums;
 
-using Fenlalio.CommonLibrary.MvcBase.StateStorageProviders;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 
-using Fenlalio.CommonLibrary.MvcBase.Tools;
-using Fenlalio.CommonLibrary.QueryBuilder.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 
 

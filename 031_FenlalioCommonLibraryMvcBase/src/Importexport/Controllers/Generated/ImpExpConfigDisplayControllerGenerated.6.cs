@@ -1,56 +1,31 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.Common.Types;
-    using Fenlalio.CommonLibrary.Common.Types.Classes;
-    using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Common; 
-    using Fenlalio.CommonLibrary.Common.Services;
-    using Fenlalio.CommonLibrary.Services.CoreProxy;   
-    using Fenlalio.CommonLibrary.Services.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.DTO;
-    using Fenlalio.CommonLibrary.Services.Contracts.DTO.Filters;
-    using Fenlalio.CommonLibrary.Services.Contracts.DTO.Results;
     using CoreContract = Fenlalio.CommonLibrary.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.Reflection;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.QueryBuilder.Client;
-    using Fenlalio.CommonLibrary.Cache.Providers.Local;
     using QueryBuilderContract = Fenlalio.CommonLibrary.QueryBuilder.Client.QueryBuilder.Contracts;
-    using Fenlalio.DocumentsManager.Services.Core.Contracts.DataContracts;
     using ImportExport = Fenlalio.CommonLibrary.ImportExport.Contracts.ImportExport;
-    using Fenlalio.CommonLibrary.Diagnostics.CLLog;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Menus.Providers;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Base;
-    using Fenlalio.CommonLibrary.MvcBase.Computer.Providers;
-    using Fenlalio.CommonLibrary.MvcBase.Computer.Enums;
-    using Fenlalio.CommonLibrary.MvcBase.MetaModels.Providers;
-    using Fenlalio.CommonLibrary.MvcBase.Searchers.Generics;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.ApplicationMessages.Providers;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.InternalHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
-    using Fenlalio.CommonLibrary.MvcLib.Searchers;
     using LibEnums = Fenlalio.CommonLibrary.MvcLib.Enums;
     using MvcContrib.JGrid;    
     using AlneDex.Archive.Client.Contracts;
-    using Fenlalio.CommonLibrary.MvcBase.Providers;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using Fenlalio.CommonLibrary.MvcBase.Importexport.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Importexport.Providers;    
     
     
     /// <summary>

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionParts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -16,7 +15,6 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;

@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
     

@@ -4,22 +4,15 @@ using System.Web.Mvc;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Enum;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Framework;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Framework;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 
 using Fenlalio.CommonLibrary.MvcLib;
@@ -27,17 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Delegates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OnBuild;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 {

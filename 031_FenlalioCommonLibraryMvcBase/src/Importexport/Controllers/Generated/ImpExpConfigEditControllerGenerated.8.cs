@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Importexport;
     using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
     
     

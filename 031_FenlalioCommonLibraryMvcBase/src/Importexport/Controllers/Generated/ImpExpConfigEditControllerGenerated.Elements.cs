@@ -3,19 +3,10 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters.FilterCriterias;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters.WhereConditions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Actions;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.Models.Schemas;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.DataContracts.Dtos;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.DataContracts.Dtos.WebServices;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Views;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -23,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using log4net;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated

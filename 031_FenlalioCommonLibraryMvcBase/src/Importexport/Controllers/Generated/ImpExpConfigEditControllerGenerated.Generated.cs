@@ -5,9 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcBase.Generic.Models;
     
     
     /// <summary>

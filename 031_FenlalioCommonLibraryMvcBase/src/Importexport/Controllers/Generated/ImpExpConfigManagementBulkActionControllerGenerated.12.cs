@@ -4,36 +4,16 @@ using System.Configuration;
 using System.Web.Mvc;
 using System.Linq;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Data;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Literals;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.StringExpressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.GeneralPurposeExpressions.NativeFunctionsExpressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Variables;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.MvcHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.MetaActions;
-using Fenlalio.CommonLibrary.MvcBase.MetaActions.Impl;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ForumRights;
-using Fenlalio.CommonLibrary.MvcBase.News.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Blog.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Notifications.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.GeneralPurposeExpressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Legacy.Models;
-using Fenlalio.CommonLibrary.MvcBase.Legacy.Helpers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 {

@@ -4,23 +4,18 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.CommonObjects;
-using Fenlalio.CommonLibrary.MvcLib.MenuModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.Importexport;
 using Fenlalio.CommonLibrary.MvcLib;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated

@@ -10,21 +10,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Db;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.LocalCommunications;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcBase.Attributes;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Community.Models;
     using Fenlalio.CommonLibrary.MvcBase.Configuration;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-    using Fenlalio.CommonLibrary.MvcBase.Importexport.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Providers;
-    using Fenlalio.CommonLibrary.MvcBase.Session;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -32,13 +23,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ReflectionServices;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.FaultClasses;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community;
     using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
-    using Fenlalio.CommonLibrary.Services.Contracts.STS.Faults;
-    using Fenlalio.CommonLibrary.TypeConversion;
 
 
     /// <summary>

@@ -6,30 +6,12 @@ using AlneDex.Services.Marketplace.Contracts.Marketplace.Community.Marketplace.M
 using Await = AlneDex.Services.Community.Contracts.Participant.Await;
 using AlneDex.Services.Marketplace.Contracts.Framework.Marketplace;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.CustomExceptions;
-using Fenlalio.CommonLibrary.Common.CustomUserControlsDataGenerated.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.PopUps;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Rendering;
-using Fenlalio.CommonLibrary.MvcBase.CustomExceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Validation;
-using Fenlalio.CommonLibrary.MvcBase.Httproutes;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Boxes;
-using Fenlalio.CommonLibrary.MvcBase.Models.Management;
-using Fenlalio.CommonLibrary.MvcBase.Pager.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Boxes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
-using Fenlalio.CommonLibrary.Common.ProgressBars;
-using Fenlalio.CommonLibrary.Common.JsonExceptions;
-using Fenlalio.CommonLibrary.Common.CustomTypes;
 
 
 

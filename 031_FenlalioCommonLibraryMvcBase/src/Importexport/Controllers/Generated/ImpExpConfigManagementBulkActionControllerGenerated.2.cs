@@ -1,28 +1,18 @@
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelMappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Name4DotNetAttribute = global::Fenlalio.CommonLibrary.MvcLib.Expressions.Name4DotNetAttribute;
-using Fenlalio.CommonLibrary.MvcModels;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ImportExport;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DocumentManagement;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcModels.Wrappers;
-using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated

@@ -9,18 +9,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.LogSanitizerAttributes;
-	using Fenlalio.CommonLibrary.LogSanitizerAttributes.Constants;
 	using Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Importexport.ViewModels;
-	using Fenlalio.CommonLibrary.MvcLib.Actions;
-	using Fenlalio.CommonLibrary.MvcLib.Actions.ActionResults;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ModelBuilders;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -9,13 +9,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bootstrap;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bootstrap.Links;
-    using Fenlalio.CommonLibrary.MvcLib.Icons;
-    using Fenlalio.CommonLibrary.MvcLib.Versioning;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Bootstrap;
 
     public abstract partial class ImpExpConfigManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<Models.ImpExpConfigManagementBulkActionModel>
     {

@@ -8,21 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Permissions;
-using Fenlalio.CommonLibrary.EpxressionEvaluator.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Contracts;
-using Fenlalio.CommonLibrary.Common.Contracts.Managers;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.Hierarchy;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Uploads;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.Helpers;
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 {

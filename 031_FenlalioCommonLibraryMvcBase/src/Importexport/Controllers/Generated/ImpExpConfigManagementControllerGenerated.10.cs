@@ -10,7 +10,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,7 +17,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Utilities;
     using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     

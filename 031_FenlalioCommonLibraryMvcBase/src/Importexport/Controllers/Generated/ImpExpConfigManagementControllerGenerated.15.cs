@@ -7,31 +7,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using System.Configuration;
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Compare;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.Context;
-    using Fenlalio.CommonLibrary.MvcLib.StoreModels;
-    using Fenlalio.CommonLibrary.Common.Mail;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Shared;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Importexport.Models.Interfaces;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Interfaces;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community;
-    using Fenlalio.CommonLibrary.Services.Contracts.Marketplace;
     using AlneDex.Archive.Client;
-    using Fenlalio.CommonLibrary.Common.Cache;
     using System.Security.Cryptography;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.Common.Graphics;
 
     public abstract partial class ImpExpConfigManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigManagementModel>
     {

@@ -3,32 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcBase.ActionFilters;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Decisiongateway.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Decisiongateway.Models;
-using Fenlalio.CommonLibrary.MvcBase.Decisiongateway.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Forumengine.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-using Fenlalio.CommonLibrary.MvcBase.Importexport.ViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcLib.Components;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MessageSet;
-using Fenlalio.CommonLibrary.MvcLib.Queries;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.MasterdataValue;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationRuleItem;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
-using Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImportexportLog;
-using Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfig;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 {

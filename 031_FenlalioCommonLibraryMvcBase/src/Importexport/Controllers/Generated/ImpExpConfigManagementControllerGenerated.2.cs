@@ -9,9 +9,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Management;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -20,15 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Base;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Enumerations;
-    using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-    using Fenlalio.CommonLibrary.Services.Contracts.Localization.Enumerations;
-    using Fenlalio.CommonLibrary.Services.Contracts.MetaModels.Importexport;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
     using Fenlalio.Translator.Services.Contracts;
 

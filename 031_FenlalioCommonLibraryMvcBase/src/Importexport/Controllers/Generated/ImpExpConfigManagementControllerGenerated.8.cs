@@ -6,9 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Util;
-using Fenlalio.CommonLibrary.MvcLib.Identity;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
 	public abstract partial class ImpExpConfigManagementControllerGenerated : global::Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<global::Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigManagementModel> {
 		/// <summary>

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Contacts;
-using Fenlalio.CommonLibrary.Services.Contracts.CustomOwner;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport.Generated;
 using Fenlalio.CommonLibrary.SOA;
@@ -20,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -31,10 +28,6 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using System.Web.Mvc;
 using FormMethod = System.Web.Mvc.FormMethod;
 using System.Linq;
-using Fenlalio.CommonLibrary.MetaModels.MetaData.Generated;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.Generated;
-using Fenlalio.CommonLibrary.MetaModels.Metadata;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 {

@@ -1,11 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.MvcPresentationDefinitions.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeReferences;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Models.Generated

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.STS;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

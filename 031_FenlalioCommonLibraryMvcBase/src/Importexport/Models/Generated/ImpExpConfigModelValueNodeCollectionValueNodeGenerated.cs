@@ -1,13 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.STS;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.CollectionValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ClientCache;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 

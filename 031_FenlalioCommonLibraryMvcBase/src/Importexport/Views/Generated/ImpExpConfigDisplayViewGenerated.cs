@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Views.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using System.Web.Mvc.Html;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.Models;
     using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 
     /// <summary>

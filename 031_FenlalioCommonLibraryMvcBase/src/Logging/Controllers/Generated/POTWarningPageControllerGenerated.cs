@@ -6,27 +6,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.RequestProcessing.Authorization;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.MetaModels.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.WhereExpression;
 
-using Fenlalio.CommonLibrary.MetaModels.UIMetaModels.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalDialogs;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.TransactionExpression;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.Systems;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
 

@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-	using Fenlalio.CommonLibrary.SOA.Exceptions;
 
 	/// <summary>
 	///	MVC node class BTLogModel.

@@ -7,7 +7,6 @@
  ***********************************************************************************************/
 
 using System;
-using Fenlalio.CommonLibrary.MvcLib.ModelMetaDataAttribute;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;

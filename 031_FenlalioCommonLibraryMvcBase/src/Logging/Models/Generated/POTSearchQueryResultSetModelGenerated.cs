@@ -2,12 +2,8 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines.Razor;
 using System.Xml;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryBuilder;
-using Fenlalio.CommonLibrary.Common.UI;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated
 {

@@ -1,7 +1,5 @@
 using System;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MvcBase.Models.Translation;
-using Fenlalio.CommonLibrary.MvcBase.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

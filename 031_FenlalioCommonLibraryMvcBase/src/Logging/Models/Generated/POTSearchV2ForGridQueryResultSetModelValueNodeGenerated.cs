@@ -1,14 +1,9 @@
 using System;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MvcBase.Models.Translation;
-using Fenlalio.CommonLibrary.MvcBase.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.Services.Marketplace.Contracts.Logging;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.Logging.GridModels;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated

@@ -5,20 +5,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated
 	using System;
 
 	using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Core;
-    using Fenlalio.CommonLibrary.Core.Logging;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.ValueNode.Adapters;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollections;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections;
-    using Fenlalio.CommonLibrary.QueryBuilder;
-    using Fenlalio.CommonLibrary.MetaModels.Annotations;
-    using Fenlalio.CommonLibrary.QueryBuilder.Base;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client.FilterOperators;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 #region GeneratedCode

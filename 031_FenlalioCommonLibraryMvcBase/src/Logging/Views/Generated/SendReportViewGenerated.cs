@@ -7,13 +7,9 @@
 
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Handler;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builder;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcBase.Logging.Models;
-using Fenlalio.CommonLibrary.MvcBase.Logging.Converter;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Views.Generated
 {

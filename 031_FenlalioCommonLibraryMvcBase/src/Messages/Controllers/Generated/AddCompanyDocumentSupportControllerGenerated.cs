@@ -13,11 +13,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;       
     using Fenlalio.CommonLibrary.Helpers;  
-    using Fenlalio.CommonLibrary.Enumerations;
 
     public abstract partial class AddCompanyDocumentSupportControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCSupportControllerBase<Fenlalio.CommonLibrary.MvcBase.Messages.Models.MessageEditModel>
     {

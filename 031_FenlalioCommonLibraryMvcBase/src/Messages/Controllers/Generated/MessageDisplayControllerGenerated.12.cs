@@ -7,10 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
     using System.Web.UI.WebControls;
 
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.LocaleInformation;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Messages.Actions;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

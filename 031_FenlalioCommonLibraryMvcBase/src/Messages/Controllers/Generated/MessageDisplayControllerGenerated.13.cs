@@ -1,25 +1,15 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Fields;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ActionResult;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.NodeEvents;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Style;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated

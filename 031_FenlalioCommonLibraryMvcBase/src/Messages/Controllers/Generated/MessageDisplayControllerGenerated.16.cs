@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -10,17 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Js;
-using Fenlalio.CommonLibrary.MvcLib.MasterViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ModelBase;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PostModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Custom;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormScripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormScripts.BaseScripts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {

@@ -2,22 +2,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logs;
-    using Fenlalio.CommonLibrary.MetaLayer.HTMLCodeGenerator;
-    using Fenlalio.CommonLibrary.MetaLayer.Log;
-    using Fenlalio.CommonLibrary.MetaModels.ControlGenerator;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.Translator.Services;
-    using Fenlalio.Translator.Services.V2;
     
     public abstract partial class MessageDisplayControllerGenerated : AlneDexMVCControllerBase<MessageDisplayModel> 
     {    

@@ -2,19 +2,11 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.LayerServices.ServiceRepository;
-using Fenlalio.CommonLibrary.Common.Services.ServiceContracts;
-using Fenlalio.CommonLibrary.CommonCode;
-using Fenlalio.CommonLibrary.MetaModels.MetaLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MetaModels.ModelFacade;
-using Fenlalio.CommonLibrary.Common.DomainModel;
-using Fenlalio.CommonLibrary.Common.ModelFacade.Interfaces;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {	

@@ -6,11 +6,8 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,9 +15,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AsynchronousExecution.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GenericElements.GenericModelElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GenericElements.GenericActionButtonElements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {

@@ -3,11 +3,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.RouteModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Web;
-    using Fenlalio.CommonLibrary.MetaModels.Enumerations;
     using Fenlalio.CommonLibrary.MetaModels;
     using System;
     using System.Collections.Generic;

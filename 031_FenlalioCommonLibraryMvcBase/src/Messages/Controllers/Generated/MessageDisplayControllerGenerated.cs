@@ -5,26 +5,17 @@ using log4net;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Action;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using BOBase = Fenlalio.CommonLibrary.MetaModels.BusinessObjects.BOBase;
 using BOTypes = Fenlalio.CommonLibrary.MetaModels.BusinessObjects;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
 using NW = AlneDex.Services.Marketplace;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Model;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Communication.Models;
-using Fenlalio.CommonLibrary.MvcBase.Communication.Controllers;
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {
     public abstract partial class MessageDisplayControllerGenerated : AlneDexMVCControllerBase<MessageDisplayModel>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Script.Serialization;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -13,17 +12,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.ServiceParams;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.FileManager.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.Services.Community.Services;
-using Fenlalio.CommonLibrary.MvcBase.App_Start;
-using Fenlalio.CommonLibrary.MvcBase.ControllerExceptions;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {

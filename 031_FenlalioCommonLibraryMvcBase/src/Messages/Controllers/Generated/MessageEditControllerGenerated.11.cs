@@ -3,21 +3,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 	using System;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Enumerations;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.DependencyInjection;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ContainerElements;
-	using Fenlalio.CommonLibrary.Utils;
-	using Fenlalio.CommonLibrary.Utils.Binding;
-	using Fenlalio.CommonLibrary.Utils.Geometry;
-	using Fenlalio.CommonLibrary.Utils.IO.Serialization;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.Messages.Configuration;
 	using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 	
 	public abstract partial class MessageEditControllerGenerated : AlneDexMVCControllerBase<MessageEditModel>

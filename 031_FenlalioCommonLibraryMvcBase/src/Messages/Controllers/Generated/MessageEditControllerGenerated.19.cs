@@ -1,15 +1,8 @@
-using Fenlalio.CommonLibrary.Common.Utilities.CommonExtensions;
 using System.Data.Common;
 using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.BusinessEntities.Translatable;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.DocumentsLib;
-using Fenlalio.CommonLibrary.Common.SmartSearchingServer.Common;
-using Fenlalio.CommonLibrary.Common.Utilities.CommonExtensions;
-using Fenlalio.CommonLibrary.DocumentsManagement.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 /////// Omega Code Generator - C# MVC Controller Base File ////////////////
@@ -22,7 +15,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Xml.Serialization;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Common.Contracts.Core.Utilities;
 using Fenlalio.CommonLibrary.SOA;
 
 using System.Web.UI.HtmlControls;
@@ -48,18 +40,8 @@ using System.Web.UI.WebControls.WebParts;
 
 using System.Web.UI.HtmlControls;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.Common.Utilities.CommonExtensions;
-using Fenlalio.CommonLibrary.DocumentsLib;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Comparisons;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.CommonLibrary.BusinessEntities;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ContentTranslators;
-using Fenlalio.CommonLibrary.MvcLib.Annotations.ReplacementModels;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using System.Web.Mvc.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Annotations;
 // make the controller file a part of the same namespace in which the screen model is ...
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {

@@ -2,25 +2,12 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Additionals;
-using Fenlalio.CommonLibrary.MvcLib.Menu;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Common.Errors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Layout;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Common.Marketplaces;
-using Fenlalio.CommonLibrary.Common.TimeKeeping;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
-using Fenlalio.CommonLibrary.Common.Async;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Documents;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormBegins;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputElements;
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated {
     /// <summary>
     /// A class representing the MVC Controller proxy

@@ -10,18 +10,10 @@ using medProperty=Fenlalio.CommonLibrary.MvcBase.Messages.Models.MessageRecipien
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated {
     using System;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.QueryBuilder.Client;
-    using Fenlalio.CommonLibrary.Common.RestClient;
-    using Fenlalio.CommonLibrary.CoreService.Client.Generated;
-    using Fenlalio.CommonLibrary.EFFramework.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ValueCollections;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MVC.Extensions;
-    using Fenlalio.CommonLibrary.MVC.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -7,18 +7,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
   using Fenlalio.CommonLibrary.Helpers;
   using Fenlalio.CommonLibrary.MvcBase;
   using Fenlalio.CommonLibrary.MvcBase.Controllers;
-  using Fenlalio.CommonLibrary.MvcLib.Configuration;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
-  using Fenlalio.CommonLibrary.MvcLib.Enums;
-  using Fenlalio.CommonLibrary.MvcLib.Events;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.NotificationPanels;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientSide;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConfigurationProviders.ClientSide.Directives;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.Translator.Services.Contracts.DataContracts.Language;
   using xMsgDialog = Fenlalio.CommonLibrary.MvcBase.Messages.UserControls.xMsgDialog;
 
 

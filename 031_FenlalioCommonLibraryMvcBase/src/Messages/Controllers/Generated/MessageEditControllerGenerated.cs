@@ -6,33 +6,15 @@ using System.Web.UI;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Components;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Globalization;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Handlers.SecurityToken;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation.topBarTabsMenu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation.tabsMenu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation.contextAwareMenu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation.flagsMenu;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.Controllers;
 
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Messages.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcBase.Messages.ExtensionMethods.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Messages.Validators;
-using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Factory;
-using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Filter;
-using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Filter.Internal;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated

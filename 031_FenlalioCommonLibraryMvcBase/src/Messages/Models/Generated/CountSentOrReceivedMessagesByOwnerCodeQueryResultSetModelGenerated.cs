@@ -4,16 +4,10 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Supplier;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.Services.DocumentManager.MetaData.V3;
 using AlneDex.Services.Community.Contracts.ServiceContracts;
-using Fenlalio.CommonLibrary.V2.MetaData;
-using Fenlalio.CommonLibrary.MetaData;
-using Fenlalio.CommonLibrary.V3.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.CustomCollectionValueNodes;
 using System.Linq.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated

@@ -2,8 +2,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

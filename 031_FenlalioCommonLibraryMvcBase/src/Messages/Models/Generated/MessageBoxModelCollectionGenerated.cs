@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Wizards;
-using Fenlalio.CommonLibrary.Services.Contracts.MasterData.ValueObjects;
 
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 

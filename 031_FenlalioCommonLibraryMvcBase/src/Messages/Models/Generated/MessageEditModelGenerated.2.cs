@@ -1,21 +1,14 @@
 using System;
 using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Web;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
 using AlneDex.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.MetaModel.Communication;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessEntities.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessEntities;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated {
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Models.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 
 

@@ -5,17 +5,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated
 using System;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Singleton;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.MetaModelsEx;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Nullables;
-using Fenlalio.CommonLibrary.MetaModels.Singleton;
-using Fenlalio.CommonLibrary.MetaModels.StaticModels;
-using Fenlalio.CommonLibrary.MetaModels.ValueNodes;
 
 
 using Fenlalio.Translator.Services.Contracts;

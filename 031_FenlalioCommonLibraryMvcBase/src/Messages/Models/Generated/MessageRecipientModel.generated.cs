@@ -2,7 +2,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated
 {
 	using System;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcLib.CEModels;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

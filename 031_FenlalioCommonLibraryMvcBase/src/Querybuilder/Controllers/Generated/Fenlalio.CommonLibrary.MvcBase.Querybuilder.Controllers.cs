@@ -1,12 +1,9 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CustomActionResults;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ControllerTools;
-using Fenlalio.CommonLibrary.MvcLib.Control;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated

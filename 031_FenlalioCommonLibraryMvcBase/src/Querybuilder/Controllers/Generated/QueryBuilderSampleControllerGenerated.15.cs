@@ -3,24 +3,16 @@ using System.IO;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.SecurityLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Foundation;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Navigation;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Statics;
-using Fenlalio.CommonLibrary.MvcBase.Statics;
-using Fenlalio.CommonLibrary.MvcBase.ErrorHandling;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 {

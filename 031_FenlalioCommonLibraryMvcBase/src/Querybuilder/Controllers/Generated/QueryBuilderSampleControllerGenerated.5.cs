@@ -1,16 +1,12 @@
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Translator;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.OutcomingMessages;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.IO;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 {
 	public abstract partial class QueryBuilderSampleControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryBuilderSampleModel>

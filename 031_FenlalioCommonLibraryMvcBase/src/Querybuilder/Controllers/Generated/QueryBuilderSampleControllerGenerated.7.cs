@@ -6,15 +6,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
     using System;	
     using System.Web.Routing;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Modals;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
-    using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	

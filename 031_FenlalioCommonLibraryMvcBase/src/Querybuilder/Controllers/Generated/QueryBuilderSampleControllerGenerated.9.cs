@@ -6,38 +6,20 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 
 
-using Fenlalio.CommonLibrary.MvcLib.DependencyInjection;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Generic.RequestHandlers;
-using Fenlalio.CommonLibrary.MvcLib.Generic.RequestResults;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.Config;
-using Fenlalio.CommonLibrary.MvcLib.Querying;
-using Fenlalio.CommonLibrary.MvcLib.ConstructedControlsModelBinding;
-using Fenlalio.CommonLibrary.MvcLib.ConstructedControlsModelBinding.ControlConstructors;
-using Fenlalio.CommonLibrary.MvcLib.ConstructedControlsModelBinding.ControlConstructors.Base;
 
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.PermissionEvaluation;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceAreaNotSetMockObjects;
-using Fenlalio.CommonLibrary.Services.Contracts.Description;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Decorators;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 

@@ -7,29 +7,19 @@ using System.Web.Routing;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.BasicSerializer;
 using Fenlalio.CommonLibrary.Extensions;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Proxy.Callers;
-using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Maps;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.QueryModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Hierarchies;
-using Fenlalio.CommonLibrary.MvcBase.Hierarchies.Entities;
-using Fenlalio.CommonLibrary.MvcBase.Hierarchies.Entities.Documentation;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 {

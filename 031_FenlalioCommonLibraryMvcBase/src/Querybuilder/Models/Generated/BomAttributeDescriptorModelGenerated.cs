@@ -8,8 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
-    using Fenlalio.CommonLibrary.Services.Contracts.Archive.Data.DocumentsManager;
     using Fenlalio.CommonLibrary.Common.Extensions;
 
     [Serializable()]

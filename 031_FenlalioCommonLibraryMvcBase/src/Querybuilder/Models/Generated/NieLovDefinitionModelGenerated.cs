@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeValidators;
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated {
     /// <summary>
     /// Base of a list definition: a name plus a collection of items, both attached as child nodes.

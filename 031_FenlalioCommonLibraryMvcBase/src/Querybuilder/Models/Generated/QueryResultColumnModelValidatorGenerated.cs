@@ -1,10 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Util;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated
 {

@@ -9,19 +9,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Views.Generated
     using AlneDex.Archive.Client;
     using AlneDex.Archive.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
-    using Fenlalio.CommonLibrary.Common.Notifications;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Common.Globalization;
-    using Fenlalio.CommonLibrary.MvcLib.Constants;
-    using Fenlalio.CommonLibrary.Common.Operations;
-    using Fenlalio.CommonLibrary.Common.Security;
-    using Fenlalio.CommonLibrary.Common.Security.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-    using Fenlalio.CommonLibrary.Common.ConfigurationSections;
     using Fenlalio.CommonLibrary.Common;
     using DWFile = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.File;
 

@@ -2,11 +2,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Security.Models.Generated
 {
     using System;
     using System.ComponentModel.DataAnnotations;
-    using Fenlalio.CommonLibrary.Common.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.TypeConversion;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValidationAttributes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
     using Fenlalio.CommonLibrary.Services.Contracts.Security.Generated;

@@ -2,16 +2,12 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Contracts.ExceptionManagment;
-using Fenlalio.CommonLibrary.Contracts.Users;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Localization;
 namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated
 {
 	[Serializable]

@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Contracts.ExceptionManagment;
-using Fenlalio.CommonLibrary.Contracts.Users;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;

@@ -1,19 +1,11 @@
 using System;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.File;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Advanced;
-using Fenlalio.CommonLibrary.MvcLib.Views.WebViewPage;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Extensions;
 
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models;
 

@@ -1,18 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation.AbstractTransformers;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation.ParameterTransformers;
-using Fenlalio.CommonLibrary.MvcLib.Shared.IFilterAndTranslate.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Shared.IFilterAndTranslate;
-using Fenlalio.CommonLibrary.MvcLib.Controller;
 using AlneDex.Utils;
-using Fenlalio.CommonLibrary.MvcBase.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.Shared;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Constraints;
-using Fenlalio.CommonLibrary.MvcLib.ParameterTransformation.ParameterTransformers.ConstructorParams;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated
 {

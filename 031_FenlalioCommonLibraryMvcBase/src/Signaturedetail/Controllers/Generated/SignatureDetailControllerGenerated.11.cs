@@ -14,43 +14,22 @@ using AlneDex.CertificateValidator.Client;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.View.Services;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Factory;
-using Fenlalio.CommonLibrary.MvcBase.CrossEvents;
-using Fenlalio.CommonLibrary.MvcBase.View.ViewHandlers;
-using Fenlalio.CommonLibrary.MvcLib.Masters;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcCatalogBase.Util;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Initializers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Controls;
-using Fenlalio.CommonLibrary.MvcLib.DataModel;
-using Fenlalio.CommonLibrary.MvcLib.DataModel.Statements;
-using Fenlalio.CommonLibrary.MvcLib.DataModel.DataAccessObjects;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Scriptable;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MetaModels.Controllers;
-using Fenlalio.CommonLibrary.MetaModels.Models;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.ServiceProxies.AlneDex;
-using Fenlalio.CommonLibrary.QueryBuilder;
 using AlneDex.Archive.Client;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.SecurityTest.Controllers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
-using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.TreeModel.Traverse;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated

@@ -1,25 +1,17 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Messages;
 using System.Web;
-using Fenlalio.CommonLibrary.LoggingAndExceptions;
-using Fenlalio.CommonLibrary.ServiceLocator;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Helpers;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ADCommponent.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PostedResult;
-using Fenlalio.CommonLibrary.MvcLib.ADCommponent.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ADCommponent.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated

@@ -7,19 +7,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Managers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
-using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Proxies.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.TreeViewModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Generated;
 
 
 

@@ -13,22 +13,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Validations;
-    using Fenlalio.CommonLibrary.Common.Documents;
-    using Fenlalio.CommonLibrary.Translator.TranslatorService;
 
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.ThirdParty;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementTemplate;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
-    using Fenlalio.CommonLibrary.Signaturedetail;
-    using Fenlalio.CommonLibrary.Businesscards;
-    using Fenlalio.CommonLibrary.Users;
 	
 	public abstract partial class SignatureDetailControllerGenerated: AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models.SignatureDetailModel>
 	{

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Archive.Client;

@@ -1,28 +1,12 @@
 /* Service Generated code, do not edit. */
 namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated
 {
-	using Fenlalio.CommonLibrary.Api.QueryBuilder.Models;
-	using Fenlalio.CommonLibrary.Api.QueryBuilder.UI;
-	using Fenlalio.CommonLibrary.Api.QueryBuilder.Utils.Json.Converters;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Utils.Json.Converters;
-	using Fenlalio.CommonLibrary.DocumentsManager.Services.Shared.Contracts;
-	using Fenlalio.CommonLibrary.MetaModels.Shared;
-	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Json;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Json.TreeModelJsonConverter;
-	using Fenlalio.CommonLibrary.MvcLib.Utils;
-	using Fenlalio.CommonLibrary.MvcLib.Utils.Json.Converters;
-	using Fenlalio.CommonLibrary.QueryBuilder.ModelDefinition;
-	using Fenlalio.CommonLibrary.QueryBuilder.Utils.Json.Converters;
-	using Fenlalio.CommonLibrary.Services.Common.Contracts.Api;
-	using Fenlalio.CommonLibrary.Services.Common.Contracts.Api.Converters;
 	using Fenlalio.CommonLibrary.Services.Contracts.Signaturedetail;
 	using Fenlalio.CommonLibrary.Services.Contracts.Signaturedetail.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
 	
 	/// <summary>
 	/// Controller class for SignatureDetail_c.

@@ -4,37 +4,20 @@ using System.Web;
 using System.Resources;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.QueryBuilder;
-using Fenlalio.CommonLibrary.QueryBuilder.Repositories;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Populators;
-using Fenlalio.CommonLibrary.MvcLib.Sentences;
-using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.TenantManagement;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Finders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
-using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.ViewModels.Factories.Generated;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
 using ASPCodeSentenceType = Fenlalio.CommonLibrary.Defaults.SentenceType;
 using QueryBuilderConsumer.SentenceService;
-using Fenlalio.Translator.Services.Consumers;
-using Fenlalio.Translator.Services.Contracts.Library;
-using Fenlalio.Translator.Services.Library;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated
 {

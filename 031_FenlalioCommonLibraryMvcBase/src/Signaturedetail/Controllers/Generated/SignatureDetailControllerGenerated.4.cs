@@ -1,27 +1,14 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Data.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Datacontracts.UIElements;  
-using Fenlalio.CommonLibrary.Datacontracts.UIElements.Table;
-using Fenlalio.CommonLibrary.Datacontracts.UIElements.Actions;
-using Fenlalio.CommonLibrary.Datacontracts.Serialization;
-using Fenlalio.CommonLibrary.Datacontracts.Requests;
-using Fenlalio.CommonLibrary.Datacontracts.Responses;
-using Fenlalio.CommonLibrary.QueryBuilder.Client;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.QueryBuilder;
-using Fenlalio.CommonLibrary.QueryBuilder.Client.DataManager;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.BusinessEntities;
 using AlneDex.Archive.Client;
 using log4net;
 

@@ -6,24 +6,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated {
     using System.ServiceModel;
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Ioc;
-    using Fenlalio.CommonLibrary.Common.Presentation;
-    using Fenlalio.CommonLibrary.MvcLib.Client;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MvcModel;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Security.Factory;
-    using Fenlalio.CommonLibrary.MvcLib.UserControls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Native.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.MvcForms;
     using Expr = System.Linq.Expressions;
     using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Resources.Direct;
     
     
     /// <summary>

@@ -13,34 +13,16 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.LocalizationHelper;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.ModalWindow.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ModalWindow.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModalWindow.Generated.XadesUnableToValidateCertificate.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModalWindow.Generated.XadesUnableToValidateCertificateAdministration.Models;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Script;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Addressing;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.DTO;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.DTO.Generic;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.DTO.Generic.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.DTO.Restricted;
-using Fenlalio.CommonLibrary.Services.Contracts.Gate;
-using Fenlalio.CommonLibrary.Services.MVC.Addressing;
 namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated {
     /// <summary>
     /// This class contains all methods from SignatureDetailControllerGenerated, which are related to SignatureDetailControllerGenerated.

@@ -1,27 +1,15 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.HtmlElementEngine;
-using Fenlalio.CommonLibrary.Common.HtmlElementEngine.Collections;
-using Fenlalio.CommonLibrary.Common.HtmlElementEngine.HtmlElements;
-using Fenlalio.CommonLibrary.Common.HtmlElementEngine.WebFolder;
-using Fenlalio.CommonLibrary.Common.HtmlElementEngine.WebForm;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Factories.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.Page;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Render;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Refreshables;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated
 {

@@ -11,34 +11,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.MetaModels.Domain.AlneDex;
-    using Fenlalio.CommonLibrary.MetaModels.Domain.Documents;
 
-    using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.DataContracts.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.PostDataTypes;
-    using Fenlalio.CommonLibrary.QueryBuilder;
-    using Fenlalio.CommonLibrary.QueryBuilder.DTO.Helper;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Common.UserSecurity.UserRoles;
-    using Fenlalio.CommonLibrary.Common.Globalization;
-    using Fenlalio.CommonLibrary.MvcBase.Controls.GeneratedUserControls;
-    using Fenlalio.CommonLibrary.MetaModels.Domain;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Converter;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Services;
 
     public abstract partial class SignatureDetailControllerGenerated : AlneDexMVCControllerBase<SignatureDetailModel>
     {

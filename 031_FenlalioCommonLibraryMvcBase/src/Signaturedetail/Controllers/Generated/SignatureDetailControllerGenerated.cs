@@ -93,15 +93,10 @@ using AlneDex.SignaturesValidator.Contracts.Model;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MetaModels.Info;
-using Fenlalio.CommonLibrary.MetaModels.Query;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
-using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Services;
-using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.ViewBuilders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.UserProfile.Model;
 
 
 

@@ -1,15 +1,8 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Views.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewBlock;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collection;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid.Base;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid.Common;
 
     using System;
     using System.Web;
@@ -24,18 +17,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Views.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Threading;
-    using Fenlalio.CommonLibrary.STSCommon;
-    using Fenlalio.CommonLibrary.STSCommon.Support;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.EventBroker;
 
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Locking;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
-    using Fenlalio.CommonLibrary.MvcBase.UsersManagement.Models;
 
     using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
     using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers;

@@ -9,15 +9,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Taskscheduler.Models.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Threading;
-    using Fenlalio.CommonLibrary.STSCommon;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.EventBroker;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.SOA.Exceptions;
 
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

@@ -6,10 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 	using System.Xml.Serialization;
 
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.QueryBuilder.Models;
-	using Fenlalio.CommonLibrary.MvcLib.QueryBuilder.Models.Types;
-	using Fenlalio.CommonLibrary.MvcLib.QueryBuilder.QueryBuilding.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.QueryBuilder;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

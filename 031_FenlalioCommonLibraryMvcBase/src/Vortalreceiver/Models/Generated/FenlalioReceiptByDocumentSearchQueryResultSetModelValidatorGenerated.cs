@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ValidationMessaging;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 {

@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 	
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.Utility;
 	using Fenlalio.CommonLibrary.Common;
 	
 	

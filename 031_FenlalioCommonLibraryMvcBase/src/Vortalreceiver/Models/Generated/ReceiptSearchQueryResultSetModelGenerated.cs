@@ -14,7 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 	using Fenlalio.CommonLibrary.MetaModels;
 	using AlneDex.Services.Community.Contracts;
 
-    using Fenlalio.CommonLibrary.MvcLib.UnitCreatorEngine;
 
     /// <summary>
     /// This file contains auto-Generated class definitions
@@ -576,7 +575,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 	using Fenlalio.CommonLibrary.MetaModels;
 	using AlneDex.Services.Community.Contracts;
 
-    using Fenlalio.CommonLibrary.MvcLib.UnitCreatorEngine;
 
     /// <summary>
     /// This file contains auto-Generated class definitions
@@ -802,7 +800,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 	using Fenlalio.CommonLibrary.MetaModels;
 	using AlneDex.Services.Community.Contracts;
 
-    using Fenlalio.CommonLibrary.MvcLib.UnitCreatorEngine;
 
     /// <summary>
     /// This file contains auto-Generated class definitions

@@ -3,7 +3,6 @@ namespace Fenlalio.BI.MvcLib
     using System;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Interfaces;
     using System.Collections.Generic;
 	/// <summary>
 	/// Fenlalio.BI.MvcLib.SmartPageDesigner_Workspace class.

@@ -9,11 +9,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-using Fenlalio.CommonLibrary.DAO;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.QueryParameters;
-using Fenlalio.CommonLibrary.ServiceInterfaces;
-using Fenlalio.CommonLibrary.Utils;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

@@ -5,11 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DAO;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.QueryParameters;
-using Fenlalio.CommonLibrary.WCFUtils;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

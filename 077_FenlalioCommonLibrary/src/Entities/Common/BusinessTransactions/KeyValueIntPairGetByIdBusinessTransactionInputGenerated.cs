@@ -1,7 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntityFramework;
-using Fenlalio.CommonLibrary.Data.Transactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

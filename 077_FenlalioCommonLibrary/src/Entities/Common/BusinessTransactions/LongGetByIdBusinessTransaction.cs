@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntityFramework;
-using Fenlalio.CommonLibrary.Data.Transactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

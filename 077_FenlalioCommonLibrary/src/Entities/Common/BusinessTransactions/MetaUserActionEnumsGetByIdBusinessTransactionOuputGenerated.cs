@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Helper;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Monitoring;
-using Fenlalio.CommonLibrary.DataLayerBaseClasses.Attributes;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions.UserProfile;
 using Fenlalio.CommonLibrary.Caching;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Monitoring;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions.MonitoringAndManagement;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ContextRepository;
-using Fenlalio.CommonLibrary.DataAccessLayer;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions

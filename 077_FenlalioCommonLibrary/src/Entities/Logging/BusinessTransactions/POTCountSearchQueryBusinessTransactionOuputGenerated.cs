@@ -1,5 +1,4 @@
 using System.Transactions;
-using Fenlalio.CommonLibrary.Operations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

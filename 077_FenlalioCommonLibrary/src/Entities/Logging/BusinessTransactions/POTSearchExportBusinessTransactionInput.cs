@@ -1,5 +1,4 @@
 using System.Transactions;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions

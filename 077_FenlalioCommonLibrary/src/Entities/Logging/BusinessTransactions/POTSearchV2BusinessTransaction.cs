@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Operations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Archive.Client;

@@ -1,6 +1,5 @@
 using System;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Operations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Database;
 using Fenlalio.CommonLibrary.Helpers;
 using System;
 using System.Collections.Generic;

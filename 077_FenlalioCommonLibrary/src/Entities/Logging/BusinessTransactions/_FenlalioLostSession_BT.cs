@@ -2,9 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.QueryHelpers.Equality;
-using Fenlalio.CommonLibrary.QueryHelpers.StringCriteria;
-using Fenlalio.CommonLibrary.QueryHelpers.Searching;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging.BusinessTransactions
 {

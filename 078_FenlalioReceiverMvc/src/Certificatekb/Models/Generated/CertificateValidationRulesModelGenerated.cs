@@ -2,14 +2,10 @@ using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.MvcLib.Data;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Enums;
 using Fenlalio.Receiver.Mvc.Certificatekb.Models;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 

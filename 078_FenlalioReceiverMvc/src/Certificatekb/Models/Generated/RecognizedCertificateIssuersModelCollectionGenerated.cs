@@ -1,9 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.Receiver.Services.Contracts.Receiver;
 
 using Fenlalio.Receiver.Mvc.Certificatekb.Models;
 

@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-using Fenlalio.Receiver.Services.Contracts.Receiver;
 
 using Fenlalio.Receiver.Mvc.Certificatekb.Models;
 

@@ -1,20 +1,15 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.UserContextTreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Receiver.Mvc.Certificatekb;
 using Fenlalio.Receiver.Mvc.Certificatekb.Models;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Interaction.Generated;
-using Fenlalio.Receiver.Services.Contracts.Interaction;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Project;
 
 namespace Fenlalio.Receiver.Mvc.Certificatekb.Models.Generated
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.ExtendedValidations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.Receiver.Mvc.Core.Models;

@@ -5,12 +5,9 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Helpers.UI;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.Receiver.Entities.Views;
-    using Fenlalio.CommonLibrary.Common.Constants.Globalization;
     
     
     public abstract partial class DigitalSignatureDetailSupportControllerGenerated : FenlalioReceiverSupportControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel> {

@@ -2,27 +2,17 @@ using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MemberPath;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Receiver.Mvc.Core.Models;
-using Fenlalio.Receiver.Mvc.Core.Helpers;
-using Fenlalio.Receiver.Mvc.Contracts.Models;
-using Fenlalio.Receiver.Mvc.Contracts.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Receiver.Core;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Entities;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.Receiver.Session;
-using Fenlalio.Receiver.Mvc.Models;
 using Fenlalio.Receiver.Mvc.Core.Controllers;
-using Fenlalio.Receiver.Controllers;
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {
     public abstract partial class DigitalSignatureDetailSupportControllerGenerated : FenlalioReceiverSupportControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel>

@@ -6,9 +6,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Common.Entities;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Observers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.VisitedPathProviders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.Receiver.Mvc.Core.Controllers;

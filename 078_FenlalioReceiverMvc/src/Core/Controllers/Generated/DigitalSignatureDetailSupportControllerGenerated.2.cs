@@ -4,18 +4,11 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.Receiver.Common.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Receiver.Entities.Base;
 using Fenlalio.Receiver.Entities;
-using Fenlalio.Receiver.Entities.Filters;
 using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Receiver.Mvc.Core.Models;
-using Fenlalio.Receiver.Mvc.Core.Strategies;
-using Fenlalio.CommonLibrary.Types;
 using Fenlalio.CommonLibrary.Attributes;
 using System.Collections.Generic;
 using System.Web;
@@ -23,14 +16,11 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Translator;
 using vExpress = Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.Receiver.Mvc.Core.Models.Enums;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {

@@ -7,15 +7,8 @@
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.SearchableList;
-    using Fenlalio.CommonLibrary.Services.Contracts.Specialized;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Searchable.Criteria;
     using Fenlalio.Receiver.Services.Contracts;
     using Fenlalio.Receiver.Entities;
-    using Fenlalio.Receiver.Entities.SearchableList;
-    using Fenlalio.Receiver.Entities.Settings;
-    using Fenlalio.Receiver.Mvc.Entities;
     using Fenlalio.Receiver.Services.Implementation;
 
     using Fenlalio.Receiver.Mvc.Core.Models;

@@ -1,8 +1,6 @@
 using System.Web;
-using Fenlalio.CommonLibrary.CommonLib;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers;
 using Fenlalio.Receiver.Mvc.Core.Models;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated

@@ -1,7 +1,5 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Core;
-using Fenlalio.CommonLibrary.MvcLib.Core.Interface;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -14,7 +12,6 @@ using CommonLibrary.MvcLib.Utils;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using System.Web.Routing;
 using System.Web;
 

@@ -2,27 +2,15 @@ using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Bases;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Annotations.Data;
-using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Annotations;
-using Fenlalio.Translator.Services.Contracts.Management.Models;
-using Fenlalio.Translator.Services.Contracts.Management.MetaCode;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Extranet.Core.CommonLibrary.ServiceHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Parameters.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.Receiver.Mvc.Core.Controllers;
-using Fenlalio.Receiver.Mvc.Core.Parameters;
-using Fenlalio.Receiver.Mvc.Core.ViewModels;
 using Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.OperationsResults;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {

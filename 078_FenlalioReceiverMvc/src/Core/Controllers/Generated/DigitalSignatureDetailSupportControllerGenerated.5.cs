@@ -1,22 +1,14 @@
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.MvcLib.Components;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Core.Controllers;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.Receiver.Mvc.Core.Extensions;
-	using Fenlalio.Receiver.Mvc.Core.Assignments;
-    using Fenlalio.Receiver.Mvc.Core.ElementStates.ViewModels;
     using Fenlalio.Receiver.Mvc.Core.Models;
-    using Fenlalio.Receiver.Mvc.Core.Translations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.Receiver.Services.Contracts;
-    using Fenlalio.Receiver.Services.Contracts.DataContracts;
-    using Fenlalio.Receiver.Services.Contracts.SearchCriteria;
     using System.Collections.Generic;
 
 	public abstract partial class DigitalSignatureDetailSupportControllerGenerated : FenlalioReceiverSupportControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel>

@@ -8,36 +8,20 @@ using System.Web.Http;
 using Microsoft.Practices.Unity;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Event;
-using Fenlalio.CommonLibrary.MvcLib.Event.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HttpRuntimeCache;
-using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.SerializationModels;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel._Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.PermissionService;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Receiver.Entities;
-using Fenlalio.Receiver.Entities.Enums;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Factories;
-using Fenlalio.CommonLibrary.Sentences;
-using Fenlalio.Receiver.Appeal.Mvc.Core.Controllers;
-using Fenlalio.Receiver.Appeal.Mvc.Core.Models;
 
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated

@@ -8,16 +8,10 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.DrawingTools;
-    using Fenlalio.CommonLibrary.MvcLib.DrawingTools.MVCViewStyles;
-    using Fenlalio.CommonLibrary.MvcLib.DrawingTools.MVCViewStyles.MVCViewAttributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.PagingSupport;
-    using Fenlalio.CommonLibrary.MvcLib.Nodes;
     
 
 

@@ -3,23 +3,16 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.ClientFacades;
-using Fenlalio.CommonLibrary.MvcLib.ClientFacades;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllerSupport;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelSupport;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.StoredProcedureArguments;
-using Fenlalio.CommonLibrary.Silverlight.Client.Contracts.Common;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.Receiver.Mvc.Core;
 using Fenlalio.Receiver.Mvc.Core.Models;
 using AlneDex.Services.Community.Contracts.ServiceContracts;
-using Fenlalio.CommonLibrary.Collections.Client;
 
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated

@@ -6,12 +6,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     using System.Web.Security;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcLib.Unity;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Receiver.Entities;
     using Fenlalio.Receiver.Mvc.Core.Models;

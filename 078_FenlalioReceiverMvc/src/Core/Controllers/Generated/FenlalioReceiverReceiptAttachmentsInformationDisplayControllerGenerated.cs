@@ -14,32 +14,22 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Nodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifiers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.DynamicUrl;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts.Core;
 using Fenlalio.Receiver.Services.Contracts.Core.Generated;
 using Fenlalio.Receiver.Services.Implementation;
-using Fenlalio.Receiver.Mvc.Models;
-using Fenlalio.Receiver.Mvc.Models.Generated;
 using Fenlalio.Receiver.Mvc.Core.Controllers;
 using Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.Receiver.Mvc.Documents.Models;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {

@@ -12,15 +12,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.Receiver.Mvc.Core.Controllers;
 using Fenlalio.Receiver.Mvc.Core.Models;
-using Fenlalio.Receiver.Services.Implementation.Local;
-using Fenlalio.Receiver.Services.Implementation.Remote;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.Receiver.Services.Contracts;
 
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Page;
-using Fenlalio.Receiver.Mvc.Core.Security;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {

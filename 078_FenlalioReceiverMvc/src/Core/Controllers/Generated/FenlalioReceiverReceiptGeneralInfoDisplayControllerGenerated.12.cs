@@ -11,7 +11,6 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 		using Expressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
 		using Controllers = Fenlalio.CommonLibrary.MvcLib.Controllers;
 		using LocalizedStringToken = Fenlalio.Receiver.Entities.LocalizedStringToken;
-		using Fenlalio.CommonLibrary.Services.Contracts.XinfoConnect;
 		using Fenlalio.Translator.Services.Contracts;
 		using AlneDex.Services.Community.Contracts;
 

@@ -1,12 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Rendering.HTMLBuilders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.Menu.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Common.Base;
-using Fenlalio.CommonLibrary.MvcLib.Context;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {

@@ -1,34 +1,14 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.ClientSide;
-using Fenlalio.CommonLibrary.MvcLib.CompositeViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EventControllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces.CompositeElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewsLib;
-using Fenlalio.CommonLibrary.MvcLib.ClientSide.Libraries.jqxWidgets;
-using Fenlalio.CommonLibrary.MvcLib.ClientSide.Libraries;
-using Fenlalio.CommonLibrary.MvcLib.ClientSide.Libraries.DatePickerLibs;
-using Fenlalio.CommonLibrary.MvcLib.Facets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Events.Client;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Events.Dispatcher;
-using Fenlalio.CommonLibrary.PortalLib.ContextsLib;
-using Fenlalio.CommonLibrary.ExportLib;
-using Fenlalio.CommonLibrary.ExportLib.ExportBaseLib;
-using Fenlalio.CommonLibrary.MvcLib.Messaging;
-using Fenlalio.CommonLibrary.PortalLib.Interfaces.Notifications;
 using Fenlalio.Receiver.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.Receiver.WebContracts.Facets;using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using System.Web;
-using Fenlalio.Receiver.Entities.Enums;
 
 
 

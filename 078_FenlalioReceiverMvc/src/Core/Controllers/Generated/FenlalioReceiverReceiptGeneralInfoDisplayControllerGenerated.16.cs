@@ -1,23 +1,14 @@
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.Common.Constants.Language;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-    using Fenlalio.CommonLibrary.MvcLib.Provision;
-    using Fenlalio.CommonLibrary.MvcLib.Session;
-    using Fenlalio.CommonLibrary.MvcLib.Session.Entries;
-    using Fenlalio.CommonLibrary.MvcLib.Session.Schema;
     using Fenlalio.Receiver.Mvc.Core.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Globals;
     
     /// <summary>
     /// Generated class for the <see cref="FenlalioReceiverReceiptGeneralInfoDisplayController"/>.

@@ -12,7 +12,6 @@ using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Style;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Linq.Expressions;

@@ -7,12 +7,8 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ModelConnection;
-    using Fenlalio.CommonLibrary.MvcLib.Enhancements;
-    using Fenlalio.CommonLibrary.MvcLib.DataRetrieval;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    using Fenlalio.Receiver.Mvc.Core.Base;
 
     using Fenlalio.Receiver.Mvc.Core.Models;
 

@@ -1,22 +1,12 @@
-using Fenlalio.CommonLibrary.MvcBLL;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Receiver.BLL;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBLL.API;
-using Fenlalio.Receiver.Mvc.Core.Model;
-using Fenlalio.CommonLibrary.MvcLib.Application;
-using Fenlalio.CommonLibrary.MvcLib.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.CommonLibrary.Container;
-using Fenlalio.Receiver.Mvc.Core.Model.Validators.Generated;
 using Fenlalio.Receiver.Mvc.Core.Controllers;
-using Fenlalio.Receiver.Services.Contracts.Enums;
 using Fenlalio.Receiver.Mvc.Core.Models;
 
 

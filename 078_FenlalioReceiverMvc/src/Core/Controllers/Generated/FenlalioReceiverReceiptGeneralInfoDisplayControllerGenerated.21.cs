@@ -1,26 +1,16 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content.Managers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content.Managers.Tabbed;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content.Addons;
-using Fenlalio.Receiver.Mvc.Core.ViewData.Generated;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.MvcLib.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content.Managers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content.Managers.Tabbed;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content.Addons;
-	using Fenlalio.Receiver.Mvc.Core.ViewData.Generated;
 	public abstract partial class FenlalioReceiverReceiptGeneralInfoDisplayControllerGenerated : FenlalioReceiverControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel>
 	{
 		/// <summary>

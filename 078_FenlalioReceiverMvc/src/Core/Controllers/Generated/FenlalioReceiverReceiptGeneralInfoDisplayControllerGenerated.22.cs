@@ -8,25 +8,13 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attachments;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filterings;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Orderings;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Tooltips;
-    using Fenlalio.CommonLibrary.MvcLib.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.Requrements;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.Allowances;
-    using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.Receiver.Mvc.Core.Controllers;
     using Fenlalio.Receiver.Mvc.Core.Models;
     using Fenlalio.Receiver.Mvc.Core.Views;
-using Fenlalio.Receiver.Mvc.Core.Views.Core;
 
 
     public abstract partial class FenlalioReceiverReceiptGeneralInfoDisplayControllerGenerated : FenlalioReceiverControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel>

@@ -3,10 +3,6 @@ using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryFilters;
-using Fenlalio.CommonLibrary.Services.Contracts.UserInterfaceExtended;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {

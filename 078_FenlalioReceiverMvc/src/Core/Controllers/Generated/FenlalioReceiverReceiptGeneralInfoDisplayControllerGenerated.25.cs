@@ -8,21 +8,14 @@ using System.Web.Mvc;
 using System.Web.Mvc.Html;
 using System.Web.UI.WebControls;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebControlWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.ListOfValues;
-using Fenlalio.CommonLibrary.MvcLib.Configurations;
 using Fenlalio.Receiver.Services.Contracts.Core;
-using Fenlalio.Receiver.Core.Entities;
 using Fenlalio.Receiver.Mvc.Core.Models;
 
 #endregion

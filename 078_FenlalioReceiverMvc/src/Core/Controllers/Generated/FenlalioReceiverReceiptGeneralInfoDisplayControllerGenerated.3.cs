@@ -1,8 +1,5 @@
-using Fenlalio.Receiver.Services.Contracts.BusinessLogic;
-using Fenlalio.CommonLibrary.Services.Contracts.ApplicationLogic;
 using Fenlalio.Receiver.Mvc.Core.Controllers;
 using Fenlalio.Receiver.Mvc.Core;
-using Fenlalio.Translator.Services.Contracts.BusinessLogic;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Receiver.Mvc.Core.Models;
@@ -12,10 +9,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated {
     using System.Web.Mvc;
     using System.ComponentModel.DataAnnotations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.TagHelpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Builders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Collections;

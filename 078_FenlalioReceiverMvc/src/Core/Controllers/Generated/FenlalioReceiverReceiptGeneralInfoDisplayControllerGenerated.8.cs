@@ -5,10 +5,8 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.Receiver.Entities;
     using Fenlalio.Receiver.Mvc.Core.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Translators;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -11,8 +11,6 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     using Fenlalio.Receiver.Services.Contracts;
     using Fenlalio.Receiver.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     #endregion

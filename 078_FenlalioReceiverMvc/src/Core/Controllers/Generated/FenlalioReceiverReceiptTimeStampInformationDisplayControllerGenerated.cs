@@ -1,7 +1,6 @@
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {
     using Fenlalio.Receiver.Mvc.Core;
-    using Fenlalio.Receiver.Mvc.Core.Generated;
     using Fenlalio.Receiver.Mvc.Core.Models;
     using Fenlalio.Receiver.Services.Contracts.Core;
     using System;
@@ -13,29 +12,16 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Communication;
-    using Fenlalio.CommonLibrary.FileProcessing;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Computation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.QueryTree;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MVCBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Operations;
     using Fenlalio.CommonLibrary.MvcLib.SOA;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-    using Fenlalio.CommonLibrary.MVCBase.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MVCBase.ViewElements.Triggers.Events;
-    using Fenlalio.CommonLibrary.MVCBase.ViewElements.Triggers.Operations;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
     public abstract class FenlalioReceiverReceiptTimeStampInformationDisplayControllerGenerated : FenlalioReceiverControllerBase<FenlalioReceiverReceiptTimeStampInformationDisplayModel>

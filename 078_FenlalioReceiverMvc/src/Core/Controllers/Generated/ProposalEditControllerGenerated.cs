@@ -6,10 +6,8 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -25,7 +23,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.Receiver.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Translator;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {

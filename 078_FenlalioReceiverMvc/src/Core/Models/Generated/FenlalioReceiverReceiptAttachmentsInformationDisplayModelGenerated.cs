@@ -1,29 +1,15 @@
 namespace Fenlalio.Receiver.Mvc.Core.Models.Generated
 {
 using System;
-using Fenlalio.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.Receiver.Entities;
-using Fenlalio.Receiver.Entities.Enums;
 using Fenlalio.Receiver.Services.Implementation;
-using Fenlalio.Receiver.Services.Implementation.MetadataComponent;
-using Fenlalio.Receiver.Services.Implementation.SearchComponent.Search;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Exceptions;
-using Fenlalio.Receiver.Services.Contracts.MetadataComponent;
-using Fenlalio.Receiver.Services.Contracts.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.BillComponent;
-using Fenlalio.CommonLibrary.Services.Contracts.Dependency;
-using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.Receiver.Mvc.CryptoPayServiceReference;
-using Fenlalio.Receiver.Mvc.Core.ViewModels;
 using Fenlalio.Receiver.Mvc.Documents.Models;
-using Fenlalio.Receiver.Mvc.Receipts.PartialViews.ViewModels.Models;
     
     /// <summary>
     /// it shows document informations, name, description and hash

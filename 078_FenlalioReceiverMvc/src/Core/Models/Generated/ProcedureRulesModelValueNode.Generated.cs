@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.OrganizationManagement.Models;
 using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
     using Fenlalio.Receiver.Mvc.Core.Models;

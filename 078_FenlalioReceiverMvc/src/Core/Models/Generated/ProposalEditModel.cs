@@ -5,19 +5,12 @@ using System.Runtime.Serialization.Json;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Utilities.Serialization;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.ComponentModel;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.ModelBinders;
-using Fenlalio.CommonLibrary.MvcBase.MsDependencyInjection;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.Receiver.Entities.Core.Enums;
 using Fenlalio.Receiver.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Receiver.Mvc.Core.ModelValueNodeProviders;
 using Community.Contracts.Core;
 namespace Fenlalio.Receiver.Mvc.Core.Models.Generated
 {

@@ -4,8 +4,6 @@ using Fenlalio.Receiver.Mvc.Documents.Models;
 using CommonLibrary.Mvc.Controllers.Attribute;
 using CommonLibrary.Services.Contracts.Communication;
 using AlneDex.Services.Community.Contracts.Documents;
-using Fenlalio.Receiver.Entities.Enums;
-using Fenlalio.Receiver.Services.Contracts.Communication;
 using Fenlalio.Receiver.Services.Contracts.Documents;
 using Common.Enums;
 namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated

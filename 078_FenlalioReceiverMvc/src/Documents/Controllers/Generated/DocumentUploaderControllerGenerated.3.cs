@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.Receiver.Mvc.Documents.Models;
-using Fenlalio.Receiver.Services.Contracts.Common;
 
 namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
 {

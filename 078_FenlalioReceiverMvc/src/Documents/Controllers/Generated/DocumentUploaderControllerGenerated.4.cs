@@ -7,14 +7,10 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.ResponseResult;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.Receiver.Mvc.Documents.Models;
     using Fenlalio.Receiver.Mvc.Documents;
-    using Fenlalio.Receiver.Services.Contracts.FileReceiver;
-    using Fenlalio.Receiver.Services.Contracts.FileReceiver.RequestsResponses;
 
     public abstract partial class DocumentUploaderControllerGenerated : FenlalioReceiverControllerBase<DocumentUploaderModel>
     {

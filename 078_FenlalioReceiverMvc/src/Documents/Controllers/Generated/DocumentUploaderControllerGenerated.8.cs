@@ -12,22 +12,14 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
     using System.Web.Hosting;
     using System.Web.Caching;
     using System.Web.Mvc;
-    using Fenlalio.Receiver.Mvc.Controllers;
-    using Fenlalio.Receiver.Entities.Base;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.Receiver.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.Receiver.Mvc.Documents.Models;
     using Fenlalio.Receiver.Services.Contracts;
-    using Fenlalio.Receiver.Services.Contracts.Base;
     using Fenlalio.Receiver.Services.Contracts.Documents;
-    using Fenlalio.Receiver.Services.Contracts.Models;
-    using Fenlalio.Receiver.Services.Contracts.Navigators;
-    using Fenlalio.Receiver.Services.Contracts.Interfaces.Base;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcBase.Controls.GridSort;
     using Fenlalio.Translator.Services.Contracts;
 
 

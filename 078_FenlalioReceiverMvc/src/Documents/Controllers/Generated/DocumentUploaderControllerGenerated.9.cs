@@ -2,23 +2,10 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
 {
     using System.Linq;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.ModelInitializers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.ViewResultFactory;
-    using Fenlalio.CommonLibrary.Services.Contracts.Jasper;
-    using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-    using Fenlalio.CommonLibrary.Services.Contracts.Logger;
-    using Fenlalio.CommonLibrary.Services.Contracts.UserSession;
     using Fenlalio.Receiver.Mvc.Core.Models;
     using Fenlalio.Receiver.Mvc.Documents.Models;
-    using Fenlalio.Receiver.Mvc.Preferences.Models;
-    using Fenlalio.Receiver.Services.ApiProxy.Versions.V20140801;
     using Fenlalio.Receiver.Services.Contracts.Core;
     using Fenlalio.Receiver.Services.Contracts.Documents;
 

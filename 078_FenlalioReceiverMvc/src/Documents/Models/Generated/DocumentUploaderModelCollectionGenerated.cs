@@ -2,7 +2,6 @@ namespace Fenlalio.Receiver.Mvc.Documents.Models.Generated
 {
 	using System;	
 	using Fenlalio.CommonLibrary.MvcLib;	
-	using Fenlalio.CommonLibrary.MvcLib.IoC;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.Receiver.Mvc;

@@ -3,7 +3,6 @@ namespace Fenlalio.Receiver.Mvc.Documents.Models.Generated
 	using System;	
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.IoC;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.Receiver.Mvc;

@@ -4,7 +4,6 @@ namespace Fenlalio.Receiver.Mvc.Documents.Models.Generated
 {
 	using System;	
 	using Fenlalio.CommonLibrary.MvcLib;	
-	using Fenlalio.CommonLibrary.MvcLib.IoC;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.Services.Contracts;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
 using Fenlalio.Receiver.Mvc.Signaturedetail.Models;
 namespace Fenlalio.Receiver.Mvc.Signaturedetail.Models.Generated {
 	#region ValueNode

@@ -27,113 +27,70 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary;
 
-using Fenlalio.CommonLibrary.AsyncService;
 
-using Fenlalio.CommonLibrary.Binding;
 
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.Common.Configuration;
 
-using Fenlalio.CommonLibrary.Common.Runtime;
 
-using Fenlalio.CommonLibrary.Common.Utility;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
-using Fenlalio.CommonLibrary.MvcLib.Authentication;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Events;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Events.Deprecated;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Factories;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.PostBackArguments;
 
-using Fenlalio.CommonLibrary.MvcLib.Culture;
 
-using Fenlalio.CommonLibrary.MvcLib.Data;
 
-using Fenlalio.CommonLibrary.MvcLib.Data.Serialization;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
-using Fenlalio.CommonLibrary.MvcLib.Global;
 
-using Fenlalio.CommonLibrary.MvcLib.HealthMonitor;
 
-using Fenlalio.CommonLibrary.MvcLib.IdentityProvider;
 
-using Fenlalio.CommonLibrary.MvcLib.IoC;
 
-using Fenlalio.CommonLibrary.MvcLib.LabelTranslations;
 
-using Fenlalio.CommonLibrary.MvcLib.LoadBalancing;
 
-using Fenlalio.CommonLibrary.MvcLib.Logging;
 
-using Fenlalio.CommonLibrary.MvcLib.Models.ComplexElements;
 
-using Fenlalio.CommonLibrary.MvcLib.Models.ComplexElements.Paginations;
 
-using Fenlalio.CommonLibrary.MvcLib.Pager;
 
-using Fenlalio.CommonLibrary.MvcLib.Performance;
 
-using Fenlalio.CommonLibrary.MvcLib.PostBackEvents;
 
-using Fenlalio.CommonLibrary.MvcLib.Profile;
 
-using Fenlalio.CommonLibrary.MvcLib.RegisteredControls.Grid;
 
-using Fenlalio.CommonLibrary.MvcLib.Services;
 
-using Fenlalio.CommonLibrary.MvcLib.Session;
 
-using Fenlalio.CommonLibrary.MvcLib.StateStorageSystem;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-using Fenlalio.CommonLibrary.MvcLib.UIControls;
 
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 
-using Fenlalio.CommonLibrary.MvcLib.View;
 
-using Fenlalio.CommonLibrary.MvcLib.View.Rendering;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FragmentProgress;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuContextual;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.States;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.SOA;
 
-using Fenlalio.CommonLibrary.Template;
 
-using Fenlalio.CommonLibrary.Utils;
 
 using Fenlalio.CommonLibrary.Exceptions;
 
@@ -141,9 +98,7 @@ using Fenlalio.Receiver.Services.Contracts;
 
 using Fenlalio.Receiver.Services.Contracts.Tsaproxy;
 
-using Fenlalio.Translator.Services.Contracts.Account;
 
-using Fenlalio.Translator.Services.Contracts.Account.Generated;
 
 using AlneDex;
 

@@ -9,13 +9,8 @@ namespace Fenlalio.Receiver.Mvc.Tsaproxy.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Types;
-    using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.Enums;
-    using Fenlalio.CommonLibrary.Entity;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -23,19 +18,12 @@ namespace Fenlalio.Receiver.Mvc.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.WCF;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Validation;
-	using Fenlalio.CommonLibrary.Filtering;
-	using Fenlalio.CommonLibrary.MvcBase.IncomingFlow;
-	using Fenlalio.CommonLibrary.MvcBase.Framework;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.Receiver.Services.Contracts.Tsaproxy;
     using Fenlalio.Receiver.Mvc.Tsaproxy.Models;
-    using Fenlalio.Receiver.Mvc.Tsaproxy.FilterModels;
-    using Fenlalio.Receiver.Mvc.Core.FilterModels;
     using Fenlalio.Receiver.Mvc.Core.Models;
-    using Fenlalio.Receiver.Mvc.Tsaproxy.SearchModels;
 
     public abstract class TsaProviderTestControllerGenerated : FenlalioReceiverControllerBase<global::Fenlalio.Receiver.Mvc.Tsaproxy.Models.TsaProviderTestModel>
     {

@@ -6,7 +6,6 @@ namespace Fenlalio.Receiver.Mvc.Tsaproxy.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.MainMenuModel;
 
     /// <summary>
     /// This is a generated class. Add your custom code in the user file that this class derives from.

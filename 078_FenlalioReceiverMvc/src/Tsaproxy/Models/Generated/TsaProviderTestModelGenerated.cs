@@ -1,6 +1,4 @@
 using System;
-using Fenlalio.Receiver.Mvc.TsaProxy;
-using Fenlalio.Receiver.Mvc.Receiver;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;

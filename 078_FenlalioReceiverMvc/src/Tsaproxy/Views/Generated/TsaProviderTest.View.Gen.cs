@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Registrator;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.Receiver.Mvc.Tsaproxy.Models;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;

@@ -11,19 +11,9 @@ using AlneDex.Archive.Client.Exceptions;
 
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Reporting;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Entities.Public;
-using Fenlalio.CommonLibrary.Entities.Sourcing;
-using Fenlalio.CommonLibrary.Entities.Locations;
-using Fenlalio.CommonLibrary.Entities.Audit;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Matchmaking;
-using Fenlalio.CommonLibrary.Entities.Suppliers;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.Userprofile;
-using Fenlalio.CommonLibrary.Entities.Userprofile.Notifications;
-using Fenlalio.CommonLibrary.Entities.Mdm;
 
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common;

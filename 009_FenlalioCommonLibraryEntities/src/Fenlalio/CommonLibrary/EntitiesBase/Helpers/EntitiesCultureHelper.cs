@@ -1,9 +1,7 @@
 using System.Globalization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Translations;
 
 namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
 {

@@ -4,7 +4,6 @@ using NAnt.Core;
 using NAnt.Core.Util;
 using NAnt.Core.Attributes;
 using NAnt.Core.Types;
-using Fenlalio.CommonLibrary.IO;
 
 namespace Fenlalio.Practices.ConfigurationManagement.IO {
   /// <summary>

@@ -6,10 +6,7 @@ using System.Text;
 using System.Xml.Serialization;
 using NUnit.Framework;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.FormHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.SpecializedNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.SpecializedNodes.ComplexValueNodes;
 
 namespace Fenlalio.Practices.Mvc.Tests.TreeModel
 {

@@ -2,10 +2,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using NUnit.Framework;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.SpecializedNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.SpecializedNodes.ComplexValueNodes;
 using System.Xml.Serialization;
 
 namespace Fenlalio.Practices.Mvc.Tests.TreeModel

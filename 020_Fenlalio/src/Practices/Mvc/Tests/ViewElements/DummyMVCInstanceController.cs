@@ -3,9 +3,6 @@ using Moq;
 using NUnit.Framework;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Blocks;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientToServerElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.Practices.Mvc.Tests.ViewElements

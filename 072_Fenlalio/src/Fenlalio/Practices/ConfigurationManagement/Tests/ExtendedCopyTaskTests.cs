@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using LanlaTec.Common.Tests;
-using Fenlalio.CommonLibrary.Common.Ext;
 using LanlaTec.PropertiesManagement.NAnt.Tasks;
 using NUnit.Framework;
 using Fenlalio.CommonLibrary.Interop;

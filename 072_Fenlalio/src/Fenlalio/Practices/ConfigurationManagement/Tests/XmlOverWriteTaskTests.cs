@@ -4,7 +4,6 @@ using CodeMadeSimple.PropertiesManagement;
 using NAnt.Core;
 using NAnt.Core.Tasks;
 using NUnit.Framework;
-using Fenlalio.Common.Tests;
 using Fenlalio.Practices.ConfigurationManagement.BuildTasks;
 using Task = NAnt.Core.Task;
 

@@ -3,9 +3,6 @@ namespace Fenlalio.BI.MvcLib.Controllers
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
-    using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.ExceptionHandling.Records;
 
     public partial class SmartPageDesignerController
     {

@@ -1,6 +1,5 @@
 using NAnt.Core;
 using NAnt.Core.Attributes;
-using Fenlalio.Practices.ConfigurationManagement.BuildTasks.Helpers;
 
 namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
 {

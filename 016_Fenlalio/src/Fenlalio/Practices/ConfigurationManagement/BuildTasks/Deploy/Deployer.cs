@@ -13,7 +13,6 @@ using System.Xml.Serialization;
 using Fenlalio.Practices.ConfigurationManagement.BuildTasks.PropertiesManagement;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using Fenlalio.Practices.ConfigurationManagement.ManagementService;
 using System.DirectoryServices;
 using System.Collections;
 using System.ServiceModel;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Fenlalio.Practices.ConfigurationManagement.BuildTasks.Helpers;
 
 namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
 {

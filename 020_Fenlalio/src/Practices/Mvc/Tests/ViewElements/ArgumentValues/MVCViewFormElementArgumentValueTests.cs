@@ -4,7 +4,6 @@ using NUnit.Framework;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.Practices.Mvc.Tests.Controllers;
 using Moq;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 

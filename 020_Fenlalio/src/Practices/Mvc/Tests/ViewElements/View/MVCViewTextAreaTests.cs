@@ -10,16 +10,12 @@ namespace Fenlalio.Practices.Mvc.Tests.ViewElements.View
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
-  using Fenlalio.CommonLibrary.MvcLib.Models.Properties;
   using Fenlalio.CommonLibrary.MvcLib.Models;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
   using Fenlalio.CommonLibrary.MvcLib.STS;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.StaticContent;
-  using Fenlalio.CommonLibrary.MvcLib.Resources;
-  using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewEventHandling.ViewEvents;
 
   /// <summary>
   /// Fixture for text-area creation; its setup only builds the element, so a failing constructor

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Fenlalio.CommonLibrary.IO;
 using NUnit.Framework;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,7 +5,6 @@ using CodeMadeSimple.Common.Tests;
 using NUnit.Framework;
 using Moq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.IO;
 using Fenlalio.Practices.ConfigurationManagement.IO;
 using Assert = NUnit.Framework.Assert;
 using TestFixture = NUnit.Framework.TestFixtureAttribute;

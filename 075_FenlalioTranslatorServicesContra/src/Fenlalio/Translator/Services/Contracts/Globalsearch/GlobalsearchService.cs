@@ -5,13 +5,7 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.Tags;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Records;
-using Fenlalio.CommonLibrary.SOA.ValidationPreCalls;
-using Fenlalio.CommonLibrary.SOA.ValidationPreCalls.Errors;
-using Fenlalio.CommonLibrary.SOA.ValidationPreCalls.IdentityChecks;
-using Fenlalio.CommonLibrary.SOA.ValidationPreCalls.ParameterNullChecks;
 
 namespace Fenlalio.Translator.Services.Contracts.Globalsearch
 {

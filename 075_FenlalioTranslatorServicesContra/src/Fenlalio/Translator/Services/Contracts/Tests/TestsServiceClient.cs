@@ -4,16 +4,9 @@ using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.SOA;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Fenlalio.Collaboration.Services.Contracts;
-using Fenlalio.Collaboration.Services.Contracts.User;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Mapping;
-using Fenlalio.CommonLibrary.Services.Contracts.Versioning;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Programmer.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Tags;
 using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.Records;
 
 namespace Fenlalio.Translator.Services.Contracts.Tests {
     /// <summary>

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.Translator.Services.Contracts.Globalsearch;
-using Fenlalio.CommonLibrary.Services.Common.Globalsearch;
 
 namespace Fenlalio.Translator.Mvc.GlobalSearch.Controllers
 {

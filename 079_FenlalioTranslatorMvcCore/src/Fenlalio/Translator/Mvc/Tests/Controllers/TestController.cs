@@ -5,12 +5,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts.Tests;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcBase.Tests.Models;
-using Fenlalio.CommonLibrary.MvcBase.Core.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Threading;
 
 namespace Fenlalio.Translator.Mvc.Tests.Controllers
