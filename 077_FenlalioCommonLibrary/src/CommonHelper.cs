@@ -1,13 +1,9 @@
 using Aspose.Cells;
-using Aspose.Words;
 using Ionic.Zip;
 using Newtonsoft.Json;
-using System.Collections.Generic.Extension;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using System.IO.Extension;
-using System.Reflection.Extension;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Principal;

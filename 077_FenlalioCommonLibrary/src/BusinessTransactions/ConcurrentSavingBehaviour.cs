@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
-  using System.ComponentModel;
   using Fenlalio.CommonLibrary.Extensions;
 
   [FriendlyName("Concurrent persisting behaviour")]

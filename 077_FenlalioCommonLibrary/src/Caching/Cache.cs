@@ -450,6 +450,34 @@ namespace Fenlalio.CommonLibrary.Caching
         }
 
         /// <summary>
+        /// Fills the cache ahead of use; a cache that loads on demand has nothing to do here.
+        /// </summary>
+        public virtual void WarmUp()
+        {
+        }
+
+        /// <summary>
+        /// Every cached entry as text, by key.
+        /// </summary>
+        public virtual Dictionary<string, string> GetFullInfo()
+        {
+            Dictionary<string, string> rslt = new Dictionary<string, string>();
+            foreach (KeyValuePair<K, V> entry in GetAll())
+            {
+                rslt[Convert.ToString(entry.Key)] = String.Format("Value: {0}", entry.Value);
+            }
+            return rslt;
+        }
+
+        /// <summary>
+        /// Removes one entry, its key given as text.
+        /// </summary>
+        public virtual void RemoveSingleEntry(string key)
+        {
+            Remove((K)Convert.ChangeType(key, typeof(K)));
+        }
+
+        /// <summary>
         /// Returns a string that represents the current object.
         /// </summary>
         /// <returns>

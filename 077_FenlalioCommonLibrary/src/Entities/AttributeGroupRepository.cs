@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

@@ -14,6 +14,7 @@ using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
 using System.Transactions;
 using System.Transactions.Configuration;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
 

@@ -21,6 +21,47 @@ namespace Fenlalio.CommonLibrary.Entities
         {}
 		#endregion
 
+		#region Data Access Methods
+
+		// Field readers for the Fill methods of the result sets; the same reads as BaseEntity's.
+
+		protected static bool GetBoolean(System.Data.IDataReader dr, String fieldName)
+		{
+			return BaseEntity.GetBoolean(dr, fieldName);
+		}
+
+		protected static DateTime GetDateTime(System.Data.IDataReader dr, String fieldName)
+		{
+			return BaseEntity.GetDateTime(dr, fieldName);
+		}
+
+		protected static Guid GetGuid(System.Data.IDataReader dr, String fieldName)
+		{
+			return BaseEntity.GetGuid(dr, fieldName);
+		}
+
+		protected static short GetInt16(System.Data.IDataReader dr, String fieldName)
+		{
+			return BaseEntity.GetInt16(dr, fieldName);
+		}
+
+		protected static int GetInt32(System.Data.IDataReader dr, String fieldName)
+		{
+			return BaseEntity.GetInt32(dr, fieldName);
+		}
+
+		protected static long GetInt64(System.Data.IDataReader dr, String fieldName)
+		{
+			return BaseEntity.GetInt64(dr, fieldName);
+		}
+
+		protected static String GetString(System.Data.IDataReader dr, String fieldName)
+		{
+			return BaseEntity.GetString(dr, fieldName);
+		}
+
+		#endregion Data Access Methods
+
 		#region Methods
        
 

@@ -127,3 +127,11 @@ namespace Fenlalio.CommonLibrary.Entities
         private IList<string> _propertiesNames;
     }
 }
+
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// Decides, for two objects being compared, whether they are compared at all.
+    /// </summary>
+    public delegate bool BaseEntityComparisonOptionsShouldCompareObjectsHandler(object obj1, object obj2);
+}

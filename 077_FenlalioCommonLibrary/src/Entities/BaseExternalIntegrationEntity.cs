@@ -13,6 +13,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
 
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Helpers;

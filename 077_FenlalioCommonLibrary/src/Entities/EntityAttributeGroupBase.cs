@@ -75,6 +75,28 @@ namespace Fenlalio.CommonLibrary.Entities
             _internalUID = Guid.NewGuid();
         }
 
+        // Field readers for FillInternal; the same reads as BaseEntity's.
+
+        protected static short GetInt16(IDataReader dr, string fieldName)
+        {
+            return BaseEntity.GetInt16(dr, fieldName);
+        }
+
+        protected static int GetInt32(IDataReader dr, string fieldName)
+        {
+            return BaseEntity.GetInt32(dr, fieldName);
+        }
+
+        protected static long GetInt64(IDataReader dr, string fieldName)
+        {
+            return BaseEntity.GetInt64(dr, fieldName);
+        }
+
+        protected static string GetString(IDataReader dr, string fieldName)
+        {
+            return BaseEntity.GetString(dr, fieldName);
+        }
+
         /// <summary>
         /// Default public virtual void FillInternal(IDataReader dr)
         /// </summary>

@@ -4,8 +4,10 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using System.Transactions;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
@@ -832,7 +834,7 @@ namespace Fenlalio.CommonLibrary.Entities
             if (dic.Count > 0)
             {
                 // converge apenas uma referencia a lista de valores ja obtidos.
-                PagedList<T> concat_lst = dic.Values.Converge();
+                PagedList<T> concat_lst = new PagedList<T>(dic.Values.Converge());
 
                 // percorre current page, na tentativa de adicionar records per para serem sendo exibidos.
                 for (long i = search.StartIdx.Value - 1; result.Count < search.RecordsPerBlock && i < concat_lst.Count; i++)
@@ -1396,6 +1398,27 @@ namespace Fenlalio.CommonLibrary.Entities
         public virtual void Save(EntityList<T> entities)
         {
             this.Save(entities, false);
+        }
+
+        /// <summary>
+        /// Deletes the persisted entities removed from the list, then saves each entity in it.
+        /// </summary>
+        public virtual void Save(EntityList<T> entities, bool forceUpSert)
+        {
+            foreach (long removedId in entities.RemovedIds.ToList())
+            {
+                T removed = this.GetById(removedId);
+                if (removed != null)
+                {
+                    this.Delete(removed);
+                }
+            }
+            entities.RemovedIds.Clear();
+
+            foreach (T entity in entities)
+            {
+                this.Save(entity, forceUpSert);
+            }
         }
 
         /// <summary>

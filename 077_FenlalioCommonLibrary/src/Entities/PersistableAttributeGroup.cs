@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using Fenlalio.CommonLibrary.Attributes;
 
 namespace Fenlalio.CommonLibrary.Entities
 {

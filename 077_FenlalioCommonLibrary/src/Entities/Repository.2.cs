@@ -6,6 +6,7 @@ using System.Data.Common;
 using System.Diagnostics;
 using System.Threading;
 using System.Transactions;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Configuration;

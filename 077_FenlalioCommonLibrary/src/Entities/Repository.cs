@@ -7,6 +7,7 @@ namespace Fenlalio.CommonLibrary.Entities
   using System.Linq;
   using System.Transactions;
   using Fenlalio.CommonLibrary.BusinessTransactions;
+  using Fenlalio.CommonLibrary.Attributes;
   using Fenlalio.CommonLibrary.Common;
   using Fenlalio.CommonLibrary.Entities.Logging;
   using Fenlalio.CommonLibrary.Exceptions;
@@ -35,6 +36,11 @@ namespace Fenlalio.CommonLibrary.Entities
     }
     #endregion
 
+    /// <summary>
+    /// Saves the given entities, all of this repository's entity type.
+    /// </summary>
+    public abstract void Save(IEnumerable<BaseEntity> ents);
+
     #region Base ADO.NET Operations
 
     /// <summary>
@@ -50,6 +56,19 @@ namespace Fenlalio.CommonLibrary.Entities
     public static void ExecuteReader(string databaseName, string procedureName, RepositoryParameterCollection prms, Action<IDataReader> processDr)
     {
       ExecuteReader(databaseName, procedureName, prms, null, processDr);
+    }
+
+    /// <summary>
+    /// Goes to the common database, which waits the given milliseconds before it answers.
+    /// </summary>
+    public static void Ping(int dbSleep)
+    {
+      Database db = DatabaseFactory.CreateDatabase(CommonSettings.CommonDataBaseName);
+      using (DbCommand cmd = db.GetStoredProcCommand("dbo.Ping"))
+      {
+        db.AddInParameter(cmd, "Sleep", DbType.Int32, dbSleep);
+        db.ExecuteNonQuery(cmd);
+      }
     }
 
     /// <summary>

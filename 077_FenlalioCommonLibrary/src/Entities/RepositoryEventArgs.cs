@@ -36,3 +36,26 @@ namespace Fenlalio.CommonLibrary.Entities
         #endregion
     }
 }
+
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// Repository event of an entity repository of T, with the entity already typed.
+    /// </summary>
+    public class RepositoryEventArgs<T> : RepositoryEventArgs where T : BaseEntity
+    {
+        public RepositoryEventArgs(T entity, RepositoryCRUDOperation crudOperation)
+            : base(entity, crudOperation)
+        {
+        }
+
+        public T TypedEntity
+        {
+            get { return (T)this.Entity; }
+        }
+    }
+
+    public delegate void RepositoryEventHandler(RepositoryEventArgs args);
+
+    public delegate void RepositoryEventHandler<T>(RepositoryEventArgs<T> args) where T : BaseEntity;
+}

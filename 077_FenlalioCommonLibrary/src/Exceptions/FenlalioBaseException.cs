@@ -30,9 +30,22 @@ namespace Fenlalio.CommonLibrary.Exceptions
         public FenlalioBaseException(string message, string errorTypeCode)
             : base(message)
         {
-            // Stored for subclasses only, since it has no public getter. The subclasses here pass
-            // an empty message and override Message instead.
+            // The subclasses here pass an empty message and override Message instead.
             _errorTypeCode = errorTypeCode;
+        }
+
+        public FenlalioBaseException(string message, string errorTypeCode, Exception innerException)
+            : base(message, innerException)
+        {
+            _errorTypeCode = errorTypeCode;
+        }
+
+        /// <summary>
+        /// The error type code, sent as the fault code when a service fails with this exception.
+        /// </summary>
+        public string Code
+        {
+            get { return _errorTypeCode; }
         }
 
         #endregion

@@ -125,7 +125,7 @@ namespace Fenlalio.CommonLibrary.Helpers
 
                 X509KeyUsageFlags[] keyUsageFlags = new X509KeyUsageFlags[]
                 {
-                    X509KeyUsageFlags.PeldavelSign,
+                    X509KeyUsageFlags.CrlSign,
                     X509KeyUsageFlags.DataEncipherment,
                     X509KeyUsageFlags.DecipherOnly,
                     X509KeyUsageFlags.DigitalSignature,
@@ -640,7 +640,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             Validation Result = Validation.Unknown;
             OcspResp OCSPResponse = null;
-            List<X509Peldavel> PELDAVELChain = null;
+            List<X509Crl> PELDAVELChain = null;
 
             bool checkPELDAVEL = true;
 
@@ -655,8 +655,8 @@ namespace Fenlalio.CommonLibrary.Helpers
 
             if (checkPELDAVEL)
             {
-                PELDAVELChain = new List<X509Peldavel>();
-                X509Peldavel peldavel = null;
+                PELDAVELChain = new List<X509Crl>();
+                X509Crl peldavel = null;
 
                 foreach (X509Certificate2 cert in chain)
                 {
@@ -685,7 +685,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         /// <param name="certificate">The certificate.</param>
         /// <param name="peldavel">Result PELDAVEL.</param>
         /// <returns></returns>
-        public static Validation ValidateCertificate(X509Certificate2 certificate, out X509Peldavel peldavel)
+        public static Validation ValidateCertificate(X509Certificate2 certificate, out X509Crl peldavel)
         {
             return ValidateCertificate(certificate, true, out peldavel);
         }
@@ -697,7 +697,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         /// <param name="usePELDAVEL">validate against the PELDAVEL</param>
         /// <param name="peldavel">Result PELDAVEL.</param>
         /// <returns></returns>
-        public static Validation ValidateCertificate(X509Certificate2 certificate, bool usePELDAVEL, out X509Peldavel peldavel)
+        public static Validation ValidateCertificate(X509Certificate2 certificate, bool usePELDAVEL, out X509Crl peldavel)
         {
             Validation Result = Validation.Unknown;
             peldavel = null;
@@ -715,7 +715,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         /// <param name="certificate">The certificate.</param>
         /// <param name="peldavel">Result PELDAVEL.</param>
         /// <returns></returns>
-        public static Validation ValidatePELDAVEL(X509Certificate2 certificate, out X509Peldavel peldavel)
+        public static Validation ValidatePELDAVEL(X509Certificate2 certificate, out X509Crl peldavel)
         {
             string peldavelAddress = GetPELDAVEL(certificate);
             
@@ -730,7 +730,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         /// <param name="peldavel">Result PELDAVEL.</param>
         /// <param name="useCache">use cache manager</param>
         /// <returns></returns>
-        public static Validation ValidatePELDAVEL(X509Certificate2 certificate, string peldavelAddress, out X509Peldavel peldavel, bool useCache = true)
+        public static Validation ValidatePELDAVEL(X509Certificate2 certificate, string peldavelAddress, out X509Crl peldavel, bool useCache = true)
         {
             LogHelper.Instance.Info($"ValidatePELDAVEL: Begin validation with address - {peldavelAddress}");
 
@@ -773,8 +773,8 @@ namespace Fenlalio.CommonLibrary.Helpers
                                 peldavelResult = downloadPELDAVEL(peldavelAddress);
                             }
 
-                            X509PeldavelParser parser = new X509PeldavelParser();
-                            X509Peldavel Content = parser.ReadPeldavel(peldavelResult);
+                            X509CrlParser parser = new X509CrlParser();
+                            X509Crl Content = parser.ReadCrl(peldavelResult);
 
                             peldavel = Content;
 
@@ -1107,7 +1107,7 @@ namespace Fenlalio.CommonLibrary.Helpers
             return false;
         }
 
-        public static string GetValidationXML(List<X509Peldavel> peldavelChain, OcspResp ocspResponse, bool other, string otherValidationMessage)
+        public static string GetValidationXML(List<X509Crl> peldavelChain, OcspResp ocspResponse, bool other, string otherValidationMessage)
         {
             XmlDocument doc = new XmlDocument();
             XmlElement SuperRoot = doc.CreateElement("CompleteRevocationRefs");
@@ -1125,7 +1125,7 @@ namespace Fenlalio.CommonLibrary.Helpers
                     Root = doc.CreateElement("PELDAVELRefs");
                     #region peldavel generated validation
 
-                    foreach (X509Peldavel peldavel in peldavelChain)
+                    foreach (X509Crl peldavel in peldavelChain)
                     {
 
                         PELDAVELRef = doc.CreateElement("PELDAVELRef");
@@ -1146,7 +1146,7 @@ namespace Fenlalio.CommonLibrary.Helpers
                         value = doc.CreateElement("IssueTime");
                         SerialNumber = doc.CreateElement("Number");
 
-                        mimeTypeIssuer.AppendChild(doc.CreateTextNode(peldavel.IssuerDN.GetValues(X509Name.CN)[0].ToString()));
+                        mimeTypeIssuer.AppendChild(doc.CreateTextNode(peldavel.IssuerDN.GetValueList(X509Name.CN)[0].ToString()));
                         value.AppendChild(doc.CreateTextNode(peldavel.NextUpdate.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz")));
 
                         if (peldavel.GetRevokedCertificates() != null)

@@ -8,7 +8,9 @@ using System.Globalization;
 using System.Text;
 using System.Security.Cryptography.Xml;
 using System.Security.Cryptography.X509Certificates;
+using System.Linq;
 using iTextSharp.text.pdf;
+using PdfPKCS7 = iTextSharp.text.pdf.PdfPkcs7;
 using Org.BouncyCastle.Tsp;
 using Org.BouncyCastle.Cms;
 using Org.BouncyCastle.X509.Store;
@@ -722,7 +724,7 @@ namespace Fenlalio.CommonLibrary.Helpers
 
                 if (string.IsNullOrEmpty(signatureName))
                 {
-                    List<string> ls = af.GetSignatureNames();
+                    List<string> ls = new List<string>(af.GetSignatureNames());
                     if (ls.Count > 0)
                     {
                         signatureName = ls[0];
@@ -1254,7 +1256,7 @@ namespace Fenlalio.CommonLibrary.Helpers
 
                 if (signDoc != null)
                 {
-                    CertificateHelper.Validation chainValidation = CertificateHelper.ValidateChain(CertificateHelper.GetCertificateChain(signDoc.SignCertificateChain), ocspRequest, ocspAddress);
+                    CertificateHelper.Validation chainValidation = CertificateHelper.ValidateChain(signDoc.SignCertificateChain.Select(c => new X509Certificate2(c.GetEncoded())).ToArray(), ocspRequest, ocspAddress);
                     if (chainValidation == CertificateHelper.Validation.Valid) {
                         if (signDoc.Verify())
                         {

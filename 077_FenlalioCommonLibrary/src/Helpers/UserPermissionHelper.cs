@@ -1,4 +1,3 @@
-using System.ComponentModel.Extension;
 using log4net;
 using Fenlalio.CommonLibrary.Common;
 

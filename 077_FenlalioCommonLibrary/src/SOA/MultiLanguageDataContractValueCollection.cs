@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Fenlalio.CommonLibrary.Attributes;
 using System.Runtime.Serialization;
 using System.Globalization;
 using System.Configuration;

@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Threading;

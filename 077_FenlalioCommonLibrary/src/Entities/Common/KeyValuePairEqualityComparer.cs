@@ -1,4 +1,3 @@
-using CodeMadeSimple.Fenlalio.Common.Entities;
 using System;
 using System.Collections.Generic;
 

@@ -570,7 +570,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		/// </summary>
 		protected override void AddInsertParameters(System.Data.Common.DbCommand command, Long entity)
 		{
-			AddCommonParameters(command, entity, (int)SaveType.Insert);
+			AddCommonParameters(command, entity, (int)BasePersistEntityMode.Insert);
 		}
 
 		/// <summary>
@@ -578,7 +578,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		/// </summary>
 		protected override void AddUpdateParameters(System.Data.Common.DbCommand command, Long entity)
 		{
-			AddCommonParameters(command, entity, (int)SaveType.Update);
+			AddCommonParameters(command, entity, (int)BasePersistEntityMode.Update);
 		}
 		#endregion
 

@@ -692,7 +692,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		/// </summary>
 		private void AddCommonParameters(System.Data.Common.DbCommand command, LongValuePair entity, int mode)
 		{
-			if (mode == (int)SaveType.Update)
+			if (mode == (int)BasePersistEntityMode.Update)
 			{
 				Database.AddInParameter(command, "Id", System.Data.DbType.Int64, GetDbValue(entity.Id));
 			}
@@ -706,7 +706,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		/// </summary>
 		protected override void AddInsertParameters(System.Data.Common.DbCommand command, LongValuePair entity)
 		{
-			AddCommonParameters(command, entity, (int)SaveType.Insert);
+			AddCommonParameters(command, entity, (int)BasePersistEntityMode.Insert);
 		}
 
 		/// <summary>
@@ -714,7 +714,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		/// </summary>
 		protected override void AddUpdateParameters(System.Data.Common.DbCommand command, LongValuePair entity)
 		{
-			AddCommonParameters(command, entity, (int)SaveType.Update);
+			AddCommonParameters(command, entity, (int)BasePersistEntityMode.Update);
 		}
 
 		/// <summary>

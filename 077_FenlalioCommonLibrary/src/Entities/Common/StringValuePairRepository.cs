@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CodeMadeSimple.Framework.Arguments;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
 using System.Data;

@@ -1,5 +1,4 @@
 #region Using Directives
-using MdaStudio.Data;
 using System;
 using System.Configuration;
 using System.Data;

@@ -87,7 +87,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 		/// </summary>
 		private void AddCommonParameters(DbCommand command, DeployedApplicationInfo entity,int mode)
 		{
-			if(mode == (int)(InsrtUpdtDlte.Update))
+			if(mode == (int)(BasePersistEntityMode.Update))
 			{
 				Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
 			}
@@ -102,12 +102,12 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 		
 		protected override void AddInsertParameters (DbCommand command, DeployedApplicationInfo entity)
 		{
-			AddCommonParameters(command,entity, (int)InsrtUpdtDlte.Insert);
+			AddCommonParameters(command,entity, (int)BasePersistEntityMode.Insert);
 		}
 
 		protected override void AddUpdateParameters (DbCommand command, DeployedApplicationInfo entity)
 		{
-			AddCommonParameters(command,entity, (int)InsrtUpdtDlte.Update);
+			AddCommonParameters(command,entity, (int)BasePersistEntityMode.Update);
 		}
 
 		/// <summary>

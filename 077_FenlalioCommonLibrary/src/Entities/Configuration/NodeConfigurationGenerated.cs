@@ -7,7 +7,6 @@ using System.Text;
 using System.Data;
 
 
-using CodeMadeSimple.Common.Data;
 
 using System.IO;
 using Fenlalio.CommonLibrary.Serialization;

@@ -617,7 +617,7 @@ namespace Fenlalio.CommonLibrary.Entities.Events
 				if (other != null)
 				{
 
-					Fenlalio.CommonLibrary.BaseEntityComparisonOptions currentOptions = compareOptionsList != null ? compareOptionsList.GetOptionsForType(this.GetType()) : null;
+					Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptions currentOptions = compareOptionsList != null ? compareOptionsList.GetOptionsForType(this.GetType()) : null;
 					// When no options are set for this type, every field is compared.
 					Boolean compareAllValues = currentOptions == null || currentOptions.CompareAllValues;
 

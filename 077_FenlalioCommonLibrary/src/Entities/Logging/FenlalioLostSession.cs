@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
+using Fenlalio.CommonLibrary.Collections;
 using System.CodeDom.Compiler;
 
 using Microsoft.SqlServer.Server;

@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging {
             // One record instance is reused for every row, so each row must be fully consumed
             // before the next is yielded.
             var rec = new SqlDataRecord(metadata);
-			foreach(var item in list) {
+			foreach(var item in this) {
 
 			rec.SetString(0, item.Url);
 			// A null query string is sent as DBNull, since SetString cannot take null.

@@ -28,7 +28,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging {
 			// The record is shared across rows; a consumer holding references sees only the last
 			// row's values.
 			var rec = new SqlDataRecord(metadata);
-			foreach(var item in list) {
+			foreach(var item in this) {
 				rec.SetString(0, item.Url);
 				if(item.Querystring != null) rec.SetString(1, item.Querystring);
 				else rec.SetDBNull(1);

@@ -73,7 +73,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 		/// <param name="entity">Entidade.</param>		
 		private void AddCommonParameters(DbCommand command, NIELog entity, int mode)
 		{
-			if (mode == (int)DataSourceModeEnum.Update) Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
+			if (mode == (int)BasePersistEntityMode.Update) Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
 			Database.AddInParameter(command, "NIEClassName", DbType.String, GetDbValue(entity.NIEClassName));
 			Database.AddInParameter(command, "NIEId", DbType.Int64, GetDbValue(entity.NIEId));
 			Database.AddInParameter(command, "NIEEntityUniqueCode", DbType.String, GetDbValue(entity.NIEEntityUniqueCode));
@@ -101,7 +101,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         /// <param name="entity">Entidade.</param>  
         protected override void AddInsertParameters(DbCommand command, NIELog entity)
         {
-            AddCommonParameters(command, entity, (int) DataSourceModeEnum.Insert);			
+            AddCommonParameters(command, entity, (int) BasePersistEntityMode.Insert);			
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         /// <param name="entity">Entidade.</param>        
         protected override void AddUpdateParameters(DbCommand command, NIELog entity)
         {
-            AddCommonParameters(command, entity, (int) DataSourceModeEnum.Update);
+            AddCommonParameters(command, entity, (int) BasePersistEntityMode.Update);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ using Fenlalio.CommonLibrary.Entities.Logging;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {
-    [BaseEntityMetaData(XmlElementName = "Fenlalio.CommonLibrary.Entities.Logging.ServiceOperationCallLog", TypeCode = 1086055439U)]
+    [BaseEntityMetaData(XmlElementName = "Fenlalio.CommonLibrary.Entities.Logging.ServiceOperationCallLog", TypeCode = 1086055439)]
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     [System.SerializableAttribute()]
     public abstract class ServiceOperationCallLogGenerated: BaseEntity

@@ -1,5 +1,4 @@
 using System;
-using JalriviaTech.Common.Utils.Core;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
@@ -11,6 +10,25 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
     [Serializable]
 	public class StoredProcedureLog: StoredProcedureLogGenerated, IExecutionPoint
     {
+	    /// <summary>
+	    /// Token before the base class's fields in the binary form.
+	    /// </summary>
+	    public const short BASE_PROPERTIES_TOKEN = 0;
+
+	    /// <summary>
+	    /// Tokens of the fields in the binary form.
+	    /// </summary>
+	    public enum FieldNumber : short
+	    {
+		    CompanyCode = 1,
+		    ExecutionTime,
+		    ExecutionUniqueId,
+		    Name,
+		    ResultSets,
+		    UniqueId,
+		    UserCode
+	    }
+
 	    #region IExecutionPoint
 	    bool IExecutionPoint.Equals(IExecutionPoint other, BaseEntityComparisonOptionsCollection compareOptionsList)
 	    {

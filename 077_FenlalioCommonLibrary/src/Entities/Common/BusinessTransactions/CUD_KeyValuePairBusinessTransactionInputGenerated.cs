@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
         /// <summary>
         /// Query Output
         /// </summary>
-        public Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.StringValuePair QueryResult { get; set; }
+        public Fenlalio.CommonLibrary.Entities.Common.StringValuePair QueryResult { get; set; }
 
     }
 }

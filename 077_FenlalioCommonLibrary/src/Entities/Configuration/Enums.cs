@@ -1,0 +1,15 @@
+namespace Fenlalio.CommonLibrary.Entities.Configuration
+{
+    /// <summary>
+    /// Kind of node a deployed application runs on.
+    /// </summary>
+    public enum NodeTypeEnum
+    {
+        BusinessLogicNode,
+        CommonCommunicationNode,
+        CommonLoggingNode,
+        CommonNode,
+        FrontEndNode,
+        Marketplace
+    }
+}

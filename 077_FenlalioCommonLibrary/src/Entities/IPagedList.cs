@@ -1,0 +1,6 @@
+namespace Fenlalio.CommonLibrary.Entities
+{
+    public interface IPagedList
+    {
+    }
+}

@@ -1,0 +1,185 @@
+// Stand-in for Enterprise Library Data: a small working replacement over ADO.NET provider factories; only the members this project calls.
+// The command a non-SqlClient Database hands out, wrapping the provider's command. Its Parameters take
+// any DbParameter (a SqlParameter too); when it runs, foreign ones are copied into provider parameters
+// (name, DbType, value, direction, size), and a stored procedure runs as a function call,
+// SELECT * FROM dbo.Proc("Id" := @Id, ...), whose first row fills the output parameters. So it works
+// the same run by a Database or directly (cmd.Connection = conn; conn.Open(); cmd.ExecuteReader()).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.Linq;
+
+namespace Microsoft.Practices.EnterpriseLibrary.Data
+{
+    internal sealed class FunctionCallCommand : DbCommand
+    {
+        private readonly DbCommand inner;
+        private readonly Type providerParameterType;
+        private readonly ParameterList parameters = new ParameterList();
+
+        public FunctionCallCommand(DbCommand inner)
+        {
+            this.inner = inner;
+            providerParameterType = inner.CreateParameter().GetType();
+        }
+
+        public override string CommandText { get; set; }
+        public override CommandType CommandType { get; set; }
+        public override int CommandTimeout { get { return inner.CommandTimeout; } set { inner.CommandTimeout = value; } }
+        public override UpdateRowSource UpdatedRowSource { get { return inner.UpdatedRowSource; } set { inner.UpdatedRowSource = value; } }
+        public override bool DesignTimeVisible { get { return inner.DesignTimeVisible; } set { inner.DesignTimeVisible = value; } }
+        protected override DbConnection DbConnection { get { return inner.Connection; } set { inner.Connection = value; } }
+        protected override DbTransaction DbTransaction { get { return inner.Transaction; } set { inner.Transaction = value; } }
+        protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
+
+        protected override DbParameter CreateDbParameter()
+        {
+            return inner.CreateParameter();
+        }
+
+        public override void Cancel()
+        {
+            inner.Cancel();
+        }
+
+        public override void Prepare()
+        {
+            Loaded().Prepare();
+        }
+
+        public override int ExecuteNonQuery()
+        {
+            if (CommandType != CommandType.StoredProcedure)
+                return Loaded().ExecuteNonQuery();
+            using (DbDataReader reader = Loaded().ExecuteReader())
+            {
+                if (reader.Read()) FillOutputParameters(ColumnNames(reader), reader.GetValue);
+                while (reader.Read()) { }
+                return reader.RecordsAffected;
+            }
+        }
+
+        public override object ExecuteScalar()
+        {
+            if (CommandType != CommandType.StoredProcedure)
+                return Loaded().ExecuteScalar();
+            using (DbDataReader reader = Loaded().ExecuteReader())
+            {
+                if (!reader.Read()) return null;
+                FillOutputParameters(ColumnNames(reader), reader.GetValue);
+                return reader.GetValue(0);
+            }
+        }
+
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            return Loaded().ExecuteReader(behavior);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) inner.Dispose();
+            base.Dispose(disposing);
+        }
+
+        // Output parameters of a stored procedure take the value of the first-row column of the same
+        // name (case-insensitive).
+        internal void FillOutputParameters(string[] columns, Func<int, object> valueAt)
+        {
+            if (CommandType != CommandType.StoredProcedure) return;
+            foreach (DbParameter parameter in parameters)
+            {
+                if (parameter.Direction != ParameterDirection.Output && parameter.Direction != ParameterDirection.InputOutput) continue;
+                int i = Array.FindIndex(columns, c => string.Equals(c, TrimName(parameter.ParameterName), StringComparison.OrdinalIgnoreCase));
+                if (i >= 0) parameter.Value = valueAt(i);
+            }
+        }
+
+        internal static string ProcedureName(string name)
+        {
+            return name.Replace("[", "").Replace("]", "");
+        }
+
+        // The provider's command with this command's parameters and text; a stored procedure becomes
+        // SELECT * FROM schema.Proc("Name" := @Name, ...) over its input parameters.
+        private DbCommand Loaded()
+        {
+            inner.Parameters.Clear();
+            foreach (DbParameter parameter in parameters)
+                inner.Parameters.Add(ProviderParameter(parameter));
+            inner.CommandType = CommandType == CommandType.StoredProcedure ? CommandType.Text : CommandType;
+            inner.CommandText = CommandText;
+            if (CommandType == CommandType.StoredProcedure)
+            {
+                var arguments = parameters.Cast<DbParameter>()
+                    .Where(p => p.Direction == ParameterDirection.Input || p.Direction == ParameterDirection.InputOutput)
+                    .Select(p => TrimName(p.ParameterName))
+                    .Select(n => "\"" + n + "\" := @" + n);
+                inner.CommandText = "SELECT * FROM " + ProcedureName(CommandText) + "(" + string.Join(", ", arguments) + ")";
+            }
+            return inner;
+        }
+
+        private DbParameter ProviderParameter(DbParameter parameter)
+        {
+            if (providerParameterType.IsInstanceOfType(parameter)) return parameter;
+            SqlParameter sqlParameter = parameter as SqlParameter;
+            if (sqlParameter != null && sqlParameter.SqlDbType == SqlDbType.Structured)
+                throw new NotSupportedException("Parameter '" + parameter.ParameterName + "' is table-valued (SqlDbType.Structured): table-valued parameters need SQL Server.");
+            DbParameter copy = inner.CreateParameter();
+            copy.ParameterName = parameter.ParameterName;
+            copy.DbType = parameter.DbType;
+            copy.Direction = parameter.Direction;
+            copy.Size = parameter.Size;
+            copy.Value = parameter.Value ?? DBNull.Value;
+            return copy;
+        }
+
+        private static string TrimName(string name)
+        {
+            return name.TrimStart('@', ':');
+        }
+
+        private static string[] ColumnNames(DbDataReader reader)
+        {
+            return Enumerable.Range(0, reader.FieldCount).Select(reader.GetName).ToArray();
+        }
+
+        // A list of parameters of any provider; a name finds its parameter with or without the @ prefix,
+        // case-insensitive.
+        private sealed class ParameterList : DbParameterCollection
+        {
+            private readonly List<DbParameter> items = new List<DbParameter>();
+
+            public override int Count { get { return items.Count; } }
+            public override object SyncRoot { get { return items; } }
+            public override int Add(object value) { items.Add((DbParameter)value); return items.Count - 1; }
+            public override void AddRange(Array values) { foreach (object value in values) Add(value); }
+            public override void Clear() { items.Clear(); }
+            public override bool Contains(object value) { return IndexOf(value) >= 0; }
+            public override bool Contains(string value) { return IndexOf(value) >= 0; }
+            public override void CopyTo(Array array, int index) { ((ICollection)items).CopyTo(array, index); }
+            public override IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+            public override int IndexOf(object value) { return items.IndexOf(value as DbParameter); }
+            public override int IndexOf(string parameterName) { return items.FindIndex(p => string.Equals(TrimName(p.ParameterName), TrimName(parameterName), StringComparison.OrdinalIgnoreCase)); }
+            public override void Insert(int index, object value) { items.Insert(index, (DbParameter)value); }
+            public override void Remove(object value) { items.Remove((DbParameter)value); }
+            public override void RemoveAt(int index) { items.RemoveAt(index); }
+            public override void RemoveAt(string parameterName) { items.RemoveAt(Find(parameterName)); }
+            protected override DbParameter GetParameter(int index) { return items[index]; }
+            protected override DbParameter GetParameter(string parameterName) { return items[Find(parameterName)]; }
+            protected override void SetParameter(int index, DbParameter value) { items[index] = value; }
+            protected override void SetParameter(string parameterName, DbParameter value) { items[Find(parameterName)] = value; }
+
+            private int Find(string parameterName)
+            {
+                int index = IndexOf(parameterName);
+                if (index < 0) throw new IndexOutOfRangeException("No parameter named '" + parameterName + "'.");
+                return index;
+            }
+        }
+    }
+}
