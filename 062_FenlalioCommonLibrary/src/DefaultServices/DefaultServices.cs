@@ -291,8 +291,8 @@ namespace Fenlalio.CommonLibrary.DefaultServices {
 
         private static bool ProvideService(ServiceType service, string wantToDo, string marketCode, string countryCode) {
             if (CompareWantToDo(service.WantToDo, wantToDo)) {
-                if (service.MarketCode == MarketCodeType.All || string.Equals(marketCode, service.MarketCode.ToString())) {
-                    if (service.CountryCode == CountryCodeType.All || string.Equals(countryCode, service.CountryCode.ToString())) {
+                if (service.MarketCode == MarketCodeType.Any || string.Equals(marketCode, service.MarketCode.ToString())) {
+                    if (service.CountryCode == CountryCodeType.Any || string.Equals(countryCode, service.CountryCode.ToString())) {
                         return true;
                     }
                 }
@@ -302,7 +302,7 @@ namespace Fenlalio.CommonLibrary.DefaultServices {
         }
 
         private static bool CompareWantToDo(WantToDoType serviceWantToDo, string companyWantToDo) {
-            return serviceWantToDo == WantToDoType.All ||
+            return serviceWantToDo == WantToDoType.Any ||
                    string.Equals(companyWantToDo, WantToDoType.BuySell.ToString()) ||
                    string.Equals(companyWantToDo, serviceWantToDo.ToString());
         }

@@ -54,11 +54,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             if (CommandType != CommandType.StoredProcedure)
                 return Loaded().ExecuteNonQuery();
+            // A function reports the rows it affected by returning one row for each.
             using (DbDataReader reader = Loaded().ExecuteReader())
             {
-                if (reader.Read()) FillOutputParameters(ColumnNames(reader), reader.GetValue);
-                while (reader.Read()) { }
-                return reader.RecordsAffected;
+                int rows = 0;
+                if (reader.Read()) { rows++; FillOutputParameters(ColumnNames(reader), reader.GetValue); }
+                while (reader.Read()) rows++;
+                return rows;
             }
         }
 

@@ -50,7 +50,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.Caching
             return new CatalogEventProvider(CatalogEvents.CatalogEvents.Deserialize(files.First()));
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override System.Collections.Generic.Dictionary<string, string> GetFullInfo()
         {
             var info = new ConcurrentDictionary<string, string>();
 
@@ -62,7 +62,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.Caching
                 info.TryAdd(key, $"ProcedureEvents.Count: {(catalogEvents[key].ProcedureEvents != null ? catalogEvents[key].ProcedureEvents.Count.ToString() : "0")}, TaskEvents.Count: {(catalogEvents[key].TaskEvents != null ? catalogEvents[key].TaskEvents.Count.ToString() : "0")}");
             }
 
-            return info;
+            return new System.Collections.Generic.Dictionary<string, string>(info);
         }
 
         public override void RemoveSingleEntry(string key)

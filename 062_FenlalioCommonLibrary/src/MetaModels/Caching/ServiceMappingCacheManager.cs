@@ -42,7 +42,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.Caching
             return ServiceMapping.Deserialize(files.First());
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override System.Collections.Generic.Dictionary<string, string> GetFullInfo()
         {
             var info = new ConcurrentDictionary<string, string>();
 
@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.Caching
                 info.TryAdd(key.ToString(), $"ProductsMapping.Count: {(serviceMappings[key].ProductsMapping != null ? serviceMappings[key].ProductsMapping.Count.ToString() : "0")}");
             }
 
-            return info;
+            return new System.Collections.Generic.Dictionary<string, string>(info);
         }
 
         public override void RemoveSingleEntry(string key)

@@ -1,0 +1,103 @@
+-- Fenlalio.CommonLibrary (077), entity Entities/Common/KeyValuePair: its table and the stored
+-- procedures its repository calls (KeyValuePairRepositoryGenerated, EntityRepository<T>), as
+-- PostgreSQL functions called SELECT * FROM dbo.Proc("Name" := @Name, ...).
+-- Parameter names are the repository's, column names are the ones BaseEntity.Fill and
+-- KeyValuePair.FillInternal read (Id, VersionNumber, Key, Value, and the audit fields).
+CREATE SCHEMA IF NOT EXISTS dbo;
+
+CREATE TABLE dbo.KeyValuePair (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL,
+    "Key" text,
+    "Value" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+-- The row of the ...WithoutAuditFields procedures.
+CREATE TYPE dbo.KeyValuePairWithoutAuditFields AS ("Id" bigint, "VersionNumber" integer, "Key" text, "Value" text);
+
+-- Insert: the repository reads the new Id from the first column (EntityRepository.Insert).
+CREATE FUNCTION dbo.KeyValuePairInsert("Key" text, "Value" text, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.KeyValuePair ("VersionNumber", "Key", "Value", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "Key", "Value", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+-- Update: "VersionNumber" is the version the caller read; a row changed or deleted since fails
+-- with ***ERROR234, which EntityRepository.Update turns into a ConcurrentUpdateException.
+-- Returns the new version number (EntityRepository.Update reads it as int).
+CREATE FUNCTION dbo.KeyValuePairUpdate("Id" bigint, "Key" text, "Value" text, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.KeyValuePair AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Key" = KeyValuePairUpdate."Key",
+           "Value" = KeyValuePairUpdate."Value",
+           "AuditIsVisible" = KeyValuePairUpdate."AuditIsVisible",
+           "VersionAuthor" = KeyValuePairUpdate."VersionAuthor",
+           "VersionCompanyCode" = KeyValuePairUpdate."VersionCompanyCode",
+           "VersionDate" = KeyValuePairUpdate."VersionDate",
+           "VersionSubstitute" = KeyValuePairUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = KeyValuePairUpdate."VersionSubstituteRole",
+           "VersionAppName" = KeyValuePairUpdate."VersionAppName",
+           "VersionTransactionId" = KeyValuePairUpdate."VersionTransactionId"
+     WHERE t."Id" = KeyValuePairUpdate."Id" AND t."VersionNumber" = KeyValuePairUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 KeyValuePair % version % was changed or deleted since it was read',
+            KeyValuePairUpdate."Id", KeyValuePairUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- Delete: one row per deleted record, so the reader's count of affected rows is the number deleted.
+CREATE FUNCTION dbo.KeyValuePairDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.KeyValuePair AS t WHERE t."Id" = KeyValuePairDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.KeyValuePairGetById("Id" bigint)
+RETURNS SETOF dbo.KeyValuePair LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.KeyValuePair AS t WHERE t."Id" = KeyValuePairGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.KeyValuePairGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.KeyValuePairWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."Key", t."Value" FROM dbo.KeyValuePair AS t
+     WHERE t."Id" = KeyValuePairGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.KeyValuePairGetAll()
+RETURNS SETOF dbo.KeyValuePair LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.KeyValuePair ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.KeyValuePairGetAllWithoutAuditFields()
+RETURNS SETOF dbo.KeyValuePairWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT "Id", "VersionNumber", "Key", "Value" FROM dbo.KeyValuePair ORDER BY "Id";
+$$;
