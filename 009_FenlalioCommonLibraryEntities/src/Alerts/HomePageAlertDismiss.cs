@@ -11,8 +11,6 @@ using System.Runtime.CompilerServices;
 using System.Transactions;
 using System.Xml;
 using System.Xml.Serialization;
-using MdaStudio.DataAccess.Database;
-using MdaStudio.Attributes;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Attributes;

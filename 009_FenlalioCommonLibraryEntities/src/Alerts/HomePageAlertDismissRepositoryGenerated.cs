@@ -8,10 +8,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using MdaStudio.DataAccess;
-using MdaStudio.DataAccess.Database;
-using MdaStudio.Logging;
-using MdaStudio.Attributes;
 using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Data;
 using System.Data.Common;
 using System.Xml.Serialization;
-using MetaMSD.Core.Data;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 

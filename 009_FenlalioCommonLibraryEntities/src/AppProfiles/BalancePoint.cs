@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using AlneDex.Services.Client.SearchService.Model;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

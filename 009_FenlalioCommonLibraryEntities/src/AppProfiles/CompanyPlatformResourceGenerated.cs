@@ -1,4 +1,3 @@
-using MdaStudio.NetFrameworkRuntimeLibrary;
 using System;
 using System.Collections.Generic;
 using System.Data;

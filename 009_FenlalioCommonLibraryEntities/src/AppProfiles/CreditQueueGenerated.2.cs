@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Common;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
-using CodeMadeSimple.Common.ElasticSearch.Attributes;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Data;
-using MdaStudio.Attribute;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;

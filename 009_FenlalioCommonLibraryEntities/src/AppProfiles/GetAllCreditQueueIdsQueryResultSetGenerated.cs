@@ -4,7 +4,6 @@ using System.Data.Common;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
 
- using CodeMadeSimple.Common.ElasticSearch.Attributes;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

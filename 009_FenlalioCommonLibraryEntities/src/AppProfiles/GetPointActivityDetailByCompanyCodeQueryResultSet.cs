@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 
-using CodeMadeSimple.Common;
-using CodeMadeSimple.Entity;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.Entities.Archive;
 using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using MdaStudio.Threading;
-using AlneDex.Community.Calendaring.Services.Contracts.ServiceDataContracts.Queries;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

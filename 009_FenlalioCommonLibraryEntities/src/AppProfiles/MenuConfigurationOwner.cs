@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.BatchInput;
 using System.ServiceModel;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

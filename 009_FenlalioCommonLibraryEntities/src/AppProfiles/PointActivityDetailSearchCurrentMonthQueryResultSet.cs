@@ -1,7 +1,5 @@
 using System.Data;
 
-using CodeMadeSimple.Common;
-using CodeMadeSimple.Entity;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

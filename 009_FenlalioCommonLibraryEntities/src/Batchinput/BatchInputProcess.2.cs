@@ -8,7 +8,6 @@ using Microsoft.SqlServer.Server;
 using System.Data;
 using System.Data.SqlClient;
 
-using AlneDex.BatchInput;
 
 namespace Fenlalio.CommonLibrary.Entities.Batchinput
 {

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.Services;
-using AlneDex.Services.CommonTypes.Query;
 using System.ServiceModel;
 
 // Added to avoid inadvertant modification from the code generator

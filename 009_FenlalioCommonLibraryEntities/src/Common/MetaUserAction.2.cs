@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 	/// Serializable so instances can be copied by value across boundaries.
 	/// </summary>
 	[System.Serializable]
-	public class MetaUserAction : MetaUserActionGenerated
+	public partial class MetaUserAction : MetaUserActionGenerated
 	{
 		public MetaUserAction()
 		{

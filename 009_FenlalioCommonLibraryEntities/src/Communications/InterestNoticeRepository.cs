@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary;
 using System.Data.Common;
-using CodeMadeSimple.Exceptions;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using CodeMadeSimple.Extensions;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

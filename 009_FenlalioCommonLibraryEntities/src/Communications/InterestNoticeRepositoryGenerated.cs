@@ -6,10 +6,8 @@ using Fenlalio.CommonLibrary;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Security.Cryptography;
-using CodeMadeSimple.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using CodeMadeSimple.Extensions;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

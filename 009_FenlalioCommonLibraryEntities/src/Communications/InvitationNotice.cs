@@ -1,4 +1,3 @@
-using MdaStudio.EntityBase;
 using System;
 using System.IO;
 using System.Xml;

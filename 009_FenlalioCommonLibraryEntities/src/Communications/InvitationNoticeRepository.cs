@@ -1,4 +1,3 @@
-using MdaStudio.EntityBase;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using MdaStudio.EntityBase;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

@@ -10,7 +10,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 	using System.Transactions;
 	using System.Xml;
 
-	using Common;
 	using Fenlalio.CommonLibrary.Serialization;
 
 	[Serializable]

@@ -11,7 +11,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
 	using System.Data.SqlClient;
 
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using EnumsBase.Fenlalio.CommonLibrary.Common;
 
 	/// <summary>
 	/// Repository for platform external items; all data access comes from

@@ -12,7 +12,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.BatchInput;
 
 
 

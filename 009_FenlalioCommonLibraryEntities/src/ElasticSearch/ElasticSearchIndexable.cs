@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using AlneDex.Services.Marketplace.Utility;
 
 namespace Fenlalio.CommonLibrary.Entities.ElasticSearch
 {

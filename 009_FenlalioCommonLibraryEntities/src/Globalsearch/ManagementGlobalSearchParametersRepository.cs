@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using System.Data;
-using CodeMadeSimple.Common.DataAccessWrappers;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 

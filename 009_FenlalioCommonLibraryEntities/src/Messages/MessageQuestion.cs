@@ -2,10 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Transactions;
 using System.CodeDom.Compiler;
-using MdaStudio.GindiDatabaseContext;
 
 using Fenlalio.CommonLibrary.Entities;
-using MdaStudio.TranslatorIntegrationContext;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages
 {

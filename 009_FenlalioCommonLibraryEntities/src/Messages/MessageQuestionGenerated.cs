@@ -8,11 +8,9 @@ using System.IO;
 using System.Configuration;
 using System.Transactions;
 using System.CodeDom.Compiler;
-using MdaStudio.GindiDatabaseContext;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using MdaStudio.TranslatorIntegrationContext;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages
 {

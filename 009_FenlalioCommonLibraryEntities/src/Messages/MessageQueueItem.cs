@@ -1,5 +1,4 @@
 using System;
-using MdaStudio.CodeCommon;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages

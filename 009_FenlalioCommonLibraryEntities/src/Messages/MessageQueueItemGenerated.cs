@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Xml;
 using System.Transactions;
 using System.Configuration;
-using MdaStudio.CodeCommon;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Serialization;

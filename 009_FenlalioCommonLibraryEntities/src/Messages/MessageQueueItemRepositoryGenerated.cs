@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using System.Data;
-using MdaStudio.CodeCommon;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.CodeDom.Compiler;
 

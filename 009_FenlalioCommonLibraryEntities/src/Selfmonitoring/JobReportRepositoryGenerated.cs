@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 
-using AlneDex.BatchInput.Database;
-using AlneDex.BatchInput.NotificationObjects;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring

@@ -1,5 +1,4 @@
 using System;
-using CodeMadeSimple.Common;
 using System.Xml.Serialization;
 using System.Transactions;
 namespace Fenlalio.CommonLibrary.Entities.Taskscheduler

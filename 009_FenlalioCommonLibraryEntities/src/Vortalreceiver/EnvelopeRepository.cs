@@ -1,5 +1,3 @@
-using Common.Utilities.Extensions;
-using Common.Utilities.Logging;
 using Microsoft.SqlServer.Server;
 using System.Data.Common;
 using System.Data.SqlClient;

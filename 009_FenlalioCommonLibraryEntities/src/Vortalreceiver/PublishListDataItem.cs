@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using MdaStudio.Data.Common;
 using System.Data.Common;
-using MdaStudio.Services;
 using Fenlalio.CommonLibrary.Collections;
 using System.Xml.Xsl;
 using Fenlalio.CommonLibrary.Serialization;

@@ -2,11 +2,9 @@ using System;
 using System.Xml.Schema;
 using System.Data;
 using System.Data.Common;
-using MdaStudio.Data.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using System.Xml.Serialization;
-using MdaStudio.Services;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
 
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Annotations;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Alerts
 {

@@ -32,7 +32,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new QuickAccessAreaCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               Title = ent.Title,
@@ -89,7 +89,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new QuickAccessAreaUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               Title = ent.Title,
@@ -144,7 +144,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new BalancePointCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               UnLimited = ent.UnLimited,
                               CompanyCode = ent.CompanyCode,
                               UserCode = ent.UserCode,
@@ -197,7 +197,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new BalancePointUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               UnLimited = ent.UnLimited,
                               CompanyCode = ent.CompanyCode,
                               UserCode = ent.UserCode,
@@ -256,7 +256,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new PageConfigurationElementCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Order = ent.Order,
                               DynamicPageAreaId = ent.DynamicPageAreaId,
                               DynamicItemId = ent.DynamicItemId,
@@ -295,7 +295,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new PageConfigurationElementUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Order = ent.Order,
                               DynamicPageAreaId = ent.DynamicPageAreaId,
                               DynamicItemId = ent.DynamicItemId,
@@ -343,7 +343,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new CreditQueueEntryCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CreditQueueName = ent.CreditQueueName,
                               ActionName = ent.ActionName,
                               UserCode = ent.UserCode,
@@ -392,7 +392,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new CreditQueueEntryUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CreditQueueName = ent.CreditQueueName,
                               ActionName = ent.ActionName,
                               UserCode = ent.UserCode,
@@ -446,7 +446,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new CompanyPlatformApplicationProfileCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               ApplicationProfileName = ent.ApplicationProfileName,
                               ApplicationProfileDescription = ent.ApplicationProfileDescription,
@@ -483,7 +483,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new CompanyPlatformApplicationProfileUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               ApplicationProfileName = ent.ApplicationProfileName,
                               ApplicationProfileDescription = ent.ApplicationProfileDescription,
@@ -529,7 +529,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new ServiceProvisionItemCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Reference = ent.Reference,
                               CompanyCode = ent.CompanyCode,
                               UserCode = ent.UserCode,
@@ -574,7 +574,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new ServiceProvisionItemUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Reference = ent.Reference,
                               CompanyCode = ent.CompanyCode,
                               UserCode = ent.UserCode,
@@ -625,7 +625,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new CreditsCountCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               ActionType = ent.ActionType,
                               NumberOfCredits = ent.NumberOfCredits,
                               NumberOfCreditsByMonth = ent.NumberOfCreditsByMonth,
@@ -662,7 +662,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new CreditsCountUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               ActionType = ent.ActionType,
                               NumberOfCredits = ent.NumberOfCredits,
                               NumberOfCreditsByMonth = ent.NumberOfCreditsByMonth,
@@ -707,7 +707,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new DynamicItemCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               DefaultAreaType = ent.DefaultAreaType,
@@ -748,7 +748,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new DynamicItemUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               DefaultAreaType = ent.DefaultAreaType,
@@ -797,7 +797,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new MenuConfigurationOwnerCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Code = ent.Code,
                               Type = ent.Type,
                               ConfigurationId = ent.ConfigurationId,
@@ -834,7 +834,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new MenuConfigurationOwnerUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Code = ent.Code,
                               Type = ent.Type,
                               ConfigurationId = ent.ConfigurationId,
@@ -880,7 +880,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new CreditQueueResourceConfigurationCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CreditQueueId = ent.CreditQueueId,
                               MonthPeriod = ent.MonthPeriod,
                               CreditsToAdd = ent.CreditsToAdd,
@@ -924,7 +924,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new CreditQueueResourceConfigurationUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CreditQueueId = ent.CreditQueueId,
                               MonthPeriod = ent.MonthPeriod,
                               CreditsToAdd = ent.CreditsToAdd,
@@ -977,7 +977,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new DynamicPageCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               PageName = ent.PageName,
@@ -1020,7 +1020,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new DynamicPageUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               PageName = ent.PageName,
@@ -1068,7 +1068,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new ApplicationProfileOwnerCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               OwnerCode = ent.OwnerCode,
                               OwnerType = ent.OwnerType,
@@ -1107,7 +1107,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new ApplicationProfileOwnerUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               OwnerCode = ent.OwnerCode,
                               OwnerType = ent.OwnerType,
@@ -1155,7 +1155,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new MenuItemParameterCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Key = ent.Key,
                               Value = ent.Value,
                               UseCurrentContextUrl = ent.UseCurrentContextUrl,
@@ -1192,7 +1192,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new MenuItemParameterUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Key = ent.Key,
                               Value = ent.Value,
                               UseCurrentContextUrl = ent.UseCurrentContextUrl,
@@ -1237,7 +1237,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new DynamicItemParameterCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Type = ent.Type,
                               IsMandatory = ent.IsMandatory,
@@ -1276,7 +1276,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new DynamicItemParameterUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Type = ent.Type,
                               IsMandatory = ent.IsMandatory,
@@ -1323,7 +1323,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new PlatformResourceMetaActionCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               ResourceName = ent.ResourceName,
                               Id = ent.Id
                           };
@@ -1358,7 +1358,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new PlatformResourceMetaActionUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               ResourceName = ent.ResourceName,
                               Id = ent.Id,
                               VersionNumber = ent.VersionNumber
@@ -1401,7 +1401,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new ServiceProvisionOfferItemCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               OfferReference = ent.OfferReference,
                               ResourceName = ent.ResourceName,
                               Quantity = ent.Quantity,
@@ -1440,7 +1440,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new ServiceProvisionOfferItemUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               OfferReference = ent.OfferReference,
                               ResourceName = ent.ResourceName,
                               Quantity = ent.Quantity,
@@ -1487,7 +1487,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new DynamicPageAreaCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Area = ent.Area,
                               Orientation = ent.Orientation,
@@ -1528,7 +1528,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new DynamicPageAreaUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Area = ent.Area,
                               Orientation = ent.Orientation,
@@ -1577,7 +1577,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new CreditQueueCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               QueueSentenceCode = ent.QueueSentenceCode,
                               State = ent.State,
@@ -1616,7 +1616,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new CreditQueueUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               QueueSentenceCode = ent.QueueSentenceCode,
                               State = ent.State,
@@ -1664,7 +1664,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new MenuItemCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Type = ent.Type,
                               Name = ent.Name,
                               ReleaseName = ent.ReleaseName,
@@ -1726,7 +1726,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new MenuItemUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Type = ent.Type,
                               Name = ent.Name,
                               ReleaseName = ent.ReleaseName,
@@ -1793,7 +1793,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new ApplicationUserProfileCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Description = ent.Description,
                               MainApplicationProfileName = ent.MainApplicationProfileName,
                               Mode = ent.Mode,
@@ -1844,7 +1844,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new ApplicationUserProfileUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Description = ent.Description,
                               MainApplicationProfileName = ent.MainApplicationProfileName,
                               Mode = ent.Mode,
@@ -1899,7 +1899,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new MenuConfigurationCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               Id = ent.Id,
@@ -1936,7 +1936,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new MenuConfigurationUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               Id = ent.Id,
@@ -1981,7 +1981,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new ApplicationUserProfileEditModeCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CurrentMode = ent.CurrentMode,
                               CurrentAction = ent.CurrentAction,
                               Id = ent.Id
@@ -2017,7 +2017,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new ApplicationUserProfileEditModeUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CurrentMode = ent.CurrentMode,
                               CurrentAction = ent.CurrentAction,
                               Id = ent.Id,
@@ -2062,7 +2062,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new ServiceDirectInvitationConfigurationCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               MarketCode = ent.MarketCode,
                               CountryCode = ent.CountryCode,
@@ -2102,7 +2102,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new ServiceDirectInvitationConfigurationUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               MarketCode = ent.MarketCode,
                               CountryCode = ent.CountryCode,
@@ -2151,7 +2151,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new PageConfigurationElementParameterCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               DynamicItemParameterId = ent.DynamicItemParameterId,
                               Type = ent.Type,
                               Value = ent.Value,
@@ -2190,7 +2190,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new PageConfigurationElementParameterUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               DynamicItemParameterId = ent.DynamicItemParameterId,
                               Type = ent.Type,
                               Value = ent.Value,
@@ -2237,7 +2237,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new MenuConfigurationElementCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               MenuItemId = ent.MenuItemId,
                               ChildElements = ent.ChildElements,
                               Order = ent.Order,
@@ -2276,7 +2276,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new MenuConfigurationElementUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               MenuItemId = ent.MenuItemId,
                               ChildElements = ent.ChildElements,
                               Order = ent.Order,
@@ -2323,7 +2323,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new PageConfigurationCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               DynamicPageId = ent.DynamicPageId,
@@ -2363,7 +2363,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new PageConfigurationUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               Name = ent.Name,
                               Description = ent.Description,
                               DynamicPageId = ent.DynamicPageId,
@@ -2412,7 +2412,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new PointActivityDetailCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               UserCode = ent.UserCode,
                               CreditQueueId = ent.CreditQueueId,
@@ -2461,7 +2461,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new PointActivityDetailUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               UserCode = ent.UserCode,
                               CreditQueueId = ent.CreditQueueId,
@@ -2519,7 +2519,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 cdc = new CompanyPlatformResourceCreateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               Marketplace = ent.Marketplace,
                               ResourceName = ent.ResourceName,
@@ -2562,7 +2562,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
             {
                 udc = new CompanyPlatformResourceUpdateDataContract
                           {
-                              InternalUID = ent?.InternalUID,
+                              InternalUID = ent.InternalUID,
                               CompanyCode = ent.CompanyCode,
                               Marketplace = ent.Marketplace,
                               ResourceName = ent.ResourceName,

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Constants;
 using AlneDex.Archive.Client;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Communications

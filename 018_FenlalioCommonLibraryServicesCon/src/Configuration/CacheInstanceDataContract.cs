@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration.Generated;
 using Fenlalio.CommonLibrary.SOA;
 

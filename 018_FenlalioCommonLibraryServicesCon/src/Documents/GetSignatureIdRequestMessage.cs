@@ -1,7 +1,6 @@
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {
     using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
-    using System.Data.Linq;
     using System.Linq.Expressions;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler.Generated;
 

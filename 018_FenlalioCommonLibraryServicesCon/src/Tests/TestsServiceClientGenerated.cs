@@ -4,7 +4,6 @@ using System.Web.Security;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 

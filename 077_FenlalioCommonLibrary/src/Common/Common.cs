@@ -88,7 +88,11 @@ namespace Fenlalio.CommonLibrary.Common
     [EnumMember]
     Guaranting,
     [EnumMember]
-    AnyTester
+    AnyTester,
+    [EnumMember]
+    FluxApp,
+    [EnumMember]
+    MedApp
   }
 
   /// <summary>

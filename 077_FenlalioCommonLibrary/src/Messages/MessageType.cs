@@ -9,6 +9,7 @@ namespace Fenlalio.CommonLibrary.Messages
         Success,
         Information,
         Warning,
-        Error
+        Error,
+        Confirmation
     }
 }

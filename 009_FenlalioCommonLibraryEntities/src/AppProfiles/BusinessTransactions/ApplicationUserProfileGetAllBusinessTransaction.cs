@@ -1,5 +1,4 @@
 using System.Data.Common;
-using CodeMadeSimple.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Extensions;

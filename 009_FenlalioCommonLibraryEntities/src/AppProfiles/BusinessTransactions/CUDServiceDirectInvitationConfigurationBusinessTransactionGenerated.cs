@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BatchInputFactory;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using CodeMadeSimple.Common.Exceptions;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {
     /// <summary>

@@ -1,6 +1,5 @@
 #region Using Directives
 
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Transactions;
-using CodeMadeSimple.Common.REST;
-using CodeMadeSimple.Common.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -49,50 +49,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
     }
     
 
-	public abstract partial class MoreInfoGetAllBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
-	{
-        /// <summary>
-        /// The name and billable flag come from static members of the base class, not from literals
-        /// as in the sibling transactions.
-        /// </summary>
-        public MoreInfoGetAllBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
-            : base(MoreInfoGetAllBusinessTransactionGenerated.GetNameValue(), applicationInfo, sessionInfo, processInfo, IsBillableValue)
-        { SetEventInfo(); }
-
-        /// <summary>
-        /// Lets a caller pick its own transaction name and billing. SetEventInfo runs after the
-        /// base constructor, so it sees the final name.
-        /// </summary>
-        public MoreInfoGetAllBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
-            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-        { SetEventInfo(); }
-
-		/// <summary>
-		/// Must be set before execution, because ExecuteInternal reads it without a null check.
-		/// </summary>
-		public Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.MoreInfoGetAllBusinessTransactionInput Input { get; set; }
-
-		public Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.MoreInfoGetAllBusinessTransactionOuput Output { get; set; }
-
-	} // End of Generated abstract class
-
-    public abstract partial class MoreInfoGetAllBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
-	{
-
-        /// <summary>
-        /// A new output object is created on every run, so a second execution drops the earlier
-        /// result instead of merging into it.
-        /// </summary>
-        protected override void ExecuteInternal()
-        {
-            Output = new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.MoreInfoGetAllBusinessTransactionOuput();
-
-            // Audit fields are requested only through the flag. No filtering happens here, so the
-            // result is the full repository set.
-            Output.QueryResult = Fenlalio.CommonLibrary.EntitiesBase.MoreInfoGenerated.Repository.GetAll(Input.GetAuditFields);
-        }
-
-    } // of class
+    // MoreInfoGetAllBusinessTransactionGenerated is held in MoreInfoGetAllBusinessTransactionGenerated.cs.
 
     /// <summary>
     /// The concrete transaction. Every constructor calls SetEventInfo again after the base

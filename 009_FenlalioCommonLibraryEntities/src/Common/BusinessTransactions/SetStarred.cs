@@ -37,7 +37,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 
     }// of class
     
-    public class SetStarredBusinessTransactionInput: SetStarredBusinessTransactionInputGenerated
+    public partial class SetStarredBusinessTransactionInput: SetStarredBusinessTransactionInputGenerated
     {
         /* Insert additional partial class code or modify generated code here. */
     }
@@ -46,12 +46,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 	/// <summary>
 	/// Output with no data. Success is signalled only by reaching the end of execution.
 	/// </summary>
-	public class SetStarredBusinessTransactionOuputGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	public partial class SetStarredBusinessTransactionOuputGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 	{
 
     }// of class
     
-    public class SetStarredBusinessTransactionOuput: SetStarredBusinessTransactionOuputGenerated
+    public partial class SetStarredBusinessTransactionOuput: SetStarredBusinessTransactionOuputGenerated
     {
         /* Insert additional partial class code or modify generated code here. */
     }

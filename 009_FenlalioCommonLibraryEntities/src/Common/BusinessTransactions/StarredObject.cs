@@ -1,5 +1,4 @@
 using System;
-using CodeMadeSimple.Common.AuditLogging.Services;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -9,7 +8,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
     /// Business Transaction that gets the input to set an object(Tender,ConsortiumJoinRequest,Project,LotProcess) as starred and update the buyer prequalification requirement
     /// </summary>
     [Serializable]
-    public class SetStarredBusinessTransactionInput : SetStarredBusinessTransactionInputGenerated
+    public partial class SetStarredBusinessTransactionInput : SetStarredBusinessTransactionInputGenerated
     {
 
     }
@@ -17,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
     /// Business Transaction that gets the input to set an object(Tender,ConsortiumJoinRequest,Project,LotProcess) as starred and update the buyer prequalification requirement
     /// </summary>
     [Serializable]
-    public class SetStarredBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public partial class SetStarredBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
 
     }
@@ -26,7 +25,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
     /// Business Transaction that gets the input to set an object(Tender,ConsortiumJoinRequest,Project,LotProcess) as starred and update the buyer prequalification requirement
     /// </summary>
     [Serializable]
-    public class SetStarredBusinessTransactionOuput : SetStarredBusinessTransactionOuputGenerated
+    public partial class SetStarredBusinessTransactionOuput : SetStarredBusinessTransactionOuputGenerated
     {
 
     }

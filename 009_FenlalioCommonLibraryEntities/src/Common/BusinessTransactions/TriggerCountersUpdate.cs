@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CodeMadeSimple.Common.AuditLogging.Services;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

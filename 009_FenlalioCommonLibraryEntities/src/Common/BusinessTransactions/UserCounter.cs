@@ -1,5 +1,4 @@
 using System;
-using CodeMadeSimple.Common.AuditLogging.Services;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using CodeMadeSimple.Common;
 using System;
 using System.Data.Common;
 using System.Xml;

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Services.Community.Contracts.SupportData;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

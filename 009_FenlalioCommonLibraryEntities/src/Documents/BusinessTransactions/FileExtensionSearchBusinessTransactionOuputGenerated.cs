@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using CodeMadeSimple.Common.ErrorHandling;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.Collections;
-using CodeMadeSimple.Common.ErrorHandling;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;

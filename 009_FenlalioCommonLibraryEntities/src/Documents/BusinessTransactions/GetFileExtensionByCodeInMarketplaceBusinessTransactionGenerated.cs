@@ -7,8 +7,6 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
     using System.Web;
     using System.Xml;
     using System.Xml.Serialization;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
     using System.Data.SqlClient;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,7 +1,6 @@
 using System;
 using Aspose.Cells;
 using AlneDex.Community.TSA.Client;
-using AlneDex.Community.Tendering.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;

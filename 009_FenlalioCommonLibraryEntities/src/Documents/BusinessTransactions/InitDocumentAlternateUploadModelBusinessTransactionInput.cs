@@ -5,21 +5,17 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Community.Document.Client;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using AlneDex.Community.Tendering.Client;
 using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using AlneDex.BatchInput;
 using System.Security.Cryptography;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using AlneDex.Services.Community.Contracts.SupportData;
 using System.ServiceModel;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Community.Document.Client;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Exceptions;
 

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Community.Tendering.Client;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.CertificateValidator.Client;
-using AlneDex.Community.Document.Client;
 using System;
 using System.Linq;
 

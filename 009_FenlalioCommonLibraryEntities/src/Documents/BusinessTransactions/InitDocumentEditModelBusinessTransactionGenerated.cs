@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Community.Document.Client;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

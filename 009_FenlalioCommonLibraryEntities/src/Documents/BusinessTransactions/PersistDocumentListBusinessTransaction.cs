@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using AlneDex.Archive.Client;
 using System;
 using System.Collections.Generic;

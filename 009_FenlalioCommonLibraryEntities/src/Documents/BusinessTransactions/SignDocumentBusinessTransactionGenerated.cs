@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using CommonLibrary.Services.Utils;
-using CommonLibrary.Services.Utils.Exceptions;
 #endregion
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

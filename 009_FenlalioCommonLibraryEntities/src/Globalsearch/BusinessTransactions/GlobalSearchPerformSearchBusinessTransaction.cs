@@ -1,5 +1,4 @@
 using System.Linq;
-using GlobalIndex.Services.SearchService.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,5 +1,4 @@
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Exceptions;
 using AlneDex.Services.Archive;
 using System;
 using System.Net;

@@ -448,7 +448,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
         }
     }
 
-    public class SendMessageBusinessTransactionInputGenerated
+    public partial class SendMessageBusinessTransactionInputGenerated
     {
         public Message Message { get; set; }
         public string SentByCompanyCode { get; set; }
@@ -465,7 +465,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
     {
     }
 
-    public class SendMessageBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class SendMessageBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public bool SentSuccessfully { get; set; }
         public DateTime MessageSentDate { get; set; }

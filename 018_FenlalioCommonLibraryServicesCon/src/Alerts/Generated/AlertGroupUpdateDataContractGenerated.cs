@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Annotations;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using RefRes = Fenlalio.CommonLibrary.Common.Res.CommonLibraryRes;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated
 {

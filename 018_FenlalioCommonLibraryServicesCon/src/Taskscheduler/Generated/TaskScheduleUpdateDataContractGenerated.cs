@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler.Generated

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated

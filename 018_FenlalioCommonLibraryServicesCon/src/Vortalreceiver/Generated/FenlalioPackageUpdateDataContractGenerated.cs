@@ -46,7 +46,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
         /// </summary>
         private global::System.Nullable<int> _arrivalOrderNumber;
         
-        private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated.FenlalioPackageStateDataContract> _packageState;
+        private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageStateDataContract> _packageState;
         
         private string _observations;
         
@@ -61,7 +61,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
         
         private string _lotsRepliedTo;
         
-        private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated.ReplyTypeDataContract> _replyType;
+        private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReplyTypeDataContract> _replyType;
         
         private global::System.Nullable<bool> _isExternalProposal;
         
@@ -224,7 +224,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
-        public global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated.FenlalioPackageStateDataContract> PackageState {
+        public global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageStateDataContract> PackageState {
             get {
                 return this._packageState;
             }
@@ -284,7 +284,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
-        public global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated.ReplyTypeDataContract> ReplyType {
+        public global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReplyTypeDataContract> ReplyType {
             get {
                 return this._replyType;
             }

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
         /// <summary>
         /// Optional and nullable, so an omitted attachment type stays null.
         /// </summary>
-        private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated.AttachmentTypeDataContract> _attachmentType;
+        private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.AttachmentTypeDataContract> _attachmentType;
 
         private string _itemUniqueIdentifier;
 
@@ -65,7 +65,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
         private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
 
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
-        public global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated.AttachmentTypeDataContract> AttachmentType {
+        public global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.AttachmentTypeDataContract> AttachmentType {
             get {
                 return this._attachmentType;
             }

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
         /// <summary>
         /// Optional and nullable, so omitting an element leaves null, not a default value.
         /// </summary>
-        private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated.AttachmentTypeDataContract> _attachmentType;
+        private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.AttachmentTypeDataContract> _attachmentType;
 
         private string _itemUniqueIdentifier;
 
@@ -70,7 +70,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated
         private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
 
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
-        public global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Generated.AttachmentTypeDataContract> AttachmentType {
+        public global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.AttachmentTypeDataContract> AttachmentType {
             get {
                 return this._attachmentType;
             }
