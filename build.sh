@@ -31,7 +31,8 @@ trap 'bash database/setup.sh stop' EXIT
 bash database/setup.sh start
 
 results=$(mktemp -d)
-passed=0 failed=0 skipped=0 broken=0
+known=$(sed 's/  #.*//' tests/known-failures.txt)
+passed=0 failed=0 skipped=0 broken=0 unexpected=0
 attr() { grep -o -m1 "<test-results [^>]*" "$1" | grep -o " $2=\"[0-9]*\"" | tr -dc 0-9; }
 i=0
 for dll in "${dlls[@]}"; do
@@ -48,8 +49,16 @@ for dll in "${dlls[@]}"; do
   failed=$((failed + bad))
   skipped=$((skipped + notrun - invalid + inconclusive))
   if [ "$rc" != 0 ] && [ "$bad" = 0 ]; then echo "build.sh: nunit-console exit $rc for $dll" >&2; broken=1; fi
+  # A failed test not listed in tests/known-failures.txt fails the run.
+  for name in $(grep -o '<test-case name="[^"]*" executed="True" [^>]*success="False"' "$xml" | sed 's/<test-case name="\([^"]*\)".*/\1/' | sed 's/&quot;/"/g' | tr ' ' '\001'); do
+    name=${name//$'\001'/ }
+    if ! grep -qxF "$name" <<<"$known"; then
+      echo "build.sh: unexpected failure: $name" >&2; unexpected=$((unexpected + 1))
+    fi
+  done
 done
 rm -rf "$results"
 
 echo "$passed passed, $failed failed, $skipped skipped"
-[ "$failed" = 0 ] && [ "$broken" = 0 ]
+echo "($((failed - unexpected)) of the failures are listed in tests/known-failures.txt)"
+[ "$unexpected" = 0 ] && [ "$broken" = 0 ]

@@ -794,7 +794,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	/// This class feeds a table-valued parameter for bulk insert. Each ApplicationUserProfile
 	/// becomes one row shaped by the SqlMetaData list in the enumerator.
 	/// </summary>
-	public class ApplicationUserProfileInsertTable : InsertTable<ApplicationUserProfile>
+	public class ApplicationUserProfileInsertTable : InsertTable<ApplicationUserProfile>, IEnumerable<SqlDataRecord>
 	{
 		public ApplicationUserProfileInsertTable() : base()
 		{ }
@@ -869,7 +869,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	/// This class feeds a table-valued parameter for bulk update. It carries Id, VersionNumber and
 	/// a running RowIdx in addition to the insert columns.
 	/// </summary>
-	public class ApplicationUserProfileUpdateTable : UpdateTable<ApplicationUserProfile>
+	public class ApplicationUserProfileUpdateTable : UpdateTable<ApplicationUserProfile>, IEnumerable<SqlDataRecord>
 	{
 		private int counter;
 

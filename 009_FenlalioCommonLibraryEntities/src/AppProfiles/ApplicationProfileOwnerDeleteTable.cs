@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
  /// <summary>
  /// Delete rows need only the ids, so the base table is used unchanged.
  /// </summary>
- public class ApplicationProfileOwnerDeleteTable : MetaMSD.Core.Data.DeleteTable
+ public class ApplicationProfileOwnerDeleteTable : DeleteTable
  {
   public ApplicationProfileOwnerDeleteTable(System.Collections.Generic.IEnumerable<Int64> items)
    : base(items)

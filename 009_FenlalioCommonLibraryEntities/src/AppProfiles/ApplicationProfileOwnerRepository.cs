@@ -6,11 +6,10 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;
 
-using MetaMSD.Core.Data;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Data.EntityBase;using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

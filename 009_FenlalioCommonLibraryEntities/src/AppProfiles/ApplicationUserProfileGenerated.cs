@@ -34,7 +34,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	/// </summary>
 	[System.Serializable]
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[Fenlalio.CommonLibrary.Entities.Common.BaseEntityMetaData(TypeCode = -1748507125, XmlElementName = CLASS_NAME)]
+	[Fenlalio.CommonLibrary.Entities.BaseEntityMetaData(TypeCode = -1748507125, XmlElementName = CLASS_NAME)]
 	public abstract class ApplicationUserProfileGenerated : BaseEntity
 	{
 		/// <summary>

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Transactions;
-using AlneDex.Services.CMS.Site.Contracts;
-using AlneDex.BatchInput;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services;

@@ -1,4 +1,3 @@
-using History = Fenlalio.FileStorage.Contracts.History;
 
 using System.Data.Common;
 

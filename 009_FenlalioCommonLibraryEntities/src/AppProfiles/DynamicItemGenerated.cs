@@ -26,9 +26,6 @@ using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 #region CENSORED
-using GlobalIndex.Services.SearchService.Contracts;
-using GlobalIndex.Services.SearchService.Contracts.SearchItemMetaData;
-using GlobalIndex.Services.SearchService.Contracts.MessageContracts;
 #endregion CENSORED
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

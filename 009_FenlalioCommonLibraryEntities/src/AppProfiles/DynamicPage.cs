@@ -10,7 +10,6 @@ using System.Transactions;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities.Common;
-using OfType=Fenlalio.CommonLibrary.DataSearch.FilterConditions.OfType;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Common;
 using System.Data;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities;
-using Search = Fenlalio.CommonLibrary.Entities.Search; 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

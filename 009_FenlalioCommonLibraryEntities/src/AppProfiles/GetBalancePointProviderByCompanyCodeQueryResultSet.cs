@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities;
-using Search = Fenlalio.CommonLibrary.Entities.Search; 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
     /// Do not use this class, this is an auto generated class MenuItemParameterGenerated, and this is the base class for MenuItemParameter. !!Never add new functionality to this class!!.
     /// </summary>
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator","1.0.0.0"), Serializable]
-	[Fenlalio.CommonLibrary.BaseEntityMetaData(XmlElementName="Fenlalio.CommonLibrary.Entities.AppProfiles.MenuItemParameter", TypeCode = 1968521850)]
+	[Fenlalio.CommonLibrary.Entities.BaseEntityMetaData(XmlElementName="Fenlalio.CommonLibrary.Entities.AppProfiles.MenuItemParameter", TypeCode = 1968521850)]
     public abstract class MenuItemParameterGenerated : BaseEntity
     {
 		#region Constructors

@@ -143,12 +143,12 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
 		#endregion Aggregations Save methods
 
-        protected override Fenlalio.CommonLibrary.InsertTable<MenuItemParameter> CreateInsertTable()
+        protected override Fenlalio.CommonLibrary.Entities.InsertTable<MenuItemParameter> CreateInsertTable()
         {
             return new Fenlalio.CommonLibrary.Entities.AppProfiles.MenuItemParameterInsertTable();
         }
 
-        protected override Fenlalio.CommonLibrary.UpdateTable<MenuItemParameter> CreateUpdateTable()
+        protected override Fenlalio.CommonLibrary.Entities.UpdateTable<MenuItemParameter> CreateUpdateTable()
         {
             return new Fenlalio.CommonLibrary.Entities.AppProfiles.MenuItemParameterUpdateTable();
         }
@@ -234,7 +234,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	/// <summary>
 	/// This is the SqlMetaData schema for the items which are passed to the [dbo].[MenuItemParameterInsert] proc
 	/// </summary>
-	public class MenuItemParameterInsertTable : Fenlalio.CommonLibrary.InsertTable<MenuItemParameter>, System.Collections.Generic.IEnumerable<SqlDataRecord>, System.Collections.IEnumerable
+	public class MenuItemParameterInsertTable : Fenlalio.CommonLibrary.Entities.InsertTable<MenuItemParameter>, System.Collections.Generic.IEnumerable<SqlDataRecord>, System.Collections.IEnumerable
 	{
         public MenuItemParameterInsertTable()
 			: base()
@@ -272,7 +272,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	/// <summary>
 	/// This is the SqlMetaData schema for the items which are passed to the [dbo].[MenuItemParameterUpdate] proc
 	/// </summary>
-	public class MenuItemParameterUpdateTable : Fenlalio.CommonLibrary.UpdateTable<MenuItemParameter>, System.Collections.Generic.IEnumerable<SqlDataRecord>, System.Collections.IEnumerable
+	public class MenuItemParameterUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<MenuItemParameter>, System.Collections.Generic.IEnumerable<SqlDataRecord>, System.Collections.IEnumerable
 	{
 	    private int counter;
 
@@ -314,7 +314,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	/// <summary>
 	/// This is the SqlMetaData schema for the items which are passed to the [dbo].[MenuItemParameterDelete] proc
 	/// </summary>
-	public class MenuItemParameterDeleteTable : Fenlalio.CommonLibrary.DeleteTable
+	public class MenuItemParameterDeleteTable : Fenlalio.CommonLibrary.Entities.DeleteTable
 	{
         	public MenuItemParameterDeleteTable(IEnumerable<Int64> items)
 			: base(items)

@@ -5,12 +5,12 @@ using System.IO;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using CodeMadeSimple.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Globalization;
 using System.Data.Common;
+using Fenlalio.CommonLibrary.Repositories;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {

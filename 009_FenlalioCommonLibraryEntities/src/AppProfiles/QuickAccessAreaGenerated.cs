@@ -454,7 +454,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             }
         }
 
-        protected override void SerializeFieldAsXmlAttributeExtended(Dictionary<string, BaseEntity.BaseEntityToSerialize> aggregatedEntities, string currentPath, System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.AttributeXmlSerializationConfig config, string fieldName, string attributeName)
+        protected override void SerializeFieldAsXmlAttributeExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.AttributeXmlSerializationConfig config, string fieldName, string attributeName)
         {
             if (string.Equals(fieldName, "AccessArea"))
             {
@@ -527,7 +527,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     writer.WriteElementString(elementName, _Title.ToString());
             }
         }
-        protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntity.BaseEntityToSerialize> aggregatedEntities, string currentPath, System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
+        protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
         {
             if (string.Equals(fieldName, "AccessArea"))
             {

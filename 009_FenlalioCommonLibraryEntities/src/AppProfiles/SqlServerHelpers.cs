@@ -6,7 +6,6 @@ using System.Data;
 using System.Collections;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.LatePersist;
 

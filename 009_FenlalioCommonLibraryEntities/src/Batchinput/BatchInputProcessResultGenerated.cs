@@ -13,9 +13,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 using Fenlalio.CommonLibrary.Entities.Documents;
-using AlneDex.BatchInput;
 using System.Transactions;
-using ESearch = Fenlalio.ElasticSearch;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Runtime.Serialization;
 

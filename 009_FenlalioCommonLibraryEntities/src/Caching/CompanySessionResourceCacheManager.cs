@@ -67,10 +67,10 @@ namespace Fenlalio.CommonLibrary.Entities.Caching
             this.Remove(key);
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override System.Collections.Generic.Dictionary<string, string> GetFullInfo()
         {
             ConcurrentDictionary<string, string> allInfo = new ConcurrentDictionary<string, string>();
-            ConcurrentDictionary<string, CompanySessionResourceProvider> allData = this.GetAll();
+            System.Collections.Generic.Dictionary<string, CompanySessionResourceProvider> allData = this.GetAll();
 
             foreach (var key in allData.Keys)
             {
@@ -79,7 +79,7 @@ namespace Fenlalio.CommonLibrary.Entities.Caching
                     $"CanAccessProcedureTeam: {allData[key].CanAccessProcedureTeam}, BuyerSide: {allData[key].BuyerSide}, SupplierSide:{allData[key].SupplierSide}");                
             }
 
-            return allInfo;
+            return new System.Collections.Generic.Dictionary<string, string>(allInfo);
         }
     }
 }

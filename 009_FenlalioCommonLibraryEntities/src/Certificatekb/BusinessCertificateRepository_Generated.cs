@@ -206,12 +206,12 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb
 		{
 		}
 		
-		protected override Fenlalio.CommonLibrary.Common.InsertTable<BusinessCertificate> CreateInsertTable()
+		protected override Fenlalio.CommonLibrary.Entities.InsertTable<BusinessCertificate> CreateInsertTable()
 		{
 			return new BusinessCertificateInsertTable();
 		}
 		
-		protected override Fenlalio.CommonLibrary.Common.UpdateTable<BusinessCertificate> CreateUpdateTable()
+		protected override Fenlalio.CommonLibrary.Entities.UpdateTable<BusinessCertificate> CreateUpdateTable()
 		{
 			return new BusinessCertificateUpdateTable();
 		}

@@ -352,7 +352,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		}
 	}
 
-	public class AsyncRequestInsertTable : InsertTable<AsyncRequest>
+	public class AsyncRequestInsertTable : InsertTable<AsyncRequest>, IEnumerable<SqlDataRecord>
     {
         public AsyncRequestInsertTable()
         {
@@ -425,7 +425,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         }
     }
 
-	public class AsyncRequestUpdateTable : UpdateTable<AsyncRequest>
+	public class AsyncRequestUpdateTable : UpdateTable<AsyncRequest>, IEnumerable<SqlDataRecord>
     {
         private int counter = 0;
         public AsyncRequestUpdateTable()

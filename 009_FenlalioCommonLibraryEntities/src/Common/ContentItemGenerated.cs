@@ -18,6 +18,7 @@ using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities.Common;
 namespace Fenlalio.CommonLibrary.Entities.Common
 {
@@ -97,8 +98,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		        }
 		}
 		
-		private Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<String> _HTMLCode;
-		public virtual Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<String> HTMLCode
+		private Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<String> _HTMLCode;
+		public virtual Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<String> HTMLCode
 		{
 			
 		    get 

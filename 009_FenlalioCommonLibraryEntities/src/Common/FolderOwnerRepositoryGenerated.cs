@@ -224,7 +224,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     /// <summary>
     /// A class which is used as an DataTable parameter containing the FolderOwner.
     /// </summary>
-    public class FolderOwnerInsertTable : InsertTable<FolderOwner>
+    public class FolderOwnerInsertTable : InsertTable<FolderOwner>, IEnumerable<SqlDataRecord>
     {
         public FolderOwnerInsertTable() : base()
         {
@@ -252,7 +252,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     /// <summary>
     /// A class which is used as an DataTable parameter containing the FolderOwner.
     /// </summary>
-    public class FolderOwnerUpdateTable : UpdateTable<FolderOwner>
+    public class FolderOwnerUpdateTable : UpdateTable<FolderOwner>, IEnumerable<SqlDataRecord>
     {
         private int counter = 0;
         public FolderOwnerUpdateTable()

@@ -63,7 +63,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 	    /// State is sent as the Int32 value of BaseStateEnum, so reordering or renumbering that
 	    /// enum changes which records match.
 	    /// </summary>
-	    public System.Nullable<Fenlalio.CommonLibrary.BaseStateEnum> State { get; set; }
+	    public System.Nullable<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> State { get; set; }
 	    /// <summary>
 	    /// You can overwrite the order with the OrderParam property, and set it to a selected order type.
 	    /// </summary>

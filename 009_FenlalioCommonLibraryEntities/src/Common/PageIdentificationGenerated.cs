@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using uc = Fenlalio.CommonLibrary.Common.LanguageUtils;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;

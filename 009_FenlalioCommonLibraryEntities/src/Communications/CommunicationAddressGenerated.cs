@@ -2022,7 +2022,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		/// <returns>
 		/// A <see cref="Repository"/> instance, which represents the <see cref="CommunicationAddress "/> repository.
 		/// </returns>
-		public override Fenlalio.CommonLibrary.DataAccess.Repository GetRepository()
+		public override Fenlalio.CommonLibrary.Entities.Repository GetRepository()
 		{
 			return Repository;
 		}

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     /// Streams addresses as rows for a bulk insert. Row shape has no Id or VersionNumber column;
     /// the update table adds both.
     /// </summary>
-    public class CommunicationAddressInsertTable : Entities.Common.InsertTable<CommunicationAddress>, IEnumerable<SqlDataRecord>
+    public class CommunicationAddressInsertTable : Entities.InsertTable<CommunicationAddress>, IEnumerable<SqlDataRecord>
     {
         public CommunicationAddressInsertTable() : base()
         {

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using AppSettings = Fenlalio.CommonLibrary.Configuration.AppSettings;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     /// Streams addresses as rows for a bulk update. It adds Id and VersionNumber and numbers each
     /// row in RowIdx.
     /// </summary>
-    public class CommunicationAddressUpdateTable : Entities.Common.UpdateTable<CommunicationAddress>, IEnumerable<SqlDataRecord>
+    public class CommunicationAddressUpdateTable : Entities.UpdateTable<CommunicationAddress>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
         /// Holds the next RowIdx value. It is per instance and is not reset inside GetEnumerator.

@@ -2,8 +2,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	[global::System.SerializableAttribute()]
-	[Fenlalio.CommonLibrary.BaseEntityMetaDataAttribute(TypeCode = -147658237, XmlElementName = "Fenlalio.CommonLibrary.Entities.Communications.CommunicationEnvelope")]
-	public abstract partial class CommunicationEnvelopeGenerated : Fenlalio.CommonLibrary.UniqueIdentifiedBaseEntity
+	[Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode = -147658237, XmlElementName = "Fenlalio.CommonLibrary.Entities.Communications.CommunicationEnvelope")]
+	public abstract partial class CommunicationEnvelopeGenerated : Fenlalio.CommonLibrary.Entities.UniqueIdentifiedBaseEntity
     {
         /// <summary>
         /// Fixed full type name. GetXmlSerializationElementName returns it, so renaming it changes

@@ -9,14 +9,11 @@ using System.Linq;
 using System.Text;
 using System.Transactions;
 using System.Xml;
-using GlobalIndex.Services.SearchService.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Newtonsoft.Json;
-using AlneDex.BatchInput.Utils;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
-using DataWriter = Fenlalio.CommonLibrary.Common.DataWriter;
 
 // ReSharper disable RedundantDefaultMemberInitializer
 // ReSharper disable SpecifyACultureInStringConversionExplicitly

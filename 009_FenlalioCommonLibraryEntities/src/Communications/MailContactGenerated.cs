@@ -454,7 +454,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// This method serializes a field as an xml attribute. The result would be something like &lt;ClassName Field1="value" /&gt;, where Field1 is the field passed in.
         /// This method shall pass all aggregated entities.
         /// </summary>       
-        protected override void SerializeFieldAsXmlAttributeExtended(Dictionary<string, BaseEntity.BaseEntityToSerialize> aggregatedEntities,
+        protected override void SerializeFieldAsXmlAttributeExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities,
             string currentPath, 		
 			XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName)
         {
@@ -489,7 +489,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// This method serializes a field as an xml element  The result would be something like &lt;ClassName&gt;&lt;Field1&gt;value&lt;/Field1&gt;&lt;/ClassName&gt;, where Field1 is the field passed in.
         /// This method shall pass all aggregated entities.
         /// </summary>        
-        protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntity.BaseEntityToSerialize> aggregatedEntities,
+        protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities,
             string currentPath, 		
 			XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
         {

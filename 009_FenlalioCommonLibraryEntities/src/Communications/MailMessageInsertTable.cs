@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
   /// <summary>
   /// An instance of the MailMessageInsertTable (generic insert table container)
   /// </summary>
-  public class MailMessageInsertTable : InsertTable<MailMessage>
+  public class MailMessageInsertTable : InsertTable<MailMessage>, IEnumerable<SqlDataRecord>
   {
     public MailMessageInsertTable() 
       : base () { }

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
   /// <summary>
   /// An instance of the MailMessageUpdateTable (generic update table container)
   /// </summary>
-  public class MailMessageUpdateTable : UpdateTable<MailMessage>
+  public class MailMessageUpdateTable : UpdateTable<MailMessage>, IEnumerable<SqlDataRecord>
   {
     /// <summary>
     /// RowIdx numbering carries over between enumerations, because the counter is a field and is

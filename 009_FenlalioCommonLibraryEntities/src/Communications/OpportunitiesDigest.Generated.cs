@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Attributes;
-using IndexAttribute = Fenlalio.CommonLibrary.Attributes.IndexableEntityAttribute;
 
 namespace Fenlalio.CommonLibrary.Entities.Communications
 {

@@ -682,7 +682,7 @@ using Fenlalio.CommonLibrary.Services;
 			return result;
 		}
 		
-		public override Fenlalio.CommonLibrary.Services.Repository GetRepository() {
+		public override Fenlalio.CommonLibrary.Entities.Repository GetRepository() {
 			return Repository;
 		}
 		

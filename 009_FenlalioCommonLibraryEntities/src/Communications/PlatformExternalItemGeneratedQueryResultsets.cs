@@ -10,7 +10,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
 
 	using Fenlalio.CommonLibrary.Entities.Common;
 
-	using EnumsBase.Fenlalio.CommonLibrary.Common;
 
 	/// <summary>
 	/// Row read back from the next-configured-items query; each column is looked up by name, so the

@@ -6,7 +6,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Community.Tendering.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

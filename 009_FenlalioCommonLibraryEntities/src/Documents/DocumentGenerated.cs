@@ -19,7 +19,6 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 	using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Serialization;
-	using ElasticSearch.Framework.Attributes;
 	
 	/// <summary>
 	/// Generated base for Document. Tracks changes per property for merge and persistence, lazily

@@ -1,8 +1,3 @@
-using CodeMadeSimple.Common;
-using CodeMadeSimple.Common.Data;
-using CodeMadeSimple.Common.Threading;
-using CodeMadeSimple.ObjectModeling;
-using AlneDex.BatchInputFactory.CustomModels;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,9 +5,7 @@ using System.Data.Common;
 using System.Linq;
 using System.Runtime.Remoting;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Translator.Services.Contracts;
 using Entities = Fenlalio.CommonLibrary.Entities;
-using CodeMadeSimple.Extensions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Administration;
 using Fenlalio.CommonLibrary.Entities.Archive;

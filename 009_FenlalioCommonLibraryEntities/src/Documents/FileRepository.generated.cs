@@ -5,8 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Transactions;
 
-using GlobalIndex.DatabaseHelpOperations;
-using GlobalIndex.Services.SearchService.Contracts;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using GlobalIndex.Services.SearchService.Contracts;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents
 {

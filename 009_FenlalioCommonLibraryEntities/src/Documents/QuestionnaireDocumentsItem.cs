@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.Translator.Services.Contracts;
-using AlneDex.BatchInput;
 
 
 

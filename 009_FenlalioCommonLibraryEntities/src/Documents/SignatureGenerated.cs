@@ -2152,7 +2152,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         /// Returns a list of informations regarding aggregations for the current type.
         ///</summary>
         ///<returns>A list of AggregationPropertyInformation instances.</returns>
-        public override System.Collections.Generic.List<Fenlalio.CommonLibrary.Base.AggregationPropertyInformation> GetAggregationsInfo()
+        public override System.Collections.Generic.List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation> GetAggregationsInfo()
         {
             System.Collections.Generic.List<AggregationPropertyInformation> aggregationsInfo = new System.Collections.Generic.List<AggregationPropertyInformation>();
 
@@ -2690,7 +2690,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         ///Returns the repository instance associated with the current type.
         ///</summary>
         ///<returns>The static repository instance.</returns>
-        public override Fenlalio.CommonLibrary.DataAccess.Repositories.Generics.Repository GetRepository()
+        public override Fenlalio.CommonLibrary.Entities.Repository GetRepository()
         {
 		    return Repository;
         }        

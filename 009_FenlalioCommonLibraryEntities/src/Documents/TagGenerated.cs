@@ -9,7 +9,6 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 	using System.Transactions;
 	using System.Collections.Generic;
 	using System.Configuration;
-	using MDA = Fenlalio.CommonLibrary.Collections.Map.DataAccess;
 	using Microsoft.SqlServer.Server;
 	using Fenlalio.CommonLibrary;
 	

@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 	using System.Transactions;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
-	using MDA = Fenlalio.CommonLibrary.Collections.Map.DataAccess;
 	using Microsoft.SqlServer.Server;
 
 	   public class TagInsertTable : InsertTable<Tag>, IEnumerable<SqlDataRecord>

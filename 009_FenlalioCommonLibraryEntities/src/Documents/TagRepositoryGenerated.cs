@@ -10,7 +10,6 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 	using System.ServiceModel;
     using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
-	using MDA = Fenlalio.CommonLibrary.Collections.Map.DataAccess;
 	using Microsoft.SqlServer.Server;
 	
 	

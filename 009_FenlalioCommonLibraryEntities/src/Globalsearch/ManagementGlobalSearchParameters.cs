@@ -6,7 +6,6 @@ using System.Xml;
 using System.IO;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CodeMadeSimple.Common.DataAccessWrappers;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;

@@ -19,8 +19,6 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 
 
 
-    using BatchInput;
-    using BatchInput.Downloader;
 
         
     using Fenlalio.CommonLibrary.MetaModels;

@@ -16,12 +16,7 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Data.Common;
 using System.Transactions;
-using BatchInput;
-using D = Fenlalio.CommonLibrary.Domain;
-using DS = Fenlalio.CommonLibrary.Domain.Service;
 using C = Fenlalio.CommonLibrary;
-using E = Fenlalio.CommonLibrary.EventArgs;
-using CMS = CodeMadeSimple;
 
 namespace Fenlalio.CommonLibrary.Entities.Importexport
 {

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
     /// Bulk insert table for additional index info rows. Each row becomes one record of a
     /// table-valued parameter.
     /// </summary>
-    public class NIEIndexDataAdditionalIndexInfoInsertTable : InsertTable<NIEIndexDataAdditionalIndexInfo>
+    public class NIEIndexDataAdditionalIndexInfoInsertTable : InsertTable<NIEIndexDataAdditionalIndexInfo>, IEnumerable<SqlDataRecord>
     {
         public NIEIndexDataAdditionalIndexInfoInsertTable() : base() { }
         public NIEIndexDataAdditionalIndexInfoInsertTable(IEnumerable<NIEIndexDataAdditionalIndexInfo> list) : base(list) { }
@@ -54,7 +54,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
     /// Bulk update table. Rows carry Id and VersionNumber in addition to the insert columns, plus a
     /// running RowIdx.
     /// </summary>
-    public class NIEIndexDataAdditionalIndexInfoUpdateTable : UpdateTable<NIEIndexDataAdditionalIndexInfo>
+    public class NIEIndexDataAdditionalIndexInfoUpdateTable : UpdateTable<NIEIndexDataAdditionalIndexInfo>, IEnumerable<SqlDataRecord>
     {
         public NIEIndexDataAdditionalIndexInfoUpdateTable() : base() { }
         public NIEIndexDataAdditionalIndexInfoUpdateTable(IEnumerable<NIEIndexDataAdditionalIndexInfo> list) : base(list) { }

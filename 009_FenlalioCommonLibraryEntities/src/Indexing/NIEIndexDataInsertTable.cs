@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
     /// t.Add(Entity2);
     /// t.Save();
     /// </summary>
-    public class NIEIndexDataInsertTable : InsertTable<NIEIndexData>
+    public class NIEIndexDataInsertTable : InsertTable<NIEIndexData>, IEnumerable<SqlDataRecord>
     {
         
         /// <summary>

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using MetaModels = Fenlalio.CommonLibrary.MetaModels;

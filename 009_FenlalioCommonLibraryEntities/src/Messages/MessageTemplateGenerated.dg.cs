@@ -11,6 +11,7 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.Attributes;
 
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;

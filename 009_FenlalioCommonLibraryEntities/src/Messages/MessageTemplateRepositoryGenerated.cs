@@ -4,7 +4,6 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
     using System.Collections.Generic;
     using System.Data;
     using System.Data.Common;
-    using System.Ext.Entity.Validations;
     using System.Globalization;
     using System.Resources;
     using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Data;
-using CodeMadeSimple.Common.Logging;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;

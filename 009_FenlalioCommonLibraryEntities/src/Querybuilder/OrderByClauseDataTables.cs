@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 {
-    public class OrderByClauseUpdateTable : UpdateTable<OrderByClause>
+    public class OrderByClauseUpdateTable : UpdateTable<OrderByClause>, IEnumerable<SqlDataRecord>
     {
         
         private int counter = 0;

@@ -230,7 +230,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
         { }
 	}
 
-	public class QueryParameterInsertTable : InsertTable<QueryParameter>
+	public class QueryParameterInsertTable : InsertTable<QueryParameter>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 
 		public QueryParameterInsertTable() 

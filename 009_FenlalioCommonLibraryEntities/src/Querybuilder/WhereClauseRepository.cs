@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.Data.Common;
 using System.Xml.Serialization;
 
-using MdaStudio.AlneDex.ORM;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Xml.Serialization;
 
-using MdaStudio.AlneDex.ORM;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

@@ -730,7 +730,7 @@ namespace Fenlalio.CommonLibrary.Entities.Security
         /// Gets the entity-specific repository.
         /// </summary>
         /// <returns>An instance of Fenlalio.CommonLibrary.Repository type.</returns>
-		public override Fenlalio.CommonLibrary.Repository GetRepository()
+		public override Fenlalio.CommonLibrary.Entities.Repository GetRepository()
 		{
 			return Repository;
 		}

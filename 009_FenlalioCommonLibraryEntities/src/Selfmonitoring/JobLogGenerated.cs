@@ -581,7 +581,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 			return Equals(other, compareOptionsList, null);
 		}
 
-		public bool Equals(JobLog other, BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+		public bool Equals(JobLog other, BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
 		{
 			BaseEntityComparisonOptions entityOptions;
 			bool compareAll = true;

@@ -5,8 +5,6 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 
-using AlneDex.BatchInput.Database;
-using AlneDex.BatchInput.NotificationObjects;
 
 namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 {

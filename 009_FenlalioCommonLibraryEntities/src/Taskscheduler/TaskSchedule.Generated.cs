@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Configuration;
 using System.Data;
 using System.Collections.Generic;
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

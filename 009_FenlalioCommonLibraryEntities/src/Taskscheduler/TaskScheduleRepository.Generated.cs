@@ -9,7 +9,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
-using CD.DLS.Common.MDA;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 

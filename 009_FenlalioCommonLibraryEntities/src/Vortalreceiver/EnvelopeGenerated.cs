@@ -414,10 +414,10 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         public override int GetHashCode() {
             return base.GetHashCode();
         }
-        public bool Equals(Envelope other, Fenlalio.CommonLibrary.EntitiesBase.BaseEntityComparisonOptionsCollection compareOptionsList) {
+        public bool Equals(Envelope other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList) {
             return this.Equals( other, compareOptionsList, null );
         }
-        public bool Equals(Envelope other, Fenlalio.CommonLibrary.EntitiesBase.BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.EntitiesBase.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler) {
+        public bool Equals(Envelope other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler) {
             bool result = true ;
             if ( compareHandler == null || compareHandler(this, other) ) {
             if (other != null) {

@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using Microsoft.SqlServer.Server;
 using System;
 using System.Collections;

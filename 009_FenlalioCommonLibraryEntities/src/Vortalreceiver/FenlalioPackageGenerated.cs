@@ -12,8 +12,6 @@ using System.Transactions;
 
 
 
-using CMS = CodeMadeSimple;
-using CMSCollections = CodeMadeSimple.Common.Collections;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -3047,9 +3045,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		{
 			throw new NotSupportedException(string.Format("Unknown Aggregation field: {0}!", fieldName));
 		}
-		public override List<Fenlalio.CommonLibrary.Entities.Common.AggregationPropertyInformation> GetAggregationsInfo()
+		public override List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation> GetAggregationsInfo()
 		{
-			List<Fenlalio.CommonLibrary.Entities.Common.AggregationPropertyInformation> aggregatedProperties = new List<Fenlalio.CommonLibrary.Entities.Common.AggregationPropertyInformation>();
+			List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation> aggregatedProperties = new List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation>();
 			return aggregatedProperties;
 		}
 		
@@ -3163,7 +3161,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		/// <param name="other"></param>
 		/// <param name="compareOptionsList">Specifies detailed options for comparison</param>
 		/// <returns></returns>
-		public bool Equals(FenlalioPackage other, Fenlalio.CommonLibrary.Common.BaseEntityComparisonOptionsCollection compareOptionsList)
+		public bool Equals(FenlalioPackage other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList)
 		{
 			return Equals(other, compareOptionsList, null);
 		}
@@ -3174,7 +3172,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		/// <param name="other"></param>
 		/// <param name="compareOptionsList">Specifies detailed options for comparison</param>
 		/// <returns></returns>
-		public bool Equals(FenlalioPackage other, Fenlalio.CommonLibrary.Common.BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.Common.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+		public bool Equals(FenlalioPackage other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
 		{
 			bool isEqual = true;
 			if ((compareHandler == null) || (compareHandler(this, other)))

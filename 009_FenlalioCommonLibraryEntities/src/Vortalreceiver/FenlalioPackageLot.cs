@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using AlneDex.Data.ExtensionsStoring;
-using AlneDex.Services.Community.Contracts.DataContracts.Reports;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 {

@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
             Remove(key);
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override System.Collections.Generic.Dictionary<string, string> GetFullInfo()
         {
             ConcurrentDictionary<string, string> returning = new ConcurrentDictionary<string, string>();
             var thmList = GetAll();
@@ -49,7 +49,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
                 returning.TryAdd(key, string.Format("Name: {0}, FallbackLabel: {1}", thmList[key].Name, thmList[key].FallbackLabel));
             }
 
-            return returning;
+            return new System.Collections.Generic.Dictionary<string, string>(returning);
         }
     }
 }

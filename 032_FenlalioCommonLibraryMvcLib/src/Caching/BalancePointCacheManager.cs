@@ -76,7 +76,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
             Remove(key);
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override System.Collections.Generic.Dictionary<string, string> GetFullInfo()
         {
             ConcurrentDictionary<string, string> returning = new ConcurrentDictionary<string, string>();
             var thmList = GetAll();
@@ -87,7 +87,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
                 returning.TryAdd(key, string.Format("Count: {0}", thmList[key].Keys.Count));
             }
 
-            return returning;
+            return new System.Collections.Generic.Dictionary<string, string>(returning);
         }
     }
 

@@ -116,7 +116,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
         /// <summary>
         /// Diagnostic view: one line per company code showing its three access flags.
         /// </summary>
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override System.Collections.Generic.Dictionary<string, string> GetFullInfo()
         {
             ConcurrentDictionary<string, string> resultFullInfo = new ConcurrentDictionary<string, string>();
             ConcurrentDictionary<string, CompanySessionResourceProvider> pairCache = GetAll();
@@ -126,7 +126,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
                 resultFullInfo.TryAdd(key, $"CanAccessProcedureTeam: {pairCache[key].CanAccessProcedureTeam}, BuyerSide: {pairCache[key].BuyerSide}, SupplierSide:{pairCache[key].SupplierSide}");
             }
 
-            return resultFullInfo;
+            return new System.Collections.Generic.Dictionary<string, string>(resultFullInfo);
         }
     }
 }

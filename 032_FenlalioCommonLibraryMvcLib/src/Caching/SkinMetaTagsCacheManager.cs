@@ -58,9 +58,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
             Remove(key);
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override System.Collections.Generic.Dictionary<string, string> GetFullInfo()
         {
-            return GetAll();
+            return new System.Collections.Generic.Dictionary<string, string>(GetAll());
         }
     }
 

@@ -193,7 +193,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
             }
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override System.Collections.Generic.Dictionary<string, string> GetFullInfo()
         {
             var response = new ConcurrentDictionary<string, string>();
             var userResources = GetAll();
@@ -204,7 +204,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
                     userResources[key].BuyerSide,
                     userResources[key].SupplierSide));
             }
-            return response;
+            return new System.Collections.Generic.Dictionary<string, string>(response);
         }
     }
 }

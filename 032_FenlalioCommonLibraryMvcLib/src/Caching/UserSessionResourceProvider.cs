@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.ApplicationProfileConfiguration;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;

@@ -11,7 +11,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using ViewElements.Actions;
     using System.Web.UI.HtmlControls;
 
     /// <summary>

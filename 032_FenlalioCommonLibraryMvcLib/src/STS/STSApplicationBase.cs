@@ -8,7 +8,6 @@ using System.Web.SessionState;
 using Microsoft.IdentityModel.Tokens;
 using Microsoft.IdentityModel.Web;
 using Microsoft.IdentityModel.Web.Configuration;
-using Microsoft.IdentityModel.Web.Controls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using CodeMadeSimple.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.IO;
 using System.Text.RegularExpressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.StaticContent 

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Web.UI;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

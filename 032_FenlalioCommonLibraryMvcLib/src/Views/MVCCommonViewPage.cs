@@ -9,7 +9,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Views
     using ViewElements.Widgets;
     using System.Web.Security;
     using CommonLibrary.Common;
-    using MetaModels.Security;
 
     /// <summary>
     /// Defines some common methods to be used by the different MVC Common Web Pages.

@@ -28,6 +28,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         #region Fields and Constants
 
         /// <summary>
+        /// Message of the constructors that take the context as arguments, which are deprecated.
+        /// </summary>
+        public const string ObsoleteCreateMessage = "Use parameter-less constructors. This has been deprecated.";
+
+        /// <summary>
         /// Entry with the BusinessTransaction currently instantiated and executing
         /// </summary>
         [ThreadStatic]

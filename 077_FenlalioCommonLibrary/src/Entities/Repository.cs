@@ -37,9 +37,13 @@ namespace Fenlalio.CommonLibrary.Entities
     #endregion
 
     /// <summary>
-    /// Saves the given entities, all of this repository's entity type.
+    /// Saves the given entities, all of this repository's entity type; entity repositories
+    /// override it, other repositories cannot save.
     /// </summary>
-    public abstract void Save(IEnumerable<BaseEntity> ents);
+    public virtual void Save(IEnumerable<BaseEntity> ents)
+    {
+      throw new NotSupportedException(GetType().Name + " cannot save entities.");
+    }
 
     #region Base ADO.NET Operations
 
@@ -56,19 +60,6 @@ namespace Fenlalio.CommonLibrary.Entities
     public static void ExecuteReader(string databaseName, string procedureName, RepositoryParameterCollection prms, Action<IDataReader> processDr)
     {
       ExecuteReader(databaseName, procedureName, prms, null, processDr);
-    }
-
-    /// <summary>
-    /// Goes to the common database, which waits the given milliseconds before it answers.
-    /// </summary>
-    public static void Ping(int dbSleep)
-    {
-      Database db = DatabaseFactory.CreateDatabase(CommonSettings.CommonDataBaseName);
-      using (DbCommand cmd = db.GetStoredProcCommand("dbo.Ping"))
-      {
-        db.AddInParameter(cmd, "Sleep", DbType.Int32, dbSleep);
-        db.ExecuteNonQuery(cmd);
-      }
     }
 
     /// <summary>

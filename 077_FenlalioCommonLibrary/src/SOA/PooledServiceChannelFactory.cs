@@ -127,6 +127,8 @@ namespace Fenlalio.CommonLibrary.SOA
 
         public int GetPoolKey(Type svcType, String endpointName, EndpointAddress address, Binding binding)
         {
+            if (svcType == null)
+                throw new ArgumentNullException("svcType");
             return WCFServiceChannelCache.Instance.GetKey(svcType, endpointName, address, binding);
         }
     }

@@ -13,9 +13,12 @@ namespace Fenlalio.CommonLibrary.SOA
             return state == CommunicationState.Created || state == CommunicationState.Opened;
         }
 
+        /// <summary>
+        /// Closes the channel, aborting it if the close fails (as it does for a faulted channel).
+        /// </summary>
         public static void CloseSafely(this ICommunicationObject channel)
         {
-            channel.CloseSafely(channel.IsInHealthyState(channel.State));
+            channel.CloseSafely(true);
         }
 
         /// <summary>

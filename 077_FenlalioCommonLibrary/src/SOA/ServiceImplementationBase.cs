@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.SOA
             }
             if ((request.GoToDB != null) && request.GoToDB.Value)
             {
-                Repository.Ping(request.DBSleep != null ? request.DBSleep.Value : 0);
+                BTLogGenerated.Repository.Ping(request.DBSleep != null ? request.DBSleep.Value : 0);
             }
         }
 

@@ -41,5 +41,15 @@ namespace CodeMadeSimple.Common.Tests
         {
             return Throws<TException>(action, expected.Message);
         }
+
+        /// <summary>
+        /// Fails unless the action throws an ArgumentNullException whose ParamName is paramName.
+        /// </summary>
+        public static ArgumentNullException AssertNullArgumentException(string paramName, Action action)
+        {
+            ArgumentNullException ex = Throws<ArgumentNullException>(action);
+            Assert.AreEqual(paramName, ex.ParamName, "Unexpected ArgumentNullException parameter name.");
+            return ex;
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Security;
-using Msg = Fenlalio.CommonLibrary.Exceptions.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -9,7 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using AlneDex.Services.SearchService.Contracts;
 
 namespace Fenlalio.CommonLibrary.Entities.Alerts.BusinessTransactions
 {

@@ -1,4 +1,3 @@
-using Msg = Fenlalio.CommonLibrary.Exceptions.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Indexing;

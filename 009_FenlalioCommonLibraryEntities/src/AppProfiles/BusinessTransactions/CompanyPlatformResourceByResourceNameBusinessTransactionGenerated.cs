@@ -8,7 +8,6 @@ using Fenlalio.Translator;
 
 using Fenlalio.CommonLibrary.MetaModels;
 
-using AlneDex.Services.Community.Contracts.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using ValidationResult = Fenlalio.CommonLibrary.Entities.Validations.ValidationResult;
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using ValidationResult = Fenlalio.CommonLibrary.Entities.Validations.ValidationResult;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 

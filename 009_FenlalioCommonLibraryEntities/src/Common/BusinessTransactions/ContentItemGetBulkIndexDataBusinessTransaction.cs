@@ -1,4 +1,3 @@
-using AlneDex.BatchInputFactory;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using _D = Fenlalio.CommonLibrary.Entities.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using _A=Fenlalio.CommonLibrary.Services.Archive.Pagination;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;

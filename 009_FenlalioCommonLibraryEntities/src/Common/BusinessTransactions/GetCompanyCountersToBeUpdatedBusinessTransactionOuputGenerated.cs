@@ -13,6 +13,6 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 		/// <summary>
 		/// Gets and sets the result of the <see cref="GetCompanyCountersToBeUpdatedQueryResultSet"/> query.
 		/// </summary>
-		public  global::Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.GetCompanyCountersToBeUpdatedQueryResultSet QueryResult { get; set; }
+		public  global::Fenlalio.CommonLibrary.Entities.Common.GetCompanyCountersToBeUpdatedQueryResultSet QueryResult { get; set; }
 	}
 }

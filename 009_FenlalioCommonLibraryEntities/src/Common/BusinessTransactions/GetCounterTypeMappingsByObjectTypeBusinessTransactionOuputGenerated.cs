@@ -13,6 +13,6 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 		/// <summary>
 		/// Gets and sets the result of the <see cref="GetCounterTypeMappingsByObjectTypeQueryResultSet"/> query.
 		/// </summary>
-		public  Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.GetCounterTypeMappingsByObjectTypeQueryResultSet> QueryResult { get; set; }
+		public  Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.GetCounterTypeMappingsByObjectTypeQueryResultSet> QueryResult { get; set; }
 	}
 }

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
-using ClaimsWebRA.Entities;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
-using ClaimsWebRA.Entities;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

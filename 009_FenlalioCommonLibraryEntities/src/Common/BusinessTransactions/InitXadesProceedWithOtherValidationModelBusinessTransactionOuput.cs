@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
-using ClaimsWebRA.Entities;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

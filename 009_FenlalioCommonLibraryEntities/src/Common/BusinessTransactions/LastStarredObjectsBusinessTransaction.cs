@@ -3,10 +3,7 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using ClaimsWebRA.Entities;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-using ClaimsWebRA.Entities.BusinessTransactions;
-using RhService = ClaimsWebRA.Entities.RhClaimsService.Contracts.Serialization;
 
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

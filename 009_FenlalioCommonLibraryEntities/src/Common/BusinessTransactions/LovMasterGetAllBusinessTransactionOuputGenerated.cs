@@ -1,9 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
-using ClaimsWebRA.Entities;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-using ClaimsWebRA.Entities.RhClaimsService.Contracts.External;
 
 namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 {

@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 	/// </summary>
 	public class MoreInfoGetByIdBusinessTransactionOuputGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 	{
-		public Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.MoreInfo QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Entities.Common.MoreInfo QueryResult { get; set; }
 
     }// of class
     

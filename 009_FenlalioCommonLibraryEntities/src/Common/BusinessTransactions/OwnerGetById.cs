@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 	/// </summary>
 	public class OwnerGetByIdBusinessTransactionOuputGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 	{
-		public Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.Owner QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Entities.Common.Owner QueryResult { get; set; }
 
     }// of class
     

@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 	/// </summary>
 	public class PageIdentificationGetByIdBusinessTransactionOuputGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 	{
-		public Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.PageIdentification QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Entities.Common.PageIdentification QueryResult { get; set; }
 
     }// of class
     

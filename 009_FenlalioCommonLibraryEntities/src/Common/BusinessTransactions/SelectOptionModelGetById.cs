@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 	/// </summary>
 	public class SelectOptionModelGetByIdBusinessTransactionOuputGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 	{
-		public Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.SelectOptionModel QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Entities.Common.SelectOptionModel QueryResult { get; set; }
 
     }// of class
     

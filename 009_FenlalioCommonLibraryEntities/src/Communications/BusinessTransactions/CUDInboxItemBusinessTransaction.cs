@@ -67,7 +67,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
             }
             // Output is assigned only after Save returns. If Save throws, Output keeps whatever
             // value it had before.
-            CommonLibrary.EntitiesBase.Communications.InboxItemGenerated.Repository.Save(entitiesToSave);
+            CommonLibrary.Entities.Communications.InboxItemGenerated.Repository.Save(entitiesToSave);
             this.Output = new CUDInboxItemBusinessTransactionOuput();
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {

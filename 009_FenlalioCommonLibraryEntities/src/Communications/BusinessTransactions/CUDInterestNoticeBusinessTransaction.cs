@@ -65,7 +65,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
             }
             // Output is assigned only after Save returns. A failing Save leaves Output at its
             // previous value.
-            CommonLibrary.EntitiesBase.Communications.InterestNoticeGenerated.Repository.Save(entitiesToSave);
+            CommonLibrary.Entities.Communications.InterestNoticeGenerated.Repository.Save(entitiesToSave);
             this.Output = new CUDInterestNoticeBusinessTransactionOuput();
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {

@@ -65,7 +65,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
             }
             // Output is built only after Save returns, so a thrown exception leaves Output
             // unchanged.
-            CommonLibrary.EntitiesBase.Communications.InvitationNoticeGenerated.Repository.Save(entitiesToSave);
+            CommonLibrary.Entities.Communications.InvitationNoticeGenerated.Repository.Save(entitiesToSave);
             this.Output = new CUDInvitationNoticeBusinessTransactionOuput();
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {

@@ -64,7 +64,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
             }
             // Output is assigned only after Save returns. If Save throws, Output keeps its prior
             // value.
-            CommonLibrary.EntitiesBase.Communications.MailAttachmentGenerated.Repository.Save(entitiesToSave);
+            CommonLibrary.Entities.Communications.MailAttachmentGenerated.Repository.Save(entitiesToSave);
             this.Output = new CUDMailAttachmentBusinessTransactionOuput();
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {

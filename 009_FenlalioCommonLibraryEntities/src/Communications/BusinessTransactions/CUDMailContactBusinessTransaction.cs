@@ -63,7 +63,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
                 entitiesToSave.RemovedIds.AddRange(this.Input.EntitiesToDelete);
             }
             // Output is built only after Save returns, so a failed Save leaves Output unchanged.
-            CommonLibrary.EntitiesBase.Communications.MailContactGenerated.Repository.Save(entitiesToSave);
+            CommonLibrary.Entities.Communications.MailContactGenerated.Repository.Save(entitiesToSave);
             this.Output = new CUDMailContactBusinessTransactionOuput();
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {

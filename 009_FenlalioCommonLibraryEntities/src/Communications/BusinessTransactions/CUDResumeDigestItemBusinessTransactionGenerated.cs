@@ -56,7 +56,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
         {
             // Created and updated entities share one list, so the repository gets them together in
             // a single call. Deletes go only by id through RemovedIds.
-            EntityList<Fenlalio.CommonLibrary.Entities.ResumeDigestItem> savedEntities = new EntityList<Fenlalio.CommonLibrary.Entities.ResumeDigestItem>();
+            EntityList<Fenlalio.CommonLibrary.Entities.Communications.ResumeDigestItem> savedEntities = new EntityList<Fenlalio.CommonLibrary.Entities.Communications.ResumeDigestItem>();
             // A null or empty list is skipped, so any of the three lists may be left out.
             if(this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {
@@ -82,14 +82,14 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
             // for null.
             if(this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {
-                this.Output.CreatedEntities = new CustomList<Fenlalio.CommonLibrary.Entities.ResumeDigestItem>();
+                this.Output.CreatedEntities = new CustomList<Fenlalio.CommonLibrary.Entities.Communications.ResumeDigestItem>();
                 this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
             }
             // UpdatedEntities likewise stays null when nothing was updated. Deleted ids are never
             // echoed in Output.
             if(this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
             {
-                this.Output.UpdatedEntities = new CustomList<Fenlalio.CommonLibrary.Entities.ResumeDigestItem>();
+                this.Output.UpdatedEntities = new CustomList<Fenlalio.CommonLibrary.Entities.Communications.ResumeDigestItem>();
                 this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
             }
         }
@@ -139,9 +139,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 
     public class CUDResumeDigestItemBusinessTransactionInputGenerated
     {
-        public CustomList<Fenlalio.CommonLibrary.Entities.ResumeDigestItem> EntitiesToCreate { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.ResumeDigestItem> EntitiesToCreate { get; set; }
 
-        public CustomList<Fenlalio.CommonLibrary.Entities.ResumeDigestItem> EntitiesToUpdate { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.ResumeDigestItem> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Deletes are given as ids only, not as entities.
@@ -155,9 +155,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 
     public class CUDResumeDigestItemBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
-        public CustomList<Fenlalio.CommonLibrary.Entities.ResumeDigestItem> CreatedEntities { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.ResumeDigestItem> CreatedEntities { get; set; }
 
-        public CustomList<Fenlalio.CommonLibrary.Entities.ResumeDigestItem> UpdatedEntities { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.ResumeDigestItem> UpdatedEntities { get; set; }
     }
 
     public class CUDResumeDigestItemBusinessTransactionOuput : CUDResumeDigestItemBusinessTransactionOuputGenerated

@@ -50,7 +50,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
         {
             // Creates and updates go in together as entities, and deletes go only as ids in
             // RemovedIds.
-            EntityList<Fenlalio.CommonLibrary.Entities.SMSMessage> savedEntities = new EntityList<Fenlalio.CommonLibrary.Entities.SMSMessage>();
+            EntityList<Fenlalio.CommonLibrary.Entities.Communications.SMSMessage> savedEntities = new EntityList<Fenlalio.CommonLibrary.Entities.Communications.SMSMessage>();
             // Null or empty lists are skipped, so callers may supply any subset of the three.
             if(this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {
@@ -73,12 +73,12 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
             this.Output = new CUDSMSMessageBusinessTransactionOuput();
             if(this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {
-                this.Output.CreatedEntities = new CustomList<Fenlalio.CommonLibrary.Entities.SMSMessage>();
+                this.Output.CreatedEntities = new CustomList<Fenlalio.CommonLibrary.Entities.Communications.SMSMessage>();
                 this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
             }
             if(this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
             {
-                this.Output.UpdatedEntities = new CustomList<Fenlalio.CommonLibrary.Entities.SMSMessage>();
+                this.Output.UpdatedEntities = new CustomList<Fenlalio.CommonLibrary.Entities.Communications.SMSMessage>();
                 this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
             }
         }
@@ -126,9 +126,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 
     public class CUDSMSMessageBusinessTransactionInputGenerated
     {
-        public CustomList<Fenlalio.CommonLibrary.Entities.SMSMessage> EntitiesToCreate { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.SMSMessage> EntitiesToCreate { get; set; }
 
-        public CustomList<Fenlalio.CommonLibrary.Entities.SMSMessage> EntitiesToUpdate { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.SMSMessage> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Ids of the SMS messages to delete.
@@ -142,9 +142,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 
     public class CUDSMSMessageBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
-        public CustomList<Fenlalio.CommonLibrary.Entities.SMSMessage> CreatedEntities { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.SMSMessage> CreatedEntities { get; set; }
 
-        public CustomList<Fenlalio.CommonLibrary.Entities.SMSMessage> UpdatedEntities { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.SMSMessage> UpdatedEntities { get; set; }
     }
 
     public class CUDSMSMessageBusinessTransactionOuput : CUDSMSMessageBusinessTransactionOuputGenerated

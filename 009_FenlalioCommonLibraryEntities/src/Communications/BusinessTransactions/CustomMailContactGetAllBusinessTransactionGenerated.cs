@@ -102,7 +102,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 
     public class CustomMailContactGetAllBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
-        public CustomList<Fenlalio.CommonLibrary.Entities.CustomMailContact> QueryResult { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.CustomMailContact> QueryResult { get; set; }
     }
 
     public class CustomMailContactGetAllBusinessTransactionOuput : CustomMailContactGetAllBusinessTransactionOuputGenerated

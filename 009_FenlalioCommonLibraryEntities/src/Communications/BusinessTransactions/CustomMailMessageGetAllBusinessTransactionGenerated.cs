@@ -98,7 +98,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
 
     public class CustomMailMessageGetAllBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
-        public CustomList<Fenlalio.CommonLibrary.Entities.CustomMailMessage> QueryResult { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.CustomMailMessage> QueryResult { get; set; }
     }
 
     public class CustomMailMessageGetAllBusinessTransactionOuput : CustomMailMessageGetAllBusinessTransactionOuputGenerated

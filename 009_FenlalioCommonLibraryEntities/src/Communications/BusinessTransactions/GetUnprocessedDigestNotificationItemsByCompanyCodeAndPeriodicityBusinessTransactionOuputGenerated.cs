@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
         /// <summary>
         /// Gets or sets the value of QueryResult
        /// </summary>
-        public CustomList<Fenlalio.CommonLibrary.EntitiesBase.Communications.Entities.DigestNotificationItem> QueryResult { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.DigestNotificationItem> QueryResult { get; set; }
     
 	    #endregion // Properties
 	}

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
         /// <summary>
         /// Gets or sets the value of QueryResult
        /// </summary>
-        public Fenlalio.CommonLibrary.EntitiesBase.Communications.Entities.InboxItem QueryResult { get; set; }
+        public Fenlalio.CommonLibrary.Entities.Communications.InboxItem QueryResult { get; set; }
     
 	    #endregion // Properties
 	}

@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions
         /// <summary>
         /// Gets or sets the value of QueryResult
        /// </summary>
-        public CustomList<Fenlalio.CommonLibrary.EntitiesBase.Communications.Entities.InboxItem> QueryResult { get; set; }
+        public CustomList<Fenlalio.CommonLibrary.Entities.Communications.InboxItem> QueryResult { get; set; }
     
 	    #endregion // Properties
 	}

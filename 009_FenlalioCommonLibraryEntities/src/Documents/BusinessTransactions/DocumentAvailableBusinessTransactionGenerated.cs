@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Extensions;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using DvtSql = Microsoft.Practices.EnterpriseLibrary.Data.SqlServer;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Repositories;

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using BatchInput = AlneDex.BatchInput.IDataRowSource;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

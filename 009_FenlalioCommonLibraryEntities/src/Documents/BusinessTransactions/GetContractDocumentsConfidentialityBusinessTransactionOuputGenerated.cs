@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Common = Fenlalio.CommonLibrary.Entities.Common;
     using Documents = Fenlalio.CommonLibrary.Entities.Documents;
-    using Tag = Fenlalio.CommonLibrary.Entities.Common.Tag;
+    using Tag = Fenlalio.CommonLibrary.Entities.Documents.Tag;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 

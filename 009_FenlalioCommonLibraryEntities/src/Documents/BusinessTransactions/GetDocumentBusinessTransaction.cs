@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Tag = Fenlalio.CommonLibrary.Entities.Common.Tag;
+using Tag = Fenlalio.CommonLibrary.Entities.Documents.Tag;
 using AlneDex.Archive.Client;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Tag = Fenlalio.CommonLibrary.Entities.Common.Tag;
+using Tag = Fenlalio.CommonLibrary.Entities.Documents.Tag;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

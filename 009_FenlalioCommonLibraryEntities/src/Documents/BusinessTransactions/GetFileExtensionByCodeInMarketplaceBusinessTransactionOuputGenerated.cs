@@ -10,6 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
 
     /// <summary>
     /// Namespace: CommonLibrary

@@ -4,7 +4,6 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
-    using System.Web;
     using System.Xml;
     using System.Xml.Serialization;
     using System.Data.SqlClient;

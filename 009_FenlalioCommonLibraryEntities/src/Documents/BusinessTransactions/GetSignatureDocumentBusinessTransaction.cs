@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
 using Arch = AlneDex.Archive.Client;
-using ES = Fenlalio.ElasticSearch;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

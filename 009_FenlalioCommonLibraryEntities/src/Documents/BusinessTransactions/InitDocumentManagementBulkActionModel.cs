@@ -7,11 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.CodeMadeSimple.Common.DependencyManagement;
-using AlneDex.CertificateValidator.Client;
-using AlneDex.Community.Document.Client;
-using AlneDex.Services.Community.Contracts;
-using AlneDex.BatchInput;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Common;
 

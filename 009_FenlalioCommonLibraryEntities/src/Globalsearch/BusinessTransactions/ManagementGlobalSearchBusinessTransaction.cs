@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using GlobalIndex.Services.SearchService.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
-using CodeMadeSimple.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using MetaDataServices = Fenlalio.CommonLibrary.MetaModels.MetaData;
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {
     /// <summary>

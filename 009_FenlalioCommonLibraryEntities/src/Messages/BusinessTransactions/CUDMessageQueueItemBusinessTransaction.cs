@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using MetaDataServices = Fenlalio.CommonLibrary.MetaModels.MetaData;
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {
     /// <summary>

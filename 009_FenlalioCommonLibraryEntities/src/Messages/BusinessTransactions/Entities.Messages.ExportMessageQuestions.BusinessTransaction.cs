@@ -1,16 +1,13 @@
 using System;
 using System.IO;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Aspose.Cells;
 using System.Configuration;
 using AlneDex.Archive.Client;
-using CodeMadeSimple.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.SupportData;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities.Common;
@@ -263,7 +260,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
         /// Writes one question into eight columns starting at dataColIndex. Only the type id and
         /// the reply are left unlocked.
         /// </summary>
-        public void WriteRow(Entities.Message msg, MessageQuestion item, string CompanyName, string CompanyNIT, int dataColIndex, int dataRowIndex, Worksheet sheet, Workbook workbook, Cells cells)
+        public void WriteRow(Entities.Messages.Message msg, MessageQuestion item, string CompanyName, string CompanyNIT, int dataColIndex, int dataRowIndex, Worksheet sheet, Workbook workbook, Cells cells)
         {
             string ref_imported = "";
             // An imported message shows the reference of the message it came from, so

@@ -7,10 +7,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Archive.Client;
-using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {

@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
     /// </summary>
     public class ExportMessageQuestionsBusinessTransactionInputGenerated 
     {
-        public Fenlalio.CommonLibrary.Entities.Message Message
+        public Fenlalio.CommonLibrary.Entities.Messages.Message Message
         {
             get;
             set;

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
 {

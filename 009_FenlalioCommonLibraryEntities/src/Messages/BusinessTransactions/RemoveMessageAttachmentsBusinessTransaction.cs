@@ -1,4 +1,3 @@
-using CodeMadeSimple.Common;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

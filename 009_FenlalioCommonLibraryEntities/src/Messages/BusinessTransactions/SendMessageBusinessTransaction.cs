@@ -5,9 +5,8 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Helpers;
-using OriginSide = Fenlalio.CommonLibrary.Entities.Common.MessageOriginSideEnum;
-using MessageBoxType = Fenlalio.CommonLibrary.Entities.Common.MessageBoxTypeEnum;
-using CoreConfiguration = Fenlalio.CommonLibrary.Entities.Core.Configuration;
+using OriginSide = Fenlalio.CommonLibrary.Entities.Messages.MessageOriginSideEnum;
+using MessageBoxType = Fenlalio.CommonLibrary.Entities.Messages.MessageBoxTypeEnum;
 using System;
 using System.Linq;
 using System.Text;
@@ -131,7 +130,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                
                 switch (this.Input.Message.MessageType)
                 {
-                    case Common.MessageTypeEnum.FinalReport:
+                    case MessageTypeEnum.FinalReport:
                         {
                             // Only the first attachment's id goes into the description. A null
                             // first entry adds nothing.
@@ -149,7 +148,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, description.ToString(), this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.ErrorsAndOmissions:
+                    case MessageTypeEnum.ErrorsAndOmissions:
                         {
                             if (this.Input.Message.isReply != true)
                             {
@@ -161,7 +160,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, null, this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.Clarifications:
+                    case MessageTypeEnum.Clarifications:
                         {
                             if (this.Input.Message.isReply != true)
                             {
@@ -171,7 +170,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, null, this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.General:
+                    case MessageTypeEnum.General:
                         {
                             if (this.Input.Message.isReply != true)
                             {
@@ -195,7 +194,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             description.AppendLine(String.Format("SentByCompanyCode: {0}, SentByUserCode: {1}; ", this.Input.Message.SentByCompanyCode, this.Input.Message.SentByUserCode));
                         }
                         break;
-                    case Common.MessageTypeEnum.PreliminaryReport:
+                    case MessageTypeEnum.PreliminaryReport:
                         {
                             if (this.Input.Message.HasAttachments && this.Input.Message.Attachments.Count > 0 && this.Input.Message.Attachments[0] != null)
                             {
@@ -209,7 +208,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, description.ToString(), this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.Objections:
+                    case MessageTypeEnum.Objections:
                         {
                             if (this.Input.Message.isReply != true)
                             {
@@ -219,7 +218,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, null, this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.Announcements:
+                    case MessageTypeEnum.Announcements:
                         {
                             if (this.Input.Message.isReply != true)
                             {
@@ -229,7 +228,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, null, this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.ProcedureDocuments:
+                    case MessageTypeEnum.ProcedureDocuments:
                         {
                             // Attachments has no null check here, so a null list throws inside the
                             // finally block.
@@ -255,7 +254,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, description.ToString(), this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.ProcedureAssessmentReport:
+                    case MessageTypeEnum.ProcedureAssessmentReport:
                         {
                             if (this.Input.Message.isReply != true)
                             {
@@ -265,7 +264,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, null, this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.WorkflowApproval:
+                    case MessageTypeEnum.WorkflowApproval:
                         {
                             if (this.Input.Message.isReply != true)
                             {
@@ -275,7 +274,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, null, this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.APPWorkflowApproval:
+                    case MessageTypeEnum.APPWorkflowApproval:
                         {
                             // Unlike the other cases, this one uses the same log name for replies
                             // and non-replies.
@@ -283,7 +282,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                             log = CreateBTLog(log_name, null, this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
                         }
                         break;
-                    case Common.MessageTypeEnum.APPPublish:
+                    case MessageTypeEnum.APPPublish:
                         {
                             log_name = "CommonLibrary.Messages.SendMessage.SendMessage";
                             log = CreateBTLog(log_name, null, this.Input.Message.UniqueIdentifier.ToString(), this.Input.Message.ClassName);
@@ -380,7 +379,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
             Input.Message.OriginalMessage = null;
             // Announcements go to the low-priority queue. Every other type goes to the
             // top-priority queue.
-            if (Input.Message.MessageType == Common.MessageTypeEnum.Announcements)
+            if (Input.Message.MessageType == MessageTypeEnum.Announcements)
             {
                 // Use low priority queue for announcements
                 CommonClientDispatcher.SendLowPriorityMessage(Input.Message.From, Input.Message.Recipients, this.Input.Message);

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes

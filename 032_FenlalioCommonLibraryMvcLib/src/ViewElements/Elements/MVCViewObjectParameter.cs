@@ -1,5 +1,3 @@
-using CodeMadeSimple.Common.ErrorHandling.ExceptionTypes.Library;
-using CodeMadeSimple.Common.ErrorHandling.Messages.Library;
 using Newtonsoft.Json;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

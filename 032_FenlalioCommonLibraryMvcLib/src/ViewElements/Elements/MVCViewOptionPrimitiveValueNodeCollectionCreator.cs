@@ -1,5 +1,3 @@
-using CodeMadeSimple.Common.ErrorHandling.ExceptionTypes.Library;
-using CodeMadeSimple.Common.ErrorHandling.Messages.Library;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements

@@ -1,5 +1,3 @@
-using CodeMadeSimple.Common.ErrorHandling.ExceptionTypes.Library;
-using CodeMadeSimple.Common.ErrorHandling.Messages.Library;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,5 +1,3 @@
-using CodeMadeSimple.Common.ErrorHandling.ExceptionTypes.Library;
-using CodeMadeSimple.Common.ErrorHandling.Messages.Library;
 using System;
 using System.Collections.Generic;
 using System.Web.UI;

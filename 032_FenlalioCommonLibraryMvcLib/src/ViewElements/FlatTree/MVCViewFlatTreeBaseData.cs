@@ -566,6 +566,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         {
             return null;
         }
+        /// <summary>
+        /// Client id of the row that rows dropped after this element are placed after; the
+        /// base data has none.
+        /// </summary>
+        internal virtual string GetRelativeDroppableRowClientId(MVCControllerBase ctrl)
+        {
+            return null;
+        }
+        /// <summary>
+        /// Client id of the row that the first rendered child rows are placed after; the base
+        /// data has none.
+        /// </summary>
+        internal virtual string GetFirstReferenceRowClientId(MVCControllerBase ctrl)
+        {
+            return null;
+        }
         internal virtual string GetFirstDroppableRowId()
         {
             return string.Format("{0}_{1}", Id, FIRST_DROPPABLE_CHILD_ROW_ID_SUFFIX);

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 
-using PG = Fenlalio.CommonLibrary.MvcLib.Resources.ProjectResources;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

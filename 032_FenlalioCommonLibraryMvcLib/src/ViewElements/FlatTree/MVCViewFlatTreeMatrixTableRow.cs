@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
-using CSS = Fenlalio.CommonLibrary.MvcLib.DictionaryKeys.ControlsCssClasses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 using Fenlalio.CommonLibrary.MvcLib.Paging;

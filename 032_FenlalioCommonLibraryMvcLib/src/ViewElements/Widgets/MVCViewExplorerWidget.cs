@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         /// <summary>
         /// Picks the header CSS class; a state without a case gets only the base class.
         /// </summary>
-        public Fenlalio.CommonLibrary.MvcLib.ExplorerState CurrentState;
+        public ExplorerState CurrentState;
 
         public MVCViewLabel GenericFilterLabel;
 

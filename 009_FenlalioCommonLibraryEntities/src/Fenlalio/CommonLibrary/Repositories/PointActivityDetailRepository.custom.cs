@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 
-using CodeMadeSimple.Entity;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.Common;

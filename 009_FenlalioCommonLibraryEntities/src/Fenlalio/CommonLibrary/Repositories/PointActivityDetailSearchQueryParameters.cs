@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace Fenlalio.CommonLibrary.Repositories

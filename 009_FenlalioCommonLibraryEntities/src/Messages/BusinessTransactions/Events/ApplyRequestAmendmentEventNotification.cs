@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using System.Data.Linq;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
@@ -12,16 +11,11 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
-using CodeMadeSimple.Common.TextFormatter;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
-using Telerik.WebControls;
 using System.Web;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using System.Web.Mvc;
-using Telerik.Web.Mvc;
-using Telerik.Web.Mvc.UI;
-using Telerik.Web.Mvc.UI.Fluent;
-using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions.Events
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -10,16 +9,11 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
-using CodeMadeSimple.Common.TextFormatter;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
-using Telerik.WebControls;
 using System.Web;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using System.Web.Mvc;
-using Telerik.Web.Mvc;
-using Telerik.Web.Mvc.UI;
-using Telerik.Web.Mvc.UI.Fluent;
-using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions.Events
 {

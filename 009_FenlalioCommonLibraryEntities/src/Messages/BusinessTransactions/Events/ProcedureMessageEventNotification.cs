@@ -3,7 +3,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml;
-using System.Data.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -12,27 +11,19 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
-using CodeMadeSimple.Common.TextFormatter;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
-using Telerik.WebControls;
 using System.Web;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using System.Web.Mvc;
-using Telerik.Web.Mvc;
-using Telerik.Web.Mvc.UI;
-using Telerik.Web.Mvc.UI.Fluent;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System.Xml.XPath;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using Aspose.Cells;
-using AlneDex.BatchInput.Client;
-using AlneDex.BatchInput.Customization.BOM;
-using AlneDex.BatchInput.Client.Methods;
 using System.Xml;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Community.Document.Client.Generated;
 
 namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions.Events
 {

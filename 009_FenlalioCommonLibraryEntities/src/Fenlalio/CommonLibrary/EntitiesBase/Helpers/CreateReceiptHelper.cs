@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Collections;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Helpers;
-using CompaniesDataContracts = global::Fenlalio.CommonLibrary.Services.Contracts.Companies.DataContracts;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -1,0 +1,15 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    /// <summary>
+    /// Sort order of the inbox item dashboard search.
+    /// </summary>
+    public enum InboxItemDashboardSearchOrderParamEnum
+    {
+        VersionDateASC,
+        VersionDateDESC,
+        CreatedDate,
+        Date,
+        Priority,
+        State
+    }
+}

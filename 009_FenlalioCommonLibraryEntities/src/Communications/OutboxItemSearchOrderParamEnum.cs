@@ -1,0 +1,13 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    /// <summary>
+    /// Sort order of the outbox item search.
+    /// </summary>
+    public enum OutboxItemSearchOrderParamEnum
+    {
+        VersionDateASC,
+        VersionDateDESC,
+        CreatedDate,
+        Priority
+    }
+}

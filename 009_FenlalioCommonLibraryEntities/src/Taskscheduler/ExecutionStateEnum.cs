@@ -1,0 +1,21 @@
+namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
+{
+    /// <summary>
+    /// Execution state of a scheduled task (stored as int).
+    /// </summary>
+    public enum ExecutionStateEnum
+    {
+        Waiting,
+        Success,
+        Canceled,
+        Error,
+        Suspended,
+        Deprecated,
+        Disabled,
+        ErrorWaitingRetry,
+        Executed,
+        Executing,
+        None,
+        Pending
+    }
+}

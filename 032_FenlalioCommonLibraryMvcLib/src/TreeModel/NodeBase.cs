@@ -1,0 +1,338 @@
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Fenlalio.CommonLibrary.Messages;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+    /// <summary>
+    /// Node of the model tree holding children of type T, its state flags and the messages of its
+    /// last validation. A node made with a parent is added to that parent's children.
+    /// </summary>
+    /// <typeparam name="T">The type of the child nodes.</typeparam>
+    [Serializable]
+    public class NodeBase<T> : INode<T>, IEnumerable<T> where T : INode
+    {
+        private readonly List<T> _childNodes = new List<T>();
+        private INodeIdentifier _nodeId;
+        private bool _isEnabled = true;
+        private bool _isVisible = true;
+        private bool _isValid = true;
+        private bool _wasValid = true;
+        private List<IMessage> _validationMessages;
+        private Action<T> _addedChildNode;
+        private Action<T> _removedChildNode;
+
+        /// <summary>
+        /// Constructor. The node is named after its type, with the same label.
+        /// </summary>
+        public NodeBase()
+        {
+            string name = GetType().Name;
+            _nodeId = new NodeIdentifier { Name = name, Label = name, Owner = this };
+        }
+
+        /// <summary>
+        /// Constructor that adds the new node to the children of parentNode.
+        /// </summary>
+        public NodeBase(INode parentNode)
+            : this()
+        {
+            if (parentNode != null)
+            {
+                parentNode.AddChildNode(this);
+            }
+        }
+
+        /// <summary>
+        /// Raised after a child was added.
+        /// </summary>
+        public event Action<T> AddedChildNode
+        {
+            add { _addedChildNode += value; }
+            remove { _addedChildNode -= value; }
+        }
+
+        /// <summary>
+        /// Raised after a child was removed.
+        /// </summary>
+        public event Action<T> RemovedChildNode
+        {
+            add { _removedChildNode += value; }
+            remove { _removedChildNode -= value; }
+        }
+
+        /// <summary>
+        /// Rule run by Validate on this node, after the node's own checks.
+        /// </summary>
+        public INodeValidator Validator { get; set; }
+
+        public IEnumerable<INode> ChildNodes
+        {
+            get { return _childNodes.Cast<INode>(); }
+        }
+
+        /// <summary>
+        /// A node is dirty when any of its children is.
+        /// </summary>
+        public virtual bool IsDirty
+        {
+            get { return _childNodes.Any(child => child != null && child.IsDirty); }
+        }
+
+        public virtual bool IsEnabled
+        {
+            get { return _isEnabled; }
+            set { _isEnabled = value; }
+        }
+
+        public virtual bool IsVisible
+        {
+            get { return _isVisible; }
+            set { _isVisible = value; }
+        }
+
+        public bool HasChildNodes
+        {
+            get { return _childNodes.Count > 0; }
+        }
+
+        /// <summary>
+        /// A plain node has a value when it has children.
+        /// </summary>
+        public virtual bool HasValue
+        {
+            get { return HasChildNodes; }
+        }
+
+        public INodeIdentifier NodeId
+        {
+            get { return _nodeId; }
+            set { _nodeId = value; }
+        }
+
+        public int ChildNodesCount
+        {
+            get { return _childNodes.Count; }
+        }
+
+        public bool IsValid
+        {
+            get { return _isValid; }
+            set { _isValid = value; }
+        }
+
+        public bool WasValid
+        {
+            get { return _wasValid; }
+            set { _wasValid = value; }
+        }
+
+        /// <summary>
+        /// Null until a message is added.
+        /// </summary>
+        public IEnumerable<IMessage> ValidationMessages
+        {
+            get { return _validationMessages; }
+            set { _validationMessages = value == null ? null : value.ToList(); }
+        }
+
+        public string StepName { get; set; }
+
+        public bool IsSemiRequired { get; set; }
+
+        public INumericValueWrapper MinValue { get; set; }
+
+        public INumericValueWrapper MaxValue { get; set; }
+
+        /// <summary>
+        /// True when the last validation recorded any message.
+        /// </summary>
+        public bool HasValidationErrors
+        {
+            get { return _validationMessages != null && _validationMessages.Count > 0; }
+        }
+
+        public bool HasChildNode(T childNode)
+        {
+            return _childNodes.Contains(childNode);
+        }
+
+        /// <summary>
+        /// Adds the child once; adding a child already present does nothing.
+        /// </summary>
+        public void AddChildNode(T childNode)
+        {
+            if (childNode == null)
+            {
+                throw new ArgumentNullException("childNode");
+            }
+            if (!_childNodes.Contains(childNode))
+            {
+                _childNodes.Add(childNode);
+                if (_addedChildNode != null)
+                {
+                    _addedChildNode(childNode);
+                }
+            }
+        }
+
+        public T GetChildNodeAt(int idx)
+        {
+            return _childNodes[idx];
+        }
+
+        public bool RemoveChildNode(T childNode)
+        {
+            bool removed = _childNodes.Remove(childNode);
+            if (removed && _removedChildNode != null)
+            {
+                _removedChildNode(childNode);
+            }
+            return removed;
+        }
+
+        /// <summary>
+        /// Removes the children one by one, so RemovedChildNode is raised for each.
+        /// </summary>
+        public void ClearChildNodes()
+        {
+            foreach (T child in _childNodes.ToList())
+            {
+                RemoveChildNode(child);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the current result as WasValid and starts a clean one.
+        /// </summary>
+        public virtual void ResetValidation()
+        {
+            _wasValid = _isValid;
+            _isValid = true;
+            _validationMessages = null;
+        }
+
+        /// <summary>
+        /// Validates this node and then its visible, enabled children. Nodes already in
+        /// visitedNodes are not validated again.
+        /// </summary>
+        public bool Validate(HashSet<string> visitedNodes = default(HashSet<string>))
+        {
+            if (visitedNodes == null)
+            {
+                visitedNodes = new HashSet<string>();
+            }
+            if (_nodeId != null && _nodeId.Id != null && !visitedNodes.Add(_nodeId.Id))
+            {
+                return _isValid;
+            }
+
+            ResetValidation();
+            bool isValid = OnValidate();
+            foreach (T child in _childNodes.ToList())
+            {
+                if (child != null && child.ShouldValidate())
+                {
+                    isValid &= child.Validate(visitedNodes);
+                }
+            }
+            _isValid = _isValid && isValid;
+            return _isValid;
+        }
+
+        public void AddValidationMessage(IMessage msg)
+        {
+            if (msg == null)
+            {
+                throw new ArgumentNullException("msg");
+            }
+            if (_validationMessages == null)
+            {
+                _validationMessages = new List<IMessage>();
+            }
+            _validationMessages.Add(msg);
+        }
+
+        /// <summary>
+        /// The node's own checks: the Validator when one is set.
+        /// </summary>
+        protected virtual bool OnValidate()
+        {
+            if (Validator != null)
+            {
+                return Validator.Validate(this);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The identifier's owner and label are not serialized: the owner is set back to this
+        /// node and a missing label falls back to the name, as for a new node.
+        /// </summary>
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
+        {
+            NodeIdentifier nodeId = _nodeId as NodeIdentifier;
+            if (nodeId != null)
+            {
+                nodeId.Owner = this;
+                if (nodeId.Label == null)
+                {
+                    nodeId.Label = nodeId.Name;
+                }
+            }
+        }
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            return _childNodes.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+
+        #region INode members taking untyped children
+
+        bool INode.HasChildNode(INode childNode)
+        {
+            return childNode is T && HasChildNode((T)childNode);
+        }
+
+        void INode.AddChildNode(INode childNode)
+        {
+            AddChildNode((T)childNode);
+        }
+
+        INode INode.GetChildNodeAt(int idx)
+        {
+            return GetChildNodeAt(idx);
+        }
+
+        bool INode.RemoveChildNode(INode childNode)
+        {
+            return childNode is T && RemoveChildNode((T)childNode);
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// Node whose children are any nodes.
+    /// </summary>
+    [Serializable]
+    public class NodeBase : NodeBase<INode>
+    {
+        public NodeBase()
+            : base()
+        { }
+
+        public NodeBase(INode parentNode)
+            : base(parentNode)
+        { }
+    }
+}
