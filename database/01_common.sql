@@ -101,3 +101,10 @@ CREATE FUNCTION dbo.KeyValuePairGetAllWithoutAuditFields()
 RETURNS SETOF dbo.KeyValuePairWithoutAuditFields LANGUAGE sql STABLE AS $$
     SELECT "Id", "VersionNumber", "Key", "Value" FROM dbo.KeyValuePair ORDER BY "Id";
 $$;
+
+-- Ping (Repository<T>.Ping, the services' health check): waits the given time, sent as TimeSpan
+-- text such as 00:00:01.5000000, then answers.
+CREATE FUNCTION dbo.Ping("Sleep" text)
+RETURNS void LANGUAGE sql AS $$
+    SELECT pg_sleep(extract(epoch FROM "Sleep"::interval));
+$$;
