@@ -3,8 +3,8 @@ using System;
 namespace Fenlalio.CommonLibrary.Entities
 {
     /// <summary>
-    /// Marks a property whose value is serialized with only the properties that have both a
-    /// public getter and a public setter.
+    /// Marker for a property whose value is to be serialized with only its fully accessible
+    /// (public get and set) properties; nothing in this part reads it.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class FenlalioSerializeOnlyPropertiesWithFullAcessAttribute : Attribute

@@ -50,7 +50,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 		
         private void AddCommonParameters(DbCommand command, HomePageAlert entity, int mode)
         {
-			if (mode == (int)SaveActions.Update)
+			if (mode == (int)BasePersistEntityMode.Update)
 				Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
 			Database.AddInParameter(command, "Owner", DbType.String, GetDbValue(entity.Owner));
 			Database.AddInParameter(command, "Body", DbType.String, GetDbValue(entity.Body));
@@ -62,12 +62,12 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 		
         protected override void AddInsertParameters(DbCommand command, HomePageAlert entity)
         {
-            AddCommonParameters(command, entity, (int)SaveActions.Insert);
+            AddCommonParameters(command, entity, (int)BasePersistEntityMode.Insert);
 		}       
         
         protected override void AddUpdateParameters(DbCommand command, HomePageAlert entity)
         {
-			AddCommonParameters(command, entity, (int)SaveActions.Update);
+			AddCommonParameters(command, entity, (int)BasePersistEntityMode.Update);
         }
 
         protected override void AddDeleteParameters(DbCommand command, HomePageAlert entity)

@@ -2,6 +2,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 {
     using Aspose.Cells;
     using Newtonsoft.Json;
+    using AlneDex.Services.Community.Contracts.Companies;
+    using AlneDex.Services.Community.Contracts.Users;
+    using AlneDex.Services.Marketplace.Contracts.References;
     using System;
     using System.Collections.Generic;
     using System.Configuration;

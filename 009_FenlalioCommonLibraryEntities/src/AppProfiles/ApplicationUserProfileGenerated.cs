@@ -1371,7 +1371,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	
 					for (Int32 i = 0; i < sizeToAdd; i++)
 					{
-						this.ExcludedMenuItems.Add((MenuItem)Fenlalio.CommonLibrary.Serialization.BaseEntityDeserializer.DeserializeFromBinary<MenuItem>(br));
+						this.ExcludedMenuItems.Add((MenuItem)Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<MenuItem>(br));
 					}
 	
 					for (Int32 i = 0; i < sizeToRemove; i++)
@@ -1388,7 +1388,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	
 					for (Int32 i = 0; i < sizeToAdd; i++)
 					{
-						this.IncludedMenuItems.Add((MenuItem)Fenlalio.CommonLibrary.Serialization.BaseEntityDeserializer.DeserializeFromBinary<MenuItem>(br));
+						this.IncludedMenuItems.Add((MenuItem)Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<MenuItem>(br));
 					}
 	
 					for (Int32 i = 0; i < sizeToRemove; i++)
@@ -1417,7 +1417,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	
 					for (Int32 i = 0; i < sizeToAdd; i++)
 					{
-						this.Owners.Add((ApplicationProfileOwner)Fenlalio.CommonLibrary.Serialization.BaseEntityDeserializer.DeserializeFromBinary<ApplicationProfileOwner>(br));
+						this.Owners.Add((ApplicationProfileOwner)Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<ApplicationProfileOwner>(br));
 					}
 	
 					for (Int32 i = 0; i < sizeToRemove; i++)
@@ -1434,7 +1434,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	
 					for (Int32 i = 0; i < sizeToAdd; i++)
 					{
-						this.PageConfigurations.Add((PageConfiguration)Fenlalio.CommonLibrary.Serialization.BaseEntityDeserializer.DeserializeFromBinary<PageConfiguration>(br));
+						this.PageConfigurations.Add((PageConfiguration)Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<PageConfiguration>(br));
 					}
 	
 					for (Int32 i = 0; i < sizeToRemove; i++)
@@ -1475,7 +1475,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	
 					for (Int32 i = 0; i < sizeToAdd; i++)
 					{
-						this.QuickAccessLinks.Add((MenuItem)Fenlalio.CommonLibrary.Serialization.BaseEntityDeserializer.DeserializeFromBinary<MenuItem>(br));
+						this.QuickAccessLinks.Add((MenuItem)Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<MenuItem>(br));
 					}
 	
 					for (Int32 i = 0; i < sizeToRemove; i++)
@@ -1492,7 +1492,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	
 					for (Int32 i = 0; i < sizeToAdd; i++)
 					{
-						this.TopMenuItems.Add((MenuItem)Fenlalio.CommonLibrary.Serialization.BaseEntityDeserializer.DeserializeFromBinary<MenuItem>(br));
+						this.TopMenuItems.Add((MenuItem)Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<MenuItem>(br));
 					}
 	
 					for (Int32 i = 0; i < sizeToRemove; i++)

@@ -87,7 +87,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 // ResourceName; CompanyCode, Marketplace and dates keep their defaults, and the
                 // OnlyActive flag is not applied to them.
                 ServiceMappings.ServiceMapping servMapping = MetaModels.Caching.ServiceMappingCacheManager.Instance.Get(MetaModels.Caching.ServiceMappingType.ResourcesForSuppliers);
-                var defaultResources = servMapping.GetDefaultResourceNames(true, Common.CommonSettings.PortalCode);
+                var defaultResources = servMapping.GetDefaultResourceNames(true, Fenlalio.CommonLibrary.Common.CommonSettings.PortalCode);
 
                 foreach (var defaultResource in defaultResources)
                 {

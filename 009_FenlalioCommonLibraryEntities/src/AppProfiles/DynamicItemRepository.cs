@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		public const string PROC_INSERT = "dbo.DynamicItemInsert";
 		public const string PROC_UPDATE = "dbo.DynamicItemUpdate";
 		public const string PROC_DELETE = "dbo.DynamicItemDelete";
+		// Modes of AddCommonParameters: the update also sends the Id.
+		private const int _insert = 1;
+		private const int _update = 2;
 		public DynamicItemRepositoryGenerated(string databaseName) : base(databaseName)
 		{			
 		}

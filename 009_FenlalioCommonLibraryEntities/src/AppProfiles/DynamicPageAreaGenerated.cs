@@ -433,7 +433,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		{
 			using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
 			{
-				Repository.Save(this);
+				Repository.Save((DynamicPageArea)this);
 				OnAfterPersist();
 				scope.Complete();
 			}
@@ -446,7 +446,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		{
 			using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
 			{
-				Repository.Delete(this);
+				Repository.Delete((DynamicPageArea)this);
 				OnAfterPersist();
 				scope.Complete();
 			}

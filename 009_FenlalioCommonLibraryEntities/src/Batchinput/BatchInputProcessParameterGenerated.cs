@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 			}
 			set
 			{
-				if (!BaseEntity.CompareProperty(_Name, value))
+				if (!CompareProperty(_Name, value))
 				{
 					AddPersistenceValue("Name", _Name);
 					_Name = value;
@@ -73,7 +73,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 			}
 			set
 			{
-				if (!BaseEntity.CompareProperty(_Value, value))
+				if (!CompareProperty(_Value, value))
 				{
 					AddPersistenceValue("Value", _Value);
 					_Value = value;
@@ -91,7 +91,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 			}
 			set
 			{
-				if (!BaseEntity.CompareProperty(_IsMultiSelection, value))
+				if (!CompareProperty(_IsMultiSelection, value))
 				{
 					AddPersistenceValue("IsMultiSelection", _IsMultiSelection);
 					_IsMultiSelection = value;
@@ -154,7 +154,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 			}
 			set
 			{
-				if (!BaseEntity.CompareProperty(_Type, value))
+				if (!CompareProperty(_Type, value))
 				{
 					AddPersistenceValue("Type", _Type);
 					_Type = value;
@@ -201,7 +201,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 			}
 			set
 			{
-				if (!BaseEntity.CompareProperty(_BatchInputProcessParametersId, value))
+				if (!CompareProperty(_BatchInputProcessParametersId, value))
 				{
 					if (_BatchInputProcessParameters != null && _BatchInputProcessParameters.Id != value) _BatchInputProcessParameters = null;
 					AddPersistenceValue("BatchInputProcessParametersId", _BatchInputProcessParametersId);

@@ -305,7 +305,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		{
 			using (TransactionScope transaction = new TransactionScope(TransactionScopeOption.Required, DefaultTransactionOptions))
 			{
-				Repository.Save(this);
+				Repository.Save((LovMaster)this);
 				OnAfterPersist();
 				transaction.Complete();
 			}
@@ -319,7 +319,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		{
 			using (TransactionScope transaction = new TransactionScope(TransactionScopeOption.Required, DefaultTransactionOptions))
 			{
-				Repository.Delete(this);
+				Repository.Delete((LovMaster)this);
 				OnAfterPersist();
 				transaction.Complete();
 			}

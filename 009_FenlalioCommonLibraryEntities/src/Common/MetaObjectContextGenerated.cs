@@ -1137,42 +1137,42 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
             if (BaseValidationContext.Current.Nodes.Contains("Name") && this.Name == null) {
                 ILanguageService languageService = ServiceLocator.GetService<ILanguageService>();
                 string messageText = languageService.GetValidationMessageTranslatated("CommonLibrary.Common.MetaObjectContext.ValidationMessages.Name.requiredName", BusinessTransaction.CurrentContext.GetLanguageCode());
-                BaseValidationContext.Current.AddValidationMessage("Name", new Messages.ValidationMessage() { Text = messageText, MessageType = Messages.MessageType.Error });
+                BaseValidationContext.Current.AddValidationMessage("Name", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = messageText, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
             if (BaseValidationContext.Current.Nodes.Contains("FieldName") && this.FieldName == null) {
                 ILanguageService languageService = ServiceLocator.GetService<ILanguageService>();
                 string messageText = languageService.GetValidationMessageTranslatated("CommonLibrary.Common.MetaObjectContext.ValidationMessages.FieldName.requiredFieldName", BusinessTransaction.CurrentContext.GetLanguageCode());
-                BaseValidationContext.Current.AddValidationMessage("FieldName", new Messages.ValidationMessage() { Text = messageText, MessageType = Messages.MessageType.Error });
+                BaseValidationContext.Current.AddValidationMessage("FieldName", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = messageText, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
             if (BaseValidationContext.Current.Nodes.Contains("Value") && this.Value == null) {
                 ILanguageService languageService = ServiceLocator.GetService<ILanguageService>();
                 string messageText = languageService.GetValidationMessageTranslatated("CommonLibrary.Common.MetaObjectContext.ValidationMessages.Value.requiredFieldValue", BusinessTransaction.CurrentContext.GetLanguageCode());
-                BaseValidationContext.Current.AddValidationMessage("Value", new Messages.ValidationMessage() { Text = messageText, MessageType = Messages.MessageType.Error });
+                BaseValidationContext.Current.AddValidationMessage("Value", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = messageText, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
             if (BaseValidationContext.Current.Nodes.Contains("ObjectClassName") && this.ObjectClassName == null) {
                 ILanguageService languageService = ServiceLocator.GetService<ILanguageService>();
                 string messageText = languageService.GetValidationMessageTranslatated("CommonLibrary.Common.MetaObjectContext.ValidationMessages.ObjectClassName.requiredObjectClassName", BusinessTransaction.CurrentContext.GetLanguageCode());
-                BaseValidationContext.Current.AddValidationMessage("ObjectClassName", new Messages.ValidationMessage() { Text = messageText, MessageType = Messages.MessageType.Error });
+                BaseValidationContext.Current.AddValidationMessage("ObjectClassName", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = messageText, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
             if (BaseValidationContext.Current.Nodes.Contains("PageIdentification") && this.PageIdentification == null) {
                 ILanguageService languageService = ServiceLocator.GetService<ILanguageService>();
                 string messageText = languageService.GetValidationMessageTranslatated("CommonLibrary.Common.MetaObjectContext.ValidationMessages.PageIdentification.requiredPageIdentification", BusinessTransaction.CurrentContext.GetLanguageCode());
-                BaseValidationContext.Current.AddValidationMessage("PageIdentification", new Messages.ValidationMessage() { Text = messageText, MessageType = Messages.MessageType.Error });
+                BaseValidationContext.Current.AddValidationMessage("PageIdentification", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = messageText, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
             if (BaseValidationContext.Current.Nodes.Contains("PageIdentification") && this.PageIdentification != null && this.PageIdentification.Count.Equals(0)) {
                 ILanguageService languageService = ServiceLocator.GetService<ILanguageService>();
                 string messageText = languageService.GetValidationMessageTranslatated("CommonLibrary.Common.MetaObjectContext.ValidationMessages.PageIdentification.requiredAtLeastOnePageIdentification", BusinessTransaction.CurrentContext.GetLanguageCode());
-                BaseValidationContext.Current.AddValidationMessage("PageIdentification", new Messages.ValidationMessage() { Text = messageText, MessageType = Messages.MessageType.Error });
+                BaseValidationContext.Current.AddValidationMessage("PageIdentification", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = messageText, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
             if (BaseValidationContext.Current.Nodes.Contains("MetaUserAttribute") && this.MetaUserAttribute == null) {
                 ILanguageService languageService = ServiceLocator.GetService<ILanguageService>();
                 string messageText = languageService.GetValidationMessageTranslatated("CommonLibrary.Common.MetaObjectContext.ValidationMessages.MetaUserAttribute.requiredMetaUserAttribute", BusinessTransaction.CurrentContext.GetLanguageCode());
-                BaseValidationContext.Current.AddValidationMessage("MetaUserAttribute", new Messages.ValidationMessage() { Text = messageText, MessageType = Messages.MessageType.Error });
+                BaseValidationContext.Current.AddValidationMessage("MetaUserAttribute", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = messageText, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
             if (BaseValidationContext.Current.Nodes.Contains("MetaUserAttribute") && this.MetaUserAttribute != null && this.MetaUserAttribute.Count.Equals(0)) {
                 ILanguageService languageService = ServiceLocator.GetService<ILanguageService>();
                 string messageText = languageService.GetValidationMessageTranslatated("CommonLibrary.Common.MetaObjectContext.ValidationMessages.MetaUserAttribute.requiredAtLeastOneMetaUserAttribute", BusinessTransaction.CurrentContext.GetLanguageCode());
-                BaseValidationContext.Current.AddValidationMessage("MetaUserAttribute", new Messages.ValidationMessage() { Text = messageText, MessageType = Messages.MessageType.Error });
+                BaseValidationContext.Current.AddValidationMessage("MetaUserAttribute", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = messageText, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
         }
         #endregion

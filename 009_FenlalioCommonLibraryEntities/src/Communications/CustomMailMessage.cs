@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// </summary>
         bool IMailMessage.Equals(IMailMessage other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return Equals(other, compareOptionsList);
+            return Equals((CustomMailMessage)other, compareOptionsList);
         }
 
         bool IMailMessage.Equals(IMailMessage other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)

@@ -427,6 +427,21 @@ public virtual MailAttachment Clone(EntityCloneConfiguration configuration)
 
 
     /// <summary>
+    /// Markers written before each field in the binary form; they must stay clear of the base
+    /// tokens (0, -1, -2).
+    /// </summary>
+    private enum FieldMarksForSerialization : short
+    {
+        COMPANYCODE_MARK_FIELD = 1,
+        FILEID_MARK_FIELD,
+        NAME_MARK_FIELD,
+        OWNERCODE_MARK_FIELD,
+        OWNERTYPE_MARK_FIELD,
+        TEMPFILE_MARK_FIELD,
+        USERCODE_MARK_FIELD
+    }
+
+    /// <summary>
     /// Serializes the entity fields
     /// </summary>
     protected override void SerializeFields(BinaryWriter bw)

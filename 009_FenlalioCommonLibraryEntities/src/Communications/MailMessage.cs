@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     /// </summary>
     bool IMailMessage.Equals(IMailMessage other, BaseEntityComparisonOptionsCollection compareOptionsList)
     {
-      return Equals(other, compareOptionsList);
+      return Equals((MailMessage)other, compareOptionsList);
     }
 
     bool IMailMessage.Equals(IMailMessage other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)

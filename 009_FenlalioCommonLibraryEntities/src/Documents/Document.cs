@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Community.Document.Client;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents
 {

@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     [BaseEntityMetaDataAttribute(TypeCode=-1697001367, XmlElementName="Fenlalio.CommonLibrary.Entities.Globalsearch.ManagementGlobalSearchParameters")]
     [System.SerializableAttribute()]
-    public abstract class ManagementGlobalSearchParametersGenerated : Fenlalio.CommonLibrary.BaseEntity
+    public abstract class ManagementGlobalSearchParametersGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
     {
         /// <summary>
         /// The Full Name of this class.

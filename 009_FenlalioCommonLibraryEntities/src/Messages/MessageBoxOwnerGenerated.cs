@@ -109,7 +109,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             MessageBoxOwner _other = (MessageBoxOwner)entity;
             if (this.DirtyProperties != null)
             {
-                foreach (string _dirtyProperty in this.DirtyProperties.Keys)
+                foreach (string _dirtyProperty in this.DirtyProperties)
                 {
                     if (_dirtyProperty == "OwnerCode" && !object.Equals(this.GetPersistenceValue("OwnerCode"), _other.OwnerCode))
                     {
@@ -219,6 +219,18 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                 return GetCustom(parameters, "[dbo].[MessageBoxOwnerGetById]", ignoreCaches, true);
             }
             return GetCustom(parameters, "[dbo].[MessageBoxOwnerGetByIdWithoutAuditFields]", ignoreCaches, false);
+        }
+
+        /// <summary>
+        /// Loads every owner; audit fields only when GetAuditFields is true.
+        /// </summary>
+        public virtual EntityList<MessageBoxOwner> GetAll(bool? GetAuditFields)
+        {
+            if (GetAuditFields.HasValue && GetAuditFields.Value)
+            {
+                return GetCustomList("[dbo].[MessageBoxOwnerGetAll]", false, true);
+            }
+            return GetCustomList("[dbo].[MessageBoxOwnerGetAllWithoutAuditFields]", false, false);
         }
     }
 }

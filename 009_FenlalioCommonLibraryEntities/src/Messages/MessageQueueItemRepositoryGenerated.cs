@@ -63,7 +63,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 		/// <param name="entity">The entity to initialize parameter values from.</param>	
         protected override void AddInsertParameters(DbCommand command, MessageQueueItem entity)
         {
-            AddCommonParameters(command, entity, (int)DataRepositoryCurdType.Insert);
+            AddCommonParameters(command, entity, (int)BasePersistEntityMode.Insert);
         }
 
 		/// <summary>
@@ -73,7 +73,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 		/// <param name="entity">The entity to initialize parameter values from.</param>	
         protected override void AddUpdateParameters(DbCommand command, MessageQueueItem entity)
         {
-            AddCommonParameters(command, entity, (int)DataRepositoryCurdType.Update);
+            AddCommonParameters(command, entity, (int)BasePersistEntityMode.Update);
         }
 
         #endregion

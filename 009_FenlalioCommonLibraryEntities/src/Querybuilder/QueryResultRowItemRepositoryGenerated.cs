@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 		public const string PROC_INSERT = "dbo.QueryResultRowItemInsert";
 		public const string PROC_UPDATE = "dbo.QueryResultRowItemUpdate";
 		public const string PROC_DELETE = "dbo.QueryResultRowItemDelete";
+		public const int PROC_INSERT_MODE = 1;
+		public const int PROC_UPDATE_MODE = 2;
 		
 		public QueryResultRowItemRepositoryGenerated(string databaseName)
             : base(databaseName)

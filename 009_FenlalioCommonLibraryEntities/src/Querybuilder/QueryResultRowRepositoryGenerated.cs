@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 		public const string PROC_INSERT = "dbo.QueryResultRowInsert";
 		public const string PROC_UPDATE = "dbo.QueryResultRowUpdate";
 		public const string PROC_DELETE = "dbo.QueryResultRowDelete";
+		public const int PROC_INSERT_MODE = 1;
+		public const int PROC_UPDATE_MODE = 2;
 		
 		public QueryResultRowRepositoryGenerated(string databaseName)
             : base(databaseName)

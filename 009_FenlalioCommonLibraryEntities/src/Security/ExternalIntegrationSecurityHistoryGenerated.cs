@@ -181,7 +181,7 @@ namespace Fenlalio.CommonLibrary.Entities.Security
 		{
 			using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, DefaultTransactionOptions))	
 			{ 
-				Repository.Save(this);
+				Repository.Save((ExternalIntegrationSecurityHistory)this);
 				OnAfterPersist();
 				scope.Complete();
 			}
@@ -193,7 +193,7 @@ namespace Fenlalio.CommonLibrary.Entities.Security
 		{
 			using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, DefaultTransactionOptions))	
 			{ 
-				Repository.Delete(this);
+				Repository.Delete((ExternalIntegrationSecurityHistory)this);
 				OnAfterPersist();
 				scope.Complete();
 			}

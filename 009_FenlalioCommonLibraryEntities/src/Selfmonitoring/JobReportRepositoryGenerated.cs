@@ -72,7 +72,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
         /// </summary>
         private void AddCommonParameters(DbCommand command, JobReport entity, int mode)
         {
-			if(mode == (int) CommandMode.Update)
+			if(mode == (int) BasePersistEntityMode.Update)
 			{
 				Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
 			}
@@ -87,12 +87,12 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 
         protected override void AddInsertParameters(DbCommand command, JobReport entity)
         {
-            AddCommonParameters(command, entity, (int)CommandMode.Insert);
+            AddCommonParameters(command, entity, (int)BasePersistEntityMode.Insert);
         }
 
         protected override void AddUpdateParameters(DbCommand command, JobReport entity)
         {
-            AddCommonParameters(command, entity, (int)CommandMode.Update);
+            AddCommonParameters(command, entity, (int)BasePersistEntityMode.Update);
         }
 
         protected override void AddDeleteParameters(DbCommand command, JobReport entity)

@@ -1630,7 +1630,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		/// </summary>
 		public override void MergeVersions(BaseEntity entity)
 		{
-			FenlalioReceiptAttachment current = this;
+			FenlalioReceiptAttachment current = (FenlalioReceiptAttachment)this;
 			FenlalioReceiptAttachment toChange = (FenlalioReceiptAttachment)entity;
 
 			current.AttachmentType = toChange.AttachmentType;

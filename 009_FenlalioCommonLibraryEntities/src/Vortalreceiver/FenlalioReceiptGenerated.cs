@@ -2748,7 +2748,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 				// The EntityList constructor reads the wrapper element written by
 				// SerializeFieldAsXmlElement. Assigning through the setter then points every item
 				// at this receipt.
-				this.Attachments = new global::Fenlalio.CommonLibrary.Common.EntityList<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceiptAttachment>(reader, elemConfig);
+				this.Attachments = new global::Fenlalio.CommonLibrary.Entities.EntityList<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceiptAttachment>(reader, elemConfig);
 			}
 			else if (string.Equals(fieldName, "BuyerCompany"))
 			{
@@ -2848,7 +2848,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 			}
 			else if (string.Equals(fieldName, "Documents"))
 			{
-				this.Documents = new global::Fenlalio.CommonLibrary.Common.EntityList<global::Fenlalio.CommonLibrary.Entities.Documents.Document>(reader, elemConfig);
+				this.Documents = new global::Fenlalio.CommonLibrary.Entities.EntityList<global::Fenlalio.CommonLibrary.Entities.Documents.Document>(reader, elemConfig);
 			}
 			else if (string.Equals(fieldName, "EnvelopeLabel"))
 			{
@@ -2932,11 +2932,11 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 			}
 			else if (string.Equals(fieldName, "ReceiptOwners"))
 			{
-				this.ReceiptOwners = new global::Fenlalio.CommonLibrary.Common.EntityList<global::Fenlalio.CommonLibrary.Entities.Common.Owner>(reader, elemConfig);
+				this.ReceiptOwners = new global::Fenlalio.CommonLibrary.Entities.EntityList<global::Fenlalio.CommonLibrary.Entities.Common.Owner>(reader, elemConfig);
 			}
 			else if (string.Equals(fieldName, "ReceiptRecipients"))
 			{
-				this.ReceiptRecipients = new global::Fenlalio.CommonLibrary.Common.EntityList<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceiptRecipient>(reader, elemConfig);
+				this.ReceiptRecipients = new global::Fenlalio.CommonLibrary.Entities.EntityList<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceiptRecipient>(reader, elemConfig);
 			}
 			else if (string.Equals(fieldName, "ReceiptSide"))
 			{

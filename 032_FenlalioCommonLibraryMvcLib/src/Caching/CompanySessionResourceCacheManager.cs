@@ -119,7 +119,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
         public override System.Collections.Generic.Dictionary<string, string> GetFullInfo()
         {
             ConcurrentDictionary<string, string> resultFullInfo = new ConcurrentDictionary<string, string>();
-            ConcurrentDictionary<string, CompanySessionResourceProvider> pairCache = GetAll();
+            System.Collections.Generic.Dictionary<string, CompanySessionResourceProvider> pairCache = GetAll();
 
             foreach(string key in pairCache.Keys)
             {

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using System.Collections.Concurrent;

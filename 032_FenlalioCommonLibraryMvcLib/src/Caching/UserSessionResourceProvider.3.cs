@@ -211,7 +211,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
                                     if (ScanMarketIsActive && (!System.Configuration.ConfigurationManager.AppSettings["PortalCode"].Equals("Colombia") && menuGroupItem1.Name.Equals("eAuctionsBuyers") || System.Configuration.ConfigurationManager.AppSettings["PortalCode"].Equals("Colombia") && menuGroupItem1.Name.Equals("eAuctionsScanmarket")))
                                         continue;
 
-                                    if (!resourcesMenuItems[itemSentenceCode].Exists(e => e.Name == menuGroupItem1.Name && menuGroupItem1.Id == e.ParentItemId))
+                                    if (!resourcesMenuItems[itemSentenceCode].Exists(e => e.Name == menuGroupItem1.Name && menuGroupItem.Id == e.ParentItemId))
                                     {
                                         MenuItemDataContract menuItem = new MenuItemDataContract()
                                             {

@@ -12,6 +12,15 @@ using System.Linq;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.CatalogEvents;
+using MenuAreaElement = Fenlalio.CommonLibrary.ApplicationProfileConfiguration.MenuAreaElement;
+using MenuElement = Fenlalio.CommonLibrary.ApplicationProfileConfiguration.MenuElement;
+using ItemElement = Fenlalio.CommonLibrary.ApplicationProfileConfiguration.ItemElement;
+using QuickAccessAreaElement = Fenlalio.CommonLibrary.ApplicationProfileConfiguration.QuickAccessAreaElement;
+using WidgetElement = Fenlalio.CommonLibrary.ApplicationProfileConfiguration.WidgetElement;
+using QuickAccessLinkElement = Fenlalio.CommonLibrary.ApplicationProfileConfiguration.QuickAccessLinkElement;
+using UseCreditQueueElement = Fenlalio.CommonLibrary.ResourceConfiguration.UseCreditQueueElement;
+using CreditQueueBasedOnAssemblyElement = Fenlalio.CommonLibrary.ResourceConfiguration.CreditQueueBasedOnAssemblyElement;
+using ElementsElement = Fenlalio.CommonLibrary.ResourceConfiguration.ElementsElement;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Caching
 {

@@ -42,6 +42,7 @@ using Fenlalio.CommonLibrary.MvcLib.Css;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.Settings;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.DebitPlugin;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
+using AlneDex.Archive.Client;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
@@ -1541,14 +1542,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             _smartyImage.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger() { MethodName = "window.open", Arguments = args });
             ViewData[SMARTY_IMAGE_VIEW_DATA_KEY] = _smartyImage;
 
-            if (CustomSentenceResourceKeysTeaser != null && CustomSentenceResourceKeysTeaser.Keys.Any() && CustomSentenceResourceKeysTeaser.Keys.Any(x => x.Equals("Global.Widgets.HelpLinkText")))
+            if (CustomSentenceResourceKeysTeaser != null && CustomSentenceResourceKeysTeaser.Keys.Cast<String>().Any() && CustomSentenceResourceKeysTeaser.Keys.Cast<String>().Any(x => x.Equals("Global.Widgets.HelpLinkText")))
             {
                 HybridDictionary customSentenceResourceKeys = CustomSentenceResourceKeysTeaser;
                 String key = customSentenceResourceKeys.Keys.Cast<String>().FirstOrDefault(x => x.Equals("Global.Widgets.HelpLinkText"));
                 ResourceKeyTeaserOverride helpLinkTeaser = customSentenceResourceKeys[key] as ResourceKeyTeaserOverride;
-                _helpLink.IsVisible = (bool)helpLinkTeaser.Visible;
+                _helpLink.IsVisible = BooleanValueWrapper.FromValue((bool)helpLinkTeaser.Visible);
             }
         }
+
+        /// <summary>
+        /// Sentence keys whose elements look different in teaser mode, each mapped to its
+        /// ResourceKeyTeaserOverride; null when the controller sets none.
+        /// </summary>
+        protected HybridDictionary CustomSentenceResourceKeysTeaser { get; set; }
 
         protected virtual void InitializeVideoTutorialHelp()
         {
@@ -1877,6 +1884,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         }
 
+        /// <summary>
+        /// A screen that belongs to no buyer process clears the current one; screens of a process
+        /// override this to set theirs.
+        /// </summary>
+        public virtual void FillCurrentProcessCodeBuyerSide()
+        {
+            FillCurrentProcessCodeBuyerSide(null);
+        }
+
+        /// <summary>
+        /// A screen that belongs to no supplier process clears the current one; screens of a
+        /// process override this to set theirs.
+        /// </summary>
+        public virtual void FillCurrentProcessCodeSupplierSide()
+        {
+            FillCurrentProcessCodeSupplierSide(null);
+        }
+
         public virtual void FillCurrentProcessCodeBuyerSide(string currentProcessCodeBuyerSide)
         {
             STS.UserContext.CurrentUserContext.CurrentProcessCodeBuyerSide = currentProcessCodeBuyerSide;
@@ -2145,7 +2170,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public virtual string GetScreenLink(string screenCode, string initAction, ApplicationNamesEnum? releaseName)
         {
-            return GetScreenLink(screenCode, initAction, releaseName);
+            // The screen code is "Application.Area.Controller"; without a release the application
+            // comes from the screen code.
+            string[] parts = screenCode.Split('.');
+            ApplicationNamesEnum application = releaseName ?? (ApplicationNamesEnum)Enum.Parse(typeof(ApplicationNamesEnum), parts[0]);
+            return string.Format("{0}/{1}/{2}/{3}", UrlResolver.GetApplicationBasePath(application).TrimEnd('/'), parts[1], parts[2], initAction);
         }
 
         protected virtual string GetPackageId()

@@ -23,12 +23,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Css {
         /// </summary>
         protected override void RenderInternal(System.Web.UI.HtmlTextWriter writer) {
             string portalCode = CommonSettings.PortalCode;
-            PortalNumberSettingItem portalShortSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Short);
-            PortalNumberSettingItem portalIntegerSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Integer);
-            PortalNumberSettingItem portalLongSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Long);
-            PortalNumberSettingItem portalFloatSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Float);
-            PortalNumberSettingItem portalDoubleSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Double);
-            PortalNumberSettingItem portalDecimalSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Decimal);
+            PortalNumberSettingItem portalShortSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Short, true);
+            PortalNumberSettingItem portalIntegerSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Integer, true);
+            PortalNumberSettingItem portalLongSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Long, true);
+            PortalNumberSettingItem portalFloatSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Float, true);
+            PortalNumberSettingItem portalDoubleSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Double, true);
+            PortalNumberSettingItem portalDecimalSettings = PortalSettingsCollection.GetNumberSettings(portalCode, NumberDataMask.Decimal, true);
 
             // A width below 150 conflicts with the fixed min-width, and then the browser lets
             // min-width win.

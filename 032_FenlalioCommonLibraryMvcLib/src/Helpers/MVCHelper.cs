@@ -305,15 +305,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         }
 
         /// <summary>
-        /// Dictionary overload without a release. Arguments are value-encoded by default.
-        /// </summary>
-        public static void WriteUrl(TextWriter writer, string modelKey, string areaName, string controllerName, string actionName, Dictionary<string, object> args,
-            bool isClientSide = true, IEnumerable<IMessage> msgs = null)
-        {
-            WriteUrl(writer, modelKey, areaName, controllerName, actionName, args, isClientSide, msgs, false);
-        }
-
-        /// <summary>
         /// Order matters: quote, application path, route segments, then query. The closing quote
         /// comes last because the dictionary path always writes a plain, non-script query.
         /// </summary>
@@ -480,6 +471,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                     writer.Write(" +'");
                 }
             }
+        }
+
+        /// <summary>
+        /// Client-side arguments, without messages, popup or callback.
+        /// </summary>
+        public static void WriteArguments(TextWriter writer, string modelKey, MVCViewArgumentCollection args)
+        {
+            WriteArguments(writer, modelKey, args, null, true, false, null);
+        }
+
+        /// <summary>
+        /// Arguments and messages, without popup or callback.
+        /// </summary>
+        public static void WriteArguments(TextWriter writer, string modelKey, MVCViewArgumentCollection args, IEnumerable<IMessage> msgs, bool isClientSide)
+        {
+            WriteArguments(writer, modelKey, args, msgs, isClientSide, false, null);
         }
 
         public static void WriteArguments(TextWriter writer, string modelKey, MVCViewArgumentCollection args, IEnumerable<IMessage> msgs, bool isClientSide, bool isPopupView, string callbackUrl, MVCViewArgumentCollection callBackArguments=null)

@@ -87,7 +87,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                     
                     // The message lists every known key, one per line and each prefixed with "- ",
                     // to help diagnose configuration mistakes.
-                    throw new KeyNotFoundException(string.Format("The application name \"{0}\" was not found on the Screen Resolver applications list! Keys available:{1}{2}", appName, enter, _applications.Keys.ToDelimitedString(enter)));
+                    throw new KeyNotFoundException(string.Format("The application name \"{0}\" was not found on the Screen Resolver applications list! Keys available:{1}{2}", appName, enter, _applications.Keys.ToList().ToDelimitedString(enter)));
                 }
             }
             else

@@ -423,7 +423,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 node.AddValidationMessage(
                     new NodeValidationMessage( ex.GetHashCode().ToString() )
                         {
-                            MessageType = MessageType.ERROR,
+                            MessageType = MessageType.Error,
                             Text = ex.GetAllMessagesAndStackTrace()
                         } );
             }

@@ -69,9 +69,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         /// </summary>
         public INodeValidator Validator { get; set; }
 
-        public IEnumerable<INode> ChildNodes
+        public IEnumerable<T> ChildNodes
         {
-            get { return _childNodes.Cast<INode>(); }
+            get { return _childNodes.AsReadOnly(); }
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return HasChildNodes; }
         }
 
-        public INodeIdentifier NodeId
+        public virtual INodeIdentifier NodeId
         {
             get { return _nodeId; }
             set { _nodeId = value; }
@@ -176,6 +176,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 {
                     _addedChildNode(childNode);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Adds the children in order, as AddChildNode does.
+        /// </summary>
+        public void AddChildNodes(IEnumerable<T> childNodes)
+        {
+            foreach (T childNode in childNodes)
+            {
+                AddChildNode(childNode);
             }
         }
 
@@ -297,6 +308,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         }
 
         #region INode members taking untyped children
+
+        IEnumerable<INode> INode.ChildNodes
+        {
+            get { return _childNodes.Cast<INode>(); }
+        }
 
         bool INode.HasChildNode(INode childNode)
         {

@@ -306,7 +306,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         /// </summary>
         public void SetCurrentPagingStyle(PaginatorStyleType style)
         {
-            if (style == PaginatorStyleType.GRADUAL)
+            if (style == PaginatorStyleType.GRADUAL_BIND)
                 this.ActivePaginator = this.Paginators.Find(p => (p is MVCViewGradualBindPaginatorGrid));
             else if (style == PaginatorStyleType.NUMBERED)
                 this.ActivePaginator = this.Paginators.Find(p => (p is MVCViewNumberedPaginatorGrid));

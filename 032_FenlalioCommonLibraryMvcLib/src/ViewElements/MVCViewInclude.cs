@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -50,7 +50,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements {
                 IValueNode valueNode;
 
                 if (this is MVCViewLookup) {
-                    valueNode = ((MVCViewLookup)this).HiddenValue;
+                    valueNode = ((MVCViewLookup)this).HiddenValue as IValueNode ?? (IValueNode)ValueNode.Invoke();
                     paddingRight = 0;
                 }
                 else {

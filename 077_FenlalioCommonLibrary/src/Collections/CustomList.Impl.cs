@@ -117,7 +117,7 @@ namespace Fenlalio.CommonLibrary.Collections
     public bool Exists(Predicate<T> match) { return _items.Exists(match); }
     public bool TrueForAll(Predicate<T> match) { return _items.TrueForAll(match); }
     public void ForEach(Action<T> action) { _items.ForEach(action); }
-    public List<TOutput> ConvertAll<TOutput>(Converter<T, TOutput> converter) { return _items.ConvertAll(converter); }
+    public CustomList<TOutput> ConvertAll<TOutput>(Converter<T, TOutput> converter) { return new CustomList<TOutput>(_items.ConvertAll(converter)); }
     public List<T> GetRange(int index, int count) { return _items.GetRange(index, count); }
     public void Sort() { _items.Sort(); }
     public void Sort(Comparison<T> comparison) { _items.Sort(comparison); }

@@ -36,9 +36,9 @@ namespace Fenlalio.CommonLibrary.Entities
     {
 
 
-        protected static short END_OF_OBJECT_SERIALIZATION_TOKEN    = -2;
-        protected static short END_OF_SERIALIZATION_STREAM_TOKEN    = -1;
-        protected static short GO_TO_BASE_SERIALIZATION_TOKEN       = 0;
+        protected const short END_OF_OBJECT_SERIALIZATION_TOKEN    = -2;
+        protected const short END_OF_SERIALIZATION_STREAM_TOKEN    = -1;
+        protected const short GO_TO_BASE_SERIALIZATION_TOKEN       = 0;
         protected static short GUID_BYTES_COUNT                     = 16;
 
         protected static string TYPE_CODE_XML_ATTRIBUTE_NAME = "TypeCode";
@@ -98,7 +98,7 @@ namespace Fenlalio.CommonLibrary.Entities
         /// Will return null if no values were changed.
         /// </remarks>
         [XmlIgnore()]
-        public Dictionary<string, object>.KeyCollection DirtyProperties
+        public DirtyPropertyCollection DirtyProperties
         {
             // Returns null, not an empty collection, when nothing changed. Callers must check for
             // null before iterating.
@@ -108,7 +108,7 @@ namespace Fenlalio.CommonLibrary.Entities
                 {
                     return null;
                 }
-                return _persistenceValues.Keys;
+                return new DirtyPropertyCollection(_persistenceValues.Keys);
             }
         }
 
@@ -855,6 +855,21 @@ namespace Fenlalio.CommonLibrary.Entities
             {
                 this.SerializeToXml(writer, config, aggregatedEntities, basePath);
             }
+        }
+
+        public void SerializeToXml(System.IO.Stream stream)
+        {
+            SerializeToXml(stream, GetDefaultXmlSerializationConfiguration());
+        }
+
+        public void SerializeToXml(XmlWriter writer)
+        {
+            SerializeToXml(writer, GetDefaultXmlSerializationConfiguration());
+        }
+
+        public void DeserializeFromXml(XmlReader reader)
+        {
+            DeserializeFromXml(reader, null);
         }
 
         public void SerializeToXml(XmlWriter writer, XmlSerializationConfig config)

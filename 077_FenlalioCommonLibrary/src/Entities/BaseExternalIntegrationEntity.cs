@@ -83,14 +83,14 @@ namespace Fenlalio.CommonLibrary.Entities
         }
 
         [XmlIgnore]
-        public Dictionary<string, object>.KeyCollection DirtyProperties
+        public DirtyPropertyCollection DirtyProperties
         {
             get
             {
                 // Returns null rather than an empty collection when nothing is dirty, so callers
                 // must check for null.
                 if (_persistenceValues == null || _persistenceValues.Count <= 0) return null;
-                return _persistenceValues.Keys;
+                return new DirtyPropertyCollection(_persistenceValues.Keys);
             }
         }
 
@@ -454,9 +454,9 @@ namespace Fenlalio.CommonLibrary.Entities
         // -------------------------------------------------------------------
 
 		
-		protected static short END_OF_OBJECT_SERIALIZATION_TOKEN = -2;
-		protected static short END_OF_SERIALIZATION_STREAM_TOKEN = -1;
-		protected static short GO_TO_BASE_SERIALIZATION_TOKEN = 0;
+		protected const short END_OF_OBJECT_SERIALIZATION_TOKEN = -2;
+		protected const short END_OF_SERIALIZATION_STREAM_TOKEN = -1;
+		protected const short GO_TO_BASE_SERIALIZATION_TOKEN = 0;
 		protected static short GUID_BYTES_COUNT = 16;
 
 		protected static string TYPE_CODE_XML_ATTRIBUTE_NAME = "TypeCode";

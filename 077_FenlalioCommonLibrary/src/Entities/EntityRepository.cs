@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.Entities
     {
         #region Constants
 
+        /// <summary>
+        /// Modes a repository passes to its common parameters: which save procedure runs.
+        /// </summary>
+        public const int INSERT = 1;
+        public const int UPDATE = 2;
+
         private const string INSERT_WITHOUT_RESULT_SET_EXCEPTION = "The entity's of type \"{0}\" Insert Procedure didn´t return any ResultSet.";
         private const string UPDATE_WITHOUT_RESULT_SET_EXCEPTION = "The entity's of type \"{0}\" Update Procedure didn´t return any ResultSet.";
         private static readonly string TYPE_FULL_NAME = typeof(T).FullName;
@@ -1418,6 +1424,64 @@ namespace Fenlalio.CommonLibrary.Entities
             foreach (T entity in entities)
             {
                 this.Save(entity, forceUpSert);
+            }
+        }
+
+        /// <summary>
+        /// Saves the list with one call of the bulk procedure (GetCUDProcedureName): new entities
+        /// go in @ValuesC, the others in @ValuesU, the ids removed from the list in @ValuesD; the
+        /// procedure returns the ids of the inserted rows in their order. Then the children are
+        /// saved. Table-valued parameters need SQL Server.
+        /// </summary>
+        public virtual void BulkSave(EntityList<T> entities, bool isReferenceData)
+        {
+            if (entities == null)
+            {
+                throw new ArgumentNullException("entities");
+            }
+            this.ValidateBusinessTransactionContext();
+
+            InsertTable<T> inserts = CreateInsertTable();
+            UpdateTable<T> updates = CreateUpdateTable();
+            foreach (T entity in entities)
+            {
+                if (entity.IsNew)
+                    inserts.Add(entity);
+                else
+                    updates.Add(entity);
+            }
+            DeleteTable deletes = entities.RemovedIds.Count > 0 ? new DeleteTable(entities.RemovedIds) : null;
+
+            using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
+            {
+                using (DbCommand command = Database.GetStoredProcCommand(GetCUDProcedureName()))
+                {
+                    CommonSettings.TotalDatabaseHit++;
+
+                    SqlCommand sqlCommand = (SqlCommand)command;
+                    sqlCommand.Parameters.AddWithValue("@ValuesC", inserts.Count > 0 ? inserts : null).SqlDbType = SqlDbType.Structured;
+                    sqlCommand.Parameters.AddWithValue("@ValuesU", updates.Count > 0 ? updates : null).SqlDbType = SqlDbType.Structured;
+                    sqlCommand.Parameters.AddWithValue("@ValuesD", deletes).SqlDbType = SqlDbType.Structured;
+
+                    using (IDataReader dataReader = Database.ExecuteReader(command))
+                    {
+                        foreach (T entity in inserts)
+                        {
+                            if (dataReader.Read())
+                            {
+                                entity.Id = dataReader.GetInt64(0);
+                            }
+                        }
+                    }
+                }
+
+                foreach (T entity in entities)
+                {
+                    entity.MarkOld();
+                }
+                entities.RemovedIds.Clear();
+                this.SaveChildren(entities);
+                scope.Complete();
             }
         }
 

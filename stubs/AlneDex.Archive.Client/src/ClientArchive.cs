@@ -10,7 +10,7 @@ using AlneDex.Services.Archive;
 
 namespace AlneDex.Archive.Client
 {
-    public class ClientArchive
+    public partial class ClientArchive
     {
         private static string PathOf(string fileId)
         {
@@ -24,6 +24,8 @@ namespace AlneDex.Archive.Client
             switch (hashType)
             {
                 case SignatureHelperHashType.SHA256: algorithm = SHA256.Create(); break;
+                case SignatureHelperHashType.MD5: algorithm = MD5.Create(); break;
+                case SignatureHelperHashType.SHA1: algorithm = SHA1.Create(); break;
                 default: throw new NotSupportedException("Hash type not supported by the archive stand-in: " + hashType);
             }
             using (algorithm)

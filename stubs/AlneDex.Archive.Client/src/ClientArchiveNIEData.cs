@@ -3,6 +3,7 @@
 // temp files, under the identifier the caller gives. Only the members this project calls.
 using System.Configuration;
 using System.IO;
+using System.Text;
 
 namespace AlneDex.Archive.Client
 {
@@ -13,6 +14,12 @@ namespace AlneDex.Archive.Client
         {
             File.WriteAllBytes(ConfigurationManager.AppSettings["MagicBucket"] + nieIdentifier, data);
             return nieIdentifier;
+        }
+
+        /// <summary>Writes the text (UTF-8) to the bucket under the identifier and returns it as the file id.</summary>
+        public static string StoreNIEData(this ClientArchive client, string nieIdentifier, string data)
+        {
+            return client.StoreNIEData(nieIdentifier, Encoding.UTF8.GetBytes(data));
         }
 
         /// <summary>The bytes stored under the file id.</summary>

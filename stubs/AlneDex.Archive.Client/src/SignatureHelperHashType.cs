@@ -1,8 +1,10 @@
-// Stand-in for the AlneDex Archive service's hash type enum; only the value this project passes.
+// Stand-in for the AlneDex Archive service's hash type enum; only the values this project passes.
 namespace AlneDex.Services.Archive
 {
     public enum SignatureHelperHashType
     {
-        SHA256
+        SHA256,
+        MD5,
+        SHA1
     }
 }

@@ -5,11 +5,11 @@ using AlneDex.Community.TSA;
 
 namespace AlneDex.Community.TSA.Client
 {
-    public class TimestampResult
+    public partial class TimestampResult
     {
     }
 
-    public static class TSAClient
+    public static partial class TSAClient
     {
         public static TimestampResult GenerateTSA(string providerName, string companyCode, string data, string procedureUniqueIdentifier, string documentHash, string market, string portal, string catalogName, string tsaEventUniqueId, ApplicationNamesEnum application, string currentCompanyCode, string currentUserCode, string documentUniqueIdentifier, string documentType, string buyerProcessCode, string supplierProcessCode)
         {

@@ -46,7 +46,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 
             // A null GetAuditFields is passed through unchanged, and the repository decides the
             // default.
-            Output.QueryResult = DynamicItemGenerated.Repository.GetAll(auditFields: Input.GetAuditFields);
+            Output.QueryResult = DynamicItemGenerated.Repository.GetAll(GetAuditFields: Input.GetAuditFields);
         }
 
         #endregion

@@ -40,7 +40,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 
             // This code does not check the id. An id of zero or an unknown id goes straight to the
             // repository, and the result, possibly null, is stored as is.
-            Output.QueryResult = DynamicItemGenerated.Repository.GetById(Input.Id, auditFields: Input.GetAuditFields);
+            Output.QueryResult = DynamicItemGenerated.Repository.GetById(Input.Id, GetAuditFields: Input.GetAuditFields);
         }
 
         #endregion

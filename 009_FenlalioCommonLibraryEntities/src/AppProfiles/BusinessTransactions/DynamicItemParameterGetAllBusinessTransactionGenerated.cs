@@ -41,7 +41,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
             Output = new DynamicItemParameterGetAllBusinessTransactionOuput();
 
             // Audit fields are included only as the nullable flag and the repository decide.
-            Output.QueryResult = DynamicItemParameterGenerated.Repository.GetAll(auditFields: Input.GetAuditFields);
+            Output.QueryResult = DynamicItemParameterGenerated.Repository.GetAll(GetAuditFields: Input.GetAuditFields);
         }
 
         #endregion

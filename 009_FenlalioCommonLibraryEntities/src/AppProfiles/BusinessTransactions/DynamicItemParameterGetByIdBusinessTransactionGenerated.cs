@@ -40,7 +40,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
             Output = new DynamicItemParameterGetByIdBusinessTransactionOuput();
 
             // The id is not checked here, so an unset id of 0 is sent to the repository too.
-            Output.QueryResult = DynamicItemParameterGenerated.Repository.GetById(Input.Id, auditFields: Input.GetAuditFields);
+            Output.QueryResult = DynamicItemParameterGenerated.Repository.GetById(Input.Id, GetAuditFields: Input.GetAuditFields);
         }
 
         #endregion

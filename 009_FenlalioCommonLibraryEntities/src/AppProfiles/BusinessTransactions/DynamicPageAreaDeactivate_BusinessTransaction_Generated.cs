@@ -33,7 +33,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions {
                     var updatedList = DynamicPageAreaGenerated.Repository.GetByIds(Input.DynamicPageAreasToDeactivate);
                     // A null result only skips logging; the deactivation still runs.
                     if(updatedList != null) {
-                        AddEntityToProcessedList(updatedList, Fenlalio.CommonLibrary.Entities.Logging.NIEActionEnum.DEACTIVATE, DynamicPageAreaGenerated.Repository.IndexNIEData());
+                        AddEntityToProcessedList(updatedList, Fenlalio.CommonLibrary.Entities.NIEActionEnum.DEACTIVATE, DynamicPageAreaGenerated.Repository.IndexNIEData());
                     }
                 }
                 // Runs whether or not logging is enabled, setting every listed id to Inactive in

@@ -32,7 +32,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions {
                 if(DynamicPageGenerated.Repository.CreateNIELog()) {
                     var updatedList = DynamicPageGenerated.Repository.GetByIds(Input.DynamicPagesToDeactivate);
                     if(updatedList != null) {
-                        AddEntityToProcessedList(updatedList, Fenlalio.CommonLibrary.Entities.Logging.NIEActionEnum.DEACTIVATE, DynamicPageGenerated.Repository.IndexNIEData());
+                        AddEntityToProcessedList(updatedList, Fenlalio.CommonLibrary.Entities.NIEActionEnum.DEACTIVATE, DynamicPageGenerated.Repository.IndexNIEData());
                     }
                 }
                 // Runs even when logging is disabled or the read returned null.

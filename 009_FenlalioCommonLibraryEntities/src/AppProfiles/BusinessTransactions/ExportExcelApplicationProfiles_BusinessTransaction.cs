@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.IO;
 using AlneDex.Archive.Client;
+using AlneDex.Archive.Client.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

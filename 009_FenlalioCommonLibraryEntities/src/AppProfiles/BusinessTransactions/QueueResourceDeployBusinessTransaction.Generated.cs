@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using CodeMadeSimple.Common.Exceptions;
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 {
     /// <summary>
@@ -136,7 +137,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
                     }
                     
                     // UnLimited is true only when the limit type is UnLimited.
-                    actualCreditQueueResourceConfiguration.UnLimited = systemCreditQueue.Limit.Type == Fenlalio.CommonLibrary.ResourceConfiguration.CreditQueuePlafondType.UnLimited;
+                    actualCreditQueueResourceConfiguration.UnLimited = systemCreditQueue.Limit.Type == Fenlalio.CommonLibrary.ResourceConfiguration.CreditQueuePlafondType.Unlimited;
                     actualCreditQueueResourceConfiguration.CanGoNegative = systemCreditQueue.Limit.CanGoNegative;
 
                     // Optional limit values that are null in the definition are not set, so the
@@ -185,10 +186,10 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
 
                     // The UnLimited comparison uses the same rule as creation, so the create path
                     // and the update path agree.
-                    if (actualCreditQueueResourceConfiguration.UnLimited != (systemCreditQueue.Limit.Type == Fenlalio.CommonLibrary.ResourceConfiguration.CreditQueuePlafondType.UnLimited))
+                    if (actualCreditQueueResourceConfiguration.UnLimited != (systemCreditQueue.Limit.Type == Fenlalio.CommonLibrary.ResourceConfiguration.CreditQueuePlafondType.Unlimited))
                     {
                         isDirty = true;
-                        actualCreditQueueResourceConfiguration.UnLimited = systemCreditQueue.Limit.Type == Fenlalio.CommonLibrary.ResourceConfiguration.CreditQueuePlafondType.UnLimited;
+                        actualCreditQueueResourceConfiguration.UnLimited = systemCreditQueue.Limit.Type == Fenlalio.CommonLibrary.ResourceConfiguration.CreditQueuePlafondType.Unlimited;
                     }
                     
                     if (actualCreditQueueResourceConfiguration.CanGoNegative != systemCreditQueue.Limit.CanGoNegative)

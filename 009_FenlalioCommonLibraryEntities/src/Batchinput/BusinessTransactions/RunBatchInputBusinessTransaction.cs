@@ -75,7 +75,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput.BusinessTransactions
             {
                 // The whole file is loaded into memory before archiving, so file size is bounded
                 // by available memory.
-                byte[] array = File.ReadAllBytes(path);
+                byte[] array = System.IO.File.ReadAllBytes(path);
                 String exportedFilename = Path.GetFileName(path);
                 AlneDex.Archive.Client.ClientArchive archive = new AlneDex.Archive.Client.ClientArchive();
                 // The returned id is the only handle to the stored copy; the file at path itself

@@ -83,7 +83,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
         {
             Output = new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.MoreInfoGetByIdBusinessTransactionOuput();
 
-            Output.QueryResult = Fenlalio.CommonLibrary.EntitiesBase.MoreInfoGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = Fenlalio.CommonLibrary.Entities.Common.MoreInfoGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
         }
 
         /// <summary>

@@ -75,7 +75,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
         {
             Output = new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.OwnerGetAllBusinessTransactionOuput();
 
-            Output.QueryResult = Fenlalio.CommonLibrary.EntitiesBase.OwnerGenerated.Repository.GetAll(Input.GetAuditFields);
+            Output.QueryResult = Fenlalio.CommonLibrary.Entities.Common.OwnerGenerated.Repository.GetAll(Input.GetAuditFields);
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
         {
             Output = new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.OwnerGetByIdBusinessTransactionOuput();
 
-            Output.QueryResult = Fenlalio.CommonLibrary.EntitiesBase.OwnerGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = Fenlalio.CommonLibrary.Entities.Common.OwnerGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
         }
 
         /// <summary>

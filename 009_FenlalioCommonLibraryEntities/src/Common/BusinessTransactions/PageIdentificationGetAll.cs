@@ -75,7 +75,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
         {
             Output = new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.PageIdentificationGetAllBusinessTransactionOuput();
 
-            Output.QueryResult = Fenlalio.CommonLibrary.EntitiesBase.PageIdentificationGenerated.Repository.GetAll(Input.GetAuditFields);
+            Output.QueryResult = Fenlalio.CommonLibrary.Entities.Common.PageIdentificationGenerated.Repository.GetAll(Input.GetAuditFields);
         }
 
     } // of class

@@ -79,7 +79,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
         {
             Output = new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.PageIdentificationGetByIdBusinessTransactionOuput();
 
-            Output.QueryResult = Fenlalio.CommonLibrary.EntitiesBase.PageIdentificationGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = Fenlalio.CommonLibrary.Entities.Common.PageIdentificationGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
         }
 
     } // of class

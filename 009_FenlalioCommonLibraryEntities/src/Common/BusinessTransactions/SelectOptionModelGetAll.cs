@@ -74,7 +74,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
         {
             Output = new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.SelectOptionModelGetAllBusinessTransactionOuput();
 
-            Output.QueryResult = Fenlalio.CommonLibrary.EntitiesBase.SelectOptionModelGenerated.Repository.GetAll(Input.GetAuditFields);
+            Output.QueryResult = Fenlalio.CommonLibrary.Entities.Common.SelectOptionModelGenerated.Repository.GetAll(Input.GetAuditFields);
                     }
 
     } // of class

@@ -79,7 +79,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
         {
             Output = new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.SelectOptionModelGetByIdBusinessTransactionOuput();
 
-            Output.QueryResult = Fenlalio.CommonLibrary.EntitiesBase.SelectOptionModelGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = Fenlalio.CommonLibrary.Entities.Common.SelectOptionModelGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
                     }
 
     } // of class

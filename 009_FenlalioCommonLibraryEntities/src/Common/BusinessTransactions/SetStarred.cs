@@ -126,13 +126,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 
             // Runs unconditionally. This is what makes Starred = false an unstar, and what clears
             // the old record before a re-star.
-            Fenlalio.CommonLibrary.EntitiesBase.StarredObjectGenerated.Repository.DeleteStarredObject(Input.ClassName, Input.Code
+            Fenlalio.CommonLibrary.Entities.Common.StarredObjectGenerated.Repository.DeleteStarredObject(Input.ClassName, Input.Code
             , companyCode, userCode);
 
             // Insert only when starring. The label is refreshed from the input each time.
             if (Input.Starred)
             {
-                Fenlalio.CommonLibrary.EntitiesBase.StarredObjectGenerated.Repository.Insert(new Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions.StarredObject()
+                Fenlalio.CommonLibrary.Entities.Common.StarredObjectGenerated.Repository.Insert(new Fenlalio.CommonLibrary.Entities.Common.StarredObject()
                 {
                     SourceClassName = Input.ClassName,
                     Code = Input.Code,

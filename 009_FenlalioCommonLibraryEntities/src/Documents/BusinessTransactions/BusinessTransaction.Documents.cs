@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Services.Community.Contracts.SupportData;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -39,15 +39,15 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
             var signature = SignatureGenerated.Repository.GetById( Convert.ToInt64( this.Input.SignatureId ) );
             if (signature != null)
             {
-                Output.SignedBy = signature.BusinessCertificate != null ? CertificateHelper.GetSubjectDN( signature.BusinessCertificate.Subject, CertificateHelper.DomainNames.CNName ) : string.Empty;
+                Output.SignedBy = signature.BusinessCertificate != null ? CertificateHelper.GetSubjectDN( signature.BusinessCertificate.Subject, CertificateHelper.DomainNames.CN ) : string.Empty;
                 Output.SignedOn = signature.SignedOn.HasValue ? signature.SignedOn.Value : signature.AuditFields.CreateDate;
 
                 if (signature.BusinessCertificate != null)
                 {
-                    Output.SignedUsing = CertificateHelper.GetIssuerDN(new X509Certificate2(signature.BusinessCertificate.BinaryData), CertificateHelper.DomainNames.CNName);
+                    Output.SignedUsing = CertificateHelper.GetIssuerDN(new X509Certificate2(signature.BusinessCertificate.BinaryData), CertificateHelper.DomainNames.CN);
                     if( string.IsNullOrEmpty( Output.SignedUsing ) )
                     {
-                        Output.SignedUsing = CertificateHelper.GetIssuerDN( new X509Certificate2( signature.BusinessCertificate.BinaryData ), CertificateHelper.DomainNames.OUName );
+                        Output.SignedUsing = CertificateHelper.GetIssuerDN( new X509Certificate2( signature.BusinessCertificate.BinaryData ), CertificateHelper.DomainNames.OU );
                     }
                     if (string.IsNullOrEmpty(signature.OCSPAddress) &&
                         string.IsNullOrEmpty(signature.BusinessCertificate.PELDAVELAddress) &&

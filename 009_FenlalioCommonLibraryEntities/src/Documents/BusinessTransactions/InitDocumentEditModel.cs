@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Linq;
+using AlneDex.CertificateValidator.Client;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

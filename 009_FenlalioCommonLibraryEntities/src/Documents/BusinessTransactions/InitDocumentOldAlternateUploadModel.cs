@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Community.Document.Client;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -15,7 +15,6 @@ using DocumentsHelper = Fenlalio.CommonLibrary.EntitiesBase.Helpers.DocumentsHel
 using System.IO;
 using System.Configuration;
 using AlneDex.Community.TSA;
-using AlneDex.Community.TSA.Client;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

@@ -2,6 +2,7 @@ using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using GlobalIndex.Services.SearchService.Contracts;
 
 namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
 {

@@ -71,7 +71,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
             // Input must be set before execution, or reading GetAuditFields throws a
             // NullReferenceException. The nullable flag goes to the repository unchanged,
             // including null.
-            Output.QueryResult = Repository.ManagementGlobalSearchParametersGenerated.Repository.GetAll(Input.GetAuditFields);
+            Output.QueryResult = ManagementGlobalSearchParametersGenerated.Repository.GetAll(Input.GetAuditFields);
         }
         /// <summary>
         /// Method that executes the credit debit queue for the business transaction

@@ -70,7 +70,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
             Output = new ManagementGlobalSearchParametersGetByIdBusinessTransactionOuput();
             // Input must be set before execution. Because Id is a non-nullable long, an unset Id
             // reaches the repository as 0.
-            Output.QueryResult = Repository.ManagementGlobalSearchParametersGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = ManagementGlobalSearchParametersGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
         }
         /// <summary>
         /// Method that executes the credit debit queue for the business transaction

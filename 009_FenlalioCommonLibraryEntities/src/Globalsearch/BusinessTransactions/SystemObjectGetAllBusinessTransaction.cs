@@ -68,7 +68,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
             Output = new SystemObjectGetAllBusinessTransactionOuput();
             // Input must be assigned before execution, or this throws a NullReferenceException. A
             // null GetAuditFields is passed through as null.
-            Output.QueryResult = Repository.SystemObjectGenerated.Repository.GetAll(Input.GetAuditFields);
+            Output.QueryResult = SystemObjectGenerated.Repository.GetAll(Input.GetAuditFields);
         }
         /// <summary>
         /// Method that executes the credit debit queue for the business transaction

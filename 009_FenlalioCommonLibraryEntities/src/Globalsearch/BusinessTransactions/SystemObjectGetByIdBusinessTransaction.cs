@@ -68,7 +68,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
             Output = new SystemObjectGetByIdBusinessTransactionOuput();
             // Input must be set first. An Id that was never assigned is sent to the repository as
             // 0, since long is not nullable.
-            Output.QueryResult = Repository.SystemObjectGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = SystemObjectGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
         }
         /// <summary>
         /// Method that executes the credit debit queue for the business transaction

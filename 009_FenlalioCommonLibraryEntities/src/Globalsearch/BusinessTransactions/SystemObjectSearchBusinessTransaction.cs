@@ -68,7 +68,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
             Output = new SystemObjectSearchBusinessTransactionOuput();
             // Input must be set before execution. QueryParameters is passed to the repository as
             // given, including null.
-            Output.QueryResult = Repository.SystemObjectGenerated.Repository.SystemObjectSearch(Input.QueryParameters);
+            Output.QueryResult = SystemObjectGenerated.Repository.SystemObjectSearch(Input.QueryParameters);
         }
         /// <summary>
         /// Method that executes the credit debit queue for the business transaction

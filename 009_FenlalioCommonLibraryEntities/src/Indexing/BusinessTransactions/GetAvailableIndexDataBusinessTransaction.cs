@@ -71,13 +71,13 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
             {
                 // Marked in process and saved before any lookup, so a failure below leaves the
                 // entry in process rather than waiting.
-                nieLog.IndexState = log.NIELogIndexStateEnum.InProcess;
+                nieLog.IndexState = NIELogIndexStateEnum.InProcess;
                 nieLog.IndexStartTime = DateTime.UtcNow;
                 nieLog.Persist();
                 
                 // A deleted entity is not loaded, because the index only needs the action and an
                 // empty UniqueId.
-                if (nieLog.Action != log.NIEActionEnum.Delete)
+                if (nieLog.Action != NIEActionEnum.Delete)
                 {
                     string nieName = nieLog.NIEClassName;
                     long indexId = nieLog.NIEId;
@@ -107,18 +107,18 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
                 // Any action other than these three leaves Output.Action at its default value.
                 switch (nieLog.Action)
                 {
-                    case log.NIEActionEnum.Create:
+                    case NIEActionEnum.Create:
                         Output.Action = NIEIndexActionEnum.Create;
                         break;
-                    case log.NIEActionEnum.ReIndex:
+                    case NIEActionEnum.ReIndex:
                         Output.Action = NIEIndexActionEnum.ReIndex;
                         break;
-                    case log.NIEActionEnum.Delete:
+                    case NIEActionEnum.Delete:
                         Output.Action = NIEIndexActionEnum.Delete;
                         break;
                 }
                 // The entry is marked complete here, before the caller has done the indexing.
-                nieLog.IndexState = log.NIELogIndexStateEnum.Complete;
+                nieLog.IndexState = NIELogIndexStateEnum.Complete;
                 nieLog.IndexEndTime = DateTime.UtcNow;
                 nieLog.Persist();
             }

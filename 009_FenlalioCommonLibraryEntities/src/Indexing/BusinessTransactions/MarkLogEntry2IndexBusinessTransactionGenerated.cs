@@ -37,7 +37,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
             if (nieLog != null)
             {
                 // The entry is saved as in process so that it no longer counts as waiting.
-                nieLog.IndexState = log.NIELogIndexStateEnum.InProcess;
+                nieLog.IndexState = NIELogIndexStateEnum.InProcess;
                 nieLog.IndexStartTime = DateTime.UtcNow;
                 nieLog.Persist();
                 Output.NIELogId = nieLog.Id;

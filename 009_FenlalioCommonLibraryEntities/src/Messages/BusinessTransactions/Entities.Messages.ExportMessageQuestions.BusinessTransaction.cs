@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Aspose.Cells;
 using System.Configuration;
@@ -8,6 +9,7 @@ using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Community.Contracts.SupportData;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities.Common;

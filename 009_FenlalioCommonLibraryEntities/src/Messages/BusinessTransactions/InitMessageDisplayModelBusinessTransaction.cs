@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Services.Community.Contracts.SupportData;
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;

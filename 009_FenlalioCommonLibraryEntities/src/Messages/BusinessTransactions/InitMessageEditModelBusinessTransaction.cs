@@ -13,6 +13,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
+    using AlneDex.Services.Community.Contracts.SupportData;
     using Fenlalio.CommonLibrary.SOA;
 
     public class InitMessageEditModelBusinessTransaction : InitMessageEditModelBusinessTransactionGenerated

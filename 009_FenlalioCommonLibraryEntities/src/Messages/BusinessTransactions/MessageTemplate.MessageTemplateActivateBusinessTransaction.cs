@@ -47,7 +47,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                     {
                         // Logged as an Update action; the repository decides whether the logged
                         // entries are indexed.
-                        AddEntityToProcessedList(lpEntitiesBase, CommonLibrary.Entities.Logging.NIEActionEnum.Update, MessageTemplateGenerated.Repository.IndexNIEData());
+                        AddEntityToProcessedList(lpEntitiesBase, CommonLibrary.Entities.NIEActionEnum.Update, MessageTemplateGenerated.Repository.IndexNIEData());
                     }
                 }
 

@@ -46,7 +46,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                     if (lpEntitiesBase != null)
                     {
                         // Recorded as Update, with indexing controlled by the repository setting.
-                        AddEntityToProcessedList(lpEntitiesBase, CommonLibrary.Entities.Logging.NIEActionEnum.Update, MessageTemplateGenerated.Repository.IndexNIEData());
+                        AddEntityToProcessedList(lpEntitiesBase, CommonLibrary.Entities.NIEActionEnum.Update, MessageTemplateGenerated.Repository.IndexNIEData());
                     }
                 }
 

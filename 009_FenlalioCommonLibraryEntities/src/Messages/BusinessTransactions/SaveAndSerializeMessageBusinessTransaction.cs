@@ -1,4 +1,5 @@
 using AlneDex.Archive.Client;
+using AlneDex.Archive.Client.Exceptions;
 using AlneDex.Services.Archive;
 using System;
 using System.Net;

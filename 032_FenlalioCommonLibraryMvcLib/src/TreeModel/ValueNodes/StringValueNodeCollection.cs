@@ -6,6 +6,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 	public class StringValueNodeCollection : PrimitiveValueNodeCollectionBase<StringValueNode, string>
 	{
 		/// <summary>
+		/// Adds one child per value, creating the list when there is none; with no values the
+		/// collection is left as it is (still without a list when it had none).
+		/// </summary>
+		public void AddChildValueNode(string[] values)
+		{
+			if (values == null || values.Length == 0)
+			{
+				return;
+			}
+			if (this.Value == null)
+			{
+				this.Value = new NodeBase<StringValueNode>();
+			}
+			foreach (string value in values)
+			{
+				this.Value.AddChildNode(new StringValueNode(value));
+			}
+		}
+
+		/// <summary>
 		/// Comma-separated text becomes one child per part, with no trimming; "a, b" yields "a" and
 		/// " b".
 		/// </summary>

@@ -67,7 +67,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements {
         /// </summary>
         /// <param name="writer"></param>
         protected override void RenderInternal(HtmlTextWriter writer) {
-            if (ViewMode == MVCViewElementViewMode.Edit) {
+            if (ViewMode == MVCViewElementViewMode.Screen) {
                 base.RenderInternal(writer);
             }
         }

@@ -210,8 +210,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements {
             
             if (ValidateWorkingHours != null && ValidateWorkingHours.HasValue && ValidateWorkingHours.Value.Value)
             {
-                var exceptionMessageValue = Controller.GetGlobalSentenceValue<string>("Global.Actions.WorkHoursErrorMsg", exceptionMessage);
-                var exceptionMessageDaysValue = Controller.GetGlobalSentenceValue<string>("Global.Actions.WorkHoursErrorMsgDays", "It is not possible to define a day outside the working days boundaries.");
+                var exceptionMessageValue = Controller.GetGlobalSentenceValue("Global.Actions.WorkHoursErrorMsg", exceptionMessage);
+                var exceptionMessageDaysValue = Controller.GetGlobalSentenceValue("Global.Actions.WorkHoursErrorMsgDays", "It is not possible to define a day outside the working days boundaries.");
                 // The days message is sent only for WORK_WEEK; an empty string tells the client
                 // check to skip the weekday test.
                 bool workingHoursValue = Workdays != null && Workdays.HasValue && Workdays.HasValue && Workdays.Value == WorkingDays.WORK_WEEK; //true if only work days, else false

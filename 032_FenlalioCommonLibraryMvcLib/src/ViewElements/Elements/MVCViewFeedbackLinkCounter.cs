@@ -103,7 +103,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             string numberColor = "";
             string classIcon = "";
             //Buyer
-            if (this.Type == MVCViewEnumFeedbackLinkCounterType.BUYER_PENDING_TASKS) {
+            if (this.Type == MVCViewEnumFeedbackLinkCounterType.BUYER_PENDING_TASK) {
                 numberColor = "flc_BuyerPendingTask";
                 classIcon = "flc_IconBuyerPendingTask";
             }

@@ -18,6 +18,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         #region Constructors        
 
+        /// <summary>
+        /// Each option takes the item's value as both its value and its text.
+        /// </summary>
+        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<T, VT> valueNode)
+            : this(valueNode, item => new MVCViewOption
+            {
+                Value = new Expressions.StringValueWrapper(System.Convert.ToString(item.Value)),
+                Text = new Expressions.StringValueWrapper(System.Convert.ToString(item.Value))
+            })
+        {
+        }
+
         public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<T, VT> valueNode, MVCViewOptionCreator<T> itemCreator)
         {            
             _valueNode = valueNode;

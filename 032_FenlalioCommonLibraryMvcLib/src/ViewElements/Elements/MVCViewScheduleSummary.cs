@@ -1,5 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using StaticStrings = Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

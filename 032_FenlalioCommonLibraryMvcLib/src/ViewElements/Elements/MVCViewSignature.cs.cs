@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

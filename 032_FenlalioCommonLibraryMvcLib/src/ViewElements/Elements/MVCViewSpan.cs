@@ -102,7 +102,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void WriteOnChangeAttribute(HtmlTextWriter writer)
         {
             // span не би трябвало да може да съдържа такова събитие.
-            if (this.ViewMode == Fenlalio.CommonLibrary.MvcBase.ViewElements.ViewElementMode.Edit)
+            if (this.ViewMode == MVCViewElementViewMode.Screen)
             {
                 base.WriteOnChangeAttribute(writer);
             }

@@ -233,7 +233,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
             if (ShowProgress)
             {
-                int percentage = RealManager.GetCompletedPercentage();
+                int percentage = (int)RealManager.GetCompletedPercentage();
             }
 
             // stepCounter numbers visible rows from 1; stepCount is the total of visible steps,

@@ -81,7 +81,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     // Template mode writes every step's area but only the current one uses the
                     // display class, so switching steps on the client can toggle classes without a
                     // round trip.
-                    if (viewStepManager.RealManager.StepsViewMode == Models.MVCStepManagerViewMode.Template)
+                    if (viewStepManager.RealManager.StepsViewMode == Models.MVCStepManagerViewMode.StepByStep)
                     {
                         writer.Write("<div id=\"{0}_{1}\" class=\"{2}\">", ClientId, step.ClientId, viewStepManager.RealManager.CurrentStep != step.RealStep ? "PlaceHolderHidden" : "PlaceHolderDisplay");
                         if (step.IsVisible.HasValue && step.IsVisible.Value != null && step.IsVisible.Value.Value)

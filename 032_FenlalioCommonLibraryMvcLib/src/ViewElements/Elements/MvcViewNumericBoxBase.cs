@@ -165,7 +165,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         item.MaxValue = this.MaxValue;
         item.IgnoreMinAndMaxValue = this.IgnoreMinAndMaxValue;
         item.FormatOptions = GetNumberFormatOptions();
-        item.IntegerDigits = settingsItem.GetIntegerPartDigits();
+        item.IntegerDigits = settingsItem.GetIntegerPartDigits(null);
         // An explicit DecimalDigits is handed to the portal setting, which decides the final
         // decimal count.
         item.DecimalDigits = settingsItem.GetDecimalPartDigits(DecimalDigits != null && DecimalDigits.Value.HasValue ? (int?)DecimalDigits.Value.Value : null);

@@ -21,6 +21,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         /// </summary>
         public const string FLAT_TREE_ROW_TYPE_PREFIX = "FlatTreeRow";
         /// <summary>
+        /// Css class of the cells of the header row (the row itself is "FltHeaderTr")
+        /// </summary>
+        public const string FLT_HEADER_TR_TD_CLASS = "FltHeaderTd";
+        /// <summary>
         /// Represnets the data bound to this flat tree
         /// </summary>
         protected MVCViewFlatTreeData _data;

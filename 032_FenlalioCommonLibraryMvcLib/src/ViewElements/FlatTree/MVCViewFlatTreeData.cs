@@ -230,13 +230,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
                 // turned into the row data id for this tree.
                 if (string.IsNullOrEmpty(contextKey))
                 {
-                    pData.AddChildRows(this, ctrl, rows);
+                    pData.AddChildRows(this, ctrl, rows, false);
                     baseData = this;
                 }
                 else
                 {
                     MVCViewFlatTreeRowData rowData = GetRowData(MVCViewFlatTreeRowData.GetRowDataId(this.ClientId, contextKey));
-                    pData.AddChildRows(rowData, ctrl, rows);
+                    pData.AddChildRows(rowData, ctrl, rows, false);
                     baseData = rowData;
                 }
 
@@ -265,7 +265,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
                         // sets it back to FALSE, so the flag never stays TRUE after this request,
                         // even when an exception is thrown.
                         rowData.AllChildrenChecked = BooleanValueWrapper.TRUE;
-                        rowData.AddChildRows(ctrl, rows);
+                        rowData.AddChildRows(ctrl, rows, false);
                         // After the new page is built, the parent's checkbox is brought in line
                         // with its children. It is unchecked if any child is unchecked, and
                         // checked if all children are. The browser gets a matching noscript check

@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         {
             base.AddElementInstructions();
 
-            if ((Data.TreeData.UseTreeFilters.Value && Data.RowFilterKeys != null && Data.RowFilterKeys.Count > 0)
+            if ((Data.TreeData.UseTreeFilters.Value.Value && Data.RowFilterKeys != null && Data.RowFilterKeys.Count > 0)
                 || Data.UsePaging.Value.Value)
             {
                 //ataches the instructions manager

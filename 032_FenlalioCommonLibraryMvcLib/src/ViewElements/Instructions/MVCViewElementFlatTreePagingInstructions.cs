@@ -37,7 +37,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions
                     var infiniteScrollData = mvcTreeData.PagingData as MVCViewFlatTreeInfiniteScrollData;
 
                     // Add mode inserts a new paging row; any other mode updates the existing one.
-                    var insertionType = this.PagingRow.Mode == RowInsertionType.Add ? "addPagingRow" : "updatePagingRow";
+                    var insertionType = this.PagingRow.Mode == FlatTreePagingRowMode.Create ? "addPagingRow" : "updatePagingRow";
 
                     writer.Write("$('#{0}').flatTreeGradualPaging('{1}', '{2}', {3});",
                         treeClientId, 

@@ -58,7 +58,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                     }
                     var arg = _arguments[i];
                     arg.AvoidEncode = true;
-                    arg.Value.WriteValue(arg, writer);
+                    arg.Value.WriteValue(arg, writer, false, true, System.Web.Mvc.HttpVerbs.Get);
                 }
             }
 

@@ -76,12 +76,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
           new MVCViewArgument()
           {
             Name = "divBoxId",
-            Value = (IValueWrapper<string>) new StringValueWrapper(this.TextBoxHideContent.GetFormValueId())
+            Value = new StringValueWrapper(this.TextBoxHideContent.GetFormValueId())
           },
           new MVCViewArgument()
           {
             Name = "textBoxId",
-            Value = (IValueWrapper<string>) new StringValueWrapper(this.TextBox.GetFormValueId())
+            Value = new StringValueWrapper(this.TextBox.GetFormValueId())
           }
         }
             });

@@ -154,7 +154,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         {
             // Only read-only mode renders anything; in other view modes the element writes no
             // children.
-            if (this.ViewMode == ViewMode.READ_ONLY)
+            if (this.ViewMode == MVCViewElementViewMode.Screen)
             {
                 // create menu content if enabled - this must be executed as first thing so to check for at least one item in menu(needed for CreateButtonCssClass() method)
                 if (IsEnabled.Value.Value)
@@ -265,7 +265,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         private void InitializeMenuButton()
         {
-            if (_menuButtonType == MenuButtonType.Link)
+            if (_menuButtonType == MenuButtonType.Button)
             {
                 _menuButton = new MVCViewButton();
             }
@@ -285,7 +285,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
                 _menuButton.OnClick.Add(CreateToggleContextMenuTrigger());
             }
 
-            if (_menuButtonType == MenuButtonType.Link)
+            if (_menuButtonType == MenuButtonType.Button)
             {
                 ((MVCViewButton)_menuButton).Text = this.ButtonTitle;
             }else

@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             writer.Write("<td>");
             // The go-to-top link appears only in VIEW mode; in other modes the cell stays empty so
             // the table keeps its three columns.
-            if (GoToTop != null && ViewMode == MVCViewMode.VIEW)
+            if (GoToTop != null && ViewMode == MVCViewElementViewMode.Screen)
             {
                 GoToTop.ViewMode = ViewMode;
                 GoToTop.Render(writer);

@@ -442,7 +442,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions.Events
 			{
 				return BT.Input.OwnerSide.ToString();
 			}
-			return MailOwnerSideDataContract.SUPPLIER.ToString();
+			return MailOwnerSideDataContract.Supplier.ToString();
 		}
 
 		protected override string getDeadlineToReplyDate()

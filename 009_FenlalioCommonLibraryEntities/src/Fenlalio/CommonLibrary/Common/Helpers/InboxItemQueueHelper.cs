@@ -4,6 +4,7 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Common.Configuration;
 
 namespace Fenlalio.CommonLibrary.Common.Helpers
 {

@@ -65,13 +65,13 @@ namespace Fenlalio.CommonLibrary.Common.Helpers
             catch (Exception ex)
             {
                 LogHelper.Instance.Error(string.Format("OutboxItemId {0} - {1}", id, ex.ToString()));
-                Entities.Communications.OutboxItemError error = new Entities.Communications.OutboxItemError();
+                Fenlalio.CommonLibrary.Entities.Communications.OutboxItemError error = new Fenlalio.CommonLibrary.Entities.Communications.OutboxItemError();
                 error.IdOutboxItem = id;
-                error.State = Entities.Communications.ItemErrorStateEnum.Failed;
+                error.State = Fenlalio.CommonLibrary.Entities.Communications.ItemErrorStateEnum.Failed;
                 error.Timestamp = DateTime.Now;
                 error.ContentClassName = contentClassName;
                 // The int priority is cast to the enum without a range check.
-                error.Priority = (Entities.Communications.ItemPriorityEnum)priority;
+                error.Priority = (Fenlalio.CommonLibrary.Entities.Communications.ItemPriorityEnum)priority;
                 error.Persist();
             }
         }

@@ -65,7 +65,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Caching
 
         public EmailCssHelper Get(string SkinCode, string version, string norm)
         {
-            string cacheKey = CacheKeyHelper.GetKey(EmailHelperCssCacheManagerKey, SkinCode);
+            string cacheKey = CacheKeyHelper.GetKey(EmailCssHelperCacheManagerKey, SkinCode);
             EmailCssHelper result = this.Get(cacheKey);
             return result;
         }
@@ -74,7 +74,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Caching
         {
             EmailCssHelper result = new EmailCssHelper();
             result.ReadCSSFile(ConfigurationManager.AppSettings["DefaultCssPath"]);
-            var key = CacheKeyHelper.GetKey(EmailHelperCssCacheManagerKey, DefaultCss);
+            var key = CacheKeyHelper.GetKey(EmailCssHelperCacheManagerKey, DefaultCss);
             base.Add(key, result);
         }
     }

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Community.TSA;
+using ApplicationNamesEnum = AlneDex.Community.TSA.ApplicationNamesEnum;
 using AlneDex.Community.TSA.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
