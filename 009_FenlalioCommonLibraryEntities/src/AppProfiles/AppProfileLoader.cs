@@ -1247,7 +1247,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
                             // Username matching here is exact and case-sensitive, with no
                             // trimming.
-                            if (users1 != null && users1.Items.Any(x => x.UserName == row[Username].ToString() && x.MembershipState.Equals(MembershipStateDataContract.Accepted)))
+                            if (users1 != null && users1.Items.Any(x => x.UserName == row[Username].ToString() && x.MembershipState.Equals(MembershipStateDataContract.Member)))
                             {
 
 

@@ -18,6 +18,14 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
 		#endregion
 
+		/// <summary>
+		/// The active balance points of a company's credit queue, whatever their user or visibility.
+		/// </summary>
+		public virtual PagedList<GetBalancePointByCompanyCodeAndNameQueryResultSet> GetBalancePointByCompanyCodeAndName(string CompanyCode, string QueueName)
+		{
+			return GetBalancePointByCompanyCodeAndName(CompanyCode, QueueName, null, null, false, true);
+		}
+
 		#region Protected Methods
 
 		/// <summary>

@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Transactions;
+using AlneDex.BatchInput;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services;

@@ -26,6 +26,7 @@ using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 #region CENSORED
+using GlobalIndex.Services.SearchService.Contracts;
 #endregion CENSORED
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles

@@ -27,8 +27,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		public const string PROC_UPDATE = "dbo.DynamicItemUpdate";
 		public const string PROC_DELETE = "dbo.DynamicItemDelete";
 		// Modes of AddCommonParameters: the update also sends the Id.
-		private const int _insert = 1;
-		private const int _update = 2;
+		private const int _insert = INSERT;
+		private const int _update = UPDATE;
 		public DynamicItemRepositoryGenerated(string databaseName) : base(databaseName)
 		{			
 		}

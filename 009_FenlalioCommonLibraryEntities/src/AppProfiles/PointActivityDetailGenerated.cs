@@ -5,6 +5,7 @@ using System.IO;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
+using CodeMadeSimple.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

@@ -39,6 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			Database.AddInParameter(command, "ResponsibleUserCode", DbType.String, GetDbValue(entity.ResponsibleUserCode));
 			Database.AddInParameter(command, "HasExternalIntegration", DbType.Boolean, GetDbValue(entity.HasExternalIntegration));
 			Database.AddInParameter(command, "Action", DbType.Int32, GetDbValue(entity.Action));
+			Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity.PersistOrder));
 		}
 
 		protected override void AddInsertParameters(DbCommand command, ServiceProvisionItem entity)

@@ -418,7 +418,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
 			if (DirtyProperties != null && DirtyProperties.Count > 0)
 			{
-				foreach (var dirtyProperty in DirtyProperties.Keys)
+				foreach (var dirtyProperty in DirtyProperties)
 				{
 					object otherValue;
 					switch (dirtyProperty)

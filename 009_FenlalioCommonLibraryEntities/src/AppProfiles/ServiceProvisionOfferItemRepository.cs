@@ -38,6 +38,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			Database.AddInParameter(command, "StartDate", DbType.DateTime2, GetDbValue(entity.StartDate));
 			Database.AddInParameter(command, "ExpireDate", DbType.DateTime2, GetDbValue(entity.ExpireDate));
 			Database.AddInParameter(command, "ServiceItems", DbType.Int64, GetDbValue(entity.ServiceItemsId));
+			Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity.PersistOrder));
 		}
 
 		protected override void AddInsertParameters(DbCommand command, ServiceProvisionOfferItem entity)

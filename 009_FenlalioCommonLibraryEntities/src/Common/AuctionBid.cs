@@ -197,7 +197,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
             if (DirtyProperties != null && DirtyProperties.Count > 0)
             {
-                foreach (var dirtyProperty in DirtyProperties.Keys)
+                foreach (var dirtyProperty in DirtyProperties)
                 {
                     switch (dirtyProperty)
                     {

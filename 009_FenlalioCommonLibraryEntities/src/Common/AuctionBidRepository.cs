@@ -40,6 +40,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             Database.AddInParameter(command, "biddingRank", DbType.Int32, GetDbValue(entity.biddingRank));
             Database.AddInParameter(command, "biddingBidValue", DbType.Decimal, GetDbValue(entity.biddingBidValue));
             Database.AddInParameter(command, "biddingTotalValue", DbType.Decimal, GetDbValue(entity.biddingTotalValue));
+            Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity.PersistOrder));
         }
 
         protected override void AddInsertParameters(DbCommand command, AuctionBid entity)

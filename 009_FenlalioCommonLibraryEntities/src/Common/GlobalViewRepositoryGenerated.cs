@@ -45,7 +45,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
         private void AddCommonParameters(DbCommand command, GlobalView entity, int mode)
         {
-			if (mode == (int)BaseEntity.SaveMode.Update)
+			if (mode == UPDATE)
 			{
 				Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.@Id));
 			}
@@ -63,12 +63,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
         protected override void AddInsertParameters(DbCommand command, GlobalView entity)
         {
-			AddCommonParameters(command, entity, (int)BaseEntity.SaveMode.Insert);
+			AddCommonParameters(command, entity, INSERT);
         }
 
         protected override void AddUpdateParameters(DbCommand command, GlobalView entity)
         {
-			AddCommonParameters(command, entity, (int)BaseEntity.SaveMode.Update);
+			AddCommonParameters(command, entity, UPDATE);
        		
         }
 
@@ -335,7 +335,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 			}
 			
 			entity.MarkOld();
-			if (!dr.IsDBNull(dr.GetOrdinal("VersionNumber"))) entity.@VersionNumber = dr.GetInt32("VersionNumber");
+			if (!dr.IsDBNull(dr.GetOrdinal("VersionNumber"))) entity.@VersionNumber = BaseEntity.GetInt32(dr, "VersionNumber");
 			entity.IsDirty = false;
 		}
         

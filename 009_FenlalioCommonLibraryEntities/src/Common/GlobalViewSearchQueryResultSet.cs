@@ -18,9 +18,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         /// </summary>
         public void Fill(IDataReader dr)
 		{
-			if (!dr.IsDBNull(dr.GetOrdinal("Id"))) this.Id = dr.GetInt64("Id");
-			if (!dr.IsDBNull(dr.GetOrdinal("ObjectId"))) this.ObjectId = dr.GetInt64("ObjectId");
-			if (!dr.IsDBNull(dr.GetOrdinal("ObjectVersion"))) this.ObjectVersion = dr.GetInt32("ObjectVersion");
+			if (!dr.IsDBNull(dr.GetOrdinal("Id"))) this.Id = GetInt64(dr, "Id");
+			if (!dr.IsDBNull(dr.GetOrdinal("ObjectId"))) this.ObjectId = GetInt64(dr, "ObjectId");
+			if (!dr.IsDBNull(dr.GetOrdinal("ObjectVersion"))) this.ObjectVersion = GetInt32(dr, "ObjectVersion");
 		}
 	}
 

@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         /// User is 0, the default owner type.
         /// </summary>
         User,
-        Company
+        Company,
+        Message
     }
 }

@@ -115,10 +115,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage
             Byte[] retVal = null;
             using (MemoryStream outStream = new MemoryStream())
             {
-                using (MemoryStream inStream = new MemoryStream())
-                {
-                    Compress(model, inStream, outStream);
-                }
+                Serialize(model, outStream);
                 retVal = outStream.ToArray();               
             }
             return retVal;

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     [Serializable]
     public abstract class MVCEntityModelBase : MVCModelBase, IMVCEntityModel
     {
-        private bool _isNew = true;
+        private bool _markedNew;
         private Guid _internalUID = Guid.NewGuid();
         private Int64ValueNode _id;
         private Int32ValueNode _versionNumber;
@@ -68,21 +68,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         }
 
         /// <summary>
-        /// True until the model is marked as loaded from a stored entity.
+        /// A model is new while it has no id, or once it is marked new (a copy to be saved as a
+        /// separate record).
         /// </summary>
         public bool IsNew
         {
-            get { return _isNew; }
+            get { return _markedNew || _id == null || !_id.HasValue; }
         }
 
         public void MarkNew()
         {
-            _isNew = true;
-        }
-
-        public void MarkOld()
-        {
-            _isNew = false;
+            _markedNew = true;
         }
 
         /// <summary>

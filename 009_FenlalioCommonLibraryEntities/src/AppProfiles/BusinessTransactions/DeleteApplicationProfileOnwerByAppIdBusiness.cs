@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Logging;
+using GlobalIndex.Services.SearchService.Contracts;
 
 
 namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions{

@@ -2,6 +2,7 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Archive.Client;
+using AlneDex.Archive.Client.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;

@@ -1,3 +1,4 @@
+using AlneDex.BatchInputFactory;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,9 +1,15 @@
 namespace Fenlalio.CommonLibrary.MetaModels.Caching {
     /// <summary>
-    /// Only member is PortalServiceMapping, so default(ServiceMappingType) equals it.
+    /// PortalServiceMapping comes first, so default(ServiceMappingType) equals it.
     /// </summary>
     public enum ServiceMappingType {
         
-        PortalServiceMapping
+        PortalServiceMapping,
+        
+        ImpersonateRules,
+        
+        ResourcesForSuppliers,
+        
+        DEFAULT_RESOURCE_LIST
     }
 }
