@@ -262,7 +262,17 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
         [EnumMember]Entry,
         [EnumMember]QuickAccess,
         [EnumMember]Configuration,
-        [EnumMember]ConfigurationItem
+        [EnumMember]ConfigurationItem,
+        [EnumMember]MenuItem,
+        [EnumMember]Group,
+        [EnumMember]GroupNoMod,
+        [EnumMember]NoSecurity,
+        [EnumMember]Menu,
+        [EnumMember]Action,
+        [EnumMember]AreaMenu,
+        [EnumMember]StaticConfiguration,
+        [EnumMember]TopItem,
+        [EnumMember]Image
     }
 
     [Serializable]

@@ -65,6 +65,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common {
 		[EnumMember()]
 		HIDEDOCUMENTS = 4,
 
+		// Another name of NONE, not sent on the wire.
+		None = NONE,
+
 	}
 
 	// ----------------------------------------------------------------------

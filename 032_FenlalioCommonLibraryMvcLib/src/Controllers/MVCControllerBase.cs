@@ -309,10 +309,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 case (ValidationMessageTypeDataContract.Error):
                     type = MessageType.Error;
                     break;
-                case (ValidationMessageTypeDataContract.Success):
+                case (ValidationMessageTypeDataContract.Sucess):
                     type = MessageType.Success;
                     break;
-                case (ValidationMessageTypeDataContract.Information):
+                case (ValidationMessageTypeDataContract.Info):
                     type = MessageType.Information;
                     break;
                 default:

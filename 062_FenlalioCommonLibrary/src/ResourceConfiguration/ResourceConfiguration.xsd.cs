@@ -240,6 +240,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
         None,
         Service,
         SoldAppart,
+        BUYER,
+        SUPPLIER,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -19,6 +19,7 @@ namespace Fenlalio.CommonLibrary.Common
     SiteConfigurationName,
     ViewName,
     UserContext,
-    ControllerType
+    ControllerType,
+    Language
   }
 }

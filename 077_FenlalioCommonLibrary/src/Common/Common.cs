@@ -92,7 +92,13 @@ namespace Fenlalio.CommonLibrary.Common
     [EnumMember]
     FluxApp,
     [EnumMember]
-    MedApp
+    MedApp,
+    [EnumMember]
+    Communities,
+    [EnumMember]
+    BackOffice,
+    [EnumMember]
+    XMLCore
   }
 
   /// <summary>
@@ -115,6 +121,7 @@ namespace Fenlalio.CommonLibrary.Common
     POT,
     FenlalioERPIntegration,
     MarketplacePublic,
-    STS
+    STS,
+    ViewController
   }
 }

@@ -12,7 +12,18 @@ namespace Fenlalio.CommonLibrary.Common
         LONG,
         FLOAT,
         DOUBLE,
-        DECIMAL
+        DECIMAL,
+        Percent,
+        Currency,
+        UnsignedFloat,
+        Short = SHORT,
+        Integer = INTEGER,
+        Int = INTEGER,
+        Long = LONG,
+        Int64 = LONG,
+        Float = FLOAT,
+        Double = DOUBLE,
+        Decimal = DECIMAL
     }
 
     /// <summary>
@@ -23,7 +34,14 @@ namespace Fenlalio.CommonLibrary.Common
     {
         UseThousandsSeparator = 1,
         FixedDecimalDigits = 2,
-        Disabled = 4
+        Disabled = 4,
+        AllowNegative = 8,
+        Currency = 16,
+        Grouping = UseThousandsSeparator,
+        ThousandSeparator = UseThousandsSeparator,
+        DecimalPadding = FixedDecimalDigits,
+        FixedDecimals = FixedDecimalDigits,
+        Span = Disabled
     }
 
     /// <summary>

@@ -32,6 +32,11 @@ namespace Fenlalio.CommonLibrary.SOA {
 			HasMoreEntities = items != null ? items.HasMoreEntities : false;
 		}
 
+		public T this[int index] {
+			get { return Items[index]; }
+			set { Items[index] = value; }
+		}
+
 		public int Count {
 			get {
 				if (Items == null) {
