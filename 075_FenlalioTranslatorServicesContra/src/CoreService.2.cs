@@ -491,7 +491,31 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         [System.Runtime.Serialization.EnumMember]
         ProcedureProfileElement,
         [System.Runtime.Serialization.EnumMember]
-        SmartPagesElement
+        SmartPagesElement,
+        [System.Runtime.Serialization.EnumMember]
+        CommonLibrary,
+        [System.Runtime.Serialization.EnumMember]
+        Description,
+        [System.Runtime.Serialization.EnumMember]
+        Js,
+        [System.Runtime.Serialization.EnumMember]
+        Label,
+        [System.Runtime.Serialization.EnumMember]
+        Message,
+        [System.Runtime.Serialization.EnumMember]
+        MessageText_EmptyValue,
+        [System.Runtime.Serialization.EnumMember]
+        MessageText_MessagesMessages,
+        [System.Runtime.Serialization.EnumMember]
+        ORIGINAL_LANG,
+        [System.Runtime.Serialization.EnumMember]
+        Product,
+        [System.Runtime.Serialization.EnumMember]
+        SystemDictionary,
+        [System.Runtime.Serialization.EnumMember]
+        Title,
+        [System.Runtime.Serialization.EnumMember]
+        Wording
     }
 
     #endregion

@@ -52,7 +52,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
                     foreach (HorizontalLanguageDataContract context in resp.QueryResult.Items)
                     {
                         // Only activated languages enter the cache.
-                        if (context.ActivationState == BaseStateDataContract.Activated)
+                        if (context.ActivationState == BaseStateDataContract.Active)
                             Add(context.Code, context);
                         // The requested language is returned even if it is not activated, but it
                         // is never stored, so a later miss on the same code calls the service
@@ -79,7 +79,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
                 {
                     foreach (HorizontalLanguageDataContract context in resp.QueryResult.Items)
                     {
-                        if (context.ActivationState == BaseStateDataContract.Activated)
+                        if (context.ActivationState == BaseStateDataContract.Active)
                             Add(context.Code, context);
                     }
                 }

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary;
-using CdlDataContractGenExtensions;
 
 namespace Fenlalio.Translator.Services.Contracts.Core
 {

@@ -575,7 +575,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
             GetVerticalLanguagesQueryResultSetDataContract response = null;
             //get from db
             GetVerticalLanguagesRequestMessage request = new GetVerticalLanguagesRequestMessage(CommonLibrary.Common.Utils.GetDefaultUserContext());
-            request.BaseState = CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ACTIVE;
+            request.BaseState = CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active;
             request.Code = key;
 
             GetVerticalLanguagesResponseMessage responseMessage = null;
@@ -620,7 +620,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         public override void WarmUp()
         {
             GetVerticalLanguagesRequestMessage request = new GetVerticalLanguagesRequestMessage(Utils.GetDefaultUserContext());
-            request.BaseState = CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ACTIVE;
+            request.BaseState = CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active;
             GetVerticalLanguagesResponseMessage responseMessage = null;
             using (CoreServiceClient client = new CoreServiceClient())
             {

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Exceptions;
-using CommonLibraryServicesContractsCollections = Fenlalio.CommonLibrary.Services.Contracts.Collections;
 using CommonLibrary = Fenlalio.CommonLibrary;
 using System.ServiceModel.Web;
 using System.ServiceModel.Channels;

@@ -15,6 +15,7 @@ using DocumentsHelper = Fenlalio.CommonLibrary.EntitiesBase.Helpers.DocumentsHel
 using System.IO;
 using System.Configuration;
 using AlneDex.Community.TSA;
+using ApplicationNamesEnum = AlneDex.Community.TSA.ApplicationNamesEnum;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {
