@@ -14,7 +14,8 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb
 		{
 		Normal,
 		Qualified,
-		Representative
+		Representative,
+		Undefined
 		}
 
 	/// <summary>

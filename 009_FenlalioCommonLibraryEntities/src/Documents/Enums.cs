@@ -280,4 +280,14 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         FileName,
         CreationDate
     }
+
+    /// <summary>
+    /// Mode a repository builds the common insert/update parameters for; passed as its number
+    /// (1 insert, 2 update, the update mode adding the Id).
+    /// </summary>
+    public enum RepositoryCommonOperationMode
+    {
+        Create = 1,
+        Update = 2
+    }
 }

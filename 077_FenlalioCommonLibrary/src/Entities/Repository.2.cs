@@ -721,6 +721,15 @@ namespace Fenlalio.CommonLibrary.Entities
         /// null. Strings are wrapped as "%text%" when addJokerCharToTextFields is set, so "abc"
         /// becomes "%abc%".
         /// </summary>
+        /// <summary>
+        /// The database value of a text column of the given length: longer text is cut to it.
+        /// </summary>
+        protected object GetDbValue(object value, int size)
+        {
+            string text = value as string;
+            return GetDbValue(text != null && text.Length > size ? text.Substring(0, size) : value);
+        }
+
         protected object GetDbValue(object value, bool addJokerCharToTextFields)
         {
             object retVal = value;

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Archive;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

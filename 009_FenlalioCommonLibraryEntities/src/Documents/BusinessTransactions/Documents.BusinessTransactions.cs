@@ -13,6 +13,7 @@ using Newtonsoft.Json.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Services.Archive;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {

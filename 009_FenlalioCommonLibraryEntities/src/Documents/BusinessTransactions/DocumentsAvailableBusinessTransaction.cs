@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Services.Archive;
 
     #endregion Usings
 

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 
 using System.Configuration;
+using AlneDex.Services.Archive;
 
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Services.Archive;
 #endregion
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Aspose.Cells;
 using AlneDex.Community.TSA.Client;
 using Fenlalio.CommonLibrary.Common;

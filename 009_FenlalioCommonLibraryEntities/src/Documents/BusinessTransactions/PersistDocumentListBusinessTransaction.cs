@@ -108,7 +108,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                         {
                             this.Input.DocumentsToCreate.Signatures[aux].IsFileValid = false;
                         }
-                        this.Input.DocumentsToCreate.Signatures[aux].BusinessCertificate.Validity = SignatureHelper.GetCertificateValidEnum(this.Input.DocumentsToCreate.Signatures[aux].ValidationError);
+                        this.Input.DocumentsToCreate.Signatures[aux].BusinessCertificate.Validity = (Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum)SignatureHelper.GetCertificateValidEnum(this.Input.DocumentsToCreate.Signatures[aux].ValidationError);
                     }
                     else
                     {
@@ -133,7 +133,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                             // A timestamp-type signature gets two tokens, one over the signature
                             // data and one over the second data block, and both are written back
                             // into the file.
-                            if (SignatureHelper.GetSignatureTypeFromFile(fullNameSign) == SignatureHelper.SignatureType.Timestamp)
+                            if (SignatureHelper.GetSignatureTypeFromFile(fullNameSign) == SignatureHelper.SignatureType.XAdESX)
                             {
                                 var dataToTimestampSig = string.Empty;
                                 var dataToTimestampSE = string.Empty;
@@ -162,7 +162,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                                 string timestampHash = string.Empty;
                                 string timestampSha1 = string.Empty;
                                 string timestampSha2 = string.Empty;
-                                SignatureHelper.HashType? signatureTimestampSHA = SignatureHelper.HashType.SHA_256;
+                                SignatureHelper.HashType? signatureTimestampSHA = SignatureHelper.HashType.SHA256;
                                 var fileIDArchive = SignatureHelper.SetTimestampDataToFile(ConfigurationManager.AppSettings["MagicBucket"], fullNameSign, signature.Name, retvalSig.Timestamp.TimeStampToken, retvalSE.Timestamp.TimeStampToken, out timestampHash, out timestampSha1);
                                 signature.SignatureHash = SignatureHelper.GetSignatureHashFromFile(fullNameSign);
                                 signature.Hash = timestampHash;
@@ -415,7 +415,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 {
                     // EndIndex is used here to mean the last signature; an extra log entry is
                     // written only when its certificate qualification is Undefined.
-                    if (this.Input.DocumentsToCreate.Signatures[this.Input.DocumentsToCreate.Signatures.EndIndex].BusinessCertificate.CertificateQualificationType == BusinessCertificateQualificationType.Undefined)
+                    if (this.Input.DocumentsToCreate.Signatures[this.Input.DocumentsToCreate.Signatures.EndIndex].BusinessCertificate.CertificateQualificationType == Fenlalio.CommonLibrary.Entities.Certificatekb.CertificateQualificationTypeEnum.Undefined)
                     {
                         log = CreateBTLog("CommonLibrary.Entities.Documents.BusinessTransactions.PersistDocumentListBusinessTransaction", null,
                             this.Input.DocumentsToCreate.Signatures[this.Input.DocumentsToCreate.Signatures.EndIndex].UniqueIdentifier, Input.DocumentsToCreate.Signatures[this.Input.DocumentsToCreate.Signatures.EndIndex].ClassName, providerName);

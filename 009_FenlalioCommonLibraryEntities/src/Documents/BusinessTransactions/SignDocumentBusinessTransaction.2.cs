@@ -132,7 +132,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 String _sha1Data = String.Empty;
 
                 //Only timestamps the signature if it is a canonical signature
-                if (Fenlalio.CommonLibrary.Helpers.SignatureHelper.GetSignatureTypeFromFile(_fileName) == SignatureHelper.SignatureType.CanonicalSignature)
+                if (Fenlalio.CommonLibrary.Helpers.SignatureHelper.GetSignatureTypeFromFile(_fileName) == SignatureHelper.SignatureType.XAdESX)
                 {
                     var _shaTMP = String.Empty;
                     var _sha1TMP = String.Empty;
@@ -281,7 +281,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 // A BT log entry is written only for signatures whose certificate is qualified. A
                 // null BusinessCertificate throws here and rolls back the scope.
                 if (this.Input.Signature.BusinessCertificate.CertificateQualificationType ==
-                    Fenlalio.CommonLibrary.Entities.Security.BusinessCertificateGenerated.CertificateQualificationValues.Qualified)
+                    Fenlalio.CommonLibrary.Entities.Certificatekb.CertificateQualificationTypeEnum.Qualified)
                     this.CreateBTLogEntry(
                         "CommonLibrary.Entities.Documents.BusinessTransactions.SignDocumentBusinessTransaction",
                         null, null, null, null);

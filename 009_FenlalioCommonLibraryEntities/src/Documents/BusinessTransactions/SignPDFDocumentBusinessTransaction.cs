@@ -106,7 +106,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 // Only qualified certificates produce a BT log entry. A null BusinessCertificate
                 // throws before Complete.
                 if (this.Input.Signature.BusinessCertificate.CertificateQualificationType ==
-                    Fenlalio.CommonLibrary.Entities.Security.BusinessCertificateGenerated.CertificateQualificationValues.Qualified)
+                    Fenlalio.CommonLibrary.Entities.Certificatekb.CertificateQualificationTypeEnum.Qualified)
                     this.CreateBTLogEntry(
                         "CommonLibrary.Entities.Documents.BusinessTransactions.SignPDFDocumentBusinessTransaction",
                         null, null, null, null);

@@ -2,6 +2,7 @@ using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Services.Archive;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 {
