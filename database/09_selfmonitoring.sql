@@ -1,0 +1,148 @@
+-- Fenlalio.CommonLibrary.Entities (009), module Selfmonitoring: the JobLog and JobReport tables and
+-- the procedures that JobLogCreateNewEntryBusinessTransaction (JobLog insert, JobReport read by
+-- name and host, then insert or update) and JobReportGetByNameAndHostBusinessTransaction call
+-- through JobLogRepositoryGenerated and JobReportRepositoryGenerated, as PostgreSQL functions.
+-- Parameter names are the repositories', column names the ones BaseEntity.Fill and the
+-- FillInternal of JobLogGenerated and JobReportGenerated read.
+CREATE SCHEMA IF NOT EXISTS dbo;
+
+CREATE TABLE dbo.JobLog (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL,
+    "JobName" text,
+    "HostName" text,
+    "JobDateTime" timestamp,
+    "Event" integer,
+    "Message" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+-- Insert: the repository reads the new Id from the first column (EntityRepository.Insert).
+CREATE FUNCTION dbo.JobLogInsert("JobName" text, "HostName" text, "JobDateTime" timestamp, "Event" integer,
+    "Message" text, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.JobLog ("VersionNumber", "JobName", "HostName", "JobDateTime", "Event", "Message",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "JobName", "HostName", "JobDateTime", "Event", "Message",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+-- One summary row per job name and host.
+CREATE TABLE dbo.JobReport (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL,
+    "JobName" text,
+    "HostName" text,
+    "LastLogDateTime" timestamp,
+    "LastLogEvent" integer,
+    "LastLogMessage" text,
+    "LogEntriesCount" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid,
+    UNIQUE ("JobName", "HostName")
+);
+
+-- The row of the ...WithoutAuditFields procedures.
+CREATE TYPE dbo.JobReportWithoutAuditFields AS ("Id" bigint, "VersionNumber" integer, "JobName" text,
+    "HostName" text, "LastLogDateTime" timestamp, "LastLogEvent" integer, "LastLogMessage" text,
+    "LogEntriesCount" integer);
+
+CREATE FUNCTION dbo.JobReportInsert("JobName" text, "HostName" text, "LastLogDateTime" timestamp,
+    "LastLogEvent" integer, "LastLogMessage" text, "LogEntriesCount" integer, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.JobReport ("VersionNumber", "JobName", "HostName", "LastLogDateTime", "LastLogEvent",
+        "LastLogMessage", "LogEntriesCount",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "JobName", "HostName", "LastLogDateTime", "LastLogEvent", "LastLogMessage", "LogEntriesCount",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+-- Update: "VersionNumber" is the version the caller read; a row changed or deleted since fails
+-- with ***ERROR234 (EntityRepository.Update: ConcurrentUpdateException). Returns the new version.
+CREATE FUNCTION dbo.JobReportUpdate("Id" bigint, "JobName" text, "HostName" text, "LastLogDateTime" timestamp,
+    "LastLogEvent" integer, "LastLogMessage" text, "LogEntriesCount" integer, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.JobReport AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "JobName" = JobReportUpdate."JobName",
+           "HostName" = JobReportUpdate."HostName",
+           "LastLogDateTime" = JobReportUpdate."LastLogDateTime",
+           "LastLogEvent" = JobReportUpdate."LastLogEvent",
+           "LastLogMessage" = JobReportUpdate."LastLogMessage",
+           "LogEntriesCount" = JobReportUpdate."LogEntriesCount",
+           "AuditIsVisible" = JobReportUpdate."AuditIsVisible",
+           "VersionAuthor" = JobReportUpdate."VersionAuthor",
+           "VersionCompanyCode" = JobReportUpdate."VersionCompanyCode",
+           "VersionDate" = JobReportUpdate."VersionDate",
+           "VersionSubstitute" = JobReportUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = JobReportUpdate."VersionSubstituteRole",
+           "VersionAppName" = JobReportUpdate."VersionAppName",
+           "VersionTransactionId" = JobReportUpdate."VersionTransactionId"
+     WHERE t."Id" = JobReportUpdate."Id" AND t."VersionNumber" = JobReportUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 JobReport % version % was changed or deleted since it was read',
+            JobReportUpdate."Id", JobReportUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.JobReportJobReportGetByNameAndHost("JobName" text, "HostName" text)
+RETURNS SETOF dbo.JobReport LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.JobReport AS t
+     WHERE t."JobName" = JobReportJobReportGetByNameAndHost."JobName"
+       AND t."HostName" = JobReportJobReportGetByNameAndHost."HostName";
+$$;
+
+CREATE FUNCTION dbo.JobReportJobReportGetByNameAndHostWithoutAuditFields("JobName" text, "HostName" text)
+RETURNS SETOF dbo.JobReportWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."JobName", t."HostName", t."LastLogDateTime", t."LastLogEvent",
+           t."LastLogMessage", t."LogEntriesCount"
+      FROM dbo.JobReport AS t
+     WHERE t."JobName" = JobReportJobReportGetByNameAndHostWithoutAuditFields."JobName"
+       AND t."HostName" = JobReportJobReportGetByNameAndHostWithoutAuditFields."HostName";
+$$;

@@ -1,0 +1,61 @@
+// Module Documents: drives InitFileExtensionDisplayModel (DocumentsService.InitFileExtensionDisplayModel,
+// which loads the file extension by id) as the service does (a RepositoryContext, the transaction,
+// Input, Execute, Output), over a file extension created through CUDFileExtension
+// (DocumentsService.CUDFileExtension), against the PostgreSQL database of database/setup.sh
+// (procedures in database/09_documents.sql).
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
+using NUnit.Framework;
+
+namespace Fenlalio.CommonLibrary.Entities.Tests
+{
+    [TestFixture]
+    public class DocumentsTests
+    {
+        private const string User = "tester";
+        private const string Company = "ACME";
+
+        [Test]
+        public void InitFileExtensionDisplayModelLoadsTheCreatedExtension()
+        {
+            string code = "PDF-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var extension = new FileExtension { Name = "Portable Document", Extension = ".pdf", Icon = "pdf.png", Restricted = true, Code = code };
+            var created = Run((a, s, p) => new CUDFileExtensionBusinessTransaction(a, s, p),
+                bt => bt.Input = new CUDFileExtensionBusinessTransactionInput { EntitiesToCreate = new CustomList<FileExtension>(new[] { extension }) }).Output.CreatedEntities;
+            Assert.AreEqual(1, created.Count);
+            Assert.That(created[0].Id, Is.GreaterThan(0));
+
+            FileExtension shown = Run((a, s, p) => new InitFileExtensionDisplayModelBusinessTransaction(a, s, p),
+                bt => bt.Input = new InitFileExtensionDisplayModelBusinessTransactionInput { Id = created[0].Id }).Output.FileExtensionToDisplay;
+
+            Assert.IsNotNull(shown);
+            Assert.AreEqual(created[0].Id, shown.Id);
+            Assert.AreEqual(1, shown.VersionNumber);
+            Assert.AreEqual("Portable Document", shown.Name);
+            Assert.AreEqual(".pdf", shown.Extension);
+            Assert.AreEqual("pdf.png", shown.Icon);
+            Assert.IsTrue(shown.Restricted);
+            Assert.AreEqual(code, shown.Code);
+        }
+
+        // One service call: the request's application, session and process info, a repository
+        // context and the transaction, disposed (and its log written) before the result is read.
+        private static T Run<T>(Func<ApplicationInfo, SessionInfo, ProcessInfo, T> create, Action<T> setInput) where T : BusinessTransaction
+        {
+            var application = new ApplicationInfo { ClientApplicationDateTime = DateTime.UtcNow, ClientApplicationName = ApplicationNamesEnum.FenlalioStore };
+            var session = new SessionInfo { ResponsibleUser = User, LoggedCompanyCode = Company };
+            using (new RepositoryContext())
+            using (T bt = create(application, session, new ProcessInfo()))
+            {
+                setInput(bt);
+                bt.Execute();
+                return bt;
+            }
+        }
+    }
+}
