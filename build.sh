@@ -34,13 +34,12 @@ results=$(mktemp -d)
 known=$(sed 's/  #.*//' tests/known-failures.txt)
 passed=0 failed=0 skipped=0 broken=0 unexpected=0
 attr() { grep -o -m1 "<test-results [^>]*" "$1" | grep -o " $2=\"[0-9]*\"" | tr -dc 0-9; }
-i=0
-for dll in "${dlls[@]}"; do
-  i=$((i + 1)); xml="$results/$i.xml"
-  echo "== test $dll"
-  rc=0
-  (cd "$(dirname "$dll")" && nunit-console "$(basename "$dll")" -nologo -noshadow -result="$xml") || rc=$?
-  if [ ! -s "$xml" ]; then echo "build.sh: no results from $dll (exit $rc)" >&2; broken=1; continue; fi
+# Each fixture runs in its own nunit-console process, so that state one fixture leaves in static
+# members cannot reach another; the fixtures are those of a first run over the whole assembly.
+count() {
+  local xml=$1 rc=$2 label=$3
+  if [ ! -s "$xml" ]; then echo "build.sh: no results from $label (exit $rc)" >&2; broken=1; return; fi
+  local total errors failures invalid inconclusive notrun bad
   total=$(attr "$xml" total) errors=$(attr "$xml" errors) failures=$(attr "$xml" failures)
   invalid=$(attr "$xml" invalid) inconclusive=$(attr "$xml" inconclusive)
   notrun=$(attr "$xml" not-run)
@@ -48,13 +47,31 @@ for dll in "${dlls[@]}"; do
   passed=$((passed + total - errors - failures - inconclusive))
   failed=$((failed + bad))
   skipped=$((skipped + notrun - invalid + inconclusive))
-  if [ "$rc" != 0 ] && [ "$bad" = 0 ]; then echo "build.sh: nunit-console exit $rc for $dll" >&2; broken=1; fi
+  if [ "$rc" != 0 ] && [ "$bad" = 0 ]; then echo "build.sh: nunit-console exit $rc for $label" >&2; broken=1; fi
   # A failed test not listed in tests/known-failures.txt fails the run.
+  local name
   for name in $(grep -o '<test-case name="[^"]*" executed="True" [^>]*success="False"' "$xml" | sed 's/<test-case name="\([^"]*\)".*/\1/' | sed 's/&quot;/"/g' | tr ' ' '\001'); do
     name=${name//$'\001'/ }
     if ! grep -qxF "$name" <<<"$known"; then
       echo "build.sh: unexpected failure: $name" >&2; unexpected=$((unexpected + 1))
     fi
+  done
+}
+i=0
+for dll in "${dlls[@]}"; do
+  i=$((i + 1))
+  echo "== test $dll"
+  dir=$(dirname "$dll") base=$(basename "$dll")
+  rc=0
+  (cd "$dir" && nunit-console "$base" -nologo -noshadow -result="$results/$i.xml" >/dev/null) || rc=$?
+  if [ ! -s "$results/$i.xml" ]; then echo "build.sh: no results from $dll (exit $rc)" >&2; broken=1; continue; fi
+  fixtures=$( (grep -o '<test-case name="[^"]*"' "$results/$i.xml" | sed 's/<test-case name="\([^"(]*\).*/\1/; s/\.[^.]*$//' || true) | LC_ALL=C sort -u)
+  j=0
+  for fixture in $fixtures; do
+    j=$((j + 1)); xml="$results/$i-$j.xml"
+    rc=0
+    (cd "$dir" && nunit-console "$base" -nologo -noshadow -run="$fixture" -result="$xml") || rc=$?
+    count "$xml" "$rc" "$fixture"
   done
 done
 rm -rf "$results"
