@@ -1,5 +1,6 @@
 #region Using Directives
 
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Attributes;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,6 +1,7 @@
 namespace Fenlalio.ReferenceData.Entities.Core
 {
     using System;
+    using Fenlalio.CommonLibrary.Attributes;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
     using System.Data;

@@ -10,6 +10,7 @@ using System.Data.SqlTypes;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Serialization;
 
 using Fenlalio.ReferenceData.Entities.Core;
@@ -20,7 +21,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
     [global::System.Serializable()]
     [global::Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode=1263467963, XmlElementName="Fenlalio.ReferenceData.Entities.Core.LanguageRefData")]
     public abstract class LanguageRefDataGenerated
-        : global::Fenlalio.CommonLibrary.Entities.BaseReferenceDataEntity, global::Fenlalio.ReferenceData.Entities.Core.IVersionedReferenceData
+        : global::Fenlalio.CommonLibrary.Entities.BaseReferenceDataEntity, global::Fenlalio.ReferenceData.Entities.IVersionedReferenceData
     {
         public const string CLASS_NAME = "Fenlalio.ReferenceData.Entities.Core.LanguageRefData";
         public const string ENTITY_NAME = "LanguageRefData";
@@ -48,12 +49,12 @@ namespace Fenlalio.ReferenceData.Entities.Core
         private string _Code639_2_T;
         private string _Code639_2_B3;
         private string _LanguageFamily;
-        private global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string> _Description;
+        private global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string> _Description;
         private string _Code;
         private string _Version;
         private string _Norm;
         private bool _IsActive;
-        private global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string> _HtmlCode;
+        private global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string> _HtmlCode;
         private string _DefaultLanguage;
 
 
@@ -124,7 +125,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
         }
 
-        public virtual global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string> Description
+        public virtual global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string> Description
         {
             get
             {
@@ -255,7 +256,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
         }
 
-        public virtual global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string> HtmlCode
+        public virtual global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string> HtmlCode
         {
             get
             {
@@ -603,12 +604,12 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     {
                         // This goes through the public setter, so a deserialized value is recorded
                         // as a change, unlike SetFieldValue.
-                        Description = (global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>)br.ReadString();
+                        Description = (global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string>)br.ReadString();
                         break;
                     }
                     case 6:
                     {
-                        HtmlCode = (global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>)br.ReadString();
+                        HtmlCode = (global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string>)br.ReadString();
                         break;
                     }
                     case 7:
@@ -984,14 +985,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
             else if (String.Equals(fieldName, "Description"))
             {
                 reader.Read();
-                Description = (global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>)(reader.Value);
+                Description = (global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string>)(reader.Value);
                 reader.Read();
                 
             }
             else if (String.Equals(fieldName, "HtmlCode"))
             {
                 reader.Read();
-                HtmlCode = (global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>)(reader.Value);
+                HtmlCode = (global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string>)(reader.Value);
                 reader.Read();
                 
             }
@@ -1052,11 +1053,11 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
             else if (String.Equals(fieldName, "Description"))
             {
-                _Description = (global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>) fieldValue;
+                _Description = (global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string>) fieldValue;
             }
             else if (String.Equals(fieldName, "HtmlCode"))
             {
-                _HtmlCode = (global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>) fieldValue;
+                _HtmlCode = (global::Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<string>) fieldValue;
             }
             else if (String.Equals(fieldName, "IsActive"))
             {

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Attributes;
 using System;
 using System.Collections.Generic;
 using System.Transactions;

@@ -1,5 +1,6 @@
 #pragma warning disable 1591, 1573, 1570
 
+using Fenlalio.CommonLibrary.Attributes;
 using System;
 using System.Xml;
 using System.Data;

@@ -97,7 +97,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		/// <param name="entity">The TimeZoneRefData with the data which should be used for the insert.</param> 
 		protected override void AddInsertParameters(DbCommand command, TimeZoneRefData entity)
 		{			
-			AddCommonParameters(command, entity, (int)OperationMode.Insert);
+			AddCommonParameters(command, entity, (int)Fenlalio.CommonLibrary.Entities.Vortalreceiver.DatabaseOperationMode.Insert);
 		}
 
 		///<summary>
@@ -107,7 +107,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		/// <param name="entity">Обекта, чиито данни трябва да бъдат използвани за извършване на операцията Update.</param> 
 		protected override void AddUpdateParameters(DbCommand command, TimeZoneRefData entity)
 		{			
-			AddCommonParameters(command, entity, (int)OperationMode.Update);
+			AddCommonParameters(command, entity, (int)Fenlalio.CommonLibrary.Entities.Vortalreceiver.DatabaseOperationMode.Update);
 		}
 
 		///<summary>

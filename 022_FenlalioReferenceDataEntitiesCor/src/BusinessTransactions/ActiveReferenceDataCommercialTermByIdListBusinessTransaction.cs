@@ -35,7 +35,7 @@ namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions
 
             // All Persist calls join one ambient transaction; if any throws, Complete is skipped
             // and every change rolls back.
-            using (var scope = new TransactionScope(TransactionScopeOption.Required, DefaultTransactionOptions))
+            using (var scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
             {
                 foreach (var commercialTerm in commercialTerms)
                 {

@@ -33,7 +33,7 @@ namespace Fenlalio.ReferenceData.Entities.Core.BusinessTransactions
             currencies.AddRange(CurrencyRefDataGenerated.Repository.GetCurrenciesByIdList(Input.CodeList));
 
             // Every Persist call shares one transaction; one failure rolls back all of them.
-            using (var scope = new TransactionScope(TransactionScopeOption.Required, DefaultTransactionOptions))
+            using (var scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
             {
                 foreach (var currency in currencies)
                 {

@@ -58,7 +58,7 @@ public abstract class LocationRefDataGetByIdBusinessTransactionGenerated : Fenla
 
         // The lookup key is the Code, Version and Norm triple, passed to the repository as given.
         // GetAuditFields is passed on as a nullable value, so null is not turned into false here.
-        Output.QueryResult = Fenlalio.ReferenceData.Entities.LocationRefDataGenerated.Repository.GetById(Input.Code, Input.Version, Input.Norm, Input.GetAuditFields);                                     
+        Output.QueryResult = Fenlalio.ReferenceData.Entities.Core.LocationRefDataGenerated.Repository.GetById(Input.Code, Input.Version, Input.Norm, Input.GetAuditFields);                                     
     }
     
     #endregion
@@ -149,7 +149,7 @@ public class LocationRefDataGetByIdBusinessTransactionInput : LocationRefDataGet
 public class LocationRefDataGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 {
 	/// <summary>Result</summary>
-	public Fenlalio.ReferenceData.Entities.LocationRefData QueryResult { get; set; }
+	public Fenlalio.ReferenceData.Entities.Core.LocationRefData QueryResult { get; set; }
 }
 /// <summary>
 /// Empty subclass of the output; QueryResult is the located entity.

@@ -55,7 +55,7 @@ public abstract class ReferenceDataManagerGetAllBusinessTransactionGenerated : F
 
         // Fetches every reference-data manager, with no filter or paging here. The nullable
         // GetAuditFields flag is forwarded as is.
-        Output.QueryResult = Fenlalio.ReferenceData.Entities.ReferenceDataManagerGenerated.Repository.GetAll(Input.GetAuditFields);                                     
+        Output.QueryResult = Fenlalio.ReferenceData.Entities.Core.ReferenceDataManagerGenerated.Repository.GetAll(Input.GetAuditFields);                                     
     }
     
     #endregion
@@ -138,7 +138,7 @@ public class ReferenceDataManagerGetAllBusinessTransactionInput : ReferenceDataM
 public class ReferenceDataManagerGetAllBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 {
 	/// <summary>Result</summary>
-	public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.ReferenceData.Entities.ReferenceDataManager> QueryResult { get; set; }
+	public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.ReferenceData.Entities.Core.ReferenceDataManager> QueryResult { get; set; }
 }
 /// <summary>
 /// Empty subclass; QueryResult is a CustomList of managers.

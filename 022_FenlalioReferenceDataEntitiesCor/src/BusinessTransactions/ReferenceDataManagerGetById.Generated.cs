@@ -54,7 +54,7 @@ public abstract class ReferenceDataManagerGetByIdBusinessTransactionGenerated : 
         this.Output = new ReferenceDataManagerGetByIdBusinessTransactionOuput();
 
         // Looks up a single manager by numeric Id, and passes the audit flag through unchanged.
-        Output.QueryResult = Fenlalio.ReferenceData.Entities.ReferenceDataManagerGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);                                     
+        Output.QueryResult = Fenlalio.ReferenceData.Entities.Core.ReferenceDataManagerGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);                                     
     }
     
     #endregion
@@ -139,7 +139,7 @@ public class ReferenceDataManagerGetByIdBusinessTransactionInput : ReferenceData
 public class ReferenceDataManagerGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 {
 	/// <summary>Result</summary>
-	public Fenlalio.ReferenceData.Entities.ReferenceDataManager QueryResult { get; set; }
+	public Fenlalio.ReferenceData.Entities.Core.ReferenceDataManager QueryResult { get; set; }
 }
 /// <summary>
 /// Empty subclass; QueryResult is one manager.

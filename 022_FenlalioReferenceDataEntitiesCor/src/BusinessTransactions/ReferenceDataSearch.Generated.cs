@@ -53,7 +53,7 @@ public abstract class ReferenceDataSearchBusinessTransactionGenerated : Fenlalio
 
         // The search runs through the manager repository rather than a separate search repository.
         // The result type is a list of ReferenceDataSearchQueryResultSet.
-        Output.QueryResult = Fenlalio.ReferenceData.Entities.ReferenceDataManagerGenerated.Repository.ReferenceDataSearch(Input.QueryParameters);                                     
+        Output.QueryResult = Fenlalio.ReferenceData.Entities.Core.ReferenceDataManagerGenerated.Repository.ReferenceDataSearch(Input.QueryParameters);                                     
     }
     
     #endregion

@@ -53,7 +53,7 @@ public abstract class ReferenceDataVersionGetAllBusinessTransactionGenerated : F
 
         // Returns every reference-data version, unfiltered. A null audit flag is passed through as
         // null.
-        Output.QueryResult = Fenlalio.ReferenceData.Entities.ReferenceDataVersionGenerated.Repository.GetAll(Input.GetAuditFields);                                     
+        Output.QueryResult = Fenlalio.ReferenceData.Entities.Core.ReferenceDataVersionGenerated.Repository.GetAll(Input.GetAuditFields);                                     
     }
     
     #endregion
@@ -134,7 +134,7 @@ public class ReferenceDataVersionGetAllBusinessTransactionInput : ReferenceDataV
 public class ReferenceDataVersionGetAllBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 {
 	/// <summary>Result</summary>
-	public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.ReferenceData.Entities.ReferenceDataVersion> QueryResult { get; set; }
+	public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.ReferenceData.Entities.Core.ReferenceDataVersion> QueryResult { get; set; }
 }
 /// <summary>
 /// Empty subclass; QueryResult is a CustomList of versions.

@@ -52,7 +52,7 @@ public abstract class ReferenceDataVersionGetByIdBusinessTransactionGenerated : 
         this.Output = new ReferenceDataVersionGetByIdBusinessTransactionOuput();
 
         // Looks up one version by numeric Id, with the audit flag passed as given.
-        Output.QueryResult = Fenlalio.ReferenceData.Entities.ReferenceDataVersionGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);                                     
+        Output.QueryResult = Fenlalio.ReferenceData.Entities.Core.ReferenceDataVersionGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);                                     
     }
     
     #endregion
@@ -135,7 +135,7 @@ public class ReferenceDataVersionGetByIdBusinessTransactionInput : ReferenceData
 public class ReferenceDataVersionGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 {
 	/// <summary>Result</summary>
-	public Fenlalio.ReferenceData.Entities.ReferenceDataVersion QueryResult { get; set; }
+	public Fenlalio.ReferenceData.Entities.Core.ReferenceDataVersion QueryResult { get; set; }
 }
 /// <summary>
 /// Empty subclass; QueryResult is one version.

@@ -127,7 +127,7 @@ public class SaveReferenceDataCommercialTermItemBusinessTransaction : SaveRefere
 public class SaveReferenceDataCommercialTermItemBusinessTransactionInputGenerated
 {
 	/// <summary>ItemToSave</summary>
-	public Fenlalio.ReferenceData.Entities.CommercialTermRefData ItemToSave { get; set; }
+	public Fenlalio.ReferenceData.Entities.Core.CommercialTermRefData ItemToSave { get; set; }
 }
 /// <summary>
 /// Empty subclass that carries the item to save.
@@ -141,7 +141,7 @@ public class SaveReferenceDataCommercialTermItemBusinessTransactionInput : SaveR
 public class SaveReferenceDataCommercialTermItemBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 {
 	/// <summary>SavedItem</summary>
-	public Fenlalio.ReferenceData.Entities.IReferenceData SavedItem { get; set; }
+	public Fenlalio.ReferenceData.Entities.Core.IReferenceData SavedItem { get; set; }
 }
 /// <summary>
 /// Empty subclass; SavedItem is exposed through the IReferenceData interface rather than the
