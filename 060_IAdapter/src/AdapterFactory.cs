@@ -44,34 +44,34 @@ namespace IAdapter
             switch (name)
             {
                 case "Any":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.Any;
+                    adapterIn.AdapterType = FolderPathTypeEnum.Any;
                     break;
                 case "AssemblyStorage":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.AssemblyStorage;
+                    adapterIn.AdapterType = FolderPathTypeEnum.AssemblyStorage;
                     break;
                 case "Backup":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.Backup;
+                    adapterIn.AdapterType = FolderPathTypeEnum.Backup;
                     break;
                 case "File":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.File;
+                    adapterIn.AdapterType = FolderPathTypeEnum.File;
                     break;
                 case "Public":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.Public;
+                    adapterIn.AdapterType = FolderPathTypeEnum.Public;
                     break;
                 case "Temp":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.Temp;
+                    adapterIn.AdapterType = FolderPathTypeEnum.Temp;
                     break;
                 case "SQL":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.SQL;
+                    adapterIn.AdapterType = FolderPathTypeEnum.SQL;
                     break;
                 case "SQLFileStream":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.SQLFileStream;
+                    adapterIn.AdapterType = FolderPathTypeEnum.SQLFileStream;
                     break;
                 case "UnusedStorage":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.UnusedStorage;
+                    adapterIn.AdapterType = FolderPathTypeEnum.UnusedStorage;
                     break;
                 case "AsyncStorage":
-                    adapterIn.AdapterType = global::Fenlalio.Archive.Entities.Base.FolderPathTypeEnum.AsyncStorage;
+                    adapterIn.AdapterType = FolderPathTypeEnum.AsyncStorage;
                     break;
                 // Only reached when the container holds an object under a name not listed above.
                 default:

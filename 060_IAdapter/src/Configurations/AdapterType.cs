@@ -20,5 +20,7 @@ namespace IAdapter.Configurations
         UnusedStorage,
 
         AsyncStorage,
+
+        TempFileAdapter,
     }
 }
