@@ -4,11 +4,6 @@ using System.Data.SqlTypes;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Services.Community.Client;
-using AlneDex.WorkFlows.Services;
-using AlneDex.Archive.Entities;
-using AlneDex.ReferenceData.Entities;
-using AlneDex.Translator.Entities;
     
 namespace Fenlalio.Translator.Entities.Core
 {

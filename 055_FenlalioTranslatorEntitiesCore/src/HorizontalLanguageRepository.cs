@@ -425,13 +425,13 @@ namespace Fenlalio.Translator.Entities.Core
 			if (HorizontalLanguageIds == null) { parameters.Last().Value = null; }
 			parameters.AddInParameter("ActivationState", DbType.Int32, GetDbValue(ActivationState));
 			parameters.AddInParameter("AuditIsVisible", DbType.Boolean, GetDbValue(true));
-			parameters.AddInParameter("VersionAuthor", DbType.String, GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.ResponsibleUser));
-			parameters.AddInParameter("VersionCompanyCode", DbType.String, GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.LoginCompanyCode));
-			parameters.AddInParameter("VersionDate", DbType.DateTime2, GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationDateTime));
-			parameters.AddInParameter("VersionSubstitute", DbType.String, GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.RepresentativeUser));
-			parameters.AddInParameter("VersionSubstituteRole", DbType.Int16, GetDbValue(object.Equals(BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole, null) ? (BusinessTransactions.LoginUserRoleEnum?)null : BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole));
-			parameters.AddInParameter("VersionAppName", DbType.String, GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationName));
-			parameters.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.UniqueId));
+			parameters.AddInParameter("VersionAuthor", DbType.String, GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.ResponsibleUser));
+			parameters.AddInParameter("VersionCompanyCode", DbType.String, GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginCompanyCode));
+			parameters.AddInParameter("VersionDate", DbType.DateTime2, GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationDateTime));
+			parameters.AddInParameter("VersionSubstitute", DbType.String, GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.RepresentativeUser));
+			parameters.AddInParameter("VersionSubstituteRole", DbType.Int16, GetDbValue(object.Equals(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole, null) ? (Fenlalio.CommonLibrary.BusinessTransactions.LoginUserRoleEnum?)null : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole));
+			parameters.AddInParameter("VersionAppName", DbType.String, GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationName));
+			parameters.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.UniqueId));
 			result = GetCustomList(parameters, "[dbo].[HorizontalLanguageBulkUpdateActivationState]", ignoreCaches, (GetAuditFields.HasValue ? GetAuditFields.Value : false));
 			return result;
 		}

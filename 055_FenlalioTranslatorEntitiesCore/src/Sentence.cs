@@ -1,11 +1,8 @@
-using AlneDex.Services.Community.Contract.ModelAttributes;
 using System;
 using System.Data;
 using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Services.Community.Contract.ModelAttributes.Association;
 
 namespace Fenlalio.Translator.Entities.Core
 {

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using System.CodeDom.Compiler;
 using System.Data.Common;
-using AlneDex.Archive.Contracts;
 
 
 #region Entity
@@ -33,6 +32,8 @@ namespace Fenlalio.Translator.Entities.Core
 	    public const string PROC_INSERT = "dbo.SentenceExtractionInsert";
 	    public const string PROC_UPDATE = "dbo.SentenceExtractionUpdate";
 	    public const string PROC_DELETE = "dbo.SentenceExtractionDelete";
+	    private const int MODE_INSERT = 1;
+	    private const int MODE_UPDATE = 2;
 
 		public SentenceExtractionRepositoryGenerated(string databaseName) : base(databaseName) {}
 

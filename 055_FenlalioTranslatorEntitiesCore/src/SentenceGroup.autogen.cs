@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Archive.Client;
-using Fenlalio.ReferenceData.Entities;
 
 using Fenlalio.Translator.Entities;
 

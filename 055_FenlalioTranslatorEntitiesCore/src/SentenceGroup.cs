@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using static Fenlalio.Translator.Entities.Core.Util.Util;
 
 namespace Fenlalio.Translator.Entities.Core
 {

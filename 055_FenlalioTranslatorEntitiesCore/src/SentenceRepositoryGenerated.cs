@@ -470,7 +470,7 @@ namespace Fenlalio.Translator.Entities.Core
         /// <summary>
         /// Gets all entries from the SentenceData table
         /// </summary>
-        public virtual PagedList<GetSentenceDataForCacheQueryResultSet> GetSentenceDataForCache(System.Nullable<long> StartIdx, System.Nullable<long> EndIdx, System.Nullable<Fenlalio.Translator.Services.Contracts.GetSentenceDataForCacheOrderParamEnum> OrderParam)
+        public virtual PagedList<GetSentenceDataForCacheQueryResultSet> GetSentenceDataForCache(System.Nullable<long> StartIdx, System.Nullable<long> EndIdx, System.Nullable<Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum> OrderParam)
         {
             return GetSentenceDataForCache(StartIdx, EndIdx, OrderParam, false);
         }
@@ -479,7 +479,7 @@ namespace Fenlalio.Translator.Entities.Core
         /// Gets all entries from the SentenceData table
         /// </summary>
         /// <param name="ignoreCaches">Ignores the cache in case it must be forced to execute the query and fetch latest data</param>
-        public virtual PagedList<GetSentenceDataForCacheQueryResultSet> GetSentenceDataForCache(System.Nullable<long> StartIdx, System.Nullable<long> EndIdx, System.Nullable<Fenlalio.Translator.Services.Contracts.GetSentenceDataForCacheOrderParamEnum> OrderParam, bool ignoreCaches)
+        public virtual PagedList<GetSentenceDataForCacheQueryResultSet> GetSentenceDataForCache(System.Nullable<long> StartIdx, System.Nullable<long> EndIdx, System.Nullable<Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum> OrderParam, bool ignoreCaches)
         {
 
             PagedList<GetSentenceDataForCacheQueryResultSet> result;

@@ -24,6 +24,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
         NoSearch,
         None,
         Existence,
-        Restrict_Global
+        Restrict_Global,
+        Private
     }
 }

@@ -16,8 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// per-request state in fields; each operation keeps its context, transaction and response in
     /// locals instead.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public abstract class AppProfilesServiceGenerated : ServiceImplementationBase
+    public abstract partial class AppProfilesServiceGenerated : ServiceImplementationBase
     {
 
         #region WCF

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// <summary>
 	/// Service adapter which holds methods which transform DataContracts into entities or vice versa.
 	/// </summary>	
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {       
 		#region Event Level
 		/// <summary>

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// Helper class for transforming data contract enumerations
     /// to internal enums.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps a data-contract field type to the internal enum of the same name. Each member is

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// DocumentState only converts from the internal form to the contract form here, and
     /// FolderStructureType only from the contract form to the internal form.
     /// </summary>
-    public class DocumentsServiceAdapter : ServiceAdapterBase
+    public partial class DocumentsServiceAdapter : ServiceAdapterBase
     {
 
         #region - Enumerate object mapping function pairs - DocumentStateEnum
@@ -554,45 +554,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             // Ten layout kinds are mapped one by one, by name. A layout kind added to the contract
             // must get its own branch here and in the nullable overload.
-            if (enumDcValue == FolderStructureTypeDataContract.Country)
+            if (enumDcValue == FolderStructureTypeDataContract.ContractNotice)
             {
-                return FolderStructureTypeEnum.Country;
+                return FolderStructureTypeEnum.ContractNotice;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.Entity)
+            if (enumDcValue == FolderStructureTypeDataContract.Replies)
             {
-                return FolderStructureTypeEnum.Entity;
+                return FolderStructureTypeEnum.Replies;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.CategoryAuditDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.Messages)
             {
-                return FolderStructureTypeEnum.CategoryAuditDocument;
+                return FolderStructureTypeEnum.Messages;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.CategoryAggregationDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.ErrorsAndOmissions)
             {
-                return FolderStructureTypeEnum.CategoryAggregationDocument;
+                return FolderStructureTypeEnum.ErrorsAndOmissions;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.CategoryPprDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.Clarifications)
             {
-                return FolderStructureTypeEnum.CategoryPprDocument;
+                return FolderStructureTypeEnum.Clarifications;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.CategoryVerificationDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.Receipts)
             {
-                return FolderStructureTypeEnum.CategoryVerificationDocument;
+                return FolderStructureTypeEnum.Receipts;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.ProcessTemplate)
+            if (enumDcValue == FolderStructureTypeDataContract.PreliminaryReport)
             {
-                return FolderStructureTypeEnum.ProcessTemplate;
+                return FolderStructureTypeEnum.PreliminaryReport;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.InternalDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.Objections)
             {
-                return FolderStructureTypeEnum.InternalDocument;
+                return FolderStructureTypeEnum.Objections;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.ProcessInstance)
+            if (enumDcValue == FolderStructureTypeDataContract.FinalReport)
             {
-                return FolderStructureTypeEnum.ProcessInstance;
+                return FolderStructureTypeEnum.FinalReport;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.FlattenEntityBranch)
+            if (enumDcValue == FolderStructureTypeDataContract.AttestationDocuments)
             {
-                return FolderStructureTypeEnum.FlattenEntityBranch;
+                return FolderStructureTypeEnum.AttestationDocuments;
             }
             // Reached for any layout kind with no branch above. The call fails instead of guessing
             // a layout.
@@ -610,45 +610,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // Null passes through as null. A present but unknown kind throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == FolderStructureTypeDataContract.Country)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.ContractNotice)
                 {
-                    return FolderStructureTypeEnum.Country;
+                    return FolderStructureTypeEnum.ContractNotice;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.Entity)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Replies)
                 {
-                    return FolderStructureTypeEnum.Entity;
+                    return FolderStructureTypeEnum.Replies;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryAuditDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Messages)
                 {
-                    return FolderStructureTypeEnum.CategoryAuditDocument;
+                    return FolderStructureTypeEnum.Messages;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryAggregationDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.ErrorsAndOmissions)
                 {
-                    return FolderStructureTypeEnum.CategoryAggregationDocument;
+                    return FolderStructureTypeEnum.ErrorsAndOmissions;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryPprDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Clarifications)
                 {
-                    return FolderStructureTypeEnum.CategoryPprDocument;
+                    return FolderStructureTypeEnum.Clarifications;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryVerificationDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Receipts)
                 {
-                    return FolderStructureTypeEnum.CategoryVerificationDocument;
+                    return FolderStructureTypeEnum.Receipts;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.ProcessTemplate)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.PreliminaryReport)
                 {
-                    return FolderStructureTypeEnum.ProcessTemplate;
+                    return FolderStructureTypeEnum.PreliminaryReport;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.InternalDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Objections)
                 {
-                    return FolderStructureTypeEnum.InternalDocument;
+                    return FolderStructureTypeEnum.Objections;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.ProcessInstance)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.FinalReport)
                 {
-                    return FolderStructureTypeEnum.ProcessInstance;
+                    return FolderStructureTypeEnum.FinalReport;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.FlattenEntityBranch)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.AttestationDocuments)
                 {
-                    return FolderStructureTypeEnum.FlattenEntityBranch;
+                    return FolderStructureTypeEnum.AttestationDocuments;
                 }
                 throw new NotSupportedException();
             }

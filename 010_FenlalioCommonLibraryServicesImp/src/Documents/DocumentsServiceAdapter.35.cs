@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// Maps document enumerations between business entities and service data contracts by member
     /// name, never by underlying integer, so the two enums may number their members differently.
     /// </summary>
-    public class DocumentsServiceAdapter : ServiceAdapterBase
+    public partial class DocumentsServiceAdapter : ServiceAdapterBase
     {
 		/// <summary>
 		/// Maps a folder type entity value to its contract value, comparing member by member; an
@@ -18,45 +18,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static FolderStructureTypeDataContract Transform(FolderStructureTypeEnum enumValue)
         {
-			if(enumValue == FolderStructureTypeEnum.Unknown)
+			if(enumValue == FolderStructureTypeEnum.ContractNotice)
             {
-                return FolderStructureTypeDataContract.Unknown;
+                return FolderStructureTypeDataContract.ContractNotice;
             }
-			if(enumValue == FolderStructureTypeEnum.Document0To2)
+			if(enumValue == FolderStructureTypeEnum.Replies)
             {
-                return FolderStructureTypeDataContract.Document0To2;
+                return FolderStructureTypeDataContract.Replies;
             }
-			if(enumValue == FolderStructureTypeEnum.EvaluationsAndRankings)
+			if(enumValue == FolderStructureTypeEnum.Messages)
             {
-                return FolderStructureTypeDataContract.EvaluationsAndRankings;
+                return FolderStructureTypeDataContract.Messages;
             }
-			if(enumValue == FolderStructureTypeEnum.EvaluationAttachments)
+			if(enumValue == FolderStructureTypeEnum.ErrorsAndOmissions)
             {
-                return FolderStructureTypeDataContract.EvaluationAttachments;
+                return FolderStructureTypeDataContract.ErrorsAndOmissions;
             }
-			if(enumValue == FolderStructureTypeEnum.SupplierUploads)
+			if(enumValue == FolderStructureTypeEnum.Clarifications)
             {
-                return FolderStructureTypeDataContract.SupplierUploads;
+                return FolderStructureTypeDataContract.Clarifications;
             }
-			if(enumValue == FolderStructureTypeEnum.BuyerUploads)
+			if(enumValue == FolderStructureTypeEnum.Receipts)
             {
-                return FolderStructureTypeDataContract.BuyerUploads;
+                return FolderStructureTypeDataContract.Receipts;
             }
-			if(enumValue == FolderStructureTypeEnum.SupplierSignedDocuments)
+			if(enumValue == FolderStructureTypeEnum.PreliminaryReport)
             {
-                return FolderStructureTypeDataContract.SupplierSignedDocuments;
+                return FolderStructureTypeDataContract.PreliminaryReport;
             }
-			if(enumValue == FolderStructureTypeEnum.CatalogueUpload)
+			if(enumValue == FolderStructureTypeEnum.Objections)
             {
-                return FolderStructureTypeDataContract.CatalogueUpload;
+                return FolderStructureTypeDataContract.Objections;
             }
-			if(enumValue == FolderStructureTypeEnum.Document0To1)
+			if(enumValue == FolderStructureTypeEnum.FinalReport)
             {
-                return FolderStructureTypeDataContract.Document0To1;
+                return FolderStructureTypeDataContract.FinalReport;
             }
-			if(enumValue == FolderStructureTypeEnum.Document)
+			if(enumValue == FolderStructureTypeEnum.AttestationDocuments)
             {
-                return FolderStructureTypeDataContract.Document;
+                return FolderStructureTypeDataContract.AttestationDocuments;
             }
             // Reached for any value not listed above, including a member added to the entity enum
             // without a matching branch here.
@@ -71,45 +71,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             if (enumValue != null)
             {
-                if(enumValue.Value == FolderStructureTypeEnum.Unknown)
+                if(enumValue.Value == FolderStructureTypeEnum.ContractNotice)
                 {
-                    return FolderStructureTypeDataContract.Unknown;
+                    return FolderStructureTypeDataContract.ContractNotice;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Document0To2)
+                if(enumValue.Value == FolderStructureTypeEnum.Replies)
                 {
-                    return FolderStructureTypeDataContract.Document0To2;
+                    return FolderStructureTypeDataContract.Replies;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.EvaluationsAndRankings)
+                if(enumValue.Value == FolderStructureTypeEnum.Messages)
                 {
-                    return FolderStructureTypeDataContract.EvaluationsAndRankings;
+                    return FolderStructureTypeDataContract.Messages;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.EvaluationAttachments)
+                if(enumValue.Value == FolderStructureTypeEnum.ErrorsAndOmissions)
                 {
-                    return FolderStructureTypeDataContract.EvaluationAttachments;
+                    return FolderStructureTypeDataContract.ErrorsAndOmissions;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.SupplierUploads)
+                if(enumValue.Value == FolderStructureTypeEnum.Clarifications)
                 {
-                    return FolderStructureTypeDataContract.SupplierUploads;
+                    return FolderStructureTypeDataContract.Clarifications;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.BuyerUploads)
+                if(enumValue.Value == FolderStructureTypeEnum.Receipts)
                 {
-                    return FolderStructureTypeDataContract.BuyerUploads;
+                    return FolderStructureTypeDataContract.Receipts;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.SupplierSignedDocuments)
+                if(enumValue.Value == FolderStructureTypeEnum.PreliminaryReport)
                 {
-                    return FolderStructureTypeDataContract.SupplierSignedDocuments;
+                    return FolderStructureTypeDataContract.PreliminaryReport;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.CatalogueUpload)
+                if(enumValue.Value == FolderStructureTypeEnum.Objections)
                 {
-                    return FolderStructureTypeDataContract.CatalogueUpload;
+                    return FolderStructureTypeDataContract.Objections;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Document0To1)
+                if(enumValue.Value == FolderStructureTypeEnum.FinalReport)
                 {
-                    return FolderStructureTypeDataContract.Document0To1;
+                    return FolderStructureTypeDataContract.FinalReport;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Document)
+                if(enumValue.Value == FolderStructureTypeEnum.AttestationDocuments)
                 {
-                    return FolderStructureTypeDataContract.Document;
+                    return FolderStructureTypeDataContract.AttestationDocuments;
                 }
                 // A value that is present but unmapped is rejected; only a missing value is
                 // allowed through as null.

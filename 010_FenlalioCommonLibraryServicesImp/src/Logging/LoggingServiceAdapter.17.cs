@@ -169,7 +169,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 
         #region NIELogIndexStateEnum
 
-        public static Ent.NIELogIndexStateEnum Transform(Svc.NIELogIndexStateDataContract enumDcValue)
+        public static Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum Transform(Svc.NIELogIndexStateDataContract enumDcValue)
         {
             // Index states map one to one by name, including the three PendingIndexAssociations
             // variants. Each of these is a distinct state here and is never folded into Partial,
@@ -177,45 +177,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             switch (enumDcValue)
             {
                 case Svc.NIELogIndexStateDataContract.Undefined:
-                    return Ent.NIELogIndexStateEnum.Undefined;
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Undefined;
                 case Svc.NIELogIndexStateDataContract.Partial:
-                    return Ent.NIELogIndexStateEnum.Partial;
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Partial;
                 case Svc.NIELogIndexStateDataContract.Complete:
-                    return Ent.NIELogIndexStateEnum.Complete;
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Complete;
                 case Svc.NIELogIndexStateDataContract.Fail:
-                    return Ent.NIELogIndexStateEnum.Fail;
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Fail;
                 case Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations:
-                    return Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations;
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.PartialPendingIndexAssociations;
                 case Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations:
-                    return Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations;
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.CompletePendingIndexAssociations;
                 case Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations:
-                    return Ent.NIELogIndexStateEnum.FailPendingIndexAssociations;
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.FailPendingIndexAssociations;
                 default:
                     throw new NotSupportedException();
             }
         }
 
         
-        public static Nullable<Ent.NIELogIndexStateEnum> Transform(Nullable<Svc.NIELogIndexStateDataContract> enumDcValue)
+        public static Nullable<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> Transform(Nullable<Svc.NIELogIndexStateDataContract> enumDcValue)
         {
             if (enumDcValue != null)
             {
                 switch (enumDcValue.Value)
                 {
                     case Svc.NIELogIndexStateDataContract.Undefined:
-                        return Ent.NIELogIndexStateEnum.Undefined;
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Undefined;
                     case Svc.NIELogIndexStateDataContract.Partial:
-                        return Ent.NIELogIndexStateEnum.Partial;
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Partial;
                     case Svc.NIELogIndexStateDataContract.Complete:
-                        return Ent.NIELogIndexStateEnum.Complete;
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Complete;
                     case Svc.NIELogIndexStateDataContract.Fail:
-                        return Ent.NIELogIndexStateEnum.Fail;
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Fail;
                     case Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations:
-                        return Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations;
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.PartialPendingIndexAssociations;
                     case Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations:
-                        return Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations;
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.CompletePendingIndexAssociations;
                     case Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations:
-                        return Ent.NIELogIndexStateEnum.FailPendingIndexAssociations;
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.FailPendingIndexAssociations;
                     default:
                         throw new NotSupportedException();
                 }
@@ -223,14 +223,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomList<Ent.NIELogIndexStateEnum> Transform(CustomListDataContract<Svc.NIELogIndexStateDataContract> enumDcListValue)
+        public static CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> Transform(CustomListDataContract<Svc.NIELogIndexStateDataContract> enumDcListValue)
         {
-            CustomList<Ent.NIELogIndexStateEnum> enumList = null;
+            CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> enumList = null;
             // Null or empty input yields null, and the paging flag is carried over. An unsupported
             // state in any item throws for the whole list.
             if (enumDcListValue != null && enumDcListValue.Count > 0)
             {
-                enumList = new CustomList<Ent.NIELogIndexStateEnum>();
+                enumList = new CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum>();
 
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 
@@ -245,23 +245,23 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// <summary>
         /// Reverse of the index state mapping; keep both switches in step when a state is added.
         /// </summary>
-        public static Svc.NIELogIndexStateDataContract Transform(Ent.NIELogIndexStateEnum enumValue)
+        public static Svc.NIELogIndexStateDataContract Transform(Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum enumValue)
         {
             switch (enumValue)
             {
-                case Ent.NIELogIndexStateEnum.Undefined:
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Undefined:
                     return Svc.NIELogIndexStateDataContract.Undefined;
-                case Ent.NIELogIndexStateEnum.Partial:
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Partial:
                     return Svc.NIELogIndexStateDataContract.Partial;
-                case Ent.NIELogIndexStateEnum.Complete:
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Complete:
                     return Svc.NIELogIndexStateDataContract.Complete;
-                case Ent.NIELogIndexStateEnum.Fail:
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Fail:
                     return Svc.NIELogIndexStateDataContract.Fail;
-                case Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations:
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.PartialPendingIndexAssociations:
                     return Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations;
-                case Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations:
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.CompletePendingIndexAssociations:
                     return Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations;
-                case Ent.NIELogIndexStateEnum.FailPendingIndexAssociations:
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.FailPendingIndexAssociations:
                     return Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations;
                 default:
                     throw new NotSupportedException();
@@ -269,25 +269,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         }
 
         
-        public static Nullable<Svc.NIELogIndexStateDataContract> Transform(Nullable<Ent.NIELogIndexStateEnum> enumValue)
+        public static Nullable<Svc.NIELogIndexStateDataContract> Transform(Nullable<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> enumValue)
         {
             if (enumValue != null)
             {
                 switch (enumValue.Value)
                 {
-                    case Ent.NIELogIndexStateEnum.Undefined:
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Undefined:
                         return Svc.NIELogIndexStateDataContract.Undefined;
-                    case Ent.NIELogIndexStateEnum.Partial:
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Partial:
                         return Svc.NIELogIndexStateDataContract.Partial;
-                    case Ent.NIELogIndexStateEnum.Complete:
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Complete:
                         return Svc.NIELogIndexStateDataContract.Complete;
-                    case Ent.NIELogIndexStateEnum.Fail:
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Fail:
                         return Svc.NIELogIndexStateDataContract.Fail;
-                    case Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations:
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.PartialPendingIndexAssociations:
                         return Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations;
-                    case Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations:
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.CompletePendingIndexAssociations:
                         return Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations;
-                    case Ent.NIELogIndexStateEnum.FailPendingIndexAssociations:
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.FailPendingIndexAssociations:
                         return Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations;
                     default:
                         throw new NotSupportedException();
@@ -296,7 +296,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomListDataContract<Svc.NIELogIndexStateDataContract> Transform(CustomList<Ent.NIELogIndexStateEnum> enumList)
+        public static CustomListDataContract<Svc.NIELogIndexStateDataContract> Transform(CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> enumList)
         {
             CustomListDataContract<Svc.NIELogIndexStateDataContract> enumDcList = null;
             // Null or empty input yields null. Items is created here before the values are copied
@@ -320,40 +320,40 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 
         #region NIEActionEnum
 
-        public static Ent.NIEActionEnum Transform(Svc.NIEActionDataContract enumDcValue)
+        public static Fenlalio.CommonLibrary.Entities.NIEActionEnum Transform(Svc.NIEActionDataContract enumDcValue)
         {
             // Actions map one to one by name. Anything else throws NotSupportedException rather
             // than falling back to Undefined.
             switch (enumDcValue)
             {
                 case Svc.NIEActionDataContract.Undefined:
-                    return Ent.NIEActionEnum.Undefined;
+                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Undefined;
                 case Svc.NIEActionDataContract.Index:
-                    return Ent.NIEActionEnum.Index;
+                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Index;
                 case Svc.NIEActionDataContract.IndexAssociationInstructions:
-                    return Ent.NIEActionEnum.IndexAssociationInstructions;
+                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.IndexAssociationInstructions;
                 case Svc.NIEActionDataContract.CherryPickPartial:
-                    return Ent.NIEActionEnum.CherryPickPartial;
+                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.CherryPickPartial;
                 default:
                     throw new NotSupportedException();
             }
         }
 
         
-        public static Nullable<Ent.NIEActionEnum> Transform(Nullable<Svc.NIEActionDataContract> enumDcValue)
+        public static Nullable<Fenlalio.CommonLibrary.Entities.NIEActionEnum> Transform(Nullable<Svc.NIEActionDataContract> enumDcValue)
         {
             if (enumDcValue != null)
             {
                 switch (enumDcValue.Value)
                 {
                     case Svc.NIEActionDataContract.Undefined:
-                        return Ent.NIEActionEnum.Undefined;
+                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Undefined;
                     case Svc.NIEActionDataContract.Index:
-                        return Ent.NIEActionEnum.Index;
+                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Index;
                     case Svc.NIEActionDataContract.IndexAssociationInstructions:
-                        return Ent.NIEActionEnum.IndexAssociationInstructions;
+                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.IndexAssociationInstructions;
                     case Svc.NIEActionDataContract.CherryPickPartial:
-                        return Ent.NIEActionEnum.CherryPickPartial;
+                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.CherryPickPartial;
                     default:
                         throw new NotSupportedException();
                 }
@@ -361,14 +361,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomList<Ent.NIEActionEnum> Transform(CustomListDataContract<Svc.NIEActionDataContract> enumDcListValue)
+        public static CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum> Transform(CustomListDataContract<Svc.NIEActionDataContract> enumDcListValue)
         {
-            CustomList<Ent.NIEActionEnum> enumList = null;
+            CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum> enumList = null;
             // Null or empty input yields null, not an empty list. Order and duplicates are
             // preserved.
             if (enumDcListValue != null && enumDcListValue.Count > 0)
             {
-                enumList = new CustomList<Ent.NIEActionEnum>();
+                enumList = new CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum>();
 
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 
@@ -383,17 +383,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// <summary>
         /// Reverse of the action mapping; the member lists must match in both directions.
         /// </summary>
-        public static Svc.NIEActionDataContract Transform(Ent.NIEActionEnum enumValue)
+        public static Svc.NIEActionDataContract Transform(Fenlalio.CommonLibrary.Entities.NIEActionEnum enumValue)
         {
             switch (enumValue)
             {
-                case Ent.NIEActionEnum.Undefined:
+                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Undefined:
                     return Svc.NIEActionDataContract.Undefined;
-                case Ent.NIEActionEnum.Index:
+                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Index:
                     return Svc.NIEActionDataContract.Index;
-                case Ent.NIEActionEnum.IndexAssociationInstructions:
+                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.IndexAssociationInstructions:
                     return Svc.NIEActionDataContract.IndexAssociationInstructions;
-                case Ent.NIEActionEnum.CherryPickPartial:
+                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.CherryPickPartial:
                     return Svc.NIEActionDataContract.CherryPickPartial;
                 default:
                     throw new NotSupportedException();
@@ -401,19 +401,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         }
 
         
-        public static Nullable<Svc.NIEActionDataContract> Transform(Nullable<Ent.NIEActionEnum> enumValue)
+        public static Nullable<Svc.NIEActionDataContract> Transform(Nullable<Fenlalio.CommonLibrary.Entities.NIEActionEnum> enumValue)
         {
             if (enumValue != null)
             {
                 switch (enumValue.Value)
                 {
-                    case Ent.NIEActionEnum.Undefined:
+                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Undefined:
                         return Svc.NIEActionDataContract.Undefined;
-                    case Ent.NIEActionEnum.Index:
+                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Index:
                         return Svc.NIEActionDataContract.Index;
-                    case Ent.NIEActionEnum.IndexAssociationInstructions:
+                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.IndexAssociationInstructions:
                         return Svc.NIEActionDataContract.IndexAssociationInstructions;
-                    case Ent.NIEActionEnum.CherryPickPartial:
+                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.CherryPickPartial:
                         return Svc.NIEActionDataContract.CherryPickPartial;
                     default:
                         throw new NotSupportedException();
@@ -422,7 +422,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomListDataContract<Svc.NIEActionDataContract> Transform(CustomList<Ent.NIEActionEnum> enumList)
+        public static CustomListDataContract<Svc.NIEActionDataContract> Transform(CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum> enumList)
         {
             CustomListDataContract<Svc.NIEActionDataContract> enumDcList = null;
             // Null or empty input yields null, and HasMoreEntities is copied onto the contract

@@ -70,7 +70,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 
             // One Save call for all changes, so creates, updates and deletes are not issued as
             // separate repository calls.
-            Repositories.Core.Generated.SentenceGenerated.Repository.Save(entitiesToSave);
+            SentenceGenerated.Repository.Save(entitiesToSave);
 
 
             // Output is rebuilt on every run, and a list stays null when its input was null or

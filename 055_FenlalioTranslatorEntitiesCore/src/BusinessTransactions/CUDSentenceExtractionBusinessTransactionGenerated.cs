@@ -65,7 +65,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
             #endregion
 
             // A single Save call, so all extraction changes go to the repository in one request.
-            Repositories.Core.Generated.SentenceExtractionGenerated.Repository.Save(entitiesToSave);
+            SentenceExtractionGenerated.Repository.Save(entitiesToSave);
 
 
             // Output is replaced on every run, and a list stays null when its input list was null

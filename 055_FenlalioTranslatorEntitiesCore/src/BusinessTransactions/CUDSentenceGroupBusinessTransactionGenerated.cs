@@ -66,7 +66,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 
             // One Save call for all changes, so creates, updates and deletes are not issued as
             // separate repository calls.
-            Repositories.Core.Generated.SentenceGroupGenerated.Repository.Save(entitiesToSave);
+            SentenceGroupGenerated.Repository.Save(entitiesToSave);
 
 
             // Output is rebuilt each run, and its lists stay null when the matching input was null

@@ -65,7 +65,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
             #endregion
 
             // A single Save call, so all value changes go to the repository in one request.
-            Repositories.Core.Generated.SentenceValueGenerated.Repository.Save(entitiesToSave);
+            SentenceValueGenerated.Repository.Save(entitiesToSave);
 
 
             // Output is replaced each run, and a list stays null when its input list was null or

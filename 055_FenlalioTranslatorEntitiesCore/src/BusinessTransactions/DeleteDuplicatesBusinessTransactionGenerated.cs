@@ -44,7 +44,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
             // QueryResult holds whatever the repository returns, and Output is replaced on every
             // run.
             Output = new DeleteDuplicatesBusinessTransactionOuput();
-            Output.QueryResult = Repositories.Core.Generated.SentenceValueGenerated.Repository.DeleteDuplicates(Input.LanguageId, Input.GetAuditFields);
+            Output.QueryResult = SentenceValueGenerated.Repository.DeleteDuplicates(Input.LanguageId, Input.GetAuditFields);
 
         }
 

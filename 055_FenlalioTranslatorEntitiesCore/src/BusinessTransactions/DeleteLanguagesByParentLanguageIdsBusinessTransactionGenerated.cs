@@ -43,7 +43,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
             // QueryResult holds whatever the repository returns, and Output is replaced on every
             // run.
             Output = new DeleteLanguagesByParentLanguageIdsBusinessTransactionOuput();
-            Output.QueryResult = Repositories.Core.Generated.LanguageGenerated.Repository.DeleteLanguagesByParentLanguageIds(Input.Ids, Input.GetAuditFields);
+            Output.QueryResult = LanguageGenerated.Repository.DeleteLanguagesByParentLanguageIds(Input.Ids, Input.GetAuditFields);
 
         }
 

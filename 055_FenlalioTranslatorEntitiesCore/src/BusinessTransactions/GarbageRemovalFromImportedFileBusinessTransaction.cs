@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ReferenceData.Entities.Core;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

@@ -1,6 +1,7 @@
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
@@ -54,7 +55,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 				} 
                 // Runs whether or not the entities were found, so unknown ids reach the update
                 // unchanged.
-                HorizontalLanguageGenerated.Repository.BulkUpdateActivationState(Input.HorizontalLanguagesToActivate, BaseStateEnum.Enabled);
+                HorizontalLanguageGenerated.Repository.BulkUpdateActivationState(Input.HorizontalLanguagesToActivate, BaseStateEnum.Active);
             }
         }
 

@@ -1,6 +1,7 @@
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
@@ -53,7 +54,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 				} 
                 // Runs even when GetByIds returned null, so the state update does not depend on
                 // the log step.
-                HorizontalLanguageGenerated.Repository.BulkUpdateActivationState(Input.HorizontalLanguagesToDeactivate, BaseStateEnum.Disabled);
+                HorizontalLanguageGenerated.Repository.BulkUpdateActivationState(Input.HorizontalLanguagesToDeactivate, BaseStateEnum.Inactive);
             }
         }
 

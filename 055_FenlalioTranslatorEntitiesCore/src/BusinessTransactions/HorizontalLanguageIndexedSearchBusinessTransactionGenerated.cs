@@ -51,7 +51,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 			Output = new HorizontalLanguageIndexedSearchBusinessTransactionOuput();
 			// Output is replaced on every run, so results from an earlier execution never survive
 			// into a later one.
-			Output.QueryResult = Fenlalio.Translator.Entities.Core.Repositories.HorizontalLanguageGenerated.Repository.HorizontalLanguageIndexedSearch(Input.QueryParameters);
+			Output.QueryResult = Fenlalio.Translator.Entities.Core.HorizontalLanguageGenerated.Repository.HorizontalLanguageIndexedSearch(Input.QueryParameters);
 		}
 
 

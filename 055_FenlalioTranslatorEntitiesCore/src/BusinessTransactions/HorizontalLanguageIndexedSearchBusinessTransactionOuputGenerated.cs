@@ -16,6 +16,6 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// Business properties
 		/// </summary>
-		public CustomList<Fenlalio.Translator.Entities.Core.Repositories.HorizontalLanguageIndexedSearchQueryResultSet> QueryResult { get; set; }
+		public CustomList<Fenlalio.Translator.Entities.Core.HorizontalLanguageIndexedSearchQueryResultSet> QueryResult { get; set; }
 	}
 }

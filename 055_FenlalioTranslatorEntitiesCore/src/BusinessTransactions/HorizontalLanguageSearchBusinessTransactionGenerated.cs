@@ -49,7 +49,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 		{
 			Output = new HorizontalLanguageSearchBusinessTransactionOuput();
 			// Reads Input.QueryParameters directly, so a null Input fails at this line.
-			Output.QueryResult = Fenlalio.Translator.Entities.Core.Repositories.HorizontalLanguageGenerated.Repository.HorizontalLanguageSearch(Input.QueryParameters);
+			Output.QueryResult = Fenlalio.Translator.Entities.Core.HorizontalLanguageGenerated.Repository.HorizontalLanguageSearch(Input.QueryParameters);
 		}
 
 

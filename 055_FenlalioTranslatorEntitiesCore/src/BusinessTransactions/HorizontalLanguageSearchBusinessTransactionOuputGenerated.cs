@@ -16,6 +16,6 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// Business properties
 		/// </summary>
-		public CustomList<Fenlalio.Translator.Entities.Core.Repositories.HorizontalLanguageSearchQueryResultSet> QueryResult { get; set; }
+		public CustomList<Fenlalio.Translator.Entities.Core.HorizontalLanguageSearchQueryResultSet> QueryResult { get; set; }
 	}
 }

@@ -18,11 +18,11 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 		/// Business properties
 		/// </summary>
 		public long? SelectedLanguageId { get; set; }
-		public CustomList<Fenlalio.Translator.Entities.Core.Repositories.GetVerticalLanguagesQueryResultSet> Languages { get; set; }
+		public CustomList<Fenlalio.Translator.Entities.Core.GetVerticalLanguagesQueryResultSet> Languages { get; set; }
 		public string FileId { get; set; }
 		public string Format { get; set; }
 		public long? SelectedScopeId { get; set; }
 		public long? NumberSentecesToDelete { get; set; }
-		public CustomList<Fenlalio.Translator.Entities.Core.Repositories.HorizontalLanguageSearchQueryResultSet> Scopes { get; set; }
+		public CustomList<Fenlalio.Translator.Entities.Core.HorizontalLanguageSearchQueryResultSet> Scopes { get; set; }
 	}
 }

@@ -18,7 +18,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// Business properties
 		/// </summary>
-		public CustomList<Fenlalio.Translator.Entities.Core.Repositories.SentenceGroupIndexedSearchQueryResultSet> MatchingResult { get; set; }
+		public CustomList<Fenlalio.Translator.Entities.Core.SentenceGroupIndexedSearchQueryResultSet> MatchingResult { get; set; }
 		public SentenceGroupIndexedSearchQueryParameters SearchCriteria { get; set; }
 		public bool? DisplayAdvancedParams { get; set; }
 		public bool? SearchExecuted { get; set; }

@@ -93,7 +93,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                         {
                             // Only entries in the Permanent state are offered. Markets are tested
                             // on ActivationState, while portals below are tested on State.
-                            if(market.ActivationState == BaseStateDataContract.Permanent)
+                            if(market.ActivationState == BaseStateDataContract.Active)
                             {
                                 KeyValuePair marketitem = new KeyValuePair();
                                 // Key holds the code, which is the value compared against
@@ -108,7 +108,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                     {
                         foreach(var portal in portalresponsemsg.QueryResult.Items)
                         {
-                            if(portal.State == BaseStateDataContract.Permanent)
+                            if(portal.State == BaseStateDataContract.Active)
                             {
                                 KeyValuePair portalitem = new KeyValuePair();
                                 portalitem.Key = portal.Code;

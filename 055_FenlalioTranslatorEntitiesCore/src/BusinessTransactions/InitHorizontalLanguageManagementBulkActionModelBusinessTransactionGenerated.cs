@@ -69,16 +69,16 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
             if (Equals(Input.PerpectiveName, @"Activate"))
             {
                 // The Activate perspective lists Permanent records.
-                Input.InitialSearchParameters.State = BaseStateEnum.Permanent;
+                Input.InitialSearchParameters.State = BaseStateEnum.Inactive;
             }
             if (Equals(Input.PerpectiveName, @"Deactivate"))
             {
                 // Deactivate and Delete both filter on the Deleted state.
-                Input.InitialSearchParameters.State = BaseStateEnum.Deleted;
+                Input.InitialSearchParameters.State = BaseStateEnum.Active;
             }
             if (Equals(Input.PerpectiveName, @"Delete"))
             {
-                Input.InitialSearchParameters.State = BaseStateEnum.Deleted;
+                Input.InitialSearchParameters.State = BaseStateEnum.Active;
             }
 
             // The search runs on the caller's parameter object, which now carries the forced order

@@ -39,7 +39,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
         {
             base.ExecuteInternal();
 
-			Languages.LanguageSearchHelper.FillFlagURIColumn(Output.MatchingResult);
+			LanguageSearchHelper.FillFlagURIColumn(Output.MatchingResult);
         }
     }
 }

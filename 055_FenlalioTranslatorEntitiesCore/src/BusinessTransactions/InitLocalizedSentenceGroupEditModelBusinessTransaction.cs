@@ -38,7 +38,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
       Output = new InitLocalizedSentenceGroupEditModelBusinessTransactionOuput();
 
       HorizontalLanguageSearchQueryParameters searchQueryPars = new HorizontalLanguageSearchQueryParameters();
-      searchQueryPars.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.ACTIVE;      
+      searchQueryPars.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;      
       
       // Only active horizontal languages are offered here, and they load even when no language is
       // chosen, so the screen can still offer a picker.

@@ -40,7 +40,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
       Output = new InitSentenceEditModelBusinessTransactionOuput();
 
       HorizontalLanguageSearchQueryParameters searchQueryPars = new HorizontalLanguageSearchQueryParameters();
-      searchQueryPars.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.ACTIVE;
+      searchQueryPars.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;
 
       Output.HorizontalLanguages = HorizontalLanguage.Repository.HorizontalLanguageSearch(searchQueryPars);
 

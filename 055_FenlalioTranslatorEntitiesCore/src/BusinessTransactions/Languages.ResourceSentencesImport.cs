@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Archive.Client;
-using AlneDex.ReferenceData.Entities.Client;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {
@@ -88,7 +87,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
             var masterLanguage = LanguageGenerated.Repository.GetByCode(masterLanguageCode);
 
             //Init Sentences
-            var resourceLoaded = ResourceHelper.GetResource(Input.ResourceName);
+            var resourceLoaded = Fenlalio.CommonLibrary.MetaModels.Helpers.ResourceHelper.GetResource(Input.ResourceName);
             var sentenceGroups = new EntityList<SentenceGroup>();
             var sentenceValues = new EntityList<SentenceValue>();
             
@@ -207,7 +206,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
         {
             if (resourceLoaded.CreditQueues != null && resourceLoaded.CreditQueues.Count > 0)
             {
-                var creditQueus = ResourceHelper.GetSystemResourceCreditQueues(resourceLoaded.Name);
+                var creditQueus = Fenlalio.CommonLibrary.MetaModels.Helpers.ResourceHelper.GetSystemResourceCreditQueues(resourceLoaded.Name);
                 string sentenceCodeName;
                 foreach (CreditQueueElement creditQueue in creditQueus)
                 {

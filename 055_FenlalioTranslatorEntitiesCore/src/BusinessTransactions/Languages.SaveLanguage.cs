@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.ReferenceData.Entities;
 
 namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 {

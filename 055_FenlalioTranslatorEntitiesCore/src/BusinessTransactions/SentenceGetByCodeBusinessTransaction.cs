@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Services;
 
-using AlneDex.Services.Community.Contracts.RequestResponse;
-using AlneDex.ReferenceData.Entities.Client.Services;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

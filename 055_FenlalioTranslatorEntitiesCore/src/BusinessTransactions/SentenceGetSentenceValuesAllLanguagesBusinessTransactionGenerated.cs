@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Services;
 
-using AlneDex.Services.Community.Contracts.RequestResponse;
-using AlneDex.ReferenceData.Entities.Client.Services;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
@@ -77,7 +75,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 		/// Fully qualified type name of the SOAP request-type parameters used by the repository
 		/// query.
 		/// </summary>
-		public Fenlalio.Translator.Entities.Core.Services.Contracts.SOAP.RequestTypes.SentenceGetSentenceValuesAllLanguagesQueryParameters QueryParameters { get; set; }
+		public Fenlalio.Translator.Entities.Core.SentenceGetSentenceValuesAllLanguagesQueryParameters QueryParameters { get; set; }
 	}
 	
 	public class SentenceGetSentenceValuesAllLanguagesBusinessTransactionInput: SentenceGetSentenceValuesAllLanguagesBusinessTransactionInputGenerated

@@ -115,7 +115,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
             long primaryLangId = lang.Id;
 
 
-            PagedList<Fenlalio.Translator.Entities.GetVerticalLanguageAndScopesByCodeQueryResultSet> allExistingLanguages = LanguageGenerated.Repository.GetVerticalLanguageAndScopesByCode(primaryLangCode, true);
+            PagedList<GetVerticalLanguageAndScopesByCodeQueryResultSet> allExistingLanguages = LanguageGenerated.Repository.GetVerticalLanguageAndScopesByCode(primaryLangCode, true);
 
             Dictionary<string, long> languageDictionary = new Dictionary<string, long>();
 

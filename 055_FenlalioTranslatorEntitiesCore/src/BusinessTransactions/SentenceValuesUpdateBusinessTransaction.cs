@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.ReferenceData.Entities;
 
 using Fenlalio.Translator.Entities;
 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -8,6 +8,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 {
     public class CompaniesServiceClient : IDisposable
     {
+        public GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request)
+        {
+            throw CommunityServiceUnavailable.Error("companies", "GetCompanyNamesByCodes");
+        }
+
         public GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request)
         {
             throw CommunityServiceUnavailable.Error("companies", "GetCompanyByCode");
@@ -145,5 +150,27 @@ namespace AlneDex.Services.Community.Contracts.Companies
     {
         public string CompanyCode { get; set; }
         public string ResourceName { get; set; }
+    }
+
+    public class GetCompanyNamesByCodesRequestMessage : RequestMessageDataContract
+    {
+        public GetCompanyNamesByCodesRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+        public GetCompanyNamesByCodesQueryParametersDataContract QueryParameters { get; set; }
+    }
+
+    public class GetCompanyNamesByCodesQueryParametersDataContract
+    {
+        public StringListDataRecord Codes { get; set; }
+    }
+
+    public class GetCompanyNamesByCodesResponseMessage : ResponseMessageDataContract
+    {
+        public CustomListDataContract<GetCompanyNamesByCodesQueryResultSetDataContract> QueryResult { get; set; }
+    }
+
+    public class GetCompanyNamesByCodesQueryResultSetDataContract
+    {
+        public string CompanyCode { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -9,6 +9,11 @@ namespace AlneDex.Services.Community.Contracts.Users
 {
     public class UsersServiceClient : IDisposable
     {
+        public GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request)
+        {
+            throw CommunityServiceUnavailable.Error("users", "GetUserNamesByCodes");
+        }
+
         public GetUserByUserCodeResponseMessage GetUserByUserCode(GetUserByUserCodeRequestMessage request)
         {
             throw CommunityServiceUnavailable.Error("users", "GetUserByUserCode");
@@ -140,5 +145,27 @@ namespace AlneDex.Services.Community.Contracts.Users
         public string UserName { get; set; }
         /// <summary>The user's membership of the company, in the platform's membership states.</summary>
         public MembershipStateDataContract MembershipState { get; set; }
+    }
+
+    public class GetUserNamesByCodesRequestMessage : RequestMessageDataContract
+    {
+        public GetUserNamesByCodesRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+        public GetUserNamesByCodesQueryParametersDataContract QueryParameters { get; set; }
+    }
+
+    public class GetUserNamesByCodesQueryParametersDataContract
+    {
+        public StringListDataRecord Codes { get; set; }
+    }
+
+    public class GetUserNamesByCodesResponseMessage : ResponseMessageDataContract
+    {
+        public CustomListDataContract<GetUserNamesByCodesQueryResultSetDataContract> QueryResult { get; set; }
+    }
+
+    public class GetUserNamesByCodesQueryResultSetDataContract
+    {
+        public string UserCode { get; set; }
+        public string DisplayName { get; set; }
     }
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 
-using AlneDex.Services.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 

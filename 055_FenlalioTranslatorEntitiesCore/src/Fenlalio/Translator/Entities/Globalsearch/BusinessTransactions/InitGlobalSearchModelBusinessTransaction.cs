@@ -1,4 +1,3 @@
-using AlneDex.ReferenceData.Entities.Common;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

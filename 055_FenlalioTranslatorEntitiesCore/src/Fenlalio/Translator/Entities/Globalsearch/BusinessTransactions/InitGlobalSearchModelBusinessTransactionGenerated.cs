@@ -1,4 +1,3 @@
-using AlneDex.ReferenceData.Entities.Common;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
