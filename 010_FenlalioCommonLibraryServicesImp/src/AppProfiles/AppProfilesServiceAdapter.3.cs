@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 	/// overloads (single and list, in both directions), chosen by argument type. A null input
 	/// always yields null.
 	/// </summary>
-	public partial class AppProfilesServiceAdapter : ServiceAdapterBase
+	public class AppProfilesServiceAdapter : ServiceAdapterBase
 	{
         #region DataContract to Entity
 

@@ -14,7 +14,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// <summary>
     /// 	Implementation of the operations within the service contract IAppProfilesService.
     /// </summary>
-    public abstract partial class AppProfilesServiceGenerated : ServiceImplementationBase
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    public abstract class AppProfilesServiceGenerated : ServiceImplementationBase
     {
         /// <summary>
         /// 	InitApplicationProfileManagementBulkActionModel implementation

@@ -16,7 +16,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// per-request state in fields; each operation keeps its context, transaction and response in
     /// locals instead.
     /// </summary>
-    public abstract partial class AppProfilesServiceGenerated : ServiceImplementationBase
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    public abstract class AppProfilesServiceGenerated : ServiceImplementationBase
     {
 
         #region WCF

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Entities.Batchinput;
 using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 {
-	public partial class BatchinputServiceAdapter : ServiceAdapterBase
+	public class BatchinputServiceAdapter : ServiceAdapterBase
 	{
 		#region Parameter
 		/// <summary>

@@ -15,6 +15,43 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
     /// </summary>  
     public partial class CertificatekbServiceAdapter : ServiceAdapterBase
     {
+        #region CertificateQualificationType
+
+        /// <summary>
+        /// Transforms the specified enum list.
+        /// </summary>
+        /// <param name="enumList">The enum list.</param>
+        /// <returns></returns>
+        public static CustomListDataContract<CertificateQualificationTypeDataContract>
+            Transform(CustomList<CertificateQualificationTypeEnum> enumList)
+        {
+            // The result stays null unless the input has at least one element, so a null list and
+            // an empty list both come back as null rather than as an empty data contract. Callers
+            // must check for null before reading Items or HasMoreEntities.
+            CustomListDataContract<CertificateQualificationTypeDataContract> resultList = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                resultList = new CustomListDataContract<CertificateQualificationTypeDataContract>();
+                // The data contract wraps its elements in Items, which starts unset here. It has
+                // to be created before the loop adds to it.
+                resultList.Items = new CustomList<CertificateQualificationTypeDataContract>();
+                // Copies the paging flag so a client can tell that this page is not the whole
+                // result set. Without it, a truncated list would look complete.
+                resultList.HasMoreEntities = enumList.HasMoreEntities;
+                
+                foreach (var certificateQualificationTypeEnum in enumList)
+                {
+                    // Each element goes through the single-value Transform overload for
+                    // qualification types in another part of this partial class. If that overload
+                    // throws for a value it cannot map, the whole list conversion fails and no
+                    // partial result is returned.
+                    resultList.Items.Add(Transform(certificateQualificationTypeEnum));
+                }
+            }
+
+            return resultList;
+        }
+        #endregion
 
         #region DistinguishedNamesDataContractTransformMethods
 

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
 {
-	public partial class CertificatekbServiceAdapter: ServiceAdapterBase
+	public class CertificatekbServiceAdapter: ServiceAdapterBase
 	{
 		#region Enums
 

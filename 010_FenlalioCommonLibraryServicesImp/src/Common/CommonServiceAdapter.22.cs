@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Entities;
 
 	public partial class CommonServiceAdapter : ServiceAdapterBase
 	{

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-    public partial class CommonServiceAdapter : ServiceAdapterBase
+    public class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps each internal fixed view of the supplier workspace to its web service counterpart

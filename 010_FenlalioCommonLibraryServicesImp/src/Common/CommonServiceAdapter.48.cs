@@ -1,15 +1,15 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Dc = Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Entities = Fenlalio.CommonLibrary.Entities.Common;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-    using Entities = Fenlalio.CommonLibrary.Entities.Common;
     /// <summary>
     /// This adapter converts between service contract types and internal entity types for the
     /// common service area.
     /// </summary>
-    public partial class CommonServiceAdapter : ServiceAdapterBase
+    public class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps each contract member to the internal member with the same name. The match is by

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// <summary>
 	/// Service adapter which holds methods which transform DataContracts into entities or vice versa.
 	/// </summary>	
-    public partial class CommonServiceAdapter : ServiceAdapterBase
+    public class CommonServiceAdapter : ServiceAdapterBase
     {       
 		#region Event Level
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// Holds the conversions between the common library's internal entities and the common service
 	/// contract types.
 	/// </summary>
-	public partial class CommonServiceAdapter : ServiceAdapterBase
+	public class CommonServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Maps an internal date kind to the value the service contracts expose. It is static, so

@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
   /// and the paged list, each in both directions. When a member is added to either side of an enum,
   /// all six overloads must be updated together, or the new value throws NotSupportedException.
   /// </summary>
-  public partial class CommonServiceAdapter : ServiceAdapterBase
+  public class CommonServiceAdapter : ServiceAdapterBase
   {
     /// <summary>
     /// Members are matched by name, never by numeric value, so the two enums can keep different

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
 	#region Common
 
-	public partial class CommonServiceAdapter : ServiceAdapterBase
+	public class CommonServiceAdapter : ServiceAdapterBase
 	{
 
 		/// <summary>

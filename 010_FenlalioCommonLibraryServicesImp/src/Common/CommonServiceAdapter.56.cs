@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// numeric cast, so adding a member to one side of a pair needs a matching branch here in both
     /// directions.
     /// </summary>
-    public partial class CommonServiceAdapter : ServiceAdapterBase
+    public class CommonServiceAdapter : ServiceAdapterBase
     {          
 
         
@@ -35,9 +35,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // that matches no member throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Days) { retValue = ExpectedDurationUnitLOVEnum.Days; }
-                else if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Months) { retValue = ExpectedDurationUnitLOVEnum.Months; }
-                else if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Years) { retValue = ExpectedDurationUnitLOVEnum.Years; }
+                if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Day) { retValue = ExpectedDurationUnitLOVEnum.Day; }
+                else if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Month) { retValue = ExpectedDurationUnitLOVEnum.Month; }
+                else if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Year) { retValue = ExpectedDurationUnitLOVEnum.Year; }
                 else throw new System.NotSupportedException();
             }
 
@@ -85,9 +85,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // Checks run in order and each returns, so the first match wins; any other numeric
             // value cast into the enum falls through to the throw.
-            if (enumValue == ExpectedDurationUnitLOVEnum.Days) { return ExpectedDurationUnitLOVDataContract.Days; }
-            else if (enumValue == ExpectedDurationUnitLOVEnum.Months) { return ExpectedDurationUnitLOVDataContract.Months; }
-            else if (enumValue == ExpectedDurationUnitLOVEnum.Years) { return ExpectedDurationUnitLOVDataContract.Years; }
+            if (enumValue == ExpectedDurationUnitLOVEnum.Day) { return ExpectedDurationUnitLOVDataContract.Day; }
+            else if (enumValue == ExpectedDurationUnitLOVEnum.Month) { return ExpectedDurationUnitLOVDataContract.Month; }
+            else if (enumValue == ExpectedDurationUnitLOVEnum.Year) { return ExpectedDurationUnitLOVDataContract.Year; }
             else throw new System.NotSupportedException();
         }
 
@@ -103,9 +103,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // value throws.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == ExpectedDurationUnitLOVEnum.Days) { retValue = ExpectedDurationUnitLOVDataContract.Days; }
-                else if (enumValue.Value == ExpectedDurationUnitLOVEnum.Months) { retValue = ExpectedDurationUnitLOVDataContract.Months; }
-                else if (enumValue.Value == ExpectedDurationUnitLOVEnum.Years) { retValue = ExpectedDurationUnitLOVDataContract.Years; }
+                if (enumValue.Value == ExpectedDurationUnitLOVEnum.Day) { retValue = ExpectedDurationUnitLOVDataContract.Day; }
+                else if (enumValue.Value == ExpectedDurationUnitLOVEnum.Month) { retValue = ExpectedDurationUnitLOVDataContract.Month; }
+                else if (enumValue.Value == ExpectedDurationUnitLOVEnum.Year) { retValue = ExpectedDurationUnitLOVDataContract.Year; }
                 else throw new NotSupportedException();
             }
 
@@ -152,9 +152,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // in the FutureBudgetStgateLOV region, yet the list overload of the
             // ExpectedDurationUnitLOV region calls it for each item. Moving or removing it breaks
             // that list transform.
-            if (enumDcValue == ExpectedDurationUnitLOVDataContract.Days) { return ExpectedDurationUnitLOVEnum.Days; }
-            else if (enumDcValue == ExpectedDurationUnitLOVDataContract.Months) { return ExpectedDurationUnitLOVEnum.Months; }
-            else if (enumDcValue == ExpectedDurationUnitLOVDataContract.Years) { return ExpectedDurationUnitLOVEnum.Years; }
+            if (enumDcValue == ExpectedDurationUnitLOVDataContract.Day) { return ExpectedDurationUnitLOVEnum.Day; }
+            else if (enumDcValue == ExpectedDurationUnitLOVDataContract.Month) { return ExpectedDurationUnitLOVEnum.Month; }
+            else if (enumDcValue == ExpectedDurationUnitLOVDataContract.Year) { return ExpectedDurationUnitLOVEnum.Year; }
             else throw new System.NotSupportedException();
         }
 

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// Maps each shared enum in both directions, with one overload each for a single value, an
 	/// optional value and a paged list; unknown values throw NotSupportedException.
 	/// </summary>
-	public partial class CommonServiceAdapter : ServiceAdapterBase
+	public class CommonServiceAdapter : ServiceAdapterBase
 	{
         // Enums
 		#region MembershipState

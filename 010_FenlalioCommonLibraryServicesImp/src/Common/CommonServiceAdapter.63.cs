@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// Class that contains the service adapter methods
     /// for the common service library.
     /// </summary>
-    public partial class CommonServiceAdapter : ServiceAdapterBase
+    public class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Method that transform a EventCatalogNameEnum

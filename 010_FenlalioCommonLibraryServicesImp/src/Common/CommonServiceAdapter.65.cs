@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// differently. Any value with no named case throws NotSupportedException rather than being
 	/// passed through as a raw number.
 	/// </summary>
-	public partial class CommonServiceAdapter: ServiceAdapterBase
+	public class CommonServiceAdapter: ServiceAdapterBase
 	{
 		#region [Enum DateSpecificRuleTypeEnum Transformation]
 	

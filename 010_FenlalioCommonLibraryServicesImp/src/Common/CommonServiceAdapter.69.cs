@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// Helper class for transforming data contract enumerations
     /// to internal enums.
     /// </summary>
-    public partial class CommonServiceAdapter : ServiceAdapterBase
+    public class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps a data-contract field type to the internal enum of the same name. Each member is

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// Adapter between internal entity types and the types exposed by the service contracts; the
     /// method shown is static and uses no instance state.
     /// </summary>
-    public partial class CommonServiceAdapter : ServiceAdapterBase
+    public class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Transforms <see cref="ContractDetailModificationDetailFieldTypeEnum"/> into <see cref="ContractDetailModificationDetailFieldTypeDataContract"/>.

@@ -21,7 +21,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		ConcurrencyMode = ConcurrencyMode.Multiple,
 		InstanceContextMode = InstanceContextMode.Single
 		)]
-	public abstract partial class CommonServiceGenerated: ServiceImplementationBase
+	public abstract class CommonServiceGenerated: ServiceImplementationBase
 	{
 		#region Operation Contracts
 

@@ -7,6 +7,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
     using Fenlalio.CommonLibrary.SOA;
 
+    [global::System.ServiceModel.ServiceBehaviorAttribute(InstanceContextMode = global::System.ServiceModel.InstanceContextMode.Single, ConcurrencyMode = global::System.ServiceModel.ConcurrencyMode.Multiple)]
     public abstract partial class CommonServiceGenerated : ServiceImplementationBase
     {
         #region CommonServiceGenerated methods

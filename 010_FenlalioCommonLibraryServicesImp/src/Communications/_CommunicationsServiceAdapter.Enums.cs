@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// two enums may number their members differently. Any value without a case throws
     /// NotSupportedException instead of being passed through.
     /// </summary>
-    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
+    public class CommunicationsServiceAdapter : ServiceAdapterBase
     {
          #region InboxItemDashboardSearchOrderParamEnum
 

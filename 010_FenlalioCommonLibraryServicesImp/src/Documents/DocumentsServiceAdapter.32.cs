@@ -4,6 +4,7 @@ using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
+using Enums = Fenlalio.CommonLibrary.Common.Enums;
 using Entities = Fenlalio.CommonLibrary.Entities;
 using Common = Fenlalio.CommonLibrary.Common;
 using CommonLibrary = Fenlalio.CommonLibrary;

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// DocumentState only converts from the internal form to the contract form here, and
     /// FolderStructureType only from the contract form to the internal form.
     /// </summary>
-    public partial class DocumentsServiceAdapter : ServiceAdapterBase
+    public class DocumentsServiceAdapter : ServiceAdapterBase
     {
 
         #region - Enumerate object mapping function pairs - DocumentStateEnum
@@ -554,45 +554,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             // Ten layout kinds are mapped one by one, by name. A layout kind added to the contract
             // must get its own branch here and in the nullable overload.
-            if (enumDcValue == FolderStructureTypeDataContract.ContractNotice)
+            if (enumDcValue == FolderStructureTypeDataContract.Country)
             {
-                return FolderStructureTypeEnum.ContractNotice;
+                return FolderStructureTypeEnum.Country;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.Replies)
+            if (enumDcValue == FolderStructureTypeDataContract.Entity)
             {
-                return FolderStructureTypeEnum.Replies;
+                return FolderStructureTypeEnum.Entity;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.Messages)
+            if (enumDcValue == FolderStructureTypeDataContract.CategoryAuditDocument)
             {
-                return FolderStructureTypeEnum.Messages;
+                return FolderStructureTypeEnum.CategoryAuditDocument;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.ErrorsAndOmissions)
+            if (enumDcValue == FolderStructureTypeDataContract.CategoryAggregationDocument)
             {
-                return FolderStructureTypeEnum.ErrorsAndOmissions;
+                return FolderStructureTypeEnum.CategoryAggregationDocument;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.Clarifications)
+            if (enumDcValue == FolderStructureTypeDataContract.CategoryPprDocument)
             {
-                return FolderStructureTypeEnum.Clarifications;
+                return FolderStructureTypeEnum.CategoryPprDocument;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.Receipts)
+            if (enumDcValue == FolderStructureTypeDataContract.CategoryVerificationDocument)
             {
-                return FolderStructureTypeEnum.Receipts;
+                return FolderStructureTypeEnum.CategoryVerificationDocument;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.PreliminaryReport)
+            if (enumDcValue == FolderStructureTypeDataContract.ProcessTemplate)
             {
-                return FolderStructureTypeEnum.PreliminaryReport;
+                return FolderStructureTypeEnum.ProcessTemplate;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.Objections)
+            if (enumDcValue == FolderStructureTypeDataContract.InternalDocument)
             {
-                return FolderStructureTypeEnum.Objections;
+                return FolderStructureTypeEnum.InternalDocument;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.FinalReport)
+            if (enumDcValue == FolderStructureTypeDataContract.ProcessInstance)
             {
-                return FolderStructureTypeEnum.FinalReport;
+                return FolderStructureTypeEnum.ProcessInstance;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.AttestationDocuments)
+            if (enumDcValue == FolderStructureTypeDataContract.FlattenEntityBranch)
             {
-                return FolderStructureTypeEnum.AttestationDocuments;
+                return FolderStructureTypeEnum.FlattenEntityBranch;
             }
             // Reached for any layout kind with no branch above. The call fails instead of guessing
             // a layout.
@@ -610,45 +610,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // Null passes through as null. A present but unknown kind throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == FolderStructureTypeDataContract.ContractNotice)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Country)
                 {
-                    return FolderStructureTypeEnum.ContractNotice;
+                    return FolderStructureTypeEnum.Country;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.Replies)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Entity)
                 {
-                    return FolderStructureTypeEnum.Replies;
+                    return FolderStructureTypeEnum.Entity;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.Messages)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryAuditDocument)
                 {
-                    return FolderStructureTypeEnum.Messages;
+                    return FolderStructureTypeEnum.CategoryAuditDocument;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.ErrorsAndOmissions)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryAggregationDocument)
                 {
-                    return FolderStructureTypeEnum.ErrorsAndOmissions;
+                    return FolderStructureTypeEnum.CategoryAggregationDocument;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.Clarifications)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryPprDocument)
                 {
-                    return FolderStructureTypeEnum.Clarifications;
+                    return FolderStructureTypeEnum.CategoryPprDocument;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.Receipts)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryVerificationDocument)
                 {
-                    return FolderStructureTypeEnum.Receipts;
+                    return FolderStructureTypeEnum.CategoryVerificationDocument;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.PreliminaryReport)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.ProcessTemplate)
                 {
-                    return FolderStructureTypeEnum.PreliminaryReport;
+                    return FolderStructureTypeEnum.ProcessTemplate;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.Objections)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.InternalDocument)
                 {
-                    return FolderStructureTypeEnum.Objections;
+                    return FolderStructureTypeEnum.InternalDocument;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.FinalReport)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.ProcessInstance)
                 {
-                    return FolderStructureTypeEnum.FinalReport;
+                    return FolderStructureTypeEnum.ProcessInstance;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.AttestationDocuments)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.FlattenEntityBranch)
                 {
-                    return FolderStructureTypeEnum.AttestationDocuments;
+                    return FolderStructureTypeEnum.FlattenEntityBranch;
                 }
                 throw new NotSupportedException();
             }

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// Maps document enumerations between business entities and service data contracts by member
     /// name, never by underlying integer, so the two enums may number their members differently.
     /// </summary>
-    public partial class DocumentsServiceAdapter : ServiceAdapterBase
+    public class DocumentsServiceAdapter : ServiceAdapterBase
     {
 		/// <summary>
 		/// Maps a folder type entity value to its contract value, comparing member by member; an
@@ -18,45 +18,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static FolderStructureTypeDataContract Transform(FolderStructureTypeEnum enumValue)
         {
-			if(enumValue == FolderStructureTypeEnum.ContractNotice)
+			if(enumValue == FolderStructureTypeEnum.Unknown)
             {
-                return FolderStructureTypeDataContract.ContractNotice;
+                return FolderStructureTypeDataContract.Unknown;
             }
-			if(enumValue == FolderStructureTypeEnum.Replies)
+			if(enumValue == FolderStructureTypeEnum.Document0To2)
             {
-                return FolderStructureTypeDataContract.Replies;
+                return FolderStructureTypeDataContract.Document0To2;
             }
-			if(enumValue == FolderStructureTypeEnum.Messages)
+			if(enumValue == FolderStructureTypeEnum.EvaluationsAndRankings)
             {
-                return FolderStructureTypeDataContract.Messages;
+                return FolderStructureTypeDataContract.EvaluationsAndRankings;
             }
-			if(enumValue == FolderStructureTypeEnum.ErrorsAndOmissions)
+			if(enumValue == FolderStructureTypeEnum.EvaluationAttachments)
             {
-                return FolderStructureTypeDataContract.ErrorsAndOmissions;
+                return FolderStructureTypeDataContract.EvaluationAttachments;
             }
-			if(enumValue == FolderStructureTypeEnum.Clarifications)
+			if(enumValue == FolderStructureTypeEnum.SupplierUploads)
             {
-                return FolderStructureTypeDataContract.Clarifications;
+                return FolderStructureTypeDataContract.SupplierUploads;
             }
-			if(enumValue == FolderStructureTypeEnum.Receipts)
+			if(enumValue == FolderStructureTypeEnum.BuyerUploads)
             {
-                return FolderStructureTypeDataContract.Receipts;
+                return FolderStructureTypeDataContract.BuyerUploads;
             }
-			if(enumValue == FolderStructureTypeEnum.PreliminaryReport)
+			if(enumValue == FolderStructureTypeEnum.SupplierSignedDocuments)
             {
-                return FolderStructureTypeDataContract.PreliminaryReport;
+                return FolderStructureTypeDataContract.SupplierSignedDocuments;
             }
-			if(enumValue == FolderStructureTypeEnum.Objections)
+			if(enumValue == FolderStructureTypeEnum.CatalogueUpload)
             {
-                return FolderStructureTypeDataContract.Objections;
+                return FolderStructureTypeDataContract.CatalogueUpload;
             }
-			if(enumValue == FolderStructureTypeEnum.FinalReport)
+			if(enumValue == FolderStructureTypeEnum.Document0To1)
             {
-                return FolderStructureTypeDataContract.FinalReport;
+                return FolderStructureTypeDataContract.Document0To1;
             }
-			if(enumValue == FolderStructureTypeEnum.AttestationDocuments)
+			if(enumValue == FolderStructureTypeEnum.Document)
             {
-                return FolderStructureTypeDataContract.AttestationDocuments;
+                return FolderStructureTypeDataContract.Document;
             }
             // Reached for any value not listed above, including a member added to the entity enum
             // without a matching branch here.
@@ -71,45 +71,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             if (enumValue != null)
             {
-                if(enumValue.Value == FolderStructureTypeEnum.ContractNotice)
+                if(enumValue.Value == FolderStructureTypeEnum.Unknown)
                 {
-                    return FolderStructureTypeDataContract.ContractNotice;
+                    return FolderStructureTypeDataContract.Unknown;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Replies)
+                if(enumValue.Value == FolderStructureTypeEnum.Document0To2)
                 {
-                    return FolderStructureTypeDataContract.Replies;
+                    return FolderStructureTypeDataContract.Document0To2;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Messages)
+                if(enumValue.Value == FolderStructureTypeEnum.EvaluationsAndRankings)
                 {
-                    return FolderStructureTypeDataContract.Messages;
+                    return FolderStructureTypeDataContract.EvaluationsAndRankings;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.ErrorsAndOmissions)
+                if(enumValue.Value == FolderStructureTypeEnum.EvaluationAttachments)
                 {
-                    return FolderStructureTypeDataContract.ErrorsAndOmissions;
+                    return FolderStructureTypeDataContract.EvaluationAttachments;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Clarifications)
+                if(enumValue.Value == FolderStructureTypeEnum.SupplierUploads)
                 {
-                    return FolderStructureTypeDataContract.Clarifications;
+                    return FolderStructureTypeDataContract.SupplierUploads;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Receipts)
+                if(enumValue.Value == FolderStructureTypeEnum.BuyerUploads)
                 {
-                    return FolderStructureTypeDataContract.Receipts;
+                    return FolderStructureTypeDataContract.BuyerUploads;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.PreliminaryReport)
+                if(enumValue.Value == FolderStructureTypeEnum.SupplierSignedDocuments)
                 {
-                    return FolderStructureTypeDataContract.PreliminaryReport;
+                    return FolderStructureTypeDataContract.SupplierSignedDocuments;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Objections)
+                if(enumValue.Value == FolderStructureTypeEnum.CatalogueUpload)
                 {
-                    return FolderStructureTypeDataContract.Objections;
+                    return FolderStructureTypeDataContract.CatalogueUpload;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.FinalReport)
+                if(enumValue.Value == FolderStructureTypeEnum.Document0To1)
                 {
-                    return FolderStructureTypeDataContract.FinalReport;
+                    return FolderStructureTypeDataContract.Document0To1;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.AttestationDocuments)
+                if(enumValue.Value == FolderStructureTypeEnum.Document)
                 {
-                    return FolderStructureTypeDataContract.AttestationDocuments;
+                    return FolderStructureTypeDataContract.Document;
                 }
                 // A value that is present but unmapped is rejected; only a missing value is
                 // allowed through as null.

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {
-  public partial class DocumentsServiceAdapter: ServiceAdapterBase
+  public class DocumentsServiceAdapter: ServiceAdapterBase
   {
     
     /// <summary>
@@ -311,10 +311,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// </summary>
     public static DocumentUploadTypeExternalIntegrationEnum Transform(DocumentUploadTypeExternalIntegrationDataContract enumDcValue)
     {
-      if(enumDcValue == DocumentUploadTypeExternalIntegrationDataContract.BuyerDossier_InternalDocument)
-        return DocumentUploadTypeExternalIntegrationEnum.BuyerDossier_InternalDocument;
-      if(enumDcValue == DocumentUploadTypeExternalIntegrationDataContract.ProcedureRequest_ContractDocument)
-        return DocumentUploadTypeExternalIntegrationEnum.ProcedureRequest_ContractDocument;
+      if(enumDcValue == DocumentUploadTypeExternalIntegrationDataContract.Default)
+        return DocumentUploadTypeExternalIntegrationEnum.Default;
+      if(enumDcValue == DocumentUploadTypeExternalIntegrationDataContract.UploadDocumentUsingPortal)
+        return DocumentUploadTypeExternalIntegrationEnum.UploadDocumentUsingPortal;
       throw new NotSupportedException();
     }
 
@@ -325,10 +325,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     {
       if(enumDcValue.HasValue)
       {
-        if(enumDcValue.Value == DocumentUploadTypeExternalIntegrationDataContract.BuyerDossier_InternalDocument)
-          return DocumentUploadTypeExternalIntegrationEnum.BuyerDossier_InternalDocument;
-        if(enumDcValue.Value == DocumentUploadTypeExternalIntegrationDataContract.ProcedureRequest_ContractDocument)
-          return DocumentUploadTypeExternalIntegrationEnum.ProcedureRequest_ContractDocument;
+        if(enumDcValue.Value == DocumentUploadTypeExternalIntegrationDataContract.Default)
+          return DocumentUploadTypeExternalIntegrationEnum.Default;
+        if(enumDcValue.Value == DocumentUploadTypeExternalIntegrationDataContract.UploadDocumentUsingPortal)
+          return DocumentUploadTypeExternalIntegrationEnum.UploadDocumentUsingPortal;
         throw new NotSupportedException();
       }
       return null;
@@ -360,10 +360,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// </summary>
     public static DocumentUploadTypeExternalIntegrationDataContract Transform(DocumentUploadTypeExternalIntegrationEnum enumValue)
     {
-      if(enumValue == DocumentUploadTypeExternalIntegrationEnum.BuyerDossier_InternalDocument)
-        return DocumentUploadTypeExternalIntegrationDataContract.BuyerDossier_InternalDocument;
-      if(enumValue == DocumentUploadTypeExternalIntegrationEnum.ProcedureRequest_ContractDocument)
-        return DocumentUploadTypeExternalIntegrationDataContract.ProcedureRequest_ContractDocument;
+      if(enumValue == DocumentUploadTypeExternalIntegrationEnum.Default)
+        return DocumentUploadTypeExternalIntegrationDataContract.Default;
+      if(enumValue == DocumentUploadTypeExternalIntegrationEnum.UploadDocumentUsingPortal)
+        return DocumentUploadTypeExternalIntegrationDataContract.UploadDocumentUsingPortal;
       throw new NotSupportedException();
     }
 
@@ -375,10 +375,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     {
       if(enumValue.HasValue)
       {
-        if(enumValue.Value == DocumentUploadTypeExternalIntegrationEnum.BuyerDossier_InternalDocument)
-          return DocumentUploadTypeExternalIntegrationDataContract.BuyerDossier_InternalDocument;
-        if(enumValue.Value == DocumentUploadTypeExternalIntegrationEnum.ProcedureRequest_ContractDocument)
-          return DocumentUploadTypeExternalIntegrationDataContract.ProcedureRequest_ContractDocument;
+        if(enumValue.Value == DocumentUploadTypeExternalIntegrationEnum.Default)
+          return DocumentUploadTypeExternalIntegrationDataContract.Default;
+        if(enumValue.Value == DocumentUploadTypeExternalIntegrationEnum.UploadDocumentUsingPortal)
+          return DocumentUploadTypeExternalIntegrationDataContract.UploadDocumentUsingPortal;
         throw new NotSupportedException();
       }
       return null;

@@ -6,7 +6,15 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     using System.ServiceModel;
     using System.Security.Permissions;
     using global::Fenlalio.CommonLibrary.Services.Contracts.Documents;
+    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework;
+    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.Idp;
+    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.RealEstate;
+    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.Tenders;
+    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.TenderEvaluations;
+    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.Translations;
+    using BusinessTransactionResponseMessage = global::Fenlalio.CommonLibrary.Services.Contracts.Framework.BusinessTransactionResponseMessage;
     using global::Fenlalio.CommonLibrary.Entities;
+    using global::Fenlalio.CommonLibrary.Entities.TenderEvaluation;
     using global::System.Collections.Generic;
 
     /// <summary>
@@ -14,7 +22,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// no per-request state in fields; each call keeps its state in locals such as the repository
     /// context and the business transaction.
     /// </summary>
-    public abstract partial class DocumentsServiceGenerated : SOA.ServiceImplementationBase
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    public abstract class DocumentsServiceGenerated : SOA.ServiceImplementationBase
     {
         public virtual GetOwnersByFileHashNameResponseMessage GetOwnersByFileHashName(GetOwnersByFileHashNameRequestMessage request)
         {

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Globalsearch
     /// <summary>
     /// The service adapter for Globalsearch. 
     /// </summary>
-    public partial class GlobalsearchServiceAdapter : ServiceAdapterBase
+    public class GlobalsearchServiceAdapter : ServiceAdapterBase
     {
 
 

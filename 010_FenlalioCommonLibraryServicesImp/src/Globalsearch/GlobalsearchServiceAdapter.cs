@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Globalsearch
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 
-	public partial class GlobalsearchServiceAdapter : ServiceAdapterBase
+	public class GlobalsearchServiceAdapter : ServiceAdapterBase
 	{
 		#region Entity <=> DataContract
 

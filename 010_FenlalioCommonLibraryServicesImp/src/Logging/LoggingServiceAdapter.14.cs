@@ -202,17 +202,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 		{
 			switch(enumDcValue)
 			{
-				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.OnlyGetNotIndexedNumbers:
-					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.OnlyGetNotIndexedNumbers;
+				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Unknown:
+					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Unknown;
 
-				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexNotIndexed:
-					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexNotIndexed;
+				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Parsing:
+					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Parsing;
 
-				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexById:
-					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexById;
+				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.CodeDictionary:
+					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.CodeDictionary;
 
-				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexAll:
-					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexAll;
+				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NIE:
+					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.NIE;
 
 				default:
 					// Unknown is mapped like any other member, not used as a fallback. Values
@@ -230,17 +230,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 			{
 				switch(enumDcValue.Value)
 				{
-					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.OnlyGetNotIndexedNumbers:
-						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.OnlyGetNotIndexedNumbers;
+					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Unknown:
+						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Unknown;
 
-					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexNotIndexed:
-						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexNotIndexed;
+					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Parsing:
+						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Parsing;
 
-					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexById:
-						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexById;
+					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.CodeDictionary:
+						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.CodeDictionary;
 
-					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexAll:
-						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexAll;
+					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NIE:
+						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.NIE;
 
 					default:
 						throw new NotSupportedException();
@@ -271,17 +271,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 		{
 			switch(enumValue)
 			{
-				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.OnlyGetNotIndexedNumbers:
-					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.OnlyGetNotIndexedNumbers;
+				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Unknown:
+					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Unknown;
 
-				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexNotIndexed:
-					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexNotIndexed;
+				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Parsing:
+					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Parsing;
 
-				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexById:
-					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexById;
+				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.CodeDictionary:
+					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.CodeDictionary;
 
-				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexAll:
-					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexAll;
+				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.NIE:
+					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NIE;
 
 				default:
 					// Throws for unmapped entity values so that an unsupported value is never sent
@@ -296,17 +296,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 			{
 				switch(enumValue.Value)
 				{
-					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.OnlyGetNotIndexedNumbers:
-						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.OnlyGetNotIndexedNumbers;
+					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Unknown:
+						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Unknown;
 
-					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexNotIndexed:
-						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexNotIndexed;
+					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Parsing:
+						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Parsing;
 
-					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexById:
-						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexById;
+					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.CodeDictionary:
+						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.CodeDictionary;
 
-					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexAll:
-						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexAll;
+					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.NIE:
+						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NIE;
 
 					default:
 						throw new NotSupportedException();

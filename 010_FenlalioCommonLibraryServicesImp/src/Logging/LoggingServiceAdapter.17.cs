@@ -169,7 +169,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 
         #region NIELogIndexStateEnum
 
-        public static Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum Transform(Svc.NIELogIndexStateDataContract enumDcValue)
+        public static Ent.NIELogIndexStateEnum Transform(Svc.NIELogIndexStateDataContract enumDcValue)
         {
             // Index states map one to one by name, including the three PendingIndexAssociations
             // variants. Each of these is a distinct state here and is never folded into Partial,
@@ -177,45 +177,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             switch (enumDcValue)
             {
                 case Svc.NIELogIndexStateDataContract.Undefined:
-                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Undefined;
+                    return Ent.NIELogIndexStateEnum.Undefined;
                 case Svc.NIELogIndexStateDataContract.Partial:
-                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Partial;
+                    return Ent.NIELogIndexStateEnum.Partial;
                 case Svc.NIELogIndexStateDataContract.Complete:
-                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Complete;
+                    return Ent.NIELogIndexStateEnum.Complete;
                 case Svc.NIELogIndexStateDataContract.Fail:
-                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Fail;
+                    return Ent.NIELogIndexStateEnum.Fail;
                 case Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations:
-                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.PartialPendingIndexAssociations;
+                    return Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations;
                 case Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations:
-                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.CompletePendingIndexAssociations;
+                    return Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations;
                 case Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations:
-                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.FailPendingIndexAssociations;
+                    return Ent.NIELogIndexStateEnum.FailPendingIndexAssociations;
                 default:
                     throw new NotSupportedException();
             }
         }
 
         
-        public static Nullable<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> Transform(Nullable<Svc.NIELogIndexStateDataContract> enumDcValue)
+        public static Nullable<Ent.NIELogIndexStateEnum> Transform(Nullable<Svc.NIELogIndexStateDataContract> enumDcValue)
         {
             if (enumDcValue != null)
             {
                 switch (enumDcValue.Value)
                 {
                     case Svc.NIELogIndexStateDataContract.Undefined:
-                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Undefined;
+                        return Ent.NIELogIndexStateEnum.Undefined;
                     case Svc.NIELogIndexStateDataContract.Partial:
-                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Partial;
+                        return Ent.NIELogIndexStateEnum.Partial;
                     case Svc.NIELogIndexStateDataContract.Complete:
-                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Complete;
+                        return Ent.NIELogIndexStateEnum.Complete;
                     case Svc.NIELogIndexStateDataContract.Fail:
-                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Fail;
+                        return Ent.NIELogIndexStateEnum.Fail;
                     case Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations:
-                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.PartialPendingIndexAssociations;
+                        return Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations;
                     case Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations:
-                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.CompletePendingIndexAssociations;
+                        return Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations;
                     case Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations:
-                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.FailPendingIndexAssociations;
+                        return Ent.NIELogIndexStateEnum.FailPendingIndexAssociations;
                     default:
                         throw new NotSupportedException();
                 }
@@ -223,14 +223,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> Transform(CustomListDataContract<Svc.NIELogIndexStateDataContract> enumDcListValue)
+        public static CustomList<Ent.NIELogIndexStateEnum> Transform(CustomListDataContract<Svc.NIELogIndexStateDataContract> enumDcListValue)
         {
-            CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> enumList = null;
+            CustomList<Ent.NIELogIndexStateEnum> enumList = null;
             // Null or empty input yields null, and the paging flag is carried over. An unsupported
             // state in any item throws for the whole list.
             if (enumDcListValue != null && enumDcListValue.Count > 0)
             {
-                enumList = new CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum>();
+                enumList = new CustomList<Ent.NIELogIndexStateEnum>();
 
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 
@@ -245,23 +245,23 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// <summary>
         /// Reverse of the index state mapping; keep both switches in step when a state is added.
         /// </summary>
-        public static Svc.NIELogIndexStateDataContract Transform(Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum enumValue)
+        public static Svc.NIELogIndexStateDataContract Transform(Ent.NIELogIndexStateEnum enumValue)
         {
             switch (enumValue)
             {
-                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Undefined:
+                case Ent.NIELogIndexStateEnum.Undefined:
                     return Svc.NIELogIndexStateDataContract.Undefined;
-                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Partial:
+                case Ent.NIELogIndexStateEnum.Partial:
                     return Svc.NIELogIndexStateDataContract.Partial;
-                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Complete:
+                case Ent.NIELogIndexStateEnum.Complete:
                     return Svc.NIELogIndexStateDataContract.Complete;
-                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Fail:
+                case Ent.NIELogIndexStateEnum.Fail:
                     return Svc.NIELogIndexStateDataContract.Fail;
-                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.PartialPendingIndexAssociations:
+                case Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations:
                     return Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations;
-                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.CompletePendingIndexAssociations:
+                case Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations:
                     return Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations;
-                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.FailPendingIndexAssociations:
+                case Ent.NIELogIndexStateEnum.FailPendingIndexAssociations:
                     return Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations;
                 default:
                     throw new NotSupportedException();
@@ -269,25 +269,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         }
 
         
-        public static Nullable<Svc.NIELogIndexStateDataContract> Transform(Nullable<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> enumValue)
+        public static Nullable<Svc.NIELogIndexStateDataContract> Transform(Nullable<Ent.NIELogIndexStateEnum> enumValue)
         {
             if (enumValue != null)
             {
                 switch (enumValue.Value)
                 {
-                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Undefined:
+                    case Ent.NIELogIndexStateEnum.Undefined:
                         return Svc.NIELogIndexStateDataContract.Undefined;
-                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Partial:
+                    case Ent.NIELogIndexStateEnum.Partial:
                         return Svc.NIELogIndexStateDataContract.Partial;
-                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Complete:
+                    case Ent.NIELogIndexStateEnum.Complete:
                         return Svc.NIELogIndexStateDataContract.Complete;
-                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Fail:
+                    case Ent.NIELogIndexStateEnum.Fail:
                         return Svc.NIELogIndexStateDataContract.Fail;
-                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.PartialPendingIndexAssociations:
+                    case Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations:
                         return Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations;
-                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.CompletePendingIndexAssociations:
+                    case Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations:
                         return Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations;
-                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.FailPendingIndexAssociations:
+                    case Ent.NIELogIndexStateEnum.FailPendingIndexAssociations:
                         return Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations;
                     default:
                         throw new NotSupportedException();
@@ -296,7 +296,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomListDataContract<Svc.NIELogIndexStateDataContract> Transform(CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> enumList)
+        public static CustomListDataContract<Svc.NIELogIndexStateDataContract> Transform(CustomList<Ent.NIELogIndexStateEnum> enumList)
         {
             CustomListDataContract<Svc.NIELogIndexStateDataContract> enumDcList = null;
             // Null or empty input yields null. Items is created here before the values are copied
@@ -320,40 +320,40 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 
         #region NIEActionEnum
 
-        public static Fenlalio.CommonLibrary.Entities.NIEActionEnum Transform(Svc.NIEActionDataContract enumDcValue)
+        public static Ent.NIEActionEnum Transform(Svc.NIEActionDataContract enumDcValue)
         {
             // Actions map one to one by name. Anything else throws NotSupportedException rather
             // than falling back to Undefined.
             switch (enumDcValue)
             {
                 case Svc.NIEActionDataContract.Undefined:
-                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Undefined;
+                    return Ent.NIEActionEnum.Undefined;
                 case Svc.NIEActionDataContract.Index:
-                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Index;
+                    return Ent.NIEActionEnum.Index;
                 case Svc.NIEActionDataContract.IndexAssociationInstructions:
-                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.IndexAssociationInstructions;
+                    return Ent.NIEActionEnum.IndexAssociationInstructions;
                 case Svc.NIEActionDataContract.CherryPickPartial:
-                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.CherryPickPartial;
+                    return Ent.NIEActionEnum.CherryPickPartial;
                 default:
                     throw new NotSupportedException();
             }
         }
 
         
-        public static Nullable<Fenlalio.CommonLibrary.Entities.NIEActionEnum> Transform(Nullable<Svc.NIEActionDataContract> enumDcValue)
+        public static Nullable<Ent.NIEActionEnum> Transform(Nullable<Svc.NIEActionDataContract> enumDcValue)
         {
             if (enumDcValue != null)
             {
                 switch (enumDcValue.Value)
                 {
                     case Svc.NIEActionDataContract.Undefined:
-                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Undefined;
+                        return Ent.NIEActionEnum.Undefined;
                     case Svc.NIEActionDataContract.Index:
-                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Index;
+                        return Ent.NIEActionEnum.Index;
                     case Svc.NIEActionDataContract.IndexAssociationInstructions:
-                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.IndexAssociationInstructions;
+                        return Ent.NIEActionEnum.IndexAssociationInstructions;
                     case Svc.NIEActionDataContract.CherryPickPartial:
-                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.CherryPickPartial;
+                        return Ent.NIEActionEnum.CherryPickPartial;
                     default:
                         throw new NotSupportedException();
                 }
@@ -361,14 +361,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum> Transform(CustomListDataContract<Svc.NIEActionDataContract> enumDcListValue)
+        public static CustomList<Ent.NIEActionEnum> Transform(CustomListDataContract<Svc.NIEActionDataContract> enumDcListValue)
         {
-            CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum> enumList = null;
+            CustomList<Ent.NIEActionEnum> enumList = null;
             // Null or empty input yields null, not an empty list. Order and duplicates are
             // preserved.
             if (enumDcListValue != null && enumDcListValue.Count > 0)
             {
-                enumList = new CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum>();
+                enumList = new CustomList<Ent.NIEActionEnum>();
 
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 
@@ -383,17 +383,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// <summary>
         /// Reverse of the action mapping; the member lists must match in both directions.
         /// </summary>
-        public static Svc.NIEActionDataContract Transform(Fenlalio.CommonLibrary.Entities.NIEActionEnum enumValue)
+        public static Svc.NIEActionDataContract Transform(Ent.NIEActionEnum enumValue)
         {
             switch (enumValue)
             {
-                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Undefined:
+                case Ent.NIEActionEnum.Undefined:
                     return Svc.NIEActionDataContract.Undefined;
-                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Index:
+                case Ent.NIEActionEnum.Index:
                     return Svc.NIEActionDataContract.Index;
-                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.IndexAssociationInstructions:
+                case Ent.NIEActionEnum.IndexAssociationInstructions:
                     return Svc.NIEActionDataContract.IndexAssociationInstructions;
-                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.CherryPickPartial:
+                case Ent.NIEActionEnum.CherryPickPartial:
                     return Svc.NIEActionDataContract.CherryPickPartial;
                 default:
                     throw new NotSupportedException();
@@ -401,19 +401,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         }
 
         
-        public static Nullable<Svc.NIEActionDataContract> Transform(Nullable<Fenlalio.CommonLibrary.Entities.NIEActionEnum> enumValue)
+        public static Nullable<Svc.NIEActionDataContract> Transform(Nullable<Ent.NIEActionEnum> enumValue)
         {
             if (enumValue != null)
             {
                 switch (enumValue.Value)
                 {
-                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Undefined:
+                    case Ent.NIEActionEnum.Undefined:
                         return Svc.NIEActionDataContract.Undefined;
-                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Index:
+                    case Ent.NIEActionEnum.Index:
                         return Svc.NIEActionDataContract.Index;
-                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.IndexAssociationInstructions:
+                    case Ent.NIEActionEnum.IndexAssociationInstructions:
                         return Svc.NIEActionDataContract.IndexAssociationInstructions;
-                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.CherryPickPartial:
+                    case Ent.NIEActionEnum.CherryPickPartial:
                         return Svc.NIEActionDataContract.CherryPickPartial;
                     default:
                         throw new NotSupportedException();
@@ -422,7 +422,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomListDataContract<Svc.NIEActionDataContract> Transform(CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum> enumList)
+        public static CustomListDataContract<Svc.NIEActionDataContract> Transform(CustomList<Ent.NIEActionEnum> enumList)
         {
             CustomListDataContract<Svc.NIEActionDataContract> enumDcList = null;
             // Null or empty input yields null, and HasMoreEntities is copied onto the contract

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 {
-    public partial class LoggingServiceAdapter : ServiceAdapterBase
+    public class LoggingServiceAdapter : ServiceAdapterBase
     {
         #region MVCRequestLog
         /// <summary>

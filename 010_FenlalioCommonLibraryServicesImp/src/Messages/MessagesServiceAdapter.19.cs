@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// by name, one case each, so a member added on either side must get its own case in all four
     /// switches for that pair, or it throws at run time.
     /// </summary>
-    public partial class MessagesServiceAdapter : ServiceAdapterBase
+    public class MessagesServiceAdapter : ServiceAdapterBase
     {
         public static MessageQuestionCUDListDataContract Transform(EntityList<MessageQuestion> list)
         {
@@ -352,14 +352,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumDcValue)
             {
-                case WidgetSearchOptionsDataContract.All
+                case WidgetSearchOptionsDataContract.Unspecified
                     :
                     return Entities.Messages.WidgetSearchOptionsEnum.
-                        All;
-                case WidgetSearchOptionsDataContract.New
-                    : return Entities.Messages.WidgetSearchOptionsEnum.New;
-                case WidgetSearchOptionsDataContract.Read
-                    : return Entities.Messages.WidgetSearchOptionsEnum.Read;
+                        Unspecified;
+                case WidgetSearchOptionsDataContract.Shared
+                    : return Entities.Messages.WidgetSearchOptionsEnum.Shared;
+                case WidgetSearchOptionsDataContract.Owner
+                    : return Entities.Messages.WidgetSearchOptionsEnum.Owner;
                 default:
                     throw new NotSupportedException();
             }
@@ -378,14 +378,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 
             switch (enumDcValue.Value)
             {
-                case WidgetSearchOptionsDataContract.All
+                case WidgetSearchOptionsDataContract.Unspecified
                     :
                     return Entities.Messages.WidgetSearchOptionsEnum.
-                        All;
-                case WidgetSearchOptionsDataContract.New
-                    : return Entities.Messages.WidgetSearchOptionsEnum.New;
-                case WidgetSearchOptionsDataContract.Read
-                    : return Entities.Messages.WidgetSearchOptionsEnum.Read;
+                        Unspecified;
+                case WidgetSearchOptionsDataContract.Shared
+                    : return Entities.Messages.WidgetSearchOptionsEnum.Shared;
+                case WidgetSearchOptionsDataContract.Owner
+                    : return Entities.Messages.WidgetSearchOptionsEnum.Owner;
                 default:
                     throw new NotSupportedException();
             }
@@ -421,12 +421,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumValue)
             {
-                case Entities.Messages.WidgetSearchOptionsEnum.All
-                    : return WidgetSearchOptionsDataContract.All;
-                case Entities.Messages.WidgetSearchOptionsEnum.New
-                    : return WidgetSearchOptionsDataContract.New;
-                case Entities.Messages.WidgetSearchOptionsEnum.Read
-                    : return WidgetSearchOptionsDataContract.Read;
+                case Entities.Messages.WidgetSearchOptionsEnum.Unspecified
+                    : return WidgetSearchOptionsDataContract.Unspecified;
+                case Entities.Messages.WidgetSearchOptionsEnum.Shared
+                    : return WidgetSearchOptionsDataContract.Shared;
+                case Entities.Messages.WidgetSearchOptionsEnum.Owner
+                    : return WidgetSearchOptionsDataContract.Owner;
                 default:
                     throw new NotSupportedException();
             }
@@ -446,12 +446,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 
             switch (enumValue.Value)
             {
-                case Entities.Messages.WidgetSearchOptionsEnum.All
-                    : return WidgetSearchOptionsDataContract.All;
-                case Entities.Messages.WidgetSearchOptionsEnum.New
-                    : return WidgetSearchOptionsDataContract.New;
-                case Entities.Messages.WidgetSearchOptionsEnum.Read
-                    : return WidgetSearchOptionsDataContract.Read;
+                case Entities.Messages.WidgetSearchOptionsEnum.Unspecified
+                    : return WidgetSearchOptionsDataContract.Unspecified;
+                case Entities.Messages.WidgetSearchOptionsEnum.Shared
+                    : return WidgetSearchOptionsDataContract.Shared;
+                case Entities.Messages.WidgetSearchOptionsEnum.Owner
+                    : return WidgetSearchOptionsDataContract.Owner;
                 default:
                     throw new NotSupportedException();
             }

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// numeric value, so the two enums may number their members differently. Any value without a
     /// case throws NotSupportedException instead of being passed through.
     /// </summary>
-    public partial class MessagesServiceAdapter : ServiceAdapterBase
+    public class MessagesServiceAdapter : ServiceAdapterBase
     {
         #region Transform code
 

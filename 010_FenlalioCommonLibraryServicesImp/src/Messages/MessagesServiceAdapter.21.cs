@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// Each value is listed case by case instead of cast, so a value added to one side only is
     /// rejected at run time instead of silently mapping by number.
     /// </summary>
-    public partial class MessagesServiceAdapter : ServiceAdapterBase
+    public class MessagesServiceAdapter : ServiceAdapterBase
     { 
         /// <summary>
         /// Converts a paged contract list of recipient groups into the business list, keeping the

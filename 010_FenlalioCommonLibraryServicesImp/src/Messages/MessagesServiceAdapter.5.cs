@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 {
-	public partial class MessagesServiceAdapter : ServiceAdapterBase
+	public class MessagesServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds the create-form contract from a message entity. A null entity gives null, never

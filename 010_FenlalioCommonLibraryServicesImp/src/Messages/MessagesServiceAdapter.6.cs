@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// <summary>
     /// Service Adapter for Messages
     /// </summary>
-    public partial class MessagesServiceAdapter
+    public class MessagesServiceAdapter
         : ServiceAdapterBase
     {
         /// <summary>

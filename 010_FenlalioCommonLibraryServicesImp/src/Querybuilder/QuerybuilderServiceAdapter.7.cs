@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
 	/// <summary>
 	/// The service adapter implementation for Querybuilder namespace
 	/// </summary>
-	public partial class QuerybuilderServiceAdapter  : ServiceAdapterBase 
+	public class QuerybuilderServiceAdapter  : ServiceAdapterBase 
 	{
 		#region SelectedColumn
 				#region Update
