@@ -91,6 +91,7 @@ namespace Fenlalio.Practices.Common.Tests.Caching
 			// type gets its own setup.
 			configMock.Setup(x => x.GetStores(It.IsAny<CacheManagerImpl>())).Returns((ICacheStore<string, int>[])null);
 			configMock.Setup(x => x.GetStores(It.IsAny<AnotherCacheImplementation>())).Returns((ICacheStore<string, int>[])null);
+			CacheManager.INSTANCE.Configuration = configMock.Object;
 
 			return configMock;
 		}
@@ -145,6 +146,7 @@ namespace Fenlalio.Practices.Common.Tests.Caching
 
 			configMock.Setup(x => x.GetStores(It.IsAny<AnotherCacheImplementation>()))
 						  .Returns(new ICacheStore<string, int>[] { });
+			CacheManager.INSTANCE.Configuration = configMock.Object;
 
 			return configMock;
 		}

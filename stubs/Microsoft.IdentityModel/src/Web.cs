@@ -72,6 +72,13 @@ namespace Microsoft.IdentityModel.Web
             };
             context.Response.Cookies.Set(cookie);
         }
+
+        /// <summary>
+        /// Called when a request brings its session token; the stand-in only hands the token on.
+        /// </summary>
+        protected virtual void OnSessionSecurityTokenReceived(SessionSecurityTokenReceivedEventArgs args)
+        {
+        }
     }
 
     /// <summary>
