@@ -63,6 +63,9 @@ for dll in "${dlls[@]}"; do
   echo "== test $dll"
   dir=$(dirname "$dll") base=$(basename "$dll")
   rc=0
+  # A symbolic link whose target a test deleted (JunctionsTests' TearDown removes the target
+  # first, and Mono's Directory.Exists doesn't see such a link) would fail the next run.
+  find "$dir" -maxdepth 1 -xtype l -delete
   (cd "$dir" && nunit-console "$base" -nologo -noshadow -result="$results/$i.xml" >/dev/null) || rc=$?
   if [ ! -s "$results/$i.xml" ]; then echo "build.sh: no results from $dll (exit $rc)" >&2; broken=1; continue; fi
   fixtures=$( (grep -o '<test-case name="[^"]*"' "$results/$i.xml" | sed 's/<test-case name="\([^"(]*\).*/\1/; s/\.[^.]*$//' || true) | LC_ALL=C sort -u)
@@ -70,6 +73,7 @@ for dll in "${dlls[@]}"; do
   for fixture in $fixtures; do
     j=$((j + 1)); xml="$results/$i-$j.xml"
     rc=0
+    find "$dir" -maxdepth 1 -xtype l -delete
     (cd "$dir" && nunit-console "$base" -nologo -noshadow -run="$fixture" -result="$xml") || rc=$?
     count "$xml" "$rc" "$fixture"
   done

@@ -10,7 +10,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 	///
 	///CoreServiceAdapter - service adapter class.
 	///</summary>
-	public class CoreServiceAdapter : ServiceAdapterBase
+	public partial class CoreServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		///

@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities.Core;
@@ -12,7 +13,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
     /// single-record mapper returns null for null input and copies field by field into a new
     /// object.
     /// </summary>
-    public class CoreServiceAdapter : ServiceAdapterBase
+    public partial class CoreServiceAdapter : ServiceAdapterBase
     {
         public static IndustrialClassificationRefData Transform(IndustrialClassificationRefDataUpdateDataContract dc)
         {

@@ -56,7 +56,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
                 // Items is passed on as is, with no entity transform. The list is assigned by
                 // reference, so the transaction sees the same list instance held by the request
                 // message.
-                btInput.EntitiesToDelete = dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : (System.Collections.Generic.List<System.Nullable<System.Guid>>)null;
+                btInput.EntitiesToDelete = dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : null;
             }
 
         }
@@ -441,7 +441,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
             {
                 // Only the identifier list from EntitiesToDelete.Items is handed over, and it is
                 // the same list instance the request holds.
-                btInput.EntitiesToDelete = dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : (System.Collections.Generic.List<System.Nullable<System.Guid>>)null;
+                btInput.EntitiesToDelete = dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : null;
             }
 
         }

@@ -137,11 +137,11 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
             // members differently. Any value not listed, such as an undefined integer cast to the
             // enum, throws NotSupportedException. A member added to either enum must be added to
             // all six ReferenceDataType transforms or it will throw here.
-            if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CurrencyType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CurrencyType;
-            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.LocationType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.LocationType;
-            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.TimeZoneType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.TimeZoneType;
-            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CommercialTermType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CommercialTermType;
-            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CultureType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CultureType;
+            if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.TimeZoneRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.TimeZoneRefData;
+            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CurrencyRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CurrencyRefData;
+            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CommercialTermRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CommercialTermRefData;
+            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.IndustrialClassificationRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.IndustrialClassificationRefData;
+            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CultureRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CultureRefData;
             else throw new NotSupportedException();
         }
 
@@ -157,11 +157,11 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
             {
                 // Same mapping as the non-nullable overload. Keep the two in step when adding
                 // members.
-                if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CurrencyType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CurrencyType;
-                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.LocationType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.LocationType;
-                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.TimeZoneType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.TimeZoneType;
-                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CommercialTermType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CommercialTermType;
-                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CultureType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CultureType;
+                if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.TimeZoneRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.TimeZoneRefData;
+                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CurrencyRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CurrencyRefData;
+                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CommercialTermRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CommercialTermRefData;
+                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.IndustrialClassificationRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.IndustrialClassificationRefData;
+                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CultureRefData) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CultureRefData;
                 else throw new NotSupportedException();
             }
             
@@ -216,11 +216,11 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
             // Reverse of the contract-to-entity mapping, also by name. An entity value with no
             // matching contract member throws NotSupportedException, so it can never reach the
             // wire as an arbitrary number.
-            if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CurrencyType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CurrencyType;
-            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.LocationType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.LocationType;
-            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.TimeZoneType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.TimeZoneType;
-            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CommercialTermType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CommercialTermType;
-            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CultureType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CultureType;
+            if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.TimeZoneRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.TimeZoneRefData;
+            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CurrencyRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CurrencyRefData;
+            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CommercialTermRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CommercialTermRefData;
+            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.IndustrialClassificationRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.IndustrialClassificationRefData;
+            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CultureRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CultureRefData;
             else throw new NotSupportedException();
         }
 
@@ -235,11 +235,11 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
             // throw.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CurrencyType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CurrencyType;
-                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.LocationType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.LocationType;
-                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.TimeZoneType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.TimeZoneType;
-                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CommercialTermType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CommercialTermType;
-                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CultureType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CultureType;
+                if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.TimeZoneRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.TimeZoneRefData;
+                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CurrencyRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CurrencyRefData;
+                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CommercialTermRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CommercialTermRefData;
+                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.IndustrialClassificationRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.IndustrialClassificationRefData;
+                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.CultureRefData) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataTypeDataContract.CultureRefData;
                 else throw new NotSupportedException();
             }
 
@@ -291,8 +291,8 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
         {
             // Only Active and Inactive are mapped, by name. Any other value, including an
             // undefined integer cast to the enum, throws NotSupportedException.
-            if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Active) return Fenlalio.ReferenceData.Entities.Core.StateEnum.Active;
-            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Inactive) return Fenlalio.ReferenceData.Entities.Core.StateEnum.Inactive;
+            if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Inactive) return Fenlalio.ReferenceData.Entities.Core.StateEnum.Inactive;
+            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Active) return Fenlalio.ReferenceData.Entities.Core.StateEnum.Active;
             else throw new NotSupportedException();
         }
 
@@ -307,8 +307,8 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
             // anything else.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Active) return Fenlalio.ReferenceData.Entities.Core.StateEnum.Active;
-                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Inactive) return Fenlalio.ReferenceData.Entities.Core.StateEnum.Inactive;
+                if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Inactive) return Fenlalio.ReferenceData.Entities.Core.StateEnum.Inactive;
+                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Active) return Fenlalio.ReferenceData.Entities.Core.StateEnum.Active;
                 else throw new NotSupportedException();
             }
             
@@ -354,8 +354,8 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
         {
             // Entity states outside Active and Inactive throw NotSupportedException instead of
             // being sent to the client.
-            if (enumValue == Fenlalio.ReferenceData.Entities.Core.StateEnum.Active) return Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Active;
-            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.StateEnum.Inactive) return Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Inactive;
+            if (enumValue == Fenlalio.ReferenceData.Entities.Core.StateEnum.Inactive) return Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Inactive;
+            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.StateEnum.Active) return Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Active;
             else throw new NotSupportedException();
         }
 
@@ -369,8 +369,8 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
             // A null state stays null. Only a present, unmapped state throws.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.StateEnum.Active) return Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Active;
-                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.StateEnum.Inactive) return Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Inactive;
+                if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.StateEnum.Inactive) return Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Inactive;
+                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.StateEnum.Active) return Fenlalio.ReferenceData.Services.Contracts.Core.StateDataContract.Active;
                 else throw new NotSupportedException();
             }
 
@@ -419,11 +419,11 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
         /// <returns>ReferenceDataSearchOrderParam enum entity value</returns>
         public static Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum Transform(Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract enumDcValue)
         {
-            // Only ByType and ByName are supported sort orders. Any other value throws
+            // Only TypeASC and TypeDESC are supported sort orders. Any other value throws
             // NotSupportedException, so a new sort option needs all six search-order transforms
             // updated.
-            if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.ByType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.ByType;
-            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.ByName) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.ByName;
+            if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.TypeASC) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.TypeASC;
+            else if (enumDcValue == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.TypeDESC) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.TypeDESC;
             else throw new NotSupportedException();
         }
 
@@ -435,11 +435,11 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
         public static Nullable<Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum> Transform(Nullable<Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract> enumDcValue)
         {
             // An absent sort order stays null, leaving the choice of default ordering to the
-            // caller. A present value must be ByType or ByName.
+            // caller. A present value must be TypeASC or TypeDESC.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.ByType) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.ByType;
-                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.ByName) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.ByName;
+                if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.TypeASC) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.TypeASC;
+                else if (enumDcValue.Value == Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.TypeDESC) return Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.TypeDESC;
                 else throw new NotSupportedException();
             }
             
@@ -486,8 +486,8 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
         {
             // Reverse mapping by name. Unmapped entity values throw instead of being sent to the
             // client.
-            if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.ByType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.ByType;
-            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.ByName) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.ByName;
+            if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.TypeASC) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.TypeASC;
+            else if (enumValue == Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.TypeDESC) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.TypeDESC;
             else throw new NotSupportedException();
         }
 
@@ -498,11 +498,11 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
         /// <returns>Nullable ReferenceDataSearchOrderParam enum entity value</returns>
         public static Nullable<Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract> Transform(Nullable<Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum> enumValue)
         {
-            // Null in, null out. A present value must be ByType or ByName.
+            // Null in, null out. A present value must be TypeASC or TypeDESC.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.ByType) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.ByType;
-                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.ByName) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.ByName;
+                if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.TypeASC) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.TypeASC;
+                else if (enumValue.Value == Fenlalio.ReferenceData.Entities.Core.ReferenceDataSearchOrderParamEnum.TypeDESC) return Fenlalio.ReferenceData.Services.Contracts.Core.ReferenceDataSearchOrderParamDataContract.TypeDESC;
                 else throw new NotSupportedException();
             }
 

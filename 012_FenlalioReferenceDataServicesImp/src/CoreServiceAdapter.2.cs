@@ -7,7 +7,7 @@ using Fenlalio.ReferenceData.Services.Contracts.Core;
 
 namespace Fenlalio.ReferenceData.Services.Implementation.Core
 {
-    public class CoreServiceAdapter : ServiceAdapterBase
+    public partial class CoreServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Converts a location entity to its contract. A null entity returns null rather than an

@@ -10,7 +10,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
     /// <summary>
     /// Classe de adaptação dos serviços
     /// </summary>
-    public class CoreServiceAdapter : ServiceAdapterBase
+    public partial class CoreServiceAdapter : ServiceAdapterBase
     {
         #region IndustrialClassification
         /// <summary>

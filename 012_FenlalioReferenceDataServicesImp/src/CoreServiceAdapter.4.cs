@@ -34,7 +34,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 				dc.InternalUID = ent.InternalUID;
 				// Audit fields are copied only toward the contract; the reverse method sets none,
 				// so audit values a client sends back never reach the entity.
-				SetAuditFieldsInDataContract(ent, dc);
+				SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
 				// TimeZoneRefData
 				if (ent.Order != null)
@@ -144,7 +144,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 			{
 				dc = new CategoryRefDataDataContract();				
 				dc.InternalUID = ent.InternalUID;
-				SetAuditFieldsInDataContract(ent, dc);
+				SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
 				// CategoryRefData
 				if (ent.Tags != null)
@@ -272,7 +272,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 			{
 				dc = new CategoryTypeRefDataDataContract();				
 				dc.InternalUID = ent.InternalUID;
-				SetAuditFieldsInDataContract(ent, dc);
+				SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
 				// CategoryTypeRefData
 				dc.Name = ent.Name;

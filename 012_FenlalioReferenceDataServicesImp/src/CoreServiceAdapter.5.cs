@@ -7,7 +7,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core{using Fenlalio.Ref
     /// <summary>
     /// Class containing methods to transform between DataContracts and entity objects
     /// </summary>
-    public  class  CoreServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase{
+    public  partial class  CoreServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase{
 		#region MetaApplicationArea DataContracts
 
 		#region Entity Transforms

@@ -2,6 +2,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 {   
 	using System;
 	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Attributes;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.ReferenceData.Entities.Core;

@@ -11,7 +11,7 @@ using Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
 
 namespace Fenlalio.ReferenceData.Services.Implementation.Core
 {
-    public class CoreServiceAdapter : ServiceAdapterBase
+    public partial class CoreServiceAdapter : ServiceAdapterBase
     {
 		/// <summary>
 		/// Builds a new category entity from a create contract and returns null when the contract
@@ -27,7 +27,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 				ent.InternalUID = dc.InternalUID;
 				if (dc.Tags != null)
 				{
-					ent.Tags = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)dc.Tags;
+					ent.Tags = (Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<System.String>)dc.Tags;
 				}
 				// State goes through the State overload of Transform, reached via the generated
 				// base contract type. It is passed unguarded, so whatever that overload does with
@@ -48,7 +48,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 				}
 				if (dc.Description != null)
 				{
-					ent.Description = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)dc.Description;
+					ent.Description = (Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<System.String>)dc.Description;
 				}
 				// Code, Version, Norm, IsActive and DefaultLanguage are copied as they are, null
 				// included. Unlike the parent fields below, they have no guard.
@@ -58,7 +58,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 				ent.IsActive = dc.IsActive;
 				if (dc.HtmlCode != null)
 				{
-					ent.HtmlCode = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)dc.HtmlCode;
+					ent.HtmlCode = (Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<System.String>)dc.HtmlCode;
 				}
 				// Each parent reference field is copied on its own. A contract may set some and
 				// omit others, and the entity then carries a partial parent reference.
@@ -153,13 +153,13 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 				// contract and the entity, matching the shape of the create and update mappings.
 				if (((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).Description != null)
 				{
-					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Description = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).Description;
+					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Description = (Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).Description;
 				}
 				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Code = ((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).Code;
 				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).IsActive = ((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).IsActive;
 				if (((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).HtmlCode != null)
 				{
-					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).HtmlCode = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).HtmlCode;
+					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).HtmlCode = (Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).HtmlCode;
 				}
 				if (((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).Version != null)
 				{
@@ -169,7 +169,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 				{
 					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Norm = ((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).Norm;
 				}
-				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Resources = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).Resources;
+				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Resources = (Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).Resources;
 				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).DefaultLanguage = ((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataCreateDataContractGenerated)dc).DefaultLanguage;
 			}
 			return ent;
@@ -238,13 +238,13 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 				ent.InternalUID = dc.InternalUID;
 				if (((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).Description != null)
 				{
-					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Description = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).Description;
+					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Description = (Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).Description;
 				}
 				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Code = ((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).Code;
 				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).IsActive = ((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).IsActive;
 				if (((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).HtmlCode != null)
 				{
-					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).HtmlCode = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).HtmlCode;
+					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).HtmlCode = (Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).HtmlCode;
 				}
 				if (((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).Version != null)
 				{
@@ -254,7 +254,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 				{
 					((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Norm = ((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).Norm;
 				}
-				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Resources = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).Resources;
+				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).Resources = (Fenlalio.CommonLibrary.Attributes.MultiLanguageAttribute<System.String>)((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).Resources;
 				((Fenlalio.ReferenceData.Entities.Core.CultureRefDataGenerated)ent).DefaultLanguage = ((Fenlalio.ReferenceData.Services.Contracts.Core.Generated.CultureRefDataUpdateDataContractGenerated)dc).DefaultLanguage;
 			}
 			return ent;

@@ -14,7 +14,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
 	/// <summary>
 	/// Class for implementing the methods enabling operations of the Core Service's entities.
 	/// </summary>
-	public class CoreServiceAdapter : ServiceAdapterBase
+	public partial class CoreServiceAdapter : ServiceAdapterBase
 	{
 		// #CB_START: Generated
 		#region Attribute Group - Main

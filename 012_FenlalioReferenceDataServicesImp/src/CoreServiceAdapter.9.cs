@@ -150,7 +150,7 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
                 dc.InternalUID = ent.InternalUID;
                 // Audit fields are copied only in this direction; the reverse transform does not
                 // read them back, so values sent by a client never reach the entity through it.
-                SetAuditFieldsInDataContract(ent, dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
                 // NotSelectable, Level and HasChildren are assigned without a null check, so they
                 // travel even when they hold their default values.

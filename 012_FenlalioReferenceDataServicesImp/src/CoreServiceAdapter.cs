@@ -4,14 +4,13 @@ using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using GCCH=Fenlalio.CommonLibrary.Hierarchy;
 using C=Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.ReferenceData.Services.Implementation.Core {
 	/// <summary>
 	/// Provides methods to transform between entities and service DataContracts for ReferenceData.Core.
 	/// </summary>
-	public class CoreServiceAdapter : ServiceAdapterBase {
+	public partial class CoreServiceAdapter : ServiceAdapterBase {
 		#region ReferenceDataVersion
 
 		/// <summary>

@@ -100,7 +100,7 @@ namespace Fenlalio.Communication.Library.BASEDispatcherAgent
                 requestMessageInfo.UserCode = userCode;
                 requestMessageInfo.CompanyCode = companyCode;
 
-                BTResultDataContract result = BTResultDataContract.Fail;
+                BTResultDataContract result = BTResultDataContract.Failure;
 
                 if (success)
                 {
@@ -108,7 +108,7 @@ namespace Fenlalio.Communication.Library.BASEDispatcherAgent
                 }
                 else
                 {
-                    result = BTResultDataContract.Fail;
+                    result = BTResultDataContract.Failure;
                 }
 
                 LogEvent(CommonSettings.ApplicationName.ToString(), POTEvent, document, documentType, result, errorMessage, buyerPPI, null, description, requestMessageInfo, null);

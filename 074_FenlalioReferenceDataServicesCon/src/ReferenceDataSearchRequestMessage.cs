@@ -1,7 +1,6 @@
 namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     using System.ServiceModel;
-    using Generated = Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
 
     /// <summary>
     /// Hand-written half of the search request. It adds no members and only forwards each

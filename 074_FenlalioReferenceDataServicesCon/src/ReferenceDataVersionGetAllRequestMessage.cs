@@ -1,7 +1,6 @@
 namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     using System.ServiceModel;
-    using Generated = Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
 
     /// <summary>
     /// Hand-written half of the get-all request, which only forwards each constructor.

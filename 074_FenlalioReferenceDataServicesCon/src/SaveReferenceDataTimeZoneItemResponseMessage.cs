@@ -1,7 +1,6 @@
 namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     using System.ServiceModel;
-    using Generated = Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
 
     /// <summary>
     /// Empty on purpose, so hand-written additions stay apart from the generated class.

@@ -2,7 +2,6 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     using System;
     using System.Runtime.Serialization;
-    using Generated = Fenlalio.ReferenceData.Services.Contracts.Core.Generated;
 
     /// <summary>
     /// The explicit wire name TimeZoneRefDataCreate replaces the class name. Renaming it breaks

@@ -4,6 +4,8 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
     {
         Normal,
         Qualified,
-        Representative
+        Representative,
+        None,
+        Unknown = None
     }
 }

@@ -5,6 +5,8 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
         Expired,
         Revoked,
         Unknown,
-        Valid
+        Valid,
+        None,
+        NONE = None
     }
 }

@@ -3,6 +3,7 @@ namespace Fenlalio.Receiver.Entities.Core
     public enum ProcedureTypeEnum
     {
         Limited,
-        Open
+        Open,
+        EUDirect
     }
 }

@@ -13,7 +13,6 @@ using System.CodeDom.Compiler;
 using System.Transactions;
 using AlneDex.Archive.Client;
 using Microsoft.SqlServer.Server;
-using AlneDex.Community.TSA.Client.TSAProxyService;
 
 namespace Fenlalio.Receiver.Entities.Tsaproxy
 {

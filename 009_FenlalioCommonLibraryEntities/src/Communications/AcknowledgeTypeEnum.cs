@@ -7,6 +7,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// </summary>
         None,
         Delivered,
-        Processed
+        Processed,
+        Successful,
+        AsyncExecution,
+        Sent
     }
 }

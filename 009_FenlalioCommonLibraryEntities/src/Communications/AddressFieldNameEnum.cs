@@ -14,6 +14,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Contract,
         Identifier,
         Other,
-        ContractModification
+        ContractModification,
+        IPPClass,
+        BASEMode
     }
 }

@@ -158,4 +158,14 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         VersionDateASC,
         VersionDateDESC
     }
+
+    /// <summary>
+    /// Which messages a widget search returns, as in WidgetSearchOptionsDataContract.
+    /// </summary>
+    public enum WidgetSearchOptionsEnum
+    {
+        New,
+        Read,
+        All = 9
+    }
 }

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
     /// converter returns null for null input. Each list overload passes the matching single-item
     /// converter to the base class helper.
     /// </summary>
-    public class AlertsServiceAdapter : ServiceAdapterBase
+    public partial class AlertsServiceAdapter : ServiceAdapterBase
     {
 		/// <summary>
 		/// Rebuilds dismissal entities from the update contracts, one item at a time, through the

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
     /// null for a null input, and nullable fields are copied only when set, so an unset value
     /// leaves the target's default in place.
     /// </summary>
-    public class AlertsServiceAdapter : ServiceAdapterBase
+    public partial class AlertsServiceAdapter : ServiceAdapterBase
     {
         #region Transform methods
 

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
     /// contract and business enums may number their members differently; adding a member to either
     /// enum requires a branch here in every direction, or that value throws NotSupportedException.
     /// </summary>
-    public class AlertsServiceAdapter : ServiceAdapterBase
+    public partial class AlertsServiceAdapter : ServiceAdapterBase
     {
         #region - Enum conversion methods -
 

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
     /// Static converters between alert business records and their service data contracts. Every
     /// method returns null for null input, so callers must null-check results before use.
     /// </summary>
-    public class AlertsServiceAdapter : ServiceAdapterBase
+    public partial class AlertsServiceAdapter : ServiceAdapterBase
         {
 
             public static HomePageAlertDataContract Transform(HomePageAlert ent)

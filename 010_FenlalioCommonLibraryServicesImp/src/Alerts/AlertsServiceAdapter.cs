@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
 	/// list form of each. The list forms hand every item to the single-item overload, so the rules
 	/// for nulls, MarkOld and version numbers are set in the single-item methods.
 	/// </summary>
-	public class AlertsServiceAdapter : ServiceAdapterBase
+	public partial class AlertsServiceAdapter : ServiceAdapterBase
 	{
 
 		/// <summary>

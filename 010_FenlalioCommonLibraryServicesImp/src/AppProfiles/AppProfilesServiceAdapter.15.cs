@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// Core implementation of Data Transfer Object to Entities translation
     ///  for 'AppProfiles' service.
     /// </summary>
-    public class AppProfilesServiceAdapter : ServiceAdapterBase
+    public partial class AppProfilesServiceAdapter : ServiceAdapterBase
     {
         #region BalancePoint
 

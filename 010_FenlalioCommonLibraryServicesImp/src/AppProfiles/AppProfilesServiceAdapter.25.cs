@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// Generated base types of both arguments, because the mapped members are declared there. Each
     /// Transform returns null for a null message and otherwise a new input filled from it.
     /// </summary>
-    public class AppProfilesServiceAdapter: ServiceAdapterBase
+    public partial class AppProfilesServiceAdapter: ServiceAdapterBase
     {
 
 		/// <summary>

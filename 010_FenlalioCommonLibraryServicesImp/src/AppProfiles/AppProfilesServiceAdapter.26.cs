@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// Fill overload, so a caller that wants to populate an existing instance can call Fill
     /// directly.
     /// </summary>
-    public class AppProfilesServiceAdapter : global::Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class AppProfilesServiceAdapter : global::Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         public static global::Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions.CreditQueueResourceConfigurationByCreditQueueAndResourceBusinessTransactionInput Transform(global::Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationByCreditQueueAndResourceRequestMessage dc)
         {

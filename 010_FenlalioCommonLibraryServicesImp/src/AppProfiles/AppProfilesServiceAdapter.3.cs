@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 	/// overloads (single and list, in both directions), chosen by argument type. A null input
 	/// always yields null.
 	/// </summary>
-	public class AppProfilesServiceAdapter : ServiceAdapterBase
+	public partial class AppProfilesServiceAdapter : ServiceAdapterBase
 	{
         #region DataContract to Entity
 

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 	   /// entity, contract list to entity list, entity to contract, and entity list to contract
 	   /// list.
 	   /// </summary>
-	   public class AppProfilesServiceAdapter:Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	   public partial class AppProfilesServiceAdapter:Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	   {
         #region GetCompanyResourcesQueryResultSet
 			/// <summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 {
-	public class AppProfilesServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	public partial class AppProfilesServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
         
         #region GetPageConfigurationByIdQueryResultSetDataContract
@@ -79,12 +79,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// filter is copied only when it has a value, so an absent filter leaves the entity
         /// property at whatever its constructor sets instead of overwriting it with null.
         /// </summary>
-        public static Fenlalio.CommonLibrary.Entities.AppProfiles.PointActivityDetailSearchQueryParameters Transform(Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.PointActivityDetailSearchQueryParametersDataContract dc)
+        public static Fenlalio.CommonLibrary.Repositories.PointActivityDetailSearchQueryParameters Transform(Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.PointActivityDetailSearchQueryParametersDataContract dc)
         {
-            Fenlalio.CommonLibrary.Entities.AppProfiles.PointActivityDetailSearchQueryParameters queryParams = null;
+            Fenlalio.CommonLibrary.Repositories.PointActivityDetailSearchQueryParameters queryParams = null;
             if (dc != null)
             {
-                queryParams = new Fenlalio.CommonLibrary.Entities.AppProfiles.PointActivityDetailSearchQueryParameters();
+                queryParams = new Fenlalio.CommonLibrary.Repositories.PointActivityDetailSearchQueryParameters();
                 if (dc.AllWords2Search != null)
                 {
                     queryParams.AllWords2Search = dc.AllWords2Search;
@@ -189,9 +189,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// List form of the contract-to-entity conversion, applying the single-contract overload
         /// above to each element through the base helper.
         /// </summary>
-        public static Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.AppProfiles.PointActivityDetailSearchQueryParameters> Transform(Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.PointActivityDetailSearchQueryParametersDataContract> dcs)
+        public static Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Repositories.PointActivityDetailSearchQueryParameters> Transform(Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.PointActivityDetailSearchQueryParametersDataContract> dcs)
         {
-            return Fenlalio.CommonLibrary.SOA.ServiceAdapterBase.TransformDataContractListToCustomList<Fenlalio.CommonLibrary.Entities.AppProfiles.PointActivityDetailSearchQueryParameters, Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.PointActivityDetailSearchQueryParametersDataContract>(dcs, Transform);
+            return Fenlalio.CommonLibrary.SOA.ServiceAdapterBase.TransformDataContractListToCustomList<Fenlalio.CommonLibrary.Repositories.PointActivityDetailSearchQueryParameters, Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.PointActivityDetailSearchQueryParametersDataContract>(dcs, Transform);
         }
 
 		/// <summary>
@@ -199,7 +199,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 		/// in. The same optional-copy rule applies: unset entity values leave contract defaults
 		/// untouched.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.PointActivityDetailSearchQueryParametersDataContract Transform(Fenlalio.CommonLibrary.Entities.AppProfiles.PointActivityDetailSearchQueryParameters queryParams)
+		public static Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.PointActivityDetailSearchQueryParametersDataContract Transform(Fenlalio.CommonLibrary.Repositories.PointActivityDetailSearchQueryParameters queryParams)
         {
             Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.PointActivityDetailSearchQueryParametersDataContract dc = null;
             if (queryParams != null)

@@ -182,9 +182,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 		{
 			switch (enumDcValue)
 			{
-				case ProcedureProfileScopeDataContract.None: return ProcedureProfileScopeEnum.None;
-				case ProcedureProfileScopeDataContract.Buyer: return ProcedureProfileScopeEnum.Buyer;
-				case ProcedureProfileScopeDataContract.Supplier: return ProcedureProfileScopeEnum.Supplier;
+				case ProcedureProfileScopeDataContract.Public: return ProcedureProfileScopeEnum.Public;
+				case ProcedureProfileScopeDataContract.Restrict: return ProcedureProfileScopeEnum.Restrict;
+				case ProcedureProfileScopeDataContract.Private: return ProcedureProfileScopeEnum.Private;
 				// Values outside None, Buyer and Supplier (for example an integer cast to the
 				// enum) are rejected rather than passed through. Adding a member to either enum
 				// requires a new case here and in the three sibling mappings, or that value will
@@ -206,9 +206,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 			// when the enums change.
 			switch (enumDcValue.Value)
 			{
-				case ProcedureProfileScopeDataContract.None: return ProcedureProfileScopeEnum.None;
-				case ProcedureProfileScopeDataContract.Buyer: return ProcedureProfileScopeEnum.Buyer;
-				case ProcedureProfileScopeDataContract.Supplier: return ProcedureProfileScopeEnum.Supplier;
+				case ProcedureProfileScopeDataContract.Public: return ProcedureProfileScopeEnum.Public;
+				case ProcedureProfileScopeDataContract.Restrict: return ProcedureProfileScopeEnum.Restrict;
+				case ProcedureProfileScopeDataContract.Private: return ProcedureProfileScopeEnum.Private;
 				default: throw new NotSupportedException();
 			}
 		}
@@ -242,9 +242,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 		{
 			switch (enumValue)
 			{
-				case ProcedureProfileScopeEnum.None: return ProcedureProfileScopeDataContract.None;
-				case ProcedureProfileScopeEnum.Buyer: return ProcedureProfileScopeDataContract.Buyer;
-				case ProcedureProfileScopeEnum.Supplier: return ProcedureProfileScopeDataContract.Supplier;
+				case ProcedureProfileScopeEnum.Public: return ProcedureProfileScopeDataContract.Public;
+				case ProcedureProfileScopeEnum.Restrict: return ProcedureProfileScopeDataContract.Restrict;
+				case ProcedureProfileScopeEnum.Private: return ProcedureProfileScopeDataContract.Private;
 				// An entity value with no contract counterpart throws instead of being sent to the
 				// client with a wrong scope.
 				default: throw new NotSupportedException();
@@ -261,9 +261,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 
 			switch (enumValue.Value)
 			{
-				case ProcedureProfileScopeEnum.None: return ProcedureProfileScopeDataContract.None;
-				case ProcedureProfileScopeEnum.Buyer: return ProcedureProfileScopeDataContract.Buyer;
-				case ProcedureProfileScopeEnum.Supplier: return ProcedureProfileScopeDataContract.Supplier;
+				case ProcedureProfileScopeEnum.Public: return ProcedureProfileScopeDataContract.Public;
+				case ProcedureProfileScopeEnum.Restrict: return ProcedureProfileScopeDataContract.Restrict;
+				case ProcedureProfileScopeEnum.Private: return ProcedureProfileScopeDataContract.Private;
 				default: throw new NotSupportedException();
 			}
 		}

@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// NotSupportedException instead of passing through, so adding a member to either side needs a
     /// new branch in every overload of its region, in both directions.
     /// </summary>
-    public class AppProfilesServiceAdapter : ServiceAdapterBase
+    public partial class AppProfilesServiceAdapter : ServiceAdapterBase
     {
         #region PageConfigurationElementParameterType, enum C <-> DC
         //**********************************************************************************************

@@ -53,12 +53,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
       // to the default branch.
       switch( enumDcValue )
       {
-        case DC.AppProfiles.DynamicItemParameterTypeDataContract.Number:
-          return Entities.AppProfiles.DynamicItemParameterTypeEnum.Number;
-        case DC.AppProfiles.DynamicItemParameterTypeDataContract.String:
-          return Entities.AppProfiles.DynamicItemParameterTypeEnum.String;
-        case DC.AppProfiles.DynamicItemParameterTypeDataContract.Enum:
-          return Entities.AppProfiles.DynamicItemParameterTypeEnum.Enum;
+        case DC.AppProfiles.DynamicItemParameterTypeDataContract.STRING:
+          return Entities.AppProfiles.DynamicItemParameterTypeEnum.STRING;
+        case DC.AppProfiles.DynamicItemParameterTypeDataContract.NUMBER:
+          return Entities.AppProfiles.DynamicItemParameterTypeEnum.NUMBER;
+        case DC.AppProfiles.DynamicItemParameterTypeDataContract.NIEID:
+          return Entities.AppProfiles.DynamicItemParameterTypeEnum.NIEID;
         default:
           // Unknown values are rejected rather than passed through. A member added to either enum
           // needs a case here and in the reverse overload, or it fails at run time.
@@ -74,12 +74,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
       {
         switch( enumDcValue.Value )
         {
-          case DC.AppProfiles.DynamicItemParameterTypeDataContract.Number:
-            return Entities.AppProfiles.DynamicItemParameterTypeEnum.Number;
-          case DC.AppProfiles.DynamicItemParameterTypeDataContract.String:
-            return Entities.AppProfiles.DynamicItemParameterTypeEnum.String;
-          case DC.AppProfiles.DynamicItemParameterTypeDataContract.Enum:
-            return Entities.AppProfiles.DynamicItemParameterTypeEnum.Enum;
+          case DC.AppProfiles.DynamicItemParameterTypeDataContract.STRING:
+            return Entities.AppProfiles.DynamicItemParameterTypeEnum.STRING;
+          case DC.AppProfiles.DynamicItemParameterTypeDataContract.NUMBER:
+            return Entities.AppProfiles.DynamicItemParameterTypeEnum.NUMBER;
+          case DC.AppProfiles.DynamicItemParameterTypeDataContract.NIEID:
+            return Entities.AppProfiles.DynamicItemParameterTypeEnum.NIEID;
           default:
             throw new NotSupportedException();
         }
@@ -120,12 +120,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     {
       switch( enumValue)
       {
-        case Entities.AppProfiles.DynamicItemParameterTypeEnum.Number:
-          return DC.AppProfiles.DynamicItemParameterTypeDataContract.Number;
-        case Entities.AppProfiles.DynamicItemParameterTypeEnum.String:
-          return DC.AppProfiles.DynamicItemParameterTypeDataContract.String;
-        case Entities.AppProfiles.DynamicItemParameterTypeEnum.Enum:
-          return DC.AppProfiles.DynamicItemParameterTypeDataContract.Enum;
+        case Entities.AppProfiles.DynamicItemParameterTypeEnum.STRING:
+          return DC.AppProfiles.DynamicItemParameterTypeDataContract.STRING;
+        case Entities.AppProfiles.DynamicItemParameterTypeEnum.NUMBER:
+          return DC.AppProfiles.DynamicItemParameterTypeDataContract.NUMBER;
+        case Entities.AppProfiles.DynamicItemParameterTypeEnum.NIEID:
+          return DC.AppProfiles.DynamicItemParameterTypeDataContract.NIEID;
         default:
           // An entity value with no contract counterpart is rejected here rather than sent to the
           // client with an undefined value.
@@ -142,12 +142,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
       {
         switch( enumValue.Value )
         {
-          case Entities.AppProfiles.DynamicItemParameterTypeEnum.Number:
-            return DC.AppProfiles.DynamicItemParameterTypeDataContract.Number;
-          case Entities.AppProfiles.DynamicItemParameterTypeEnum.String:
-            return DC.AppProfiles.DynamicItemParameterTypeDataContract.String;
-          case Entities.AppProfiles.DynamicItemParameterTypeEnum.Enum:
-            return DC.AppProfiles.DynamicItemParameterTypeDataContract.Enum;
+          case Entities.AppProfiles.DynamicItemParameterTypeEnum.STRING:
+            return DC.AppProfiles.DynamicItemParameterTypeDataContract.STRING;
+          case Entities.AppProfiles.DynamicItemParameterTypeEnum.NUMBER:
+            return DC.AppProfiles.DynamicItemParameterTypeDataContract.NUMBER;
+          case Entities.AppProfiles.DynamicItemParameterTypeEnum.NIEID:
+            return DC.AppProfiles.DynamicItemParameterTypeDataContract.NIEID;
           default:
             throw new NotSupportedException();
         }
@@ -189,10 +189,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     {
       switch( enumDcValue )
       {
-        case DC.AppProfiles.CreditQueueTypeDataContract.DocumentClientvalue:
-          return Entities.AppProfiles.CreditQueueTypeEnum.DocumentClientvalue;
-        case DC.AppProfiles.CreditQueueTypeDataContract.Basic:
-          return Entities.AppProfiles.CreditQueueTypeEnum.Basic;
+        case DC.AppProfiles.CreditQueueTypeDataContract.Credit:
+          return Entities.AppProfiles.CreditQueueTypeEnum.Credit;
+        case DC.AppProfiles.CreditQueueTypeDataContract.Debit:
+          return Entities.AppProfiles.CreditQueueTypeEnum.Debit;
         default:
           throw new NotSupportedException();
       }
@@ -207,10 +207,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
       {
         switch( enumDcValue.Value )
         {
-          case DC.AppProfiles.CreditQueueTypeDataContract.DocumentClientvalue:
-            return Entities.AppProfiles.CreditQueueTypeEnum.DocumentClientvalue;
-          case DC.AppProfiles.CreditQueueTypeDataContract.Basic:
-            return Entities.AppProfiles.CreditQueueTypeEnum.Basic;
+          case DC.AppProfiles.CreditQueueTypeDataContract.Credit:
+            return Entities.AppProfiles.CreditQueueTypeEnum.Credit;
+          case DC.AppProfiles.CreditQueueTypeDataContract.Debit:
+            return Entities.AppProfiles.CreditQueueTypeEnum.Debit;
           default:
             throw new NotSupportedException();
         }
@@ -247,10 +247,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     {
       switch( enumValue)
       {
-        case Entities.AppProfiles.CreditQueueTypeEnum.DocumentClientvalue:
-          return DC.AppProfiles.CreditQueueTypeDataContract.DocumentClientvalue;
-        case Entities.AppProfiles.CreditQueueTypeEnum.Basic:
-          return DC.AppProfiles.CreditQueueTypeDataContract.Basic;
+        case Entities.AppProfiles.CreditQueueTypeEnum.Credit:
+          return DC.AppProfiles.CreditQueueTypeDataContract.Credit;
+        case Entities.AppProfiles.CreditQueueTypeEnum.Debit:
+          return DC.AppProfiles.CreditQueueTypeDataContract.Debit;
         default:
           throw new NotSupportedException();
       }
@@ -262,10 +262,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
       {
         switch( enumValue.Value )
         {
-          case Entities.AppProfiles.CreditQueueTypeEnum.DocumentClientvalue:
-            return DC.AppProfiles.CreditQueueTypeDataContract.DocumentClientvalue;
-          case Entities.AppProfiles.CreditQueueTypeEnum.Basic:
-            return DC.AppProfiles.CreditQueueTypeDataContract.Basic;
+          case Entities.AppProfiles.CreditQueueTypeEnum.Credit:
+            return DC.AppProfiles.CreditQueueTypeDataContract.Credit;
+          case Entities.AppProfiles.CreditQueueTypeEnum.Debit:
+            return DC.AppProfiles.CreditQueueTypeDataContract.Debit;
           default:
             throw new NotSupportedException();
         }
@@ -307,20 +307,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     {
       switch( enumDcValue )
       {
-        case DC.AppProfiles.MenuItemTypeDataContract.MenuItem:
-          return Entities.AppProfiles.MenuItemTypeEnum.MenuItem;
-        case DC.AppProfiles.MenuItemTypeDataContract.ChildLookup:
-          return Entities.AppProfiles.MenuItemTypeEnum.ChildLookup;
-        case DC.AppProfiles.MenuItemTypeDataContract.EntityCollection:
-          return Entities.AppProfiles.MenuItemTypeEnum.EntityCollection;
-        case DC.AppProfiles.MenuItemTypeDataContract.Document:
-          return Entities.AppProfiles.MenuItemTypeEnum.Document;
-        case DC.AppProfiles.MenuItemTypeDataContract.AddPaymentPointsFromIndirect:
-          return Entities.AppProfiles.MenuItemTypeEnum.AddPaymentPointsFromIndirect;
-        case DC.AppProfiles.MenuItemTypeDataContract.GenerateThisInvoice:
-          return Entities.AppProfiles.MenuItemTypeEnum.GenerateThisInvoice;
-        case DC.AppProfiles.MenuItemTypeDataContract.GenerateTaxInvoice:
-          return Entities.AppProfiles.MenuItemTypeEnum.GenerateTaxInvoice;
+        case DC.AppProfiles.MenuItemTypeDataContract.Home:
+          return Entities.AppProfiles.MenuItemTypeEnum.Home;
+        case DC.AppProfiles.MenuItemTypeDataContract.TopMenu:
+          return Entities.AppProfiles.MenuItemTypeEnum.TopMenu;
+        case DC.AppProfiles.MenuItemTypeDataContract.MoreOptions:
+          return Entities.AppProfiles.MenuItemTypeEnum.MoreOptions;
+        case DC.AppProfiles.MenuItemTypeDataContract.Entry:
+          return Entities.AppProfiles.MenuItemTypeEnum.Entry;
+        case DC.AppProfiles.MenuItemTypeDataContract.QuickAccess:
+          return Entities.AppProfiles.MenuItemTypeEnum.QuickAccess;
+        case DC.AppProfiles.MenuItemTypeDataContract.Configuration:
+          return Entities.AppProfiles.MenuItemTypeEnum.Configuration;
+        case DC.AppProfiles.MenuItemTypeDataContract.ConfigurationItem:
+          return Entities.AppProfiles.MenuItemTypeEnum.ConfigurationItem;
         default:
           throw new NotSupportedException();
       }
@@ -335,20 +335,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
       {
         switch( enumDcValue.Value )
         {
-          case DC.AppProfiles.MenuItemTypeDataContract.MenuItem:
-            return Entities.AppProfiles.MenuItemTypeEnum.MenuItem;
-          case DC.AppProfiles.MenuItemTypeDataContract.ChildLookup:
-            return Entities.AppProfiles.MenuItemTypeEnum.ChildLookup;
-          case DC.AppProfiles.MenuItemTypeDataContract.EntityCollection:
-            return Entities.AppProfiles.MenuItemTypeEnum.EntityCollection;
-          case DC.AppProfiles.MenuItemTypeDataContract.Document:
-            return Entities.AppProfiles.MenuItemTypeEnum.Document;
-          case DC.AppProfiles.MenuItemTypeDataContract.AddPaymentPointsFromIndirect:
-            return Entities.AppProfiles.MenuItemTypeEnum.AddPaymentPointsFromIndirect;
-          case DC.AppProfiles.MenuItemTypeDataContract.GenerateThisInvoice:
-            return Entities.AppProfiles.MenuItemTypeEnum.GenerateThisInvoice;
-          case DC.AppProfiles.MenuItemTypeDataContract.GenerateTaxInvoice:
-            return Entities.AppProfiles.MenuItemTypeEnum.GenerateTaxInvoice;
+          case DC.AppProfiles.MenuItemTypeDataContract.Home:
+            return Entities.AppProfiles.MenuItemTypeEnum.Home;
+          case DC.AppProfiles.MenuItemTypeDataContract.TopMenu:
+            return Entities.AppProfiles.MenuItemTypeEnum.TopMenu;
+          case DC.AppProfiles.MenuItemTypeDataContract.MoreOptions:
+            return Entities.AppProfiles.MenuItemTypeEnum.MoreOptions;
+          case DC.AppProfiles.MenuItemTypeDataContract.Entry:
+            return Entities.AppProfiles.MenuItemTypeEnum.Entry;
+          case DC.AppProfiles.MenuItemTypeDataContract.QuickAccess:
+            return Entities.AppProfiles.MenuItemTypeEnum.QuickAccess;
+          case DC.AppProfiles.MenuItemTypeDataContract.Configuration:
+            return Entities.AppProfiles.MenuItemTypeEnum.Configuration;
+          case DC.AppProfiles.MenuItemTypeDataContract.ConfigurationItem:
+            return Entities.AppProfiles.MenuItemTypeEnum.ConfigurationItem;
           default:
             throw new NotSupportedException();
         }
@@ -384,20 +384,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     {
       switch( enumValue)
       {
-        case Entities.AppProfiles.MenuItemTypeEnum.MenuItem:
-          return DC.AppProfiles.MenuItemTypeDataContract.MenuItem;
-        case Entities.AppProfiles.MenuItemTypeEnum.ChildLookup:
-          return DC.AppProfiles.MenuItemTypeDataContract.ChildLookup;
-        case Entities.AppProfiles.MenuItemTypeEnum.EntityCollection:
-          return DC.AppProfiles.MenuItemTypeDataContract.EntityCollection;
-        case Entities.AppProfiles.MenuItemTypeEnum.Document:
-          return DC.AppProfiles.MenuItemTypeDataContract.Document;
-        case Entities.AppProfiles.MenuItemTypeEnum.AddPaymentPointsFromIndirect:
-          return DC.AppProfiles.MenuItemTypeDataContract.AddPaymentPointsFromIndirect;
-        case Entities.AppProfiles.MenuItemTypeEnum.GenerateThisInvoice:
-          return DC.AppProfiles.MenuItemTypeDataContract.GenerateThisInvoice;
-        case Entities.AppProfiles.MenuItemTypeEnum.GenerateTaxInvoice:
-          return DC.AppProfiles.MenuItemTypeDataContract.GenerateTaxInvoice;
+        case Entities.AppProfiles.MenuItemTypeEnum.Home:
+          return DC.AppProfiles.MenuItemTypeDataContract.Home;
+        case Entities.AppProfiles.MenuItemTypeEnum.TopMenu:
+          return DC.AppProfiles.MenuItemTypeDataContract.TopMenu;
+        case Entities.AppProfiles.MenuItemTypeEnum.MoreOptions:
+          return DC.AppProfiles.MenuItemTypeDataContract.MoreOptions;
+        case Entities.AppProfiles.MenuItemTypeEnum.Entry:
+          return DC.AppProfiles.MenuItemTypeDataContract.Entry;
+        case Entities.AppProfiles.MenuItemTypeEnum.QuickAccess:
+          return DC.AppProfiles.MenuItemTypeDataContract.QuickAccess;
+        case Entities.AppProfiles.MenuItemTypeEnum.Configuration:
+          return DC.AppProfiles.MenuItemTypeDataContract.Configuration;
+        case Entities.AppProfiles.MenuItemTypeEnum.ConfigurationItem:
+          return DC.AppProfiles.MenuItemTypeDataContract.ConfigurationItem;
         default:
           throw new NotSupportedException();
       }
@@ -412,20 +412,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
       {
         switch( enumValue.Value )
         {
-          case Entities.AppProfiles.MenuItemTypeEnum.MenuItem:
-            return DC.AppProfiles.MenuItemTypeDataContract.MenuItem;
-          case Entities.AppProfiles.MenuItemTypeEnum.ChildLookup:
-            return DC.AppProfiles.MenuItemTypeDataContract.ChildLookup;
-          case Entities.AppProfiles.MenuItemTypeEnum.EntityCollection:
-            return DC.AppProfiles.MenuItemTypeDataContract.EntityCollection;
-          case Entities.AppProfiles.MenuItemTypeEnum.Document:
-            return DC.AppProfiles.MenuItemTypeDataContract.Document;
-          case Entities.AppProfiles.MenuItemTypeEnum.AddPaymentPointsFromIndirect:
-            return DC.AppProfiles.MenuItemTypeDataContract.AddPaymentPointsFromIndirect;
-          case Entities.AppProfiles.MenuItemTypeEnum.GenerateThisInvoice:
-            return DC.AppProfiles.MenuItemTypeDataContract.GenerateThisInvoice;
-          case Entities.AppProfiles.MenuItemTypeEnum.GenerateTaxInvoice:
-            return DC.AppProfiles.MenuItemTypeDataContract.GenerateTaxInvoice;
+          case Entities.AppProfiles.MenuItemTypeEnum.Home:
+            return DC.AppProfiles.MenuItemTypeDataContract.Home;
+          case Entities.AppProfiles.MenuItemTypeEnum.TopMenu:
+            return DC.AppProfiles.MenuItemTypeDataContract.TopMenu;
+          case Entities.AppProfiles.MenuItemTypeEnum.MoreOptions:
+            return DC.AppProfiles.MenuItemTypeDataContract.MoreOptions;
+          case Entities.AppProfiles.MenuItemTypeEnum.Entry:
+            return DC.AppProfiles.MenuItemTypeDataContract.Entry;
+          case Entities.AppProfiles.MenuItemTypeEnum.QuickAccess:
+            return DC.AppProfiles.MenuItemTypeDataContract.QuickAccess;
+          case Entities.AppProfiles.MenuItemTypeEnum.Configuration:
+            return DC.AppProfiles.MenuItemTypeDataContract.Configuration;
+          case Entities.AppProfiles.MenuItemTypeEnum.ConfigurationItem:
+            return DC.AppProfiles.MenuItemTypeDataContract.ConfigurationItem;
           default:
             throw new NotSupportedException();
         }
@@ -466,10 +466,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     {
       switch( enumDcValue )
       {
-        case DC.AppProfiles.CreditQueueStateDataContract.State:
-          return Entities.AppProfiles.CreditQueueStateEnum.State;
-        case DC.AppProfiles.CreditQueueStateDataContract.ReviewState:
-          return Entities.AppProfiles.CreditQueueStateEnum.ReviewState;
+        case DC.AppProfiles.CreditQueueStateDataContract.Active:
+          return Entities.AppProfiles.CreditQueueStateEnum.Active;
+        case DC.AppProfiles.CreditQueueStateDataContract.Inactive:
+          return Entities.AppProfiles.CreditQueueStateEnum.Inactive;
         default:
           throw new NotSupportedException();
       }
@@ -484,10 +484,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
       {
         switch( enumDcValue.Value )
         {
-          case DC.AppProfiles.CreditQueueStateDataContract.State:
-            return Entities.AppProfiles.CreditQueueStateEnum.State;
-          case DC.AppProfiles.CreditQueueStateDataContract.ReviewState:
-            return Entities.AppProfiles.CreditQueueStateEnum.ReviewState;
+          case DC.AppProfiles.CreditQueueStateDataContract.Active:
+            return Entities.AppProfiles.CreditQueueStateEnum.Active;
+          case DC.AppProfiles.CreditQueueStateDataContract.Inactive:
+            return Entities.AppProfiles.CreditQueueStateEnum.Inactive;
           default:
             throw new NotSupportedException();
         }
@@ -523,10 +523,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     {
       switch( enumValue)
       {
-        case Entities.AppProfiles.CreditQueueStateEnum.State:
-          return DC.AppProfiles.CreditQueueStateDataContract.State;
-        case Entities.AppProfiles.CreditQueueStateEnum.ReviewState:
-          return DC.AppProfiles.CreditQueueStateDataContract.ReviewState;
+        case Entities.AppProfiles.CreditQueueStateEnum.Active:
+          return DC.AppProfiles.CreditQueueStateDataContract.Active;
+        case Entities.AppProfiles.CreditQueueStateEnum.Inactive:
+          return DC.AppProfiles.CreditQueueStateDataContract.Inactive;
         default:
           throw new NotSupportedException();
       }

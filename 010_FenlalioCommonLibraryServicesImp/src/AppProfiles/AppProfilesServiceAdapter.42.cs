@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// enums can be numbered differently. A member added to either side needs a branch in both
     /// directions, or it will throw NotSupportedException.
     /// </summary>
-    public class AppProfilesServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class AppProfilesServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         /// <summary>
         /// transforms the EA DC value to service DC value

@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 	/// a member is added to either side, a branch has to be added in both directions, or that value
 	/// will throw NotSupportedException.
 	/// </summary>
-	public class AppProfilesServiceAdapter : ServiceAdapterBase
+	public partial class AppProfilesServiceAdapter : ServiceAdapterBase
 	{
 
         /// <summary>

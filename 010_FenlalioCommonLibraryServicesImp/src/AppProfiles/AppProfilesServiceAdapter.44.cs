@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// name, never by numeric value. A member added on one side must be added to every converter
     /// pair here, or values of that member will throw.
     /// </summary>
-    public class AppProfilesServiceAdapter : ServiceAdapterBase
+    public partial class AppProfilesServiceAdapter : ServiceAdapterBase
     {
         #region Enum Transformations
 

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// converter returns null for null input, so callers get a null result rather than an
     /// exception.
     /// </summary>
-    public class AppProfilesServiceAdapter : ServiceAdapterBase
+    public partial class AppProfilesServiceAdapter : ServiceAdapterBase
     {
         #region AdapterMethods
 

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// and data contracts in both directions. Every single-item overload returns null for null
     /// input, so a missing nested value stays missing rather than failing.
     /// </summary>
-    public class AppProfilesServiceAdapter : ServiceAdapterBase
+    public partial class AppProfilesServiceAdapter : ServiceAdapterBase
     {
         public static QuickAccessAreaDataContract Transform(QuickAccessArea ent)
         {

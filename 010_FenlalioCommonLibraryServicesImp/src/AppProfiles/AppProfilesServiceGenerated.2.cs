@@ -9,7 +9,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
     
     
-    [System.ServiceModel.ServiceBehaviorAttribute(ConcurrencyMode=System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode=System.ServiceModel.InstanceContextMode.Single)]
     public abstract partial class AppProfilesServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase
     {
         

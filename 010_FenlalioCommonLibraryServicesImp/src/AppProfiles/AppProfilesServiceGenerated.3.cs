@@ -8,7 +8,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 
 
     
-    [global::System.ServiceModel.ServiceBehaviorAttribute(InstanceContextMode=global::System.ServiceModel.InstanceContextMode.Single, ConcurrencyMode=global::System.ServiceModel.ConcurrencyMode.Multiple)]
     public abstract partial class AppProfilesServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase
     {
         protected virtual PageConfigurationDeactivateResponseMessage PageConfigurationDeactivateImplementation(PageConfigurationDeactivateRequestMessage request)

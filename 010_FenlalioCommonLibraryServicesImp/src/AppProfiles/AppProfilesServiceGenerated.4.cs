@@ -4,7 +4,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles {
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Entities;
 	
-	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single,  ConcurrencyMode = ConcurrencyMode.Multiple)]
 	public abstract partial class AppProfilesServiceGenerated : ServiceImplementationBase  {
 		/// <summary>
 		/// Runs one search request as a single unit of work. The repository context is opened first

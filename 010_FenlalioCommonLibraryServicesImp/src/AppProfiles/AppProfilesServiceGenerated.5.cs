@@ -10,7 +10,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
   /// <summary>
   /// <para>The generic service implementation class for AppProfiles.</para>
   /// </summary>
-  [System.ServiceModel.ServiceBehavior(ConcurrencyMode=System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode=System.ServiceModel.InstanceContextMode.Single)]
 
   public abstract partial class AppProfilesServiceGenerated : global::Fenlalio.CommonLibrary.SOA.ServiceImplementationBase
   {

@@ -14,8 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// <summary>
     /// 	Implementation of the operations within the service contract IAppProfilesService.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public abstract class AppProfilesServiceGenerated : ServiceImplementationBase
+    public abstract partial class AppProfilesServiceGenerated : ServiceImplementationBase
     {
         /// <summary>
         /// 	InitApplicationProfileManagementBulkActionModel implementation

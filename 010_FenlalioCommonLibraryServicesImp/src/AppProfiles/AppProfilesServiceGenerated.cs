@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     /// locals instead.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public abstract class AppProfilesServiceGenerated : ServiceImplementationBase
+    public abstract partial class AppProfilesServiceGenerated : ServiceImplementationBase
     {
 
         #region WCF

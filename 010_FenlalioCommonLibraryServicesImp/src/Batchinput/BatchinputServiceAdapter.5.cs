@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
   /// added to either enum needs a branch in every overload, or it falls through to
   /// NotSupportedException.
   /// </summary>
-  public class BatchinputServiceAdapter : ServiceAdapterBase
+  public partial class BatchinputServiceAdapter : ServiceAdapterBase
   {
     #region Enum Transformers
 

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Entities.Batchinput;
 using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 {
-	public class BatchinputServiceAdapter : ServiceAdapterBase
+	public partial class BatchinputServiceAdapter : ServiceAdapterBase
 	{
 		#region Parameter
 		/// <summary>

@@ -713,11 +713,10 @@ switch (enumDcValue)
 {
 // Values are matched by name, not by number, so the two enumerations may number their members
 // differently.
-case CardLocationDataContract.NotFound:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum.NotFound;
-
-case CardLocationDataContract.MyCards:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum.MyCards;
+case CardLocationDataContract.Default:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum.Default;
+case CardLocationDataContract.Wall:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum.Wall;
 
 // Any value without a case, such as a number cast into the enumeration, raises
 // NotSupportedException instead of passing through.
@@ -743,11 +742,10 @@ if (enumDcValue.HasValue)
 // non-nullable overload.
 switch ((Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocationDataContract)enumDcValue.Value)
 {
-case CardLocationDataContract.NotFound:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum.NotFound;
-
-case CardLocationDataContract.MyCards:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum.MyCards;
+case CardLocationDataContract.Default:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum.Default;
+case CardLocationDataContract.Wall:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum.Wall;
 
 // A present but unmatched value throws rather than becoming null.
 default:
@@ -796,11 +794,10 @@ public static Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocati
 switch (enumValue)
 {
 // Member names are matched one to one, so adding a member to either enumeration needs a case here.
-case CardLocationEnum.NotFound:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocationDataContract.NotFound;
-
-case CardLocationEnum.MyCards:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocationDataContract.MyCards;
+case CardLocationEnum.Default:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocationDataContract.Default;
+case CardLocationEnum.Wall:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocationDataContract.Wall;
 
 // Any value with no case raises NotSupportedException.
 default:
@@ -824,11 +821,10 @@ if (enumValue.HasValue)
 // Only a present value is converted; null falls through below.
 switch ((Fenlalio.CommonLibrary.Entities.Businesscards.CardLocationEnum)enumValue.Value)
 {
-case CardLocationEnum.NotFound:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocationDataContract.NotFound;
-
-case CardLocationEnum.MyCards:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocationDataContract.MyCards;
+case CardLocationEnum.Default:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocationDataContract.Default;
+case CardLocationEnum.Wall:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardLocationDataContract.Wall;
 
 // A present but unmatched value throws rather than becoming null.
 default:
@@ -880,23 +876,18 @@ public static Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum Transfo
 switch (enumDcValue)
 {
 // Values are matched by name, so each member added to either enumeration needs its own case.
-case CardTypeDataContract.NotFound:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.NotFound;
-
-case CardTypeDataContract.BasicCard:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.BasicCard;
-
-case CardTypeDataContract.Invited:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Invited;
-
-case CardTypeDataContract.PreviewCard:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.PreviewCard;
-
-case CardTypeDataContract.Buyer:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Buyer;
-
-case CardTypeDataContract.Supplier:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Supplier;
+case CardTypeDataContract.Standard:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Standard;
+case CardTypeDataContract.Simple:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Simple;
+case CardTypeDataContract.Gov:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Gov;
+case CardTypeDataContract.ANCP:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.ANCP;
+case CardTypeDataContract.RequestViewBusinessCard:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.RequestViewBusinessCard;
+case CardTypeDataContract.RequestCompanyMembership:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.RequestCompanyMembership;
 
 // Any value without a case raises NotSupportedException.
 default:
@@ -920,23 +911,18 @@ if (enumDcValue.HasValue)
 // Only a present value is matched; the mapping mirrors the non-nullable overload.
 switch ((Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract)enumDcValue.Value)
 {
-case CardTypeDataContract.NotFound:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.NotFound;
-
-case CardTypeDataContract.BasicCard:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.BasicCard;
-
-case CardTypeDataContract.Invited:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Invited;
-
-case CardTypeDataContract.PreviewCard:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.PreviewCard;
-
-case CardTypeDataContract.Buyer:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Buyer;
-
-case CardTypeDataContract.Supplier:
-return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Supplier;
+case CardTypeDataContract.Standard:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Standard;
+case CardTypeDataContract.Simple:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Simple;
+case CardTypeDataContract.Gov:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.Gov;
+case CardTypeDataContract.ANCP:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.ANCP;
+case CardTypeDataContract.RequestViewBusinessCard:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.RequestViewBusinessCard;
+case CardTypeDataContract.RequestCompanyMembership:
+return Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum.RequestCompanyMembership;
 
 // A present but unmatched value throws rather than becoming null.
 default:
@@ -984,23 +970,18 @@ public static Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDa
 switch (enumValue)
 {
 // Member names map one to one onto the contract enumeration.
-case CardTypeEnum.NotFound:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.NotFound;
-
-case CardTypeEnum.BasicCard:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.BasicCard;
-
-case CardTypeEnum.Invited:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Invited;
-
-case CardTypeEnum.PreviewCard:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.PreviewCard;
-
-case CardTypeEnum.Buyer:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Buyer;
-
-case CardTypeEnum.Supplier:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Supplier;
+case CardTypeEnum.Standard:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Standard;
+case CardTypeEnum.Simple:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Simple;
+case CardTypeEnum.Gov:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Gov;
+case CardTypeEnum.ANCP:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.ANCP;
+case CardTypeEnum.RequestViewBusinessCard:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.RequestViewBusinessCard;
+case CardTypeEnum.RequestCompanyMembership:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.RequestCompanyMembership;
 
 // Any value without a case raises NotSupportedException.
 default:
@@ -1024,23 +1005,18 @@ if (enumValue.HasValue)
 // Only a present value is converted; null falls through below.
 switch ((Fenlalio.CommonLibrary.Entities.Businesscards.CardTypeEnum)enumValue.Value)
 {
-case CardTypeEnum.NotFound:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.NotFound;
-
-case CardTypeEnum.BasicCard:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.BasicCard;
-
-case CardTypeEnum.Invited:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Invited;
-
-case CardTypeEnum.PreviewCard:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.PreviewCard;
-
-case CardTypeEnum.Buyer:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Buyer;
-
-case CardTypeEnum.Supplier:
-return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Supplier;
+case CardTypeEnum.Standard:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Standard;
+case CardTypeEnum.Simple:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Simple;
+case CardTypeEnum.Gov:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Gov;
+case CardTypeEnum.ANCP:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.ANCP;
+case CardTypeEnum.RequestViewBusinessCard:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.RequestViewBusinessCard;
+case CardTypeEnum.RequestCompanyMembership:
+return Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.RequestCompanyMembership;
 
 // A present but unmatched value throws rather than becoming null.
 default:

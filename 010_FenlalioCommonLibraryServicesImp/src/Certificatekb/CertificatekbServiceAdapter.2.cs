@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
 	/// Converts certificate contracts from the service layer into business entities, one at a time
 	/// or as a whole list.
 	/// </summary>
-	public class CertificatekbServiceAdapter : ServiceAdapterBase
+	public partial class CertificatekbServiceAdapter : ServiceAdapterBase
 	{
 		public static BusinessCertificate Transform(BusinessCertificateDataContract dc)
 		{

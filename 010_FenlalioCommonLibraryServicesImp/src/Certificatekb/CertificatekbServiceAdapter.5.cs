@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
     /// Transforms <see cref="BusinessCertificateCreateDataContract"/>, <see cref="BusinessCertificate"/>, <see cref="BusinessCertificateGetByUserCodeRequestMessage"/>,
     /// <see cref="BusinessCertificateGetByUserCodeBusinessTransactionInput"/>, <see cref="CUDBusinessCertificateRequestMessage"/> and <see cref="CUDBusinessCertificateBusinessTransactionInput"/> instances into each other and *BusinessCertificate*, or fills one with the other.
     /// </summary>
-	public class CertificatekbServiceAdapter : ServiceAdapterBase
+	public partial class CertificatekbServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Transforms the input <see cref="BusinessCertificateCreateDataContract"/> into a new <see cref="BusinessCertificate"/> instance, filled with its data.

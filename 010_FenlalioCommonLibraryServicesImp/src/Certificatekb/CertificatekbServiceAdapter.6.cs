@@ -376,22 +376,5 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
             }
             return null;
         }
-        public static SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.CertificateQualificationTypeDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<CertificateQualificationTypeEnum> enumList)
-        {
-            SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.CertificateQualificationTypeDataContract> obj = null;
-            // An empty list yields null; otherwise Items is created before filling and
-            // HasMoreEntities carried over.
-            if (null != enumList && enumList.Count > 0)
-            {
-                obj = new SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.CertificateQualificationTypeDataContract>();
-                obj.Items = new Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.CertificateQualificationTypeDataContract>();
-                obj.HasMoreEntities = enumList.HasMoreEntities;
-                foreach (var item in enumList)
-                {
-                    obj.Items.Add(Transform(item));
-                }
-            }
-            return obj;
-        }
     }
 }

@@ -67,50 +67,50 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
             // case here.
             switch (enumDcValue)
             {
-                case DistinguishedNamesDataContract.None: 
-                    return DistinguishedNamesEnum.None;
-                case DistinguishedNamesDataContract.CN: 
-                    return DistinguishedNamesEnum.CN;
-                case DistinguishedNamesDataContract.E: 
-                    return DistinguishedNamesEnum.E;
-                case DistinguishedNamesDataContract.O: 
-                    return DistinguishedNamesEnum.O;
-                case DistinguishedNamesDataContract.OU: 
-                    return DistinguishedNamesEnum.OU;
-                case DistinguishedNamesDataContract.C: 
+                case DistinguishedNamesDataContract.C:
                     return DistinguishedNamesEnum.C;
-                case DistinguishedNamesDataContract.ST: 
-                    return DistinguishedNamesEnum.ST;
-                case DistinguishedNamesDataContract.L: 
-                    return DistinguishedNamesEnum.L;
-                case DistinguishedNamesDataContract.Title: 
-                    return DistinguishedNamesEnum.Title;
-                case DistinguishedNamesDataContract.GN: 
-                    return DistinguishedNamesEnum.GN;
-                case DistinguishedNamesDataContract.I: 
-                    return DistinguishedNamesEnum.I;
-                case DistinguishedNamesDataContract.S: 
-                    return DistinguishedNamesEnum.S;
-                case DistinguishedNamesDataContract.SERIALNUMBER: 
-                    return DistinguishedNamesEnum.SERIALNUMBER;
-                case DistinguishedNamesDataContract.UID: 
-                    return DistinguishedNamesEnum.UID;
-                case DistinguishedNamesDataContract.DC: 
+                case DistinguishedNamesDataContract.CN:
+                    return DistinguishedNamesEnum.CN;
+                case DistinguishedNamesDataContract.DC:
                     return DistinguishedNamesEnum.DC;
-                case DistinguishedNamesDataContract.DNQ: 
+                case DistinguishedNamesDataContract.DNQ:
                     return DistinguishedNamesEnum.DNQ;
-                case DistinguishedNamesDataContract.CSN: 
-                    return DistinguishedNamesEnum.CSN;
-                case DistinguishedNamesDataContract.TerritoryOfIncorporation: 
-                    return DistinguishedNamesEnum.TerritoryOfIncorporation;
-                case DistinguishedNamesDataContract.Country: 
-                    return DistinguishedNamesEnum.Country;
-                case DistinguishedNamesDataContract.State: 
-                    return DistinguishedNamesEnum.State;
-                case DistinguishedNamesDataContract.Locality: 
-                    return DistinguishedNamesEnum.Locality;
-                case DistinguishedNamesDataContract.STREET: 
+                case DistinguishedNamesDataContract.DNQUALIFIER:
+                    return DistinguishedNamesEnum.DNQUALIFIER;
+                case DistinguishedNamesDataContract.E:
+                    return DistinguishedNamesEnum.E;
+                case DistinguishedNamesDataContract.EMAILADDRESS:
+                    return DistinguishedNamesEnum.EMAILADDRESS;
+                case DistinguishedNamesDataContract.G:
+                    return DistinguishedNamesEnum.G;
+                case DistinguishedNamesDataContract.GENERATION:
+                    return DistinguishedNamesEnum.GENERATION;
+                case DistinguishedNamesDataContract.GIVENNAME:
+                    return DistinguishedNamesEnum.GIVENNAME;
+                case DistinguishedNamesDataContract.I:
+                    return DistinguishedNamesEnum.I;
+                case DistinguishedNamesDataContract.INITIALS:
+                    return DistinguishedNamesEnum.INITIALS;
+                case DistinguishedNamesDataContract.L:
+                    return DistinguishedNamesEnum.L;
+                case DistinguishedNamesDataContract.O:
+                    return DistinguishedNamesEnum.O;
+                case DistinguishedNamesDataContract.OU:
+                    return DistinguishedNamesEnum.OU;
+                case DistinguishedNamesDataContract.SERIALNUMBER:
+                    return DistinguishedNamesEnum.SERIALNUMBER;
+                case DistinguishedNamesDataContract.SN:
+                    return DistinguishedNamesEnum.SN;
+                case DistinguishedNamesDataContract.ST:
+                    return DistinguishedNamesEnum.ST;
+                case DistinguishedNamesDataContract.STREET:
                     return DistinguishedNamesEnum.STREET;
+                case DistinguishedNamesDataContract.T:
+                    return DistinguishedNamesEnum.T;
+                case DistinguishedNamesDataContract.TITLE:
+                    return DistinguishedNamesEnum.TITLE;
+                case DistinguishedNamesDataContract.UID:
+                    return DistinguishedNamesEnum.UID;
                 // This is reached by a member added to the contract enum without a matching case,
                 // or by an integer cast to the enum that names no member. Either one throws
                 // instead of passing through an unmapped value.
@@ -134,50 +134,50 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
                 // non-nullable paths will disagree.
                 switch (enumDcValue.Value)
                 {
-                    case DistinguishedNamesDataContract.None: 
-                        return DistinguishedNamesEnum.None;
-                    case DistinguishedNamesDataContract.CN: 
-                        return DistinguishedNamesEnum.CN;
-                    case DistinguishedNamesDataContract.E: 
-                        return DistinguishedNamesEnum.E;
-                    case DistinguishedNamesDataContract.O: 
-                        return DistinguishedNamesEnum.O;
-                    case DistinguishedNamesDataContract.OU: 
-                        return DistinguishedNamesEnum.OU;
-                    case DistinguishedNamesDataContract.C: 
+                    case DistinguishedNamesDataContract.C:
                         return DistinguishedNamesEnum.C;
-                    case DistinguishedNamesDataContract.ST: 
-                        return DistinguishedNamesEnum.ST;
-                    case DistinguishedNamesDataContract.L: 
-                        return DistinguishedNamesEnum.L;
-                    case DistinguishedNamesDataContract.Title: 
-                        return DistinguishedNamesEnum.Title;
-                    case DistinguishedNamesDataContract.GN: 
-                        return DistinguishedNamesEnum.GN;
-                    case DistinguishedNamesDataContract.I: 
-                        return DistinguishedNamesEnum.I;
-                    case DistinguishedNamesDataContract.S: 
-                        return DistinguishedNamesEnum.S;
-                    case DistinguishedNamesDataContract.SERIALNUMBER: 
-                        return DistinguishedNamesEnum.SERIALNUMBER;
-                    case DistinguishedNamesDataContract.UID: 
-                        return DistinguishedNamesEnum.UID;
-                    case DistinguishedNamesDataContract.DC: 
+                    case DistinguishedNamesDataContract.CN:
+                        return DistinguishedNamesEnum.CN;
+                    case DistinguishedNamesDataContract.DC:
                         return DistinguishedNamesEnum.DC;
-                    case DistinguishedNamesDataContract.DNQ: 
+                    case DistinguishedNamesDataContract.DNQ:
                         return DistinguishedNamesEnum.DNQ;
-                    case DistinguishedNamesDataContract.CSN: 
-                        return DistinguishedNamesEnum.CSN;
-                    case DistinguishedNamesDataContract.TerritoryOfIncorporation: 
-                        return DistinguishedNamesEnum.TerritoryOfIncorporation;
-                    case DistinguishedNamesDataContract.Country: 
-                        return DistinguishedNamesEnum.Country;
-                    case DistinguishedNamesDataContract.State: 
-                        return DistinguishedNamesEnum.State;
-                    case DistinguishedNamesDataContract.Locality: 
-                        return DistinguishedNamesEnum.Locality;
-                    case DistinguishedNamesDataContract.STREET: 
+                    case DistinguishedNamesDataContract.DNQUALIFIER:
+                        return DistinguishedNamesEnum.DNQUALIFIER;
+                    case DistinguishedNamesDataContract.E:
+                        return DistinguishedNamesEnum.E;
+                    case DistinguishedNamesDataContract.EMAILADDRESS:
+                        return DistinguishedNamesEnum.EMAILADDRESS;
+                    case DistinguishedNamesDataContract.G:
+                        return DistinguishedNamesEnum.G;
+                    case DistinguishedNamesDataContract.GENERATION:
+                        return DistinguishedNamesEnum.GENERATION;
+                    case DistinguishedNamesDataContract.GIVENNAME:
+                        return DistinguishedNamesEnum.GIVENNAME;
+                    case DistinguishedNamesDataContract.I:
+                        return DistinguishedNamesEnum.I;
+                    case DistinguishedNamesDataContract.INITIALS:
+                        return DistinguishedNamesEnum.INITIALS;
+                    case DistinguishedNamesDataContract.L:
+                        return DistinguishedNamesEnum.L;
+                    case DistinguishedNamesDataContract.O:
+                        return DistinguishedNamesEnum.O;
+                    case DistinguishedNamesDataContract.OU:
+                        return DistinguishedNamesEnum.OU;
+                    case DistinguishedNamesDataContract.SERIALNUMBER:
+                        return DistinguishedNamesEnum.SERIALNUMBER;
+                    case DistinguishedNamesDataContract.SN:
+                        return DistinguishedNamesEnum.SN;
+                    case DistinguishedNamesDataContract.ST:
+                        return DistinguishedNamesEnum.ST;
+                    case DistinguishedNamesDataContract.STREET:
                         return DistinguishedNamesEnum.STREET;
+                    case DistinguishedNamesDataContract.T:
+                        return DistinguishedNamesEnum.T;
+                    case DistinguishedNamesDataContract.TITLE:
+                        return DistinguishedNamesEnum.TITLE;
+                    case DistinguishedNamesDataContract.UID:
+                        return DistinguishedNamesEnum.UID;
                     // A present but unmapped value still throws rather than turning into null.
                     // Null is returned only when no value was given.
                     default: throw new NotSupportedException();
@@ -235,50 +235,50 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
             // value to cross the service boundary.
             switch (enumValue)
             {
-                case DistinguishedNamesEnum.None: 
-                    return DistinguishedNamesDataContract.None;
-                case DistinguishedNamesEnum.CN: 
-                    return DistinguishedNamesDataContract.CN;
-                case DistinguishedNamesEnum.E: 
-                    return DistinguishedNamesDataContract.E;
-                case DistinguishedNamesEnum.O: 
-                    return DistinguishedNamesDataContract.O;
-                case DistinguishedNamesEnum.OU: 
-                    return DistinguishedNamesDataContract.OU;
-                case DistinguishedNamesEnum.C: 
+                case DistinguishedNamesEnum.C:
                     return DistinguishedNamesDataContract.C;
-                case DistinguishedNamesEnum.ST: 
-                    return DistinguishedNamesDataContract.ST;
-                case DistinguishedNamesEnum.L: 
-                    return DistinguishedNamesDataContract.L;
-                case DistinguishedNamesEnum.Title: 
-                    return DistinguishedNamesDataContract.Title;
-                case DistinguishedNamesEnum.GN: 
-                    return DistinguishedNamesDataContract.GN;
-                case DistinguishedNamesEnum.I: 
-                    return DistinguishedNamesDataContract.I;
-                case DistinguishedNamesEnum.S: 
-                    return DistinguishedNamesDataContract.S;
-                case DistinguishedNamesEnum.SERIALNUMBER: 
-                    return DistinguishedNamesDataContract.SERIALNUMBER;
-                case DistinguishedNamesEnum.UID: 
-                    return DistinguishedNamesDataContract.UID;
-                case DistinguishedNamesEnum.DC: 
+                case DistinguishedNamesEnum.CN:
+                    return DistinguishedNamesDataContract.CN;
+                case DistinguishedNamesEnum.DC:
                     return DistinguishedNamesDataContract.DC;
-                case DistinguishedNamesEnum.DNQ: 
+                case DistinguishedNamesEnum.DNQ:
                     return DistinguishedNamesDataContract.DNQ;
-                case DistinguishedNamesEnum.CSN: 
-                    return DistinguishedNamesDataContract.CSN;
-                case DistinguishedNamesEnum.TerritoryOfIncorporation: 
-                    return DistinguishedNamesDataContract.TerritoryOfIncorporation;
-                case DistinguishedNamesEnum.Country: 
-                    return DistinguishedNamesDataContract.Country;
-                case DistinguishedNamesEnum.State: 
-                    return DistinguishedNamesDataContract.State;
-                case DistinguishedNamesEnum.Locality: 
-                    return DistinguishedNamesDataContract.Locality;
-                case DistinguishedNamesEnum.STREET: 
+                case DistinguishedNamesEnum.DNQUALIFIER:
+                    return DistinguishedNamesDataContract.DNQUALIFIER;
+                case DistinguishedNamesEnum.E:
+                    return DistinguishedNamesDataContract.E;
+                case DistinguishedNamesEnum.EMAILADDRESS:
+                    return DistinguishedNamesDataContract.EMAILADDRESS;
+                case DistinguishedNamesEnum.G:
+                    return DistinguishedNamesDataContract.G;
+                case DistinguishedNamesEnum.GENERATION:
+                    return DistinguishedNamesDataContract.GENERATION;
+                case DistinguishedNamesEnum.GIVENNAME:
+                    return DistinguishedNamesDataContract.GIVENNAME;
+                case DistinguishedNamesEnum.I:
+                    return DistinguishedNamesDataContract.I;
+                case DistinguishedNamesEnum.INITIALS:
+                    return DistinguishedNamesDataContract.INITIALS;
+                case DistinguishedNamesEnum.L:
+                    return DistinguishedNamesDataContract.L;
+                case DistinguishedNamesEnum.O:
+                    return DistinguishedNamesDataContract.O;
+                case DistinguishedNamesEnum.OU:
+                    return DistinguishedNamesDataContract.OU;
+                case DistinguishedNamesEnum.SERIALNUMBER:
+                    return DistinguishedNamesDataContract.SERIALNUMBER;
+                case DistinguishedNamesEnum.SN:
+                    return DistinguishedNamesDataContract.SN;
+                case DistinguishedNamesEnum.ST:
+                    return DistinguishedNamesDataContract.ST;
+                case DistinguishedNamesEnum.STREET:
                     return DistinguishedNamesDataContract.STREET;
+                case DistinguishedNamesEnum.T:
+                    return DistinguishedNamesDataContract.T;
+                case DistinguishedNamesEnum.TITLE:
+                    return DistinguishedNamesDataContract.TITLE;
+                case DistinguishedNamesEnum.UID:
+                    return DistinguishedNamesDataContract.UID;
                 // An entity value with no case here, such as a newly added member, throws
                 // NotSupportedException instead of being sent to the client with an unmapped
                 // value.
@@ -301,50 +301,50 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
                 // step with it and with the reverse direction.
                 switch (enumValue.Value)
                 {
-                    case DistinguishedNamesEnum.None: 
-                        return DistinguishedNamesDataContract.None;
-                    case DistinguishedNamesEnum.CN: 
-                        return DistinguishedNamesDataContract.CN;
-                    case DistinguishedNamesEnum.E: 
-                        return DistinguishedNamesDataContract.E;
-                    case DistinguishedNamesEnum.O: 
-                        return DistinguishedNamesDataContract.O;
-                    case DistinguishedNamesEnum.OU: 
-                        return DistinguishedNamesDataContract.OU;
-                    case DistinguishedNamesEnum.C: 
+                    case DistinguishedNamesEnum.C:
                         return DistinguishedNamesDataContract.C;
-                    case DistinguishedNamesEnum.ST: 
-                        return DistinguishedNamesDataContract.ST;
-                    case DistinguishedNamesEnum.L: 
-                        return DistinguishedNamesDataContract.L;
-                    case DistinguishedNamesEnum.Title: 
-                        return DistinguishedNamesDataContract.Title;
-                    case DistinguishedNamesEnum.GN: 
-                        return DistinguishedNamesDataContract.GN;
-                    case DistinguishedNamesEnum.I: 
-                        return DistinguishedNamesDataContract.I;
-                    case DistinguishedNamesEnum.S: 
-                        return DistinguishedNamesDataContract.S;
-                    case DistinguishedNamesEnum.SERIALNUMBER: 
-                        return DistinguishedNamesDataContract.SERIALNUMBER;
-                    case DistinguishedNamesEnum.UID: 
-                        return DistinguishedNamesDataContract.UID;
-                    case DistinguishedNamesEnum.DC: 
+                    case DistinguishedNamesEnum.CN:
+                        return DistinguishedNamesDataContract.CN;
+                    case DistinguishedNamesEnum.DC:
                         return DistinguishedNamesDataContract.DC;
-                    case DistinguishedNamesEnum.DNQ: 
+                    case DistinguishedNamesEnum.DNQ:
                         return DistinguishedNamesDataContract.DNQ;
-                    case DistinguishedNamesEnum.CSN: 
-                        return DistinguishedNamesDataContract.CSN;
-                    case DistinguishedNamesEnum.TerritoryOfIncorporation: 
-                        return DistinguishedNamesDataContract.TerritoryOfIncorporation;
-                    case DistinguishedNamesEnum.Country: 
-                        return DistinguishedNamesDataContract.Country;
-                    case DistinguishedNamesEnum.State: 
-                        return DistinguishedNamesDataContract.State;
-                    case DistinguishedNamesEnum.Locality: 
-                        return DistinguishedNamesDataContract.Locality;
-                    case DistinguishedNamesEnum.STREET: 
+                    case DistinguishedNamesEnum.DNQUALIFIER:
+                        return DistinguishedNamesDataContract.DNQUALIFIER;
+                    case DistinguishedNamesEnum.E:
+                        return DistinguishedNamesDataContract.E;
+                    case DistinguishedNamesEnum.EMAILADDRESS:
+                        return DistinguishedNamesDataContract.EMAILADDRESS;
+                    case DistinguishedNamesEnum.G:
+                        return DistinguishedNamesDataContract.G;
+                    case DistinguishedNamesEnum.GENERATION:
+                        return DistinguishedNamesDataContract.GENERATION;
+                    case DistinguishedNamesEnum.GIVENNAME:
+                        return DistinguishedNamesDataContract.GIVENNAME;
+                    case DistinguishedNamesEnum.I:
+                        return DistinguishedNamesDataContract.I;
+                    case DistinguishedNamesEnum.INITIALS:
+                        return DistinguishedNamesDataContract.INITIALS;
+                    case DistinguishedNamesEnum.L:
+                        return DistinguishedNamesDataContract.L;
+                    case DistinguishedNamesEnum.O:
+                        return DistinguishedNamesDataContract.O;
+                    case DistinguishedNamesEnum.OU:
+                        return DistinguishedNamesDataContract.OU;
+                    case DistinguishedNamesEnum.SERIALNUMBER:
+                        return DistinguishedNamesDataContract.SERIALNUMBER;
+                    case DistinguishedNamesEnum.SN:
+                        return DistinguishedNamesDataContract.SN;
+                    case DistinguishedNamesEnum.ST:
+                        return DistinguishedNamesDataContract.ST;
+                    case DistinguishedNamesEnum.STREET:
                         return DistinguishedNamesDataContract.STREET;
+                    case DistinguishedNamesEnum.T:
+                        return DistinguishedNamesDataContract.T;
+                    case DistinguishedNamesEnum.TITLE:
+                        return DistinguishedNamesDataContract.TITLE;
+                    case DistinguishedNamesEnum.UID:
+                        return DistinguishedNamesDataContract.UID;
                     default: throw new NotSupportedException();
                 }
             }

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
 {
-	public class CertificatekbServiceAdapter: ServiceAdapterBase
+	public partial class CertificatekbServiceAdapter: ServiceAdapterBase
 	{
 		#region Enums
 

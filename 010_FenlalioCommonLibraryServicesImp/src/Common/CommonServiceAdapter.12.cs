@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// the service. Every single-item mapper returns null for null input, and every list overload
 	/// hands each item to the matching single-item mapper.
 	/// </summary>
-	public class CommonServiceAdapter : ServiceAdapterBase
+	public partial class CommonServiceAdapter : ServiceAdapterBase
 	{	//KeyValueIntPair
 		/// <summary>
 		/// Maps a key/value pair to its update contract, carrying the identity, audit fields, key,

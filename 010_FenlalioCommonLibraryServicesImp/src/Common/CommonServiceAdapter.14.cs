@@ -7,6 +7,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using SOA = Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -20,7 +21,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// calls.
 	/// </summary>
 	[ServiceBehavior(ConcurrencyMode = ConcurrencyMode.Multiple,InstanceContextMode = InstanceContextMode.PerCall)]   
-	public class CommonServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	public partial class CommonServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
 
 		//ExpiringCredits

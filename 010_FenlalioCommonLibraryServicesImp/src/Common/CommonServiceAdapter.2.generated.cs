@@ -1,14 +1,14 @@
 using SOA = Fenlalio.CommonLibrary.SOA;
 using DataContract = Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Entities = Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
+    using Entities = Fenlalio.CommonLibrary.Entities.Common;
     /// <summary>
     /// Adapter to translate between data contracts and entities.
     /// </summary>
-    public class CommonServiceAdapter : SOA.ServiceAdapterBase
+    public partial class CommonServiceAdapter : SOA.ServiceAdapterBase
     {
 		#region Explicit Conversion Enum MetaObjectContextSearchOrderParamEnum
 		

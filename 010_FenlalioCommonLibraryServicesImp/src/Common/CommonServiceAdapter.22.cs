@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	using System;
 
 	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.SOA;

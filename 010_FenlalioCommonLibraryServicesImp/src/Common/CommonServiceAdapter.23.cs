@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// transform maps a null input to null, and the list overloads reuse those item transforms
     /// through the base-class helpers.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         public static MetaUserAttribute Transform(MetaUserAttributeUpdateDataContract dc)
         {

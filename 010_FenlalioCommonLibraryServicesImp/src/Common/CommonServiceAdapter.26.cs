@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-    public class CommonServiceAdapter:ServiceAdapterBase
+    public partial class CommonServiceAdapter:ServiceAdapterBase
     {
         /// <summary>
         /// Every Transform in this class follows one pattern: a null request gives a null input,

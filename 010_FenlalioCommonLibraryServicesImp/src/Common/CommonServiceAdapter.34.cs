@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// conversion into domain lists goes through TransformDataContractListToCustomList from the
 	/// base class.
 	/// </summary>
-	public class CommonServiceAdapter : ServiceAdapterBase
+	public partial class CommonServiceAdapter : ServiceAdapterBase
 	{
 		#region GlobalViewListSearchQueryResultSet
 

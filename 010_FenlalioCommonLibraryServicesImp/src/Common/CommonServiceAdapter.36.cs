@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// Transform here returns null for a null argument. Nullable and reference fields are copied
     /// only when set; otherwise the target keeps whatever value its constructor gives it.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         #region StarredObjectSearchQueryParametersDataContract
 

@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// type picks the overload, so a new pair must differ in parameter type from every existing
 	/// one.
 	/// </summary>
-	public class CommonServiceAdapter:ServiceAdapterBase
+	public partial class CommonServiceAdapter:ServiceAdapterBase
 	{		
 		#region Transform in GetProcedureStarredObjectByDossierUniqueIdentifierQueryParameters object
 		

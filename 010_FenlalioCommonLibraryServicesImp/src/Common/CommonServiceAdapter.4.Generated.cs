@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// added to either side, a matching branch has to be added to each overload of that pair.
     /// Otherwise the new value reaches the final throw.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         #region Enums
 

@@ -152,8 +152,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 // needs its own explicit case in this switch.
                 switch (enumDcValue)
                 {
-                    case Services.Contracts.Common.CounterObjectTypeDataContract.SECTION: return Entities.Common.CounterObjectTypeEnum.SECTION;
-                    case Services.Contracts.Common.CounterObjectTypeDataContract.DECISION: return Entities.Common.CounterObjectTypeEnum.DECISION;
+                    case Services.Contracts.Common.CounterObjectTypeDataContract.Company: return Entities.Common.CounterObjectTypeEnum.Company;
+                    case Services.Contracts.Common.CounterObjectTypeDataContract.User: return Entities.Common.CounterObjectTypeEnum.User;
 
                 }
 
@@ -179,8 +179,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                     // compared against the wrapped value; null has already been handled above.
                     switch (enumDcValue)
                     {
-                        case Services.Contracts.Common.CounterObjectTypeDataContract.SECTION: return Entities.Common.CounterObjectTypeEnum.SECTION;
-                        case Services.Contracts.Common.CounterObjectTypeDataContract.DECISION: return Entities.Common.CounterObjectTypeEnum.DECISION;
+                        case Services.Contracts.Common.CounterObjectTypeDataContract.Company: return Entities.Common.CounterObjectTypeEnum.Company;
+                        case Services.Contracts.Common.CounterObjectTypeDataContract.User: return Entities.Common.CounterObjectTypeEnum.User;
 
                     }
 
@@ -236,8 +236,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 // on to match.
                 switch (enumValue)
                 {
-                    case Entities.Common.CounterObjectTypeEnum.SECTION: return Services.Contracts.Common.CounterObjectTypeDataContract.SECTION;
-                    case Entities.Common.CounterObjectTypeEnum.DECISION: return Services.Contracts.Common.CounterObjectTypeDataContract.DECISION;
+                    case Entities.Common.CounterObjectTypeEnum.Company: return Services.Contracts.Common.CounterObjectTypeDataContract.Company;
+                    case Entities.Common.CounterObjectTypeEnum.User: return Services.Contracts.Common.CounterObjectTypeDataContract.User;
 
                 }
 
@@ -259,8 +259,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 {
                     switch (enumValue)
                     {
-                        case Entities.Common.CounterObjectTypeEnum.SECTION: return Services.Contracts.Common.CounterObjectTypeDataContract.SECTION;
-                        case Entities.Common.CounterObjectTypeEnum.DECISION: return Services.Contracts.Common.CounterObjectTypeDataContract.DECISION;
+                        case Entities.Common.CounterObjectTypeEnum.Company: return Services.Contracts.Common.CounterObjectTypeDataContract.Company;
+                        case Entities.Common.CounterObjectTypeEnum.User: return Services.Contracts.Common.CounterObjectTypeDataContract.User;
 
                     }
 
@@ -310,8 +310,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 // enum's numeric values.
                 switch (enumDcValue)
                 {
-                    case Services.Contracts.Common.EventActionDataContract.ENTER: return Entities.Common.EventActionEnum.ENTER;
-                    case Services.Contracts.Common.EventActionDataContract.EXIT: return Entities.Common.EventActionEnum.EXIT;
 
                 }
 
@@ -331,8 +329,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 {
                     switch (enumDcValue)
                     {
-                        case Services.Contracts.Common.EventActionDataContract.ENTER: return Entities.Common.EventActionEnum.ENTER;
-                        case Services.Contracts.Common.EventActionDataContract.EXIT: return Entities.Common.EventActionEnum.EXIT;
 
                     }
 
@@ -380,8 +376,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 {
                     // Mapping back to the contract enum must stay symmetric with the
                     // contract-to-entity switch.
-                    case Entities.Common.EventActionEnum.ENTER: return Services.Contracts.Common.EventActionDataContract.ENTER;
-                    case Entities.Common.EventActionEnum.EXIT: return Services.Contracts.Common.EventActionDataContract.EXIT;
 
                 }
 
@@ -399,8 +393,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 {
                     switch (enumValue)
                     {
-                        case Entities.Common.EventActionEnum.ENTER: return Services.Contracts.Common.EventActionDataContract.ENTER;
-                        case Entities.Common.EventActionEnum.EXIT: return Services.Contracts.Common.EventActionDataContract.EXIT;
 
                     }
 
@@ -447,8 +439,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 // the two enums may differ.
                 switch (enumDcValue)
                 {
-                    case Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.OPPORTUNITY_DOSSIER_WORKSPACE: return Entities.Common.OpportunityDossierWorkspaceActionsEnum.OPPORTUNITY_DOSSIER_WORKSPACE;
-                    case Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.OPPORTUNITY_MARK_PAGE_AS_DOWNLOADED: return Entities.Common.OpportunityDossierWorkspaceActionsEnum.OPPORTUNITY_MARK_PAGE_AS_DOWNLOADED;
+                    case Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.Actions: return Entities.Common.OpportunityDossierWorkspaceActionsEnum.Actions;
+                    case Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.NotInterestedDecline: return Entities.Common.OpportunityDossierWorkspaceActionsEnum.NotInterestedDecline;
 
                 }
 
@@ -468,8 +460,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 {
                     switch (enumDcValue)
                     {
-                        case Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.OPPORTUNITY_DOSSIER_WORKSPACE: return Entities.Common.OpportunityDossierWorkspaceActionsEnum.OPPORTUNITY_DOSSIER_WORKSPACE;
-                        case Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.OPPORTUNITY_MARK_PAGE_AS_DOWNLOADED: return Entities.Common.OpportunityDossierWorkspaceActionsEnum.OPPORTUNITY_MARK_PAGE_AS_DOWNLOADED;
+                        case Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.Actions: return Entities.Common.OpportunityDossierWorkspaceActionsEnum.Actions;
+                        case Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.NotInterestedDecline: return Entities.Common.OpportunityDossierWorkspaceActionsEnum.NotInterestedDecline;
 
                     }
 
@@ -515,8 +507,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 // values survive a round trip.
                 switch (enumValue)
                 {
-                    case Entities.Common.OpportunityDossierWorkspaceActionsEnum.OPPORTUNITY_DOSSIER_WORKSPACE: return Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.OPPORTUNITY_DOSSIER_WORKSPACE;
-                    case Entities.Common.OpportunityDossierWorkspaceActionsEnum.OPPORTUNITY_MARK_PAGE_AS_DOWNLOADED: return Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.OPPORTUNITY_MARK_PAGE_AS_DOWNLOADED;
+                    case Entities.Common.OpportunityDossierWorkspaceActionsEnum.Actions: return Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.Actions;
+                    case Entities.Common.OpportunityDossierWorkspaceActionsEnum.NotInterestedDecline: return Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.NotInterestedDecline;
 
                 }
 
@@ -534,8 +526,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 {
                     switch (enumValue)
                     {
-                        case Entities.Common.OpportunityDossierWorkspaceActionsEnum.OPPORTUNITY_DOSSIER_WORKSPACE: return Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.OPPORTUNITY_DOSSIER_WORKSPACE;
-                        case Entities.Common.OpportunityDossierWorkspaceActionsEnum.OPPORTUNITY_MARK_PAGE_AS_DOWNLOADED: return Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.OPPORTUNITY_MARK_PAGE_AS_DOWNLOADED;
+                        case Entities.Common.OpportunityDossierWorkspaceActionsEnum.Actions: return Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.Actions;
+                        case Entities.Common.OpportunityDossierWorkspaceActionsEnum.NotInterestedDecline: return Services.Contracts.Common.OpportunityDossierWorkspaceActionsDataContract.NotInterestedDecline;
 
                     }
 
@@ -581,8 +573,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // Contract values map one-to-one by name onto entity periods.
             switch (enumDcValue)
             {
-                case Services.Contracts.Common.CreditPackExpirationPeriodDataContract.ONE_YEAR: return Entities.Common.CreditPackExpirationPeriodEnum.ONE_YEAR;
-                case Services.Contracts.Common.CreditPackExpirationPeriodDataContract.TWO_YEAR: return Entities.Common.CreditPackExpirationPeriodEnum.TWO_YEAR;
+                case Services.Contracts.Common.CreditPackExpirationPeriodDataContract.TimeFrame: return Entities.Common.CreditPackExpirationPeriodEnum.TimeFrame;
+                case Services.Contracts.Common.CreditPackExpirationPeriodDataContract.DatePeriod: return Entities.Common.CreditPackExpirationPeriodEnum.DatePeriod;
             }
 
             // Only ONE_YEAR and TWO_YEAR are accepted. Any other expiration period value throws

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// a value it does not list. A member added to either enum therefore needs a new branch in
     /// every overload that handles that enum.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Null passes through as null. A value with no mapping throws NotSupportedException rather

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// values, nullable values and paged lists. The class keeps no state, so every method depends
 	/// only on its argument.
 	/// </summary>
-	public class CommonServiceAdapter: ServiceAdapterBase
+	public partial class CommonServiceAdapter: ServiceAdapterBase
     {
 		/// <summary>
 		/// Maps each data contract state to the entity state of the same name. The mapping goes by

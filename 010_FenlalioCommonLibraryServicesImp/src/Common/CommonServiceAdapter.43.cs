@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-	public class CommonServiceAdapter : ServiceAdapterBase
+	public partial class CommonServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Maps a scoring-formula contract value to the entity value with the same member name. The

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// value with no named match, such as an integer cast to the enum type, raises
     /// NotSupportedException instead of being passed through.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Turns a service-side integration state into the business form. Null stays null. A value

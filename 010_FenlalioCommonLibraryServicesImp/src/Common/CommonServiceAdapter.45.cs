@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// by numeric cast, so a value added to one enumeration but not its counterpart reaches a final
     /// else and throws NotSupportedException instead of passing through as a mismatched number.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps a record plan state to its contract value. The names differ by tense (Inserted to

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps each internal fixed view of the supplier workspace to its web service counterpart
@@ -16,22 +16,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumValue)
             {
-                case OpportunityDossierWorkspaceFixedViewsEnum.OpportunityInformation:
-                    return OpportunityDossierWorkspaceFixedViewsDataContract.OpportunityInformation;
-                case OpportunityDossierWorkspaceFixedViewsEnum.Quotations:
-                    return OpportunityDossierWorkspaceFixedViewsDataContract.Quotations;
-                case OpportunityDossierWorkspaceFixedViewsEnum.Catalogs:
-                    return OpportunityDossierWorkspaceFixedViewsDataContract.Catalogs;
-                case OpportunityDossierWorkspaceFixedViewsEnum.Questionnaires:
-                    return OpportunityDossierWorkspaceFixedViewsDataContract.Questionnaires;
-                case OpportunityDossierWorkspaceFixedViewsEnum.Trends:
-                    return OpportunityDossierWorkspaceFixedViewsDataContract.Trends;
-                case OpportunityDossierWorkspaceFixedViewsEnum.Evaluation:
-                    return OpportunityDossierWorkspaceFixedViewsDataContract.Evaluation;
-                case OpportunityDossierWorkspaceFixedViewsEnum.Notification:
-                    return OpportunityDossierWorkspaceFixedViewsDataContract.Notification;
-                case OpportunityDossierWorkspaceFixedViewsEnum.Uploads:
-                    return OpportunityDossierWorkspaceFixedViewsDataContract.Uploads;
+                case OpportunityDossierWorkspaceFixedViewsEnum.RECEIVED:
+                    return OpportunityDossierWorkspaceFixedViewsDataContract.RECEIVED;
+                case OpportunityDossierWorkspaceFixedViewsEnum.WITHINTEREST:
+                    return OpportunityDossierWorkspaceFixedViewsDataContract.WITHINTEREST;
+                case OpportunityDossierWorkspaceFixedViewsEnum.INREPLY:
+                    return OpportunityDossierWorkspaceFixedViewsDataContract.INREPLY;
+                case OpportunityDossierWorkspaceFixedViewsEnum.REPLIED:
+                    return OpportunityDossierWorkspaceFixedViewsDataContract.REPLIED;
+                case OpportunityDossierWorkspaceFixedViewsEnum.AWARDED:
+                    return OpportunityDossierWorkspaceFixedViewsDataContract.AWARDED;
+                case OpportunityDossierWorkspaceFixedViewsEnum.LOST:
+                    return OpportunityDossierWorkspaceFixedViewsDataContract.LOST;
+                case OpportunityDossierWorkspaceFixedViewsEnum.EXPIREDDECLINED:
+                    return OpportunityDossierWorkspaceFixedViewsDataContract.EXPIREDDECLINED;
+                case OpportunityDossierWorkspaceFixedViewsEnum.FAVORITES:
+                    return OpportunityDossierWorkspaceFixedViewsDataContract.FAVORITES;
             }
             // Reached for any value without a case, such as a number cast to the enum or a member
             // added to the enum but not mapped here. Callers get NotSupportedException, never a
@@ -45,22 +45,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumValue.Value)
                 {
-                    case OpportunityDossierWorkspaceFixedViewsEnum.OpportunityInformation:
-                        return OpportunityDossierWorkspaceFixedViewsDataContract.OpportunityInformation;
-                    case OpportunityDossierWorkspaceFixedViewsEnum.Quotations:
-                        return OpportunityDossierWorkspaceFixedViewsDataContract.Quotations;
-                    case OpportunityDossierWorkspaceFixedViewsEnum.Catalogs:
-                        return OpportunityDossierWorkspaceFixedViewsDataContract.Catalogs;
-                    case OpportunityDossierWorkspaceFixedViewsEnum.Questionnaires:
-                        return OpportunityDossierWorkspaceFixedViewsDataContract.Questionnaires;
-                    case OpportunityDossierWorkspaceFixedViewsEnum.Trends:
-                        return OpportunityDossierWorkspaceFixedViewsDataContract.Trends;
-                    case OpportunityDossierWorkspaceFixedViewsEnum.Evaluation:
-                        return OpportunityDossierWorkspaceFixedViewsDataContract.Evaluation;
-                    case OpportunityDossierWorkspaceFixedViewsEnum.Notification:
-                        return OpportunityDossierWorkspaceFixedViewsDataContract.Notification;
-                    case OpportunityDossierWorkspaceFixedViewsEnum.Uploads:
-                        return OpportunityDossierWorkspaceFixedViewsDataContract.Uploads;
+                    case OpportunityDossierWorkspaceFixedViewsEnum.RECEIVED:
+                        return OpportunityDossierWorkspaceFixedViewsDataContract.RECEIVED;
+                    case OpportunityDossierWorkspaceFixedViewsEnum.WITHINTEREST:
+                        return OpportunityDossierWorkspaceFixedViewsDataContract.WITHINTEREST;
+                    case OpportunityDossierWorkspaceFixedViewsEnum.INREPLY:
+                        return OpportunityDossierWorkspaceFixedViewsDataContract.INREPLY;
+                    case OpportunityDossierWorkspaceFixedViewsEnum.REPLIED:
+                        return OpportunityDossierWorkspaceFixedViewsDataContract.REPLIED;
+                    case OpportunityDossierWorkspaceFixedViewsEnum.AWARDED:
+                        return OpportunityDossierWorkspaceFixedViewsDataContract.AWARDED;
+                    case OpportunityDossierWorkspaceFixedViewsEnum.LOST:
+                        return OpportunityDossierWorkspaceFixedViewsDataContract.LOST;
+                    case OpportunityDossierWorkspaceFixedViewsEnum.EXPIREDDECLINED:
+                        return OpportunityDossierWorkspaceFixedViewsDataContract.EXPIREDDECLINED;
+                    case OpportunityDossierWorkspaceFixedViewsEnum.FAVORITES:
+                        return OpportunityDossierWorkspaceFixedViewsDataContract.FAVORITES;
                 }
                 throw new NotSupportedException();
             }
@@ -104,22 +104,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumDcValue)
             {
-                case BuyerDossierWorkspaceFixedViewsDataContract.BasicInformation:
-                    return BuyerDossierWorkspaceFixedViewsEnum.BasicInformation;
-                case BuyerDossierWorkspaceFixedViewsDataContract.BuyingProcess:
-                    return BuyerDossierWorkspaceFixedViewsEnum.BuyingProcess;
-                case BuyerDossierWorkspaceFixedViewsDataContract.Questionnaires:
-                    return BuyerDossierWorkspaceFixedViewsEnum.Questionnaires;
-                case BuyerDossierWorkspaceFixedViewsDataContract.SupplierClassification:
-                    return BuyerDossierWorkspaceFixedViewsEnum.SupplierClassification;
-                case BuyerDossierWorkspaceFixedViewsDataContract.Catalogs:
-                    return BuyerDossierWorkspaceFixedViewsEnum.Catalogs;
-                case BuyerDossierWorkspaceFixedViewsDataContract.Trends:
-                    return BuyerDossierWorkspaceFixedViewsEnum.Trends;
-                case BuyerDossierWorkspaceFixedViewsDataContract.Notification:
-                    return BuyerDossierWorkspaceFixedViewsEnum.Notification;
-                case BuyerDossierWorkspaceFixedViewsDataContract.BidItemTags:
-                    return BuyerDossierWorkspaceFixedViewsEnum.BidItemTags;
+                case BuyerDossierWorkspaceFixedViewsDataContract.ALL:
+                    return BuyerDossierWorkspaceFixedViewsEnum.ALL;
+                case BuyerDossierWorkspaceFixedViewsDataContract.UNDERAPPROVAL:
+                    return BuyerDossierWorkspaceFixedViewsEnum.UNDERAPPROVAL;
+                case BuyerDossierWorkspaceFixedViewsDataContract.DRAFT:
+                    return BuyerDossierWorkspaceFixedViewsEnum.DRAFT;
+                case BuyerDossierWorkspaceFixedViewsDataContract.PUBLISHED:
+                    return BuyerDossierWorkspaceFixedViewsEnum.PUBLISHED;
+                case BuyerDossierWorkspaceFixedViewsDataContract.READYFORANALYSIS:
+                    return BuyerDossierWorkspaceFixedViewsEnum.READYFORANALYSIS;
+                case BuyerDossierWorkspaceFixedViewsDataContract.UNDERANALYSIS:
+                    return BuyerDossierWorkspaceFixedViewsEnum.UNDERANALYSIS;
+                case BuyerDossierWorkspaceFixedViewsDataContract.AWARDED:
+                    return BuyerDossierWorkspaceFixedViewsEnum.AWARDED;
+                case BuyerDossierWorkspaceFixedViewsDataContract.CANCELED:
+                    return BuyerDossierWorkspaceFixedViewsEnum.CANCELED;
             }
             throw new NotSupportedException();
         }
@@ -134,22 +134,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumDcValue.Value)
                 {
-                    case BuyerDossierWorkspaceFixedViewsDataContract.BasicInformation:
-                        return BuyerDossierWorkspaceFixedViewsEnum.BasicInformation;
-                    case BuyerDossierWorkspaceFixedViewsDataContract.BuyingProcess:
-                        return BuyerDossierWorkspaceFixedViewsEnum.BuyingProcess;
-                    case BuyerDossierWorkspaceFixedViewsDataContract.Questionnaires:
-                        return BuyerDossierWorkspaceFixedViewsEnum.Questionnaires;
-                    case BuyerDossierWorkspaceFixedViewsDataContract.SupplierClassification:
-                        return BuyerDossierWorkspaceFixedViewsEnum.SupplierClassification;
-                    case BuyerDossierWorkspaceFixedViewsDataContract.Catalogs:
-                        return BuyerDossierWorkspaceFixedViewsEnum.Catalogs;
-                    case BuyerDossierWorkspaceFixedViewsDataContract.Trends:
-                        return BuyerDossierWorkspaceFixedViewsEnum.Trends;
-                    case BuyerDossierWorkspaceFixedViewsDataContract.Notification:
-                        return BuyerDossierWorkspaceFixedViewsEnum.Notification;
-                    case BuyerDossierWorkspaceFixedViewsDataContract.BidItemTags:
-                        return BuyerDossierWorkspaceFixedViewsEnum.BidItemTags;
+                    case BuyerDossierWorkspaceFixedViewsDataContract.ALL:
+                        return BuyerDossierWorkspaceFixedViewsEnum.ALL;
+                    case BuyerDossierWorkspaceFixedViewsDataContract.UNDERAPPROVAL:
+                        return BuyerDossierWorkspaceFixedViewsEnum.UNDERAPPROVAL;
+                    case BuyerDossierWorkspaceFixedViewsDataContract.DRAFT:
+                        return BuyerDossierWorkspaceFixedViewsEnum.DRAFT;
+                    case BuyerDossierWorkspaceFixedViewsDataContract.PUBLISHED:
+                        return BuyerDossierWorkspaceFixedViewsEnum.PUBLISHED;
+                    case BuyerDossierWorkspaceFixedViewsDataContract.READYFORANALYSIS:
+                        return BuyerDossierWorkspaceFixedViewsEnum.READYFORANALYSIS;
+                    case BuyerDossierWorkspaceFixedViewsDataContract.UNDERANALYSIS:
+                        return BuyerDossierWorkspaceFixedViewsEnum.UNDERANALYSIS;
+                    case BuyerDossierWorkspaceFixedViewsDataContract.AWARDED:
+                        return BuyerDossierWorkspaceFixedViewsEnum.AWARDED;
+                    case BuyerDossierWorkspaceFixedViewsDataContract.CANCELED:
+                        return BuyerDossierWorkspaceFixedViewsEnum.CANCELED;
                 }
                 throw new NotSupportedException();
             }
@@ -193,22 +193,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumValue)
             {
-                case BuyerDossierWorkspaceFixedViewsEnum.BasicInformation:
-                    return BuyerDossierWorkspaceFixedViewsDataContract.BasicInformation;
-                case BuyerDossierWorkspaceFixedViewsEnum.BuyingProcess:
-                    return BuyerDossierWorkspaceFixedViewsDataContract.BuyingProcess;
-                case BuyerDossierWorkspaceFixedViewsEnum.Questionnaires:
-                    return BuyerDossierWorkspaceFixedViewsDataContract.Questionnaires;
-                case BuyerDossierWorkspaceFixedViewsEnum.SupplierClassification:
-                    return BuyerDossierWorkspaceFixedViewsDataContract.SupplierClassification;
-                case BuyerDossierWorkspaceFixedViewsEnum.Catalogs:
-                    return BuyerDossierWorkspaceFixedViewsDataContract.Catalogs;
-                case BuyerDossierWorkspaceFixedViewsEnum.Trends:
-                    return BuyerDossierWorkspaceFixedViewsDataContract.Trends;
-                case BuyerDossierWorkspaceFixedViewsEnum.Notification:
-                    return BuyerDossierWorkspaceFixedViewsDataContract.Notification;
-                case BuyerDossierWorkspaceFixedViewsEnum.BidItemTags:
-                    return BuyerDossierWorkspaceFixedViewsDataContract.BidItemTags;
+                case BuyerDossierWorkspaceFixedViewsEnum.ALL:
+                    return BuyerDossierWorkspaceFixedViewsDataContract.ALL;
+                case BuyerDossierWorkspaceFixedViewsEnum.UNDERAPPROVAL:
+                    return BuyerDossierWorkspaceFixedViewsDataContract.UNDERAPPROVAL;
+                case BuyerDossierWorkspaceFixedViewsEnum.DRAFT:
+                    return BuyerDossierWorkspaceFixedViewsDataContract.DRAFT;
+                case BuyerDossierWorkspaceFixedViewsEnum.PUBLISHED:
+                    return BuyerDossierWorkspaceFixedViewsDataContract.PUBLISHED;
+                case BuyerDossierWorkspaceFixedViewsEnum.READYFORANALYSIS:
+                    return BuyerDossierWorkspaceFixedViewsDataContract.READYFORANALYSIS;
+                case BuyerDossierWorkspaceFixedViewsEnum.UNDERANALYSIS:
+                    return BuyerDossierWorkspaceFixedViewsDataContract.UNDERANALYSIS;
+                case BuyerDossierWorkspaceFixedViewsEnum.AWARDED:
+                    return BuyerDossierWorkspaceFixedViewsDataContract.AWARDED;
+                case BuyerDossierWorkspaceFixedViewsEnum.CANCELED:
+                    return BuyerDossierWorkspaceFixedViewsDataContract.CANCELED;
             }
             throw new NotSupportedException();
         }
@@ -219,22 +219,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumValue.Value)
                 {
-                    case BuyerDossierWorkspaceFixedViewsEnum.BasicInformation:
-                        return BuyerDossierWorkspaceFixedViewsDataContract.BasicInformation;
-                    case BuyerDossierWorkspaceFixedViewsEnum.BuyingProcess:
-                        return BuyerDossierWorkspaceFixedViewsDataContract.BuyingProcess;
-                    case BuyerDossierWorkspaceFixedViewsEnum.Questionnaires:
-                        return BuyerDossierWorkspaceFixedViewsDataContract.Questionnaires;
-                    case BuyerDossierWorkspaceFixedViewsEnum.SupplierClassification:
-                        return BuyerDossierWorkspaceFixedViewsDataContract.SupplierClassification;
-                    case BuyerDossierWorkspaceFixedViewsEnum.Catalogs:
-                        return BuyerDossierWorkspaceFixedViewsDataContract.Catalogs;
-                    case BuyerDossierWorkspaceFixedViewsEnum.Trends:
-                        return BuyerDossierWorkspaceFixedViewsDataContract.Trends;
-                    case BuyerDossierWorkspaceFixedViewsEnum.Notification:
-                        return BuyerDossierWorkspaceFixedViewsDataContract.Notification;
-                    case BuyerDossierWorkspaceFixedViewsEnum.BidItemTags:
-                        return BuyerDossierWorkspaceFixedViewsDataContract.BidItemTags;
+                    case BuyerDossierWorkspaceFixedViewsEnum.ALL:
+                        return BuyerDossierWorkspaceFixedViewsDataContract.ALL;
+                    case BuyerDossierWorkspaceFixedViewsEnum.UNDERAPPROVAL:
+                        return BuyerDossierWorkspaceFixedViewsDataContract.UNDERAPPROVAL;
+                    case BuyerDossierWorkspaceFixedViewsEnum.DRAFT:
+                        return BuyerDossierWorkspaceFixedViewsDataContract.DRAFT;
+                    case BuyerDossierWorkspaceFixedViewsEnum.PUBLISHED:
+                        return BuyerDossierWorkspaceFixedViewsDataContract.PUBLISHED;
+                    case BuyerDossierWorkspaceFixedViewsEnum.READYFORANALYSIS:
+                        return BuyerDossierWorkspaceFixedViewsDataContract.READYFORANALYSIS;
+                    case BuyerDossierWorkspaceFixedViewsEnum.UNDERANALYSIS:
+                        return BuyerDossierWorkspaceFixedViewsDataContract.UNDERANALYSIS;
+                    case BuyerDossierWorkspaceFixedViewsEnum.AWARDED:
+                        return BuyerDossierWorkspaceFixedViewsDataContract.AWARDED;
+                    case BuyerDossierWorkspaceFixedViewsEnum.CANCELED:
+                        return BuyerDossierWorkspaceFixedViewsDataContract.CANCELED;
                 }
                 throw new NotSupportedException();
             }
@@ -273,10 +273,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumDcValue)
             {
-                case SimpleQuestionnaireScopeDataContract.BidLevel:
-                    return SimpleQuestionnaireScopeEnum.BidLevel;
-                case SimpleQuestionnaireScopeDataContract.ItemLevel:
-                    return SimpleQuestionnaireScopeEnum.ItemLevel;
+                case SimpleQuestionnaireScopeDataContract.Private:
+                    return SimpleQuestionnaireScopeEnum.Private;
+                case SimpleQuestionnaireScopeDataContract.Public:
+                    return SimpleQuestionnaireScopeEnum.Public;
             }
             throw new NotSupportedException();
         }
@@ -290,10 +290,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumDcValue.Value)
                 {
-                    case SimpleQuestionnaireScopeDataContract.BidLevel:
-                        return SimpleQuestionnaireScopeEnum.BidLevel;
-                    case SimpleQuestionnaireScopeDataContract.ItemLevel:
-                        return SimpleQuestionnaireScopeEnum.ItemLevel;
+                    case SimpleQuestionnaireScopeDataContract.Private:
+                        return SimpleQuestionnaireScopeEnum.Private;
+                    case SimpleQuestionnaireScopeDataContract.Public:
+                        return SimpleQuestionnaireScopeEnum.Public;
                 }
                 throw new NotSupportedException();
             }
@@ -329,10 +329,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumValue)
             {
-                case SimpleQuestionnaireScopeEnum.BidLevel:
-                    return SimpleQuestionnaireScopeDataContract.BidLevel;
-                case SimpleQuestionnaireScopeEnum.ItemLevel:
-                    return SimpleQuestionnaireScopeDataContract.ItemLevel;
+                case SimpleQuestionnaireScopeEnum.Private:
+                    return SimpleQuestionnaireScopeDataContract.Private;
+                case SimpleQuestionnaireScopeEnum.Public:
+                    return SimpleQuestionnaireScopeDataContract.Public;
             }
             throw new NotSupportedException();
         }
@@ -346,10 +346,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumValue.Value)
                 {
-                    case SimpleQuestionnaireScopeEnum.BidLevel:
-                        return SimpleQuestionnaireScopeDataContract.BidLevel;
-                    case SimpleQuestionnaireScopeEnum.ItemLevel:
-                        return SimpleQuestionnaireScopeDataContract.ItemLevel;
+                    case SimpleQuestionnaireScopeEnum.Private:
+                        return SimpleQuestionnaireScopeDataContract.Private;
+                    case SimpleQuestionnaireScopeEnum.Public:
+                        return SimpleQuestionnaireScopeDataContract.Public;
                 }
                 throw new NotSupportedException();
             }
@@ -389,18 +389,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumDcValue)
             {
-                case SimpleQuestionnaireQuestionTypeDataContract.BooleanQuestion:
-                    return SimpleQuestionnaireQuestionTypeEnum.BooleanQuestion;
-                case SimpleQuestionnaireQuestionTypeDataContract.ClosedQuestion:
-                    return SimpleQuestionnaireQuestionTypeEnum.ClosedQuestion;
                 case SimpleQuestionnaireQuestionTypeDataContract.OpenQuestion:
                     return SimpleQuestionnaireQuestionTypeEnum.OpenQuestion;
-                case SimpleQuestionnaireQuestionTypeDataContract.SupplierScoredEvaluationQuestion:
-                    return SimpleQuestionnaireQuestionTypeEnum.SupplierScoredEvaluationQuestion;
-                case SimpleQuestionnaireQuestionTypeDataContract.SupplierScoredTrend:
-                    return SimpleQuestionnaireQuestionTypeEnum.SupplierScoredTrend;
-                case SimpleQuestionnaireQuestionTypeDataContract.BuyerScoredEvaluationQuestion:
-                    return SimpleQuestionnaireQuestionTypeEnum.BuyerScoredEvaluationQuestion;
+                case SimpleQuestionnaireQuestionTypeDataContract.NumericQuestion:
+                    return SimpleQuestionnaireQuestionTypeEnum.NumericQuestion;
+                case SimpleQuestionnaireQuestionTypeDataContract.LogicalQuestion:
+                    return SimpleQuestionnaireQuestionTypeEnum.LogicalQuestion;
+                case SimpleQuestionnaireQuestionTypeDataContract.AcknowledgeQuestion:
+                    return SimpleQuestionnaireQuestionTypeEnum.AcknowledgeQuestion;
+                case SimpleQuestionnaireQuestionTypeDataContract.MatrixQuestion:
+                    return SimpleQuestionnaireQuestionTypeEnum.MatrixQuestion;
+                case SimpleQuestionnaireQuestionTypeDataContract.MultipleChoiceQuestion:
+                    return SimpleQuestionnaireQuestionTypeEnum.MultipleChoiceQuestion;
             }
             // An unknown question type sent by a client ends here.
             throw new NotSupportedException();

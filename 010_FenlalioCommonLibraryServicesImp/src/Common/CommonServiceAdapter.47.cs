@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// same members. A member added to either enum must get a branch in each of those overloads, or
     /// the value throws NotSupportedException at run time.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         public static CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum? Transform(SimpleQuestionnaireQuestionTypeDataContract? enumDcValue)
         {

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// Static conversions from service contract types to entity types. The members keep no state,
     /// so they can be called from any thread.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps one contract date-type selector onto the entity enum of the same member name. The

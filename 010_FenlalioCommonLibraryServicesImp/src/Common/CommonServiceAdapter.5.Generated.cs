@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// <summary>
 	/// Service adapter which holds methods which transform DataContracts into entities or vice versa.
 	/// </summary>	
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {       
 		#region Event Level
 		/// <summary>
@@ -25,11 +25,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			{
 				switch (enumValue.Value)
 				{
-					case EventLevelEnum.Info:
-						return EventLevelDataContract.Info;
-
-					case EventLevelEnum.Warning:
-						return EventLevelDataContract.Warning;
+					case EventLevelEnum.Object:
+						return EventLevelDataContract.Object;
+					case EventLevelEnum.Attribute:
+						return EventLevelDataContract.Attribute;
 
 					default:
 						// Only Info and Warning are mapped. Any other EventLevelEnum value,
@@ -76,14 +75,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			switch (enumDcValue)
 			{
-				case SubmissionTypeDataContract.None:
-					return SubmissionTypeEnum.None;
-
-				case SubmissionTypeDataContract.OfferToAll:
-					return SubmissionTypeEnum.OfferToAll;
-
-				case SubmissionTypeDataContract.NegotiationInitiatedOffer:
-					return SubmissionTypeEnum.NegotiationInitiatedOffer;
+				case SubmissionTypeDataContract.Base:
+					return SubmissionTypeEnum.Base;
+				case SubmissionTypeDataContract.Variant:
+					return SubmissionTypeEnum.Variant;
+				case SubmissionTypeDataContract.ReplyReview:
+					return SubmissionTypeEnum.ReplyReview;
 
 				default:
 					// None is a mapped value, not a fallback. Values outside the three listed
@@ -106,14 +103,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			{
 				switch (enumDcValue.Value)
 				{
-					case SubmissionTypeDataContract.None:
-						return SubmissionTypeEnum.None;
-
-					case SubmissionTypeDataContract.OfferToAll:
-						return SubmissionTypeEnum.OfferToAll;
-
-					case SubmissionTypeDataContract.NegotiationInitiatedOffer:
-						return SubmissionTypeEnum.NegotiationInitiatedOffer;
+					case SubmissionTypeDataContract.Base:
+						return SubmissionTypeEnum.Base;
+					case SubmissionTypeDataContract.Variant:
+						return SubmissionTypeEnum.Variant;
+					case SubmissionTypeDataContract.ReplyReview:
+						return SubmissionTypeEnum.ReplyReview;
 
 					default:
 						throw new System.NotSupportedException();
@@ -155,14 +150,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			switch (enumValue)
 			{
-				case SubmissionTypeEnum.None:
-					return SubmissionTypeDataContract.None;
-
-				case SubmissionTypeEnum.OfferToAll:
-					return SubmissionTypeDataContract.OfferToAll;
-
-				case SubmissionTypeEnum.NegotiationInitiatedOffer:
-					return SubmissionTypeDataContract.NegotiationInitiatedOffer;
+				case SubmissionTypeEnum.Base:
+					return SubmissionTypeDataContract.Base;
+				case SubmissionTypeEnum.Variant:
+					return SubmissionTypeDataContract.Variant;
+				case SubmissionTypeEnum.ReplyReview:
+					return SubmissionTypeDataContract.ReplyReview;
 
 				default:
 					// Only the three members listed map back to the contract. A member added to
@@ -184,14 +177,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			{
 				switch (enumValue.Value)
 				{
-					case SubmissionTypeEnum.None:
-						return SubmissionTypeDataContract.None;
-
-					case SubmissionTypeEnum.OfferToAll:
-						return SubmissionTypeDataContract.OfferToAll;
-
-					case SubmissionTypeEnum.NegotiationInitiatedOffer:
-						return SubmissionTypeDataContract.NegotiationInitiatedOffer;
+					case SubmissionTypeEnum.Base:
+						return SubmissionTypeDataContract.Base;
+					case SubmissionTypeEnum.Variant:
+						return SubmissionTypeDataContract.Variant;
+					case SubmissionTypeEnum.ReplyReview:
+						return SubmissionTypeDataContract.ReplyReview;
 
 					default:
 						throw new System.NotSupportedException();
@@ -235,29 +226,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			switch (enumDcValue)
 			{
-				case ContractNoticeStateDataContract.Unknown:
-					return ContractNoticeStateEnum.Unknown;
-
-				case ContractNoticeStateDataContract.PendingVersionCreation:
-					return ContractNoticeStateEnum.PendingVersionCreation;
-
-				case ContractNoticeStateDataContract.Draft:
-					return ContractNoticeStateEnum.Draft;
-
-				case ContractNoticeStateDataContract.Sent:
-					return ContractNoticeStateEnum.Sent;
-
-				case ContractNoticeStateDataContract.PendingTranslation:
-					return ContractNoticeStateEnum.PendingTranslation;
-
+				case ContractNoticeStateDataContract.DoNotUse:
+					return ContractNoticeStateEnum.DoNotUse;
+				case ContractNoticeStateDataContract.WaitingToFinishPublish:
+					return ContractNoticeStateEnum.WaitingToFinishPublish;
+				case ContractNoticeStateDataContract.WaitingPublish:
+					return ContractNoticeStateEnum.WaitingPublish;
 				case ContractNoticeStateDataContract.Published:
 					return ContractNoticeStateEnum.Published;
-
+				case ContractNoticeStateDataContract.ClosedForReplies:
+					return ContractNoticeStateEnum.ClosedForReplies;
+				case ContractNoticeStateDataContract.Awarded:
+					return ContractNoticeStateEnum.Awarded;
 				case ContractNoticeStateDataContract.Canceled:
 					return ContractNoticeStateEnum.Canceled;
-
-				case ContractNoticeStateDataContract.Deleted:
-					return ContractNoticeStateEnum.Deleted;
+				case ContractNoticeStateDataContract.Deprecated:
+					return ContractNoticeStateEnum.Deprecated;
 
 				default:
 					// Unknown is an explicit state and maps only to itself. It is never used as a
@@ -279,29 +263,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			{
 				switch (enumDcValue.Value)
 				{
-					case ContractNoticeStateDataContract.Unknown:
-						return ContractNoticeStateEnum.Unknown;
-
-					case ContractNoticeStateDataContract.PendingVersionCreation:
-						return ContractNoticeStateEnum.PendingVersionCreation;
-
-					case ContractNoticeStateDataContract.Draft:
-						return ContractNoticeStateEnum.Draft;
-
-					case ContractNoticeStateDataContract.Sent:
-						return ContractNoticeStateEnum.Sent;
-
-					case ContractNoticeStateDataContract.PendingTranslation:
-						return ContractNoticeStateEnum.PendingTranslation;
-
+					case ContractNoticeStateDataContract.DoNotUse:
+						return ContractNoticeStateEnum.DoNotUse;
+					case ContractNoticeStateDataContract.WaitingToFinishPublish:
+						return ContractNoticeStateEnum.WaitingToFinishPublish;
+					case ContractNoticeStateDataContract.WaitingPublish:
+						return ContractNoticeStateEnum.WaitingPublish;
 					case ContractNoticeStateDataContract.Published:
 						return ContractNoticeStateEnum.Published;
-
+					case ContractNoticeStateDataContract.ClosedForReplies:
+						return ContractNoticeStateEnum.ClosedForReplies;
+					case ContractNoticeStateDataContract.Awarded:
+						return ContractNoticeStateEnum.Awarded;
 					case ContractNoticeStateDataContract.Canceled:
 						return ContractNoticeStateEnum.Canceled;
-
-					case ContractNoticeStateDataContract.Deleted:
-						return ContractNoticeStateEnum.Deleted;
+					case ContractNoticeStateDataContract.Deprecated:
+						return ContractNoticeStateEnum.Deprecated;
 
 					default:
 						throw new System.NotSupportedException();
@@ -342,29 +319,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			switch (enumValue)
 			{
-				case ContractNoticeStateEnum.Unknown:
-					return ContractNoticeStateDataContract.Unknown;
-
-				case ContractNoticeStateEnum.PendingVersionCreation:
-					return ContractNoticeStateDataContract.PendingVersionCreation;
-
-				case ContractNoticeStateEnum.Draft:
-					return ContractNoticeStateDataContract.Draft;
-
-				case ContractNoticeStateEnum.Sent:
-					return ContractNoticeStateDataContract.Sent;
-
-				case ContractNoticeStateEnum.PendingTranslation:
-					return ContractNoticeStateDataContract.PendingTranslation;
-
+				case ContractNoticeStateEnum.DoNotUse:
+					return ContractNoticeStateDataContract.DoNotUse;
+				case ContractNoticeStateEnum.WaitingToFinishPublish:
+					return ContractNoticeStateDataContract.WaitingToFinishPublish;
+				case ContractNoticeStateEnum.WaitingPublish:
+					return ContractNoticeStateDataContract.WaitingPublish;
 				case ContractNoticeStateEnum.Published:
 					return ContractNoticeStateDataContract.Published;
-
+				case ContractNoticeStateEnum.ClosedForReplies:
+					return ContractNoticeStateDataContract.ClosedForReplies;
+				case ContractNoticeStateEnum.Awarded:
+					return ContractNoticeStateDataContract.Awarded;
 				case ContractNoticeStateEnum.Canceled:
 					return ContractNoticeStateDataContract.Canceled;
-
-				case ContractNoticeStateEnum.Deleted:
-					return ContractNoticeStateDataContract.Deleted;
+				case ContractNoticeStateEnum.Deprecated:
+					return ContractNoticeStateDataContract.Deprecated;
 
 				default:
 					// All eight lifecycle states are mapped one to one in both directions. A state
@@ -386,29 +356,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			{
 				switch (enumValue.Value)
 				{
-					case ContractNoticeStateEnum.Unknown:
-						return ContractNoticeStateDataContract.Unknown;
-
-					case ContractNoticeStateEnum.PendingVersionCreation:
-						return ContractNoticeStateDataContract.PendingVersionCreation;
-
-					case ContractNoticeStateEnum.Draft:
-						return ContractNoticeStateDataContract.Draft;
-
-					case ContractNoticeStateEnum.Sent:
-						return ContractNoticeStateDataContract.Sent;
-
-					case ContractNoticeStateEnum.PendingTranslation:
-						return ContractNoticeStateDataContract.PendingTranslation;
-
+					case ContractNoticeStateEnum.DoNotUse:
+						return ContractNoticeStateDataContract.DoNotUse;
+					case ContractNoticeStateEnum.WaitingToFinishPublish:
+						return ContractNoticeStateDataContract.WaitingToFinishPublish;
+					case ContractNoticeStateEnum.WaitingPublish:
+						return ContractNoticeStateDataContract.WaitingPublish;
 					case ContractNoticeStateEnum.Published:
 						return ContractNoticeStateDataContract.Published;
-
+					case ContractNoticeStateEnum.ClosedForReplies:
+						return ContractNoticeStateDataContract.ClosedForReplies;
+					case ContractNoticeStateEnum.Awarded:
+						return ContractNoticeStateDataContract.Awarded;
 					case ContractNoticeStateEnum.Canceled:
 						return ContractNoticeStateDataContract.Canceled;
-
-					case ContractNoticeStateEnum.Deleted:
-						return ContractNoticeStateDataContract.Deleted;
+					case ContractNoticeStateEnum.Deprecated:
+						return ContractNoticeStateDataContract.Deprecated;
 
 					default:
 						throw new System.NotSupportedException();

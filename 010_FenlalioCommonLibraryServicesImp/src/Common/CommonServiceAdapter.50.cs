@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// Holds the conversions between the common library's internal entities and the common service
 	/// contract types.
 	/// </summary>
-	public class CommonServiceAdapter : ServiceAdapterBase
+	public partial class CommonServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Maps an internal date kind to the value the service contracts expose. It is static, so
@@ -30,273 +30,184 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 				// The cases are not in any sorted order, so a new member can go anywhere before
 				// the closing brace of the switch. Duplicate case labels are a compile error,
 				// which keeps each source value mapped once.
-				case DateTypeEnum.AsessDataControl:
-					return DateTypeDataContract.AsessDataControl;
-				case DateTypeEnum.Notification:
-					return DateTypeDataContract.Notification;
-				case DateTypeEnum.Application:
-					return DateTypeDataContract.Application;
-				case DateTypeEnum.ApplicationValidity:
-					return DateTypeDataContract.ApplicationValidity;
-
-                case DateTypeEnum.Registration:
-					return DateTypeDataContract.Registration;
-				
-				case DateTypeEnum.AddServiceBPublication:
-					return DateTypeDataContract.AddServiceBPublication;
-				
-				case DateTypeEnum.AddServiceBOfferPartRegion:
-					return DateTypeDataContract.AddServiceBOfferPartRegion;
-				
-				case DateTypeEnum.AddServiceBOfferPartMunicipality:
-					return DateTypeDataContract.AddServiceBOfferPartMunicipality;
-				
-				case DateTypeEnum.AddPreEvaluationAvailability:
-					return DateTypeDataContract.AddPreEvaluationAvailability;
-				
-				case DateTypeEnum.ChangePRORegionPostalServices:
-					return DateTypeDataContract.ChangePRORegionPostalServices;
-				
-				case DateTypeEnum.NetworkExtensionUniversalService:
-					return DateTypeDataContract.NetworkExtensionUniversalService;
-				
-				case DateTypeEnum.NetworkExtension:
-					return DateTypeDataContract.NetworkExtension;
-				
-				case DateTypeEnum.ExtensionManifestationInterest:
-					return DateTypeDataContract.ExtensionManifestationInterest;
-				
-				case DateTypeEnum.DocumentValidity:
-					return DateTypeDataContract.DocumentValidity;
-				
-				case DateTypeEnum.SalesIndicator:
-					return DateTypeDataContract.SalesIndicator;
-				
-				case DateTypeEnum.Report:
-					return DateTypeDataContract.Report;
-				
-				case DateTypeEnum.AddMethod:
-					return DateTypeDataContract.AddMethod;
-				
-				case DateTypeEnum.EditMethod:
-					return DateTypeDataContract.EditMethod;
-				
-				case DateTypeEnum.ReportConfirmation:
-					return DateTypeDataContract.ReportConfirmation;
-				
-				case DateTypeEnum.Assessment:
-					return DateTypeDataContract.Assessment;
-				
-				case DateTypeEnum.Information:
-					return DateTypeDataContract.Information;
-				
-				case DateTypeEnum.Determination:
-					return DateTypeDataContract.Determination;
-				
-				case DateTypeEnum.AnnualFlow:
-					return DateTypeDataContract.AnnualFlow;
-				
-				case DateTypeEnum.TNAMDOperations:
-					return DateTypeDataContract.TNAMDOperations;
-				
-				// RealUsePlanSubmission1 and RealUsePlanSubmission2 are separate members, and each
-				// maps to the contract member with its own suffix. They must not be merged.
-				case DateTypeEnum.RealUsePlanSubmission1:
-					return DateTypeDataContract.RealUsePlanSubmission1;
-				
-				case DateTypeEnum.Testimony:
-					return DateTypeDataContract.Testimony;
-				
-				case DateTypeEnum.ExemptionConsent:
-					return DateTypeDataContract.ExemptionConsent;
-				
-				case DateTypeEnum.ExemptionOpposition:
-					return DateTypeDataContract.ExemptionOpposition;
-				
-				case DateTypeEnum.ExemptionOppositionProposal:
-					return DateTypeDataContract.ExemptionOppositionProposal;
-				
-				case DateTypeEnum.ExemptionCancellationPetition:
-					return DateTypeDataContract.ExemptionCancellationPetition;
-				
-				case DateTypeEnum.ExemptionCancellationProposal:
-					return DateTypeDataContract.ExemptionCancellationProposal;
-				
-				case DateTypeEnum.QualificationValidity:
-					return DateTypeDataContract.QualificationValidity;
-				
-				case DateTypeEnum.RealUsePlanSubmission2:
-					return DateTypeDataContract.RealUsePlanSubmission2;
-				
-				case DateTypeEnum.Notice:
-					return DateTypeDataContract.Notice;
-				
-				case DateTypeEnum.ReportYear:
-					return DateTypeDataContract.ReportYear;
-				
-				case DateTypeEnum.Communication:
-					return DateTypeDataContract.Communication;
-				
-				case DateTypeEnum.PaymentLimit:
-					return DateTypeDataContract.PaymentLimit;
-				
-				case DateTypeEnum.MonthlySales:
-					return DateTypeDataContract.MonthlySales;
-				
-				case DateTypeEnum.RequestLimit:
-					return DateTypeDataContract.RequestLimit;
-				
-				case DateTypeEnum.PaymentLimitPostpone:
-					return DateTypeDataContract.PaymentLimitPostpone;
-				
-				case DateTypeEnum.ExpirationDate:
-					return DateTypeDataContract.ExpirationDate;
-				
-				case DateTypeEnum.Payment:
-					return DateTypeDataContract.Payment;
-				
-				case DateTypeEnum.ActualSalesRegistration:
-					return DateTypeDataContract.ActualSalesRegistration;
-				
-				case DateTypeEnum.AcceptInterestLimit:
-					return DateTypeDataContract.AcceptInterestLimit;
-				
-				case DateTypeEnum.Receipt:
-					return DateTypeDataContract.Receipt;
-				
-				case DateTypeEnum.HistoricDate:
-					return DateTypeDataContract.HistoricDate;
-				
-				case DateTypeEnum.NotificationReplyLimit:
-					return DateTypeDataContract.NotificationReplyLimit;
-				
-				case DateTypeEnum.Pronouncement:
-					return DateTypeDataContract.Pronouncement;
-				
-				case DateTypeEnum.RegistrationLimit:
-					return DateTypeDataContract.RegistrationLimit;
-				
-				case DateTypeEnum.Assign:
-					return DateTypeDataContract.Assign;
-				
-				case DateTypeEnum.Terminate:
-					return DateTypeDataContract.Terminate;
-				
-				case DateTypeEnum.Convert:
-					return DateTypeDataContract.Convert;
-				
-				case DateTypeEnum.PRORegionPostalServices:
-					return DateTypeDataContract.PRORegionPostalServices;
-				
-				case DateTypeEnum.Interest:
-					return DateTypeDataContract.Interest;
-				
-				case DateTypeEnum.TallyingOperationStart:
-					return DateTypeDataContract.TallyingOperationStart;
-				
-				case DateTypeEnum.NotificationNotProduction:
-					return DateTypeDataContract.NotificationNotProduction;
-				
-				case DateTypeEnum.TNAMDEmission:
-					return DateTypeDataContract.TNAMDEmission;
-				
-				case DateTypeEnum.TertiaryProcedureStart:
-					return DateTypeDataContract.TertiaryProcedureStart;
-				
-				case DateTypeEnum.TertiaryProcedureEnd:
-					return DateTypeDataContract.TertiaryProcedureEnd;
-				
-				case DateTypeEnum.ExteriorCommunication:
-					return DateTypeDataContract.ExteriorCommunication;
-				
-				case DateTypeEnum.ExteriorSubmission:
-					return DateTypeDataContract.ExteriorSubmission;
-				
-				case DateTypeEnum.CorrectionDate:
-					return DateTypeDataContract.CorrectionDate;
-				
-				case DateTypeEnum.PublicConsultationStart:
-					return DateTypeDataContract.PublicConsultationStart;
-				
-				case DateTypeEnum.PublicConsultationFinish:
-					return DateTypeDataContract.PublicConsultationFinish;
-				
-				case DateTypeEnum.NationalSecurityRequest:
-					return DateTypeDataContract.NationalSecurityRequest;
-				
-				case DateTypeEnum.NationalSecurityResponse:
-					return DateTypeDataContract.NationalSecurityResponse;
-				
-				case DateTypeEnum.Verification:
-					return DateTypeDataContract.Verification;
-				
-				case DateTypeEnum.TransmissionPRPDgert:
-					return DateTypeDataContract.TransmissionPRPDgert;
-				
-				case DateTypeEnum.AssociationSubmission:
-					return DateTypeDataContract.AssociationSubmission;
-				
-				case DateTypeEnum.AcceptNotification:
-					return DateTypeDataContract.AcceptNotification;
-				
-				case DateTypeEnum.RestrictionsSubmission:
-					return DateTypeDataContract.RestrictionsSubmission;
-				
-				case DateTypeEnum.Analysis:
-					return DateTypeDataContract.Analysis;
-				
-				case DateTypeEnum.NTAMDCalculation:
-					return DateTypeDataContract.NTAMDCalculation;
-				
-				case DateTypeEnum.AdmissibilityCheckCompany:
-					return DateTypeDataContract.AdmissibilityCheckCompany;
-				
-				case DateTypeEnum.AdmissibilityCheckGERT:
-					return DateTypeDataContract.AdmissibilityCheckGERT;
-				
-				case DateTypeEnum.AcceptApplication:
-					return DateTypeDataContract.AcceptApplication;
-				
-				case DateTypeEnum.TransmissionOperatorProposal:
-					return DateTypeDataContract.TransmissionOperatorProposal;
-				
-				case DateTypeEnum.DueDate:
-					return DateTypeDataContract.DueDate;
-				
-				case DateTypeEnum.ActiveForPublication:
-					return DateTypeDataContract.ActiveForPublication;
-				
-				// Application2Validity is a member apart from ApplicationValidity and has its own
-				// contract counterpart.
-				case DateTypeEnum.Application2Validity:
-					return DateTypeDataContract.Application2Validity;
-				
-				case DateTypeEnum.Acknowledgement:
-					return DateTypeDataContract.Acknowledgement;
-				
-				case DateTypeEnum.TransmissionOperatorEmission:
-					return DateTypeDataContract.TransmissionOperatorEmission;
-				
-				case DateTypeEnum.InvestmentPlanCompany:
-					return DateTypeDataContract.InvestmentPlanCompany;
-				
-				case DateTypeEnum.LicensingCompany:
-					return DateTypeDataContract.LicensingCompany;
-				
-				case DateTypeEnum.PRPDTransportCompany:
-					return DateTypeDataContract.PRPDTransportCompany;
-				
-				case DateTypeEnum.DeliverableApproval:
-					return DateTypeDataContract.DeliverableApproval;
-				
-				case DateTypeEnum.DeliveryAAL:
-					return DateTypeDataContract.DeliveryAAL;
-				
-				case DateTypeEnum.PaymentConsignmentNote:
-					return DateTypeDataContract.PaymentConsignmentNote;
-				
-				case DateTypeEnum.CancellationConsignmentNote:
-                    return DateTypeDataContract.CancellationConsignmentNote;
+				case DateTypeEnum.PublishingPlan:
+                    return DateTypeDataContract.PublishingPlan;
+				case DateTypeEnum.AmendmentEffectiveDate:
+                    return DateTypeDataContract.AmendmentEffectiveDate;
+				case DateTypeEnum.StartDateTime:
+                    return DateTypeDataContract.StartDateTime;
+				case DateTypeEnum.OpeningRepliesDate:
+                    return DateTypeDataContract.OpeningRepliesDate;
+				case DateTypeEnum.DueDateForReceivingReplies:
+                    return DateTypeDataContract.DueDateForReceivingReplies;
+				case DateTypeEnum.DueDateForReceivingClarifications:
+                    return DateTypeDataContract.DueDateForReceivingClarifications;
+				case DateTypeEnum.DueDateForReceivingObjections:
+                    return DateTypeDataContract.DueDateForReceivingObjections;
+				case DateTypeEnum.InternationalOfficialPublishingDate:
+                    return DateTypeDataContract.InternationalOfficialPublishingDate;
+				case DateTypeEnum.NationalOfficialPublishingDate:
+                    return DateTypeDataContract.NationalOfficialPublishingDate;
+				case DateTypeEnum.DeliveryExecutionStartDate:
+                    return DateTypeDataContract.DeliveryExecutionStartDate;
+				case DateTypeEnum.DeliveryExecutionEndDate:
+                    return DateTypeDataContract.DeliveryExecutionEndDate;
+				case DateTypeEnum.AuctionPublishParticipantsDateTime:
+                    return DateTypeDataContract.AuctionPublishParticipantsDateTime;
+				case DateTypeEnum.AuctionStartDateTime:
+                    return DateTypeDataContract.AuctionStartDateTime;
+				case DateTypeEnum.AuctionEndDateTime:
+                    return DateTypeDataContract.AuctionEndDateTime;
+				case DateTypeEnum.AuctionPublishingDate:
+                    return DateTypeDataContract.AuctionPublishingDate;
+				case DateTypeEnum.ContractSignatureDate:
+                    return DateTypeDataContract.ContractSignatureDate;
+				case DateTypeEnum.StartDateExecutionOfContract:
+                    return DateTypeDataContract.StartDateExecutionOfContract;
+				case DateTypeEnum.ExecutionOfContractTerm:
+                    return DateTypeDataContract.ExecutionOfContractTerm;
+				case DateTypeEnum.TargetDateForReplyRegistration:
+                    return DateTypeDataContract.TargetDateForReplyRegistration;
+				case DateTypeEnum.PublicAnnouncementForPreQualificationPublishingDate:
+                    return DateTypeDataContract.PublicAnnouncementForPreQualificationPublishingDate;
+				case DateTypeEnum.DeadlineToShowInterest:
+                    return DateTypeDataContract.DeadlineToShowInterest;
+				case DateTypeEnum.DeadlineToEvaluateInterestedSuppliers:
+                    return DateTypeDataContract.DeadlineToEvaluateInterestedSuppliers;
+				case DateTypeEnum.ShortlistReportPublishingDate:
+                    return DateTypeDataContract.ShortlistReportPublishingDate;
+				case DateTypeEnum.DeadlineToSubmitShortlistReportObjections:
+                    return DateTypeDataContract.DeadlineToSubmitShortlistReportObjections;
+				case DateTypeEnum.ShortlistApprovalDate:
+                    return DateTypeDataContract.ShortlistApprovalDate;
+				case DateTypeEnum.PublicAnnouncementPublishingDate:
+                    return DateTypeDataContract.PublicAnnouncementPublishingDate;
+				case DateTypeEnum.LegalAnnouncementPublishingDate:
+                    return DateTypeDataContract.LegalAnnouncementPublishingDate;
+				case DateTypeEnum.DeadlineToRequireSMELimitation:
+                    return DateTypeDataContract.DeadlineToRequireSMELimitation;
+				case DateTypeEnum.DeadlineToMakeAmendments:
+                    return DateTypeDataContract.DeadlineToMakeAmendments;
+				case DateTypeEnum.DeadlineToReplyClarificationsAboutDraftSpecifications:
+                    return DateTypeDataContract.DeadlineToReplyClarificationsAboutDraftSpecifications;
+				case DateTypeEnum.DeadlineToSubmitObjectionsToEvaluationReport:
+                    return DateTypeDataContract.DeadlineToSubmitObjectionsToEvaluationReport;
+				case DateTypeEnum.EligibilityDate:
+                    return DateTypeDataContract.EligibilityDate;
+				case DateTypeEnum.TechnicalAndEconomicAppraisalDate:
+                    return DateTypeDataContract.TechnicalAndEconomicAppraisalDate;
+				case DateTypeEnum.AwardExpeditionDate:
+                    return DateTypeDataContract.AwardExpeditionDate;
+				case DateTypeEnum.DeadlineForContractSubscription:
+                    return DateTypeDataContract.DeadlineForContractSubscription;
+				case DateTypeEnum.ContractWarrantyDeliveryDate:
+                    return DateTypeDataContract.ContractWarrantyDeliveryDate;
+				case DateTypeEnum.ContractWarrantyApprovalDateAndContractExecutionStartDate:
+                    return DateTypeDataContract.ContractWarrantyApprovalDateAndContractExecutionStartDate;
+				case DateTypeEnum.RiskAssessmentMeetingDate:
+                    return DateTypeDataContract.RiskAssessmentMeetingDate;
+				case DateTypeEnum.DeadlineToSubmitClarificationsAboutReplies:
+                    return DateTypeDataContract.DeadlineToSubmitClarificationsAboutReplies;
+				case DateTypeEnum.RepliesListPublishingDate:
+                    return DateTypeDataContract.RepliesListPublishingDate;
+				case DateTypeEnum.OfferAcceptancePublishingDate:
+                    return DateTypeDataContract.OfferAcceptancePublishingDate;
+				case DateTypeEnum.AwardDecisionMeetingDate:
+                    return DateTypeDataContract.AwardDecisionMeetingDate;
+				case DateTypeEnum.AwardDecisioPublishingDate:
+                    return DateTypeDataContract.AwardDecisioPublishingDate;
+				case DateTypeEnum.LotteryDate:
+                    return DateTypeDataContract.LotteryDate;
+				case DateTypeEnum.LotteryPublication:
+                    return DateTypeDataContract.LotteryPublication;
+				case DateTypeEnum.InvitationPublishingDate:
+                    return DateTypeDataContract.InvitationPublishingDate;
+				case DateTypeEnum.DeadlineToSubmitDocuments:
+                    return DateTypeDataContract.DeadlineToSubmitDocuments;
+				case DateTypeEnum.QualifyingRequirmentsReportPublishingDate:
+                    return DateTypeDataContract.QualifyingRequirmentsReportPublishingDate;
+				case DateTypeEnum.DeadlineToSubmitObjectionsToTheAccreditationReport:
+                    return DateTypeDataContract.DeadlineToSubmitObjectionsToTheAccreditationReport;
+				case DateTypeEnum.DraftDocumentsPublishingDate:
+                    return DateTypeDataContract.DraftDocumentsPublishingDate;
+				case DateTypeEnum.OfficialStartDateForSelectionProcess:
+                    return DateTypeDataContract.OfficialStartDateForSelectionProcess;
+				case DateTypeEnum.Deadline2SubmitClarificationsAboutFinalSpecs:
+                    return DateTypeDataContract.Deadline2SubmitClarificationsAboutFinalSpecs;
+				case DateTypeEnum.Deadline2ReplyClarificationsAboutFinalSpecs:
+                    return DateTypeDataContract.Deadline2ReplyClarificationsAboutFinalSpecs;
+				case DateTypeEnum.EvaluationReportPublishingDate:
+                    return DateTypeDataContract.EvaluationReportPublishingDate;
+				case DateTypeEnum.RequestPlatformPublishingDate:
+                    return DateTypeDataContract.RequestPlatformPublishingDate;
+				case DateTypeEnum.NationalOfficialPublishingDateBOEBOP:
+                    return DateTypeDataContract.NationalOfficialPublishingDateBOEBOP;
+				case DateTypeEnum.ExpectedAwardDate:
+                    return DateTypeDataContract.ExpectedAwardDate;
+				case DateTypeEnum.RequestOnlinePublishingDate:
+                    return DateTypeDataContract.RequestOnlinePublishingDate;
+				case DateTypeEnum.DueDateForVisits:
+                    return DateTypeDataContract.DueDateForVisits;
+				case DateTypeEnum.ContractExecutionStartDate:
+                    return DateTypeDataContract.ContractExecutionStartDate;
+				case DateTypeEnum.ContractExecutionEndDate:
+                    return DateTypeDataContract.ContractExecutionEndDate;
+				case DateTypeEnum.ContractEndDate:
+                    return DateTypeDataContract.ContractEndDate;
+				case DateTypeEnum.PreliminarReportObjectionsDueDate:
+                    return DateTypeDataContract.PreliminarReportObjectionsDueDate;
+				case DateTypeEnum.DueDateForBidMaintenanceTerm:
+                    return DateTypeDataContract.DueDateForBidMaintenanceTerm;
+				case DateTypeEnum.FinalSpecificationsPublishingDateEstimate:
+                    return DateTypeDataContract.FinalSpecificationsPublishingDateEstimate;
+				case DateTypeEnum.EAuctionStartDate:
+                    return DateTypeDataContract.EAuctionStartDate;
+				case DateTypeEnum.EAuctionEndDate:
+                    return DateTypeDataContract.EAuctionEndDate;
+				case DateTypeEnum.ContractInvoiceDueDate:
+                    return DateTypeDataContract.ContractInvoiceDueDate;
+				case DateTypeEnum.ContractWarrantyEndDate:
+                    return DateTypeDataContract.ContractWarrantyEndDate;
+				case DateTypeEnum.LiquidationEndDate:
+                    return DateTypeDataContract.LiquidationEndDate;
+				case DateTypeEnum.EnvironmentObligationEndDate:
+                    return DateTypeDataContract.EnvironmentObligationEndDate;
+				case DateTypeEnum.PostConsumptionObligationEndDate:
+                    return DateTypeDataContract.PostConsumptionObligationEndDate;
+				case DateTypeEnum.ReversionEndDate:
+                    return DateTypeDataContract.ReversionEndDate;
+				case DateTypeEnum.InternalCommentDate:
+                    return DateTypeDataContract.InternalCommentDate;
+				case DateTypeEnum.DeadlineForSupplierToDeliverAwardDocuments:
+                    return DateTypeDataContract.DeadlineForSupplierToDeliverAwardDocuments;
+				case DateTypeEnum.SupplierDocumentsDeliveryDate:
+                    return DateTypeDataContract.SupplierDocumentsDeliveryDate;
+				case DateTypeEnum.ContractStartDate:
+                    return DateTypeDataContract.ContractStartDate;
+				case DateTypeEnum.ProcedureReplySubmissionDateTime:
+                    return DateTypeDataContract.ProcedureReplySubmissionDateTime;
+				case DateTypeEnum.SendToSupplierDate:
+                    return DateTypeDataContract.SendToSupplierDate;
+				case DateTypeEnum.BreakingDate:
+                    return DateTypeDataContract.BreakingDate;
+				case DateTypeEnum.RenewalDate:
+                    return DateTypeDataContract.RenewalDate;
+				case DateTypeEnum.DeliverStartDate:
+                    return DateTypeDataContract.DeliverStartDate;
+				case DateTypeEnum.DeliverEndDate:
+                    return DateTypeDataContract.DeliverEndDate;
+				case DateTypeEnum.PaymentEstimatedDate:
+                    return DateTypeDataContract.PaymentEstimatedDate;
+				case DateTypeEnum.WarrantyExpirationDate:
+                    return DateTypeDataContract.WarrantyExpirationDate;
+				case DateTypeEnum.DueDateRenewingContract:
+                    return DateTypeDataContract.DueDateRenewingContract;
+				case DateTypeEnum.DueDateForReceivingObservations:
+                    return DateTypeDataContract.DueDateForReceivingObservations;
+				case DateTypeEnum.DueDateForReplyObservations:
+                    return DateTypeDataContract.DueDateForReplyObservations;
+				case DateTypeEnum.DeadlineToPublicateSMELimitationNotice:
+                    return DateTypeDataContract.DeadlineToPublicateSMELimitationNotice;
 				
 			}
 

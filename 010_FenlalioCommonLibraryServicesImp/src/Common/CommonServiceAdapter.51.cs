@@ -12,7 +12,7 @@ using EntitiesCommon = Fenlalio.CommonLibrary.Entities.Common;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// A null input gives null. Any value outside 0 to 88 inclusive throws

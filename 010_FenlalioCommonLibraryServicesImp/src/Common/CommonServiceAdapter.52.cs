@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
   /// and the paged list, each in both directions. When a member is added to either side of an enum,
   /// all six overloads must be updated together, or the new value throws NotSupportedException.
   /// </summary>
-  public class CommonServiceAdapter : ServiceAdapterBase
+  public partial class CommonServiceAdapter : ServiceAdapterBase
   {
     /// <summary>
     /// Members are matched by name, never by numeric value, so the two enums can keep different
@@ -244,12 +244,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     {
       switch (enumDcValue) 
       {
-        case BuyerDossierWorkspaceFilteringDataContract.All:
-          return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.All;
-        case BuyerDossierWorkspaceFilteringDataContract.FlowReady:
-          return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.FlowReady;
-        case BuyerDossierWorkspaceFilteringDataContract.FlowPending:
-          return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.FlowPending;
+        case BuyerDossierWorkspaceFilteringDataContract.MineAndFromCompany:
+          return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.MineAndFromCompany;
+        case BuyerDossierWorkspaceFilteringDataContract.MineOnly:
+          return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.MineOnly;
+        case BuyerDossierWorkspaceFilteringDataContract.CompanyOnly:
+          return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.CompanyOnly;
       }
 
       throw new NotSupportedException();
@@ -264,12 +264,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
       {
         switch (enumDcValue.Value) 
         {
-          case BuyerDossierWorkspaceFilteringDataContract.All:
-            return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.All;
-          case BuyerDossierWorkspaceFilteringDataContract.FlowReady:
-            return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.FlowReady;
-          case BuyerDossierWorkspaceFilteringDataContract.FlowPending:
-            return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.FlowPending;
+          case BuyerDossierWorkspaceFilteringDataContract.MineAndFromCompany:
+            return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.MineAndFromCompany;
+          case BuyerDossierWorkspaceFilteringDataContract.MineOnly:
+            return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.MineOnly;
+          case BuyerDossierWorkspaceFilteringDataContract.CompanyOnly:
+            return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.CompanyOnly;
         }
 
         throw new NotSupportedException();
@@ -302,12 +302,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     {
       switch (enumValue) 
       {
-        case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.All:
-          return BuyerDossierWorkspaceFilteringDataContract.All;
-        case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.FlowReady:
-          return BuyerDossierWorkspaceFilteringDataContract.FlowReady;
-        case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.FlowPending:
-          return BuyerDossierWorkspaceFilteringDataContract.FlowPending;
+        case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.MineAndFromCompany:
+          return BuyerDossierWorkspaceFilteringDataContract.MineAndFromCompany;
+        case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.MineOnly:
+          return BuyerDossierWorkspaceFilteringDataContract.MineOnly;
+        case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.CompanyOnly:
+          return BuyerDossierWorkspaceFilteringDataContract.CompanyOnly;
       }
 
       throw new NotSupportedException();
@@ -319,12 +319,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
       {
         switch (enumValue.Value) 
         {
-          case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.All:
-            return BuyerDossierWorkspaceFilteringDataContract.All;
-          case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.FlowReady:
-            return BuyerDossierWorkspaceFilteringDataContract.FlowReady;
-          case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.FlowPending:
-            return BuyerDossierWorkspaceFilteringDataContract.FlowPending;
+          case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.MineAndFromCompany:
+            return BuyerDossierWorkspaceFilteringDataContract.MineAndFromCompany;
+          case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.MineOnly:
+            return BuyerDossierWorkspaceFilteringDataContract.MineOnly;
+          case Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceFilteringEnum.CompanyOnly:
+            return BuyerDossierWorkspaceFilteringDataContract.CompanyOnly;
         }
 
         throw new NotSupportedException();

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
 	#region Common
 
-	public class CommonServiceAdapter : ServiceAdapterBase
+	public partial class CommonServiceAdapter : ServiceAdapterBase
 	{
 
 		/// <summary>

@@ -58,10 +58,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // falls to the default branch and throws.
             switch (enumValue)
             {
-                case entities.PreOrPostLoginEnum.PreLogin:
-                    return PreOrPostLoginDataContract.PreLogin;
-                case entities.PreOrPostLoginEnum.PostLogin:
-                    return PreOrPostLoginDataContract.PostLogin;
+                case entities.PreOrPostLoginEnum.Pre:
+                    return PreOrPostLoginDataContract.Pre;
+                case entities.PreOrPostLoginEnum.Post:
+                    return PreOrPostLoginDataContract.Post;
                 case entities.PreOrPostLoginEnum.Both:
                     return PreOrPostLoginDataContract.Both;
                 default:
@@ -89,10 +89,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 // added here too, or the two overloads will disagree on that member.
                 switch (enumValue.Value)
                 {
-                    case entities.PreOrPostLoginEnum.PreLogin:
-                        return PreOrPostLoginDataContract.PreLogin;
-                    case entities.PreOrPostLoginEnum.PostLogin:
-                        return PreOrPostLoginDataContract.PostLogin;
+                    case entities.PreOrPostLoginEnum.Pre:
+                        return PreOrPostLoginDataContract.Pre;
+                    case entities.PreOrPostLoginEnum.Post:
+                        return PreOrPostLoginDataContract.Post;
                     case entities.PreOrPostLoginEnum.Both:
                         return PreOrPostLoginDataContract.Both;
                     default:
@@ -149,16 +149,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // reaches the entities.
             switch (enumDcValue)
             {
-                case OtherFundsLovDataContract.Subscription:
-                    return entities.OtherFundsLovEnum.Subscription;
-                case OtherFundsLovDataContract.CustomerInvoice:
-                    return entities.OtherFundsLovEnum.CustomerInvoice;
-                case OtherFundsLovDataContract.Eproc:
-                    return entities.OtherFundsLovEnum.Eproc;
-                case OtherFundsLovDataContract.Consultancy:
-                    return entities.OtherFundsLovEnum.Consultancy;
-                case OtherFundsLovDataContract.Payroll:
-                    return entities.OtherFundsLovEnum.Payroll;
+                case OtherFundsLovDataContract.NationalProgramFunded:
+                    return entities.OtherFundsLovEnum.NationalProgramFunded;
+                case OtherFundsLovDataContract.AutonomicRegionProgramFunded:
+                    return entities.OtherFundsLovEnum.AutonomicRegionProgramFunded;
+                case OtherFundsLovDataContract.LocalProgramFunded:
+                    return entities.OtherFundsLovEnum.LocalProgramFunded;
+                case OtherFundsLovDataContract.InnovativeTechnology:
+                    return entities.OtherFundsLovEnum.InnovativeTechnology;
+                case OtherFundsLovDataContract.PreCommercialPublicProcurement:
+                    return entities.OtherFundsLovEnum.PreCommercialPublicProcurement;
                 default:
                     // Rejecting here is what keeps an unknown client value out of the entity
                     // layer. A value the contract enum gains without a case here fails at this
@@ -184,16 +184,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumDcValue.Value)
                 {
-                    case OtherFundsLovDataContract.Subscription:
-                        return entities.OtherFundsLovEnum.Subscription;
-                    case OtherFundsLovDataContract.CustomerInvoice:
-                        return entities.OtherFundsLovEnum.CustomerInvoice;
-                    case OtherFundsLovDataContract.Eproc:
-                        return entities.OtherFundsLovEnum.Eproc;
-                    case OtherFundsLovDataContract.Consultancy:
-                        return entities.OtherFundsLovEnum.Consultancy;
-                    case OtherFundsLovDataContract.Payroll:
-                        return entities.OtherFundsLovEnum.Payroll;
+                    case OtherFundsLovDataContract.NationalProgramFunded:
+                        return entities.OtherFundsLovEnum.NationalProgramFunded;
+                    case OtherFundsLovDataContract.AutonomicRegionProgramFunded:
+                        return entities.OtherFundsLovEnum.AutonomicRegionProgramFunded;
+                    case OtherFundsLovDataContract.LocalProgramFunded:
+                        return entities.OtherFundsLovEnum.LocalProgramFunded;
+                    case OtherFundsLovDataContract.InnovativeTechnology:
+                        return entities.OtherFundsLovEnum.InnovativeTechnology;
+                    case OtherFundsLovDataContract.PreCommercialPublicProcurement:
+                        return entities.OtherFundsLovEnum.PreCommercialPublicProcurement;
                     default:
                         throw new NotSupportedException();
                 }
@@ -243,16 +243,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // switch above, or a value could pass one way and be rejected on the way back.
             switch (enumValue)
             {
-                case entities.OtherFundsLovEnum.Subscription:
-                    return OtherFundsLovDataContract.Subscription;
-                case entities.OtherFundsLovEnum.CustomerInvoice:
-                    return OtherFundsLovDataContract.CustomerInvoice;
-                case entities.OtherFundsLovEnum.Eproc:
-                    return OtherFundsLovDataContract.Eproc;
-                case entities.OtherFundsLovEnum.Consultancy:
-                    return OtherFundsLovDataContract.Consultancy;
-                case entities.OtherFundsLovEnum.Payroll:
-                    return OtherFundsLovDataContract.Payroll;
+                case entities.OtherFundsLovEnum.NationalProgramFunded:
+                    return OtherFundsLovDataContract.NationalProgramFunded;
+                case entities.OtherFundsLovEnum.AutonomicRegionProgramFunded:
+                    return OtherFundsLovDataContract.AutonomicRegionProgramFunded;
+                case entities.OtherFundsLovEnum.LocalProgramFunded:
+                    return OtherFundsLovDataContract.LocalProgramFunded;
+                case entities.OtherFundsLovEnum.InnovativeTechnology:
+                    return OtherFundsLovDataContract.InnovativeTechnology;
+                case entities.OtherFundsLovEnum.PreCommercialPublicProcurement:
+                    return OtherFundsLovDataContract.PreCommercialPublicProcurement;
                 default:
                     throw new NotSupportedException();
             }
@@ -272,16 +272,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumValue.Value)
                 {
-                    case entities.OtherFundsLovEnum.Subscription:
-                        return OtherFundsLovDataContract.Subscription;
-                    case entities.OtherFundsLovEnum.CustomerInvoice:
-                        return OtherFundsLovDataContract.CustomerInvoice;
-                    case entities.OtherFundsLovEnum.Eproc:
-                        return OtherFundsLovDataContract.Eproc;
-                    case entities.OtherFundsLovEnum.Consultancy:
-                        return OtherFundsLovDataContract.Consultancy;
-                    case entities.OtherFundsLovEnum.Payroll:
-                        return OtherFundsLovDataContract.Payroll;
+                    case entities.OtherFundsLovEnum.NationalProgramFunded:
+                        return OtherFundsLovDataContract.NationalProgramFunded;
+                    case entities.OtherFundsLovEnum.AutonomicRegionProgramFunded:
+                        return OtherFundsLovDataContract.AutonomicRegionProgramFunded;
+                    case entities.OtherFundsLovEnum.LocalProgramFunded:
+                        return OtherFundsLovDataContract.LocalProgramFunded;
+                    case entities.OtherFundsLovEnum.InnovativeTechnology:
+                        return OtherFundsLovDataContract.InnovativeTechnology;
+                    case entities.OtherFundsLovEnum.PreCommercialPublicProcurement:
+                        return OtherFundsLovDataContract.PreCommercialPublicProcurement;
                     default:
                         throw new NotSupportedException();
                 }
@@ -331,20 +331,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // into null when the nullable overload is given null, never from Undefined itself.
             switch (enumDcValue)
             {
-                case EAuctionStatesDataContract.Undefined:
-                    return entities.EAuctionStatesEnum.Undefined;
-                case EAuctionStatesDataContract.Pending:
-                    return entities.EAuctionStatesEnum.Pending;
-                case EAuctionStatesDataContract.Published:
-                    return entities.EAuctionStatesEnum.Published;
-                case EAuctionStatesDataContract.InProgress:
-                    return entities.EAuctionStatesEnum.InProgress;
-                case EAuctionStatesDataContract.Success:
-                    return entities.EAuctionStatesEnum.Success;
-                case EAuctionStatesDataContract.Unsuccessful:
-                    return entities.EAuctionStatesEnum.Unsuccessful;
-                case EAuctionStatesDataContract.RulesViolated:
-                    return entities.EAuctionStatesEnum.RulesViolated;
+                case EAuctionStatesDataContract.ReadyToStart:
+                    return entities.EAuctionStatesEnum.ReadyToStart;
+                case EAuctionStatesDataContract.Start:
+                    return entities.EAuctionStatesEnum.Start;
+                case EAuctionStatesDataContract.Pause:
+                    return entities.EAuctionStatesEnum.Pause;
+                case EAuctionStatesDataContract.Restart:
+                    return entities.EAuctionStatesEnum.Restart;
+                case EAuctionStatesDataContract.Finish:
+                    return entities.EAuctionStatesEnum.Finish;
+                case EAuctionStatesDataContract.Cancel:
+                    return entities.EAuctionStatesEnum.Cancel;
+                case EAuctionStatesDataContract.Deprecated:
+                    return entities.EAuctionStatesEnum.Deprecated;
                 default:
                     // Any auction state beyond the seven mapped members throws. A new state must
                     // be added in all four single and nullable switches for this enum.
@@ -369,20 +369,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumDcValue.Value)
                 {
-                    case EAuctionStatesDataContract.Undefined:
-                        return entities.EAuctionStatesEnum.Undefined;
-                    case EAuctionStatesDataContract.Pending:
-                        return entities.EAuctionStatesEnum.Pending;
-                    case EAuctionStatesDataContract.Published:
-                        return entities.EAuctionStatesEnum.Published;
-                    case EAuctionStatesDataContract.InProgress:
-                        return entities.EAuctionStatesEnum.InProgress;
-                    case EAuctionStatesDataContract.Success:
-                        return entities.EAuctionStatesEnum.Success;
-                    case EAuctionStatesDataContract.Unsuccessful:
-                        return entities.EAuctionStatesEnum.Unsuccessful;
-                    case EAuctionStatesDataContract.RulesViolated:
-                        return entities.EAuctionStatesEnum.RulesViolated;
+                    case EAuctionStatesDataContract.ReadyToStart:
+                        return entities.EAuctionStatesEnum.ReadyToStart;
+                    case EAuctionStatesDataContract.Start:
+                        return entities.EAuctionStatesEnum.Start;
+                    case EAuctionStatesDataContract.Pause:
+                        return entities.EAuctionStatesEnum.Pause;
+                    case EAuctionStatesDataContract.Restart:
+                        return entities.EAuctionStatesEnum.Restart;
+                    case EAuctionStatesDataContract.Finish:
+                        return entities.EAuctionStatesEnum.Finish;
+                    case EAuctionStatesDataContract.Cancel:
+                        return entities.EAuctionStatesEnum.Cancel;
+                    case EAuctionStatesDataContract.Deprecated:
+                        return entities.EAuctionStatesEnum.Deprecated;
                     default:
                         throw new NotSupportedException();
                 }
@@ -430,20 +430,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // result. Adding a member without adding a case here does make it throw.
             switch (enumValue)
             {
-                case entities.EAuctionStatesEnum.Undefined:
-                    return EAuctionStatesDataContract.Undefined;
-                case entities.EAuctionStatesEnum.Pending:
-                    return EAuctionStatesDataContract.Pending;
-                case entities.EAuctionStatesEnum.Published:
-                    return EAuctionStatesDataContract.Published;
-                case entities.EAuctionStatesEnum.InProgress:
-                    return EAuctionStatesDataContract.InProgress;
-                case entities.EAuctionStatesEnum.Success:
-                    return EAuctionStatesDataContract.Success;
-                case entities.EAuctionStatesEnum.Unsuccessful:
-                    return EAuctionStatesDataContract.Unsuccessful;
-                case entities.EAuctionStatesEnum.RulesViolated:
-                    return EAuctionStatesDataContract.RulesViolated;
+                case entities.EAuctionStatesEnum.ReadyToStart:
+                    return EAuctionStatesDataContract.ReadyToStart;
+                case entities.EAuctionStatesEnum.Start:
+                    return EAuctionStatesDataContract.Start;
+                case entities.EAuctionStatesEnum.Pause:
+                    return EAuctionStatesDataContract.Pause;
+                case entities.EAuctionStatesEnum.Restart:
+                    return EAuctionStatesDataContract.Restart;
+                case entities.EAuctionStatesEnum.Finish:
+                    return EAuctionStatesDataContract.Finish;
+                case entities.EAuctionStatesEnum.Cancel:
+                    return EAuctionStatesDataContract.Cancel;
+                case entities.EAuctionStatesEnum.Deprecated:
+                    return EAuctionStatesDataContract.Deprecated;
                 default:
                     throw new NotSupportedException();
             }
@@ -464,20 +464,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumValue.Value)
                 {
-                    case entities.EAuctionStatesEnum.Undefined:
-                        return EAuctionStatesDataContract.Undefined;
-                    case entities.EAuctionStatesEnum.Pending:
-                        return EAuctionStatesDataContract.Pending;
-                    case entities.EAuctionStatesEnum.Published:
-                        return EAuctionStatesDataContract.Published;
-                    case entities.EAuctionStatesEnum.InProgress:
-                        return EAuctionStatesDataContract.InProgress;
-                    case entities.EAuctionStatesEnum.Success:
-                        return EAuctionStatesDataContract.Success;
-                    case entities.EAuctionStatesEnum.Unsuccessful:
-                        return EAuctionStatesDataContract.Unsuccessful;
-                    case entities.EAuctionStatesEnum.RulesViolated:
-                        return EAuctionStatesDataContract.RulesViolated;
+                    case entities.EAuctionStatesEnum.ReadyToStart:
+                        return EAuctionStatesDataContract.ReadyToStart;
+                    case entities.EAuctionStatesEnum.Start:
+                        return EAuctionStatesDataContract.Start;
+                    case entities.EAuctionStatesEnum.Pause:
+                        return EAuctionStatesDataContract.Pause;
+                    case entities.EAuctionStatesEnum.Restart:
+                        return EAuctionStatesDataContract.Restart;
+                    case entities.EAuctionStatesEnum.Finish:
+                        return EAuctionStatesDataContract.Finish;
+                    case entities.EAuctionStatesEnum.Cancel:
+                        return EAuctionStatesDataContract.Cancel;
+                    case entities.EAuctionStatesEnum.Deprecated:
+                        return EAuctionStatesDataContract.Deprecated;
                     default:
                         throw new NotSupportedException();
                 }
@@ -524,10 +524,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // enum is rejected.
             switch (enumDcValue)
             {
-                case ContractExecutionTypeDataContract.FinishContractAfterLastDelivery:
-                    return entities.ContractExecutionTypeEnum.FinishContractAfterLastDelivery;
-                case ContractExecutionTypeDataContract.FinishContractOnSpecificDate:
-                    return entities.ContractExecutionTypeEnum.FinishContractOnSpecificDate;
+                case ContractExecutionTypeDataContract.Percentage:
+                    return entities.ContractExecutionTypeEnum.Percentage;
+                case ContractExecutionTypeDataContract.ItemReception:
+                    return entities.ContractExecutionTypeEnum.ItemReception;
                 default:
                     throw new NotSupportedException();
             }
@@ -550,10 +550,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumDcValue.Value)
                 {
-                    case ContractExecutionTypeDataContract.FinishContractAfterLastDelivery:
-                        return entities.ContractExecutionTypeEnum.FinishContractAfterLastDelivery;
-                    case ContractExecutionTypeDataContract.FinishContractOnSpecificDate:
-                        return entities.ContractExecutionTypeEnum.FinishContractOnSpecificDate;
+                    case ContractExecutionTypeDataContract.Percentage:
+                        return entities.ContractExecutionTypeEnum.Percentage;
+                    case ContractExecutionTypeDataContract.ItemReception:
+                        return entities.ContractExecutionTypeEnum.ItemReception;
                     default:
                         throw new NotSupportedException();
                 }
@@ -604,10 +604,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // value will pass one way and fail the other.
             switch (enumValue)
             {
-                case entities.ContractExecutionTypeEnum.FinishContractAfterLastDelivery:
-                    return ContractExecutionTypeDataContract.FinishContractAfterLastDelivery;
-                case entities.ContractExecutionTypeEnum.FinishContractOnSpecificDate:
-                    return ContractExecutionTypeDataContract.FinishContractOnSpecificDate;
+                case entities.ContractExecutionTypeEnum.Percentage:
+                    return ContractExecutionTypeDataContract.Percentage;
+                case entities.ContractExecutionTypeEnum.ItemReception:
+                    return ContractExecutionTypeDataContract.ItemReception;
                 default:
                     throw new NotSupportedException();
             }
@@ -627,10 +627,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumValue.Value)
                 {
-                    case entities.ContractExecutionTypeEnum.FinishContractAfterLastDelivery:
-                        return ContractExecutionTypeDataContract.FinishContractAfterLastDelivery;
-                    case entities.ContractExecutionTypeEnum.FinishContractOnSpecificDate:
-                        return ContractExecutionTypeDataContract.FinishContractOnSpecificDate;
+                    case entities.ContractExecutionTypeEnum.Percentage:
+                        return ContractExecutionTypeDataContract.Percentage;
+                    case entities.ContractExecutionTypeEnum.ItemReception:
+                        return ContractExecutionTypeDataContract.ItemReception;
                     default:
                         throw new NotSupportedException();
                 }

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// <summary>
     /// Adapter Class for the service CommonService.
     /// </summary>
-	public class CommonServiceAdapter : ServiceAdapterBase
+	public partial class CommonServiceAdapter : ServiceAdapterBase
 	{
         #region EnumTransformation Methods
 					#region Transform RequestViewBuyerSideBiddersEnum enumeration value
@@ -677,29 +677,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		
 		#endregion
 					#region Transform ExpectedDurationUnitLOVEnum enumeration value
-		/// <summary>
-		/// Converts from the service side to the internal side only. Seconds, Minutes and Hours are
-		/// the accepted units, and any other value throws NotSupportedException.
-		/// </summary>
-		public static ExpectedDurationUnitLOVEnum Transform(ExpectedDurationUnitLOVDataContract enumDcValue)
-		{
-			if(enumDcValue == ExpectedDurationUnitLOVDataContract.Seconds)
-			{
-				return ExpectedDurationUnitLOVEnum.Seconds;
-			}
-			else
-			if(enumDcValue == ExpectedDurationUnitLOVDataContract.Minutes)
-			{
-				return ExpectedDurationUnitLOVEnum.Minutes;
-			}
-			else
-			if(enumDcValue == ExpectedDurationUnitLOVDataContract.Hours)
-			{
-				return ExpectedDurationUnitLOVEnum.Hours;
-			}
-			// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
-			throw new NotSupportedException();
-		}
 		#endregion
         #endregion
     

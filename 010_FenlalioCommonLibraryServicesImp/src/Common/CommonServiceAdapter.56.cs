@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// numeric cast, so adding a member to one side of a pair needs a matching branch here in both
     /// directions.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {          
 
         

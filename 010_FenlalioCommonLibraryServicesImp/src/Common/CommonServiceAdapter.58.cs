@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// either side of a pair requires a new branch in both directions or calls with that value will
     /// fail at run time.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         public static MetaObjectContextOptionEnum? Transform(Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract? enumDcValue)
         {

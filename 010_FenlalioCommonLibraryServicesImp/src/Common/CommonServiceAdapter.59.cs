@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// Maps each shared enum in both directions, with one overload each for a single value, an
 	/// optional value and a paged list; unknown values throw NotSupportedException.
 	/// </summary>
-	public class CommonServiceAdapter : ServiceAdapterBase
+	public partial class CommonServiceAdapter : ServiceAdapterBase
 	{
         // Enums
 		#region MembershipState

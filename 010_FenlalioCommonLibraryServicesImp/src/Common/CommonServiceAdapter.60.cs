@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps a contract-side event catalog identifier to the entity enum by member name, one

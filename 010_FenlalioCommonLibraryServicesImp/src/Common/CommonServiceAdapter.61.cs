@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// Converts event-catalog kinds from their service-contract form into the business-entity form,
     /// for single optional values and for paged lists.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
 		/// <summary>
 		/// Maps one optional contract kind to the matching entity kind, member by member by name.

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// layer. Only the static Transform method is shown; it keeps no state, so it can be called
     /// from any thread without creating an instance.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// Class that contains the service adapter methods
     /// for the common service library.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Method that transform a EventCatalogNameEnum

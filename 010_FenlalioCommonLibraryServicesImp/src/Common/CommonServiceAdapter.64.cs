@@ -23,10 +23,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 				// number their members differently. A member added to either enum needs a case in
 				// every Transform overload for that enum, in both directions. Otherwise it reaches
 				// the default branch and throws.
-				case OwnerTypeDataContract.NotSet:
-				    return Fenlalio.CommonLibrary.Entities.Common.OwnerTypeEnum.NotSet;
-				case OwnerTypeDataContract.Buyer:
-				    return Fenlalio.CommonLibrary.Entities.Common.OwnerTypeEnum.Buyer;
+				case OwnerTypeDataContract.User:
+				    return Fenlalio.CommonLibrary.Entities.Common.OwnerTypeEnum.User;
+				case OwnerTypeDataContract.Company:
+				    return Fenlalio.CommonLibrary.Entities.Common.OwnerTypeEnum.Company;
 				// Also reached by a value cast from an integer that names no member. It is
 				// rejected rather than passed on as a raw number.
 				default:
@@ -70,10 +70,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             
 			switch ( enumValue )
 			{
-				case OwnerTypeEnum.NotSet:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.NotSet;
-				case OwnerTypeEnum.Buyer:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.Buyer;
+				case OwnerTypeEnum.User:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.User;
+				case OwnerTypeEnum.Company:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.Company;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -92,10 +92,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		    if( enumValue != null )
 			switch ( enumValue.Value )
 			{
-				case OwnerTypeEnum.NotSet:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.NotSet;
-				case OwnerTypeEnum.Buyer:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.Buyer;
+				case OwnerTypeEnum.User:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.User;
+				case OwnerTypeEnum.Company:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.Company;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -138,20 +138,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             
 			switch ( enumDcValue )
 			{
-				case ApplicationScopeDataContract.Supplier:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Supplier;
-				case ApplicationScopeDataContract.Buyer:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Buyer;
-				case ApplicationScopeDataContract.Public:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Public;
-				case ApplicationScopeDataContract.NotSet:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.NotSet;
-				case ApplicationScopeDataContract.Supplier1:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Supplier1;
-				case ApplicationScopeDataContract.Supplier2:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Supplier2;
-				case ApplicationScopeDataContract.Supplier3:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Supplier3;
+				case ApplicationScopeDataContract.Community:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Community;
+				case ApplicationScopeDataContract.Marketplace:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Marketplace;
+				case ApplicationScopeDataContract.FenlalioReceiver:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.FenlalioReceiver;
+				case ApplicationScopeDataContract.PaymentGateway:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.PaymentGateway;
+				case ApplicationScopeDataContract.FenlalioTranslator:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.FenlalioTranslator;
+				case ApplicationScopeDataContract.ManagementConsole:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.ManagementConsole;
+				case ApplicationScopeDataContract.FenlalioStore:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.FenlalioStore;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -170,20 +170,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		    if( enumDcValue != null )
 			switch ( enumDcValue.Value )
 			{
-				case ApplicationScopeDataContract.Supplier:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Supplier;
-				case ApplicationScopeDataContract.Buyer:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Buyer;
-				case ApplicationScopeDataContract.Public:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Public;
-				case ApplicationScopeDataContract.NotSet:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.NotSet;
-				case ApplicationScopeDataContract.Supplier1:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Supplier1;
-				case ApplicationScopeDataContract.Supplier2:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Supplier2;
-				case ApplicationScopeDataContract.Supplier3:
-				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Supplier3;
+				case ApplicationScopeDataContract.Community:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Community;
+				case ApplicationScopeDataContract.Marketplace:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.Marketplace;
+				case ApplicationScopeDataContract.FenlalioReceiver:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.FenlalioReceiver;
+				case ApplicationScopeDataContract.PaymentGateway:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.PaymentGateway;
+				case ApplicationScopeDataContract.FenlalioTranslator:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.FenlalioTranslator;
+				case ApplicationScopeDataContract.ManagementConsole:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.ManagementConsole;
+				case ApplicationScopeDataContract.FenlalioStore:
+				    return Fenlalio.CommonLibrary.Entities.Common.ApplicationScopeEnum.FenlalioStore;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -216,20 +216,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             
 			switch ( enumValue )
 			{
-				case ApplicationScopeEnum.Supplier:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Supplier;
-				case ApplicationScopeEnum.Buyer:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Buyer;
-				case ApplicationScopeEnum.Public:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Public;
-				case ApplicationScopeEnum.NotSet:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.NotSet;
-				case ApplicationScopeEnum.Supplier1:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Supplier1;
-				case ApplicationScopeEnum.Supplier2:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Supplier2;
-				case ApplicationScopeEnum.Supplier3:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Supplier3;
+				case ApplicationScopeEnum.Community:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Community;
+				case ApplicationScopeEnum.Marketplace:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Marketplace;
+				case ApplicationScopeEnum.FenlalioReceiver:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.FenlalioReceiver;
+				case ApplicationScopeEnum.PaymentGateway:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.PaymentGateway;
+				case ApplicationScopeEnum.FenlalioTranslator:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.FenlalioTranslator;
+				case ApplicationScopeEnum.ManagementConsole:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.ManagementConsole;
+				case ApplicationScopeEnum.FenlalioStore:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.FenlalioStore;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -248,20 +248,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		    if( enumValue != null )
 			switch ( enumValue.Value )
 			{
-				case ApplicationScopeEnum.Supplier:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Supplier;
-				case ApplicationScopeEnum.Buyer:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Buyer;
-				case ApplicationScopeEnum.Public:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Public;
-				case ApplicationScopeEnum.NotSet:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.NotSet;
-				case ApplicationScopeEnum.Supplier1:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Supplier1;
-				case ApplicationScopeEnum.Supplier2:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Supplier2;
-				case ApplicationScopeEnum.Supplier3:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Supplier3;
+				case ApplicationScopeEnum.Community:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Community;
+				case ApplicationScopeEnum.Marketplace:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.Marketplace;
+				case ApplicationScopeEnum.FenlalioReceiver:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.FenlalioReceiver;
+				case ApplicationScopeEnum.PaymentGateway:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.PaymentGateway;
+				case ApplicationScopeEnum.FenlalioTranslator:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.FenlalioTranslator;
+				case ApplicationScopeEnum.ManagementConsole:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.ManagementConsole;
+				case ApplicationScopeEnum.FenlalioStore:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.ApplicationScopeDataContract.FenlalioStore;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -299,14 +299,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             
 			switch ( enumDcValue )
 			{
-				case BuyerDossierWorkspaceActionsDataContract.none:
-				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.none;
-				case BuyerDossierWorkspaceActionsDataContract.Edit:
-				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.Edit;
-				case BuyerDossierWorkspaceActionsDataContract.Manage:
-				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.Manage;
-				case BuyerDossierWorkspaceActionsDataContract.ManageCredibility:
-				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.ManageCredibility;
+				case BuyerDossierWorkspaceActionsDataContract.Actions:
+				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.Actions;
+				case BuyerDossierWorkspaceActionsDataContract.CreateBuyerDossier:
+				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.CreateBuyerDossier;
+				case BuyerDossierWorkspaceActionsDataContract.CopyBuyerDossier:
+				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.CopyBuyerDossier;
+				case BuyerDossierWorkspaceActionsDataContract.DeleteBuyerDossier:
+				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.DeleteBuyerDossier;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -324,14 +324,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		    if( enumDcValue != null )
 			switch ( enumDcValue.Value )
 			{
-				case BuyerDossierWorkspaceActionsDataContract.none:
-				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.none;
-				case BuyerDossierWorkspaceActionsDataContract.Edit:
-				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.Edit;
-				case BuyerDossierWorkspaceActionsDataContract.Manage:
-				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.Manage;
-				case BuyerDossierWorkspaceActionsDataContract.ManageCredibility:
-				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.ManageCredibility;
+				case BuyerDossierWorkspaceActionsDataContract.Actions:
+				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.Actions;
+				case BuyerDossierWorkspaceActionsDataContract.CreateBuyerDossier:
+				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.CreateBuyerDossier;
+				case BuyerDossierWorkspaceActionsDataContract.CopyBuyerDossier:
+				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.CopyBuyerDossier;
+				case BuyerDossierWorkspaceActionsDataContract.DeleteBuyerDossier:
+				    return Fenlalio.CommonLibrary.Entities.Common.BuyerDossierWorkspaceActionsEnum.DeleteBuyerDossier;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -367,14 +367,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             
 			switch ( enumValue )
 			{
-				case BuyerDossierWorkspaceActionsEnum.none:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.none;
-				case BuyerDossierWorkspaceActionsEnum.Edit:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.Edit;
-				case BuyerDossierWorkspaceActionsEnum.Manage:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.Manage;
-				case BuyerDossierWorkspaceActionsEnum.ManageCredibility:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.ManageCredibility;
+				case BuyerDossierWorkspaceActionsEnum.Actions:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.Actions;
+				case BuyerDossierWorkspaceActionsEnum.CreateBuyerDossier:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.CreateBuyerDossier;
+				case BuyerDossierWorkspaceActionsEnum.CopyBuyerDossier:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.CopyBuyerDossier;
+				case BuyerDossierWorkspaceActionsEnum.DeleteBuyerDossier:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.DeleteBuyerDossier;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -392,14 +392,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		    if( enumValue != null )
 			switch ( enumValue.Value )
 			{
-				case BuyerDossierWorkspaceActionsEnum.none:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.none;
-				case BuyerDossierWorkspaceActionsEnum.Edit:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.Edit;
-				case BuyerDossierWorkspaceActionsEnum.Manage:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.Manage;
-				case BuyerDossierWorkspaceActionsEnum.ManageCredibility:
-				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.ManageCredibility;
+				case BuyerDossierWorkspaceActionsEnum.Actions:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.Actions;
+				case BuyerDossierWorkspaceActionsEnum.CreateBuyerDossier:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.CreateBuyerDossier;
+				case BuyerDossierWorkspaceActionsEnum.CopyBuyerDossier:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.CopyBuyerDossier;
+				case BuyerDossierWorkspaceActionsEnum.DeleteBuyerDossier:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceActionsDataContract.DeleteBuyerDossier;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -436,32 +436,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             
 			switch ( enumDcValue )
 			{
-				case MetaObjectContextSearchOrderParamDataContract.PriceWithoutVat:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.PriceWithoutVat;
-				case MetaObjectContextSearchOrderParamDataContract.Amount:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.Amount;
-				case MetaObjectContextSearchOrderParamDataContract.TimePublished:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.TimePublished;
-				case MetaObjectContextSearchOrderParamDataContract.ProposalDeadline:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.ProposalDeadline;
-				case MetaObjectContextSearchOrderParamDataContract.UnansweredMessagesCount:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.UnansweredMessagesCount;
-				case MetaObjectContextSearchOrderParamDataContract.AvailableProposalVariants:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.AvailableProposalVariants;
-				case MetaObjectContextSearchOrderParamDataContract.AvailableSupplierTypeProposalVariants:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.AvailableSupplierTypeProposalVariants;
-				case MetaObjectContextSearchOrderParamDataContract.AvailableDate:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.AvailableDate;
-				case MetaObjectContextSearchOrderParamDataContract.PublishFrom:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.PublishFrom;
-				case MetaObjectContextSearchOrderParamDataContract.Title:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.Title;
-				case MetaObjectContextSearchOrderParamDataContract.Draft:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.Draft;
-				// NotSet is passed through as its own value. Deciding what order it means is left
-				// to the code that uses it.
-				case MetaObjectContextSearchOrderParamDataContract.NotSet:
-				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.NotSet;
+				case MetaObjectContextSearchOrderParamDataContract.NameASC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.NameASC;
+				case MetaObjectContextSearchOrderParamDataContract.NameDESC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.NameDESC;
+				case MetaObjectContextSearchOrderParamDataContract.FieldNameASC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.FieldNameASC;
+				case MetaObjectContextSearchOrderParamDataContract.FieldNameDESC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.FieldNameDESC;
+				case MetaObjectContextSearchOrderParamDataContract.FieldName_CZ_ASC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.FieldName_CZ_ASC;
+				case MetaObjectContextSearchOrderParamDataContract.FieldName_CZ_DESC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.FieldName_CZ_DESC;
+				case MetaObjectContextSearchOrderParamDataContract.ObjectClassNameASC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.ObjectClassNameASC;
+				case MetaObjectContextSearchOrderParamDataContract.ObjectClassNameDESC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.ObjectClassNameDESC;
+				case MetaObjectContextSearchOrderParamDataContract.CreateDateASC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.CreateDateASC;
+				case MetaObjectContextSearchOrderParamDataContract.CreateDateDESC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.CreateDateDESC;
+				case MetaObjectContextSearchOrderParamDataContract.VersionDateASC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.VersionDateASC;
+				case MetaObjectContextSearchOrderParamDataContract.VersionDateDESC:
+				    return Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextSearchOrderParamEnum.VersionDateDESC;
 				default:
 				    throw new System.NotSupportedException();
 			}

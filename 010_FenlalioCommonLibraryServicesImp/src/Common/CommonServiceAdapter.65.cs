@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// differently. Any value with no named case throws NotSupportedException rather than being
 	/// passed through as a raw number.
 	/// </summary>
-	public class CommonServiceAdapter: ServiceAdapterBase
+	public partial class CommonServiceAdapter: ServiceAdapterBase
 	{
 		#region [Enum DateSpecificRuleTypeEnum Transformation]
 	
@@ -24,36 +24,36 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			switch(enumDcValue)
 			{
-				case DateSpecificRuleTypeDataContract.Days:
-					return DateSpecificRuleTypeEnum.Days;
-				case DateSpecificRuleTypeDataContract.Months:
-					return DateSpecificRuleTypeEnum.Months;
-				case DateSpecificRuleTypeDataContract.Years:
-					return DateSpecificRuleTypeEnum.Years;
-				case DateSpecificRuleTypeDataContract.Mondays:
-					return DateSpecificRuleTypeEnum.Mondays;
-				case DateSpecificRuleTypeDataContract.Tuesdays:
-					return DateSpecificRuleTypeEnum.Tuesdays;
-				case DateSpecificRuleTypeDataContract.Wednesdays:
-					return DateSpecificRuleTypeEnum.Wednesdays;
-				case DateSpecificRuleTypeDataContract.Thursdays:
-					return DateSpecificRuleTypeEnum.Thursdays;
-				case DateSpecificRuleTypeDataContract.Fridays:
-					return DateSpecificRuleTypeEnum.Fridays;
-				case DateSpecificRuleTypeDataContract.Saturdays:
-					return DateSpecificRuleTypeEnum.Saturdays;
-				case DateSpecificRuleTypeDataContract.Sundays:
-					return DateSpecificRuleTypeEnum.Sundays;
-				case DateSpecificRuleTypeDataContract.EndOfWeek:
-					return DateSpecificRuleTypeEnum.EndOfWeek;
-				case DateSpecificRuleTypeDataContract.EndOfMonth:
-					return DateSpecificRuleTypeEnum.EndOfMonth;
-				case DateSpecificRuleTypeDataContract.EndOfQuarter:
-					return DateSpecificRuleTypeEnum.EndOfQuarter;
-				case DateSpecificRuleTypeDataContract.EndOfYear:
-					return DateSpecificRuleTypeEnum.EndOfYear;
-				case DateSpecificRuleTypeDataContract.StartOfWeek:
-					return DateSpecificRuleTypeEnum.StartOfWeek;
+				case DateSpecificRuleTypeDataContract.WORKING_DAYS_BEFORE:
+					return DateSpecificRuleTypeEnum.WORKING_DAYS_BEFORE;
+				case DateSpecificRuleTypeDataContract.WORKING_DAYS_AFTER:
+					return DateSpecificRuleTypeEnum.WORKING_DAYS_AFTER;
+				case DateSpecificRuleTypeDataContract.PROCEDURE_VALUE_LOWER_THAN:
+					return DateSpecificRuleTypeEnum.PROCEDURE_VALUE_LOWER_THAN;
+				case DateSpecificRuleTypeDataContract.LOWER_THAN:
+					return DateSpecificRuleTypeEnum.LOWER_THAN;
+				case DateSpecificRuleTypeDataContract.LOWER_THAN_OR_EQUALS:
+					return DateSpecificRuleTypeEnum.LOWER_THAN_OR_EQUALS;
+				case DateSpecificRuleTypeDataContract.GREATER_THAN:
+					return DateSpecificRuleTypeEnum.GREATER_THAN;
+				case DateSpecificRuleTypeDataContract.GREATER_THAN_OR_EQUALS:
+					return DateSpecificRuleTypeEnum.GREATER_THAN_OR_EQUALS;
+				case DateSpecificRuleTypeDataContract.WORKING_HOURS:
+					return DateSpecificRuleTypeEnum.WORKING_HOURS;
+				case DateSpecificRuleTypeDataContract.EQUALS:
+					return DateSpecificRuleTypeEnum.EQUALS;
+				case DateSpecificRuleTypeDataContract.GREATER_THAN_TODAY:
+					return DateSpecificRuleTypeEnum.GREATER_THAN_TODAY;
+				case DateSpecificRuleTypeDataContract.HOURS_BEFORE:
+					return DateSpecificRuleTypeEnum.HOURS_BEFORE;
+				case DateSpecificRuleTypeDataContract.HOURS_AFTER:
+					return DateSpecificRuleTypeEnum.HOURS_AFTER;
+				case DateSpecificRuleTypeDataContract.WORKING_DAYS_HOURS_BEFORE:
+					return DateSpecificRuleTypeEnum.WORKING_DAYS_HOURS_BEFORE;
+				case DateSpecificRuleTypeDataContract.WORKING_DAYS_HOURS_AFTER:
+					return DateSpecificRuleTypeEnum.WORKING_DAYS_HOURS_AFTER;
+				case DateSpecificRuleTypeDataContract.LOWER_THAN_TODAY:
+					return DateSpecificRuleTypeEnum.LOWER_THAN_TODAY;
 				default:
 					// Unknown values are rejected so a rule kind is never silently changed into
 					// another one. A member added to the contract enum needs a case here too.
@@ -71,36 +71,36 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			{
 				switch (enumDcValue.Value)
 				{
-					case DateSpecificRuleTypeDataContract.Days:
-						return DateSpecificRuleTypeEnum.Days;
-					case DateSpecificRuleTypeDataContract.Months:
-						return DateSpecificRuleTypeEnum.Months;
-					case DateSpecificRuleTypeDataContract.Years:
-						return DateSpecificRuleTypeEnum.Years;
-					case DateSpecificRuleTypeDataContract.Mondays:
-						return DateSpecificRuleTypeEnum.Mondays;
-					case DateSpecificRuleTypeDataContract.Tuesdays:
-						return DateSpecificRuleTypeEnum.Tuesdays;
-					case DateSpecificRuleTypeDataContract.Wednesdays:
-						return DateSpecificRuleTypeEnum.Wednesdays;
-					case DateSpecificRuleTypeDataContract.Thursdays:
-						return DateSpecificRuleTypeEnum.Thursdays;
-					case DateSpecificRuleTypeDataContract.Fridays:
-						return DateSpecificRuleTypeEnum.Fridays;
-					case DateSpecificRuleTypeDataContract.Saturdays:
-						return DateSpecificRuleTypeEnum.Saturdays;
-					case DateSpecificRuleTypeDataContract.Sundays:
-						return DateSpecificRuleTypeEnum.Sundays;
-					case DateSpecificRuleTypeDataContract.EndOfWeek:
-						return DateSpecificRuleTypeEnum.EndOfWeek;
-					case DateSpecificRuleTypeDataContract.EndOfMonth:
-						return DateSpecificRuleTypeEnum.EndOfMonth;
-					case DateSpecificRuleTypeDataContract.EndOfQuarter:
-						return DateSpecificRuleTypeEnum.EndOfQuarter;
-					case DateSpecificRuleTypeDataContract.EndOfYear:
-						return DateSpecificRuleTypeEnum.EndOfYear;
-					case DateSpecificRuleTypeDataContract.StartOfWeek:
-						return DateSpecificRuleTypeEnum.StartOfWeek;
+					case DateSpecificRuleTypeDataContract.WORKING_DAYS_BEFORE:
+						return DateSpecificRuleTypeEnum.WORKING_DAYS_BEFORE;
+					case DateSpecificRuleTypeDataContract.WORKING_DAYS_AFTER:
+						return DateSpecificRuleTypeEnum.WORKING_DAYS_AFTER;
+					case DateSpecificRuleTypeDataContract.PROCEDURE_VALUE_LOWER_THAN:
+						return DateSpecificRuleTypeEnum.PROCEDURE_VALUE_LOWER_THAN;
+					case DateSpecificRuleTypeDataContract.LOWER_THAN:
+						return DateSpecificRuleTypeEnum.LOWER_THAN;
+					case DateSpecificRuleTypeDataContract.LOWER_THAN_OR_EQUALS:
+						return DateSpecificRuleTypeEnum.LOWER_THAN_OR_EQUALS;
+					case DateSpecificRuleTypeDataContract.GREATER_THAN:
+						return DateSpecificRuleTypeEnum.GREATER_THAN;
+					case DateSpecificRuleTypeDataContract.GREATER_THAN_OR_EQUALS:
+						return DateSpecificRuleTypeEnum.GREATER_THAN_OR_EQUALS;
+					case DateSpecificRuleTypeDataContract.WORKING_HOURS:
+						return DateSpecificRuleTypeEnum.WORKING_HOURS;
+					case DateSpecificRuleTypeDataContract.EQUALS:
+						return DateSpecificRuleTypeEnum.EQUALS;
+					case DateSpecificRuleTypeDataContract.GREATER_THAN_TODAY:
+						return DateSpecificRuleTypeEnum.GREATER_THAN_TODAY;
+					case DateSpecificRuleTypeDataContract.HOURS_BEFORE:
+						return DateSpecificRuleTypeEnum.HOURS_BEFORE;
+					case DateSpecificRuleTypeDataContract.HOURS_AFTER:
+						return DateSpecificRuleTypeEnum.HOURS_AFTER;
+					case DateSpecificRuleTypeDataContract.WORKING_DAYS_HOURS_BEFORE:
+						return DateSpecificRuleTypeEnum.WORKING_DAYS_HOURS_BEFORE;
+					case DateSpecificRuleTypeDataContract.WORKING_DAYS_HOURS_AFTER:
+						return DateSpecificRuleTypeEnum.WORKING_DAYS_HOURS_AFTER;
+					case DateSpecificRuleTypeDataContract.LOWER_THAN_TODAY:
+						return DateSpecificRuleTypeEnum.LOWER_THAN_TODAY;
 					default:
 						throw new NotSupportedException();
 				}
@@ -142,36 +142,36 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			switch(enumValue)
 			{
-				case DateSpecificRuleTypeEnum.Days:
-					return DateSpecificRuleTypeDataContract.Days;
-				case DateSpecificRuleTypeEnum.Months:
-					return DateSpecificRuleTypeDataContract.Months;
-				case DateSpecificRuleTypeEnum.Years:
-					return DateSpecificRuleTypeDataContract.Years;
-				case DateSpecificRuleTypeEnum.Mondays:
-					return DateSpecificRuleTypeDataContract.Mondays;
-				case DateSpecificRuleTypeEnum.Tuesdays:
-					return DateSpecificRuleTypeDataContract.Tuesdays;
-				case DateSpecificRuleTypeEnum.Wednesdays:
-					return DateSpecificRuleTypeDataContract.Wednesdays;
-				case DateSpecificRuleTypeEnum.Thursdays:
-					return DateSpecificRuleTypeDataContract.Thursdays;
-				case DateSpecificRuleTypeEnum.Fridays:
-					return DateSpecificRuleTypeDataContract.Fridays;
-				case DateSpecificRuleTypeEnum.Saturdays:
-					return DateSpecificRuleTypeDataContract.Saturdays;
-				case DateSpecificRuleTypeEnum.Sundays:
-					return DateSpecificRuleTypeDataContract.Sundays;
-				case DateSpecificRuleTypeEnum.EndOfWeek:
-					return DateSpecificRuleTypeDataContract.EndOfWeek;
-				case DateSpecificRuleTypeEnum.EndOfMonth:
-					return DateSpecificRuleTypeDataContract.EndOfMonth;
-				case DateSpecificRuleTypeEnum.EndOfQuarter:
-					return DateSpecificRuleTypeDataContract.EndOfQuarter;
-				case DateSpecificRuleTypeEnum.EndOfYear:
-					return DateSpecificRuleTypeDataContract.EndOfYear;
-				case DateSpecificRuleTypeEnum.StartOfWeek:
-					return DateSpecificRuleTypeDataContract.StartOfWeek;
+				case DateSpecificRuleTypeEnum.WORKING_DAYS_BEFORE:
+					return DateSpecificRuleTypeDataContract.WORKING_DAYS_BEFORE;
+				case DateSpecificRuleTypeEnum.WORKING_DAYS_AFTER:
+					return DateSpecificRuleTypeDataContract.WORKING_DAYS_AFTER;
+				case DateSpecificRuleTypeEnum.PROCEDURE_VALUE_LOWER_THAN:
+					return DateSpecificRuleTypeDataContract.PROCEDURE_VALUE_LOWER_THAN;
+				case DateSpecificRuleTypeEnum.LOWER_THAN:
+					return DateSpecificRuleTypeDataContract.LOWER_THAN;
+				case DateSpecificRuleTypeEnum.LOWER_THAN_OR_EQUALS:
+					return DateSpecificRuleTypeDataContract.LOWER_THAN_OR_EQUALS;
+				case DateSpecificRuleTypeEnum.GREATER_THAN:
+					return DateSpecificRuleTypeDataContract.GREATER_THAN;
+				case DateSpecificRuleTypeEnum.GREATER_THAN_OR_EQUALS:
+					return DateSpecificRuleTypeDataContract.GREATER_THAN_OR_EQUALS;
+				case DateSpecificRuleTypeEnum.WORKING_HOURS:
+					return DateSpecificRuleTypeDataContract.WORKING_HOURS;
+				case DateSpecificRuleTypeEnum.EQUALS:
+					return DateSpecificRuleTypeDataContract.EQUALS;
+				case DateSpecificRuleTypeEnum.GREATER_THAN_TODAY:
+					return DateSpecificRuleTypeDataContract.GREATER_THAN_TODAY;
+				case DateSpecificRuleTypeEnum.HOURS_BEFORE:
+					return DateSpecificRuleTypeDataContract.HOURS_BEFORE;
+				case DateSpecificRuleTypeEnum.HOURS_AFTER:
+					return DateSpecificRuleTypeDataContract.HOURS_AFTER;
+				case DateSpecificRuleTypeEnum.WORKING_DAYS_HOURS_BEFORE:
+					return DateSpecificRuleTypeDataContract.WORKING_DAYS_HOURS_BEFORE;
+				case DateSpecificRuleTypeEnum.WORKING_DAYS_HOURS_AFTER:
+					return DateSpecificRuleTypeDataContract.WORKING_DAYS_HOURS_AFTER;
+				case DateSpecificRuleTypeEnum.LOWER_THAN_TODAY:
+					return DateSpecificRuleTypeDataContract.LOWER_THAN_TODAY;
 				default:
 					// A member added to the entity enum without a case here fails at run time, not
 					// at compile time.
@@ -189,36 +189,36 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			{
 				switch (enumValue.Value)
 				{
-					case DateSpecificRuleTypeEnum.Days:
-						return DateSpecificRuleTypeDataContract.Days;
-					case DateSpecificRuleTypeEnum.Months:
-						return DateSpecificRuleTypeDataContract.Months;
-					case DateSpecificRuleTypeEnum.Years:
-						return DateSpecificRuleTypeDataContract.Years;
-					case DateSpecificRuleTypeEnum.Mondays:
-						return DateSpecificRuleTypeDataContract.Mondays;
-					case DateSpecificRuleTypeEnum.Tuesdays:
-						return DateSpecificRuleTypeDataContract.Tuesdays;
-					case DateSpecificRuleTypeEnum.Wednesdays:
-						return DateSpecificRuleTypeDataContract.Wednesdays;
-					case DateSpecificRuleTypeEnum.Thursdays:
-						return DateSpecificRuleTypeDataContract.Thursdays;
-					case DateSpecificRuleTypeEnum.Fridays:
-						return DateSpecificRuleTypeDataContract.Fridays;
-					case DateSpecificRuleTypeEnum.Saturdays:
-						return DateSpecificRuleTypeDataContract.Saturdays;
-					case DateSpecificRuleTypeEnum.Sundays:
-						return DateSpecificRuleTypeDataContract.Sundays;
-					case DateSpecificRuleTypeEnum.EndOfWeek:
-						return DateSpecificRuleTypeDataContract.EndOfWeek;
-					case DateSpecificRuleTypeEnum.EndOfMonth:
-						return DateSpecificRuleTypeDataContract.EndOfMonth;
-					case DateSpecificRuleTypeEnum.EndOfQuarter:
-						return DateSpecificRuleTypeDataContract.EndOfQuarter;
-					case DateSpecificRuleTypeEnum.EndOfYear:
-						return DateSpecificRuleTypeDataContract.EndOfYear;
-					case DateSpecificRuleTypeEnum.StartOfWeek:
-						return DateSpecificRuleTypeDataContract.StartOfWeek;
+					case DateSpecificRuleTypeEnum.WORKING_DAYS_BEFORE:
+						return DateSpecificRuleTypeDataContract.WORKING_DAYS_BEFORE;
+					case DateSpecificRuleTypeEnum.WORKING_DAYS_AFTER:
+						return DateSpecificRuleTypeDataContract.WORKING_DAYS_AFTER;
+					case DateSpecificRuleTypeEnum.PROCEDURE_VALUE_LOWER_THAN:
+						return DateSpecificRuleTypeDataContract.PROCEDURE_VALUE_LOWER_THAN;
+					case DateSpecificRuleTypeEnum.LOWER_THAN:
+						return DateSpecificRuleTypeDataContract.LOWER_THAN;
+					case DateSpecificRuleTypeEnum.LOWER_THAN_OR_EQUALS:
+						return DateSpecificRuleTypeDataContract.LOWER_THAN_OR_EQUALS;
+					case DateSpecificRuleTypeEnum.GREATER_THAN:
+						return DateSpecificRuleTypeDataContract.GREATER_THAN;
+					case DateSpecificRuleTypeEnum.GREATER_THAN_OR_EQUALS:
+						return DateSpecificRuleTypeDataContract.GREATER_THAN_OR_EQUALS;
+					case DateSpecificRuleTypeEnum.WORKING_HOURS:
+						return DateSpecificRuleTypeDataContract.WORKING_HOURS;
+					case DateSpecificRuleTypeEnum.EQUALS:
+						return DateSpecificRuleTypeDataContract.EQUALS;
+					case DateSpecificRuleTypeEnum.GREATER_THAN_TODAY:
+						return DateSpecificRuleTypeDataContract.GREATER_THAN_TODAY;
+					case DateSpecificRuleTypeEnum.HOURS_BEFORE:
+						return DateSpecificRuleTypeDataContract.HOURS_BEFORE;
+					case DateSpecificRuleTypeEnum.HOURS_AFTER:
+						return DateSpecificRuleTypeDataContract.HOURS_AFTER;
+					case DateSpecificRuleTypeEnum.WORKING_DAYS_HOURS_BEFORE:
+						return DateSpecificRuleTypeDataContract.WORKING_DAYS_HOURS_BEFORE;
+					case DateSpecificRuleTypeEnum.WORKING_DAYS_HOURS_AFTER:
+						return DateSpecificRuleTypeDataContract.WORKING_DAYS_HOURS_AFTER;
+					case DateSpecificRuleTypeEnum.LOWER_THAN_TODAY:
+						return DateSpecificRuleTypeDataContract.LOWER_THAN_TODAY;
 					default:
 						throw new NotSupportedException();
 				}
@@ -259,20 +259,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			switch(enumDcValue)
 			{
-				case OpportunityDossierWorkspaceFilteringDataContract.Rating:
-					return OpportunityDossierWorkspaceFilteringEnum.Rating;
-				case OpportunityDossierWorkspaceFilteringDataContract.Publish:
-					return OpportunityDossierWorkspaceFilteringEnum.Publish;
-				case OpportunityDossierWorkspaceFilteringDataContract.Submission:
-					return OpportunityDossierWorkspaceFilteringEnum.Submission;
-				case OpportunityDossierWorkspaceFilteringDataContract.Developing:
-					return OpportunityDossierWorkspaceFilteringEnum.Developing;
-				case OpportunityDossierWorkspaceFilteringDataContract.AwardDecision:
-					return OpportunityDossierWorkspaceFilteringEnum.AwardDecision;
-				case OpportunityDossierWorkspaceFilteringDataContract.UnsuccessfulDecision:
-					return OpportunityDossierWorkspaceFilteringEnum.UnsuccessfulDecision;
-				case OpportunityDossierWorkspaceFilteringDataContract.Unsubscribed:
-					return OpportunityDossierWorkspaceFilteringEnum.Unsubscribed;
+				case OpportunityDossierWorkspaceFilteringDataContract.All:
+					return OpportunityDossierWorkspaceFilteringEnum.All;
+				case OpportunityDossierWorkspaceFilteringDataContract.New:
+					return OpportunityDossierWorkspaceFilteringEnum.New;
+				case OpportunityDossierWorkspaceFilteringDataContract.Viewed:
+					return OpportunityDossierWorkspaceFilteringEnum.Viewed;
+				case OpportunityDossierWorkspaceFilteringDataContract.Invited:
+					return OpportunityDossierWorkspaceFilteringEnum.Invited;
+				case OpportunityDossierWorkspaceFilteringDataContract.Active:
+					return OpportunityDossierWorkspaceFilteringEnum.Active;
+				case OpportunityDossierWorkspaceFilteringDataContract.NoReplies:
+					return OpportunityDossierWorkspaceFilteringEnum.NoReplies;
+				case OpportunityDossierWorkspaceFilteringDataContract.WithReplies:
+					return OpportunityDossierWorkspaceFilteringEnum.WithReplies;
 				default:
 					throw new NotSupportedException();
 			}
@@ -287,20 +287,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			{
 				switch (enumDcValue.Value)
 				{
-					case OpportunityDossierWorkspaceFilteringDataContract.Rating:
-						return OpportunityDossierWorkspaceFilteringEnum.Rating;
-					case OpportunityDossierWorkspaceFilteringDataContract.Publish:
-						return OpportunityDossierWorkspaceFilteringEnum.Publish;
-					case OpportunityDossierWorkspaceFilteringDataContract.Submission:
-						return OpportunityDossierWorkspaceFilteringEnum.Submission;
-					case OpportunityDossierWorkspaceFilteringDataContract.Developing:
-						return OpportunityDossierWorkspaceFilteringEnum.Developing;
-					case OpportunityDossierWorkspaceFilteringDataContract.AwardDecision:
-						return OpportunityDossierWorkspaceFilteringEnum.AwardDecision;
-					case OpportunityDossierWorkspaceFilteringDataContract.UnsuccessfulDecision:
-						return OpportunityDossierWorkspaceFilteringEnum.UnsuccessfulDecision;
-					case OpportunityDossierWorkspaceFilteringDataContract.Unsubscribed:
-						return OpportunityDossierWorkspaceFilteringEnum.Unsubscribed;
+					case OpportunityDossierWorkspaceFilteringDataContract.All:
+						return OpportunityDossierWorkspaceFilteringEnum.All;
+					case OpportunityDossierWorkspaceFilteringDataContract.New:
+						return OpportunityDossierWorkspaceFilteringEnum.New;
+					case OpportunityDossierWorkspaceFilteringDataContract.Viewed:
+						return OpportunityDossierWorkspaceFilteringEnum.Viewed;
+					case OpportunityDossierWorkspaceFilteringDataContract.Invited:
+						return OpportunityDossierWorkspaceFilteringEnum.Invited;
+					case OpportunityDossierWorkspaceFilteringDataContract.Active:
+						return OpportunityDossierWorkspaceFilteringEnum.Active;
+					case OpportunityDossierWorkspaceFilteringDataContract.NoReplies:
+						return OpportunityDossierWorkspaceFilteringEnum.NoReplies;
+					case OpportunityDossierWorkspaceFilteringDataContract.WithReplies:
+						return OpportunityDossierWorkspaceFilteringEnum.WithReplies;
 					default:
 						throw new NotSupportedException();
 				}
@@ -335,20 +335,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			switch(enumValue)
 			{
-				case OpportunityDossierWorkspaceFilteringEnum.Rating:
-					return OpportunityDossierWorkspaceFilteringDataContract.Rating;
-				case OpportunityDossierWorkspaceFilteringEnum.Publish:
-					return OpportunityDossierWorkspaceFilteringDataContract.Publish;
-				case OpportunityDossierWorkspaceFilteringEnum.Submission:
-					return OpportunityDossierWorkspaceFilteringDataContract.Submission;
-				case OpportunityDossierWorkspaceFilteringEnum.Developing:
-					return OpportunityDossierWorkspaceFilteringDataContract.Developing;
-				case OpportunityDossierWorkspaceFilteringEnum.AwardDecision:
-					return OpportunityDossierWorkspaceFilteringDataContract.AwardDecision;
-				case OpportunityDossierWorkspaceFilteringEnum.UnsuccessfulDecision:
-					return OpportunityDossierWorkspaceFilteringDataContract.UnsuccessfulDecision;
-				case OpportunityDossierWorkspaceFilteringEnum.Unsubscribed:
-					return OpportunityDossierWorkspaceFilteringDataContract.Unsubscribed;
+				case OpportunityDossierWorkspaceFilteringEnum.All:
+					return OpportunityDossierWorkspaceFilteringDataContract.All;
+				case OpportunityDossierWorkspaceFilteringEnum.New:
+					return OpportunityDossierWorkspaceFilteringDataContract.New;
+				case OpportunityDossierWorkspaceFilteringEnum.Viewed:
+					return OpportunityDossierWorkspaceFilteringDataContract.Viewed;
+				case OpportunityDossierWorkspaceFilteringEnum.Invited:
+					return OpportunityDossierWorkspaceFilteringDataContract.Invited;
+				case OpportunityDossierWorkspaceFilteringEnum.Active:
+					return OpportunityDossierWorkspaceFilteringDataContract.Active;
+				case OpportunityDossierWorkspaceFilteringEnum.NoReplies:
+					return OpportunityDossierWorkspaceFilteringDataContract.NoReplies;
+				case OpportunityDossierWorkspaceFilteringEnum.WithReplies:
+					return OpportunityDossierWorkspaceFilteringDataContract.WithReplies;
 				default:
 					throw new NotSupportedException();
 			}

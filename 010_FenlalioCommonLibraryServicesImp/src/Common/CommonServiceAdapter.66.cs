@@ -49,17 +49,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumValue)
             {
+                case TemplateSharingTypeEnum.Public:
+                    return TemplateSharingTypeDataContract.Public;
                 case TemplateSharingTypeEnum.Private:
                     return TemplateSharingTypeDataContract.Private;
-
-                case TemplateSharingTypeEnum.UsersWithPermission:
-                    return TemplateSharingTypeDataContract.UsersWithPermission;
-
-                case TemplateSharingTypeEnum.OrganizationalUnitDescendants:
-                    return TemplateSharingTypeDataContract.OrganizationalUnitDescendants;
-
-                case TemplateSharingTypeEnum.Global:
-                    return TemplateSharingTypeDataContract.Global;
+                case TemplateSharingTypeEnum.OnlyToCompany:
+                    return TemplateSharingTypeDataContract.OnlyToCompany;
+                case TemplateSharingTypeEnum.OnlyForObject:
+                    return TemplateSharingTypeDataContract.OnlyForObject;
 
                 // Fails loudly rather than sending a default sharing scope, which could widen or
                 // narrow who sees a template.
@@ -78,17 +75,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumValue.Value)
                 {
+                    case TemplateSharingTypeEnum.Public:
+                        return TemplateSharingTypeDataContract.Public;
                     case TemplateSharingTypeEnum.Private:
                         return TemplateSharingTypeDataContract.Private;
-
-                    case TemplateSharingTypeEnum.UsersWithPermission:
-                        return TemplateSharingTypeDataContract.UsersWithPermission;
-
-                    case TemplateSharingTypeEnum.OrganizationalUnitDescendants:
-                        return TemplateSharingTypeDataContract.OrganizationalUnitDescendants;
-
-                    case TemplateSharingTypeEnum.Global:
-                        return TemplateSharingTypeDataContract.Global;
+                    case TemplateSharingTypeEnum.OnlyToCompany:
+                        return TemplateSharingTypeDataContract.OnlyToCompany;
+                    case TemplateSharingTypeEnum.OnlyForObject:
+                        return TemplateSharingTypeDataContract.OnlyForObject;
 
                     default:
                         throw new System.NotSupportedException();
@@ -135,26 +129,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumDcValue)
             {
-                case SPGRIntegrationStateDataContract.Missing:
-                    return SPGRIntegrationStateEnum.Missing;
-
-                case SPGRIntegrationStateDataContract.Pending:
-                    return SPGRIntegrationStateEnum.Pending;
-
-                case SPGRIntegrationStateDataContract.NotFound:
-                    return SPGRIntegrationStateEnum.NotFound;
-
-                case SPGRIntegrationStateDataContract.BadRequest:
-                    return SPGRIntegrationStateEnum.BadRequest;
-
-                case SPGRIntegrationStateDataContract.Unavailable:
-                    return SPGRIntegrationStateEnum.Unavailable;
-
-                case SPGRIntegrationStateDataContract.NotSupported:
-                    return SPGRIntegrationStateEnum.NotSupported;
-
-                case SPGRIntegrationStateDataContract.ApplicationError:
-                    return SPGRIntegrationStateEnum.ApplicationError;
+                case SPGRIntegrationStateDataContract.NotStarted:
+                    return SPGRIntegrationStateEnum.NotStarted;
+                case SPGRIntegrationStateDataContract.Success:
+                    return SPGRIntegrationStateEnum.Success;
+                case SPGRIntegrationStateDataContract.InvalidInput:
+                    return SPGRIntegrationStateEnum.InvalidInput;
+                case SPGRIntegrationStateDataContract.NoMatch:
+                    return SPGRIntegrationStateEnum.NoMatch;
+                case SPGRIntegrationStateDataContract.Error:
+                    return SPGRIntegrationStateEnum.Error;
+                case SPGRIntegrationStateDataContract.ConnectionError:
+                    return SPGRIntegrationStateEnum.ConnectionError;
+                case SPGRIntegrationStateDataContract.TransactionDenied:
+                    return SPGRIntegrationStateEnum.TransactionDenied;
 
                 default:
                     throw new System.NotSupportedException();
@@ -171,26 +159,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumDcValue.Value)
                 {
-                    case SPGRIntegrationStateDataContract.Missing:
-                        return SPGRIntegrationStateEnum.Missing;
-
-                    case SPGRIntegrationStateDataContract.Pending:
-                        return SPGRIntegrationStateEnum.Pending;
-
-                    case SPGRIntegrationStateDataContract.NotFound:
-                        return SPGRIntegrationStateEnum.NotFound;
-
-                    case SPGRIntegrationStateDataContract.BadRequest:
-                        return SPGRIntegrationStateEnum.BadRequest;
-
-                    case SPGRIntegrationStateDataContract.Unavailable:
-                        return SPGRIntegrationStateEnum.Unavailable;
-
-                    case SPGRIntegrationStateDataContract.NotSupported:
-                        return SPGRIntegrationStateEnum.NotSupported;
-
-                    case SPGRIntegrationStateDataContract.ApplicationError:
-                        return SPGRIntegrationStateEnum.ApplicationError;
+                    case SPGRIntegrationStateDataContract.NotStarted:
+                        return SPGRIntegrationStateEnum.NotStarted;
+                    case SPGRIntegrationStateDataContract.Success:
+                        return SPGRIntegrationStateEnum.Success;
+                    case SPGRIntegrationStateDataContract.InvalidInput:
+                        return SPGRIntegrationStateEnum.InvalidInput;
+                    case SPGRIntegrationStateDataContract.NoMatch:
+                        return SPGRIntegrationStateEnum.NoMatch;
+                    case SPGRIntegrationStateDataContract.Error:
+                        return SPGRIntegrationStateEnum.Error;
+                    case SPGRIntegrationStateDataContract.ConnectionError:
+                        return SPGRIntegrationStateEnum.ConnectionError;
+                    case SPGRIntegrationStateDataContract.TransactionDenied:
+                        return SPGRIntegrationStateEnum.TransactionDenied;
 
                     default:
                         throw new System.NotSupportedException();
@@ -230,26 +212,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumValue)
             {
-                case SPGRIntegrationStateEnum.Missing:
-                    return SPGRIntegrationStateDataContract.Missing;
-
-                case SPGRIntegrationStateEnum.Pending:
-                    return SPGRIntegrationStateDataContract.Pending;
-
-                case SPGRIntegrationStateEnum.NotFound:
-                    return SPGRIntegrationStateDataContract.NotFound;
-
-                case SPGRIntegrationStateEnum.BadRequest:
-                    return SPGRIntegrationStateDataContract.BadRequest;
-
-                case SPGRIntegrationStateEnum.Unavailable:
-                    return SPGRIntegrationStateDataContract.Unavailable;
-
-                case SPGRIntegrationStateEnum.NotSupported:
-                    return SPGRIntegrationStateDataContract.NotSupported;
-
-                case SPGRIntegrationStateEnum.ApplicationError:
-                    return SPGRIntegrationStateDataContract.ApplicationError;
+                case SPGRIntegrationStateEnum.NotStarted:
+                    return SPGRIntegrationStateDataContract.NotStarted;
+                case SPGRIntegrationStateEnum.Success:
+                    return SPGRIntegrationStateDataContract.Success;
+                case SPGRIntegrationStateEnum.InvalidInput:
+                    return SPGRIntegrationStateDataContract.InvalidInput;
+                case SPGRIntegrationStateEnum.NoMatch:
+                    return SPGRIntegrationStateDataContract.NoMatch;
+                case SPGRIntegrationStateEnum.Error:
+                    return SPGRIntegrationStateDataContract.Error;
+                case SPGRIntegrationStateEnum.ConnectionError:
+                    return SPGRIntegrationStateDataContract.ConnectionError;
+                case SPGRIntegrationStateEnum.TransactionDenied:
+                    return SPGRIntegrationStateDataContract.TransactionDenied;
 
                 default:
                     throw new System.NotSupportedException();
@@ -265,26 +241,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumValue.Value)
                 {
-                    case SPGRIntegrationStateEnum.Missing:
-                        return SPGRIntegrationStateDataContract.Missing;
-
-                    case SPGRIntegrationStateEnum.Pending:
-                        return SPGRIntegrationStateDataContract.Pending;
-
-                    case SPGRIntegrationStateEnum.NotFound:
-                        return SPGRIntegrationStateDataContract.NotFound;
-
-                    case SPGRIntegrationStateEnum.BadRequest:
-                        return SPGRIntegrationStateDataContract.BadRequest;
-
-                    case SPGRIntegrationStateEnum.Unavailable:
-                        return SPGRIntegrationStateDataContract.Unavailable;
-
-                    case SPGRIntegrationStateEnum.NotSupported:
-                        return SPGRIntegrationStateDataContract.NotSupported;
-
-                    case SPGRIntegrationStateEnum.ApplicationError:
-                        return SPGRIntegrationStateDataContract.ApplicationError;
+                    case SPGRIntegrationStateEnum.NotStarted:
+                        return SPGRIntegrationStateDataContract.NotStarted;
+                    case SPGRIntegrationStateEnum.Success:
+                        return SPGRIntegrationStateDataContract.Success;
+                    case SPGRIntegrationStateEnum.InvalidInput:
+                        return SPGRIntegrationStateDataContract.InvalidInput;
+                    case SPGRIntegrationStateEnum.NoMatch:
+                        return SPGRIntegrationStateDataContract.NoMatch;
+                    case SPGRIntegrationStateEnum.Error:
+                        return SPGRIntegrationStateDataContract.Error;
+                    case SPGRIntegrationStateEnum.ConnectionError:
+                        return SPGRIntegrationStateDataContract.ConnectionError;
+                    case SPGRIntegrationStateEnum.TransactionDenied:
+                        return SPGRIntegrationStateDataContract.TransactionDenied;
 
                     default:
                         throw new System.NotSupportedException();
@@ -325,20 +295,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumDcValue)
             {
-                case AdministrativeModesDataContract.None:
-                    return AdministrativeModesEnum.None;
-
-                case AdministrativeModesDataContract.Single:
-                    return AdministrativeModesEnum.Single;
-
-                case AdministrativeModesDataContract.Unit:
-                    return AdministrativeModesEnum.Unit;
-
-                case AdministrativeModesDataContract.UnitAndSub:
-                    return AdministrativeModesEnum.UnitAndSub;
-
-                case AdministrativeModesDataContract.CollaborativeGroup:
-                    return AdministrativeModesEnum.CollaborativeGroup;
+                case AdministrativeModesDataContract.NONE:
+                    return AdministrativeModesEnum.NONE;
+                case AdministrativeModesDataContract.ROLES:
+                    return AdministrativeModesEnum.ROLES;
+                case AdministrativeModesDataContract.ADVANCED:
+                    return AdministrativeModesEnum.ADVANCED;
+                case AdministrativeModesDataContract.OPERATIONS:
+                    return AdministrativeModesEnum.OPERATIONS;
+                case AdministrativeModesDataContract.HIDEDOCUMENTS:
+                    return AdministrativeModesEnum.HIDEDOCUMENTS;
 
                 default:
                     throw new System.NotSupportedException();
@@ -354,20 +320,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumDcValue.Value)
                 {
-                    case AdministrativeModesDataContract.None:
-                        return AdministrativeModesEnum.None;
-
-                    case AdministrativeModesDataContract.Single:
-                        return AdministrativeModesEnum.Single;
-
-                    case AdministrativeModesDataContract.Unit:
-                        return AdministrativeModesEnum.Unit;
-
-                    case AdministrativeModesDataContract.UnitAndSub:
-                        return AdministrativeModesEnum.UnitAndSub;
-
-                    case AdministrativeModesDataContract.CollaborativeGroup:
-                        return AdministrativeModesEnum.CollaborativeGroup;
+                    case AdministrativeModesDataContract.NONE:
+                        return AdministrativeModesEnum.NONE;
+                    case AdministrativeModesDataContract.ROLES:
+                        return AdministrativeModesEnum.ROLES;
+                    case AdministrativeModesDataContract.ADVANCED:
+                        return AdministrativeModesEnum.ADVANCED;
+                    case AdministrativeModesDataContract.OPERATIONS:
+                        return AdministrativeModesEnum.OPERATIONS;
+                    case AdministrativeModesDataContract.HIDEDOCUMENTS:
+                        return AdministrativeModesEnum.HIDEDOCUMENTS;
 
                     default:
                         throw new System.NotSupportedException();
@@ -406,20 +368,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumValue)
             {
-                case AdministrativeModesEnum.None:
-                    return AdministrativeModesDataContract.None;
-
-                case AdministrativeModesEnum.Single:
-                    return AdministrativeModesDataContract.Single;
-
-                case AdministrativeModesEnum.Unit:
-                    return AdministrativeModesDataContract.Unit;
-
-                case AdministrativeModesEnum.UnitAndSub:
-                    return AdministrativeModesDataContract.UnitAndSub;
-
-                case AdministrativeModesEnum.CollaborativeGroup:
-                    return AdministrativeModesDataContract.CollaborativeGroup;
+                case AdministrativeModesEnum.NONE:
+                    return AdministrativeModesDataContract.NONE;
+                case AdministrativeModesEnum.ROLES:
+                    return AdministrativeModesDataContract.ROLES;
+                case AdministrativeModesEnum.ADVANCED:
+                    return AdministrativeModesDataContract.ADVANCED;
+                case AdministrativeModesEnum.OPERATIONS:
+                    return AdministrativeModesDataContract.OPERATIONS;
+                case AdministrativeModesEnum.HIDEDOCUMENTS:
+                    return AdministrativeModesDataContract.HIDEDOCUMENTS;
 
                 default:
                     throw new System.NotSupportedException();
@@ -436,20 +394,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 switch (enumValue.Value)
                 {
-                    case AdministrativeModesEnum.None:
-                        return AdministrativeModesDataContract.None;
-
-                    case AdministrativeModesEnum.Single:
-                        return AdministrativeModesDataContract.Single;
-
-                    case AdministrativeModesEnum.Unit:
-                        return AdministrativeModesDataContract.Unit;
-
-                    case AdministrativeModesEnum.UnitAndSub:
-                        return AdministrativeModesDataContract.UnitAndSub;
-
-                    case AdministrativeModesEnum.CollaborativeGroup:
-                        return AdministrativeModesDataContract.CollaborativeGroup;
+                    case AdministrativeModesEnum.NONE:
+                        return AdministrativeModesDataContract.NONE;
+                    case AdministrativeModesEnum.ROLES:
+                        return AdministrativeModesDataContract.ROLES;
+                    case AdministrativeModesEnum.ADVANCED:
+                        return AdministrativeModesDataContract.ADVANCED;
+                    case AdministrativeModesEnum.OPERATIONS:
+                        return AdministrativeModesDataContract.OPERATIONS;
+                    case AdministrativeModesEnum.HIDEDOCUMENTS:
+                        return AdministrativeModesDataContract.HIDEDOCUMENTS;
 
                     default:
                         throw new System.NotSupportedException();
@@ -618,20 +572,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             switch (enumDcValue)
             {
-                case GlobalViewObjectTypeDataContract.Application:
-                    return GlobalViewObjectTypeEnum.Application;
-
-                case GlobalViewObjectTypeDataContract.Leaflet:
-                    return GlobalViewObjectTypeEnum.Leaflet;
-
-                case GlobalViewObjectTypeDataContract.Submodule:
-                    return GlobalViewObjectTypeEnum.Submodule;
-
-                case GlobalViewObjectTypeDataContract.Page:
-                    return GlobalViewObjectTypeEnum.Page;
-
-                case GlobalViewObjectTypeDataContract.Action:
-                    return GlobalViewObjectTypeEnum.Action;
+                case GlobalViewObjectTypeDataContract.ContractNotice:
+                    return GlobalViewObjectTypeEnum.ContractNotice;
+                case GlobalViewObjectTypeDataContract.BuyerDossier:
+                    return GlobalViewObjectTypeEnum.BuyerDossier;
+                case GlobalViewObjectTypeDataContract.OpportunityDossier:
+                    return GlobalViewObjectTypeEnum.OpportunityDossier;
+                case GlobalViewObjectTypeDataContract.Lead:
+                    return GlobalViewObjectTypeEnum.Lead;
+                case GlobalViewObjectTypeDataContract.ProcedureReply:
+                    return GlobalViewObjectTypeEnum.ProcedureReply;
 
                 default:
                     throw new System.NotSupportedException();

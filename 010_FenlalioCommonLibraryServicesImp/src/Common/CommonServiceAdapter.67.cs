@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// differently. A member added to either side needs a branch in every overload for that enum,
     /// in both directions, or it will throw at run time.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Nullable form: null in gives null out, and any non-null value must map or the method

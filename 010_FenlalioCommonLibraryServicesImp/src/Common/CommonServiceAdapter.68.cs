@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// NotSupportedException, so a member added to either side fails at run time until a matching
     /// branch is added.
     /// </summary>
-    public class CommonServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class CommonServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         #region Common ContentItemSearchOrderParamDataContract
 

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-    public class CommonServiceAdapter : ServiceAdapterBase{
+    public partial class CommonServiceAdapter : ServiceAdapterBase{
 		/// <summary>
 		/// Converts entity to contract. A null entity gives null, so callers must check the result.
 		/// Audit fields travel only in this direction; the reverse Transform does not set them.

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// Adapter between web-service data contracts and internal entity types. The conversion method
     /// shown here is static and uses no state from the base adapter.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps a field type received through the web service onto the internal field type of the

@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// This holds only the static mapping for contract-field change types. No instance state is
     /// read or written, so the mapping gives the same answer for the same input on any thread.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps each change type of the entity enum to the data-contract member of the same name,

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// returns null for null input, and each list method hands the single-record converter to the
     /// base-class list helpers.
     /// </summary>
-    public class CommonServiceAdapter : ServiceAdapterBase
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
         #region VerticalTimeline Mappers
 

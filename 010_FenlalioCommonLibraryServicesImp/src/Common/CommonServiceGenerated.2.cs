@@ -17,11 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// field added to this class or a subclass is shared across threads and must be safe under
 	/// concurrent access; per-call state belongs in locals, as the operations below keep it.
 	/// </summary>
-	[ServiceBehavior(
-		ConcurrencyMode = ConcurrencyMode.Multiple,
-		InstanceContextMode = InstanceContextMode.Single
-		)]
-	public abstract class CommonServiceGenerated: ServiceImplementationBase
+	public abstract partial class CommonServiceGenerated: ServiceImplementationBase
 	{
 		#region Operation Contracts
 

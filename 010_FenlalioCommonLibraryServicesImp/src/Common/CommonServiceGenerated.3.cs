@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-    [System.ServiceModel.ServiceBehaviorAttribute(ConcurrencyMode=ConcurrencyMode.Multiple, InstanceContextMode=InstanceContextMode.Single)]
     public abstract partial class CommonServiceGenerated : ServiceImplementationBase
     {
         #region InitErrorPageModel

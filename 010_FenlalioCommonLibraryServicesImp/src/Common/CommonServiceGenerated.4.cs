@@ -4,8 +4,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	using Bricks = Fenlalio.CommonLibrary.Entities;
 	using BusinessTransaction = Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 	using Entities = Fenlalio.CommonLibrary.Entities.Common;
-	using OT = Fenlalio.CommonLibrary.DataContractModels.ObjectDataTransfer;
-	using RM = Fenlalio.CommonLibrary.DataContractModels.RequestResponseMessage;
 	using SOV1 = Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Utilities = Fenlalio.CommonLibrary.BusinessTransactions;
 	
@@ -14,8 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// per-call state in locals only; adding a field here would share it across all requests and
 	/// threads.
 	/// </summary>
-	[System.ServiceModel.ServiceBehavior(ConcurrencyMode = System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode = System.ServiceModel.InstanceContextMode.Single)]
-	public abstract class CommonServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase
+	public abstract partial class CommonServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase
 	{
 		
 		/// <summary>

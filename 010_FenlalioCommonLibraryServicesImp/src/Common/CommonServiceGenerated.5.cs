@@ -19,8 +19,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	/// the class must keep no per-call state in fields; each call builds its own data context and
 	/// transaction as locals.
 	/// </summary>
-	[global::System.ServiceModel.ServiceBehaviorAttribute(InstanceContextMode = global::System.ServiceModel.InstanceContextMode.Single, ConcurrencyMode=global::System.ServiceModel.ConcurrencyMode.Multiple)]
-	public abstract class CommonServiceGenerated : ServiceImplementationBase
+	public abstract partial class CommonServiceGenerated : ServiceImplementationBase
 	{
 		#region Methods
 		

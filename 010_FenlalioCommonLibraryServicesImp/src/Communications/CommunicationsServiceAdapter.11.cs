@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 {
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
     	#region TransformToCreateAttributeGroup
 

@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// every single-item method returns null for null input, and each list overload delegates to
     /// the base class helpers with the matching single-item converter.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
         #region Presenter
 

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// Maps digest e-mail settings between service data contracts and business entities; every
     /// method returns null for null input.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
 
         #region DigestParameters Transform Methods

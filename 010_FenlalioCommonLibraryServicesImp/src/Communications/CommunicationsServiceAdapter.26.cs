@@ -1,16 +1,16 @@
 using Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
-using BusinessTransactions = Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
 using ServiceContracts = Fenlalio.CommonLibrary.Services.Contracts.Communications;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 {
+    using BusinessTransactions = Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
     /// <summary>
     /// Static adapter between the communications service contract messages and the business
     /// transaction inputs and outputs. Every Transform overload returns null for a null source, so
     /// a missing message maps to no input or output rather than an empty one.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
         #region Fill GetUnprocessedDigestNotificationItemByPeriodicityBusinessTransactionInputGenerated
 

@@ -2,7 +2,6 @@ using System.Transactions;
 
 using BOMODEL=Fenlalio.CommonLibrary.Entities.Communications;
 using BOBT=Fenlalio.CommonLibrary.Entities.Communications.BusinessTransactions;
-using BOCUD=Fenlalio.CommonLibrary.Entities.Communications.CUDCommands;
 using System.ServiceModel;
 
 //Specific using statements required for this Service Adapter

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// Overload resolution picks the direction and shape (single, nullable or list) from the
     /// argument type, so every call site's argument type decides which mapping runs.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
         #region Enum Transformations
 

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// list. Adding a member to either side means adding a branch to every matching overload, or
     /// that value will fail at run time rather than at compile time.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
         #region [ InterestTypeEnum Class Interactions ]
 

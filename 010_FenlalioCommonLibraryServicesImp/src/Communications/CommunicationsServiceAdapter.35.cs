@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 
-using ContractEntities = Fenlalio.CommonLibrary.Services.Contracts.Communications.Entities;
-using CommonExceptions = Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
@@ -19,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// members by name, so a member added to either enum also needs a branch in every overload
     /// here. Until it has one, that value makes the conversion throw instead of passing through.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
         #region Enum Transforms
 

@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// differently. Any value without a matching line throws NotSupportedException, including an
     /// integer cast into the enum that names no member.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
         #region TRANSFORM ENUMS
 

@@ -17,10 +17,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 // through.
                 switch ((DigestNotificationStateEnum)enumValue)
                 {
-                    case DigestNotificationStateEnum.Undelivered: return DigestNotificationStateDataContract.Undelivered;
-                    case DigestNotificationStateEnum.Sent: return DigestNotificationStateDataContract.Sent;
+                    case DigestNotificationStateEnum.Waiting: return DigestNotificationStateDataContract.Waiting;
+                    case DigestNotificationStateEnum.Processed: return DigestNotificationStateDataContract.Processed;
                     case DigestNotificationStateEnum.Failed: return DigestNotificationStateDataContract.Failed;
-                    case DigestNotificationStateEnum.Pending: return DigestNotificationStateDataContract.Pending;
+                    case DigestNotificationStateEnum.Sending: return DigestNotificationStateDataContract.Sending;
 
                    default: throw new NotSupportedException();
                 }

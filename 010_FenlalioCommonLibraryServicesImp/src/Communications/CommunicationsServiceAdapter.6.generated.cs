@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// single items and lists. Create contracts carry no VersionNumber; only the update pair copies
     /// it, in both directions.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
 
         #region InterestNotice

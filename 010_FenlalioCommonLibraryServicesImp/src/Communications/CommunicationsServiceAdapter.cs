@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// directions for mail, SMS and notified companies, and entity-to-contract only for inbox
     /// items. A null input always yields null.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
         #region Public & Internal Methods
 

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// two enums may number their members differently. Any value without a case throws
     /// NotSupportedException instead of being passed through.
     /// </summary>
-    public class CommunicationsServiceAdapter : ServiceAdapterBase
+    public partial class CommunicationsServiceAdapter : ServiceAdapterBase
     {
          #region InboxItemDashboardSearchOrderParamEnum
 
@@ -30,11 +30,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             // reaches the default branch and throws.
             switch(enumDcValue.Value)
             {
-                case InboxItemDashboardSearchOrderParamDataContract.CreatedDate:  
-                    return InboxItemDashboardSearchOrderParamEnum.CreatedDate;
-                    
-                case InboxItemDashboardSearchOrderParamDataContract.Priority:  
-                    return InboxItemDashboardSearchOrderParamEnum.Priority;
+                case InboxItemDashboardSearchOrderParamDataContract.VersionDateASC:
+                    return InboxItemDashboardSearchOrderParamEnum.VersionDateASC;
+                case InboxItemDashboardSearchOrderParamDataContract.VersionDateDESC:
+                    return InboxItemDashboardSearchOrderParamEnum.VersionDateDESC;
                     
                 default:
                     throw new NotSupportedException();
@@ -79,11 +78,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             switch(enumValue)
             {
-                case InboxItemDashboardSearchOrderParamEnum.CreatedDate:  
-                    return InboxItemDashboardSearchOrderParamDataContract.CreatedDate;
-                    
-                case InboxItemDashboardSearchOrderParamEnum.Priority:  
-                    return InboxItemDashboardSearchOrderParamDataContract.Priority;
+                case InboxItemDashboardSearchOrderParamEnum.VersionDateASC:
+                    return InboxItemDashboardSearchOrderParamDataContract.VersionDateASC;
+                case InboxItemDashboardSearchOrderParamEnum.VersionDateDESC:
+                    return InboxItemDashboardSearchOrderParamDataContract.VersionDateDESC;
                     
                 default:
                     throw new NotSupportedException();
@@ -103,11 +101,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             
             switch(enumValue.Value)
             {
-                case InboxItemDashboardSearchOrderParamEnum.CreatedDate:  
-                    return InboxItemDashboardSearchOrderParamDataContract.CreatedDate;
-                    
-                case InboxItemDashboardSearchOrderParamEnum.Priority:  
-                    return InboxItemDashboardSearchOrderParamDataContract.Priority;
+                case InboxItemDashboardSearchOrderParamEnum.VersionDateASC:
+                    return InboxItemDashboardSearchOrderParamDataContract.VersionDateASC;
+                case InboxItemDashboardSearchOrderParamEnum.VersionDateDESC:
+                    return InboxItemDashboardSearchOrderParamDataContract.VersionDateDESC;
                     
                 default:
                     throw new NotSupportedException();
@@ -157,20 +154,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             switch(enumDcValue)
             {
-                case PericiodityDataContract.Undefined:  
-                    return PericiodityEnum.Undefined;
-                    
-                case PericiodityDataContract.Daily:  
+                case PericiodityDataContract.Never:
+                    return PericiodityEnum.Never;
+                case PericiodityDataContract.WhenOccurs:
+                    return PericiodityEnum.WhenOccurs;
+                case PericiodityDataContract.Daily:
                     return PericiodityEnum.Daily;
-                    
-                case PericiodityDataContract.Weekly:  
+                case PericiodityDataContract.Weekly:
                     return PericiodityEnum.Weekly;
-                    
-                case PericiodityDataContract.Monthly:  
+                case PericiodityDataContract.Monthly:
                     return PericiodityEnum.Monthly;
-                    
-                case PericiodityDataContract.Annual:  
-                    return PericiodityEnum.Annual;
                     
                 default:
                     throw new NotSupportedException();
@@ -190,20 +183,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             
             switch(enumDcValue.Value)
             {
-                case PericiodityDataContract.Undefined:  
-                    return PericiodityEnum.Undefined;
-                    
-                case PericiodityDataContract.Daily:  
+                case PericiodityDataContract.Never:
+                    return PericiodityEnum.Never;
+                case PericiodityDataContract.WhenOccurs:
+                    return PericiodityEnum.WhenOccurs;
+                case PericiodityDataContract.Daily:
                     return PericiodityEnum.Daily;
-                    
-                case PericiodityDataContract.Weekly:  
+                case PericiodityDataContract.Weekly:
                     return PericiodityEnum.Weekly;
-                    
-                case PericiodityDataContract.Monthly:  
+                case PericiodityDataContract.Monthly:
                     return PericiodityEnum.Monthly;
-                    
-                case PericiodityDataContract.Annual:  
-                    return PericiodityEnum.Annual;
                     
                 default:
                     throw new NotSupportedException();
@@ -242,20 +231,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             switch(enumValue)
             {
-                case PericiodityEnum.Undefined:  
-                    return PericiodityDataContract.Undefined;
-                    
-                case PericiodityEnum.Daily:  
+                case PericiodityEnum.Never:
+                    return PericiodityDataContract.Never;
+                case PericiodityEnum.WhenOccurs:
+                    return PericiodityDataContract.WhenOccurs;
+                case PericiodityEnum.Daily:
                     return PericiodityDataContract.Daily;
-                    
-                case PericiodityEnum.Weekly:  
+                case PericiodityEnum.Weekly:
                     return PericiodityDataContract.Weekly;
-                    
-                case PericiodityEnum.Monthly:  
+                case PericiodityEnum.Monthly:
                     return PericiodityDataContract.Monthly;
-                    
-                case PericiodityEnum.Annual:  
-                    return PericiodityDataContract.Annual;
                     
                 default:
                     throw new NotSupportedException();
@@ -274,20 +259,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             
             switch(enumValue.Value)
             {
-                case PericiodityEnum.Undefined:  
-                    return PericiodityDataContract.Undefined;
-                    
-                case PericiodityEnum.Daily:  
+                case PericiodityEnum.Never:
+                    return PericiodityDataContract.Never;
+                case PericiodityEnum.WhenOccurs:
+                    return PericiodityDataContract.WhenOccurs;
+                case PericiodityEnum.Daily:
                     return PericiodityDataContract.Daily;
-                    
-                case PericiodityEnum.Weekly:  
+                case PericiodityEnum.Weekly:
                     return PericiodityDataContract.Weekly;
-                    
-                case PericiodityEnum.Monthly:  
+                case PericiodityEnum.Monthly:
                     return PericiodityDataContract.Monthly;
-                    
-                case PericiodityEnum.Annual:  
-                    return PericiodityDataContract.Annual;
                     
                 default:
                     throw new NotSupportedException();
@@ -333,11 +314,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             switch(enumDcValue)
             {
-                case OutboxItemSearchOrderParamDataContract.CreatedDate:  
-                    return OutboxItemSearchOrderParamEnum.CreatedDate;
-                    
-                case OutboxItemSearchOrderParamDataContract.Priority:  
-                    return OutboxItemSearchOrderParamEnum.Priority;
+                case OutboxItemSearchOrderParamDataContract.VersionDateASC:
+                    return OutboxItemSearchOrderParamEnum.VersionDateASC;
+                case OutboxItemSearchOrderParamDataContract.VersionDateDESC:
+                    return OutboxItemSearchOrderParamEnum.VersionDateDESC;
                     
                 default:
                     throw new NotSupportedException();
@@ -356,11 +336,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             
             switch(enumDcValue.Value)
             {
-                case OutboxItemSearchOrderParamDataContract.CreatedDate:  
-                    return OutboxItemSearchOrderParamEnum.CreatedDate;
-                    
-                case OutboxItemSearchOrderParamDataContract.Priority:  
-                    return OutboxItemSearchOrderParamEnum.Priority;
+                case OutboxItemSearchOrderParamDataContract.VersionDateASC:
+                    return OutboxItemSearchOrderParamEnum.VersionDateASC;
+                case OutboxItemSearchOrderParamDataContract.VersionDateDESC:
+                    return OutboxItemSearchOrderParamEnum.VersionDateDESC;
                     
                 default:
                     throw new NotSupportedException();
@@ -398,11 +377,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             switch(enumValue)
             {
-                case OutboxItemSearchOrderParamEnum.CreatedDate:  
-                    return OutboxItemSearchOrderParamDataContract.CreatedDate;
-                    
-                case OutboxItemSearchOrderParamEnum.Priority:  
-                    return OutboxItemSearchOrderParamDataContract.Priority;
+                case OutboxItemSearchOrderParamEnum.VersionDateASC:
+                    return OutboxItemSearchOrderParamDataContract.VersionDateASC;
+                case OutboxItemSearchOrderParamEnum.VersionDateDESC:
+                    return OutboxItemSearchOrderParamDataContract.VersionDateDESC;
                     
                 default:
                     throw new NotSupportedException();
@@ -421,11 +399,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             
             switch(enumValue.Value)
             {
-                case OutboxItemSearchOrderParamEnum.CreatedDate:  
-                    return OutboxItemSearchOrderParamDataContract.CreatedDate;
-                    
-                case OutboxItemSearchOrderParamEnum.Priority:  
-                    return OutboxItemSearchOrderParamDataContract.Priority;
+                case OutboxItemSearchOrderParamEnum.VersionDateASC:
+                    return OutboxItemSearchOrderParamDataContract.VersionDateASC;
+                case OutboxItemSearchOrderParamEnum.VersionDateDESC:
+                    return OutboxItemSearchOrderParamDataContract.VersionDateDESC;
                     
                 default:
                     throw new NotSupportedException();
@@ -469,14 +446,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             switch(enumDcValue)
             {
-                case ItemPriorityDataContract.Normal:  
+                case ItemPriorityDataContract.Lower:
+                    return ItemPriorityEnum.Lower;
+                case ItemPriorityDataContract.Normal:
                     return ItemPriorityEnum.Normal;
-                    
-                case ItemPriorityDataContract.Urgent:  
-                    return ItemPriorityEnum.Urgent;
-                    
-                case ItemPriorityDataContract.Critical:  
-                    return ItemPriorityEnum.Critical;
+                case ItemPriorityDataContract.Higher:
+                    return ItemPriorityEnum.Higher;
                     
                 default:
                     throw new NotSupportedException();
@@ -495,14 +470,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             
             switch(enumDcValue.Value)
             {
-                case ItemPriorityDataContract.Normal:  
+                case ItemPriorityDataContract.Lower:
+                    return ItemPriorityEnum.Lower;
+                case ItemPriorityDataContract.Normal:
                     return ItemPriorityEnum.Normal;
-                    
-                case ItemPriorityDataContract.Urgent:  
-                    return ItemPriorityEnum.Urgent;
-                    
-                case ItemPriorityDataContract.Critical:  
-                    return ItemPriorityEnum.Critical;
+                case ItemPriorityDataContract.Higher:
+                    return ItemPriorityEnum.Higher;
                     
                 default:
                     throw new NotSupportedException();
@@ -540,14 +513,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             switch(enumValue)
             {
-                case ItemPriorityEnum.Normal:  
+                case ItemPriorityEnum.Lower:
+                    return ItemPriorityDataContract.Lower;
+                case ItemPriorityEnum.Normal:
                     return ItemPriorityDataContract.Normal;
-                    
-                case ItemPriorityEnum.Urgent:  
-                    return ItemPriorityDataContract.Urgent;
-                    
-                case ItemPriorityEnum.Critical:  
-                    return ItemPriorityDataContract.Critical;
+                case ItemPriorityEnum.Higher:
+                    return ItemPriorityDataContract.Higher;
                     
                 default:
                     throw new NotSupportedException();
@@ -566,14 +537,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             
             switch(enumValue.Value)
             {
-                case ItemPriorityEnum.Normal:  
+                case ItemPriorityEnum.Lower:
+                    return ItemPriorityDataContract.Lower;
+                case ItemPriorityEnum.Normal:
                     return ItemPriorityDataContract.Normal;
-                    
-                case ItemPriorityEnum.Urgent:  
-                    return ItemPriorityDataContract.Urgent;
-                    
-                case ItemPriorityEnum.Critical:  
-                    return ItemPriorityDataContract.Critical;
+                case ItemPriorityEnum.Higher:
+                    return ItemPriorityDataContract.Higher;
                     
                 default:
                     throw new NotSupportedException();
@@ -616,11 +585,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             switch(enumDcValue)
             {
-                case InterestTypeDataContract.Task:  
-                    return InterestTypeEnum.Task;
-                    
-                case InterestTypeDataContract.Document:  
-                    return InterestTypeEnum.Document;
+                case InterestTypeDataContract.Commercial:
+                    return InterestTypeEnum.Commercial;
+                case InterestTypeDataContract.Informative:
+                    return InterestTypeEnum.Informative;
                     
                 default:
                     throw new NotSupportedException();
@@ -639,11 +607,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             
             switch(enumDcValue.Value)
             {
-                case InterestTypeDataContract.Task:  
-                    return InterestTypeEnum.Task;
-                    
-                case InterestTypeDataContract.Document:  
-                    return InterestTypeEnum.Document;
+                case InterestTypeDataContract.Commercial:
+                    return InterestTypeEnum.Commercial;
+                case InterestTypeDataContract.Informative:
+                    return InterestTypeEnum.Informative;
                     
                 default:
                     throw new NotSupportedException();
@@ -681,11 +648,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             switch(enumValue)
             {
-                case InterestTypeEnum.Task:  
-                    return InterestTypeDataContract.Task;
-                    
-                case InterestTypeEnum.Document:  
-                    return InterestTypeDataContract.Document;
+                case InterestTypeEnum.Commercial:
+                    return InterestTypeDataContract.Commercial;
+                case InterestTypeEnum.Informative:
+                    return InterestTypeDataContract.Informative;
                     
                 default:
                     throw new NotSupportedException();

@@ -2784,16 +2784,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
             // their members differently.
             switch(enumDcValue)
             {
-				case NodeTypeDataContract.FrontEndNode:
-				return NodeTypeEnum.FrontEndNode;
-				case NodeTypeDataContract.BusinessLogicNode:
-				return NodeTypeEnum.BusinessLogicNode;
-				case NodeTypeDataContract.CommonNode:
-				return NodeTypeEnum.CommonNode;
-				case NodeTypeDataContract.CommonLoggingNode:
-				return NodeTypeEnum.CommonLoggingNode;
-				case NodeTypeDataContract.CommonCommunicationNode:
-				return NodeTypeEnum.CommonCommunicationNode;
+				case NodeTypeDataContract.Marketplace:
+				return NodeTypeEnum.Marketplace;
             }
 
             // Any value not listed, including an undefined numeric cast, throws
@@ -2811,16 +2803,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
             {
                 switch(enumDcValue.Value)
                 {
-					case NodeTypeDataContract.FrontEndNode:
-					return NodeTypeEnum.FrontEndNode;
-					case NodeTypeDataContract.BusinessLogicNode:
-					return NodeTypeEnum.BusinessLogicNode;
-					case NodeTypeDataContract.CommonNode:
-					return NodeTypeEnum.CommonNode;
-					case NodeTypeDataContract.CommonLoggingNode:
-					return NodeTypeEnum.CommonLoggingNode;
-					case NodeTypeDataContract.CommonCommunicationNode:
-					return NodeTypeEnum.CommonCommunicationNode;
+					case NodeTypeDataContract.Marketplace:
+					return NodeTypeEnum.Marketplace;
                 }
 
                 // A present but unmapped value throws rather than returning null.
@@ -2861,16 +2845,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
             // members.
             switch(enumValue)
             {
-				case NodeTypeEnum.FrontEndNode:
-				return NodeTypeDataContract.FrontEndNode;
-				case NodeTypeEnum.BusinessLogicNode:
-				return NodeTypeDataContract.BusinessLogicNode;
-				case NodeTypeEnum.CommonNode:
-				return NodeTypeDataContract.CommonNode;
-				case NodeTypeEnum.CommonLoggingNode:
-				return NodeTypeDataContract.CommonLoggingNode;
-				case NodeTypeEnum.CommonCommunicationNode:
-				return NodeTypeDataContract.CommonCommunicationNode;
+				case NodeTypeEnum.Marketplace:
+				return NodeTypeDataContract.Marketplace;
             }
 
             // An unmapped domain value throws NotSupportedException.
@@ -2886,16 +2862,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
             {
                 switch(enumValue.Value)
                 {
-					case NodeTypeEnum.FrontEndNode:
-					return NodeTypeDataContract.FrontEndNode;
-					case NodeTypeEnum.BusinessLogicNode:
-					return NodeTypeDataContract.BusinessLogicNode;
-					case NodeTypeEnum.CommonNode:
-					return NodeTypeDataContract.CommonNode;
-					case NodeTypeEnum.CommonLoggingNode:
-					return NodeTypeDataContract.CommonLoggingNode;
-					case NodeTypeEnum.CommonCommunicationNode:
-					return NodeTypeDataContract.CommonCommunicationNode;
+					case NodeTypeEnum.Marketplace:
+					return NodeTypeDataContract.Marketplace;
                 }
 
                 // A present but unmapped value throws.

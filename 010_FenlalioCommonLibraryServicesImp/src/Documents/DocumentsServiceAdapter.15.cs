@@ -6,7 +6,6 @@ using ServiceContracts = Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Bts = Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Entities = Fenlalio.CommonLibrary.Entities.Documents;
 using Sts = Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Ets = Fenlalio.CommonLibrary.Entities.Actions;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {

@@ -5,10 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Generated = Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
 using drc = Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using CommonCommand = Fenlalio.CommonLibrary.Entities.Common.Commands;
-using CommonQueries = Fenlalio.CommonLibrary.Entities.Common.Queries;
-using CommonQueriesData = Fenlalio.CommonLibrary.Entities.Common.Queries.Data;
-using DataContract = Fenlalio.CommonLibrary.SOA.DataContract;
 
 using CDocuments = Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 

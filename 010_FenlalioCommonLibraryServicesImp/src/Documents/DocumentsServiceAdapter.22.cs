@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 	/// is picked by the static type of its argument, so adding an output type needs a matching
 	/// Transform/Fill pair.
 	/// </summary>
-	public class DocumentsServiceAdapter : ServiceAdapterBase
+	public partial class DocumentsServiceAdapter : ServiceAdapterBase
 	{
 		#region service to BT CALLER
 

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// of overloads per type and direction. The compiler chooses the overload from the argument's
     /// static type, so two types sharing a name across namespaces would make the calls ambiguous.
     /// </summary>
-    public class DocumentsServiceAdapter : ServiceAdapterBase
+    public partial class DocumentsServiceAdapter : ServiceAdapterBase
     { 
 		#region ExistsFileByIdQueryResultSet
 

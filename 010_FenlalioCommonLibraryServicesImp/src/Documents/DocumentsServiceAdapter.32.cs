@@ -4,7 +4,6 @@ using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
-using Enums = Fenlalio.CommonLibrary.Common.Enums;
 using Entities = Fenlalio.CommonLibrary.Entities;
 using Common = Fenlalio.CommonLibrary.Common;
 using CommonLibrary = Fenlalio.CommonLibrary;

@@ -293,10 +293,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // direction only.
             switch (enumValue)
             {
-                case Fenlalio.CommonLibrary.Entities.Documents.DocumentSearchForMigrationOrderParamEnum.Name:
-                    return DocumentSearchForMigrationOrderParamDataContract.Name;
-                case Fenlalio.CommonLibrary.Entities.Documents.DocumentSearchForMigrationOrderParamEnum.UploadDate:
-                    return DocumentSearchForMigrationOrderParamDataContract.UploadDate;
+                case Fenlalio.CommonLibrary.Entities.Documents.DocumentSearchForMigrationOrderParamEnum.IdASC:
+                    return DocumentSearchForMigrationOrderParamDataContract.IdASC;
+                case Fenlalio.CommonLibrary.Entities.Documents.DocumentSearchForMigrationOrderParamEnum.IdDESC:
+                    return DocumentSearchForMigrationOrderParamDataContract.IdDESC;
                 // This branch catches entity values with no matching contract member, including
                 // undefined numbers cast to the enum.
                 default:
@@ -319,10 +319,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
                 // added to both.
                 switch (enumValue.Value)
                 {
-                    case Fenlalio.CommonLibrary.Entities.Documents.DocumentSearchForMigrationOrderParamEnum.Name:
-                        return DocumentSearchForMigrationOrderParamDataContract.Name;
-                    case Fenlalio.CommonLibrary.Entities.Documents.DocumentSearchForMigrationOrderParamEnum.UploadDate:
-                        return DocumentSearchForMigrationOrderParamDataContract.UploadDate;
+                    case Fenlalio.CommonLibrary.Entities.Documents.DocumentSearchForMigrationOrderParamEnum.IdASC:
+                        return DocumentSearchForMigrationOrderParamDataContract.IdASC;
+                    case Fenlalio.CommonLibrary.Entities.Documents.DocumentSearchForMigrationOrderParamEnum.IdDESC:
+                        return DocumentSearchForMigrationOrderParamDataContract.IdDESC;
                     default:
                         throw new NotSupportedException();
                 }
@@ -453,14 +453,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // change together.
             switch (enumValue)
             {
-                case Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum.Draft:
-                    return DocumentStateDataContract.Draft;
-                case Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum.Submitted:
-                    return DocumentStateDataContract.Submitted;
-                case Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum.Approved:
-                    return DocumentStateDataContract.Approved;
-                case Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum.Rejected:
-                    return DocumentStateDataContract.Rejected;
+                case Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum.Pending:
+                    return DocumentStateDataContract.Pending;
+                case Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum.Available:
+                    return DocumentStateDataContract.Available;
+                case Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum.Archived:
+                    return DocumentStateDataContract.Archived;
+                case Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum.Error:
+                    return DocumentStateDataContract.Error;
                 // This branch is reached for any state value not named above.
                 default:
                     throw new NotSupportedException();

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// DocumentState only converts from the internal form to the contract form here, and
     /// FolderStructureType only from the contract form to the internal form.
     /// </summary>
-    public class DocumentsServiceAdapter : ServiceAdapterBase
+    public partial class DocumentsServiceAdapter : ServiceAdapterBase
     {
 
         #region - Enumerate object mapping function pairs - DocumentStateEnum

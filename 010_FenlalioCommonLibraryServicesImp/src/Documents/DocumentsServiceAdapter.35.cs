@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// Maps document enumerations between business entities and service data contracts by member
     /// name, never by underlying integer, so the two enums may number their members differently.
     /// </summary>
-    public class DocumentsServiceAdapter : ServiceAdapterBase
+    public partial class DocumentsServiceAdapter : ServiceAdapterBase
     {
 		/// <summary>
 		/// Maps a folder type entity value to its contract value, comparing member by member; an

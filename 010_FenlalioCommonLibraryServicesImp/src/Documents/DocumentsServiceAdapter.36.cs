@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 	/// sets do not have to match. Any member added to one side needs a branch here, or that value
 	/// will throw.
 	/// </summary>
-	public class DocumentsServiceAdapter : ServiceAdapterBase
+	public partial class DocumentsServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Maps an optional data contract sort order to the business enum. A null input gives null,

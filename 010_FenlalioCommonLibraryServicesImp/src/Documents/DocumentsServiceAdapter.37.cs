@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {
-  public class DocumentsServiceAdapter: ServiceAdapterBase
+  public partial class DocumentsServiceAdapter: ServiceAdapterBase
   {
     
     /// <summary>

@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// <summary>
     /// Documents service adapter class.
     /// </summary>
-    public class DocumentsServiceAdapter : ServiceAdapterBase
+    public partial class DocumentsServiceAdapter : ServiceAdapterBase
     {
 //Method adapting UserEntryCreateDataContract to UserEntry
 public static UserEntry Transform(UserEntryCreateDataContract dc) {

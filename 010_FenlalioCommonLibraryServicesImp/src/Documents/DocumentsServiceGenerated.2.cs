@@ -23,9 +23,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {
-    [ServiceBehavior(
-    ConcurrencyMode = ConcurrencyMode.Multiple,
-    InstanceContextMode = InstanceContextMode.Single)]
     /// <summary>
     /// DocumentsServiceGenerated
     /// </summary>

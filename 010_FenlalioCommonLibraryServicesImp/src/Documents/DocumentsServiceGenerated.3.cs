@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {
-    [System.ServiceModel.ServiceBehaviorAttribute(ConcurrencyMode = global::System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode = global::System.ServiceModel.InstanceContextMode.Single)]
     public abstract partial class DocumentsServiceGenerated : global::Fenlalio.CommonLibrary.SOA.ServiceImplementationBase
     {
         /// <summary>

@@ -6,15 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     using System.ServiceModel;
     using System.Security.Permissions;
     using global::Fenlalio.CommonLibrary.Services.Contracts.Documents;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.Idp;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.RealEstate;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.Tenders;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.TenderEvaluations;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Framework.Translations;
-    using BusinessTransactionResponseMessage = global::Fenlalio.CommonLibrary.Services.Contracts.Framework.BusinessTransactionResponseMessage;
     using global::Fenlalio.CommonLibrary.Entities;
-    using global::Fenlalio.CommonLibrary.Entities.TenderEvaluation;
     using global::System.Collections.Generic;
 
     /// <summary>
@@ -23,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// context and the business transaction.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public abstract class DocumentsServiceGenerated : SOA.ServiceImplementationBase
+    public abstract partial class DocumentsServiceGenerated : SOA.ServiceImplementationBase
     {
         public virtual GetOwnersByFileHashNameResponseMessage GetOwnersByFileHashName(GetOwnersByFileHashNameRequestMessage request)
         {

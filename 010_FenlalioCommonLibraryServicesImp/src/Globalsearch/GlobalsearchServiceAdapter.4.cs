@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Globalsearch
     /// single-record method returns null for null input, and each list method passes the matching
     /// single-record overload to a shared helper in the base class.
     /// </summary>
-    public class GlobalsearchServiceAdapter : ServiceAdapterBase
+    public partial class GlobalsearchServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Transform <see cref="GlobalSearchResultItem">GlobalSearchResultItem</see> Entity to <see cref="GlobalSearchResultItemUpdateDataContract">GlobalSearchResultItemUpdateDataContract</see> Data Contract

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Globalsearch
 	/// <summary>
 	/// Globalsearch Module Adapter
 	/// </summary>
-	public class GlobalsearchServiceAdapter : ServiceAdapterBase
+	public partial class GlobalsearchServiceAdapter : ServiceAdapterBase
 	{
 	  #region ManagementGlobalSearchParameters
 		/// <summary>

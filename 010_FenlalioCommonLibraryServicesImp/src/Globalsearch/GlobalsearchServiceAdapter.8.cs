@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Globalsearch
     /// <summary>
     /// The service adapter for Globalsearch. 
     /// </summary>
-    public class GlobalsearchServiceAdapter : ServiceAdapterBase
+    public partial class GlobalsearchServiceAdapter : ServiceAdapterBase
     {
 
 

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Globalsearch
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 
-	public class GlobalsearchServiceAdapter : ServiceAdapterBase
+	public partial class GlobalsearchServiceAdapter : ServiceAdapterBase
 	{
 		#region Entity <=> DataContract
 

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
     /// fields one by one. A field added to an entity or contract stays unmapped until it is added
     /// to both directions here.
     /// </summary>
-    public class LoggingServiceAdapter : ServiceAdapterBase
+    public partial class LoggingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Grid search results only travel from entity to contract here; no overload maps this

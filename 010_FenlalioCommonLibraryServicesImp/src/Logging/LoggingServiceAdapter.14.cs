@@ -74,11 +74,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 		{
 			switch(enumDcValue)
 			{
-				case Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Failed:
-					return Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Failed;
-
 				case Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Success:
 					return Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Success;
+				case Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Failure:
+					return Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Failure;
 
 				default:
 					// Any value without a case, including an integer cast to the enum, throws
@@ -97,11 +96,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 			{
 				switch(enumDcValue.Value)
 				{
-					case Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Failed:
-						return Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Failed;
-
 					case Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Success:
 						return Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Success;
+					case Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Failure:
+						return Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Failure;
 
 					default:
 						throw new NotSupportedException();
@@ -143,9 +141,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 		{
 			switch(enumValue)
 			{
-				case Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Failed:
-					return Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Failed;
-
+				case Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Failure:
+					return Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Failure;
 				case Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Success:
 					return Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Success;
 
@@ -162,9 +159,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 			{
 				switch(enumValue.Value)
 				{
-					case Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Failed:
-						return Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Failed;
-
+					case Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Failure:
+						return Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Failure;
 					case Fenlalio.CommonLibrary.Entities.Logging.NIEActionResultEnum.Success:
 						return Fenlalio.CommonLibrary.Services.Contracts.Logging.NIEActionResultDataContract.Success;
 
@@ -202,17 +198,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 		{
 			switch(enumDcValue)
 			{
-				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Unknown:
-					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Unknown;
-
-				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Parsing:
-					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Parsing;
-
-				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.CodeDictionary:
-					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.CodeDictionary;
-
-				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NIE:
-					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.NIE;
+				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.OnlyGetNotIndexedNumbers:
+					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.OnlyGetNotIndexedNumbers;
+				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexNotIndexed:
+					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexNotIndexed;
+				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexById:
+					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexById;
+				case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexAll:
+					return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexAll;
 
 				default:
 					// Unknown is mapped like any other member, not used as a fallback. Values
@@ -230,17 +223,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 			{
 				switch(enumDcValue.Value)
 				{
-					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Unknown:
-						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Unknown;
-
-					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Parsing:
-						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Parsing;
-
-					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.CodeDictionary:
-						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.CodeDictionary;
-
-					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NIE:
-						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.NIE;
+					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.OnlyGetNotIndexedNumbers:
+						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.OnlyGetNotIndexedNumbers;
+					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexNotIndexed:
+						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexNotIndexed;
+					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexById:
+						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexById;
+					case Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexAll:
+						return Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexAll;
 
 					default:
 						throw new NotSupportedException();
@@ -271,17 +261,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 		{
 			switch(enumValue)
 			{
-				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Unknown:
-					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Unknown;
-
-				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Parsing:
-					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Parsing;
-
-				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.CodeDictionary:
-					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.CodeDictionary;
-
-				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.NIE:
-					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NIE;
+				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.OnlyGetNotIndexedNumbers:
+					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.OnlyGetNotIndexedNumbers;
+				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexNotIndexed:
+					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexNotIndexed;
+				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexById:
+					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexById;
+				case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexAll:
+					return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexAll;
 
 				default:
 					// Throws for unmapped entity values so that an unsupported value is never sent
@@ -296,17 +283,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging {
 			{
 				switch(enumValue.Value)
 				{
-					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Unknown:
-						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Unknown;
-
-					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.Parsing:
-						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.Parsing;
-
-					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.CodeDictionary:
-						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.CodeDictionary;
-
-					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.NIE:
-						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NIE;
+					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.OnlyGetNotIndexedNumbers:
+						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.OnlyGetNotIndexedNumbers;
+					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexNotIndexed:
+						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexNotIndexed;
+					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexById:
+						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexById;
+					case Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.IndexAll:
+						return Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.IndexAll;
 
 					default:
 						throw new NotSupportedException();

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
     /// business enum. They map each member by name and never cast, so the two enums may number
     /// their members differently.
     /// </summary>
-    public class LoggingServiceAdapter : ServiceAdapterBase
+    public partial class LoggingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps one contract value to the business value with the same name. Each member has its

@@ -25,16 +25,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             // therefore needs a case here and in the reverse mapping.
             switch (enumDcValue)
             {
-                case Svc.BTBillingStateDataContract.Undefined:
-                    return Ent.BTBillingStateEnum.Undefined;
-                case Svc.BTBillingStateDataContract.Disk:
-                    return Ent.BTBillingStateEnum.Disk;
-                case Svc.BTBillingStateDataContract.DiskLoading:
-                    return Ent.BTBillingStateEnum.DiskLoading;
-                case Svc.BTBillingStateDataContract.Success:
-                    return Ent.BTBillingStateEnum.Success;
-                case Svc.BTBillingStateDataContract.Error:
-                    return Ent.BTBillingStateEnum.Error;
+                case Svc.BTBillingStateDataContract.Skipped:
+                    return Ent.BTBillingStateEnum.Skipped;
                 default:
                     throw new NotSupportedException();
             }
@@ -50,16 +42,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             {
                 switch (enumDcValue.Value)
                 {
-                    case Svc.BTBillingStateDataContract.Undefined:
-                        return Ent.BTBillingStateEnum.Undefined;
-                    case Svc.BTBillingStateDataContract.Disk:
-                        return Ent.BTBillingStateEnum.Disk;
-                    case Svc.BTBillingStateDataContract.DiskLoading:
-                        return Ent.BTBillingStateEnum.DiskLoading;
-                    case Svc.BTBillingStateDataContract.Success:
-                        return Ent.BTBillingStateEnum.Success;
-                    case Svc.BTBillingStateDataContract.Error:
-                        return Ent.BTBillingStateEnum.Error;
+                    case Svc.BTBillingStateDataContract.Skipped:
+                        return Ent.BTBillingStateEnum.Skipped;
                     default:
                         throw new NotSupportedException();
                 }
@@ -102,16 +86,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         {
             switch (enumValue)
             {
-                case Ent.BTBillingStateEnum.Undefined:
-                    return Svc.BTBillingStateDataContract.Undefined;
-                case Ent.BTBillingStateEnum.Disk:
-                    return Svc.BTBillingStateDataContract.Disk;
-                case Ent.BTBillingStateEnum.DiskLoading:
-                    return Svc.BTBillingStateDataContract.DiskLoading;
-                case Ent.BTBillingStateEnum.Success:
-                    return Svc.BTBillingStateDataContract.Success;
-                case Ent.BTBillingStateEnum.Error:
-                    return Svc.BTBillingStateDataContract.Error;
+                case Ent.BTBillingStateEnum.Skipped:
+                    return Svc.BTBillingStateDataContract.Skipped;
                 default:
                     throw new NotSupportedException();
             }
@@ -124,16 +100,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             {
                 switch (enumValue.Value)
                 {
-                    case Ent.BTBillingStateEnum.Undefined:
-                        return Svc.BTBillingStateDataContract.Undefined;
-                    case Ent.BTBillingStateEnum.Disk:
-                        return Svc.BTBillingStateDataContract.Disk;
-                    case Ent.BTBillingStateEnum.DiskLoading:
-                        return Svc.BTBillingStateDataContract.DiskLoading;
-                    case Ent.BTBillingStateEnum.Success:
-                        return Svc.BTBillingStateDataContract.Success;
-                    case Ent.BTBillingStateEnum.Error:
-                        return Svc.BTBillingStateDataContract.Error;
+                    case Ent.BTBillingStateEnum.Skipped:
+                        return Svc.BTBillingStateDataContract.Skipped;
                     default:
                         throw new NotSupportedException();
                 }
@@ -169,53 +137,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 
         #region NIELogIndexStateEnum
 
-        public static Ent.NIELogIndexStateEnum Transform(Svc.NIELogIndexStateDataContract enumDcValue)
+        public static Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum Transform(Svc.NIELogIndexStateDataContract enumDcValue)
         {
             // Index states map one to one by name, including the three PendingIndexAssociations
             // variants. Each of these is a distinct state here and is never folded into Partial,
             // Complete or Fail.
             switch (enumDcValue)
             {
-                case Svc.NIELogIndexStateDataContract.Undefined:
-                    return Ent.NIELogIndexStateEnum.Undefined;
-                case Svc.NIELogIndexStateDataContract.Partial:
-                    return Ent.NIELogIndexStateEnum.Partial;
-                case Svc.NIELogIndexStateDataContract.Complete:
-                    return Ent.NIELogIndexStateEnum.Complete;
-                case Svc.NIELogIndexStateDataContract.Fail:
-                    return Ent.NIELogIndexStateEnum.Fail;
-                case Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations:
-                    return Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations;
-                case Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations:
-                    return Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations;
-                case Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations:
-                    return Ent.NIELogIndexStateEnum.FailPendingIndexAssociations;
+                case Svc.NIELogIndexStateDataContract.Done:
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Done;
+                case Svc.NIELogIndexStateDataContract.Skipped:
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Skipped;
                 default:
                     throw new NotSupportedException();
             }
         }
 
         
-        public static Nullable<Ent.NIELogIndexStateEnum> Transform(Nullable<Svc.NIELogIndexStateDataContract> enumDcValue)
+        public static Nullable<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> Transform(Nullable<Svc.NIELogIndexStateDataContract> enumDcValue)
         {
             if (enumDcValue != null)
             {
                 switch (enumDcValue.Value)
                 {
-                    case Svc.NIELogIndexStateDataContract.Undefined:
-                        return Ent.NIELogIndexStateEnum.Undefined;
-                    case Svc.NIELogIndexStateDataContract.Partial:
-                        return Ent.NIELogIndexStateEnum.Partial;
-                    case Svc.NIELogIndexStateDataContract.Complete:
-                        return Ent.NIELogIndexStateEnum.Complete;
-                    case Svc.NIELogIndexStateDataContract.Fail:
-                        return Ent.NIELogIndexStateEnum.Fail;
-                    case Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations:
-                        return Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations;
-                    case Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations:
-                        return Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations;
-                    case Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations:
-                        return Ent.NIELogIndexStateEnum.FailPendingIndexAssociations;
+                    case Svc.NIELogIndexStateDataContract.Done:
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Done;
+                    case Svc.NIELogIndexStateDataContract.Skipped:
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Skipped;
                     default:
                         throw new NotSupportedException();
                 }
@@ -223,14 +171,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomList<Ent.NIELogIndexStateEnum> Transform(CustomListDataContract<Svc.NIELogIndexStateDataContract> enumDcListValue)
+        public static CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> Transform(CustomListDataContract<Svc.NIELogIndexStateDataContract> enumDcListValue)
         {
-            CustomList<Ent.NIELogIndexStateEnum> enumList = null;
+            CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> enumList = null;
             // Null or empty input yields null, and the paging flag is carried over. An unsupported
             // state in any item throws for the whole list.
             if (enumDcListValue != null && enumDcListValue.Count > 0)
             {
-                enumList = new CustomList<Ent.NIELogIndexStateEnum>();
+                enumList = new CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum>();
 
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 
@@ -245,50 +193,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// <summary>
         /// Reverse of the index state mapping; keep both switches in step when a state is added.
         /// </summary>
-        public static Svc.NIELogIndexStateDataContract Transform(Ent.NIELogIndexStateEnum enumValue)
+        public static Svc.NIELogIndexStateDataContract Transform(Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum enumValue)
         {
             switch (enumValue)
             {
-                case Ent.NIELogIndexStateEnum.Undefined:
-                    return Svc.NIELogIndexStateDataContract.Undefined;
-                case Ent.NIELogIndexStateEnum.Partial:
-                    return Svc.NIELogIndexStateDataContract.Partial;
-                case Ent.NIELogIndexStateEnum.Complete:
-                    return Svc.NIELogIndexStateDataContract.Complete;
-                case Ent.NIELogIndexStateEnum.Fail:
-                    return Svc.NIELogIndexStateDataContract.Fail;
-                case Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations:
-                    return Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations;
-                case Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations:
-                    return Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations;
-                case Ent.NIELogIndexStateEnum.FailPendingIndexAssociations:
-                    return Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations;
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Done:
+                    return Svc.NIELogIndexStateDataContract.Done;
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Skipped:
+                    return Svc.NIELogIndexStateDataContract.Skipped;
                 default:
                     throw new NotSupportedException();
             }
         }
 
         
-        public static Nullable<Svc.NIELogIndexStateDataContract> Transform(Nullable<Ent.NIELogIndexStateEnum> enumValue)
+        public static Nullable<Svc.NIELogIndexStateDataContract> Transform(Nullable<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> enumValue)
         {
             if (enumValue != null)
             {
                 switch (enumValue.Value)
                 {
-                    case Ent.NIELogIndexStateEnum.Undefined:
-                        return Svc.NIELogIndexStateDataContract.Undefined;
-                    case Ent.NIELogIndexStateEnum.Partial:
-                        return Svc.NIELogIndexStateDataContract.Partial;
-                    case Ent.NIELogIndexStateEnum.Complete:
-                        return Svc.NIELogIndexStateDataContract.Complete;
-                    case Ent.NIELogIndexStateEnum.Fail:
-                        return Svc.NIELogIndexStateDataContract.Fail;
-                    case Ent.NIELogIndexStateEnum.PartialPendingIndexAssociations:
-                        return Svc.NIELogIndexStateDataContract.PartialPendingIndexAssociations;
-                    case Ent.NIELogIndexStateEnum.CompletePendingIndexAssociations:
-                        return Svc.NIELogIndexStateDataContract.CompletePendingIndexAssociations;
-                    case Ent.NIELogIndexStateEnum.FailPendingIndexAssociations:
-                        return Svc.NIELogIndexStateDataContract.FailPendingIndexAssociations;
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Done:
+                        return Svc.NIELogIndexStateDataContract.Done;
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Skipped:
+                        return Svc.NIELogIndexStateDataContract.Skipped;
                     default:
                         throw new NotSupportedException();
                 }
@@ -296,7 +224,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomListDataContract<Svc.NIELogIndexStateDataContract> Transform(CustomList<Ent.NIELogIndexStateEnum> enumList)
+        public static CustomListDataContract<Svc.NIELogIndexStateDataContract> Transform(CustomList<Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum> enumList)
         {
             CustomListDataContract<Svc.NIELogIndexStateDataContract> enumDcList = null;
             // Null or empty input yields null. Items is created here before the values are copied
@@ -320,40 +248,36 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 
         #region NIEActionEnum
 
-        public static Ent.NIEActionEnum Transform(Svc.NIEActionDataContract enumDcValue)
+        public static Fenlalio.CommonLibrary.Entities.NIEActionEnum Transform(Svc.NIEActionDataContract enumDcValue)
         {
             // Actions map one to one by name. Anything else throws NotSupportedException rather
             // than falling back to Undefined.
             switch (enumDcValue)
             {
-                case Svc.NIEActionDataContract.Undefined:
-                    return Ent.NIEActionEnum.Undefined;
-                case Svc.NIEActionDataContract.Index:
-                    return Ent.NIEActionEnum.Index;
-                case Svc.NIEActionDataContract.IndexAssociationInstructions:
-                    return Ent.NIEActionEnum.IndexAssociationInstructions;
-                case Svc.NIEActionDataContract.CherryPickPartial:
-                    return Ent.NIEActionEnum.CherryPickPartial;
+                case Svc.NIEActionDataContract.Create:
+                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Create;
+                case Svc.NIEActionDataContract.Update:
+                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Update;
+                case Svc.NIEActionDataContract.Delete:
+                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Delete;
                 default:
                     throw new NotSupportedException();
             }
         }
 
         
-        public static Nullable<Ent.NIEActionEnum> Transform(Nullable<Svc.NIEActionDataContract> enumDcValue)
+        public static Nullable<Fenlalio.CommonLibrary.Entities.NIEActionEnum> Transform(Nullable<Svc.NIEActionDataContract> enumDcValue)
         {
             if (enumDcValue != null)
             {
                 switch (enumDcValue.Value)
                 {
-                    case Svc.NIEActionDataContract.Undefined:
-                        return Ent.NIEActionEnum.Undefined;
-                    case Svc.NIEActionDataContract.Index:
-                        return Ent.NIEActionEnum.Index;
-                    case Svc.NIEActionDataContract.IndexAssociationInstructions:
-                        return Ent.NIEActionEnum.IndexAssociationInstructions;
-                    case Svc.NIEActionDataContract.CherryPickPartial:
-                        return Ent.NIEActionEnum.CherryPickPartial;
+                    case Svc.NIEActionDataContract.Create:
+                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Create;
+                    case Svc.NIEActionDataContract.Update:
+                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Update;
+                    case Svc.NIEActionDataContract.Delete:
+                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Delete;
                     default:
                         throw new NotSupportedException();
                 }
@@ -361,14 +285,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomList<Ent.NIEActionEnum> Transform(CustomListDataContract<Svc.NIEActionDataContract> enumDcListValue)
+        public static CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum> Transform(CustomListDataContract<Svc.NIEActionDataContract> enumDcListValue)
         {
-            CustomList<Ent.NIEActionEnum> enumList = null;
+            CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum> enumList = null;
             // Null or empty input yields null, not an empty list. Order and duplicates are
             // preserved.
             if (enumDcListValue != null && enumDcListValue.Count > 0)
             {
-                enumList = new CustomList<Ent.NIEActionEnum>();
+                enumList = new CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum>();
 
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 
@@ -383,38 +307,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// <summary>
         /// Reverse of the action mapping; the member lists must match in both directions.
         /// </summary>
-        public static Svc.NIEActionDataContract Transform(Ent.NIEActionEnum enumValue)
+        public static Svc.NIEActionDataContract Transform(Fenlalio.CommonLibrary.Entities.NIEActionEnum enumValue)
         {
             switch (enumValue)
             {
-                case Ent.NIEActionEnum.Undefined:
-                    return Svc.NIEActionDataContract.Undefined;
-                case Ent.NIEActionEnum.Index:
-                    return Svc.NIEActionDataContract.Index;
-                case Ent.NIEActionEnum.IndexAssociationInstructions:
-                    return Svc.NIEActionDataContract.IndexAssociationInstructions;
-                case Ent.NIEActionEnum.CherryPickPartial:
-                    return Svc.NIEActionDataContract.CherryPickPartial;
+                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Create:
+                    return Svc.NIEActionDataContract.Create;
+                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Delete:
+                    return Svc.NIEActionDataContract.Delete;
+                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Update:
+                    return Svc.NIEActionDataContract.Update;
                 default:
                     throw new NotSupportedException();
             }
         }
 
         
-        public static Nullable<Svc.NIEActionDataContract> Transform(Nullable<Ent.NIEActionEnum> enumValue)
+        public static Nullable<Svc.NIEActionDataContract> Transform(Nullable<Fenlalio.CommonLibrary.Entities.NIEActionEnum> enumValue)
         {
             if (enumValue != null)
             {
                 switch (enumValue.Value)
                 {
-                    case Ent.NIEActionEnum.Undefined:
-                        return Svc.NIEActionDataContract.Undefined;
-                    case Ent.NIEActionEnum.Index:
-                        return Svc.NIEActionDataContract.Index;
-                    case Ent.NIEActionEnum.IndexAssociationInstructions:
-                        return Svc.NIEActionDataContract.IndexAssociationInstructions;
-                    case Ent.NIEActionEnum.CherryPickPartial:
-                        return Svc.NIEActionDataContract.CherryPickPartial;
+                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Create:
+                        return Svc.NIEActionDataContract.Create;
+                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Delete:
+                        return Svc.NIEActionDataContract.Delete;
+                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Update:
+                        return Svc.NIEActionDataContract.Update;
                     default:
                         throw new NotSupportedException();
                 }
@@ -422,7 +342,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return null;
         }
 
-        public static CustomListDataContract<Svc.NIEActionDataContract> Transform(CustomList<Ent.NIEActionEnum> enumList)
+        public static CustomListDataContract<Svc.NIEActionDataContract> Transform(CustomList<Fenlalio.CommonLibrary.Entities.NIEActionEnum> enumList)
         {
             CustomListDataContract<Svc.NIEActionDataContract> enumDcList = null;
             // Null or empty input yields null, and HasMoreEntities is copied onto the contract

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
   /// Converts logging records between service contracts and domain entities. Every single-item
   /// Transform maps null to null and copies optional members only when they hold a value.
   /// </summary>
-  public class LoggingServiceAdapter : ServiceAdapterBase
+  public partial class LoggingServiceAdapter : ServiceAdapterBase
   {
     
     #region BTLog

@@ -12,16 +12,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 	/// single-item and list forms for each direction. Every single-item converter returns null for
 	/// null input rather than throwing.
 	/// </summary>
-	public class LoggingServiceAdapter : ServiceAdapterBase
+	public partial class LoggingServiceAdapter : ServiceAdapterBase
 	{
-		/// <summary>
-		/// Converts each lost-session contract in the list with the matching single-item Transform
-		/// overload.
-		/// </summary>
-		public static EntityList<FenlalioLostSession> Transform(CustomListDataContract<FenlalioLostSessionDataContract> dcs)
-		{
-			return TransformDataContractListToEntityList(dcs, new Func<FenlalioLostSessionDataContract, FenlalioLostSession>(Transform));
-		}
 		/// <summary>
 		/// Maps an execution log to its create contract, including Id and UniqueId, so an existing
 		/// record can still be identified.

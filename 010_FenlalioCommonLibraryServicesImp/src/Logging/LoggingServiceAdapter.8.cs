@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
     /// <summary>
     /// Default Service Adapter: Parses data contract entities into entities.
     /// </summary>
-    public class LoggingServiceAdapter : ServiceAdapterBase
+    public partial class LoggingServiceAdapter : ServiceAdapterBase
     {
         #region BTLog
         /// <summary>

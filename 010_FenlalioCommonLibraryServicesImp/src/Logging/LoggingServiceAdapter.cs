@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 {
-    public class LoggingServiceAdapter : ServiceAdapterBase
+    public partial class LoggingServiceAdapter : ServiceAdapterBase
     {
         #region MVCRequestLog
         /// <summary>

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 	/// This is a logging service adapter class.
 	/// It translates the data objects the service is using internally into the data contracts the service is sending to the clients.
 	/// </summary>
-	public class LoggingServiceAdapter : ServiceAdapterBase
+	public partial class LoggingServiceAdapter : ServiceAdapterBase
 	{
 		#region POTSearchV2Query
 

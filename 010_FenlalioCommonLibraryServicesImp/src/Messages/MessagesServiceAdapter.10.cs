@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// Transform returns null for a null request, so callers must handle a null input as well as a
     /// populated one.
     /// </summary>
-    public class MessagesServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class MessagesServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         /// <summary>
         /// Fills an existing input instead of creating one, so the caller owns the instance and it

@@ -23,7 +23,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// service boundary. Every method is null-tolerant: a null input gives a null output instead of
     /// throwing.
     /// </summary>
-    public  class MessagesServiceAdapter : ServiceAdapterBase
+    public partial class MessagesServiceAdapter : ServiceAdapterBase
     {
         
 

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// Overloads are chosen by argument type alone; a new contract or entity type needs its own
     /// pair of overloads or the call will bind elsewhere or fail to compile.
     /// </summary>
-    public class MessagesServiceAdapter : ServiceAdapterBase
+    public partial class MessagesServiceAdapter : ServiceAdapterBase
     {
 
         /// <summary>

@@ -31,7 +31,7 @@ using MessageTemplateIndexedSearchQueryParametersReference = Fenlalio.CommonLibr
 using MessageTemplateIndexedSearchQueryParametersDataContractGeneratedReference = Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated.MessageTemplateIndexedSearchQueryParametersDataContractGenerated;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Messages {
-    public class MessagesServiceAdapter : ServiceAdapterBase {
+    public partial class MessagesServiceAdapter : ServiceAdapterBase {
         /// <summary>
         /// The overloads form one mapping layer: each query-parameter type has a contract-to-entity
         /// Transform, a list overload, and an entity-to-contract Transform, all resolved by

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// by name, one case each, so a member added on either side must get its own case in all four
     /// switches for that pair, or it throws at run time.
     /// </summary>
-    public class MessagesServiceAdapter : ServiceAdapterBase
+    public partial class MessagesServiceAdapter : ServiceAdapterBase
     {
         public static MessageQuestionCUDListDataContract Transform(EntityList<MessageQuestion> list)
         {
@@ -59,49 +59,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumDcValue)
             {
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.Unspecified
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                                 Unspecified;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Title : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Title;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.Owner
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Owner;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.Audience
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Audience;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Status : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Status;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Modified : return
-                            Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Modified;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        ModifiedDesc
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ModifiedDesc;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.Tags
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Tags;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Created
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Created;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        CreatedDesc
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                                 CreatedDesc;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Shared : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Shared;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        SharedDesc
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.SharedDesc;
+                case MessageTemplateIndexedSearchOrderParamDataContract.NameASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.NameASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.NameDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.NameDESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.Name_CZ_ASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Name_CZ_ASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.Name_CZ_DESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Name_CZ_DESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.DescriptionASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.DescriptionASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.DescriptionDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.DescriptionDESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.TypeASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.TypeASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.TypeDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.TypeDESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.VersionDateASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.VersionDateASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.VersionDateDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.VersionDateDESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.ActivationStateASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ActivationStateASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.ActivationStateDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ActivationStateDESC;
                 default:
                     // Reached by any value without a case, for example an integer cast into the
                     // enum from an older or newer client. The call then fails with
@@ -123,49 +92,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 
             switch (enumDcValue.Value)
             {
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.Unspecified
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                                 Unspecified;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Title : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Title;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.Owner
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Owner;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.Audience
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Audience;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Status : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Status;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Modified : return
-                            Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Modified;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        ModifiedDesc
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ModifiedDesc;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.Tags
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Tags;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Created
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Created;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        CreatedDesc
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                                 CreatedDesc;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        Shared : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Shared;
-                case
-                    MessageTemplateIndexedSearchOrderParamDataContract.
-                        SharedDesc
-                    : return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.SharedDesc;
+                case MessageTemplateIndexedSearchOrderParamDataContract.NameASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.NameASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.NameDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.NameDESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.Name_CZ_ASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Name_CZ_ASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.Name_CZ_DESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Name_CZ_DESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.DescriptionASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.DescriptionASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.DescriptionDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.DescriptionDESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.TypeASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.TypeASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.TypeDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.TypeDESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.VersionDateASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.VersionDateASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.VersionDateDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.VersionDateDESC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.ActivationStateASC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ActivationStateASC;
+                case MessageTemplateIndexedSearchOrderParamDataContract.ActivationStateDESC: return Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ActivationStateDESC;
                 default:
                     // An unmapped value throws here as well. Only a missing value is accepted
                     // without error.
@@ -206,49 +144,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumValue)
             {
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Unspecified
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Unspecified;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Title
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Title;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Owner
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Owner;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Audience
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Audience;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Status : return MessageTemplateIndexedSearchOrderParamDataContract.Status;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Modified
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Modified;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        ModifiedDesc
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.ModifiedDesc;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Tags
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Tags;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Created
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Created;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        CreatedDesc
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.CreatedDesc;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Shared
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Shared;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        SharedDesc
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.SharedDesc;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.NameASC: return MessageTemplateIndexedSearchOrderParamDataContract.NameASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.NameDESC: return MessageTemplateIndexedSearchOrderParamDataContract.NameDESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Name_CZ_ASC: return MessageTemplateIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Name_CZ_DESC: return MessageTemplateIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.DescriptionASC: return MessageTemplateIndexedSearchOrderParamDataContract.DescriptionASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.DescriptionDESC: return MessageTemplateIndexedSearchOrderParamDataContract.DescriptionDESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.TypeASC: return MessageTemplateIndexedSearchOrderParamDataContract.TypeASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.TypeDESC: return MessageTemplateIndexedSearchOrderParamDataContract.TypeDESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.VersionDateASC: return MessageTemplateIndexedSearchOrderParamDataContract.VersionDateASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.VersionDateDESC: return MessageTemplateIndexedSearchOrderParamDataContract.VersionDateDESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ActivationStateASC: return MessageTemplateIndexedSearchOrderParamDataContract.ActivationStateASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ActivationStateDESC: return MessageTemplateIndexedSearchOrderParamDataContract.ActivationStateDESC;
                 default:
                     // An entity value with no contract counterpart cannot be sent to the client,
                     // so it fails here instead of being sent as a raw number.
@@ -270,49 +177,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 
             switch (enumValue.Value)
             {
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Unspecified
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Unspecified;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Title
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Title;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Owner
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Owner;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Audience
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Audience;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Status : return MessageTemplateIndexedSearchOrderParamDataContract.Status;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Modified
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Modified;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        ModifiedDesc
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.ModifiedDesc;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Tags
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Tags;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Created
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Created;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        CreatedDesc
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.CreatedDesc;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        Shared
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.Shared;
-                case
-                    Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.
-                        SharedDesc
-                    : return MessageTemplateIndexedSearchOrderParamDataContract.SharedDesc;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.NameASC: return MessageTemplateIndexedSearchOrderParamDataContract.NameASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.NameDESC: return MessageTemplateIndexedSearchOrderParamDataContract.NameDESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Name_CZ_ASC: return MessageTemplateIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.Name_CZ_DESC: return MessageTemplateIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.DescriptionASC: return MessageTemplateIndexedSearchOrderParamDataContract.DescriptionASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.DescriptionDESC: return MessageTemplateIndexedSearchOrderParamDataContract.DescriptionDESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.TypeASC: return MessageTemplateIndexedSearchOrderParamDataContract.TypeASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.TypeDESC: return MessageTemplateIndexedSearchOrderParamDataContract.TypeDESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.VersionDateASC: return MessageTemplateIndexedSearchOrderParamDataContract.VersionDateASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.VersionDateDESC: return MessageTemplateIndexedSearchOrderParamDataContract.VersionDateDESC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ActivationStateASC: return MessageTemplateIndexedSearchOrderParamDataContract.ActivationStateASC;
+                case Entities.Messages.MessageTemplateIndexedSearchOrderParamEnum.ActivationStateDESC: return MessageTemplateIndexedSearchOrderParamDataContract.ActivationStateDESC;
                 default:
                     throw new NotSupportedException();
             }
@@ -352,14 +228,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumDcValue)
             {
-                case WidgetSearchOptionsDataContract.Unspecified
-                    :
-                    return Entities.Messages.WidgetSearchOptionsEnum.
-                        Unspecified;
-                case WidgetSearchOptionsDataContract.Shared
-                    : return Entities.Messages.WidgetSearchOptionsEnum.Shared;
-                case WidgetSearchOptionsDataContract.Owner
-                    : return Entities.Messages.WidgetSearchOptionsEnum.Owner;
+                case WidgetSearchOptionsDataContract.New: return Entities.Messages.WidgetSearchOptionsEnum.New;
+                case WidgetSearchOptionsDataContract.Read: return Entities.Messages.WidgetSearchOptionsEnum.Read;
+                case WidgetSearchOptionsDataContract.All: return Entities.Messages.WidgetSearchOptionsEnum.All;
                 default:
                     throw new NotSupportedException();
             }
@@ -378,14 +249,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 
             switch (enumDcValue.Value)
             {
-                case WidgetSearchOptionsDataContract.Unspecified
-                    :
-                    return Entities.Messages.WidgetSearchOptionsEnum.
-                        Unspecified;
-                case WidgetSearchOptionsDataContract.Shared
-                    : return Entities.Messages.WidgetSearchOptionsEnum.Shared;
-                case WidgetSearchOptionsDataContract.Owner
-                    : return Entities.Messages.WidgetSearchOptionsEnum.Owner;
+                case WidgetSearchOptionsDataContract.New: return Entities.Messages.WidgetSearchOptionsEnum.New;
+                case WidgetSearchOptionsDataContract.Read: return Entities.Messages.WidgetSearchOptionsEnum.Read;
+                case WidgetSearchOptionsDataContract.All: return Entities.Messages.WidgetSearchOptionsEnum.All;
                 default:
                     throw new NotSupportedException();
             }
@@ -421,12 +287,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumValue)
             {
-                case Entities.Messages.WidgetSearchOptionsEnum.Unspecified
-                    : return WidgetSearchOptionsDataContract.Unspecified;
-                case Entities.Messages.WidgetSearchOptionsEnum.Shared
-                    : return WidgetSearchOptionsDataContract.Shared;
-                case Entities.Messages.WidgetSearchOptionsEnum.Owner
-                    : return WidgetSearchOptionsDataContract.Owner;
+                case Entities.Messages.WidgetSearchOptionsEnum.New: return WidgetSearchOptionsDataContract.New;
+                case Entities.Messages.WidgetSearchOptionsEnum.Read: return WidgetSearchOptionsDataContract.Read;
+                case Entities.Messages.WidgetSearchOptionsEnum.All: return WidgetSearchOptionsDataContract.All;
                 default:
                     throw new NotSupportedException();
             }
@@ -446,12 +309,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 
             switch (enumValue.Value)
             {
-                case Entities.Messages.WidgetSearchOptionsEnum.Unspecified
-                    : return WidgetSearchOptionsDataContract.Unspecified;
-                case Entities.Messages.WidgetSearchOptionsEnum.Shared
-                    : return WidgetSearchOptionsDataContract.Shared;
-                case Entities.Messages.WidgetSearchOptionsEnum.Owner
-                    : return WidgetSearchOptionsDataContract.Owner;
+                case Entities.Messages.WidgetSearchOptionsEnum.New: return WidgetSearchOptionsDataContract.New;
+                case Entities.Messages.WidgetSearchOptionsEnum.Read: return WidgetSearchOptionsDataContract.Read;
+                case Entities.Messages.WidgetSearchOptionsEnum.All: return WidgetSearchOptionsDataContract.All;
                 default:
                     throw new NotSupportedException();
             }

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// Static mapping helpers between the messaging service's data contracts and the internal
     /// message and queue-item entities, one Transform overload per direction and per list shape.
     /// </summary>
-    public class MessagesServiceAdapter : SOA.ServiceAdapterBase
+    public partial class MessagesServiceAdapter : SOA.ServiceAdapterBase
     {
 
         #region Message

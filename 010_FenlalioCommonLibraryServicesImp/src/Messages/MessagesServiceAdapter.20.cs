@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// numeric value, so the two enums may number their members differently. Any value without a
     /// case throws NotSupportedException instead of being passed through.
     /// </summary>
-    public class MessagesServiceAdapter : ServiceAdapterBase
+    public partial class MessagesServiceAdapter : ServiceAdapterBase
     {
         #region Transform code
 
@@ -23,10 +23,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             // undefined number cast to the enum. That value falls to the default case and throws.
             switch(enumDcValue)
             {
-				case MessageOriginSideDataContract.Internal:
-					return MessageOriginSideEnum.Internal;
-				case MessageOriginSideDataContract.External:
-					return MessageOriginSideEnum.External;
 				default:
 					// Adding a member to either enum needs a new case here and in the nullable
 					// overload below. Otherwise the new member throws at run time, because the
@@ -43,10 +39,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch(enumDcValue.Value)
                 {
-				    case MessageOriginSideDataContract.Internal:
-					    return MessageOriginSideEnum.Internal;
-				    case MessageOriginSideDataContract.External:
-					    return MessageOriginSideEnum.External;
 				    default:
 					    throw new NotSupportedException();
                 }
@@ -87,10 +79,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch(enumValue)
             {
-				case MessageOriginSideEnum.Internal:
-					return MessageOriginSideDataContract.Internal;
-				case MessageOriginSideEnum.External:
-					return MessageOriginSideDataContract.External;
 				default:
 					throw new NotSupportedException();
             }
@@ -102,10 +90,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch(enumValue.Value)
                 {
-				    case MessageOriginSideEnum.Internal:
-					    return MessageOriginSideDataContract.Internal;
-				    case MessageOriginSideEnum.External:
-					    return MessageOriginSideDataContract.External;
 				    default:
 					    throw new NotSupportedException();
                 }
@@ -150,22 +134,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         { 
             switch(enumDcValue)
             {
-				case MessageTemplateSearchOrderParamDataContract.Code:
-					return MessageTemplateSearchOrderParamEnum.Code;
-				case MessageTemplateSearchOrderParamDataContract.CodeDesc:
-					return MessageTemplateSearchOrderParamEnum.CodeDesc;
-				case MessageTemplateSearchOrderParamDataContract.SendOptions:
-					return MessageTemplateSearchOrderParamEnum.SendOptions;
-				case MessageTemplateSearchOrderParamDataContract.SendOptionsDesc:
-					return MessageTemplateSearchOrderParamEnum.SendOptionsDesc;
-				case MessageTemplateSearchOrderParamDataContract.RecipientsGroup:
-					return MessageTemplateSearchOrderParamEnum.RecipientsGroup;
-				case MessageTemplateSearchOrderParamDataContract.RecipientsGroupDesc:
-					return MessageTemplateSearchOrderParamEnum.RecipientsGroupDesc;
-				case MessageTemplateSearchOrderParamDataContract.Language:
-					return MessageTemplateSearchOrderParamEnum.Language;
-				case MessageTemplateSearchOrderParamDataContract.LanguageDesc:
-					return MessageTemplateSearchOrderParamEnum.LanguageDesc;
+				case MessageTemplateSearchOrderParamDataContract.NameASC:
+					return MessageTemplateSearchOrderParamEnum.NameASC;
+				case MessageTemplateSearchOrderParamDataContract.NameDESC:
+					return MessageTemplateSearchOrderParamEnum.NameDESC;
+				case MessageTemplateSearchOrderParamDataContract.Name_CZ_ASC:
+					return MessageTemplateSearchOrderParamEnum.Name_CZ_ASC;
+				case MessageTemplateSearchOrderParamDataContract.Name_CZ_DESC:
+					return MessageTemplateSearchOrderParamEnum.Name_CZ_DESC;
+				case MessageTemplateSearchOrderParamDataContract.DescriptionASC:
+					return MessageTemplateSearchOrderParamEnum.DescriptionASC;
+				case MessageTemplateSearchOrderParamDataContract.DescriptionDESC:
+					return MessageTemplateSearchOrderParamEnum.DescriptionDESC;
+				case MessageTemplateSearchOrderParamDataContract.VersionDateASC:
+					return MessageTemplateSearchOrderParamEnum.VersionDateASC;
+				case MessageTemplateSearchOrderParamDataContract.VersionDateDESC:
+					return MessageTemplateSearchOrderParamEnum.VersionDateDESC;
 				default:
 					throw new NotSupportedException();
             }
@@ -181,22 +165,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch(enumDcValue.Value)
                 {
-				    case MessageTemplateSearchOrderParamDataContract.Code:
-					    return MessageTemplateSearchOrderParamEnum.Code;
-				    case MessageTemplateSearchOrderParamDataContract.CodeDesc:
-					    return MessageTemplateSearchOrderParamEnum.CodeDesc;
-				    case MessageTemplateSearchOrderParamDataContract.SendOptions:
-					    return MessageTemplateSearchOrderParamEnum.SendOptions;
-				    case MessageTemplateSearchOrderParamDataContract.SendOptionsDesc:
-					    return MessageTemplateSearchOrderParamEnum.SendOptionsDesc;
-				    case MessageTemplateSearchOrderParamDataContract.RecipientsGroup:
-					    return MessageTemplateSearchOrderParamEnum.RecipientsGroup;
-				    case MessageTemplateSearchOrderParamDataContract.RecipientsGroupDesc:
-					    return MessageTemplateSearchOrderParamEnum.RecipientsGroupDesc;
-				    case MessageTemplateSearchOrderParamDataContract.Language:
-					    return MessageTemplateSearchOrderParamEnum.Language;
-				    case MessageTemplateSearchOrderParamDataContract.LanguageDesc:
-					    return MessageTemplateSearchOrderParamEnum.LanguageDesc;
+				    case MessageTemplateSearchOrderParamDataContract.NameASC:
+					    return MessageTemplateSearchOrderParamEnum.NameASC;
+				    case MessageTemplateSearchOrderParamDataContract.NameDESC:
+					    return MessageTemplateSearchOrderParamEnum.NameDESC;
+				    case MessageTemplateSearchOrderParamDataContract.Name_CZ_ASC:
+					    return MessageTemplateSearchOrderParamEnum.Name_CZ_ASC;
+				    case MessageTemplateSearchOrderParamDataContract.Name_CZ_DESC:
+					    return MessageTemplateSearchOrderParamEnum.Name_CZ_DESC;
+				    case MessageTemplateSearchOrderParamDataContract.DescriptionASC:
+					    return MessageTemplateSearchOrderParamEnum.DescriptionASC;
+				    case MessageTemplateSearchOrderParamDataContract.DescriptionDESC:
+					    return MessageTemplateSearchOrderParamEnum.DescriptionDESC;
+				    case MessageTemplateSearchOrderParamDataContract.VersionDateASC:
+					    return MessageTemplateSearchOrderParamEnum.VersionDateASC;
+				    case MessageTemplateSearchOrderParamDataContract.VersionDateDESC:
+					    return MessageTemplateSearchOrderParamEnum.VersionDateDESC;
 				    default:
 					    throw new NotSupportedException();
                 }
@@ -237,22 +221,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch(enumValue)
             {
-				case MessageTemplateSearchOrderParamEnum.Code:
-					return MessageTemplateSearchOrderParamDataContract.Code;
-				case MessageTemplateSearchOrderParamEnum.CodeDesc:
-					return MessageTemplateSearchOrderParamDataContract.CodeDesc;
-				case MessageTemplateSearchOrderParamEnum.SendOptions:
-					return MessageTemplateSearchOrderParamDataContract.SendOptions;
-				case MessageTemplateSearchOrderParamEnum.SendOptionsDesc:
-					return MessageTemplateSearchOrderParamDataContract.SendOptionsDesc;
-				case MessageTemplateSearchOrderParamEnum.RecipientsGroup:
-					return MessageTemplateSearchOrderParamDataContract.RecipientsGroup;
-				case MessageTemplateSearchOrderParamEnum.RecipientsGroupDesc:
-					return MessageTemplateSearchOrderParamDataContract.RecipientsGroupDesc;
-				case MessageTemplateSearchOrderParamEnum.Language:
-					return MessageTemplateSearchOrderParamDataContract.Language;
-				case MessageTemplateSearchOrderParamEnum.LanguageDesc:
-					return MessageTemplateSearchOrderParamDataContract.LanguageDesc;
+				case MessageTemplateSearchOrderParamEnum.NameASC:
+					return MessageTemplateSearchOrderParamDataContract.NameASC;
+				case MessageTemplateSearchOrderParamEnum.NameDESC:
+					return MessageTemplateSearchOrderParamDataContract.NameDESC;
+				case MessageTemplateSearchOrderParamEnum.Name_CZ_ASC:
+					return MessageTemplateSearchOrderParamDataContract.Name_CZ_ASC;
+				case MessageTemplateSearchOrderParamEnum.Name_CZ_DESC:
+					return MessageTemplateSearchOrderParamDataContract.Name_CZ_DESC;
+				case MessageTemplateSearchOrderParamEnum.DescriptionASC:
+					return MessageTemplateSearchOrderParamDataContract.DescriptionASC;
+				case MessageTemplateSearchOrderParamEnum.DescriptionDESC:
+					return MessageTemplateSearchOrderParamDataContract.DescriptionDESC;
+				case MessageTemplateSearchOrderParamEnum.VersionDateASC:
+					return MessageTemplateSearchOrderParamDataContract.VersionDateASC;
+				case MessageTemplateSearchOrderParamEnum.VersionDateDESC:
+					return MessageTemplateSearchOrderParamDataContract.VersionDateDESC;
 				default:
 					throw new NotSupportedException();
             }
@@ -264,22 +248,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch(enumValue.Value)
                 {
-				    case MessageTemplateSearchOrderParamEnum.Code:
-					    return MessageTemplateSearchOrderParamDataContract.Code;
-				    case MessageTemplateSearchOrderParamEnum.CodeDesc:
-					    return MessageTemplateSearchOrderParamDataContract.CodeDesc;
-				    case MessageTemplateSearchOrderParamEnum.SendOptions:
-					    return MessageTemplateSearchOrderParamDataContract.SendOptions;
-				    case MessageTemplateSearchOrderParamEnum.SendOptionsDesc:
-					    return MessageTemplateSearchOrderParamDataContract.SendOptionsDesc;
-				    case MessageTemplateSearchOrderParamEnum.RecipientsGroup:
-					    return MessageTemplateSearchOrderParamDataContract.RecipientsGroup;
-				    case MessageTemplateSearchOrderParamEnum.RecipientsGroupDesc:
-					    return MessageTemplateSearchOrderParamDataContract.RecipientsGroupDesc;
-				    case MessageTemplateSearchOrderParamEnum.Language:
-					    return MessageTemplateSearchOrderParamDataContract.Language;
-				    case MessageTemplateSearchOrderParamEnum.LanguageDesc:
-					    return MessageTemplateSearchOrderParamDataContract.LanguageDesc;
+				    case MessageTemplateSearchOrderParamEnum.NameASC:
+					    return MessageTemplateSearchOrderParamDataContract.NameASC;
+				    case MessageTemplateSearchOrderParamEnum.NameDESC:
+					    return MessageTemplateSearchOrderParamDataContract.NameDESC;
+				    case MessageTemplateSearchOrderParamEnum.Name_CZ_ASC:
+					    return MessageTemplateSearchOrderParamDataContract.Name_CZ_ASC;
+				    case MessageTemplateSearchOrderParamEnum.Name_CZ_DESC:
+					    return MessageTemplateSearchOrderParamDataContract.Name_CZ_DESC;
+				    case MessageTemplateSearchOrderParamEnum.DescriptionASC:
+					    return MessageTemplateSearchOrderParamDataContract.DescriptionASC;
+				    case MessageTemplateSearchOrderParamEnum.DescriptionDESC:
+					    return MessageTemplateSearchOrderParamDataContract.DescriptionDESC;
+				    case MessageTemplateSearchOrderParamEnum.VersionDateASC:
+					    return MessageTemplateSearchOrderParamDataContract.VersionDateASC;
+				    case MessageTemplateSearchOrderParamEnum.VersionDateDESC:
+					    return MessageTemplateSearchOrderParamDataContract.VersionDateDESC;
 				    default:
 					    throw new NotSupportedException();
                 }
@@ -318,12 +302,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         { 
             switch(enumDcValue)
             {
-				case SendOptionsDataContract.Disabled:
-					return SendOptionsEnum.Disabled;
-				case SendOptionsDataContract.Manual:
-					return SendOptionsEnum.Manual;
-				case SendOptionsDataContract.Auto:
-					return SendOptionsEnum.Auto;
+				case SendOptionsDataContract.SendOnly:
+					return SendOptionsEnum.SendOnly;
+				case SendOptionsDataContract.SignAndSendOnly:
+					return SendOptionsEnum.SignAndSendOnly;
+				case SendOptionsDataContract.Both:
+					return SendOptionsEnum.Both;
 				default:
 					throw new NotSupportedException();
             }
@@ -338,12 +322,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch(enumDcValue.Value)
                 {
-				    case SendOptionsDataContract.Disabled:
-					    return SendOptionsEnum.Disabled;
-				    case SendOptionsDataContract.Manual:
-					    return SendOptionsEnum.Manual;
-				    case SendOptionsDataContract.Auto:
-					    return SendOptionsEnum.Auto;
+				    case SendOptionsDataContract.SendOnly:
+					    return SendOptionsEnum.SendOnly;
+				    case SendOptionsDataContract.SignAndSendOnly:
+					    return SendOptionsEnum.SignAndSendOnly;
+				    case SendOptionsDataContract.Both:
+					    return SendOptionsEnum.Both;
 				    default:
 					    throw new NotSupportedException();
                 }
@@ -382,12 +366,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch(enumValue)
             {
-				case SendOptionsEnum.Disabled:
-					return SendOptionsDataContract.Disabled;
-				case SendOptionsEnum.Manual:
-					return SendOptionsDataContract.Manual;
-				case SendOptionsEnum.Auto:
-					return SendOptionsDataContract.Auto;
+				case SendOptionsEnum.SendOnly:
+					return SendOptionsDataContract.SendOnly;
+				case SendOptionsEnum.SignAndSendOnly:
+					return SendOptionsDataContract.SignAndSendOnly;
+				case SendOptionsEnum.Both:
+					return SendOptionsDataContract.Both;
 				default:
 					throw new NotSupportedException();
             }
@@ -399,12 +383,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch(enumValue.Value)
                 {
-				    case SendOptionsEnum.Disabled:
-					    return SendOptionsDataContract.Disabled;
-				    case SendOptionsEnum.Manual:
-					    return SendOptionsDataContract.Manual;
-				    case SendOptionsEnum.Auto:
-					    return SendOptionsDataContract.Auto;
+				    case SendOptionsEnum.SendOnly:
+					    return SendOptionsDataContract.SendOnly;
+				    case SendOptionsEnum.SignAndSendOnly:
+					    return SendOptionsDataContract.SignAndSendOnly;
+				    case SendOptionsEnum.Both:
+					    return SendOptionsDataContract.Both;
 				    default:
 					    throw new NotSupportedException();
                 }
@@ -444,22 +428,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         { 
             switch(enumDcValue)
             {
-				case MessageRecipientsGroupDataContract.InstitutionUsers:
-					return MessageRecipientsGroupEnum.InstitutionUsers;
-				case MessageRecipientsGroupDataContract.InstitutionAdministration:
-					return MessageRecipientsGroupEnum.InstitutionAdministration;
-				// InstitutionAll and GlobalAll are distinct members in their own right and are not
-				// expanded into the narrower groups during mapping.
-				case MessageRecipientsGroupDataContract.InstitutionAll:
-					return MessageRecipientsGroupEnum.InstitutionAll;
-				case MessageRecipientsGroupDataContract.GlobalAdministration:
-					return MessageRecipientsGroupEnum.GlobalAdministration;
-				case MessageRecipientsGroupDataContract.GlobalUsers:
-					return MessageRecipientsGroupEnum.GlobalUsers;
-				case MessageRecipientsGroupDataContract.GlobalAll:
-					return MessageRecipientsGroupEnum.GlobalAll;
-				case MessageRecipientsGroupDataContract.UserChoice:
-					return MessageRecipientsGroupEnum.UserChoice;
+				case MessageRecipientsGroupDataContract.Interested:
+					return MessageRecipientsGroupEnum.Interested;
+				case MessageRecipientsGroupDataContract.Bidders:
+					return MessageRecipientsGroupEnum.Bidders;
+				case MessageRecipientsGroupDataContract.Awardees:
+					return MessageRecipientsGroupEnum.Awardees;
+				case MessageRecipientsGroupDataContract.BiddersNotAwarded:
+					return MessageRecipientsGroupEnum.BiddersNotAwarded;
+				case MessageRecipientsGroupDataContract.ManualSelection:
+					return MessageRecipientsGroupEnum.ManualSelection;
+				case MessageRecipientsGroupDataContract.AllInvited:
+					return MessageRecipientsGroupEnum.AllInvited;
+				case MessageRecipientsGroupDataContract.Public:
+					return MessageRecipientsGroupEnum.Public;
 				default:
 					throw new NotSupportedException();
             }
@@ -475,20 +457,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch(enumDcValue.Value)
                 {
-				    case MessageRecipientsGroupDataContract.InstitutionUsers:
-					    return MessageRecipientsGroupEnum.InstitutionUsers;
-				    case MessageRecipientsGroupDataContract.InstitutionAdministration:
-					    return MessageRecipientsGroupEnum.InstitutionAdministration;
-				    case MessageRecipientsGroupDataContract.InstitutionAll:
-					    return MessageRecipientsGroupEnum.InstitutionAll;
-				    case MessageRecipientsGroupDataContract.GlobalAdministration:
-					    return MessageRecipientsGroupEnum.GlobalAdministration;
-				    case MessageRecipientsGroupDataContract.GlobalUsers:
-					    return MessageRecipientsGroupEnum.GlobalUsers;
-				    case MessageRecipientsGroupDataContract.GlobalAll:
-					    return MessageRecipientsGroupEnum.GlobalAll;
-				    case MessageRecipientsGroupDataContract.UserChoice:
-					    return MessageRecipientsGroupEnum.UserChoice;
+				    case MessageRecipientsGroupDataContract.Interested:
+					    return MessageRecipientsGroupEnum.Interested;
+				    case MessageRecipientsGroupDataContract.Bidders:
+					    return MessageRecipientsGroupEnum.Bidders;
+				    case MessageRecipientsGroupDataContract.Awardees:
+					    return MessageRecipientsGroupEnum.Awardees;
+				    case MessageRecipientsGroupDataContract.BiddersNotAwarded:
+					    return MessageRecipientsGroupEnum.BiddersNotAwarded;
+				    case MessageRecipientsGroupDataContract.ManualSelection:
+					    return MessageRecipientsGroupEnum.ManualSelection;
+				    case MessageRecipientsGroupDataContract.AllInvited:
+					    return MessageRecipientsGroupEnum.AllInvited;
+				    case MessageRecipientsGroupDataContract.Public:
+					    return MessageRecipientsGroupEnum.Public;
 				    default:
 					    throw new NotSupportedException();
                 }

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// Each value is listed case by case instead of cast, so a value added to one side only is
     /// rejected at run time instead of silently mapping by number.
     /// </summary>
-    public class MessagesServiceAdapter : ServiceAdapterBase
+    public partial class MessagesServiceAdapter : ServiceAdapterBase
     { 
         /// <summary>
         /// Converts a paged contract list of recipient groups into the business list, keeping the
@@ -49,26 +49,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumValue)
             {
-                case MessageRecipientsGroupEnum.All:
-                    return MessageRecipientsGroupDataContract.All;
-
-                case MessageRecipientsGroupEnum.OrganizationsOfParticipants:
-                    return MessageRecipientsGroupDataContract.OrganizationsOfParticipants;
-
-                case MessageRecipientsGroupEnum.UsersOfOrganizationsOfParticipants:
-                    return MessageRecipientsGroupDataContract.UsersOfOrganizationsOfParticipants;
-
-                case MessageRecipientsGroupEnum.InvitedCompanies:
-                    return MessageRecipientsGroupDataContract.InvitedCompanies;
-
-                case MessageRecipientsGroupEnum.UsersOfInvitedCompanies:
-                    return MessageRecipientsGroupDataContract.UsersOfInvitedCompanies;
-
-                case MessageRecipientsGroupEnum.SubmittersOfProposals:
-                    return MessageRecipientsGroupDataContract.SubmittersOfProposals;
-
-                case MessageRecipientsGroupEnum.ProposalContacts:
-                    return MessageRecipientsGroupDataContract.ProposalContacts;
+                case MessageRecipientsGroupEnum.Interested:
+                    return MessageRecipientsGroupDataContract.Interested;
+                case MessageRecipientsGroupEnum.Bidders:
+                    return MessageRecipientsGroupDataContract.Bidders;
+                case MessageRecipientsGroupEnum.Awardees:
+                    return MessageRecipientsGroupDataContract.Awardees;
+                case MessageRecipientsGroupEnum.BiddersNotAwarded:
+                    return MessageRecipientsGroupDataContract.BiddersNotAwarded;
+                case MessageRecipientsGroupEnum.ManualSelection:
+                    return MessageRecipientsGroupDataContract.ManualSelection;
+                case MessageRecipientsGroupEnum.AllInvited:
+                    return MessageRecipientsGroupDataContract.AllInvited;
+                case MessageRecipientsGroupEnum.Public:
+                    return MessageRecipientsGroupDataContract.Public;
 
                 default:
                     // Reached for any value not listed, including an integer cast into the enum
@@ -87,26 +81,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch (enumValue.Value)
                 {
-                    case MessageRecipientsGroupEnum.All:
-                        return MessageRecipientsGroupDataContract.All;
-
-                    case MessageRecipientsGroupEnum.OrganizationsOfParticipants:
-                        return MessageRecipientsGroupDataContract.OrganizationsOfParticipants;
-
-                    case MessageRecipientsGroupEnum.UsersOfOrganizationsOfParticipants:
-                        return MessageRecipientsGroupDataContract.UsersOfOrganizationsOfParticipants;
-
-                    case MessageRecipientsGroupEnum.InvitedCompanies:
-                        return MessageRecipientsGroupDataContract.InvitedCompanies;
-
-                    case MessageRecipientsGroupEnum.UsersOfInvitedCompanies:
-                        return MessageRecipientsGroupDataContract.UsersOfInvitedCompanies;
-
-                    case MessageRecipientsGroupEnum.SubmittersOfProposals:
-                        return MessageRecipientsGroupDataContract.SubmittersOfProposals;
-
-                    case MessageRecipientsGroupEnum.ProposalContacts:
-                        return MessageRecipientsGroupDataContract.ProposalContacts;
+                    case MessageRecipientsGroupEnum.Interested:
+                        return MessageRecipientsGroupDataContract.Interested;
+                    case MessageRecipientsGroupEnum.Bidders:
+                        return MessageRecipientsGroupDataContract.Bidders;
+                    case MessageRecipientsGroupEnum.Awardees:
+                        return MessageRecipientsGroupDataContract.Awardees;
+                    case MessageRecipientsGroupEnum.BiddersNotAwarded:
+                        return MessageRecipientsGroupDataContract.BiddersNotAwarded;
+                    case MessageRecipientsGroupEnum.ManualSelection:
+                        return MessageRecipientsGroupDataContract.ManualSelection;
+                    case MessageRecipientsGroupEnum.AllInvited:
+                        return MessageRecipientsGroupDataContract.AllInvited;
+                    case MessageRecipientsGroupEnum.Public:
+                        return MessageRecipientsGroupDataContract.Public;
 
                     default:
                         throw new System.NotSupportedException();
@@ -150,11 +138,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumDcValue)
             {
-                case ReadTypeDataContract.Read:
-                    return ReadTypeEnum.Read;
-
-                case ReadTypeDataContract.Unread:
-                    return ReadTypeEnum.Unread;
+                case ReadTypeDataContract.Single:
+                    return ReadTypeEnum.Single;
+                case ReadTypeDataContract.ByUser:
+                    return ReadTypeEnum.ByUser;
 
                 default:
                       throw new System.NotSupportedException();
@@ -171,11 +158,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch (enumDcValue.Value)
                 {
-                    case ReadTypeDataContract.Read:
-                        return ReadTypeEnum.Read;
-
-                    case ReadTypeDataContract.Unread:
-                        return ReadTypeEnum.Unread;
+                    case ReadTypeDataContract.Single:
+                        return ReadTypeEnum.Single;
+                    case ReadTypeDataContract.ByUser:
+                        return ReadTypeEnum.ByUser;
 
                     default:
                         throw new System.NotSupportedException();
@@ -212,11 +198,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumValue)
             {
-                case ReadTypeEnum.Read:
-                    return ReadTypeDataContract.Read;
-
-                case ReadTypeEnum.Unread:
-                    return ReadTypeDataContract.Unread;
+                case ReadTypeEnum.Single:
+                    return ReadTypeDataContract.Single;
+                case ReadTypeEnum.ByUser:
+                    return ReadTypeDataContract.ByUser;
 
                 default:
                     throw new System.NotSupportedException();
@@ -233,11 +218,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch (enumValue.Value)
                 {
-                    case ReadTypeEnum.Read:
-                        return ReadTypeDataContract.Read;
-
-                    case ReadTypeEnum.Unread:
-                        return ReadTypeDataContract.Unread;
+                    case ReadTypeEnum.Single:
+                        return ReadTypeDataContract.Single;
+                    case ReadTypeEnum.ByUser:
+                        return ReadTypeDataContract.ByUser;
 
                     default:
                         throw new System.NotSupportedException();
@@ -277,14 +261,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumDcValue)
             {
-                case MessageBoxTypeDataContract.Inbox:
-                    return MessageBoxTypeEnum.Inbox;
-
-                case MessageBoxTypeDataContract.Outbox:
-                    return MessageBoxTypeEnum.Outbox;
-
-                case MessageBoxTypeDataContract.Unknown:
-                    return MessageBoxTypeEnum.Unknown;
+                case MessageBoxTypeDataContract.User:
+                    return MessageBoxTypeEnum.User;
+                case MessageBoxTypeDataContract.Procedure:
+                    return MessageBoxTypeEnum.Procedure;
+                case MessageBoxTypeDataContract.Company:
+                    return MessageBoxTypeEnum.Company;
 
                 default:
                     throw new System.NotSupportedException();
@@ -301,14 +283,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch (enumDcValue.Value)
                 {
-                    case MessageBoxTypeDataContract.Inbox:
-                        return MessageBoxTypeEnum.Inbox;
-
-                    case MessageBoxTypeDataContract.Outbox:
-                        return MessageBoxTypeEnum.Outbox;
-
-                    case MessageBoxTypeDataContract.Unknown:
-                        return MessageBoxTypeEnum.Unknown;
+                    case MessageBoxTypeDataContract.User:
+                        return MessageBoxTypeEnum.User;
+                    case MessageBoxTypeDataContract.Procedure:
+                        return MessageBoxTypeEnum.Procedure;
+                    case MessageBoxTypeDataContract.Company:
+                        return MessageBoxTypeEnum.Company;
 
                     default:
                         throw new System.NotSupportedException();
@@ -345,14 +325,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumValue)
             {
-                case MessageBoxTypeEnum.Inbox:
-                    return MessageBoxTypeDataContract.Inbox;
-
-                case MessageBoxTypeEnum.Outbox:
-                    return MessageBoxTypeDataContract.Outbox;
-
-                case MessageBoxTypeEnum.Unknown:
-                    return MessageBoxTypeDataContract.Unknown;
+                case MessageBoxTypeEnum.User:
+                    return MessageBoxTypeDataContract.User;
+                case MessageBoxTypeEnum.Procedure:
+                    return MessageBoxTypeDataContract.Procedure;
+                case MessageBoxTypeEnum.Company:
+                    return MessageBoxTypeDataContract.Company;
 
                 default:
                     throw new System.NotSupportedException();
@@ -369,14 +347,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch (enumValue.Value)
                 {
-                    case MessageBoxTypeEnum.Inbox:
-                        return MessageBoxTypeDataContract.Inbox;
-
-                    case MessageBoxTypeEnum.Outbox:
-                        return MessageBoxTypeDataContract.Outbox;
-
-                    case MessageBoxTypeEnum.Unknown:
-                        return MessageBoxTypeDataContract.Unknown;
+                    case MessageBoxTypeEnum.User:
+                        return MessageBoxTypeDataContract.User;
+                    case MessageBoxTypeEnum.Procedure:
+                        return MessageBoxTypeDataContract.Procedure;
+                    case MessageBoxTypeEnum.Company:
+                        return MessageBoxTypeDataContract.Company;
 
                     default:
                         throw new System.NotSupportedException();
@@ -418,77 +394,54 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch (enumDcValue)
             {
-                case MessageBoxSearchOrderParamDataContract.ContainerNumber:
-                    return MessageBoxSearchOrderParamEnum.ContainerNumber;
-
-                case MessageBoxSearchOrderParamDataContract.ContainerType:
-                    return MessageBoxSearchOrderParamEnum.ContainerType;
-
-                case MessageBoxSearchOrderParamDataContract.CurrentCapacity:
-                    return MessageBoxSearchOrderParamEnum.CurrentCapacity;
-
-                case MessageBoxSearchOrderParamDataContract.CurrentStatus:
-                    return MessageBoxSearchOrderParamEnum.CurrentStatus;
-
-                case MessageBoxSearchOrderParamDataContract.DateFrom:
-                    return MessageBoxSearchOrderParamEnum.DateFrom;
-
-                case MessageBoxSearchOrderParamDataContract.DateTo:
-                    return MessageBoxSearchOrderParamEnum.DateTo;
-
-                case MessageBoxSearchOrderParamDataContract.None:
-                    return MessageBoxSearchOrderParamEnum.None;
-
-                case MessageBoxSearchOrderParamDataContract.Notes:
-                    return MessageBoxSearchOrderParamEnum.Notes;
-
-                case MessageBoxSearchOrderParamDataContract.NotificationTime:
-                    return MessageBoxSearchOrderParamEnum.NotificationTime;
-
-                case MessageBoxSearchOrderParamDataContract.NotStatus:
-                    return MessageBoxSearchOrderParamEnum.NotStatus;
-
-                case MessageBoxSearchOrderParamDataContract.NotSystemStatus:
-                    return MessageBoxSearchOrderParamEnum.NotSystemStatus;
-
-                case MessageBoxSearchOrderParamDataContract.Priority:
-                    return MessageBoxSearchOrderParamEnum.Priority;
-
-                case MessageBoxSearchOrderParamDataContract.ReadyAt:
-                    return MessageBoxSearchOrderParamEnum.ReadyAt;
-
-                case MessageBoxSearchOrderParamDataContract.SentAt:
-                    return MessageBoxSearchOrderParamEnum.SentAt;
-
-                case MessageBoxSearchOrderParamDataContract.Status:
-                    return MessageBoxSearchOrderParamEnum.Status;
-
-                case MessageBoxSearchOrderParamDataContract.SubmittedAt:
-                    return MessageBoxSearchOrderParamEnum.SubmittedAt;
-
-                case MessageBoxSearchOrderParamDataContract.SystemStatus:
-                    return MessageBoxSearchOrderParamEnum.SystemStatus;
-
-                case MessageBoxSearchOrderParamDataContract.ToStatus:
-                    return MessageBoxSearchOrderParamEnum.ToStatus;
-
-                case MessageBoxSearchOrderParamDataContract.TotalWeight:
-                    return MessageBoxSearchOrderParamEnum.TotalWeight;
-
-                case MessageBoxSearchOrderParamDataContract.TransMode:
-                    return MessageBoxSearchOrderParamEnum.TransMode;
-
-                case MessageBoxSearchOrderParamDataContract.TransRefNo:
-                    return MessageBoxSearchOrderParamEnum.TransRefNo;
-
-                case MessageBoxSearchOrderParamDataContract.TransType:
-                    return MessageBoxSearchOrderParamEnum.TransType;
-
-                case MessageBoxSearchOrderParamDataContract.UsedCapacity:
-                    return MessageBoxSearchOrderParamEnum.UsedCapacity;
-
-                case MessageBoxSearchOrderParamDataContract.WorkPlaceId:
-                    return MessageBoxSearchOrderParamEnum.WorkPlaceId;
+                case MessageBoxSearchOrderParamDataContract.SubjectASC:
+                    return MessageBoxSearchOrderParamEnum.SubjectASC;
+                case MessageBoxSearchOrderParamDataContract.SubjectDESC:
+                    return MessageBoxSearchOrderParamEnum.SubjectDESC;
+                case MessageBoxSearchOrderParamDataContract.Subject_CZ_ASC:
+                    return MessageBoxSearchOrderParamEnum.Subject_CZ_ASC;
+                case MessageBoxSearchOrderParamDataContract.Subject_CZ_DESC:
+                    return MessageBoxSearchOrderParamEnum.Subject_CZ_DESC;
+                case MessageBoxSearchOrderParamDataContract.VersionDateASC:
+                    return MessageBoxSearchOrderParamEnum.VersionDateASC;
+                case MessageBoxSearchOrderParamDataContract.VersionDateDESC:
+                    return MessageBoxSearchOrderParamEnum.VersionDateDESC;
+                case MessageBoxSearchOrderParamDataContract.ObjectReferenceASC:
+                    return MessageBoxSearchOrderParamEnum.ObjectReferenceASC;
+                case MessageBoxSearchOrderParamDataContract.ObjectReferenceDESC:
+                    return MessageBoxSearchOrderParamEnum.ObjectReferenceDESC;
+                case MessageBoxSearchOrderParamDataContract.ObjectReference_CZ_ASC:
+                    return MessageBoxSearchOrderParamEnum.ObjectReference_CZ_ASC;
+                case MessageBoxSearchOrderParamDataContract.ObjectReference_CZ_DESC:
+                    return MessageBoxSearchOrderParamEnum.ObjectReference_CZ_DESC;
+                case MessageBoxSearchOrderParamDataContract.MessageDateASC:
+                    return MessageBoxSearchOrderParamEnum.MessageDateASC;
+                case MessageBoxSearchOrderParamDataContract.MessageDateDESC:
+                    return MessageBoxSearchOrderParamEnum.MessageDateDESC;
+                case MessageBoxSearchOrderParamDataContract.MessageStateASC:
+                    return MessageBoxSearchOrderParamEnum.MessageStateASC;
+                case MessageBoxSearchOrderParamDataContract.MessageStateDESC:
+                    return MessageBoxSearchOrderParamEnum.MessageStateDESC;
+                case MessageBoxSearchOrderParamDataContract.MessageTypeASC:
+                    return MessageBoxSearchOrderParamEnum.MessageTypeASC;
+                case MessageBoxSearchOrderParamDataContract.MessageTypeDESC:
+                    return MessageBoxSearchOrderParamEnum.MessageTypeDESC;
+                case MessageBoxSearchOrderParamDataContract.FromFriendlynameASC:
+                    return MessageBoxSearchOrderParamEnum.FromFriendlynameASC;
+                case MessageBoxSearchOrderParamDataContract.FromFriendlynameDESC:
+                    return MessageBoxSearchOrderParamEnum.FromFriendlynameDESC;
+                case MessageBoxSearchOrderParamDataContract.FromFriendlyname_CZ_ASC:
+                    return MessageBoxSearchOrderParamEnum.FromFriendlyname_CZ_ASC;
+                case MessageBoxSearchOrderParamDataContract.FromFriendlyname_CZ_DESC:
+                    return MessageBoxSearchOrderParamEnum.FromFriendlyname_CZ_DESC;
+                case MessageBoxSearchOrderParamDataContract.HasAttachmentsASC:
+                    return MessageBoxSearchOrderParamEnum.HasAttachmentsASC;
+                case MessageBoxSearchOrderParamDataContract.HasAttachmentsDESC:
+                    return MessageBoxSearchOrderParamEnum.HasAttachmentsDESC;
+                case MessageBoxSearchOrderParamDataContract.StarredASC:
+                    return MessageBoxSearchOrderParamEnum.StarredASC;
+                case MessageBoxSearchOrderParamDataContract.StarredDESC:
+                    return MessageBoxSearchOrderParamEnum.StarredDESC;
 
                 // A sort field added to the contract enum without a case here is rejected with
                 // this exception instead of falling back to None.

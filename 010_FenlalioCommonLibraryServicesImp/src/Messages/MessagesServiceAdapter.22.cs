@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// two enum types are free to differ. A member added to either enum must be added to every
     /// matching method here, or converting it throws NotSupportedException.
     /// </summary>
-    public class MessagesServiceAdapter : ServiceAdapterBase
+    public partial class MessagesServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Converts an optional contract sort order to the internal enum. A missing value stays

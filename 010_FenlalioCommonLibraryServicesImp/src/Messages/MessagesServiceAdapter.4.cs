@@ -5,12 +5,11 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using WsContracts = Fenlalio.CommonLibrary.Services.Contracts;
 using Entities = Fenlalio.CommonLibrary.Entities;
-using OperationModes = Fenlalio.CommonLibrary.OperationModes;
 using CommonServiceAdapterImplementation = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 {
-    public class MessagesServiceAdapter : ServiceAdapterBase
+    public partial class MessagesServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds the update contract for a queued message; a null entity gives a null contract.

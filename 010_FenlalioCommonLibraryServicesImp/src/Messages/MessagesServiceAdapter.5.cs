@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 {
-	public class MessagesServiceAdapter : ServiceAdapterBase
+	public partial class MessagesServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds the create-form contract from a message entity. A null entity gives null, never

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// <summary>
     /// Service Adapter for Messages
     /// </summary>
-    public class MessagesServiceAdapter
+    public partial class MessagesServiceAdapter
         : ServiceAdapterBase
     {
         /// <summary>

@@ -22,7 +22,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// Static converters between service data contracts and business entities for mailboxes,
     /// message questions and mailbox owners; every overload returns null for a null input.
     /// </summary>
-    public class MessagesServiceAdapter : ServiceAdapterBase
+    public partial class MessagesServiceAdapter : ServiceAdapterBase
     {
         public static MessageBox Transform(MessageBoxCreateDataContract dc)
         {

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
     /// branch here throws NotSupportedException, so a member added to any of these enums needs a
     /// branch in every overload for that enum pair.
     /// </summary>
-    public class QuerybuilderServiceAdapter : global::Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class QuerybuilderServiceAdapter : global::Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         /// <summary>
         /// Maps a filter operator from the data contract to the business enum. Any value without a

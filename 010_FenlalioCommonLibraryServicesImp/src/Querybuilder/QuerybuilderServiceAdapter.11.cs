@@ -9,7 +9,7 @@ using EntitiesParam = Fenlalio.CommonLibrary.Entities.Querybuilder;
     
 namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
 {
-    public class QuerybuilderServiceAdapter 
+    public partial class QuerybuilderServiceAdapter 
       :  ServiceAdapterBase
     {
         #region Enum Transformations

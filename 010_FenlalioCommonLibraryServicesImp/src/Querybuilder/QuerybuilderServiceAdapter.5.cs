@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
     /// Maps saved-query result columns and filter conditions between entities and service data
     /// contracts, in both directions; a null input always yields null.
     /// </summary>
-    public class QuerybuilderServiceAdapter : ServiceAdapterBase
+    public partial class QuerybuilderServiceAdapter : ServiceAdapterBase
     {
         // QueryResultColumn --------------------
         public static QueryResultColumnUpdateDataContract TransformToUpdateAttributeGroup(QueryResultColumn ent)

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
 	/// <summary>
 	/// The service adapter implementation for Querybuilder namespace
 	/// </summary>
-	public class QuerybuilderServiceAdapter  : ServiceAdapterBase 
+	public partial class QuerybuilderServiceAdapter  : ServiceAdapterBase 
 	{
 		#region SelectedColumn
 				#region Update

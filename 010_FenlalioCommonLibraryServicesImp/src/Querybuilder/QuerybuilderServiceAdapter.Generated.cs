@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
 	/// four overloads: a single item and a list, in each direction. A null input always yields
 	/// null.
 	/// </summary>
-	public class QuerybuilderServiceAdapter : ServiceAdapterBase
+	public partial class QuerybuilderServiceAdapter : ServiceAdapterBase
 	{
 		#region Entity to DataContract
         /// <summary>

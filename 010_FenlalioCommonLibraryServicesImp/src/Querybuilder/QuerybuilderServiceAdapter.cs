@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
 	/// Each Transform overload maps one way between an entity and its data contract, chosen by the
 	/// argument type. A null argument always gives null.
 	/// </summary>
-	public class QuerybuilderServiceAdapter : ServiceAdapterBase
+	public partial class QuerybuilderServiceAdapter : ServiceAdapterBase
 	{       
 		#region CustomQuery.Transform
 		/// <summary>

@@ -4,6 +4,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Security
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Security;
+    using Fenlalio.CommonLibrary.Entities.Security.BusinessTransactions;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
     using Fenlalio.CommonLibrary.SOA;

@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Security.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Security

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
    /// <summary>
    /// Provides the methods to transform a business transaction dc to a dc and vice versa.
    /// </summary>
-   public class VortalreceiverServiceAdapter : ServiceAdapterBase
+   public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
    {
       #region CUDFenlalioReceiptBusinessTransaction [Variation: Default]
       #region CUDFenlalioReceiptRequestMessage [EntryIn]

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
     /// member added to either enum needs a branch in every overload of its region, or it will throw
     /// at run time.
     /// </summary>
-    public class VortalreceiverServiceAdapter : global::Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class VortalreceiverServiceAdapter : global::Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         #region ReceiptSearchOrderParamEnum type transformers
 

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 {
-    public class VortalreceiverServiceAdapter : CommonLibrary.SOA.ServiceAdapterBase
+    public partial class VortalreceiverServiceAdapter : CommonLibrary.SOA.ServiceAdapterBase
     {
 
 		# region Transformation Methods

@@ -45,7 +45,7 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
             try
             {
                 // A failing monitoring service must not block startup, so errors are only logged.
-                this.ReportActivity(JobEventDataContract.Started);
+                this.ReportActivity(JobEventDataContract.Start);
             }
             catch (Exception exception)
             {
@@ -71,7 +71,7 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
 
             try
             {
-                this.ReportActivity(JobEventDataContract.Stopped);
+                this.ReportActivity(JobEventDataContract.Stop);
             }
             catch (Exception exception)
             {
@@ -87,7 +87,7 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
 
             try
             {
-                this.ReportActivity(JobEventDataContract.Paused);
+                this.ReportActivity(JobEventDataContract.Pause);
             }
             catch (Exception exception)
             {
@@ -102,7 +102,7 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
 
             try
             {
-                this.ReportActivity(JobEventDataContract.Resumed);
+                this.ReportActivity(JobEventDataContract.Resume);
             }
             catch (Exception exception)
             {

@@ -843,7 +843,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return ret;
         }
 
-        public static string GetAjaxGetCall(string modelKey, string areaName, string controllerName, string actionName, MVCViewArgumentCollection args)
+        public static string GetAjaxGetCall(string modelKey, string areaName, string controllerName, string actionName, MVCViewArgumentCollection args = null)
         {
             using (StringWriter writer = new StringWriter())
             {
@@ -855,7 +855,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         /// <summary>
         /// The URL carries only the model key. The arguments are sent as the POST body object.
         /// </summary>
-        public static string GetAjaxPostCall(string modelKey, string areaName, string controllerName, string actionName, MVCViewArgumentCollection args)
+        public static string GetAjaxPostCall(string modelKey, string areaName, string controllerName, string actionName, MVCViewArgumentCollection args = null)
         {
             using (StringWriter writer = new StringWriter())
             {

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using AlneDex.Services.Community.Contracts.Info;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Entities.Core;
 using Fenlalio.Translator.Entities.Core.BusinessTransactions;

@@ -56,12 +56,12 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             switch (enumDcValue)
             {
-                case SentenceGroupIndexedSearchOrderParamDataContract.IDDesc: return SentenceGroupIndexedSearchOrderParamEnum.IDDesc;
-                case SentenceGroupIndexedSearchOrderParamDataContract.IDAsc: return SentenceGroupIndexedSearchOrderParamEnum.IDAsc;
-                case SentenceGroupIndexedSearchOrderParamDataContract.AuthorNameDesc: return SentenceGroupIndexedSearchOrderParamEnum.AuthorNameDesc;
-                case SentenceGroupIndexedSearchOrderParamDataContract.AuthorNameAsc: return SentenceGroupIndexedSearchOrderParamEnum.AuthorNameAsc;
-                case SentenceGroupIndexedSearchOrderParamDataContract.DateDesc: return SentenceGroupIndexedSearchOrderParamEnum.DateDesc;
-                case SentenceGroupIndexedSearchOrderParamDataContract.DateAsc: return SentenceGroupIndexedSearchOrderParamEnum.DateAsc;
+                case SentenceGroupIndexedSearchOrderParamDataContract.CodeASC: return SentenceGroupIndexedSearchOrderParamEnum.CodeASC;
+                case SentenceGroupIndexedSearchOrderParamDataContract.CodeDESC: return SentenceGroupIndexedSearchOrderParamEnum.CodeDESC;
+                case SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeASC: return SentenceGroupIndexedSearchOrderParamEnum.GroupTypeASC;
+                case SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeDESC: return SentenceGroupIndexedSearchOrderParamEnum.GroupTypeDESC;
+                case SentenceGroupIndexedSearchOrderParamDataContract.VersionDateASC: return SentenceGroupIndexedSearchOrderParamEnum.VersionDateASC;
+                case SentenceGroupIndexedSearchOrderParamDataContract.VersionDateDESC: return SentenceGroupIndexedSearchOrderParamEnum.VersionDateDESC;
             }
 
             // Reached for any value not listed above. In C# an enum variable can hold any number
@@ -82,12 +82,12 @@ namespace Fenlalio.Translator.Services.Implementation.Core
             {
                 switch ((SentenceGroupIndexedSearchOrderParamDataContract)enumDcValue)
                 {
-                    case SentenceGroupIndexedSearchOrderParamDataContract.IDDesc: return SentenceGroupIndexedSearchOrderParamEnum.IDDesc;
-                    case SentenceGroupIndexedSearchOrderParamDataContract.IDAsc: return SentenceGroupIndexedSearchOrderParamEnum.IDAsc;
-                    case SentenceGroupIndexedSearchOrderParamDataContract.AuthorNameDesc: return SentenceGroupIndexedSearchOrderParamEnum.AuthorNameDesc;
-                    case SentenceGroupIndexedSearchOrderParamDataContract.AuthorNameAsc: return SentenceGroupIndexedSearchOrderParamEnum.AuthorNameAsc;
-                    case SentenceGroupIndexedSearchOrderParamDataContract.DateDesc: return SentenceGroupIndexedSearchOrderParamEnum.DateDesc;
-                    case SentenceGroupIndexedSearchOrderParamDataContract.DateAsc: return SentenceGroupIndexedSearchOrderParamEnum.DateAsc;
+                    case SentenceGroupIndexedSearchOrderParamDataContract.CodeASC: return SentenceGroupIndexedSearchOrderParamEnum.CodeASC;
+                    case SentenceGroupIndexedSearchOrderParamDataContract.CodeDESC: return SentenceGroupIndexedSearchOrderParamEnum.CodeDESC;
+                    case SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeASC: return SentenceGroupIndexedSearchOrderParamEnum.GroupTypeASC;
+                    case SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeDESC: return SentenceGroupIndexedSearchOrderParamEnum.GroupTypeDESC;
+                    case SentenceGroupIndexedSearchOrderParamDataContract.VersionDateASC: return SentenceGroupIndexedSearchOrderParamEnum.VersionDateASC;
+                    case SentenceGroupIndexedSearchOrderParamDataContract.VersionDateDESC: return SentenceGroupIndexedSearchOrderParamEnum.VersionDateDESC;
                 }
 
                 // A non-null but unknown value throws here; it is not turned into null.
@@ -129,12 +129,12 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             switch (enumValue)
             {
-                case SentenceGroupIndexedSearchOrderParamEnum.IDDesc: return SentenceGroupIndexedSearchOrderParamDataContract.IDDesc;
-                case SentenceGroupIndexedSearchOrderParamEnum.IDAsc: return SentenceGroupIndexedSearchOrderParamDataContract.IDAsc;
-                case SentenceGroupIndexedSearchOrderParamEnum.AuthorNameDesc: return SentenceGroupIndexedSearchOrderParamDataContract.AuthorNameDesc;
-                case SentenceGroupIndexedSearchOrderParamEnum.AuthorNameAsc: return SentenceGroupIndexedSearchOrderParamDataContract.AuthorNameAsc;
-                case SentenceGroupIndexedSearchOrderParamEnum.DateDesc: return SentenceGroupIndexedSearchOrderParamDataContract.DateDesc;
-                case SentenceGroupIndexedSearchOrderParamEnum.DateAsc: return SentenceGroupIndexedSearchOrderParamDataContract.DateAsc;
+                case SentenceGroupIndexedSearchOrderParamEnum.CodeASC: return SentenceGroupIndexedSearchOrderParamDataContract.CodeASC;
+                case SentenceGroupIndexedSearchOrderParamEnum.CodeDESC: return SentenceGroupIndexedSearchOrderParamDataContract.CodeDESC;
+                case SentenceGroupIndexedSearchOrderParamEnum.GroupTypeASC: return SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeASC;
+                case SentenceGroupIndexedSearchOrderParamEnum.GroupTypeDESC: return SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeDESC;
+                case SentenceGroupIndexedSearchOrderParamEnum.VersionDateASC: return SentenceGroupIndexedSearchOrderParamDataContract.VersionDateASC;
+                case SentenceGroupIndexedSearchOrderParamEnum.VersionDateDESC: return SentenceGroupIndexedSearchOrderParamDataContract.VersionDateDESC;
             }
 
             throw new NotSupportedException();
@@ -151,12 +151,12 @@ namespace Fenlalio.Translator.Services.Implementation.Core
             {
                 switch ((SentenceGroupIndexedSearchOrderParamEnum)enumValue)
                 {
-                    case SentenceGroupIndexedSearchOrderParamEnum.IDDesc: return SentenceGroupIndexedSearchOrderParamDataContract.IDDesc;
-                    case SentenceGroupIndexedSearchOrderParamEnum.IDAsc: return SentenceGroupIndexedSearchOrderParamDataContract.IDAsc;
-                    case SentenceGroupIndexedSearchOrderParamEnum.AuthorNameDesc: return SentenceGroupIndexedSearchOrderParamDataContract.AuthorNameDesc;
-                    case SentenceGroupIndexedSearchOrderParamEnum.AuthorNameAsc: return SentenceGroupIndexedSearchOrderParamDataContract.AuthorNameAsc;
-                    case SentenceGroupIndexedSearchOrderParamEnum.DateDesc: return SentenceGroupIndexedSearchOrderParamDataContract.DateDesc;
-                    case SentenceGroupIndexedSearchOrderParamEnum.DateAsc: return SentenceGroupIndexedSearchOrderParamDataContract.DateAsc;
+                    case SentenceGroupIndexedSearchOrderParamEnum.CodeASC: return SentenceGroupIndexedSearchOrderParamDataContract.CodeASC;
+                    case SentenceGroupIndexedSearchOrderParamEnum.CodeDESC: return SentenceGroupIndexedSearchOrderParamDataContract.CodeDESC;
+                    case SentenceGroupIndexedSearchOrderParamEnum.GroupTypeASC: return SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeASC;
+                    case SentenceGroupIndexedSearchOrderParamEnum.GroupTypeDESC: return SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeDESC;
+                    case SentenceGroupIndexedSearchOrderParamEnum.VersionDateASC: return SentenceGroupIndexedSearchOrderParamDataContract.VersionDateASC;
+                    case SentenceGroupIndexedSearchOrderParamEnum.VersionDateDESC: return SentenceGroupIndexedSearchOrderParamDataContract.VersionDateDESC;
                 }
 
                 // A non-null value outside the listed members fails here instead of becoming null.
@@ -203,14 +203,14 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             switch (enumDcValue)
             {
-                case HorizontalLanguageIndexedSearchOrderParamDataContract.IDDesc: return HorizontalLanguageIndexedSearchOrderParamEnum.IDDesc;
-                case HorizontalLanguageIndexedSearchOrderParamDataContract.IDAsc: return HorizontalLanguageIndexedSearchOrderParamEnum.IDAsc;
-                case HorizontalLanguageIndexedSearchOrderParamDataContract.HorizontalLanguageDesc: return HorizontalLanguageIndexedSearchOrderParamEnum.HorizontalLanguageDesc;
-                case HorizontalLanguageIndexedSearchOrderParamDataContract.HorizontalLanguageAsc: return HorizontalLanguageIndexedSearchOrderParamEnum.HorizontalLanguageAsc;
-                case HorizontalLanguageIndexedSearchOrderParamDataContract.NativeNameDesc: return HorizontalLanguageIndexedSearchOrderParamEnum.NativeNameDesc;
-                case HorizontalLanguageIndexedSearchOrderParamDataContract.NativeNameAsc: return HorizontalLanguageIndexedSearchOrderParamEnum.NativeNameAsc;
-                case HorizontalLanguageIndexedSearchOrderParamDataContract.EnglishNameDesc: return HorizontalLanguageIndexedSearchOrderParamEnum.EnglishNameDesc;
-                case HorizontalLanguageIndexedSearchOrderParamDataContract.EnglishNameAsc: return HorizontalLanguageIndexedSearchOrderParamEnum.EnglishNameAsc;
+                case HorizontalLanguageIndexedSearchOrderParamDataContract.NameASC: return HorizontalLanguageIndexedSearchOrderParamEnum.NameASC;
+                case HorizontalLanguageIndexedSearchOrderParamDataContract.NameDESC: return HorizontalLanguageIndexedSearchOrderParamEnum.NameDESC;
+                case HorizontalLanguageIndexedSearchOrderParamDataContract.CodeASC: return HorizontalLanguageIndexedSearchOrderParamEnum.CodeASC;
+                case HorizontalLanguageIndexedSearchOrderParamDataContract.CodeDESC: return HorizontalLanguageIndexedSearchOrderParamEnum.CodeDESC;
+                case HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionASC: return HorizontalLanguageIndexedSearchOrderParamEnum.DescriptionASC;
+                case HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionDESC: return HorizontalLanguageIndexedSearchOrderParamEnum.DescriptionDESC;
+                case HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateASC: return HorizontalLanguageIndexedSearchOrderParamEnum.VersionDateASC;
+                case HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateDESC: return HorizontalLanguageIndexedSearchOrderParamEnum.VersionDateDESC;
             }
 
             // Values outside the named members, such as a cast integer, end up here and are
@@ -228,14 +228,14 @@ namespace Fenlalio.Translator.Services.Implementation.Core
             {
                 switch ((HorizontalLanguageIndexedSearchOrderParamDataContract)enumDcValue)
                 {
-                    case HorizontalLanguageIndexedSearchOrderParamDataContract.IDDesc: return HorizontalLanguageIndexedSearchOrderParamEnum.IDDesc;
-                    case HorizontalLanguageIndexedSearchOrderParamDataContract.IDAsc: return HorizontalLanguageIndexedSearchOrderParamEnum.IDAsc;
-                    case HorizontalLanguageIndexedSearchOrderParamDataContract.HorizontalLanguageDesc: return HorizontalLanguageIndexedSearchOrderParamEnum.HorizontalLanguageDesc;
-                    case HorizontalLanguageIndexedSearchOrderParamDataContract.HorizontalLanguageAsc: return HorizontalLanguageIndexedSearchOrderParamEnum.HorizontalLanguageAsc;
-                    case HorizontalLanguageIndexedSearchOrderParamDataContract.NativeNameDesc: return HorizontalLanguageIndexedSearchOrderParamEnum.NativeNameDesc;
-                    case HorizontalLanguageIndexedSearchOrderParamDataContract.NativeNameAsc: return HorizontalLanguageIndexedSearchOrderParamEnum.NativeNameAsc;
-                    case HorizontalLanguageIndexedSearchOrderParamDataContract.EnglishNameDesc: return HorizontalLanguageIndexedSearchOrderParamEnum.EnglishNameDesc;
-                    case HorizontalLanguageIndexedSearchOrderParamDataContract.EnglishNameAsc: return HorizontalLanguageIndexedSearchOrderParamEnum.EnglishNameAsc;
+                    case HorizontalLanguageIndexedSearchOrderParamDataContract.NameASC: return HorizontalLanguageIndexedSearchOrderParamEnum.NameASC;
+                    case HorizontalLanguageIndexedSearchOrderParamDataContract.NameDESC: return HorizontalLanguageIndexedSearchOrderParamEnum.NameDESC;
+                    case HorizontalLanguageIndexedSearchOrderParamDataContract.CodeASC: return HorizontalLanguageIndexedSearchOrderParamEnum.CodeASC;
+                    case HorizontalLanguageIndexedSearchOrderParamDataContract.CodeDESC: return HorizontalLanguageIndexedSearchOrderParamEnum.CodeDESC;
+                    case HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionASC: return HorizontalLanguageIndexedSearchOrderParamEnum.DescriptionASC;
+                    case HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionDESC: return HorizontalLanguageIndexedSearchOrderParamEnum.DescriptionDESC;
+                    case HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateASC: return HorizontalLanguageIndexedSearchOrderParamEnum.VersionDateASC;
+                    case HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateDESC: return HorizontalLanguageIndexedSearchOrderParamEnum.VersionDateDESC;
                 }
 
                 // An unknown non-null value throws; it is not treated like null.
@@ -274,14 +274,14 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             switch (enumValue)
             {
-                case HorizontalLanguageIndexedSearchOrderParamEnum.IDDesc: return HorizontalLanguageIndexedSearchOrderParamDataContract.IDDesc;
-                case HorizontalLanguageIndexedSearchOrderParamEnum.IDAsc: return HorizontalLanguageIndexedSearchOrderParamDataContract.IDAsc;
-                case HorizontalLanguageIndexedSearchOrderParamEnum.HorizontalLanguageDesc: return HorizontalLanguageIndexedSearchOrderParamDataContract.HorizontalLanguageDesc;
-                case HorizontalLanguageIndexedSearchOrderParamEnum.HorizontalLanguageAsc: return HorizontalLanguageIndexedSearchOrderParamDataContract.HorizontalLanguageAsc;
-                case HorizontalLanguageIndexedSearchOrderParamEnum.NativeNameDesc: return HorizontalLanguageIndexedSearchOrderParamDataContract.NativeNameDesc;
-                case HorizontalLanguageIndexedSearchOrderParamEnum.NativeNameAsc: return HorizontalLanguageIndexedSearchOrderParamDataContract.NativeNameAsc;
-                case HorizontalLanguageIndexedSearchOrderParamEnum.EnglishNameDesc: return HorizontalLanguageIndexedSearchOrderParamDataContract.EnglishNameDesc;
-                case HorizontalLanguageIndexedSearchOrderParamEnum.EnglishNameAsc: return HorizontalLanguageIndexedSearchOrderParamDataContract.EnglishNameAsc;
+                case HorizontalLanguageIndexedSearchOrderParamEnum.NameASC: return HorizontalLanguageIndexedSearchOrderParamDataContract.NameASC;
+                case HorizontalLanguageIndexedSearchOrderParamEnum.NameDESC: return HorizontalLanguageIndexedSearchOrderParamDataContract.NameDESC;
+                case HorizontalLanguageIndexedSearchOrderParamEnum.CodeASC: return HorizontalLanguageIndexedSearchOrderParamDataContract.CodeASC;
+                case HorizontalLanguageIndexedSearchOrderParamEnum.CodeDESC: return HorizontalLanguageIndexedSearchOrderParamDataContract.CodeDESC;
+                case HorizontalLanguageIndexedSearchOrderParamEnum.DescriptionASC: return HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionASC;
+                case HorizontalLanguageIndexedSearchOrderParamEnum.DescriptionDESC: return HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionDESC;
+                case HorizontalLanguageIndexedSearchOrderParamEnum.VersionDateASC: return HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateASC;
+                case HorizontalLanguageIndexedSearchOrderParamEnum.VersionDateDESC: return HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateDESC;
             }
 
             // Reached only for values outside the eight named members.
@@ -296,14 +296,14 @@ namespace Fenlalio.Translator.Services.Implementation.Core
             {
                 switch ((HorizontalLanguageIndexedSearchOrderParamEnum)enumValue)
                 {
-                    case HorizontalLanguageIndexedSearchOrderParamEnum.IDDesc: return HorizontalLanguageIndexedSearchOrderParamDataContract.IDDesc;
-                    case HorizontalLanguageIndexedSearchOrderParamEnum.IDAsc: return HorizontalLanguageIndexedSearchOrderParamDataContract.IDAsc;
-                    case HorizontalLanguageIndexedSearchOrderParamEnum.HorizontalLanguageDesc: return HorizontalLanguageIndexedSearchOrderParamDataContract.HorizontalLanguageDesc;
-                    case HorizontalLanguageIndexedSearchOrderParamEnum.HorizontalLanguageAsc: return HorizontalLanguageIndexedSearchOrderParamDataContract.HorizontalLanguageAsc;
-                    case HorizontalLanguageIndexedSearchOrderParamEnum.NativeNameDesc: return HorizontalLanguageIndexedSearchOrderParamDataContract.NativeNameDesc;
-                    case HorizontalLanguageIndexedSearchOrderParamEnum.NativeNameAsc: return HorizontalLanguageIndexedSearchOrderParamDataContract.NativeNameAsc;
-                    case HorizontalLanguageIndexedSearchOrderParamEnum.EnglishNameDesc: return HorizontalLanguageIndexedSearchOrderParamDataContract.EnglishNameDesc;
-                    case HorizontalLanguageIndexedSearchOrderParamEnum.EnglishNameAsc: return HorizontalLanguageIndexedSearchOrderParamDataContract.EnglishNameAsc;
+                    case HorizontalLanguageIndexedSearchOrderParamEnum.NameASC: return HorizontalLanguageIndexedSearchOrderParamDataContract.NameASC;
+                    case HorizontalLanguageIndexedSearchOrderParamEnum.NameDESC: return HorizontalLanguageIndexedSearchOrderParamDataContract.NameDESC;
+                    case HorizontalLanguageIndexedSearchOrderParamEnum.CodeASC: return HorizontalLanguageIndexedSearchOrderParamDataContract.CodeASC;
+                    case HorizontalLanguageIndexedSearchOrderParamEnum.CodeDESC: return HorizontalLanguageIndexedSearchOrderParamDataContract.CodeDESC;
+                    case HorizontalLanguageIndexedSearchOrderParamEnum.DescriptionASC: return HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionASC;
+                    case HorizontalLanguageIndexedSearchOrderParamEnum.DescriptionDESC: return HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionDESC;
+                    case HorizontalLanguageIndexedSearchOrderParamEnum.VersionDateASC: return HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateASC;
+                    case HorizontalLanguageIndexedSearchOrderParamEnum.VersionDateDESC: return HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateDESC;
                 }
 
                 throw new NotSupportedException();
@@ -345,12 +345,12 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             switch (enumDcValue)
             {
-                case SentenceSearchOrderParamDataContract.IDDesc: return SentenceSearchOrderParamEnum.IDDesc;
-                case SentenceSearchOrderParamDataContract.IDAsc: return SentenceSearchOrderParamEnum.IDAsc;
-                case SentenceSearchOrderParamDataContract.HorizontalLanguageDesc: return SentenceSearchOrderParamEnum.HorizontalLanguageDesc;
-                case SentenceSearchOrderParamDataContract.HorizontalLanguageAsc: return SentenceSearchOrderParamEnum.HorizontalLanguageAsc;
-                case SentenceSearchOrderParamDataContract.VersionDesc: return SentenceSearchOrderParamEnum.VersionDesc;
-                case SentenceSearchOrderParamDataContract.VersionAsc: return SentenceSearchOrderParamEnum.VersionAsc;
+                case SentenceSearchOrderParamDataContract.CodeASC: return SentenceSearchOrderParamEnum.CodeASC;
+                case SentenceSearchOrderParamDataContract.CodeDESC: return SentenceSearchOrderParamEnum.CodeDESC;
+                case SentenceSearchOrderParamDataContract.SentenceTypeASC: return SentenceSearchOrderParamEnum.SentenceTypeASC;
+                case SentenceSearchOrderParamDataContract.SentenceTypeDESC: return SentenceSearchOrderParamEnum.SentenceTypeDESC;
+                case SentenceSearchOrderParamDataContract.VersionDateASC: return SentenceSearchOrderParamEnum.VersionDateASC;
+                case SentenceSearchOrderParamDataContract.VersionDateDESC: return SentenceSearchOrderParamEnum.VersionDateDESC;
             }
 
             // Unnamed values, such as cast integers, are rejected here.
@@ -366,12 +366,12 @@ namespace Fenlalio.Translator.Services.Implementation.Core
             {
                 switch ((SentenceSearchOrderParamDataContract)enumDcValue)
                 {
-                    case SentenceSearchOrderParamDataContract.IDDesc: return SentenceSearchOrderParamEnum.IDDesc;
-                    case SentenceSearchOrderParamDataContract.IDAsc: return SentenceSearchOrderParamEnum.IDAsc;
-                    case SentenceSearchOrderParamDataContract.HorizontalLanguageDesc: return SentenceSearchOrderParamEnum.HorizontalLanguageDesc;
-                    case SentenceSearchOrderParamDataContract.HorizontalLanguageAsc: return SentenceSearchOrderParamEnum.HorizontalLanguageAsc;
-                    case SentenceSearchOrderParamDataContract.VersionDesc: return SentenceSearchOrderParamEnum.VersionDesc;
-                    case SentenceSearchOrderParamDataContract.VersionAsc: return SentenceSearchOrderParamEnum.VersionAsc;
+                    case SentenceSearchOrderParamDataContract.CodeASC: return SentenceSearchOrderParamEnum.CodeASC;
+                    case SentenceSearchOrderParamDataContract.CodeDESC: return SentenceSearchOrderParamEnum.CodeDESC;
+                    case SentenceSearchOrderParamDataContract.SentenceTypeASC: return SentenceSearchOrderParamEnum.SentenceTypeASC;
+                    case SentenceSearchOrderParamDataContract.SentenceTypeDESC: return SentenceSearchOrderParamEnum.SentenceTypeDESC;
+                    case SentenceSearchOrderParamDataContract.VersionDateASC: return SentenceSearchOrderParamEnum.VersionDateASC;
+                    case SentenceSearchOrderParamDataContract.VersionDateDESC: return SentenceSearchOrderParamEnum.VersionDateDESC;
                 }
 
                 // A non-null unknown value throws instead of returning null.

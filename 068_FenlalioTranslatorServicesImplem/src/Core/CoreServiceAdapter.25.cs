@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Translator.Entities;
 using Fenlalio.CommonLibrary.Entities.Security;
-using UserDataContract = Fenlalio.CommonLibrary.Contracts.Core.UserDataContract;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.Translator.Services.Implementation.Core

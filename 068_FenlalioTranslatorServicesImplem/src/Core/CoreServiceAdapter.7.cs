@@ -2,11 +2,8 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Entities;
 using Fenlalio.CommonLibrary.Common;
-using enumsGenerated = Fenlalio.Translator.Entities.Enums.Generated;
-using enums = CommonLibrary.Enums;
 using Fenlalio.Translator.Entities.Core.BusinessTransactions;
 using Fenlalio.Translator.Entities.Core;
-using btOutputGenerated = Fenlalio.Translator.Entities.Core.BusinessTransactions.Generated;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core.Generated;
 

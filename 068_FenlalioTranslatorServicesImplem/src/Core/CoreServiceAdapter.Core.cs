@@ -4,7 +4,6 @@ using Fenlalio.Translator.Entities.Core;
 using CL_CT = Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Enums = Fenlalio.CommonLibrary.Entities.Enumerations;
 
 namespace Fenlalio.Translator.Services.Implementation.Core
 {

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts.Core;
-using DataContracts = Fenlalio.Translator.Services.Contracts.Core.DataContracts;
 using Fenlalio.Translator.Entities.Core;
 
 namespace Fenlalio.Translator.Services.Implementation.Core

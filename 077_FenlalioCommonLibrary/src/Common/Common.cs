@@ -98,7 +98,9 @@ namespace Fenlalio.CommonLibrary.Common
     [EnumMember]
     BackOffice,
     [EnumMember]
-    XMLCore
+    XMLCore,
+    [EnumMember]
+    DispatcherAgent
   }
 
   /// <summary>

@@ -61,7 +61,8 @@ namespace Fenlalio.CommonLibrary.Helpers
             Valid,
             Revoked,
             Expired,
-            Unknown
+            Unknown,
+            NoCertificate
         }
 
         public enum OCSPStatus : int
@@ -593,7 +594,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         /// <param name="issuersXML">XML with the base64 issuer certificates.</param>
         /// <param name="validateEntireChainRecognizedCertificate">When false, only the user certificate is returned.</param>
         /// <returns></returns>
-        public static X509Certificate2[] GetChain(X509Certificate2 certificate, string issuersXML, bool? validateEntireChainRecognizedCertificate)
+        public static X509Certificate2[] GetChain(X509Certificate2 certificate, string issuersXML, bool? validateEntireChainRecognizedCertificate = null)
         {
             X509Certificate2[] Result = new X509Certificate2[] { certificate };
 

@@ -5,6 +5,7 @@ namespace AlneDex.Community.TSA
     public enum ApplicationNamesEnum
     {
         IntelligentFramework,
-        CommonLibrary
+        CommonLibrary,
+        Fenlalio
     }
 }

@@ -8,6 +8,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 {
     public class CompaniesServiceClient : IDisposable
     {
+        public void Ping()
+        {
+            throw CommunityServiceUnavailable.Error("companies", "Ping");
+        }
+
         public GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request)
         {
             throw CommunityServiceUnavailable.Error("companies", "GetCompanyNamesByCodes");

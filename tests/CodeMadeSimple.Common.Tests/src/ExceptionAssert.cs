@@ -4,7 +4,7 @@ using NUnit.Framework;
 
 namespace CodeMadeSimple.Common.Tests
 {
-    public static class ExceptionAssert
+    public static partial class ExceptionAssert
     {
         /// <summary>
         /// Fails unless the action throws a TException (or a type derived from it); returns it.

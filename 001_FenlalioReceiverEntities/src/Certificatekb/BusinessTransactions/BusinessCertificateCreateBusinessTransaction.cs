@@ -5,7 +5,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Security.Cryptography.X509Certificates;
 
-using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
@@ -300,39 +299,39 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
                     returnWithPattern = matches[0].Value;
             }
             else if (expressionRule == ExpressionRuleEnum.CompanyAddress)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.ADDRESS);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.STREET);
             else if (expressionRule == ExpressionRuleEnum.CompanyCity)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.LOCATION);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.L);
             else if (expressionRule == ExpressionRuleEnum.CompanyCountry)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.COUNTRY);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.C);
             else if (expressionRule == ExpressionRuleEnum.CompanyEmail)
             {
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.email);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.EMAILADDRESS);
                 if (returnWithPattern.Length == 0)
                     returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.E);
             }
             else if (expressionRule == ExpressionRuleEnum.CompanyLocation)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.LOCATION);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.L);
             else if (expressionRule == ExpressionRuleEnum.CompanyName)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.ORGANIZATION);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.O);
             else if (expressionRule == ExpressionRuleEnum.CompanyState)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.STATE_OR_PROVINCE);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.ST);
             else if (expressionRule == ExpressionRuleEnum.Department)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.ORGANIZATIONAL_UNIT);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.OU);
             else if (expressionRule == ExpressionRuleEnum.DistinguishedNameQualifier)
             {
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.DN_QUALIFIER);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.DNQUALIFIER);
                 if (returnWithPattern.Length == 0)
                     returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.DNQ);
             }
             else if (expressionRule == ExpressionRuleEnum.DomainComponent)
                 returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.DC);
             else if (expressionRule == ExpressionRuleEnum.FullName)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.COMMON_NAME);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.CN);
             else if (expressionRule == ExpressionRuleEnum.Generation)
                 returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.GENERATION);
             else if (expressionRule == ExpressionRuleEnum.GivenName)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.givenName);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.GIVENNAME);
             else if (expressionRule == ExpressionRuleEnum.Initials)
                 returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.INITIALS);
             else if (expressionRule == ExpressionRuleEnum.Issuer)
@@ -352,14 +351,14 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
             else if (expressionRule == ExpressionRuleEnum.UID)
                 returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.UID);
             else if (expressionRule == ExpressionRuleEnum.UserAddress)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.ADDRESS);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.STREET);
             else if (expressionRule == ExpressionRuleEnum.UserCity)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.LOCATION);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.L);
             else if (expressionRule == ExpressionRuleEnum.UserCountry)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.COUNTRY);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.C);
             else if (expressionRule == ExpressionRuleEnum.UserEmail)
             {
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.email);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.EMAILADDRESS);
                 if (returnWithPattern.Length == 0)
                     returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.E);
             }
@@ -369,9 +368,9 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
             else if (expressionRule == ExpressionRuleEnum.UserId)
                 returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.SERIALNUMBER);
             else if (expressionRule == ExpressionRuleEnum.UserLocation)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.LOCATION);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.L);
             else if (expressionRule == ExpressionRuleEnum.UserState)
-                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.STATE_OR_PROVINCE);
+                returnWithPattern = CertificateHelper.GetSubjectDN(certificate, CertificateHelper.DomainNames.ST);
             toReturn = returnWithPattern;
             return toReturn;
         }

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Xml;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using ServiceContracts = Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;

@@ -139,7 +139,7 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
             // Duplicates are found by driver location within each operating-system group. Only the
             // first entry with a given location is kept. Example: two Linux entries with the same
             // Driver give one <driver> element.
-            if (d.OperatingSystem == Fenlalio.Receiver.Entities.OperatingSystemList.Linux)
+            if (d.OperatingSystem == Fenlalio.Receiver.Entities.Certificatekb.OperatingSystemEnum.Linux)
             {
                 if (DoesNotExist(ldrivers, d.Driver))
                 {

@@ -310,24 +310,24 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
       }
 
       else if (expressionRule == ExpressionRuleEnum.CompanyAddress)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.StreetAddress);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.STREET);
       else if (expressionRule == ExpressionRuleEnum.CompanyCity)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Locality);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.L);
       else if (expressionRule == ExpressionRuleEnum.CompanyCountry)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Country);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.C);
       else if (expressionRule == ExpressionRuleEnum.CompanyEmail)
       {
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Mail);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.E);
 
         if (ret.Length == 0)
-          ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.EmailAddress);
+          ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.EMAILADDRESS);
       }
       else if (expressionRule == ExpressionRuleEnum.CompanyLocation)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Locality);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.L);
       else if (expressionRule == ExpressionRuleEnum.CompanyName)
         ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.O);
       else if (expressionRule == ExpressionRuleEnum.CompanyState)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.State);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.ST);
       else if (expressionRule == ExpressionRuleEnum.Department)
         ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.OU);
       else if (expressionRule == ExpressionRuleEnum.DistinguishedNameQualifier)
@@ -335,18 +335,18 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
         ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.DC);
 
         if (ret.Length == 0)
-          ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Dnqualifier);
+          ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.DNQUALIFIER);
       }
       else if (expressionRule == ExpressionRuleEnum.DomainComponent)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.DomainComponent);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.DC);
       else if (expressionRule == ExpressionRuleEnum.FullName)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.CommonName);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.CN);
       else if (expressionRule == ExpressionRuleEnum.Generation)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Generation);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.GENERATION);
       else if (expressionRule == ExpressionRuleEnum.GivenName)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.GivenName);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.GIVENNAME);
       else if (expressionRule == ExpressionRuleEnum.Initials)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Initials);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.INITIALS);
       else if (expressionRule == ExpressionRuleEnum.Issuer)
         ret = this.certificate.Issuer;
       else if (expressionRule == ExpressionRuleEnum.SerialNumber)
@@ -354,35 +354,35 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
       else if (expressionRule == ExpressionRuleEnum.Subject)
         ret = this.certificate.Subject;
       else if (expressionRule == ExpressionRuleEnum.SurName)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.SerialNumber);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.SERIALNUMBER);
       else if (expressionRule == ExpressionRuleEnum.Title)
       {
         ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.T);
         if (ret.Length == 0)
-          ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Title);
+          ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.TITLE);
       }
       else if (expressionRule == ExpressionRuleEnum.UID)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Uid);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.UID);
       else if (expressionRule == ExpressionRuleEnum.UserAddress)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.StreetAddress);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.STREET);
       else if (expressionRule == ExpressionRuleEnum.UserCity)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Locality);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.L);
       else if (expressionRule == ExpressionRuleEnum.UserCountry)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Country);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.C);
       else if (expressionRule == ExpressionRuleEnum.UserEmail)
       {
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Mail);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.E);
         if (ret.Length == 0)
-          ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.EmailAddress);
+          ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.EMAILADDRESS);
       }
       else if (expressionRule == ExpressionRuleEnum.UserFiscalId)
         ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.ST);
       else if (expressionRule == ExpressionRuleEnum.UserId)
         ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.ST);
       else if (expressionRule == ExpressionRuleEnum.UserLocation)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.Locality);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.L);
       else if (expressionRule == ExpressionRuleEnum.UserState)
-        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.State);
+        ret = CertificateHelper.GetSubjectDN(this.certificate, CertificateHelper.DomainNames.ST);
 
 
       return ret;

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.Receiver.Services.Contracts;
 
 namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
 {

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.Receiver.Entities.Documents;
-using Fenlalio.Receiver.Services.Contracts;
 
 namespace Fenlalio.Receiver.Entities.Documents.BusinessTransactions
 {

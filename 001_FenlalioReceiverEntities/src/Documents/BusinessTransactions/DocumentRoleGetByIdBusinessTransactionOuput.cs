@@ -1,7 +1,6 @@
 using Fenlalio.Receiver.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Receiver.Services.Contracts;
 
 namespace Fenlalio.Receiver.Entities.Documents.BusinessTransactions
 {

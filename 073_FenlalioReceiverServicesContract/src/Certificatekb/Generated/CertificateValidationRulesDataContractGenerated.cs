@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Receiver.Entities;
 
 namespace Fenlalio.Receiver.Services.Contracts.Certificatekb.Generated
 {

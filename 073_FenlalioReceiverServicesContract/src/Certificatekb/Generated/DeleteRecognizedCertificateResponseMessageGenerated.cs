@@ -1,11 +1,11 @@
 using System;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.Receiver.Entities;
 using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 
 namespace Fenlalio.Receiver.Services.Contracts.Certificatekb.Generated

@@ -74,7 +74,7 @@ namespace Fenlalio.Practices.Mvc.Tests
                 string paramName = "modelKey";
                 // Key, model and controller are all null here, yet only "modelKey" is expected. So
                 // the key must be validated before the model and the controller.
-                TestDelegate code = () => man.Add(null, null, null);
+                Action code = () => man.Add(null, null, null);
 
                 ExceptionAssert.AssertNullArgumentException(paramName, code);
             }
@@ -91,7 +91,7 @@ namespace Fenlalio.Practices.Mvc.Tests
                 string paramName = "modelKey";
                 // An empty key has its own empty-string check, separate from the null check, and
                 // it is still reported under "modelKey".
-                TestDelegate code = () => man.Add(string.Empty, null, null);
+                Action code = () => man.Add(string.Empty, null, null);
 
                 ExceptionAssert.AssertEmptyStringArgumentException(paramName, code);
             }
@@ -108,7 +108,7 @@ namespace Fenlalio.Practices.Mvc.Tests
                 string paramName = "model";
                 // With a valid key, the model is the next argument checked, ahead of the null
                 // controller.
-                TestDelegate code = () => man.Add("Key", null, null);
+                Action code = () => man.Add("Key", null, null);
 
                 ExceptionAssert.AssertNullArgumentException(paramName, code);
             }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using CodeMadeSimple.Common.Tests;
+using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.MvcLib.StaticContent;
 using NUnit.Framework;
 

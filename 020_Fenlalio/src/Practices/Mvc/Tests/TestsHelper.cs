@@ -44,7 +44,7 @@ namespace Fenlalio.Practices.Mvc.Tests
             return MockForTesting(ctrl, controllerName, actionName, new FakeSessionStateBag(), queryString);
         }
 
-        public static MVCMocks MockForTesting(Controller ctrl, string controllerName, string actionName, HttpSessionStateBase session)
+        public static MVCMocks MockForTesting(this Controller ctrl, string controllerName, string actionName, HttpSessionStateBase session)
         {
             return MockForTesting(ctrl, controllerName, actionName, session, new NameValueCollection());
         }

@@ -5,7 +5,6 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Xml;
 using NAnt.Core;
-using CodeMadeSimple.Common.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Practices.ConfigurationManagement.Functions;
 using Fenlalio.CommonLibrary.Collections;

@@ -51,7 +51,7 @@ namespace Ixrora.Practices.ConfigurationManagement.Common
 			// Create file inclusion rules
 			foreach (var entry in Entries)
 			{
-				if (entry.Mode == FileSetEntryMode.Change)
+				if (entry.Mode == FileSetEntryMode.Include)
 					fileSet.Includes.Add(entry.Name);
 				else
 					fileSet.Excludes.Add(entry.Name);

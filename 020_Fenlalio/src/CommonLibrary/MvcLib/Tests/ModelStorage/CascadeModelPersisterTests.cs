@@ -47,7 +47,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Tests.ModelStorage
             {
                 foreach (var level in levels)
                 {
-                    level.Persiter.InSequence().Setup(x => x.Remove(modelKey));
+                    level.Persiter.Setup(x => x.Remove(modelKey)).InSequence();
                 }
 
                 persister.Remove(modelKey);

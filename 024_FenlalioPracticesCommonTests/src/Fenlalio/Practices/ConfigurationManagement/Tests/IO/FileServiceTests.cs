@@ -4,6 +4,8 @@ using NUnit.Framework;
 using System.Collections.Generic;
 using System.Linq;
 using CodeMadeSimple.Common.Tests;
+using Fenlalio.CommonLibrary.IO;
+using Fenlalio.Practices.ConfigurationManagement.IO;
 
 namespace Fenlalio.Practices.ConfigurationManagement.Tests.IO
 {

@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Tests.ViewElements.FlatTree.Paging
         {
             base.ConfigureRowPagingData(paginationData);
             paginationData.UsePaging = Expressions.BooleanValueWrapper.TRUE;
-            paginationData.PagingType = FlatTreePagingType.NumberedUniqueIdentifier;
+            paginationData.PagingType = FlatTreePagingType.NumberedUID;
         }
 
         public override void AddPaginationData(MvcLib.Paging.MVCViewPaginationElementData paginationData)
