@@ -33,6 +33,16 @@ namespace Fenlalio.CommonLibrary.DBLoaderBase
         public bool RunTestData { get; private set; }
         public bool RunEvolutiveData { get; private set; }
 
+        /// <summary>
+        /// A loader serves no client request, so it runs with the default application and session
+        /// info (the system user and company) and reads its settings once, here.
+        /// </summary>
+        protected AlneDexDBLoaderBase()
+            : base("CommonLibrary.DBLoaderBase.Load", ApplicationInfo.DefaultInstance, SessionInfo.DefaultInstance, new ProcessInfo())
+        {
+            getConfigKeys();
+        }
+
         private void getConfigKeys()
         {
             _loadDataWatch = new Stopwatch();

@@ -39,9 +39,9 @@ namespace SQLFileStreamAdapter {
             // A Temporary folder on the resource itself takes precedence over the global folder
             // list.
             if (temporaryResource.FolderPath != null && temporaryResource.FolderPath.Count > 0)
-              folder = temporaryResource.FolderPath.Find(f => f.Type == IAdapter.Configurations.AdapterType.Temporary);
+              folder = temporaryResource.FolderPath.Find(f => f.Type == IAdapter.Configurations.AdapterType.Temp);
             if (folder == null)
-              folder = _resourcesManagementConf.FoldersPath.Find(f => f.Type == IAdapter.Configurations.AdapterType.Temporary);
+              folder = _resourcesManagementConf.FoldersPath.Find(f => f.Type == IAdapter.Configurations.AdapterType.Temp);
             // Plain concatenation, so the resource path or folder path must carry the separator;
             // for example "D:\\Store" + "\\Temp\\" gives "D:\\Store\\Temp\\".
             return temporaryResource.Path + folder.Path;
@@ -64,9 +64,9 @@ namespace SQLFileStreamAdapter {
             StorageResource temporaryResource = _resourcesManagementConf.StorageResources.Find(r => r.Alias.Equals(_resourcesManagementConf.AdaptersConfiguration.SQLAdapter.TemporaryStorageResource));
             FolderPath folder = null;
             if (temporaryResource.FolderPath != null && temporaryResource.FolderPath.Count > 0)
-              folder = temporaryResource.FolderPath.Find(f => f.Type == IAdapter.Configurations.AdapterType.Temporary);
+              folder = temporaryResource.FolderPath.Find(f => f.Type == IAdapter.Configurations.AdapterType.Temp);
             if (folder == null)
-              folder = _resourcesManagementConf.FoldersPath.Find(f => f.Type == IAdapter.Configurations.AdapterType.Temporary);
+              folder = _resourcesManagementConf.FoldersPath.Find(f => f.Type == IAdapter.Configurations.AdapterType.Temp);
             return temporaryResource.Path + folder.Path;
           } else
             return ConfigurationManager.AppSettings["Repository"];

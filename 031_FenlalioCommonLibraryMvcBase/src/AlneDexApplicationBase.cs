@@ -10,13 +10,9 @@ using System.Web.Mvc;
 using System.Web.SessionState;
 
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Videotutorial;
-using AlneDex.Services.Marketplace.Contracts.PlatformAlerts;
-using AlneDex.Services.Marketplace.Contracts.Users;
 
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;

@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DBLoaderBase;
 using Fenlalio.CommonLibrary.Entities;
@@ -76,12 +77,12 @@ namespace Fenlalio.ReferenceData.DataBase.Loader
         {
             switch (portalCode)
             {
-                case PortalCode.NIPEZ:
+                case PortalCode.Fenlalio:
                     LoadCPV();
                     LoadCPVSUP();
                     LoadNIPEZ();
                     break;
-                case PortalCode.USA:
+                case PortalCode.Colombia:
                     LoadUNSPSC();
                     break;
                 default:
@@ -113,12 +114,12 @@ namespace Fenlalio.ReferenceData.DataBase.Loader
         {
             switch (portalCode)
             {
-                case PortalCode.NIPEZ:
+                case PortalCode.Fenlalio:
                     LoadCPV();
                     LoadCPVSUP();
                     LoadNIPEZ();
                     break;
-                case PortalCode.USA:
+                case PortalCode.Colombia:
                     LoadUNSPSC();
                     break;
                 default:

@@ -348,7 +348,7 @@ namespace FileAdapter
                     if (!destination.Exists || destination.Length == 0 || AlwaysOverride || overwrite)
                     {
                         tmpFileStream = origin.OpenRead();
-                        streamToWriteInto = destination.OpenWrite();
+                        streamToWriteInto = destination.Open(FileMode.Create, FileAccess.Write);
                         tmpFileStream.CopyTo(streamToWriteInto);
                     }
 
@@ -370,7 +370,7 @@ namespace FileAdapter
                                 if (fileResourceMap.CanBeDeleted.Value)
                                 {
                                     fileResourceMap.CanBeDeleted = false;
-                                    fileResourceMap.Persist();
+                                    UpdateArchiveFileMap(fileResourceMap);
                                 }
                             }
                         }

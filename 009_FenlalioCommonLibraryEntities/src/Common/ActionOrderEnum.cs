@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     /// </summary>
     public enum ActionOrderEnum
     {
-        ASC,
-        DESC
+        Before,
+        After
     }
 }

@@ -283,45 +283,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
 		{
 			#region switch enum
 
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.IdAsc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.UniqueIdentifierASC)
 			{
-				return AlertGroupSearchOrderParamEnum.IdAsc;
+				return AlertGroupSearchOrderParamEnum.UniqueIdentifierASC;
 			}
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.IdDesc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.UniqueIdentifierDESC)
 			{
-				return AlertGroupSearchOrderParamEnum.IdDesc;
+				return AlertGroupSearchOrderParamEnum.UniqueIdentifierDESC;
 			}
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.UniqueIdentifierAsc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.NameASC)
 			{
-				return AlertGroupSearchOrderParamEnum.UniqueIdentifierAsc;
+				return AlertGroupSearchOrderParamEnum.NameASC;
 			}
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.UniqueIdentifierDesc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.NameDESC)
 			{
-				return AlertGroupSearchOrderParamEnum.UniqueIdentifierDesc;
+				return AlertGroupSearchOrderParamEnum.NameDESC;
 			}
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.NameAsc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.Name_CZ_ASC)
 			{
-				return AlertGroupSearchOrderParamEnum.NameAsc;
+				return AlertGroupSearchOrderParamEnum.Name_CZ_ASC;
 			}
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.NameDesc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.Name_CZ_DESC)
 			{
-				return AlertGroupSearchOrderParamEnum.NameDesc;
+				return AlertGroupSearchOrderParamEnum.Name_CZ_DESC;
 			}
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.ActiveAsc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.ActiveASC)
 			{
-				return AlertGroupSearchOrderParamEnum.ActiveAsc;
+				return AlertGroupSearchOrderParamEnum.ActiveASC;
 			}
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.ActiveDesc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.ActiveDESC)
 			{
-				return AlertGroupSearchOrderParamEnum.ActiveDesc;
+				return AlertGroupSearchOrderParamEnum.ActiveDESC;
 			}
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.CreatedAsc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.VersionDateASC)
 			{
-				return AlertGroupSearchOrderParamEnum.CreatedAsc;
+				return AlertGroupSearchOrderParamEnum.VersionDateASC;
 			}
-			if( enumDcValue == AlertGroupSearchOrderParamDataContract.CreatedDesc)
+			if( enumDcValue == AlertGroupSearchOrderParamDataContract.VersionDateDESC)
 			{
-				return AlertGroupSearchOrderParamEnum.CreatedDesc;
+				return AlertGroupSearchOrderParamEnum.VersionDateDESC;
 			}
 
 

@@ -32,48 +32,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
                 // Each branch matches one member by name; a value outside these, such as an
                 // integer cast to the enum, reaches the final else and throws
                 // NotSupportedException.
-                if (enumDcValue == AlertGroupSearchOrderParamDataContract.None)
+                if (enumDcValue == AlertGroupSearchOrderParamDataContract.UniqueIdentifierASC)
                 {
-                    return AlertGroupSearchOrderParamEnum.None;
+                    return AlertGroupSearchOrderParamEnum.UniqueIdentifierASC;
                 }
-
-                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.RecordId)
+                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.UniqueIdentifierDESC)
                 {
-                    return AlertGroupSearchOrderParamEnum.RecordId;
+                    return AlertGroupSearchOrderParamEnum.UniqueIdentifierDESC;
                 }
-
-                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.ExternalID)
+                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.NameASC)
                 {
-                    return AlertGroupSearchOrderParamEnum.ExternalID;
+                    return AlertGroupSearchOrderParamEnum.NameASC;
                 }
-                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.Name)
+                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.NameDESC)
                 {
-                    return AlertGroupSearchOrderParamEnum.Name;
+                    return AlertGroupSearchOrderParamEnum.NameDESC;
                 }
-                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.Description)
+                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.Name_CZ_ASC)
                 {
-                    return AlertGroupSearchOrderParamEnum.Description;
+                    return AlertGroupSearchOrderParamEnum.Name_CZ_ASC;
                 }
-
-                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.CreatedDate)
+                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.Name_CZ_DESC)
                 {
-                    return AlertGroupSearchOrderParamEnum.CreatedDate;
+                    return AlertGroupSearchOrderParamEnum.Name_CZ_DESC;
                 }
-                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.LastChangedDate)
+                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.ActiveASC)
                 {
-                    return AlertGroupSearchOrderParamEnum.LastChangedDate;
+                    return AlertGroupSearchOrderParamEnum.ActiveASC;
                 }
-                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.HighlightedTopics)
+                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.ActiveDESC)
                 {
-                    return AlertGroupSearchOrderParamEnum.HighlightedTopics;
+                    return AlertGroupSearchOrderParamEnum.ActiveDESC;
                 }
-                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.VisibilityForSubscribers)
+                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.VersionDateASC)
                 {
-                    return AlertGroupSearchOrderParamEnum.VisibilityForSubscribers;
+                    return AlertGroupSearchOrderParamEnum.VersionDateASC;
                 }
-                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.UntracedResults)
+                else if (enumDcValue == AlertGroupSearchOrderParamDataContract.VersionDateDESC)
                 {
-                    return AlertGroupSearchOrderParamEnum.UntracedResults;
+                    return AlertGroupSearchOrderParamEnum.VersionDateDESC;
                 }
 
                 else
@@ -128,54 +125,54 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
         {
             // The non-nullable form has no null case; any member without a branch here throws
             // NotSupportedException.
-            if (enumValue == AlertGroupSearchOrderParamEnum.None)
+            if (enumValue == AlertGroupSearchOrderParamEnum.UniqueIdentifierASC)
             {
-                return AlertGroupSearchOrderParamDataContract.None;
+                return AlertGroupSearchOrderParamDataContract.UniqueIdentifierASC;
             }
 
-            else if (enumValue == AlertGroupSearchOrderParamEnum.RecordId)
+            else if (enumValue == AlertGroupSearchOrderParamEnum.UniqueIdentifierDESC)
             {
-                return AlertGroupSearchOrderParamDataContract.RecordId;
+                return AlertGroupSearchOrderParamDataContract.UniqueIdentifierDESC;
             }
 
-            else if (enumValue == AlertGroupSearchOrderParamEnum.ExternalID)
+            else if (enumValue == AlertGroupSearchOrderParamEnum.NameASC)
             {
-                return AlertGroupSearchOrderParamDataContract.ExternalID;
+                return AlertGroupSearchOrderParamDataContract.NameASC;
             }
 
-            else if (enumValue == AlertGroupSearchOrderParamEnum.Name)
+            else if (enumValue == AlertGroupSearchOrderParamEnum.NameDESC)
             {
-                return AlertGroupSearchOrderParamDataContract.Name;
+                return AlertGroupSearchOrderParamDataContract.NameDESC;
             }
 
-            else if (enumValue == AlertGroupSearchOrderParamEnum.Description)
+            else if (enumValue == AlertGroupSearchOrderParamEnum.Name_CZ_ASC)
             {
-                return AlertGroupSearchOrderParamDataContract.Description;
+                return AlertGroupSearchOrderParamDataContract.Name_CZ_ASC;
             }
 
-            else if (enumValue == AlertGroupSearchOrderParamEnum.CreatedDate)
+            else if (enumValue == AlertGroupSearchOrderParamEnum.Name_CZ_DESC)
             {
-                return AlertGroupSearchOrderParamDataContract.CreatedDate;
+                return AlertGroupSearchOrderParamDataContract.Name_CZ_DESC;
             }
 
-            else if (enumValue == AlertGroupSearchOrderParamEnum.LastChangedDate)
+            else if (enumValue == AlertGroupSearchOrderParamEnum.ActiveASC)
             {
-                return AlertGroupSearchOrderParamDataContract.LastChangedDate;
+                return AlertGroupSearchOrderParamDataContract.ActiveASC;
             }
 
-            else if (enumValue == AlertGroupSearchOrderParamEnum.HighlightedTopics)
+            else if (enumValue == AlertGroupSearchOrderParamEnum.ActiveDESC)
             {
-                return AlertGroupSearchOrderParamDataContract.HighlightedTopics;
+                return AlertGroupSearchOrderParamDataContract.ActiveDESC;
             }
 
-            else if (enumValue == AlertGroupSearchOrderParamEnum.VisibilityForSubscribers)
+            else if (enumValue == AlertGroupSearchOrderParamEnum.VersionDateASC)
             {
-                return AlertGroupSearchOrderParamDataContract.VisibilityForSubscribers;
+                return AlertGroupSearchOrderParamDataContract.VersionDateASC;
             }
 
-            else if (enumValue == AlertGroupSearchOrderParamEnum.UntracedResults)
+            else if (enumValue == AlertGroupSearchOrderParamEnum.VersionDateDESC)
             {
-                return AlertGroupSearchOrderParamDataContract.UntracedResults;
+                return AlertGroupSearchOrderParamDataContract.VersionDateDESC;
             }
 
             else
@@ -194,47 +191,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Alerts
             // throws.
             if (enumValue != null)
             {
-                if (enumValue == AlertGroupSearchOrderParamEnum.None)
+                if (enumValue == AlertGroupSearchOrderParamEnum.UniqueIdentifierASC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.None;
+                    return AlertGroupSearchOrderParamDataContract.UniqueIdentifierASC;
                 }
-
-                else if (enumValue == AlertGroupSearchOrderParamEnum.RecordId)
+                else if (enumValue == AlertGroupSearchOrderParamEnum.UniqueIdentifierDESC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.RecordId;
+                    return AlertGroupSearchOrderParamDataContract.UniqueIdentifierDESC;
                 }
-
-                else if (enumValue == AlertGroupSearchOrderParamEnum.ExternalID)
+                else if (enumValue == AlertGroupSearchOrderParamEnum.NameASC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.ExternalID;
+                    return AlertGroupSearchOrderParamDataContract.NameASC;
                 }
-                else if (enumValue == AlertGroupSearchOrderParamEnum.Name)
+                else if (enumValue == AlertGroupSearchOrderParamEnum.NameDESC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.Name;
+                    return AlertGroupSearchOrderParamDataContract.NameDESC;
                 }
-                else if (enumValue == AlertGroupSearchOrderParamEnum.Description)
+                else if (enumValue == AlertGroupSearchOrderParamEnum.Name_CZ_ASC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.Description;
+                    return AlertGroupSearchOrderParamDataContract.Name_CZ_ASC;
                 }
-                else if (enumValue == AlertGroupSearchOrderParamEnum.CreatedDate)
+                else if (enumValue == AlertGroupSearchOrderParamEnum.Name_CZ_DESC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.CreatedDate;
+                    return AlertGroupSearchOrderParamDataContract.Name_CZ_DESC;
                 }
-                else if (enumValue == AlertGroupSearchOrderParamEnum.LastChangedDate)
+                else if (enumValue == AlertGroupSearchOrderParamEnum.ActiveASC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.LastChangedDate;
+                    return AlertGroupSearchOrderParamDataContract.ActiveASC;
                 }
-                else if (enumValue == AlertGroupSearchOrderParamEnum.HighlightedTopics)
+                else if (enumValue == AlertGroupSearchOrderParamEnum.ActiveDESC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.HighlightedTopics;
+                    return AlertGroupSearchOrderParamDataContract.ActiveDESC;
                 }
-                else if (enumValue == AlertGroupSearchOrderParamEnum.VisibilityForSubscribers)
+                else if (enumValue == AlertGroupSearchOrderParamEnum.VersionDateASC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.VisibilityForSubscribers;
+                    return AlertGroupSearchOrderParamDataContract.VersionDateASC;
                 }
-                else if (enumValue == AlertGroupSearchOrderParamEnum.UntracedResults)
+                else if (enumValue == AlertGroupSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return AlertGroupSearchOrderParamDataContract.UntracedResults;
+                    return AlertGroupSearchOrderParamDataContract.VersionDateDESC;
                 }
 
                 else

@@ -1,3 +1,4 @@
+using static Fenlalio.CommonLibrary.SOA.SOAAdapter;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.SOA;
@@ -168,7 +169,7 @@ public static ApplicationUserProfileCreateDataContract TransformToCreateAttribut
 				}
 				if (ent.QuickAccessAreasIds != null)
 				{
-					dc.QuickAccessAreasIds = Transform(ent.QuickAccessAreasIds);
+					dc.QuickAccessAreasIds = SOAAdapter.Transform(ent.QuickAccessAreasIds);
 				}
 				if (ent.TopMenuItems != null)
 				{
@@ -238,7 +239,7 @@ public static ApplicationUserProfileCreateDataContract TransformToCreateAttribut
 				}
 				if (dc.QuickAccessAreasIds != null)
 				{
-					ent.QuickAccessAreasIds = Transform(dc.QuickAccessAreasIds);
+					ent.QuickAccessAreasIds = SOAAdapter.Transform(dc.QuickAccessAreasIds);
 				}
 				if (dc.TopMenuItems != null)
 				{

@@ -41,23 +41,23 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // None is mapped explicitly like any other member; it is a real ordering choice and is
             // never used as a fallback for unknown input.
-            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.None)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.None;
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.DescriptionASC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.DescriptionASC;
 
-            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Type)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Type;
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.DescriptionDESC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.DescriptionDESC;
 
-            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.RoleName)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.RoleName;
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.MainApplicationProfileNameASC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.MainApplicationProfileNameASC;
 
-            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ObjectName)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ObjectName;
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.MainApplicationProfileNameDESC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.MainApplicationProfileNameDESC;
 
-            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Scope)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Scope;
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.VersionDateASC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.VersionDateASC;
 
-            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ResourceKeyDescription)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ResourceKeyDescription;
+            if (enumDcValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.VersionDateDESC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.VersionDateDESC;
 
             // Any value not listed above, such as a member added to the contract only or an
             // out-of-range integer, is rejected here rather than passed through.
@@ -71,23 +71,23 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.None)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.None;
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.DescriptionASC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.DescriptionASC;
 
-                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Type)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Type;
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.DescriptionDESC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.DescriptionDESC;
 
-                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.RoleName)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.RoleName;
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.MainApplicationProfileNameASC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.MainApplicationProfileNameASC;
 
-                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ObjectName)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ObjectName;
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.MainApplicationProfileNameDESC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.MainApplicationProfileNameDESC;
 
-                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Scope)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Scope;
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.VersionDateASC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.VersionDateASC;
 
-                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ResourceKeyDescription)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ResourceKeyDescription;
+                if (enumDcValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.VersionDateDESC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.VersionDateDESC;
 
                 // A present but unmapped value still throws; only an absent value becomes null.
                 throw new NotSupportedException();
@@ -125,23 +125,23 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract Transform(ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum enumValue)
         {
-            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.None)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.None;
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.DescriptionASC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.DescriptionASC;
 
-            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Type)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Type;
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.DescriptionDESC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.DescriptionDESC;
 
-            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.RoleName)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.RoleName;
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.MainApplicationProfileNameASC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.MainApplicationProfileNameASC;
 
-            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ObjectName)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ObjectName;
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.MainApplicationProfileNameDESC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.MainApplicationProfileNameDESC;
 
-            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Scope)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Scope;
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.VersionDateASC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.VersionDateASC;
 
-            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ResourceKeyDescription)
-                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ResourceKeyDescription;
+            if (enumValue == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.VersionDateDESC)
+                return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.VersionDateDESC;
 
             // An internal ordering value with no contract counterpart cannot be sent to clients
             // and is rejected here.
@@ -155,23 +155,23 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.None)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.None;
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.DescriptionASC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.DescriptionASC;
 
-                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Type)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Type;
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.DescriptionDESC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.DescriptionDESC;
 
-                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.RoleName)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.RoleName;
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.MainApplicationProfileNameASC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.MainApplicationProfileNameASC;
 
-                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ObjectName)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ObjectName;
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.MainApplicationProfileNameDESC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.MainApplicationProfileNameDESC;
 
-                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.Scope)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.Scope;
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.VersionDateASC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.VersionDateASC;
 
-                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.ResourceKeyDescription)
-                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.ResourceKeyDescription;
+                if (enumValue.Value == ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum.VersionDateDESC)
+                    return ApplicationUserProfileGetDefaultByCompanyCodeOrderParamDataContract.VersionDateDESC;
 
                 throw new NotSupportedException();
             }
@@ -206,14 +206,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static EditModesEnum Transform(EditModesDataContract enumDcValue)
         {
-            if (enumDcValue == EditModesDataContract.None)
-                return EditModesEnum.None;
+            if (enumDcValue == EditModesDataContract.ManagementMode)
+                return EditModesEnum.ManagementMode;
 
-            if (enumDcValue == EditModesDataContract.SelfOnly)
-                return EditModesEnum.SelfOnly;
+            if (enumDcValue == EditModesDataContract.CustomizeMyDashboard)
+                return EditModesEnum.CustomizeMyDashboard;
 
-            if (enumDcValue == EditModesDataContract.Full)
-                return EditModesEnum.Full;
+            if (enumDcValue == EditModesDataContract.ExternalModelKey)
+                return EditModesEnum.ExternalModelKey;
 
             // Edit modes outside None, SelfOnly and Full are refused instead of being cast across.
             throw new NotSupportedException();
@@ -225,14 +225,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == EditModesDataContract.None)
-                    return EditModesEnum.None;
+                if (enumDcValue.Value == EditModesDataContract.ManagementMode)
+                    return EditModesEnum.ManagementMode;
 
-                if (enumDcValue.Value == EditModesDataContract.SelfOnly)
-                    return EditModesEnum.SelfOnly;
+                if (enumDcValue.Value == EditModesDataContract.CustomizeMyDashboard)
+                    return EditModesEnum.CustomizeMyDashboard;
 
-                if (enumDcValue.Value == EditModesDataContract.Full)
-                    return EditModesEnum.Full;
+                if (enumDcValue.Value == EditModesDataContract.ExternalModelKey)
+                    return EditModesEnum.ExternalModelKey;
 
                 throw new NotSupportedException();
             }
@@ -263,14 +263,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static EditModesDataContract Transform(EditModesEnum enumValue)
         {
-            if (enumValue == EditModesEnum.None)
-                return EditModesDataContract.None;
+            if (enumValue == EditModesEnum.ManagementMode)
+                return EditModesDataContract.ManagementMode;
 
-            if (enumValue == EditModesEnum.SelfOnly)
-                return EditModesDataContract.SelfOnly;
+            if (enumValue == EditModesEnum.CustomizeMyDashboard)
+                return EditModesDataContract.CustomizeMyDashboard;
 
-            if (enumValue == EditModesEnum.Full)
-                return EditModesDataContract.Full;
+            if (enumValue == EditModesEnum.ExternalModelKey)
+                return EditModesDataContract.ExternalModelKey;
 
             throw new NotSupportedException();
         }
@@ -281,14 +281,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == EditModesEnum.None)
-                    return EditModesDataContract.None;
+                if (enumValue.Value == EditModesEnum.ManagementMode)
+                    return EditModesDataContract.ManagementMode;
 
-                if (enumValue.Value == EditModesEnum.SelfOnly)
-                    return EditModesDataContract.SelfOnly;
+                if (enumValue.Value == EditModesEnum.CustomizeMyDashboard)
+                    return EditModesDataContract.CustomizeMyDashboard;
 
-                if (enumValue.Value == EditModesEnum.Full)
-                    return EditModesDataContract.Full;
+                if (enumValue.Value == EditModesEnum.ExternalModelKey)
+                    return EditModesDataContract.ExternalModelKey;
 
                 throw new NotSupportedException();
             }
@@ -321,11 +321,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static ProfileModeEnum Transform(ProfileModeDataContract enumDcValue)
         {
-            if (enumDcValue == ProfileModeDataContract.Basic)
-                return ProfileModeEnum.Basic;
+            if (enumDcValue == ProfileModeDataContract.Included)
+                return ProfileModeEnum.Included;
 
-            if (enumDcValue == ProfileModeDataContract.Advanced)
-                return ProfileModeEnum.Advanced;
+            if (enumDcValue == ProfileModeDataContract.Excluded)
+                return ProfileModeEnum.Excluded;
 
             throw new NotSupportedException();
         }
@@ -336,11 +336,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ProfileModeDataContract.Basic)
-                    return ProfileModeEnum.Basic;
+                if (enumDcValue.Value == ProfileModeDataContract.Included)
+                    return ProfileModeEnum.Included;
 
-                if (enumDcValue.Value == ProfileModeDataContract.Advanced)
-                    return ProfileModeEnum.Advanced;
+                if (enumDcValue.Value == ProfileModeDataContract.Excluded)
+                    return ProfileModeEnum.Excluded;
 
                 throw new NotSupportedException();
             }
@@ -371,11 +371,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static ProfileModeDataContract Transform(ProfileModeEnum enumValue)
         {
-            if (enumValue == ProfileModeEnum.Basic)
-                return ProfileModeDataContract.Basic;
+            if (enumValue == ProfileModeEnum.Included)
+                return ProfileModeDataContract.Included;
 
-            if (enumValue == ProfileModeEnum.Advanced)
-                return ProfileModeDataContract.Advanced;
+            if (enumValue == ProfileModeEnum.Excluded)
+                return ProfileModeDataContract.Excluded;
 
             throw new NotSupportedException();
         }
@@ -386,11 +386,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == ProfileModeEnum.Basic)
-                    return ProfileModeDataContract.Basic;
+                if (enumValue.Value == ProfileModeEnum.Included)
+                    return ProfileModeDataContract.Included;
 
-                if (enumValue.Value == ProfileModeEnum.Advanced)
-                    return ProfileModeDataContract.Advanced;
+                if (enumValue.Value == ProfileModeEnum.Excluded)
+                    return ProfileModeDataContract.Excluded;
 
                 throw new NotSupportedException();
             }
@@ -422,11 +422,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static PageConfigurationElementParameterTypeEnum Transform(PageConfigurationElementParameterTypeDataContract enumDcValue)
         {
-            if (enumDcValue == PageConfigurationElementParameterTypeDataContract.Value)
-                return PageConfigurationElementParameterTypeEnum.Value;
+            if (enumDcValue == PageConfigurationElementParameterTypeDataContract.REGULAR)
+                return PageConfigurationElementParameterTypeEnum.REGULAR;
 
-            if (enumDcValue == PageConfigurationElementParameterTypeDataContract.Query)
-                return PageConfigurationElementParameterTypeEnum.Query;
+            if (enumDcValue == PageConfigurationElementParameterTypeDataContract.MACRO)
+                return PageConfigurationElementParameterTypeEnum.MACRO;
 
             throw new NotSupportedException();
         }
@@ -437,11 +437,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == PageConfigurationElementParameterTypeDataContract.Value)
-                    return PageConfigurationElementParameterTypeEnum.Value;
+                if (enumDcValue.Value == PageConfigurationElementParameterTypeDataContract.REGULAR)
+                    return PageConfigurationElementParameterTypeEnum.REGULAR;
 
-                if (enumDcValue.Value == PageConfigurationElementParameterTypeDataContract.Query)
-                    return PageConfigurationElementParameterTypeEnum.Query;
+                if (enumDcValue.Value == PageConfigurationElementParameterTypeDataContract.MACRO)
+                    return PageConfigurationElementParameterTypeEnum.MACRO;
 
                 throw new NotSupportedException();
             }

@@ -26,13 +26,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // Only TYPE_SIMPLE and TYPE_COMPLEX are mapped. Any other member, or an undefined
             // value cast into the enum, falls through to the throw below.
-            if (enumValue == BC.AppProfiles.PageConfigurationElementParameterTypeEnum.TYPE_SIMPLE)
+            if (enumValue == BC.AppProfiles.PageConfigurationElementParameterTypeEnum.REGULAR)
             {
-                return CC.AppProfiles.PageConfigurationElementParameterTypeDataContract.TYPE_SIMPLE;
+                return CC.AppProfiles.PageConfigurationElementParameterTypeDataContract.REGULAR;
             }
-            if (enumValue == BC.AppProfiles.PageConfigurationElementParameterTypeEnum.TYPE_COMPLEX)
+            if (enumValue == BC.AppProfiles.PageConfigurationElementParameterTypeEnum.MACRO)
             {
-                return CC.AppProfiles.PageConfigurationElementParameterTypeDataContract.TYPE_COMPLEX;
+                return CC.AppProfiles.PageConfigurationElementParameterTypeDataContract.MACRO;
             }
             // Reached for any value not listed above, including integers cast into the enum that
             // name no member. The caller gets an exception rather than a default contract value.
@@ -48,13 +48,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == BC.AppProfiles.PageConfigurationElementParameterTypeEnum.TYPE_SIMPLE)
+                if (enumValue.Value == BC.AppProfiles.PageConfigurationElementParameterTypeEnum.REGULAR)
                 {
-                    return CC.AppProfiles.PageConfigurationElementParameterTypeDataContract.TYPE_SIMPLE;
+                    return CC.AppProfiles.PageConfigurationElementParameterTypeDataContract.REGULAR;
                 }
-                if (enumValue.Value == BC.AppProfiles.PageConfigurationElementParameterTypeEnum.TYPE_COMPLEX)
+                if (enumValue.Value == BC.AppProfiles.PageConfigurationElementParameterTypeEnum.MACRO)
                 {
-                    return CC.AppProfiles.PageConfigurationElementParameterTypeDataContract.TYPE_COMPLEX;
+                    return CC.AppProfiles.PageConfigurationElementParameterTypeDataContract.MACRO;
                 }
                 throw new NotSupportedException();
             }
@@ -104,21 +104,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             // Contract-to-business direction for activity search ordering. The four members Date,
             // Points, Name and DocumentNumber are the full accepted set; the reverse overload
             // further down maps the same four, and both must change together.
-            if (enumDcValue == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Date)
+            if (enumDcValue == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.IdASC)
             {
-                return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Date;
+                return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.IdASC;
             }
-            if (enumDcValue == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Points)
+            if (enumDcValue == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.IdDESC)
             {
-                return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Points;
+                return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.IdDESC;
             }
-            if (enumDcValue == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Name)
+            if (enumDcValue == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DateASC)
             {
-                return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Name;
+                return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DateASC;
             }
-            if (enumDcValue == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DocumentNumber)
+            if (enumDcValue == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DateDESC)
             {
-                return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DocumentNumber;
+                return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DateDESC;
             }
             // An unmapped contract value, for example an integer sent by a client that names no
             // member, is rejected here instead of being forwarded into the search.
@@ -134,21 +134,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Date)
+                if (enumDcValue.Value == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.IdASC)
                 {
-                    return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Date;
+                    return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.IdASC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Points)
+                if (enumDcValue.Value == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.IdDESC)
                 {
-                    return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Points;
+                    return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.IdDESC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Name)
+                if (enumDcValue.Value == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DateASC)
                 {
-                    return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Name;
+                    return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DateASC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DocumentNumber)
+                if (enumDcValue.Value == CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DateDESC)
                 {
-                    return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DocumentNumber;
+                    return BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -192,21 +192,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract Transform(BC.AppProfiles.PointActivityDetailSearchOrderParamEnum enumValue)
         {
-            if (enumValue == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Date)
+            if (enumValue == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.IdASC)
             {
-                return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Date;
+                return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.IdASC;
             }
-            if (enumValue == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Points)
+            if (enumValue == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.IdDESC)
             {
-                return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Points;
+                return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.IdDESC;
             }
-            if (enumValue == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Name)
+            if (enumValue == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DateASC)
             {
-                return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Name;
+                return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DateASC;
             }
-            if (enumValue == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DocumentNumber)
+            if (enumValue == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DateDESC)
             {
-                return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DocumentNumber;
+                return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DateDESC;
             }
             throw new NotSupportedException();
         }
@@ -220,21 +220,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Date)
+                if (enumValue.Value == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.IdASC)
                 {
-                    return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Date;
+                    return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.IdASC;
                 }
-                if (enumValue.Value == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Points)
+                if (enumValue.Value == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.IdDESC)
                 {
-                    return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Points;
+                    return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.IdDESC;
                 }
-                if (enumValue.Value == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.Name)
+                if (enumValue.Value == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DateASC)
                 {
-                    return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.Name;
+                    return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DateASC;
                 }
-                if (enumValue.Value == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DocumentNumber)
+                if (enumValue.Value == BC.AppProfiles.PointActivityDetailSearchOrderParamEnum.DateDESC)
                 {
-                    return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DocumentNumber;
+                    return CC.AppProfiles.PointActivityDetailSearchOrderParamDataContract.DateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -278,53 +278,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             // Contract-to-business direction for balance search ordering. It accepts the twelve
             // members listed here; any member added to the contract enum without a branch here
             // will throw at run time instead of failing to compile.
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.Lockdate)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.NameASC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.Lockdate;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.NameASC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.ReceiptNumber)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.NameDESC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.ReceiptNumber;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.NameDESC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.AccountReceiptDate)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.CreditPointsASC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.AccountReceiptDate;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.CreditPointsASC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.AccountReceiptTotal)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.CreditPointsDESC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.AccountReceiptTotal;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.CreditPointsDESC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.Campaign)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.DebitPointsASC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.Campaign;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.DebitPointsASC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.Date)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.DebitPointsDESC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.Date;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.DebitPointsDESC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.DocumentNumber)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.BalanceASC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.DocumentNumber;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.BalanceASC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.EndDate)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.BalanceDESC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.EndDate;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.BalanceDESC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.SupplyingVat)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.NotChargedPointsASC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.SupplyingVat;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.NotChargedPointsASC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.SecondNumber)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.NotChargedPointsDESC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.SecondNumber;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.NotChargedPointsDESC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.Store)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.VersionDateASC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.Store;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.VersionDateASC;
             }
-            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.TotalPrice)
+            if (enumDcValue == CC.AppProfiles.BalancePointSearchOrderParamDataContract.VersionDateDESC)
             {
-                return BC.AppProfiles.BalancePointSearchOrderParamEnum.TotalPrice;
+                return BC.AppProfiles.BalancePointSearchOrderParamEnum.VersionDateDESC;
             }
             // Unknown contract values end here. Checking one value at a time means an invalid
             // value costs up to twelve comparisons before it is rejected.
@@ -340,53 +340,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.Lockdate)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.NameASC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.Lockdate;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.NameASC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.ReceiptNumber)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.NameDESC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.ReceiptNumber;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.NameDESC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.AccountReceiptDate)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.CreditPointsASC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.AccountReceiptDate;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.CreditPointsASC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.AccountReceiptTotal)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.CreditPointsDESC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.AccountReceiptTotal;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.CreditPointsDESC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.Campaign)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.DebitPointsASC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.Campaign;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.DebitPointsASC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.Date)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.DebitPointsDESC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.Date;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.DebitPointsDESC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.DocumentNumber)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.BalanceASC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.DocumentNumber;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.BalanceASC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.EndDate)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.BalanceDESC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.EndDate;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.BalanceDESC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.SupplyingVat)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.NotChargedPointsASC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.SupplyingVat;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.NotChargedPointsASC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.SecondNumber)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.NotChargedPointsDESC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.SecondNumber;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.NotChargedPointsDESC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.Store)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.VersionDateASC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.Store;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.VersionDateASC;
                 }
-                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.TotalPrice)
+                if (enumDcValue.Value == CC.AppProfiles.BalancePointSearchOrderParamDataContract.VersionDateDESC)
                 {
-                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.TotalPrice;
+                    return BC.AppProfiles.BalancePointSearchOrderParamEnum.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -427,53 +427,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static CC.AppProfiles.BalancePointSearchOrderParamDataContract Transform(BC.AppProfiles.BalancePointSearchOrderParamEnum enumValue)
         {
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.Lockdate)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.NameASC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.Lockdate;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.NameASC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.ReceiptNumber)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.NameDESC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.ReceiptNumber;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.NameDESC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.AccountReceiptDate)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.CreditPointsASC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.AccountReceiptDate;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.CreditPointsASC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.AccountReceiptTotal)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.CreditPointsDESC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.AccountReceiptTotal;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.CreditPointsDESC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.Campaign)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.DebitPointsASC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.Campaign;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.DebitPointsASC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.Date)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.DebitPointsDESC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.Date;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.DebitPointsDESC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.DocumentNumber)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.BalanceASC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.DocumentNumber;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.BalanceASC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.EndDate)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.BalanceDESC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.EndDate;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.BalanceDESC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.SupplyingVat)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.NotChargedPointsASC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.SupplyingVat;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.NotChargedPointsASC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.SecondNumber)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.NotChargedPointsDESC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.SecondNumber;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.NotChargedPointsDESC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.Store)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.VersionDateASC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.Store;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.VersionDateASC;
             }
-            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.TotalPrice)
+            if (enumValue == BC.AppProfiles.BalancePointSearchOrderParamEnum.VersionDateDESC)
             {
-                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.TotalPrice;
+                return CC.AppProfiles.BalancePointSearchOrderParamDataContract.VersionDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -487,53 +487,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.Lockdate)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.NameASC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.Lockdate;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.NameASC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.ReceiptNumber)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.NameDESC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.ReceiptNumber;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.NameDESC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.AccountReceiptDate)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.CreditPointsASC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.AccountReceiptDate;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.CreditPointsASC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.AccountReceiptTotal)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.CreditPointsDESC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.AccountReceiptTotal;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.CreditPointsDESC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.Campaign)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.DebitPointsASC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.Campaign;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.DebitPointsASC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.Date)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.DebitPointsDESC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.Date;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.DebitPointsDESC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.DocumentNumber)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.BalanceASC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.DocumentNumber;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.BalanceASC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.EndDate)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.BalanceDESC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.EndDate;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.BalanceDESC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.SupplyingVat)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.NotChargedPointsASC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.SupplyingVat;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.NotChargedPointsASC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.SecondNumber)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.NotChargedPointsDESC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.SecondNumber;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.NotChargedPointsDESC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.Store)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.VersionDateASC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.Store;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.VersionDateASC;
                 }
-                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.TotalPrice)
+                if (enumValue.Value == BC.AppProfiles.BalancePointSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.TotalPrice;
+                    return CC.AppProfiles.BalancePointSearchOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }

@@ -10,24 +10,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
     public partial class AppProfilesServiceAdapter : SOA.ServiceAdapterBase
     {
         /// <summary>
-        /// Maps an internal credit queue state to its published form. Null stays null. Only None
-        /// and Activated are mapped; any other value, including an undefined numeric cast, throws
-        /// NotSupportedException instead of passing through.
+        /// Maps an internal credit queue state to its published form. Null stays null.
         /// </summary>
         public static DC.CreditQueueStateDataContract? Transform(E.CreditQueueStateEnum? enumValue)
         {
             if (enumValue.HasValue)
             {
                 //explicit transformation
-                if (enumValue.Value == E.CreditQueueStateEnum.None)
+                if (enumValue.Value == E.CreditQueueStateEnum.Active)
                 {
-                    return DC.CreditQueueStateDataContract.None;
+                    return DC.CreditQueueStateDataContract.Active;
                 }
-                // The else below binds only to this last test. Earlier matches have already
-                // returned, so every unmatched value reaches the throw.
-                if (enumValue.Value == E.CreditQueueStateEnum.Activated)
+                if (enumValue.Value == E.CreditQueueStateEnum.Inactive)
                 {
-                    return DC.CreditQueueStateDataContract.Activated;
+                    return DC.CreditQueueStateDataContract.Inactive;
                 }
 
                 //not supported exception
@@ -68,28 +64,24 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         public static E.ActionsEnum Transform(DC.ActionsDataContract enumDcValue)
         {
             //explicit transformation
-            if (enumDcValue == DC.ActionsDataContract.None) { return E.ActionsEnum.None; }
             if (enumDcValue == DC.ActionsDataContract.Create) { return E.ActionsEnum.Create; }
-            if (enumDcValue == DC.ActionsDataContract.Read) { return E.ActionsEnum.Read; }
-            if (enumDcValue == DC.ActionsDataContract.Delete) { return E.ActionsEnum.Delete; }
+            if (enumDcValue == DC.ActionsDataContract.Update) { return E.ActionsEnum.Update; }
+            if (enumDcValue == DC.ActionsDataContract.Copy) { return E.ActionsEnum.Copy; }
+            if (enumDcValue == DC.ActionsDataContract.Detail) { return E.ActionsEnum.Detail; }
 
             //not supported exception
             throw new NotSupportedException();
         }
 
-        /// <summary>
-        /// Nullable variant: null gives null, and a value outside None, Create, Read and Delete
-        /// throws.
-        /// </summary>
         public static E.ActionsEnum? Transform(DC.ActionsDataContract? enumDcValue)
         {
             if (enumDcValue.HasValue)
             {
                 //explicit transformation
-                if (enumDcValue.Value == DC.ActionsDataContract.None) { return E.ActionsEnum.None; }
                 if (enumDcValue.Value == DC.ActionsDataContract.Create) { return E.ActionsEnum.Create; }
-                if (enumDcValue.Value == DC.ActionsDataContract.Read) { return E.ActionsEnum.Read; }
-                if (enumDcValue.Value == DC.ActionsDataContract.Delete) { return E.ActionsEnum.Delete; }
+                if (enumDcValue.Value == DC.ActionsDataContract.Update) { return E.ActionsEnum.Update; }
+                if (enumDcValue.Value == DC.ActionsDataContract.Copy) { return E.ActionsEnum.Copy; }
+                if (enumDcValue.Value == DC.ActionsDataContract.Detail) { return E.ActionsEnum.Detail; }
 
                 //not supported exception
                 else { throw new NotSupportedException(); }
@@ -131,10 +123,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         public static DC.ActionsDataContract Transform(E.ActionsEnum enumValue)
         {
             //explicit transformation
-            if (enumValue == E.ActionsEnum.None) { return DC.ActionsDataContract.None; }
             if (enumValue == E.ActionsEnum.Create) { return DC.ActionsDataContract.Create; }
-            if (enumValue == E.ActionsEnum.Read) { return DC.ActionsDataContract.Read; }
-            if (enumValue == E.ActionsEnum.Delete) { return DC.ActionsDataContract.Delete; }
+            if (enumValue == E.ActionsEnum.Update) { return DC.ActionsDataContract.Update; }
+            if (enumValue == E.ActionsEnum.Copy) { return DC.ActionsDataContract.Copy; }
+            if (enumValue == E.ActionsEnum.Detail) { return DC.ActionsDataContract.Detail; }
 
             //not supported exception
             throw new NotSupportedException();
@@ -148,10 +140,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             if (enumValue.HasValue)
             {
                 //explicit transformation
-                if (enumValue.Value == E.ActionsEnum.None) { return DC.ActionsDataContract.None; }
                 if (enumValue.Value == E.ActionsEnum.Create) { return DC.ActionsDataContract.Create; }
-                if (enumValue.Value == E.ActionsEnum.Read) { return DC.ActionsDataContract.Read; }
-                if (enumValue.Value == E.ActionsEnum.Delete) { return DC.ActionsDataContract.Delete; }
+                if (enumValue.Value == E.ActionsEnum.Update) { return DC.ActionsDataContract.Update; }
+                if (enumValue.Value == E.ActionsEnum.Copy) { return DC.ActionsDataContract.Copy; }
+                if (enumValue.Value == E.ActionsEnum.Detail) { return DC.ActionsDataContract.Detail; }
 
                 //not supported exception
                 else { throw new NotSupportedException(); }
@@ -188,8 +180,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         public static E.DynamicPageAreaOrientationEnum Transform(DC.DynamicPageAreaOrientationDataContract enumDcValue)
         {
             //explicit transformation
-            if (enumDcValue == DC.DynamicPageAreaOrientationDataContract.Vertical) { return E.DynamicPageAreaOrientationEnum.Vertical; }
-            if (enumDcValue == DC.DynamicPageAreaOrientationDataContract.Horizontal) { return E.DynamicPageAreaOrientationEnum.Horizontal; }
+            if (enumDcValue == DC.DynamicPageAreaOrientationDataContract.HORIZONTAL) { return E.DynamicPageAreaOrientationEnum.HORIZONTAL; }
+            if (enumDcValue == DC.DynamicPageAreaOrientationDataContract.VERTICAL) { return E.DynamicPageAreaOrientationEnum.VERTICAL; }
 
             //not supported exception
             throw new NotSupportedException();
@@ -203,8 +195,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             if (enumDcValue.HasValue)
             {
                 //explicit transformation
-                if (enumDcValue.Value == DC.DynamicPageAreaOrientationDataContract.Vertical) { return E.DynamicPageAreaOrientationEnum.Vertical; }
-                if (enumDcValue.Value == DC.DynamicPageAreaOrientationDataContract.Horizontal) { return E.DynamicPageAreaOrientationEnum.Horizontal; }
+                if (enumDcValue.Value == DC.DynamicPageAreaOrientationDataContract.HORIZONTAL) { return E.DynamicPageAreaOrientationEnum.HORIZONTAL; }
+                if (enumDcValue.Value == DC.DynamicPageAreaOrientationDataContract.VERTICAL) { return E.DynamicPageAreaOrientationEnum.VERTICAL; }
 
                 //not supported exception
                 else { throw new NotSupportedException(); }
@@ -240,8 +232,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         public static DC.DynamicPageAreaOrientationDataContract Transform(E.DynamicPageAreaOrientationEnum enumValue)
         {
             //explicit transformation
-            if (enumValue == E.DynamicPageAreaOrientationEnum.Vertical) { return DC.DynamicPageAreaOrientationDataContract.Vertical; }
-            if (enumValue == E.DynamicPageAreaOrientationEnum.Horizontal) { return DC.DynamicPageAreaOrientationDataContract.Horizontal; }
+            if (enumValue == E.DynamicPageAreaOrientationEnum.HORIZONTAL) { return DC.DynamicPageAreaOrientationDataContract.HORIZONTAL; }
+            if (enumValue == E.DynamicPageAreaOrientationEnum.VERTICAL) { return DC.DynamicPageAreaOrientationDataContract.VERTICAL; }
 
             //not supported exception
             throw new NotSupportedException();
@@ -255,8 +247,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             if (enumValue.HasValue)
             {
                 //explicit transformation
-                if (enumValue.Value == E.DynamicPageAreaOrientationEnum.Vertical) { return DC.DynamicPageAreaOrientationDataContract.Vertical; }
-                if (enumValue.Value == E.DynamicPageAreaOrientationEnum.Horizontal) { return DC.DynamicPageAreaOrientationDataContract.Horizontal; }
+                if (enumValue.Value == E.DynamicPageAreaOrientationEnum.HORIZONTAL) { return DC.DynamicPageAreaOrientationDataContract.HORIZONTAL; }
+                if (enumValue.Value == E.DynamicPageAreaOrientationEnum.VERTICAL) { return DC.DynamicPageAreaOrientationDataContract.VERTICAL; }
 
                 //not supported exception
                 else { throw new NotSupportedException(); }
@@ -291,19 +283,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         public static E.CompanyPlatformResourceSearchOrderParamEnum Transform(DC.CompanyPlatformResourceSearchOrderParamDataContract enumDcValue)
         {
             //explicit transformation
-            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByRelevanceASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByRelevanceASC; }
-            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByRelevanceDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByRelevanceDESC; }
-            // The wire name ByTitleASC maps to the internal ByNameASC, so the two enums differ in
-            // member names here. Keep this pairing in step with the reverse mapping further down,
-            // or a value will not survive a round trip.
-            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByTitleASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByNameASC; }
-            // ByTitleDESC pairs with ByNameDESC. Every other member keeps the same name on both
-            // sides.
-            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByTitleDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByNameDESC; }
-            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByDateASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByDateASC; }
-            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByDateDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByDateDESC; }
-            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByVisualizationsASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByVisualizationsASC; }
-            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByVisualizationsDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByVisualizationsDESC; }
+            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.VersionDateASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.VersionDateASC; }
+            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.VersionDateDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.VersionDateDESC; }
+            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.CompanyCodeASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.CompanyCodeASC; }
+            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.CompanyCodeDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.CompanyCodeDESC; }
+            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ResourceNameASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ResourceNameASC; }
+            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.ResourceNameDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ResourceNameDESC; }
+            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.IsActiveASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.IsActiveASC; }
+            if (enumDcValue == DC.CompanyPlatformResourceSearchOrderParamDataContract.IsActiveDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.IsActiveDESC; }
 
             //not supported exception
             throw new NotSupportedException();
@@ -317,16 +304,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             if (enumDcValue.HasValue)
             {
                 //explicit transformation
-                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByRelevanceASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByRelevanceASC; }
-                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByRelevanceDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByRelevanceDESC; }
-                // Same Title-to-Name renaming as the non-nullable overload. The two overloads must
-                // list the same pairs.
-                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByTitleASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByNameASC; }
-                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByTitleDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByNameDESC; }
-                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByDateASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByDateASC; }
-                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByDateDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByDateDESC; }
-                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByVisualizationsASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByVisualizationsASC; }
-                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ByVisualizationsDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ByVisualizationsDESC; }
+                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.VersionDateASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.VersionDateASC; }
+                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.VersionDateDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.VersionDateDESC; }
+                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.CompanyCodeASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.CompanyCodeASC; }
+                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.CompanyCodeDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.CompanyCodeDESC; }
+                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ResourceNameASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ResourceNameASC; }
+                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.ResourceNameDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.ResourceNameDESC; }
+                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.IsActiveASC) { return E.CompanyPlatformResourceSearchOrderParamEnum.IsActiveASC; }
+                if (enumDcValue.Value == DC.CompanyPlatformResourceSearchOrderParamDataContract.IsActiveDESC) { return E.CompanyPlatformResourceSearchOrderParamEnum.IsActiveDESC; }
 
                 //not supported exception
                 else { throw new NotSupportedException(); }
@@ -362,16 +347,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         public static DC.CompanyPlatformResourceSearchOrderParamDataContract Transform(E.CompanyPlatformResourceSearchOrderParamEnum enumValue)
         {
             //explicit transformation
-            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ByRelevanceASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByRelevanceASC; }
-            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ByRelevanceDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByRelevanceDESC; }
-            // The reverse of the Title-to-Name renaming: internal ByNameASC is published as
-            // ByTitleASC.
-            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ByNameASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByTitleASC; }
-            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ByNameDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByTitleDESC; }
-            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ByDateASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByDateASC; }
-            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ByDateDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByDateDESC; }
-            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ByVisualizationsASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByVisualizationsASC; }
-            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ByVisualizationsDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByVisualizationsDESC; }
+            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.VersionDateASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.VersionDateASC; }
+            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.VersionDateDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.VersionDateDESC; }
+            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.CompanyCodeASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.CompanyCodeASC; }
+            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.CompanyCodeDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.CompanyCodeDESC; }
+            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ResourceNameASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ResourceNameASC; }
+            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.ResourceNameDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ResourceNameDESC; }
+            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.IsActiveASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.IsActiveASC; }
+            if (enumValue == E.CompanyPlatformResourceSearchOrderParamEnum.IsActiveDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.IsActiveDESC; }
 
             //not supported exception
             throw new NotSupportedException();
@@ -385,16 +368,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             if (enumValue.HasValue)
             {
                 //explicit transformation
-                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ByRelevanceASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByRelevanceASC; }
-                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ByRelevanceDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByRelevanceDESC; }
-                // The nullable overload repeats the Name-to-Title pairs. Keep it identical to the
-                // overload above.
-                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ByNameASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByTitleASC; }
-                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ByNameDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByTitleDESC; }
-                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ByDateASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByDateASC; }
-                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ByDateDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByDateDESC; }
-                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ByVisualizationsASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByVisualizationsASC; }
-                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ByVisualizationsDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ByVisualizationsDESC; }
+                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.VersionDateASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.VersionDateASC; }
+                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.VersionDateDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.VersionDateDESC; }
+                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.CompanyCodeASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.CompanyCodeASC; }
+                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.CompanyCodeDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.CompanyCodeDESC; }
+                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ResourceNameASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ResourceNameASC; }
+                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.ResourceNameDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.ResourceNameDESC; }
+                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.IsActiveASC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.IsActiveASC; }
+                if (enumValue.Value == E.CompanyPlatformResourceSearchOrderParamEnum.IsActiveDESC) { return DC.CompanyPlatformResourceSearchOrderParamDataContract.IsActiveDESC; }
 
                 //not supported exception
                 else { throw new NotSupportedException(); }

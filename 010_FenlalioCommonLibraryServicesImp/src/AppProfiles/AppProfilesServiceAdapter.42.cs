@@ -52,29 +52,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum Transform(ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract enumDcValue)
         {
-             if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.NameAscending)
+             if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.DescriptionASC)
              {
-                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.NameAscending;
+                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.DescriptionASC;
              }
-             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.NameDescending)
+             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.DescriptionDESC)
              {
-                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.NameDescending;
+                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.DescriptionDESC;
              }
-             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.UserAscending)
+             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC)
              {
-                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.UserAscending;
+                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.MainApplicationProfileNameASC;
              }
-             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.UserDescending)
+             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC)
              {
-                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.UserDescending;
+                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.MainApplicationProfileNameDESC;
              }
-             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.ApprovalConfigDescending)
+             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.VersionDateASC)
              {
-                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.ApprovalConfigDescending;
+                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.VersionDateASC;
              }
-             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.ApprovalConfigAscending)
+             else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.VersionDateDESC)
              {
-                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.ApprovalConfigAscending;
+                 return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.VersionDateDESC;
              }
              else
              {
@@ -94,29 +94,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             // throws below.
             if (enumDcValue != null)
             {
-                if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.NameAscending)
+                if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.DescriptionASC)
                 {
-                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.NameAscending;
+                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.DescriptionASC;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.NameDescending)
+                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.DescriptionDESC)
                 {
-                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.NameDescending;
+                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.DescriptionDESC;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.UserAscending)
+                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC)
                 {
-                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.UserAscending;
+                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.MainApplicationProfileNameASC;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.UserDescending)
+                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC)
                 {
-                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.UserDescending;
+                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.MainApplicationProfileNameDESC;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.ApprovalConfigDescending)
+                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.VersionDateASC)
                 {
-                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.ApprovalConfigDescending;
+                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.VersionDateASC;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.ApprovalConfigAscending)
+                else if (enumDcValue == ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.VersionDateDESC)
                 {
-                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.ApprovalConfigAscending;
+                    return ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.VersionDateDESC;
                 }
                 else
                 {
@@ -163,29 +163,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract Transform(ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum enumValue)
         {
-            if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.NameAscending)
+            if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.DescriptionASC)
             {
-                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.NameAscending;
+                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.DescriptionASC;
             }
-            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.NameDescending)
+            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.DescriptionDESC)
             {
-                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.NameDescending;
+                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.DescriptionDESC;
             }
-            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.UserAscending)
+            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.MainApplicationProfileNameASC)
             {
-                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.UserAscending;
+                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC;
             }
-            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.UserDescending)
+            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.MainApplicationProfileNameDESC)
             {
-                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.UserDescending;
+                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC;
             }
-            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.ApprovalConfigDescending)
+            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.VersionDateASC)
             {
-                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.ApprovalConfigDescending;
+                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.VersionDateASC;
             }
-            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.ApprovalConfigAscending)
+            else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.VersionDateDESC)
             {
-                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.ApprovalConfigAscending;
+                return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.VersionDateDESC;
             }
             else
             {
@@ -203,29 +203,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumValue != null)
             {
-                if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.NameAscending)
+                if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.DescriptionASC)
                 {
-                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.NameAscending;
+                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.DescriptionASC;
                 }
-                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.NameDescending)
+                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.DescriptionDESC)
                 {
-                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.NameDescending;
+                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.DescriptionDESC;
                 }
-                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.UserAscending)
+                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.MainApplicationProfileNameASC)
                 {
-                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.UserAscending;
+                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC;
                 }
-                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.UserDescending)
+                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.MainApplicationProfileNameDESC)
                 {
-                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.UserDescending;
+                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC;
                 }
-                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.ApprovalConfigDescending)
+                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.VersionDateASC)
                 {
-                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.ApprovalConfigDescending;
+                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.VersionDateASC;
                 }
-                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.ApprovalConfigAscending)
+                else if (enumValue == ApplicationProfilesEntities.ApplicationUserProfileSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.ApprovalConfigAscending;
+                    return ApplicationProfilesServices.ApplicationUserProfileSearchOrderParamDataContract.VersionDateDESC;
                 }
                 else
                 {
@@ -266,17 +266,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static ApplicationProfilesEntities.DynamicPageAreaNameEnum Transform(ApplicationProfilesServices.DynamicPageAreaNameDataContract enumDcValue)
         {
-             if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedTop)
+             if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.LeftContainer)
              {
-                 return ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedTop;
+                 return ApplicationProfilesEntities.DynamicPageAreaNameEnum.LeftContainer;
              }
-             else if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedBottom)
+             else if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.RightContainer)
              {
-                 return ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedBottom;
+                 return ApplicationProfilesEntities.DynamicPageAreaNameEnum.RightContainer;
              }
-             else if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedContent)
+             else if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.TopContainer)
              {
-                 return ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedContent;
+                 return ApplicationProfilesEntities.DynamicPageAreaNameEnum.TopContainer;
              }
              else
              {
@@ -292,17 +292,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedTop)
+                if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.LeftContainer)
                 {
-                    return ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedTop;
+                    return ApplicationProfilesEntities.DynamicPageAreaNameEnum.LeftContainer;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedBottom)
+                else if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.RightContainer)
                 {
-                    return ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedBottom;
+                    return ApplicationProfilesEntities.DynamicPageAreaNameEnum.RightContainer;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedContent)
+                else if (enumDcValue == ApplicationProfilesServices.DynamicPageAreaNameDataContract.TopContainer)
                 {
-                    return ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedContent;
+                    return ApplicationProfilesEntities.DynamicPageAreaNameEnum.TopContainer;
                 }
                 else
                 {
@@ -343,17 +343,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static ApplicationProfilesServices.DynamicPageAreaNameDataContract Transform(ApplicationProfilesEntities.DynamicPageAreaNameEnum enumValue)
         {
-            if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedTop)
+            if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.LeftContainer)
             {
-                return ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedTop;
+                return ApplicationProfilesServices.DynamicPageAreaNameDataContract.LeftContainer;
             }
-            else if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedBottom)
+            else if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.RightContainer)
             {
-                return ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedBottom;
+                return ApplicationProfilesServices.DynamicPageAreaNameDataContract.RightContainer;
             }
-            else if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedContent)
+            else if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.TopContainer)
             {
-                return ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedContent;
+                return ApplicationProfilesServices.DynamicPageAreaNameDataContract.TopContainer;
             }
             else
             {
@@ -371,17 +371,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumValue != null)
             {
-                if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedTop)
+                if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.LeftContainer)
                 {
-                    return ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedTop;
+                    return ApplicationProfilesServices.DynamicPageAreaNameDataContract.LeftContainer;
                 }
-                else if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedBottom)
+                else if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.RightContainer)
                 {
-                    return ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedBottom;
+                    return ApplicationProfilesServices.DynamicPageAreaNameDataContract.RightContainer;
                 }
-                else if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.FeedContent)
+                else if (enumValue == ApplicationProfilesEntities.DynamicPageAreaNameEnum.TopContainer)
                 {
-                    return ApplicationProfilesServices.DynamicPageAreaNameDataContract.FeedContent;
+                    return ApplicationProfilesServices.DynamicPageAreaNameDataContract.TopContainer;
                 }
                 else
                 {
@@ -422,25 +422,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static ApplicationProfilesEntities.ServiceActionEnum Transform(ApplicationProfilesServices.ServiceActionDataContract enumDcValue)
         {
-             if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonCreate)
+             if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.Provision)
              {
-                 return ApplicationProfilesEntities.ServiceActionEnum.CommonCreate;
+                 return ApplicationProfilesEntities.ServiceActionEnum.Provision;
              }
-             else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonRead)
+             else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.Suspend)
              {
-                 return ApplicationProfilesEntities.ServiceActionEnum.CommonRead;
+                 return ApplicationProfilesEntities.ServiceActionEnum.Suspend;
              }
-             else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonUpdate)
+             else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.Unsuspend)
              {
-                 return ApplicationProfilesEntities.ServiceActionEnum.CommonUpdate;
+                 return ApplicationProfilesEntities.ServiceActionEnum.Unsuspend;
              }
-             else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonDelete)
+             else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.Cancel)
              {
-                 return ApplicationProfilesEntities.ServiceActionEnum.CommonDelete;
+                 return ApplicationProfilesEntities.ServiceActionEnum.Cancel;
              }
-             else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonExport)
+             else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CreditAgentCancel)
              {
-                 return ApplicationProfilesEntities.ServiceActionEnum.CommonExport;
+                 return ApplicationProfilesEntities.ServiceActionEnum.CreditAgentCancel;
              }
              else
              {
@@ -457,25 +457,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonCreate)
+                if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.Provision)
                 {
-                    return ApplicationProfilesEntities.ServiceActionEnum.CommonCreate;
+                    return ApplicationProfilesEntities.ServiceActionEnum.Provision;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonRead)
+                else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.Suspend)
                 {
-                    return ApplicationProfilesEntities.ServiceActionEnum.CommonRead;
+                    return ApplicationProfilesEntities.ServiceActionEnum.Suspend;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonUpdate)
+                else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.Unsuspend)
                 {
-                    return ApplicationProfilesEntities.ServiceActionEnum.CommonUpdate;
+                    return ApplicationProfilesEntities.ServiceActionEnum.Unsuspend;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonDelete)
+                else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.Cancel)
                 {
-                    return ApplicationProfilesEntities.ServiceActionEnum.CommonDelete;
+                    return ApplicationProfilesEntities.ServiceActionEnum.Cancel;
                 }
-                else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CommonExport)
+                else if (enumDcValue == ApplicationProfilesServices.ServiceActionDataContract.CreditAgentCancel)
                 {
-                    return ApplicationProfilesEntities.ServiceActionEnum.CommonExport;
+                    return ApplicationProfilesEntities.ServiceActionEnum.CreditAgentCancel;
                 }
                 else
                 {
@@ -516,25 +516,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// </summary>
         public static ApplicationProfilesServices.ServiceActionDataContract Transform(ApplicationProfilesEntities.ServiceActionEnum enumValue)
         {
-            if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonCreate)
+            if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.Provision)
             {
-                return ApplicationProfilesServices.ServiceActionDataContract.CommonCreate;
+                return ApplicationProfilesServices.ServiceActionDataContract.Provision;
             }
-            else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonRead)
+            else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.Suspend)
             {
-                return ApplicationProfilesServices.ServiceActionDataContract.CommonRead;
+                return ApplicationProfilesServices.ServiceActionDataContract.Suspend;
             }
-            else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonUpdate)
+            else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.Unsuspend)
             {
-                return ApplicationProfilesServices.ServiceActionDataContract.CommonUpdate;
+                return ApplicationProfilesServices.ServiceActionDataContract.Unsuspend;
             }
-            else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonDelete)
+            else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.Cancel)
             {
-                return ApplicationProfilesServices.ServiceActionDataContract.CommonDelete;
+                return ApplicationProfilesServices.ServiceActionDataContract.Cancel;
             }
-            else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonExport)
+            else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CreditAgentCancel)
             {
-                return ApplicationProfilesServices.ServiceActionDataContract.CommonExport;
+                return ApplicationProfilesServices.ServiceActionDataContract.CreditAgentCancel;
             }
             else
             {
@@ -552,25 +552,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             if (enumValue != null)
             {
-                if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonCreate)
+                if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.Provision)
                 {
-                    return ApplicationProfilesServices.ServiceActionDataContract.CommonCreate;
+                    return ApplicationProfilesServices.ServiceActionDataContract.Provision;
                 }
-                else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonRead)
+                else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.Suspend)
                 {
-                    return ApplicationProfilesServices.ServiceActionDataContract.CommonRead;
+                    return ApplicationProfilesServices.ServiceActionDataContract.Suspend;
                 }
-                else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonUpdate)
+                else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.Unsuspend)
                 {
-                    return ApplicationProfilesServices.ServiceActionDataContract.CommonUpdate;
+                    return ApplicationProfilesServices.ServiceActionDataContract.Unsuspend;
                 }
-                else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonDelete)
+                else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.Cancel)
                 {
-                    return ApplicationProfilesServices.ServiceActionDataContract.CommonDelete;
+                    return ApplicationProfilesServices.ServiceActionDataContract.Cancel;
                 }
-                else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CommonExport)
+                else if (enumValue == ApplicationProfilesEntities.ServiceActionEnum.CreditAgentCancel)
                 {
-                    return ApplicationProfilesServices.ServiceActionDataContract.CommonExport;
+                    return ApplicationProfilesServices.ServiceActionDataContract.CreditAgentCancel;
                 }
                 else
                 {

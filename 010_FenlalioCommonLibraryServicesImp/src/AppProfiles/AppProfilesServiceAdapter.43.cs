@@ -28,32 +28,32 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // The branches compare named members one at a time. A value with no matching member,
             // such as an integer cast to the enum, falls through to the exception.
-            if (enumDcValue == AccessAreaNameDataContract.ApplicationProfile) {
-            	return AccessAreaNameEnum.ApplicationProfile;
+            if (enumDcValue == AccessAreaNameDataContract.LastModifiedInterests) {
+            	return AccessAreaNameEnum.LastModifiedInterests;
             }
-            else if (enumDcValue == AccessAreaNameDataContract.ApplicationParameterDictionary) {
-            	return AccessAreaNameEnum.ApplicationParameterDictionary;
+            else if (enumDcValue == AccessAreaNameDataContract.LastModifiedRequests) {
+            	return AccessAreaNameEnum.LastModifiedRequests;
             }
-            else if (enumDcValue == AccessAreaNameDataContract.DomainsModule) {
-            	return AccessAreaNameEnum.DomainsModule;
+            else if (enumDcValue == AccessAreaNameDataContract.LastModifiedProcedures) {
+            	return AccessAreaNameEnum.LastModifiedProcedures;
             }
-            else if (enumDcValue == AccessAreaNameDataContract.IdentityAndAccessModule) {
-            	return AccessAreaNameEnum.IdentityAndAccessModule;
+            else if (enumDcValue == AccessAreaNameDataContract.LastModifiedLeads) {
+            	return AccessAreaNameEnum.LastModifiedLeads;
             }
-            else if (enumDcValue == AccessAreaNameDataContract.SystemLogsModule) {
-            	return AccessAreaNameEnum.SystemLogsModule;
+            else if (enumDcValue == AccessAreaNameDataContract.LastModifiedOpportunities) {
+            	return AccessAreaNameEnum.LastModifiedOpportunities;
             }
-            else if (enumDcValue == AccessAreaNameDataContract.VendorDictionaryModule) {
-            	return AccessAreaNameEnum.VendorDictionaryModule;
+            else if (enumDcValue == AccessAreaNameDataContract.LastModifiedReplies) {
+            	return AccessAreaNameEnum.LastModifiedReplies;
             }
-            else if (enumDcValue == AccessAreaNameDataContract.BillingModule) {
-            	return AccessAreaNameEnum.BillingModule;
+            else if (enumDcValue == AccessAreaNameDataContract.LastStarredObjects) {
+            	return AccessAreaNameEnum.LastStarredObjects;
             }
-            else if (enumDcValue == AccessAreaNameDataContract.None) {
-            	return AccessAreaNameEnum.None;
+            else if (enumDcValue == AccessAreaNameDataContract.NIELogLastModified) {
+            	return AccessAreaNameEnum.NIELogLastModified;
             }
-            else if (enumDcValue == AccessAreaNameDataContract.NumberChecksumCleanup) {
-            	return AccessAreaNameEnum.NumberChecksumCleanup;
+            else if (enumDcValue == AccessAreaNameDataContract.LastModifiedBusinessUnits) {
+            	return AccessAreaNameEnum.LastModifiedBusinessUnits;
             }
             else {
                 // Reached for any value that has no branch above, so an unknown contract value is
@@ -68,36 +68,35 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 		/// <returns>Transformed enum value.</returns>
 		public static AccessAreaNameEnum? Transform(AccessAreaNameDataContract? enumDcValue)
 		{
-			// A null input stays null and is not turned into None. The branches below must match
-			// the non-nullable overload for the same type.
+			// The branches below must match the non-nullable overload for the same type.
 			if (enumDcValue != null)
 			{
-    			if (enumDcValue.Value == AccessAreaNameDataContract.ApplicationProfile) {
-            		return AccessAreaNameEnum.ApplicationProfile;
+    			if (enumDcValue.Value == AccessAreaNameDataContract.LastModifiedInterests) {
+            		return AccessAreaNameEnum.LastModifiedInterests;
             	}
-            	else if (enumDcValue.Value == AccessAreaNameDataContract.ApplicationParameterDictionary) {
-            		return AccessAreaNameEnum.ApplicationParameterDictionary;
+            	else if (enumDcValue.Value == AccessAreaNameDataContract.LastModifiedRequests) {
+            		return AccessAreaNameEnum.LastModifiedRequests;
             	}
-            	else if (enumDcValue.Value == AccessAreaNameDataContract.DomainsModule) {
-            		return AccessAreaNameEnum.DomainsModule;
+            	else if (enumDcValue.Value == AccessAreaNameDataContract.LastModifiedProcedures) {
+            		return AccessAreaNameEnum.LastModifiedProcedures;
             	}
-            	else if (enumDcValue.Value == AccessAreaNameDataContract.IdentityAndAccessModule) {
-            		return AccessAreaNameEnum.IdentityAndAccessModule;
+            	else if (enumDcValue.Value == AccessAreaNameDataContract.LastModifiedLeads) {
+            		return AccessAreaNameEnum.LastModifiedLeads;
             	}
-            	else if (enumDcValue.Value == AccessAreaNameDataContract.SystemLogsModule) {
-            		return AccessAreaNameEnum.SystemLogsModule;
+            	else if (enumDcValue.Value == AccessAreaNameDataContract.LastModifiedOpportunities) {
+            		return AccessAreaNameEnum.LastModifiedOpportunities;
             	}
-            	else if (enumDcValue.Value == AccessAreaNameDataContract.VendorDictionaryModule) {
-            		return AccessAreaNameEnum.VendorDictionaryModule;
+            	else if (enumDcValue.Value == AccessAreaNameDataContract.LastModifiedReplies) {
+            		return AccessAreaNameEnum.LastModifiedReplies;
             	}
-            	else if (enumDcValue.Value == AccessAreaNameDataContract.BillingModule) {
-            		return AccessAreaNameEnum.BillingModule;
+            	else if (enumDcValue.Value == AccessAreaNameDataContract.LastStarredObjects) {
+            		return AccessAreaNameEnum.LastStarredObjects;
             	}
-            	else if (enumDcValue.Value == AccessAreaNameDataContract.None) {
-            		return AccessAreaNameEnum.None;
+            	else if (enumDcValue.Value == AccessAreaNameDataContract.NIELogLastModified) {
+            		return AccessAreaNameEnum.NIELogLastModified;
             	}
-            	else if (enumDcValue.Value == AccessAreaNameDataContract.NumberChecksumCleanup) {
-            		return AccessAreaNameEnum.NumberChecksumCleanup;
+            	else if (enumDcValue.Value == AccessAreaNameDataContract.LastModifiedBusinessUnits) {
+            		return AccessAreaNameEnum.LastModifiedBusinessUnits;
             	}
             	else {
                 	// Rejects a value with no mapping in the same way as the non-nullable
@@ -148,32 +147,32 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // This direction mirrors the contract-to-domain overload. A member present in only one
             // of the two overloads converts one way and throws the other way.
-            if (enumValue == AccessAreaNameEnum.ApplicationProfile) {
-            	return AccessAreaNameDataContract.ApplicationProfile;
+            if (enumValue == AccessAreaNameEnum.LastModifiedInterests) {
+            	return AccessAreaNameDataContract.LastModifiedInterests;
             }
-            else if (enumValue == AccessAreaNameEnum.ApplicationParameterDictionary) {
-            	return AccessAreaNameDataContract.ApplicationParameterDictionary;
+            else if (enumValue == AccessAreaNameEnum.LastModifiedRequests) {
+            	return AccessAreaNameDataContract.LastModifiedRequests;
             }
-            else if (enumValue == AccessAreaNameEnum.DomainsModule) {
-            	return AccessAreaNameDataContract.DomainsModule;
+            else if (enumValue == AccessAreaNameEnum.LastModifiedProcedures) {
+            	return AccessAreaNameDataContract.LastModifiedProcedures;
             }
-            else if (enumValue == AccessAreaNameEnum.IdentityAndAccessModule) {
-            	return AccessAreaNameDataContract.IdentityAndAccessModule;
+            else if (enumValue == AccessAreaNameEnum.LastModifiedLeads) {
+            	return AccessAreaNameDataContract.LastModifiedLeads;
             }
-            else if (enumValue == AccessAreaNameEnum.SystemLogsModule) {
-            	return AccessAreaNameDataContract.SystemLogsModule;
+            else if (enumValue == AccessAreaNameEnum.LastModifiedOpportunities) {
+            	return AccessAreaNameDataContract.LastModifiedOpportunities;
             }
-            else if (enumValue == AccessAreaNameEnum.VendorDictionaryModule) {
-            	return AccessAreaNameDataContract.VendorDictionaryModule;
+            else if (enumValue == AccessAreaNameEnum.LastModifiedReplies) {
+            	return AccessAreaNameDataContract.LastModifiedReplies;
             }
-            else if (enumValue == AccessAreaNameEnum.BillingModule) {
-            	return AccessAreaNameDataContract.BillingModule;
+            else if (enumValue == AccessAreaNameEnum.LastStarredObjects) {
+            	return AccessAreaNameDataContract.LastStarredObjects;
             }
-            else if (enumValue == AccessAreaNameEnum.None) {
-            	return AccessAreaNameDataContract.None;
+            else if (enumValue == AccessAreaNameEnum.NIELogLastModified) {
+            	return AccessAreaNameDataContract.NIELogLastModified;
             }
-            else if (enumValue == AccessAreaNameEnum.NumberChecksumCleanup) {
-            	return AccessAreaNameDataContract.NumberChecksumCleanup;
+            else if (enumValue == AccessAreaNameEnum.LastModifiedBusinessUnits) {
+            	return AccessAreaNameDataContract.LastModifiedBusinessUnits;
             }
             else {
                 // A domain value with no contract counterpart is rejected, so it never reaches the
@@ -188,36 +187,35 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 		/// <returns>Transformed enum value.</returns>
 		public static AccessAreaNameDataContract? Transform(AccessAreaNameEnum? enumValue)
 		{
-			// A null input stays null and is not turned into None. An unknown non-null value still
-			// throws.
+			// An unknown non-null value still throws.
 			if (enumValue != null)
 			{
-    			if (enumValue.Value == AccessAreaNameEnum.ApplicationProfile) {
-            		return AccessAreaNameDataContract.ApplicationProfile;
+    			if (enumValue.Value == AccessAreaNameEnum.LastModifiedInterests) {
+            		return AccessAreaNameDataContract.LastModifiedInterests;
             	}
-            	else if (enumValue.Value == AccessAreaNameEnum.ApplicationParameterDictionary) {
-            		return AccessAreaNameDataContract.ApplicationParameterDictionary;
+            	else if (enumValue.Value == AccessAreaNameEnum.LastModifiedRequests) {
+            		return AccessAreaNameDataContract.LastModifiedRequests;
             	}
-            	else if (enumValue.Value == AccessAreaNameEnum.DomainsModule) {
-            		return AccessAreaNameDataContract.DomainsModule;
+            	else if (enumValue.Value == AccessAreaNameEnum.LastModifiedProcedures) {
+            		return AccessAreaNameDataContract.LastModifiedProcedures;
             	}
-            	else if (enumValue.Value == AccessAreaNameEnum.IdentityAndAccessModule) {
-            		return AccessAreaNameDataContract.IdentityAndAccessModule;
+            	else if (enumValue.Value == AccessAreaNameEnum.LastModifiedLeads) {
+            		return AccessAreaNameDataContract.LastModifiedLeads;
             	}
-            	else if (enumValue.Value == AccessAreaNameEnum.SystemLogsModule) {
-            		return AccessAreaNameDataContract.SystemLogsModule;
+            	else if (enumValue.Value == AccessAreaNameEnum.LastModifiedOpportunities) {
+            		return AccessAreaNameDataContract.LastModifiedOpportunities;
             	}
-            	else if (enumValue.Value == AccessAreaNameEnum.VendorDictionaryModule) {
-            		return AccessAreaNameDataContract.VendorDictionaryModule;
+            	else if (enumValue.Value == AccessAreaNameEnum.LastModifiedReplies) {
+            		return AccessAreaNameDataContract.LastModifiedReplies;
             	}
-            	else if (enumValue.Value == AccessAreaNameEnum.BillingModule) {
-            		return AccessAreaNameDataContract.BillingModule;
+            	else if (enumValue.Value == AccessAreaNameEnum.LastStarredObjects) {
+            		return AccessAreaNameDataContract.LastStarredObjects;
             	}
-            	else if (enumValue.Value == AccessAreaNameEnum.None) {
-            		return AccessAreaNameDataContract.None;
+            	else if (enumValue.Value == AccessAreaNameEnum.NIELogLastModified) {
+            		return AccessAreaNameDataContract.NIELogLastModified;
             	}
-            	else if (enumValue.Value == AccessAreaNameEnum.NumberChecksumCleanup) {
-            		return AccessAreaNameDataContract.NumberChecksumCleanup;
+            	else if (enumValue.Value == AccessAreaNameEnum.LastModifiedBusinessUnits) {
+            		return AccessAreaNameDataContract.LastModifiedBusinessUnits;
             	}
             	else {
                 	throw new NotSupportedException();
@@ -264,12 +262,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 		/// <returns>Transformed enum value.</returns>
         public static DynamicPageNameEnum Transform(DynamicPageNameDataContract enumDcValue)
         {
-            // Only None has a mapping for dynamic pages. Every other value throws.
-            if (enumDcValue == DynamicPageNameDataContract.None) {
-            	return DynamicPageNameEnum.None;
+            // A value without a branch throws.
+            if (enumDcValue == DynamicPageNameDataContract.WorkArea) {
+            	return DynamicPageNameEnum.WorkArea;
             }
             else {
-                // Any dynamic page value other than None ends up here.
                 throw new NotSupportedException();
             }
         }
@@ -280,11 +277,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 		/// <returns>Transformed enum value.</returns>
 		public static DynamicPageNameEnum? Transform(DynamicPageNameDataContract? enumDcValue)
 		{
-			// A null input stays null. A non-null value converts only when it is None.
+			// A null input stays null.
 			if (enumDcValue != null)
 			{
-    			if (enumDcValue.Value == DynamicPageNameDataContract.None) {
-            		return DynamicPageNameEnum.None;
+    			if (enumDcValue.Value == DynamicPageNameDataContract.WorkArea) {
+            		return DynamicPageNameEnum.WorkArea;
             	}
             	else {
                 	throw new NotSupportedException();
@@ -300,8 +297,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// <returns>List of entities.</returns>
         public static CustomList<DynamicPageNameEnum> Transform(CustomListDataContract<DynamicPageNameDataContract> enumDcListValue)
         {
-            // Null or empty input gives null. Because only None converts, a list holding any other
-            // value throws.
+            // Null or empty input gives null.
             CustomList<DynamicPageNameEnum> retVal = null;
 
             if (enumDcListValue != null && enumDcListValue.Count > 0)
@@ -324,9 +320,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 		/// <returns>Transformed enum value.</returns>
         public static DynamicPageNameDataContract Transform(DynamicPageNameEnum enumValue)
         {
-            // Only None maps back to the contract. Every other domain value throws.
-            if (enumValue == DynamicPageNameEnum.None) {
-            	return DynamicPageNameDataContract.None;
+            // A domain value without a branch throws.
+            if (enumValue == DynamicPageNameEnum.WorkArea) {
+            	return DynamicPageNameDataContract.WorkArea;
             }
             else {
                 throw new NotSupportedException();
@@ -339,11 +335,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 		/// <returns>Transformed enum value.</returns>
 		public static DynamicPageNameDataContract? Transform(DynamicPageNameEnum? enumValue)
 		{
-			// A null input stays null. A non-null value converts only when it is None.
+			// A null input stays null.
 			if (enumValue != null)
 			{
-    			if (enumValue.Value == DynamicPageNameEnum.None) {
-            		return DynamicPageNameDataContract.None;
+    			if (enumValue.Value == DynamicPageNameEnum.WorkArea) {
+            		return DynamicPageNameDataContract.WorkArea;
             	}
             	else {
                 	throw new NotSupportedException();
@@ -359,7 +355,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         /// <returns>List of entities.</returns>
         public static CustomListDataContract<DynamicPageNameDataContract> Transform(CustomList<DynamicPageNameEnum> enumList)
         {
-            // Null or empty input gives null. Any item other than None throws.
+            // Null or empty input gives null.
             CustomListDataContract<DynamicPageNameDataContract> retVal = null;
 
             if (enumList != null && enumList.Count > 0)
@@ -384,29 +380,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // Default is converted explicitly like the other members and is not used as a fallback
             // for unknown values. Those still throw below.
-            if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.Applications) {
-            	return ApplicationProfileSearchOrderParamEnum.Applications;
+            if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.DescriptionASC) {
+            	return ApplicationProfileSearchOrderParamEnum.DescriptionASC;
             }
-            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.Users) {
-            	return ApplicationProfileSearchOrderParamEnum.Users;
+            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.DescriptionDESC) {
+            	return ApplicationProfileSearchOrderParamEnum.DescriptionDESC;
             }
-            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.Sessions) {
-            	return ApplicationProfileSearchOrderParamEnum.Sessions;
+            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.Description_CZ_ASC) {
+            	return ApplicationProfileSearchOrderParamEnum.Description_CZ_ASC;
             }
-            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.VendorApplications) {
-            	return ApplicationProfileSearchOrderParamEnum.VendorApplications;
+            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.Description_CZ_DESC) {
+            	return ApplicationProfileSearchOrderParamEnum.Description_CZ_DESC;
             }
-            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.VendorUsers) {
-            	return ApplicationProfileSearchOrderParamEnum.VendorUsers;
+            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.MainApplicationProfileNameASC) {
+            	return ApplicationProfileSearchOrderParamEnum.MainApplicationProfileNameASC;
             }
-            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.VendorSessions) {
-            	return ApplicationProfileSearchOrderParamEnum.VendorSessions;
+            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC) {
+            	return ApplicationProfileSearchOrderParamEnum.MainApplicationProfileNameDESC;
             }
-            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.OnlineUsers) {
-            	return ApplicationProfileSearchOrderParamEnum.OnlineUsers;
+            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.VersionDateASC) {
+            	return ApplicationProfileSearchOrderParamEnum.VersionDateASC;
             }
-            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.Default) {
-            	return ApplicationProfileSearchOrderParamEnum.Default;
+            else if (enumDcValue == ApplicationProfileSearchOrderParamDataContract.VersionDateDESC) {
+            	return ApplicationProfileSearchOrderParamEnum.VersionDateDESC;
             }
             else {
                 // Unknown sort orders are rejected instead of being replaced with Default.
@@ -423,29 +419,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
 			// A null sort order stays null and is not replaced with Default.
 			if (enumDcValue != null)
 			{
-    			if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.Applications) {
-            		return ApplicationProfileSearchOrderParamEnum.Applications;
+    			if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.DescriptionASC) {
+            		return ApplicationProfileSearchOrderParamEnum.DescriptionASC;
             	}
-            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.Users) {
-            		return ApplicationProfileSearchOrderParamEnum.Users;
+            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.DescriptionDESC) {
+            		return ApplicationProfileSearchOrderParamEnum.DescriptionDESC;
             	}
-            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.Sessions) {
-            		return ApplicationProfileSearchOrderParamEnum.Sessions;
+            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.Description_CZ_ASC) {
+            		return ApplicationProfileSearchOrderParamEnum.Description_CZ_ASC;
             	}
-            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.VendorApplications) {
-            		return ApplicationProfileSearchOrderParamEnum.VendorApplications;
+            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.Description_CZ_DESC) {
+            		return ApplicationProfileSearchOrderParamEnum.Description_CZ_DESC;
             	}
-            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.VendorUsers) {
-            		return ApplicationProfileSearchOrderParamEnum.VendorUsers;
+            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.MainApplicationProfileNameASC) {
+            		return ApplicationProfileSearchOrderParamEnum.MainApplicationProfileNameASC;
             	}
-            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.VendorSessions) {
-            		return ApplicationProfileSearchOrderParamEnum.VendorSessions;
+            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC) {
+            		return ApplicationProfileSearchOrderParamEnum.MainApplicationProfileNameDESC;
             	}
-            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.OnlineUsers) {
-            		return ApplicationProfileSearchOrderParamEnum.OnlineUsers;
+            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.VersionDateASC) {
+            		return ApplicationProfileSearchOrderParamEnum.VersionDateASC;
             	}
-            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.Default) {
-            		return ApplicationProfileSearchOrderParamEnum.Default;
+            	else if (enumDcValue.Value == ApplicationProfileSearchOrderParamDataContract.VersionDateDESC) {
+            		return ApplicationProfileSearchOrderParamEnum.VersionDateDESC;
             	}
             	else {
                 	throw new NotSupportedException();
@@ -487,29 +483,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // Mirrors the contract-to-domain sort order mapping. Both overloads must list the same
             // members.
-            if (enumValue == ApplicationProfileSearchOrderParamEnum.Applications) {
-            	return ApplicationProfileSearchOrderParamDataContract.Applications;
+            if (enumValue == ApplicationProfileSearchOrderParamEnum.DescriptionASC) {
+            	return ApplicationProfileSearchOrderParamDataContract.DescriptionASC;
             }
-            else if (enumValue == ApplicationProfileSearchOrderParamEnum.Users) {
-            	return ApplicationProfileSearchOrderParamDataContract.Users;
+            else if (enumValue == ApplicationProfileSearchOrderParamEnum.DescriptionDESC) {
+            	return ApplicationProfileSearchOrderParamDataContract.DescriptionDESC;
             }
-            else if (enumValue == ApplicationProfileSearchOrderParamEnum.Sessions) {
-            	return ApplicationProfileSearchOrderParamDataContract.Sessions;
+            else if (enumValue == ApplicationProfileSearchOrderParamEnum.Description_CZ_ASC) {
+            	return ApplicationProfileSearchOrderParamDataContract.Description_CZ_ASC;
             }
-            else if (enumValue == ApplicationProfileSearchOrderParamEnum.VendorApplications) {
-            	return ApplicationProfileSearchOrderParamDataContract.VendorApplications;
+            else if (enumValue == ApplicationProfileSearchOrderParamEnum.Description_CZ_DESC) {
+            	return ApplicationProfileSearchOrderParamDataContract.Description_CZ_DESC;
             }
-            else if (enumValue == ApplicationProfileSearchOrderParamEnum.VendorUsers) {
-            	return ApplicationProfileSearchOrderParamDataContract.VendorUsers;
+            else if (enumValue == ApplicationProfileSearchOrderParamEnum.MainApplicationProfileNameASC) {
+            	return ApplicationProfileSearchOrderParamDataContract.MainApplicationProfileNameASC;
             }
-            else if (enumValue == ApplicationProfileSearchOrderParamEnum.VendorSessions) {
-            	return ApplicationProfileSearchOrderParamDataContract.VendorSessions;
+            else if (enumValue == ApplicationProfileSearchOrderParamEnum.MainApplicationProfileNameDESC) {
+            	return ApplicationProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC;
             }
-            else if (enumValue == ApplicationProfileSearchOrderParamEnum.OnlineUsers) {
-            	return ApplicationProfileSearchOrderParamDataContract.OnlineUsers;
+            else if (enumValue == ApplicationProfileSearchOrderParamEnum.VersionDateASC) {
+            	return ApplicationProfileSearchOrderParamDataContract.VersionDateASC;
             }
-            else if (enumValue == ApplicationProfileSearchOrderParamEnum.Default) {
-            	return ApplicationProfileSearchOrderParamDataContract.Default;
+            else if (enumValue == ApplicationProfileSearchOrderParamEnum.VersionDateDESC) {
+            	return ApplicationProfileSearchOrderParamDataContract.VersionDateDESC;
             }
             else {
                 // A domain sort order with no contract counterpart throws instead of being sent as

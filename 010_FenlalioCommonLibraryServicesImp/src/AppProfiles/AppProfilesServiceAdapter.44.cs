@@ -24,37 +24,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             // A missing sort option maps to null. Only a value that is present but unknown throws.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.ApplicationProfileId)
+                if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.DescriptionASC)
                 {
-                    return ApplicationProfileSearchOrderParamDataContract.ApplicationProfileId;
+                    return ApplicationProfileSearchOrderParamDataContract.DescriptionASC;
                 }
-                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.ApplicationProfileIdDesc)
+                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.DescriptionDESC)
                 {
-                    return ApplicationProfileSearchOrderParamDataContract.ApplicationProfileIdDesc;
+                    return ApplicationProfileSearchOrderParamDataContract.DescriptionDESC;
                 }
-                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.CodeAplicacion )
+                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.Description_CZ_ASC)
                 {
-                    return ApplicationProfileSearchOrderParamDataContract.CodeAplicacion;
+                    return ApplicationProfileSearchOrderParamDataContract.Description_CZ_ASC;
                 }
-                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.CodeAplicacionDesc )
+                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.Description_CZ_DESC)
                 {
-                    return ApplicationProfileSearchOrderParamDataContract.CodeAplicacionDesc;
+                    return ApplicationProfileSearchOrderParamDataContract.Description_CZ_DESC;
                 }
-                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.Description )
+                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.MainApplicationProfileNameASC)
                 {
-                    return ApplicationProfileSearchOrderParamDataContract.Description;
+                    return ApplicationProfileSearchOrderParamDataContract.MainApplicationProfileNameASC;
                 }
-                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.DescriptionDesc )
+                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.MainApplicationProfileNameDESC)
                 {
-                    return ApplicationProfileSearchOrderParamDataContract.DescriptionDesc;
+                    return ApplicationProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC;
                 }
-                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.NameAplicacion )
+                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.VersionDateASC)
                 {
-                    return ApplicationProfileSearchOrderParamDataContract.NameAplicacion;
+                    return ApplicationProfileSearchOrderParamDataContract.VersionDateASC;
                 }
-                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.NameAplicacionDesc )
+                else if (enumValue.Value == ApplicationProfileSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return ApplicationProfileSearchOrderParamDataContract.NameAplicacionDesc;
+                    return ApplicationProfileSearchOrderParamDataContract.VersionDateDESC;
                 }
                 else
                 {
@@ -104,13 +104,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // Only None and Organization are accepted, so a new owner type fails here until it is
             // added.
-            if (enumValue == ConfigurationOwnerTypeEnum.None)
+            if (enumValue == ConfigurationOwnerTypeEnum.Company)
             {
-                return ConfigurationOwnerTypeDataContract.None;
+                return ConfigurationOwnerTypeDataContract.Company;
             }
-            else if (enumValue == ConfigurationOwnerTypeEnum.Organization)
+            else if (enumValue == ConfigurationOwnerTypeEnum.User)
             {
-                return ConfigurationOwnerTypeDataContract.Organization;
+                return ConfigurationOwnerTypeDataContract.User;
             }
             else
             {
@@ -130,13 +130,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             // overload.
             if (enumValue != null)
             {
-                if (enumValue.Value == ConfigurationOwnerTypeEnum.None)
+                if (enumValue.Value == ConfigurationOwnerTypeEnum.Company)
                 {
-                    return ConfigurationOwnerTypeDataContract.None;
+                    return ConfigurationOwnerTypeDataContract.Company;
                 }
-                else if (enumValue.Value == ConfigurationOwnerTypeEnum.Organization)
+                else if (enumValue.Value == ConfigurationOwnerTypeEnum.User)
                 {
-                    return ConfigurationOwnerTypeDataContract.Organization;
+                    return ConfigurationOwnerTypeDataContract.User;
                 }
                 else
                 {
@@ -187,13 +187,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // The reverse direction mirrors the entity-to-contract mapping, so the two must list
             // the same members.
-            if (enumDcValue == ConfigurationOwnerTypeDataContract.None)
+            if (enumDcValue == ConfigurationOwnerTypeDataContract.Company)
             {
-                return ConfigurationOwnerTypeEnum.None;
+                return ConfigurationOwnerTypeEnum.Company;
             }
-            else if (enumDcValue == ConfigurationOwnerTypeDataContract.Organization)
+            else if (enumDcValue == ConfigurationOwnerTypeDataContract.User)
             {
-                return ConfigurationOwnerTypeEnum.Organization;
+                return ConfigurationOwnerTypeEnum.User;
             }
             else
             {
@@ -212,13 +212,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             // A missing contract value becomes a missing entity value, not None.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ConfigurationOwnerTypeDataContract.None)
+                if (enumDcValue.Value == ConfigurationOwnerTypeDataContract.Company)
                 {
-                    return ConfigurationOwnerTypeEnum.None;
+                    return ConfigurationOwnerTypeEnum.Company;
                 }
-                else if (enumDcValue.Value == ConfigurationOwnerTypeDataContract.Organization)
+                else if (enumDcValue.Value == ConfigurationOwnerTypeDataContract.User)
                 {
-                    return ConfigurationOwnerTypeEnum.Organization;
+                    return ConfigurationOwnerTypeEnum.User;
                 }
                 else
                 {
@@ -266,17 +266,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         public static ChargeInfoEnum Transform(ChargeInfoDataContract enumDcValue)
         {
             // Three charging modes are recognized. Any other contract value throws.
-            if (enumDcValue == ChargeInfoDataContract.ChargingFormDelayed)
+            if (enumDcValue == ChargeInfoDataContract.All)
             {
-                return ChargeInfoEnum.ChargingFormDelayed;
+                return ChargeInfoEnum.All;
             }
-            else if (enumDcValue == ChargeInfoDataContract.ValidateChargingForm)
+            else if (enumDcValue == ChargeInfoDataContract.Charged)
             {
-                return ChargeInfoEnum.ValidateChargingForm;
+                return ChargeInfoEnum.Charged;
             }
-            else if (enumDcValue == ChargeInfoDataContract.ChargingFormImmediate)
+            else if (enumDcValue == ChargeInfoDataContract.NotCharged)
             {
-                return ChargeInfoEnum.ChargingFormImmediate;
+                return ChargeInfoEnum.NotCharged;
             }
             else
             {
@@ -296,17 +296,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             // modes.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ChargeInfoDataContract.ChargingFormDelayed)
+                if (enumDcValue.Value == ChargeInfoDataContract.All)
                 {
-                    return ChargeInfoEnum.ChargingFormDelayed;
+                    return ChargeInfoEnum.All;
                 }
-                else if (enumDcValue.Value == ChargeInfoDataContract.ValidateChargingForm)
+                else if (enumDcValue.Value == ChargeInfoDataContract.Charged)
                 {
-                    return ChargeInfoEnum.ValidateChargingForm;
+                    return ChargeInfoEnum.Charged;
                 }
-                else if (enumDcValue.Value == ChargeInfoDataContract.ChargingFormImmediate)
+                else if (enumDcValue.Value == ChargeInfoDataContract.NotCharged)
                 {
-                    return ChargeInfoEnum.ChargingFormImmediate;
+                    return ChargeInfoEnum.NotCharged;
                 }
                 else
                 {
@@ -356,17 +356,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // The mapping must stay symmetric with the contract-to-entity converter above, or
             // round trips change the value.
-            if (enumValue == ChargeInfoEnum.ChargingFormDelayed)
+            if (enumValue == ChargeInfoEnum.All)
             {
-                return ChargeInfoDataContract.ChargingFormDelayed;
+                return ChargeInfoDataContract.All;
             }
-            else if (enumValue == ChargeInfoEnum.ValidateChargingForm)
+            else if (enumValue == ChargeInfoEnum.Charged)
             {
-                return ChargeInfoDataContract.ValidateChargingForm;
+                return ChargeInfoDataContract.Charged;
             }
-            else if (enumValue == ChargeInfoEnum.ChargingFormImmediate)
+            else if (enumValue == ChargeInfoEnum.NotCharged)
             {
-                return ChargeInfoDataContract.ChargingFormImmediate;
+                return ChargeInfoDataContract.NotCharged;
             }
             else
             {
@@ -385,17 +385,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             // A missing charging mode stays missing in the contract.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == ChargeInfoEnum.ChargingFormDelayed)
+                if (enumValue.Value == ChargeInfoEnum.All)
                 {
-                    return ChargeInfoDataContract.ChargingFormDelayed;
+                    return ChargeInfoDataContract.All;
                 }
-                else if (enumValue.Value == ChargeInfoEnum.ValidateChargingForm)
+                else if (enumValue.Value == ChargeInfoEnum.Charged)
                 {
-                    return ChargeInfoDataContract.ValidateChargingForm;
+                    return ChargeInfoDataContract.Charged;
                 }
-                else if (enumValue.Value == ChargeInfoEnum.ChargingFormImmediate)
+                else if (enumValue.Value == ChargeInfoEnum.NotCharged)
                 {
-                    return ChargeInfoDataContract.ChargingFormImmediate;
+                    return ChargeInfoDataContract.NotCharged;
                 }
                 else
                 {
@@ -445,37 +445,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // Each ascending key is paired with its Desc variant. Both sides must keep the same
             // eight members.
-            if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.ApplicationProfileId)
+            if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.IdASC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamEnum.ApplicationProfileId;
+                return ApplicationProfileSearchByDescriptionOrderParamEnum.IdASC;
             }
-            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.ApplicationProfileIdDesc)
+            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.IdDESC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamEnum.ApplicationProfileIdDesc;
+                return ApplicationProfileSearchByDescriptionOrderParamEnum.IdDESC;
             }
-            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.CodeAplicacion )
+            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.DescriptionASC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamEnum.CodeAplicacion;
+                return ApplicationProfileSearchByDescriptionOrderParamEnum.DescriptionASC;
             }
-            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.CodeAplicacionDesc )
+            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.DescriptionDESC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamEnum.CodeAplicacionDesc;
+                return ApplicationProfileSearchByDescriptionOrderParamEnum.DescriptionDESC;
             }
-            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.Description )
+            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.Description_CZ_ASC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamEnum.Description;
+                return ApplicationProfileSearchByDescriptionOrderParamEnum.Description_CZ_ASC;
             }
-            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.DescriptionDesc )
+            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.Description_CZ_DESC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamEnum.DescriptionDesc;
+                return ApplicationProfileSearchByDescriptionOrderParamEnum.Description_CZ_DESC;
             }
-            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.NameAplicacion )
+            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.VersionDateASC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamEnum.NameAplicacion;
+                return ApplicationProfileSearchByDescriptionOrderParamEnum.VersionDateASC;
             }
-            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.NameAplicacionDesc )
+            else if (enumDcValue == ApplicationProfileSearchByDescriptionOrderParamDataContract.VersionDateDESC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamEnum.NameAplicacionDesc;
+                return ApplicationProfileSearchByDescriptionOrderParamEnum.VersionDateDESC;
             }
             else
             {
@@ -495,37 +495,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             // A missing sort key stays null so the caller can apply its own default ordering.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.ApplicationProfileId)
+                if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.IdASC)
                 {
-                    return ApplicationProfileSearchByDescriptionOrderParamEnum.ApplicationProfileId;
+                    return ApplicationProfileSearchByDescriptionOrderParamEnum.IdASC;
                 }
-                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.ApplicationProfileIdDesc)
+                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.IdDESC)
                 {
-                    return ApplicationProfileSearchByDescriptionOrderParamEnum.ApplicationProfileIdDesc;
+                    return ApplicationProfileSearchByDescriptionOrderParamEnum.IdDESC;
                 }
-                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.CodeAplicacion )
+                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.DescriptionASC)
                 {
-                    return ApplicationProfileSearchByDescriptionOrderParamEnum.CodeAplicacion;
+                    return ApplicationProfileSearchByDescriptionOrderParamEnum.DescriptionASC;
                 }
-                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.CodeAplicacionDesc )
+                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.DescriptionDESC)
                 {
-                    return ApplicationProfileSearchByDescriptionOrderParamEnum.CodeAplicacionDesc;
+                    return ApplicationProfileSearchByDescriptionOrderParamEnum.DescriptionDESC;
                 }
-                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.Description )
+                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.Description_CZ_ASC)
                 {
-                    return ApplicationProfileSearchByDescriptionOrderParamEnum.Description;
+                    return ApplicationProfileSearchByDescriptionOrderParamEnum.Description_CZ_ASC;
                 }
-                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.DescriptionDesc )
+                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.Description_CZ_DESC)
                 {
-                    return ApplicationProfileSearchByDescriptionOrderParamEnum.DescriptionDesc;
+                    return ApplicationProfileSearchByDescriptionOrderParamEnum.Description_CZ_DESC;
                 }
-                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.NameAplicacion )
+                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.VersionDateASC)
                 {
-                    return ApplicationProfileSearchByDescriptionOrderParamEnum.NameAplicacion;
+                    return ApplicationProfileSearchByDescriptionOrderParamEnum.VersionDateASC;
                 }
-                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.NameAplicacionDesc )
+                else if (enumDcValue.Value == ApplicationProfileSearchByDescriptionOrderParamDataContract.VersionDateDESC)
                 {
-                    return ApplicationProfileSearchByDescriptionOrderParamEnum.NameAplicacionDesc;
+                    return ApplicationProfileSearchByDescriptionOrderParamEnum.VersionDateDESC;
                 }
                 else
                 {
@@ -572,37 +572,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
         {
             // Mirrors the contract-to-entity converter. The eight members must match on both
             // sides.
-            if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.ApplicationProfileId)
+            if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.IdASC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamDataContract.ApplicationProfileId;
+                return ApplicationProfileSearchByDescriptionOrderParamDataContract.IdASC;
             }
-            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.ApplicationProfileIdDesc)
+            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.IdDESC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamDataContract.ApplicationProfileIdDesc;
+                return ApplicationProfileSearchByDescriptionOrderParamDataContract.IdDESC;
             }
-            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.CodeAplicacion )
+            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.DescriptionASC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamDataContract.CodeAplicacion;
+                return ApplicationProfileSearchByDescriptionOrderParamDataContract.DescriptionASC;
             }
-            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.CodeAplicacionDesc )
+            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.DescriptionDESC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamDataContract.CodeAplicacionDesc;
+                return ApplicationProfileSearchByDescriptionOrderParamDataContract.DescriptionDESC;
             }
-            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.Description )
+            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.Description_CZ_ASC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamDataContract.Description;
+                return ApplicationProfileSearchByDescriptionOrderParamDataContract.Description_CZ_ASC;
             }
-            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.DescriptionDesc )
+            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.Description_CZ_DESC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamDataContract.DescriptionDesc;
+                return ApplicationProfileSearchByDescriptionOrderParamDataContract.Description_CZ_DESC;
             }
-            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.NameAplicacion )
+            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.VersionDateASC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamDataContract.NameAplicacion;
+                return ApplicationProfileSearchByDescriptionOrderParamDataContract.VersionDateASC;
             }
-            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.NameAplicacionDesc )
+            else if (enumValue == ApplicationProfileSearchByDescriptionOrderParamEnum.VersionDateDESC)
             {
-                return ApplicationProfileSearchByDescriptionOrderParamDataContract.NameAplicacionDesc;
+                return ApplicationProfileSearchByDescriptionOrderParamDataContract.VersionDateDESC;
             }
             else
             {

@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
                 dc.InternalUID = ent.InternalUID;
                 // The entity fills the audit fields itself. This happens before the remaining
                 // properties are copied.
-                ent.SetAuditFieldsInDataContract(dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 //Properties
                 dc.Name = ent.Name;
 
@@ -123,7 +123,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             {
                 dc = new BalancePointDataContract();
                 dc.InternalUID = ent.InternalUID;
-                ent.SetAuditFieldsInDataContract(dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 //Properties
                 dc.UnLimited = ent.UnLimited;
 
@@ -238,7 +238,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.AppProfiles
             {
                 dc = new PageConfigurationElementDataContract();
                 dc.InternalUID = ent.InternalUID;
-                ent.SetAuditFieldsInDataContract(dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 //Properties
                 dc.Order = ent.Order;
 

@@ -27,45 +27,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
     {
       if (enumValue.HasValue) 
       {
-        if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.DateCreated) 
+        if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.NameASC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.DateCreated;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.NameASC;
         }
-        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.DetailBatchInputProcessReference) 
+        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.NameDESC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.DetailBatchInputProcessReference;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.NameDESC;
         }
-        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.IndexedBatchinputReference) 
+        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.Name_CZ_ASC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.IndexedBatchinputReference;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.Name_CZ_ASC;
         }
-        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.IndexingStatus) 
+        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.Name_CZ_DESC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.IndexingStatus;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.Name_CZ_DESC;
         }
-        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.IndexLogReference) 
+        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.DescriptionASC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.IndexLogReference;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionASC;
         }
-        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.ProcessDateTaken) 
+        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.DescriptionDESC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.ProcessDateTaken;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionDESC;
         }
-        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.Reference) 
+        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.Description_CZ_ASC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.Reference;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.Description_CZ_ASC;
         }
-        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.Serial) 
+        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.Description_CZ_DESC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.Serial;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.Description_CZ_DESC;
         }
-        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.SmartsystemsReference) 
+        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.VersionDateASC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.SmartsystemsReference;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateASC;
         }
-        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.TakenByUserReference) 
+        else if (enumValue.Value == BatchInputProcessIndexedSearchOrderParamEnum.VersionDateDESC) 
         {
-          return BatchInputProcessIndexedSearchOrderParamDataContract.TakenByUserReference;
+          return BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateDESC;
         }
         else 
         {
@@ -109,45 +109,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
     /// </summary>
     public static BatchInputProcessSearchOrderParamEnum Transform(BatchInputProcessSearchOrderParamDataContract enumDcValue ) 
     {
-      if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Area) 
+      if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.NameASC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.Area;
+        return BatchInputProcessSearchOrderParamEnum.NameASC;
       }
-      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.DIP) 
+      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.NameDESC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.DIP;
+        return BatchInputProcessSearchOrderParamEnum.NameDESC;
       }
-      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Library) 
+      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Name_CZ_ASC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.Library;
+        return BatchInputProcessSearchOrderParamEnum.Name_CZ_ASC;
       }
-      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Mail) 
+      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Name_CZ_DESC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.Mail;
+        return BatchInputProcessSearchOrderParamEnum.Name_CZ_DESC;
       }
-      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Note) 
+      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.DescriptionASC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.Note;
+        return BatchInputProcessSearchOrderParamEnum.DescriptionASC;
       }
-      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Status) 
+      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.DescriptionDESC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.Status;
+        return BatchInputProcessSearchOrderParamEnum.DescriptionDESC;
       }
-      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Title) 
+      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Description_CZ_ASC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.Title;
+        return BatchInputProcessSearchOrderParamEnum.Description_CZ_ASC;
       }
-      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.TotalDocuments) 
+      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Description_CZ_DESC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.TotalDocuments;
+        return BatchInputProcessSearchOrderParamEnum.Description_CZ_DESC;
       }
-      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.Type) 
+      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.VersionDateASC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.Type;
+        return BatchInputProcessSearchOrderParamEnum.VersionDateASC;
       }
-      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.User) 
+      else if (enumDcValue == BatchInputProcessSearchOrderParamDataContract.VersionDateDESC) 
       {
-        return BatchInputProcessSearchOrderParamEnum.User;
+        return BatchInputProcessSearchOrderParamEnum.VersionDateDESC;
       }
       else 
       {
@@ -165,45 +165,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
     {
       if (enumDcValue.HasValue) 
       {
-        if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Area) 
+        if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.NameASC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.Area;
+          return BatchInputProcessSearchOrderParamEnum.NameASC;
         }
-        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.DIP) 
+        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.NameDESC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.DIP;
+          return BatchInputProcessSearchOrderParamEnum.NameDESC;
         }
-        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Library) 
+        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Name_CZ_ASC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.Library;
+          return BatchInputProcessSearchOrderParamEnum.Name_CZ_ASC;
         }
-        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Mail) 
+        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Name_CZ_DESC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.Mail;
+          return BatchInputProcessSearchOrderParamEnum.Name_CZ_DESC;
         }
-        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Note) 
+        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.DescriptionASC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.Note;
+          return BatchInputProcessSearchOrderParamEnum.DescriptionASC;
         }
-        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Status) 
+        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.DescriptionDESC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.Status;
+          return BatchInputProcessSearchOrderParamEnum.DescriptionDESC;
         }
-        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Title) 
+        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Description_CZ_ASC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.Title;
+          return BatchInputProcessSearchOrderParamEnum.Description_CZ_ASC;
         }
-        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.TotalDocuments) 
+        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Description_CZ_DESC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.TotalDocuments;
+          return BatchInputProcessSearchOrderParamEnum.Description_CZ_DESC;
         }
-        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.Type) 
+        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.VersionDateASC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.Type;
+          return BatchInputProcessSearchOrderParamEnum.VersionDateASC;
         }
-        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.User) 
+        else if (enumDcValue.Value == BatchInputProcessSearchOrderParamDataContract.VersionDateDESC) 
         {
-          return BatchInputProcessSearchOrderParamEnum.User;
+          return BatchInputProcessSearchOrderParamEnum.VersionDateDESC;
         }
         else 
         {
@@ -243,45 +243,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
     /// </summary>
     public static BatchInputProcessSearchOrderParamDataContract Transform(BatchInputProcessSearchOrderParamEnum enumValue ) 
     {
-      if (enumValue == BatchInputProcessSearchOrderParamEnum.Area) 
+      if (enumValue == BatchInputProcessSearchOrderParamEnum.NameASC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.Area;
+        return BatchInputProcessSearchOrderParamDataContract.NameASC;
       }
-      else if (enumValue == BatchInputProcessSearchOrderParamEnum.DIP) 
+      else if (enumValue == BatchInputProcessSearchOrderParamEnum.NameDESC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.DIP;
+        return BatchInputProcessSearchOrderParamDataContract.NameDESC;
       }
-      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Library) 
+      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Name_CZ_ASC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.Library;
+        return BatchInputProcessSearchOrderParamDataContract.Name_CZ_ASC;
       }
-      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Mail) 
+      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Name_CZ_DESC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.Mail;
+        return BatchInputProcessSearchOrderParamDataContract.Name_CZ_DESC;
       }
-      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Note) 
+      else if (enumValue == BatchInputProcessSearchOrderParamEnum.DescriptionASC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.Note;
+        return BatchInputProcessSearchOrderParamDataContract.DescriptionASC;
       }
-      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Status) 
+      else if (enumValue == BatchInputProcessSearchOrderParamEnum.DescriptionDESC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.Status;
+        return BatchInputProcessSearchOrderParamDataContract.DescriptionDESC;
       }
-      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Title) 
+      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Description_CZ_ASC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.Title;
+        return BatchInputProcessSearchOrderParamDataContract.Description_CZ_ASC;
       }
-      else if (enumValue == BatchInputProcessSearchOrderParamEnum.TotalDocuments) 
+      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Description_CZ_DESC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.TotalDocuments;
+        return BatchInputProcessSearchOrderParamDataContract.Description_CZ_DESC;
       }
-      else if (enumValue == BatchInputProcessSearchOrderParamEnum.Type) 
+      else if (enumValue == BatchInputProcessSearchOrderParamEnum.VersionDateASC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.Type;
+        return BatchInputProcessSearchOrderParamDataContract.VersionDateASC;
       }
-      else if (enumValue == BatchInputProcessSearchOrderParamEnum.User) 
+      else if (enumValue == BatchInputProcessSearchOrderParamEnum.VersionDateDESC) 
       {
-        return BatchInputProcessSearchOrderParamDataContract.User;
+        return BatchInputProcessSearchOrderParamDataContract.VersionDateDESC;
       }
       else 
       {
@@ -297,45 +297,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
     {
       if (enumValue.HasValue) 
       {
-        if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Area) 
+        if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.NameASC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.Area;
+          return BatchInputProcessSearchOrderParamDataContract.NameASC;
         }
-        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.DIP) 
+        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.NameDESC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.DIP;
+          return BatchInputProcessSearchOrderParamDataContract.NameDESC;
         }
-        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Library) 
+        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Name_CZ_ASC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.Library;
+          return BatchInputProcessSearchOrderParamDataContract.Name_CZ_ASC;
         }
-        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Mail) 
+        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Name_CZ_DESC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.Mail;
+          return BatchInputProcessSearchOrderParamDataContract.Name_CZ_DESC;
         }
-        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Note) 
+        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.DescriptionASC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.Note;
+          return BatchInputProcessSearchOrderParamDataContract.DescriptionASC;
         }
-        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Status) 
+        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.DescriptionDESC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.Status;
+          return BatchInputProcessSearchOrderParamDataContract.DescriptionDESC;
         }
-        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Title) 
+        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Description_CZ_ASC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.Title;
+          return BatchInputProcessSearchOrderParamDataContract.Description_CZ_ASC;
         }
-        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.TotalDocuments) 
+        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Description_CZ_DESC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.TotalDocuments;
+          return BatchInputProcessSearchOrderParamDataContract.Description_CZ_DESC;
         }
-        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.Type) 
+        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.VersionDateASC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.Type;
+          return BatchInputProcessSearchOrderParamDataContract.VersionDateASC;
         }
-        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.User) 
+        else if (enumValue.Value == BatchInputProcessSearchOrderParamEnum.VersionDateDESC) 
         {
-          return BatchInputProcessSearchOrderParamDataContract.User;
+          return BatchInputProcessSearchOrderParamDataContract.VersionDateDESC;
         }
         else 
         {

@@ -277,45 +277,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 			// of the contract enum and the entity enum need not line up. A member added to either
 			// enum needs a matching branch here and in the reverse mapping, or it reaches the
 			// throw below.
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchId2SearchAsc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.NameASC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchId2SearchAsc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.NameASC;
 			}
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchId2SearchDesc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.NameDESC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchId2SearchDesc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.NameDESC;
 			}
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchGuidAsc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.Name_CZ_ASC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchGuidAsc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Name_CZ_ASC;
 			}
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchGuidDesc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.Name_CZ_DESC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchGuidDesc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Name_CZ_DESC;
 			}
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchLastModifiedAsc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionASC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchLastModifiedAsc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.DescriptionASC;
 			}
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchLastModifiedDesc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionDESC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchLastModifiedDesc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.DescriptionDESC;
 			}
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchBinderNameAsc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.Description_CZ_ASC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchBinderNameAsc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Description_CZ_ASC;
 			}
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchBinderNameDesc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.Description_CZ_DESC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchBinderNameDesc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Description_CZ_DESC;
 			}
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchStatusAsc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateASC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchStatusAsc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.VersionDateASC;
 			}
-			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchStatusDesc)
+			if (enumDcValue == BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateDESC)
 			{
-				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchStatusDesc;
+				return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.VersionDateDESC;
 			}
 			
 			// Any contract value without a branch, including an out-of-range number cast to the
@@ -332,45 +332,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchId2SearchAsc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.NameASC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchId2SearchAsc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.NameASC;
 				}
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchId2SearchDesc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.NameDESC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchId2SearchDesc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.NameDESC;
 				}
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchGuidAsc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.Name_CZ_ASC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchGuidAsc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Name_CZ_ASC;
 				}
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchGuidDesc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.Name_CZ_DESC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchGuidDesc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Name_CZ_DESC;
 				}
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchLastModifiedAsc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionASC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchLastModifiedAsc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.DescriptionASC;
 				}
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchLastModifiedDesc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionDESC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchLastModifiedDesc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.DescriptionDESC;
 				}
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchBinderNameAsc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.Description_CZ_ASC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchBinderNameAsc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Description_CZ_ASC;
 				}
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchBinderNameDesc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.Description_CZ_DESC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchBinderNameDesc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Description_CZ_DESC;
 				}
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchStatusAsc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateASC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchStatusAsc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.VersionDateASC;
 				}
-				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchStatusDesc)
+				if (enumDcValue.Value == BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateDESC)
 				{
-					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchStatusDesc;
+					return Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.VersionDateDESC;
 				}
 				
 				throw new NotSupportedException();
@@ -408,45 +408,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 			// This is the reverse of the contract-to-entity mapping and must list the same
 			// members. A value missing here throws NotSupportedException when the parameters are
 			// sent out.
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchId2SearchAsc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.NameASC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchId2SearchAsc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.NameASC;
 			}
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchId2SearchDesc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.NameDESC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchId2SearchDesc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.NameDESC;
 			}
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchGuidAsc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Name_CZ_ASC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchGuidAsc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.Name_CZ_ASC;
 			}
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchGuidDesc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Name_CZ_DESC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchGuidDesc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.Name_CZ_DESC;
 			}
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchLastModifiedAsc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.DescriptionASC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchLastModifiedAsc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionASC;
 			}
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchLastModifiedDesc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.DescriptionDESC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchLastModifiedDesc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionDESC;
 			}
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchBinderNameAsc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Description_CZ_ASC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchBinderNameAsc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.Description_CZ_ASC;
 			}
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchBinderNameDesc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.Description_CZ_DESC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchBinderNameDesc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.Description_CZ_DESC;
 			}
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchStatusAsc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.VersionDateASC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchStatusAsc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateASC;
 			}
-			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.BatchInputProcessIndexedSearchStatusDesc)
+			if (enumValue == Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcessIndexedSearchOrderParamEnum.VersionDateDESC)
 			{
-				return BatchInputProcessIndexedSearchOrderParamDataContract.BatchInputProcessIndexedSearchStatusDesc;
+				return BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateDESC;
 			}
 			
 			// Unmapped entity values, including out-of-range numbers, stop the transformation

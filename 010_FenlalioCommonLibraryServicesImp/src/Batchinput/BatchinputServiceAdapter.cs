@@ -92,7 +92,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 					result.Value = ent.Value;
 				result.IsMultiSelection = ent.IsMultiSelection;
 				if (ent.PermittedValues != null)
-					result.PermittedValues = TransformEntityListToDataContractList<ParameterDataContract, Parameter>(ent.PermittedValues, Transform);
+					result.PermittedValues = Transform(ent.PermittedValues);
 				// Type is converted by the query-builder adapter; a null or unknown Type is
 				// handled there, not here.
 				result.Type = QuerybuilderServiceAdapter.Transform(ent.Type);
@@ -128,7 +128,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 					result.Value = dc.Value;
 				result.IsMultiSelection = dc.IsMultiSelection;
 				if (dc.PermittedValues != null)
-					result.PermittedValues = TransformDataContractListToEntityList<Parameter, ParameterDataContract>(dc.PermittedValues, Transform);
+					result.PermittedValues = Transform(dc.PermittedValues);
 				result.Type = QuerybuilderServiceAdapter.Transform(dc.Type);
 				result.Id = dc.Id;
 				if (dc.BatchInputProcessParametersId.HasValue)
@@ -221,7 +221,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 					result.Description = ent.Description;
 				result.BatchInputFileId = ent.BatchInputFileId;
 				if (ent.Parameters != null)
-					result.Parameters = TransformEntityListToDataContractList<BatchInputProcessParameterDataContract, BatchInputProcessParameter>(ent.Parameters, Transform);
+					result.Parameters = Transform(ent.Parameters);
 				result.Id = ent.Id;
 				// UniqueIdentifier is passed along next to Id and is not checked or generated
 				// here.
@@ -254,7 +254,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
 					result.Description = dc.Description;
 				result.BatchInputFileId = dc.BatchInputFileId;
 				if (dc.Parameters != null)
-					result.Parameters = TransformDataContractListToEntityList<BatchInputProcessParameter, BatchInputProcessParameterDataContract>(dc.Parameters, Transform);
+					result.Parameters = Transform(dc.Parameters);
 				result.Id = dc.Id;
 				result.UniqueIdentifier = dc.UniqueIdentifier;
 				result.VersionNumber = dc.VersionNumber;

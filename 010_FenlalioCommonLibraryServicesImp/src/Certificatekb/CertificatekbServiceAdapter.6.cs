@@ -175,18 +175,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         /// </summary>
         public static ActionTypeEnum Transform(ActionTypeDataContract enumDcValue)
         {
-            if (enumDcValue == ActionTypeDataContract.None)
-                return ActionTypeEnum.None;
-            else if (enumDcValue == ActionTypeDataContract.ViewTestCertificate)
-                return ActionTypeEnum.ViewTestCertificate;
-            else if (enumDcValue == ActionTypeDataContract.VisitCatalogue)
-                return ActionTypeEnum.VisitCatalogue;
-            else if (enumDcValue == ActionTypeDataContract.ViewProcurementProcess)
-                return ActionTypeEnum.ViewProcurementProcess;
-            else if (enumDcValue == ActionTypeDataContract.AwardProcurementProcess)
-                return ActionTypeEnum.AwardProcurementProcess;
-            else if (enumDcValue == ActionTypeDataContract.AccessAllowedSite)
-                return ActionTypeEnum.AccessAllowedSite;
+            if (enumDcValue == ActionTypeDataContract.RegisterUser)
+                return ActionTypeEnum.RegisterUser;
+            else if (enumDcValue == ActionTypeDataContract.RegisterCompany)
+                return ActionTypeEnum.RegisterCompany;
+            else if (enumDcValue == ActionTypeDataContract.AuthenticateUser)
+                return ActionTypeEnum.AuthenticateUser;
+            else if (enumDcValue == ActionTypeDataContract.SignDocument)
+                return ActionTypeEnum.SignDocument;
+            else if (enumDcValue == ActionTypeDataContract.SignDocumentWithRepresentation)
+                return ActionTypeEnum.SignDocumentWithRepresentation;
+            else if (enumDcValue == ActionTypeDataContract.DataEncryption)
+                return ActionTypeEnum.DataEncryption;
             else
                 throw new System.NotSupportedException();
         }
@@ -198,18 +198,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ActionTypeDataContract.None)
-                    return ActionTypeEnum.None;
-                else if (enumDcValue.Value == ActionTypeDataContract.ViewTestCertificate)
-                    return ActionTypeEnum.ViewTestCertificate;
-                else if (enumDcValue.Value == ActionTypeDataContract.VisitCatalogue)
-                    return ActionTypeEnum.VisitCatalogue;
-                else if (enumDcValue.Value == ActionTypeDataContract.ViewProcurementProcess)
-                    return ActionTypeEnum.ViewProcurementProcess;
-                else if (enumDcValue.Value == ActionTypeDataContract.AwardProcurementProcess)
-                    return ActionTypeEnum.AwardProcurementProcess;
-                else if (enumDcValue.Value == ActionTypeDataContract.AccessAllowedSite)
-                    return ActionTypeEnum.AccessAllowedSite;
+                if (enumDcValue.Value == ActionTypeDataContract.RegisterUser)
+                    return ActionTypeEnum.RegisterUser;
+                else if (enumDcValue.Value == ActionTypeDataContract.RegisterCompany)
+                    return ActionTypeEnum.RegisterCompany;
+                else if (enumDcValue.Value == ActionTypeDataContract.AuthenticateUser)
+                    return ActionTypeEnum.AuthenticateUser;
+                else if (enumDcValue.Value == ActionTypeDataContract.SignDocument)
+                    return ActionTypeEnum.SignDocument;
+                else if (enumDcValue.Value == ActionTypeDataContract.SignDocumentWithRepresentation)
+                    return ActionTypeEnum.SignDocumentWithRepresentation;
+                else if (enumDcValue.Value == ActionTypeDataContract.DataEncryption)
+                    return ActionTypeEnum.DataEncryption;
                 else
                     throw new System.NotSupportedException();
             }
@@ -241,18 +241,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         /// </summary>
         public static ActionTypeDataContract Transform(ActionTypeEnum enumValue)
         {
-            if (enumValue == ActionTypeEnum.None)
-                return ActionTypeDataContract.None;
-            else if (enumValue == ActionTypeEnum.ViewTestCertificate)
-                return ActionTypeDataContract.ViewTestCertificate;
-            else if (enumValue == ActionTypeEnum.VisitCatalogue)
-                return ActionTypeDataContract.VisitCatalogue;
-            else if (enumValue == ActionTypeEnum.ViewProcurementProcess)
-                return ActionTypeDataContract.ViewProcurementProcess;
-            else if (enumValue == ActionTypeEnum.AwardProcurementProcess)
-                return ActionTypeDataContract.AwardProcurementProcess;
-            else if (enumValue == ActionTypeEnum.AccessAllowedSite)
-                return ActionTypeDataContract.AccessAllowedSite;
+            if (enumValue == ActionTypeEnum.RegisterUser)
+                return ActionTypeDataContract.RegisterUser;
+            else if (enumValue == ActionTypeEnum.RegisterCompany)
+                return ActionTypeDataContract.RegisterCompany;
+            else if (enumValue == ActionTypeEnum.AuthenticateUser)
+                return ActionTypeDataContract.AuthenticateUser;
+            else if (enumValue == ActionTypeEnum.SignDocument)
+                return ActionTypeDataContract.SignDocument;
+            else if (enumValue == ActionTypeEnum.SignDocumentWithRepresentation)
+                return ActionTypeDataContract.SignDocumentWithRepresentation;
+            else if (enumValue == ActionTypeEnum.DataEncryption)
+                return ActionTypeDataContract.DataEncryption;
             else
                 throw new System.NotSupportedException();
         }
@@ -260,18 +260,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == ActionTypeEnum.None)
-                    return ActionTypeDataContract.None;
-                else if (enumValue.Value == ActionTypeEnum.ViewTestCertificate)
-                    return ActionTypeDataContract.ViewTestCertificate;
-                else if (enumValue.Value == ActionTypeEnum.VisitCatalogue)
-                    return ActionTypeDataContract.VisitCatalogue;
-                else if (enumValue.Value == ActionTypeEnum.ViewProcurementProcess)
-                    return ActionTypeDataContract.ViewProcurementProcess;
-                else if (enumValue.Value == ActionTypeEnum.AwardProcurementProcess)
-                    return ActionTypeDataContract.AwardProcurementProcess;
-                else if (enumValue.Value == ActionTypeEnum.AccessAllowedSite)
-                    return ActionTypeDataContract.AccessAllowedSite;
+                if (enumValue.Value == ActionTypeEnum.RegisterUser)
+                    return ActionTypeDataContract.RegisterUser;
+                else if (enumValue.Value == ActionTypeEnum.RegisterCompany)
+                    return ActionTypeDataContract.RegisterCompany;
+                else if (enumValue.Value == ActionTypeEnum.AuthenticateUser)
+                    return ActionTypeDataContract.AuthenticateUser;
+                else if (enumValue.Value == ActionTypeEnum.SignDocument)
+                    return ActionTypeDataContract.SignDocument;
+                else if (enumValue.Value == ActionTypeEnum.SignDocumentWithRepresentation)
+                    return ActionTypeDataContract.SignDocumentWithRepresentation;
+                else if (enumValue.Value == ActionTypeEnum.DataEncryption)
+                    return ActionTypeDataContract.DataEncryption;
                 else
                     throw new System.NotSupportedException();
             }
@@ -302,12 +302,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         /// </summary>
         public static CertificateQualificationTypeEnum Transform(CertificateQualificationTypeDataContract enumDcValue)
         {
-            if (enumDcValue == CertificateQualificationTypeDataContract.None)
-                return CertificateQualificationTypeEnum.None;
-            else if (enumDcValue == CertificateQualificationTypeDataContract.ViewTestCertificate)
-                return CertificateQualificationTypeEnum.ViewTestCertificate;
-            else if (enumDcValue == CertificateQualificationTypeDataContract.ViewCertificate)
-                return CertificateQualificationTypeEnum.ViewCertificate;
+            if (enumDcValue == CertificateQualificationTypeDataContract.Normal)
+                return CertificateQualificationTypeEnum.Normal;
+            else if (enumDcValue == CertificateQualificationTypeDataContract.Qualified)
+                return CertificateQualificationTypeEnum.Qualified;
+            else if (enumDcValue == CertificateQualificationTypeDataContract.Representative)
+                return CertificateQualificationTypeEnum.Representative;
             else
                 throw new System.NotSupportedException();
         }
@@ -319,12 +319,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == CertificateQualificationTypeDataContract.None)
-                    return CertificateQualificationTypeEnum.None;
-                else if (enumDcValue.Value == CertificateQualificationTypeDataContract.ViewTestCertificate)
-                    return CertificateQualificationTypeEnum.ViewTestCertificate;
-                else if (enumDcValue.Value == CertificateQualificationTypeDataContract.ViewCertificate)
-                    return CertificateQualificationTypeEnum.ViewCertificate;
+                if (enumDcValue.Value == CertificateQualificationTypeDataContract.Normal)
+                    return CertificateQualificationTypeEnum.Normal;
+                else if (enumDcValue.Value == CertificateQualificationTypeDataContract.Qualified)
+                    return CertificateQualificationTypeEnum.Qualified;
+                else if (enumDcValue.Value == CertificateQualificationTypeDataContract.Representative)
+                    return CertificateQualificationTypeEnum.Representative;
                 else
                     throw new System.NotSupportedException();
             }
@@ -352,12 +352,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         /// </summary>
         public static CertificateQualificationTypeDataContract Transform(CertificateQualificationTypeEnum enumValue)
         {
-            if (enumValue == CertificateQualificationTypeEnum.None)
-                return CertificateQualificationTypeDataContract.None;
-            else if (enumValue == CertificateQualificationTypeEnum.ViewTestCertificate)
-                return CertificateQualificationTypeDataContract.ViewTestCertificate;
-            else if (enumValue == CertificateQualificationTypeEnum.ViewCertificate)
-                return CertificateQualificationTypeDataContract.ViewCertificate;
+            if (enumValue == CertificateQualificationTypeEnum.Normal)
+                return CertificateQualificationTypeDataContract.Normal;
+            else if (enumValue == CertificateQualificationTypeEnum.Qualified)
+                return CertificateQualificationTypeDataContract.Qualified;
+            else if (enumValue == CertificateQualificationTypeEnum.Representative)
+                return CertificateQualificationTypeDataContract.Representative;
             else
                 throw new System.NotSupportedException();
         }
@@ -365,12 +365,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == CertificateQualificationTypeEnum.None)
-                    return CertificateQualificationTypeDataContract.None;
-                else if (enumValue.Value == CertificateQualificationTypeEnum.ViewTestCertificate)
-                    return CertificateQualificationTypeDataContract.ViewTestCertificate;
-                else if (enumValue.Value == CertificateQualificationTypeEnum.ViewCertificate)
-                    return CertificateQualificationTypeDataContract.ViewCertificate;
+                if (enumValue.Value == CertificateQualificationTypeEnum.Normal)
+                    return CertificateQualificationTypeDataContract.Normal;
+                else if (enumValue.Value == CertificateQualificationTypeEnum.Qualified)
+                    return CertificateQualificationTypeDataContract.Qualified;
+                else if (enumValue.Value == CertificateQualificationTypeEnum.Representative)
+                    return CertificateQualificationTypeDataContract.Representative;
                 else
                     throw new System.NotSupportedException();
             }

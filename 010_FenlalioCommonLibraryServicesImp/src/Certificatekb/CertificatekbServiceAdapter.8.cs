@@ -16,17 +16,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
             // whose name differs between the two sides, so it must be matched by value and not by
             // name. The reverse mapping in the contract-from-entity overloads must return
             // Schlüssel for Key, or a round trip will change the value.
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Schlüssel)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Expired)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Key;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Expired;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.ZS)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Revoked)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.ZS;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Revoked;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Notcard)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Unknown)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Notcard;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Unknown;
             }
             else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Valid)
             {
@@ -50,17 +50,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Schlüssel)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Expired)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Key;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Expired;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.ZS)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Revoked)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.ZS;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Revoked;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Notcard)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Unknown)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Notcard;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Unknown;
                 }
                 else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Valid)
                 {
@@ -117,17 +117,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         /// </summary>
         public static Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract Transform(Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum enumValue)
         {
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Key)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Expired)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Schlüssel;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Expired;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.ZS)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Revoked)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.ZS;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Revoked;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Notcard)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Unknown)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Notcard;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Unknown;
             }
             else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Valid)
             {
@@ -150,17 +150,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Key)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Expired)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Schlüssel;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Expired;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.ZS)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Revoked)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.ZS;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Revoked;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Notcard)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Unknown)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Notcard;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Unknown;
                 }
                 else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.ValidityEnum.Valid)
                 {
@@ -221,53 +221,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         /// </summary>
         public static Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract enumDcValue)
         {
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Ds)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.SecureEmail)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Ds;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.SecureEmail;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dknre)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.ClientAuthentication)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dknre;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.ClientAuthentication;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kv)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.ServerAuthentication)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kv;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.ServerAuthentication;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kevidre)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.CodeSigning)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kevidre;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.CodeSigning;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkv)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.CertificateSigning)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkv;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.CertificateSigning;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedv)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.OffLinePELDAVELSigning)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedv;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.OffLinePELDAVELSigning;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkdv)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.PELDAVELSigning)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkdv;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.PELDAVELSigning;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kedvdre)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.DigitalSignature)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kedvdre;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.DigitalSignature;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedvdre)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.KeyAgreement)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedvdre;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.KeyAgreement;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkedvdre)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.NonRepudiation)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkedvdre;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.NonRepudiation;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkedrevz)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.DocumentSigning)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkedrevz;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.DocumentSigning;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedrevz)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.KeyEncipherment)
             {
-                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedrevz;
+                return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.KeyEncipherment;
             }
             else
             {
@@ -287,53 +287,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Ds)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.SecureEmail)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Ds;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.SecureEmail;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dknre)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.ClientAuthentication)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dknre;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.ClientAuthentication;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kv)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.ServerAuthentication)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kv;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.ServerAuthentication;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kevidre)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.CodeSigning)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kevidre;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.CodeSigning;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkv)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.CertificateSigning)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkv;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.CertificateSigning;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedv)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.OffLinePELDAVELSigning)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedv;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.OffLinePELDAVELSigning;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkdv)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.PELDAVELSigning)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkdv;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.PELDAVELSigning;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kedvdre)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.DigitalSignature)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kedvdre;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.DigitalSignature;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedvdre)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.KeyAgreement)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedvdre;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.KeyAgreement;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkedvdre)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.NonRepudiation)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkedvdre;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.NonRepudiation;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkedrevz)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.DocumentSigning)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkedrevz;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.DocumentSigning;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedrevz)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.KeyEncipherment)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedrevz;
+                    return Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.KeyEncipherment;
                 }
                 else
                 {
@@ -380,53 +380,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         /// </summary>
         public static Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract Transform(Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum enumValue)
         {
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Ds)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.SecureEmail)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Ds;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.SecureEmail;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dknre)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.ClientAuthentication)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dknre;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.ClientAuthentication;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kv)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.ServerAuthentication)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kv;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.ServerAuthentication;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kevidre)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.CodeSigning)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kevidre;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.CodeSigning;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkv)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.CertificateSigning)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkv;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.CertificateSigning;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedv)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.OffLinePELDAVELSigning)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedv;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.OffLinePELDAVELSigning;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkdv)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.PELDAVELSigning)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkdv;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.PELDAVELSigning;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kedvdre)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.DigitalSignature)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kedvdre;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.DigitalSignature;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedvdre)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.KeyAgreement)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedvdre;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.KeyAgreement;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkedvdre)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.NonRepudiation)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkedvdre;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.NonRepudiation;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkedrevz)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.DocumentSigning)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkedrevz;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.DocumentSigning;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedrevz)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.KeyEncipherment)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedrevz;
+                return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.KeyEncipherment;
             }
             else
             {
@@ -443,53 +443,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Ds)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.SecureEmail)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Ds;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.SecureEmail;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dknre)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.ClientAuthentication)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dknre;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.ClientAuthentication;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kv)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.ServerAuthentication)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kv;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.ServerAuthentication;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kevidre)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.CodeSigning)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kevidre;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.CodeSigning;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkv)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.CertificateSigning)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkv;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.CertificateSigning;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedv)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.OffLinePELDAVELSigning)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedv;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.OffLinePELDAVELSigning;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkdv)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.PELDAVELSigning)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkdv;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.PELDAVELSigning;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kedvdre)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.DigitalSignature)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kedvdre;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.DigitalSignature;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedvdre)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.KeyAgreement)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedvdre;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.KeyAgreement;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkedvdre)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.NonRepudiation)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkedvdre;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.NonRepudiation;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Kdkedrevz)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.DocumentSigning)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Kdkedrevz;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.DocumentSigning;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.Dkedrevz)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Certificatekb.KeyUsageEnum.KeyEncipherment)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.Dkedrevz;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.KeyUsageDataContract.KeyEncipherment;
                 }
                 else
                 {

@@ -4,6 +4,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Attributes;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
 

@@ -1,3 +1,4 @@
+using static Fenlalio.CommonLibrary.SOA.SOAAdapter;
 #region USINGS
 
 using Fenlalio.CommonLibrary.Common;

@@ -26,53 +26,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 				// Members are matched by name, not by their numeric value, so the two enums may
 				// number their members differently. A new member must be added on both sides and
 				// in every overload here, or it will fail at runtime.
-				if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.Id)
+				if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.NameASC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.Id;
+					return Entities.MetaObjectContextSearchOrderParamEnum.NameASC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.Name)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.NameDESC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.Name;
+					return Entities.MetaObjectContextSearchOrderParamEnum.NameDESC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.ForeignKeyName)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.FieldNameASC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.ForeignKeyName;
+					return Entities.MetaObjectContextSearchOrderParamEnum.FieldNameASC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.Code)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.FieldNameDESC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.Code;
+					return Entities.MetaObjectContextSearchOrderParamEnum.FieldNameDESC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.Description)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.FieldName_CZ_ASC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.Description;
+					return Entities.MetaObjectContextSearchOrderParamEnum.FieldName_CZ_ASC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.MetaObjectName)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.FieldName_CZ_DESC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.MetaObjectName;
+					return Entities.MetaObjectContextSearchOrderParamEnum.FieldName_CZ_DESC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.PluginName)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameASC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.PluginName;
+					return Entities.MetaObjectContextSearchOrderParamEnum.ObjectClassNameASC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.EntityState)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameDESC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.EntityState;
+					return Entities.MetaObjectContextSearchOrderParamEnum.ObjectClassNameDESC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.Priority)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.CreateDateASC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.Priority;
+					return Entities.MetaObjectContextSearchOrderParamEnum.CreateDateASC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.HasSerializedData)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.CreateDateDESC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.HasSerializedData;
+					return Entities.MetaObjectContextSearchOrderParamEnum.CreateDateDESC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.CreationDate)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.VersionDateASC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.CreationDate;
+					return Entities.MetaObjectContextSearchOrderParamEnum.VersionDateASC;
 				}
-				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.LastChangeDate)
+				else if (enumDcValue.Value == DataContract.MetaObjectContextSearchOrderParamDataContract.VersionDateDESC)
 				{
-					return Entities.MetaObjectContextSearchOrderParamEnum.LastChangeDate;
+					return Entities.MetaObjectContextSearchOrderParamEnum.VersionDateDESC;
 				}
 				else
 				{
@@ -123,53 +123,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			// This is the non-nullable entity-to-wire mapping. It must list the same members as
 			// the nullable overload below, or the two overloads will behave differently for the
 			// same value.
-			if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.Id)
+			if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.NameASC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.Id;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.NameASC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.Name)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.NameDESC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.Name;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.NameDESC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.ForeignKeyName)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.FieldNameASC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.ForeignKeyName;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.FieldNameASC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.Code)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.FieldNameDESC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.Code;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.FieldNameDESC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.Description)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.FieldName_CZ_ASC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.Description;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.FieldName_CZ_ASC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.MetaObjectName)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.FieldName_CZ_DESC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.MetaObjectName;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.FieldName_CZ_DESC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.PluginName)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.ObjectClassNameASC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.PluginName;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameASC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.EntityState)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.ObjectClassNameDESC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.EntityState;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameDESC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.Priority)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.CreateDateASC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.Priority;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.CreateDateASC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.HasSerializedData)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.CreateDateDESC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.HasSerializedData;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.CreateDateDESC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.CreationDate)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.VersionDateASC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.CreationDate;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.VersionDateASC;
 			}
-			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.LastChangeDate)
+			else if (enumValue == Entities.MetaObjectContextSearchOrderParamEnum.VersionDateDESC)
 			{
-				return DataContract.MetaObjectContextSearchOrderParamDataContract.LastChangeDate;
+				return DataContract.MetaObjectContextSearchOrderParamDataContract.VersionDateDESC;
 			}
 			else
 			{
@@ -186,53 +186,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			if (enumValue.HasValue)
 			{
-				if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.Id)
+				if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.NameASC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.Id;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.NameASC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.Name)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.NameDESC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.Name;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.NameDESC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.ForeignKeyName)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.FieldNameASC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.ForeignKeyName;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.FieldNameASC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.Code)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.FieldNameDESC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.Code;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.FieldNameDESC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.Description)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.FieldName_CZ_ASC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.Description;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.FieldName_CZ_ASC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.MetaObjectName)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.FieldName_CZ_DESC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.MetaObjectName;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.FieldName_CZ_DESC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.PluginName)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.ObjectClassNameASC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.PluginName;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameASC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.EntityState)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.ObjectClassNameDESC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.EntityState;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.ObjectClassNameDESC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.Priority)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.CreateDateASC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.Priority;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.CreateDateASC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.HasSerializedData)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.CreateDateDESC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.HasSerializedData;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.CreateDateDESC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.CreationDate)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.VersionDateASC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.CreationDate;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.VersionDateASC;
 				}
-				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.LastChangeDate)
+				else if (enumValue.Value == Entities.MetaObjectContextSearchOrderParamEnum.VersionDateDESC)
 				{
-					return DataContract.MetaObjectContextSearchOrderParamDataContract.LastChangeDate;
+					return DataContract.MetaObjectContextSearchOrderParamDataContract.VersionDateDESC;
 				}
 				else
 				{
@@ -288,13 +288,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			// Only Yes and No are accepted. Any other numeric value cast to this enum is rejected,
 			// not defaulted to No.
-			if (enumDcValue == DataContract.NeedsExcelOptionsLOVDataContract.Yes)
+			if (enumDcValue == DataContract.NeedsExcelOptionsLOVDataContract.ExportNeeds)
 			{
-				return Entities.NeedsExcelOptionsLOVEnum.Yes;
+				return Entities.NeedsExcelOptionsLOVEnum.ExportNeeds;
 			}
-			else if (enumDcValue == DataContract.NeedsExcelOptionsLOVDataContract.No)
+			else if (enumDcValue == DataContract.NeedsExcelOptionsLOVDataContract.ImportNeeds)
 			{
-				return Entities.NeedsExcelOptionsLOVEnum.No;
+				return Entities.NeedsExcelOptionsLOVEnum.ImportNeeds;
 			}
 			else
 			{
@@ -314,13 +314,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			// A missing option stays missing. It is not read as either Yes or No.
 			if (enumDcValue.HasValue)
 			{
-				if (enumDcValue.Value == DataContract.NeedsExcelOptionsLOVDataContract.Yes)
+				if (enumDcValue.Value == DataContract.NeedsExcelOptionsLOVDataContract.ExportNeeds)
 				{
-					return Entities.NeedsExcelOptionsLOVEnum.Yes;
+					return Entities.NeedsExcelOptionsLOVEnum.ExportNeeds;
 				}
-				else if (enumDcValue.Value == DataContract.NeedsExcelOptionsLOVDataContract.No)
+				else if (enumDcValue.Value == DataContract.NeedsExcelOptionsLOVDataContract.ImportNeeds)
 				{
-					return Entities.NeedsExcelOptionsLOVEnum.No;
+					return Entities.NeedsExcelOptionsLOVEnum.ImportNeeds;
 				}
 				else
 				{
@@ -366,13 +366,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			// The mapping goes by member name. Adding a third option requires a new branch in all
 			// four single-value overloads.
-			if (enumValue == Entities.NeedsExcelOptionsLOVEnum.Yes)
+			if (enumValue == Entities.NeedsExcelOptionsLOVEnum.ExportNeeds)
 			{
-				return DataContract.NeedsExcelOptionsLOVDataContract.Yes;
+				return DataContract.NeedsExcelOptionsLOVDataContract.ExportNeeds;
 			}
-			else if (enumValue == Entities.NeedsExcelOptionsLOVEnum.No)
+			else if (enumValue == Entities.NeedsExcelOptionsLOVEnum.ImportNeeds)
 			{
-				return DataContract.NeedsExcelOptionsLOVDataContract.No;
+				return DataContract.NeedsExcelOptionsLOVDataContract.ImportNeeds;
 			}
 			else
 			{
@@ -390,13 +390,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			// Null passes through. Only a present value is checked against Yes and No.
 			if (enumValue.HasValue)
 			{
-				if (enumValue.Value == Entities.NeedsExcelOptionsLOVEnum.Yes)
+				if (enumValue.Value == Entities.NeedsExcelOptionsLOVEnum.ExportNeeds)
 				{
-					return DataContract.NeedsExcelOptionsLOVDataContract.Yes;
+					return DataContract.NeedsExcelOptionsLOVDataContract.ExportNeeds;
 				}
-				else if (enumValue.Value == Entities.NeedsExcelOptionsLOVEnum.No)
+				else if (enumValue.Value == Entities.NeedsExcelOptionsLOVEnum.ImportNeeds)
 				{
-					return DataContract.NeedsExcelOptionsLOVDataContract.No;
+					return DataContract.NeedsExcelOptionsLOVDataContract.ImportNeeds;
 				}
 				else
 				{
@@ -444,17 +444,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			// The three request states map by name. A state added on only one side will throw here
 			// instead of being silently mapped.
-			if (enumDcValue == DataContract.AsyncRequestStateDataContract.InProgress)
+			if (enumDcValue == DataContract.AsyncRequestStateDataContract.Started)
 			{
-				return Entities.AsyncRequestStateEnum.InProgress;
+				return Entities.AsyncRequestStateEnum.Started;
 			}
-			else if (enumDcValue == DataContract.AsyncRequestStateDataContract.Ready)
+			else if (enumDcValue == DataContract.AsyncRequestStateDataContract.Finished)
 			{
-				return Entities.AsyncRequestStateEnum.Ready;
+				return Entities.AsyncRequestStateEnum.Finished;
 			}
-			else if (enumDcValue == DataContract.AsyncRequestStateDataContract.Error)
+			else if (enumDcValue == DataContract.AsyncRequestStateDataContract.Closed)
 			{
-				return Entities.AsyncRequestStateEnum.Error;
+				return Entities.AsyncRequestStateEnum.Closed;
 			}
 			else
 			{
@@ -474,17 +474,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			// A missing state stays null. It is not treated as any particular state.
 			if (enumDcValue.HasValue)
 			{
-				if (enumDcValue.Value == DataContract.AsyncRequestStateDataContract.InProgress)
+				if (enumDcValue.Value == DataContract.AsyncRequestStateDataContract.Started)
 				{
-					return Entities.AsyncRequestStateEnum.InProgress;
+					return Entities.AsyncRequestStateEnum.Started;
 				}
-				else if (enumDcValue.Value == DataContract.AsyncRequestStateDataContract.Ready)
+				else if (enumDcValue.Value == DataContract.AsyncRequestStateDataContract.Finished)
 				{
-					return Entities.AsyncRequestStateEnum.Ready;
+					return Entities.AsyncRequestStateEnum.Finished;
 				}
-				else if (enumDcValue.Value == DataContract.AsyncRequestStateDataContract.Error)
+				else if (enumDcValue.Value == DataContract.AsyncRequestStateDataContract.Closed)
 				{
-					return Entities.AsyncRequestStateEnum.Error;
+					return Entities.AsyncRequestStateEnum.Closed;
 				}
 				else
 				{
@@ -529,17 +529,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			// This must stay in step with the wire-to-entity mapping above so that a value keeps
 			// its meaning through a round trip.
-			if (enumValue == Entities.AsyncRequestStateEnum.InProgress)
+			if (enumValue == Entities.AsyncRequestStateEnum.Started)
 			{
-				return DataContract.AsyncRequestStateDataContract.InProgress;
+				return DataContract.AsyncRequestStateDataContract.Started;
 			}
-			else if (enumValue == Entities.AsyncRequestStateEnum.Ready)
+			else if (enumValue == Entities.AsyncRequestStateEnum.Finished)
 			{
-				return DataContract.AsyncRequestStateDataContract.Ready;
+				return DataContract.AsyncRequestStateDataContract.Finished;
 			}
-			else if (enumValue == Entities.AsyncRequestStateEnum.Error)
+			else if (enumValue == Entities.AsyncRequestStateEnum.Closed)
 			{
-				return DataContract.AsyncRequestStateDataContract.Error;
+				return DataContract.AsyncRequestStateDataContract.Closed;
 			}
 			else
 			{
@@ -560,17 +560,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			// non-nullable overload.
 			if (enumValue.HasValue)
 			{
-				if (enumValue.Value == Entities.AsyncRequestStateEnum.InProgress)
+				if (enumValue.Value == Entities.AsyncRequestStateEnum.Started)
 				{
-					return DataContract.AsyncRequestStateDataContract.InProgress;
+					return DataContract.AsyncRequestStateDataContract.Started;
 				}
-				else if (enumValue.Value == Entities.AsyncRequestStateEnum.Ready)
+				else if (enumValue.Value == Entities.AsyncRequestStateEnum.Finished)
 				{
-					return DataContract.AsyncRequestStateDataContract.Ready;
+					return DataContract.AsyncRequestStateDataContract.Finished;
 				}
-				else if (enumValue.Value == Entities.AsyncRequestStateEnum.Error)
+				else if (enumValue.Value == Entities.AsyncRequestStateEnum.Closed)
 				{
-					return DataContract.AsyncRequestStateDataContract.Error;
+					return DataContract.AsyncRequestStateDataContract.Closed;
 				}
 				else
 				{

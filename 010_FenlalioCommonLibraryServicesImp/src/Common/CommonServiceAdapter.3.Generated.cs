@@ -12,32 +12,32 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
                 // Branches are tried in order and the first match wins. If two members of the
                 // source enum ever share one underlying number, the earlier branch decides the
                 // result.
-                if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.Pending)) {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.Pending;
+                if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.All)) {
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.All;
                 }
                 else {
-                    if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.InProgress)) {
-                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.InProgress;
+                    if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.New)) {
+                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.New;
                     }
                     else {
-                        if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.Submitted)) {
-                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.Submitted;
+                        if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.Viewed)) {
+                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.Viewed;
                         }
                         else {
-                            if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.Won)) {
-                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.Won;
+                            if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.Invited)) {
+                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.Invited;
                             }
                             else {
-                                if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.Lost)) {
-                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.Lost;
+                                if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.Active)) {
+                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.Active;
                                 }
                                 else {
-                                    if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.Declined)) {
-                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.Declined;
+                                    if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.NoReplies)) {
+                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.NoReplies;
                                     }
                                     else {
-                                        if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.NoBidding)) {
-                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.NoBidding;
+                                        if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.OpportunityDossierWorkspaceFilteringEnum.WithReplies)) {
+                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.OpportunityDossierWorkspaceFilteringDataContract.WithReplies;
                                         }
                                         else {
                                             // This is reached by any value without a counterpart,
@@ -85,20 +85,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
             return enumDcCustomList;
         }
         /// <summary>
-        /// Maps a contract role type to the entity role type. Unknown is a real member that maps to
-        /// Unknown; it is not read as a missing value.
+        /// Maps a contract role type to the entity role type.
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract enumDcValue) {
-            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Unknown)) {
-                return global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Unknown;
+            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Functional)) {
+                return global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Functional;
             }
             else {
-                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Administrative)) {
-                    return global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Administrative;
+                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Operational)) {
+                    return global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Operational;
                 }
                 else {
-                    // Any contract value besides Unknown and Administrative ends here. That
-                    // includes values a client sends that this service's enum does not define.
+                    // Any contract value without a branch ends here. That includes values a client
+                    // sends that this service's enum does not define.
                     throw new global::System.NotSupportedException();
                 }
             }
@@ -109,12 +108,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
         /// </summary>
         public static global::System.Nullable<global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum> Transform(global::System.Nullable<global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract> enumDcValue) {
             if ((enumDcValue.HasValue == true)) {
-                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Unknown)) {
-                    return global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Unknown;
+                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Functional)) {
+                    return global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Functional;
                 }
                 else {
-                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Administrative)) {
-                        return global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Administrative;
+                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Operational)) {
+                        return global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Operational;
                     }
                     else {
                         // A present but unmapped value throws even though the parameter is
@@ -153,12 +152,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
         /// the same members, or a value could convert one way and throw on the way back.
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum enumValue) {
-            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Unknown)) {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Unknown;
+            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Functional)) {
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Functional;
             }
             else {
-                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Administrative)) {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Administrative;
+                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Operational)) {
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Operational;
                 }
                 else {
                     // An entity role type with no contract counterpart cannot be sent out and is
@@ -172,12 +171,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
         /// </summary>
         public static global::System.Nullable<global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract> Transform(global::System.Nullable<global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum> enumValue) {
             if ((enumValue.HasValue == true)) {
-                if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Unknown)) {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Unknown;
+                if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Functional)) {
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Functional;
                 }
                 else {
-                    if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Administrative)) {
-                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Administrative;
+                    if ((enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Common.RoleTypeEnum.Operational)) {
+                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.RoleTypeDataContract.Operational;
                     }
                     else {
                         throw new global::System.NotSupportedException();
@@ -208,124 +207,118 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
             return enumDcCustomList;
         }
         /// <summary>
-        /// Maps a contract identity-error value to the entity value by member name. None maps to
-        /// None, so "no error" is a value that round-trips, not an absence.
+        /// Maps a contract identity-error value to the entity value by member name.
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract enumDcValue) {
-            // Every member is tested one after another. A value near the end, such as
-            // Unauthorized, is compared about twenty-five times before it matches or fails, and
-            // each new member adds one more comparison.
-            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.None)) {
-                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.None;
+            // Every member is tested one after another.
+            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR0)) {
+                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR0;
             }
             else {
-                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.AttributeRequired)) {
-                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.AttributeRequired;
+                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR1)) {
+                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR1;
                 }
                 else {
-                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidLength)) {
-                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidLength;
+                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR2)) {
+                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR2;
                     }
                     else {
-                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidFormat)) {
-                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidFormat;
+                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR3)) {
+                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR3;
                         }
                         else {
-                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.UsernameAlreadyInUse)) {
-                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.UsernameAlreadyInUse;
+                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR4)) {
+                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR4;
                             }
                             else {
-                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.UsernameInvalidCharactersUsed)) {
-                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.UsernameInvalidCharactersUsed;
+                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR5)) {
+                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR5;
                                 }
                                 else {
-                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.UsernameExceedsMaximumCharacters)) {
-                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.UsernameExceedsMaximumCharacters;
+                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR6)) {
+                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR6;
                                     }
                                     else {
-                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidEmailFormat)) {
-                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidEmailFormat;
+                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR7)) {
+                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR7;
                                         }
                                         else {
-                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidPasswordFormat)) {
-                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidPasswordFormat;
+                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR8)) {
+                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR8;
                                             }
                                             else {
-                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.PasswordLengthError)) {
-                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.PasswordLengthError;
+                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR9)) {
+                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR9;
                                                 }
                                                 else {
-                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.CurrentPasswordRequired)) {
-                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.CurrentPasswordRequired;
+                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR10)) {
+                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR10;
                                                     }
                                                     else {
-                                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.PasswordMismatch)) {
-                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.PasswordMismatch;
+                                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR11)) {
+                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR11;
                                                         }
                                                         else {
-                                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidPassword)) {
-                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidPassword;
+                                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR12)) {
+                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR12;
                                                             }
                                                             else {
-                                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidDataType)) {
-                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidDataType;
+                                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR13)) {
+                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR13;
                                                                 }
                                                                 else {
-                                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Invalid)) {
-                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Invalid;
+                                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR14)) {
+                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR14;
                                                                     }
                                                                     else {
-                                                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.NameInUse)) {
-                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.NameInUse;
+                                                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR15)) {
+                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR15;
                                                                         }
                                                                         else {
-                                                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Deleted)) {
-                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Deleted;
+                                                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR16)) {
+                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR16;
                                                                             }
                                                                             else {
-                                                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidActivationCode)) {
-                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidActivationCode;
+                                                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR17)) {
+                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR17;
                                                                                 }
                                                                                 else {
-                                                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidPasswordResetCode)) {
-                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidPasswordResetCode;
+                                                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR18)) {
+                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR18;
                                                                                     }
                                                                                     else {
-                                                                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.NotFound)) {
-                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.NotFound;
+                                                                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR19)) {
+                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR19;
                                                                                         }
                                                                                         else {
-                                                                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Disabled)) {
-                                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Disabled;
+                                                                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR20)) {
+                                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR20;
                                                                                             }
                                                                                             else {
-                                                                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidStatus)) {
-                                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidStatus;
+                                                                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.GenericError)) {
+                                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.GenericError;
                                                                                                 }
                                                                                                 else {
-                                                                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.DuplicateEntry)) {
-                                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.DuplicateEntry;
+                                                                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.TemplateMismatch)) {
+                                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.TemplateMismatch;
                                                                                                     }
                                                                                                     else {
-                                                                                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Expired)) {
-                                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Expired;
+                                                                                                        if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.FileEmpty)) {
+                                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.FileEmpty;
                                                                                                         }
                                                                                                         else {
-                                                                                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Locked)) {
-                                                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Locked;
+                                                                                                            if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidCountryCode)) {
+                                                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidCountryCode;
                                                                                                             }
                                                                                                             else {
-                                                                                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidValue)) {
-                                                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidValue;
+                                                                                                                if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.MaxSizeExceeded)) {
+                                                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.MaxSizeExceeded;
                                                                                                                 }
                                                                                                                 else {
-                                                                                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Unauthorized)) {
-                                                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Unauthorized;
+                                                                                                                    if ((enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ApplicationProfileDoesNotExist)) {
+                                                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ApplicationProfileDoesNotExist;
                                                                                                                     }
                                                                                                                     else {
-                                                                                                                        // A value outside the listed members, for example
-                                                                                                                        // one added to the contract but not to this chain,
-                                                                                                                        // throws instead of being silently mapped to None.
                                                                                                                         throw new global::System.NotSupportedException();
                                                                                                                     }
                                                                                                                 }
@@ -363,112 +356,112 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
             // The member list below must stay identical to the non-nullable overload's. They are
             // kept separately, so an edit made to only one would make the two overloads disagree.
             if ((enumDcValue.HasValue == true)) {
-                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.None)) {
-                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.None;
+                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR0)) {
+                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR0;
                 }
                 else {
-                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.AttributeRequired)) {
-                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.AttributeRequired;
+                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR1)) {
+                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR1;
                     }
                     else {
-                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidLength)) {
-                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidLength;
+                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR2)) {
+                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR2;
                         }
                         else {
-                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidFormat)) {
-                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidFormat;
+                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR3)) {
+                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR3;
                             }
                             else {
-                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.UsernameAlreadyInUse)) {
-                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.UsernameAlreadyInUse;
+                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR4)) {
+                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR4;
                                 }
                                 else {
-                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.UsernameInvalidCharactersUsed)) {
-                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.UsernameInvalidCharactersUsed;
+                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR5)) {
+                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR5;
                                     }
                                     else {
-                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.UsernameExceedsMaximumCharacters)) {
-                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.UsernameExceedsMaximumCharacters;
+                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR6)) {
+                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR6;
                                         }
                                         else {
-                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidEmailFormat)) {
-                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidEmailFormat;
+                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR7)) {
+                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR7;
                                             }
                                             else {
-                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidPasswordFormat)) {
-                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidPasswordFormat;
+                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR8)) {
+                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR8;
                                                 }
                                                 else {
-                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.PasswordLengthError)) {
-                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.PasswordLengthError;
+                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR9)) {
+                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR9;
                                                     }
                                                     else {
-                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.CurrentPasswordRequired)) {
-                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.CurrentPasswordRequired;
+                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR10)) {
+                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR10;
                                                         }
                                                         else {
-                                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.PasswordMismatch)) {
-                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.PasswordMismatch;
+                                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR11)) {
+                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR11;
                                                             }
                                                             else {
-                                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidPassword)) {
-                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidPassword;
+                                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR12)) {
+                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR12;
                                                                 }
                                                                 else {
-                                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidDataType)) {
-                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidDataType;
+                                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR13)) {
+                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR13;
                                                                     }
                                                                     else {
-                                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Invalid)) {
-                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Invalid;
+                                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR14)) {
+                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR14;
                                                                         }
                                                                         else {
-                                                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.NameInUse)) {
-                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.NameInUse;
+                                                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR15)) {
+                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR15;
                                                                             }
                                                                             else {
-                                                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Deleted)) {
-                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Deleted;
+                                                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR16)) {
+                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR16;
                                                                                 }
                                                                                 else {
-                                                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidActivationCode)) {
-                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidActivationCode;
+                                                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR17)) {
+                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR17;
                                                                                     }
                                                                                     else {
-                                                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidPasswordResetCode)) {
-                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidPasswordResetCode;
+                                                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR18)) {
+                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR18;
                                                                                         }
                                                                                         else {
-                                                                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.NotFound)) {
-                                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.NotFound;
+                                                                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR19)) {
+                                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR19;
                                                                                             }
                                                                                             else {
-                                                                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Disabled)) {
-                                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Disabled;
+                                                                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR20)) {
+                                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR20;
                                                                                                 }
                                                                                                 else {
-                                                                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidStatus)) {
-                                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidStatus;
+                                                                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.GenericError)) {
+                                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.GenericError;
                                                                                                     }
                                                                                                     else {
-                                                                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.DuplicateEntry)) {
-                                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.DuplicateEntry;
+                                                                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.TemplateMismatch)) {
+                                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.TemplateMismatch;
                                                                                                         }
                                                                                                         else {
-                                                                                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Expired)) {
-                                                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Expired;
+                                                                                                            if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.FileEmpty)) {
+                                                                                                                return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.FileEmpty;
                                                                                                             }
                                                                                                             else {
-                                                                                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Locked)) {
-                                                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Locked;
+                                                                                                                if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidCountryCode)) {
+                                                                                                                    return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidCountryCode;
                                                                                                                 }
                                                                                                                 else {
-                                                                                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidValue)) {
-                                                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidValue;
+                                                                                                                    if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.MaxSizeExceeded)) {
+                                                                                                                        return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.MaxSizeExceeded;
                                                                                                                     }
                                                                                                                     else {
-                                                                                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Unauthorized)) {
-                                                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Unauthorized;
+                                                                                                                        if ((enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ApplicationProfileDoesNotExist)) {
+                                                                                                                            return global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ApplicationProfileDoesNotExist;
                                                                                                                         }
                                                                                                                         else {
                                                                                                                             // Present values with no entity counterpart are
@@ -503,7 +496,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
                 }
             }
             else {
-                // Absence of an error code is kept as null, which is distinct from None.
                 return default(global::System.Nullable<global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum>);
             }
         }
@@ -532,114 +524,112 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common {
         /// service contract.
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum enumValue) {
-            // None is handled like any other member, so a "no error" result is sent as an explicit
-            // value.
-            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.None)) {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.None;
+            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR0)) {
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR0;
             }
             else {
-                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.AttributeRequired)) {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.AttributeRequired;
+                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR1)) {
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR1;
                 }
                 else {
-                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidLength)) {
-                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidLength;
+                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR2)) {
+                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR2;
                     }
                     else {
-                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidFormat)) {
-                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidFormat;
+                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR3)) {
+                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR3;
                         }
                         else {
-                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.UsernameAlreadyInUse)) {
-                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.UsernameAlreadyInUse;
+                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR4)) {
+                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR4;
                             }
                             else {
-                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.UsernameInvalidCharactersUsed)) {
-                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.UsernameInvalidCharactersUsed;
+                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR5)) {
+                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR5;
                                 }
                                 else {
-                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.UsernameExceedsMaximumCharacters)) {
-                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.UsernameExceedsMaximumCharacters;
+                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR6)) {
+                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR6;
                                     }
                                     else {
-                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidEmailFormat)) {
-                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidEmailFormat;
+                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR7)) {
+                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR7;
                                         }
                                         else {
-                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidPasswordFormat)) {
-                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidPasswordFormat;
+                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR8)) {
+                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR8;
                                             }
                                             else {
-                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.PasswordLengthError)) {
-                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.PasswordLengthError;
+                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR9)) {
+                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR9;
                                                 }
                                                 else {
-                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.CurrentPasswordRequired)) {
-                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.CurrentPasswordRequired;
+                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR10)) {
+                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR10;
                                                     }
                                                     else {
-                                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.PasswordMismatch)) {
-                                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.PasswordMismatch;
+                                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR11)) {
+                                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR11;
                                                         }
                                                         else {
-                                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidPassword)) {
-                                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidPassword;
+                                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR12)) {
+                                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR12;
                                                             }
                                                             else {
-                                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidDataType)) {
-                                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidDataType;
+                                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR13)) {
+                                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR13;
                                                                 }
                                                                 else {
-                                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Invalid)) {
-                                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Invalid;
+                                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR14)) {
+                                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR14;
                                                                     }
                                                                     else {
-                                                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.NameInUse)) {
-                                                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.NameInUse;
+                                                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR15)) {
+                                                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR15;
                                                                         }
                                                                         else {
-                                                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Deleted)) {
-                                                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Deleted;
+                                                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR16)) {
+                                                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR16;
                                                                             }
                                                                             else {
-                                                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidActivationCode)) {
-                                                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidActivationCode;
+                                                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR17)) {
+                                                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR17;
                                                                                 }
                                                                                 else {
-                                                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidPasswordResetCode)) {
-                                                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidPasswordResetCode;
+                                                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR18)) {
+                                                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR18;
                                                                                     }
                                                                                     else {
-                                                                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.NotFound)) {
-                                                                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.NotFound;
+                                                                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR19)) {
+                                                                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR19;
                                                                                         }
                                                                                         else {
-                                                                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Disabled)) {
-                                                                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Disabled;
+                                                                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ERROR20)) {
+                                                                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ERROR20;
                                                                                             }
                                                                                             else {
-                                                                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidStatus)) {
-                                                                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidStatus;
+                                                                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.GenericError)) {
+                                                                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.GenericError;
                                                                                                 }
                                                                                                 else {
-                                                                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.DuplicateEntry)) {
-                                                                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.DuplicateEntry;
+                                                                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.TemplateMismatch)) {
+                                                                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.TemplateMismatch;
                                                                                                     }
                                                                                                     else {
-                                                                                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Expired)) {
-                                                                                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Expired;
+                                                                                                        if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.FileEmpty)) {
+                                                                                                            return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.FileEmpty;
                                                                                                         }
                                                                                                         else {
-                                                                                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Locked)) {
-                                                                                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Locked;
+                                                                                                            if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidCountryCode)) {
+                                                                                                                return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidCountryCode;
                                                                                                             }
                                                                                                             else {
-                                                                                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.InvalidValue)) {
-                                                                                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.InvalidValue;
+                                                                                                                if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.MaxSizeExceeded)) {
+                                                                                                                    return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.MaxSizeExceeded;
                                                                                                                 }
                                                                                                                 else {
-                                                                                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.Unauthorized)) {
-                                                                                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.Unauthorized;
+                                                                                                                    if ((enumValue == global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum.ApplicationProfileDoesNotExist)) {
+                                                                                                                        return global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract.ApplicationProfileDoesNotExist;
                                                                                                                     }
                                                                                                                     else {
                                                                                                                         // An entity error with no contract counterpart

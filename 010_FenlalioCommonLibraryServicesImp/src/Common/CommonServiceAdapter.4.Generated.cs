@@ -32,113 +32,113 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 // The order of the checks does not matter, because each branch compares against a
                 // single distinct member and returns straight away.
-                if (enumValue == EC.IdErrorEnum.NoError)
+                if (enumValue == EC.IdErrorEnum.ERROR0)
                 {
-                    return DC.IdErrorDataContract.NoError;
+                    return DC.IdErrorDataContract.ERROR0;
                 }
-                if (enumValue == EC.IdErrorEnum.BadFormat)
+                if (enumValue == EC.IdErrorEnum.ERROR1)
                 {
-                    return DC.IdErrorDataContract.BadFormat;
+                    return DC.IdErrorDataContract.ERROR1;
                 }
-                if (enumValue == EC.IdErrorEnum.DataAccessError)
+                if (enumValue == EC.IdErrorEnum.ERROR2)
                 {
-                    return DC.IdErrorDataContract.DataAccessError;
+                    return DC.IdErrorDataContract.ERROR2;
                 }
-                if (enumValue == EC.IdErrorEnum.EmailAlreadyExists)
+                if (enumValue == EC.IdErrorEnum.ERROR3)
                 {
-                    return DC.IdErrorDataContract.EmailAlreadyExists;
+                    return DC.IdErrorDataContract.ERROR3;
                 }
-                if (enumValue == EC.IdErrorEnum.FiscalNumberAlreadyExists)
+                if (enumValue == EC.IdErrorEnum.ERROR4)
                 {
-                    return DC.IdErrorDataContract.FiscalNumberAlreadyExists;
+                    return DC.IdErrorDataContract.ERROR4;
                 }
-                if (enumValue == EC.IdErrorEnum.GeneralError)
+                if (enumValue == EC.IdErrorEnum.ERROR5)
                 {
-                    return DC.IdErrorDataContract.GeneralError;
+                    return DC.IdErrorDataContract.ERROR5;
                 }
-                if (enumValue == EC.IdErrorEnum.InactiveError)
+                if (enumValue == EC.IdErrorEnum.ERROR6)
                 {
-                    return DC.IdErrorDataContract.InactiveError;
+                    return DC.IdErrorDataContract.ERROR6;
                 }
-                if (enumValue == EC.IdErrorEnum.InvalidCodeOrRuleNumber)
+                if (enumValue == EC.IdErrorEnum.ERROR7)
                 {
-                    return DC.IdErrorDataContract.InvalidCodeOrRuleNumber;
+                    return DC.IdErrorDataContract.ERROR7;
                 }
-                if (enumValue == EC.IdErrorEnum.InvalidPassword)
+                if (enumValue == EC.IdErrorEnum.ERROR8)
                 {
-                    return DC.IdErrorDataContract.InvalidPassword;
+                    return DC.IdErrorDataContract.ERROR8;
                 }
-                if (enumValue == EC.IdErrorEnum.InvalidUsernameOrEmailDomainName)
+                if (enumValue == EC.IdErrorEnum.ERROR9)
                 {
-                    return DC.IdErrorDataContract.InvalidUsernameOrEmailDomainName;
+                    return DC.IdErrorDataContract.ERROR9;
                 }
-                if (enumValue == EC.IdErrorEnum.MaximumLimitExceeded)
+                if (enumValue == EC.IdErrorEnum.ERROR10)
                 {
-                    return DC.IdErrorDataContract.MaximumLimitExceeded;
+                    return DC.IdErrorDataContract.ERROR10;
                 }
-                if (enumValue == EC.IdErrorEnum.ModificationError)
+                if (enumValue == EC.IdErrorEnum.ERROR11)
                 {
-                    return DC.IdErrorDataContract.ModificationError;
+                    return DC.IdErrorDataContract.ERROR11;
                 }
-                if (enumValue == EC.IdErrorEnum.NameAlreadyExist)
+                if (enumValue == EC.IdErrorEnum.ERROR12)
                 {
-                    return DC.IdErrorDataContract.NameAlreadyExist;
+                    return DC.IdErrorDataContract.ERROR12;
                 }
-                if (enumValue == EC.IdErrorEnum.NoAuthority)
+                if (enumValue == EC.IdErrorEnum.ERROR13)
                 {
-                    return DC.IdErrorDataContract.NoAuthority;
+                    return DC.IdErrorDataContract.ERROR13;
                 }
-                if (enumValue == EC.IdErrorEnum.NoConnectionWithIdp)
+                if (enumValue == EC.IdErrorEnum.ERROR14)
                 {
-                    return DC.IdErrorDataContract.NoConnectionWithIdp;
+                    return DC.IdErrorDataContract.ERROR14;
                 }
-                if (enumValue == EC.IdErrorEnum.NoConnectivity)
+                if (enumValue == EC.IdErrorEnum.ERROR15)
                 {
-                    return DC.IdErrorDataContract.NoConnectivity;
+                    return DC.IdErrorDataContract.ERROR15;
                 }
-                if (enumValue == EC.IdErrorEnum.NoPermission)
+                if (enumValue == EC.IdErrorEnum.ERROR16)
                 {
-                    return DC.IdErrorDataContract.NoPermission;
+                    return DC.IdErrorDataContract.ERROR16;
                 }
-                if (enumValue == EC.IdErrorEnum.NoPublishedApp)
+                if (enumValue == EC.IdErrorEnum.ERROR17)
                 {
-                    return DC.IdErrorDataContract.NoPublishedApp;
+                    return DC.IdErrorDataContract.ERROR17;
                 }
-                if (enumValue == EC.IdErrorEnum.NotAuthenticated)
+                if (enumValue == EC.IdErrorEnum.ERROR18)
                 {
-                    return DC.IdErrorDataContract.NotAuthenticated;
+                    return DC.IdErrorDataContract.ERROR18;
                 }
-                if (enumValue == EC.IdErrorEnum.NotFound)
+                if (enumValue == EC.IdErrorEnum.ERROR19)
                 {
-                    return DC.IdErrorDataContract.NotFound;
+                    return DC.IdErrorDataContract.ERROR19;
                 }
-                if (enumValue == EC.IdErrorEnum.OldPasswordIsIncorrect)
+                if (enumValue == EC.IdErrorEnum.ERROR20)
                 {
-                    return DC.IdErrorDataContract.OldPasswordIsIncorrect;
+                    return DC.IdErrorDataContract.ERROR20;
                 }
-                if (enumValue == EC.IdErrorEnum.PasswordAlreadyUsedError)
+                if (enumValue == EC.IdErrorEnum.GenericError)
                 {
-                    return DC.IdErrorDataContract.PasswordAlreadyUsedError;
+                    return DC.IdErrorDataContract.GenericError;
                 }
-                if (enumValue == EC.IdErrorEnum.PasswordNotReachedMinimumLength)
+                if (enumValue == EC.IdErrorEnum.TemplateMismatch)
                 {
-                    return DC.IdErrorDataContract.PasswordNotReachedMinimumLength;
+                    return DC.IdErrorDataContract.TemplateMismatch;
                 }
-                if (enumValue == EC.IdErrorEnum.PasswordNotReachMinimumRequirements)
+                if (enumValue == EC.IdErrorEnum.FileEmpty)
                 {
-                    return DC.IdErrorDataContract.PasswordNotReachMinimumRequirements;
+                    return DC.IdErrorDataContract.FileEmpty;
                 }
-                if (enumValue == EC.IdErrorEnum.RequiredValue)
+                if (enumValue == EC.IdErrorEnum.InvalidCountryCode)
                 {
-                    return DC.IdErrorDataContract.RequiredValue;
+                    return DC.IdErrorDataContract.InvalidCountryCode;
                 }
-                if (enumValue == EC.IdErrorEnum.UserAlreadyExists)
+                if (enumValue == EC.IdErrorEnum.MaxSizeExceeded)
                 {
-                    return DC.IdErrorDataContract.UserAlreadyExists;
+                    return DC.IdErrorDataContract.MaxSizeExceeded;
                 }
-                if (enumValue == EC.IdErrorEnum.UserNotFound)
+                if (enumValue == EC.IdErrorEnum.ApplicationProfileDoesNotExist)
                 {
-                    return DC.IdErrorDataContract.UserNotFound;
+                    return DC.IdErrorDataContract.ApplicationProfileDoesNotExist;
                 }
 
                 // This is reached only when the value is present but unmapped. Throwing here keeps
@@ -321,33 +321,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static BuyerDossierWorkspaceSortingEnum Transform(BuyerDossierWorkspaceSortingDataContract enumDcValue)
         {
-            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.Description)
+            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.LastModifiedDESC)
             {
-                return EC.BuyerDossierWorkspaceSortingEnum.Description;
+                return EC.BuyerDossierWorkspaceSortingEnum.LastModifiedDESC;
             }
-            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.DossierReference)
+            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.DeadlineForReplyASC)
             {
-                return EC.BuyerDossierWorkspaceSortingEnum.DossierReference;
+                return EC.BuyerDossierWorkspaceSortingEnum.DeadlineForReplyASC;
             }
-            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.Identifier)
+            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.LastPublishedDESC)
             {
-                return EC.BuyerDossierWorkspaceSortingEnum.Identifier;
+                return EC.BuyerDossierWorkspaceSortingEnum.LastPublishedDESC;
             }
-            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.Note)
+            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.LastCreatedDESC)
             {
-                return EC.BuyerDossierWorkspaceSortingEnum.Note;
+                return EC.BuyerDossierWorkspaceSortingEnum.LastCreatedDESC;
             }
-            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.OperationalStatus)
+            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.LastCreatedASC)
             {
-                return EC.BuyerDossierWorkspaceSortingEnum.OperationalStatus;
+                return EC.BuyerDossierWorkspaceSortingEnum.LastCreatedASC;
             }
-            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.ProcurementOutcome)
+            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.BDReferenceASC)
             {
-                return EC.BuyerDossierWorkspaceSortingEnum.ProcurementOutcome;
+                return EC.BuyerDossierWorkspaceSortingEnum.BDReferenceASC;
             }
-            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.RegardingDossierReference)
+            if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.BDReferenceDESC)
             {
-                return EC.BuyerDossierWorkspaceSortingEnum.RegardingDossierReference;
+                return EC.BuyerDossierWorkspaceSortingEnum.BDReferenceDESC;
             }
 
             // If the requested sort key is unknown, the request fails instead of falling back to
@@ -363,33 +363,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.Description)
+                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.LastModifiedDESC)
                 {
-                    return EC.BuyerDossierWorkspaceSortingEnum.Description;
+                    return EC.BuyerDossierWorkspaceSortingEnum.LastModifiedDESC;
                 }
-                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.DossierReference)
+                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.DeadlineForReplyASC)
                 {
-                    return EC.BuyerDossierWorkspaceSortingEnum.DossierReference;
+                    return EC.BuyerDossierWorkspaceSortingEnum.DeadlineForReplyASC;
                 }
-                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.Identifier)
+                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.LastPublishedDESC)
                 {
-                    return EC.BuyerDossierWorkspaceSortingEnum.Identifier;
+                    return EC.BuyerDossierWorkspaceSortingEnum.LastPublishedDESC;
                 }
-                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.Note)
+                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.LastCreatedDESC)
                 {
-                    return EC.BuyerDossierWorkspaceSortingEnum.Note;
+                    return EC.BuyerDossierWorkspaceSortingEnum.LastCreatedDESC;
                 }
-                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.OperationalStatus)
+                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.LastCreatedASC)
                 {
-                    return EC.BuyerDossierWorkspaceSortingEnum.OperationalStatus;
+                    return EC.BuyerDossierWorkspaceSortingEnum.LastCreatedASC;
                 }
-                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.ProcurementOutcome)
+                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.BDReferenceASC)
                 {
-                    return EC.BuyerDossierWorkspaceSortingEnum.ProcurementOutcome;
+                    return EC.BuyerDossierWorkspaceSortingEnum.BDReferenceASC;
                 }
-                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.RegardingDossierReference)
+                if (enumDcValue == DC.BuyerDossierWorkspaceSortingDataContract.BDReferenceDESC)
                 {
-                    return EC.BuyerDossierWorkspaceSortingEnum.RegardingDossierReference;
+                    return EC.BuyerDossierWorkspaceSortingEnum.BDReferenceDESC;
                 }
 
                 throw new NotSupportedException();
@@ -425,33 +425,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static BuyerDossierWorkspaceSortingDataContract Transform(BuyerDossierWorkspaceSortingEnum enumValue)
         {
-            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.Description)
+            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.LastModifiedDESC)
             {
-                return DC.BuyerDossierWorkspaceSortingDataContract.Description;
+                return DC.BuyerDossierWorkspaceSortingDataContract.LastModifiedDESC;
             }
-            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.DossierReference)
+            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.DeadlineForReplyASC)
             {
-                return DC.BuyerDossierWorkspaceSortingDataContract.DossierReference;
+                return DC.BuyerDossierWorkspaceSortingDataContract.DeadlineForReplyASC;
             }
-            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.Identifier)
+            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.LastPublishedDESC)
             {
-                return DC.BuyerDossierWorkspaceSortingDataContract.Identifier;
+                return DC.BuyerDossierWorkspaceSortingDataContract.LastPublishedDESC;
             }
-            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.Note)
+            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.LastCreatedDESC)
             {
-                return DC.BuyerDossierWorkspaceSortingDataContract.Note;
+                return DC.BuyerDossierWorkspaceSortingDataContract.LastCreatedDESC;
             }
-            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.OperationalStatus)
+            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.LastCreatedASC)
             {
-                return DC.BuyerDossierWorkspaceSortingDataContract.OperationalStatus;
+                return DC.BuyerDossierWorkspaceSortingDataContract.LastCreatedASC;
             }
-            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.ProcurementOutcome)
+            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.BDReferenceASC)
             {
-                return DC.BuyerDossierWorkspaceSortingDataContract.ProcurementOutcome;
+                return DC.BuyerDossierWorkspaceSortingDataContract.BDReferenceASC;
             }
-            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.RegardingDossierReference)
+            if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.BDReferenceDESC)
             {
-                return DC.BuyerDossierWorkspaceSortingDataContract.RegardingDossierReference;
+                return DC.BuyerDossierWorkspaceSortingDataContract.BDReferenceDESC;
             }
 
             // If a business sort key has no contract counterpart, it throws here rather than
@@ -466,33 +466,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue.HasValue)
             {
-                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.Description)
+                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.LastModifiedDESC)
                 {
-                    return DC.BuyerDossierWorkspaceSortingDataContract.Description;
+                    return DC.BuyerDossierWorkspaceSortingDataContract.LastModifiedDESC;
                 }
-                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.DossierReference)
+                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.DeadlineForReplyASC)
                 {
-                    return DC.BuyerDossierWorkspaceSortingDataContract.DossierReference;
+                    return DC.BuyerDossierWorkspaceSortingDataContract.DeadlineForReplyASC;
                 }
-                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.Identifier)
+                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.LastPublishedDESC)
                 {
-                    return DC.BuyerDossierWorkspaceSortingDataContract.Identifier;
+                    return DC.BuyerDossierWorkspaceSortingDataContract.LastPublishedDESC;
                 }
-                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.Note)
+                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.LastCreatedDESC)
                 {
-                    return DC.BuyerDossierWorkspaceSortingDataContract.Note;
+                    return DC.BuyerDossierWorkspaceSortingDataContract.LastCreatedDESC;
                 }
-                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.OperationalStatus)
+                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.LastCreatedASC)
                 {
-                    return DC.BuyerDossierWorkspaceSortingDataContract.OperationalStatus;
+                    return DC.BuyerDossierWorkspaceSortingDataContract.LastCreatedASC;
                 }
-                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.ProcurementOutcome)
+                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.BDReferenceASC)
                 {
-                    return DC.BuyerDossierWorkspaceSortingDataContract.ProcurementOutcome;
+                    return DC.BuyerDossierWorkspaceSortingDataContract.BDReferenceASC;
                 }
-                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.RegardingDossierReference)
+                if (enumValue == EC.BuyerDossierWorkspaceSortingEnum.BDReferenceDESC)
                 {
-                    return DC.BuyerDossierWorkspaceSortingDataContract.RegardingDossierReference;
+                    return DC.BuyerDossierWorkspaceSortingDataContract.BDReferenceDESC;
                 }
 
                 throw new NotSupportedException();
@@ -533,21 +533,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static TemplateSharingTypeEnum Transform(TemplateSharingTypeDataContract enumDcValue)
         {
-            if (enumDcValue == DC.TemplateSharingTypeDataContract.PrivateToUser)
+            if (enumDcValue == DC.TemplateSharingTypeDataContract.Public)
             {
-                return EC.TemplateSharingTypeEnum.PrivateToUser;
+                return EC.TemplateSharingTypeEnum.Public;
             }
-            if (enumDcValue == DC.TemplateSharingTypeDataContract.PrivateToUserGroup)
+            if (enumDcValue == DC.TemplateSharingTypeDataContract.Private)
             {
-                return EC.TemplateSharingTypeEnum.PrivateToUserGroup;
+                return EC.TemplateSharingTypeEnum.Private;
             }
-            if (enumDcValue == DC.TemplateSharingTypeDataContract.PublicToCompany)
+            if (enumDcValue == DC.TemplateSharingTypeDataContract.OnlyToCompany)
             {
-                return EC.TemplateSharingTypeEnum.PublicToCompany;
+                return EC.TemplateSharingTypeEnum.OnlyToCompany;
             }
-            if (enumDcValue == DC.TemplateSharingTypeDataContract.PublicToUserGroup)
+            if (enumDcValue == DC.TemplateSharingTypeDataContract.OnlyForObject)
             {
-                return EC.TemplateSharingTypeEnum.PublicToUserGroup;
+                return EC.TemplateSharingTypeEnum.OnlyForObject;
             }
 
             // An unknown sharing scope is rejected here, so the scope is never quietly widened or
@@ -562,21 +562,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue == DC.TemplateSharingTypeDataContract.PrivateToUser)
+                if (enumDcValue == DC.TemplateSharingTypeDataContract.Public)
                 {
-                    return EC.TemplateSharingTypeEnum.PrivateToUser;
+                    return EC.TemplateSharingTypeEnum.Public;
                 }
-                if (enumDcValue == DC.TemplateSharingTypeDataContract.PrivateToUserGroup)
+                if (enumDcValue == DC.TemplateSharingTypeDataContract.Private)
                 {
-                    return EC.TemplateSharingTypeEnum.PrivateToUserGroup;
+                    return EC.TemplateSharingTypeEnum.Private;
                 }
-                if (enumDcValue == DC.TemplateSharingTypeDataContract.PublicToCompany)
+                if (enumDcValue == DC.TemplateSharingTypeDataContract.OnlyToCompany)
                 {
-                    return EC.TemplateSharingTypeEnum.PublicToCompany;
+                    return EC.TemplateSharingTypeEnum.OnlyToCompany;
                 }
-                if (enumDcValue == DC.TemplateSharingTypeDataContract.PublicToUserGroup)
+                if (enumDcValue == DC.TemplateSharingTypeDataContract.OnlyForObject)
                 {
-                    return EC.TemplateSharingTypeEnum.PublicToUserGroup;
+                    return EC.TemplateSharingTypeEnum.OnlyForObject;
                 }
 
                 throw new NotSupportedException();

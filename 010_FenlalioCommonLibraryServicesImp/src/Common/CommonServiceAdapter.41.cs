@@ -22,13 +22,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == CreditPackExpirationPeriodDataContract.NoExpirationPeriod)
+                if (enumDcValue == CreditPackExpirationPeriodDataContract.TimeFrame)
                 {
-                    return Entities.Common.CreditPackExpirationPeriodEnum.NoExpirationPeriod;
+                    return Entities.Common.CreditPackExpirationPeriodEnum.TimeFrame;
                 }
-                if (enumDcValue == CreditPackExpirationPeriodDataContract.OneYear)
+                if (enumDcValue == CreditPackExpirationPeriodDataContract.DatePeriod)
                 {
-                    return Entities.Common.CreditPackExpirationPeriodEnum.OneYear;
+                    return Entities.Common.CreditPackExpirationPeriodEnum.DatePeriod;
                 }
                 else { throw new NotSupportedException(); }
             }
@@ -66,13 +66,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static CreditPackExpirationPeriodDataContract Transform(Entities.Common.CreditPackExpirationPeriodEnum enumValue)
         {
-            if (enumValue == Entities.Common.CreditPackExpirationPeriodEnum.NoExpirationPeriod)
+            if (enumValue == Entities.Common.CreditPackExpirationPeriodEnum.TimeFrame)
             {
-                return CreditPackExpirationPeriodDataContract.NoExpirationPeriod;
+                return CreditPackExpirationPeriodDataContract.TimeFrame;
             }
-            if (enumValue == Entities.Common.CreditPackExpirationPeriodEnum.OneYear)
+            if (enumValue == Entities.Common.CreditPackExpirationPeriodEnum.DatePeriod)
             {
-                return CreditPackExpirationPeriodDataContract.OneYear;
+                return CreditPackExpirationPeriodDataContract.DatePeriod;
             }
             else { throw new NotSupportedException(); }
         }
@@ -85,13 +85,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue == Entities.Common.CreditPackExpirationPeriodEnum.NoExpirationPeriod)
+                if (enumValue == Entities.Common.CreditPackExpirationPeriodEnum.TimeFrame)
                 {
-                    return CreditPackExpirationPeriodDataContract.NoExpirationPeriod;
+                    return CreditPackExpirationPeriodDataContract.TimeFrame;
                 }
-                if (enumValue == Entities.Common.CreditPackExpirationPeriodEnum.OneYear)
+                if (enumValue == Entities.Common.CreditPackExpirationPeriodEnum.DatePeriod)
                 {
-                    return CreditPackExpirationPeriodDataContract.OneYear;
+                    return CreditPackExpirationPeriodDataContract.DatePeriod;
                 }
                 else { throw new NotSupportedException(); }
 
@@ -126,17 +126,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Entities.Common.ItemTypeEnumEnum Transform(ItemTypeEnumDataContract enumDcValue)
         {
-            if (enumDcValue == ItemTypeEnumDataContract.Item)
+            if (enumDcValue == ItemTypeEnumDataContract.CDP)
             {
-                return Entities.Common.ItemTypeEnumEnum.Item;
+                return Entities.Common.ItemTypeEnumEnum.CDP;
             }
-            if (enumDcValue == ItemTypeEnumDataContract.ItemGroup)
+            if (enumDcValue == ItemTypeEnumDataContract.VigenciaOrdinary)
             {
-                return Entities.Common.ItemTypeEnumEnum.ItemGroup;
+                return Entities.Common.ItemTypeEnumEnum.VigenciaOrdinary;
             }
-            if (enumDcValue == ItemTypeEnumDataContract.Line)
+            if (enumDcValue == ItemTypeEnumDataContract.VigenciaExtraordinary)
             {
-                return Entities.Common.ItemTypeEnumEnum.Line;
+                return Entities.Common.ItemTypeEnumEnum.VigenciaExtraordinary;
             }
             else { throw new NotSupportedException(); }
         }
@@ -149,17 +149,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == ItemTypeEnumDataContract.Item)
+                if (enumDcValue == ItemTypeEnumDataContract.CDP)
                 {
-                    return Entities.Common.ItemTypeEnumEnum.Item;
+                    return Entities.Common.ItemTypeEnumEnum.CDP;
                 }
-                if (enumDcValue == ItemTypeEnumDataContract.ItemGroup)
+                if (enumDcValue == ItemTypeEnumDataContract.VigenciaOrdinary)
                 {
-                    return Entities.Common.ItemTypeEnumEnum.ItemGroup;
+                    return Entities.Common.ItemTypeEnumEnum.VigenciaOrdinary;
                 }
-                if (enumDcValue == ItemTypeEnumDataContract.Line)
+                if (enumDcValue == ItemTypeEnumDataContract.VigenciaExtraordinary)
                 {
-                    return Entities.Common.ItemTypeEnumEnum.Line;
+                    return Entities.Common.ItemTypeEnumEnum.VigenciaExtraordinary;
                 }
                 else { throw new NotSupportedException(); }
             }
@@ -190,17 +190,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static ItemTypeEnumDataContract Transform(Entities.Common.ItemTypeEnumEnum enumValue)
         {
-            if (enumValue == Entities.Common.ItemTypeEnumEnum.Item)
+            if (enumValue == Entities.Common.ItemTypeEnumEnum.CDP)
             {
-                return ItemTypeEnumDataContract.Item;
+                return ItemTypeEnumDataContract.CDP;
             }
-            if (enumValue == Entities.Common.ItemTypeEnumEnum.ItemGroup)
+            if (enumValue == Entities.Common.ItemTypeEnumEnum.VigenciaOrdinary)
             {
-                return ItemTypeEnumDataContract.ItemGroup;
+                return ItemTypeEnumDataContract.VigenciaOrdinary;
             }
-            if (enumValue == Entities.Common.ItemTypeEnumEnum.Line)
+            if (enumValue == Entities.Common.ItemTypeEnumEnum.VigenciaExtraordinary)
             {
-                return ItemTypeEnumDataContract.Line;
+                return ItemTypeEnumDataContract.VigenciaExtraordinary;
             }
             else { throw new NotSupportedException(); }
         }
@@ -213,17 +213,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue == Entities.Common.ItemTypeEnumEnum.Item)
+                if (enumValue == Entities.Common.ItemTypeEnumEnum.CDP)
                 {
-                    return ItemTypeEnumDataContract.Item;
+                    return ItemTypeEnumDataContract.CDP;
                 }
-                if (enumValue == Entities.Common.ItemTypeEnumEnum.ItemGroup)
+                if (enumValue == Entities.Common.ItemTypeEnumEnum.VigenciaOrdinary)
                 {
-                    return ItemTypeEnumDataContract.ItemGroup;
+                    return ItemTypeEnumDataContract.VigenciaOrdinary;
                 }
-                if (enumValue == Entities.Common.ItemTypeEnumEnum.Line)
+                if (enumValue == Entities.Common.ItemTypeEnumEnum.VigenciaExtraordinary)
                 {
-                    return ItemTypeEnumDataContract.Line;
+                    return ItemTypeEnumDataContract.VigenciaExtraordinary;
                 }
                 else { throw new NotSupportedException(); }
 
@@ -256,33 +256,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Entities.Common.OpportunityDossierWorkspaceSortingEnum Transform(OpportunityDossierWorkspaceSortingDataContract enumDcValue)
         {
-            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityCreationDateOldestFirst)
+            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.LastModified)
             {
-                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityCreationDateOldestFirst;
+                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.LastModified;
             }
-            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityCreationDateRecentFirst)
+            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.NearestDeadlineForReply)
             {
-                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityCreationDateRecentFirst;
+                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.NearestDeadlineForReply;
             }
-            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityDeadlineClosestFirst)
+            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.FarthestDeadlineForReply)
             {
-                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityDeadlineClosestFirst;
+                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.FarthestDeadlineForReply;
             }
-            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityDeadlineFarthestFirst)
+            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.MostRecentlyPublished)
             {
-                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityDeadlineFarthestFirst;
+                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.MostRecentlyPublished;
             }
-            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityPublicationDateOldestFirst)
+            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.LeastRecentlyPublished)
             {
-                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityPublicationDateOldestFirst;
+                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.LeastRecentlyPublished;
             }
-            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityPublicationDateRecentFirst)
+            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.ODReferenceASC)
             {
-                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityPublicationDateRecentFirst;
+                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.ODReferenceASC;
             }
-            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityReference)
+            if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.ODReferenceDESC)
             {
-                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityReference;
+                return Entities.Common.OpportunityDossierWorkspaceSortingEnum.ODReferenceDESC;
             }
             else { throw new NotSupportedException(); }
         }
@@ -295,33 +295,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityCreationDateOldestFirst)
+                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.LastModified)
                 {
-                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityCreationDateOldestFirst;
+                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.LastModified;
                 }
-                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityCreationDateRecentFirst)
+                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.NearestDeadlineForReply)
                 {
-                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityCreationDateRecentFirst;
+                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.NearestDeadlineForReply;
                 }
-                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityDeadlineClosestFirst)
+                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.FarthestDeadlineForReply)
                 {
-                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityDeadlineClosestFirst;
+                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.FarthestDeadlineForReply;
                 }
-                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityDeadlineFarthestFirst)
+                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.MostRecentlyPublished)
                 {
-                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityDeadlineFarthestFirst;
+                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.MostRecentlyPublished;
                 }
-                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityPublicationDateOldestFirst)
+                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.LeastRecentlyPublished)
                 {
-                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityPublicationDateOldestFirst;
+                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.LeastRecentlyPublished;
                 }
-                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityPublicationDateRecentFirst)
+                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.ODReferenceASC)
                 {
-                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityPublicationDateRecentFirst;
+                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.ODReferenceASC;
                 }
-                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.OpportunityReference)
+                if (enumDcValue == OpportunityDossierWorkspaceSortingDataContract.ODReferenceDESC)
                 {
-                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityReference;
+                    return Entities.Common.OpportunityDossierWorkspaceSortingEnum.ODReferenceDESC;
                 }
                 else { throw new NotSupportedException(); }
             }
@@ -353,33 +353,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static OpportunityDossierWorkspaceSortingDataContract Transform(Entities.Common.OpportunityDossierWorkspaceSortingEnum enumValue)
         {
-            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityCreationDateOldestFirst)
+            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.LastModified)
             {
-                return OpportunityDossierWorkspaceSortingDataContract.OpportunityCreationDateOldestFirst;
+                return OpportunityDossierWorkspaceSortingDataContract.LastModified;
             }
-            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityCreationDateRecentFirst)
+            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.NearestDeadlineForReply)
             {
-                return OpportunityDossierWorkspaceSortingDataContract.OpportunityCreationDateRecentFirst;
+                return OpportunityDossierWorkspaceSortingDataContract.NearestDeadlineForReply;
             }
-            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityDeadlineClosestFirst)
+            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.FarthestDeadlineForReply)
             {
-                return OpportunityDossierWorkspaceSortingDataContract.OpportunityDeadlineClosestFirst;
+                return OpportunityDossierWorkspaceSortingDataContract.FarthestDeadlineForReply;
             }
-            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityDeadlineFarthestFirst)
+            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.MostRecentlyPublished)
             {
-                return OpportunityDossierWorkspaceSortingDataContract.OpportunityDeadlineFarthestFirst;
+                return OpportunityDossierWorkspaceSortingDataContract.MostRecentlyPublished;
             }
-            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityPublicationDateOldestFirst)
+            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.LeastRecentlyPublished)
             {
-                return OpportunityDossierWorkspaceSortingDataContract.OpportunityPublicationDateOldestFirst;
+                return OpportunityDossierWorkspaceSortingDataContract.LeastRecentlyPublished;
             }
-            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityPublicationDateRecentFirst)
+            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.ODReferenceASC)
             {
-                return OpportunityDossierWorkspaceSortingDataContract.OpportunityPublicationDateRecentFirst;
+                return OpportunityDossierWorkspaceSortingDataContract.ODReferenceASC;
             }
-            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityReference)
+            if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.ODReferenceDESC)
             {
-                return OpportunityDossierWorkspaceSortingDataContract.OpportunityReference;
+                return OpportunityDossierWorkspaceSortingDataContract.ODReferenceDESC;
             }
             else { throw new NotSupportedException(); }
         }
@@ -391,33 +391,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityCreationDateOldestFirst)
+                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.LastModified)
                 {
-                    return OpportunityDossierWorkspaceSortingDataContract.OpportunityCreationDateOldestFirst;
+                    return OpportunityDossierWorkspaceSortingDataContract.LastModified;
                 }
-                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityCreationDateRecentFirst)
+                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.NearestDeadlineForReply)
                 {
-                    return OpportunityDossierWorkspaceSortingDataContract.OpportunityCreationDateRecentFirst;
+                    return OpportunityDossierWorkspaceSortingDataContract.NearestDeadlineForReply;
                 }
-                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityDeadlineClosestFirst)
+                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.FarthestDeadlineForReply)
                 {
-                    return OpportunityDossierWorkspaceSortingDataContract.OpportunityDeadlineClosestFirst;
+                    return OpportunityDossierWorkspaceSortingDataContract.FarthestDeadlineForReply;
                 }
-                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityDeadlineFarthestFirst)
+                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.MostRecentlyPublished)
                 {
-                    return OpportunityDossierWorkspaceSortingDataContract.OpportunityDeadlineFarthestFirst;
+                    return OpportunityDossierWorkspaceSortingDataContract.MostRecentlyPublished;
                 }
-                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityPublicationDateOldestFirst)
+                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.LeastRecentlyPublished)
                 {
-                    return OpportunityDossierWorkspaceSortingDataContract.OpportunityPublicationDateOldestFirst;
+                    return OpportunityDossierWorkspaceSortingDataContract.LeastRecentlyPublished;
                 }
-                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityPublicationDateRecentFirst)
+                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.ODReferenceASC)
                 {
-                    return OpportunityDossierWorkspaceSortingDataContract.OpportunityPublicationDateRecentFirst;
+                    return OpportunityDossierWorkspaceSortingDataContract.ODReferenceASC;
                 }
-                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.OpportunityReference)
+                if (enumValue == Entities.Common.OpportunityDossierWorkspaceSortingEnum.ODReferenceDESC)
                 {
-                    return OpportunityDossierWorkspaceSortingDataContract.OpportunityReference;
+                    return OpportunityDossierWorkspaceSortingDataContract.ODReferenceDESC;
                 }
                 else { throw new NotSupportedException(); }
 
@@ -450,13 +450,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Entities.Common.FolderTypeEnum Transform(FolderTypeDataContract enumDcValue)
         {
-            if (enumDcValue == FolderTypeDataContract.Physical)
+            if (enumDcValue == FolderTypeDataContract.AdvancedSearch)
             {
-                return Entities.Common.FolderTypeEnum.Physical;
+                return Entities.Common.FolderTypeEnum.AdvancedSearch;
             }
-            if (enumDcValue == FolderTypeDataContract.WorkspaceFolder)
+            if (enumDcValue == FolderTypeDataContract.CustomSearch)
             {
-                return Entities.Common.FolderTypeEnum.WorkspaceFolder;
+                return Entities.Common.FolderTypeEnum.CustomSearch;
             }
             else { throw new NotSupportedException(); }
         }
@@ -469,13 +469,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == FolderTypeDataContract.Physical)
+                if (enumDcValue == FolderTypeDataContract.AdvancedSearch)
                 {
-                    return Entities.Common.FolderTypeEnum.Physical;
+                    return Entities.Common.FolderTypeEnum.AdvancedSearch;
                 }
-                if (enumDcValue == FolderTypeDataContract.WorkspaceFolder)
+                if (enumDcValue == FolderTypeDataContract.CustomSearch)
                 {
-                    return Entities.Common.FolderTypeEnum.WorkspaceFolder;
+                    return Entities.Common.FolderTypeEnum.CustomSearch;
                 }
                 else { throw new NotSupportedException(); }
             }
@@ -507,13 +507,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static FolderTypeDataContract Transform(Entities.Common.FolderTypeEnum enumValue)
         {
-            if (enumValue == Entities.Common.FolderTypeEnum.Physical)
+            if (enumValue == Entities.Common.FolderTypeEnum.AdvancedSearch)
             {
-                return FolderTypeDataContract.Physical;
+                return FolderTypeDataContract.AdvancedSearch;
             }
-            if (enumValue == Entities.Common.FolderTypeEnum.WorkspaceFolder)
+            if (enumValue == Entities.Common.FolderTypeEnum.CustomSearch)
             {
-                return FolderTypeDataContract.WorkspaceFolder;
+                return FolderTypeDataContract.CustomSearch;
             }
             else { throw new NotSupportedException(); }
         }
@@ -525,13 +525,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue == Entities.Common.FolderTypeEnum.Physical)
+                if (enumValue == Entities.Common.FolderTypeEnum.AdvancedSearch)
                 {
-                    return FolderTypeDataContract.Physical;
+                    return FolderTypeDataContract.AdvancedSearch;
                 }
-                if (enumValue == Entities.Common.FolderTypeEnum.WorkspaceFolder)
+                if (enumValue == Entities.Common.FolderTypeEnum.CustomSearch)
                 {
-                    return FolderTypeDataContract.WorkspaceFolder;
+                    return FolderTypeDataContract.CustomSearch;
                 }
                 else { throw new NotSupportedException(); }
 

@@ -25,73 +25,73 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Draft;
             }
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.UnderApproval)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.UnderApproval;
+            }
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Confirmed)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Confirmed;
+            }
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.PendingApproval)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.PendingApproval;
+            }
             else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Active)
             {
                 return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Active;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Completed)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.SentToSupplier)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Completed;
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.SentToSupplier;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Frozen)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Finished)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Frozen;
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Finished;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Processing)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Canceled)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Processing;
-            }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Accepted)
-            {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Accepted;
-            }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Rejected)
-            {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Rejected;
-            }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Checking)
-            {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Checking;
-            }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Committed)
-            {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Committed;
-            }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Terminated)
-            {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Terminated;
-            }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Cancelled)
-            {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Cancelled;
-            }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.DraftImplementation)
-            {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.DraftImplementation;
-            }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ActiveImplementation)
-            {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ActiveImplementation;
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Canceled;
             }
             else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Suspended)
             {
                 return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Suspended;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Renegotiation)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.NotEditable)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Renegotiation;
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.NotEditable;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ExecutiveCheck)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ConfirmedAndNotEditable)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ExecutiveCheck;
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ConfirmedAndNotEditable;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Executive)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Modified)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Executive;
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Modified;
             }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Closed)
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Extended)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Closed;
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Extended;
+            }
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Ceded)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Ceded;
+            }
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Completed)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Completed;
+            }
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Expired)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Expired;
+            }
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.NonCompliance)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.NonCompliance;
+            }
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.InExecution)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.InExecution;
             }
             // Reached only by a value with no branch above, such as a newly added member or an
             // out-of-range integer. No default state is returned in its place.
@@ -113,73 +113,73 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 {
                     return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Draft;
                 }
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.UnderApproval)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.UnderApproval;
+                }
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Confirmed)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Confirmed;
+                }
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.PendingApproval)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.PendingApproval;
+                }
                 else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Active)
                 {
                     return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Active;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Completed)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.SentToSupplier)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Completed;
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.SentToSupplier;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Frozen)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Finished)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Frozen;
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Finished;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Processing)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Canceled)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Processing;
-                }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Accepted)
-                {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Accepted;
-                }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Rejected)
-                {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Rejected;
-                }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Checking)
-                {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Checking;
-                }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Committed)
-                {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Committed;
-                }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Terminated)
-                {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Terminated;
-                }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Cancelled)
-                {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Cancelled;
-                }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.DraftImplementation)
-                {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.DraftImplementation;
-                }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ActiveImplementation)
-                {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ActiveImplementation;
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Canceled;
                 }
                 else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Suspended)
                 {
                     return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Suspended;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Renegotiation)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.NotEditable)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Renegotiation;
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.NotEditable;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ExecutiveCheck)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ConfirmedAndNotEditable)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ExecutiveCheck;
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ConfirmedAndNotEditable;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Executive)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Modified)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Executive;
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Modified;
                 }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Closed)
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Extended)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Closed;
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Extended;
+                }
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Ceded)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Ceded;
+                }
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Completed)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Completed;
+                }
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Expired)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Expired;
+                }
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.NonCompliance)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.NonCompliance;
+                }
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.InExecution)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.InExecution;
                 }
                 // Thrown only for a present value that matches no branch. A null input never
                 // reaches this point.
@@ -233,73 +233,73 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Draft;
             }
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.UnderApproval)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.UnderApproval;
+            }
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Confirmed)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Confirmed;
+            }
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.PendingApproval)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.PendingApproval;
+            }
             else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Active)
             {
                 return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Active;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Completed)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.SentToSupplier)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Completed;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.SentToSupplier;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Frozen)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Finished)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Frozen;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Finished;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Processing)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Canceled)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Processing;
-            }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Accepted)
-            {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Accepted;
-            }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Rejected)
-            {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Rejected;
-            }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Checking)
-            {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Checking;
-            }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Committed)
-            {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Committed;
-            }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Terminated)
-            {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Terminated;
-            }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Cancelled)
-            {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Cancelled;
-            }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.DraftImplementation)
-            {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.DraftImplementation;
-            }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ActiveImplementation)
-            {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ActiveImplementation;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Canceled;
             }
             else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Suspended)
             {
                 return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Suspended;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Renegotiation)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.NotEditable)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Renegotiation;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.NotEditable;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ExecutiveCheck)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ConfirmedAndNotEditable)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ExecutiveCheck;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ConfirmedAndNotEditable;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Executive)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Modified)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Executive;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Modified;
             }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Closed)
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Extended)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Closed;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Extended;
+            }
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Ceded)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Ceded;
+            }
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Completed)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Completed;
+            }
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Expired)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Expired;
+            }
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.NonCompliance)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.NonCompliance;
+            }
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.InExecution)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.InExecution;
             }
             // An entity state with no branch ends here, so an unknown value is never sent out
             // under a guessed contract value.
@@ -318,73 +318,73 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 {
                     return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Draft;
                 }
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.UnderApproval)
+                {
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.UnderApproval;
+                }
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Confirmed)
+                {
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Confirmed;
+                }
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.PendingApproval)
+                {
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.PendingApproval;
+                }
                 else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Active)
                 {
                     return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Active;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Completed)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.SentToSupplier)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Completed;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.SentToSupplier;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Frozen)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Finished)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Frozen;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Finished;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Processing)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Canceled)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Processing;
-                }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Accepted)
-                {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Accepted;
-                }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Rejected)
-                {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Rejected;
-                }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Checking)
-                {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Checking;
-                }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Committed)
-                {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Committed;
-                }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Terminated)
-                {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Terminated;
-                }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Cancelled)
-                {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Cancelled;
-                }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.DraftImplementation)
-                {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.DraftImplementation;
-                }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ActiveImplementation)
-                {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ActiveImplementation;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Canceled;
                 }
                 else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Suspended)
                 {
                     return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Suspended;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Renegotiation)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.NotEditable)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Renegotiation;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.NotEditable;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ExecutiveCheck)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.ConfirmedAndNotEditable)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ExecutiveCheck;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.ConfirmedAndNotEditable;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Executive)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Modified)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Executive;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Modified;
                 }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Closed)
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Extended)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Closed;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Extended;
+                }
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Ceded)
+                {
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Ceded;
+                }
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Completed)
+                {
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Completed;
+                }
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Expired)
+                {
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.Expired;
+                }
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.NonCompliance)
+                {
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.NonCompliance;
+                }
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.InExecution)
+                {
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract.InExecution;
                 }
                 // Reached only when a value is present but has no branch. A null input never gets
                 // here.
@@ -427,17 +427,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract enumDcValue)
         {
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Standard)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.DarkVersion)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Standard;
+                return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.DarkVersion;
+            }
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.LightVersion)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.LightVersion;
             }
             else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Custom)
             {
                 return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Custom;
-            }
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.None)
-            {
-                return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.None;
             }
             // Only Standard, Custom and None are accepted. Any other value, including a cast
             // integer, throws NotSupportedException.
@@ -452,17 +452,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Standard)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.DarkVersion)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Standard;
+                    return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.DarkVersion;
+                }
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.LightVersion)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.LightVersion;
                 }
                 else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Custom)
                 {
                     return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Custom;
-                }
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.None)
-                {
-                    return Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.None;
                 }
                 // Thrown only for a present style value outside the three mapped members.
                 throw new NotSupportedException();
@@ -500,17 +500,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract Transform(Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum enumValue)
         {
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Standard)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.DarkVersion)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Standard;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.DarkVersion;
+            }
+            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.LightVersion)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.LightVersion;
             }
             else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Custom)
             {
                 return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Custom;
-            }
-            else if (enumValue == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.None)
-            {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.None;
             }
             // An unmapped entity style is refused instead of being sent as some default.
             throw new NotSupportedException();
@@ -524,17 +524,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Standard)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.DarkVersion)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Standard;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.DarkVersion;
+                }
+                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.LightVersion)
+                {
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.LightVersion;
                 }
                 else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Custom)
                 {
                     return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Custom;
-                }
-                else if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.None)
-                {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.None;
                 }
                 throw new NotSupportedException();
             }

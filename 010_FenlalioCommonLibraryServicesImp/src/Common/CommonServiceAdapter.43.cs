@@ -13,45 +13,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static Entities.Common.EvaluationFormulaTypesEnum Transform(Contracts.Common.EvaluationFormulaTypesDataContract enumDcValue)
 		{
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.AVERAGE)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.AVG_OF_ALL)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.AVERAGE;
+				return Entities.Common.EvaluationFormulaTypesEnum.AVG_OF_ALL;
 			}
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_GOOD_ANSWERS)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MIN_OF_ALL)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.COUNT_GOOD_ANSWERS;
+				return Entities.Common.EvaluationFormulaTypesEnum.MIN_OF_ALL;
 			}
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MAX_OF_ALL)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE;
+				return Entities.Common.EvaluationFormulaTypesEnum.MAX_OF_ALL;
 			}
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA1)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.TENDER_VALUE)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA1;
+				return Entities.Common.EvaluationFormulaTypesEnum.TENDER_VALUE;
 			}
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA2)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.ANSWER_VALUE)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA2;
+				return Entities.Common.EvaluationFormulaTypesEnum.ANSWER_VALUE;
 			}
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA3)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MIN_VALUE)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA3;
+				return Entities.Common.EvaluationFormulaTypesEnum.MIN_VALUE;
 			}
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA4)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MAX_VALUE)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA4;
+				return Entities.Common.EvaluationFormulaTypesEnum.MAX_VALUE;
 			}
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA4_AGR)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MULTIPLY)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA4_AGR;
+				return Entities.Common.EvaluationFormulaTypesEnum.MULTIPLY;
 			}
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA5)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.DIVIDE)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA5;
+				return Entities.Common.EvaluationFormulaTypesEnum.DIVIDE;
 			}
-			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA6)
+			if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.INPUT)
 			{
-				return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA6;
+				return Entities.Common.EvaluationFormulaTypesEnum.INPUT;
 			}
 			// Any value without a branch above ends here, including an integer cast to the enum
 			// that is not a defined member. When a member is added to either enum, it must be
@@ -71,45 +71,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			// null. This guard makes null return null instead of falling through to the throw.
 			if (enumDcValue != null)
 			{
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.AVERAGE)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.AVG_OF_ALL)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.AVERAGE;
+					return Entities.Common.EvaluationFormulaTypesEnum.AVG_OF_ALL;
 				}
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_GOOD_ANSWERS)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MIN_OF_ALL)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.COUNT_GOOD_ANSWERS;
+					return Entities.Common.EvaluationFormulaTypesEnum.MIN_OF_ALL;
 				}
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MAX_OF_ALL)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE;
+					return Entities.Common.EvaluationFormulaTypesEnum.MAX_OF_ALL;
 				}
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA1)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.TENDER_VALUE)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA1;
+					return Entities.Common.EvaluationFormulaTypesEnum.TENDER_VALUE;
 				}
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA2)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.ANSWER_VALUE)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA2;
+					return Entities.Common.EvaluationFormulaTypesEnum.ANSWER_VALUE;
 				}
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA3)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MIN_VALUE)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA3;
+					return Entities.Common.EvaluationFormulaTypesEnum.MIN_VALUE;
 				}
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA4)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MAX_VALUE)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA4;
+					return Entities.Common.EvaluationFormulaTypesEnum.MAX_VALUE;
 				}
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA4_AGR)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.MULTIPLY)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA4_AGR;
+					return Entities.Common.EvaluationFormulaTypesEnum.MULTIPLY;
 				}
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA5)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.DIVIDE)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA5;
+					return Entities.Common.EvaluationFormulaTypesEnum.DIVIDE;
 				}
-				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA6)
+				if (enumDcValue == Contracts.Common.EvaluationFormulaTypesDataContract.INPUT)
 				{
-					return Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA6;
+					return Entities.Common.EvaluationFormulaTypesEnum.INPUT;
 				}
 				throw new NotSupportedException();
 			}
@@ -147,45 +147,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static Contracts.Common.EvaluationFormulaTypesDataContract Transform(Entities.Common.EvaluationFormulaTypesEnum enumValue)
 		{
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.AVERAGE)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.AVG_OF_ALL)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.AVERAGE;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.AVG_OF_ALL;
 			}
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_GOOD_ANSWERS)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MIN_OF_ALL)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_GOOD_ANSWERS;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.MIN_OF_ALL;
 			}
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MAX_OF_ALL)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.MAX_OF_ALL;
 			}
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA1)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.TENDER_VALUE)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA1;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.TENDER_VALUE;
 			}
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA2)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.ANSWER_VALUE)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA2;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.ANSWER_VALUE;
 			}
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA3)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MIN_VALUE)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA3;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.MIN_VALUE;
 			}
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA4)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MAX_VALUE)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA4;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.MAX_VALUE;
 			}
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA4_AGR)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MULTIPLY)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA4_AGR;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.MULTIPLY;
 			}
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA5)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.DIVIDE)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA5;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.DIVIDE;
 			}
-			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA6)
+			if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.INPUT)
 			{
-				return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA6;
+				return Contracts.Common.EvaluationFormulaTypesDataContract.INPUT;
 			}
 			throw new NotSupportedException();
 		}
@@ -198,45 +198,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			if (enumValue != null)
 			{
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.AVERAGE)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.AVG_OF_ALL)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.AVERAGE;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.AVG_OF_ALL;
 				}
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_GOOD_ANSWERS)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MIN_OF_ALL)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_GOOD_ANSWERS;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.MIN_OF_ALL;
 				}
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MAX_OF_ALL)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.MAX_OF_ALL;
 				}
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA1)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.TENDER_VALUE)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA1;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.TENDER_VALUE;
 				}
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA2)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.ANSWER_VALUE)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA2;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.ANSWER_VALUE;
 				}
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA3)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MIN_VALUE)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA3;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.MIN_VALUE;
 				}
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA4)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MAX_VALUE)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA4;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.MAX_VALUE;
 				}
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA4_AGR)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.MULTIPLY)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA4_AGR;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.MULTIPLY;
 				}
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA5)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.DIVIDE)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA5;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.DIVIDE;
 				}
-				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.COUNT_SCORE_FORMULA6)
+				if (enumValue == Entities.Common.EvaluationFormulaTypesEnum.INPUT)
 				{
-					return Contracts.Common.EvaluationFormulaTypesDataContract.COUNT_SCORE_FORMULA6;
+					return Contracts.Common.EvaluationFormulaTypesDataContract.INPUT;
 				}
 				throw new NotSupportedException();
 			}
@@ -274,25 +274,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static Entities.Common.QuestionnaireEvaluationDocumentEnum Transform(Contracts.Common.QuestionnaireEvaluationDocumentDataContract enumDcValue)
 		{
-			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.BASE)
+			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ReplyAnalysis)
 			{
-				return Entities.Common.QuestionnaireEvaluationDocumentEnum.BASE;
+				return Entities.Common.QuestionnaireEvaluationDocumentEnum.ReplyAnalysis;
 			}
-			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.IMPROVED)
+			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ComparativeMap)
 			{
-				return Entities.Common.QuestionnaireEvaluationDocumentEnum.IMPROVED;
+				return Entities.Common.QuestionnaireEvaluationDocumentEnum.ComparativeMap;
 			}
-			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_SCORING)
+			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.Award)
 			{
-				return Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_SCORING;
+				return Entities.Common.QuestionnaireEvaluationDocumentEnum.Award;
 			}
-			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_SCORING_HR)
+			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ProcurementContract)
 			{
-				return Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_SCORING_HR;
+				return Entities.Common.QuestionnaireEvaluationDocumentEnum.ProcurementContract;
 			}
-			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_IMPROVED_SCORING_HR)
+			if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.SalesContract)
 			{
-				return Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_IMPROVED_SCORING_HR;
+				return Entities.Common.QuestionnaireEvaluationDocumentEnum.SalesContract;
 			}
 			// Reached for any document kind without a branch above, such as an undefined integer
 			// cast to the enum.
@@ -303,25 +303,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.BASE)
+				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ReplyAnalysis)
 				{
-					return Entities.Common.QuestionnaireEvaluationDocumentEnum.BASE;
+					return Entities.Common.QuestionnaireEvaluationDocumentEnum.ReplyAnalysis;
 				}
-				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.IMPROVED)
+				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ComparativeMap)
 				{
-					return Entities.Common.QuestionnaireEvaluationDocumentEnum.IMPROVED;
+					return Entities.Common.QuestionnaireEvaluationDocumentEnum.ComparativeMap;
 				}
-				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_SCORING)
+				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.Award)
 				{
-					return Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_SCORING;
+					return Entities.Common.QuestionnaireEvaluationDocumentEnum.Award;
 				}
-				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_SCORING_HR)
+				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ProcurementContract)
 				{
-					return Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_SCORING_HR;
+					return Entities.Common.QuestionnaireEvaluationDocumentEnum.ProcurementContract;
 				}
-				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_IMPROVED_SCORING_HR)
+				if (enumDcValue == Contracts.Common.QuestionnaireEvaluationDocumentDataContract.SalesContract)
 				{
-					return Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_IMPROVED_SCORING_HR;
+					return Entities.Common.QuestionnaireEvaluationDocumentEnum.SalesContract;
 				}
 				throw new NotSupportedException();
 			}
@@ -353,25 +353,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static Contracts.Common.QuestionnaireEvaluationDocumentDataContract Transform(Entities.Common.QuestionnaireEvaluationDocumentEnum enumValue)
 		{
-			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.BASE)
+			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.ReplyAnalysis)
 			{
-				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.BASE;
+				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ReplyAnalysis;
 			}
-			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.IMPROVED)
+			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.ComparativeMap)
 			{
-				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.IMPROVED;
+				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ComparativeMap;
 			}
-			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_SCORING)
+			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.Award)
 			{
-				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_SCORING;
+				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.Award;
 			}
-			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_SCORING_HR)
+			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.ProcurementContract)
 			{
-				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_SCORING_HR;
+				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ProcurementContract;
 			}
-			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_IMPROVED_SCORING_HR)
+			if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.SalesContract)
 			{
-				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_IMPROVED_SCORING_HR;
+				return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.SalesContract;
 			}
 			throw new NotSupportedException();
 		}
@@ -383,25 +383,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			if (enumValue != null)
 			{
-				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.BASE)
+				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.ReplyAnalysis)
 				{
-					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.BASE;
+					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ReplyAnalysis;
 				}
-				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.IMPROVED)
+				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.ComparativeMap)
 				{
-					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.IMPROVED;
+					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ComparativeMap;
 				}
-				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_SCORING)
+				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.Award)
 				{
-					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_SCORING;
+					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.Award;
 				}
-				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_SCORING_HR)
+				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.ProcurementContract)
 				{
-					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_SCORING_HR;
+					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ProcurementContract;
 				}
-				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.XLS_IMPROVED_SCORING_HR)
+				if (enumValue == Entities.Common.QuestionnaireEvaluationDocumentEnum.SalesContract)
 				{
-					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.XLS_IMPROVED_SCORING_HR;
+					return Contracts.Common.QuestionnaireEvaluationDocumentDataContract.SalesContract;
 				}
 				throw new NotSupportedException();
 			}
@@ -435,73 +435,73 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static Entities.Common.ItemIntegrationStateEnumEnum Transform(Contracts.Common.ItemIntegrationStateEnumDataContract enumDcValue)
 		{
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.New)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.NotStarted)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.New;
+				return Entities.Common.ItemIntegrationStateEnumEnum.NotStarted;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Ready)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.PendingApproval)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Ready;
+				return Entities.Common.ItemIntegrationStateEnumEnum.PendingApproval;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Faulty)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Approved)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Faulty;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Approved;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.NewSubitem)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Refused)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.NewSubitem;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Refused;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.WrongFormat)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.RefusedByBalance)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.WrongFormat;
+				return Entities.Common.ItemIntegrationStateEnumEnum.RefusedByBalance;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Duplicate)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Generated)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Duplicate;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Generated;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Abandoned)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.WithObligation)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Abandoned;
+				return Entities.Common.ItemIntegrationStateEnumEnum.WithObligation;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.ClarificationReceived)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Canceled)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.ClarificationReceived;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Canceled;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.ClarificationExpected)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.WithContract)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.ClarificationExpected;
+				return Entities.Common.ItemIntegrationStateEnumEnum.WithContract;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.ReadyForMatching)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.WithCommitment)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.ReadyForMatching;
+				return Entities.Common.ItemIntegrationStateEnumEnum.WithCommitment;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Matched)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.WithPrecontractualRegister)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Matched;
+				return Entities.Common.ItemIntegrationStateEnumEnum.WithPrecontractualRegister;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Suspicious)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Transacted)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Suspicious;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Transacted;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Conflict)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Unauthorized)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Conflict;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Unauthorized;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.MatchingFailed)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Transferred)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.MatchingFailed;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Transferred;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Pending)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Error)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Pending;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Error;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Finished)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Exito)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Finished;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Exito;
 			}
-			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Cancelled)
+			if (enumDcValue == Contracts.Common.ItemIntegrationStateEnumDataContract.Unknown)
 			{
-				return Entities.Common.ItemIntegrationStateEnumEnum.Cancelled;
+				return Entities.Common.ItemIntegrationStateEnumEnum.Unknown;
 			}
 			// Reached for any state without a branch above, such as an integer cast that matches
 			// no defined member. A state added to either enum must also be added here.

@@ -23,40 +23,40 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // never stands for an unmapped state.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Failed)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.Failed;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.New)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.New;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Retrying)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.Retrying;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Success)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.Success;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Waiting)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.Waiting;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Stopped)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.Stopped;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.VerificationFailed)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.VerificationFailed;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.VerificationRetrying)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.VerificationRetrying;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.ImportSuccess)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.ImportSuccess;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.ImportFailed)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.ImportFailed;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.InProcessing)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.InProcessing;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Duplicated)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.Duplicated;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.VerificationInProcessing)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.VerificationInProcessing;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowPassed)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowPassed;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowFailed)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowFailed;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowRetrying)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowRetrying;
-                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowInProcessing)
-                    return CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowInProcessing;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.NotStarted)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.NotStarted;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.PendingApproval)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.PendingApproval;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Approved)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Approved;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Refused)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Refused;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.RefusedByBalance)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.RefusedByBalance;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Generated)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Generated;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.WithObligation)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.WithObligation;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Canceled)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Canceled;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.WithContract)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.WithContract;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.WithCommitment)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.WithCommitment;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.WithPrecontractualRegister)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.WithPrecontractualRegister;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Transacted)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Transacted;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Unauthorized)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Unauthorized;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Transferred)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Transferred;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Error)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Error;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Exito)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Exito;
+                if (enumDcValue.Value == EntityServices.ItemIntegrationStateEnumDataContract.Unknown)
+                    return CommonEntities.ItemIntegrationStateEnumEnum.Unknown;
 
                 // This is reached only by a value outside the named members. Adding a member to
                 // either enum needs a branch here and in all three reverse overloads.
@@ -90,40 +90,40 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static EntityServices.ItemIntegrationStateEnumDataContract Transform(CommonEntities.ItemIntegrationStateEnumEnum enumValue)
         {
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Failed)
-                return EntityServices.ItemIntegrationStateEnumDataContract.Failed;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.New)
-                return EntityServices.ItemIntegrationStateEnumDataContract.New;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Retrying)
-                return EntityServices.ItemIntegrationStateEnumDataContract.Retrying;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Success)
-                return EntityServices.ItemIntegrationStateEnumDataContract.Success;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Waiting)
-                return EntityServices.ItemIntegrationStateEnumDataContract.Waiting;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Stopped)
-                return EntityServices.ItemIntegrationStateEnumDataContract.Stopped;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.VerificationFailed)
-                return EntityServices.ItemIntegrationStateEnumDataContract.VerificationFailed;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.VerificationRetrying)
-                return EntityServices.ItemIntegrationStateEnumDataContract.VerificationRetrying;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.ImportSuccess)
-                return EntityServices.ItemIntegrationStateEnumDataContract.ImportSuccess;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.ImportFailed)
-                return EntityServices.ItemIntegrationStateEnumDataContract.ImportFailed;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.InProcessing)
-                return EntityServices.ItemIntegrationStateEnumDataContract.InProcessing;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Duplicated)
-                return EntityServices.ItemIntegrationStateEnumDataContract.Duplicated;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.VerificationInProcessing)
-                return EntityServices.ItemIntegrationStateEnumDataContract.VerificationInProcessing;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowPassed)
-                return EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowPassed;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowFailed)
-                return EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowFailed;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowRetrying)
-                return EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowRetrying;
-            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowInProcessing)
-                return EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowInProcessing;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.NotStarted)
+                return EntityServices.ItemIntegrationStateEnumDataContract.NotStarted;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.PendingApproval)
+                return EntityServices.ItemIntegrationStateEnumDataContract.PendingApproval;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Approved)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Approved;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Refused)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Refused;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.RefusedByBalance)
+                return EntityServices.ItemIntegrationStateEnumDataContract.RefusedByBalance;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Generated)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Generated;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.WithObligation)
+                return EntityServices.ItemIntegrationStateEnumDataContract.WithObligation;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Canceled)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Canceled;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.WithContract)
+                return EntityServices.ItemIntegrationStateEnumDataContract.WithContract;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.WithCommitment)
+                return EntityServices.ItemIntegrationStateEnumDataContract.WithCommitment;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.WithPrecontractualRegister)
+                return EntityServices.ItemIntegrationStateEnumDataContract.WithPrecontractualRegister;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Transacted)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Transacted;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Unauthorized)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Unauthorized;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Transferred)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Transferred;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Error)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Error;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Exito)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Exito;
+            if (enumValue == CommonEntities.ItemIntegrationStateEnumEnum.Unknown)
+                return EntityServices.ItemIntegrationStateEnumDataContract.Unknown;
 
             // This runs only for a value outside the named members. It must stay in step with the
             // nullable overload below.
@@ -137,40 +137,40 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Failed)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.Failed;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.New)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.New;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Retrying)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.Retrying;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Success)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.Success;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Waiting)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.Waiting;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Stopped)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.Stopped;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.VerificationFailed)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.VerificationFailed;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.VerificationRetrying)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.VerificationRetrying;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.ImportSuccess)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.ImportSuccess;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.ImportFailed)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.ImportFailed;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.InProcessing)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.InProcessing;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Duplicated)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.Duplicated;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.VerificationInProcessing)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.VerificationInProcessing;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowPassed)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowPassed;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowFailed)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowFailed;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowRetrying)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowRetrying;
-                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.WorkFlowInProcessing)
-                    return EntityServices.ItemIntegrationStateEnumDataContract.WorkFlowInProcessing;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.NotStarted)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.NotStarted;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.PendingApproval)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.PendingApproval;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Approved)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Approved;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Refused)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Refused;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.RefusedByBalance)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.RefusedByBalance;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Generated)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Generated;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.WithObligation)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.WithObligation;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Canceled)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Canceled;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.WithContract)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.WithContract;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.WithCommitment)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.WithCommitment;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.WithPrecontractualRegister)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.WithPrecontractualRegister;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Transacted)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Transacted;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Unauthorized)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Unauthorized;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Transferred)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Transferred;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Error)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Error;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Exito)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Exito;
+                if (enumValue.Value == CommonEntities.ItemIntegrationStateEnumEnum.Unknown)
+                    return EntityServices.ItemIntegrationStateEnumDataContract.Unknown;
                 throw new NotSupportedException();
             }
             return null;
@@ -203,10 +203,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static CommonEntities.ServiceEnumEnum Transform(EntityServices.ServiceEnumDataContract enumDcValue)
         {
-            if (enumDcValue == EntityServices.ServiceEnumDataContract.Common)
-                return CommonEntities.ServiceEnumEnum.Common;
-            if (enumDcValue == EntityServices.ServiceEnumDataContract.Membership)
-                return CommonEntities.ServiceEnumEnum.Membership;
+            if (enumDcValue == EntityServices.ServiceEnumDataContract.Simple)
+                return CommonEntities.ServiceEnumEnum.Simple;
+            if (enumDcValue == EntityServices.ServiceEnumDataContract.Universal)
+                return CommonEntities.ServiceEnumEnum.Universal;
 
             throw new NotSupportedException();
         }
@@ -217,10 +217,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == EntityServices.ServiceEnumDataContract.Common)
-                    return CommonEntities.ServiceEnumEnum.Common;
-                if (enumDcValue.Value == EntityServices.ServiceEnumDataContract.Membership)
-                    return CommonEntities.ServiceEnumEnum.Membership;
+                if (enumDcValue.Value == EntityServices.ServiceEnumDataContract.Simple)
+                    return CommonEntities.ServiceEnumEnum.Simple;
+                if (enumDcValue.Value == EntityServices.ServiceEnumDataContract.Universal)
+                    return CommonEntities.ServiceEnumEnum.Universal;
                 throw new NotSupportedException();
             }
             return null;
@@ -250,10 +250,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static EntityServices.ServiceEnumDataContract Transform(CommonEntities.ServiceEnumEnum enumValue)
         {
-            if (enumValue == CommonEntities.ServiceEnumEnum.Common)
-                return EntityServices.ServiceEnumDataContract.Common;
-            if (enumValue == CommonEntities.ServiceEnumEnum.Membership)
-                return EntityServices.ServiceEnumDataContract.Membership;
+            if (enumValue == CommonEntities.ServiceEnumEnum.Simple)
+                return EntityServices.ServiceEnumDataContract.Simple;
+            if (enumValue == CommonEntities.ServiceEnumEnum.Universal)
+                return EntityServices.ServiceEnumDataContract.Universal;
 
             throw new NotSupportedException();
         }
@@ -264,10 +264,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == CommonEntities.ServiceEnumEnum.Common)
-                    return EntityServices.ServiceEnumDataContract.Common;
-                if (enumValue.Value == CommonEntities.ServiceEnumEnum.Membership)
-                    return EntityServices.ServiceEnumDataContract.Membership;
+                if (enumValue.Value == CommonEntities.ServiceEnumEnum.Simple)
+                    return EntityServices.ServiceEnumDataContract.Simple;
+                if (enumValue.Value == CommonEntities.ServiceEnumEnum.Universal)
+                    return EntityServices.ServiceEnumDataContract.Universal;
                 throw new NotSupportedException();
             }
             return null;
@@ -297,20 +297,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static CommonEntities.PlanStateEnum Transform(EntityServices.PlanStateDataContract enumDcValue)
         {
-            if (enumDcValue == EntityServices.PlanStateDataContract.Draft)
-                return CommonEntities.PlanStateEnum.Draft;
-            if (enumDcValue == EntityServices.PlanStateDataContract.Reserved)
-                return CommonEntities.PlanStateEnum.Reserved;
-            if (enumDcValue == EntityServices.PlanStateDataContract.Shared)
-                return CommonEntities.PlanStateEnum.Shared;
-            if (enumDcValue == EntityServices.PlanStateDataContract.Integrated)
-                return CommonEntities.PlanStateEnum.Integrated;
-            if (enumDcValue == EntityServices.PlanStateDataContract.Closed)
-                return CommonEntities.PlanStateEnum.Closed;
-            if (enumDcValue == EntityServices.PlanStateDataContract.Deleted)
-                return CommonEntities.PlanStateEnum.Deleted;
-            if (enumDcValue == EntityServices.PlanStateDataContract.Cancelled)
-                return CommonEntities.PlanStateEnum.Cancelled;
+            if (enumDcValue == EntityServices.PlanStateDataContract.Pending)
+                return CommonEntities.PlanStateEnum.Pending;
+            if (enumDcValue == EntityServices.PlanStateDataContract.Confirmed)
+                return CommonEntities.PlanStateEnum.Confirmed;
+            if (enumDcValue == EntityServices.PlanStateDataContract.Received)
+                return CommonEntities.PlanStateEnum.Received;
+            if (enumDcValue == EntityServices.PlanStateDataContract.PartiallyReceived)
+                return CommonEntities.PlanStateEnum.PartiallyReceived;
+            if (enumDcValue == EntityServices.PlanStateDataContract.Planned)
+                return CommonEntities.PlanStateEnum.Planned;
+            if (enumDcValue == EntityServices.PlanStateDataContract.Canceled)
+                return CommonEntities.PlanStateEnum.Canceled;
+            if (enumDcValue == EntityServices.PlanStateDataContract.Adhoc)
+                return CommonEntities.PlanStateEnum.Adhoc;
 
             throw new NotSupportedException();
         }
@@ -321,20 +321,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Draft)
-                    return CommonEntities.PlanStateEnum.Draft;
-                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Reserved)
-                    return CommonEntities.PlanStateEnum.Reserved;
-                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Shared)
-                    return CommonEntities.PlanStateEnum.Shared;
-                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Integrated)
-                    return CommonEntities.PlanStateEnum.Integrated;
-                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Closed)
-                    return CommonEntities.PlanStateEnum.Closed;
-                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Deleted)
-                    return CommonEntities.PlanStateEnum.Deleted;
-                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Cancelled)
-                    return CommonEntities.PlanStateEnum.Cancelled;
+                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Pending)
+                    return CommonEntities.PlanStateEnum.Pending;
+                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Confirmed)
+                    return CommonEntities.PlanStateEnum.Confirmed;
+                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Received)
+                    return CommonEntities.PlanStateEnum.Received;
+                if (enumDcValue.Value == EntityServices.PlanStateDataContract.PartiallyReceived)
+                    return CommonEntities.PlanStateEnum.PartiallyReceived;
+                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Planned)
+                    return CommonEntities.PlanStateEnum.Planned;
+                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Canceled)
+                    return CommonEntities.PlanStateEnum.Canceled;
+                if (enumDcValue.Value == EntityServices.PlanStateDataContract.Adhoc)
+                    return CommonEntities.PlanStateEnum.Adhoc;
                 throw new NotSupportedException();
             }
             return null;

@@ -24,33 +24,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static PlanStateDataContract Transform(PlanStateEnum enumValue)
         {
 
-            if (enumValue == PlanStateEnum.Inserted)
+            if (enumValue == PlanStateEnum.Pending)
             {
-                return PlanStateDataContract.Insert;
+                return PlanStateDataContract.Pending;
             }
-            else if (enumValue == PlanStateEnum.Updated)
+            else if (enumValue == PlanStateEnum.Confirmed)
             {
-                return PlanStateDataContract.Update;
+                return PlanStateDataContract.Confirmed;
             }
-            else if (enumValue == PlanStateEnum.MultipleUpdateInsert)
+            else if (enumValue == PlanStateEnum.Received)
             {
-                return PlanStateDataContract.MultipleUpdateInsert;
+                return PlanStateDataContract.Received;
             }
-            else if (enumValue == PlanStateEnum.Deleted)
+            else if (enumValue == PlanStateEnum.PartiallyReceived)
             {
-                return PlanStateDataContract.Delete;
+                return PlanStateDataContract.PartiallyReceived;
             }
-            else if (enumValue == PlanStateEnum.MultipleDelete)
+            else if (enumValue == PlanStateEnum.Planned)
             {
-                return PlanStateDataContract.MultipleDelete;
+                return PlanStateDataContract.Planned;
             }
-            else if (enumValue == PlanStateEnum.Loaded)
+            else if (enumValue == PlanStateEnum.Canceled)
             {
-                return PlanStateDataContract.Load;
+                return PlanStateDataContract.Canceled;
             }
-            else if (enumValue == PlanStateEnum.MultipleLoad)
+            else if (enumValue == PlanStateEnum.Adhoc)
             {
-                return PlanStateDataContract.MultipleLoad;
+                return PlanStateDataContract.Adhoc;
             }
             else
             {
@@ -69,33 +69,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == PlanStateEnum.Inserted)
+                if (enumValue.Value == PlanStateEnum.Pending)
                 {
-                    return PlanStateDataContract.Insert;
+                    return PlanStateDataContract.Pending;
                 }
-                else if (enumValue.Value == PlanStateEnum.Updated)
+                else if (enumValue.Value == PlanStateEnum.Confirmed)
                 {
-                    return PlanStateDataContract.Update;
+                    return PlanStateDataContract.Confirmed;
                 }
-                else if (enumValue.Value == PlanStateEnum.MultipleUpdateInsert)
+                else if (enumValue.Value == PlanStateEnum.Received)
                 {
-                    return PlanStateDataContract.MultipleUpdateInsert;
+                    return PlanStateDataContract.Received;
                 }
-                else if (enumValue.Value == PlanStateEnum.Deleted)
+                else if (enumValue.Value == PlanStateEnum.PartiallyReceived)
                 {
-                    return PlanStateDataContract.Delete;
+                    return PlanStateDataContract.PartiallyReceived;
                 }
-                else if (enumValue.Value == PlanStateEnum.MultipleDelete)
+                else if (enumValue.Value == PlanStateEnum.Planned)
                 {
-                    return PlanStateDataContract.MultipleDelete;
+                    return PlanStateDataContract.Planned;
                 }
-                else if (enumValue.Value == PlanStateEnum.Loaded)
+                else if (enumValue.Value == PlanStateEnum.Canceled)
                 {
-                    return PlanStateDataContract.Load;
+                    return PlanStateDataContract.Canceled;
                 }
-                else if (enumValue.Value == PlanStateEnum.MultipleLoad)
+                else if (enumValue.Value == PlanStateEnum.Adhoc)
                 {
-                    return PlanStateDataContract.MultipleLoad;
+                    return PlanStateDataContract.Adhoc;
                 }
                 else
                 {
@@ -144,13 +144,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static BooleanTypeEnum Transform(BooleanTypeDataContract enumDcValue)
         {
 
-            if (enumDcValue == BooleanTypeDataContract.False)
+            if (enumDcValue == BooleanTypeDataContract.No)
             {
-                return BooleanTypeEnum.False;
+                return BooleanTypeEnum.No;
             }
-            else if (enumDcValue == BooleanTypeDataContract.True)
+            else if (enumDcValue == BooleanTypeDataContract.Yes)
             {
-                return BooleanTypeEnum.True;
+                return BooleanTypeEnum.Yes;
             }
             else
             {
@@ -165,13 +165,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == BooleanTypeDataContract.False)
+                if (enumDcValue == BooleanTypeDataContract.No)
                 {
-                    return BooleanTypeEnum.False;
+                    return BooleanTypeEnum.No;
                 }
-                else if (enumDcValue == BooleanTypeDataContract.True)
+                else if (enumDcValue == BooleanTypeDataContract.Yes)
                 {
-                    return BooleanTypeEnum.True;
+                    return BooleanTypeEnum.Yes;
                 }
                 else
                 {
@@ -218,13 +218,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static BooleanTypeDataContract Transform(BooleanTypeEnum enumValue)
         {
 
-            if (enumValue == BooleanTypeEnum.False)
+            if (enumValue == BooleanTypeEnum.No)
             {
-                return BooleanTypeDataContract.False;
+                return BooleanTypeDataContract.No;
             }
-            else if (enumValue == BooleanTypeEnum.True)
+            else if (enumValue == BooleanTypeEnum.Yes)
             {
-                return BooleanTypeDataContract.True;
+                return BooleanTypeDataContract.Yes;
             }
             else
             {
@@ -236,13 +236,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == BooleanTypeEnum.False)
+                if (enumValue.Value == BooleanTypeEnum.No)
                 {
-                    return BooleanTypeDataContract.False;
+                    return BooleanTypeDataContract.No;
                 }
-                else if (enumValue.Value == BooleanTypeEnum.True)
+                else if (enumValue.Value == BooleanTypeEnum.Yes)
                 {
-                    return BooleanTypeDataContract.True;
+                    return BooleanTypeDataContract.Yes;
                 }
                 else
                 {
@@ -289,13 +289,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static WhenWillSampleSubmissionBeRequiredEnumEnum Transform(WhenWillSampleSubmissionBeRequiredEnumDataContract enumDcValue)
         {
 
-            if (enumDcValue == WhenWillSampleSubmissionBeRequiredEnumDataContract.beforeSubmission)
+            if (enumDcValue == WhenWillSampleSubmissionBeRequiredEnumDataContract.DuringRepliesEvaluation)
             {
-                return WhenWillSampleSubmissionBeRequiredEnumEnum.beforeSubmission;
+                return WhenWillSampleSubmissionBeRequiredEnumEnum.DuringRepliesEvaluation;
             }
-            else if (enumDcValue == WhenWillSampleSubmissionBeRequiredEnumDataContract.afterSubmission)
+            else if (enumDcValue == WhenWillSampleSubmissionBeRequiredEnumDataContract.DuringContractAcceptance)
             {
-                return WhenWillSampleSubmissionBeRequiredEnumEnum.afterSubmission;
+                return WhenWillSampleSubmissionBeRequiredEnumEnum.DuringContractAcceptance;
             }
             else
             {
@@ -311,13 +311,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == WhenWillSampleSubmissionBeRequiredEnumDataContract.beforeSubmission)
+                if (enumDcValue.Value == WhenWillSampleSubmissionBeRequiredEnumDataContract.DuringRepliesEvaluation)
                 {
-                    return WhenWillSampleSubmissionBeRequiredEnumEnum.beforeSubmission;
+                    return WhenWillSampleSubmissionBeRequiredEnumEnum.DuringRepliesEvaluation;
                 }
-                else if (enumDcValue.Value == WhenWillSampleSubmissionBeRequiredEnumDataContract.afterSubmission)
+                else if (enumDcValue.Value == WhenWillSampleSubmissionBeRequiredEnumDataContract.DuringContractAcceptance)
                 {
-                    return WhenWillSampleSubmissionBeRequiredEnumEnum.afterSubmission;
+                    return WhenWillSampleSubmissionBeRequiredEnumEnum.DuringContractAcceptance;
                 }
                 else
                 {
@@ -360,13 +360,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static WhenWillSampleSubmissionBeRequiredEnumDataContract Transform(WhenWillSampleSubmissionBeRequiredEnumEnum enumValue)
         {
 
-            if (enumValue == WhenWillSampleSubmissionBeRequiredEnumEnum.beforeSubmission)
+            if (enumValue == WhenWillSampleSubmissionBeRequiredEnumEnum.DuringRepliesEvaluation)
             {
-                return WhenWillSampleSubmissionBeRequiredEnumDataContract.beforeSubmission;
+                return WhenWillSampleSubmissionBeRequiredEnumDataContract.DuringRepliesEvaluation;
             }
-            else if (enumValue == WhenWillSampleSubmissionBeRequiredEnumEnum.afterSubmission)
+            else if (enumValue == WhenWillSampleSubmissionBeRequiredEnumEnum.DuringContractAcceptance)
             {
-                return WhenWillSampleSubmissionBeRequiredEnumDataContract.afterSubmission;
+                return WhenWillSampleSubmissionBeRequiredEnumDataContract.DuringContractAcceptance;
             }
             else
             {
@@ -378,13 +378,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == WhenWillSampleSubmissionBeRequiredEnumEnum.beforeSubmission)
+                if (enumValue.Value == WhenWillSampleSubmissionBeRequiredEnumEnum.DuringRepliesEvaluation)
                 {
-                    return WhenWillSampleSubmissionBeRequiredEnumDataContract.beforeSubmission;
+                    return WhenWillSampleSubmissionBeRequiredEnumDataContract.DuringRepliesEvaluation;
                 }
-                else if (enumValue.Value == WhenWillSampleSubmissionBeRequiredEnumEnum.afterSubmission)
+                else if (enumValue.Value == WhenWillSampleSubmissionBeRequiredEnumEnum.DuringContractAcceptance)
                 {
-                    return WhenWillSampleSubmissionBeRequiredEnumDataContract.afterSubmission;
+                    return WhenWillSampleSubmissionBeRequiredEnumDataContract.DuringContractAcceptance;
                 }
                 else
                 {
@@ -429,13 +429,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static OriginMvcEnum Transform(OriginMvcDataContract enumDcValue)
         {
 
-            if (enumDcValue == OriginMvcDataContract.Portal)
+            if (enumDcValue == OriginMvcDataContract.BuyerDossierWorkspace)
             {
-                return OriginMvcEnum.Portal;
+                return OriginMvcEnum.BuyerDossierWorkspace;
             }
-            else if (enumDcValue == OriginMvcDataContract.Crm)
+            else if (enumDcValue == OriginMvcDataContract.OpportunityDossierWorkspace)
             {
-                return OriginMvcEnum.Crm;
+                return OriginMvcEnum.OpportunityDossierWorkspace;
             }
             else
             {
@@ -450,13 +450,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == OriginMvcDataContract.Portal)
+                if (enumDcValue.Value == OriginMvcDataContract.BuyerDossierWorkspace)
                 {
-                    return OriginMvcEnum.Portal;
+                    return OriginMvcEnum.BuyerDossierWorkspace;
                 }
-                else if (enumDcValue.Value == OriginMvcDataContract.Crm)
+                else if (enumDcValue.Value == OriginMvcDataContract.OpportunityDossierWorkspace)
                 {
-                    return OriginMvcEnum.Crm;
+                    return OriginMvcEnum.OpportunityDossierWorkspace;
                 }
                 else
                 {
@@ -498,13 +498,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static OriginMvcDataContract Transform(OriginMvcEnum enumValue)
         {
 
-            if (enumValue == OriginMvcEnum.Portal)
+            if (enumValue == OriginMvcEnum.BuyerDossierWorkspace)
             {
-                return OriginMvcDataContract.Portal;
+                return OriginMvcDataContract.BuyerDossierWorkspace;
             }
-            else if (enumValue == OriginMvcEnum.Crm)
+            else if (enumValue == OriginMvcEnum.OpportunityDossierWorkspace)
             {
-                return OriginMvcDataContract.Crm;
+                return OriginMvcDataContract.OpportunityDossierWorkspace;
             }
             else
             {
@@ -516,13 +516,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == OriginMvcEnum.Portal)
+                if (enumValue.Value == OriginMvcEnum.BuyerDossierWorkspace)
                 {
-                    return OriginMvcDataContract.Portal;
+                    return OriginMvcDataContract.BuyerDossierWorkspace;
                 }
-                else if (enumValue.Value == OriginMvcEnum.Crm)
+                else if (enumValue.Value == OriginMvcEnum.OpportunityDossierWorkspace)
                 {
-                    return OriginMvcDataContract.Crm;
+                    return OriginMvcDataContract.OpportunityDossierWorkspace;
                 }
                 else
                 {
@@ -571,37 +571,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
             // unknown is checked first only by listing order; the branches test distinct values,
             // so reordering them does not change any result.
-            if (enumDcValue ==  OpportunityDossierWorkspaceFixedViewsDataContract.unknown)
+            if (enumDcValue ==  OpportunityDossierWorkspaceFixedViewsDataContract.RECEIVED)
             {
-                return OpportunityDossierWorkspaceFixedViewsEnum.unknown;
+                return OpportunityDossierWorkspaceFixedViewsEnum.RECEIVED;
             }
-            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.opportunity)
+            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.WITHINTEREST)
             {
-                return OpportunityDossierWorkspaceFixedViewsEnum.opportunity;
+                return OpportunityDossierWorkspaceFixedViewsEnum.WITHINTEREST;
             }
-            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.documents)
+            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.INREPLY)
             {
-                return OpportunityDossierWorkspaceFixedViewsEnum.documents;
+                return OpportunityDossierWorkspaceFixedViewsEnum.INREPLY;
             }
-            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.requirements)
+            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.REPLIED)
             {
-                return OpportunityDossierWorkspaceFixedViewsEnum.requirements;
+                return OpportunityDossierWorkspaceFixedViewsEnum.REPLIED;
             }
-            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.entityRequirements)
+            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.AWARDED)
             {
-                return OpportunityDossierWorkspaceFixedViewsEnum.entityRequirements;
+                return OpportunityDossierWorkspaceFixedViewsEnum.AWARDED;
             }
-            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.notes)
+            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.LOST)
             {
-                return OpportunityDossierWorkspaceFixedViewsEnum.notes;
+                return OpportunityDossierWorkspaceFixedViewsEnum.LOST;
             }
-            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.contacts)
+            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.EXPIREDDECLINED)
             {
-                return OpportunityDossierWorkspaceFixedViewsEnum.contacts;
+                return OpportunityDossierWorkspaceFixedViewsEnum.EXPIREDDECLINED;
             }
-            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.activities)
+            else if (enumDcValue == OpportunityDossierWorkspaceFixedViewsDataContract.FAVORITES)
             {
-                return OpportunityDossierWorkspaceFixedViewsEnum.activities;
+                return OpportunityDossierWorkspaceFixedViewsEnum.FAVORITES;
             }
             else
             {
@@ -617,37 +617,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.unknown)
+                if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.RECEIVED)
                 {
-                    return OpportunityDossierWorkspaceFixedViewsEnum.unknown;
+                    return OpportunityDossierWorkspaceFixedViewsEnum.RECEIVED;
                 }
-                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.opportunity)
+                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.WITHINTEREST)
                 {
-                    return OpportunityDossierWorkspaceFixedViewsEnum.opportunity;
+                    return OpportunityDossierWorkspaceFixedViewsEnum.WITHINTEREST;
                 }
-                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.documents)
+                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.INREPLY)
                 {
-                    return OpportunityDossierWorkspaceFixedViewsEnum.documents;
+                    return OpportunityDossierWorkspaceFixedViewsEnum.INREPLY;
                 }
-                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.requirements)
+                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.REPLIED)
                 {
-                    return OpportunityDossierWorkspaceFixedViewsEnum.requirements;
+                    return OpportunityDossierWorkspaceFixedViewsEnum.REPLIED;
                 }
-                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.entityRequirements)
+                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.AWARDED)
                 {
-                    return OpportunityDossierWorkspaceFixedViewsEnum.entityRequirements;
+                    return OpportunityDossierWorkspaceFixedViewsEnum.AWARDED;
                 }
-                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.notes)
+                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.LOST)
                 {
-                    return OpportunityDossierWorkspaceFixedViewsEnum.notes;
+                    return OpportunityDossierWorkspaceFixedViewsEnum.LOST;
                 }
-                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.contacts)
+                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.EXPIREDDECLINED)
                 {
-                    return OpportunityDossierWorkspaceFixedViewsEnum.contacts;
+                    return OpportunityDossierWorkspaceFixedViewsEnum.EXPIREDDECLINED;
                 }
-                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.activities)
+                else if (enumDcValue.Value == OpportunityDossierWorkspaceFixedViewsDataContract.FAVORITES)
                 {
-                    return OpportunityDossierWorkspaceFixedViewsEnum.activities;
+                    return OpportunityDossierWorkspaceFixedViewsEnum.FAVORITES;
                 }
                 else
                 {

@@ -18,29 +18,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.text)
+                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.OpenQuestion)
                 {
-                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.text;
+                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.OpenQuestion;
                 }
-                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.texteditor)
+                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.NumericQuestion)
                 {
-                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.texteditor;
+                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.NumericQuestion;
                 }
-                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.multilanguagetext)
+                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.LogicalQuestion)
                 {
-                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.multilanguagetext;
+                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.LogicalQuestion;
                 }
-                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.numeric)
+                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.AcknowledgeQuestion)
                 {
-                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.numeric;
+                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.AcknowledgeQuestion;
                 }
-                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.options)
+                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.MatrixQuestion)
                 {
-                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.options;
+                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.MatrixQuestion;
                 }
-                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.radio)
+                if (enumDcValue == SimpleQuestionnaireQuestionTypeDataContract.MultipleChoiceQuestion)
                 {
-                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.radio;
+                    return CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.MultipleChoiceQuestion;
                 }
                 // Any contract value not matched above ends here, including an integer cast to the
                 // enum that names no member. Such values are rejected rather than passed on with a
@@ -83,29 +83,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static SimpleQuestionnaireQuestionTypeDataContract Transform(CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum enumValue)
         {
-            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.text)
+            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.OpenQuestion)
             {
-                return SimpleQuestionnaireQuestionTypeDataContract.text;
+                return SimpleQuestionnaireQuestionTypeDataContract.OpenQuestion;
             }
-            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.texteditor)
+            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.NumericQuestion)
             {
-                return SimpleQuestionnaireQuestionTypeDataContract.texteditor;
+                return SimpleQuestionnaireQuestionTypeDataContract.NumericQuestion;
             }
-            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.multilanguagetext)
+            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.LogicalQuestion)
             {
-                return SimpleQuestionnaireQuestionTypeDataContract.multilanguagetext;
+                return SimpleQuestionnaireQuestionTypeDataContract.LogicalQuestion;
             }
-            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.numeric)
+            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.AcknowledgeQuestion)
             {
-                return SimpleQuestionnaireQuestionTypeDataContract.numeric;
+                return SimpleQuestionnaireQuestionTypeDataContract.AcknowledgeQuestion;
             }
-            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.options)
+            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.MatrixQuestion)
             {
-                return SimpleQuestionnaireQuestionTypeDataContract.options;
+                return SimpleQuestionnaireQuestionTypeDataContract.MatrixQuestion;
             }
-            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.radio)
+            if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.MultipleChoiceQuestion)
             {
-                return SimpleQuestionnaireQuestionTypeDataContract.radio;
+                return SimpleQuestionnaireQuestionTypeDataContract.MultipleChoiceQuestion;
             }
             // Entity values without a contract counterpart are rejected rather than sent to the
             // client as some default.
@@ -120,29 +120,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.text)
+                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.OpenQuestion)
                 {
-                    return SimpleQuestionnaireQuestionTypeDataContract.text;
+                    return SimpleQuestionnaireQuestionTypeDataContract.OpenQuestion;
                 }
-                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.texteditor)
+                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.NumericQuestion)
                 {
-                    return SimpleQuestionnaireQuestionTypeDataContract.texteditor;
+                    return SimpleQuestionnaireQuestionTypeDataContract.NumericQuestion;
                 }
-                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.multilanguagetext)
+                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.LogicalQuestion)
                 {
-                    return SimpleQuestionnaireQuestionTypeDataContract.multilanguagetext;
+                    return SimpleQuestionnaireQuestionTypeDataContract.LogicalQuestion;
                 }
-                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.numeric)
+                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.AcknowledgeQuestion)
                 {
-                    return SimpleQuestionnaireQuestionTypeDataContract.numeric;
+                    return SimpleQuestionnaireQuestionTypeDataContract.AcknowledgeQuestion;
                 }
-                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.options)
+                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.MatrixQuestion)
                 {
-                    return SimpleQuestionnaireQuestionTypeDataContract.options;
+                    return SimpleQuestionnaireQuestionTypeDataContract.MatrixQuestion;
                 }
-                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.radio)
+                if (enumValue == CommonLibrary.Entities.Common.SimpleQuestionnaireQuestionTypeEnum.MultipleChoiceQuestion)
                 {
-                    return SimpleQuestionnaireQuestionTypeDataContract.radio;
+                    return SimpleQuestionnaireQuestionTypeDataContract.MultipleChoiceQuestion;
                 }
                 throw new NotSupportedException();
             }
@@ -182,9 +182,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static CommonLibrary.Entities.Common.ValidationMessageTypeEnum Transform(ValidationMessageTypeDataContract enumDcValue)
         {
-            if (enumDcValue == ValidationMessageTypeDataContract.Message)
+            if (enumDcValue == ValidationMessageTypeDataContract.Sucess)
             {
-                return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Message;
+                return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Sucess;
+            }
+            if (enumDcValue == ValidationMessageTypeDataContract.Info)
+            {
+                return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Info;
             }
             if (enumDcValue == ValidationMessageTypeDataContract.Warning)
             {
@@ -193,10 +197,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             if (enumDcValue == ValidationMessageTypeDataContract.Error)
             {
                 return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Error;
-            }
-            if (enumDcValue == ValidationMessageTypeDataContract.FatalError)
-            {
-                return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.FatalError;
             }
             // Unknown severities are rejected, so a new severity level needs a branch here before
             // it can cross the service boundary.
@@ -210,9 +210,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == ValidationMessageTypeDataContract.Message)
+                if (enumDcValue == ValidationMessageTypeDataContract.Sucess)
                 {
-                    return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Message;
+                    return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Sucess;
+                }
+                if (enumDcValue == ValidationMessageTypeDataContract.Info)
+                {
+                    return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Info;
                 }
                 if (enumDcValue == ValidationMessageTypeDataContract.Warning)
                 {
@@ -221,10 +225,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 if (enumDcValue == ValidationMessageTypeDataContract.Error)
                 {
                     return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Error;
-                }
-                if (enumDcValue == ValidationMessageTypeDataContract.FatalError)
-                {
-                    return CommonLibrary.Entities.Common.ValidationMessageTypeEnum.FatalError;
                 }
                 throw new NotSupportedException();
             }
@@ -253,9 +253,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
         public static ValidationMessageTypeDataContract Transform(CommonLibrary.Entities.Common.ValidationMessageTypeEnum enumValue)
         {
-            if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Message)
+            if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Sucess)
             {
-                return ValidationMessageTypeDataContract.Message;
+                return ValidationMessageTypeDataContract.Sucess;
+            }
+            if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Info)
+            {
+                return ValidationMessageTypeDataContract.Info;
             }
             if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Warning)
             {
@@ -265,10 +269,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 return ValidationMessageTypeDataContract.Error;
             }
-            if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.FatalError)
-            {
-                return ValidationMessageTypeDataContract.FatalError;
-            }
             throw new NotSupportedException();
         }
 
@@ -276,9 +276,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Message)
+                if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Sucess)
                 {
-                    return ValidationMessageTypeDataContract.Message;
+                    return ValidationMessageTypeDataContract.Sucess;
+                }
+                if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Info)
+                {
+                    return ValidationMessageTypeDataContract.Info;
                 }
                 if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Warning)
                 {
@@ -287,10 +291,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.Error)
                 {
                     return ValidationMessageTypeDataContract.Error;
-                }
-                if (enumValue == CommonLibrary.Entities.Common.ValidationMessageTypeEnum.FatalError)
-                {
-                    return ValidationMessageTypeDataContract.FatalError;
                 }
                 throw new NotSupportedException();
             }
@@ -318,28 +318,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             return enumDcList;
         }
 
-        /// <summary>
-        /// MainDocument is the only document kind that maps; every other value throws.
-        /// </summary>
         public static CommonLibrary.Entities.Common.ContractDocumentTypeEnum Transform(ContractDocumentTypeDataContract enumDcValue)
         {
-            if (enumDcValue == ContractDocumentTypeDataContract.MainDocument)
+            if (enumDcValue == ContractDocumentTypeDataContract.ExecutionDocument)
             {
-                return CommonLibrary.Entities.Common.ContractDocumentTypeEnum.MainDocument;
+                return CommonLibrary.Entities.Common.ContractDocumentTypeEnum.ExecutionDocument;
             }
             throw new NotSupportedException();
         }
 
         /// <summary>
-        /// Null passes through. A non-null value other than MainDocument throws.
+        /// Null passes through.
         /// </summary>
         public static CommonLibrary.Entities.Common.ContractDocumentTypeEnum? Transform(ContractDocumentTypeDataContract? enumDcValue)
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == ContractDocumentTypeDataContract.MainDocument)
+                if (enumDcValue == ContractDocumentTypeDataContract.ExecutionDocument)
                 {
-                    return CommonLibrary.Entities.Common.ContractDocumentTypeEnum.MainDocument;
+                    return CommonLibrary.Entities.Common.ContractDocumentTypeEnum.ExecutionDocument;
                 }
                 throw new NotSupportedException();
             }
@@ -352,8 +349,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static CommonLibrary.Collections.CustomList<CommonLibrary.Entities.Common.ContractDocumentTypeEnum> Transform(CustomListDataContract<ContractDocumentTypeDataContract> enumDcListValue)
         {
             CommonLibrary.Collections.CustomList<CommonLibrary.Entities.Common.ContractDocumentTypeEnum> enumList = null;
-            // Null or empty gives null. Every element must be MainDocument or the whole conversion
-            // throws.
+            // Null or empty gives null.
             if (enumDcListValue != null && enumDcListValue.Count > 0)
             {
                 enumList = new CommonLibrary.Collections.CustomList<CommonLibrary.Entities.Common.ContractDocumentTypeEnum>();
@@ -366,14 +362,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             return enumList;
         }
 
-        /// <summary>
-        /// Outbound, only MainDocument is accepted; any other entity value throws.
-        /// </summary>
         public static ContractDocumentTypeDataContract Transform(CommonLibrary.Entities.Common.ContractDocumentTypeEnum enumValue)
         {
-            if (enumValue == CommonLibrary.Entities.Common.ContractDocumentTypeEnum.MainDocument)
+            if (enumValue == CommonLibrary.Entities.Common.ContractDocumentTypeEnum.ExecutionDocument)
             {
-                return ContractDocumentTypeDataContract.MainDocument;
+                return ContractDocumentTypeDataContract.ExecutionDocument;
             }
             throw new NotSupportedException();
         }
@@ -382,9 +375,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue == CommonLibrary.Entities.Common.ContractDocumentTypeEnum.MainDocument)
+                if (enumValue == CommonLibrary.Entities.Common.ContractDocumentTypeEnum.ExecutionDocument)
                 {
-                    return ContractDocumentTypeDataContract.MainDocument;
+                    return ContractDocumentTypeDataContract.ExecutionDocument;
                 }
                 throw new NotSupportedException();
             }
@@ -417,13 +410,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static CommonLibrary.Entities.Common.VerticalTimelineTypeEnum Transform(VerticalTimelineTypeDataContract enumDcValue)
         {
-            if (enumDcValue == VerticalTimelineTypeDataContract.color)
+            if (enumDcValue == VerticalTimelineTypeDataContract.Solid)
             {
-                return CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.color;
+                return CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.Solid;
             }
-            if (enumDcValue == VerticalTimelineTypeDataContract.greyscale)
+            if (enumDcValue == VerticalTimelineTypeDataContract.Dashed)
             {
-                return CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.greyscale;
+                return CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.Dashed;
             }
             throw new NotSupportedException();
         }
@@ -435,13 +428,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == VerticalTimelineTypeDataContract.color)
+                if (enumDcValue == VerticalTimelineTypeDataContract.Solid)
                 {
-                    return CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.color;
+                    return CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.Solid;
                 }
-                if (enumDcValue == VerticalTimelineTypeDataContract.greyscale)
+                if (enumDcValue == VerticalTimelineTypeDataContract.Dashed)
                 {
-                    return CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.greyscale;
+                    return CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.Dashed;
                 }
                 throw new NotSupportedException();
             }
@@ -473,13 +466,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static VerticalTimelineTypeDataContract Transform(CommonLibrary.Entities.Common.VerticalTimelineTypeEnum enumValue)
         {
-            if (enumValue == CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.color)
+            if (enumValue == CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.Solid)
             {
-                return VerticalTimelineTypeDataContract.color;
+                return VerticalTimelineTypeDataContract.Solid;
             }
-            if (enumValue == CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.greyscale)
+            if (enumValue == CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.Dashed)
             {
-                return VerticalTimelineTypeDataContract.greyscale;
+                return VerticalTimelineTypeDataContract.Dashed;
             }
             throw new NotSupportedException();
         }
@@ -488,13 +481,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue == CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.color)
+                if (enumValue == CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.Solid)
                 {
-                    return VerticalTimelineTypeDataContract.color;
+                    return VerticalTimelineTypeDataContract.Solid;
                 }
-                if (enumValue == CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.greyscale)
+                if (enumValue == CommonLibrary.Entities.Common.VerticalTimelineTypeEnum.Dashed)
                 {
-                    return VerticalTimelineTypeDataContract.greyscale;
+                    return VerticalTimelineTypeDataContract.Dashed;
                 }
                 throw new NotSupportedException();
             }

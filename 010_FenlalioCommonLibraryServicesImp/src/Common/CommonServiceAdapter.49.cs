@@ -3,11 +3,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using ContractEnums = Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Entities = Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
+    using Entities = Fenlalio.CommonLibrary.Entities.Common;
     /// <summary>
     /// Static conversions from service contract types to entity types. The members keep no state,
     /// so they can be called from any thread.
@@ -29,373 +29,361 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 // Every branch below pairs a contract member with the entity member of the same
                 // name. When a member is added to either enum, a matching branch is needed here,
                 // or that value throws NotSupportedException.
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDifferenceStatusDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.PublishingPlan)
                 {
-                    return Entities.DateTypeEnum.DDifferenceStatusDate;
+                    return Entities.DateTypeEnum.PublishingPlan;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DAnulatedStateDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.AmendmentEffectiveDate)
                 {
-                    return Entities.DateTypeEnum.DAnulatedStateDate;
+                    return Entities.DateTypeEnum.AmendmentEffectiveDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DAwardStateDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.StartDateTime)
                 {
-                    return Entities.DateTypeEnum.DAwardStateDate;
+                    return Entities.DateTypeEnum.StartDateTime;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DCancelStateDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.OpeningRepliesDate)
                 {
-                    return Entities.DateTypeEnum.DCancelStateDate;
+                    return Entities.DateTypeEnum.OpeningRepliesDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DClosedStateDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DueDateForReceivingReplies)
                 {
-                    return Entities.DateTypeEnum.DClosedStateDate;
+                    return Entities.DateTypeEnum.DueDateForReceivingReplies;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DConfirmDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DueDateForReceivingClarifications)
                 {
-                    return Entities.DateTypeEnum.DConfirmDate;
+                    return Entities.DateTypeEnum.DueDateForReceivingClarifications;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DConfirmDeadline)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DueDateForReceivingObjections)
                 {
-                    return Entities.DateTypeEnum.DConfirmDeadline;
+                    return Entities.DateTypeEnum.DueDateForReceivingObjections;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DConfirmDeadlineInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.InternationalOfficialPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DConfirmDeadlineInterval;
+                    return Entities.DateTypeEnum.InternationalOfficialPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DContractDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.NationalOfficialPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DContractDate;
+                    return Entities.DateTypeEnum.NationalOfficialPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeliveryExecutionStartDate)
                 {
-                    return Entities.DateTypeEnum.DDateInterval;
+                    return Entities.DateTypeEnum.DeliveryExecutionStartDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecDelay)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeliveryExecutionEndDate)
                 {
-                    return Entities.DateTypeEnum.DExecDelay;
+                    return Entities.DateTypeEnum.DeliveryExecutionEndDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecPredictedDeadline)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.AuctionPublishParticipantsDateTime)
                 {
-                    return Entities.DateTypeEnum.DExecPredictedDeadline;
+                    return Entities.DateTypeEnum.AuctionPublishParticipantsDateTime;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecPredictedDeadlineInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.AuctionStartDateTime)
                 {
-                    return Entities.DateTypeEnum.DExecPredictedDeadlineInterval;
+                    return Entities.DateTypeEnum.AuctionStartDateTime;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecPrevisionDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.AuctionEndDateTime)
                 {
-                    return Entities.DateTypeEnum.DExecPrevisionDate;
+                    return Entities.DateTypeEnum.AuctionEndDateTime;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecPrevisionDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.AuctionPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DExecPrevisionDateInterval;
+                    return Entities.DateTypeEnum.AuctionPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecRealDeadline)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ContractSignatureDate)
                 {
-                    return Entities.DateTypeEnum.DExecRealDeadline;
+                    return Entities.DateTypeEnum.ContractSignatureDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecRealDeadlineInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.StartDateExecutionOfContract)
                 {
-                    return Entities.DateTypeEnum.DExecRealDeadlineInterval;
+                    return Entities.DateTypeEnum.StartDateExecutionOfContract;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecRealDeadlineWorkingDays)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ExecutionOfContractTerm)
                 {
-                    return Entities.DateTypeEnum.DExecRealDeadlineWorkingDays;
+                    return Entities.DateTypeEnum.ExecutionOfContractTerm;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecRealEndDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.TargetDateForReplyRegistration)
                 {
-                    return Entities.DateTypeEnum.DExecRealEndDate;
+                    return Entities.DateTypeEnum.TargetDateForReplyRegistration;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecRealEndDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.PublicAnnouncementForPreQualificationPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DExecRealEndDateInterval;
+                    return Entities.DateTypeEnum.PublicAnnouncementForPreQualificationPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecRealStartDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToShowInterest)
                 {
-                    return Entities.DateTypeEnum.DExecRealStartDate;
+                    return Entities.DateTypeEnum.DeadlineToShowInterest;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecRealWorkingDaysInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToEvaluateInterestedSuppliers)
                 {
-                    return Entities.DateTypeEnum.DExecRealWorkingDaysInterval;
+                    return Entities.DateTypeEnum.DeadlineToEvaluateInterestedSuppliers;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DOfertStateDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ShortlistReportPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DOfertStateDate;
+                    return Entities.DateTypeEnum.ShortlistReportPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DPublicationDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToSubmitShortlistReportObjections)
                 {
-                    return Entities.DateTypeEnum.DPublicationDate;
+                    return Entities.DateTypeEnum.DeadlineToSubmitShortlistReportObjections;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DPublicationDateTime)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ShortlistApprovalDate)
                 {
-                    return Entities.DateTypeEnum.DPublicationDateTime;
+                    return Entities.DateTypeEnum.ShortlistApprovalDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DPublicationDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.PublicAnnouncementPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DPublicationDateTimeInterval;
+                    return Entities.DateTypeEnum.PublicAnnouncementPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DRetractStateDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.LegalAnnouncementPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DRetractStateDate;
+                    return Entities.DateTypeEnum.LegalAnnouncementPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DBidDeadline)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToRequireSMELimitation)
                 {
-                    return Entities.DateTypeEnum.DBidDeadline;
+                    return Entities.DateTypeEnum.DeadlineToRequireSMELimitation;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DBidDeadlineAddInfo)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToMakeAmendments)
                 {
-                    return Entities.DateTypeEnum.DBidDeadlineAddInfo;
+                    return Entities.DateTypeEnum.DeadlineToMakeAmendments;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DBidDeadlineInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToReplyClarificationsAboutDraftSpecifications)
                 {
-                    return Entities.DateTypeEnum.DBidDeadlineInterval;
+                    return Entities.DateTypeEnum.DeadlineToReplyClarificationsAboutDraftSpecifications;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DOpeningDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToSubmitObjectionsToEvaluationReport)
                 {
-                    return Entities.DateTypeEnum.DOpeningDate;
+                    return Entities.DateTypeEnum.DeadlineToSubmitObjectionsToEvaluationReport;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DOpeningDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.EligibilityDate)
                 {
-                    return Entities.DateTypeEnum.DOpeningDateInterval;
+                    return Entities.DateTypeEnum.EligibilityDate;
                 }
-                // The differential interval selectors map to their own entity members, not to the
-                // plain state dates they name.
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDifferentialCancelDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.TechnicalAndEconomicAppraisalDate)
                 {
-                    return Entities.DateTypeEnum.DDifferentialCancelDateInterval;
+                    return Entities.DateTypeEnum.TechnicalAndEconomicAppraisalDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDifferentialClosedDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.AwardExpeditionDate)
                 {
-                    return Entities.DateTypeEnum.DDifferentialClosedDateInterval;
+                    return Entities.DateTypeEnum.AwardExpeditionDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDifferentialPublicationDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineForContractSubscription)
                 {
-                    return Entities.DateTypeEnum.DDifferentialPublicationDateInterval;
+                    return Entities.DateTypeEnum.DeadlineForContractSubscription;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDifferentialAwardStateDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ContractWarrantyDeliveryDate)
                 {
-                    return Entities.DateTypeEnum.DDifferentialAwardStateDateInterval;
+                    return Entities.DateTypeEnum.ContractWarrantyDeliveryDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDifferentialConfirmDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ContractWarrantyApprovalDateAndContractExecutionStartDate)
                 {
-                    return Entities.DateTypeEnum.DDifferentialConfirmDateInterval;
+                    return Entities.DateTypeEnum.ContractWarrantyApprovalDateAndContractExecutionStartDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDifferentialContractDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.RiskAssessmentMeetingDate)
                 {
-                    return Entities.DateTypeEnum.DDifferentialContractDateInterval;
+                    return Entities.DateTypeEnum.RiskAssessmentMeetingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDifferentialOfertStateDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToSubmitClarificationsAboutReplies)
                 {
-                    return Entities.DateTypeEnum.DDifferentialOfertStateDateInterval;
+                    return Entities.DateTypeEnum.DeadlineToSubmitClarificationsAboutReplies;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DDifferentialRetractStateDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.RepliesListPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DDifferentialRetractStateDateInterval;
+                    return Entities.DateTypeEnum.RepliesListPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DPreviousImportDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.OfferAcceptancePublishingDate)
                 {
-                    return Entities.DateTypeEnum.DPreviousImportDate;
+                    return Entities.DateTypeEnum.OfferAcceptancePublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DStatusDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.AwardDecisionMeetingDate)
                 {
-                    return Entities.DateTypeEnum.DStatusDate;
+                    return Entities.DateTypeEnum.AwardDecisionMeetingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DLotUnawardedDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.AwardDecisioPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DLotUnawardedDateInterval;
+                    return Entities.DateTypeEnum.AwardDecisioPublishingDate;
                 }
-                // The modified date-time interval selectors from here on map one to one. They are
-                // kept separate from the plain date intervals above, and none of them is folded
-                // into another.
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DAnulatedStateModifiedDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.LotteryDate)
                 {
-                    return Entities.DateTypeEnum.DAnulatedStateModifiedDateTimeInterval;
+                    return Entities.DateTypeEnum.LotteryDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DBidsOpeningDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.LotteryPublication)
                 {
-                    return Entities.DateTypeEnum.DBidsOpeningDateInterval;
+                    return Entities.DateTypeEnum.LotteryPublication;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DCancelStateModifiedDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.InvitationPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DCancelStateModifiedDateTimeInterval;
+                    return Entities.DateTypeEnum.InvitationPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DConfirmDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToSubmitDocuments)
                 {
-                    return Entities.DateTypeEnum.DConfirmDateInterval;
+                    return Entities.DateTypeEnum.DeadlineToSubmitDocuments;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DConfirmDeadlineDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.QualifyingRequirmentsReportPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DConfirmDeadlineDate;
+                    return Entities.DateTypeEnum.QualifyingRequirmentsReportPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DConfirmDeadlineDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToSubmitObjectionsToTheAccreditationReport)
                 {
-                    return Entities.DateTypeEnum.DConfirmDeadlineDateInterval;
+                    return Entities.DateTypeEnum.DeadlineToSubmitObjectionsToTheAccreditationReport;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DContractDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DraftDocumentsPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DContractDateInterval;
+                    return Entities.DateTypeEnum.DraftDocumentsPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DContractExecModifiedDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.OfficialStartDateForSelectionProcess)
                 {
-                    return Entities.DateTypeEnum.DContractExecModifiedDateTimeInterval;
+                    return Entities.DateTypeEnum.OfficialStartDateForSelectionProcess;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DExecEndDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.Deadline2SubmitClarificationsAboutFinalSpecs)
                 {
-                    return Entities.DateTypeEnum.DExecEndDateInterval;
+                    return Entities.DateTypeEnum.Deadline2SubmitClarificationsAboutFinalSpecs;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DGlobalModifiedDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.Deadline2ReplyClarificationsAboutFinalSpecs)
                 {
-                    return Entities.DateTypeEnum.DGlobalModifiedDateTimeInterval;
+                    return Entities.DateTypeEnum.Deadline2ReplyClarificationsAboutFinalSpecs;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DOfertStateModifiedDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.EvaluationReportPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DOfertStateModifiedDateTimeInterval;
+                    return Entities.DateTypeEnum.EvaluationReportPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DPublicationDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.RequestPlatformPublishingDate)
                 {
-                    return Entities.DateTypeEnum.DPublicationDateInterval;
+                    return Entities.DateTypeEnum.RequestPlatformPublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DPublicationDateTimeModifiedInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.NationalOfficialPublishingDateBOEBOP)
                 {
-                    return Entities.DateTypeEnum.DPublicationDateTimeModifiedInterval;
+                    return Entities.DateTypeEnum.NationalOfficialPublishingDateBOEBOP;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DAwardStateModifiedDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ExpectedAwardDate)
                 {
-                    return Entities.DateTypeEnum.DAwardStateModifiedDateTimeInterval;
+                    return Entities.DateTypeEnum.ExpectedAwardDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DRetractStateModifiedDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.RequestOnlinePublishingDate)
                 {
-                    return Entities.DateTypeEnum.DRetractStateModifiedDateTimeInterval;
+                    return Entities.DateTypeEnum.RequestOnlinePublishingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DPreviousImportDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DueDateForVisits)
                 {
-                    return Entities.DateTypeEnum.DPreviousImportDateTimeInterval;
+                    return Entities.DateTypeEnum.DueDateForVisits;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DBidsOpeningDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ContractExecutionStartDate)
                 {
-                    return Entities.DateTypeEnum.DBidsOpeningDateTimeInterval;
+                    return Entities.DateTypeEnum.ContractExecutionStartDate;
                 }
-                // Scheduled selectors come in up to four forms: date, date interval, date-time and
-                // date-time interval. Each form is a separate member and must be mapped on its
-                // own. Mapping a date onto its interval would change what the selector means to
-                // the entity side.
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledAwardDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ContractExecutionEndDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledAwardDate;
+                    return Entities.DateTypeEnum.ContractExecutionEndDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledAwardDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ContractEndDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledAwardDateInterval;
+                    return Entities.DateTypeEnum.ContractEndDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledAwardDateTime)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.PreliminarReportObjectionsDueDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledAwardDateTime;
+                    return Entities.DateTypeEnum.PreliminarReportObjectionsDueDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledAwardDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DueDateForBidMaintenanceTerm)
                 {
-                    return Entities.DateTypeEnum.DScheduledAwardDateTimeInterval;
+                    return Entities.DateTypeEnum.DueDateForBidMaintenanceTerm;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledExecEndDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.FinalSpecificationsPublishingDateEstimate)
                 {
-                    return Entities.DateTypeEnum.DScheduledExecEndDate;
+                    return Entities.DateTypeEnum.FinalSpecificationsPublishingDateEstimate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledExecEndDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.EAuctionStartDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledExecEndDateInterval;
+                    return Entities.DateTypeEnum.EAuctionStartDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledExecEndDateTime)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.EAuctionEndDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledExecEndDateTime;
+                    return Entities.DateTypeEnum.EAuctionEndDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledExecEndDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ContractInvoiceDueDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledExecEndDateTimeInterval;
+                    return Entities.DateTypeEnum.ContractInvoiceDueDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledExecStartDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ContractWarrantyEndDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledExecStartDate;
+                    return Entities.DateTypeEnum.ContractWarrantyEndDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledExecStartDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.LiquidationEndDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledExecStartDateInterval;
+                    return Entities.DateTypeEnum.LiquidationEndDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledExecStartDateTime)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.EnvironmentObligationEndDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledExecStartDateTime;
+                    return Entities.DateTypeEnum.EnvironmentObligationEndDate;
                 }
-                // This member name is used exactly as both enums spell it, so renaming it on one
-                // side alone breaks this branch at compile time.
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DBidsOpeningDateTimeClarifiactionInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.PostConsumptionObligationEndDate)
                 {
-                    return Entities.DateTypeEnum.DBidsOpeningDateTimeClarifiactionInterval;
+                    return Entities.DateTypeEnum.PostConsumptionObligationEndDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DBidsDeliveryDateTime)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ReversionEndDate)
                 {
-                    return Entities.DateTypeEnum.DBidsDeliveryDateTime;
+                    return Entities.DateTypeEnum.ReversionEndDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DBidsDeliveryDateTimeInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.InternalCommentDate)
                 {
-                    return Entities.DateTypeEnum.DBidsDeliveryDateTimeInterval;
+                    return Entities.DateTypeEnum.InternalCommentDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DCallDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineForSupplierToDeliverAwardDocuments)
                 {
-                    return Entities.DateTypeEnum.DCallDate;
+                    return Entities.DateTypeEnum.DeadlineForSupplierToDeliverAwardDocuments;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DCallDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.SupplierDocumentsDeliveryDate)
                 {
-                    return Entities.DateTypeEnum.DCallDateInterval;
+                    return Entities.DateTypeEnum.SupplierDocumentsDeliveryDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DLimitQualCandidatureDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ContractStartDate)
                 {
-                    return Entities.DateTypeEnum.DLimitQualCandidatureDate;
+                    return Entities.DateTypeEnum.ContractStartDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DLimitQualCandidatureDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.ProcedureReplySubmissionDateTime)
                 {
-                    return Entities.DateTypeEnum.DLimitQualCandidatureDateInterval;
+                    return Entities.DateTypeEnum.ProcedureReplySubmissionDateTime;
                 }
-                // Like the others, this member name must match on both enums exactly as written.
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DRealWorkStarDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.SendToSupplierDate)
                 {
-                    return Entities.DateTypeEnum.DRealWorkStarDate;
+                    return Entities.DateTypeEnum.SendToSupplierDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledDispatchDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.BreakingDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledDispatchDate;
+                    return Entities.DateTypeEnum.BreakingDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DScheduledDispatchDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.RenewalDate)
                 {
-                    return Entities.DateTypeEnum.DScheduledDispatchDateInterval;
+                    return Entities.DateTypeEnum.RenewalDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DShopTestDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeliverStartDate)
                 {
-                    return Entities.DateTypeEnum.DShopTestDate;
+                    return Entities.DateTypeEnum.DeliverStartDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DShopTestDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeliverEndDate)
                 {
-                    return Entities.DateTypeEnum.DShopTestDateInterval;
+                    return Entities.DateTypeEnum.DeliverEndDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DClarificationDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.PaymentEstimatedDate)
                 {
-                    return Entities.DateTypeEnum.DClarificationDate;
+                    return Entities.DateTypeEnum.PaymentEstimatedDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DClarificationDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.WarrantyExpirationDate)
                 {
-                    return Entities.DateTypeEnum.DClarificationDateInterval;
+                    return Entities.DateTypeEnum.WarrantyExpirationDate;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DEvaluationEndDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DueDateRenewingContract)
                 {
-                    return Entities.DateTypeEnum.DEvaluationEndDate;
+                    return Entities.DateTypeEnum.DueDateRenewingContract;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DEvaluationEndDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DueDateForReceivingObservations)
                 {
-                    return Entities.DateTypeEnum.DEvaluationEndDateInterval;
+                    return Entities.DateTypeEnum.DueDateForReceivingObservations;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DCandidaturesOpeningDate)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DueDateForReplyObservations)
                 {
-                    return Entities.DateTypeEnum.DCandidaturesOpeningDate;
+                    return Entities.DateTypeEnum.DueDateForReplyObservations;
                 }
-                if (enumDcValue == ContractEnums.DateTypeDataContract.DCandidaturesOpeningDateInterval)
+                if (enumDcValue == ContractEnums.DateTypeDataContract.DeadlineToPublicateSMELimitationNotice)
                 {
-                    return Entities.DateTypeEnum.DCandidaturesOpeningDateInterval;
+                    return Entities.DateTypeEnum.DeadlineToPublicateSMELimitationNotice;
                 }
                 // This is reached by any non-null value that has no branch above. That includes a
                 // member added to the contract enum without a branch here, and a numeric value

@@ -22,26 +22,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			// None is mapped like any other member and is not treated as absence. Only the
 			// nullable overload turns a missing value into null.
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.None) return es.ExternalIntegrationErrorCodesEnum.None;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrBroadcast) return es.ExternalIntegrationErrorCodesEnum.ErrBroadcast;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrDataFormat) return es.ExternalIntegrationErrorCodesEnum.ErrDataFormat;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrProtocolIO) return es.ExternalIntegrationErrorCodesEnum.ErrProtocolIO;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrProtocolIdle) return es.ExternalIntegrationErrorCodesEnum.ErrProtocolIdle;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrProtocolLink) return es.ExternalIntegrationErrorCodesEnum.ErrProtocolLink;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrMissingField) return es.ExternalIntegrationErrorCodesEnum.ErrMissingField;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrInvalidValue) return es.ExternalIntegrationErrorCodesEnum.ErrInvalidValue;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrRejectedValue) return es.ExternalIntegrationErrorCodesEnum.ErrRejectedValue;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrInvalidTransaction) return es.ExternalIntegrationErrorCodesEnum.ErrInvalidTransaction;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrMissingCredential) return es.ExternalIntegrationErrorCodesEnum.ErrMissingCredential;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrApiMgmt) return es.ExternalIntegrationErrorCodesEnum.ErrApiMgmt;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrSecurity) return es.ExternalIntegrationErrorCodesEnum.ErrSecurity;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrNotFoundTransaction) return es.ExternalIntegrationErrorCodesEnum.ErrNotFoundTransaction;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrTemporaryFailure) return es.ExternalIntegrationErrorCodesEnum.ErrTemporaryFailure;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrOvertimeTransaction) return es.ExternalIntegrationErrorCodesEnum.ErrOvertimeTransaction;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrConcurrentTransaction) return es.ExternalIntegrationErrorCodesEnum.ErrConcurrentTransaction;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrInternalFailure) return es.ExternalIntegrationErrorCodesEnum.ErrInternalFailure;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrUnknown) return es.ExternalIntegrationErrorCodesEnum.ErrUnknown;
-			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ErrAuthentication) return es.ExternalIntegrationErrorCodesEnum.ErrAuthentication;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ConfigurationNotFound) return es.ExternalIntegrationErrorCodesEnum.ConfigurationNotFound;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.InvalidAuthentication) return es.ExternalIntegrationErrorCodesEnum.InvalidAuthentication;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.AccountLocked) return es.ExternalIntegrationErrorCodesEnum.AccountLocked;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.TooManyConnections) return es.ExternalIntegrationErrorCodesEnum.TooManyConnections;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.InvalidOffer) return es.ExternalIntegrationErrorCodesEnum.InvalidOffer;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.InvalidMembership) return es.ExternalIntegrationErrorCodesEnum.InvalidMembership;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.InvalidInput) return es.ExternalIntegrationErrorCodesEnum.InvalidInput;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.InputCannotBeNull) return es.ExternalIntegrationErrorCodesEnum.InputCannotBeNull;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.InputNotFound) return es.ExternalIntegrationErrorCodesEnum.InputNotFound;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.InvalidArgument) return es.ExternalIntegrationErrorCodesEnum.InvalidArgument;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ArgumentNotEditable) return es.ExternalIntegrationErrorCodesEnum.ArgumentNotEditable;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.MissingArgument) return es.ExternalIntegrationErrorCodesEnum.MissingArgument;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.TooManyArguments) return es.ExternalIntegrationErrorCodesEnum.TooManyArguments;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.MandatoryArgument) return es.ExternalIntegrationErrorCodesEnum.MandatoryArgument;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.NoAccess) return es.ExternalIntegrationErrorCodesEnum.NoAccess;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.SystemError) return es.ExternalIntegrationErrorCodesEnum.SystemError;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ObjectNotFound) return es.ExternalIntegrationErrorCodesEnum.ObjectNotFound;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.NotPossibleToProceed) return es.ExternalIntegrationErrorCodesEnum.NotPossibleToProceed;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.ReferenceAlreadyExists) return es.ExternalIntegrationErrorCodesEnum.ReferenceAlreadyExists;
+			if (enumDcValue == ExternalIntegrationErrorCodesDataContract.CompanyDoesNotExist) return es.ExternalIntegrationErrorCodesEnum.CompanyDoesNotExist;
 			// Reached for any value not matched above. A member added to either enum must be added
 			// to this chain and to the three others for error codes, or conversion fails at run
 			// time instead of at compile time.
@@ -57,26 +57,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.None) return es.ExternalIntegrationErrorCodesEnum.None;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrBroadcast) return es.ExternalIntegrationErrorCodesEnum.ErrBroadcast;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrDataFormat) return es.ExternalIntegrationErrorCodesEnum.ErrDataFormat;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrProtocolIO) return es.ExternalIntegrationErrorCodesEnum.ErrProtocolIO;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrProtocolIdle) return es.ExternalIntegrationErrorCodesEnum.ErrProtocolIdle;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrProtocolLink) return es.ExternalIntegrationErrorCodesEnum.ErrProtocolLink;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrMissingField) return es.ExternalIntegrationErrorCodesEnum.ErrMissingField;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrInvalidValue) return es.ExternalIntegrationErrorCodesEnum.ErrInvalidValue;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrRejectedValue) return es.ExternalIntegrationErrorCodesEnum.ErrRejectedValue;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrInvalidTransaction) return es.ExternalIntegrationErrorCodesEnum.ErrInvalidTransaction;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrMissingCredential) return es.ExternalIntegrationErrorCodesEnum.ErrMissingCredential;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrApiMgmt) return es.ExternalIntegrationErrorCodesEnum.ErrApiMgmt;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrSecurity) return es.ExternalIntegrationErrorCodesEnum.ErrSecurity;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrNotFoundTransaction) return es.ExternalIntegrationErrorCodesEnum.ErrNotFoundTransaction;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrTemporaryFailure) return es.ExternalIntegrationErrorCodesEnum.ErrTemporaryFailure;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrOvertimeTransaction) return es.ExternalIntegrationErrorCodesEnum.ErrOvertimeTransaction;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrConcurrentTransaction) return es.ExternalIntegrationErrorCodesEnum.ErrConcurrentTransaction;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrInternalFailure) return es.ExternalIntegrationErrorCodesEnum.ErrInternalFailure;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrUnknown) return es.ExternalIntegrationErrorCodesEnum.ErrUnknown;
-				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ErrAuthentication) return es.ExternalIntegrationErrorCodesEnum.ErrAuthentication;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ConfigurationNotFound) return es.ExternalIntegrationErrorCodesEnum.ConfigurationNotFound;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.InvalidAuthentication) return es.ExternalIntegrationErrorCodesEnum.InvalidAuthentication;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.AccountLocked) return es.ExternalIntegrationErrorCodesEnum.AccountLocked;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.TooManyConnections) return es.ExternalIntegrationErrorCodesEnum.TooManyConnections;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.InvalidOffer) return es.ExternalIntegrationErrorCodesEnum.InvalidOffer;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.InvalidMembership) return es.ExternalIntegrationErrorCodesEnum.InvalidMembership;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.InvalidInput) return es.ExternalIntegrationErrorCodesEnum.InvalidInput;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.InputCannotBeNull) return es.ExternalIntegrationErrorCodesEnum.InputCannotBeNull;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.InputNotFound) return es.ExternalIntegrationErrorCodesEnum.InputNotFound;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.InvalidArgument) return es.ExternalIntegrationErrorCodesEnum.InvalidArgument;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ArgumentNotEditable) return es.ExternalIntegrationErrorCodesEnum.ArgumentNotEditable;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.MissingArgument) return es.ExternalIntegrationErrorCodesEnum.MissingArgument;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.TooManyArguments) return es.ExternalIntegrationErrorCodesEnum.TooManyArguments;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.MandatoryArgument) return es.ExternalIntegrationErrorCodesEnum.MandatoryArgument;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.NoAccess) return es.ExternalIntegrationErrorCodesEnum.NoAccess;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.SystemError) return es.ExternalIntegrationErrorCodesEnum.SystemError;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ObjectNotFound) return es.ExternalIntegrationErrorCodesEnum.ObjectNotFound;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.NotPossibleToProceed) return es.ExternalIntegrationErrorCodesEnum.NotPossibleToProceed;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.ReferenceAlreadyExists) return es.ExternalIntegrationErrorCodesEnum.ReferenceAlreadyExists;
+				if (enumDcValue.Value == ExternalIntegrationErrorCodesDataContract.CompanyDoesNotExist) return es.ExternalIntegrationErrorCodesEnum.CompanyDoesNotExist;
 				// A non-null value outside the listed members still throws. Only null gets the
 				// null result below.
 				throw new NotSupportedException();
@@ -120,26 +120,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			// None on the entity side is converted to contract None. It is not dropped or turned
 			// into null.
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.None) return ExternalIntegrationErrorCodesDataContract.None;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrBroadcast) return ExternalIntegrationErrorCodesDataContract.ErrBroadcast;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrDataFormat) return ExternalIntegrationErrorCodesDataContract.ErrDataFormat;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrProtocolIO) return ExternalIntegrationErrorCodesDataContract.ErrProtocolIO;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrProtocolIdle) return ExternalIntegrationErrorCodesDataContract.ErrProtocolIdle;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrProtocolLink) return ExternalIntegrationErrorCodesDataContract.ErrProtocolLink;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrMissingField) return ExternalIntegrationErrorCodesDataContract.ErrMissingField;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrInvalidValue) return ExternalIntegrationErrorCodesDataContract.ErrInvalidValue;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrRejectedValue) return ExternalIntegrationErrorCodesDataContract.ErrRejectedValue;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrInvalidTransaction) return ExternalIntegrationErrorCodesDataContract.ErrInvalidTransaction;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrMissingCredential) return ExternalIntegrationErrorCodesDataContract.ErrMissingCredential;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrApiMgmt) return ExternalIntegrationErrorCodesDataContract.ErrApiMgmt;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrSecurity) return ExternalIntegrationErrorCodesDataContract.ErrSecurity;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrNotFoundTransaction) return ExternalIntegrationErrorCodesDataContract.ErrNotFoundTransaction;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrTemporaryFailure) return ExternalIntegrationErrorCodesDataContract.ErrTemporaryFailure;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrOvertimeTransaction) return ExternalIntegrationErrorCodesDataContract.ErrOvertimeTransaction;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrConcurrentTransaction) return ExternalIntegrationErrorCodesDataContract.ErrConcurrentTransaction;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrInternalFailure) return ExternalIntegrationErrorCodesDataContract.ErrInternalFailure;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrUnknown) return ExternalIntegrationErrorCodesDataContract.ErrUnknown;
-			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ErrAuthentication) return ExternalIntegrationErrorCodesDataContract.ErrAuthentication;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ConfigurationNotFound) return ExternalIntegrationErrorCodesDataContract.ConfigurationNotFound;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.InvalidAuthentication) return ExternalIntegrationErrorCodesDataContract.InvalidAuthentication;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.AccountLocked) return ExternalIntegrationErrorCodesDataContract.AccountLocked;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.TooManyConnections) return ExternalIntegrationErrorCodesDataContract.TooManyConnections;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.InvalidOffer) return ExternalIntegrationErrorCodesDataContract.InvalidOffer;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.InvalidMembership) return ExternalIntegrationErrorCodesDataContract.InvalidMembership;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.InvalidInput) return ExternalIntegrationErrorCodesDataContract.InvalidInput;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.InputCannotBeNull) return ExternalIntegrationErrorCodesDataContract.InputCannotBeNull;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.InputNotFound) return ExternalIntegrationErrorCodesDataContract.InputNotFound;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.InvalidArgument) return ExternalIntegrationErrorCodesDataContract.InvalidArgument;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ArgumentNotEditable) return ExternalIntegrationErrorCodesDataContract.ArgumentNotEditable;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.MissingArgument) return ExternalIntegrationErrorCodesDataContract.MissingArgument;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.TooManyArguments) return ExternalIntegrationErrorCodesDataContract.TooManyArguments;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.MandatoryArgument) return ExternalIntegrationErrorCodesDataContract.MandatoryArgument;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.NoAccess) return ExternalIntegrationErrorCodesDataContract.NoAccess;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.SystemError) return ExternalIntegrationErrorCodesDataContract.SystemError;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ObjectNotFound) return ExternalIntegrationErrorCodesDataContract.ObjectNotFound;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.NotPossibleToProceed) return ExternalIntegrationErrorCodesDataContract.NotPossibleToProceed;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.ReferenceAlreadyExists) return ExternalIntegrationErrorCodesDataContract.ReferenceAlreadyExists;
+			if (enumValue == es.ExternalIntegrationErrorCodesEnum.CompanyDoesNotExist) return ExternalIntegrationErrorCodesDataContract.CompanyDoesNotExist;
 			throw new NotSupportedException();
 		}
 
@@ -151,26 +151,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			if (enumValue != null)
 			{
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.None) return ExternalIntegrationErrorCodesDataContract.None;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrBroadcast) return ExternalIntegrationErrorCodesDataContract.ErrBroadcast;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrDataFormat) return ExternalIntegrationErrorCodesDataContract.ErrDataFormat;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrProtocolIO) return ExternalIntegrationErrorCodesDataContract.ErrProtocolIO;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrProtocolIdle) return ExternalIntegrationErrorCodesDataContract.ErrProtocolIdle;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrProtocolLink) return ExternalIntegrationErrorCodesDataContract.ErrProtocolLink;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrMissingField) return ExternalIntegrationErrorCodesDataContract.ErrMissingField;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrInvalidValue) return ExternalIntegrationErrorCodesDataContract.ErrInvalidValue;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrRejectedValue) return ExternalIntegrationErrorCodesDataContract.ErrRejectedValue;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrInvalidTransaction) return ExternalIntegrationErrorCodesDataContract.ErrInvalidTransaction;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrMissingCredential) return ExternalIntegrationErrorCodesDataContract.ErrMissingCredential;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrApiMgmt) return ExternalIntegrationErrorCodesDataContract.ErrApiMgmt;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrSecurity) return ExternalIntegrationErrorCodesDataContract.ErrSecurity;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrNotFoundTransaction) return ExternalIntegrationErrorCodesDataContract.ErrNotFoundTransaction;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrTemporaryFailure) return ExternalIntegrationErrorCodesDataContract.ErrTemporaryFailure;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrOvertimeTransaction) return ExternalIntegrationErrorCodesDataContract.ErrOvertimeTransaction;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrConcurrentTransaction) return ExternalIntegrationErrorCodesDataContract.ErrConcurrentTransaction;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrInternalFailure) return ExternalIntegrationErrorCodesDataContract.ErrInternalFailure;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrUnknown) return ExternalIntegrationErrorCodesDataContract.ErrUnknown;
-				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ErrAuthentication) return ExternalIntegrationErrorCodesDataContract.ErrAuthentication;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ConfigurationNotFound) return ExternalIntegrationErrorCodesDataContract.ConfigurationNotFound;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.InvalidAuthentication) return ExternalIntegrationErrorCodesDataContract.InvalidAuthentication;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.AccountLocked) return ExternalIntegrationErrorCodesDataContract.AccountLocked;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.TooManyConnections) return ExternalIntegrationErrorCodesDataContract.TooManyConnections;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.InvalidOffer) return ExternalIntegrationErrorCodesDataContract.InvalidOffer;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.InvalidMembership) return ExternalIntegrationErrorCodesDataContract.InvalidMembership;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.InvalidInput) return ExternalIntegrationErrorCodesDataContract.InvalidInput;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.InputCannotBeNull) return ExternalIntegrationErrorCodesDataContract.InputCannotBeNull;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.InputNotFound) return ExternalIntegrationErrorCodesDataContract.InputNotFound;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.InvalidArgument) return ExternalIntegrationErrorCodesDataContract.InvalidArgument;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ArgumentNotEditable) return ExternalIntegrationErrorCodesDataContract.ArgumentNotEditable;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.MissingArgument) return ExternalIntegrationErrorCodesDataContract.MissingArgument;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.TooManyArguments) return ExternalIntegrationErrorCodesDataContract.TooManyArguments;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.MandatoryArgument) return ExternalIntegrationErrorCodesDataContract.MandatoryArgument;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.NoAccess) return ExternalIntegrationErrorCodesDataContract.NoAccess;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.SystemError) return ExternalIntegrationErrorCodesDataContract.SystemError;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ObjectNotFound) return ExternalIntegrationErrorCodesDataContract.ObjectNotFound;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.NotPossibleToProceed) return ExternalIntegrationErrorCodesDataContract.NotPossibleToProceed;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.ReferenceAlreadyExists) return ExternalIntegrationErrorCodesDataContract.ReferenceAlreadyExists;
+				if (enumValue.Value == es.ExternalIntegrationErrorCodesEnum.CompanyDoesNotExist) return ExternalIntegrationErrorCodesDataContract.CompanyDoesNotExist;
 				throw new NotSupportedException();
 			}
 			return null;
@@ -210,9 +210,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static es.PreOrPostLoginEnum Transform(PreOrPostLoginDataContract enumDcValue)
 		{
-			if (enumDcValue == PreOrPostLoginDataContract.None) return es.PreOrPostLoginEnum.None;
-			if (enumDcValue == PreOrPostLoginDataContract.BeforeLogin) return es.PreOrPostLoginEnum.BeforeLogin;
-			if (enumDcValue == PreOrPostLoginDataContract.AfterLogin) return es.PreOrPostLoginEnum.AfterLogin;
+			if (enumDcValue == PreOrPostLoginDataContract.Pre) return es.PreOrPostLoginEnum.Pre;
+			if (enumDcValue == PreOrPostLoginDataContract.Post) return es.PreOrPostLoginEnum.Post;
+			if (enumDcValue == PreOrPostLoginDataContract.Both) return es.PreOrPostLoginEnum.Both;
 			throw new NotSupportedException();
 		}
 
@@ -224,9 +224,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue.Value == PreOrPostLoginDataContract.None) return es.PreOrPostLoginEnum.None;
-				if (enumDcValue.Value == PreOrPostLoginDataContract.BeforeLogin) return es.PreOrPostLoginEnum.BeforeLogin;
-				if (enumDcValue.Value == PreOrPostLoginDataContract.AfterLogin) return es.PreOrPostLoginEnum.AfterLogin;
+				if (enumDcValue.Value == PreOrPostLoginDataContract.Pre) return es.PreOrPostLoginEnum.Pre;
+				if (enumDcValue.Value == PreOrPostLoginDataContract.Post) return es.PreOrPostLoginEnum.Post;
+				if (enumDcValue.Value == PreOrPostLoginDataContract.Both) return es.PreOrPostLoginEnum.Both;
 				throw new NotSupportedException();
 			}
 			return null;

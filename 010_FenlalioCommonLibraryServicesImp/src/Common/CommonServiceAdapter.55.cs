@@ -23,34 +23,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static RequestViewBuyerSideBiddersEnum Transform(RequestViewBuyerSideBiddersDataContract enumDcValue)
 		{
-			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.Bidlist)
+			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.All)
 			{
-				return RequestViewBuyerSideBiddersEnum.Bidlist;
+				return RequestViewBuyerSideBiddersEnum.All;
 			}
 			else
-			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.BidlistFavorites)
+			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.Invited)
 			{
-				return RequestViewBuyerSideBiddersEnum.BidlistFavorites;
+				return RequestViewBuyerSideBiddersEnum.Invited;
 			}
 			else
-			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.BidlistOpenQuestions)
+			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.Interested)
 			{
-				return RequestViewBuyerSideBiddersEnum.BidlistOpenQuestions;
+				return RequestViewBuyerSideBiddersEnum.Interested;
 			}
 			else
-			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.BidlistPreauditDocuments)
+			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.RegisterToReply)
 			{
-				return RequestViewBuyerSideBiddersEnum.BidlistPreauditDocuments;
+				return RequestViewBuyerSideBiddersEnum.RegisterToReply;
 			}
 			else
-			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.BidlistPreauditDocumentsSign)
+			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.Replied)
 			{
-				return RequestViewBuyerSideBiddersEnum.BidlistPreauditDocumentsSign;
+				return RequestViewBuyerSideBiddersEnum.Replied;
 			}
 			else
-			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.BidlistRequestForQuotation)
+			if(enumDcValue == RequestViewBuyerSideBiddersDataContract.Deprecated)
 			{
-				return RequestViewBuyerSideBiddersEnum.BidlistRequestForQuotation;
+				return RequestViewBuyerSideBiddersEnum.Deprecated;
 			}
 			// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 			throw new NotSupportedException();
@@ -64,34 +64,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			if(enumDcValue.HasValue)
 			{
-				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.Bidlist)
+				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.All)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.Bidlist);
+					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.All);
 				}
 				else
-				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.BidlistFavorites)
+				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.Invited)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.BidlistFavorites);
+					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.Invited);
 				}
 				else
-				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.BidlistOpenQuestions)
+				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.Interested)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.BidlistOpenQuestions);
+					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.Interested);
 				}
 				else
-				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.BidlistPreauditDocuments)
+				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.RegisterToReply)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.BidlistPreauditDocuments);
+					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.RegisterToReply);
 				}
 				else
-				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.BidlistPreauditDocumentsSign)
+				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.Replied)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.BidlistPreauditDocumentsSign);
+					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.Replied);
 				}
 				else
-				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.BidlistRequestForQuotation)
+				if(enumDcValue.Value == RequestViewBuyerSideBiddersDataContract.Deprecated)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.BidlistRequestForQuotation);
+					return new Nullable<RequestViewBuyerSideBiddersEnum>(RequestViewBuyerSideBiddersEnum.Deprecated);
 				}
 				// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 				throw new NotSupportedException();
@@ -140,34 +140,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static RequestViewBuyerSideBiddersDataContract Transform(RequestViewBuyerSideBiddersEnum enumValue)
 		{
-			if(enumValue == RequestViewBuyerSideBiddersEnum.Bidlist)
+			if(enumValue == RequestViewBuyerSideBiddersEnum.All)
 			{
-				return RequestViewBuyerSideBiddersDataContract.Bidlist;
+				return RequestViewBuyerSideBiddersDataContract.All;
 			}
 			else
-			if(enumValue == RequestViewBuyerSideBiddersEnum.BidlistFavorites)
+			if(enumValue == RequestViewBuyerSideBiddersEnum.Invited)
 			{
-				return RequestViewBuyerSideBiddersDataContract.BidlistFavorites;
+				return RequestViewBuyerSideBiddersDataContract.Invited;
 			}
 			else
-			if(enumValue == RequestViewBuyerSideBiddersEnum.BidlistOpenQuestions)
+			if(enumValue == RequestViewBuyerSideBiddersEnum.Interested)
 			{
-				return RequestViewBuyerSideBiddersDataContract.BidlistOpenQuestions;
+				return RequestViewBuyerSideBiddersDataContract.Interested;
 			}
 			else
-			if(enumValue == RequestViewBuyerSideBiddersEnum.BidlistPreauditDocuments)
+			if(enumValue == RequestViewBuyerSideBiddersEnum.RegisterToReply)
 			{
-				return RequestViewBuyerSideBiddersDataContract.BidlistPreauditDocuments;
+				return RequestViewBuyerSideBiddersDataContract.RegisterToReply;
 			}
 			else
-			if(enumValue == RequestViewBuyerSideBiddersEnum.BidlistPreauditDocumentsSign)
+			if(enumValue == RequestViewBuyerSideBiddersEnum.Replied)
 			{
-				return RequestViewBuyerSideBiddersDataContract.BidlistPreauditDocumentsSign;
+				return RequestViewBuyerSideBiddersDataContract.Replied;
 			}
 			else
-			if(enumValue == RequestViewBuyerSideBiddersEnum.BidlistRequestForQuotation)
+			if(enumValue == RequestViewBuyerSideBiddersEnum.Deprecated)
 			{
-				return RequestViewBuyerSideBiddersDataContract.BidlistRequestForQuotation;
+				return RequestViewBuyerSideBiddersDataContract.Deprecated;
 			}
 			// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 			throw new NotSupportedException();
@@ -181,34 +181,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		{
 			if(enumValue.HasValue)
 			{
-				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.Bidlist)
+				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.All)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.Bidlist);
+					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.All);
 				}
 				else
-				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.BidlistFavorites)
+				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.Invited)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.BidlistFavorites);
+					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.Invited);
 				}
 				else
-				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.BidlistOpenQuestions)
+				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.Interested)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.BidlistOpenQuestions);
+					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.Interested);
 				}
 				else
-				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.BidlistPreauditDocuments)
+				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.RegisterToReply)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.BidlistPreauditDocuments);
+					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.RegisterToReply);
 				}
 				else
-				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.BidlistPreauditDocumentsSign)
+				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.Replied)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.BidlistPreauditDocumentsSign);
+					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.Replied);
 				}
 				else
-				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.BidlistRequestForQuotation)
+				if(enumValue.Value == RequestViewBuyerSideBiddersEnum.Deprecated)
 				{
-					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.BidlistRequestForQuotation);
+					return new Nullable<RequestViewBuyerSideBiddersDataContract>(RequestViewBuyerSideBiddersDataContract.Deprecated);
 				}
 				// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 				throw new NotSupportedException();
@@ -253,39 +253,39 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		#endregion
 					#region Transform PlanedAcquisitonsExcelOptionsLOVEnum enumeration value
 		/// <summary>
-		/// Only Bidlist and BidlistFavorites are accepted. Any other value of this enum throws,
-		/// even if it shares a name with a buyer-view member.
+		/// A value of this enum without a branch throws, even if it shares a name with a
+		/// buyer-view member.
 		/// </summary>
 		public static PlanedAcquisitonsExcelOptionsLOVEnum Transform(PlanedAcquisitonsExcelOptionsLOVDataContract enumDcValue)
 		{
-			if(enumDcValue == PlanedAcquisitonsExcelOptionsLOVDataContract.Bidlist)
+			if(enumDcValue == PlanedAcquisitonsExcelOptionsLOVDataContract.ExportAcquisitions)
 			{
-				return PlanedAcquisitonsExcelOptionsLOVEnum.Bidlist;
+				return PlanedAcquisitonsExcelOptionsLOVEnum.ExportAcquisitions;
 			}
 			else
-			if(enumDcValue == PlanedAcquisitonsExcelOptionsLOVDataContract.BidlistFavorites)
+			if(enumDcValue == PlanedAcquisitonsExcelOptionsLOVDataContract.ImportAcquisitions)
 			{
-				return PlanedAcquisitonsExcelOptionsLOVEnum.BidlistFavorites;
+				return PlanedAcquisitonsExcelOptionsLOVEnum.ImportAcquisitions;
 			}
 			// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 			throw new NotSupportedException();
 		}
 		
 		/// <summary>
-		/// Null input returns null. A value other than Bidlist or BidlistFavorites throws.
+		/// Null input returns null.
 		/// </summary>
 		public static Nullable<PlanedAcquisitonsExcelOptionsLOVEnum> Transform(Nullable<PlanedAcquisitonsExcelOptionsLOVDataContract> enumDcValue)
 		{
 			if(enumDcValue.HasValue)
 			{
-				if(enumDcValue.Value == PlanedAcquisitonsExcelOptionsLOVDataContract.Bidlist)
+				if(enumDcValue.Value == PlanedAcquisitonsExcelOptionsLOVDataContract.ExportAcquisitions)
 				{
-					return new Nullable<PlanedAcquisitonsExcelOptionsLOVEnum>(PlanedAcquisitonsExcelOptionsLOVEnum.Bidlist);
+					return new Nullable<PlanedAcquisitonsExcelOptionsLOVEnum>(PlanedAcquisitonsExcelOptionsLOVEnum.ExportAcquisitions);
 				}
 				else
-				if(enumDcValue.Value == PlanedAcquisitonsExcelOptionsLOVDataContract.BidlistFavorites)
+				if(enumDcValue.Value == PlanedAcquisitonsExcelOptionsLOVDataContract.ImportAcquisitions)
 				{
-					return new Nullable<PlanedAcquisitonsExcelOptionsLOVEnum>(PlanedAcquisitonsExcelOptionsLOVEnum.BidlistFavorites);
+					return new Nullable<PlanedAcquisitonsExcelOptionsLOVEnum>(PlanedAcquisitonsExcelOptionsLOVEnum.ImportAcquisitions);
 				}
 				// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 				throw new NotSupportedException();
@@ -327,34 +327,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static PlanedAcquisitonsExcelOptionsLOVDataContract Transform(PlanedAcquisitonsExcelOptionsLOVEnum enumValue)
 		{
-			if(enumValue == PlanedAcquisitonsExcelOptionsLOVEnum.Bidlist)
+			if(enumValue == PlanedAcquisitonsExcelOptionsLOVEnum.ExportAcquisitions)
 			{
-				return PlanedAcquisitonsExcelOptionsLOVDataContract.Bidlist;
+				return PlanedAcquisitonsExcelOptionsLOVDataContract.ExportAcquisitions;
 			}
 			else
-			if(enumValue == PlanedAcquisitonsExcelOptionsLOVEnum.BidlistFavorites)
+			if(enumValue == PlanedAcquisitonsExcelOptionsLOVEnum.ImportAcquisitions)
 			{
-				return PlanedAcquisitonsExcelOptionsLOVDataContract.BidlistFavorites;
+				return PlanedAcquisitonsExcelOptionsLOVDataContract.ImportAcquisitions;
 			}
 			// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 			throw new NotSupportedException();
 		}
 		
 		/// <summary>
-		/// Null input returns null. A value other than Bidlist or BidlistFavorites throws.
+		/// Null input returns null.
 		/// </summary>
 		public static Nullable<PlanedAcquisitonsExcelOptionsLOVDataContract> Transform(Nullable<PlanedAcquisitonsExcelOptionsLOVEnum> enumValue)
 		{
 			if(enumValue.HasValue)
 			{
-				if(enumValue.Value == PlanedAcquisitonsExcelOptionsLOVEnum.Bidlist)
+				if(enumValue.Value == PlanedAcquisitonsExcelOptionsLOVEnum.ExportAcquisitions)
 				{
-					return new Nullable<PlanedAcquisitonsExcelOptionsLOVDataContract>(PlanedAcquisitonsExcelOptionsLOVDataContract.Bidlist);
+					return new Nullable<PlanedAcquisitonsExcelOptionsLOVDataContract>(PlanedAcquisitonsExcelOptionsLOVDataContract.ExportAcquisitions);
 				}
 				else
-				if(enumValue.Value == PlanedAcquisitonsExcelOptionsLOVEnum.BidlistFavorites)
+				if(enumValue.Value == PlanedAcquisitonsExcelOptionsLOVEnum.ImportAcquisitions)
 				{
-					return new Nullable<PlanedAcquisitonsExcelOptionsLOVDataContract>(PlanedAcquisitonsExcelOptionsLOVDataContract.BidlistFavorites);
+					return new Nullable<PlanedAcquisitonsExcelOptionsLOVDataContract>(PlanedAcquisitonsExcelOptionsLOVDataContract.ImportAcquisitions);
 				}
 				// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 				throw new NotSupportedException();
@@ -395,40 +395,35 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		#endregion
 					#region Transform CreditsTransactionsRuleTransactionTypeEnum enumeration value
 		/// <summary>
-		/// Unknown is a regular member here and is mapped like DataExportTask, not rejected. Only
-		/// values outside these two throw.
+		/// Only values outside the listed members throw.
 		/// </summary>
 		public static CreditsTransactionsRuleTransactionTypeEnum Transform(CreditsTransactionsRuleTransactionTypeDataContract enumDcValue)
 		{
-			if(enumDcValue == CreditsTransactionsRuleTransactionTypeDataContract.Unknown)
+			if(enumDcValue == CreditsTransactionsRuleTransactionTypeDataContract.Credit)
 			{
-				return CreditsTransactionsRuleTransactionTypeEnum.Unknown;
+				return CreditsTransactionsRuleTransactionTypeEnum.Credit;
 			}
 			else
-			if(enumDcValue == CreditsTransactionsRuleTransactionTypeDataContract.DataExportTask)
+			if(enumDcValue == CreditsTransactionsRuleTransactionTypeDataContract.Debit)
 			{
-				return CreditsTransactionsRuleTransactionTypeEnum.DataExportTask;
+				return CreditsTransactionsRuleTransactionTypeEnum.Debit;
 			}
 			// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 			throw new NotSupportedException();
 		}
 		
-		/// <summary>
-		/// Null stays null, and Unknown stays Unknown. The two are distinct: a null input never
-		/// becomes Unknown.
-		/// </summary>
 		public static Nullable<CreditsTransactionsRuleTransactionTypeEnum> Transform(Nullable<CreditsTransactionsRuleTransactionTypeDataContract> enumDcValue)
 		{
 			if(enumDcValue.HasValue)
 			{
-				if(enumDcValue.Value == CreditsTransactionsRuleTransactionTypeDataContract.Unknown)
+				if(enumDcValue.Value == CreditsTransactionsRuleTransactionTypeDataContract.Credit)
 				{
-					return new Nullable<CreditsTransactionsRuleTransactionTypeEnum>(CreditsTransactionsRuleTransactionTypeEnum.Unknown);
+					return new Nullable<CreditsTransactionsRuleTransactionTypeEnum>(CreditsTransactionsRuleTransactionTypeEnum.Credit);
 				}
 				else
-				if(enumDcValue.Value == CreditsTransactionsRuleTransactionTypeDataContract.DataExportTask)
+				if(enumDcValue.Value == CreditsTransactionsRuleTransactionTypeDataContract.Debit)
 				{
-					return new Nullable<CreditsTransactionsRuleTransactionTypeEnum>(CreditsTransactionsRuleTransactionTypeEnum.DataExportTask);
+					return new Nullable<CreditsTransactionsRuleTransactionTypeEnum>(CreditsTransactionsRuleTransactionTypeEnum.Debit);
 				}
 				// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 				throw new NotSupportedException();
@@ -440,9 +435,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		}
 					#region Transform CustomList<CreditsTransactionsRuleTransactionTypeEnum> list
 
-		/// <summary>
-		/// If one entry is not Unknown or DataExportTask, the exception ends the whole conversion.
-		/// </summary>
 		public static CustomList<CreditsTransactionsRuleTransactionTypeEnum> Transform(CustomListDataContract<CreditsTransactionsRuleTransactionTypeDataContract> enumDcListValue)
 		{
 			CustomList<CreditsTransactionsRuleTransactionTypeEnum> retValue = null;
@@ -464,40 +456,36 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
 		#endregion
 		
-		/// <summary>
-		/// Unknown passes through to the service side unchanged; callers that need to refuse it
-		/// must check for it themselves.
-		/// </summary>
 		public static CreditsTransactionsRuleTransactionTypeDataContract Transform(CreditsTransactionsRuleTransactionTypeEnum enumValue)
 		{
-			if(enumValue == CreditsTransactionsRuleTransactionTypeEnum.Unknown)
+			if(enumValue == CreditsTransactionsRuleTransactionTypeEnum.Credit)
 			{
-				return CreditsTransactionsRuleTransactionTypeDataContract.Unknown;
+				return CreditsTransactionsRuleTransactionTypeDataContract.Credit;
 			}
 			else
-			if(enumValue == CreditsTransactionsRuleTransactionTypeEnum.DataExportTask)
+			if(enumValue == CreditsTransactionsRuleTransactionTypeEnum.Debit)
 			{
-				return CreditsTransactionsRuleTransactionTypeDataContract.DataExportTask;
+				return CreditsTransactionsRuleTransactionTypeDataContract.Debit;
 			}
 			// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 			throw new NotSupportedException();
 		}
 		
 		/// <summary>
-		/// Null stays null and Unknown stays Unknown. Any other value throws.
+		/// A value without a branch throws.
 		/// </summary>
 		public static Nullable<CreditsTransactionsRuleTransactionTypeDataContract> Transform(Nullable<CreditsTransactionsRuleTransactionTypeEnum> enumValue)
 		{
 			if(enumValue.HasValue)
 			{
-				if(enumValue.Value == CreditsTransactionsRuleTransactionTypeEnum.Unknown)
+				if(enumValue.Value == CreditsTransactionsRuleTransactionTypeEnum.Credit)
 				{
-					return new Nullable<CreditsTransactionsRuleTransactionTypeDataContract>(CreditsTransactionsRuleTransactionTypeDataContract.Unknown);
+					return new Nullable<CreditsTransactionsRuleTransactionTypeDataContract>(CreditsTransactionsRuleTransactionTypeDataContract.Credit);
 				}
 				else
-				if(enumValue.Value == CreditsTransactionsRuleTransactionTypeEnum.DataExportTask)
+				if(enumValue.Value == CreditsTransactionsRuleTransactionTypeEnum.Debit)
 				{
-					return new Nullable<CreditsTransactionsRuleTransactionTypeDataContract>(CreditsTransactionsRuleTransactionTypeDataContract.DataExportTask);
+					return new Nullable<CreditsTransactionsRuleTransactionTypeDataContract>(CreditsTransactionsRuleTransactionTypeDataContract.Debit);
 				}
 				// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 				throw new NotSupportedException();
@@ -537,39 +525,36 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		
 		#endregion
 					#region Transform SignatureTypesEnum enumeration value
-		/// <summary>
-		/// SignText and SignDocument are the only accepted kinds; anything else throws.
-		/// </summary>
 		public static SignatureTypesEnum Transform(SignatureTypesDataContract enumDcValue)
 		{
-			if(enumDcValue == SignatureTypesDataContract.SignText)
+			if(enumDcValue == SignatureTypesDataContract.DigitalSignature)
 			{
-				return SignatureTypesEnum.SignText;
+				return SignatureTypesEnum.DigitalSignature;
 			}
 			else
-			if(enumDcValue == SignatureTypesDataContract.SignDocument)
+			if(enumDcValue == SignatureTypesDataContract.RemoteSignature)
 			{
-				return SignatureTypesEnum.SignDocument;
+				return SignatureTypesEnum.RemoteSignature;
 			}
 			// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 			throw new NotSupportedException();
 		}
 		
 		/// <summary>
-		/// Null returns null. A value other than SignText or SignDocument throws.
+		/// Null returns null.
 		/// </summary>
 		public static Nullable<SignatureTypesEnum> Transform(Nullable<SignatureTypesDataContract> enumDcValue)
 		{
 			if(enumDcValue.HasValue)
 			{
-				if(enumDcValue.Value == SignatureTypesDataContract.SignText)
+				if(enumDcValue.Value == SignatureTypesDataContract.DigitalSignature)
 				{
-					return new Nullable<SignatureTypesEnum>(SignatureTypesEnum.SignText);
+					return new Nullable<SignatureTypesEnum>(SignatureTypesEnum.DigitalSignature);
 				}
 				else
-				if(enumDcValue.Value == SignatureTypesDataContract.SignDocument)
+				if(enumDcValue.Value == SignatureTypesDataContract.RemoteSignature)
 				{
-					return new Nullable<SignatureTypesEnum>(SignatureTypesEnum.SignDocument);
+					return new Nullable<SignatureTypesEnum>(SignatureTypesEnum.RemoteSignature);
 				}
 				// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 				throw new NotSupportedException();
@@ -610,34 +595,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		/// </summary>
 		public static SignatureTypesDataContract Transform(SignatureTypesEnum enumValue)
 		{
-			if(enumValue == SignatureTypesEnum.SignText)
+			if(enumValue == SignatureTypesEnum.DigitalSignature)
 			{
-				return SignatureTypesDataContract.SignText;
+				return SignatureTypesDataContract.DigitalSignature;
 			}
 			else
-			if(enumValue == SignatureTypesEnum.SignDocument)
+			if(enumValue == SignatureTypesEnum.RemoteSignature)
 			{
-				return SignatureTypesDataContract.SignDocument;
+				return SignatureTypesDataContract.RemoteSignature;
 			}
 			// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 			throw new NotSupportedException();
 		}
 		
 		/// <summary>
-		/// Null returns null. A value other than SignText or SignDocument throws.
+		/// Null returns null.
 		/// </summary>
 		public static Nullable<SignatureTypesDataContract> Transform(Nullable<SignatureTypesEnum> enumValue)
 		{
 			if(enumValue.HasValue)
 			{
-				if(enumValue.Value == SignatureTypesEnum.SignText)
+				if(enumValue.Value == SignatureTypesEnum.DigitalSignature)
 				{
-					return new Nullable<SignatureTypesDataContract>(SignatureTypesDataContract.SignText);
+					return new Nullable<SignatureTypesDataContract>(SignatureTypesDataContract.DigitalSignature);
 				}
 				else
-				if(enumValue.Value == SignatureTypesEnum.SignDocument)
+				if(enumValue.Value == SignatureTypesEnum.RemoteSignature)
 				{
-					return new Nullable<SignatureTypesDataContract>(SignatureTypesDataContract.SignDocument);
+					return new Nullable<SignatureTypesDataContract>(SignatureTypesDataContract.RemoteSignature);
 				}
 				// throw an exception if a new element is added to the enumeration that was not taken into account in this method 
 				throw new NotSupportedException();

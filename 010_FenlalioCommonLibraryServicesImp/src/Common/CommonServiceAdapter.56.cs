@@ -35,9 +35,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // that matches no member throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Day) { retValue = ExpectedDurationUnitLOVEnum.Day; }
-                else if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Month) { retValue = ExpectedDurationUnitLOVEnum.Month; }
-                else if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Year) { retValue = ExpectedDurationUnitLOVEnum.Year; }
+                if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Days) { retValue = ExpectedDurationUnitLOVEnum.Days; }
+                else if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Months) { retValue = ExpectedDurationUnitLOVEnum.Months; }
+                else if (enumDcValue.Value == ExpectedDurationUnitLOVDataContract.Years) { retValue = ExpectedDurationUnitLOVEnum.Years; }
                 else throw new System.NotSupportedException();
             }
 
@@ -85,9 +85,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // Checks run in order and each returns, so the first match wins; any other numeric
             // value cast into the enum falls through to the throw.
-            if (enumValue == ExpectedDurationUnitLOVEnum.Day) { return ExpectedDurationUnitLOVDataContract.Day; }
-            else if (enumValue == ExpectedDurationUnitLOVEnum.Month) { return ExpectedDurationUnitLOVDataContract.Month; }
-            else if (enumValue == ExpectedDurationUnitLOVEnum.Year) { return ExpectedDurationUnitLOVDataContract.Year; }
+            if (enumValue == ExpectedDurationUnitLOVEnum.Days) { return ExpectedDurationUnitLOVDataContract.Days; }
+            else if (enumValue == ExpectedDurationUnitLOVEnum.Months) { return ExpectedDurationUnitLOVDataContract.Months; }
+            else if (enumValue == ExpectedDurationUnitLOVEnum.Years) { return ExpectedDurationUnitLOVDataContract.Years; }
             else throw new System.NotSupportedException();
         }
 
@@ -103,9 +103,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // value throws.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == ExpectedDurationUnitLOVEnum.Day) { retValue = ExpectedDurationUnitLOVDataContract.Day; }
-                else if (enumValue.Value == ExpectedDurationUnitLOVEnum.Month) { retValue = ExpectedDurationUnitLOVDataContract.Month; }
-                else if (enumValue.Value == ExpectedDurationUnitLOVEnum.Year) { retValue = ExpectedDurationUnitLOVDataContract.Year; }
+                if (enumValue.Value == ExpectedDurationUnitLOVEnum.Days) { retValue = ExpectedDurationUnitLOVDataContract.Days; }
+                else if (enumValue.Value == ExpectedDurationUnitLOVEnum.Months) { retValue = ExpectedDurationUnitLOVDataContract.Months; }
+                else if (enumValue.Value == ExpectedDurationUnitLOVEnum.Years) { retValue = ExpectedDurationUnitLOVDataContract.Years; }
                 else throw new NotSupportedException();
             }
 
@@ -152,9 +152,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // in the FutureBudgetStgateLOV region, yet the list overload of the
             // ExpectedDurationUnitLOV region calls it for each item. Moving or removing it breaks
             // that list transform.
-            if (enumDcValue == ExpectedDurationUnitLOVDataContract.Day) { return ExpectedDurationUnitLOVEnum.Day; }
-            else if (enumDcValue == ExpectedDurationUnitLOVDataContract.Month) { return ExpectedDurationUnitLOVEnum.Month; }
-            else if (enumDcValue == ExpectedDurationUnitLOVDataContract.Year) { return ExpectedDurationUnitLOVEnum.Year; }
+            if (enumDcValue == ExpectedDurationUnitLOVDataContract.Days) { return ExpectedDurationUnitLOVEnum.Days; }
+            else if (enumDcValue == ExpectedDurationUnitLOVDataContract.Months) { return ExpectedDurationUnitLOVEnum.Months; }
+            else if (enumDcValue == ExpectedDurationUnitLOVDataContract.Years) { return ExpectedDurationUnitLOVEnum.Years; }
             else throw new System.NotSupportedException();
         }
 
@@ -164,12 +164,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// <param name="enumDcValue" >Data contract value to transform.</param>
         public static FutureBudgetStateLOVEnum Transform(FutureBudgetStateLOVDataContract enumDcValue)
         {
-            // Every one of the four states is mapped one to one by name, with no merging. For
-            // example, Deleted stays Deleted and is not turned into Cancelled.
-            if (enumDcValue == FutureBudgetStateLOVDataContract.Active) { return FutureBudgetStateLOVEnum.Active; }
-            else if (enumDcValue == FutureBudgetStateLOVDataContract.Cancelled) { return FutureBudgetStateLOVEnum.Cancelled; }
-            else if (enumDcValue == FutureBudgetStateLOVDataContract.Deleted) { return FutureBudgetStateLOVEnum.Deleted; }
-            else if (enumDcValue == FutureBudgetStateLOVDataContract.Waiting) { return FutureBudgetStateLOVEnum.Waiting; }
+            // Every one of the four states is mapped one to one by name, with no merging.
+            if (enumDcValue == FutureBudgetStateLOVDataContract.NA) { return FutureBudgetStateLOVEnum.NA; }
+            else if (enumDcValue == FutureBudgetStateLOVDataContract.NotAsked) { return FutureBudgetStateLOVEnum.NotAsked; }
+            else if (enumDcValue == FutureBudgetStateLOVDataContract.Asked) { return FutureBudgetStateLOVEnum.Asked; }
+            else if (enumDcValue == FutureBudgetStateLOVDataContract.Approved) { return FutureBudgetStateLOVEnum.Approved; }
             else throw new System.NotSupportedException();
         }
 
@@ -181,14 +180,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             FutureBudgetStateLOVEnum? retValue = null;
 
-            // Null passes through as null; a present value outside Active, Cancelled, Deleted and
-            // Waiting throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == FutureBudgetStateLOVDataContract.Active) { retValue = FutureBudgetStateLOVEnum.Active; }
-                else if (enumDcValue.Value == FutureBudgetStateLOVDataContract.Cancelled) { retValue = FutureBudgetStateLOVEnum.Cancelled; }
-                else if (enumDcValue.Value == FutureBudgetStateLOVDataContract.Deleted) { retValue = FutureBudgetStateLOVEnum.Deleted; }
-                else if (enumDcValue.Value == FutureBudgetStateLOVDataContract.Waiting) { retValue = FutureBudgetStateLOVEnum.Waiting; }
+                if (enumDcValue.Value == FutureBudgetStateLOVDataContract.NA) { retValue = FutureBudgetStateLOVEnum.NA; }
+                else if (enumDcValue.Value == FutureBudgetStateLOVDataContract.NotAsked) { retValue = FutureBudgetStateLOVEnum.NotAsked; }
+                else if (enumDcValue.Value == FutureBudgetStateLOVDataContract.Asked) { retValue = FutureBudgetStateLOVEnum.Asked; }
+                else if (enumDcValue.Value == FutureBudgetStateLOVDataContract.Approved) { retValue = FutureBudgetStateLOVEnum.Approved; }
                 else throw new System.NotSupportedException();
             }
 
@@ -225,10 +222,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// <param name="enumValue" >Entity value to transform.</param>
         public static FutureBudgetStateLOVDataContract Transform(FutureBudgetStateLOVEnum enumValue)
         {
-            if (enumValue == FutureBudgetStateLOVEnum.Active) { return FutureBudgetStateLOVDataContract.Active; }
-            else if (enumValue == FutureBudgetStateLOVEnum.Cancelled) { return FutureBudgetStateLOVDataContract.Cancelled; }
-            else if (enumValue == FutureBudgetStateLOVEnum.Deleted) { return FutureBudgetStateLOVDataContract.Deleted; }
-            else if (enumValue == FutureBudgetStateLOVEnum.Waiting) { return FutureBudgetStateLOVDataContract.Waiting; }
+            if (enumValue == FutureBudgetStateLOVEnum.NA) { return FutureBudgetStateLOVDataContract.NA; }
+            else if (enumValue == FutureBudgetStateLOVEnum.NotAsked) { return FutureBudgetStateLOVDataContract.NotAsked; }
+            else if (enumValue == FutureBudgetStateLOVEnum.Asked) { return FutureBudgetStateLOVDataContract.Asked; }
+            else if (enumValue == FutureBudgetStateLOVEnum.Approved) { return FutureBudgetStateLOVDataContract.Approved; }
             else throw new System.NotSupportedException();
         }
 
@@ -242,10 +239,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == FutureBudgetStateLOVEnum.Active) { retValue = FutureBudgetStateLOVDataContract.Active; }
-                else if (enumValue.Value == FutureBudgetStateLOVEnum.Cancelled) { retValue = FutureBudgetStateLOVDataContract.Cancelled; }
-                else if (enumValue.Value == FutureBudgetStateLOVEnum.Deleted) { retValue = FutureBudgetStateLOVDataContract.Deleted; }
-                else if (enumValue.Value == FutureBudgetStateLOVEnum.Waiting) { retValue = FutureBudgetStateLOVDataContract.Waiting; }
+                if (enumValue.Value == FutureBudgetStateLOVEnum.NA) { retValue = FutureBudgetStateLOVDataContract.NA; }
+                else if (enumValue.Value == FutureBudgetStateLOVEnum.NotAsked) { retValue = FutureBudgetStateLOVDataContract.NotAsked; }
+                else if (enumValue.Value == FutureBudgetStateLOVEnum.Asked) { retValue = FutureBudgetStateLOVDataContract.Asked; }
+                else if (enumValue.Value == FutureBudgetStateLOVEnum.Approved) { retValue = FutureBudgetStateLOVDataContract.Approved; }
                 else throw new NotSupportedException();
             }
 
@@ -288,9 +285,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // The members R, P and S are mapped by name only; nothing here gives them any further
             // meaning.
-            if (enumDcValue == CreditPackTypeDataContract.R) { return CreditPackTypeEnum.R; }
-            else if (enumDcValue == CreditPackTypeDataContract.P) { return CreditPackTypeEnum.P; }
-            else if (enumDcValue == CreditPackTypeDataContract.S) { return CreditPackTypeEnum.S; }
+            if (enumDcValue == CreditPackTypeDataContract.Timestamp) { return CreditPackTypeEnum.Timestamp; }
+            else if (enumDcValue == CreditPackTypeDataContract.Fenlalio) { return CreditPackTypeEnum.Fenlalio; }
+            else if (enumDcValue == CreditPackTypeDataContract.Generic) { return CreditPackTypeEnum.Generic; }
             else throw new System.NotSupportedException();
         }
 
@@ -305,9 +302,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // Null passes through as null; any present value other than R, P or S throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == CreditPackTypeDataContract.R) { retValue = CreditPackTypeEnum.R; }
-                else if (enumDcValue.Value == CreditPackTypeDataContract.P) { retValue = CreditPackTypeEnum.P; }
-                else if (enumDcValue.Value == CreditPackTypeDataContract.S) { retValue = CreditPackTypeEnum.S; }
+                if (enumDcValue.Value == CreditPackTypeDataContract.Timestamp) { retValue = CreditPackTypeEnum.Timestamp; }
+                else if (enumDcValue.Value == CreditPackTypeDataContract.Fenlalio) { retValue = CreditPackTypeEnum.Fenlalio; }
+                else if (enumDcValue.Value == CreditPackTypeDataContract.Generic) { retValue = CreditPackTypeEnum.Generic; }
                 else throw new System.NotSupportedException();
             }
 
@@ -343,9 +340,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// <param name="enumValue" >Entity value to transform.</param>
         public static CreditPackTypeDataContract Transform(CreditPackTypeEnum enumValue)
         {
-            if (enumValue == CreditPackTypeEnum.R) { return CreditPackTypeDataContract.R; }
-            else if (enumValue == CreditPackTypeEnum.P) { return CreditPackTypeDataContract.P; }
-            else if (enumValue == CreditPackTypeEnum.S) { return CreditPackTypeDataContract.S; }
+            if (enumValue == CreditPackTypeEnum.Timestamp) { return CreditPackTypeDataContract.Timestamp; }
+            else if (enumValue == CreditPackTypeEnum.Fenlalio) { return CreditPackTypeDataContract.Fenlalio; }
+            else if (enumValue == CreditPackTypeEnum.Generic) { return CreditPackTypeDataContract.Generic; }
             else throw new System.NotSupportedException();
         }
 
@@ -359,9 +356,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == CreditPackTypeEnum.R) { retValue = CreditPackTypeDataContract.R; }
-                else if (enumValue.Value == CreditPackTypeEnum.P) { retValue = CreditPackTypeDataContract.P; }
-                else if (enumValue.Value == CreditPackTypeEnum.S) { retValue = CreditPackTypeDataContract.S; }
+                if (enumValue.Value == CreditPackTypeEnum.Timestamp) { retValue = CreditPackTypeDataContract.Timestamp; }
+                else if (enumValue.Value == CreditPackTypeEnum.Fenlalio) { retValue = CreditPackTypeDataContract.Fenlalio; }
+                else if (enumValue.Value == CreditPackTypeEnum.Generic) { retValue = CreditPackTypeDataContract.Generic; }
                 else throw new NotSupportedException();
             }
 
@@ -402,10 +399,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// <param name="enumDcValue" >Data contract value to transform.</param>
         public static ClarificationTypeEnum Transform(ClarificationTypeDataContract enumDcValue)
         {
-            // Only General and Lot are accepted; any other numeric value in the data contract enum
-            // throws.
-            if (enumDcValue == ClarificationTypeDataContract.General) { return ClarificationTypeEnum.General; }
-            else if (enumDcValue == ClarificationTypeDataContract.Lot) { return ClarificationTypeEnum.Lot; }
+            if (enumDcValue == ClarificationTypeDataContract.Template) { return ClarificationTypeEnum.Template; }
+            else if (enumDcValue == ClarificationTypeDataContract.FreeText) { return ClarificationTypeEnum.FreeText; }
             else throw new System.NotSupportedException();
         }
 
@@ -417,12 +412,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             ClarificationTypeEnum? retValue = null;
 
-            // A null clarification type stays null; a present value other than General or Lot
-            // throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ClarificationTypeDataContract.General) { retValue = ClarificationTypeEnum.General; }
-                else if (enumDcValue.Value == ClarificationTypeDataContract.Lot) { retValue = ClarificationTypeEnum.Lot; }
+                if (enumDcValue.Value == ClarificationTypeDataContract.Template) { retValue = ClarificationTypeEnum.Template; }
+                else if (enumDcValue.Value == ClarificationTypeDataContract.FreeText) { retValue = ClarificationTypeEnum.FreeText; }
                 else throw new System.NotSupportedException();
             }
 
@@ -459,8 +452,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// <param name="enumValue" >Entity value to transform.</param>
         public static ClarificationTypeDataContract Transform(ClarificationTypeEnum enumValue)
         {
-            if (enumValue == ClarificationTypeEnum.General) { return ClarificationTypeDataContract.General; }
-            else if (enumValue == ClarificationTypeEnum.Lot) { return ClarificationTypeDataContract.Lot; }
+            if (enumValue == ClarificationTypeEnum.Template) { return ClarificationTypeDataContract.Template; }
+            else if (enumValue == ClarificationTypeEnum.FreeText) { return ClarificationTypeDataContract.FreeText; }
             else throw new System.NotSupportedException();
         }
 
@@ -474,8 +467,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == ClarificationTypeEnum.General) { retValue = ClarificationTypeDataContract.General; }
-                else if (enumValue.Value == ClarificationTypeEnum.Lot) { retValue = ClarificationTypeDataContract.Lot; }
+                if (enumValue.Value == ClarificationTypeEnum.Template) { retValue = ClarificationTypeDataContract.Template; }
+                else if (enumValue.Value == ClarificationTypeEnum.FreeText) { retValue = ClarificationTypeDataContract.FreeText; }
                 else throw new NotSupportedException();
             }
 
@@ -519,24 +512,24 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // contract overload and no nullable or list form. Each test returns at once, so the
             // order of the checks does not change the result; it only matters if two members share
             // a numeric value, where the first listed name wins.
-            if (enumDcValue == CounterTypeDataContract.Month) { return CounterTypeEnum.Month; }
-            if (enumDcValue == CounterTypeDataContract.Year) { return CounterTypeEnum.Year; }
-            if (enumDcValue == CounterTypeDataContract.Session) { return CounterTypeEnum.Session; }
-            if (enumDcValue == CounterTypeDataContract.Procurement) { return CounterTypeEnum.Procurement; }
-            if (enumDcValue == CounterTypeDataContract.CustomCounter) { return CounterTypeEnum.CustomCounter; }
-            if (enumDcValue == CounterTypeDataContract.CatalogItem) { return CounterTypeEnum.CatalogItem; }
-            if (enumDcValue == CounterTypeDataContract.ProcurementCategory) { return CounterTypeEnum.ProcurementCategory; }
-            if (enumDcValue == CounterTypeDataContract.ProcurementRequest) { return CounterTypeEnum.ProcurementRequest; }
-            if (enumDcValue == CounterTypeDataContract.Plan) { return CounterTypeEnum.Plan; }
-            if (enumDcValue == CounterTypeDataContract.OrderHeader) { return CounterTypeEnum.OrderHeader; }
-            if (enumDcValue == CounterTypeDataContract.UserNotification) { return CounterTypeEnum.UserNotification; }
-            if (enumDcValue == CounterTypeDataContract.DeliveryNote) { return CounterTypeEnum.DeliveryNote; }
-            if (enumDcValue == CounterTypeDataContract.GoodsReceipt) { return CounterTypeEnum.GoodsReceipt; }
-            if (enumDcValue == CounterTypeDataContract.Invoice) { return CounterTypeEnum.Invoice; }
-            if (enumDcValue == CounterTypeDataContract.ERPNotification) { return CounterTypeEnum.ERPNotification; }
-            if (enumDcValue == CounterTypeDataContract.PaymentReceipt) { return CounterTypeEnum.PaymentReceipt; }
-            if (enumDcValue == CounterTypeDataContract.CreditNote) { return CounterTypeEnum.CreditNote; }
-            if (enumDcValue == CounterTypeDataContract.DebitNote) { return CounterTypeEnum.DebitNote; }
+            if (enumDcValue == CounterTypeDataContract.BuyerProceduresInEdition) { return CounterTypeEnum.BuyerProceduresInEdition; }
+            if (enumDcValue == CounterTypeDataContract.BuyerPublished) { return CounterTypeEnum.BuyerPublished; }
+            if (enumDcValue == CounterTypeDataContract.BuyerActiveRequests) { return CounterTypeEnum.BuyerActiveRequests; }
+            if (enumDcValue == CounterTypeDataContract.BuyerUnderApproval) { return CounterTypeEnum.BuyerUnderApproval; }
+            if (enumDcValue == CounterTypeDataContract.MessagesUnread) { return CounterTypeEnum.MessagesUnread; }
+            if (enumDcValue == CounterTypeDataContract.SupplierProposalInEdition) { return CounterTypeEnum.SupplierProposalInEdition; }
+            if (enumDcValue == CounterTypeDataContract.SuppliersInterested) { return CounterTypeEnum.SuppliersInterested; }
+            if (enumDcValue == CounterTypeDataContract.SupplierDirectInvitations) { return CounterTypeEnum.SupplierDirectInvitations; }
+            if (enumDcValue == CounterTypeDataContract.SupplierPendingAwards) { return CounterTypeEnum.SupplierPendingAwards; }
+            if (enumDcValue == CounterTypeDataContract.BuyerClarifications) { return CounterTypeEnum.BuyerClarifications; }
+            if (enumDcValue == CounterTypeDataContract.SupplierClarifications) { return CounterTypeEnum.SupplierClarifications; }
+            if (enumDcValue == CounterTypeDataContract.BuyerPendingTask) { return CounterTypeEnum.BuyerPendingTask; }
+            if (enumDcValue == CounterTypeDataContract.SupplierNewReports) { return CounterTypeEnum.SupplierNewReports; }
+            if (enumDcValue == CounterTypeDataContract.CompanyCredits) { return CounterTypeEnum.CompanyCredits; }
+            if (enumDcValue == CounterTypeDataContract.RequestProposals) { return CounterTypeEnum.RequestProposals; }
+            if (enumDcValue == CounterTypeDataContract.OpportunityDossierCreatedProposals) { return CounterTypeEnum.OpportunityDossierCreatedProposals; }
+            if (enumDcValue == CounterTypeDataContract.OpportunityDossierSubmitedProposals) { return CounterTypeEnum.OpportunityDossierSubmitedProposals; }
+            if (enumDcValue == CounterTypeDataContract.OpportunityDossierInStateProposals) { return CounterTypeEnum.OpportunityDossierInStateProposals; }
             // Reached only when the value matches none of the eighteen listed members, for example
             // a number cast into the enum that has no name.
             throw new System.NotSupportedException();

@@ -18,77 +18,77 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue.HasValue)
             {
-                if(enumDcValue.Value == CounterTypeDataContract.NewEntityCreated)
+                if(enumDcValue.Value == CounterTypeDataContract.BuyerProceduresInEdition)
                 {
-                return CounterTypeEnum.NewEntityCreated;
+                return CounterTypeEnum.BuyerProceduresInEdition;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.EntityRead)
-            {
-                return CounterTypeEnum.EntityRead;
+            if(enumDcValue.Value == CounterTypeDataContract.BuyerPublished)
+                {
+                return CounterTypeEnum.BuyerPublished;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.FullEntityRead)
-            {
-                return CounterTypeEnum.FullEntityRead;
+            if(enumDcValue.Value == CounterTypeDataContract.BuyerActiveRequests)
+                {
+                return CounterTypeEnum.BuyerActiveRequests;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.EntityUpdated)
-            {
-                return CounterTypeEnum.EntityUpdated;
+            if(enumDcValue.Value == CounterTypeDataContract.BuyerUnderApproval)
+                {
+                return CounterTypeEnum.BuyerUnderApproval;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.EntityDeleted)
-            {
-                return CounterTypeEnum.EntityDeleted;
+            if(enumDcValue.Value == CounterTypeDataContract.MessagesUnread)
+                {
+                return CounterTypeEnum.MessagesUnread;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.ParentRead)
-            {
-                return CounterTypeEnum.ParentRead;
+            if(enumDcValue.Value == CounterTypeDataContract.SupplierProposalInEdition)
+                {
+                return CounterTypeEnum.SupplierProposalInEdition;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.ObjectAuditingFieldsSet)
-            {
-                return CounterTypeEnum.ObjectAuditingFieldsSet;
+            if(enumDcValue.Value == CounterTypeDataContract.SuppliersInterested)
+                {
+                return CounterTypeEnum.SuppliersInterested;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.ScalarPropertySet)
-            {
-                return CounterTypeEnum.ScalarPropertySet;
+            if(enumDcValue.Value == CounterTypeDataContract.SupplierDirectInvitations)
+                {
+                return CounterTypeEnum.SupplierDirectInvitations;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.ReferencePropertySet)
-            {
-                return CounterTypeEnum.ReferencePropertySet;
+            if(enumDcValue.Value == CounterTypeDataContract.SupplierPendingAwards)
+                {
+                return CounterTypeEnum.SupplierPendingAwards;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.ForeignKeyPropertySet)
-            {
-                return CounterTypeEnum.ForeignKeyPropertySet;
+            if(enumDcValue.Value == CounterTypeDataContract.BuyerClarifications)
+                {
+                return CounterTypeEnum.BuyerClarifications;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.ReferenceSourceKeyPropertySet)
-            {
-                return CounterTypeEnum.ReferenceSourceKeyPropertySet;
+            if(enumDcValue.Value == CounterTypeDataContract.SupplierClarifications)
+                {
+                return CounterTypeEnum.SupplierClarifications;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.ReferenceTargetKeyPropertySet)
-            {
-                return CounterTypeEnum.ReferenceTargetKeyPropertySet;
+            if(enumDcValue.Value == CounterTypeDataContract.BuyerPendingTask)
+                {
+                return CounterTypeEnum.BuyerPendingTask;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.CollectionReferencePropertySet)
-            {
-                return CounterTypeEnum.CollectionReferencePropertySet;
+            if(enumDcValue.Value == CounterTypeDataContract.SupplierNewReports)
+                {
+                return CounterTypeEnum.SupplierNewReports;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.CollectionForeignKeyPropertySet)
-            {
-                return CounterTypeEnum.CollectionForeignKeyPropertySet;
+            if(enumDcValue.Value == CounterTypeDataContract.CompanyCredits)
+                {
+                return CounterTypeEnum.CompanyCredits;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.CollectionReferenceSourceKeyPropertySet)
-            {
-                return CounterTypeEnum.CollectionReferenceSourceKeyPropertySet;
+            if(enumDcValue.Value == CounterTypeDataContract.RequestProposals)
+                {
+                return CounterTypeEnum.RequestProposals;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.CollectionReferenceTargetKeyPropertySet)
-            {
-                return CounterTypeEnum.CollectionReferenceTargetKeyPropertySet;
+            if(enumDcValue.Value == CounterTypeDataContract.OpportunityDossierCreatedProposals)
+                {
+                return CounterTypeEnum.OpportunityDossierCreatedProposals;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.CodeContractIncluded)
-            {
-                return CounterTypeEnum.CodeContractIncluded;
+            if(enumDcValue.Value == CounterTypeDataContract.OpportunityDossierSubmitedProposals)
+                {
+                return CounterTypeEnum.OpportunityDossierSubmitedProposals;
             }
-            if(enumDcValue.Value == CounterTypeDataContract.ConstraintsIncluded)
-            {
-                return CounterTypeEnum.ConstraintsIncluded;
+            if(enumDcValue.Value == CounterTypeDataContract.OpportunityDossierInStateProposals)
+                {
+                return CounterTypeEnum.OpportunityDossierInStateProposals;
             }
             // Reached only for a value that has no branch above. A member added to either enum
             // must get a branch here and in the three other counter overloads, or that member will
@@ -132,77 +132,77 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static CounterTypeDataContract Transform(CounterTypeEnum enumValue)
         {
-            if(enumValue == CounterTypeEnum.NewEntityCreated)
+            if(enumValue == CounterTypeEnum.BuyerProceduresInEdition)
             {
-                return CounterTypeDataContract.NewEntityCreated;
+                return CounterTypeDataContract.BuyerProceduresInEdition;
             }
-            if(enumValue == CounterTypeEnum.EntityRead)
+            if(enumValue == CounterTypeEnum.BuyerPublished)
             {
-                return CounterTypeDataContract.EntityRead;
+                return CounterTypeDataContract.BuyerPublished;
             }
-            if(enumValue == CounterTypeEnum.FullEntityRead)
+            if(enumValue == CounterTypeEnum.BuyerActiveRequests)
             {
-                return CounterTypeDataContract.FullEntityRead;
+                return CounterTypeDataContract.BuyerActiveRequests;
             }
-            if(enumValue == CounterTypeEnum.EntityUpdated)
+            if(enumValue == CounterTypeEnum.BuyerUnderApproval)
             {
-                return CounterTypeDataContract.EntityUpdated;
+                return CounterTypeDataContract.BuyerUnderApproval;
             }
-            if(enumValue == CounterTypeEnum.EntityDeleted)
+            if(enumValue == CounterTypeEnum.MessagesUnread)
             {
-                return CounterTypeDataContract.EntityDeleted;
+                return CounterTypeDataContract.MessagesUnread;
             }
-            if(enumValue == CounterTypeEnum.ParentRead)
+            if(enumValue == CounterTypeEnum.SupplierProposalInEdition)
             {
-                return CounterTypeDataContract.ParentRead;
+                return CounterTypeDataContract.SupplierProposalInEdition;
             }
-            if(enumValue == CounterTypeEnum.ObjectAuditingFieldsSet)
+            if(enumValue == CounterTypeEnum.SuppliersInterested)
             {
-                return CounterTypeDataContract.ObjectAuditingFieldsSet;
+                return CounterTypeDataContract.SuppliersInterested;
             }
-            if(enumValue == CounterTypeEnum.ScalarPropertySet)
+            if(enumValue == CounterTypeEnum.SupplierDirectInvitations)
             {
-                return CounterTypeDataContract.ScalarPropertySet;
+                return CounterTypeDataContract.SupplierDirectInvitations;
             }
-            if(enumValue == CounterTypeEnum.ReferencePropertySet)
+            if(enumValue == CounterTypeEnum.SupplierPendingAwards)
             {
-                return CounterTypeDataContract.ReferencePropertySet;
+                return CounterTypeDataContract.SupplierPendingAwards;
             }
-            if(enumValue == CounterTypeEnum.ForeignKeyPropertySet)
+            if(enumValue == CounterTypeEnum.BuyerClarifications)
             {
-                return CounterTypeDataContract.ForeignKeyPropertySet;
+                return CounterTypeDataContract.BuyerClarifications;
             }
-            if(enumValue == CounterTypeEnum.ReferenceSourceKeyPropertySet)
+            if(enumValue == CounterTypeEnum.SupplierClarifications)
             {
-                return CounterTypeDataContract.ReferenceSourceKeyPropertySet;
+                return CounterTypeDataContract.SupplierClarifications;
             }
-            if(enumValue == CounterTypeEnum.ReferenceTargetKeyPropertySet)
+            if(enumValue == CounterTypeEnum.BuyerPendingTask)
             {
-                return CounterTypeDataContract.ReferenceTargetKeyPropertySet;
+                return CounterTypeDataContract.BuyerPendingTask;
             }
-            if(enumValue == CounterTypeEnum.CollectionReferencePropertySet)
+            if(enumValue == CounterTypeEnum.SupplierNewReports)
             {
-                return CounterTypeDataContract.CollectionReferencePropertySet;
+                return CounterTypeDataContract.SupplierNewReports;
             }
-            if(enumValue == CounterTypeEnum.CollectionForeignKeyPropertySet)
+            if(enumValue == CounterTypeEnum.CompanyCredits)
             {
-                return CounterTypeDataContract.CollectionForeignKeyPropertySet;
+                return CounterTypeDataContract.CompanyCredits;
             }
-            if(enumValue == CounterTypeEnum.CollectionReferenceSourceKeyPropertySet)
+            if(enumValue == CounterTypeEnum.RequestProposals)
             {
-                return CounterTypeDataContract.CollectionReferenceSourceKeyPropertySet;
+                return CounterTypeDataContract.RequestProposals;
             }
-            if(enumValue == CounterTypeEnum.CollectionReferenceTargetKeyPropertySet)
+            if(enumValue == CounterTypeEnum.OpportunityDossierCreatedProposals)
             {
-                return CounterTypeDataContract.CollectionReferenceTargetKeyPropertySet;
+                return CounterTypeDataContract.OpportunityDossierCreatedProposals;
             }
-            if(enumValue == CounterTypeEnum.CodeContractIncluded)
+            if(enumValue == CounterTypeEnum.OpportunityDossierSubmitedProposals)
             {
-                return CounterTypeDataContract.CodeContractIncluded;
+                return CounterTypeDataContract.OpportunityDossierSubmitedProposals;
             }
-            if(enumValue == CounterTypeEnum.ConstraintsIncluded)
+            if(enumValue == CounterTypeEnum.OpportunityDossierInStateProposals)
             {
-                return CounterTypeDataContract.ConstraintsIncluded;
+                return CounterTypeDataContract.OpportunityDossierInStateProposals;
             }
             throw new System.NotSupportedException();
         }
@@ -215,77 +215,77 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue.HasValue)
             {
-                if(enumValue.Value == CounterTypeEnum.NewEntityCreated)
+                if(enumValue.Value == CounterTypeEnum.BuyerProceduresInEdition)
                 {
-                return CounterTypeDataContract.NewEntityCreated;
+                return CounterTypeDataContract.BuyerProceduresInEdition;
             }
-            if(enumValue.Value == CounterTypeEnum.EntityRead)
-            {
-                return CounterTypeDataContract.EntityRead;
+            if(enumValue.Value == CounterTypeEnum.BuyerPublished)
+                {
+                return CounterTypeDataContract.BuyerPublished;
             }
-            if(enumValue.Value == CounterTypeEnum.FullEntityRead)
-            {
-                return CounterTypeDataContract.FullEntityRead;
+            if(enumValue.Value == CounterTypeEnum.BuyerActiveRequests)
+                {
+                return CounterTypeDataContract.BuyerActiveRequests;
             }
-            if(enumValue.Value == CounterTypeEnum.EntityUpdated)
-            {
-                return CounterTypeDataContract.EntityUpdated;
+            if(enumValue.Value == CounterTypeEnum.BuyerUnderApproval)
+                {
+                return CounterTypeDataContract.BuyerUnderApproval;
             }
-            if(enumValue.Value == CounterTypeEnum.EntityDeleted)
-            {
-                return CounterTypeDataContract.EntityDeleted;
+            if(enumValue.Value == CounterTypeEnum.MessagesUnread)
+                {
+                return CounterTypeDataContract.MessagesUnread;
             }
-            if(enumValue.Value == CounterTypeEnum.ParentRead)
-            {
-                return CounterTypeDataContract.ParentRead;
+            if(enumValue.Value == CounterTypeEnum.SupplierProposalInEdition)
+                {
+                return CounterTypeDataContract.SupplierProposalInEdition;
             }
-            if(enumValue.Value == CounterTypeEnum.ObjectAuditingFieldsSet)
-            {
-                return CounterTypeDataContract.ObjectAuditingFieldsSet;
+            if(enumValue.Value == CounterTypeEnum.SuppliersInterested)
+                {
+                return CounterTypeDataContract.SuppliersInterested;
             }
-            if(enumValue.Value == CounterTypeEnum.ScalarPropertySet)
-            {
-                return CounterTypeDataContract.ScalarPropertySet;
+            if(enumValue.Value == CounterTypeEnum.SupplierDirectInvitations)
+                {
+                return CounterTypeDataContract.SupplierDirectInvitations;
             }
-            if(enumValue.Value == CounterTypeEnum.ReferencePropertySet)
-            {
-                return CounterTypeDataContract.ReferencePropertySet;
+            if(enumValue.Value == CounterTypeEnum.SupplierPendingAwards)
+                {
+                return CounterTypeDataContract.SupplierPendingAwards;
             }
-            if(enumValue.Value == CounterTypeEnum.ForeignKeyPropertySet)
-            {
-                return CounterTypeDataContract.ForeignKeyPropertySet;
+            if(enumValue.Value == CounterTypeEnum.BuyerClarifications)
+                {
+                return CounterTypeDataContract.BuyerClarifications;
             }
-            if(enumValue.Value == CounterTypeEnum.ReferenceSourceKeyPropertySet)
-            {
-                return CounterTypeDataContract.ReferenceSourceKeyPropertySet;
+            if(enumValue.Value == CounterTypeEnum.SupplierClarifications)
+                {
+                return CounterTypeDataContract.SupplierClarifications;
             }
-            if(enumValue.Value == CounterTypeEnum.ReferenceTargetKeyPropertySet)
-            {
-                return CounterTypeDataContract.ReferenceTargetKeyPropertySet;
+            if(enumValue.Value == CounterTypeEnum.BuyerPendingTask)
+                {
+                return CounterTypeDataContract.BuyerPendingTask;
             }
-            if(enumValue.Value == CounterTypeEnum.CollectionReferencePropertySet)
-            {
-                return CounterTypeDataContract.CollectionReferencePropertySet;
+            if(enumValue.Value == CounterTypeEnum.SupplierNewReports)
+                {
+                return CounterTypeDataContract.SupplierNewReports;
             }
-            if(enumValue.Value == CounterTypeEnum.CollectionForeignKeyPropertySet)
-            {
-                return CounterTypeDataContract.CollectionForeignKeyPropertySet;
+            if(enumValue.Value == CounterTypeEnum.CompanyCredits)
+                {
+                return CounterTypeDataContract.CompanyCredits;
             }
-            if(enumValue.Value == CounterTypeEnum.CollectionReferenceSourceKeyPropertySet)
-            {
-                return CounterTypeDataContract.CollectionReferenceSourceKeyPropertySet;
+            if(enumValue.Value == CounterTypeEnum.RequestProposals)
+                {
+                return CounterTypeDataContract.RequestProposals;
             }
-            if(enumValue.Value == CounterTypeEnum.CollectionReferenceTargetKeyPropertySet)
-            {
-                return CounterTypeDataContract.CollectionReferenceTargetKeyPropertySet;
+            if(enumValue.Value == CounterTypeEnum.OpportunityDossierCreatedProposals)
+                {
+                return CounterTypeDataContract.OpportunityDossierCreatedProposals;
             }
-            if(enumValue.Value == CounterTypeEnum.CodeContractIncluded)
-            {
-                return CounterTypeDataContract.CodeContractIncluded;
+            if(enumValue.Value == CounterTypeEnum.OpportunityDossierSubmitedProposals)
+                {
+                return CounterTypeDataContract.OpportunityDossierSubmitedProposals;
             }
-            if(enumValue.Value == CounterTypeEnum.ConstraintsIncluded)
-            {
-                return CounterTypeDataContract.ConstraintsIncluded;
+            if(enumValue.Value == CounterTypeEnum.OpportunityDossierInStateProposals)
+                {
+                return CounterTypeDataContract.OpportunityDossierInStateProposals;
             }
             throw new System.NotSupportedException();
             }
@@ -318,29 +318,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             }
             return list;
         }        public static UserRegisterSecurityQuestionEnum Transform(UserRegisterSecurityQuestionDataContract enumDcValue) {
-            if(enumDcValue == UserRegisterSecurityQuestionDataContract.MyMother)
+            if(enumDcValue == UserRegisterSecurityQuestionDataContract.What_was_your_childhood_nickname)
             {
-                return UserRegisterSecurityQuestionEnum.MyMother;
+                return UserRegisterSecurityQuestionEnum.What_was_your_childhood_nickname;
             }
-            if(enumDcValue == UserRegisterSecurityQuestionDataContract.MyFather)
+            if(enumDcValue == UserRegisterSecurityQuestionDataContract.What_is_the_middle_name_of_your_grandfather)
             {
-                return UserRegisterSecurityQuestionEnum.MyFather;
+                return UserRegisterSecurityQuestionEnum.What_is_the_middle_name_of_your_grandfather;
             }
-            if(enumDcValue == UserRegisterSecurityQuestionDataContract.MyGrandfather)
+            if(enumDcValue == UserRegisterSecurityQuestionDataContract.In_what_city_or_town_was_your_first_job)
             {
-                return UserRegisterSecurityQuestionEnum.MyGrandfather;
+                return UserRegisterSecurityQuestionEnum.In_what_city_or_town_was_your_first_job;
             }
-            if(enumDcValue == UserRegisterSecurityQuestionDataContract.MyBestFriend)
+            if(enumDcValue == UserRegisterSecurityQuestionDataContract.What_was_your_childhood_phone_number)
             {
-                return UserRegisterSecurityQuestionEnum.MyBestFriend;
+                return UserRegisterSecurityQuestionEnum.What_was_your_childhood_phone_number;
             }
-            if(enumDcValue == UserRegisterSecurityQuestionDataContract.MyFirstCar)
+            if(enumDcValue == UserRegisterSecurityQuestionDataContract.What_was_the_last_name_of_your_primary_school_teacher)
             {
-                return UserRegisterSecurityQuestionEnum.MyFirstCar;
+                return UserRegisterSecurityQuestionEnum.What_was_the_last_name_of_your_primary_school_teacher;
             }
-            if(enumDcValue == UserRegisterSecurityQuestionDataContract.MyFirstPet)
+            if(enumDcValue == UserRegisterSecurityQuestionDataContract.Define_your_question)
             {
-                return UserRegisterSecurityQuestionEnum.MyFirstPet;
+                return UserRegisterSecurityQuestionEnum.Define_your_question;
             }
             throw new System.NotSupportedException();
         }
@@ -353,29 +353,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue.HasValue)
             {
-                if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.MyMother)
+                if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.What_was_your_childhood_nickname)
                 {
-                return UserRegisterSecurityQuestionEnum.MyMother;
+                return UserRegisterSecurityQuestionEnum.What_was_your_childhood_nickname;
             }
-            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.MyFather)
-            {
-                return UserRegisterSecurityQuestionEnum.MyFather;
+            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.What_is_the_middle_name_of_your_grandfather)
+                {
+                return UserRegisterSecurityQuestionEnum.What_is_the_middle_name_of_your_grandfather;
             }
-            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.MyGrandfather)
-            {
-                return UserRegisterSecurityQuestionEnum.MyGrandfather;
+            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.In_what_city_or_town_was_your_first_job)
+                {
+                return UserRegisterSecurityQuestionEnum.In_what_city_or_town_was_your_first_job;
             }
-            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.MyBestFriend)
-            {
-                return UserRegisterSecurityQuestionEnum.MyBestFriend;
+            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.What_was_your_childhood_phone_number)
+                {
+                return UserRegisterSecurityQuestionEnum.What_was_your_childhood_phone_number;
             }
-            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.MyFirstCar)
-            {
-                return UserRegisterSecurityQuestionEnum.MyFirstCar;
+            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.What_was_the_last_name_of_your_primary_school_teacher)
+                {
+                return UserRegisterSecurityQuestionEnum.What_was_the_last_name_of_your_primary_school_teacher;
             }
-            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.MyFirstPet)
-            {
-                return UserRegisterSecurityQuestionEnum.MyFirstPet;
+            if(enumDcValue.Value == UserRegisterSecurityQuestionDataContract.Define_your_question)
+                {
+                return UserRegisterSecurityQuestionEnum.Define_your_question;
             }
             throw new System.NotSupportedException();
             }
@@ -407,29 +407,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static UserRegisterSecurityQuestionDataContract Transform(UserRegisterSecurityQuestionEnum enumValue)
         {
-            if(enumValue == UserRegisterSecurityQuestionEnum.MyMother)
+            if(enumValue == UserRegisterSecurityQuestionEnum.What_was_your_childhood_nickname)
             {
-                return UserRegisterSecurityQuestionDataContract.MyMother;
+                return UserRegisterSecurityQuestionDataContract.What_was_your_childhood_nickname;
             }
-            if(enumValue == UserRegisterSecurityQuestionEnum.MyFather)
+            if(enumValue == UserRegisterSecurityQuestionEnum.What_is_the_middle_name_of_your_grandfather)
             {
-                return UserRegisterSecurityQuestionDataContract.MyFather;
+                return UserRegisterSecurityQuestionDataContract.What_is_the_middle_name_of_your_grandfather;
             }
-            if(enumValue == UserRegisterSecurityQuestionEnum.MyGrandfather)
+            if(enumValue == UserRegisterSecurityQuestionEnum.In_what_city_or_town_was_your_first_job)
             {
-                return UserRegisterSecurityQuestionDataContract.MyGrandfather;
+                return UserRegisterSecurityQuestionDataContract.In_what_city_or_town_was_your_first_job;
             }
-            if(enumValue == UserRegisterSecurityQuestionEnum.MyBestFriend)
+            if(enumValue == UserRegisterSecurityQuestionEnum.What_was_your_childhood_phone_number)
             {
-                return UserRegisterSecurityQuestionDataContract.MyBestFriend;
+                return UserRegisterSecurityQuestionDataContract.What_was_your_childhood_phone_number;
             }
-            if(enumValue == UserRegisterSecurityQuestionEnum.MyFirstCar)
+            if(enumValue == UserRegisterSecurityQuestionEnum.What_was_the_last_name_of_your_primary_school_teacher)
             {
-                return UserRegisterSecurityQuestionDataContract.MyFirstCar;
+                return UserRegisterSecurityQuestionDataContract.What_was_the_last_name_of_your_primary_school_teacher;
             }
-            if(enumValue == UserRegisterSecurityQuestionEnum.MyFirstPet)
+            if(enumValue == UserRegisterSecurityQuestionEnum.Define_your_question)
             {
-                return UserRegisterSecurityQuestionDataContract.MyFirstPet;
+                return UserRegisterSecurityQuestionDataContract.Define_your_question;
             }
             throw new System.NotSupportedException();
         }
@@ -442,29 +442,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue.HasValue)
             {
-                if(enumValue.Value == UserRegisterSecurityQuestionEnum.MyMother)
+                if(enumValue.Value == UserRegisterSecurityQuestionEnum.What_was_your_childhood_nickname)
                 {
-                return UserRegisterSecurityQuestionDataContract.MyMother;
+                return UserRegisterSecurityQuestionDataContract.What_was_your_childhood_nickname;
             }
-            if(enumValue.Value == UserRegisterSecurityQuestionEnum.MyFather)
-            {
-                return UserRegisterSecurityQuestionDataContract.MyFather;
+            if(enumValue.Value == UserRegisterSecurityQuestionEnum.What_is_the_middle_name_of_your_grandfather)
+                {
+                return UserRegisterSecurityQuestionDataContract.What_is_the_middle_name_of_your_grandfather;
             }
-            if(enumValue.Value == UserRegisterSecurityQuestionEnum.MyGrandfather)
-            {
-                return UserRegisterSecurityQuestionDataContract.MyGrandfather;
+            if(enumValue.Value == UserRegisterSecurityQuestionEnum.In_what_city_or_town_was_your_first_job)
+                {
+                return UserRegisterSecurityQuestionDataContract.In_what_city_or_town_was_your_first_job;
             }
-            if(enumValue.Value == UserRegisterSecurityQuestionEnum.MyBestFriend)
-            {
-                return UserRegisterSecurityQuestionDataContract.MyBestFriend;
+            if(enumValue.Value == UserRegisterSecurityQuestionEnum.What_was_your_childhood_phone_number)
+                {
+                return UserRegisterSecurityQuestionDataContract.What_was_your_childhood_phone_number;
             }
-            if(enumValue.Value == UserRegisterSecurityQuestionEnum.MyFirstCar)
-            {
-                return UserRegisterSecurityQuestionDataContract.MyFirstCar;
+            if(enumValue.Value == UserRegisterSecurityQuestionEnum.What_was_the_last_name_of_your_primary_school_teacher)
+                {
+                return UserRegisterSecurityQuestionDataContract.What_was_the_last_name_of_your_primary_school_teacher;
             }
-            if(enumValue.Value == UserRegisterSecurityQuestionEnum.MyFirstPet)
-            {
-                return UserRegisterSecurityQuestionDataContract.MyFirstPet;
+            if(enumValue.Value == UserRegisterSecurityQuestionEnum.Define_your_question)
+                {
+                return UserRegisterSecurityQuestionDataContract.Define_your_question;
             }
             throw new System.NotSupportedException();
             }
@@ -498,29 +498,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static MetaObjectContextOptionEnum Transform(MetaObjectContextOptionDataContract enumDcValue)
         {
-            if(enumDcValue == MetaObjectContextOptionDataContract.Current)
+            if(enumDcValue == MetaObjectContextOptionDataContract.Equal)
             {
-                return MetaObjectContextOptionEnum.Current;
+                return MetaObjectContextOptionEnum.Equal;
             }
-            if(enumDcValue == MetaObjectContextOptionDataContract.Included)
+            if(enumDcValue == MetaObjectContextOptionDataContract.Greater)
             {
-                return MetaObjectContextOptionEnum.Included;
+                return MetaObjectContextOptionEnum.Greater;
             }
-            if(enumDcValue == MetaObjectContextOptionDataContract.IncludedWithUsed)
+            if(enumDcValue == MetaObjectContextOptionDataContract.GreaterOrEqual)
             {
-                return MetaObjectContextOptionEnum.IncludedWithUsed;
+                return MetaObjectContextOptionEnum.GreaterOrEqual;
             }
-            if(enumDcValue == MetaObjectContextOptionDataContract.IncludedWithOptimization)
+            if(enumDcValue == MetaObjectContextOptionDataContract.Lesser)
             {
-                return MetaObjectContextOptionEnum.IncludedWithOptimization;
+                return MetaObjectContextOptionEnum.Lesser;
             }
-            if(enumDcValue == MetaObjectContextOptionDataContract.CurrentReplacedWithIncluded)
+            if(enumDcValue == MetaObjectContextOptionDataContract.LesserOrEqual)
             {
-                return MetaObjectContextOptionEnum.CurrentReplacedWithIncluded;
+                return MetaObjectContextOptionEnum.LesserOrEqual;
             }
-            if(enumDcValue == MetaObjectContextOptionDataContract.CurrentReplacedWithIncludedWithUsed)
+            if(enumDcValue == MetaObjectContextOptionDataContract.Different)
             {
-                return MetaObjectContextOptionEnum.CurrentReplacedWithIncludedWithUsed;
+                return MetaObjectContextOptionEnum.Different;
             }
             // Only an option without a branch above reaches this line; the caller gets the
             // exception instead of a default option.

@@ -23,18 +23,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (!enumDcValue.HasValue)
                 return null;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.None)
-                return MetaObjectContextOptionEnum.None;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfOnly)
-                return MetaObjectContextOptionEnum.SelfOnly;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfAndToOneProps)
-                return MetaObjectContextOptionEnum.SelfAndToOneProps;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfAndOneToManyProp1Level)
-                return MetaObjectContextOptionEnum.SelfAndOneToManyProp1Level;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfSelfAndOneToManyProp)
-                return MetaObjectContextOptionEnum.SelfSelfAndOneToManyProp;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.All)
-                return MetaObjectContextOptionEnum.All;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Equal)
+                return MetaObjectContextOptionEnum.Equal;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Greater)
+                return MetaObjectContextOptionEnum.Greater;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.GreaterOrEqual)
+                return MetaObjectContextOptionEnum.GreaterOrEqual;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Lesser)
+                return MetaObjectContextOptionEnum.Lesser;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.LesserOrEqual)
+                return MetaObjectContextOptionEnum.LesserOrEqual;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Different)
+                return MetaObjectContextOptionEnum.Different;
             throw new NotSupportedException();
         }
 
@@ -69,18 +69,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract Transform(MetaObjectContextOptionEnum enumValue)
         {
-            if (enumValue == MetaObjectContextOptionEnum.None)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.None;
-            else if (enumValue == MetaObjectContextOptionEnum.SelfOnly)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfOnly;
-            else if (enumValue == MetaObjectContextOptionEnum.SelfAndToOneProps)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfAndToOneProps;
-            else if (enumValue == MetaObjectContextOptionEnum.SelfAndOneToManyProp1Level)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfAndOneToManyProp1Level;
-            else if (enumValue == MetaObjectContextOptionEnum.SelfSelfAndOneToManyProp)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfSelfAndOneToManyProp;
-            else if (enumValue == MetaObjectContextOptionEnum.All)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.All;
+            if (enumValue == MetaObjectContextOptionEnum.Equal)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Equal;
+            else if (enumValue == MetaObjectContextOptionEnum.Greater)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Greater;
+            else if (enumValue == MetaObjectContextOptionEnum.GreaterOrEqual)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.GreaterOrEqual;
+            else if (enumValue == MetaObjectContextOptionEnum.Lesser)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Lesser;
+            else if (enumValue == MetaObjectContextOptionEnum.LesserOrEqual)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.LesserOrEqual;
+            else if (enumValue == MetaObjectContextOptionEnum.Different)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Different;
             else
                 throw new NotSupportedException();
         }
@@ -93,18 +93,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (!enumValue.HasValue)
                 return null;
-            if (enumValue == MetaObjectContextOptionEnum.None)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.None;
-            if (enumValue == MetaObjectContextOptionEnum.SelfOnly)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfOnly;
-            if (enumValue == MetaObjectContextOptionEnum.SelfAndToOneProps)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfAndToOneProps;
-            if (enumValue == MetaObjectContextOptionEnum.SelfAndOneToManyProp1Level)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfAndOneToManyProp1Level;
-            if (enumValue == MetaObjectContextOptionEnum.SelfSelfAndOneToManyProp)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.SelfSelfAndOneToManyProp;
-            if (enumValue == MetaObjectContextOptionEnum.All)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.All;
+            if (enumValue == MetaObjectContextOptionEnum.Equal)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Equal;
+            if (enumValue == MetaObjectContextOptionEnum.Greater)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Greater;
+            if (enumValue == MetaObjectContextOptionEnum.GreaterOrEqual)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.GreaterOrEqual;
+            if (enumValue == MetaObjectContextOptionEnum.Lesser)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Lesser;
+            if (enumValue == MetaObjectContextOptionEnum.LesserOrEqual)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.LesserOrEqual;
+            if (enumValue == MetaObjectContextOptionEnum.Different)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MetaObjectContextOptionDataContract.Different;
             throw new NotSupportedException();
         }
 
@@ -136,10 +136,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract enumDcValue)
         {
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.CSV)
-                return ExportFormatEnum.CSV;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.XLS)
-                return ExportFormatEnum.XLS;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.Xlsx)
+                return ExportFormatEnum.Xlsx;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.ODS)
+                return ExportFormatEnum.ODS;
             throw new NotSupportedException();
         }
 
@@ -151,10 +151,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (!enumDcValue.HasValue)
                 return null;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.CSV)
-                return ExportFormatEnum.CSV;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.XLS)
-                return ExportFormatEnum.XLS;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.Xlsx)
+                return ExportFormatEnum.Xlsx;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.ODS)
+                return ExportFormatEnum.ODS;
             throw new NotSupportedException();
         }
 
@@ -181,10 +181,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract Transform(Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum enumValue)
         {
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.CSV)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.CSV;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.XLS)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.XLS;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.Xlsx)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.Xlsx;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.ODS)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.ODS;
             throw new NotSupportedException();
         }
 
@@ -196,10 +196,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (!enumValue.HasValue)
                 return null;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.CSV)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.CSV;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.XLS)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.XLS;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.Xlsx)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.Xlsx;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.ODS)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.ODS;
             throw new NotSupportedException();
         }
 
@@ -226,10 +226,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract enumDcValue)
         {
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.PageList)
-                return TypeLOVEnum.PageList;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.StorageList)
-                return TypeLOVEnum.StorageList;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.Acquisition)
+                return TypeLOVEnum.Acquisition;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.Need)
+                return TypeLOVEnum.Need;
             throw new NotSupportedException();
         }
 
@@ -240,10 +240,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (!enumDcValue.HasValue)
                 return null;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.PageList)
-                return TypeLOVEnum.PageList;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.StorageList)
-                return TypeLOVEnum.StorageList;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.Acquisition)
+                return TypeLOVEnum.Acquisition;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.Need)
+                return TypeLOVEnum.Need;
             throw new NotSupportedException();
         }
 
@@ -269,10 +269,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract Transform(Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum enumValue)
         {
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum.PageList)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.PageList;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum.StorageList)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.StorageList;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum.Acquisition)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.Acquisition;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum.Need)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.Need;
             throw new NotSupportedException();
         }
 
@@ -283,10 +283,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (!enumValue.HasValue)
                 return null;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum.PageList)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.PageList;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum.StorageList)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.StorageList;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum.Acquisition)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.Acquisition;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.TypeLOVEnum.Need)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract.Need;
             throw new NotSupportedException();
         }
 
@@ -314,12 +314,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract enumDcValue)
         {
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Order)
-                return SkinDefinedOnEnum.Order;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Shopper)
-                return SkinDefinedOnEnum.Shopper;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Publisher)
-                return SkinDefinedOnEnum.Publisher;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Portal)
+                return SkinDefinedOnEnum.Portal;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Market)
+                return SkinDefinedOnEnum.Market;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Company)
+                return SkinDefinedOnEnum.Company;
             throw new NotSupportedException();
         }
 
@@ -330,12 +330,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (!enumDcValue.HasValue)
                 return null;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Order)
-                return SkinDefinedOnEnum.Order;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Shopper)
-                return SkinDefinedOnEnum.Shopper;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Publisher)
-                return SkinDefinedOnEnum.Publisher;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Portal)
+                return SkinDefinedOnEnum.Portal;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Market)
+                return SkinDefinedOnEnum.Market;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Company)
+                return SkinDefinedOnEnum.Company;
             throw new NotSupportedException();
         }
 
@@ -361,12 +361,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract Transform(Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum enumValue)
         {
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Order)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Order;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Shopper)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Shopper;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Publisher)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Publisher;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Portal)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Portal;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Market)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Market;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Company)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Company;
             throw new NotSupportedException();
         }
 
@@ -377,12 +377,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (!enumValue.HasValue)
                 return null;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Order)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Order;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Shopper)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Shopper;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Publisher)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Publisher;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Portal)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Portal;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Market)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Market;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.SkinDefinedOnEnum.Company)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.SkinDefinedOnDataContract.Company;
             throw new NotSupportedException();
         }
 
@@ -411,14 +411,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract enumDcValue)
         {
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Offline)
-                return MembershipStateEnum.Offline;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member)
+                return MembershipStateEnum.Member;
             if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending)
                 return MembershipStateEnum.Pending;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Online)
-                return MembershipStateEnum.Online;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Suspended)
-                return MembershipStateEnum.Suspended;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Rejected)
+                return MembershipStateEnum.Rejected;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Cancelled)
+                return MembershipStateEnum.Cancelled;
             throw new NotSupportedException();
         }
 
@@ -429,14 +429,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (!enumDcValue.HasValue)
                 return null;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Offline)
-                return MembershipStateEnum.Offline;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member)
+                return MembershipStateEnum.Member;
             if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending)
                 return MembershipStateEnum.Pending;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Online)
-                return MembershipStateEnum.Online;
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Suspended)
-                return MembershipStateEnum.Suspended;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Rejected)
+                return MembershipStateEnum.Rejected;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Cancelled)
+                return MembershipStateEnum.Cancelled;
             throw new NotSupportedException();
         }
 
@@ -463,14 +463,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract Transform(Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum enumValue)
         {
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Offline)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Offline;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Member)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member;
             if (enumValue == Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Pending)
                 return Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Online)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Online;
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Suspended)
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Suspended;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Rejected)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Rejected;
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Cancelled)
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Cancelled;
             throw new NotSupportedException();
         }
     }

@@ -20,17 +20,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			if(enumValue == null)
 			    return null;
 
-			if(enumValue == MembershipStateEnum.UserAssigned)
-				return MembershipStateDataContract.UserAssigned;
+			if(enumValue == MembershipStateEnum.Member)
+				return MembershipStateDataContract.Member;
 
-			if(enumValue == MembershipStateEnum.UserRemoved)
-				return MembershipStateDataContract.UserRemoved;
+			if(enumValue == MembershipStateEnum.Pending)
+				return MembershipStateDataContract.Pending;
 
-			if(enumValue == MembershipStateEnum.RoleAdministrator)
-				return MembershipStateDataContract.RoleAdministrator;
+			if(enumValue == MembershipStateEnum.Rejected)
+				return MembershipStateDataContract.Rejected;
 
-			if(enumValue == MembershipStateEnum.RoleMember)
-				return MembershipStateDataContract.RoleMember;
+			if(enumValue == MembershipStateEnum.Cancelled)
+				return MembershipStateDataContract.Cancelled;
 
 			// A state without a mapping is rejected instead of being passed on with some default,
 			// so adding a member to either enum needs a matching branch here.
@@ -65,11 +65,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		#region ActionOrder
 		public static ActionOrderEnum Transform(ActionOrderDataContract enumDcValue)
 		{
-			if(enumDcValue == ActionOrderDataContract.ASC)
-				return ActionOrderEnum.ASC;
+			if(enumDcValue == ActionOrderDataContract.Before)
+				return ActionOrderEnum.Before;
 
-			if(enumDcValue == ActionOrderDataContract.DESC)
-				return ActionOrderEnum.DESC;
+			if(enumDcValue == ActionOrderDataContract.After)
+				return ActionOrderEnum.After;
 
 			// Any contract value other than ASC or DESC, including an undefined numeric value cast
 			// to the enum, throws rather than picking a sort direction.
@@ -81,11 +81,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             if (enumDcValue == null)
                 return null;
 
-			if(enumDcValue == ActionOrderDataContract.ASC)
-				return ActionOrderEnum.ASC;
+			if(enumDcValue == ActionOrderDataContract.Before)
+				return ActionOrderEnum.Before;
 
-			if(enumDcValue == ActionOrderDataContract.DESC)
-				return ActionOrderEnum.DESC;
+			if(enumDcValue == ActionOrderDataContract.After)
+				return ActionOrderEnum.After;
 
 			throw new NotSupportedException();
 		}
@@ -113,11 +113,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		}
 		public static ActionOrderDataContract Transform(ActionOrderEnum enumValue)
 		{
-			if(enumValue == ActionOrderEnum.ASC)
-				return ActionOrderDataContract.ASC;
+			if(enumValue == ActionOrderEnum.Before)
+				return ActionOrderDataContract.Before;
 
-			if(enumValue == ActionOrderEnum.DESC)
-				return ActionOrderDataContract.DESC;
+			if(enumValue == ActionOrderEnum.After)
+				return ActionOrderDataContract.After;
 
 			throw new NotSupportedException();
 		}
@@ -126,11 +126,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		    if (enumValue == null)
 		        return null;
 
-			if(enumValue == ActionOrderEnum.ASC)
-				return ActionOrderDataContract.ASC;
+			if(enumValue == ActionOrderEnum.Before)
+				return ActionOrderDataContract.Before;
 
-			if(enumValue == ActionOrderEnum.DESC)
-				return ActionOrderDataContract.DESC;
+			if(enumValue == ActionOrderEnum.After)
+				return ActionOrderDataContract.After;
 
 			throw new NotSupportedException();
 		}
@@ -162,8 +162,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			if(enumDcValue == DocumentFormatDataContract.PDF)
 				return DocumentFormatEnum.PDF;
 
-			if(enumDcValue == DocumentFormatDataContract.HTML)
-				return DocumentFormatEnum.HTML;
+			if(enumDcValue == DocumentFormatDataContract.WORD)
+				return DocumentFormatEnum.WORD;
 
 			// Only PDF and HTML map; any other value throws.
 			throw new NotSupportedException();
@@ -176,8 +176,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			if(enumDcValue == DocumentFormatDataContract.PDF)
 				return DocumentFormatEnum.PDF;
 
-			if(enumDcValue == DocumentFormatDataContract.HTML)
-				return DocumentFormatEnum.HTML;
+			if(enumDcValue == DocumentFormatDataContract.WORD)
+				return DocumentFormatEnum.WORD;
 
 			throw new NotSupportedException();
 		}
@@ -204,8 +204,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			if(enumValue == DocumentFormatEnum.PDF)
 				return DocumentFormatDataContract.PDF;
 
-			if(enumValue == DocumentFormatEnum.HTML)
-				return DocumentFormatDataContract.HTML;
+			if(enumValue == DocumentFormatEnum.WORD)
+				return DocumentFormatDataContract.WORD;
 
 			throw new NotSupportedException();
 		}
@@ -217,8 +217,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			if(enumValue == DocumentFormatEnum.PDF)
 				return DocumentFormatDataContract.PDF;
 
-			if(enumValue == DocumentFormatEnum.HTML)
-				return DocumentFormatDataContract.HTML;
+			if(enumValue == DocumentFormatEnum.WORD)
+				return DocumentFormatDataContract.WORD;
 
 			throw new NotSupportedException();
 		}

@@ -31,358 +31,349 @@ if (enumDcValue != null)
 // The checks run top to bottom and the first equal member wins. Each check names a different
 // contract member, so with distinct member values the order has no effect. If two contract members
 // ever shared one numeric value, only the earlier check could match.
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityCreated)
+if (enumDcValue.Value == EventCatalogNameDataContract.AcceptSalesContract)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityCreated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.AcceptSalesContract);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.ActivateSalesContract)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ActivateSalesContract);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityActivated)
+if (enumDcValue.Value == EventCatalogNameDataContract.ApplyRequestAmendment)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityActivated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ApplyRequestAmendment);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityAssigned)
+if (enumDcValue.Value == EventCatalogNameDataContract.ApproveUserTask)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityAssigned);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ApproveUserTask);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityDeleted)
+if (enumDcValue.Value == EventCatalogNameDataContract.CancelProcedureRequest)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityDeleted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CancelProcedureRequest);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityDisabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.CancelProcedureRequestAfterPublish)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityDisabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CancelProcedureRequestAfterPublish);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InappropriateActivityHandled)
+if (enumDcValue.Value == EventCatalogNameDataContract.CancelProcurementContract)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InappropriateActivityHandled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CancelProcurementContract);
 }
-// The combined moved-and-renamed kind is a separate member. It is not converted into the separate
-// moved and renamed kinds, and those two are never combined into it. The same holds for the
-// check-out, version and folder variants further down.
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityMovedAndRenamed)
+if (enumDcValue.Value == EventCatalogNameDataContract.CancelSalesContract)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityMovedAndRenamed);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CancelSalesContract);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityMoved)
+if (enumDcValue.Value == EventCatalogNameDataContract.ClarificationSent)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityMoved);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ClarificationSent);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityRenamed)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateOpportunityDossier)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityRenamed);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateOpportunityDossier);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityArchived)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateSalesContractFromProcurementContract)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityArchived);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateSalesContractFromProcurementContract);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityArchiveRestored)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateSimpleOpportunityDossier)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityArchiveRestored);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateSimpleOpportunityDossier);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityCheckedOut)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateTask)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityCheckedOut);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateTask);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityCheckedBackIn)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateTaskBySystem)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityCheckedBackIn);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateTaskBySystem);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityCheckedInOut)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateUserAndSendInvitation)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityCheckedInOut);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateUserAndSendInvitation);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityCheckOutDiscarded)
+if (enumDcValue.Value == EventCatalogNameDataContract.FinancialDossierFinish)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityCheckOutDiscarded);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.FinancialDossierFinish);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityCheckOutForceDiscarded)
+if (enumDcValue.Value == EventCatalogNameDataContract.GuarantingAntecipationAvailable)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityCheckOutForceDiscarded);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.GuarantingAntecipationAvailable);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityCheckOutMovedAndRenamed)
+if (enumDcValue.Value == EventCatalogNameDataContract.GuarantingPaymentComplete)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityCheckOutMovedAndRenamed);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.GuarantingPaymentComplete);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityCheckOutMoved)
+if (enumDcValue.Value == EventCatalogNameDataContract.LotChecked)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityCheckOutMoved);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.LotChecked);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityCheckOutRenamed)
+if (enumDcValue.Value == EventCatalogNameDataContract.LotUnchecked)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityCheckOutRenamed);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.LotUnchecked);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityVersionAdded)
+if (enumDcValue.Value == EventCatalogNameDataContract.MembershipAccept)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityVersionAdded);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.MembershipAccept);
 }
-// Member names are used exactly as both enums spell them. Renaming one side alone breaks the build
-// here rather than silently mismatching.
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityVersionDiscarted)
+if (enumDcValue.Value == EventCatalogNameDataContract.MembershipReject)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityVersionDiscarted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.MembershipReject);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityVersionForceDiscarted)
+if (enumDcValue.Value == EventCatalogNameDataContract.NotifyCompanyOfCreditsToExpire)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityVersionForceDiscarted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.NotifyCompanyOfCreditsToExpire);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityVersionReverted)
+if (enumDcValue.Value == EventCatalogNameDataContract.OpenEnvelopeWithoutWorkflow)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityVersionReverted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.OpenEnvelopeWithoutWorkflow);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityVersionMovedAndRenamed)
+if (enumDcValue.Value == EventCatalogNameDataContract.OpenEnvelopeWithWorkflow)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityVersionMovedAndRenamed);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.OpenEnvelopeWithWorkflow);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityVersionMoved)
+if (enumDcValue.Value == EventCatalogNameDataContract.PaymentConfirmation)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityVersionMoved);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PaymentConfirmation);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityVersionRenamed)
+if (enumDcValue.Value == EventCatalogNameDataContract.ProcedureMessage)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityVersionRenamed);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ProcedureMessage);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityVersionArchived)
+if (enumDcValue.Value == EventCatalogNameDataContract.ProcedureReplyReceiptEmited)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityVersionArchived);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ProcedureReplyReceiptEmited);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityVersionArchiveRestored)
+if (enumDcValue.Value == EventCatalogNameDataContract.ProcedureReplyWithdraw)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityVersionArchiveRestored);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ProcedureReplyWithdraw);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.PropertyCreated)
+if (enumDcValue.Value == EventCatalogNameDataContract.PublishBiddersList)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PropertyCreated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PublishBiddersList);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.PropertyUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.PublishNegotiationRequest)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PropertyUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PublishNegotiationRequest);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.PropertyActivated)
+if (enumDcValue.Value == EventCatalogNameDataContract.PublishProcedureRequest)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PropertyActivated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PublishProcedureRequest);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.PropertyAssigned)
+if (enumDcValue.Value == EventCatalogNameDataContract.PublishRepliesList)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PropertyAssigned);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PublishRepliesList);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.PropertyDeleted)
+if (enumDcValue.Value == EventCatalogNameDataContract.PurchaseConfirmation)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PropertyDeleted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PurchaseConfirmation);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.PropertyDisabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.RejectProcurementContract)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PropertyDisabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RejectProcurementContract);
 }
-// The root institution hierarchy import and the plain institution hierarchy import, mapped further
-// down, are distinct kinds and stay distinct after conversion.
-if (enumDcValue.Value == EventCatalogNameDataContract.RootInstitutionHierarchyImported)
+if (enumDcValue.Value == EventCatalogNameDataContract.RejectSalesContract)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RootInstitutionHierarchyImported);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RejectSalesContract);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.AclBlockUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.SalesContractChangeStatus)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.AclBlockUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SalesContractChangeStatus);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.ServiceStoppedByUser)
+if (enumDcValue.Value == EventCatalogNameDataContract.SaveProcedureEventsSubscription)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ServiceStoppedByUser);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SaveProcedureEventsSubscription);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.ServiceActivatedByUser)
+if (enumDcValue.Value == EventCatalogNameDataContract.SaveRequestAmendment)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ServiceActivatedByUser);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SaveRequestAmendment);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.ServiceEventGenerated)
+if (enumDcValue.Value == EventCatalogNameDataContract.SaveTeam)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ServiceEventGenerated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SaveTeam);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.UserCenterDisabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.SendNotAward)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.UserCenterDisabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SendNotAward);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.SystemCenterDisabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.SubmitDeliveryPanel)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SystemCenterDisabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SubmitDeliveryPanel);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.UserInterfaceDisabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.AccessRecoverySendEmail)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.UserInterfaceDisabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.AccessRecoverySendEmail);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.DocumentManagementCenterDisabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.CertificateFailedLogin)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.DocumentManagementCenterDisabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CertificateFailedLogin);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.DocumentManagementInterfaceDisabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.CertificateLogin)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.DocumentManagementInterfaceDisabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CertificateLogin);
 }
-// The raw user-action kinds come in object-set and collection pairs for each target. Each member
-// of a pair maps only to its own counterpart.
-if (enumDcValue.Value == EventCatalogNameDataContract.RawActionTakedByUserMasterEntityVersionObjectSet)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreatePartnerCompany)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RawActionTakedByUserMasterEntityVersionObjectSet);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreatePartnerCompany);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.RawActionTakedByUserMasterEntityCollection)
+if (enumDcValue.Value == EventCatalogNameDataContract.DelegateLogin)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RawActionTakedByUserMasterEntityCollection);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.DelegateLogin);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.RawActionTakedByUserModelMasterEntityObjectSet)
+if (enumDcValue.Value == EventCatalogNameDataContract.InviteCompany)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RawActionTakedByUserModelMasterEntityObjectSet);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InviteCompany);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.RawActionTakedByUserModelMasterEntityCollection)
+if (enumDcValue.Value == EventCatalogNameDataContract.SendMBPaymentConfirmation)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RawActionTakedByUserModelMasterEntityCollection);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SendMBPaymentConfirmation);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.RawActionTakedByUserEntityObjectSet)
+if (enumDcValue.Value == EventCatalogNameDataContract.SendUserMembershipEmailRequest)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RawActionTakedByUserEntityObjectSet);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SendUserMembershipEmailRequest);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.RawActionTakedByUserEntityCollection)
+if (enumDcValue.Value == EventCatalogNameDataContract.UsernameFailedLogin)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RawActionTakedByUserEntityCollection);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.UsernameFailedLogin);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.RawActionTakedByUserFolderInstanceObjectSet)
+if (enumDcValue.Value == EventCatalogNameDataContract.UsernameLogin)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RawActionTakedByUserFolderInstanceObjectSet);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.UsernameLogin);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.RawActionTakedByUserFolderInstanceCollection)
+if (enumDcValue.Value == EventCatalogNameDataContract.UserRegister)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RawActionTakedByUserFolderInstanceCollection);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.UserRegister);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityFolderAdded)
+if (enumDcValue.Value == EventCatalogNameDataContract.UserRegisterForBatchImport)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityFolderAdded);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.UserRegisterForBatchImport);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityFolderDeleted)
+if (enumDcValue.Value == EventCatalogNameDataContract.PublishAnnualPurchasingPlan)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityFolderDeleted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PublishAnnualPurchasingPlan);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityFolderMoved)
+if (enumDcValue.Value == EventCatalogNameDataContract.PublishAmendmentAnnualPurchasingPlan)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityFolderMoved);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PublishAmendmentAnnualPurchasingPlan);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityFolderMovedAndRenamed)
+if (enumDcValue.Value == EventCatalogNameDataContract.ProcessDateEvents)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityFolderMovedAndRenamed);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ProcessDateEvents);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityFolderRenamed)
+if (enumDcValue.Value == EventCatalogNameDataContract.VerifyInvoiceIsPending)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityFolderRenamed);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.VerifyInvoiceIsPending);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.EntityFolderUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.VerifyContractIsExpiring)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.EntityFolderUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.VerifyContractIsExpiring);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionCreated)
+if (enumDcValue.Value == EventCatalogNameDataContract.VerifyWarrantyIsExpiring)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionCreated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.VerifyWarrantyIsExpiring);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.SaveProcurementContratModification)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SaveProcurementContratModification);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionDeleted)
+if (enumDcValue.Value == EventCatalogNameDataContract.FinishProcurementContratModification)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionDeleted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.FinishProcurementContratModification);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionSuspended)
+if (enumDcValue.Value == EventCatalogNameDataContract.GenerateInvoiceCode)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionSuspended);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.GenerateInvoiceCode);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionResumed)
+if (enumDcValue.Value == EventCatalogNameDataContract.SendContractInvoice)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionResumed);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SendContractInvoice);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionEnabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateOrUpdateSupplierInvoice)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionEnabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateOrUpdateSupplierInvoice);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionDisabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateOrUpdateBuyerWarranty)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionDisabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateOrUpdateBuyerWarranty);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionGroupCreated)
+if (enumDcValue.Value == EventCatalogNameDataContract.AddOrRemoveBuyerContractDocument)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionGroupCreated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.AddOrRemoveBuyerContractDocument);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionGroupUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.CancelWarranty)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionGroupUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CancelWarranty);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionGroupDeleted)
+if (enumDcValue.Value == EventCatalogNameDataContract.CancelEAuctionRequest)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionGroupDeleted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CancelEAuctionRequest);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionGroupEnabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.FinishEAuctionRequest)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionGroupEnabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.FinishEAuctionRequest);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionGroupDisabled)
+if (enumDcValue.Value == EventCatalogNameDataContract.ProcessContractDateEvents)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionGroupDisabled);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ProcessContractDateEvents);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionMasterEntityCreated)
+if (enumDcValue.Value == EventCatalogNameDataContract.SendContractToSupplier)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionMasterEntityCreated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SendContractToSupplier);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionMasterEntityUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.AddOrRemoveSupplierContractDocument)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionMasterEntityUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.AddOrRemoveSupplierContractDocument);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionMasterEntityDeleted)
+if (enumDcValue.Value == EventCatalogNameDataContract.NotifyOfPaymentDeadlineExpiration)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionMasterEntityDeleted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.NotifyOfPaymentDeadlineExpiration);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionProfileCreated)
+if (enumDcValue.Value == EventCatalogNameDataContract.UpdateSalesContractFromProcurementContractModification)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionProfileCreated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.UpdateSalesContractFromProcurementContractModification);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionProfileUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateOrUpdateSupplierWarranty)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionProfileUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateOrUpdateSupplierWarranty);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionProfileDeleted)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateApprovalWorkflowMessageForModification)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionProfileDeleted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateApprovalWorkflowMessageForModification);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionServiceMappingCreated)
+if (enumDcValue.Value == EventCatalogNameDataContract.ReceivingOffers)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionServiceMappingCreated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.ReceivingOffers);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionServiceMappingUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.SupplierNegotiationApproval)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionServiceMappingUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SupplierNegotiationApproval);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionServiceMappingDeleted)
+if (enumDcValue.Value == EventCatalogNameDataContract.PauseEAuctionRequest)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionServiceMappingDeleted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.PauseEAuctionRequest);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionProfileKeyCreated)
+if (enumDcValue.Value == EventCatalogNameDataContract.RestartEAuctionRequest)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionProfileKeyCreated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RestartEAuctionRequest);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionProfileKeyUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateAuctionEAuctionds)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionProfileKeyUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateAuctionEAuctionds);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InteractionProfileKeyDeleted)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateSalesContractFromProcurementContractWithoutAward)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InteractionProfileKeyDeleted);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateSalesContractFromProcurementContractWithoutAward);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.InstitutionHierarchyImported)
+if (enumDcValue.Value == EventCatalogNameDataContract.SaveSupplierWarranty)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.InstitutionHierarchyImported);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.SaveSupplierWarranty);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.MasterEntityModelCreated)
+if (enumDcValue.Value == EventCatalogNameDataContract.CreateOrUpdateSalesContractModification)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.MasterEntityModelCreated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.CreateOrUpdateSalesContractModification);
 }
-if (enumDcValue.Value == EventCatalogNameDataContract.MasterEntityModelUpdated)
+if (enumDcValue.Value == EventCatalogNameDataContract.RecoveryUsername)
 {
-				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.MasterEntityModelUpdated);
+				return new Nullable<EventCatalogNameEnum>(EventCatalogNameEnum.RecoveryUsername);
 }
 // This is reached only for a non-null value with no matching check. Throwing here keeps an
 // unmapped kind from being reported as a wrong or default entity kind. Adding a member to the

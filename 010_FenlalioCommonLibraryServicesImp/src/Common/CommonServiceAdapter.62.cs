@@ -25,283 +25,1563 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // The checks run one after another and the first match returns, so the order of the
             // branches does not change the result as long as each value appears once. A value
             // listed twice would only ever hit its first branch; the later one would be dead code.
-            if (enumValue == EventCatalogNameEnum.B2CBulkMailingServerShutdown)
-                return EventCatalogNameDataContract.B2CBulkMailingServerShutdown;
+            if (enumValue == EventCatalogNameEnum.AcceptSalesContract)
+                return EventCatalogNameDataContract.AcceptSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.B2CXmlMappingTestFileCompleted)
-                return EventCatalogNameDataContract.B2CXmlMappingTestFileCompleted;
+            if (enumValue == EventCatalogNameEnum.ActivateSalesContract)
+                return EventCatalogNameDataContract.ActivateSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.CommunityInvitationExecuted)
-                return EventCatalogNameDataContract.CommunityInvitationExecuted;
+            if (enumValue == EventCatalogNameEnum.ApplyRequestAmendment)
+                return EventCatalogNameDataContract.ApplyRequestAmendment;
 
-            if (enumValue == EventCatalogNameEnum.ContractGenerationForCommitteeCompleted)
-                return EventCatalogNameDataContract.ContractGenerationForCommitteeCompleted;
+            if (enumValue == EventCatalogNameEnum.ApproveUserTask)
+                return EventCatalogNameDataContract.ApproveUserTask;
 
-            if (enumValue == EventCatalogNameEnum.ContractGenerationForSupplierCompleted)
-                return EventCatalogNameDataContract.ContractGenerationForSupplierCompleted;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequest)
+                return EventCatalogNameDataContract.CancelProcedureRequest;
 
-            if (enumValue == EventCatalogNameEnum.EasyCatalogCommunicationSenderUnhandledException)
-                return EventCatalogNameDataContract.EasyCatalogCommunicationSenderUnhandledException;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequestAfterPublish)
+                return EventCatalogNameDataContract.CancelProcedureRequestAfterPublish;
 
-            if (enumValue == EventCatalogNameEnum.EasyCatalogCommunicationSenderProcessedFile)
-                return EventCatalogNameDataContract.EasyCatalogCommunicationSenderProcessedFile;
+            if (enumValue == EventCatalogNameEnum.CancelProcurementContract)
+                return EventCatalogNameDataContract.CancelProcurementContract;
 
-            // EasyCataLog and EasyCatalog are distinct members with different capitalisation. Each
-            // branch maps to the contract member with the identical spelling, so they must not be
-            // merged or renamed to match each other.
-            if (enumValue == EventCatalogNameEnum.EasyCataLogEntityCreationException)
-                return EventCatalogNameDataContract.EasyCataLogEntityCreationException;
+            if (enumValue == EventCatalogNameEnum.CancelSalesContract)
+                return EventCatalogNameDataContract.CancelSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.EasyCataLogRequestSenderUnhandledException)
-                return EventCatalogNameDataContract.EasyCataLogRequestSenderUnhandledException;
+            if (enumValue == EventCatalogNameEnum.ClarificationSent)
+                return EventCatalogNameDataContract.ClarificationSent;
 
-            if (enumValue == EventCatalogNameEnum.EasyCataLogSenderProcessedFile)
-                return EventCatalogNameDataContract.EasyCataLogSenderProcessedFile;
+            if (enumValue == EventCatalogNameEnum.CreateOpportunityDossier)
+                return EventCatalogNameDataContract.CreateOpportunityDossier;
 
-            if (enumValue == EventCatalogNameEnum.EasyCsvCatalogSenderProcessedFile)
-                return EventCatalogNameDataContract.EasyCsvCatalogSenderProcessedFile;
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContract)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContract;
 
-            if (enumValue == EventCatalogNameEnum.EuEsenderProcessedFile)
-                return EventCatalogNameDataContract.EuEsenderProcessedFile;
+            if (enumValue == EventCatalogNameEnum.CreateSimpleOpportunityDossier)
+                return EventCatalogNameDataContract.CreateSimpleOpportunityDossier;
 
-            if (enumValue == EventCatalogNameEnum.ExternalCataLogRequestSenderUnhandledException)
-                return EventCatalogNameDataContract.ExternalCataLogRequestSenderUnhandledException;
+            if (enumValue == EventCatalogNameEnum.CreateTask)
+                return EventCatalogNameDataContract.CreateTask;
 
-            if (enumValue == EventCatalogNameEnum.ExternalCataLogSenderProcessedFile)
-                return EventCatalogNameDataContract.ExternalCataLogSenderProcessedFile;
+            if (enumValue == EventCatalogNameEnum.CreateTaskBySystem)
+                return EventCatalogNameDataContract.CreateTaskBySystem;
 
-            if (enumValue == EventCatalogNameEnum.FtpProcessorCorruptedMessage)
-                return EventCatalogNameDataContract.FtpProcessorCorruptedMessage;
+            if (enumValue == EventCatalogNameEnum.CreateUserAndSendInvitation)
+                return EventCatalogNameDataContract.CreateUserAndSendInvitation;
 
-            if (enumValue == EventCatalogNameEnum.FtpProcessorError)
-                return EventCatalogNameDataContract.FtpProcessorError;
+            if (enumValue == EventCatalogNameEnum.FinancialDossierFinish)
+                return EventCatalogNameDataContract.FinancialDossierFinish;
 
-            if (enumValue == EventCatalogNameEnum.FtpProcessorFailedToSend)
-                return EventCatalogNameDataContract.FtpProcessorFailedToSend;
+            if (enumValue == EventCatalogNameEnum.GuarantingAntecipationAvailable)
+                return EventCatalogNameDataContract.GuarantingAntecipationAvailable;
 
-            if (enumValue == EventCatalogNameEnum.GenericXmlReceiverException)
-                return EventCatalogNameDataContract.GenericXmlReceiverException;
+            if (enumValue == EventCatalogNameEnum.GuarantingPaymentComplete)
+                return EventCatalogNameDataContract.GuarantingPaymentComplete;
 
-            if (enumValue == EventCatalogNameEnum.HttpCommunicationServerReceiverUnhandledException)
-                return EventCatalogNameDataContract.HttpCommunicationServerReceiverUnhandledException;
+            if (enumValue == EventCatalogNameEnum.LotChecked)
+                return EventCatalogNameDataContract.LotChecked;
 
-            if (enumValue == EventCatalogNameEnum.HttpCommunicationServerSenderUnhandledException)
-                return EventCatalogNameDataContract.HttpCommunicationServerSenderUnhandledException;
+            if (enumValue == EventCatalogNameEnum.LotUnchecked)
+                return EventCatalogNameDataContract.LotUnchecked;
 
-            if (enumValue == EventCatalogNameEnum.IdentityWorkflowExecutionException)
-                return EventCatalogNameDataContract.IdentityWorkflowExecutionException;
+            if (enumValue == EventCatalogNameEnum.MembershipAccept)
+                return EventCatalogNameDataContract.MembershipAccept;
 
-            if (enumValue == EventCatalogNameEnum.IdentityWorkflowFinalizationException)
-                return EventCatalogNameDataContract.IdentityWorkflowFinalizationException;
+            if (enumValue == EventCatalogNameEnum.MembershipReject)
+                return EventCatalogNameDataContract.MembershipReject;
 
-            if (enumValue == EventCatalogNameEnum.IdentityWorkflowInitializationException)
-                return EventCatalogNameDataContract.IdentityWorkflowInitializationException;
+            if (enumValue == EventCatalogNameEnum.NotifyCompanyOfCreditsToExpire)
+                return EventCatalogNameDataContract.NotifyCompanyOfCreditsToExpire;
 
-            if (enumValue == EventCatalogNameEnum.IntegrationDiagnosticTestNotification)
-                return EventCatalogNameDataContract.IntegrationDiagnosticTestNotification;
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithoutWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithoutWorkflow;
 
-            if (enumValue == EventCatalogNameEnum.IntegrationNotification)
-                return EventCatalogNameDataContract.IntegrationNotification;
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithWorkflow;
 
-            if (enumValue == EventCatalogNameEnum.IntegrationPlatformPlatformConfigurationException)
-                return EventCatalogNameDataContract.IntegrationPlatformPlatformConfigurationException;
+            if (enumValue == EventCatalogNameEnum.PaymentConfirmation)
+                return EventCatalogNameDataContract.PaymentConfirmation;
 
-            if (enumValue == EventCatalogNameEnum.JanEsenderProcessedFile)
-                return EventCatalogNameDataContract.JanEsenderProcessedFile;
+            if (enumValue == EventCatalogNameEnum.ProcedureMessage)
+                return EventCatalogNameDataContract.ProcedureMessage;
 
-            if (enumValue == EventCatalogNameEnum.LogonFailed)
-                return EventCatalogNameDataContract.LogonFailed;
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyReceiptEmited)
+                return EventCatalogNameDataContract.ProcedureReplyReceiptEmited;
 
-            // The member name is spelled LogonSucced on both sides. It must match the contract
-            // member exactly, because this method pairs the two enums by name, so correcting the
-            // spelling on one side alone would break the build here.
-            if (enumValue == EventCatalogNameEnum.LogonSucced)
-                return EventCatalogNameDataContract.LogonSucced;
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyWithdraw)
+                return EventCatalogNameDataContract.ProcedureReplyWithdraw;
 
-            if (enumValue == EventCatalogNameEnum.PasswordExpired)
-                return EventCatalogNameDataContract.PasswordExpired;
+            if (enumValue == EventCatalogNameEnum.PublishBiddersList)
+                return EventCatalogNameDataContract.PublishBiddersList;
 
-            if (enumValue == EventCatalogNameEnum.PasswordRenewalFailed)
-                return EventCatalogNameDataContract.PasswordRenewalFailed;
+            if (enumValue == EventCatalogNameEnum.PublishNegotiationRequest)
+                return EventCatalogNameDataContract.PublishNegotiationRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishProcedureRequest)
+                return EventCatalogNameDataContract.PublishProcedureRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishRepliesList)
+                return EventCatalogNameDataContract.PublishRepliesList;
+
+            if (enumValue == EventCatalogNameEnum.PurchaseConfirmation)
+                return EventCatalogNameDataContract.PurchaseConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.RejectProcurementContract)
+                return EventCatalogNameDataContract.RejectProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.RejectSalesContract)
+                return EventCatalogNameDataContract.RejectSalesContract;
+
+            if (enumValue == EventCatalogNameEnum.SalesContractChangeStatus)
+                return EventCatalogNameDataContract.SalesContractChangeStatus;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcedureEventsSubscription)
+                return EventCatalogNameDataContract.SaveProcedureEventsSubscription;
+
+            if (enumValue == EventCatalogNameEnum.SaveRequestAmendment)
+                return EventCatalogNameDataContract.SaveRequestAmendment;
+
+            if (enumValue == EventCatalogNameEnum.SaveTeam)
+                return EventCatalogNameDataContract.SaveTeam;
+
+            if (enumValue == EventCatalogNameEnum.SendNotAward)
+                return EventCatalogNameDataContract.SendNotAward;
+
+            if (enumValue == EventCatalogNameEnum.SubmitDeliveryPanel)
+                return EventCatalogNameDataContract.SubmitDeliveryPanel;
+
+            if (enumValue == EventCatalogNameEnum.AccessRecoverySendEmail)
+                return EventCatalogNameDataContract.AccessRecoverySendEmail;
+
+            if (enumValue == EventCatalogNameEnum.CertificateFailedLogin)
+                return EventCatalogNameDataContract.CertificateFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.CertificateLogin)
+                return EventCatalogNameDataContract.CertificateLogin;
+
+            if (enumValue == EventCatalogNameEnum.CreatePartnerCompany)
+                return EventCatalogNameDataContract.CreatePartnerCompany;
+
+            if (enumValue == EventCatalogNameEnum.DelegateLogin)
+                return EventCatalogNameDataContract.DelegateLogin;
+
+            if (enumValue == EventCatalogNameEnum.InviteCompany)
+                return EventCatalogNameDataContract.InviteCompany;
+
+            if (enumValue == EventCatalogNameEnum.SendMBPaymentConfirmation)
+                return EventCatalogNameDataContract.SendMBPaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.SendUserMembershipEmailRequest)
+                return EventCatalogNameDataContract.SendUserMembershipEmailRequest;
+
+            if (enumValue == EventCatalogNameEnum.UsernameFailedLogin)
+                return EventCatalogNameDataContract.UsernameFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.UsernameLogin)
+                return EventCatalogNameDataContract.UsernameLogin;
+
+            if (enumValue == EventCatalogNameEnum.UserRegister)
+                return EventCatalogNameDataContract.UserRegister;
+
+            if (enumValue == EventCatalogNameEnum.UserRegisterForBatchImport)
+                return EventCatalogNameDataContract.UserRegisterForBatchImport;
+
+            if (enumValue == EventCatalogNameEnum.PublishAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.PublishAmendmentAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAmendmentAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.ProcessDateEvents)
+                return EventCatalogNameDataContract.ProcessDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.VerifyInvoiceIsPending)
+                return EventCatalogNameDataContract.VerifyInvoiceIsPending;
+
+            if (enumValue == EventCatalogNameEnum.VerifyContractIsExpiring)
+                return EventCatalogNameDataContract.VerifyContractIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.VerifyWarrantyIsExpiring)
+                return EventCatalogNameDataContract.VerifyWarrantyIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcurementContratModification)
+                return EventCatalogNameDataContract.SaveProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.FinishProcurementContratModification)
+                return EventCatalogNameDataContract.FinishProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.GenerateInvoiceCode)
+                return EventCatalogNameDataContract.GenerateInvoiceCode;
+
+            if (enumValue == EventCatalogNameEnum.SendContractInvoice)
+                return EventCatalogNameDataContract.SendContractInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierInvoice)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateBuyerWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateBuyerWarranty;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveBuyerContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveBuyerContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.CancelWarranty)
+                return EventCatalogNameDataContract.CancelWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CancelEAuctionRequest)
+                return EventCatalogNameDataContract.CancelEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.FinishEAuctionRequest)
+                return EventCatalogNameDataContract.FinishEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.ProcessContractDateEvents)
+                return EventCatalogNameDataContract.ProcessContractDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.SendContractToSupplier)
+                return EventCatalogNameDataContract.SendContractToSupplier;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveSupplierContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveSupplierContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.NotifyOfPaymentDeadlineExpiration)
+                return EventCatalogNameDataContract.NotifyOfPaymentDeadlineExpiration;
+
+            if (enumValue == EventCatalogNameEnum.UpdateSalesContractFromProcurementContractModification)
+                return EventCatalogNameDataContract.UpdateSalesContractFromProcurementContractModification;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateApprovalWorkflowMessageForModification)
+                return EventCatalogNameDataContract.CreateApprovalWorkflowMessageForModification;
+
+            if (enumValue == EventCatalogNameEnum.ReceivingOffers)
+                return EventCatalogNameDataContract.ReceivingOffers;
+
+            if (enumValue == EventCatalogNameEnum.SupplierNegotiationApproval)
+                return EventCatalogNameDataContract.SupplierNegotiationApproval;
+
+            if (enumValue == EventCatalogNameEnum.PauseEAuctionRequest)
+                return EventCatalogNameDataContract.PauseEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.RestartEAuctionRequest)
+                return EventCatalogNameDataContract.RestartEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.CreateAuctionEAuctionds)
+                return EventCatalogNameDataContract.CreateAuctionEAuctionds;
+
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContractWithoutAward)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContractWithoutAward;
+
+            if (enumValue == EventCatalogNameEnum.SaveSupplierWarranty)
+                return EventCatalogNameDataContract.SaveSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSalesContractModification)
+                return EventCatalogNameDataContract.CreateOrUpdateSalesContractModification;
+
+            if (enumValue == EventCatalogNameEnum.RecoveryUsername)
+                return EventCatalogNameDataContract.RecoveryUsername;
 
             // Same spelling as on the contract side; keep both in step, as for LogonSucced.
-            if (enumValue == EventCatalogNameEnum.PasswordRenewalSucced)
-                return EventCatalogNameDataContract.PasswordRenewalSucced;
+            if (enumValue == EventCatalogNameEnum.AcceptSalesContract)
+                return EventCatalogNameDataContract.AcceptSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.ReceiverServiceShutdown)
-                return EventCatalogNameDataContract.ReceiverServiceShutdown;
+            if (enumValue == EventCatalogNameEnum.ActivateSalesContract)
+                return EventCatalogNameDataContract.ActivateSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.ReceiverServiceStarted)
-                return EventCatalogNameDataContract.ReceiverServiceStarted;
+            if (enumValue == EventCatalogNameEnum.ApplyRequestAmendment)
+                return EventCatalogNameDataContract.ApplyRequestAmendment;
 
-            if (enumValue == EventCatalogNameEnum.ServiceEndpointException)
-                return EventCatalogNameDataContract.ServiceEndpointException;
+            if (enumValue == EventCatalogNameEnum.ApproveUserTask)
+                return EventCatalogNameDataContract.ApproveUserTask;
 
-            if (enumValue == EventCatalogNameEnum.SoaCoreConfigurationAppConfigNotFound)
-                return EventCatalogNameDataContract.SoaCoreConfigurationAppConfigNotFound;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequest)
+                return EventCatalogNameDataContract.CancelProcedureRequest;
 
-            if (enumValue == EventCatalogNameEnum.SoaCoreConfigurationException)
-                return EventCatalogNameDataContract.SoaCoreConfigurationException;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequestAfterPublish)
+                return EventCatalogNameDataContract.CancelProcedureRequestAfterPublish;
 
-            if (enumValue == EventCatalogNameEnum.SoaCoreConfigurationModuleConfigNotFound)
-                return EventCatalogNameDataContract.SoaCoreConfigurationModuleConfigNotFound;
+            if (enumValue == EventCatalogNameEnum.CancelProcurementContract)
+                return EventCatalogNameDataContract.CancelProcurementContract;
 
-            if (enumValue == EventCatalogNameEnum.SystemDateChanged)
-                return EventCatalogNameDataContract.SystemDateChanged;
+            if (enumValue == EventCatalogNameEnum.CancelSalesContract)
+                return EventCatalogNameDataContract.CancelSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.TransferException)
-                return EventCatalogNameDataContract.TransferException;
+            if (enumValue == EventCatalogNameEnum.ClarificationSent)
+                return EventCatalogNameDataContract.ClarificationSent;
 
-            if (enumValue == EventCatalogNameEnum.UserAccount)
-                return EventCatalogNameDataContract.UserAccount;
+            if (enumValue == EventCatalogNameEnum.CreateOpportunityDossier)
+                return EventCatalogNameDataContract.CreateOpportunityDossier;
 
-            if (enumValue == EventCatalogNameEnum.UserManagerException)
-                return EventCatalogNameDataContract.UserManagerException;
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContract)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContract;
 
-            if (enumValue == EventCatalogNameEnum.UserWasLockedDueToInactivity)
-                return EventCatalogNameDataContract.UserWasLockedDueToInactivity;
+            if (enumValue == EventCatalogNameEnum.CreateSimpleOpportunityDossier)
+                return EventCatalogNameDataContract.CreateSimpleOpportunityDossier;
+
+            if (enumValue == EventCatalogNameEnum.CreateTask)
+                return EventCatalogNameDataContract.CreateTask;
+
+            if (enumValue == EventCatalogNameEnum.CreateTaskBySystem)
+                return EventCatalogNameDataContract.CreateTaskBySystem;
+
+            if (enumValue == EventCatalogNameEnum.CreateUserAndSendInvitation)
+                return EventCatalogNameDataContract.CreateUserAndSendInvitation;
+
+            if (enumValue == EventCatalogNameEnum.FinancialDossierFinish)
+                return EventCatalogNameDataContract.FinancialDossierFinish;
+
+            if (enumValue == EventCatalogNameEnum.GuarantingAntecipationAvailable)
+                return EventCatalogNameDataContract.GuarantingAntecipationAvailable;
+
+            if (enumValue == EventCatalogNameEnum.GuarantingPaymentComplete)
+                return EventCatalogNameDataContract.GuarantingPaymentComplete;
+
+            if (enumValue == EventCatalogNameEnum.LotChecked)
+                return EventCatalogNameDataContract.LotChecked;
+
+            if (enumValue == EventCatalogNameEnum.LotUnchecked)
+                return EventCatalogNameDataContract.LotUnchecked;
+
+            if (enumValue == EventCatalogNameEnum.MembershipAccept)
+                return EventCatalogNameDataContract.MembershipAccept;
+
+            if (enumValue == EventCatalogNameEnum.MembershipReject)
+                return EventCatalogNameDataContract.MembershipReject;
+
+            if (enumValue == EventCatalogNameEnum.NotifyCompanyOfCreditsToExpire)
+                return EventCatalogNameDataContract.NotifyCompanyOfCreditsToExpire;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithoutWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithoutWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.PaymentConfirmation)
+                return EventCatalogNameDataContract.PaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureMessage)
+                return EventCatalogNameDataContract.ProcedureMessage;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyReceiptEmited)
+                return EventCatalogNameDataContract.ProcedureReplyReceiptEmited;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyWithdraw)
+                return EventCatalogNameDataContract.ProcedureReplyWithdraw;
+
+            if (enumValue == EventCatalogNameEnum.PublishBiddersList)
+                return EventCatalogNameDataContract.PublishBiddersList;
+
+            if (enumValue == EventCatalogNameEnum.PublishNegotiationRequest)
+                return EventCatalogNameDataContract.PublishNegotiationRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishProcedureRequest)
+                return EventCatalogNameDataContract.PublishProcedureRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishRepliesList)
+                return EventCatalogNameDataContract.PublishRepliesList;
+
+            if (enumValue == EventCatalogNameEnum.PurchaseConfirmation)
+                return EventCatalogNameDataContract.PurchaseConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.RejectProcurementContract)
+                return EventCatalogNameDataContract.RejectProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.RejectSalesContract)
+                return EventCatalogNameDataContract.RejectSalesContract;
+
+            if (enumValue == EventCatalogNameEnum.SalesContractChangeStatus)
+                return EventCatalogNameDataContract.SalesContractChangeStatus;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcedureEventsSubscription)
+                return EventCatalogNameDataContract.SaveProcedureEventsSubscription;
+
+            if (enumValue == EventCatalogNameEnum.SaveRequestAmendment)
+                return EventCatalogNameDataContract.SaveRequestAmendment;
+
+            if (enumValue == EventCatalogNameEnum.SaveTeam)
+                return EventCatalogNameDataContract.SaveTeam;
+
+            if (enumValue == EventCatalogNameEnum.SendNotAward)
+                return EventCatalogNameDataContract.SendNotAward;
+
+            if (enumValue == EventCatalogNameEnum.SubmitDeliveryPanel)
+                return EventCatalogNameDataContract.SubmitDeliveryPanel;
+
+            if (enumValue == EventCatalogNameEnum.AccessRecoverySendEmail)
+                return EventCatalogNameDataContract.AccessRecoverySendEmail;
+
+            if (enumValue == EventCatalogNameEnum.CertificateFailedLogin)
+                return EventCatalogNameDataContract.CertificateFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.CertificateLogin)
+                return EventCatalogNameDataContract.CertificateLogin;
+
+            if (enumValue == EventCatalogNameEnum.CreatePartnerCompany)
+                return EventCatalogNameDataContract.CreatePartnerCompany;
+
+            if (enumValue == EventCatalogNameEnum.DelegateLogin)
+                return EventCatalogNameDataContract.DelegateLogin;
+
+            if (enumValue == EventCatalogNameEnum.InviteCompany)
+                return EventCatalogNameDataContract.InviteCompany;
+
+            if (enumValue == EventCatalogNameEnum.SendMBPaymentConfirmation)
+                return EventCatalogNameDataContract.SendMBPaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.SendUserMembershipEmailRequest)
+                return EventCatalogNameDataContract.SendUserMembershipEmailRequest;
+
+            if (enumValue == EventCatalogNameEnum.UsernameFailedLogin)
+                return EventCatalogNameDataContract.UsernameFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.UsernameLogin)
+                return EventCatalogNameDataContract.UsernameLogin;
+
+            if (enumValue == EventCatalogNameEnum.UserRegister)
+                return EventCatalogNameDataContract.UserRegister;
+
+            if (enumValue == EventCatalogNameEnum.UserRegisterForBatchImport)
+                return EventCatalogNameDataContract.UserRegisterForBatchImport;
+
+            if (enumValue == EventCatalogNameEnum.PublishAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.PublishAmendmentAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAmendmentAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.ProcessDateEvents)
+                return EventCatalogNameDataContract.ProcessDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.VerifyInvoiceIsPending)
+                return EventCatalogNameDataContract.VerifyInvoiceIsPending;
+
+            if (enumValue == EventCatalogNameEnum.VerifyContractIsExpiring)
+                return EventCatalogNameDataContract.VerifyContractIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.VerifyWarrantyIsExpiring)
+                return EventCatalogNameDataContract.VerifyWarrantyIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcurementContratModification)
+                return EventCatalogNameDataContract.SaveProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.FinishProcurementContratModification)
+                return EventCatalogNameDataContract.FinishProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.GenerateInvoiceCode)
+                return EventCatalogNameDataContract.GenerateInvoiceCode;
+
+            if (enumValue == EventCatalogNameEnum.SendContractInvoice)
+                return EventCatalogNameDataContract.SendContractInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierInvoice)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateBuyerWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateBuyerWarranty;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveBuyerContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveBuyerContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.CancelWarranty)
+                return EventCatalogNameDataContract.CancelWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CancelEAuctionRequest)
+                return EventCatalogNameDataContract.CancelEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.FinishEAuctionRequest)
+                return EventCatalogNameDataContract.FinishEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.ProcessContractDateEvents)
+                return EventCatalogNameDataContract.ProcessContractDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.SendContractToSupplier)
+                return EventCatalogNameDataContract.SendContractToSupplier;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveSupplierContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveSupplierContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.NotifyOfPaymentDeadlineExpiration)
+                return EventCatalogNameDataContract.NotifyOfPaymentDeadlineExpiration;
+
+            if (enumValue == EventCatalogNameEnum.UpdateSalesContractFromProcurementContractModification)
+                return EventCatalogNameDataContract.UpdateSalesContractFromProcurementContractModification;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateApprovalWorkflowMessageForModification)
+                return EventCatalogNameDataContract.CreateApprovalWorkflowMessageForModification;
+
+            if (enumValue == EventCatalogNameEnum.ReceivingOffers)
+                return EventCatalogNameDataContract.ReceivingOffers;
+
+            if (enumValue == EventCatalogNameEnum.SupplierNegotiationApproval)
+                return EventCatalogNameDataContract.SupplierNegotiationApproval;
+
+            if (enumValue == EventCatalogNameEnum.PauseEAuctionRequest)
+                return EventCatalogNameDataContract.PauseEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.RestartEAuctionRequest)
+                return EventCatalogNameDataContract.RestartEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.CreateAuctionEAuctionds)
+                return EventCatalogNameDataContract.CreateAuctionEAuctionds;
+
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContractWithoutAward)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContractWithoutAward;
+
+            if (enumValue == EventCatalogNameEnum.SaveSupplierWarranty)
+                return EventCatalogNameDataContract.SaveSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSalesContractModification)
+                return EventCatalogNameDataContract.CreateOrUpdateSalesContractModification;
+
+            if (enumValue == EventCatalogNameEnum.RecoveryUsername)
+                return EventCatalogNameDataContract.RecoveryUsername;
 
             // The lower-case name is used as it stands on both enums; renaming it on one side
             // breaks this mapping.
-            if (enumValue == EventCatalogNameEnum.Uuysenderprocessed)
-                return EventCatalogNameDataContract.Uuysenderprocessed;
+            if (enumValue == EventCatalogNameEnum.AcceptSalesContract)
+                return EventCatalogNameDataContract.AcceptSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.VbcXmlReceiverUnhandledException)
-                return EventCatalogNameDataContract.VbcXmlReceiverUnhandledException;
+            if (enumValue == EventCatalogNameEnum.ActivateSalesContract)
+                return EventCatalogNameDataContract.ActivateSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.ViewerNotification)
-                return EventCatalogNameDataContract.ViewerNotification;
+            if (enumValue == EventCatalogNameEnum.ApplyRequestAmendment)
+                return EventCatalogNameDataContract.ApplyRequestAmendment;
 
-            if (enumValue == EventCatalogNameEnum.WebServiceReceiverException)
-                return EventCatalogNameDataContract.WebServiceReceiverException;
+            if (enumValue == EventCatalogNameEnum.ApproveUserTask)
+                return EventCatalogNameDataContract.ApproveUserTask;
 
-            // Branches from here down were added after the alphabetical block above and are not
-            // sorted. Lookup cost grows with position, since every earlier comparison runs first,
-            // but for a few dozen enum comparisons this has no practical effect.
-            if (enumValue == EventCatalogNameEnum.ExternalSupplierEsenderProcessedFile)
-                return EventCatalogNameDataContract.ExternalSupplierEsenderProcessedFile;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequest)
+                return EventCatalogNameDataContract.CancelProcedureRequest;
 
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequestAfterPublish)
+                return EventCatalogNameDataContract.CancelProcedureRequestAfterPublish;
 
-            if (enumValue == EventCatalogNameEnum.ItelligenceSubscriptionsCreated)
-                return EventCatalogNameDataContract.ItelligenceSubscriptionsCreated;
+            if (enumValue == EventCatalogNameEnum.CancelProcurementContract)
+                return EventCatalogNameDataContract.CancelProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.CancelSalesContract)
+                return EventCatalogNameDataContract.CancelSalesContract;
+
+            if (enumValue == EventCatalogNameEnum.ClarificationSent)
+                return EventCatalogNameDataContract.ClarificationSent;
+
+            if (enumValue == EventCatalogNameEnum.CreateOpportunityDossier)
+                return EventCatalogNameDataContract.CreateOpportunityDossier;
+
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContract)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.CreateSimpleOpportunityDossier)
+                return EventCatalogNameDataContract.CreateSimpleOpportunityDossier;
+
+            if (enumValue == EventCatalogNameEnum.CreateTask)
+                return EventCatalogNameDataContract.CreateTask;
+
+            if (enumValue == EventCatalogNameEnum.CreateTaskBySystem)
+                return EventCatalogNameDataContract.CreateTaskBySystem;
+
+            if (enumValue == EventCatalogNameEnum.CreateUserAndSendInvitation)
+                return EventCatalogNameDataContract.CreateUserAndSendInvitation;
+
+            if (enumValue == EventCatalogNameEnum.FinancialDossierFinish)
+                return EventCatalogNameDataContract.FinancialDossierFinish;
+
+            if (enumValue == EventCatalogNameEnum.GuarantingAntecipationAvailable)
+                return EventCatalogNameDataContract.GuarantingAntecipationAvailable;
+
+            if (enumValue == EventCatalogNameEnum.GuarantingPaymentComplete)
+                return EventCatalogNameDataContract.GuarantingPaymentComplete;
+
+            if (enumValue == EventCatalogNameEnum.LotChecked)
+                return EventCatalogNameDataContract.LotChecked;
+
+            if (enumValue == EventCatalogNameEnum.LotUnchecked)
+                return EventCatalogNameDataContract.LotUnchecked;
+
+            if (enumValue == EventCatalogNameEnum.MembershipAccept)
+                return EventCatalogNameDataContract.MembershipAccept;
+
+            if (enumValue == EventCatalogNameEnum.MembershipReject)
+                return EventCatalogNameDataContract.MembershipReject;
+
+            if (enumValue == EventCatalogNameEnum.NotifyCompanyOfCreditsToExpire)
+                return EventCatalogNameDataContract.NotifyCompanyOfCreditsToExpire;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithoutWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithoutWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.PaymentConfirmation)
+                return EventCatalogNameDataContract.PaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureMessage)
+                return EventCatalogNameDataContract.ProcedureMessage;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyReceiptEmited)
+                return EventCatalogNameDataContract.ProcedureReplyReceiptEmited;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyWithdraw)
+                return EventCatalogNameDataContract.ProcedureReplyWithdraw;
+
+            if (enumValue == EventCatalogNameEnum.PublishBiddersList)
+                return EventCatalogNameDataContract.PublishBiddersList;
+
+            if (enumValue == EventCatalogNameEnum.PublishNegotiationRequest)
+                return EventCatalogNameDataContract.PublishNegotiationRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishProcedureRequest)
+                return EventCatalogNameDataContract.PublishProcedureRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishRepliesList)
+                return EventCatalogNameDataContract.PublishRepliesList;
+
+            if (enumValue == EventCatalogNameEnum.PurchaseConfirmation)
+                return EventCatalogNameDataContract.PurchaseConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.RejectProcurementContract)
+                return EventCatalogNameDataContract.RejectProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.RejectSalesContract)
+                return EventCatalogNameDataContract.RejectSalesContract;
+
+            if (enumValue == EventCatalogNameEnum.SalesContractChangeStatus)
+                return EventCatalogNameDataContract.SalesContractChangeStatus;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcedureEventsSubscription)
+                return EventCatalogNameDataContract.SaveProcedureEventsSubscription;
+
+            if (enumValue == EventCatalogNameEnum.SaveRequestAmendment)
+                return EventCatalogNameDataContract.SaveRequestAmendment;
+
+            if (enumValue == EventCatalogNameEnum.SaveTeam)
+                return EventCatalogNameDataContract.SaveTeam;
+
+            if (enumValue == EventCatalogNameEnum.SendNotAward)
+                return EventCatalogNameDataContract.SendNotAward;
+
+            if (enumValue == EventCatalogNameEnum.SubmitDeliveryPanel)
+                return EventCatalogNameDataContract.SubmitDeliveryPanel;
+
+            if (enumValue == EventCatalogNameEnum.AccessRecoverySendEmail)
+                return EventCatalogNameDataContract.AccessRecoverySendEmail;
+
+            if (enumValue == EventCatalogNameEnum.CertificateFailedLogin)
+                return EventCatalogNameDataContract.CertificateFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.CertificateLogin)
+                return EventCatalogNameDataContract.CertificateLogin;
+
+            if (enumValue == EventCatalogNameEnum.CreatePartnerCompany)
+                return EventCatalogNameDataContract.CreatePartnerCompany;
+
+            if (enumValue == EventCatalogNameEnum.DelegateLogin)
+                return EventCatalogNameDataContract.DelegateLogin;
+
+            if (enumValue == EventCatalogNameEnum.InviteCompany)
+                return EventCatalogNameDataContract.InviteCompany;
+
+            if (enumValue == EventCatalogNameEnum.SendMBPaymentConfirmation)
+                return EventCatalogNameDataContract.SendMBPaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.SendUserMembershipEmailRequest)
+                return EventCatalogNameDataContract.SendUserMembershipEmailRequest;
+
+            if (enumValue == EventCatalogNameEnum.UsernameFailedLogin)
+                return EventCatalogNameDataContract.UsernameFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.UsernameLogin)
+                return EventCatalogNameDataContract.UsernameLogin;
+
+            if (enumValue == EventCatalogNameEnum.UserRegister)
+                return EventCatalogNameDataContract.UserRegister;
+
+            if (enumValue == EventCatalogNameEnum.UserRegisterForBatchImport)
+                return EventCatalogNameDataContract.UserRegisterForBatchImport;
+
+            if (enumValue == EventCatalogNameEnum.PublishAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.PublishAmendmentAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAmendmentAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.ProcessDateEvents)
+                return EventCatalogNameDataContract.ProcessDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.VerifyInvoiceIsPending)
+                return EventCatalogNameDataContract.VerifyInvoiceIsPending;
+
+            if (enumValue == EventCatalogNameEnum.VerifyContractIsExpiring)
+                return EventCatalogNameDataContract.VerifyContractIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.VerifyWarrantyIsExpiring)
+                return EventCatalogNameDataContract.VerifyWarrantyIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcurementContratModification)
+                return EventCatalogNameDataContract.SaveProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.FinishProcurementContratModification)
+                return EventCatalogNameDataContract.FinishProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.GenerateInvoiceCode)
+                return EventCatalogNameDataContract.GenerateInvoiceCode;
+
+            if (enumValue == EventCatalogNameEnum.SendContractInvoice)
+                return EventCatalogNameDataContract.SendContractInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierInvoice)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateBuyerWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateBuyerWarranty;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveBuyerContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveBuyerContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.CancelWarranty)
+                return EventCatalogNameDataContract.CancelWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CancelEAuctionRequest)
+                return EventCatalogNameDataContract.CancelEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.FinishEAuctionRequest)
+                return EventCatalogNameDataContract.FinishEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.ProcessContractDateEvents)
+                return EventCatalogNameDataContract.ProcessContractDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.SendContractToSupplier)
+                return EventCatalogNameDataContract.SendContractToSupplier;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveSupplierContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveSupplierContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.NotifyOfPaymentDeadlineExpiration)
+                return EventCatalogNameDataContract.NotifyOfPaymentDeadlineExpiration;
+
+            if (enumValue == EventCatalogNameEnum.UpdateSalesContractFromProcurementContractModification)
+                return EventCatalogNameDataContract.UpdateSalesContractFromProcurementContractModification;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateApprovalWorkflowMessageForModification)
+                return EventCatalogNameDataContract.CreateApprovalWorkflowMessageForModification;
+
+            if (enumValue == EventCatalogNameEnum.ReceivingOffers)
+                return EventCatalogNameDataContract.ReceivingOffers;
+
+            if (enumValue == EventCatalogNameEnum.SupplierNegotiationApproval)
+                return EventCatalogNameDataContract.SupplierNegotiationApproval;
+
+            if (enumValue == EventCatalogNameEnum.PauseEAuctionRequest)
+                return EventCatalogNameDataContract.PauseEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.RestartEAuctionRequest)
+                return EventCatalogNameDataContract.RestartEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.CreateAuctionEAuctionds)
+                return EventCatalogNameDataContract.CreateAuctionEAuctionds;
+
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContractWithoutAward)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContractWithoutAward;
+
+            if (enumValue == EventCatalogNameEnum.SaveSupplierWarranty)
+                return EventCatalogNameDataContract.SaveSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSalesContractModification)
+                return EventCatalogNameDataContract.CreateOrUpdateSalesContractModification;
+
+            if (enumValue == EventCatalogNameEnum.RecoveryUsername)
+                return EventCatalogNameDataContract.RecoveryUsername;
 
             // UserImported and UserImport are two separate members, each with its own contract
             // value; neither stands in for the other.
-            if (enumValue == EventCatalogNameEnum.UserImported)
-                return EventCatalogNameDataContract.UserImported;
+            if (enumValue == EventCatalogNameEnum.AcceptSalesContract)
+                return EventCatalogNameDataContract.AcceptSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.UserImport)
-                return EventCatalogNameDataContract.UserImport;
+            if (enumValue == EventCatalogNameEnum.ActivateSalesContract)
+                return EventCatalogNameDataContract.ActivateSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.EnterprisePortalError)
-                return EventCatalogNameDataContract.EnterprisePortalError;
+            if (enumValue == EventCatalogNameEnum.ApplyRequestAmendment)
+                return EventCatalogNameDataContract.ApplyRequestAmendment;
 
-            if (enumValue == EventCatalogNameEnum.USRequestOfferDataCreated)
-                return EventCatalogNameDataContract.USRequestOfferDataCreated;
+            if (enumValue == EventCatalogNameEnum.ApproveUserTask)
+                return EventCatalogNameDataContract.ApproveUserTask;
 
-            if (enumValue == EventCatalogNameEnum.UserDataAnonymized)
-                return EventCatalogNameDataContract.UserDataAnonymized;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequest)
+                return EventCatalogNameDataContract.CancelProcedureRequest;
 
-            if (enumValue == EventCatalogNameEnum.ExposedUOMExceptionNoExDapUOM)
-                return EventCatalogNameDataContract.ExposedUOMExceptionNoExDapUOM;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequestAfterPublish)
+                return EventCatalogNameDataContract.CancelProcedureRequestAfterPublish;
 
-            if (enumValue == EventCatalogNameEnum.ExposedUOMExceptionUOMorderCollNull)
-                return EventCatalogNameDataContract.ExposedUOMExceptionUOMorderCollNull;
+            if (enumValue == EventCatalogNameEnum.CancelProcurementContract)
+                return EventCatalogNameDataContract.CancelProcurementContract;
 
-            if (enumValue == EventCatalogNameEnum.GetListOfFileStatusDataContractException)
-                return EventCatalogNameDataContract.GetListOfFileStatusDataContractException;
+            if (enumValue == EventCatalogNameEnum.CancelSalesContract)
+                return EventCatalogNameDataContract.CancelSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.GetValueForAttributesDataContractException)
-                return EventCatalogNameDataContract.GetValueForAttributesDataContractException;
+            if (enumValue == EventCatalogNameEnum.ClarificationSent)
+                return EventCatalogNameDataContract.ClarificationSent;
 
-            if (enumValue == EventCatalogNameEnum.IsCorporateEmailConfigurationMissingException)
-                return EventCatalogNameDataContract.IsCorporateEmailConfigurationMissingException;
+            if (enumValue == EventCatalogNameEnum.CreateOpportunityDossier)
+                return EventCatalogNameDataContract.CreateOpportunityDossier;
 
-            if (enumValue == EventCatalogNameEnum.IsMDXConfigurationMissingException)
-                return EventCatalogNameDataContract.IsMDXConfigurationMissingException;
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContract)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContract;
 
-            if (enumValue == EventCatalogNameEnum.SystemException)
-                return EventCatalogNameDataContract.SystemException;
+            if (enumValue == EventCatalogNameEnum.CreateSimpleOpportunityDossier)
+                return EventCatalogNameDataContract.CreateSimpleOpportunityDossier;
 
-            if (enumValue == EventCatalogNameEnum.UserManagerConfigurationMissingException)
-                return EventCatalogNameDataContract.UserManagerConfigurationMissingException;
+            if (enumValue == EventCatalogNameEnum.CreateTask)
+                return EventCatalogNameDataContract.CreateTask;
 
-            if (enumValue == EventCatalogNameEnum.StorageServiceMissingConfigurationException)
-                return EventCatalogNameDataContract.StorageServiceMissingConfigurationException;
+            if (enumValue == EventCatalogNameEnum.CreateTaskBySystem)
+                return EventCatalogNameDataContract.CreateTaskBySystem;
 
-            if (enumValue == EventCatalogNameEnum.StorageServiceShutdown)
-                return EventCatalogNameDataContract.StorageServiceShutdown;
+            if (enumValue == EventCatalogNameEnum.CreateUserAndSendInvitation)
+                return EventCatalogNameDataContract.CreateUserAndSendInvitation;
 
-            if (enumValue == EventCatalogNameEnum.StorageServiceStarted)
-                return EventCatalogNameDataContract.StorageServiceStarted;
+            if (enumValue == EventCatalogNameEnum.FinancialDossierFinish)
+                return EventCatalogNameDataContract.FinancialDossierFinish;
 
-            if (enumValue == EventCatalogNameEnum.StorageUnhandledExceptionOccurred)
-                return EventCatalogNameDataContract.StorageUnhandledExceptionOccurred;
+            if (enumValue == EventCatalogNameEnum.GuarantingAntecipationAvailable)
+                return EventCatalogNameDataContract.GuarantingAntecipationAvailable;
 
-            if (enumValue == EventCatalogNameEnum.UnableToDeleteCrmCustomerStatementException)
-                return EventCatalogNameDataContract.UnableToDeleteCrmCustomerStatementException;
+            if (enumValue == EventCatalogNameEnum.GuarantingPaymentComplete)
+                return EventCatalogNameDataContract.GuarantingPaymentComplete;
 
-            if (enumValue == EventCatalogNameEnum.UnExpectedDataContractException)
-                return EventCatalogNameDataContract.UnExpectedDataContractException;
+            if (enumValue == EventCatalogNameEnum.LotChecked)
+                return EventCatalogNameDataContract.LotChecked;
 
-            if (enumValue == EventCatalogNameEnum.PasswordChanged)
-                return EventCatalogNameDataContract.PasswordChanged;
+            if (enumValue == EventCatalogNameEnum.LotUnchecked)
+                return EventCatalogNameDataContract.LotUnchecked;
 
-            if (enumValue == EventCatalogNameEnum.CXmlReceiverUnhandledException)
-                return EventCatalogNameDataContract.CXmlReceiverUnhandledException;
+            if (enumValue == EventCatalogNameEnum.MembershipAccept)
+                return EventCatalogNameDataContract.MembershipAccept;
+
+            if (enumValue == EventCatalogNameEnum.MembershipReject)
+                return EventCatalogNameDataContract.MembershipReject;
+
+            if (enumValue == EventCatalogNameEnum.NotifyCompanyOfCreditsToExpire)
+                return EventCatalogNameDataContract.NotifyCompanyOfCreditsToExpire;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithoutWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithoutWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.PaymentConfirmation)
+                return EventCatalogNameDataContract.PaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureMessage)
+                return EventCatalogNameDataContract.ProcedureMessage;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyReceiptEmited)
+                return EventCatalogNameDataContract.ProcedureReplyReceiptEmited;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyWithdraw)
+                return EventCatalogNameDataContract.ProcedureReplyWithdraw;
+
+            if (enumValue == EventCatalogNameEnum.PublishBiddersList)
+                return EventCatalogNameDataContract.PublishBiddersList;
+
+            if (enumValue == EventCatalogNameEnum.PublishNegotiationRequest)
+                return EventCatalogNameDataContract.PublishNegotiationRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishProcedureRequest)
+                return EventCatalogNameDataContract.PublishProcedureRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishRepliesList)
+                return EventCatalogNameDataContract.PublishRepliesList;
+
+            if (enumValue == EventCatalogNameEnum.PurchaseConfirmation)
+                return EventCatalogNameDataContract.PurchaseConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.RejectProcurementContract)
+                return EventCatalogNameDataContract.RejectProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.RejectSalesContract)
+                return EventCatalogNameDataContract.RejectSalesContract;
+
+            if (enumValue == EventCatalogNameEnum.SalesContractChangeStatus)
+                return EventCatalogNameDataContract.SalesContractChangeStatus;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcedureEventsSubscription)
+                return EventCatalogNameDataContract.SaveProcedureEventsSubscription;
+
+            if (enumValue == EventCatalogNameEnum.SaveRequestAmendment)
+                return EventCatalogNameDataContract.SaveRequestAmendment;
+
+            if (enumValue == EventCatalogNameEnum.SaveTeam)
+                return EventCatalogNameDataContract.SaveTeam;
+
+            if (enumValue == EventCatalogNameEnum.SendNotAward)
+                return EventCatalogNameDataContract.SendNotAward;
+
+            if (enumValue == EventCatalogNameEnum.SubmitDeliveryPanel)
+                return EventCatalogNameDataContract.SubmitDeliveryPanel;
+
+            if (enumValue == EventCatalogNameEnum.AccessRecoverySendEmail)
+                return EventCatalogNameDataContract.AccessRecoverySendEmail;
+
+            if (enumValue == EventCatalogNameEnum.CertificateFailedLogin)
+                return EventCatalogNameDataContract.CertificateFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.CertificateLogin)
+                return EventCatalogNameDataContract.CertificateLogin;
+
+            if (enumValue == EventCatalogNameEnum.CreatePartnerCompany)
+                return EventCatalogNameDataContract.CreatePartnerCompany;
+
+            if (enumValue == EventCatalogNameEnum.DelegateLogin)
+                return EventCatalogNameDataContract.DelegateLogin;
+
+            if (enumValue == EventCatalogNameEnum.InviteCompany)
+                return EventCatalogNameDataContract.InviteCompany;
+
+            if (enumValue == EventCatalogNameEnum.SendMBPaymentConfirmation)
+                return EventCatalogNameDataContract.SendMBPaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.SendUserMembershipEmailRequest)
+                return EventCatalogNameDataContract.SendUserMembershipEmailRequest;
+
+            if (enumValue == EventCatalogNameEnum.UsernameFailedLogin)
+                return EventCatalogNameDataContract.UsernameFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.UsernameLogin)
+                return EventCatalogNameDataContract.UsernameLogin;
+
+            if (enumValue == EventCatalogNameEnum.UserRegister)
+                return EventCatalogNameDataContract.UserRegister;
+
+            if (enumValue == EventCatalogNameEnum.UserRegisterForBatchImport)
+                return EventCatalogNameDataContract.UserRegisterForBatchImport;
+
+            if (enumValue == EventCatalogNameEnum.PublishAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.PublishAmendmentAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAmendmentAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.ProcessDateEvents)
+                return EventCatalogNameDataContract.ProcessDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.VerifyInvoiceIsPending)
+                return EventCatalogNameDataContract.VerifyInvoiceIsPending;
+
+            if (enumValue == EventCatalogNameEnum.VerifyContractIsExpiring)
+                return EventCatalogNameDataContract.VerifyContractIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.VerifyWarrantyIsExpiring)
+                return EventCatalogNameDataContract.VerifyWarrantyIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcurementContratModification)
+                return EventCatalogNameDataContract.SaveProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.FinishProcurementContratModification)
+                return EventCatalogNameDataContract.FinishProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.GenerateInvoiceCode)
+                return EventCatalogNameDataContract.GenerateInvoiceCode;
+
+            if (enumValue == EventCatalogNameEnum.SendContractInvoice)
+                return EventCatalogNameDataContract.SendContractInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierInvoice)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateBuyerWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateBuyerWarranty;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveBuyerContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveBuyerContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.CancelWarranty)
+                return EventCatalogNameDataContract.CancelWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CancelEAuctionRequest)
+                return EventCatalogNameDataContract.CancelEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.FinishEAuctionRequest)
+                return EventCatalogNameDataContract.FinishEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.ProcessContractDateEvents)
+                return EventCatalogNameDataContract.ProcessContractDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.SendContractToSupplier)
+                return EventCatalogNameDataContract.SendContractToSupplier;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveSupplierContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveSupplierContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.NotifyOfPaymentDeadlineExpiration)
+                return EventCatalogNameDataContract.NotifyOfPaymentDeadlineExpiration;
+
+            if (enumValue == EventCatalogNameEnum.UpdateSalesContractFromProcurementContractModification)
+                return EventCatalogNameDataContract.UpdateSalesContractFromProcurementContractModification;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateApprovalWorkflowMessageForModification)
+                return EventCatalogNameDataContract.CreateApprovalWorkflowMessageForModification;
+
+            if (enumValue == EventCatalogNameEnum.ReceivingOffers)
+                return EventCatalogNameDataContract.ReceivingOffers;
+
+            if (enumValue == EventCatalogNameEnum.SupplierNegotiationApproval)
+                return EventCatalogNameDataContract.SupplierNegotiationApproval;
+
+            if (enumValue == EventCatalogNameEnum.PauseEAuctionRequest)
+                return EventCatalogNameDataContract.PauseEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.RestartEAuctionRequest)
+                return EventCatalogNameDataContract.RestartEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.CreateAuctionEAuctionds)
+                return EventCatalogNameDataContract.CreateAuctionEAuctionds;
+
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContractWithoutAward)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContractWithoutAward;
+
+            if (enumValue == EventCatalogNameEnum.SaveSupplierWarranty)
+                return EventCatalogNameDataContract.SaveSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSalesContractModification)
+                return EventCatalogNameDataContract.CreateOrUpdateSalesContractModification;
+
+            if (enumValue == EventCatalogNameEnum.RecoveryUsername)
+                return EventCatalogNameDataContract.RecoveryUsername;
 
             // BulkMailingServiceShutdown is separate from B2CBulkMailingServerShutdown at the top;
             // both are kept and map independently.
-            if (enumValue == EventCatalogNameEnum.BulkMailingServiceShutdown)
-                return EventCatalogNameDataContract.BulkMailingServiceShutdown;
+            if (enumValue == EventCatalogNameEnum.AcceptSalesContract)
+                return EventCatalogNameDataContract.AcceptSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.BulkMailMessageScannerError)
-                return EventCatalogNameDataContract.BulkMailMessageScannerError;
+            if (enumValue == EventCatalogNameEnum.ActivateSalesContract)
+                return EventCatalogNameDataContract.ActivateSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.WsExSystemNotificationDispatcherReceiverUnhandledException)
-                return EventCatalogNameDataContract.WsExSystemNotificationDispatcherReceiverUnhandledException;
+            if (enumValue == EventCatalogNameEnum.ApplyRequestAmendment)
+                return EventCatalogNameDataContract.ApplyRequestAmendment;
 
-            if (enumValue == EventCatalogNameEnum.WsExSystemNotificationDispatcherSenderUnhandledException)
-                return EventCatalogNameDataContract.WsExSystemNotificationDispatcherSenderUnhandledException;
+            if (enumValue == EventCatalogNameEnum.ApproveUserTask)
+                return EventCatalogNameDataContract.ApproveUserTask;
 
-            if (enumValue == EventCatalogNameEnum.EasyCatalogCommunicationReceiverException)
-                return EventCatalogNameDataContract.EasyCatalogCommunicationReceiverException;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequest)
+                return EventCatalogNameDataContract.CancelProcedureRequest;
 
-            if (enumValue == EventCatalogNameEnum.EasyCatalogCommunicationReceiverShutdown)
-                return EventCatalogNameDataContract.EasyCatalogCommunicationReceiverShutdown;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequestAfterPublish)
+                return EventCatalogNameDataContract.CancelProcedureRequestAfterPublish;
 
-            if (enumValue == EventCatalogNameEnum.EasyCatalogCommunicationReceiverStarted)
-                return EventCatalogNameDataContract.EasyCatalogCommunicationReceiverStarted;
+            if (enumValue == EventCatalogNameEnum.CancelProcurementContract)
+                return EventCatalogNameDataContract.CancelProcurementContract;
 
-            if (enumValue == EventCatalogNameEnum.EasyCatalogCommunicationSenderException)
-                return EventCatalogNameDataContract.EasyCatalogCommunicationSenderException;
+            if (enumValue == EventCatalogNameEnum.CancelSalesContract)
+                return EventCatalogNameDataContract.CancelSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.EasyCatalogCommunicationSenderShutdown)
-                return EventCatalogNameDataContract.EasyCatalogCommunicationSenderShutdown;
+            if (enumValue == EventCatalogNameEnum.ClarificationSent)
+                return EventCatalogNameDataContract.ClarificationSent;
 
-            if (enumValue == EventCatalogNameEnum.EasyCatalogCommunicationSenderStarted)
-                return EventCatalogNameDataContract.EasyCatalogCommunicationSenderStarted;
+            if (enumValue == EventCatalogNameEnum.CreateOpportunityDossier)
+                return EventCatalogNameDataContract.CreateOpportunityDossier;
+
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContract)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.CreateSimpleOpportunityDossier)
+                return EventCatalogNameDataContract.CreateSimpleOpportunityDossier;
+
+            if (enumValue == EventCatalogNameEnum.CreateTask)
+                return EventCatalogNameDataContract.CreateTask;
+
+            if (enumValue == EventCatalogNameEnum.CreateTaskBySystem)
+                return EventCatalogNameDataContract.CreateTaskBySystem;
+
+            if (enumValue == EventCatalogNameEnum.CreateUserAndSendInvitation)
+                return EventCatalogNameDataContract.CreateUserAndSendInvitation;
+
+            if (enumValue == EventCatalogNameEnum.FinancialDossierFinish)
+                return EventCatalogNameDataContract.FinancialDossierFinish;
+
+            if (enumValue == EventCatalogNameEnum.GuarantingAntecipationAvailable)
+                return EventCatalogNameDataContract.GuarantingAntecipationAvailable;
+
+            if (enumValue == EventCatalogNameEnum.GuarantingPaymentComplete)
+                return EventCatalogNameDataContract.GuarantingPaymentComplete;
+
+            if (enumValue == EventCatalogNameEnum.LotChecked)
+                return EventCatalogNameDataContract.LotChecked;
+
+            if (enumValue == EventCatalogNameEnum.LotUnchecked)
+                return EventCatalogNameDataContract.LotUnchecked;
+
+            if (enumValue == EventCatalogNameEnum.MembershipAccept)
+                return EventCatalogNameDataContract.MembershipAccept;
+
+            if (enumValue == EventCatalogNameEnum.MembershipReject)
+                return EventCatalogNameDataContract.MembershipReject;
+
+            if (enumValue == EventCatalogNameEnum.NotifyCompanyOfCreditsToExpire)
+                return EventCatalogNameDataContract.NotifyCompanyOfCreditsToExpire;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithoutWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithoutWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.PaymentConfirmation)
+                return EventCatalogNameDataContract.PaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureMessage)
+                return EventCatalogNameDataContract.ProcedureMessage;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyReceiptEmited)
+                return EventCatalogNameDataContract.ProcedureReplyReceiptEmited;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyWithdraw)
+                return EventCatalogNameDataContract.ProcedureReplyWithdraw;
+
+            if (enumValue == EventCatalogNameEnum.PublishBiddersList)
+                return EventCatalogNameDataContract.PublishBiddersList;
+
+            if (enumValue == EventCatalogNameEnum.PublishNegotiationRequest)
+                return EventCatalogNameDataContract.PublishNegotiationRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishProcedureRequest)
+                return EventCatalogNameDataContract.PublishProcedureRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishRepliesList)
+                return EventCatalogNameDataContract.PublishRepliesList;
+
+            if (enumValue == EventCatalogNameEnum.PurchaseConfirmation)
+                return EventCatalogNameDataContract.PurchaseConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.RejectProcurementContract)
+                return EventCatalogNameDataContract.RejectProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.RejectSalesContract)
+                return EventCatalogNameDataContract.RejectSalesContract;
+
+            if (enumValue == EventCatalogNameEnum.SalesContractChangeStatus)
+                return EventCatalogNameDataContract.SalesContractChangeStatus;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcedureEventsSubscription)
+                return EventCatalogNameDataContract.SaveProcedureEventsSubscription;
+
+            if (enumValue == EventCatalogNameEnum.SaveRequestAmendment)
+                return EventCatalogNameDataContract.SaveRequestAmendment;
+
+            if (enumValue == EventCatalogNameEnum.SaveTeam)
+                return EventCatalogNameDataContract.SaveTeam;
+
+            if (enumValue == EventCatalogNameEnum.SendNotAward)
+                return EventCatalogNameDataContract.SendNotAward;
+
+            if (enumValue == EventCatalogNameEnum.SubmitDeliveryPanel)
+                return EventCatalogNameDataContract.SubmitDeliveryPanel;
+
+            if (enumValue == EventCatalogNameEnum.AccessRecoverySendEmail)
+                return EventCatalogNameDataContract.AccessRecoverySendEmail;
+
+            if (enumValue == EventCatalogNameEnum.CertificateFailedLogin)
+                return EventCatalogNameDataContract.CertificateFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.CertificateLogin)
+                return EventCatalogNameDataContract.CertificateLogin;
+
+            if (enumValue == EventCatalogNameEnum.CreatePartnerCompany)
+                return EventCatalogNameDataContract.CreatePartnerCompany;
+
+            if (enumValue == EventCatalogNameEnum.DelegateLogin)
+                return EventCatalogNameDataContract.DelegateLogin;
+
+            if (enumValue == EventCatalogNameEnum.InviteCompany)
+                return EventCatalogNameDataContract.InviteCompany;
+
+            if (enumValue == EventCatalogNameEnum.SendMBPaymentConfirmation)
+                return EventCatalogNameDataContract.SendMBPaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.SendUserMembershipEmailRequest)
+                return EventCatalogNameDataContract.SendUserMembershipEmailRequest;
+
+            if (enumValue == EventCatalogNameEnum.UsernameFailedLogin)
+                return EventCatalogNameDataContract.UsernameFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.UsernameLogin)
+                return EventCatalogNameDataContract.UsernameLogin;
+
+            if (enumValue == EventCatalogNameEnum.UserRegister)
+                return EventCatalogNameDataContract.UserRegister;
+
+            if (enumValue == EventCatalogNameEnum.UserRegisterForBatchImport)
+                return EventCatalogNameDataContract.UserRegisterForBatchImport;
+
+            if (enumValue == EventCatalogNameEnum.PublishAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.PublishAmendmentAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAmendmentAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.ProcessDateEvents)
+                return EventCatalogNameDataContract.ProcessDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.VerifyInvoiceIsPending)
+                return EventCatalogNameDataContract.VerifyInvoiceIsPending;
+
+            if (enumValue == EventCatalogNameEnum.VerifyContractIsExpiring)
+                return EventCatalogNameDataContract.VerifyContractIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.VerifyWarrantyIsExpiring)
+                return EventCatalogNameDataContract.VerifyWarrantyIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcurementContratModification)
+                return EventCatalogNameDataContract.SaveProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.FinishProcurementContratModification)
+                return EventCatalogNameDataContract.FinishProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.GenerateInvoiceCode)
+                return EventCatalogNameDataContract.GenerateInvoiceCode;
+
+            if (enumValue == EventCatalogNameEnum.SendContractInvoice)
+                return EventCatalogNameDataContract.SendContractInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierInvoice)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateBuyerWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateBuyerWarranty;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveBuyerContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveBuyerContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.CancelWarranty)
+                return EventCatalogNameDataContract.CancelWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CancelEAuctionRequest)
+                return EventCatalogNameDataContract.CancelEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.FinishEAuctionRequest)
+                return EventCatalogNameDataContract.FinishEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.ProcessContractDateEvents)
+                return EventCatalogNameDataContract.ProcessContractDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.SendContractToSupplier)
+                return EventCatalogNameDataContract.SendContractToSupplier;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveSupplierContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveSupplierContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.NotifyOfPaymentDeadlineExpiration)
+                return EventCatalogNameDataContract.NotifyOfPaymentDeadlineExpiration;
+
+            if (enumValue == EventCatalogNameEnum.UpdateSalesContractFromProcurementContractModification)
+                return EventCatalogNameDataContract.UpdateSalesContractFromProcurementContractModification;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateApprovalWorkflowMessageForModification)
+                return EventCatalogNameDataContract.CreateApprovalWorkflowMessageForModification;
+
+            if (enumValue == EventCatalogNameEnum.ReceivingOffers)
+                return EventCatalogNameDataContract.ReceivingOffers;
+
+            if (enumValue == EventCatalogNameEnum.SupplierNegotiationApproval)
+                return EventCatalogNameDataContract.SupplierNegotiationApproval;
+
+            if (enumValue == EventCatalogNameEnum.PauseEAuctionRequest)
+                return EventCatalogNameDataContract.PauseEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.RestartEAuctionRequest)
+                return EventCatalogNameDataContract.RestartEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.CreateAuctionEAuctionds)
+                return EventCatalogNameDataContract.CreateAuctionEAuctionds;
+
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContractWithoutAward)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContractWithoutAward;
+
+            if (enumValue == EventCatalogNameEnum.SaveSupplierWarranty)
+                return EventCatalogNameDataContract.SaveSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSalesContractModification)
+                return EventCatalogNameDataContract.CreateOrUpdateSalesContractModification;
+
+            if (enumValue == EventCatalogNameEnum.RecoveryUsername)
+                return EventCatalogNameDataContract.RecoveryUsername;
 
             // EasyCataLogCommunication members are separate from the
             // EasyCatalogCommunicationReceiver and Sender members below; each keeps its own
             // contract value.
-            if (enumValue == EventCatalogNameEnum.EasyCataLogCommunicationShutdown)
-                return EventCatalogNameDataContract.EasyCataLogCommunicationShutdown;
+            if (enumValue == EventCatalogNameEnum.AcceptSalesContract)
+                return EventCatalogNameDataContract.AcceptSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.EasyCataLogCommunicationStarted)
-                return EventCatalogNameDataContract.EasyCataLogCommunicationStarted;
+            if (enumValue == EventCatalogNameEnum.ActivateSalesContract)
+                return EventCatalogNameDataContract.ActivateSalesContract;
 
-            if (enumValue == EventCatalogNameEnum.GetNotValidCatalogs)
-                return EventCatalogNameDataContract.GetNotValidCatalogs;
+            if (enumValue == EventCatalogNameEnum.ApplyRequestAmendment)
+                return EventCatalogNameDataContract.ApplyRequestAmendment;
 
-            if (enumValue == EventCatalogNameEnum.IsNotValidGln)
-                return EventCatalogNameDataContract.IsNotValidGln;
+            if (enumValue == EventCatalogNameEnum.ApproveUserTask)
+                return EventCatalogNameDataContract.ApproveUserTask;
 
-            if (enumValue == EventCatalogNameEnum.IsSameAsCustomerGln)
-                return EventCatalogNameDataContract.IsSameAsCustomerGln;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequest)
+                return EventCatalogNameDataContract.CancelProcedureRequest;
 
-            if (enumValue == EventCatalogNameEnum.BisLogTooLong)
-                return EventCatalogNameDataContract.BisLogTooLong;
+            if (enumValue == EventCatalogNameEnum.CancelProcedureRequestAfterPublish)
+                return EventCatalogNameDataContract.CancelProcedureRequestAfterPublish;
+
+            if (enumValue == EventCatalogNameEnum.CancelProcurementContract)
+                return EventCatalogNameDataContract.CancelProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.CancelSalesContract)
+                return EventCatalogNameDataContract.CancelSalesContract;
+
+            if (enumValue == EventCatalogNameEnum.ClarificationSent)
+                return EventCatalogNameDataContract.ClarificationSent;
+
+            if (enumValue == EventCatalogNameEnum.CreateOpportunityDossier)
+                return EventCatalogNameDataContract.CreateOpportunityDossier;
+
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContract)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.CreateSimpleOpportunityDossier)
+                return EventCatalogNameDataContract.CreateSimpleOpportunityDossier;
+
+            if (enumValue == EventCatalogNameEnum.CreateTask)
+                return EventCatalogNameDataContract.CreateTask;
+
+            if (enumValue == EventCatalogNameEnum.CreateTaskBySystem)
+                return EventCatalogNameDataContract.CreateTaskBySystem;
+
+            if (enumValue == EventCatalogNameEnum.CreateUserAndSendInvitation)
+                return EventCatalogNameDataContract.CreateUserAndSendInvitation;
+
+            if (enumValue == EventCatalogNameEnum.FinancialDossierFinish)
+                return EventCatalogNameDataContract.FinancialDossierFinish;
+
+            if (enumValue == EventCatalogNameEnum.GuarantingAntecipationAvailable)
+                return EventCatalogNameDataContract.GuarantingAntecipationAvailable;
+
+            if (enumValue == EventCatalogNameEnum.GuarantingPaymentComplete)
+                return EventCatalogNameDataContract.GuarantingPaymentComplete;
+
+            if (enumValue == EventCatalogNameEnum.LotChecked)
+                return EventCatalogNameDataContract.LotChecked;
+
+            if (enumValue == EventCatalogNameEnum.LotUnchecked)
+                return EventCatalogNameDataContract.LotUnchecked;
+
+            if (enumValue == EventCatalogNameEnum.MembershipAccept)
+                return EventCatalogNameDataContract.MembershipAccept;
+
+            if (enumValue == EventCatalogNameEnum.MembershipReject)
+                return EventCatalogNameDataContract.MembershipReject;
+
+            if (enumValue == EventCatalogNameEnum.NotifyCompanyOfCreditsToExpire)
+                return EventCatalogNameDataContract.NotifyCompanyOfCreditsToExpire;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithoutWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithoutWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.OpenEnvelopeWithWorkflow)
+                return EventCatalogNameDataContract.OpenEnvelopeWithWorkflow;
+
+            if (enumValue == EventCatalogNameEnum.PaymentConfirmation)
+                return EventCatalogNameDataContract.PaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureMessage)
+                return EventCatalogNameDataContract.ProcedureMessage;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyReceiptEmited)
+                return EventCatalogNameDataContract.ProcedureReplyReceiptEmited;
+
+            if (enumValue == EventCatalogNameEnum.ProcedureReplyWithdraw)
+                return EventCatalogNameDataContract.ProcedureReplyWithdraw;
+
+            if (enumValue == EventCatalogNameEnum.PublishBiddersList)
+                return EventCatalogNameDataContract.PublishBiddersList;
+
+            if (enumValue == EventCatalogNameEnum.PublishNegotiationRequest)
+                return EventCatalogNameDataContract.PublishNegotiationRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishProcedureRequest)
+                return EventCatalogNameDataContract.PublishProcedureRequest;
+
+            if (enumValue == EventCatalogNameEnum.PublishRepliesList)
+                return EventCatalogNameDataContract.PublishRepliesList;
+
+            if (enumValue == EventCatalogNameEnum.PurchaseConfirmation)
+                return EventCatalogNameDataContract.PurchaseConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.RejectProcurementContract)
+                return EventCatalogNameDataContract.RejectProcurementContract;
+
+            if (enumValue == EventCatalogNameEnum.RejectSalesContract)
+                return EventCatalogNameDataContract.RejectSalesContract;
+
+            if (enumValue == EventCatalogNameEnum.SalesContractChangeStatus)
+                return EventCatalogNameDataContract.SalesContractChangeStatus;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcedureEventsSubscription)
+                return EventCatalogNameDataContract.SaveProcedureEventsSubscription;
+
+            if (enumValue == EventCatalogNameEnum.SaveRequestAmendment)
+                return EventCatalogNameDataContract.SaveRequestAmendment;
+
+            if (enumValue == EventCatalogNameEnum.SaveTeam)
+                return EventCatalogNameDataContract.SaveTeam;
+
+            if (enumValue == EventCatalogNameEnum.SendNotAward)
+                return EventCatalogNameDataContract.SendNotAward;
+
+            if (enumValue == EventCatalogNameEnum.SubmitDeliveryPanel)
+                return EventCatalogNameDataContract.SubmitDeliveryPanel;
+
+            if (enumValue == EventCatalogNameEnum.AccessRecoverySendEmail)
+                return EventCatalogNameDataContract.AccessRecoverySendEmail;
+
+            if (enumValue == EventCatalogNameEnum.CertificateFailedLogin)
+                return EventCatalogNameDataContract.CertificateFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.CertificateLogin)
+                return EventCatalogNameDataContract.CertificateLogin;
+
+            if (enumValue == EventCatalogNameEnum.CreatePartnerCompany)
+                return EventCatalogNameDataContract.CreatePartnerCompany;
+
+            if (enumValue == EventCatalogNameEnum.DelegateLogin)
+                return EventCatalogNameDataContract.DelegateLogin;
+
+            if (enumValue == EventCatalogNameEnum.InviteCompany)
+                return EventCatalogNameDataContract.InviteCompany;
+
+            if (enumValue == EventCatalogNameEnum.SendMBPaymentConfirmation)
+                return EventCatalogNameDataContract.SendMBPaymentConfirmation;
+
+            if (enumValue == EventCatalogNameEnum.SendUserMembershipEmailRequest)
+                return EventCatalogNameDataContract.SendUserMembershipEmailRequest;
+
+            if (enumValue == EventCatalogNameEnum.UsernameFailedLogin)
+                return EventCatalogNameDataContract.UsernameFailedLogin;
+
+            if (enumValue == EventCatalogNameEnum.UsernameLogin)
+                return EventCatalogNameDataContract.UsernameLogin;
+
+            if (enumValue == EventCatalogNameEnum.UserRegister)
+                return EventCatalogNameDataContract.UserRegister;
+
+            if (enumValue == EventCatalogNameEnum.UserRegisterForBatchImport)
+                return EventCatalogNameDataContract.UserRegisterForBatchImport;
+
+            if (enumValue == EventCatalogNameEnum.PublishAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.PublishAmendmentAnnualPurchasingPlan)
+                return EventCatalogNameDataContract.PublishAmendmentAnnualPurchasingPlan;
+
+            if (enumValue == EventCatalogNameEnum.ProcessDateEvents)
+                return EventCatalogNameDataContract.ProcessDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.VerifyInvoiceIsPending)
+                return EventCatalogNameDataContract.VerifyInvoiceIsPending;
+
+            if (enumValue == EventCatalogNameEnum.VerifyContractIsExpiring)
+                return EventCatalogNameDataContract.VerifyContractIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.VerifyWarrantyIsExpiring)
+                return EventCatalogNameDataContract.VerifyWarrantyIsExpiring;
+
+            if (enumValue == EventCatalogNameEnum.SaveProcurementContratModification)
+                return EventCatalogNameDataContract.SaveProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.FinishProcurementContratModification)
+                return EventCatalogNameDataContract.FinishProcurementContratModification;
+
+            if (enumValue == EventCatalogNameEnum.GenerateInvoiceCode)
+                return EventCatalogNameDataContract.GenerateInvoiceCode;
+
+            if (enumValue == EventCatalogNameEnum.SendContractInvoice)
+                return EventCatalogNameDataContract.SendContractInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierInvoice)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierInvoice;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateBuyerWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateBuyerWarranty;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveBuyerContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveBuyerContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.CancelWarranty)
+                return EventCatalogNameDataContract.CancelWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CancelEAuctionRequest)
+                return EventCatalogNameDataContract.CancelEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.FinishEAuctionRequest)
+                return EventCatalogNameDataContract.FinishEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.ProcessContractDateEvents)
+                return EventCatalogNameDataContract.ProcessContractDateEvents;
+
+            if (enumValue == EventCatalogNameEnum.SendContractToSupplier)
+                return EventCatalogNameDataContract.SendContractToSupplier;
+
+            if (enumValue == EventCatalogNameEnum.AddOrRemoveSupplierContractDocument)
+                return EventCatalogNameDataContract.AddOrRemoveSupplierContractDocument;
+
+            if (enumValue == EventCatalogNameEnum.NotifyOfPaymentDeadlineExpiration)
+                return EventCatalogNameDataContract.NotifyOfPaymentDeadlineExpiration;
+
+            if (enumValue == EventCatalogNameEnum.UpdateSalesContractFromProcurementContractModification)
+                return EventCatalogNameDataContract.UpdateSalesContractFromProcurementContractModification;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSupplierWarranty)
+                return EventCatalogNameDataContract.CreateOrUpdateSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateApprovalWorkflowMessageForModification)
+                return EventCatalogNameDataContract.CreateApprovalWorkflowMessageForModification;
+
+            if (enumValue == EventCatalogNameEnum.ReceivingOffers)
+                return EventCatalogNameDataContract.ReceivingOffers;
+
+            if (enumValue == EventCatalogNameEnum.SupplierNegotiationApproval)
+                return EventCatalogNameDataContract.SupplierNegotiationApproval;
+
+            if (enumValue == EventCatalogNameEnum.PauseEAuctionRequest)
+                return EventCatalogNameDataContract.PauseEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.RestartEAuctionRequest)
+                return EventCatalogNameDataContract.RestartEAuctionRequest;
+
+            if (enumValue == EventCatalogNameEnum.CreateAuctionEAuctionds)
+                return EventCatalogNameDataContract.CreateAuctionEAuctionds;
+
+            if (enumValue == EventCatalogNameEnum.CreateSalesContractFromProcurementContractWithoutAward)
+                return EventCatalogNameDataContract.CreateSalesContractFromProcurementContractWithoutAward;
+
+            if (enumValue == EventCatalogNameEnum.SaveSupplierWarranty)
+                return EventCatalogNameDataContract.SaveSupplierWarranty;
+
+            if (enumValue == EventCatalogNameEnum.CreateOrUpdateSalesContractModification)
+                return EventCatalogNameDataContract.CreateOrUpdateSalesContractModification;
+
+            if (enumValue == EventCatalogNameEnum.RecoveryUsername)
+                return EventCatalogNameDataContract.RecoveryUsername;
 
             // Reached for any value with no branch above, including an integer cast to
             // EventCatalogNameEnum that names no defined member. A caller that passes such a value

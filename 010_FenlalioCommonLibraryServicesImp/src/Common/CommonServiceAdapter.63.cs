@@ -28,178 +28,178 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 // Each business member maps to the contract member with the same name, and the
                 // first match returns. A member added to EventCatalogNameEnum needs its own branch
                 // here, or this method throws for it.
-                if(enumValue.Value == EventCatalogNameEnum.SendDigitalOfferMoreInfoEmailToSupplier)
-                    return EventCatalogNameDataContract.SendDigitalOfferMoreInfoEmailToSupplier;
-                if(enumValue.Value == EventCatalogNameEnum.DigitalOfferMoreInfoReceived)
-                    return EventCatalogNameDataContract.DigitalOfferMoreInfoReceived;
-                if(enumValue.Value == EventCatalogNameEnum.DigitalOfferClosedAsNotAwarded)
-                    return EventCatalogNameDataContract.DigitalOfferClosedAsNotAwarded;
-                if(enumValue.Value == EventCatalogNameEnum.SendDigitalOfferSentEmailToSupplier)
-                    return EventCatalogNameDataContract.SendDigitalOfferSentEmailToSupplier;
-                if(enumValue.Value == EventCatalogNameEnum.SendDigitalOfferPriceReductionEmailToSupplier)
-                    return EventCatalogNameDataContract.SendDigitalOfferPriceReductionEmailToSupplier;
-                if(enumValue.Value == EventCatalogNameEnum.SendDigitalOfferFixedPriceEmailToSupplier)
-                    return EventCatalogNameDataContract.SendDigitalOfferFixedPriceEmailToSupplier;
-                if(enumValue.Value == EventCatalogNameEnum.SendDigitalOfferClosedAsNotAwardedEmailToSupplier)
-                    return EventCatalogNameDataContract.SendDigitalOfferClosedAsNotAwardedEmailToSupplier;
-                if(enumValue.Value == EventCatalogNameEnum.SendPasswordForgotEmail)
-                    return EventCatalogNameDataContract.SendPasswordForgotEmail;
-                if(enumValue.Value == EventCatalogNameEnum.SendBylawAcceptanceReminderEmail)
-                    return EventCatalogNameDataContract.SendBylawAcceptanceReminderEmail;
-                if(enumValue.Value == EventCatalogNameEnum.SendServiceOfProtestQuoteReminderEmail)
-                    return EventCatalogNameDataContract.SendServiceOfProtestQuoteReminderEmail;
-                if(enumValue.Value == EventCatalogNameEnum.SendServiceOfProtestReminderEmail)
-                    return EventCatalogNameDataContract.SendServiceOfProtestReminderEmail;
-                if(enumValue.Value == EventCatalogNameEnum.SendSupplierPasswordChangeEmail)
-                    return EventCatalogNameDataContract.SendSupplierPasswordChangeEmail;
-                if(enumValue.Value == EventCatalogNameEnum.SendNewPasswordWasCreatedEmail)
-                    return EventCatalogNameDataContract.SendNewPasswordWasCreatedEmail;
-                if(enumValue.Value == EventCatalogNameEnum.SendAuctionProtestMatchReminderEmail)
-                    return EventCatalogNameDataContract.SendAuctionProtestMatchReminderEmail;
-                if(enumValue.Value == EventCatalogNameEnum.SendAuctionReminderEmailToSupplier)
-                    return EventCatalogNameDataContract.SendAuctionReminderEmailToSupplier;
-                if(enumValue.Value == EventCatalogNameEnum.SendAuctionProtestClosedEmailToSupplier)
-                    return EventCatalogNameDataContract.SendAuctionProtestClosedEmailToSupplier;
-                if(enumValue.Value == EventCatalogNameEnum.SendAuctionClosedEmailToSupplier)
-                    return EventCatalogNameDataContract.SendAuctionClosedEmailToSupplier;
-                if(enumValue.Value == EventCatalogNameEnum.SendEvaluationRankingReportEmailToSuppliers)
-                    return EventCatalogNameDataContract.SendEvaluationRankingReportEmailToSuppliers;
-                if(enumValue.Value == EventCatalogNameEnum.SendAuctionAddNotificationToSupplier)
-                    return EventCatalogNameDataContract.SendAuctionAddNotificationToSupplier;
-                if(enumValue.Value == EventCatalogNameEnum.SendAuctionZeroProposalsCloseNotification)
-                    return EventCatalogNameDataContract.SendAuctionZeroProposalsCloseNotification;
-                if(enumValue.Value == EventCatalogNameEnum.SendAuctionZeroProposalsAvailabilityNotification)
-                    return EventCatalogNameDataContract.SendAuctionZeroProposalsAvailabilityNotification;
-                if(enumValue.Value == EventCatalogNameEnum.SendEmailOn)
-                    return EventCatalogNameDataContract.SendEmailOn;
-                if(enumValue.Value == EventCatalogNameEnum.SendSupplierChangedAliasEmail)
-                    return EventCatalogNameDataContract.SendSupplierChangedAliasEmail;
-                if(enumValue.Value == EventCatalogNameEnum.SendImportXLSFileEmail)
-                    return EventCatalogNameDataContract.SendImportXLSFileEmail;
-                if(enumValue.Value == EventCatalogNameEnum.SendEmailToOpenProposals)
-                    return EventCatalogNameDataContract.SendEmailToOpenProposals;
-                if(enumValue.Value == EventCatalogNameEnum.SendEmailToReopenAuctionProposals)
-                    return EventCatalogNameDataContract.SendEmailToReopenAuctionProposals;
-                if(enumValue.Value == EventCatalogNameEnum.SendRQAdministrationLinkToUser)
-                    return EventCatalogNameDataContract.SendRQAdministrationLinkToUser;
-                if(enumValue.Value == EventCatalogNameEnum.SendEmailForContractClosed)
-                    return EventCatalogNameDataContract.SendEmailForContractClosed;
-                if(enumValue.Value == EventCatalogNameEnum.SendMarketDialogInvitation)
-                    return EventCatalogNameDataContract.SendMarketDialogInvitation;
-                if(enumValue.Value == EventCatalogNameEnum.SendMarketDialogMessageReceived)
-                    return EventCatalogNameDataContract.SendMarketDialogMessageReceived;
-                if(enumValue.Value == EventCatalogNameEnum.SendMarketDialogMessageReminder)
-                    return EventCatalogNameDataContract.SendMarketDialogMessageReminder;
-                if(enumValue.Value == EventCatalogNameEnum.SendMarketDialogSubmissionReminder)
-                    return EventCatalogNameDataContract.SendMarketDialogSubmissionReminder;
-                if(enumValue.Value == EventCatalogNameEnum.SendMarketDialogNotification)
-                    return EventCatalogNameDataContract.SendMarketDialogNotification;
-                if(enumValue.Value == EventCatalogNameEnum.RankingReady)
-                    return EventCatalogNameDataContract.RankingReady;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionAdded)
-                    return EventCatalogNameDataContract.AuctionAdded;
-                if(enumValue.Value == EventCatalogNameEnum.SystemEncounteredAnException)
-                    return EventCatalogNameDataContract.SystemEncounteredAnException;
-                if(enumValue.Value == EventCatalogNameEnum.ContractSupplierHasRejectedCoSigned)
-                    return EventCatalogNameDataContract.ContractSupplierHasRejectedCoSigned;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionCancelledWithoutProtest)
-                    return EventCatalogNameDataContract.AuctionCancelledWithoutProtest;
-                if(enumValue.Value == EventCatalogNameEnum.RegistrationAppealApproved)
-                    return EventCatalogNameDataContract.RegistrationAppealApproved;
-                if(enumValue.Value == EventCatalogNameEnum.RegistrationAppealRejected)
-                    return EventCatalogNameDataContract.RegistrationAppealRejected;
-                if(enumValue.Value == EventCatalogNameEnum.RegistrationVATChanged)
-                    return EventCatalogNameDataContract.RegistrationVATChanged;
-                if(enumValue.Value == EventCatalogNameEnum.SupplierAdded)
-                    return EventCatalogNameDataContract.SupplierAdded;
-                if(enumValue.Value == EventCatalogNameEnum.SupplierVATAdded)
-                    return EventCatalogNameDataContract.SupplierVATAdded;
-                if(enumValue.Value == EventCatalogNameEnum.RegistrationExpire)
-                    return EventCatalogNameDataContract.RegistrationExpire;
-                if(enumValue.Value == EventCatalogNameEnum.RegistrationExpireNotification)
-                    return EventCatalogNameDataContract.RegistrationExpireNotification;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionNotificationAvailable)
-                    return EventCatalogNameDataContract.AuctionNotificationAvailable;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionCompleted)
-                    return EventCatalogNameDataContract.AuctionCompleted;
-                if(enumValue.Value == EventCatalogNameEnum.OpponentAccessRequestNotification)
-                    return EventCatalogNameDataContract.OpponentAccessRequestNotification;
-                if(enumValue.Value == EventCatalogNameEnum.SupplierRegistrationChanged)
-                    return EventCatalogNameDataContract.SupplierRegistrationChanged;
-                if(enumValue.Value == EventCatalogNameEnum.SupplierCounterProposalRejected)
-                    return EventCatalogNameDataContract.SupplierCounterProposalRejected;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionPublished)
-                    return EventCatalogNameDataContract.AuctionPublished;
-                if(enumValue.Value == EventCatalogNameEnum.SupplierAckCounterProposal)
-                    return EventCatalogNameDataContract.SupplierAckCounterProposal;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionChanged)
-                    return EventCatalogNameDataContract.AuctionChanged;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionCancelled)
-                    return EventCatalogNameDataContract.AuctionCancelled;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionProposalChecker)
-                    return EventCatalogNameDataContract.AuctionProposalChecker;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionProtestMatchNotification)
-                    return EventCatalogNameDataContract.AuctionProtestMatchNotification;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionProtestMatchWinnerNotification)
-                    return EventCatalogNameDataContract.AuctionProtestMatchWinnerNotification;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionProtestMatchLoserNotification)
-                    return EventCatalogNameDataContract.AuctionProtestMatchLoserNotification;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionProtestClosedNotification)
-                    return EventCatalogNameDataContract.AuctionProtestClosedNotification;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionAvailabilityNotification)
-                    return EventCatalogNameDataContract.AuctionAvailabilityNotification;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionIdleExpiredProposals)
-                    return EventCatalogNameDataContract.AuctionIdleExpiredProposals;
-                if(enumValue.Value == EventCatalogNameEnum.ProposalRevokedNotification)
-                    return EventCatalogNameDataContract.ProposalRevokedNotification;
-                if(enumValue.Value == EventCatalogNameEnum.ProposalConfirmedNotification)
-                    return EventCatalogNameDataContract.ProposalConfirmedNotification;
-                if(enumValue.Value == EventCatalogNameEnum.SupplierPackageAdded)
-                    return EventCatalogNameDataContract.SupplierPackageAdded;
-                if(enumValue.Value == EventCatalogNameEnum.AuctionRebaseConfirmed)
-                    return EventCatalogNameDataContract.AuctionRebaseConfirmed;
-                if(enumValue.Value == EventCatalogNameEnum.ContractIdleReturnNotification)
-                    return EventCatalogNameDataContract.ContractIdleReturnNotification;
-                if(enumValue.Value == EventCatalogNameEnum.ContractReturnedToPrimaryBuyer)
-                    return EventCatalogNameDataContract.ContractReturnedToPrimaryBuyer;
-                if(enumValue.Value == EventCatalogNameEnum.ContractSentToSupplierForApproval)
-                    return EventCatalogNameDataContract.ContractSentToSupplierForApproval;
-                if(enumValue.Value == EventCatalogNameEnum.ContractApprovedBySupplier)
-                    return EventCatalogNameDataContract.ContractApprovedBySupplier;
-                if(enumValue.Value == EventCatalogNameEnum.ContractReturnedToApprover)
-                    return EventCatalogNameDataContract.ContractReturnedToApprover;
-                if(enumValue.Value == EventCatalogNameEnum.ContractCoSigned)
-                    return EventCatalogNameDataContract.ContractCoSigned;
-                if(enumValue.Value == EventCatalogNameEnum.ContractClosed)
-                    return EventCatalogNameDataContract.ContractClosed;
-                if(enumValue.Value == EventCatalogNameEnum.EmailOnCommentsSubmitted)
-                    return EventCatalogNameDataContract.EmailOnCommentsSubmitted;
-                if(enumValue.Value == EventCatalogNameEnum.EmailOnSigningRejected)
-                    return EventCatalogNameDataContract.EmailOnSigningRejected;
-                if(enumValue.Value == EventCatalogNameEnum.EmailOnCancelRevision)
-                    return EventCatalogNameDataContract.EmailOnCancelRevision;
-                if(enumValue.Value == EventCatalogNameEnum.NotificationOnContractSignReminder)
-                    return EventCatalogNameDataContract.NotificationOnContractSignReminder;
-                if(enumValue.Value == EventCatalogNameEnum.EmailClosedContractForApproval)
-                    return EventCatalogNameDataContract.EmailClosedContractForApproval;
-                if(enumValue.Value == EventCatalogNameEnum.EmailClosedContractForCoSign)
-                    return EventCatalogNameDataContract.EmailClosedContractForCoSign;
-                if(enumValue.Value == EventCatalogNameEnum.EmailClosedContractOverDue)
-                    return EventCatalogNameDataContract.EmailClosedContractOverDue;
-                if(enumValue.Value == EventCatalogNameEnum.RQPublishSupplierSaved)
-                    return EventCatalogNameDataContract.RQPublishSupplierSaved;
-                if(enumValue.Value == EventCatalogNameEnum.RQPublishSupplierRemoved)
-                    return EventCatalogNameDataContract.RQPublishSupplierRemoved;
-                if(enumValue.Value == EventCatalogNameEnum.RQPublishSupplierAdded)
-                    return EventCatalogNameDataContract.RQPublishSupplierAdded;
-                if(enumValue.Value == EventCatalogNameEnum.SendCertificatePrintRequestNotificationEmailToStore)
-                    return EventCatalogNameDataContract.SendCertificatePrintRequestNotificationEmailToStore;
-                if(enumValue.Value == EventCatalogNameEnum.SendCertificatePrintRequestCollectedNotificationByEmployee)
-                    return EventCatalogNameDataContract.SendCertificatePrintRequestCollectedNotificationByEmployee;
-                if(enumValue.Value == EventCatalogNameEnum.SendCertificatePrintRequestCanceledNotificationByEmployee)
-                    return EventCatalogNameDataContract.SendCertificatePrintRequestCanceledNotificationByEmployee;
-                if(enumValue.Value == EventCatalogNameEnum.SendCertificatePrintRequestCollectedNotificationByStore)
-                    return EventCatalogNameDataContract.SendCertificatePrintRequestCollectedNotificationByStore;
+                if(enumValue.Value == EventCatalogNameEnum.AcceptSalesContract)
+                    return EventCatalogNameDataContract.AcceptSalesContract;
+                if(enumValue.Value == EventCatalogNameEnum.ActivateSalesContract)
+                    return EventCatalogNameDataContract.ActivateSalesContract;
+                if(enumValue.Value == EventCatalogNameEnum.ApplyRequestAmendment)
+                    return EventCatalogNameDataContract.ApplyRequestAmendment;
+                if(enumValue.Value == EventCatalogNameEnum.ApproveUserTask)
+                    return EventCatalogNameDataContract.ApproveUserTask;
+                if(enumValue.Value == EventCatalogNameEnum.CancelProcedureRequest)
+                    return EventCatalogNameDataContract.CancelProcedureRequest;
+                if(enumValue.Value == EventCatalogNameEnum.CancelProcedureRequestAfterPublish)
+                    return EventCatalogNameDataContract.CancelProcedureRequestAfterPublish;
+                if(enumValue.Value == EventCatalogNameEnum.CancelProcurementContract)
+                    return EventCatalogNameDataContract.CancelProcurementContract;
+                if(enumValue.Value == EventCatalogNameEnum.CancelSalesContract)
+                    return EventCatalogNameDataContract.CancelSalesContract;
+                if(enumValue.Value == EventCatalogNameEnum.ClarificationSent)
+                    return EventCatalogNameDataContract.ClarificationSent;
+                if(enumValue.Value == EventCatalogNameEnum.CreateOpportunityDossier)
+                    return EventCatalogNameDataContract.CreateOpportunityDossier;
+                if(enumValue.Value == EventCatalogNameEnum.CreateSalesContractFromProcurementContract)
+                    return EventCatalogNameDataContract.CreateSalesContractFromProcurementContract;
+                if(enumValue.Value == EventCatalogNameEnum.CreateSimpleOpportunityDossier)
+                    return EventCatalogNameDataContract.CreateSimpleOpportunityDossier;
+                if(enumValue.Value == EventCatalogNameEnum.CreateTask)
+                    return EventCatalogNameDataContract.CreateTask;
+                if(enumValue.Value == EventCatalogNameEnum.CreateTaskBySystem)
+                    return EventCatalogNameDataContract.CreateTaskBySystem;
+                if(enumValue.Value == EventCatalogNameEnum.CreateUserAndSendInvitation)
+                    return EventCatalogNameDataContract.CreateUserAndSendInvitation;
+                if(enumValue.Value == EventCatalogNameEnum.FinancialDossierFinish)
+                    return EventCatalogNameDataContract.FinancialDossierFinish;
+                if(enumValue.Value == EventCatalogNameEnum.GuarantingAntecipationAvailable)
+                    return EventCatalogNameDataContract.GuarantingAntecipationAvailable;
+                if(enumValue.Value == EventCatalogNameEnum.GuarantingPaymentComplete)
+                    return EventCatalogNameDataContract.GuarantingPaymentComplete;
+                if(enumValue.Value == EventCatalogNameEnum.LotChecked)
+                    return EventCatalogNameDataContract.LotChecked;
+                if(enumValue.Value == EventCatalogNameEnum.LotUnchecked)
+                    return EventCatalogNameDataContract.LotUnchecked;
+                if(enumValue.Value == EventCatalogNameEnum.MembershipAccept)
+                    return EventCatalogNameDataContract.MembershipAccept;
+                if(enumValue.Value == EventCatalogNameEnum.MembershipReject)
+                    return EventCatalogNameDataContract.MembershipReject;
+                if(enumValue.Value == EventCatalogNameEnum.NotifyCompanyOfCreditsToExpire)
+                    return EventCatalogNameDataContract.NotifyCompanyOfCreditsToExpire;
+                if(enumValue.Value == EventCatalogNameEnum.OpenEnvelopeWithoutWorkflow)
+                    return EventCatalogNameDataContract.OpenEnvelopeWithoutWorkflow;
+                if(enumValue.Value == EventCatalogNameEnum.OpenEnvelopeWithWorkflow)
+                    return EventCatalogNameDataContract.OpenEnvelopeWithWorkflow;
+                if(enumValue.Value == EventCatalogNameEnum.PaymentConfirmation)
+                    return EventCatalogNameDataContract.PaymentConfirmation;
+                if(enumValue.Value == EventCatalogNameEnum.ProcedureMessage)
+                    return EventCatalogNameDataContract.ProcedureMessage;
+                if(enumValue.Value == EventCatalogNameEnum.ProcedureReplyReceiptEmited)
+                    return EventCatalogNameDataContract.ProcedureReplyReceiptEmited;
+                if(enumValue.Value == EventCatalogNameEnum.ProcedureReplyWithdraw)
+                    return EventCatalogNameDataContract.ProcedureReplyWithdraw;
+                if(enumValue.Value == EventCatalogNameEnum.PublishBiddersList)
+                    return EventCatalogNameDataContract.PublishBiddersList;
+                if(enumValue.Value == EventCatalogNameEnum.PublishNegotiationRequest)
+                    return EventCatalogNameDataContract.PublishNegotiationRequest;
+                if(enumValue.Value == EventCatalogNameEnum.PublishProcedureRequest)
+                    return EventCatalogNameDataContract.PublishProcedureRequest;
+                if(enumValue.Value == EventCatalogNameEnum.PublishRepliesList)
+                    return EventCatalogNameDataContract.PublishRepliesList;
+                if(enumValue.Value == EventCatalogNameEnum.PurchaseConfirmation)
+                    return EventCatalogNameDataContract.PurchaseConfirmation;
+                if(enumValue.Value == EventCatalogNameEnum.RejectProcurementContract)
+                    return EventCatalogNameDataContract.RejectProcurementContract;
+                if(enumValue.Value == EventCatalogNameEnum.RejectSalesContract)
+                    return EventCatalogNameDataContract.RejectSalesContract;
+                if(enumValue.Value == EventCatalogNameEnum.SalesContractChangeStatus)
+                    return EventCatalogNameDataContract.SalesContractChangeStatus;
+                if(enumValue.Value == EventCatalogNameEnum.SaveProcedureEventsSubscription)
+                    return EventCatalogNameDataContract.SaveProcedureEventsSubscription;
+                if(enumValue.Value == EventCatalogNameEnum.SaveRequestAmendment)
+                    return EventCatalogNameDataContract.SaveRequestAmendment;
+                if(enumValue.Value == EventCatalogNameEnum.SaveTeam)
+                    return EventCatalogNameDataContract.SaveTeam;
+                if(enumValue.Value == EventCatalogNameEnum.SendNotAward)
+                    return EventCatalogNameDataContract.SendNotAward;
+                if(enumValue.Value == EventCatalogNameEnum.SubmitDeliveryPanel)
+                    return EventCatalogNameDataContract.SubmitDeliveryPanel;
+                if(enumValue.Value == EventCatalogNameEnum.AccessRecoverySendEmail)
+                    return EventCatalogNameDataContract.AccessRecoverySendEmail;
+                if(enumValue.Value == EventCatalogNameEnum.CertificateFailedLogin)
+                    return EventCatalogNameDataContract.CertificateFailedLogin;
+                if(enumValue.Value == EventCatalogNameEnum.CertificateLogin)
+                    return EventCatalogNameDataContract.CertificateLogin;
+                if(enumValue.Value == EventCatalogNameEnum.CreatePartnerCompany)
+                    return EventCatalogNameDataContract.CreatePartnerCompany;
+                if(enumValue.Value == EventCatalogNameEnum.DelegateLogin)
+                    return EventCatalogNameDataContract.DelegateLogin;
+                if(enumValue.Value == EventCatalogNameEnum.InviteCompany)
+                    return EventCatalogNameDataContract.InviteCompany;
+                if(enumValue.Value == EventCatalogNameEnum.SendMBPaymentConfirmation)
+                    return EventCatalogNameDataContract.SendMBPaymentConfirmation;
+                if(enumValue.Value == EventCatalogNameEnum.SendUserMembershipEmailRequest)
+                    return EventCatalogNameDataContract.SendUserMembershipEmailRequest;
+                if(enumValue.Value == EventCatalogNameEnum.UsernameFailedLogin)
+                    return EventCatalogNameDataContract.UsernameFailedLogin;
+                if(enumValue.Value == EventCatalogNameEnum.UsernameLogin)
+                    return EventCatalogNameDataContract.UsernameLogin;
+                if(enumValue.Value == EventCatalogNameEnum.UserRegister)
+                    return EventCatalogNameDataContract.UserRegister;
+                if(enumValue.Value == EventCatalogNameEnum.UserRegisterForBatchImport)
+                    return EventCatalogNameDataContract.UserRegisterForBatchImport;
+                if(enumValue.Value == EventCatalogNameEnum.PublishAnnualPurchasingPlan)
+                    return EventCatalogNameDataContract.PublishAnnualPurchasingPlan;
+                if(enumValue.Value == EventCatalogNameEnum.PublishAmendmentAnnualPurchasingPlan)
+                    return EventCatalogNameDataContract.PublishAmendmentAnnualPurchasingPlan;
+                if(enumValue.Value == EventCatalogNameEnum.ProcessDateEvents)
+                    return EventCatalogNameDataContract.ProcessDateEvents;
+                if(enumValue.Value == EventCatalogNameEnum.VerifyInvoiceIsPending)
+                    return EventCatalogNameDataContract.VerifyInvoiceIsPending;
+                if(enumValue.Value == EventCatalogNameEnum.VerifyContractIsExpiring)
+                    return EventCatalogNameDataContract.VerifyContractIsExpiring;
+                if(enumValue.Value == EventCatalogNameEnum.VerifyWarrantyIsExpiring)
+                    return EventCatalogNameDataContract.VerifyWarrantyIsExpiring;
+                if(enumValue.Value == EventCatalogNameEnum.SaveProcurementContratModification)
+                    return EventCatalogNameDataContract.SaveProcurementContratModification;
+                if(enumValue.Value == EventCatalogNameEnum.FinishProcurementContratModification)
+                    return EventCatalogNameDataContract.FinishProcurementContratModification;
+                if(enumValue.Value == EventCatalogNameEnum.GenerateInvoiceCode)
+                    return EventCatalogNameDataContract.GenerateInvoiceCode;
+                if(enumValue.Value == EventCatalogNameEnum.SendContractInvoice)
+                    return EventCatalogNameDataContract.SendContractInvoice;
+                if(enumValue.Value == EventCatalogNameEnum.CreateOrUpdateSupplierInvoice)
+                    return EventCatalogNameDataContract.CreateOrUpdateSupplierInvoice;
+                if(enumValue.Value == EventCatalogNameEnum.CreateOrUpdateBuyerWarranty)
+                    return EventCatalogNameDataContract.CreateOrUpdateBuyerWarranty;
+                if(enumValue.Value == EventCatalogNameEnum.AddOrRemoveBuyerContractDocument)
+                    return EventCatalogNameDataContract.AddOrRemoveBuyerContractDocument;
+                if(enumValue.Value == EventCatalogNameEnum.CancelWarranty)
+                    return EventCatalogNameDataContract.CancelWarranty;
+                if(enumValue.Value == EventCatalogNameEnum.CancelEAuctionRequest)
+                    return EventCatalogNameDataContract.CancelEAuctionRequest;
+                if(enumValue.Value == EventCatalogNameEnum.FinishEAuctionRequest)
+                    return EventCatalogNameDataContract.FinishEAuctionRequest;
+                if(enumValue.Value == EventCatalogNameEnum.ProcessContractDateEvents)
+                    return EventCatalogNameDataContract.ProcessContractDateEvents;
+                if(enumValue.Value == EventCatalogNameEnum.SendContractToSupplier)
+                    return EventCatalogNameDataContract.SendContractToSupplier;
+                if(enumValue.Value == EventCatalogNameEnum.AddOrRemoveSupplierContractDocument)
+                    return EventCatalogNameDataContract.AddOrRemoveSupplierContractDocument;
+                if(enumValue.Value == EventCatalogNameEnum.NotifyOfPaymentDeadlineExpiration)
+                    return EventCatalogNameDataContract.NotifyOfPaymentDeadlineExpiration;
+                if(enumValue.Value == EventCatalogNameEnum.UpdateSalesContractFromProcurementContractModification)
+                    return EventCatalogNameDataContract.UpdateSalesContractFromProcurementContractModification;
+                if(enumValue.Value == EventCatalogNameEnum.CreateOrUpdateSupplierWarranty)
+                    return EventCatalogNameDataContract.CreateOrUpdateSupplierWarranty;
+                if(enumValue.Value == EventCatalogNameEnum.CreateApprovalWorkflowMessageForModification)
+                    return EventCatalogNameDataContract.CreateApprovalWorkflowMessageForModification;
+                if(enumValue.Value == EventCatalogNameEnum.ReceivingOffers)
+                    return EventCatalogNameDataContract.ReceivingOffers;
+                if(enumValue.Value == EventCatalogNameEnum.SupplierNegotiationApproval)
+                    return EventCatalogNameDataContract.SupplierNegotiationApproval;
+                if(enumValue.Value == EventCatalogNameEnum.PauseEAuctionRequest)
+                    return EventCatalogNameDataContract.PauseEAuctionRequest;
+                if(enumValue.Value == EventCatalogNameEnum.RestartEAuctionRequest)
+                    return EventCatalogNameDataContract.RestartEAuctionRequest;
+                if(enumValue.Value == EventCatalogNameEnum.CreateAuctionEAuctionds)
+                    return EventCatalogNameDataContract.CreateAuctionEAuctionds;
+                if(enumValue.Value == EventCatalogNameEnum.CreateSalesContractFromProcurementContractWithoutAward)
+                    return EventCatalogNameDataContract.CreateSalesContractFromProcurementContractWithoutAward;
+                if(enumValue.Value == EventCatalogNameEnum.SaveSupplierWarranty)
+                    return EventCatalogNameDataContract.SaveSupplierWarranty;
+                if(enumValue.Value == EventCatalogNameEnum.CreateOrUpdateSalesContractModification)
+                    return EventCatalogNameDataContract.CreateOrUpdateSalesContractModification;
+                if(enumValue.Value == EventCatalogNameEnum.RecoveryUsername)
+                    return EventCatalogNameDataContract.RecoveryUsername;
                 // Any value with no branch above lands here. That includes a number cast into the
                 // enum that matches no named member. Such a value throws instead of passing
                 // through as an undefined contract value.
@@ -250,10 +250,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // The input is a non-nullable value, so unlike the event-name overload there is no
             // null path. Every value needs an explicit branch.
-            if(enumDcValue == OwnerTypeDataContract.Organization)
-               return OwnerTypeEnum.Organization;
-             if(enumDcValue == OwnerTypeDataContract.Supplier)
-               return OwnerTypeEnum.Supplier;
+            if(enumDcValue == OwnerTypeDataContract.User)
+               return OwnerTypeEnum.User;
+             if(enumDcValue == OwnerTypeDataContract.Company)
+               return OwnerTypeEnum.Company;
             // Any owner type other than Organization or Supplier is rejected, including a number
             // cast into the enum that matches no named member. A member added to
             // OwnerTypeDataContract needs its own branch here.

@@ -23,16 +23,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == GlobalViewObjectTypeDataContract.Announcement)
-                    return GlobalViewObjectTypeEnum.Announcement;
-                if (enumDcValue == GlobalViewObjectTypeDataContract.Bid)
-                    return GlobalViewObjectTypeEnum.Bid;
-                if (enumDcValue == GlobalViewObjectTypeDataContract.Community)
-                    return GlobalViewObjectTypeEnum.Community;
-                if (enumDcValue == GlobalViewObjectTypeDataContract.Organization)
-                    return GlobalViewObjectTypeEnum.Organization;
-                if (enumDcValue == GlobalViewObjectTypeDataContract.Project)
-                    return GlobalViewObjectTypeEnum.Project;
+                if (enumDcValue == GlobalViewObjectTypeDataContract.ContractNotice)
+                    return GlobalViewObjectTypeEnum.ContractNotice;
+                if (enumDcValue == GlobalViewObjectTypeDataContract.BuyerDossier)
+                    return GlobalViewObjectTypeEnum.BuyerDossier;
+                if (enumDcValue == GlobalViewObjectTypeDataContract.OpportunityDossier)
+                    return GlobalViewObjectTypeEnum.OpportunityDossier;
+                if (enumDcValue == GlobalViewObjectTypeDataContract.Lead)
+                    return GlobalViewObjectTypeEnum.Lead;
+                if (enumDcValue == GlobalViewObjectTypeDataContract.ProcedureReply)
+                    return GlobalViewObjectTypeEnum.ProcedureReply;
                 // Reached only when a value is present but matches no known member, for example an
                 // integer cast to the enum that is not defined. A null input never gets here; it
                 // returns null on the next line.
@@ -68,16 +68,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static GlobalViewObjectTypeDataContract Transform(GlobalViewObjectTypeEnum enumValue)
         {
-            if (enumValue == GlobalViewObjectTypeEnum.Announcement)
-                return GlobalViewObjectTypeDataContract.Announcement;
-            if (enumValue == GlobalViewObjectTypeEnum.Bid)
-                return GlobalViewObjectTypeDataContract.Bid;
-            if (enumValue == GlobalViewObjectTypeEnum.Community)
-                return GlobalViewObjectTypeDataContract.Community;
-            if (enumValue == GlobalViewObjectTypeEnum.Organization)
-                return GlobalViewObjectTypeDataContract.Organization;
-            if (enumValue == GlobalViewObjectTypeEnum.Project)
-                return GlobalViewObjectTypeDataContract.Project;
+            if (enumValue == GlobalViewObjectTypeEnum.ContractNotice)
+                return GlobalViewObjectTypeDataContract.ContractNotice;
+            if (enumValue == GlobalViewObjectTypeEnum.BuyerDossier)
+                return GlobalViewObjectTypeDataContract.BuyerDossier;
+            if (enumValue == GlobalViewObjectTypeEnum.OpportunityDossier)
+                return GlobalViewObjectTypeDataContract.OpportunityDossier;
+            if (enumValue == GlobalViewObjectTypeEnum.Lead)
+                return GlobalViewObjectTypeDataContract.Lead;
+            if (enumValue == GlobalViewObjectTypeEnum.ProcedureReply)
+                return GlobalViewObjectTypeDataContract.ProcedureReply;
 
             throw new NotSupportedException();
         }
@@ -89,16 +89,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == GlobalViewObjectTypeEnum.Announcement)
-                    return GlobalViewObjectTypeDataContract.Announcement;
-                if (enumValue.Value == GlobalViewObjectTypeEnum.Bid)
-                    return GlobalViewObjectTypeDataContract.Bid;
-                if (enumValue.Value == GlobalViewObjectTypeEnum.Community)
-                    return GlobalViewObjectTypeDataContract.Community;
-                if (enumValue.Value == GlobalViewObjectTypeEnum.Organization)
-                    return GlobalViewObjectTypeDataContract.Organization;
-                if (enumValue.Value == GlobalViewObjectTypeEnum.Project)
-                    return GlobalViewObjectTypeDataContract.Project;
+                if (enumValue.Value == GlobalViewObjectTypeEnum.ContractNotice)
+                    return GlobalViewObjectTypeDataContract.ContractNotice;
+                if (enumValue.Value == GlobalViewObjectTypeEnum.BuyerDossier)
+                    return GlobalViewObjectTypeDataContract.BuyerDossier;
+                if (enumValue.Value == GlobalViewObjectTypeEnum.OpportunityDossier)
+                    return GlobalViewObjectTypeDataContract.OpportunityDossier;
+                if (enumValue.Value == GlobalViewObjectTypeEnum.Lead)
+                    return GlobalViewObjectTypeDataContract.Lead;
+                if (enumValue.Value == GlobalViewObjectTypeEnum.ProcedureReply)
+                    return GlobalViewObjectTypeDataContract.ProcedureReply;
                 throw new NotSupportedException();
             }
             return null;
@@ -134,12 +134,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static AcceptedBidsFormatEnum Transform(AcceptedBidsFormatDataContract enumDcValue)
         {
-            if (enumDcValue == AcceptedBidsFormatDataContract.None)
-                return AcceptedBidsFormatEnum.None;
-            if (enumDcValue == AcceptedBidsFormatDataContract.Compact)
-                return AcceptedBidsFormatEnum.Compact;
-            if (enumDcValue == AcceptedBidsFormatDataContract.Full)
-                return AcceptedBidsFormatEnum.Full;
+            if (enumDcValue == AcceptedBidsFormatDataContract.Platform)
+                return AcceptedBidsFormatEnum.Platform;
+            if (enumDcValue == AcceptedBidsFormatDataContract.Paper)
+                return AcceptedBidsFormatEnum.Paper;
+            if (enumDcValue == AcceptedBidsFormatDataContract.Both)
+                return AcceptedBidsFormatEnum.Both;
 
             throw new NotSupportedException();
         }
@@ -151,12 +151,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == AcceptedBidsFormatDataContract.None)
-                    return AcceptedBidsFormatEnum.None;
-                if (enumDcValue.Value == AcceptedBidsFormatDataContract.Compact)
-                    return AcceptedBidsFormatEnum.Compact;
-                if (enumDcValue.Value == AcceptedBidsFormatDataContract.Full)
-                    return AcceptedBidsFormatEnum.Full;
+                if (enumDcValue.Value == AcceptedBidsFormatDataContract.Platform)
+                    return AcceptedBidsFormatEnum.Platform;
+                if (enumDcValue.Value == AcceptedBidsFormatDataContract.Paper)
+                    return AcceptedBidsFormatEnum.Paper;
+                if (enumDcValue.Value == AcceptedBidsFormatDataContract.Both)
+                    return AcceptedBidsFormatEnum.Both;
                 throw new NotSupportedException();
             }
             return null;
@@ -185,12 +185,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
         public static AcceptedBidsFormatDataContract Transform(AcceptedBidsFormatEnum enumValue)
         {
-            if (enumValue == AcceptedBidsFormatEnum.None)
-                return AcceptedBidsFormatDataContract.None;
-            if (enumValue == AcceptedBidsFormatEnum.Compact)
-                return AcceptedBidsFormatDataContract.Compact;
-            if (enumValue == AcceptedBidsFormatEnum.Full)
-                return AcceptedBidsFormatDataContract.Full;
+            if (enumValue == AcceptedBidsFormatEnum.Platform)
+                return AcceptedBidsFormatDataContract.Platform;
+            if (enumValue == AcceptedBidsFormatEnum.Paper)
+                return AcceptedBidsFormatDataContract.Paper;
+            if (enumValue == AcceptedBidsFormatEnum.Both)
+                return AcceptedBidsFormatDataContract.Both;
 
             throw new NotSupportedException();
         }
@@ -199,12 +199,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == AcceptedBidsFormatEnum.None)
-                    return AcceptedBidsFormatDataContract.None;
-                if (enumValue.Value == AcceptedBidsFormatEnum.Compact)
-                    return AcceptedBidsFormatDataContract.Compact;
-                if (enumValue.Value == AcceptedBidsFormatEnum.Full)
-                    return AcceptedBidsFormatDataContract.Full;
+                if (enumValue.Value == AcceptedBidsFormatEnum.Platform)
+                    return AcceptedBidsFormatDataContract.Platform;
+                if (enumValue.Value == AcceptedBidsFormatEnum.Paper)
+                    return AcceptedBidsFormatDataContract.Paper;
+                if (enumValue.Value == AcceptedBidsFormatEnum.Both)
+                    return AcceptedBidsFormatDataContract.Both;
                 throw new NotSupportedException();
             }
             return null;
@@ -239,30 +239,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static ContentItemSearchOrderParamEnum Transform(ContentItemSearchOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.CreationDate)
-                return ContentItemSearchOrderParamEnum.CreationDate;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.DataSourceId)
-                return ContentItemSearchOrderParamEnum.DataSourceId;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.Domain)
-                return ContentItemSearchOrderParamEnum.Domain;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.ExternalIndicator)
-                return ContentItemSearchOrderParamEnum.ExternalIndicator;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.ExternalResposibleCompany)
-                return ContentItemSearchOrderParamEnum.ExternalResposibleCompany;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.ExternalResposiblePerson)
-                return ContentItemSearchOrderParamEnum.ExternalResposiblePerson;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.Id)
-                return ContentItemSearchOrderParamEnum.Id;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.ModificationDate)
-                return ContentItemSearchOrderParamEnum.ModificationDate;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.ObjectType)
-                return ContentItemSearchOrderParamEnum.ObjectType;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.OriginalUri)
-                return ContentItemSearchOrderParamEnum.OriginalUri;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.Title)
-                return ContentItemSearchOrderParamEnum.Title;
-            if (enumDcValue == ContentItemSearchOrderParamDataContract.TypeId)
-                return ContentItemSearchOrderParamEnum.TypeId;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.NameASC)
+                return ContentItemSearchOrderParamEnum.NameASC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.NameDESC)
+                return ContentItemSearchOrderParamEnum.NameDESC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.Name_CZ_ASC)
+                return ContentItemSearchOrderParamEnum.Name_CZ_ASC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.Name_CZ_DESC)
+                return ContentItemSearchOrderParamEnum.Name_CZ_DESC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.DescriptionASC)
+                return ContentItemSearchOrderParamEnum.DescriptionASC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.DescriptionDESC)
+                return ContentItemSearchOrderParamEnum.DescriptionDESC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.CodeASC)
+                return ContentItemSearchOrderParamEnum.CodeASC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.CodeDESC)
+                return ContentItemSearchOrderParamEnum.CodeDESC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.CreateDateASC)
+                return ContentItemSearchOrderParamEnum.CreateDateASC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.CreateDateDESC)
+                return ContentItemSearchOrderParamEnum.CreateDateDESC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.VersionDateASC)
+                return ContentItemSearchOrderParamEnum.VersionDateASC;
+            if (enumDcValue == ContentItemSearchOrderParamDataContract.VersionDateDESC)
+                return ContentItemSearchOrderParamEnum.VersionDateDESC;
             
             // Any sort field without a branch above throws rather than falling back to a default
             // order.
@@ -276,30 +276,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.CreationDate)
-                    return ContentItemSearchOrderParamEnum.CreationDate;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.DataSourceId)
-                    return ContentItemSearchOrderParamEnum.DataSourceId;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.Domain)
-                    return ContentItemSearchOrderParamEnum.Domain;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.ExternalIndicator)
-                    return ContentItemSearchOrderParamEnum.ExternalIndicator;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.ExternalResposibleCompany)
-                    return ContentItemSearchOrderParamEnum.ExternalResposibleCompany;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.ExternalResposiblePerson)
-                    return ContentItemSearchOrderParamEnum.ExternalResposiblePerson;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.Id)
-                    return ContentItemSearchOrderParamEnum.Id;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.ModificationDate)
-                    return ContentItemSearchOrderParamEnum.ModificationDate;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.ObjectType)
-                    return ContentItemSearchOrderParamEnum.ObjectType;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.OriginalUri)
-                    return ContentItemSearchOrderParamEnum.OriginalUri;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.Title)
-                    return ContentItemSearchOrderParamEnum.Title;
-                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.TypeId)
-                    return ContentItemSearchOrderParamEnum.TypeId;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.NameASC)
+                    return ContentItemSearchOrderParamEnum.NameASC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.NameDESC)
+                    return ContentItemSearchOrderParamEnum.NameDESC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.Name_CZ_ASC)
+                    return ContentItemSearchOrderParamEnum.Name_CZ_ASC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.Name_CZ_DESC)
+                    return ContentItemSearchOrderParamEnum.Name_CZ_DESC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.DescriptionASC)
+                    return ContentItemSearchOrderParamEnum.DescriptionASC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.DescriptionDESC)
+                    return ContentItemSearchOrderParamEnum.DescriptionDESC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.CodeASC)
+                    return ContentItemSearchOrderParamEnum.CodeASC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.CodeDESC)
+                    return ContentItemSearchOrderParamEnum.CodeDESC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.CreateDateASC)
+                    return ContentItemSearchOrderParamEnum.CreateDateASC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.CreateDateDESC)
+                    return ContentItemSearchOrderParamEnum.CreateDateDESC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.VersionDateASC)
+                    return ContentItemSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue.Value == ContentItemSearchOrderParamDataContract.VersionDateDESC)
+                    return ContentItemSearchOrderParamEnum.VersionDateDESC;
 
                 throw new NotSupportedException();
             }
@@ -333,30 +333,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static ContentItemSearchOrderParamDataContract Transform(ContentItemSearchOrderParamEnum enumValue)
         {
-            if (enumValue == ContentItemSearchOrderParamEnum.CreationDate)
-                return ContentItemSearchOrderParamDataContract.CreationDate;
-            if (enumValue == ContentItemSearchOrderParamEnum.DataSourceId)
-                return ContentItemSearchOrderParamDataContract.DataSourceId;
-            if (enumValue == ContentItemSearchOrderParamEnum.Domain)
-                return ContentItemSearchOrderParamDataContract.Domain;
-            if (enumValue == ContentItemSearchOrderParamEnum.ExternalIndicator)
-                return ContentItemSearchOrderParamDataContract.ExternalIndicator;
-            if (enumValue == ContentItemSearchOrderParamEnum.ExternalResposibleCompany)
-                return ContentItemSearchOrderParamDataContract.ExternalResposibleCompany;
-            if (enumValue == ContentItemSearchOrderParamEnum.ExternalResposiblePerson)
-                return ContentItemSearchOrderParamDataContract.ExternalResposiblePerson;
-            if (enumValue == ContentItemSearchOrderParamEnum.Id)
-                return ContentItemSearchOrderParamDataContract.Id;
-            if (enumValue == ContentItemSearchOrderParamEnum.ModificationDate)
-                return ContentItemSearchOrderParamDataContract.ModificationDate;
-            if (enumValue == ContentItemSearchOrderParamEnum.ObjectType)
-                return ContentItemSearchOrderParamDataContract.ObjectType;
-            if (enumValue == ContentItemSearchOrderParamEnum.OriginalUri)
-                return ContentItemSearchOrderParamDataContract.OriginalUri;
-            if (enumValue == ContentItemSearchOrderParamEnum.Title)
-                return ContentItemSearchOrderParamDataContract.Title;
-            if (enumValue == ContentItemSearchOrderParamEnum.TypeId)
-                return ContentItemSearchOrderParamDataContract.TypeId;
+            if (enumValue == ContentItemSearchOrderParamEnum.NameASC)
+                return ContentItemSearchOrderParamDataContract.NameASC;
+            if (enumValue == ContentItemSearchOrderParamEnum.NameDESC)
+                return ContentItemSearchOrderParamDataContract.NameDESC;
+            if (enumValue == ContentItemSearchOrderParamEnum.Name_CZ_ASC)
+                return ContentItemSearchOrderParamDataContract.Name_CZ_ASC;
+            if (enumValue == ContentItemSearchOrderParamEnum.Name_CZ_DESC)
+                return ContentItemSearchOrderParamDataContract.Name_CZ_DESC;
+            if (enumValue == ContentItemSearchOrderParamEnum.DescriptionASC)
+                return ContentItemSearchOrderParamDataContract.DescriptionASC;
+            if (enumValue == ContentItemSearchOrderParamEnum.DescriptionDESC)
+                return ContentItemSearchOrderParamDataContract.DescriptionDESC;
+            if (enumValue == ContentItemSearchOrderParamEnum.CodeASC)
+                return ContentItemSearchOrderParamDataContract.CodeASC;
+            if (enumValue == ContentItemSearchOrderParamEnum.CodeDESC)
+                return ContentItemSearchOrderParamDataContract.CodeDESC;
+            if (enumValue == ContentItemSearchOrderParamEnum.CreateDateASC)
+                return ContentItemSearchOrderParamDataContract.CreateDateASC;
+            if (enumValue == ContentItemSearchOrderParamEnum.CreateDateDESC)
+                return ContentItemSearchOrderParamDataContract.CreateDateDESC;
+            if (enumValue == ContentItemSearchOrderParamEnum.VersionDateASC)
+                return ContentItemSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue == ContentItemSearchOrderParamEnum.VersionDateDESC)
+                return ContentItemSearchOrderParamDataContract.VersionDateDESC;
 
             // An unmapped sort field always ends here; no value is passed through unconverted.
             throw new NotSupportedException();

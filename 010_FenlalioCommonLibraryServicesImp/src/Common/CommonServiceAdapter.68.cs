@@ -26,53 +26,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 // The branch order does not matter, because each member is compared for equality
                 // and no member can match twice.
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.CreationDate)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.NameASC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.CreationDate;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.NameASC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.LastModified)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.NameDESC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.LastModified;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.NameDESC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.Relevance)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.Name_CZ_ASC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.Relevance;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.Name_CZ_ASC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.Notices)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.Name_CZ_DESC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.Notices;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.Name_CZ_DESC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.Subscriptions)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.DescriptionASC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.Subscriptions;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.DescriptionASC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.Agreements)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.DescriptionDESC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.Agreements;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.DescriptionDESC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.NoticesSearchResult)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.CodeASC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.NoticesSearchResult;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.CodeASC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.SubscriptionsSearchResult)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.CodeDESC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.SubscriptionsSearchResult;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.CodeDESC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.AgreementsSearchResult)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.CreateDateASC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.AgreementsSearchResult;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.CreateDateASC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.Agendas)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.CreateDateDESC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.Agendas;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.CreateDateDESC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.OpenCalls)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.VersionDateASC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.OpenCalls;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.VersionDateASC;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.OpenCallsSearchResult)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.ContentItemSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.OpenCallsSearchResult;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.VersionDateDESC;
                 }
                 // This is reached only by a non-null value that no branch covers, such as a newly
                 // added member or an undefined number cast into the enum. It throws rather than
@@ -125,10 +125,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// <param name="enumDcValue">MessageQueueTypeDataContract.</param>
         public static Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract enumDcValue)
         {
-            // System is the only queue type mapped, so every other contract value is rejected.
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract.System)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract.Email)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum.System;
+                return Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum.Email;
             }
             // This rejects contract values that have no matching business member, including
             // undefined numbers that arrive through deserialization.
@@ -144,9 +143,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // A null contract value stays null and does not throw.
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract.System)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract.Email)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum.System;
+                    return Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum.Email;
                 }
                 // The value is non-null but unmapped. It throws exactly like the non-nullable
                 // overload.
@@ -191,11 +190,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// <param name="enumValue">MessageQueueTypeEnum.</param>
         public static Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract Transform(Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum enumValue)
         {
-            // The business-to-contract mapping mirrors the contract-to-business one, so a round
-            // trip returns System unchanged.
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum.System)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum.Email)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract.System;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract.Email;
             }
             // This rejects any business value that has no counterpart in the service contract.
             throw new NotSupportedException();
@@ -210,9 +207,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // A null business value maps to a null contract value.
             if (enumValue != null)
             {
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum.System)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum.Email)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract.System;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract.Email;
                 }
                 // A non-null unmapped value throws and is never turned into null.
                 throw new NotSupportedException();
@@ -260,13 +257,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract enumDcValue)
         {
             // Before and After are the only two directions accepted for a working-day date rule.
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.Before)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.ALL_WEEK)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.Before;
+                return Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.ALL_WEEK;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.After)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.WORK_WEEK)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.After;
+                return Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.WORK_WEEK;
             }
             // Any other contract value, including an undefined number, is rejected rather than
             // defaulted to a direction.
@@ -283,13 +280,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // An absent direction stays absent, so a rule without a direction does not fail here.
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.Before)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.ALL_WEEK)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.Before;
+                    return Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.ALL_WEEK;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.After)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.WORK_WEEK)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.After;
+                    return Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.WORK_WEEK;
                 }
                 // Non-null but neither Before nor After.
                 throw new NotSupportedException();
@@ -331,13 +328,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // This mirrors the contract-to-business mapping, so Before and After round-trip
             // unchanged.
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.Before)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.ALL_WEEK)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.Before;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.ALL_WEEK;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.After)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.WORK_WEEK)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.After;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.WORK_WEEK;
             }
             // Rejects business directions that the contract cannot express.
             throw new NotSupportedException();
@@ -353,13 +350,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // A null direction is forwarded as null.
             if (enumValue != null)
             {
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.Before)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.ALL_WEEK)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.Before;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.ALL_WEEK;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.After)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum.WORK_WEEK)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.After;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.DateRuleSpecificWorkingDaysDataContract.WORK_WEEK;
                 }
                 // A non-null unmapped direction throws.
                 throw new NotSupportedException();
@@ -407,29 +404,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // Six budget origins are mapped one to one by name. Local and LocalGovernment are
             // separate members and are kept distinct.
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.EU)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.OwnResources)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.EU;
+                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.OwnResources;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.National)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.NationalTerritorialBudget)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.National;
+                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.NationalTerritorialBudget;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Regional)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Royalties)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Regional;
+                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Royalties;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Local)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.CreditResources)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Local;
+                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.CreditResources;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.International)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.SGP)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.International;
+                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.SGP;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.LocalGovernment)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.NotApplied)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.LocalGovernment;
+                return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.NotApplied;
             }
             // Any contract origin outside the six listed ones throws.
             throw new NotSupportedException();
@@ -445,29 +442,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // A missing budget origin stays null.
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.EU)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.OwnResources)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.EU;
+                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.OwnResources;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.National)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.NationalTerritorialBudget)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.National;
+                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.NationalTerritorialBudget;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Regional)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Royalties)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Regional;
+                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Royalties;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Local)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.CreditResources)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Local;
+                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.CreditResources;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.International)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.SGP)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.International;
+                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.SGP;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.LocalGovernment)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.NotApplied)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.LocalGovernment;
+                    return Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.NotApplied;
                 }
                 // A non-null origin with no branch throws here instead of returning null.
                 throw new NotSupportedException();
@@ -510,29 +507,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // This is the reverse of the mapping above. Every origin accepted there is also
             // accepted here, so the six names round-trip.
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.EU)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.OwnResources)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.EU;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.OwnResources;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.National)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.NationalTerritorialBudget)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.National;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.NationalTerritorialBudget;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Regional)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Royalties)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Regional;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Royalties;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Local)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.CreditResources)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Local;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.CreditResources;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.International)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.SGP)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.International;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.SGP;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.LocalGovernment)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.NotApplied)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.LocalGovernment;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.NotApplied;
             }
             // Throws for a business origin that has no contract member.
             throw new NotSupportedException();
@@ -548,29 +545,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // A null origin passes through as null.
             if (enumValue != null)
             {
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.EU)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.OwnResources)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.EU;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.OwnResources;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.National)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.NationalTerritorialBudget)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.National;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.NationalTerritorialBudget;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Regional)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Royalties)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Regional;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Royalties;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.Local)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.CreditResources)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.Local;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.CreditResources;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.International)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.SGP)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.International;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.SGP;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.LocalGovernment)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Common.BudgetOriginLOVEnum.NotApplied)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.LocalGovernment;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract.NotApplied;
                 }
                 // A non-null unmapped origin throws.
                 throw new NotSupportedException();
@@ -616,13 +613,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // Only Warning and Error are mapped in this direction. Any other level on the contract
             // throws.
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Warning)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Object)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Warning;
+                return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Object;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Error)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Attribute)
             {
-                return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Error;
+                return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Attribute;
             }
             // Unknown or undefined contract levels are rejected.
             throw new NotSupportedException();
@@ -637,13 +634,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             // A null level is returned as null without a lookup.
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Warning)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Object)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Warning;
+                    return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Object;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Error)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Attribute)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Error;
+                    return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Attribute;
                 }
                 // A non-null level that is neither Warning nor Error throws.
                 throw new NotSupportedException();
@@ -685,13 +682,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // Warning and Error map back to their same-named contract members, so these two levels
             // round-trip.
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Warning)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Object)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Warning;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Object;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Error)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Attribute)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Error;
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Attribute;
             }
             // Rejects any business level that has no contract member.
             throw new NotSupportedException();

@@ -27,1045 +27,2794 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 // Each test compares the enum's underlying value. If two data-contract members
                 // ever shared a number, the first branch listed would win for both. With distinct
                 // numbers, the order of these branches has no effect on the result.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BusinessAreaId)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.BusinessAreaId;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BusinessAreaName)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.BusinessAreaName;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExunitId)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ExunitId;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExunitName)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ExunitName;
-                }
-                // ExecutionCountryCode, ExecutionCountry and the later ExecutionCountryId are
-                // three separate members, and each is carried over on its own.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExecutionCountryCode)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ExecutionCountryCode;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExecutionCountry)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ExecutionCountry;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExecutionPlace)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ExecutionPlace;
-                }
-                // DeliveryCountryCode, DeliveryCountry and the later DeliveryCountryId likewise
-                // map one to one.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliveryCountryCode)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.DeliveryCountryCode;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliveryCountry)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.DeliveryCountry;
-                }
-                // CpvCode, CpvName, CpvId and Cpv2Id through Cpv5Id are all distinct field types.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CpvCode)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.CpvCode;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CpvName)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.CpvName;
-                }
-                // SourceInstitutionId here and SourceinstitutionId further down are separate
-                // members in both enums, differing only in the case of one letter. Each maps to
-                // its own counterpart, so neither may be merged into the other.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SourceInstitutionId)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.SourceInstitutionId;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SourceInstitution)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.SourceInstitution;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.OriginTypeCode)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.OriginTypeCode;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.OriginType)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.OriginType;
-                }
-                // CreationDate and the later CreateDate are separate members and map separately.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CreationDate)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.CreationDate;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ArchiveDate)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ArchiveDate;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ModifyDate)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ModifyDate;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SignedDate)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.SignedDate;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AllowCommunicationPartner)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.AllowCommunicationPartner;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NutsBeCode)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NutsBeCode;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NutsBeName)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NutsBeName;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NutsCode)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NutsCode;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NutsName)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NutsName;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DueDate)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.DueDate;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Archived)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.Archived;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.OriginFlowDescription)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.OriginFlowDescription;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.OriginId)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.OriginId;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsDirectContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.IsDirectContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NutsIIcode)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NutsIIcode;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NutsIIname)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NutsIIname;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsUeFunded)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.IsUeFunded;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsOffline)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.IsOffline;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsXmlImport)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.IsXmlImport;
-                }
-                // The counters come in pairs, one ending in AllContract and one in Local. Each
-                // half of a pair maps only to the internal member with the same suffix.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfTendersAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfTendersAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfNonNationalTendersAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfNonNationalTendersAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfConcurrentsAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfConcurrentsAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfRetractedConcurrentsAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfRetractedConcurrentsAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfNonPortugueseConcurrentsAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfNonPortugueseConcurrentsAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfExcludedConcurrentsAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfExcludedConcurrentsAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfNonNationalExcludedConcurrentsAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfNonNationalExcludedConcurrentsAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AmountWithVatAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.AmountWithVatAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AmountWithoutVatAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.AmountWithoutVatAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BasePriceWithoutVatAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.BasePriceWithoutVatAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AmountWithVatLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.AmountWithVatLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AmountWithoutVatLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.AmountWithoutVatLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BasePriceWithoutVatLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.BasePriceWithoutVatLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfTendersLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfTendersLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfNonNationalTendersLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfNonNationalTendersLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfConcurrentsLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfConcurrentsLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfRetractedConcurrentsLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfRetractedConcurrentsLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfNonPortugueseConcurrentsLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfNonPortugueseConcurrentsLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfExcludedConcurrentsLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfExcludedConcurrentsLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfNonNationalExcludedConcurrentsLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfNonNationalExcludedConcurrentsLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfArchivedTendersLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfArchivedTendersLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfArchivedTendersAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfArchivedTendersAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfDisqualifiedLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfDisqualifiedLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfDisqualifiedAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfDisqualifiedAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfExcludedLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfExcludedLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfExcludedAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfExcludedAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfPresentedNotAdmittedTendersLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfPresentedNotAdmittedTendersLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfPresentedNotAdmittedTendersAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfPresentedNotAdmittedTendersAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfExcludedTendersLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfExcludedTendersLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfExcludedTendersAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfExcludedTendersAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfRetractedConcurrentBeforeDeadlineLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfRetractedConcurrentBeforeDeadlineLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfRetractedConcurrentBeforeDeadlineAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfRetractedConcurrentBeforeDeadlineAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfRetractedConcurrentAfterDeadlineLocal)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfRetractedConcurrentAfterDeadlineLocal;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NumberOfRetractedConcurrentAfterDeadlineAllContract)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.NumberOfRetractedConcurrentAfterDeadlineAllContract;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProposalSignedDate)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProposalSignedDate;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.TenderDeadlineDate)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.TenderDeadlineDate;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.TenderPublicationDate)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.TenderPublicationDate;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CurrentActivityTypeId)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.CurrentActivityTypeId;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CurrentActivityType)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.CurrentActivityType;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CountryId)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.CountryId;
-                }
-                // Version and the later RowVersion are separate members and are not
-                // interchangeable here.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Version)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.Version;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractDetailStateId)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ContractDetailStateId;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractIdDetailOrigin)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.ContractIdDetailOrigin;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SupplierNumber)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.SupplierNumber;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsPreContractDetail)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.IsPreContractDetail;
-                }
-                // XAttribute1 to XAttribute5 sit here; XAttribute6 to XAttribute23 follow further
-                // down. Each number maps to the internal member with the same number.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute1)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute1;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute2)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute2;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute3)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute3;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute4)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute4;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute5)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute5;
-                }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Title)
-                {
-                    return ContractDetailModificationDetailFieldTypeEnum.Title;
-                }
                 if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Description)
                 {
                     return ContractDetailModificationDetailFieldTypeEnum.Description;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractTypeId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Liquidation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ContractTypeId;
+                    return ContractDetailModificationDetailFieldTypeEnum.Liquidation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CpvId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.CpvId;
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AuctionBaseId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AuctionBaseId;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AuctionBaseStateId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AuctionBaseStateId;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExternalReference)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Reversion)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ExternalReference;
+                    return ContractDetailModificationDetailFieldTypeEnum.Reversion;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliveryCountryId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.DeliveryCountryId;
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExecutionCountryId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ExecutionCountryId;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligation;
                 }
-                // Distinct from SourceInstitutionId above: the names differ in the case of the
-                // "i", and each keeps its own internal value.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SourceinstitutionId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SourceinstitutionId;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.OriginTypeId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliverEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.OriginTypeId;
+                    return ContractDetailModificationDetailFieldTypeEnum.DeliverEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NutsBeId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.NutsBeId;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.NutsId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.NutsId;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdditionalLocationsList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdditionalLocationsList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSignatureDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSignatureDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.StandardDeliveryCondition)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.StandardDeliveryCondition;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsRenewable)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.IsRenewable;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RenewalDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.RenewalDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsBreakable)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.IsBreakable;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BreakingDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BreakingDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AddressOfOperation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AddressOfOperation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PaymentMethod)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PaymentMethod;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PaymentTerm)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PaymentTerm;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.InternalComments)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.InternalComments;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationExpenseType)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationExpenseType;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOrigin)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOrigin;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationRegisteredInSIIF)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationRegisteredInSIIF;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCDPBalance)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCDPBalance;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationVigenciaBalance)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationVigenciaBalance;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationState)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationState;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationAuthorizationCode)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationAuthorizationCode;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationItemList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationItemList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationItemList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationItemList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationCommitedFundsBalance)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationCommitedFundsBalance;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationFutureFundsBalance)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationFutureFundsBalance;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationState)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationState;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformationList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformationList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractFinalDocumentsList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractFinalDocumentsList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractAttachmentsList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractAttachmentsList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationReason)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationReason;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionReason)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionReason;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationReason)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationReason;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractCession)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractCession;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSaleDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSaleDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProofOfDeposit)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProofOfDeposit;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayments)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayments;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentsPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentsPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayIndependentProperty)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayIndependentProperty;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayBankAccount)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayBankAccount;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherDescription)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherDescription;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AmortizationPlan)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AmortizationPlan;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BusinessItem)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BusinessItem;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AssociatedContract)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AssociatedContract;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliverStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DeliverStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RegistrationNedded)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.RegistrationNedded;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProofOfDepositDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProofOfDepositDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentOtherDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentOtherDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAttachment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAttachment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityCode)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityCode;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAccountNumber)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAccountNumber;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityNIT)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityNIT;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DocumentsSignedByBuyerAndSupplier)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DocumentsSignedByBuyerAndSupplier;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationMinuteDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationMinuteDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DocumentOnAwardChanged)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DocumentOnAwardChanged;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AttestationDocumentsList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AttestationDocumentsList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DueDateToDeliverWarranties)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DueDateToDeliverWarranties;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DefinePaymentPlan)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DefinePaymentPlan;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINCode)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINCode;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINYear)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINYear;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreement)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreement;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPoint)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPoint;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPillar)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPillar;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExtendedDays)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ExtendedDays;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudget)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudget;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipations)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipations;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystem)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystem;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRI)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRI;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResources)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResources;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResources)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResources;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOriginTotal)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOriginTotal;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Duration)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Duration;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DurationType)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DurationType;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContract)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContract;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOther)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOther;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherDescription)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherDescription;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServicePercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServicePercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWages)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWages;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.WarrantyDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.WarrantyDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Reference)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Reference;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplyWithMinimalPurchaseFromSmallProducers)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplyWithMinimalPurchaseFromSmallProducers;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.HasItemsNotRelatedToTheArticle)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.HasItemsNotRelatedToTheArticle;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINItems)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINItems;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentalSustainability)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentalSustainability;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AcquireEnvironmentalRequirements)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AcquireEnvironmentalRequirements;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BidEvaluationCriteriaAssociated)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BidEvaluationCriteriaAssociated;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractualObligationsAssociated)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractualObligationsAssociated;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EcoLabelingUsed)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EcoLabelingUsed;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProcessAssociatedWithSentenceT302)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProcessAssociatedWithSentenceT302;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudgetCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudgetCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipationsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipationsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealthCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealthCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealth)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealth;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCultureCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCultureCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCulture)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCulture;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestmentCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestmentCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategories)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategories;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocationsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocationsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocations)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocations;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingProgramsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingProgramsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingPrograms)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingPrograms;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReservesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReservesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReserves)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReserves;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCare)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCare;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystemCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystemCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRICheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRICheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResourcesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResourcesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SPGRIntegrationItemList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SPGRIntegrationItemList;
+                }
+                // XAttribute1 to XAttribute5 sit here; XAttribute6 to XAttribute23 follow further
+                // down. Each number maps to the internal member with the same number.
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Description)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Description;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Liquidation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Liquidation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Reversion)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Reversion;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliverEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DeliverEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdditionalLocationsList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdditionalLocationsList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSignatureDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSignatureDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.StandardDeliveryCondition)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.StandardDeliveryCondition;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsRenewable)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.IsRenewable;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RenewalDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.RenewalDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsBreakable)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.IsBreakable;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BreakingDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BreakingDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AddressOfOperation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AddressOfOperation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PaymentMethod)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PaymentMethod;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PaymentTerm)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PaymentTerm;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.InternalComments)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.InternalComments;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationExpenseType)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationExpenseType;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOrigin)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOrigin;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationRegisteredInSIIF)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationRegisteredInSIIF;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCDPBalance)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCDPBalance;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationVigenciaBalance)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationVigenciaBalance;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationState)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationState;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationAuthorizationCode)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationAuthorizationCode;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationItemList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationItemList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationItemList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationItemList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationCommitedFundsBalance)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationCommitedFundsBalance;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationFutureFundsBalance)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationFutureFundsBalance;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationState)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationState;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformationList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformationList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractFinalDocumentsList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractFinalDocumentsList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractAttachmentsList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractAttachmentsList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationReason)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationReason;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionReason)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionReason;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationReason)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationReason;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractCession)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractCession;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSaleDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSaleDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProofOfDeposit)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProofOfDeposit;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayments)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayments;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentsPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentsPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayIndependentProperty)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayIndependentProperty;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayBankAccount)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayBankAccount;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherDescription)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherDescription;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AmortizationPlan)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AmortizationPlan;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BusinessItem)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BusinessItem;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AssociatedContract)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AssociatedContract;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliverStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DeliverStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RegistrationNedded)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.RegistrationNedded;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProofOfDepositDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProofOfDepositDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentOtherDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentOtherDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAttachment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAttachment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityCode)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityCode;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAccountNumber)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAccountNumber;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityNIT)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityNIT;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DocumentsSignedByBuyerAndSupplier)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DocumentsSignedByBuyerAndSupplier;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationMinuteDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationMinuteDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DocumentOnAwardChanged)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DocumentOnAwardChanged;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AttestationDocumentsList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AttestationDocumentsList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DueDateToDeliverWarranties)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DueDateToDeliverWarranties;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DefinePaymentPlan)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DefinePaymentPlan;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINCode)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINCode;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINYear)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINYear;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreement)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreement;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPoint)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPoint;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPillar)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPillar;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExtendedDays)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ExtendedDays;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudget)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudget;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipations)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipations;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystem)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystem;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRI)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRI;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResources)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResources;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResources)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResources;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOriginTotal)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOriginTotal;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Duration)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Duration;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DurationType)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DurationType;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContract)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContract;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOther)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOther;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherDescription)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherDescription;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServicePercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServicePercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWages)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWages;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.WarrantyDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.WarrantyDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Reference)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Reference;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplyWithMinimalPurchaseFromSmallProducers)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplyWithMinimalPurchaseFromSmallProducers;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.HasItemsNotRelatedToTheArticle)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.HasItemsNotRelatedToTheArticle;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINItems)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINItems;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentalSustainability)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentalSustainability;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AcquireEnvironmentalRequirements)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AcquireEnvironmentalRequirements;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BidEvaluationCriteriaAssociated)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BidEvaluationCriteriaAssociated;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractualObligationsAssociated)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractualObligationsAssociated;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EcoLabelingUsed)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EcoLabelingUsed;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProcessAssociatedWithSentenceT302)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProcessAssociatedWithSentenceT302;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudgetCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudgetCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipationsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipationsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealthCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealthCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealth)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealth;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCultureCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCultureCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCulture)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCulture;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestmentCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestmentCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategories)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategories;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocationsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocationsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocations)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocations;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingProgramsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingProgramsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingPrograms)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingPrograms;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReservesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReservesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReserves)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReserves;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCare)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCare;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystemCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystemCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRICheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRICheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResourcesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResourcesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SPGRIntegrationItemList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SPGRIntegrationItemList;
                 }
                 // Separate from CreationDate above; each has its own internal counterpart.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CreateDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Description)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.CreateDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.Description;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AllowSyncWithContractSurvey)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Liquidation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AllowSyncWithContractSurvey;
+                    return ContractDetailModificationDetailFieldTypeEnum.Liquidation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IntrastatValidated)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.IntrastatValidated;
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsLocked)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.IsLocked;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsPreviousProcedureDialog)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.IsPreviousProcedureDialog;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PrepaymentRate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Reversion)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.PrepaymentRate;
+                    return ContractDetailModificationDetailFieldTypeEnum.Reversion;
                 }
-                // The SysData members mirror many plain members, such as AmountWithVatLocal. They
-                // are distinct field types and map only to the internal SysData member of the same
-                // name, never to the plain one.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataAmountWithVatLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataAmountWithVatLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataAmountWithVatAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataAmountWithVatAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataBasePriceWithoutTaxAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataBasePriceWithoutTaxAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataBasePriceWithoutTaxLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliverEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataBasePriceWithoutTaxLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.DeliverEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfConcurrentsAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfConcurrentsAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfConcurrentsLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfConcurrentsLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfExcludedConcurrentsAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdditionalLocationsList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfExcludedConcurrentsAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.AdditionalLocationsList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfExcludedConcurrentsLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSignatureDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfExcludedConcurrentsLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSignatureDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfNonNationalConcurrentsAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfNonNationalConcurrentsAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfNonNationalConcurrentsLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.StandardDeliveryCondition)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfNonNationalConcurrentsLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.StandardDeliveryCondition;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfNonNationalExcludedConcurrentsAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsRenewable)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfNonNationalExcludedConcurrentsAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.IsRenewable;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfNonNationalExcludedConcurrentsLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RenewalDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfNonNationalExcludedConcurrentsLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.RenewalDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfNonNationalTendersAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsBreakable)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfNonNationalTendersAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.IsBreakable;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfNonNationalTendersLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BreakingDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfNonNationalTendersLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.BreakingDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfNonPortugueseConcurrentsAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AddressOfOperation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfNonPortugueseConcurrentsAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.AddressOfOperation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfNonPortugueseConcurrentsLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PaymentMethod)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfNonPortugueseConcurrentsLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.PaymentMethod;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfRetractedConcurrentsAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PaymentTerm)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfRetractedConcurrentsAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.PaymentTerm;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfRetractedConcurrentsLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.InternalComments)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfRetractedConcurrentsLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.InternalComments;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfTendersAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationExpenseType)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfTendersAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationExpenseType;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfTendersLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOrigin)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfTendersLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOrigin;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataAmountWithoutVatAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationRegisteredInSIIF)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataAmountWithoutVatAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationRegisteredInSIIF;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataAmountWithoutVatLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCDPBalance)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataAmountWithoutVatLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCDPBalance;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfArchivedTendersAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationVigenciaBalance)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfArchivedTendersAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationVigenciaBalance;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfArchivedTendersLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationState)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfArchivedTendersLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationState;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfDisqualifiedAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfDisqualifiedAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfDisqualifiedLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationAuthorizationCode)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfDisqualifiedLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationAuthorizationCode;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfExcludedAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationItemList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfExcludedAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationItemList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfExcludedLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationItemList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfExcludedLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationItemList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfExcludedTendersAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationCommitedFundsBalance)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfExcludedTendersAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationCommitedFundsBalance;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfExcludedTendersLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationFutureFundsBalance)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfExcludedTendersLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationFutureFundsBalance;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfPresentedNotAdmittedTendersAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfPresentedNotAdmittedTendersAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfPresentedNotAdmittedTendersLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationState)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfPresentedNotAdmittedTendersLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationState;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfRetractedConcurrentAfterDeadlineAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformationList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfRetractedConcurrentAfterDeadlineAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformationList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfRetractedConcurrentAfterDeadlineLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractFinalDocumentsList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfRetractedConcurrentAfterDeadlineLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractFinalDocumentsList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfRetractedConcurrentBeforeDeadlineAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractAttachmentsList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfRetractedConcurrentBeforeDeadlineAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractAttachmentsList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataNumberOfRetractedConcurrentBeforeDeadlineLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataNumberOfRetractedConcurrentBeforeDeadlineLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataProposalSignedDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataProposalSignedDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataPublicationDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationReason)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataPublicationDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationReason;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataTenderDeadlineDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataTenderDeadlineDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SubLocality)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionReason)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SubLocality;
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionReason;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProposalDueDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProposalDueDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProposalAmountWithoutVatLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationReason)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProposalAmountWithoutVatLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationReason;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProposalAmountWithoutVatAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractCession)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProposalAmountWithoutVatAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractCession;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataProposalAmountWithoutVatLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSaleDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataProposalAmountWithoutVatLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSaleDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataProposalAmountWithoutVatAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProofOfDeposit)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataProposalAmountWithoutVatAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.ProofOfDeposit;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IntrastatSubmitedCount)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayments)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.IntrastatSubmitedCount;
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayments;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IntrastatSuppliers)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentsPercentage)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.IntrastatSuppliers;
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentsPercentage;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PurchasersList)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayIndependentProperty)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.PurchasersList;
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayIndependentProperty;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AwardProcedureDateWaitTimeInDaysLocal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayBankAccount)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AwardProcedureDateWaitTimeInDaysLocal;
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayBankAccount;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AwardProcedureDateWaitTimeInDaysAllContract)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherCheck)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AwardProcedureDateWaitTimeInDaysAllContract;
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherCheck;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SusbcontractingWaitTimeInDays)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherDescription)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SusbcontractingWaitTimeInDays;
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherDescription;
                 }
-                // Continues the numbered XAttribute series begun above, again one to one by
-                // number.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute6)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AmortizationPlan)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute6;
+                    return ContractDetailModificationDetailFieldTypeEnum.AmortizationPlan;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute7)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BusinessItem)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute7;
+                    return ContractDetailModificationDetailFieldTypeEnum.BusinessItem;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute8)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AssociatedContract)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute8;
+                    return ContractDetailModificationDetailFieldTypeEnum.AssociatedContract;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute9)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliverStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute9;
+                    return ContractDetailModificationDetailFieldTypeEnum.DeliverStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute10)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RegistrationNedded)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute10;
+                    return ContractDetailModificationDetailFieldTypeEnum.RegistrationNedded;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute11)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProofOfDepositDocument)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute11;
+                    return ContractDetailModificationDetailFieldTypeEnum.ProofOfDepositDocument;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute12)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentOtherDocument)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute12;
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentOtherDocument;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute13)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAttachment)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute13;
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAttachment;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute14)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityCode)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute14;
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityCode;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute15)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAccountNumber)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute15;
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAccountNumber;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute16)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityNIT)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute16;
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityNIT;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute17)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DocumentsSignedByBuyerAndSupplier)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute17;
+                    return ContractDetailModificationDetailFieldTypeEnum.DocumentsSignedByBuyerAndSupplier;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute18)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationMinuteDocument)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute18;
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationMinuteDocument;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute19)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DocumentOnAwardChanged)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute19;
+                    return ContractDetailModificationDetailFieldTypeEnum.DocumentOnAwardChanged;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute20)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AttestationDocumentsList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute20;
+                    return ContractDetailModificationDetailFieldTypeEnum.AttestationDocumentsList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute21)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute21;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute22)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute22;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.XAttribute23)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.XAttribute23;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CopyAttachments)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.CopyAttachments;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CopyLineItems)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.CopyLineItems;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CopyRequirements)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.CopyRequirements;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.CopySelectionCriteria)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.CopySelectionCriteria;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesStartDate;
                 }
-                // The Gp members map one to one by name, like all the others.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpApprovalBaseTypeCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpApprovalBaseTypeCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpApprovalBaseTypeId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpApprovalBaseTypeId;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpApprovalNumber)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpApprovalNumber;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpApprovalTypeCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpApprovalTypeCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpApprovalTypeId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpApprovalTypeId;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpCandidateName)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpCandidateName;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpCandidateNif)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpCandidateNif;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpCandidatePromoterName)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpCandidatePromoterName;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpCandidatePromoterNif)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpCandidatePromoterNif;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpDateSentNoApprovalRgpd)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DueDateToDeliverWarranties)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpDateSentNoApprovalRgpd;
+                    return ContractDetailModificationDetailFieldTypeEnum.DueDateToDeliverWarranties;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpFundCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DefinePaymentPlan)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpFundCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.DefinePaymentPlan;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpFundId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINCode)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpFundId;
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINCode;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpOperationInternalCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINYear)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpOperationInternalCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINYear;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpOperationName)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreement)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpOperationName;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreement;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpOperationNumber)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPoint)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpOperationNumber;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPoint;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpOperationProgramCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPillar)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpOperationProgramCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPillar;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpOperationProgramId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExtendedDays)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpOperationProgramId;
+                    return ContractDetailModificationDetailFieldTypeEnum.ExtendedDays;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpOrganizationId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudget)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpOrganizationId;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudget;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpOrganizationName)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipations)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpOrganizationName;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipations;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpOrganizationNif)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystem)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpOrganizationNif;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystem;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpProgramCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRI)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpProgramCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRI;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpProgramId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResources)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpProgramId;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResources;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpProjectNumber)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResources)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpProjectNumber;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResources;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpRegionCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOriginTotal)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpRegionCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOriginTotal;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpRegionId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Duration)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpRegionId;
+                    return ContractDetailModificationDetailFieldTypeEnum.Duration;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.GpSentNoApprovalRgpd)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DurationType)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.GpSentNoApprovalRgpd;
+                    return ContractDetailModificationDetailFieldTypeEnum.DurationType;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsTribal)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContract)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.IsTribal;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContract;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LocalityCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractPercentage)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.LocalityCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOther)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOther;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherDescription)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherDescription;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServicePercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServicePercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWages)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWages;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.WarrantyDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.WarrantyDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Reference)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Reference;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplyWithMinimalPurchaseFromSmallProducers)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplyWithMinimalPurchaseFromSmallProducers;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.HasItemsNotRelatedToTheArticle)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.HasItemsNotRelatedToTheArticle;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINItems)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINItems;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentalSustainability)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentalSustainability;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AcquireEnvironmentalRequirements)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AcquireEnvironmentalRequirements;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BidEvaluationCriteriaAssociated)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BidEvaluationCriteriaAssociated;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractualObligationsAssociated)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractualObligationsAssociated;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EcoLabelingUsed)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EcoLabelingUsed;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProcessAssociatedWithSentenceT302)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProcessAssociatedWithSentenceT302;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudgetCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudgetCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipationsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipationsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealthCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealthCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealth)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealth;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCultureCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCultureCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCulture)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCulture;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestmentCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestmentCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategories)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategories;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocationsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocationsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocations)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocations;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingProgramsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingProgramsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingPrograms)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingPrograms;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReservesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReservesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReserves)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReserves;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCare)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCare;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystemCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystemCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRICheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRICheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResourcesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResourcesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SPGRIntegrationItemList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SPGRIntegrationItemList;
                 }
                 // Members with a trailing 2 are separate from the plain ones; LocalityCode2 does
                 // not fall back to LocalityCode.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LocalityCode2)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Description)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.LocalityCode2;
+                    return ContractDetailModificationDetailFieldTypeEnum.Description;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LocalityId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Liquidation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.LocalityId;
+                    return ContractDetailModificationDetailFieldTypeEnum.Liquidation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LocalityId2)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.LocalityId2;
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LocalityName)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.LocalityName;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LocalityName2)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.LocalityName2;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ModalityCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Reversion)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ModalityCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.Reversion;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ModalityDescription)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ModalityDescription;
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ModalityId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ModalityId;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.OriginReferenceRelation)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.OriginReferenceRelation;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProjectStartDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliverEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProjectStartDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.DeliverEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReferenceRelation)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ReferenceRelation;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RegionsList)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.RegionsList;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RepeatProgramCodeFromOperationProgramCode)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdditionalLocationsList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.RepeatProgramCodeFromOperationProgramCode;
+                    return ContractDetailModificationDetailFieldTypeEnum.AdditionalLocationsList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RepeatProgramIdFromOperationProgramId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSignatureDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.RepeatProgramIdFromOperationProgramId;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSignatureDate;
                 }
-                // Kept apart from Version above, with its own internal value.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RowVersion)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractStartDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.RowVersion;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractStartDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataTenderPublicationDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.StandardDeliveryCondition)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataTenderPublicationDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.StandardDeliveryCondition;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AwardPublicationReferenceNumber)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsRenewable)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AwardPublicationReferenceNumber;
+                    return ContractDetailModificationDetailFieldTypeEnum.IsRenewable;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RequestPublicationReferenceNumber)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RenewalDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.RequestPublicationReferenceNumber;
+                    return ContractDetailModificationDetailFieldTypeEnum.RenewalDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PublicationCountry)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IsBreakable)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.PublicationCountry;
+                    return ContractDetailModificationDetailFieldTypeEnum.IsBreakable;
                 }
-                // The numbered Country, Cpv, ProcedureTypeId, PublicationCountry and
-                // AwardPublicationReferenceNumber members each map to the internal member with the
-                // same number. The unnumbered member is not a substitute for any of them.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Country2Id)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BreakingDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.Country2Id;
+                    return ContractDetailModificationDetailFieldTypeEnum.BreakingDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Country3Id)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AddressOfOperation)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.Country3Id;
+                    return ContractDetailModificationDetailFieldTypeEnum.AddressOfOperation;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Country4Id)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PaymentMethod)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.Country4Id;
+                    return ContractDetailModificationDetailFieldTypeEnum.PaymentMethod;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Country5Id)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PaymentTerm)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.Country5Id;
+                    return ContractDetailModificationDetailFieldTypeEnum.PaymentTerm;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Cpv2Id)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.InternalComments)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.Cpv2Id;
+                    return ContractDetailModificationDetailFieldTypeEnum.InternalComments;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Cpv3Id)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationExpenseType)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.Cpv3Id;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationExpenseType;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Cpv4Id)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOrigin)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.Cpv4Id;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOrigin;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Cpv5Id)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationRegisteredInSIIF)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.Cpv5Id;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationRegisteredInSIIF;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProcedureTypeId)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCDPBalance)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProcedureTypeId;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCDPBalance;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProcedureTypeId2)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationVigenciaBalance)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProcedureTypeId2;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationVigenciaBalance;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProcedureTypeId3)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationState)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProcedureTypeId3;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationState;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProcedureTypeId4)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProcedureTypeId4;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProcedureTypeId5)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationAuthorizationCode)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.ProcedureTypeId5;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationAuthorizationCode;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataProposalPublicationDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationItemList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataProposalPublicationDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationItemList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AllowSyncWithAppealProcess)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationItemList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AllowSyncWithAppealProcess;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationItemList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataAwardPublicationDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationCommitedFundsBalance)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataAwardPublicationDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationCommitedFundsBalance;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataAwardPublicationEventNumber)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationFutureFundsBalance)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataAwardPublicationEventNumber;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationFutureFundsBalance;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataAwardPublicationReferenceNumber)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataAwardPublicationReferenceNumber;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataRequestPublicationDate)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationState)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataRequestPublicationDate;
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationState;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataRequestPublicationEventNumber)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformationList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataRequestPublicationEventNumber;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformationList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SysDataRequestPublicationReferenceNumber)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractFinalDocumentsList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.SysDataRequestPublicationReferenceNumber;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractFinalDocumentsList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.IntrastatSuppliersCountries)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractAttachmentsList)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.IntrastatSuppliersCountries;
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractAttachmentsList;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PublicationCountry2)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.PublicationCountry2;
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PublicationCountry3)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.PublicationCountry3;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PublicationCountry4)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationReason)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.PublicationCountry4;
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationReason;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PublicationCountry5)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.PublicationCountry5;
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionEndDate;
                 }
-                // The series stops at 4. A higher number added to the data contract would reach
-                // the exception below until it gets a branch.
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AwardPublicationReferenceNumber2)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ReversionReason)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AwardPublicationReferenceNumber2;
+                    return ContractDetailModificationDetailFieldTypeEnum.ReversionReason;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AwardPublicationReferenceNumber3)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationEndDate)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AwardPublicationReferenceNumber3;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationEndDate;
                 }
-                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AwardPublicationReferenceNumber4)
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationReason)
                 {
-                    return ContractDetailModificationDetailFieldTypeEnum.AwardPublicationReferenceNumber4;
+                    return ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationReason;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractCession)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractCession;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractSaleDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractSaleDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProofOfDeposit)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProofOfDeposit;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayments)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayments;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentsPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentsPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayIndependentProperty)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayIndependentProperty;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayBankAccount)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayBankAccount;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherDescription)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherDescription;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AmortizationPlan)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AmortizationPlan;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BusinessItem)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BusinessItem;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AssociatedContract)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AssociatedContract;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DeliverStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DeliverStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.RegistrationNedded)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.RegistrationNedded;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProofOfDepositDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProofOfDepositDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentOtherDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentOtherDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAttachment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAttachment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityCode)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityCode;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAccountNumber)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAccountNumber;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityNIT)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityNIT;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DocumentsSignedByBuyerAndSupplier)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DocumentsSignedByBuyerAndSupplier;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.LiquidationMinuteDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.LiquidationMinuteDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DocumentOnAwardChanged)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DocumentOnAwardChanged;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AttestationDocumentsList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AttestationDocumentsList;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherStartDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherStartDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherEndDate)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherEndDate;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DueDateToDeliverWarranties)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DueDateToDeliverWarranties;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DefinePaymentPlan)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DefinePaymentPlan;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINCode)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINCode;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINYear)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINYear;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreement)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreement;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPoint)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPoint;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPillar)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPillar;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ExtendedDays)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ExtendedDays;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudget)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudget;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipations)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipations;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystem)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystem;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRI)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRI;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResources)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResources;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResources)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResources;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOriginTotal)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOriginTotal;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Duration)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Duration;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.DurationType)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.DurationType;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContract)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContract;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceContractValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOther)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOther;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherDescription)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherDescription;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServicePercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServicePercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWages)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWages;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksQuality)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksQuality;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksPercentage)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksPercentage;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksValue)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksValue;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.WarrantyDocument)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.WarrantyDocument;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.Reference)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.Reference;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ComplyWithMinimalPurchaseFromSmallProducers)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ComplyWithMinimalPurchaseFromSmallProducers;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.HasItemsNotRelatedToTheArticle)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.HasItemsNotRelatedToTheArticle;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BPINItems)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BPINItems;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EnvironmentalSustainability)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EnvironmentalSustainability;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.AcquireEnvironmentalRequirements)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.AcquireEnvironmentalRequirements;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.BidEvaluationCriteriaAssociated)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.BidEvaluationCriteriaAssociated;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ContractualObligationsAssociated)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ContractualObligationsAssociated;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.EcoLabelingUsed)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.EcoLabelingUsed;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.ProcessAssociatedWithSentenceT302)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.ProcessAssociatedWithSentenceT302;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudgetCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudgetCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipationsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipationsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealthCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealthCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealth)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealth;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCultureCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCultureCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCulture)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCulture;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestmentCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestmentCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestment)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestment;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategories)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategories;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocationsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocationsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocations)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocations;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingProgramsCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingProgramsCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingPrograms)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingPrograms;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReservesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReservesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReserves)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReserves;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitation)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitation;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCare)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCare;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystemCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystemCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRICheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRICheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResourcesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResourcesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesCheck)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesCheck;
+                }
+                if (enumDcValue.Value == ContractDetailModificationDetailFieldTypeDataContract.SPGRIntegrationItemList)
+                {
+                    return ContractDetailModificationDetailFieldTypeEnum.SPGRIntegrationItemList;
                 }
                 // Reached by any value that no branch above matches. This covers a data-contract
                 // member added without a branch here, and a raw number cast into the data-contract

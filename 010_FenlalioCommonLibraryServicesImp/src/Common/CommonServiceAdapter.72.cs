@@ -28,574 +28,1051 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             // The two AQConclusion members are separate change types and each must keep its own
             // test. Merging them would report a value change as a "none" change or the reverse.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AQConclusionNone)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AQConclusionNone;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Description)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Description;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AQConclusionValue)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AQConclusionValue;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Liquidation)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Liquidation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVModifiedLotMain)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVModifiedLotMain;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.LiquidationStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.LiquidationStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVModifiedLotSupplementary)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVModifiedLotSupplementary;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligation)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVModifiedLocationBasedLotMain)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVModifiedLocationBasedLotMain;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationStartDate;
 
-            // The Creator and Remover members here and further down come in pairs. Each side of a
-            // pair has its own test, so swapping the returned members would report an addition as
-            // a removal without any compile error.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ConstrainCreator)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ConstrainCreator;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Reversion)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Reversion;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ConstrainRemover)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ConstrainRemover;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ReversionStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ReversionStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractingAuthority)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractingAuthority;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligation)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractingAuthorityD2)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractingAuthorityD2;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLot)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DeliverEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DeliverEndDate;
 
-			// Bidder is distinct from TENBidder, TENAwardedBidder and TENBidderContractor further
-			// down. Each keeps its own member on both sides and must not be folded into this test.
-			if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Bidder)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Bidder;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVSpecialPurchasingArea)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVSpecialPurchasingArea;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformation)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVSimilarContract)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVSimilarContract;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdditionalLocationsList)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdditionalLocationsList;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CATermCreator)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CATermCreator;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractSignatureDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractSignatureDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CATermRemover)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CATermRemover;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplaintFailure)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplaintFailure;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.StandardDeliveryCondition)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.StandardDeliveryCondition;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplaintFailureAppeal)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplaintFailureAppeal;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.IsRenewable)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.IsRenewable;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.COLLotCreator)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.COLLotCreator;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RenewalDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RenewalDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.COLLotRemover)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.COLLotRemover;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.IsBreakable)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.IsBreakable;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVRestrictedLot)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVRestrictedLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BreakingDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BreakingDate;
 
-            // LBLot and the LocationLot pair that follows are separate change types with separate
-            // tests. The shared wording does not make one cover the other.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.LBLot)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.LBLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AddressOfOperation)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AddressOfOperation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.LocationLotCreator)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.LocationLotCreator;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PaymentMethod)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PaymentMethod;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.LocationLotRemover)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.LocationLotRemover;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PaymentTerm)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PaymentTerm;
 
-            // RTLot and RTProcElectronicOperations are tested here, apart from the later RT block.
-            // Moving them does not change any result, since every test is an exact match.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTLot)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.InternalComments)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.InternalComments;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTProcElectronicOperations)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTProcElectronicOperations;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationExpenseType)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationExpenseType;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.COMLotCriterionWeight)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.COMLotCriterionWeight;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOrigin)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOrigin;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVMainLot)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVMainLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationRegisteredInSIIF)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationRegisteredInSIIF;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVAdditionalLot)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVAdditionalLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCDPBalance)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCDPBalance;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVProcurementReasonCPV)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVProcurementReasonCPV;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationVigenciaBalance)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationVigenciaBalance;
 
-            // Member names such as FIAContractFullIdExternalAccessNumber must be spelled
-            // identically in both enums. Renaming one side alone stops this file compiling, which
-            // is how a mismatch shows up.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIAContractFullIdExternalAccessNumber)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIAContractFullIdExternalAccessNumber;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationState)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationState;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PDFullAccessExternalUserList)
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PDFullAccessExternalUserList;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationDate;
 
-            // Each test from here on carries a trailing number in its own comment. Those numbers
-            // are not read by the code, so changing or removing them has no effect on the mapping.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVERPFCProcurementProductsCPV)//32
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVERPFCProcurementProductsCPV;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationAuthorizationCode)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationAuthorizationCode;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVRoadsProcedureCPV)//33
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVRoadsProcedureCPV;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationItemList)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationItemList;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVRoadsCPV)//34
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVRoadsCPV;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationItemList)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationItemList;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVProcurementMovableCPV)//35
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVProcurementMovableCPV;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationCommitedFundsBalance)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationCommitedFundsBalance;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIAContractRegisterCharacterReference)//36
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIAContractRegisterCharacterReference;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationFutureFundsBalance)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationFutureFundsBalance;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EETenderLotCreator)//37
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EETenderLotCreator;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.COMLotWhoEvaluate)//38
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.COMLotWhoEvaluate;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationState)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationState;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AQForCompany)//39
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AQForCompany;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformationList)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformationList;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AQCompanies)//40
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AQCompanies;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractFinalDocumentsList)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractFinalDocumentsList;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CLaModCompanies)//41
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CLaModCompanies;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractAttachmentsList)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractAttachmentsList;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CRCRewardLot)//42
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CRCRewardLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.LiquidationEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.LiquidationEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CRCReqUserList)//43
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CRCReqUserList;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EMFormLot)//44
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EMFormLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationReason)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationReason;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EMSelectionCriteria)//45
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EMSelectionCriteria;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ReversionEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ReversionEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIAContractLocation)//46
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIAContractLocation;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ReversionReason)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ReversionReason;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIAContractLocalSubTag)//47
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIAContractLocalSubTag;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIAContractLocalSubType)//48
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIAContractLocalSubType;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationReason)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationReason;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIADelayType)//49
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIADelayType;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractCession)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractCession;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIAContractConstructionLaw)//50
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIAContractConstructionLaw;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractSaleDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractSaleDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIAContractInvoice)//51
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIAContractInvoice;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ProofOfDeposit)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ProofOfDeposit;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIAApplicationType)//52
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIAApplicationType;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayments)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayments;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.HAQRequestVersionNumber)//53
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.HAQRequestVersionNumber;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentsPercentage)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentsPercentage;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MODApplicationForm)//54
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MODApplicationForm;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayIndependentProperty)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayIndependentProperty;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MODCategory)//55
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MODCategory;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayBankAccount)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayBankAccount;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.OPEOptionReasonsCpv)//56
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.OPEOptionReasonsCpv;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherCheck;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.OPEWorks)//57
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.OPEWorks;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherDescription)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherDescription;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PDAsContractingAuthority)//58
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PDAsContractingAuthority;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AmortizationPlan)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AmortizationPlan;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PDInUseFromDateTime)//59
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PDInUseFromDateTime;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BusinessItem)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BusinessItem;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PDInUseToDateTime)//60
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PDInUseToDateTime;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AssociatedContract)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AssociatedContract;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CaseLaw)//61
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CaseLaw;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DeliverStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DeliverStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PREPrincipal)//62
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PREPrincipal;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RegistrationNedded)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RegistrationNedded;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PREProves)//63
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PREProves;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ProofOfDepositDocument)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ProofOfDepositDocument;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PRETendPackages)//64
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PRETendPackages;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentOtherDocument)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentOtherDocument;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PRETendPackRoles)//65
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PRETendPackRoles;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAttachment)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAttachment;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PRETenderLotGuideline)//66
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PRETenderLotGuideline;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityCode)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityCode;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PREPrinter)//67
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PREPrinter;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAccountNumber)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAccountNumber;
 
-            // PREAgrement, PRE3thParty and similar names are used exactly as declared. Correcting
-            // the spelling on one side only breaks the build here, and correcting it on the
-            // data-contract side also changes the name that service clients see.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PREAgrement)//68
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PREAgrement;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityNIT)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityNIT;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PRE3thParty)//69
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PRE3thParty;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DocumentsSignedByBuyerAndSupplier)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DocumentsSignedByBuyerAndSupplier;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PRECustO)//70
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PRECustO;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.LiquidationMinuteDocument)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.LiquidationMinuteDocument;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PREProd)//71
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PREProd;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DocumentOnAwardChanged)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DocumentOnAwardChanged;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PREProcOfficer)//72
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PREProcOfficer;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AttestationDocumentsList)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AttestationDocumentsList;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PRETenderPackRole)//73
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PRETenderPackRole;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PREProvesLot)//74
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PREProvesLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PLPlanLocation)//75
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PLPlanLocation;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PLCategory)//76
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PLCategory;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.QCQueryCategory)//77
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.QCQueryCategory;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContractStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.QCReportQAnswer)//78
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.QCReportQAnswer;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContractEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTAgreementCon)//79
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTAgreementCon;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTAgreementFinRef)//80
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTAgreementFinRef;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTAgreementFinRefCriteria)//81
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTAgreementFinRefCriteria;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTAgreementMethod)//82
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTAgreementMethod;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTAgreementType)//83
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTAgreementType;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTAgreementRelation)//84
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTAgreementRelation;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTProcedureType)//85
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTProcedureType;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTAgreement)//86
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTAgreement;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTTenderEvaluation)//87
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTTenderEvaluation;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherStartDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTLotCondition)//88
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTLotCondition;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherEndDate)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTMeasure)//89
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTMeasure;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DueDateToDeliverWarranties)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DueDateToDeliverWarranties;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTLotConditionDescription)//90
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTLotConditionDescription;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DefinePaymentPlan)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DefinePaymentPlan;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTMeasureDescription)//91
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTMeasureDescription;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BPINCode)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BPINCode;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTProcReasonNotRestrictedCPVCodes)//92
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTProcReasonNotRestrictedCPVCodes;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BPINYear)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BPINYear;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RTLotGukAttachment)//93
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RTLotGukAttachment;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreement)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreement;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SCSiteAccess)//94
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SCSiteAccess;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPoint)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPoint;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SCLot)//95
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SCLot;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPillar)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPillar;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SCNote)//96
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SCNote;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ExtendedDays)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ExtendedDays;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SCTask)//97
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SCTask;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudget)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudget;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.TEMCategory)//98
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.TEMCategory;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipations)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipations;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.TEMContractType)//99
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.TEMContractType;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystem)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystem;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.TENBidder)//100
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.TENBidder;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRI)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRI;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.TENAwardedBidder)//101
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.TENAwardedBidder;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResources)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResources;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.TENContractType)//102
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.TENContractType;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResources)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResources;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.TENBidderContractor)//103
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.TENBidderContractor;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOriginTotal)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOriginTotal;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CCOCoordinator)//104
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CCOCoordinator;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Duration)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Duration;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.VIVCreator)//105
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.VIVCreator;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DurationType)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DurationType;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.QADeviationRecord)//106
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.QADeviationRecord;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContract)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContract;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.QAPond)//107
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.QAPond;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContractPercentage)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractPercentage;
 
-            // CPVForms218 and CPVTenderForms218 further down are different members with different
-            // tests. A value meant for one must never be returned for the other.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVForms218)//108
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVForms218;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContractValue)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractValue;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.TENWorkflowRoleTypeHelper)//109
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.TENWorkflowRoleTypeHelper;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsQuality)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsQuality;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.TENWorkflowRoleHelper)//110
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.TENWorkflowRoleHelper;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsPercentage)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsPercentage;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.NewOrModifiedProc)//111
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.NewOrModifiedProc;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsValue)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsValue;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PRECustRecord)//112
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PRECustRecord;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestment)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestment;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PREEvalRecord)//113
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PREEvalRecord;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestPercentage)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestPercentage;
 
-            // The CPVLockTR1T members come in three forms: an Original, a Manual, and a plain
-            // member without a suffix further down. All three are separate change types and each
-            // maps only to its own counterpart.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TAnnounceMultOriginal)//114
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TAnnounceMultOriginal;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestValue)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestValue;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TAnnounceMultManual)//115
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TAnnounceMultManual;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOther)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOther;
 
-            // The Auward spelling in these member names is shared by both enums and must stay the
-            // same on both sides for this test to compile.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TAuwardWinnerOriginal)//116
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TAuwardWinnerOriginal;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherDescription)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherDescription;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TAuwardWinnerManual)//117
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TAuwardWinnerManual;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherPercentage)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherPercentage;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TRequestPartStateOriginal)//118
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TRequestPartStateOriginal;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherValue)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherValue;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TRequestPartStateManual)//119
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TRequestPartStateManual;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayment)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayment;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TCancelTenderOriginal)//120
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TCancelTenderOriginal;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayPercentage)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayPercentage;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TCancelTenderManual)//121
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TCancelTenderManual;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayValue)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayValue;
 
-            // CPVTenderForms218Original and CPVTenderForms218Manual map separately from the plain
-            // CPVTenderForms218 below. Removing one of these tests makes that variant fail at run
-            // time rather than fall through to the plain member.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVTenderForms218Original)//122
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVTenderForms218Original;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceQuality)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceQuality;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVTenderForms218Manual)//123
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVTenderForms218Manual;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServicePercentage)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServicePercentage;
 
-            // The IsAwardCriterion and AwardCriterionName members follow the same Original, Manual
-            // and plain pattern. Keep all three tests for each when editing this block.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVIsAwardCriterion2520YesOriginal)//124
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVIsAwardCriterion2520YesOriginal;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceValue)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceValue;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVIsAwardCriterion2520YesManual)//125
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVIsAwardCriterion2520YesManual;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWages)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWages;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVAwardCriterionName2518Original)//126
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVAwardCriterionName2518Original;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesPercentage)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesPercentage;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVAwardCriterionName2518Manual)//127
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVAwardCriterionName2518Manual;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesValue)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesValue;
 
-            // The plain members in this block sit after their Original and Manual variants. The
-            // order does not affect the result, because each comparison is an exact match.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVTenderForms218)//128
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVTenderForms218;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksQuality)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksQuality;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVIsAwardCriterion2520Yes)//129
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVIsAwardCriterion2520Yes;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksPercentage)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksPercentage;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVAwardCriterionName2518)//130
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVAwardCriterionName2518;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksValue)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksValue;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TAnnounceMult)//131
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TAnnounceMult;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.WarrantyDocument)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.WarrantyDocument;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TAuwardWinner)//132
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TAuwardWinner;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Reference)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Reference;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TRequestPartState)//133
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TRequestPartState;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplyWithMinimalPurchaseFromSmallProducers)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplyWithMinimalPurchaseFromSmallProducers;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CPVLockTR1TCancelTender)//134
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CPVLockTR1TCancelTender;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.HasItemsNotRelatedToTheArticle)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.HasItemsNotRelatedToTheArticle;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.QRCQuestion)//135
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.QRCQuestion;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BPINItems)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BPINItems;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EPScheduler)//136
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EPScheduler;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentalSustainability)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentalSustainability;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CRMVenue)//137
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CRMVenue;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AcquireEnvironmentalRequirements)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AcquireEnvironmentalRequirements;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.CRMOffer)//138
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.CRMOffer;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BidEvaluationCriteriaAssociated)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BidEvaluationCriteriaAssociated;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FIAContractContractIssue)//139
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FIAContractContractIssue;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractualObligationsAssociated)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractualObligationsAssociated;
 
-            // The AQ members in this group (Awards, Valuations, Claims, Comments) are independent
-            // of the AQConclusion and AQCompanies members tested earlier.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AQAwards)//140
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AQAwards;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EcoLabelingUsed)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EcoLabelingUsed;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AQValuations)//141
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AQValuations;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ProcessAssociatedWithSentenceT302)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ProcessAssociatedWithSentenceT302;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AQClaims)//142
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AQClaims;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudgetCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudgetCheck;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AQComments)//143
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AQComments;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipationsCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipationsCheck;
 
-            // MepPrDemMarkActiveField and MepPrDemMarkInactiveField are opposite states held as
-            // two members. Returning the wrong one reverses what the client sees without any
-            // error.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepPrDemMarkActiveField)//144
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepPrDemMarkActiveField;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducationCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducationCheck;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepPrDemMarkInactiveField)//145
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepPrDemMarkInactiveField;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducation)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepPrDemForm)//146
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepPrDemForm;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealthCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealthCheck;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepUpUploadProtocol)//147
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepUpUploadProtocol;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealth)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealth;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepSpPlannedAmount)//148
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepSpPlannedAmount;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipationCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipationCheck;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepBcBill)//149
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepBcBill;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipation)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepPrDemCan)//150
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepPrDemCan;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreationCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreationCheck;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepPrDemOtherReason)//151
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepPrDemOtherReason;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreation)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepDmRejectReason)//152
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepDmRejectReason;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCultureCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCultureCheck;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepWorkflowReason)//153
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepWorkflowReason;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCulture)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCulture;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepSpActualAmount)//154
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepSpActualAmount;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestmentCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestmentCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestment)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestment;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategories)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategories;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocationsCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocationsCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocations)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocations;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingProgramsCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingProgramsCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingPrograms)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingPrograms;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReservesCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReservesCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReserves)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReserves;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitation)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitation;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCare)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCare;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystemCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystemCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRICheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRICheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResourcesCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResourcesCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesCheck)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SPGRIntegrationItemList)
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SPGRIntegrationItemList;
 
             // MepCcCanRejectReason and MepCcRejectReason differ only by one part of their names.
             // They are distinct members, and each must return its own counterpart.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepCcCanRejectReason)//155
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepCcCanRejectReason;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Description)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Description;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepCcRejectReason)//156
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepCcRejectReason;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Liquidation)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Liquidation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepAccJustificationActivity)//157
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepAccJustificationActivity;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.LiquidationStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.LiquidationStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepAccJustificationSupplier)//158
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepAccJustificationSupplier;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligation)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.MepCcRejectProduct)//159
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.MepCcRejectProduct;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationStartDate;
 
-            // The P1LStartDate members (Low, Month and the one ending in 0) are three separate
-            // change types. The trailing 0 is part of the member name and must match exactly on
-            // both sides.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LStartDateLow)//160
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LStartDateLow;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Reversion)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Reversion;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LStartDateMonth)//161
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LStartDateMonth;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ReversionStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ReversionStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LStartDate0)//162
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LStartDate0;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligation)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligation;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LPrincipalContractID)//163
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LPrincipalContractID;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LLongDescription)//164
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LLongDescription;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DeliverEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DeliverEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LExtendenDescription)//165
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LExtendenDescription;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractEndDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LExternalReferenceID)//166
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LExternalReferenceID;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformation)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformation;
 
-            // P1LEventType and P1LEventType0 are separate members. Dropping either test sends that
-            // value to the exception at the end of the method.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LEventType)//167
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LEventType;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdditionalLocationsList)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdditionalLocationsList;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LEventType0)//168
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LEventType0;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractSignatureDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractSignatureDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LEstAmountVAT)//169
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LEstAmountVAT;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractStartDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LEstimatedValueNET)//170
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LEstimatedValueNET;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.StandardDeliveryCondition)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.StandardDeliveryCondition;
 
-            // P1LDealProbabylity and P1LExtendenDescription above are used as declared in both
-            // enums. Their names must stay in step on both sides for this file to compile.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LDealProbabylity)//171
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LDealProbabylity;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.IsRenewable)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.IsRenewable;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LCrAmount)//172
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LCrAmount;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RenewalDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RenewalDate;
 
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LCoZ)//173
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LCoZ;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.IsBreakable)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.IsBreakable;
 
-            // This is the last match, reached after 173 failed comparisons. Anything that does not
-            // equal this member goes to the exception below.
-            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.P1LAdditionalInformation)//174
-                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.P1LAdditionalInformation;
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BreakingDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BreakingDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AddressOfOperation)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AddressOfOperation;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PaymentMethod)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PaymentMethod;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PaymentTerm)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PaymentTerm;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.InternalComments)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.InternalComments;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationExpenseType)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationExpenseType;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOrigin)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOrigin;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationRegisteredInSIIF)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationRegisteredInSIIF;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCDPBalance)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCDPBalance;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationVigenciaBalance)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationVigenciaBalance;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationState)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationState;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIntegrationDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIntegrationDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationAuthorizationCode)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationAuthorizationCode;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationItemList)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationItemList;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationItemList)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationItemList;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationCommitedFundsBalance)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationCommitedFundsBalance;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationFutureFundsBalance)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationFutureFundsBalance;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFCommitmentIntegrationIntegrationState)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFCommitmentIntegrationIntegrationState;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractSupplierBankInformationList)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractSupplierBankInformationList;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractFinalDocumentsList)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractFinalDocumentsList;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractAttachmentsList)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractAttachmentsList;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.LiquidationEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.LiquidationEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentObligationReason)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentObligationReason;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ReversionEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ReversionEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ReversionReason)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ReversionReason;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.PostConsumptionObligationReason)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.PostConsumptionObligationReason;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractCession)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractCession;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractSaleDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractSaleDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ProofOfDeposit)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ProofOfDeposit;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayments)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayments;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentsPercentage)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentsPercentage;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayIndependentProperty)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayIndependentProperty;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayBankAccount)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayBankAccount;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePayOtherDescription)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePayOtherDescription;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AmortizationPlan)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AmortizationPlan;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BusinessItem)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BusinessItem;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AssociatedContract)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AssociatedContract;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DeliverStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DeliverStartDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.RegistrationNedded)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.RegistrationNedded;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ProofOfDepositDocument)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ProofOfDepositDocument;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentOtherDocument)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AdvancePaymentOtherDocument;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAttachment)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAttachment;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityCode)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityCode;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAccountNumber)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityAccountNumber;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityNIT)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.FiduciaryEntityNIT;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DocumentsSignedByBuyerAndSupplier)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DocumentsSignedByBuyerAndSupplier;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.LiquidationMinuteDocument)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.LiquidationMinuteDocument;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DocumentOnAwardChanged)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DocumentOnAwardChanged;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AttestationDocumentsList)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AttestationDocumentsList;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestStartDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayStartDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContractStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractStartDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContractEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesStartDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksStartDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceStartDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsStartDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherStartDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherStartDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherEndDate)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherEndDate;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DueDateToDeliverWarranties)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DueDateToDeliverWarranties;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DefinePaymentPlan)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DefinePaymentPlan;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BPINCode)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BPINCode;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BPINYear)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BPINYear;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreement)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreement;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPoint)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPoint;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationFrameworkAgreementPillar)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationFrameworkAgreementPillar;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ExtendedDays)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ExtendedDays;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudget)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudget;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipations)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipations;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystem)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystem;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRI)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRI;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResources)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResources;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResources)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResources;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationBudgetOriginTotal)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationBudgetOriginTotal;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Duration)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Duration;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.DurationType)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.DurationType;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContract)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContract;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContractPercentage)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractPercentage;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceContractValue)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceContractValue;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsQuality)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsQuality;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsPercentage)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsPercentage;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceGoodsValue)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceGoodsValue;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestment)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestment;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestPercentage)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestPercentage;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceInvestValue)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceInvestValue;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOther)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOther;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherDescription)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherDescription;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherPercentage)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherPercentage;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceOtherValue)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceOtherValue;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayment)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayment;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayPercentage)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayPercentage;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceRepayValue)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceRepayValue;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceQuality)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceQuality;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServicePercentage)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServicePercentage;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceServiceValue)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceServiceValue;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWages)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWages;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesPercentage)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesPercentage;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWagesValue)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWagesValue;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksQuality)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksQuality;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksPercentage)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksPercentage;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplianceWorksValue)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplianceWorksValue;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.WarrantyDocument)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.WarrantyDocument;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.Reference)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.Reference;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ComplyWithMinimalPurchaseFromSmallProducers)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ComplyWithMinimalPurchaseFromSmallProducers;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.HasItemsNotRelatedToTheArticle)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.HasItemsNotRelatedToTheArticle;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BPINItems)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BPINItems;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EnvironmentalSustainability)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EnvironmentalSustainability;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.AcquireEnvironmentalRequirements)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.AcquireEnvironmentalRequirements;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.BidEvaluationCriteriaAssociated)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BidEvaluationCriteriaAssociated;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ContractualObligationsAssociated)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ContractualObligationsAssociated;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.EcoLabelingUsed)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.EcoLabelingUsed;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.ProcessAssociatedWithSentenceT302)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.ProcessAssociatedWithSentenceT302;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralNationalBudgetCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralNationalBudgetCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralSystemOfParticipationsCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralSystemOfParticipationsCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducationCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducationCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForEducation)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForEducation;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealthCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealthCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationParticipationForHealth)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationParticipationForHealth;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipationCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipationCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeParticipation)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeParticipation;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreationCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreationCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSportsAndRecreation)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSportsAndRecreation;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCultureCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCultureCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCulture)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCulture;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestmentCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestmentCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeFreeInvestment)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeFreeInvestment;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategoriesCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralPurposeUnrestrictedCategories)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralPurposeUnrestrictedCategories;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocationsCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocationsCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSpecialAllocations)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSpecialAllocations;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingProgramsCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingProgramsCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationSchoolFeedingPrograms)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationSchoolFeedingPrograms;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiverCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationMunicipalitiesBanksMagdalenaRiver;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReservesCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReservesCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationIndigenousReserves)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationIndigenousReserves;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitationCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationDrinkingWaterAndBasicSanitation)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationDrinkingWaterAndBasicSanitation;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCareCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationComprehensiveEarlyChildhoodCare)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationComprehensiveEarlyChildhoodCare;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationGeneralRoyaltySystemCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationGeneralRoyaltySystemCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesAGRICheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesAGRICheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationCreditResourcesCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationCreditResourcesCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SIIFIntegrationOwnResourcesCheck)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SIIFIntegrationOwnResourcesCheck;
+
+            if (enumValue == ContractDetailModificationDetailFieldTypeEnum.SPGRIntegrationItemList)//155
+                return Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.SPGRIntegrationItemList;
 
             // Reaching this point means the value matched none of the 174 equality tests above, so
             // the exception is the only outcome for it. That covers a member of the entity enum

@@ -33,10 +33,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     public static SendSampleEmailTypeEnum Transform(
       SendSampleEmailTypeDataContract enumDcValue)
     {
-      if (enumDcValue == SendSampleEmailTypeDataContract.ResultSample)
-        return SendSampleEmailTypeEnum.ResultSample;
-      if (enumDcValue == SendSampleEmailTypeDataContract.RequestSample)
-        return SendSampleEmailTypeEnum.RequestSample;
+      if (enumDcValue == SendSampleEmailTypeDataContract.EmailTemplate)
+        return SendSampleEmailTypeEnum.EmailTemplate;
+      if (enumDcValue == SendSampleEmailTypeDataContract.EmailContent)
+        return SendSampleEmailTypeEnum.EmailContent;
       // Any value other than the two known members is rejected rather than mapped to a default, so
       // adding an enum member requires a new branch here and in every sibling overload.
       throw new NotSupportedException();
@@ -47,10 +47,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     {
       if (enumDcValue.HasValue)
       {
-        if (enumDcValue.Value == SendSampleEmailTypeDataContract.ResultSample)
-          return new SendSampleEmailTypeEnum?(SendSampleEmailTypeEnum.ResultSample);
-        if (enumDcValue.Value == SendSampleEmailTypeDataContract.RequestSample)
-          return new SendSampleEmailTypeEnum?(SendSampleEmailTypeEnum.RequestSample);
+        if (enumDcValue.Value == SendSampleEmailTypeDataContract.EmailTemplate)
+          return new SendSampleEmailTypeEnum?(SendSampleEmailTypeEnum.EmailTemplate);
+        if (enumDcValue.Value == SendSampleEmailTypeDataContract.EmailContent)
+          return new SendSampleEmailTypeEnum?(SendSampleEmailTypeEnum.EmailContent);
         throw new NotSupportedException();
       }
       // Only a missing value maps to null; a present but unknown value still throws.
@@ -76,10 +76,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
     public static SendSampleEmailTypeDataContract Transform(SendSampleEmailTypeEnum enumValue)
     {
-      if (enumValue == SendSampleEmailTypeEnum.ResultSample)
-        return SendSampleEmailTypeDataContract.ResultSample;
-      if (enumValue == SendSampleEmailTypeEnum.RequestSample)
-        return SendSampleEmailTypeDataContract.RequestSample;
+      if (enumValue == SendSampleEmailTypeEnum.EmailTemplate)
+        return SendSampleEmailTypeDataContract.EmailTemplate;
+      if (enumValue == SendSampleEmailTypeEnum.EmailContent)
+        return SendSampleEmailTypeDataContract.EmailContent;
       throw new NotSupportedException();
     }
 
@@ -88,10 +88,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     {
       if (enumValue.HasValue)
       {
-        if (enumValue.Value == SendSampleEmailTypeEnum.ResultSample)
-          return new SendSampleEmailTypeDataContract?(SendSampleEmailTypeDataContract.ResultSample);
-        if (enumValue.Value == SendSampleEmailTypeEnum.RequestSample)
-          return new SendSampleEmailTypeDataContract?(SendSampleEmailTypeDataContract.RequestSample);
+        if (enumValue.Value == SendSampleEmailTypeEnum.EmailTemplate)
+          return new SendSampleEmailTypeDataContract?(SendSampleEmailTypeDataContract.EmailTemplate);
+        if (enumValue.Value == SendSampleEmailTypeEnum.EmailContent)
+          return new SendSampleEmailTypeDataContract?(SendSampleEmailTypeDataContract.EmailContent);
         throw new NotSupportedException();
       }
       return new SendSampleEmailTypeDataContract?();

@@ -46,104 +46,104 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static LegalFrameworkEnumEnum Transform(LegalFrameworkEnumDataContract enumDcValue)
         {
-            if (enumDcValue == LegalFrameworkEnumDataContract.FenlalioZalletecAs)
+            if (enumDcValue == LegalFrameworkEnumDataContract.GEN1)
             {
-                return LegalFrameworkEnumEnum.FenlalioZalletecAs;
+                return LegalFrameworkEnumEnum.GEN1;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.WelmerixAs)
+            if (enumDcValue == LegalFrameworkEnumDataContract.GEN2)
             {
-                return LegalFrameworkEnumEnum.WelmerixAs;
+                return LegalFrameworkEnumEnum.GEN2;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.WelmerixSro)
+            if (enumDcValue == LegalFrameworkEnumDataContract.CCPT)
             {
-                return LegalFrameworkEnumEnum.WelmerixSro;
+                return LegalFrameworkEnumEnum.CCPT;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.WelmerixKft)
+            if (enumDcValue == LegalFrameworkEnumDataContract.CCPTA)
             {
-                return LegalFrameworkEnumEnum.WelmerixKft;
+                return LegalFrameworkEnumEnum.CCPTA;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.PrivanoSro)
+            if (enumDcValue == LegalFrameworkEnumDataContract.CCPTM)
             {
-                return LegalFrameworkEnumEnum.PrivanoSro;
+                return LegalFrameworkEnumEnum.CCPTM;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.SelritoKft)
+            if (enumDcValue == LegalFrameworkEnumDataContract.CCPEX)
             {
-                return LegalFrameworkEnumEnum.SelritoKft;
+                return LegalFrameworkEnumEnum.CCPEX;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.LorrifenUp)
+            if (enumDcValue == LegalFrameworkEnumDataContract.PRIVADO)
             {
-                return LegalFrameworkEnumEnum.LorrifenUp;
+                return LegalFrameworkEnumEnum.PRIVADO;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixAs)
+            if (enumDcValue == LegalFrameworkEnumDataContract.EC200417)
             {
-                return LegalFrameworkEnumEnum.QuataNixAs;
+                return LegalFrameworkEnumEnum.EC200417;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixOÜ)
+            if (enumDcValue == LegalFrameworkEnumDataContract.EC200418)
             {
-                return LegalFrameworkEnumEnum.QuataNixOÜ;
+                return LegalFrameworkEnumEnum.EC200418;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixSro)
+            if (enumDcValue == LegalFrameworkEnumDataContract.CCES)
             {
-                return LegalFrameworkEnumEnum.QuataNixSro;
+                return LegalFrameworkEnumEnum.CCES;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixKft)
+            if (enumDcValue == LegalFrameworkEnumDataContract.CCESEX)
             {
-                return LegalFrameworkEnumEnum.QuataNixKft;
+                return LegalFrameworkEnumEnum.CCESEX;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixUp)
+            if (enumDcValue == LegalFrameworkEnumDataContract.EXCLUIDA)
             {
-                return LegalFrameworkEnumEnum.QuataNixUp;
+                return LegalFrameworkEnumEnum.EXCLUIDA;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixSp)
+            if (enumDcValue == LegalFrameworkEnumDataContract.CZECH)
             {
-                return LegalFrameworkEnumEnum.QuataNixSp;
+                return LegalFrameworkEnumEnum.CZECH;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixLtd)
+            if (enumDcValue == LegalFrameworkEnumDataContract.CCCZEX)
             {
-                return LegalFrameworkEnumEnum.QuataNixLtd;
+                return LegalFrameworkEnumEnum.CCCZEX;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixGmbH)
+            if (enumDcValue == LegalFrameworkEnumDataContract.NOAPLICABLE)
             {
-                return LegalFrameworkEnumEnum.QuataNixGmbH;
+                return LegalFrameworkEnumEnum.NOAPLICABLE;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixKdaa)
+            if (enumDcValue == LegalFrameworkEnumDataContract.VOB)
             {
-                return LegalFrameworkEnumEnum.QuataNixKdaa;
+                return LegalFrameworkEnumEnum.VOB;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixBv)
+            if (enumDcValue == LegalFrameworkEnumDataContract.VOL)
             {
-                return LegalFrameworkEnumEnum.QuataNixBv;
+                return LegalFrameworkEnumEnum.VOL;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixSL)
+            if (enumDcValue == LegalFrameworkEnumDataContract.CCESLF)
             {
-                return LegalFrameworkEnumEnum.QuataNixSL;
+                return LegalFrameworkEnumEnum.CCESLF;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.QuataNixAB)
+            if (enumDcValue == LegalFrameworkEnumDataContract.NOAPLICABLEMX)
             {
-                return LegalFrameworkEnumEnum.QuataNixAB;
+                return LegalFrameworkEnumEnum.NOAPLICABLEMX;
             }
 
-            if (enumDcValue == LegalFrameworkEnumDataContract.PririnixD)
+            if (enumDcValue == LegalFrameworkEnumDataContract.BVERGG)
             {
-                return LegalFrameworkEnumEnum.PririnixD;
+                return LegalFrameworkEnumEnum.BVERGG;
             }
 
             // Reached only when no listed member matched. The exception carries no message, so the
@@ -160,104 +160,104 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.FenlalioZalletecAs)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.GEN1)
                 {
-                    return LegalFrameworkEnumEnum.FenlalioZalletecAs;
+                    return LegalFrameworkEnumEnum.GEN1;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.WelmerixAs)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.GEN2)
                 {
-                    return LegalFrameworkEnumEnum.WelmerixAs;
+                    return LegalFrameworkEnumEnum.GEN2;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.WelmerixSro)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.CCPT)
                 {
-                    return LegalFrameworkEnumEnum.WelmerixSro;
+                    return LegalFrameworkEnumEnum.CCPT;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.WelmerixKft)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.CCPTA)
                 {
-                    return LegalFrameworkEnumEnum.WelmerixKft;
+                    return LegalFrameworkEnumEnum.CCPTA;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.PrivanoSro)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.CCPTM)
                 {
-                    return LegalFrameworkEnumEnum.PrivanoSro;
+                    return LegalFrameworkEnumEnum.CCPTM;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.SelritoKft)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.CCPEX)
                 {
-                    return LegalFrameworkEnumEnum.SelritoKft;
+                    return LegalFrameworkEnumEnum.CCPEX;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.LorrifenUp)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.PRIVADO)
                 {
-                    return LegalFrameworkEnumEnum.LorrifenUp;
+                    return LegalFrameworkEnumEnum.PRIVADO;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixAs)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.EC200417)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixAs;
+                    return LegalFrameworkEnumEnum.EC200417;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixOÜ)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.EC200418)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixOÜ;
+                    return LegalFrameworkEnumEnum.EC200418;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixSro)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.CCES)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixSro;
+                    return LegalFrameworkEnumEnum.CCES;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixKft)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.CCESEX)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixKft;
+                    return LegalFrameworkEnumEnum.CCESEX;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixUp)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.EXCLUIDA)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixUp;
+                    return LegalFrameworkEnumEnum.EXCLUIDA;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixSp)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.CZECH)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixSp;
+                    return LegalFrameworkEnumEnum.CZECH;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixLtd)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.CCCZEX)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixLtd;
+                    return LegalFrameworkEnumEnum.CCCZEX;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixGmbH)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.NOAPLICABLE)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixGmbH;
+                    return LegalFrameworkEnumEnum.NOAPLICABLE;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixKdaa)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.VOB)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixKdaa;
+                    return LegalFrameworkEnumEnum.VOB;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixBv)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.VOL)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixBv;
+                    return LegalFrameworkEnumEnum.VOL;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixSL)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.CCESLF)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixSL;
+                    return LegalFrameworkEnumEnum.CCESLF;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.QuataNixAB)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.NOAPLICABLEMX)
                 {
-                    return LegalFrameworkEnumEnum.QuataNixAB;
+                    return LegalFrameworkEnumEnum.NOAPLICABLEMX;
                 }
 
-                if (enumDcValue.Value == LegalFrameworkEnumDataContract.PririnixD)
+                if (enumDcValue.Value == LegalFrameworkEnumDataContract.BVERGG)
                 {
-                    return LegalFrameworkEnumEnum.PririnixD;
+                    return LegalFrameworkEnumEnum.BVERGG;
                 }
 
                 // A present value that matched nothing is treated as an error, just as in the
@@ -301,104 +301,104 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         /// </summary>
         public static LegalFrameworkEnumDataContract Transform(LegalFrameworkEnumEnum enumValue)
         {
-            if (enumValue == LegalFrameworkEnumEnum.FenlalioZalletecAs)
+            if (enumValue == LegalFrameworkEnumEnum.GEN1)
             {
-                return LegalFrameworkEnumDataContract.FenlalioZalletecAs;
+                return LegalFrameworkEnumDataContract.GEN1;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.WelmerixAs)
+            if (enumValue == LegalFrameworkEnumEnum.GEN2)
             {
-                return LegalFrameworkEnumDataContract.WelmerixAs;
+                return LegalFrameworkEnumDataContract.GEN2;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.WelmerixSro)
+            if (enumValue == LegalFrameworkEnumEnum.CCPT)
             {
-                return LegalFrameworkEnumDataContract.WelmerixSro;
+                return LegalFrameworkEnumDataContract.CCPT;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.WelmerixKft)
+            if (enumValue == LegalFrameworkEnumEnum.CCPTA)
             {
-                return LegalFrameworkEnumDataContract.WelmerixKft;
+                return LegalFrameworkEnumDataContract.CCPTA;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.PrivanoSro)
+            if (enumValue == LegalFrameworkEnumEnum.CCPTM)
             {
-                return LegalFrameworkEnumDataContract.PrivanoSro;
+                return LegalFrameworkEnumDataContract.CCPTM;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.SelritoKft)
+            if (enumValue == LegalFrameworkEnumEnum.CCPEX)
             {
-                return LegalFrameworkEnumDataContract.SelritoKft;
+                return LegalFrameworkEnumDataContract.CCPEX;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.LorrifenUp)
+            if (enumValue == LegalFrameworkEnumEnum.PRIVADO)
             {
-                return LegalFrameworkEnumDataContract.LorrifenUp;
+                return LegalFrameworkEnumDataContract.PRIVADO;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixAs)
+            if (enumValue == LegalFrameworkEnumEnum.EC200417)
             {
-                return LegalFrameworkEnumDataContract.QuataNixAs;
+                return LegalFrameworkEnumDataContract.EC200417;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixOÜ)
+            if (enumValue == LegalFrameworkEnumEnum.EC200418)
             {
-                return LegalFrameworkEnumDataContract.QuataNixOÜ;
+                return LegalFrameworkEnumDataContract.EC200418;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixSro)
+            if (enumValue == LegalFrameworkEnumEnum.CCES)
             {
-                return LegalFrameworkEnumDataContract.QuataNixSro;
+                return LegalFrameworkEnumDataContract.CCES;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixKft)
+            if (enumValue == LegalFrameworkEnumEnum.CCESEX)
             {
-                return LegalFrameworkEnumDataContract.QuataNixKft;
+                return LegalFrameworkEnumDataContract.CCESEX;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixUp)
+            if (enumValue == LegalFrameworkEnumEnum.EXCLUIDA)
             {
-                return LegalFrameworkEnumDataContract.QuataNixUp;
+                return LegalFrameworkEnumDataContract.EXCLUIDA;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixSp)
+            if (enumValue == LegalFrameworkEnumEnum.CZECH)
             {
-                return LegalFrameworkEnumDataContract.QuataNixSp;
+                return LegalFrameworkEnumDataContract.CZECH;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixLtd)
+            if (enumValue == LegalFrameworkEnumEnum.CCCZEX)
             {
-                return LegalFrameworkEnumDataContract.QuataNixLtd;
+                return LegalFrameworkEnumDataContract.CCCZEX;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixGmbH)
+            if (enumValue == LegalFrameworkEnumEnum.NOAPLICABLE)
             {
-                return LegalFrameworkEnumDataContract.QuataNixGmbH;
+                return LegalFrameworkEnumDataContract.NOAPLICABLE;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixKdaa)
+            if (enumValue == LegalFrameworkEnumEnum.VOB)
             {
-                return LegalFrameworkEnumDataContract.QuataNixKdaa;
+                return LegalFrameworkEnumDataContract.VOB;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixBv)
+            if (enumValue == LegalFrameworkEnumEnum.VOL)
             {
-                return LegalFrameworkEnumDataContract.QuataNixBv;
+                return LegalFrameworkEnumDataContract.VOL;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixSL)
+            if (enumValue == LegalFrameworkEnumEnum.CCESLF)
             {
-                return LegalFrameworkEnumDataContract.QuataNixSL;
+                return LegalFrameworkEnumDataContract.CCESLF;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.QuataNixAB)
+            if (enumValue == LegalFrameworkEnumEnum.NOAPLICABLEMX)
             {
-                return LegalFrameworkEnumDataContract.QuataNixAB;
+                return LegalFrameworkEnumDataContract.NOAPLICABLEMX;
             }
 
-            if (enumValue == LegalFrameworkEnumEnum.PririnixD)
+            if (enumValue == LegalFrameworkEnumEnum.BVERGG)
             {
-                return LegalFrameworkEnumDataContract.PririnixD;
+                return LegalFrameworkEnumDataContract.BVERGG;
             }
 
             // No listed member matched, so the value has no contract counterpart.
@@ -413,104 +413,104 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == LegalFrameworkEnumEnum.FenlalioZalletecAs)
+                if (enumValue.Value == LegalFrameworkEnumEnum.GEN1)
                 {
-                    return LegalFrameworkEnumDataContract.FenlalioZalletecAs;
+                    return LegalFrameworkEnumDataContract.GEN1;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.WelmerixAs)
+                if (enumValue.Value == LegalFrameworkEnumEnum.GEN2)
                 {
-                    return LegalFrameworkEnumDataContract.WelmerixAs;
+                    return LegalFrameworkEnumDataContract.GEN2;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.WelmerixSro)
+                if (enumValue.Value == LegalFrameworkEnumEnum.CCPT)
                 {
-                    return LegalFrameworkEnumDataContract.WelmerixSro;
+                    return LegalFrameworkEnumDataContract.CCPT;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.WelmerixKft)
+                if (enumValue.Value == LegalFrameworkEnumEnum.CCPTA)
                 {
-                    return LegalFrameworkEnumDataContract.WelmerixKft;
+                    return LegalFrameworkEnumDataContract.CCPTA;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.PrivanoSro)
+                if (enumValue.Value == LegalFrameworkEnumEnum.CCPTM)
                 {
-                    return LegalFrameworkEnumDataContract.PrivanoSro;
+                    return LegalFrameworkEnumDataContract.CCPTM;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.SelritoKft)
+                if (enumValue.Value == LegalFrameworkEnumEnum.CCPEX)
                 {
-                    return LegalFrameworkEnumDataContract.SelritoKft;
+                    return LegalFrameworkEnumDataContract.CCPEX;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.LorrifenUp)
+                if (enumValue.Value == LegalFrameworkEnumEnum.PRIVADO)
                 {
-                    return LegalFrameworkEnumDataContract.LorrifenUp;
+                    return LegalFrameworkEnumDataContract.PRIVADO;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixAs)
+                if (enumValue.Value == LegalFrameworkEnumEnum.EC200417)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixAs;
+                    return LegalFrameworkEnumDataContract.EC200417;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixOÜ)
+                if (enumValue.Value == LegalFrameworkEnumEnum.EC200418)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixOÜ;
+                    return LegalFrameworkEnumDataContract.EC200418;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixSro)
+                if (enumValue.Value == LegalFrameworkEnumEnum.CCES)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixSro;
+                    return LegalFrameworkEnumDataContract.CCES;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixKft)
+                if (enumValue.Value == LegalFrameworkEnumEnum.CCESEX)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixKft;
+                    return LegalFrameworkEnumDataContract.CCESEX;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixUp)
+                if (enumValue.Value == LegalFrameworkEnumEnum.EXCLUIDA)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixUp;
+                    return LegalFrameworkEnumDataContract.EXCLUIDA;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixSp)
+                if (enumValue.Value == LegalFrameworkEnumEnum.CZECH)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixSp;
+                    return LegalFrameworkEnumDataContract.CZECH;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixLtd)
+                if (enumValue.Value == LegalFrameworkEnumEnum.CCCZEX)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixLtd;
+                    return LegalFrameworkEnumDataContract.CCCZEX;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixGmbH)
+                if (enumValue.Value == LegalFrameworkEnumEnum.NOAPLICABLE)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixGmbH;
+                    return LegalFrameworkEnumDataContract.NOAPLICABLE;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixKdaa)
+                if (enumValue.Value == LegalFrameworkEnumEnum.VOB)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixKdaa;
+                    return LegalFrameworkEnumDataContract.VOB;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixBv)
+                if (enumValue.Value == LegalFrameworkEnumEnum.VOL)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixBv;
+                    return LegalFrameworkEnumDataContract.VOL;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixSL)
+                if (enumValue.Value == LegalFrameworkEnumEnum.CCESLF)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixSL;
+                    return LegalFrameworkEnumDataContract.CCESLF;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.QuataNixAB)
+                if (enumValue.Value == LegalFrameworkEnumEnum.NOAPLICABLEMX)
                 {
-                    return LegalFrameworkEnumDataContract.QuataNixAB;
+                    return LegalFrameworkEnumDataContract.NOAPLICABLEMX;
                 }
 
-                if (enumValue.Value == LegalFrameworkEnumEnum.PririnixD)
+                if (enumValue.Value == LegalFrameworkEnumEnum.BVERGG)
                 {
-                    return LegalFrameworkEnumDataContract.PririnixD;
+                    return LegalFrameworkEnumDataContract.BVERGG;
                 }
 
                 // A present value that matched nothing is treated as an error, not turned into

@@ -22,7 +22,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             // The periodicity is always copied through the base conversion, even when the other
             // optional fields are absent.
-            btInput.Periciodity = ServiceAdapterBase.Transform(dc.Periciodity);
+            btInput.Periciodity = Transform(dc.Periciodity);
 
             // A null ResumeDigestOnly leaves btInput's own value untouched instead of overwriting
             // it with null, so any default set by the input type is kept.
@@ -66,7 +66,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static void Fill(BusinessTransactions.PETSearchExportBusinessTransactionInput btInput, ServiceContracts.PETSearchExportRequestMessage dc)
         {
-            btInput.QueryParameters = ServiceAdapterBase.Transform(dc.QueryParameters);
+            btInput.QueryParameters = Transform(dc.QueryParameters);
         }
 
         #endregion
@@ -125,7 +125,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static void Fill(BusinessTransactions.OutboxItemDashboardSearchBusinessTransactionInput btInput, ServiceContracts.OutboxItemDashboardSearchRequestMessage dc)
         {
-            btInput.QueryParameters = ServiceAdapterBase.Transform(dc.QueryParameters);
+            btInput.QueryParameters = Transform(dc.QueryParameters);
         }
 
         #endregion

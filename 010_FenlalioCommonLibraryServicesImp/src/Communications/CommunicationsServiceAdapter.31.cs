@@ -166,9 +166,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		{
 			// The single-value conversions compare by member name, so renumbering either enum does
 			// not change the result.
-			if (enumDcValue == DC.MailPriorityDataContract.None)
+			if (enumDcValue == DC.MailPriorityDataContract.Low)
 			{
-				return MailPriorityEnum.None;
+				return MailPriorityEnum.Low;
 			}
 			if (enumDcValue == DC.MailPriorityDataContract.Normal)
 			{
@@ -193,9 +193,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		{
 			if (enumDcValue != null)
 			{
-			if (enumDcValue == DC.MailPriorityDataContract.None)
+			if (enumDcValue == DC.MailPriorityDataContract.Low)
 			{
-				return MailPriorityEnum.None;
+				return MailPriorityEnum.Low;
 			}
 			if (enumDcValue == DC.MailPriorityDataContract.Normal)
 			{
@@ -249,9 +249,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		/// <returns>Data contract enum value</returns>
 		public static DC.MailPriorityDataContract Transform(MailPriorityEnum enumValue)
 		{
-			if (enumValue == MailPriorityEnum.None)
+			if (enumValue == MailPriorityEnum.Low)
 			{
-				return DC.MailPriorityDataContract.None;
+				return DC.MailPriorityDataContract.Low;
 			}
 			if (enumValue == MailPriorityEnum.Normal)
 			{
@@ -275,9 +275,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		{
 			if (enumValue != null)
 			{
-			if (enumValue == MailPriorityEnum.None)
+			if (enumValue == MailPriorityEnum.Low)
 			{
-				return DC.MailPriorityDataContract.None;
+				return DC.MailPriorityDataContract.Low;
 			}
 			if (enumValue == MailPriorityEnum.Normal)
 			{
@@ -330,17 +330,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		/// <returns>Entities enum value</returns>
 		public static CommunicationAddressStateEnum Transform(DC.CommunicationAddressStateDataContract enumDcValue)
 		{
-			if (enumDcValue == DC.CommunicationAddressStateDataContract.Active)
+			if (enumDcValue == DC.CommunicationAddressStateDataContract.Standby)
 			{
-				return CommunicationAddressStateEnum.Active;
+				return CommunicationAddressStateEnum.Standby;
 			}
-			if (enumDcValue == DC.CommunicationAddressStateDataContract.Deactivated)
+			if (enumDcValue == DC.CommunicationAddressStateDataContract.Success)
 			{
-				return CommunicationAddressStateEnum.Deactivated;
+				return CommunicationAddressStateEnum.Success;
 			}
-			if (enumDcValue == DC.CommunicationAddressStateDataContract.Deleted)
+			if (enumDcValue == DC.CommunicationAddressStateDataContract.Error)
 			{
-				return CommunicationAddressStateEnum.Deleted;
+				return CommunicationAddressStateEnum.Error;
 			}		
 			// The address state mapping only knows Active, Deactivated and Deleted; any other
 			// value, including one added to the contract later, throws here.
@@ -356,17 +356,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		{
 			if (enumDcValue != null)
 			{
-			if (enumDcValue == DC.CommunicationAddressStateDataContract.Active)
+			if (enumDcValue == DC.CommunicationAddressStateDataContract.Standby)
 			{
-				return CommunicationAddressStateEnum.Active;
+				return CommunicationAddressStateEnum.Standby;
 			}
-			if (enumDcValue == DC.CommunicationAddressStateDataContract.Deactivated)
+			if (enumDcValue == DC.CommunicationAddressStateDataContract.Success)
 			{
-				return CommunicationAddressStateEnum.Deactivated;
+				return CommunicationAddressStateEnum.Success;
 			}
-			if (enumDcValue == DC.CommunicationAddressStateDataContract.Deleted)
+			if (enumDcValue == DC.CommunicationAddressStateDataContract.Error)
 			{
-				return CommunicationAddressStateEnum.Deleted;
+				return CommunicationAddressStateEnum.Error;
 			}		
 			throw new NotSupportedException(); 
 			}
@@ -403,17 +403,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		/// <returns>Data contract enum value</returns>
 		public static DC.CommunicationAddressStateDataContract Transform(CommunicationAddressStateEnum enumValue)
 		{
-			if (enumValue == CommunicationAddressStateEnum.Active)
+			if (enumValue == CommunicationAddressStateEnum.Standby)
 			{
-				return DC.CommunicationAddressStateDataContract.Active;
+				return DC.CommunicationAddressStateDataContract.Standby;
 			}
-			if (enumValue == CommunicationAddressStateEnum.Deactivated)
+			if (enumValue == CommunicationAddressStateEnum.Success)
 			{
-				return DC.CommunicationAddressStateDataContract.Deactivated;
+				return DC.CommunicationAddressStateDataContract.Success;
 			}
-			if (enumValue == CommunicationAddressStateEnum.Deleted)
+			if (enumValue == CommunicationAddressStateEnum.Error)
 			{
-				return DC.CommunicationAddressStateDataContract.Deleted;
+				return DC.CommunicationAddressStateDataContract.Error;
 			}		
 			// This must stay the inverse of the data contract to entity mapping for address state,
 			// or values will not survive a round trip.
@@ -429,17 +429,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		{
 			if (enumValue != null)
 			{
-			if (enumValue == CommunicationAddressStateEnum.Active)
+			if (enumValue == CommunicationAddressStateEnum.Standby)
 			{
-				return DC.CommunicationAddressStateDataContract.Active;
+				return DC.CommunicationAddressStateDataContract.Standby;
 			}
-			if (enumValue == CommunicationAddressStateEnum.Deactivated)
+			if (enumValue == CommunicationAddressStateEnum.Success)
 			{
-				return DC.CommunicationAddressStateDataContract.Deactivated;
+				return DC.CommunicationAddressStateDataContract.Success;
 			}
-			if (enumValue == CommunicationAddressStateEnum.Deleted)
+			if (enumValue == CommunicationAddressStateEnum.Error)
 			{
-				return DC.CommunicationAddressStateDataContract.Deleted;
+				return DC.CommunicationAddressStateDataContract.Error;
 			}		
 			throw new NotSupportedException(); 
 			}
@@ -478,29 +478,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		/// <returns>Entities enum value</returns>
 		public static InboxStateEnum Transform(DC.InboxStateDataContract enumDcValue)
 		{
-			if (enumDcValue == DC.InboxStateDataContract.New)
+			if (enumDcValue == DC.InboxStateDataContract.Received)
 			{
-				return InboxStateEnum.New;
+				return InboxStateEnum.Received;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Read)
+			if (enumDcValue == DC.InboxStateDataContract.Processed)
 			{
-				return InboxStateEnum.Read;
+				return InboxStateEnum.Processed;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Archived)
+			if (enumDcValue == DC.InboxStateDataContract.Failed)
 			{
-				return InboxStateEnum.Archived;
+				return InboxStateEnum.Failed;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Discarded)
+			if (enumDcValue == DC.InboxStateDataContract.Receiving)
 			{
-				return InboxStateEnum.Discarded;
+				return InboxStateEnum.Receiving;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Deleted)
+			if (enumDcValue == DC.InboxStateDataContract.InProcess)
 			{
-				return InboxStateEnum.Deleted;
+				return InboxStateEnum.InProcess;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Recovered)
+			if (enumDcValue == DC.InboxStateDataContract.Ignore)
 			{
-				return InboxStateEnum.Recovered;
+				return InboxStateEnum.Ignore;
 			}		
 			// Inbox state has six members mapped one to one by name; a new member on either side
 			// needs a branch here and in the nullable overload below, or it throws
@@ -517,29 +517,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 		{
 			if (enumDcValue != null)
 			{
-			if (enumDcValue == DC.InboxStateDataContract.New)
+			if (enumDcValue == DC.InboxStateDataContract.Received)
 			{
-				return InboxStateEnum.New;
+				return InboxStateEnum.Received;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Read)
+			if (enumDcValue == DC.InboxStateDataContract.Processed)
 			{
-				return InboxStateEnum.Read;
+				return InboxStateEnum.Processed;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Archived)
+			if (enumDcValue == DC.InboxStateDataContract.Failed)
 			{
-				return InboxStateEnum.Archived;
+				return InboxStateEnum.Failed;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Discarded)
+			if (enumDcValue == DC.InboxStateDataContract.Receiving)
 			{
-				return InboxStateEnum.Discarded;
+				return InboxStateEnum.Receiving;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Deleted)
+			if (enumDcValue == DC.InboxStateDataContract.InProcess)
 			{
-				return InboxStateEnum.Deleted;
+				return InboxStateEnum.InProcess;
 			}
-			if (enumDcValue == DC.InboxStateDataContract.Recovered)
+			if (enumDcValue == DC.InboxStateDataContract.Ignore)
 			{
-				return InboxStateEnum.Recovered;
+				return InboxStateEnum.Ignore;
 			}		
 			// Only null maps to null; an unknown non-null state throws.
 			throw new NotSupportedException(); 

@@ -55,16 +55,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract Transform(InboxStateEnum enumValue)
         {
-            if (enumValue == InboxStateEnum.Blocked)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Blocked;
-            else if (enumValue == InboxStateEnum.Read)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Read;
-            else if (enumValue == InboxStateEnum.Received)
+            if (enumValue == InboxStateEnum.Received)
                 return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Received;
-			else if (enumValue == InboxStateEnum.Sent)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Sent;
- 			else if (enumValue == InboxStateEnum.All)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.All;
+            else if (enumValue == InboxStateEnum.Processed)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Processed;
+            else if (enumValue == InboxStateEnum.Failed)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Failed;
+            else if (enumValue == InboxStateEnum.Receiving)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Receiving;
+            else if (enumValue == InboxStateEnum.InProcess)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.InProcess;
+            else if (enumValue == InboxStateEnum.Ignore)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Ignore;
 			else if ((int)enumValue == 666)
                 return (Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract)666;
             else
@@ -80,16 +82,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == InboxStateEnum.Blocked)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Blocked;
-                else if (enumValue.Value == InboxStateEnum.Read)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Read;
-                else if (enumValue.Value == InboxStateEnum.Received)
+                if (enumValue.Value == InboxStateEnum.Received)
                     return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Received;
-				else if (enumValue.Value == InboxStateEnum.Sent)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Sent;
-				else if (enumValue.Value == InboxStateEnum.All)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.All;
+                else if (enumValue.Value == InboxStateEnum.Processed)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Processed;
+                else if (enumValue.Value == InboxStateEnum.Failed)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Failed;
+                else if (enumValue.Value == InboxStateEnum.Receiving)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Receiving;
+                else if (enumValue.Value == InboxStateEnum.InProcess)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.InProcess;
+                else if (enumValue.Value == InboxStateEnum.Ignore)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract.Ignore;
 				else if ((int)enumValue.Value == 666)
                     return (Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxStateDataContract)666;
                 else
@@ -137,30 +141,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             // Maps a contract owner type to the internal one, member by member, for all twelve
             // named values. An unknown or out-of-range number, which a contract enum can still
             // carry, throws NotSupportedException instead of being cast through.
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Entity)
-                return CustomMailContactOwnerTypeEnum.Entity;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Inquiry)
-                return CustomMailContactOwnerTypeEnum.Inquiry;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Lay)
-                return CustomMailContactOwnerTypeEnum.Lay;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.MailTemplate)
-                return CustomMailContactOwnerTypeEnum.MailTemplate;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Org)
-                return CustomMailContactOwnerTypeEnum.Org;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.PeoplePublicType)
-                return CustomMailContactOwnerTypeEnum.PeoplePublicType;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Poll)
-                return CustomMailContactOwnerTypeEnum.Poll;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Project)
-                return CustomMailContactOwnerTypeEnum.Project;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Proposal)
-                return CustomMailContactOwnerTypeEnum.Proposal;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedureDiscussion)
-                return CustomMailContactOwnerTypeEnum.RfxProcedureDiscussion;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedureDocument)
-                return CustomMailContactOwnerTypeEnum.RfxProcedureDocument;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedure)
-                return CustomMailContactOwnerTypeEnum.RfxProcedure;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Company)
+                return CustomMailContactOwnerTypeEnum.Company;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserMarkedInterestOpportunity)
+                return CustomMailContactOwnerTypeEnum.UserMarkedInterestOpportunity;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.OpeningWorkflow)
+                return CustomMailContactOwnerTypeEnum.OpeningWorkflow;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmissionRequest)
+                return CustomMailContactOwnerTypeEnum.UserSubmissionRequest;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmitedReplies)
+                return CustomMailContactOwnerTypeEnum.UserSubmitedReplies;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.InterestResponsibles)
+                return CustomMailContactOwnerTypeEnum.InterestResponsibles;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.SpecificAddress)
+                return CustomMailContactOwnerTypeEnum.SpecificAddress;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserFinalReportSent)
+                return CustomMailContactOwnerTypeEnum.UserFinalReportSent;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserProcurementContractSent)
+                return CustomMailContactOwnerTypeEnum.UserProcurementContractSent;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.ContractWorkflow)
+                return CustomMailContactOwnerTypeEnum.ContractWorkflow;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmittedSpecificReply)
+                return CustomMailContactOwnerTypeEnum.UserSubmittedSpecificReply;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserAcknowledgedSalesContract)
+                return CustomMailContactOwnerTypeEnum.UserAcknowledgedSalesContract;
             else
                 throw new NotSupportedException();
         }
@@ -173,30 +177,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Entity)
-                    return CustomMailContactOwnerTypeEnum.Entity;
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Inquiry)
-                    return CustomMailContactOwnerTypeEnum.Inquiry;
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Lay)
-                    return CustomMailContactOwnerTypeEnum.Lay;
-				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.MailTemplate)
-                    return CustomMailContactOwnerTypeEnum.MailTemplate;
-				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Org)
-                    return CustomMailContactOwnerTypeEnum.Org;
-				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.PeoplePublicType)
-                    return CustomMailContactOwnerTypeEnum.PeoplePublicType;
-				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Poll)
-                    return CustomMailContactOwnerTypeEnum.Poll;
-				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Project)
-                    return CustomMailContactOwnerTypeEnum.Project;
-				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Proposal)
-                    return CustomMailContactOwnerTypeEnum.Proposal;
-				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedureDiscussion)
-                    return CustomMailContactOwnerTypeEnum.RfxProcedureDiscussion;
-				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedureDocument)
-                    return CustomMailContactOwnerTypeEnum.RfxProcedureDocument;
-				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedure)
-                    return CustomMailContactOwnerTypeEnum.RfxProcedure;
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Company)
+                    return CustomMailContactOwnerTypeEnum.Company;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserMarkedInterestOpportunity)
+                    return CustomMailContactOwnerTypeEnum.UserMarkedInterestOpportunity;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.OpeningWorkflow)
+                    return CustomMailContactOwnerTypeEnum.OpeningWorkflow;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmissionRequest)
+                    return CustomMailContactOwnerTypeEnum.UserSubmissionRequest;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmitedReplies)
+                    return CustomMailContactOwnerTypeEnum.UserSubmitedReplies;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.InterestResponsibles)
+                    return CustomMailContactOwnerTypeEnum.InterestResponsibles;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.SpecificAddress)
+                    return CustomMailContactOwnerTypeEnum.SpecificAddress;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserFinalReportSent)
+                    return CustomMailContactOwnerTypeEnum.UserFinalReportSent;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserProcurementContractSent)
+                    return CustomMailContactOwnerTypeEnum.UserProcurementContractSent;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.ContractWorkflow)
+                    return CustomMailContactOwnerTypeEnum.ContractWorkflow;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmittedSpecificReply)
+                    return CustomMailContactOwnerTypeEnum.UserSubmittedSpecificReply;
+				else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserAcknowledgedSalesContract)
+                    return CustomMailContactOwnerTypeEnum.UserAcknowledgedSalesContract;
                 else
                     throw new NotSupportedException();
             }
@@ -235,30 +239,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             // This is the reverse of the contract-to-internal mapping and covers the same twelve
             // members. The two directions must stay in step so that a value can go out and back
             // unchanged.
-            if (enumValue == CustomMailContactOwnerTypeEnum.Entity)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Entity;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.Inquiry)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Inquiry;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.Lay)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Lay;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.MailTemplate)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.MailTemplate;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.Org)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Org;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.PeoplePublicType)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.PeoplePublicType;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.Poll)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Poll;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.Project)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Project;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.Proposal)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Proposal;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.RfxProcedureDiscussion)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedureDiscussion;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.RfxProcedureDocument)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedureDocument;
-            else if (enumValue == CustomMailContactOwnerTypeEnum.RfxProcedure)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedure;
+            if (enumValue == CustomMailContactOwnerTypeEnum.Company)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Company;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.UserMarkedInterestOpportunity)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserMarkedInterestOpportunity;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.OpeningWorkflow)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.OpeningWorkflow;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.UserSubmissionRequest)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmissionRequest;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.UserSubmitedReplies)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmitedReplies;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.InterestResponsibles)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.InterestResponsibles;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.SpecificAddress)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.SpecificAddress;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.UserFinalReportSent)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserFinalReportSent;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.UserProcurementContractSent)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserProcurementContractSent;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.ContractWorkflow)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.ContractWorkflow;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.UserSubmittedSpecificReply)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmittedSpecificReply;
+            else if (enumValue == CustomMailContactOwnerTypeEnum.UserAcknowledgedSalesContract)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserAcknowledgedSalesContract;
             else
                 throw new NotSupportedException();
         }
@@ -271,30 +275,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == CustomMailContactOwnerTypeEnum.Entity)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Entity;
-                else if (enumValue.Value == CustomMailContactOwnerTypeEnum.Inquiry)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Inquiry;
-                else if (enumValue.Value == CustomMailContactOwnerTypeEnum.Lay)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Lay;
-				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.MailTemplate)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.MailTemplate;
-				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.Org)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Org;
-				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.PeoplePublicType)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.PeoplePublicType;
-				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.Poll)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Poll;
-				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.Project)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Project;
-				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.Proposal)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Proposal;
-				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.RfxProcedureDiscussion)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedureDiscussion;
-				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.RfxProcedureDocument)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedureDocument;
-				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.RfxProcedure)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.RfxProcedure;
+                if (enumValue.Value == CustomMailContactOwnerTypeEnum.Company)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.Company;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.UserMarkedInterestOpportunity)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserMarkedInterestOpportunity;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.OpeningWorkflow)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.OpeningWorkflow;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.UserSubmissionRequest)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmissionRequest;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.UserSubmitedReplies)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmitedReplies;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.InterestResponsibles)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.InterestResponsibles;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.SpecificAddress)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.SpecificAddress;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.UserFinalReportSent)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserFinalReportSent;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.UserProcurementContractSent)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserProcurementContractSent;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.ContractWorkflow)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.ContractWorkflow;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.UserSubmittedSpecificReply)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserSubmittedSpecificReply;
+				else if (enumValue.Value == CustomMailContactOwnerTypeEnum.UserAcknowledgedSalesContract)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract.UserAcknowledgedSalesContract;
                 else
                     throw new NotSupportedException();
             }
@@ -336,12 +340,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             // Maps a contract owner side to the internal one. Only BlockedMailBox, Entity and User
             // are accepted, and any other number throws NotSupportedException.
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.BlockedMailBox)
-                return MailOwnerSideEnum.BlockedMailBox;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Entity)
-                return MailOwnerSideEnum.Entity;
-            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.User)
-                return MailOwnerSideEnum.User;
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Buyer)
+                return MailOwnerSideEnum.Buyer;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Supplier)
+                return MailOwnerSideEnum.Supplier;
+            else if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.None)
+                return MailOwnerSideEnum.None;
             else
                 throw new NotSupportedException();
         }
@@ -354,12 +358,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.BlockedMailBox)
-                    return MailOwnerSideEnum.BlockedMailBox;
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Entity)
-                    return MailOwnerSideEnum.Entity;
-                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.User)
-                    return MailOwnerSideEnum.User;
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Buyer)
+                    return MailOwnerSideEnum.Buyer;
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Supplier)
+                    return MailOwnerSideEnum.Supplier;
+                else if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.None)
+                    return MailOwnerSideEnum.None;
                 else
                     throw new NotSupportedException();
             }
@@ -395,12 +399,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             // The reverse of the owner-side mapping for the same three members. A member added to
             // the internal enum needs a branch here and in the nullable overload.
-            if (enumValue == MailOwnerSideEnum.BlockedMailBox)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.BlockedMailBox;
-            else if (enumValue == MailOwnerSideEnum.Entity)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Entity;
-            else if (enumValue == MailOwnerSideEnum.User)
-                return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.User;
+            if (enumValue == MailOwnerSideEnum.Buyer)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Buyer;
+            else if (enumValue == MailOwnerSideEnum.Supplier)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Supplier;
+            else if (enumValue == MailOwnerSideEnum.None)
+                return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.None;
             else
                 throw new NotSupportedException();
         }
@@ -413,12 +417,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == MailOwnerSideEnum.BlockedMailBox)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.BlockedMailBox;
-                else if (enumValue.Value == MailOwnerSideEnum.Entity)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Entity;
-                else if (enumValue.Value == MailOwnerSideEnum.User)
-                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.User;
+                if (enumValue.Value == MailOwnerSideEnum.Buyer)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Buyer;
+                else if (enumValue.Value == MailOwnerSideEnum.Supplier)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.Supplier;
+                else if (enumValue.Value == MailOwnerSideEnum.None)
+                    return Fenlalio.CommonLibrary.Services.Contracts.Communications.MailOwnerSideDataContract.None;
                 else
                     throw new NotSupportedException();
             }

@@ -23,25 +23,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static ContentTypeEnum Transform(ContentTypeDataContract enumDcValue)
         {
-            if (enumDcValue == ContentTypeDataContract.HTML)
+            if (enumDcValue == ContentTypeDataContract.Raw)
             {
-                return ContentTypeEnum.HTML;
+                return ContentTypeEnum.Raw;
             }
-            if (enumDcValue == ContentTypeDataContract.Other)
+            if (enumDcValue == ContentTypeDataContract.Xml)
             {
-                return ContentTypeEnum.Other;
+                return ContentTypeEnum.Xml;
             }
-            if (enumDcValue == ContentTypeDataContract.PlainText)
+            if (enumDcValue == ContentTypeDataContract.Base64)
             {
-                return ContentTypeEnum.PlainText;
+                return ContentTypeEnum.Base64;
             }
-            if (enumDcValue == ContentTypeDataContract.RTF)
+            if (enumDcValue == ContentTypeDataContract.NIE)
             {
-                return ContentTypeEnum.RTF;
+                return ContentTypeEnum.NIE;
             }
-            if (enumDcValue == ContentTypeDataContract.XHTML)
+            if (enumDcValue == ContentTypeDataContract.ArchiveReference)
             {
-                return ContentTypeEnum.XHTML;
+                return ContentTypeEnum.ArchiveReference;
             }
             throw new NotSupportedException();
         }
@@ -55,25 +55,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ContentTypeDataContract.HTML)
+                if (enumDcValue.Value == ContentTypeDataContract.Raw)
                 {
-                    return ContentTypeEnum.HTML;
+                    return ContentTypeEnum.Raw;
                 }
-                if (enumDcValue.Value == ContentTypeDataContract.Other)
+                if (enumDcValue.Value == ContentTypeDataContract.Xml)
                 {
-                    return ContentTypeEnum.Other;
+                    return ContentTypeEnum.Xml;
                 }
-                if (enumDcValue.Value == ContentTypeDataContract.PlainText)
+                if (enumDcValue.Value == ContentTypeDataContract.Base64)
                 {
-                    return ContentTypeEnum.PlainText;
+                    return ContentTypeEnum.Base64;
                 }
-                if (enumDcValue.Value == ContentTypeDataContract.RTF)
+                if (enumDcValue.Value == ContentTypeDataContract.NIE)
                 {
-                    return ContentTypeEnum.RTF;
+                    return ContentTypeEnum.NIE;
                 }
-                if (enumDcValue.Value == ContentTypeDataContract.XHTML)
+                if (enumDcValue.Value == ContentTypeDataContract.ArchiveReference)
                 {
-                    return ContentTypeEnum.XHTML;
+                    return ContentTypeEnum.ArchiveReference;
                 }
                 throw new NotSupportedException();
             }
@@ -114,25 +114,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static ContentTypeDataContract Transform(ContentTypeEnum enumValue)
         {
-            if (enumValue == ContentTypeEnum.HTML)
+            if (enumValue == ContentTypeEnum.Raw)
             {
-                return ContentTypeDataContract.HTML;
+                return ContentTypeDataContract.Raw;
             }
-            if (enumValue == ContentTypeEnum.Other)
+            if (enumValue == ContentTypeEnum.Xml)
             {
-                return ContentTypeDataContract.Other;
+                return ContentTypeDataContract.Xml;
             }
-            if (enumValue == ContentTypeEnum.PlainText)
+            if (enumValue == ContentTypeEnum.Base64)
             {
-                return ContentTypeDataContract.PlainText;
+                return ContentTypeDataContract.Base64;
             }
-            if (enumValue == ContentTypeEnum.RTF)
+            if (enumValue == ContentTypeEnum.NIE)
             {
-                return ContentTypeDataContract.RTF;
+                return ContentTypeDataContract.NIE;
             }
-            if (enumValue == ContentTypeEnum.XHTML)
+            if (enumValue == ContentTypeEnum.ArchiveReference)
             {
-                return ContentTypeDataContract.XHTML;
+                return ContentTypeDataContract.ArchiveReference;
             }
             throw new NotSupportedException();
         }
@@ -144,25 +144,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == ContentTypeEnum.HTML)
+                if (enumValue.Value == ContentTypeEnum.Raw)
                 {
-                    return ContentTypeDataContract.HTML;
+                    return ContentTypeDataContract.Raw;
                 }
-                if (enumValue.Value == ContentTypeEnum.Other)
+                if (enumValue.Value == ContentTypeEnum.Xml)
                 {
-                    return ContentTypeDataContract.Other;
+                    return ContentTypeDataContract.Xml;
                 }
-                if (enumValue.Value == ContentTypeEnum.PlainText)
+                if (enumValue.Value == ContentTypeEnum.Base64)
                 {
-                    return ContentTypeDataContract.PlainText;
+                    return ContentTypeDataContract.Base64;
                 }
-                if (enumValue.Value == ContentTypeEnum.RTF)
+                if (enumValue.Value == ContentTypeEnum.NIE)
                 {
-                    return ContentTypeDataContract.RTF;
+                    return ContentTypeDataContract.NIE;
                 }
-                if (enumValue.Value == ContentTypeEnum.XHTML)
+                if (enumValue.Value == ContentTypeEnum.ArchiveReference)
                 {
-                    return ContentTypeDataContract.XHTML;
+                    return ContentTypeDataContract.ArchiveReference;
                 }
                 throw new NotSupportedException();
             }
@@ -201,13 +201,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static InboxItemSearchOrderParamEnum Transform(InboxItemSearchOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == InboxItemSearchOrderParamDataContract.Date)
+            if (enumDcValue == InboxItemSearchOrderParamDataContract.VersionDateASC)
             {
-                return InboxItemSearchOrderParamEnum.Date;
+                return InboxItemSearchOrderParamEnum.VersionDateASC;
             }
-            if (enumDcValue == InboxItemSearchOrderParamDataContract.State)
+            if (enumDcValue == InboxItemSearchOrderParamDataContract.VersionDateDESC)
             {
-                return InboxItemSearchOrderParamEnum.State;
+                return InboxItemSearchOrderParamEnum.VersionDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -219,13 +219,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == InboxItemSearchOrderParamDataContract.Date)
+                if (enumDcValue.Value == InboxItemSearchOrderParamDataContract.VersionDateASC)
                 {
-                    return InboxItemSearchOrderParamEnum.Date;
+                    return InboxItemSearchOrderParamEnum.VersionDateASC;
                 }
-                if (enumDcValue.Value == InboxItemSearchOrderParamDataContract.State)
+                if (enumDcValue.Value == InboxItemSearchOrderParamDataContract.VersionDateDESC)
                 {
-                    return InboxItemSearchOrderParamEnum.State;
+                    return InboxItemSearchOrderParamEnum.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -254,13 +254,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 
         public static InboxItemSearchOrderParamDataContract Transform(InboxItemSearchOrderParamEnum enumValue)
         {
-            if (enumValue == InboxItemSearchOrderParamEnum.Date)
+            if (enumValue == InboxItemSearchOrderParamEnum.VersionDateASC)
             {
-                return InboxItemSearchOrderParamDataContract.Date;
+                return InboxItemSearchOrderParamDataContract.VersionDateASC;
             }
-            if (enumValue == InboxItemSearchOrderParamEnum.State)
+            if (enumValue == InboxItemSearchOrderParamEnum.VersionDateDESC)
             {
-                return InboxItemSearchOrderParamDataContract.State;
+                return InboxItemSearchOrderParamDataContract.VersionDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -269,13 +269,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == InboxItemSearchOrderParamEnum.Date)
+                if (enumValue.Value == InboxItemSearchOrderParamEnum.VersionDateASC)
                 {
-                    return InboxItemSearchOrderParamDataContract.Date;
+                    return InboxItemSearchOrderParamDataContract.VersionDateASC;
                 }
-                if (enumValue.Value == InboxItemSearchOrderParamEnum.State)
+                if (enumValue.Value == InboxItemSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return InboxItemSearchOrderParamDataContract.State;
+                    return InboxItemSearchOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -309,25 +309,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static OutboxStateEnum Transform(OutboxStateDataContract enumDcValue)
         {
-            if (enumDcValue == OutboxStateDataContract.InProgress)
+            if (enumDcValue == OutboxStateDataContract.Waiting)
             {
-                return OutboxStateEnum.InProgress;
+                return OutboxStateEnum.Waiting;
             }
-            if (enumDcValue == OutboxStateDataContract.AwaitingConfirmation)
+            if (enumDcValue == OutboxStateDataContract.Sent)
             {
-                return OutboxStateEnum.AwaitingConfirmation;
+                return OutboxStateEnum.Sent;
             }
             if (enumDcValue == OutboxStateDataContract.Failed)
             {
                 return OutboxStateEnum.Failed;
             }
-            if (enumDcValue == OutboxStateDataContract.WaitingToSend)
+            if (enumDcValue == OutboxStateDataContract.Sending)
             {
-                return OutboxStateEnum.WaitingToSend;
+                return OutboxStateEnum.Sending;
             }
-            if (enumDcValue == OutboxStateDataContract.Unknown)
+            if (enumDcValue == OutboxStateDataContract.Ignore)
             {
-                return OutboxStateEnum.Unknown;
+                return OutboxStateEnum.Ignore;
             }
             throw new NotSupportedException();
         }
@@ -339,25 +339,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == OutboxStateDataContract.InProgress)
+                if (enumDcValue.Value == OutboxStateDataContract.Waiting)
                 {
-                    return OutboxStateEnum.InProgress;
+                    return OutboxStateEnum.Waiting;
                 }
-                if (enumDcValue.Value == OutboxStateDataContract.AwaitingConfirmation)
+                if (enumDcValue.Value == OutboxStateDataContract.Sent)
                 {
-                    return OutboxStateEnum.AwaitingConfirmation;
+                    return OutboxStateEnum.Sent;
                 }
                 if (enumDcValue.Value == OutboxStateDataContract.Failed)
                 {
                     return OutboxStateEnum.Failed;
                 }
-                if (enumDcValue.Value == OutboxStateDataContract.WaitingToSend)
+                if (enumDcValue.Value == OutboxStateDataContract.Sending)
                 {
-                    return OutboxStateEnum.WaitingToSend;
+                    return OutboxStateEnum.Sending;
                 }
-                if (enumDcValue.Value == OutboxStateDataContract.Unknown)
+                if (enumDcValue.Value == OutboxStateDataContract.Ignore)
                 {
-                    return OutboxStateEnum.Unknown;
+                    return OutboxStateEnum.Ignore;
                 }
                 throw new NotSupportedException();
             }
@@ -390,25 +390,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static OutboxStateDataContract Transform(OutboxStateEnum enumValue)
         {
-            if (enumValue == OutboxStateEnum.InProgress)
+            if (enumValue == OutboxStateEnum.Waiting)
             {
-                return OutboxStateDataContract.InProgress;
+                return OutboxStateDataContract.Waiting;
             }
-            if (enumValue == OutboxStateEnum.AwaitingConfirmation)
+            if (enumValue == OutboxStateEnum.Sent)
             {
-                return OutboxStateDataContract.AwaitingConfirmation;
+                return OutboxStateDataContract.Sent;
             }
             if (enumValue == OutboxStateEnum.Failed)
             {
                 return OutboxStateDataContract.Failed;
             }
-            if (enumValue == OutboxStateEnum.WaitingToSend)
+            if (enumValue == OutboxStateEnum.Sending)
             {
-                return OutboxStateDataContract.WaitingToSend;
+                return OutboxStateDataContract.Sending;
             }
-            if (enumValue == OutboxStateEnum.Unknown)
+            if (enumValue == OutboxStateEnum.Ignore)
             {
-                return OutboxStateDataContract.Unknown;
+                return OutboxStateDataContract.Ignore;
             }
             throw new NotSupportedException();
         }
@@ -420,25 +420,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == OutboxStateEnum.InProgress)
+                if (enumValue.Value == OutboxStateEnum.Waiting)
                 {
-                    return OutboxStateDataContract.InProgress;
+                    return OutboxStateDataContract.Waiting;
                 }
-                if (enumValue.Value == OutboxStateEnum.AwaitingConfirmation)
+                if (enumValue.Value == OutboxStateEnum.Sent)
                 {
-                    return OutboxStateDataContract.AwaitingConfirmation;
+                    return OutboxStateDataContract.Sent;
                 }
                 if (enumValue.Value == OutboxStateEnum.Failed)
                 {
                     return OutboxStateDataContract.Failed;
                 }
-                if (enumValue.Value == OutboxStateEnum.WaitingToSend)
+                if (enumValue.Value == OutboxStateEnum.Sending)
                 {
-                    return OutboxStateDataContract.WaitingToSend;
+                    return OutboxStateDataContract.Sending;
                 }
-                if (enumValue.Value == OutboxStateEnum.Unknown)
+                if (enumValue.Value == OutboxStateEnum.Ignore)
                 {
-                    return OutboxStateDataContract.Unknown;
+                    return OutboxStateDataContract.Ignore;
                 }
                 throw new NotSupportedException();
             }
@@ -470,13 +470,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static OutboxItemDashboardSearchOrderParamEnum Transform(OutboxItemDashboardSearchOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == OutboxItemDashboardSearchOrderParamDataContract.Date)
+            if (enumDcValue == OutboxItemDashboardSearchOrderParamDataContract.VersionDateASC)
             {
-                return OutboxItemDashboardSearchOrderParamEnum.Date;
+                return OutboxItemDashboardSearchOrderParamEnum.VersionDateASC;
             }
-            if (enumDcValue == OutboxItemDashboardSearchOrderParamDataContract.State)
+            if (enumDcValue == OutboxItemDashboardSearchOrderParamDataContract.VersionDateDESC)
             {
-                return OutboxItemDashboardSearchOrderParamEnum.State;
+                return OutboxItemDashboardSearchOrderParamEnum.VersionDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -488,13 +488,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == OutboxItemDashboardSearchOrderParamDataContract.Date)
+                if (enumDcValue.Value == OutboxItemDashboardSearchOrderParamDataContract.VersionDateASC)
                 {
-                    return OutboxItemDashboardSearchOrderParamEnum.Date;
+                    return OutboxItemDashboardSearchOrderParamEnum.VersionDateASC;
                 }
-                if (enumDcValue.Value == OutboxItemDashboardSearchOrderParamDataContract.State)
+                if (enumDcValue.Value == OutboxItemDashboardSearchOrderParamDataContract.VersionDateDESC)
                 {
-                    return OutboxItemDashboardSearchOrderParamEnum.State;
+                    return OutboxItemDashboardSearchOrderParamEnum.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -526,13 +526,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static OutboxItemDashboardSearchOrderParamDataContract Transform(OutboxItemDashboardSearchOrderParamEnum enumValue)
         {
-            if (enumValue == OutboxItemDashboardSearchOrderParamEnum.Date)
+            if (enumValue == OutboxItemDashboardSearchOrderParamEnum.VersionDateASC)
             {
-                return OutboxItemDashboardSearchOrderParamDataContract.Date;
+                return OutboxItemDashboardSearchOrderParamDataContract.VersionDateASC;
             }
-            if (enumValue == OutboxItemDashboardSearchOrderParamEnum.State)
+            if (enumValue == OutboxItemDashboardSearchOrderParamEnum.VersionDateDESC)
             {
-                return OutboxItemDashboardSearchOrderParamDataContract.State;
+                return OutboxItemDashboardSearchOrderParamDataContract.VersionDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -544,13 +544,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == OutboxItemDashboardSearchOrderParamEnum.Date)
+                if (enumValue.Value == OutboxItemDashboardSearchOrderParamEnum.VersionDateASC)
                 {
-                    return OutboxItemDashboardSearchOrderParamDataContract.Date;
+                    return OutboxItemDashboardSearchOrderParamDataContract.VersionDateASC;
                 }
-                if (enumValue.Value == OutboxItemDashboardSearchOrderParamEnum.State)
+                if (enumValue.Value == OutboxItemDashboardSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return OutboxItemDashboardSearchOrderParamDataContract.State;
+                    return OutboxItemDashboardSearchOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -583,13 +583,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static InboxItemDashboardSearchOrderParamEnum Transform(InboxItemDashboardSearchOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == InboxItemDashboardSearchOrderParamDataContract.Date)
+            if (enumDcValue == InboxItemDashboardSearchOrderParamDataContract.VersionDateASC)
             {
-                return InboxItemDashboardSearchOrderParamEnum.Date;
+                return InboxItemDashboardSearchOrderParamEnum.VersionDateASC;
             }
-            if (enumDcValue == InboxItemDashboardSearchOrderParamDataContract.State)
+            if (enumDcValue == InboxItemDashboardSearchOrderParamDataContract.VersionDateDESC)
             {
-                return InboxItemDashboardSearchOrderParamEnum.State;
+                return InboxItemDashboardSearchOrderParamEnum.VersionDateDESC;
             }
             throw new NotSupportedException();
         }

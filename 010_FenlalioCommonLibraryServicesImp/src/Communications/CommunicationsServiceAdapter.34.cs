@@ -33,13 +33,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 
                 // Each member is compared by name rather than cast, so the mapping still holds if
                 // the contract enum is numbered differently.
-                if (enumValue.Value == InterestTypeEnum.Other)
+                if (enumValue.Value == InterestTypeEnum.Commercial)
                 {
-                    return ServiceContract.InterestTypeDataContract.Other;
+                    return ServiceContract.InterestTypeDataContract.Commercial;
                 }
-                else if (enumValue.Value == InterestTypeEnum.CompanyInterest)
+                else if (enumValue.Value == InterestTypeEnum.Informative)
                 {
-                    return ServiceContract.InterestTypeDataContract.CompanyInterest;
+                    return ServiceContract.InterestTypeDataContract.Informative;
                 }
                 else
                 {
@@ -100,77 +100,77 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static CommunicationAddressTypeEnum Transform(ServiceContract.CommunicationAddressTypeDataContract enumDcValue)
         {
-            if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Unspecified)
+            if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Company)
             {
-                return CommunicationAddressTypeEnum.Unspecified;
+                return CommunicationAddressTypeEnum.Company;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Home)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Contract)
             {
-                return CommunicationAddressTypeEnum.Home;
+                return CommunicationAddressTypeEnum.Contract;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Work)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.BusinessOperation)
             {
-                return CommunicationAddressTypeEnum.Work;
+                return CommunicationAddressTypeEnum.BusinessOperation;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Other)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.JOUE)
             {
-                return CommunicationAddressTypeEnum.Other;
+                return CommunicationAddressTypeEnum.JOUE;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Personal)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.SMS)
             {
-                return CommunicationAddressTypeEnum.Personal;
+                return CommunicationAddressTypeEnum.SMS;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Billing)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.SMTP)
             {
-                return CommunicationAddressTypeEnum.Billing;
+                return CommunicationAddressTypeEnum.SMTP;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Email)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.BASE)
             {
-                return CommunicationAddressTypeEnum.Email;
+                return CommunicationAddressTypeEnum.BASE;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Voice1)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.FenlalioReceiverQueueReader)
             {
-                return CommunicationAddressTypeEnum.Voice1;
+                return CommunicationAddressTypeEnum.FenlalioReceiverQueueReader;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Voice2)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.MessageBox)
             {
-                return CommunicationAddressTypeEnum.Voice2;
+                return CommunicationAddressTypeEnum.MessageBox;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Fax1)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.EventBox)
             {
-                return CommunicationAddressTypeEnum.Fax1;
+                return CommunicationAddressTypeEnum.EventBox;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Fax2)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.User)
             {
-                return CommunicationAddressTypeEnum.Fax2;
+                return CommunicationAddressTypeEnum.User;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Sms1)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Decryption)
             {
-                return CommunicationAddressTypeEnum.Sms1;
+                return CommunicationAddressTypeEnum.Decryption;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Sms2)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Marketplace)
             {
-                return CommunicationAddressTypeEnum.Sms2;
+                return CommunicationAddressTypeEnum.Marketplace;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Website)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.TELEMATIC_REGISTER)
             {
-                return CommunicationAddressTypeEnum.Website;
+                return CommunicationAddressTypeEnum.TELEMATIC_REGISTER;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Mobile1)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.XVERGABE)
             {
-                return CommunicationAddressTypeEnum.Mobile1;
+                return CommunicationAddressTypeEnum.XVERGABE;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Mobile2)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.ConnectTSystems)
             {
-                return CommunicationAddressTypeEnum.Mobile2;
+                return CommunicationAddressTypeEnum.ConnectTSystems;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Sip1)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.PLACE)
             {
-                return CommunicationAddressTypeEnum.Sip1;
+                return CommunicationAddressTypeEnum.PLACE;
             }
-            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.Sip2)
+            else if (enumDcValue == ServiceContract.CommunicationAddressTypeDataContract.OPENDATA)
             {
-                return CommunicationAddressTypeEnum.Sip2;
+                return CommunicationAddressTypeEnum.OPENDATA;
             }
             else
             {
@@ -189,77 +189,77 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             if (enumDcValue.HasValue)
             {
 
-                if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Unspecified)
+                if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Company)
                 {
-                    return CommunicationAddressTypeEnum.Unspecified;
+                    return CommunicationAddressTypeEnum.Company;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Home)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Contract)
                 {
-                    return CommunicationAddressTypeEnum.Home;
+                    return CommunicationAddressTypeEnum.Contract;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Work)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.BusinessOperation)
                 {
-                    return CommunicationAddressTypeEnum.Work;
+                    return CommunicationAddressTypeEnum.BusinessOperation;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Other)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.JOUE)
                 {
-                    return CommunicationAddressTypeEnum.Other;
+                    return CommunicationAddressTypeEnum.JOUE;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Personal)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.SMS)
                 {
-                    return CommunicationAddressTypeEnum.Personal;
+                    return CommunicationAddressTypeEnum.SMS;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Billing)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.SMTP)
                 {
-                    return CommunicationAddressTypeEnum.Billing;
+                    return CommunicationAddressTypeEnum.SMTP;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Email)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.BASE)
                 {
-                    return CommunicationAddressTypeEnum.Email;
+                    return CommunicationAddressTypeEnum.BASE;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Voice1)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.FenlalioReceiverQueueReader)
                 {
-                    return CommunicationAddressTypeEnum.Voice1;
+                    return CommunicationAddressTypeEnum.FenlalioReceiverQueueReader;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Voice2)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.MessageBox)
                 {
-                    return CommunicationAddressTypeEnum.Voice2;
+                    return CommunicationAddressTypeEnum.MessageBox;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Fax1)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.EventBox)
                 {
-                    return CommunicationAddressTypeEnum.Fax1;
+                    return CommunicationAddressTypeEnum.EventBox;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Fax2)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.User)
                 {
-                    return CommunicationAddressTypeEnum.Fax2;
+                    return CommunicationAddressTypeEnum.User;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Sms1)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Decryption)
                 {
-                    return CommunicationAddressTypeEnum.Sms1;
+                    return CommunicationAddressTypeEnum.Decryption;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Sms2)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Marketplace)
                 {
-                    return CommunicationAddressTypeEnum.Sms2;
+                    return CommunicationAddressTypeEnum.Marketplace;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Website)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.TELEMATIC_REGISTER)
                 {
-                    return CommunicationAddressTypeEnum.Website;
+                    return CommunicationAddressTypeEnum.TELEMATIC_REGISTER;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Mobile1)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.XVERGABE)
                 {
-                    return CommunicationAddressTypeEnum.Mobile1;
+                    return CommunicationAddressTypeEnum.XVERGABE;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Mobile2)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.ConnectTSystems)
                 {
-                    return CommunicationAddressTypeEnum.Mobile2;
+                    return CommunicationAddressTypeEnum.ConnectTSystems;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Sip1)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.PLACE)
                 {
-                    return CommunicationAddressTypeEnum.Sip1;
+                    return CommunicationAddressTypeEnum.PLACE;
                 }
-                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.Sip2)
+                else if (enumDcValue.Value == ServiceContract.CommunicationAddressTypeDataContract.OPENDATA)
                 {
-                    return CommunicationAddressTypeEnum.Sip2;
+                    return CommunicationAddressTypeEnum.OPENDATA;
                 }
                 else
                 {
@@ -306,77 +306,77 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static ServiceContract.CommunicationAddressTypeDataContract Transform(CommunicationAddressTypeEnum enumValue)
         {
-            if (enumValue == CommunicationAddressTypeEnum.Unspecified)
+            if (enumValue == CommunicationAddressTypeEnum.Company)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Unspecified;
+                return ServiceContract.CommunicationAddressTypeDataContract.Company;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Home)
+            else if (enumValue == CommunicationAddressTypeEnum.Contract)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Home;
+                return ServiceContract.CommunicationAddressTypeDataContract.Contract;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Work)
+            else if (enumValue == CommunicationAddressTypeEnum.BusinessOperation)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Work;
+                return ServiceContract.CommunicationAddressTypeDataContract.BusinessOperation;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Other)
+            else if (enumValue == CommunicationAddressTypeEnum.JOUE)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Other;
+                return ServiceContract.CommunicationAddressTypeDataContract.JOUE;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Personal)
+            else if (enumValue == CommunicationAddressTypeEnum.SMS)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Personal;
+                return ServiceContract.CommunicationAddressTypeDataContract.SMS;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Billing)
+            else if (enumValue == CommunicationAddressTypeEnum.SMTP)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Billing;
+                return ServiceContract.CommunicationAddressTypeDataContract.SMTP;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Email)
+            else if (enumValue == CommunicationAddressTypeEnum.BASE)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Email;
+                return ServiceContract.CommunicationAddressTypeDataContract.BASE;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Voice1)
+            else if (enumValue == CommunicationAddressTypeEnum.FenlalioReceiverQueueReader)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Voice1;
+                return ServiceContract.CommunicationAddressTypeDataContract.FenlalioReceiverQueueReader;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Voice2)
+            else if (enumValue == CommunicationAddressTypeEnum.MessageBox)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Voice2;
+                return ServiceContract.CommunicationAddressTypeDataContract.MessageBox;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Fax1)
+            else if (enumValue == CommunicationAddressTypeEnum.EventBox)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Fax1;
+                return ServiceContract.CommunicationAddressTypeDataContract.EventBox;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Fax2)
+            else if (enumValue == CommunicationAddressTypeEnum.User)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Fax2;
+                return ServiceContract.CommunicationAddressTypeDataContract.User;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Sms1)
+            else if (enumValue == CommunicationAddressTypeEnum.Decryption)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Sms1;
+                return ServiceContract.CommunicationAddressTypeDataContract.Decryption;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Sms2)
+            else if (enumValue == CommunicationAddressTypeEnum.Marketplace)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Sms2;
+                return ServiceContract.CommunicationAddressTypeDataContract.Marketplace;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Website)
+            else if (enumValue == CommunicationAddressTypeEnum.TELEMATIC_REGISTER)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Website;
+                return ServiceContract.CommunicationAddressTypeDataContract.TELEMATIC_REGISTER;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Mobile1)
+            else if (enumValue == CommunicationAddressTypeEnum.XVERGABE)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Mobile1;
+                return ServiceContract.CommunicationAddressTypeDataContract.XVERGABE;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Mobile2)
+            else if (enumValue == CommunicationAddressTypeEnum.ConnectTSystems)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Mobile2;
+                return ServiceContract.CommunicationAddressTypeDataContract.ConnectTSystems;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Sip1)
+            else if (enumValue == CommunicationAddressTypeEnum.PLACE)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Sip1;
+                return ServiceContract.CommunicationAddressTypeDataContract.PLACE;
             }
-            else if (enumValue == CommunicationAddressTypeEnum.Sip2)
+            else if (enumValue == CommunicationAddressTypeEnum.OPENDATA)
             {
-                return ServiceContract.CommunicationAddressTypeDataContract.Sip2;
+                return ServiceContract.CommunicationAddressTypeDataContract.OPENDATA;
             }
             else
             {
@@ -394,77 +394,77 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             if (enumValue.HasValue)
             {
 
-                if (enumValue.Value == CommunicationAddressTypeEnum.Unspecified)
+                if (enumValue.Value == CommunicationAddressTypeEnum.Company)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Unspecified;
+                    return ServiceContract.CommunicationAddressTypeDataContract.Company;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Home)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.Contract)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Home;
+                    return ServiceContract.CommunicationAddressTypeDataContract.Contract;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Work)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.BusinessOperation)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Work;
+                    return ServiceContract.CommunicationAddressTypeDataContract.BusinessOperation;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Other)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.JOUE)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Other;
+                    return ServiceContract.CommunicationAddressTypeDataContract.JOUE;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Personal)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.SMS)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Personal;
+                    return ServiceContract.CommunicationAddressTypeDataContract.SMS;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Billing)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.SMTP)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Billing;
+                    return ServiceContract.CommunicationAddressTypeDataContract.SMTP;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Email)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.BASE)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Email;
+                    return ServiceContract.CommunicationAddressTypeDataContract.BASE;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Voice1)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.FenlalioReceiverQueueReader)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Voice1;
+                    return ServiceContract.CommunicationAddressTypeDataContract.FenlalioReceiverQueueReader;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Voice2)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.MessageBox)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Voice2;
+                    return ServiceContract.CommunicationAddressTypeDataContract.MessageBox;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Fax1)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.EventBox)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Fax1;
+                    return ServiceContract.CommunicationAddressTypeDataContract.EventBox;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Fax2)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.User)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Fax2;
+                    return ServiceContract.CommunicationAddressTypeDataContract.User;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Sms1)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.Decryption)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Sms1;
+                    return ServiceContract.CommunicationAddressTypeDataContract.Decryption;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Sms2)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.Marketplace)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Sms2;
+                    return ServiceContract.CommunicationAddressTypeDataContract.Marketplace;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Website)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.TELEMATIC_REGISTER)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Website;
+                    return ServiceContract.CommunicationAddressTypeDataContract.TELEMATIC_REGISTER;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Mobile1)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.XVERGABE)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Mobile1;
+                    return ServiceContract.CommunicationAddressTypeDataContract.XVERGABE;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Mobile2)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.ConnectTSystems)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Mobile2;
+                    return ServiceContract.CommunicationAddressTypeDataContract.ConnectTSystems;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Sip1)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.PLACE)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Sip1;
+                    return ServiceContract.CommunicationAddressTypeDataContract.PLACE;
                 }
-                else if (enumValue.Value == CommunicationAddressTypeEnum.Sip2)
+                else if (enumValue.Value == CommunicationAddressTypeEnum.OPENDATA)
                 {
-                    return ServiceContract.CommunicationAddressTypeDataContract.Sip2;
+                    return ServiceContract.CommunicationAddressTypeDataContract.OPENDATA;
                 }
                 else
                 {
@@ -518,33 +518,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static CustomEmailEventTypeEnum Transform(ServiceContract.CustomEmailEventTypeDataContract enumDcValue)
         {
-            if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.Email_Validation)
+            if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.NewOppByInterest)
             {
-                return CustomEmailEventTypeEnum.Email_Validation;
+                return CustomEmailEventTypeEnum.NewOppByInterest;
             }
-            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.Newsletter)
+            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.NewOppByInvite)
             {
-                return CustomEmailEventTypeEnum.Newsletter;
+                return CustomEmailEventTypeEnum.NewOppByInvite;
             }
-            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.Public_Relations)
+            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.RelatedWithProcedure)
             {
-                return CustomEmailEventTypeEnum.Public_Relations;
+                return CustomEmailEventTypeEnum.RelatedWithProcedure;
             }
-            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.Personal_Service_Notifications)
+            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.Resume)
             {
-                return CustomEmailEventTypeEnum.Personal_Service_Notifications;
+                return CustomEmailEventTypeEnum.Resume;
             }
-            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.Office_Communications)
+            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.FenlalioComunications)
             {
-                return CustomEmailEventTypeEnum.Office_Communications;
+                return CustomEmailEventTypeEnum.FenlalioComunications;
             }
-            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.Security_Notifications)
+            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.Directory)
             {
-                return CustomEmailEventTypeEnum.Security_Notifications;
+                return CustomEmailEventTypeEnum.Directory;
             }
-            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.Commercial)
+            else if (enumDcValue == ServiceContract.CustomEmailEventTypeDataContract.User)
             {
-                return CustomEmailEventTypeEnum.Commercial;
+                return CustomEmailEventTypeEnum.User;
             }
             else
             {

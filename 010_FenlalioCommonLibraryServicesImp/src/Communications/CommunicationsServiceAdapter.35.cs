@@ -37,33 +37,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             {
                 // The comparisons against the nullable value use lifted equality. They cannot be
                 // true for null, but null has already been filtered out above.
-                if( enumDcValue == CustomEmailEventTypeDataContract.PreRelease )
+                if( enumDcValue == CustomEmailEventTypeDataContract.NewOppByInterest )
                 {
-                    ret = CustomEmailEventTypeEnum.PreRelease;
+                    ret = CustomEmailEventTypeEnum.NewOppByInterest;
                 }
-                else if( enumDcValue == CustomEmailEventTypeDataContract.Release )
+                else if( enumDcValue == CustomEmailEventTypeDataContract.NewOppByInvite )
                 {
-                    ret = CustomEmailEventTypeEnum.Release;
+                    ret = CustomEmailEventTypeEnum.NewOppByInvite;
                 }
-                else if( enumDcValue == CustomEmailEventTypeDataContract.Seal )
+                else if( enumDcValue == CustomEmailEventTypeDataContract.RelatedWithProcedure )
                 {
-                    ret = CustomEmailEventTypeEnum.Seal;
+                    ret = CustomEmailEventTypeEnum.RelatedWithProcedure;
                 }
-                else if( enumDcValue == CustomEmailEventTypeDataContract.Disseminate )
+                else if( enumDcValue == CustomEmailEventTypeDataContract.Resume )
                 {
-                    ret = CustomEmailEventTypeEnum.Disseminate;
+                    ret = CustomEmailEventTypeEnum.Resume;
                 }
-                else if( enumDcValue == CustomEmailEventTypeDataContract.Evaluate )
+                else if( enumDcValue == CustomEmailEventTypeDataContract.FenlalioComunications )
                 {
-                    ret = CustomEmailEventTypeEnum.Evaluate;
+                    ret = CustomEmailEventTypeEnum.FenlalioComunications;
                 }
-                else if( enumDcValue == CustomEmailEventTypeDataContract.Award )
+                else if( enumDcValue == CustomEmailEventTypeDataContract.Directory )
                 {
-                    ret = CustomEmailEventTypeEnum.Award;
+                    ret = CustomEmailEventTypeEnum.Directory;
                 }
-                else if( enumDcValue == CustomEmailEventTypeDataContract.Adjudicate )
+                else if( enumDcValue == CustomEmailEventTypeDataContract.User )
                 {
-                    ret = CustomEmailEventTypeEnum.Adjudicate;
+                    ret = CustomEmailEventTypeEnum.User;
                 }
                 else
                 {
@@ -113,33 +113,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             // The default is only a placeholder to satisfy definite assignment. Every path either
             // overwrites it or throws, so the default is never returned.
             CustomEmailEventTypeDataContract ret = default( CustomEmailEventTypeDataContract );
-            if( enumValue == CustomEmailEventTypeEnum.PreRelease )
+            if( enumValue == CustomEmailEventTypeEnum.NewOppByInterest )
             {
-                ret = CustomEmailEventTypeDataContract.PreRelease;
+                ret = CustomEmailEventTypeDataContract.NewOppByInterest;
             }
-            else if( enumValue == CustomEmailEventTypeEnum.Release )
+            else if( enumValue == CustomEmailEventTypeEnum.NewOppByInvite )
             {
-                ret = CustomEmailEventTypeDataContract.Release;
+                ret = CustomEmailEventTypeDataContract.NewOppByInvite;
             }
-            else if( enumValue == CustomEmailEventTypeEnum.Seal )
+            else if( enumValue == CustomEmailEventTypeEnum.RelatedWithProcedure )
             {
-                ret = CustomEmailEventTypeDataContract.Seal;
+                ret = CustomEmailEventTypeDataContract.RelatedWithProcedure;
             }
-            else if( enumValue == CustomEmailEventTypeEnum.Disseminate )
+            else if( enumValue == CustomEmailEventTypeEnum.Resume )
             {
-                ret = CustomEmailEventTypeDataContract.Disseminate;
+                ret = CustomEmailEventTypeDataContract.Resume;
             }
-            else if( enumValue == CustomEmailEventTypeEnum.Evaluate )
+            else if( enumValue == CustomEmailEventTypeEnum.FenlalioComunications )
             {
-                ret = CustomEmailEventTypeDataContract.Evaluate;
+                ret = CustomEmailEventTypeDataContract.FenlalioComunications;
             }
-            else if( enumValue == CustomEmailEventTypeEnum.Award )
+            else if( enumValue == CustomEmailEventTypeEnum.Directory )
             {
-                ret = CustomEmailEventTypeDataContract.Award;
+                ret = CustomEmailEventTypeDataContract.Directory;
             }
-            else if( enumValue == CustomEmailEventTypeEnum.Adjudicate )
+            else if( enumValue == CustomEmailEventTypeEnum.User )
             {
-                ret = CustomEmailEventTypeDataContract.Adjudicate;
+                ret = CustomEmailEventTypeDataContract.User;
             }
             else
             {
@@ -160,33 +160,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             // A missing value is passed through as null. Only a present but unknown value throws.
             if( enumValue != null )
             {
-                if( enumValue == CustomEmailEventTypeEnum.PreRelease )
+                if( enumValue == CustomEmailEventTypeEnum.NewOppByInterest )
                 {
-                    ret = CustomEmailEventTypeDataContract.PreRelease;
+                    ret = CustomEmailEventTypeDataContract.NewOppByInterest;
                 }
-                else if( enumValue == CustomEmailEventTypeEnum.Release )
+                else if( enumValue == CustomEmailEventTypeEnum.NewOppByInvite )
                 {
-                    ret = CustomEmailEventTypeDataContract.Release;
+                    ret = CustomEmailEventTypeDataContract.NewOppByInvite;
                 }
-                else if( enumValue == CustomEmailEventTypeEnum.Seal )
+                else if( enumValue == CustomEmailEventTypeEnum.RelatedWithProcedure )
                 {
-                    ret = CustomEmailEventTypeDataContract.Seal;
+                    ret = CustomEmailEventTypeDataContract.RelatedWithProcedure;
                 }
-                else if( enumValue == CustomEmailEventTypeEnum.Disseminate )
+                else if( enumValue == CustomEmailEventTypeEnum.Resume )
                 {
-                    ret = CustomEmailEventTypeDataContract.Disseminate;
+                    ret = CustomEmailEventTypeDataContract.Resume;
                 }
-                else if( enumValue == CustomEmailEventTypeEnum.Evaluate )
+                else if( enumValue == CustomEmailEventTypeEnum.FenlalioComunications )
                 {
-                    ret = CustomEmailEventTypeDataContract.Evaluate;
+                    ret = CustomEmailEventTypeDataContract.FenlalioComunications;
                 }
-                else if( enumValue == CustomEmailEventTypeEnum.Award )
+                else if( enumValue == CustomEmailEventTypeEnum.Directory )
                 {
-                    ret = CustomEmailEventTypeDataContract.Award;
+                    ret = CustomEmailEventTypeDataContract.Directory;
                 }
-                else if( enumValue == CustomEmailEventTypeEnum.Adjudicate )
+                else if( enumValue == CustomEmailEventTypeEnum.User )
                 {
-                    ret = CustomEmailEventTypeDataContract.Adjudicate;
+                    ret = CustomEmailEventTypeDataContract.User;
                 }
                 else
                 {
@@ -239,89 +239,93 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             // This is a placeholder for definite assignment only. Each branch assigns a value or
             // throws, so the default never reaches the caller.
             PETEventTypeEnum ret = default( PETEventTypeEnum );
-            if( enumDcValue == PETEventTypeDataContract.SolicitationCreated )
+            if( enumDcValue == PETEventTypeDataContract.SMS )
             {
-                ret = PETEventTypeEnum.SolicitationCreated;
+                ret = PETEventTypeEnum.SMS;
             }
-            else if( enumDcValue == PETEventTypeDataContract.SolicitationModified )
+            else if( enumDcValue == PETEventTypeDataContract.Email )
             {
-                ret = PETEventTypeEnum.SolicitationModified;
+                ret = PETEventTypeEnum.Email;
             }
-            else if( enumDcValue == PETEventTypeDataContract.SolicitationShared )
+            else if( enumDcValue == PETEventTypeDataContract.INCI )
             {
-                ret = PETEventTypeEnum.SolicitationShared;
+                ret = PETEventTypeEnum.INCI;
             }
-            else if( enumDcValue == PETEventTypeDataContract.SolicitationPublicLinkShared )
+            else if( enumDcValue == PETEventTypeDataContract.eAuction )
             {
-                ret = PETEventTypeEnum.SolicitationPublicLinkShared;
+                ret = PETEventTypeEnum.eAuction;
             }
-            else if( enumDcValue == PETEventTypeDataContract.SolicitationTimeFrameChanged )
+            else if( enumDcValue == PETEventTypeDataContract.Softlimits )
             {
-                ret = PETEventTypeEnum.SolicitationTimeFrameChanged;
+                ret = PETEventTypeEnum.Softlimits;
             }
-            else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedSupplierDocumentModified )
+            else if( enumDcValue == PETEventTypeDataContract.INCM )
             {
-                ret = PETEventTypeEnum.RegisteredInterestedSupplierDocumentModified;
+                ret = PETEventTypeEnum.INCM;
             }
-            else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedReceivedQuestion )
+            else if( enumDcValue == PETEventTypeDataContract.ISVZ )
             {
-                ret = PETEventTypeEnum.RegisteredInterestedReceivedQuestion;
+                ret = PETEventTypeEnum.ISVZ;
             }
-            else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedAnsweredQuestion )
+            else if( enumDcValue == PETEventTypeDataContract.ScanMarket )
             {
-                ret = PETEventTypeEnum.RegisteredInterestedAnsweredQuestion;
+                ret = PETEventTypeEnum.ScanMarket;
             }
-            else if( enumDcValue == PETEventTypeDataContract.EvaluationTeamMemberAssigned )
+            else if( enumDcValue == PETEventTypeDataContract.Connect )
             {
-                ret = PETEventTypeEnum.EvaluationTeamMemberAssigned;
+                ret = PETEventTypeEnum.Connect;
             }
-            else if( enumDcValue == PETEventTypeDataContract.EvaluationTeamMemberUnassigned )
+            else if( enumDcValue == PETEventTypeDataContract.CopyProcedureRequest )
             {
-                ret = PETEventTypeEnum.EvaluationTeamMemberUnassigned;
+                ret = PETEventTypeEnum.CopyProcedureRequest;
             }
-            else if( enumDcValue == PETEventTypeDataContract.SignInSheetAssigned )
+            else if( enumDcValue == PETEventTypeDataContract.SIIFIntegration )
             {
-                ret = PETEventTypeEnum.SignInSheetAssigned;
+                ret = PETEventTypeEnum.SIIFIntegration;
             }
-            else if( enumDcValue == PETEventTypeDataContract.SignInSheetCreated )
+            else if( enumDcValue == PETEventTypeDataContract.XVergabe )
             {
-                ret = PETEventTypeEnum.SignInSheetCreated;
+                ret = PETEventTypeEnum.XVergabe;
             }
-            else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedPassed )
+            else if( enumDcValue == PETEventTypeDataContract.LRCCommunication )
             {
-                ret = PETEventTypeEnum.RegisteredInterestedPassed;
+                ret = PETEventTypeEnum.LRCCommunication;
             }
-            else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedPointsAwarded )
+            else if( enumDcValue == PETEventTypeDataContract.RUPCommunication )
             {
-                ret = PETEventTypeEnum.RegisteredInterestedPointsAwarded;
+                ret = PETEventTypeEnum.RUPCommunication;
             }
-            else if( enumDcValue == PETEventTypeDataContract.RequestExtensionSubmitted )
+            else if( enumDcValue == PETEventTypeDataContract.BPINCode )
             {
-                ret = PETEventTypeEnum.RequestExtensionSubmitted;
+                ret = PETEventTypeEnum.BPINCode;
             }
-            else if( enumDcValue == PETEventTypeDataContract.ExtensionRequestCompleted )
+            else if( enumDcValue == PETEventTypeDataContract.CUFE )
             {
-                ret = PETEventTypeEnum.ExtensionRequestCompleted;
+                ret = PETEventTypeEnum.CUFE;
             }
-            else if( enumDcValue == PETEventTypeDataContract.BidPreparationDocumentUploadComplete )
+            else if( enumDcValue == PETEventTypeDataContract.CheckStateUser )
             {
-                ret = PETEventTypeEnum.BidPreparationDocumentUploadComplete;
+                ret = PETEventTypeEnum.CheckStateUser;
             }
-            else if( enumDcValue == PETEventTypeDataContract.ConfigurationFinalised )
+            else if( enumDcValue == PETEventTypeDataContract.RecoveryUsername )
             {
-                ret = PETEventTypeEnum.ConfigurationFinalised;
+                ret = PETEventTypeEnum.RecoveryUsername;
             }
-            else if( enumDcValue == PETEventTypeDataContract.SolicitationCanceled )
+            else if( enumDcValue == PETEventTypeDataContract.UnlockUser )
             {
-                ret = PETEventTypeEnum.SolicitationCanceled;
+                ret = PETEventTypeEnum.UnlockUser;
             }
-            else if( enumDcValue == PETEventTypeDataContract.SolicitationCompleted )
+            else if( enumDcValue == PETEventTypeDataContract.RecoveryPassword )
             {
-                ret = PETEventTypeEnum.SolicitationCompleted;
+                ret = PETEventTypeEnum.RecoveryPassword;
             }
-            else if( enumDcValue == PETEventTypeDataContract.AggregatedActivities )
+            else if( enumDcValue == PETEventTypeDataContract.InteropMinsalud )
             {
-                ret = PETEventTypeEnum.AggregatedActivities;
+                ret = PETEventTypeEnum.InteropMinsalud;
+            }
+            else if( enumDcValue == PETEventTypeDataContract.SPGR )
+            {
+                ret = PETEventTypeEnum.SPGR;
             }
             else
             {
@@ -342,89 +346,93 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             // Null is treated as "not supplied" and returned without an error.
             if( enumDcValue != null )
             {
-                if( enumDcValue == PETEventTypeDataContract.SolicitationCreated )
+                if( enumDcValue == PETEventTypeDataContract.SMS )
                 {
-                    ret = PETEventTypeEnum.SolicitationCreated;
+                    ret = PETEventTypeEnum.SMS;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.SolicitationModified )
+                else if( enumDcValue == PETEventTypeDataContract.Email )
                 {
-                    ret = PETEventTypeEnum.SolicitationModified;
+                    ret = PETEventTypeEnum.Email;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.SolicitationShared )
+                else if( enumDcValue == PETEventTypeDataContract.INCI )
                 {
-                    ret = PETEventTypeEnum.SolicitationShared;
+                    ret = PETEventTypeEnum.INCI;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.SolicitationPublicLinkShared )
+                else if( enumDcValue == PETEventTypeDataContract.eAuction )
                 {
-                    ret = PETEventTypeEnum.SolicitationPublicLinkShared;
+                    ret = PETEventTypeEnum.eAuction;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.SolicitationTimeFrameChanged )
+                else if( enumDcValue == PETEventTypeDataContract.Softlimits )
                 {
-                    ret = PETEventTypeEnum.SolicitationTimeFrameChanged;
+                    ret = PETEventTypeEnum.Softlimits;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedSupplierDocumentModified )
+                else if( enumDcValue == PETEventTypeDataContract.INCM )
                 {
-                    ret = PETEventTypeEnum.RegisteredInterestedSupplierDocumentModified;
+                    ret = PETEventTypeEnum.INCM;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedReceivedQuestion )
+                else if( enumDcValue == PETEventTypeDataContract.ISVZ )
                 {
-                    ret = PETEventTypeEnum.RegisteredInterestedReceivedQuestion;
+                    ret = PETEventTypeEnum.ISVZ;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedAnsweredQuestion )
+                else if( enumDcValue == PETEventTypeDataContract.ScanMarket )
                 {
-                    ret = PETEventTypeEnum.RegisteredInterestedAnsweredQuestion;
+                    ret = PETEventTypeEnum.ScanMarket;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.EvaluationTeamMemberAssigned )
+                else if( enumDcValue == PETEventTypeDataContract.Connect )
                 {
-                    ret = PETEventTypeEnum.EvaluationTeamMemberAssigned;
+                    ret = PETEventTypeEnum.Connect;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.EvaluationTeamMemberUnassigned )
+                else if( enumDcValue == PETEventTypeDataContract.CopyProcedureRequest )
                 {
-                    ret = PETEventTypeEnum.EvaluationTeamMemberUnassigned;
+                    ret = PETEventTypeEnum.CopyProcedureRequest;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.SignInSheetAssigned )
+                else if( enumDcValue == PETEventTypeDataContract.SIIFIntegration )
                 {
-                    ret = PETEventTypeEnum.SignInSheetAssigned;
+                    ret = PETEventTypeEnum.SIIFIntegration;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.SignInSheetCreated )
+                else if( enumDcValue == PETEventTypeDataContract.XVergabe )
                 {
-                    ret = PETEventTypeEnum.SignInSheetCreated;
+                    ret = PETEventTypeEnum.XVergabe;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedPassed )
+                else if( enumDcValue == PETEventTypeDataContract.LRCCommunication )
                 {
-                    ret = PETEventTypeEnum.RegisteredInterestedPassed;
+                    ret = PETEventTypeEnum.LRCCommunication;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.RegisteredInterestedPointsAwarded )
+                else if( enumDcValue == PETEventTypeDataContract.RUPCommunication )
                 {
-                    ret = PETEventTypeEnum.RegisteredInterestedPointsAwarded;
+                    ret = PETEventTypeEnum.RUPCommunication;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.RequestExtensionSubmitted )
+                else if( enumDcValue == PETEventTypeDataContract.BPINCode )
                 {
-                    ret = PETEventTypeEnum.RequestExtensionSubmitted;
+                    ret = PETEventTypeEnum.BPINCode;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.ExtensionRequestCompleted )
+                else if( enumDcValue == PETEventTypeDataContract.CUFE )
                 {
-                    ret = PETEventTypeEnum.ExtensionRequestCompleted;
+                    ret = PETEventTypeEnum.CUFE;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.BidPreparationDocumentUploadComplete )
+                else if( enumDcValue == PETEventTypeDataContract.CheckStateUser )
                 {
-                    ret = PETEventTypeEnum.BidPreparationDocumentUploadComplete;
+                    ret = PETEventTypeEnum.CheckStateUser;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.ConfigurationFinalised )
+                else if( enumDcValue == PETEventTypeDataContract.RecoveryUsername )
                 {
-                    ret = PETEventTypeEnum.ConfigurationFinalised;
+                    ret = PETEventTypeEnum.RecoveryUsername;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.SolicitationCanceled )
+                else if( enumDcValue == PETEventTypeDataContract.UnlockUser )
                 {
-                    ret = PETEventTypeEnum.SolicitationCanceled;
+                    ret = PETEventTypeEnum.UnlockUser;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.SolicitationCompleted )
+                else if( enumDcValue == PETEventTypeDataContract.RecoveryPassword )
                 {
-                    ret = PETEventTypeEnum.SolicitationCompleted;
+                    ret = PETEventTypeEnum.RecoveryPassword;
                 }
-                else if( enumDcValue == PETEventTypeDataContract.AggregatedActivities )
+                else if( enumDcValue == PETEventTypeDataContract.InteropMinsalud )
                 {
-                    ret = PETEventTypeEnum.AggregatedActivities;
+                    ret = PETEventTypeEnum.InteropMinsalud;
+                }
+                else if( enumDcValue == PETEventTypeDataContract.SPGR )
+                {
+                    ret = PETEventTypeEnum.SPGR;
                 }
                 else
                 {
@@ -470,89 +478,93 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             // The default is overwritten on every non-throwing path, so it is never returned.
             PETEventTypeDataContract ret = default( PETEventTypeDataContract );
-            if( enumValue == PETEventTypeEnum.SolicitationCreated )
+            if( enumValue == PETEventTypeEnum.SMS )
             {
-                ret = PETEventTypeDataContract.SolicitationCreated;
+                ret = PETEventTypeDataContract.SMS;
             }
-            else if( enumValue == PETEventTypeEnum.SolicitationModified )
+            else if( enumValue == PETEventTypeEnum.Email )
             {
-                ret = PETEventTypeDataContract.SolicitationModified;
+                ret = PETEventTypeDataContract.Email;
             }
-            else if( enumValue == PETEventTypeEnum.SolicitationShared )
+            else if( enumValue == PETEventTypeEnum.INCI )
             {
-                ret = PETEventTypeDataContract.SolicitationShared;
+                ret = PETEventTypeDataContract.INCI;
             }
-            else if( enumValue == PETEventTypeEnum.SolicitationPublicLinkShared )
+            else if( enumValue == PETEventTypeEnum.eAuction )
             {
-                ret = PETEventTypeDataContract.SolicitationPublicLinkShared;
+                ret = PETEventTypeDataContract.eAuction;
             }
-            else if( enumValue == PETEventTypeEnum.SolicitationTimeFrameChanged )
+            else if( enumValue == PETEventTypeEnum.Softlimits )
             {
-                ret = PETEventTypeDataContract.SolicitationTimeFrameChanged;
+                ret = PETEventTypeDataContract.Softlimits;
             }
-            else if( enumValue == PETEventTypeEnum.RegisteredInterestedSupplierDocumentModified )
+            else if( enumValue == PETEventTypeEnum.INCM )
             {
-                ret = PETEventTypeDataContract.RegisteredInterestedSupplierDocumentModified;
+                ret = PETEventTypeDataContract.INCM;
             }
-            else if( enumValue == PETEventTypeEnum.RegisteredInterestedReceivedQuestion )
+            else if( enumValue == PETEventTypeEnum.ISVZ )
             {
-                ret = PETEventTypeDataContract.RegisteredInterestedReceivedQuestion;
+                ret = PETEventTypeDataContract.ISVZ;
             }
-            else if( enumValue == PETEventTypeEnum.RegisteredInterestedAnsweredQuestion )
+            else if( enumValue == PETEventTypeEnum.ScanMarket )
             {
-                ret = PETEventTypeDataContract.RegisteredInterestedAnsweredQuestion;
+                ret = PETEventTypeDataContract.ScanMarket;
             }
-            else if( enumValue == PETEventTypeEnum.EvaluationTeamMemberAssigned )
+            else if( enumValue == PETEventTypeEnum.Connect )
             {
-                ret = PETEventTypeDataContract.EvaluationTeamMemberAssigned;
+                ret = PETEventTypeDataContract.Connect;
             }
-            else if( enumValue == PETEventTypeEnum.EvaluationTeamMemberUnassigned )
+            else if( enumValue == PETEventTypeEnum.CopyProcedureRequest )
             {
-                ret = PETEventTypeDataContract.EvaluationTeamMemberUnassigned;
+                ret = PETEventTypeDataContract.CopyProcedureRequest;
             }
-            else if( enumValue == PETEventTypeEnum.SignInSheetAssigned )
+            else if( enumValue == PETEventTypeEnum.SIIFIntegration )
             {
-                ret = PETEventTypeDataContract.SignInSheetAssigned;
+                ret = PETEventTypeDataContract.SIIFIntegration;
             }
-            else if( enumValue == PETEventTypeEnum.SignInSheetCreated )
+            else if( enumValue == PETEventTypeEnum.XVergabe )
             {
-                ret = PETEventTypeDataContract.SignInSheetCreated;
+                ret = PETEventTypeDataContract.XVergabe;
             }
-            else if( enumValue == PETEventTypeEnum.RegisteredInterestedPassed )
+            else if( enumValue == PETEventTypeEnum.LRCCommunication )
             {
-                ret = PETEventTypeDataContract.RegisteredInterestedPassed;
+                ret = PETEventTypeDataContract.LRCCommunication;
             }
-            else if( enumValue == PETEventTypeEnum.RegisteredInterestedPointsAwarded )
+            else if( enumValue == PETEventTypeEnum.RUPCommunication )
             {
-                ret = PETEventTypeDataContract.RegisteredInterestedPointsAwarded;
+                ret = PETEventTypeDataContract.RUPCommunication;
             }
-            else if( enumValue == PETEventTypeEnum.RequestExtensionSubmitted )
+            else if( enumValue == PETEventTypeEnum.BPINCode )
             {
-                ret = PETEventTypeDataContract.RequestExtensionSubmitted;
+                ret = PETEventTypeDataContract.BPINCode;
             }
-            else if( enumValue == PETEventTypeEnum.ExtensionRequestCompleted )
+            else if( enumValue == PETEventTypeEnum.CUFE )
             {
-                ret = PETEventTypeDataContract.ExtensionRequestCompleted;
+                ret = PETEventTypeDataContract.CUFE;
             }
-            else if( enumValue == PETEventTypeEnum.BidPreparationDocumentUploadComplete )
+            else if( enumValue == PETEventTypeEnum.CheckStateUser )
             {
-                ret = PETEventTypeDataContract.BidPreparationDocumentUploadComplete;
+                ret = PETEventTypeDataContract.CheckStateUser;
             }
-            else if( enumValue == PETEventTypeEnum.ConfigurationFinalised )
+            else if( enumValue == PETEventTypeEnum.RecoveryUsername )
             {
-                ret = PETEventTypeDataContract.ConfigurationFinalised;
+                ret = PETEventTypeDataContract.RecoveryUsername;
             }
-            else if( enumValue == PETEventTypeEnum.SolicitationCanceled )
+            else if( enumValue == PETEventTypeEnum.UnlockUser )
             {
-                ret = PETEventTypeDataContract.SolicitationCanceled;
+                ret = PETEventTypeDataContract.UnlockUser;
             }
-            else if( enumValue == PETEventTypeEnum.SolicitationCompleted )
+            else if( enumValue == PETEventTypeEnum.RecoveryPassword )
             {
-                ret = PETEventTypeDataContract.SolicitationCompleted;
+                ret = PETEventTypeDataContract.RecoveryPassword;
             }
-            else if( enumValue == PETEventTypeEnum.AggregatedActivities )
+            else if( enumValue == PETEventTypeEnum.InteropMinsalud )
             {
-                ret = PETEventTypeDataContract.AggregatedActivities;
+                ret = PETEventTypeDataContract.InteropMinsalud;
+            }
+            else if( enumValue == PETEventTypeEnum.SPGR )
+            {
+                ret = PETEventTypeDataContract.SPGR;
             }
             else
             {

@@ -30,28 +30,28 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 public static Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract? Transform(PETEventTypeEnum? enumValue)
                 {
                     if (enumValue == null ) return null;
-                    if (enumValue.Value == PETEventTypeEnum.Login ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.Login;
-                    if (enumValue.Value == PETEventTypeEnum.ActiveUsersCountChange ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.ActiveUsersCountChange;
-                    if (enumValue.Value == PETEventTypeEnum.AlertAccept ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.AlertAccept;
-                    if (enumValue.Value == PETEventTypeEnum.AlertRead ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.AlertRead;
-                    if (enumValue.Value == PETEventTypeEnum.AlertCreate ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.AlertCreate;
-                    if (enumValue.Value == PETEventTypeEnum.AlertDelete ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.AlertDelete;
-                    if (enumValue.Value == PETEventTypeEnum.NotificationCreate ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.NotificationCreate;
-                    if (enumValue.Value == PETEventTypeEnum.MessageReceive ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.MessageReceive;
-                    if (enumValue.Value == PETEventTypeEnum.MessageSend ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.MessageSend;
-                    if (enumValue.Value == PETEventTypeEnum.Logout ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.Logout;
-                    if (enumValue.Value == PETEventTypeEnum.AccountStatusChanged ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.AccountStatusChanged;
-                    if (enumValue.Value == PETEventTypeEnum.WindowStateChanged ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.WindowStateChanged;
-                    if (enumValue.Value == PETEventTypeEnum.SystemUpdate ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.SystemUpdate;
-                    if (enumValue.Value == PETEventTypeEnum.DashboardConfigChanged ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.DashboardConfigChanged;
-                    if (enumValue.Value == PETEventTypeEnum.TimeTravel ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.TimeTravel;
-                    if (enumValue.Value == PETEventTypeEnum.MessageReceiptRead ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.MessageReceiptRead;
-                    if (enumValue.Value == PETEventTypeEnum.MessageReceiptDelete ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.MessageReceiptDelete;
-                    if (enumValue.Value == PETEventTypeEnum.SendAlertWhenIdle ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.SendAlertWhenIdle;
-                    if (enumValue.Value == PETEventTypeEnum.ExportBulkAlertMessages ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.ExportBulkAlertMessages;
-                    if (enumValue.Value == PETEventTypeEnum.NotificationRead ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.NotificationRead;
-                    if (enumValue.Value == PETEventTypeEnum.NotificationDelete ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.NotificationDelete;
-                    if (enumValue.Value == PETEventTypeEnum.MessageDelete ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.MessageDelete;
+                    if (enumValue.Value == PETEventTypeEnum.SMS ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.SMS;
+                    if (enumValue.Value == PETEventTypeEnum.Email ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.Email;
+                    if (enumValue.Value == PETEventTypeEnum.INCI ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.INCI;
+                    if (enumValue.Value == PETEventTypeEnum.eAuction ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.eAuction;
+                    if (enumValue.Value == PETEventTypeEnum.Softlimits ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.Softlimits;
+                    if (enumValue.Value == PETEventTypeEnum.INCM ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.INCM;
+                    if (enumValue.Value == PETEventTypeEnum.ISVZ ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.ISVZ;
+                    if (enumValue.Value == PETEventTypeEnum.ScanMarket ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.ScanMarket;
+                    if (enumValue.Value == PETEventTypeEnum.Connect ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.Connect;
+                    if (enumValue.Value == PETEventTypeEnum.CopyProcedureRequest ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.CopyProcedureRequest;
+                    if (enumValue.Value == PETEventTypeEnum.SIIFIntegration ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.SIIFIntegration;
+                    if (enumValue.Value == PETEventTypeEnum.XVergabe ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.XVergabe;
+                    if (enumValue.Value == PETEventTypeEnum.LRCCommunication ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.LRCCommunication;
+                    if (enumValue.Value == PETEventTypeEnum.RUPCommunication ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.RUPCommunication;
+                    if (enumValue.Value == PETEventTypeEnum.BPINCode ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.BPINCode;
+                    if (enumValue.Value == PETEventTypeEnum.CUFE ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.CUFE;
+                    if (enumValue.Value == PETEventTypeEnum.CheckStateUser ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.CheckStateUser;
+                    if (enumValue.Value == PETEventTypeEnum.RecoveryUsername ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.RecoveryUsername;
+                    if (enumValue.Value == PETEventTypeEnum.UnlockUser ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.UnlockUser;
+                    if (enumValue.Value == PETEventTypeEnum.RecoveryPassword ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.RecoveryPassword;
+                    if (enumValue.Value == PETEventTypeEnum.InteropMinsalud ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.InteropMinsalud;
+                    if (enumValue.Value == PETEventTypeEnum.SPGR ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.PETEventTypeDataContract.SPGR;
 
 
                     // This line is reached only for a non-null value that matched none of the
@@ -88,7 +88,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                             // nullable overload above, the only single-value PET overload. That
                             // call returns null only for null input, so .Value cannot fail here.
                             // An unmapped value throws from that overload instead.
-                            enumDcList.Items.Add(Transform(enumValue).Value );
+                            enumDcList.Items.Add(Transform(enumValue));
                         }
                     }
 
@@ -107,14 +107,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 /// </summary>
                 public static Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract enumDcValue)
                 {
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.ADMIN ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.ADMIN;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.TRD ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.TRD;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.SR ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.SR;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.ED ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.ED;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.OP ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.OP;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.MM ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.MM;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.BI ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.BI;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.OT ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.OT;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.NewOpportunitiesByInterest ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewOpportunitiesByInterest;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.NewOpportunitiesByInvitation ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewOpportunitiesByInvitation;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.RelatedWithProcedures ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.RelatedWithProcedures;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.Resume ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.Resume;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.FenlalioComunications ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.FenlalioComunications;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.User ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.User;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.NewUpdatedAnnualPurchasingPlan ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewUpdatedAnnualPurchasingPlan;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.RelatedWithContracts ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.RelatedWithContracts;
 
 
                     throw new NotSupportedException();
@@ -129,14 +129,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 {
                     if (enumDcValue == null ) return null;
 
-                    if (enumDcValue.Value == AlertGroupCodesDataContract.ADMIN ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.ADMIN;
-                    if (enumDcValue.Value == AlertGroupCodesDataContract.TRD ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.TRD;
-                    if (enumDcValue.Value == AlertGroupCodesDataContract.SR ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.SR;
-                    if (enumDcValue.Value == AlertGroupCodesDataContract.ED ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.ED;
-                    if (enumDcValue.Value == AlertGroupCodesDataContract.OP ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.OP;
-                    if (enumDcValue.Value == AlertGroupCodesDataContract.MM ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.MM;
-                    if (enumDcValue.Value == AlertGroupCodesDataContract.BI ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.BI;
-                    if (enumDcValue.Value == AlertGroupCodesDataContract.OT ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.OT;
+                    if (enumDcValue.Value == AlertGroupCodesDataContract.NewOpportunitiesByInterest ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewOpportunitiesByInterest;
+                    if (enumDcValue.Value == AlertGroupCodesDataContract.NewOpportunitiesByInvitation ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewOpportunitiesByInvitation;
+                    if (enumDcValue.Value == AlertGroupCodesDataContract.RelatedWithProcedures ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.RelatedWithProcedures;
+                    if (enumDcValue.Value == AlertGroupCodesDataContract.Resume ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.Resume;
+                    if (enumDcValue.Value == AlertGroupCodesDataContract.FenlalioComunications ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.FenlalioComunications;
+                    if (enumDcValue.Value == AlertGroupCodesDataContract.User ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.User;
+                    if (enumDcValue.Value == AlertGroupCodesDataContract.NewUpdatedAnnualPurchasingPlan ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewUpdatedAnnualPurchasingPlan;
+                    if (enumDcValue.Value == AlertGroupCodesDataContract.RelatedWithContracts ) return Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.RelatedWithContracts;
 
                     throw new NotSupportedException();
                     
@@ -177,14 +177,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 /// </summary>
                 public static Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract Transform(Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum enumValue)
                 {
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.ADMIN ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.ADMIN;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.TRD ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.TRD;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.SR ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.SR;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.ED ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.ED;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.OP ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.OP;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.MM ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.MM;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.BI ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.BI;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.OT ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.OT;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewOpportunitiesByInterest ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.NewOpportunitiesByInterest;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewOpportunitiesByInvitation ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.NewOpportunitiesByInvitation;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.RelatedWithProcedures ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.RelatedWithProcedures;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.Resume ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.Resume;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.FenlalioComunications ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.FenlalioComunications;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.User ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.User;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewUpdatedAnnualPurchasingPlan ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.NewUpdatedAnnualPurchasingPlan;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.RelatedWithContracts ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.RelatedWithContracts;
 
 
                     throw new NotSupportedException();
@@ -197,14 +197,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 public static Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract? Transform(Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum? enumValue)
                 {
                     if (enumValue == null ) return null;
-                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.ADMIN ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.ADMIN;
-                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.TRD ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.TRD;
-                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.SR ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.SR;
-                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.ED ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.ED;
-                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.OP ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.OP;
-                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.MM ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.MM;
-                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.BI ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.BI;
-                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.OT ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.OT;
+                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewOpportunitiesByInterest ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.NewOpportunitiesByInterest;
+                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewOpportunitiesByInvitation ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.NewOpportunitiesByInvitation;
+                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.RelatedWithProcedures ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.RelatedWithProcedures;
+                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.Resume ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.Resume;
+                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.FenlalioComunications ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.FenlalioComunications;
+                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.User ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.User;
+                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.NewUpdatedAnnualPurchasingPlan ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.NewUpdatedAnnualPurchasingPlan;
+                    if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Communications.AlertGroupCodesEnum.RelatedWithContracts ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.AlertGroupCodesDataContract.RelatedWithContracts;
 
 
                     throw new NotSupportedException();
@@ -246,14 +246,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 /// </summary>
                 public static Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract enumDcValue)
                 {
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.IN_PROCESS ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.IN_PROCESS;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.INTEGRATED ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.INTEGRATED;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.CONN_ERROR ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.CONN_ERROR;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.FORMAT_ERROR ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.FORMAT_ERROR;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.ERROR ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.ERROR;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.PROCESS_IN_PROGRESS ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.PROCESS_IN_PROGRESS;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.PROCESS_COMPLETED ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.PROCESS_COMPLETED;
-                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.PROCESS_ERROR ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.PROCESS_ERROR;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Pending ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Pending;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Processed ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Processed;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Failed ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Failed;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Sent ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Sent;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.InProcess ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.InProcess;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.WaitingForRetry ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.WaitingForRetry;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Archived ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Archived;
+                    if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.ToBeProcessedConnect ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.ToBeProcessedConnect;
 
 
                     throw new NotSupportedException();
@@ -268,14 +268,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 {
                     if (enumDcValue == null ) return null;
 
-                    if (enumDcValue.Value == IntegrationStateDataContract.IN_PROCESS ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.IN_PROCESS;
-                    if (enumDcValue.Value == IntegrationStateDataContract.INTEGRATED ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.INTEGRATED;
-                    if (enumDcValue.Value == IntegrationStateDataContract.CONN_ERROR ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.CONN_ERROR;
-                    if (enumDcValue.Value == IntegrationStateDataContract.FORMAT_ERROR ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.FORMAT_ERROR;
-                    if (enumDcValue.Value == IntegrationStateDataContract.ERROR ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.ERROR;
-                    if (enumDcValue.Value == IntegrationStateDataContract.PROCESS_IN_PROGRESS ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.PROCESS_IN_PROGRESS;
-                    if (enumDcValue.Value == IntegrationStateDataContract.PROCESS_COMPLETED ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.PROCESS_COMPLETED;
-                    if (enumDcValue.Value == IntegrationStateDataContract.PROCESS_ERROR ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.PROCESS_ERROR;
+                    if (enumDcValue.Value == IntegrationStateDataContract.Pending ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Pending;
+                    if (enumDcValue.Value == IntegrationStateDataContract.Processed ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Processed;
+                    if (enumDcValue.Value == IntegrationStateDataContract.Failed ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Failed;
+                    if (enumDcValue.Value == IntegrationStateDataContract.Sent ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Sent;
+                    if (enumDcValue.Value == IntegrationStateDataContract.InProcess ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.InProcess;
+                    if (enumDcValue.Value == IntegrationStateDataContract.WaitingForRetry ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.WaitingForRetry;
+                    if (enumDcValue.Value == IntegrationStateDataContract.Archived ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Archived;
+                    if (enumDcValue.Value == IntegrationStateDataContract.ToBeProcessedConnect ) return Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.ToBeProcessedConnect;
 
                     throw new NotSupportedException();
                     
@@ -311,14 +311,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 /// </summary>
                 public static Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract Transform(Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum enumValue)
                 {
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.IN_PROCESS ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.IN_PROCESS;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.INTEGRATED ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.INTEGRATED;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.CONN_ERROR ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.CONN_ERROR;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.FORMAT_ERROR ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.FORMAT_ERROR;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.ERROR ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.ERROR;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.PROCESS_IN_PROGRESS ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.PROCESS_IN_PROGRESS;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.PROCESS_COMPLETED ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.PROCESS_COMPLETED;
-                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.PROCESS_ERROR ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.PROCESS_ERROR;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Pending ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Pending;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Processed ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Processed;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Failed ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Failed;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Sent ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Sent;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.InProcess ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.InProcess;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.WaitingForRetry ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.WaitingForRetry;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.Archived ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.Archived;
+                    if (enumValue == Fenlalio.CommonLibrary.Entities.Communications.IntegrationStateEnum.ToBeProcessedConnect ) return Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract.ToBeProcessedConnect;
 
 
                     throw new NotSupportedException();

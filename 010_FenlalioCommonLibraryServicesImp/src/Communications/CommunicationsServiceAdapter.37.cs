@@ -31,37 +31,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             // A missing state stays missing. Null maps to null and is never turned into None.
             if (enumValue != null)
             {
-                if (enumValue.Value == OldestStatesEnum.None)
+                if (enumValue.Value == OldestStatesEnum.Pending)
                 {
-                    return new Nullable<NewStatesEnum>(NewStatesEnum.None);
-                }
-                if (enumValue.Value == OldestStatesEnum.Processing)
-                {
-                    return new Nullable<NewStatesEnum>(NewStatesEnum.Processing);
+                    return new Nullable<NewStatesEnum>(NewStatesEnum.Pending);
                 }
                 if (enumValue.Value == OldestStatesEnum.Processed)
                 {
                     return new Nullable<NewStatesEnum>(NewStatesEnum.Processed);
                 }
-                if (enumValue.Value == OldestStatesEnum.ProcessingError)
+                if (enumValue.Value == OldestStatesEnum.Failed)
                 {
-                    return new Nullable<NewStatesEnum>(NewStatesEnum.ProcessingError);
+                    return new Nullable<NewStatesEnum>(NewStatesEnum.Failed);
                 }
                 if (enumValue.Value == OldestStatesEnum.Sent)
                 {
                     return new Nullable<NewStatesEnum>(NewStatesEnum.Sent);
                 }
-                if (enumValue.Value == OldestStatesEnum.SendingError)
+                if (enumValue.Value == OldestStatesEnum.InProcess)
                 {
-                    return new Nullable<NewStatesEnum>(NewStatesEnum.SendingError);
+                    return new Nullable<NewStatesEnum>(NewStatesEnum.InProcess);
                 }
-                if (enumValue.Value == OldestStatesEnum.Received)
+                if (enumValue.Value == OldestStatesEnum.WaitingForRetry)
                 {
-                    return new Nullable<NewStatesEnum>(NewStatesEnum.Received);
+                    return new Nullable<NewStatesEnum>(NewStatesEnum.WaitingForRetry);
                 }
-                if (enumValue.Value == OldestStatesEnum.ReceivingError)
+                if (enumValue.Value == OldestStatesEnum.Archived)
                 {
-                    return new Nullable<NewStatesEnum>(NewStatesEnum.ReceivingError);
+                    return new Nullable<NewStatesEnum>(NewStatesEnum.Archived);
+                }
+                if (enumValue.Value == OldestStatesEnum.ToBeProcessedConnect)
+                {
+                    return new Nullable<NewStatesEnum>(NewStatesEnum.ToBeProcessedConnect);
                 }
                 // This is reached by any value the checks above do not name, such as an integer
                 // cast to the enum. A member added to either enum needs a branch here, or
@@ -105,50 +105,49 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 
         /// <summary>
         /// Maps an address field name from the contract to the entity model, one member to the
-        /// same-named member. There are ten supported values: None and AddressLine1 to
-        /// AddressLine9.
+        /// same-named member.
         /// </summary>
         public static FieldNamesEnum Transform(NewFieldNamesEnum enumDcValue)
         {
-            if (enumDcValue == NewFieldNamesEnum.None)
+            if (enumDcValue == NewFieldNamesEnum.Code)
             {
-                return FieldNamesEnum.None;
+                return FieldNamesEnum.Code;
             }
-            if (enumDcValue == NewFieldNamesEnum.AddressLine1)
+            if (enumDcValue == NewFieldNamesEnum.Operation)
             {
-                return FieldNamesEnum.AddressLine1;
+                return FieldNamesEnum.Operation;
             }
-            if (enumDcValue == NewFieldNamesEnum.AddressLine2)
+            if (enumDcValue == NewFieldNamesEnum.Mode)
             {
-                return FieldNamesEnum.AddressLine2;
+                return FieldNamesEnum.Mode;
             }
-            if (enumDcValue == NewFieldNamesEnum.AddressLine3)
+            if (enumDcValue == NewFieldNamesEnum.Scope)
             {
-                return FieldNamesEnum.AddressLine3;
+                return FieldNamesEnum.Scope;
             }
-            if (enumDcValue == NewFieldNamesEnum.AddressLine4)
+            if (enumDcValue == NewFieldNamesEnum.Phone)
             {
-                return FieldNamesEnum.AddressLine4;
+                return FieldNamesEnum.Phone;
             }
-            if (enumDcValue == NewFieldNamesEnum.AddressLine5)
+            if (enumDcValue == NewFieldNamesEnum.Mail)
             {
-                return FieldNamesEnum.AddressLine5;
+                return FieldNamesEnum.Mail;
             }
-            if (enumDcValue == NewFieldNamesEnum.AddressLine6)
+            if (enumDcValue == NewFieldNamesEnum.Contract)
             {
-                return FieldNamesEnum.AddressLine6;
+                return FieldNamesEnum.Contract;
             }
-            if (enumDcValue == NewFieldNamesEnum.AddressLine7)
+            if (enumDcValue == NewFieldNamesEnum.Identifier)
             {
-                return FieldNamesEnum.AddressLine7;
+                return FieldNamesEnum.Identifier;
             }
-            if (enumDcValue == NewFieldNamesEnum.AddressLine8)
+            if (enumDcValue == NewFieldNamesEnum.Other)
             {
-                return FieldNamesEnum.AddressLine8;
+                return FieldNamesEnum.Other;
             }
-            if (enumDcValue == NewFieldNamesEnum.AddressLine9)
+            if (enumDcValue == NewFieldNamesEnum.ContractModification)
             {
-                return FieldNamesEnum.AddressLine9;
+                return FieldNamesEnum.ContractModification;
             }
             // An address line outside 1 to 9, or any other undefined value, is rejected rather
             // than passed through.
@@ -163,45 +162,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == NewFieldNamesEnum.None)
+                if (enumDcValue.Value == NewFieldNamesEnum.Code)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.None);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.Code);
                 }
-                if (enumDcValue.Value == NewFieldNamesEnum.AddressLine1)
+                if (enumDcValue.Value == NewFieldNamesEnum.Operation)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.AddressLine1);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.Operation);
                 }
-                if (enumDcValue.Value == NewFieldNamesEnum.AddressLine2)
+                if (enumDcValue.Value == NewFieldNamesEnum.Mode)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.AddressLine2);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.Mode);
                 }
-                if (enumDcValue.Value == NewFieldNamesEnum.AddressLine3)
+                if (enumDcValue.Value == NewFieldNamesEnum.Scope)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.AddressLine3);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.Scope);
                 }
-                if (enumDcValue.Value == NewFieldNamesEnum.AddressLine4)
+                if (enumDcValue.Value == NewFieldNamesEnum.Phone)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.AddressLine4);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.Phone);
                 }
-                if (enumDcValue.Value == NewFieldNamesEnum.AddressLine5)
+                if (enumDcValue.Value == NewFieldNamesEnum.Mail)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.AddressLine5);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.Mail);
                 }
-                if (enumDcValue.Value == NewFieldNamesEnum.AddressLine6)
+                if (enumDcValue.Value == NewFieldNamesEnum.Contract)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.AddressLine6);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.Contract);
                 }
-                if (enumDcValue.Value == NewFieldNamesEnum.AddressLine7)
+                if (enumDcValue.Value == NewFieldNamesEnum.Identifier)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.AddressLine7);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.Identifier);
                 }
-                if (enumDcValue.Value == NewFieldNamesEnum.AddressLine8)
+                if (enumDcValue.Value == NewFieldNamesEnum.Other)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.AddressLine8);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.Other);
                 }
-                if (enumDcValue.Value == NewFieldNamesEnum.AddressLine9)
+                if (enumDcValue.Value == NewFieldNamesEnum.ContractModification)
                 {
-                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.AddressLine9);
+                    return new Nullable<FieldNamesEnum>(FieldNamesEnum.ContractModification);
                 }
                 // This must stay in step with the non-nullable overload. Both throw for the same
                 // values.
@@ -243,45 +242,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static NewFieldNamesEnum Transform(FieldNamesEnum enumValue)
         {
-            if (enumValue == FieldNamesEnum.None)
+            if (enumValue == FieldNamesEnum.Code)
             {
-                return NewFieldNamesEnum.None;
+                return NewFieldNamesEnum.Code;
             }
-            if (enumValue == FieldNamesEnum.AddressLine1)
+            if (enumValue == FieldNamesEnum.Operation)
             {
-                return NewFieldNamesEnum.AddressLine1;
+                return NewFieldNamesEnum.Operation;
             }
-            if (enumValue == FieldNamesEnum.AddressLine2)
+            if (enumValue == FieldNamesEnum.Mode)
             {
-                return NewFieldNamesEnum.AddressLine2;
+                return NewFieldNamesEnum.Mode;
             }
-            if (enumValue == FieldNamesEnum.AddressLine3)
+            if (enumValue == FieldNamesEnum.Scope)
             {
-                return NewFieldNamesEnum.AddressLine3;
+                return NewFieldNamesEnum.Scope;
             }
-            if (enumValue == FieldNamesEnum.AddressLine4)
+            if (enumValue == FieldNamesEnum.Phone)
             {
-                return NewFieldNamesEnum.AddressLine4;
+                return NewFieldNamesEnum.Phone;
             }
-            if (enumValue == FieldNamesEnum.AddressLine5)
+            if (enumValue == FieldNamesEnum.Mail)
             {
-                return NewFieldNamesEnum.AddressLine5;
+                return NewFieldNamesEnum.Mail;
             }
-            if (enumValue == FieldNamesEnum.AddressLine6)
+            if (enumValue == FieldNamesEnum.Contract)
             {
-                return NewFieldNamesEnum.AddressLine6;
+                return NewFieldNamesEnum.Contract;
             }
-            if (enumValue == FieldNamesEnum.AddressLine7)
+            if (enumValue == FieldNamesEnum.Identifier)
             {
-                return NewFieldNamesEnum.AddressLine7;
+                return NewFieldNamesEnum.Identifier;
             }
-            if (enumValue == FieldNamesEnum.AddressLine8)
+            if (enumValue == FieldNamesEnum.Other)
             {
-                return NewFieldNamesEnum.AddressLine8;
+                return NewFieldNamesEnum.Other;
             }
-            if (enumValue == FieldNamesEnum.AddressLine9)
+            if (enumValue == FieldNamesEnum.ContractModification)
             {
-                return NewFieldNamesEnum.AddressLine9;
+                return NewFieldNamesEnum.ContractModification;
             }
             throw new NotSupportedException();
         }
@@ -294,45 +293,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == FieldNamesEnum.None)
+                if (enumValue.Value == FieldNamesEnum.Code)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.None);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.Code);
                 }
-                if (enumValue.Value == FieldNamesEnum.AddressLine1)
+                if (enumValue.Value == FieldNamesEnum.Operation)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.AddressLine1);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.Operation);
                 }
-                if (enumValue.Value == FieldNamesEnum.AddressLine2)
+                if (enumValue.Value == FieldNamesEnum.Mode)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.AddressLine2);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.Mode);
                 }
-                if (enumValue.Value == FieldNamesEnum.AddressLine3)
+                if (enumValue.Value == FieldNamesEnum.Scope)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.AddressLine3);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.Scope);
                 }
-                if (enumValue.Value == FieldNamesEnum.AddressLine4)
+                if (enumValue.Value == FieldNamesEnum.Phone)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.AddressLine4);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.Phone);
                 }
-                if (enumValue.Value == FieldNamesEnum.AddressLine5)
+                if (enumValue.Value == FieldNamesEnum.Mail)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.AddressLine5);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.Mail);
                 }
-                if (enumValue.Value == FieldNamesEnum.AddressLine6)
+                if (enumValue.Value == FieldNamesEnum.Contract)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.AddressLine6);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.Contract);
                 }
-                if (enumValue.Value == FieldNamesEnum.AddressLine7)
+                if (enumValue.Value == FieldNamesEnum.Identifier)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.AddressLine7);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.Identifier);
                 }
-                if (enumValue.Value == FieldNamesEnum.AddressLine8)
+                if (enumValue.Value == FieldNamesEnum.Other)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.AddressLine8);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.Other);
                 }
-                if (enumValue.Value == FieldNamesEnum.AddressLine9)
+                if (enumValue.Value == FieldNamesEnum.ContractModification)
                 {
-                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.AddressLine9);
+                    return new Nullable<NewFieldNamesEnum>(NewFieldNamesEnum.ContractModification);
                 }
                 throw new NotSupportedException();
             }
@@ -370,22 +369,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         #region "Acknowledge Types Enumeration Conversions"
 
         /// <summary>
-        /// Maps an acknowledgement channel from the contract to the entity model. Only Email, SMS
-        /// and Postal are accepted. Unlike the other enums handled here, it has no None member.
+        /// Maps an acknowledgement channel from the contract to the entity model.
         /// </summary>
         public static AcknowledgeTypesEnum Transform(NewAcknowledgeTypesEnum enumDcValue)
         {
-            if (enumDcValue == NewAcknowledgeTypesEnum.Email)
+            if (enumDcValue == NewAcknowledgeTypesEnum.None)
             {
-                return AcknowledgeTypesEnum.Email;
+                return AcknowledgeTypesEnum.None;
             }
-            if (enumDcValue == NewAcknowledgeTypesEnum.SMS)
+            if (enumDcValue == NewAcknowledgeTypesEnum.Delivered)
             {
-                return AcknowledgeTypesEnum.SMS;
+                return AcknowledgeTypesEnum.Delivered;
             }
-            if (enumDcValue == NewAcknowledgeTypesEnum.Postal)
+            if (enumDcValue == NewAcknowledgeTypesEnum.Processed)
             {
-                return AcknowledgeTypesEnum.Postal;
+                return AcknowledgeTypesEnum.Processed;
             }
             // Any channel other than the three above throws, so a new channel must be added in
             // both directions.
@@ -400,17 +398,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == NewAcknowledgeTypesEnum.Email)
+                if (enumDcValue.Value == NewAcknowledgeTypesEnum.None)
                 {
-                    return new Nullable<AcknowledgeTypesEnum>(AcknowledgeTypesEnum.Email);
+                    return new Nullable<AcknowledgeTypesEnum>(AcknowledgeTypesEnum.None);
                 }
-                if (enumDcValue.Value == NewAcknowledgeTypesEnum.SMS)
+                if (enumDcValue.Value == NewAcknowledgeTypesEnum.Delivered)
                 {
-                    return new Nullable<AcknowledgeTypesEnum>(AcknowledgeTypesEnum.SMS);
+                    return new Nullable<AcknowledgeTypesEnum>(AcknowledgeTypesEnum.Delivered);
                 }
-                if (enumDcValue.Value == NewAcknowledgeTypesEnum.Postal)
+                if (enumDcValue.Value == NewAcknowledgeTypesEnum.Processed)
                 {
-                    return new Nullable<AcknowledgeTypesEnum>(AcknowledgeTypesEnum.Postal);
+                    return new Nullable<AcknowledgeTypesEnum>(AcknowledgeTypesEnum.Processed);
                 }
                 throw new NotSupportedException();
             }
@@ -446,17 +444,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static NewAcknowledgeTypesEnum Transform(AcknowledgeTypesEnum enumValue)
         {
-            if (enumValue == AcknowledgeTypesEnum.Email)
+            if (enumValue == AcknowledgeTypesEnum.None)
             {
-                return NewAcknowledgeTypesEnum.Email;
+                return NewAcknowledgeTypesEnum.None;
             }
-            if (enumValue == AcknowledgeTypesEnum.SMS)
+            if (enumValue == AcknowledgeTypesEnum.Delivered)
             {
-                return NewAcknowledgeTypesEnum.SMS;
+                return NewAcknowledgeTypesEnum.Delivered;
             }
-            if (enumValue == AcknowledgeTypesEnum.Postal)
+            if (enumValue == AcknowledgeTypesEnum.Processed)
             {
-                return NewAcknowledgeTypesEnum.Postal;
+                return NewAcknowledgeTypesEnum.Processed;
             }
             throw new NotSupportedException();
         }
@@ -468,17 +466,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == AcknowledgeTypesEnum.Email)
+                if (enumValue.Value == AcknowledgeTypesEnum.None)
                 {
-                    return new Nullable<NewAcknowledgeTypesEnum>(NewAcknowledgeTypesEnum.Email);
+                    return new Nullable<NewAcknowledgeTypesEnum>(NewAcknowledgeTypesEnum.None);
                 }
-                if (enumValue.Value == AcknowledgeTypesEnum.SMS)
+                if (enumValue.Value == AcknowledgeTypesEnum.Delivered)
                 {
-                    return new Nullable<NewAcknowledgeTypesEnum>(NewAcknowledgeTypesEnum.SMS);
+                    return new Nullable<NewAcknowledgeTypesEnum>(NewAcknowledgeTypesEnum.Delivered);
                 }
-                if (enumValue.Value == AcknowledgeTypesEnum.Postal)
+                if (enumValue.Value == AcknowledgeTypesEnum.Processed)
                 {
-                    return new Nullable<NewAcknowledgeTypesEnum>(NewAcknowledgeTypesEnum.Postal);
+                    return new Nullable<NewAcknowledgeTypesEnum>(NewAcknowledgeTypesEnum.Processed);
                 }
                 throw new NotSupportedException();
             }
@@ -514,26 +512,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         #region "Notification State Enumeration Conversions"
 
         /// <summary>
-        /// Maps a digest notification state from the contract to the entity model. Members are
-        /// matched by name, including the TransmitionError spelling used by both enums.
+        /// Maps a digest notification state from the contract to the entity model.
         /// </summary>
         public static OldestNotificationStatesEnum Transform(NewNotificationStatesEnum enumDcValue)
         {
-            if (enumDcValue == NewNotificationStatesEnum.None)
+            if (enumDcValue == NewNotificationStatesEnum.Waiting)
             {
-                return OldestNotificationStatesEnum.None;
+                return OldestNotificationStatesEnum.Waiting;
             }
-            if (enumDcValue == NewNotificationStatesEnum.Pending)
+            if (enumDcValue == NewNotificationStatesEnum.Processed)
             {
-                return OldestNotificationStatesEnum.Pending;
+                return OldestNotificationStatesEnum.Processed;
             }
-            if (enumDcValue == NewNotificationStatesEnum.Sent)
+            if (enumDcValue == NewNotificationStatesEnum.Failed)
             {
-                return OldestNotificationStatesEnum.Sent;
+                return OldestNotificationStatesEnum.Failed;
             }
-            if (enumDcValue == NewNotificationStatesEnum.TransmitionError)
+            if (enumDcValue == NewNotificationStatesEnum.Sending)
             {
-                return OldestNotificationStatesEnum.TransmitionError;
+                return OldestNotificationStatesEnum.Sending;
             }
             // A state not listed above throws instead of being sent on as an undefined entity
             // value.
@@ -547,21 +544,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == NewNotificationStatesEnum.None)
+                if (enumDcValue.Value == NewNotificationStatesEnum.Waiting)
                 {
-                    return new Nullable<OldestNotificationStatesEnum>(OldestNotificationStatesEnum.None);
+                    return new Nullable<OldestNotificationStatesEnum>(OldestNotificationStatesEnum.Waiting);
                 }
-                if (enumDcValue.Value == NewNotificationStatesEnum.Pending)
+                if (enumDcValue.Value == NewNotificationStatesEnum.Processed)
                 {
-                    return new Nullable<OldestNotificationStatesEnum>(OldestNotificationStatesEnum.Pending);
+                    return new Nullable<OldestNotificationStatesEnum>(OldestNotificationStatesEnum.Processed);
                 }
-                if (enumDcValue.Value == NewNotificationStatesEnum.Sent)
+                if (enumDcValue.Value == NewNotificationStatesEnum.Failed)
                 {
-                    return new Nullable<OldestNotificationStatesEnum>(OldestNotificationStatesEnum.Sent);
+                    return new Nullable<OldestNotificationStatesEnum>(OldestNotificationStatesEnum.Failed);
                 }
-                if (enumDcValue.Value == NewNotificationStatesEnum.TransmitionError)
+                if (enumDcValue.Value == NewNotificationStatesEnum.Sending)
                 {
-                    return new Nullable<OldestNotificationStatesEnum>(OldestNotificationStatesEnum.TransmitionError);
+                    return new Nullable<OldestNotificationStatesEnum>(OldestNotificationStatesEnum.Sending);
                 }
                 throw new NotSupportedException();
             }
@@ -597,21 +594,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         /// </summary>
         public static NewNotificationStatesEnum Transform(OldestNotificationStatesEnum enumValue)
         {
-            if (enumValue == OldestNotificationStatesEnum.None)
+            if (enumValue == OldestNotificationStatesEnum.Waiting)
             {
-                return NewNotificationStatesEnum.None;
+                return NewNotificationStatesEnum.Waiting;
             }
-            if (enumValue == OldestNotificationStatesEnum.Pending)
+            if (enumValue == OldestNotificationStatesEnum.Processed)
             {
-                return NewNotificationStatesEnum.Pending;
+                return NewNotificationStatesEnum.Processed;
             }
-            if (enumValue == OldestNotificationStatesEnum.Sent)
+            if (enumValue == OldestNotificationStatesEnum.Failed)
             {
-                return NewNotificationStatesEnum.Sent;
+                return NewNotificationStatesEnum.Failed;
             }
-            if (enumValue == OldestNotificationStatesEnum.TransmitionError)
+            if (enumValue == OldestNotificationStatesEnum.Sending)
             {
-                return NewNotificationStatesEnum.TransmitionError;
+                return NewNotificationStatesEnum.Sending;
             }
             // A state added to the entity enum must also be mapped here, or sending it over the
             // service throws.

@@ -157,7 +157,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 						// both branches, so a null in the contract is carried over as null.
 						if (dc.RequestedConfidentiality == null)
 						{
-							retVal.RequestedConfidentiality = null;
+							retVal.RequestedConfidentiality = false;
 						}
 						else
 						{

@@ -4,11 +4,11 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using ServiceContracts = Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Bts = Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
-using Entities = Fenlalio.CommonLibrary.Entities.Documents;
 using Sts = Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 {
+    using Entities = Fenlalio.CommonLibrary.Entities.Documents;
     public partial class DocumentsServiceAdapter : global::Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         static public void Fill(Bts.InitUserImageUploaderModelBusinessTransactionInput btInput, ServiceContracts.InitUserImageUploaderModelRequestMessage dc)

@@ -216,13 +216,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // example, (DocumentSearchForMigrationOrderParamDataContract)99 is rejected. A member
             // added to either enum must get a branch here and in the reverse switch, or it will
             // throw at runtime.
-            if (enumDcValue == DocumentSearchForMigrationOrderParamDataContract.Name)
-                return Entities.Documents.DocumentSearchForMigrationOrderParamEnum.Name;
-            // This plain if is not chained with else to the check above, but the earlier return
-            // makes it behave like else-if. The trailing else binds only to this last check, so
-            // every value not matched so far ends at the throw.
-            if (enumDcValue == DocumentSearchForMigrationOrderParamDataContract.UploadDate)
-                return Entities.Documents.DocumentSearchForMigrationOrderParamEnum.UploadDate;
+            if (enumDcValue == DocumentSearchForMigrationOrderParamDataContract.IdASC)
+                return Entities.Documents.DocumentSearchForMigrationOrderParamEnum.IdASC;
+            if (enumDcValue == DocumentSearchForMigrationOrderParamDataContract.IdDESC)
+                return Entities.Documents.DocumentSearchForMigrationOrderParamEnum.IdDESC;
             else
                 throw new NotSupportedException();
         }
@@ -238,10 +235,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // still throws, exactly as in the non-nullable overload.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == DocumentSearchForMigrationOrderParamDataContract.Name)
-                    return Entities.Documents.DocumentSearchForMigrationOrderParamEnum.Name;
-                if (enumDcValue.Value == DocumentSearchForMigrationOrderParamDataContract.UploadDate)
-                    return Entities.Documents.DocumentSearchForMigrationOrderParamEnum.UploadDate;
+                if (enumDcValue.Value == DocumentSearchForMigrationOrderParamDataContract.IdASC)
+                    return Entities.Documents.DocumentSearchForMigrationOrderParamEnum.IdASC;
+                if (enumDcValue.Value == DocumentSearchForMigrationOrderParamDataContract.IdDESC)
+                    return Entities.Documents.DocumentSearchForMigrationOrderParamEnum.IdDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -373,16 +370,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // values without harm. Any value not listed, including an undefined number cast to the
             // enum, throws NotSupportedException. Adding a state means adding a branch here, in
             // the nullable overload and in the reverse switch.
-            if (enumDcValue == DocumentStateDataContract.Draft)
-                return Entities.Documents.DocumentStateEnum.Draft;
-            if (enumDcValue == DocumentStateDataContract.Submitted)
-                return Entities.Documents.DocumentStateEnum.Submitted;
-            if (enumDcValue == DocumentStateDataContract.Approved)
-                return Entities.Documents.DocumentStateEnum.Approved;
-            // The else belongs only to this last check. Earlier matches have already returned, so
-            // it is reached only by values that matched none of the four states.
-            if (enumDcValue == DocumentStateDataContract.Rejected)
-                return Entities.Documents.DocumentStateEnum.Rejected;
+            if (enumDcValue == DocumentStateDataContract.Pending)
+                return Entities.Documents.DocumentStateEnum.Pending;
+            if (enumDcValue == DocumentStateDataContract.Available)
+                return Entities.Documents.DocumentStateEnum.Available;
+            if (enumDcValue == DocumentStateDataContract.Archived)
+                return Entities.Documents.DocumentStateEnum.Archived;
+            if (enumDcValue == DocumentStateDataContract.Error)
+                return Entities.Documents.DocumentStateEnum.Error;
             else
                 throw new NotSupportedException();
         }
@@ -399,14 +394,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // two copies must be kept in step.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == DocumentStateDataContract.Draft)
-                    return Entities.Documents.DocumentStateEnum.Draft;
-                if (enumDcValue.Value == DocumentStateDataContract.Submitted)
-                    return Entities.Documents.DocumentStateEnum.Submitted;
-                if (enumDcValue.Value == DocumentStateDataContract.Approved)
-                    return Entities.Documents.DocumentStateEnum.Approved;
-                if (enumDcValue.Value == DocumentStateDataContract.Rejected)
-                    return Entities.Documents.DocumentStateEnum.Rejected;
+                if (enumDcValue.Value == DocumentStateDataContract.Pending)
+                    return Entities.Documents.DocumentStateEnum.Pending;
+                if (enumDcValue.Value == DocumentStateDataContract.Available)
+                    return Entities.Documents.DocumentStateEnum.Available;
+                if (enumDcValue.Value == DocumentStateDataContract.Archived)
+                    return Entities.Documents.DocumentStateEnum.Archived;
+                if (enumDcValue.Value == DocumentStateDataContract.Error)
+                    return Entities.Documents.DocumentStateEnum.Error;
                 else
                     throw new NotSupportedException();
             }

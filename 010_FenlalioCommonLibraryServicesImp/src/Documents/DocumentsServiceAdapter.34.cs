@@ -33,21 +33,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // known states throws NotSupportedException and is never turned into null.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == DocumentStateEnum.PreLoad)
+                if (enumValue.Value == DocumentStateEnum.Pending)
                 {
-                    return DocumentStateDataContract.PreLoad;
+                    return DocumentStateDataContract.Pending;
                 }
-                if (enumValue.Value == DocumentStateEnum.Saved)
+                if (enumValue.Value == DocumentStateEnum.Available)
                 {
-                    return DocumentStateDataContract.Saved;
+                    return DocumentStateDataContract.Available;
                 }
-                if (enumValue.Value == DocumentStateEnum.Hidden)
+                if (enumValue.Value == DocumentStateEnum.Archived)
                 {
-                    return DocumentStateDataContract.Hidden;
+                    return DocumentStateDataContract.Archived;
                 }
-                if (enumValue.Value == DocumentStateEnum.Deleted)
+                if (enumValue.Value == DocumentStateEnum.Error)
                 {
-                    return DocumentStateDataContract.Deleted;
+                    return DocumentStateDataContract.Error;
                 }
                 // Reached only for a state value with no branch above, such as a newly added
                 // member or a number cast to the enum.
@@ -99,13 +99,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             // The contract value comes from the wire, so any number outside the two known orders
             // reaches the throw below.
-            if (enumDcValue == FileSearchForMigrationOrderParamDataContract.PathOverPriority)
+            if (enumDcValue == FileSearchForMigrationOrderParamDataContract.IdASC)
             {
-                return FileSearchForMigrationOrderParamEnum.PathOverPriority;
+                return FileSearchForMigrationOrderParamEnum.IdASC;
             }
-            if (enumDcValue == FileSearchForMigrationOrderParamDataContract.PriorityOverPath)
+            if (enumDcValue == FileSearchForMigrationOrderParamDataContract.IdDESC)
             {
-                return FileSearchForMigrationOrderParamEnum.PriorityOverPath;
+                return FileSearchForMigrationOrderParamEnum.IdDESC;
             }
             // No default order is assumed. An unknown search order fails the call instead of
             // quietly choosing one.
@@ -124,13 +124,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // non-nullable overload does.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == FileSearchForMigrationOrderParamDataContract.PathOverPriority)
+                if (enumDcValue.Value == FileSearchForMigrationOrderParamDataContract.IdASC)
                 {
-                    return FileSearchForMigrationOrderParamEnum.PathOverPriority;
+                    return FileSearchForMigrationOrderParamEnum.IdASC;
                 }
-                if (enumDcValue.Value == FileSearchForMigrationOrderParamDataContract.PriorityOverPath)
+                if (enumDcValue.Value == FileSearchForMigrationOrderParamDataContract.IdDESC)
                 {
-                    return FileSearchForMigrationOrderParamEnum.PriorityOverPath;
+                    return FileSearchForMigrationOrderParamEnum.IdDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -171,13 +171,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             // The reverse of the contract-to-enum mapping above. Both directions must list the
             // same members.
-            if (enumValue == FileSearchForMigrationOrderParamEnum.PathOverPriority)
+            if (enumValue == FileSearchForMigrationOrderParamEnum.IdASC)
             {
-                return FileSearchForMigrationOrderParamDataContract.PathOverPriority;
+                return FileSearchForMigrationOrderParamDataContract.IdASC;
             }
-            if (enumValue == FileSearchForMigrationOrderParamEnum.PriorityOverPath)
+            if (enumValue == FileSearchForMigrationOrderParamEnum.IdDESC)
             {
-                return FileSearchForMigrationOrderParamDataContract.PriorityOverPath;
+                return FileSearchForMigrationOrderParamDataContract.IdDESC;
             }
             throw new NotSupportedException();
         }
@@ -193,13 +193,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // Null maps to null. Unknown values throw instead of becoming null.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == FileSearchForMigrationOrderParamEnum.PathOverPriority)
+                if (enumValue.Value == FileSearchForMigrationOrderParamEnum.IdASC)
                 {
-                    return FileSearchForMigrationOrderParamDataContract.PathOverPriority;
+                    return FileSearchForMigrationOrderParamDataContract.IdASC;
                 }
-                if (enumValue.Value == FileSearchForMigrationOrderParamEnum.PriorityOverPath)
+                if (enumValue.Value == FileSearchForMigrationOrderParamEnum.IdDESC)
                 {
-                    return FileSearchForMigrationOrderParamDataContract.PriorityOverPath;
+                    return FileSearchForMigrationOrderParamDataContract.IdDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -243,17 +243,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         public static DocumentAsyncTypeEnum Transform(DocumentAsyncTypeDataContract enumDcValue)
         {
             // Covers exactly three background job kinds. Any other contract value throws.
-            if (enumDcValue == DocumentAsyncTypeDataContract.Unsigner)
+            if (enumDcValue == DocumentAsyncTypeDataContract.Message)
             {
-                return DocumentAsyncTypeEnum.Unsigner;
+                return DocumentAsyncTypeEnum.Message;
             }
-            if (enumDcValue == DocumentAsyncTypeDataContract.Migrator)
+            if (enumDcValue == DocumentAsyncTypeDataContract.BuyerDossier)
             {
-                return DocumentAsyncTypeEnum.Migrator;
+                return DocumentAsyncTypeEnum.BuyerDossier;
             }
-            if (enumDcValue == DocumentAsyncTypeDataContract.Verifier)
+            if (enumDcValue == DocumentAsyncTypeDataContract.OpportunityDossier)
             {
-                return DocumentAsyncTypeEnum.Verifier;
+                return DocumentAsyncTypeEnum.OpportunityDossier;
             }
             throw new NotSupportedException();
         }
@@ -269,17 +269,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // Null in, null out. A present value outside the three kinds throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == DocumentAsyncTypeDataContract.Unsigner)
+                if (enumDcValue.Value == DocumentAsyncTypeDataContract.Message)
                 {
-                    return DocumentAsyncTypeEnum.Unsigner;
+                    return DocumentAsyncTypeEnum.Message;
                 }
-                if (enumDcValue.Value == DocumentAsyncTypeDataContract.Migrator)
+                if (enumDcValue.Value == DocumentAsyncTypeDataContract.BuyerDossier)
                 {
-                    return DocumentAsyncTypeEnum.Migrator;
+                    return DocumentAsyncTypeEnum.BuyerDossier;
                 }
-                if (enumDcValue.Value == DocumentAsyncTypeDataContract.Verifier)
+                if (enumDcValue.Value == DocumentAsyncTypeDataContract.OpportunityDossier)
                 {
-                    return DocumentAsyncTypeEnum.Verifier;
+                    return DocumentAsyncTypeEnum.OpportunityDossier;
                 }
                 throw new NotSupportedException();
             }
@@ -317,17 +317,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         public static DocumentAsyncTypeDataContract Transform(DocumentAsyncTypeEnum enumValue)
         {
             // Must stay the mirror image of the contract-to-enum overload for this type.
-            if (enumValue == DocumentAsyncTypeEnum.Unsigner)
+            if (enumValue == DocumentAsyncTypeEnum.Message)
             {
-                return DocumentAsyncTypeDataContract.Unsigner;
+                return DocumentAsyncTypeDataContract.Message;
             }
-            if (enumValue == DocumentAsyncTypeEnum.Migrator)
+            if (enumValue == DocumentAsyncTypeEnum.BuyerDossier)
             {
-                return DocumentAsyncTypeDataContract.Migrator;
+                return DocumentAsyncTypeDataContract.BuyerDossier;
             }
-            if (enumValue == DocumentAsyncTypeEnum.Verifier)
+            if (enumValue == DocumentAsyncTypeEnum.OpportunityDossier)
             {
-                return DocumentAsyncTypeDataContract.Verifier;
+                return DocumentAsyncTypeDataContract.OpportunityDossier;
             }
             throw new NotSupportedException();
         }
@@ -343,17 +343,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // Null maps to null. Unknown kinds throw.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == DocumentAsyncTypeEnum.Unsigner)
+                if (enumValue.Value == DocumentAsyncTypeEnum.Message)
                 {
-                    return DocumentAsyncTypeDataContract.Unsigner;
+                    return DocumentAsyncTypeDataContract.Message;
                 }
-                if (enumValue.Value == DocumentAsyncTypeEnum.Migrator)
+                if (enumValue.Value == DocumentAsyncTypeEnum.BuyerDossier)
                 {
-                    return DocumentAsyncTypeDataContract.Migrator;
+                    return DocumentAsyncTypeDataContract.BuyerDossier;
                 }
-                if (enumValue.Value == DocumentAsyncTypeEnum.Verifier)
+                if (enumValue.Value == DocumentAsyncTypeEnum.OpportunityDossier)
                 {
-                    return DocumentAsyncTypeDataContract.Verifier;
+                    return DocumentAsyncTypeDataContract.OpportunityDossier;
                 }
                 throw new NotSupportedException();
             }
@@ -398,13 +398,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             // Only the three listed hash variants are accepted. Any other contract value throws,
             // so no hash variant is ever picked silently.
-            if (enumDcValue == SHA2TypeDataContract.SHA224)
-            {
-                return SHA2TypeEnum.SHA224;
-            }
             if (enumDcValue == SHA2TypeDataContract.SHA256)
             {
                 return SHA2TypeEnum.SHA256;
+            }
+            if (enumDcValue == SHA2TypeDataContract.SHA384)
+            {
+                return SHA2TypeEnum.SHA384;
             }
             if (enumDcValue == SHA2TypeDataContract.SHA512)
             {
@@ -425,13 +425,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // Null means no hash variant was given and stays null. An unknown value throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == SHA2TypeDataContract.SHA224)
-                {
-                    return SHA2TypeEnum.SHA224;
-                }
                 if (enumDcValue.Value == SHA2TypeDataContract.SHA256)
                 {
                     return SHA2TypeEnum.SHA256;
+                }
+                if (enumDcValue.Value == SHA2TypeDataContract.SHA384)
+                {
+                    return SHA2TypeEnum.SHA384;
                 }
                 if (enumDcValue.Value == SHA2TypeDataContract.SHA512)
                 {
@@ -473,13 +473,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         public static SHA2TypeDataContract Transform(SHA2TypeEnum enumValue)
         {
             // Must list the same variants as the contract-to-enum overload, or a round trip fails.
-            if (enumValue == SHA2TypeEnum.SHA224)
-            {
-                return SHA2TypeDataContract.SHA224;
-            }
             if (enumValue == SHA2TypeEnum.SHA256)
             {
                 return SHA2TypeDataContract.SHA256;
+            }
+            if (enumValue == SHA2TypeEnum.SHA384)
+            {
+                return SHA2TypeDataContract.SHA384;
             }
             if (enumValue == SHA2TypeEnum.SHA512)
             {
@@ -499,13 +499,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // Null stays null. An unknown variant throws.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == SHA2TypeEnum.SHA224)
-                {
-                    return SHA2TypeDataContract.SHA224;
-                }
                 if (enumValue.Value == SHA2TypeEnum.SHA256)
                 {
                     return SHA2TypeDataContract.SHA256;
+                }
+                if (enumValue.Value == SHA2TypeEnum.SHA384)
+                {
+                    return SHA2TypeDataContract.SHA384;
                 }
                 if (enumValue.Value == SHA2TypeEnum.SHA512)
                 {
@@ -554,45 +554,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             // Ten layout kinds are mapped one by one, by name. A layout kind added to the contract
             // must get its own branch here and in the nullable overload.
-            if (enumDcValue == FolderStructureTypeDataContract.Country)
+            if (enumDcValue == FolderStructureTypeDataContract.ContractNotice)
             {
-                return FolderStructureTypeEnum.Country;
+                return FolderStructureTypeEnum.ContractNotice;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.Entity)
+            if (enumDcValue == FolderStructureTypeDataContract.Replies)
             {
-                return FolderStructureTypeEnum.Entity;
+                return FolderStructureTypeEnum.Replies;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.CategoryAuditDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.Messages)
             {
-                return FolderStructureTypeEnum.CategoryAuditDocument;
+                return FolderStructureTypeEnum.Messages;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.CategoryAggregationDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.ErrorsAndOmissions)
             {
-                return FolderStructureTypeEnum.CategoryAggregationDocument;
+                return FolderStructureTypeEnum.ErrorsAndOmissions;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.CategoryPprDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.Clarifications)
             {
-                return FolderStructureTypeEnum.CategoryPprDocument;
+                return FolderStructureTypeEnum.Clarifications;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.CategoryVerificationDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.Receipts)
             {
-                return FolderStructureTypeEnum.CategoryVerificationDocument;
+                return FolderStructureTypeEnum.Receipts;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.ProcessTemplate)
+            if (enumDcValue == FolderStructureTypeDataContract.PreliminaryReport)
             {
-                return FolderStructureTypeEnum.ProcessTemplate;
+                return FolderStructureTypeEnum.PreliminaryReport;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.InternalDocument)
+            if (enumDcValue == FolderStructureTypeDataContract.Objections)
             {
-                return FolderStructureTypeEnum.InternalDocument;
+                return FolderStructureTypeEnum.Objections;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.ProcessInstance)
+            if (enumDcValue == FolderStructureTypeDataContract.FinalReport)
             {
-                return FolderStructureTypeEnum.ProcessInstance;
+                return FolderStructureTypeEnum.FinalReport;
             }
-            if (enumDcValue == FolderStructureTypeDataContract.FlattenEntityBranch)
+            if (enumDcValue == FolderStructureTypeDataContract.AttestationDocuments)
             {
-                return FolderStructureTypeEnum.FlattenEntityBranch;
+                return FolderStructureTypeEnum.AttestationDocuments;
             }
             // Reached for any layout kind with no branch above. The call fails instead of guessing
             // a layout.
@@ -610,45 +610,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             // Null passes through as null. A present but unknown kind throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == FolderStructureTypeDataContract.Country)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.ContractNotice)
                 {
-                    return FolderStructureTypeEnum.Country;
+                    return FolderStructureTypeEnum.ContractNotice;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.Entity)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Replies)
                 {
-                    return FolderStructureTypeEnum.Entity;
+                    return FolderStructureTypeEnum.Replies;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryAuditDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Messages)
                 {
-                    return FolderStructureTypeEnum.CategoryAuditDocument;
+                    return FolderStructureTypeEnum.Messages;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryAggregationDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.ErrorsAndOmissions)
                 {
-                    return FolderStructureTypeEnum.CategoryAggregationDocument;
+                    return FolderStructureTypeEnum.ErrorsAndOmissions;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryPprDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Clarifications)
                 {
-                    return FolderStructureTypeEnum.CategoryPprDocument;
+                    return FolderStructureTypeEnum.Clarifications;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.CategoryVerificationDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Receipts)
                 {
-                    return FolderStructureTypeEnum.CategoryVerificationDocument;
+                    return FolderStructureTypeEnum.Receipts;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.ProcessTemplate)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.PreliminaryReport)
                 {
-                    return FolderStructureTypeEnum.ProcessTemplate;
+                    return FolderStructureTypeEnum.PreliminaryReport;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.InternalDocument)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.Objections)
                 {
-                    return FolderStructureTypeEnum.InternalDocument;
+                    return FolderStructureTypeEnum.Objections;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.ProcessInstance)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.FinalReport)
                 {
-                    return FolderStructureTypeEnum.ProcessInstance;
+                    return FolderStructureTypeEnum.FinalReport;
                 }
-                if (enumDcValue.Value == FolderStructureTypeDataContract.FlattenEntityBranch)
+                if (enumDcValue.Value == FolderStructureTypeDataContract.AttestationDocuments)
                 {
-                    return FolderStructureTypeEnum.FlattenEntityBranch;
+                    return FolderStructureTypeEnum.AttestationDocuments;
                 }
                 throw new NotSupportedException();
             }

@@ -18,45 +18,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static FolderStructureTypeDataContract Transform(FolderStructureTypeEnum enumValue)
         {
-			if(enumValue == FolderStructureTypeEnum.Unknown)
+			if(enumValue == FolderStructureTypeEnum.ContractNotice)
             {
-                return FolderStructureTypeDataContract.Unknown;
+                return FolderStructureTypeDataContract.ContractNotice;
             }
-			if(enumValue == FolderStructureTypeEnum.Document0To2)
+			if(enumValue == FolderStructureTypeEnum.Replies)
             {
-                return FolderStructureTypeDataContract.Document0To2;
+                return FolderStructureTypeDataContract.Replies;
             }
-			if(enumValue == FolderStructureTypeEnum.EvaluationsAndRankings)
+			if(enumValue == FolderStructureTypeEnum.Messages)
             {
-                return FolderStructureTypeDataContract.EvaluationsAndRankings;
+                return FolderStructureTypeDataContract.Messages;
             }
-			if(enumValue == FolderStructureTypeEnum.EvaluationAttachments)
+			if(enumValue == FolderStructureTypeEnum.ErrorsAndOmissions)
             {
-                return FolderStructureTypeDataContract.EvaluationAttachments;
+                return FolderStructureTypeDataContract.ErrorsAndOmissions;
             }
-			if(enumValue == FolderStructureTypeEnum.SupplierUploads)
+			if(enumValue == FolderStructureTypeEnum.Clarifications)
             {
-                return FolderStructureTypeDataContract.SupplierUploads;
+                return FolderStructureTypeDataContract.Clarifications;
             }
-			if(enumValue == FolderStructureTypeEnum.BuyerUploads)
+			if(enumValue == FolderStructureTypeEnum.Receipts)
             {
-                return FolderStructureTypeDataContract.BuyerUploads;
+                return FolderStructureTypeDataContract.Receipts;
             }
-			if(enumValue == FolderStructureTypeEnum.SupplierSignedDocuments)
+			if(enumValue == FolderStructureTypeEnum.PreliminaryReport)
             {
-                return FolderStructureTypeDataContract.SupplierSignedDocuments;
+                return FolderStructureTypeDataContract.PreliminaryReport;
             }
-			if(enumValue == FolderStructureTypeEnum.CatalogueUpload)
+			if(enumValue == FolderStructureTypeEnum.Objections)
             {
-                return FolderStructureTypeDataContract.CatalogueUpload;
+                return FolderStructureTypeDataContract.Objections;
             }
-			if(enumValue == FolderStructureTypeEnum.Document0To1)
+			if(enumValue == FolderStructureTypeEnum.FinalReport)
             {
-                return FolderStructureTypeDataContract.Document0To1;
+                return FolderStructureTypeDataContract.FinalReport;
             }
-			if(enumValue == FolderStructureTypeEnum.Document)
+			if(enumValue == FolderStructureTypeEnum.AttestationDocuments)
             {
-                return FolderStructureTypeDataContract.Document;
+                return FolderStructureTypeDataContract.AttestationDocuments;
             }
             // Reached for any value not listed above, including a member added to the entity enum
             // without a matching branch here.
@@ -71,45 +71,45 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             if (enumValue != null)
             {
-                if(enumValue.Value == FolderStructureTypeEnum.Unknown)
+                if(enumValue.Value == FolderStructureTypeEnum.ContractNotice)
                 {
-                    return FolderStructureTypeDataContract.Unknown;
+                    return FolderStructureTypeDataContract.ContractNotice;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Document0To2)
+                if(enumValue.Value == FolderStructureTypeEnum.Replies)
                 {
-                    return FolderStructureTypeDataContract.Document0To2;
+                    return FolderStructureTypeDataContract.Replies;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.EvaluationsAndRankings)
+                if(enumValue.Value == FolderStructureTypeEnum.Messages)
                 {
-                    return FolderStructureTypeDataContract.EvaluationsAndRankings;
+                    return FolderStructureTypeDataContract.Messages;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.EvaluationAttachments)
+                if(enumValue.Value == FolderStructureTypeEnum.ErrorsAndOmissions)
                 {
-                    return FolderStructureTypeDataContract.EvaluationAttachments;
+                    return FolderStructureTypeDataContract.ErrorsAndOmissions;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.SupplierUploads)
+                if(enumValue.Value == FolderStructureTypeEnum.Clarifications)
                 {
-                    return FolderStructureTypeDataContract.SupplierUploads;
+                    return FolderStructureTypeDataContract.Clarifications;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.BuyerUploads)
+                if(enumValue.Value == FolderStructureTypeEnum.Receipts)
                 {
-                    return FolderStructureTypeDataContract.BuyerUploads;
+                    return FolderStructureTypeDataContract.Receipts;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.SupplierSignedDocuments)
+                if(enumValue.Value == FolderStructureTypeEnum.PreliminaryReport)
                 {
-                    return FolderStructureTypeDataContract.SupplierSignedDocuments;
+                    return FolderStructureTypeDataContract.PreliminaryReport;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.CatalogueUpload)
+                if(enumValue.Value == FolderStructureTypeEnum.Objections)
                 {
-                    return FolderStructureTypeDataContract.CatalogueUpload;
+                    return FolderStructureTypeDataContract.Objections;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Document0To1)
+                if(enumValue.Value == FolderStructureTypeEnum.FinalReport)
                 {
-                    return FolderStructureTypeDataContract.Document0To1;
+                    return FolderStructureTypeDataContract.FinalReport;
                 }
-                if(enumValue.Value == FolderStructureTypeEnum.Document)
+                if(enumValue.Value == FolderStructureTypeEnum.AttestationDocuments)
                 {
-                    return FolderStructureTypeDataContract.Document;
+                    return FolderStructureTypeDataContract.AttestationDocuments;
                 }
                 // A value that is present but unmapped is rejected; only a missing value is
                 // allowed through as null.
@@ -151,21 +151,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static SignatureVersionEnum Transform(SignatureVersionDataContract enumDcValue)
         {
-			if(enumDcValue == SignatureVersionDataContract.None)
+			if(enumDcValue == SignatureVersionDataContract.PAdES)
             {
-                return SignatureVersionEnum.None;
+                return SignatureVersionEnum.PAdES;
             }
-			if(enumDcValue == SignatureVersionDataContract.V1)
+			if(enumDcValue == SignatureVersionDataContract.XAdES)
             {
-                return SignatureVersionEnum.V1;
+                return SignatureVersionEnum.XAdES;
             }
-			if(enumDcValue == SignatureVersionDataContract.QSign)
+			if(enumDcValue == SignatureVersionDataContract.PDFXAdES)
             {
-                return SignatureVersionEnum.QSign;
+                return SignatureVersionEnum.PDFXAdES;
             }
-			if(enumDcValue == SignatureVersionDataContract.EU)
+			if(enumDcValue == SignatureVersionDataContract.PAdESMobileHS)
             {
-                return SignatureVersionEnum.EU;
+                return SignatureVersionEnum.PAdESMobileHS;
             }
             // Reached for any incoming contract value outside the four listed members, such as an
             // integer that matches no member.
@@ -180,21 +180,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             if (enumDcValue != null)
             {
-                if(enumDcValue.Value == SignatureVersionDataContract.None)
+                if(enumDcValue.Value == SignatureVersionDataContract.PAdES)
                 {
-                    return SignatureVersionEnum.None;
+                    return SignatureVersionEnum.PAdES;
                 }
-                if(enumDcValue.Value == SignatureVersionDataContract.V1)
+                if(enumDcValue.Value == SignatureVersionDataContract.XAdES)
                 {
-                    return SignatureVersionEnum.V1;
+                    return SignatureVersionEnum.XAdES;
                 }
-                if(enumDcValue.Value == SignatureVersionDataContract.QSign)
+                if(enumDcValue.Value == SignatureVersionDataContract.PDFXAdES)
                 {
-                    return SignatureVersionEnum.QSign;
+                    return SignatureVersionEnum.PDFXAdES;
                 }
-                if(enumDcValue.Value == SignatureVersionDataContract.EU)
+                if(enumDcValue.Value == SignatureVersionDataContract.PAdESMobileHS)
                 {
-                    return SignatureVersionEnum.EU;
+                    return SignatureVersionEnum.PAdESMobileHS;
                 }
                 throw new System.NotSupportedException();
             }
@@ -234,21 +234,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static SignatureVersionDataContract Transform(SignatureVersionEnum enumValue)
         {
-			if(enumValue == SignatureVersionEnum.None)
+			if(enumValue == SignatureVersionEnum.PAdES)
             {
-                return SignatureVersionDataContract.None;
+                return SignatureVersionDataContract.PAdES;
             }
-			if(enumValue == SignatureVersionEnum.V1)
+			if(enumValue == SignatureVersionEnum.XAdES)
             {
-                return SignatureVersionDataContract.V1;
+                return SignatureVersionDataContract.XAdES;
             }
-			if(enumValue == SignatureVersionEnum.QSign)
+			if(enumValue == SignatureVersionEnum.PDFXAdES)
             {
-                return SignatureVersionDataContract.QSign;
+                return SignatureVersionDataContract.PDFXAdES;
             }
-			if(enumValue == SignatureVersionEnum.EU)
+			if(enumValue == SignatureVersionEnum.PAdESMobileHS)
             {
-                return SignatureVersionDataContract.EU;
+                return SignatureVersionDataContract.PAdESMobileHS;
             }
             throw new System.NotSupportedException();
         }
@@ -260,21 +260,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             if (enumValue != null)
             {
-                if(enumValue.Value == SignatureVersionEnum.None)
+                if(enumValue.Value == SignatureVersionEnum.PAdES)
                 {
-                    return SignatureVersionDataContract.None;
+                    return SignatureVersionDataContract.PAdES;
                 }
-                if(enumValue.Value == SignatureVersionEnum.V1)
+                if(enumValue.Value == SignatureVersionEnum.XAdES)
                 {
-                    return SignatureVersionDataContract.V1;
+                    return SignatureVersionDataContract.XAdES;
                 }
-                if(enumValue.Value == SignatureVersionEnum.QSign)
+                if(enumValue.Value == SignatureVersionEnum.PDFXAdES)
                 {
-                    return SignatureVersionDataContract.QSign;
+                    return SignatureVersionDataContract.PDFXAdES;
                 }
-                if(enumValue.Value == SignatureVersionEnum.EU)
+                if(enumValue.Value == SignatureVersionEnum.PAdESMobileHS)
                 {
-                    return SignatureVersionDataContract.EU;
+                    return SignatureVersionDataContract.PAdESMobileHS;
                 }
                 throw new System.NotSupportedException();
             }
@@ -314,53 +314,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static DocumentSearchOrderParamEnum Transform(DocumentSearchOrderParamDataContract enumDcValue)
         {
-			if(enumDcValue == DocumentSearchOrderParamDataContract.DocumentType)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.IdASC)
             {
-                return DocumentSearchOrderParamEnum.DocumentType;
+                return DocumentSearchOrderParamEnum.IdASC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.SupplierName)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.IdDESC)
             {
-                return DocumentSearchOrderParamEnum.SupplierName;
+                return DocumentSearchOrderParamEnum.IdDESC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.BuyerName)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.NameASC)
             {
-                return DocumentSearchOrderParamEnum.BuyerName;
+                return DocumentSearchOrderParamEnum.NameASC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.DocumentName)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.NameDESC)
             {
-                return DocumentSearchOrderParamEnum.DocumentName;
+                return DocumentSearchOrderParamEnum.NameDESC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.DocumentStatus)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.DescriptionASC)
             {
-                return DocumentSearchOrderParamEnum.DocumentStatus;
+                return DocumentSearchOrderParamEnum.DescriptionASC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.UploadDate)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.DescriptionDESC)
             {
-                return DocumentSearchOrderParamEnum.UploadDate;
+                return DocumentSearchOrderParamEnum.DescriptionDESC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.DocRef)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.CodeASC)
             {
-                return DocumentSearchOrderParamEnum.DocRef;
+                return DocumentSearchOrderParamEnum.CodeASC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.SupplierRef)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.CodeDESC)
             {
-                return DocumentSearchOrderParamEnum.SupplierRef;
+                return DocumentSearchOrderParamEnum.CodeDESC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.SupplierOrgID)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.UploadedDateTimeASC)
             {
-                return DocumentSearchOrderParamEnum.SupplierOrgID;
+                return DocumentSearchOrderParamEnum.UploadedDateTimeASC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.BuyerRef)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.UploadedDateTimeDESC)
             {
-                return DocumentSearchOrderParamEnum.BuyerRef;
+                return DocumentSearchOrderParamEnum.UploadedDateTimeDESC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.LastUpdateBy)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.VersionDateASC)
             {
-                return DocumentSearchOrderParamEnum.LastUpdateBy;
+                return DocumentSearchOrderParamEnum.VersionDateASC;
             }
-			if(enumDcValue == DocumentSearchOrderParamDataContract.LastUpdateDate)
+			if(enumDcValue == DocumentSearchOrderParamDataContract.VersionDateDESC)
             {
-                return DocumentSearchOrderParamEnum.LastUpdateDate;
+                return DocumentSearchOrderParamEnum.VersionDateDESC;
             }
             // Reached when a client sends a sort parameter with no branch above.
             throw new System.NotSupportedException();
@@ -374,53 +374,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             if (enumDcValue != null)
             {
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.DocumentType)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.IdASC)
                 {
-                    return DocumentSearchOrderParamEnum.DocumentType;
+                    return DocumentSearchOrderParamEnum.IdASC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.SupplierName)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.IdDESC)
                 {
-                    return DocumentSearchOrderParamEnum.SupplierName;
+                    return DocumentSearchOrderParamEnum.IdDESC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.BuyerName)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.NameASC)
                 {
-                    return DocumentSearchOrderParamEnum.BuyerName;
+                    return DocumentSearchOrderParamEnum.NameASC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.DocumentName)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.NameDESC)
                 {
-                    return DocumentSearchOrderParamEnum.DocumentName;
+                    return DocumentSearchOrderParamEnum.NameDESC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.DocumentStatus)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.DescriptionASC)
                 {
-                    return DocumentSearchOrderParamEnum.DocumentStatus;
+                    return DocumentSearchOrderParamEnum.DescriptionASC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.UploadDate)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.DescriptionDESC)
                 {
-                    return DocumentSearchOrderParamEnum.UploadDate;
+                    return DocumentSearchOrderParamEnum.DescriptionDESC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.DocRef)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.CodeASC)
                 {
-                    return DocumentSearchOrderParamEnum.DocRef;
+                    return DocumentSearchOrderParamEnum.CodeASC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.SupplierRef)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.CodeDESC)
                 {
-                    return DocumentSearchOrderParamEnum.SupplierRef;
+                    return DocumentSearchOrderParamEnum.CodeDESC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.SupplierOrgID)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.UploadedDateTimeASC)
                 {
-                    return DocumentSearchOrderParamEnum.SupplierOrgID;
+                    return DocumentSearchOrderParamEnum.UploadedDateTimeASC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.BuyerRef)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.UploadedDateTimeDESC)
                 {
-                    return DocumentSearchOrderParamEnum.BuyerRef;
+                    return DocumentSearchOrderParamEnum.UploadedDateTimeDESC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.LastUpdateBy)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.VersionDateASC)
                 {
-                    return DocumentSearchOrderParamEnum.LastUpdateBy;
+                    return DocumentSearchOrderParamEnum.VersionDateASC;
                 }
-                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.LastUpdateDate)
+                if(enumDcValue.Value == DocumentSearchOrderParamDataContract.VersionDateDESC)
                 {
-                    return DocumentSearchOrderParamEnum.LastUpdateDate;
+                    return DocumentSearchOrderParamEnum.VersionDateDESC;
                 }
                 throw new System.NotSupportedException();
             }
@@ -460,53 +460,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static DocumentSearchOrderParamDataContract Transform(DocumentSearchOrderParamEnum enumValue)
         {
-			if(enumValue == DocumentSearchOrderParamEnum.DocumentType)
+			if(enumValue == DocumentSearchOrderParamEnum.IdASC)
             {
-                return DocumentSearchOrderParamDataContract.DocumentType;
+                return DocumentSearchOrderParamDataContract.IdASC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.SupplierName)
+			if(enumValue == DocumentSearchOrderParamEnum.IdDESC)
             {
-                return DocumentSearchOrderParamDataContract.SupplierName;
+                return DocumentSearchOrderParamDataContract.IdDESC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.BuyerName)
+			if(enumValue == DocumentSearchOrderParamEnum.NameASC)
             {
-                return DocumentSearchOrderParamDataContract.BuyerName;
+                return DocumentSearchOrderParamDataContract.NameASC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.DocumentName)
+			if(enumValue == DocumentSearchOrderParamEnum.NameDESC)
             {
-                return DocumentSearchOrderParamDataContract.DocumentName;
+                return DocumentSearchOrderParamDataContract.NameDESC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.DocumentStatus)
+			if(enumValue == DocumentSearchOrderParamEnum.DescriptionASC)
             {
-                return DocumentSearchOrderParamDataContract.DocumentStatus;
+                return DocumentSearchOrderParamDataContract.DescriptionASC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.UploadDate)
+			if(enumValue == DocumentSearchOrderParamEnum.DescriptionDESC)
             {
-                return DocumentSearchOrderParamDataContract.UploadDate;
+                return DocumentSearchOrderParamDataContract.DescriptionDESC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.DocRef)
+			if(enumValue == DocumentSearchOrderParamEnum.CodeASC)
             {
-                return DocumentSearchOrderParamDataContract.DocRef;
+                return DocumentSearchOrderParamDataContract.CodeASC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.SupplierRef)
+			if(enumValue == DocumentSearchOrderParamEnum.CodeDESC)
             {
-                return DocumentSearchOrderParamDataContract.SupplierRef;
+                return DocumentSearchOrderParamDataContract.CodeDESC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.SupplierOrgID)
+			if(enumValue == DocumentSearchOrderParamEnum.UploadedDateTimeASC)
             {
-                return DocumentSearchOrderParamDataContract.SupplierOrgID;
+                return DocumentSearchOrderParamDataContract.UploadedDateTimeASC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.BuyerRef)
+			if(enumValue == DocumentSearchOrderParamEnum.UploadedDateTimeDESC)
             {
-                return DocumentSearchOrderParamDataContract.BuyerRef;
+                return DocumentSearchOrderParamDataContract.UploadedDateTimeDESC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.LastUpdateBy)
+			if(enumValue == DocumentSearchOrderParamEnum.VersionDateASC)
             {
-                return DocumentSearchOrderParamDataContract.LastUpdateBy;
+                return DocumentSearchOrderParamDataContract.VersionDateASC;
             }
-			if(enumValue == DocumentSearchOrderParamEnum.LastUpdateDate)
+			if(enumValue == DocumentSearchOrderParamEnum.VersionDateDESC)
             {
-                return DocumentSearchOrderParamDataContract.LastUpdateDate;
+                return DocumentSearchOrderParamDataContract.VersionDateDESC;
             }
             // Reached for any entity value without a branch above, so a new sort member must be
             // added here and in the reverse mapping.

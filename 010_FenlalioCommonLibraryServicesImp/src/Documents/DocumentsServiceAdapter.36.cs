@@ -25,61 +25,61 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 			// rejected.
 			if (enumDcValue != null)
 			{
-				if (enumDcValue == FileExtensionSearchOrderParamDataContract.FileName)
+				if (enumDcValue == FileExtensionSearchOrderParamDataContract.IconASC)
 				{
-					return FileExtensionSearchOrderParamEnum.FileName;
+					return FileExtensionSearchOrderParamEnum.IconASC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.FileName__DESC)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.IconDESC)
 				{
-					return FileExtensionSearchOrderParamEnum.FileName__DESC;
+					return FileExtensionSearchOrderParamEnum.IconDESC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.UpdateDate)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Icon_CZ_ASC)
 				{
-					return FileExtensionSearchOrderParamEnum.UpdateDate;
+					return FileExtensionSearchOrderParamEnum.Icon_CZ_ASC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.UpdateDate__DESC)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Icon_CZ_DESC)
 				{
-					return FileExtensionSearchOrderParamEnum.UpdateDate__DESC;
+					return FileExtensionSearchOrderParamEnum.Icon_CZ_DESC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Extension)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.NameASC)
 				{
-					return FileExtensionSearchOrderParamEnum.Extension;
+					return FileExtensionSearchOrderParamEnum.NameASC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Extension__DESC)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.NameDESC)
 				{
-					return FileExtensionSearchOrderParamEnum.Extension__DESC;
+					return FileExtensionSearchOrderParamEnum.NameDESC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Visibility)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Name_CZ_ASC)
 				{
-					return FileExtensionSearchOrderParamEnum.Visibility;
+					return FileExtensionSearchOrderParamEnum.Name_CZ_ASC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Visibility__DESC)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Name_CZ_DESC)
 				{
-					return FileExtensionSearchOrderParamEnum.Visibility__DESC;
+					return FileExtensionSearchOrderParamEnum.Name_CZ_DESC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Description)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.ExtensionASC)
 				{
-					return FileExtensionSearchOrderParamEnum.Description;
+					return FileExtensionSearchOrderParamEnum.ExtensionASC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.Description__DESC)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.ExtensionDESC)
 				{
-					return FileExtensionSearchOrderParamEnum.Description__DESC;
+					return FileExtensionSearchOrderParamEnum.ExtensionDESC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.PublicationDate)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.RestrictedASC)
 				{
-					return FileExtensionSearchOrderParamEnum.PublicationDate;
+					return FileExtensionSearchOrderParamEnum.RestrictedASC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.PublicationDate__DESC)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.RestrictedDESC)
 				{
-					return FileExtensionSearchOrderParamEnum.PublicationDate__DESC;
+					return FileExtensionSearchOrderParamEnum.RestrictedDESC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.PublicationState)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.VersionDateASC)
 				{
-					return FileExtensionSearchOrderParamEnum.PublicationState;
+					return FileExtensionSearchOrderParamEnum.VersionDateASC;
 				}
-				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.PublicationState__DESC)
+				else if (enumDcValue == FileExtensionSearchOrderParamDataContract.VersionDateDESC)
 				{
-					return FileExtensionSearchOrderParamEnum.PublicationState__DESC;
+					return FileExtensionSearchOrderParamEnum.VersionDateDESC;
 				}
 				else
 				{
@@ -132,61 +132,61 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static FileExtensionSearchOrderParamDataContract Transform(FileExtensionSearchOrderParamEnum enumValue)
 		{
-			if (enumValue == FileExtensionSearchOrderParamEnum.FileName)
+			if (enumValue == FileExtensionSearchOrderParamEnum.IconASC)
 			{
-				return FileExtensionSearchOrderParamDataContract.FileName;
+				return FileExtensionSearchOrderParamDataContract.IconASC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.FileName__DESC)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.IconDESC)
 			{
-				return FileExtensionSearchOrderParamDataContract.FileName__DESC;
+				return FileExtensionSearchOrderParamDataContract.IconDESC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.UpdateDate)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.Icon_CZ_ASC)
 			{
-				return FileExtensionSearchOrderParamDataContract.UpdateDate;
+				return FileExtensionSearchOrderParamDataContract.Icon_CZ_ASC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.UpdateDate__DESC)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.Icon_CZ_DESC)
 			{
-				return FileExtensionSearchOrderParamDataContract.UpdateDate__DESC;
+				return FileExtensionSearchOrderParamDataContract.Icon_CZ_DESC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.Extension)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.NameASC)
 			{
-				return FileExtensionSearchOrderParamDataContract.Extension;
+				return FileExtensionSearchOrderParamDataContract.NameASC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.Extension__DESC)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.NameDESC)
 			{
-				return FileExtensionSearchOrderParamDataContract.Extension__DESC;
+				return FileExtensionSearchOrderParamDataContract.NameDESC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.Visibility)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.Name_CZ_ASC)
 			{
-				return FileExtensionSearchOrderParamDataContract.Visibility;
+				return FileExtensionSearchOrderParamDataContract.Name_CZ_ASC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.Visibility__DESC)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.Name_CZ_DESC)
 			{
-				return FileExtensionSearchOrderParamDataContract.Visibility__DESC;
+				return FileExtensionSearchOrderParamDataContract.Name_CZ_DESC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.Description)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.ExtensionASC)
 			{
-				return FileExtensionSearchOrderParamDataContract.Description;
+				return FileExtensionSearchOrderParamDataContract.ExtensionASC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.Description__DESC)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.ExtensionDESC)
 			{
-				return FileExtensionSearchOrderParamDataContract.Description__DESC;
+				return FileExtensionSearchOrderParamDataContract.ExtensionDESC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.PublicationDate)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.RestrictedASC)
 			{
-				return FileExtensionSearchOrderParamDataContract.PublicationDate;
+				return FileExtensionSearchOrderParamDataContract.RestrictedASC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.PublicationDate__DESC)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.RestrictedDESC)
 			{
-				return FileExtensionSearchOrderParamDataContract.PublicationDate__DESC;
+				return FileExtensionSearchOrderParamDataContract.RestrictedDESC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.PublicationState)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.VersionDateASC)
 			{
-				return FileExtensionSearchOrderParamDataContract.PublicationState;
+				return FileExtensionSearchOrderParamDataContract.VersionDateASC;
 			}
-			else if (enumValue == FileExtensionSearchOrderParamEnum.PublicationState__DESC)
+			else if (enumValue == FileExtensionSearchOrderParamEnum.VersionDateDESC)
 			{
-				return FileExtensionSearchOrderParamDataContract.PublicationState__DESC;
+				return FileExtensionSearchOrderParamDataContract.VersionDateDESC;
 			}
 			else
 			{
@@ -204,61 +204,61 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		{
 			if (enumValue != null)
 			{
-				if (enumValue == FileExtensionSearchOrderParamEnum.FileName)
+				if (enumValue == FileExtensionSearchOrderParamEnum.IconASC)
 				{
-					return FileExtensionSearchOrderParamDataContract.FileName;
+					return FileExtensionSearchOrderParamDataContract.IconASC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.FileName__DESC)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.IconDESC)
 				{
-					return FileExtensionSearchOrderParamDataContract.FileName__DESC;
+					return FileExtensionSearchOrderParamDataContract.IconDESC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.UpdateDate)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.Icon_CZ_ASC)
 				{
-					return FileExtensionSearchOrderParamDataContract.UpdateDate;
+					return FileExtensionSearchOrderParamDataContract.Icon_CZ_ASC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.UpdateDate__DESC)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.Icon_CZ_DESC)
 				{
-					return FileExtensionSearchOrderParamDataContract.UpdateDate__DESC;
+					return FileExtensionSearchOrderParamDataContract.Icon_CZ_DESC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.Extension)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.NameASC)
 				{
-					return FileExtensionSearchOrderParamDataContract.Extension;
+					return FileExtensionSearchOrderParamDataContract.NameASC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.Extension__DESC)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.NameDESC)
 				{
-					return FileExtensionSearchOrderParamDataContract.Extension__DESC;
+					return FileExtensionSearchOrderParamDataContract.NameDESC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.Visibility)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.Name_CZ_ASC)
 				{
-					return FileExtensionSearchOrderParamDataContract.Visibility;
+					return FileExtensionSearchOrderParamDataContract.Name_CZ_ASC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.Visibility__DESC)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.Name_CZ_DESC)
 				{
-					return FileExtensionSearchOrderParamDataContract.Visibility__DESC;
+					return FileExtensionSearchOrderParamDataContract.Name_CZ_DESC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.Description)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.ExtensionASC)
 				{
-					return FileExtensionSearchOrderParamDataContract.Description;
+					return FileExtensionSearchOrderParamDataContract.ExtensionASC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.Description__DESC)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.ExtensionDESC)
 				{
-					return FileExtensionSearchOrderParamDataContract.Description__DESC;
+					return FileExtensionSearchOrderParamDataContract.ExtensionDESC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.PublicationDate)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.RestrictedASC)
 				{
-					return FileExtensionSearchOrderParamDataContract.PublicationDate;
+					return FileExtensionSearchOrderParamDataContract.RestrictedASC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.PublicationDate__DESC)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.RestrictedDESC)
 				{
-					return FileExtensionSearchOrderParamDataContract.PublicationDate__DESC;
+					return FileExtensionSearchOrderParamDataContract.RestrictedDESC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.PublicationState)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.VersionDateASC)
 				{
-					return FileExtensionSearchOrderParamDataContract.PublicationState;
+					return FileExtensionSearchOrderParamDataContract.VersionDateASC;
 				}
-				else if (enumValue == FileExtensionSearchOrderParamEnum.PublicationState__DESC)
+				else if (enumValue == FileExtensionSearchOrderParamEnum.VersionDateDESC)
 				{
-					return FileExtensionSearchOrderParamDataContract.PublicationState__DESC;
+					return FileExtensionSearchOrderParamDataContract.VersionDateDESC;
 				}
 				else
 				{
@@ -304,17 +304,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static DocumentPrivacyStateEnum Transform(DocumentPrivacyStateDataContract enumDcValue)
 		{
-			if (enumDcValue == DocumentPrivacyStateDataContract.PUBLIC)
+			if (enumDcValue == DocumentPrivacyStateDataContract.PendingPrivacyRequest)
 			{
-				return DocumentPrivacyStateEnum.PUBLIC;
+				return DocumentPrivacyStateEnum.PendingPrivacyRequest;
 			}
-			else if (enumDcValue == DocumentPrivacyStateDataContract.PRIVATE)
+			else if (enumDcValue == DocumentPrivacyStateDataContract.PrivacyApproved)
 			{
-				return DocumentPrivacyStateEnum.PRIVATE;
+				return DocumentPrivacyStateEnum.PrivacyApproved;
 			}
-			else if (enumDcValue == DocumentPrivacyStateDataContract.SHARED)
+			else if (enumDcValue == DocumentPrivacyStateDataContract.PrivacyDenied)
 			{
-				return DocumentPrivacyStateEnum.SHARED;
+				return DocumentPrivacyStateEnum.PrivacyDenied;
 			}
 			else
 			{
@@ -332,17 +332,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue == DocumentPrivacyStateDataContract.PUBLIC)
+				if (enumDcValue == DocumentPrivacyStateDataContract.PendingPrivacyRequest)
 				{
-					return DocumentPrivacyStateEnum.PUBLIC;
+					return DocumentPrivacyStateEnum.PendingPrivacyRequest;
 				}
-				else if (enumDcValue == DocumentPrivacyStateDataContract.PRIVATE)
+				else if (enumDcValue == DocumentPrivacyStateDataContract.PrivacyApproved)
 				{
-					return DocumentPrivacyStateEnum.PRIVATE;
+					return DocumentPrivacyStateEnum.PrivacyApproved;
 				}
-				else if (enumDcValue == DocumentPrivacyStateDataContract.SHARED)
+				else if (enumDcValue == DocumentPrivacyStateDataContract.PrivacyDenied)
 				{
-					return DocumentPrivacyStateEnum.SHARED;
+					return DocumentPrivacyStateEnum.PrivacyDenied;
 				}
 				else
 				{
@@ -383,17 +383,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static DocumentPrivacyStateDataContract Transform(DocumentPrivacyStateEnum enumValue)
 		{
-			if (enumValue == DocumentPrivacyStateEnum.PUBLIC)
+			if (enumValue == DocumentPrivacyStateEnum.PendingPrivacyRequest)
 			{
-				return DocumentPrivacyStateDataContract.PUBLIC;
+				return DocumentPrivacyStateDataContract.PendingPrivacyRequest;
 			}
-			else if (enumValue == DocumentPrivacyStateEnum.PRIVATE)
+			else if (enumValue == DocumentPrivacyStateEnum.PrivacyApproved)
 			{
-				return DocumentPrivacyStateDataContract.PRIVATE;
+				return DocumentPrivacyStateDataContract.PrivacyApproved;
 			}
-			else if (enumValue == DocumentPrivacyStateEnum.SHARED)
+			else if (enumValue == DocumentPrivacyStateEnum.PrivacyDenied)
 			{
-				return DocumentPrivacyStateDataContract.SHARED;
+				return DocumentPrivacyStateDataContract.PrivacyDenied;
 			}
 			else
 			{
@@ -409,17 +409,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		{
 			if (enumValue != null)
 			{
-				if (enumValue == DocumentPrivacyStateEnum.PUBLIC)
+				if (enumValue == DocumentPrivacyStateEnum.PendingPrivacyRequest)
 				{
-					return DocumentPrivacyStateDataContract.PUBLIC;
+					return DocumentPrivacyStateDataContract.PendingPrivacyRequest;
 				}
-				else if (enumValue == DocumentPrivacyStateEnum.PRIVATE)
+				else if (enumValue == DocumentPrivacyStateEnum.PrivacyApproved)
 				{
-					return DocumentPrivacyStateDataContract.PRIVATE;
+					return DocumentPrivacyStateDataContract.PrivacyApproved;
 				}
-				else if (enumValue == DocumentPrivacyStateEnum.SHARED)
+				else if (enumValue == DocumentPrivacyStateEnum.PrivacyDenied)
 				{
-					return DocumentPrivacyStateDataContract.SHARED;
+					return DocumentPrivacyStateDataContract.PrivacyDenied;
 				}
 				else
 				{
@@ -461,13 +461,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static DocumentSearchByExtOrderParamEnum Transform(DocumentSearchByExtOrderParamDataContract enumDcValue)
 		{
-			if (enumDcValue == DocumentSearchByExtOrderParamDataContract.DocTitle)
+			if (enumDcValue == DocumentSearchByExtOrderParamDataContract.IdASC)
 			{
-				return DocumentSearchByExtOrderParamEnum.DocTitle;
+				return DocumentSearchByExtOrderParamEnum.IdASC;
 			}
-			else if (enumDcValue == DocumentSearchByExtOrderParamDataContract.DocTitle__DESC)
+			else if (enumDcValue == DocumentSearchByExtOrderParamDataContract.IdDESC)
 			{
-				return DocumentSearchByExtOrderParamEnum.DocTitle__DESC;
+				return DocumentSearchByExtOrderParamEnum.IdDESC;
 			}
 			else
 			{
@@ -483,13 +483,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue == DocumentSearchByExtOrderParamDataContract.DocTitle)
+				if (enumDcValue == DocumentSearchByExtOrderParamDataContract.IdASC)
 				{
-					return DocumentSearchByExtOrderParamEnum.DocTitle;
+					return DocumentSearchByExtOrderParamEnum.IdASC;
 				}
-				else if (enumDcValue == DocumentSearchByExtOrderParamDataContract.DocTitle__DESC)
+				else if (enumDcValue == DocumentSearchByExtOrderParamDataContract.IdDESC)
 				{
-					return DocumentSearchByExtOrderParamEnum.DocTitle__DESC;
+					return DocumentSearchByExtOrderParamEnum.IdDESC;
 				}
 				else
 				{
@@ -529,13 +529,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		/// </summary>
 		public static DocumentSearchByExtOrderParamDataContract Transform(DocumentSearchByExtOrderParamEnum enumValue)
 		{
-			if (enumValue == DocumentSearchByExtOrderParamEnum.DocTitle)
+			if (enumValue == DocumentSearchByExtOrderParamEnum.IdASC)
 			{
-				return DocumentSearchByExtOrderParamDataContract.DocTitle;
+				return DocumentSearchByExtOrderParamDataContract.IdASC;
 			}
-			else if (enumValue == DocumentSearchByExtOrderParamEnum.DocTitle__DESC)
+			else if (enumValue == DocumentSearchByExtOrderParamEnum.IdDESC)
 			{
-				return DocumentSearchByExtOrderParamDataContract.DocTitle__DESC;
+				return DocumentSearchByExtOrderParamDataContract.IdDESC;
 			}
 			else
 			{
@@ -551,13 +551,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 		{
 			if (enumValue != null)
 			{
-				if (enumValue == DocumentSearchByExtOrderParamEnum.DocTitle)
+				if (enumValue == DocumentSearchByExtOrderParamEnum.IdASC)
 				{
-					return DocumentSearchByExtOrderParamDataContract.DocTitle;
+					return DocumentSearchByExtOrderParamDataContract.IdASC;
 				}
-				else if (enumValue == DocumentSearchByExtOrderParamEnum.DocTitle__DESC)
+				else if (enumValue == DocumentSearchByExtOrderParamEnum.IdDESC)
 				{
-					return DocumentSearchByExtOrderParamDataContract.DocTitle__DESC;
+					return DocumentSearchByExtOrderParamDataContract.IdDESC;
 				}
 				else
 				{

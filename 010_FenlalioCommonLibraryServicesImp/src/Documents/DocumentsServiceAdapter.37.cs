@@ -18,30 +18,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// </summary>
     public static DocumentIndexedSearchOrderParamEnum Transform(DocumentIndexedSearchOrderParamDataContract enumDcValue)
     {
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.DocumentId)
-        return DocumentIndexedSearchOrderParamEnum.DocumentId;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.Description)
-        return DocumentIndexedSearchOrderParamEnum.Description;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.Title)
-        return DocumentIndexedSearchOrderParamEnum.Title;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.Stamp)
-        return DocumentIndexedSearchOrderParamEnum.Stamp;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.OriginalFilename)
-        return DocumentIndexedSearchOrderParamEnum.OriginalFilename;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.Number)
-        return DocumentIndexedSearchOrderParamEnum.Number;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.Owner)
-        return DocumentIndexedSearchOrderParamEnum.Owner;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.Date)
-        return DocumentIndexedSearchOrderParamEnum.Date;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.Score)
-        return DocumentIndexedSearchOrderParamEnum.Score;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.DocumentName)
-        return DocumentIndexedSearchOrderParamEnum.DocumentName;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.FileType)
-        return DocumentIndexedSearchOrderParamEnum.FileType;
-      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.FileParent)
-        return DocumentIndexedSearchOrderParamEnum.FileParent;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.IdASC)
+        return DocumentIndexedSearchOrderParamEnum.IdASC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.IdDESC)
+        return DocumentIndexedSearchOrderParamEnum.IdDESC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.NameASC)
+        return DocumentIndexedSearchOrderParamEnum.NameASC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.NameDESC)
+        return DocumentIndexedSearchOrderParamEnum.NameDESC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.DescriptionASC)
+        return DocumentIndexedSearchOrderParamEnum.DescriptionASC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.DescriptionDESC)
+        return DocumentIndexedSearchOrderParamEnum.DescriptionDESC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.UserCodeASC)
+        return DocumentIndexedSearchOrderParamEnum.UserCodeASC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.UserCodeDESC)
+        return DocumentIndexedSearchOrderParamEnum.UserCodeDESC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeASC)
+        return DocumentIndexedSearchOrderParamEnum.UploadedDateTimeASC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeDESC)
+        return DocumentIndexedSearchOrderParamEnum.UploadedDateTimeDESC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.VersionDateASC)
+        return DocumentIndexedSearchOrderParamEnum.VersionDateASC;
+      if(enumDcValue == DocumentIndexedSearchOrderParamDataContract.VersionDateDESC)
+        return DocumentIndexedSearchOrderParamEnum.VersionDateDESC;
       // Reached for any value not listed above, including an integer cast to the enum that has no
       // named member or a member added to the contract later. Each new member needs a branch here
       // and in the reverse method, or it throws NotSupportedException.
@@ -57,30 +57,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     {
       if(enumDcValue.HasValue)
       {
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.DocumentId)
-          return DocumentIndexedSearchOrderParamEnum.DocumentId;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.Description)
-          return DocumentIndexedSearchOrderParamEnum.Description;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.Title)
-          return DocumentIndexedSearchOrderParamEnum.Title;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.Stamp)
-          return DocumentIndexedSearchOrderParamEnum.Stamp;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.OriginalFilename)
-          return DocumentIndexedSearchOrderParamEnum.OriginalFilename;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.Number)
-          return DocumentIndexedSearchOrderParamEnum.Number;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.Owner)
-          return DocumentIndexedSearchOrderParamEnum.Owner;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.Date)
-          return DocumentIndexedSearchOrderParamEnum.Date;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.Score)
-          return DocumentIndexedSearchOrderParamEnum.Score;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.DocumentName)
-          return DocumentIndexedSearchOrderParamEnum.DocumentName;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.FileType)
-          return DocumentIndexedSearchOrderParamEnum.FileType;
-        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.FileParent)
-          return DocumentIndexedSearchOrderParamEnum.FileParent;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.IdASC)
+          return DocumentIndexedSearchOrderParamEnum.IdASC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.IdDESC)
+          return DocumentIndexedSearchOrderParamEnum.IdDESC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.NameASC)
+          return DocumentIndexedSearchOrderParamEnum.NameASC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.NameDESC)
+          return DocumentIndexedSearchOrderParamEnum.NameDESC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.DescriptionASC)
+          return DocumentIndexedSearchOrderParamEnum.DescriptionASC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.DescriptionDESC)
+          return DocumentIndexedSearchOrderParamEnum.DescriptionDESC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.UserCodeASC)
+          return DocumentIndexedSearchOrderParamEnum.UserCodeASC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.UserCodeDESC)
+          return DocumentIndexedSearchOrderParamEnum.UserCodeDESC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeASC)
+          return DocumentIndexedSearchOrderParamEnum.UploadedDateTimeASC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeDESC)
+          return DocumentIndexedSearchOrderParamEnum.UploadedDateTimeDESC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.VersionDateASC)
+          return DocumentIndexedSearchOrderParamEnum.VersionDateASC;
+        if(enumDcValue.Value == DocumentIndexedSearchOrderParamDataContract.VersionDateDESC)
+          return DocumentIndexedSearchOrderParamEnum.VersionDateDESC;
         throw new NotSupportedException();
       }
       return null;
@@ -116,30 +116,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// </summary>
     public static DocumentIndexedSearchOrderParamDataContract Transform(DocumentIndexedSearchOrderParamEnum enumValue)
     {
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.DocumentId)
-        return DocumentIndexedSearchOrderParamDataContract.DocumentId;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.Description)
-        return DocumentIndexedSearchOrderParamDataContract.Description;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.Title)
-        return DocumentIndexedSearchOrderParamDataContract.Title;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.Stamp)
-        return DocumentIndexedSearchOrderParamDataContract.Stamp;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.OriginalFilename)
-        return DocumentIndexedSearchOrderParamDataContract.OriginalFilename;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.Number)
-        return DocumentIndexedSearchOrderParamDataContract.Number;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.Owner)
-        return DocumentIndexedSearchOrderParamDataContract.Owner;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.Date)
-        return DocumentIndexedSearchOrderParamDataContract.Date;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.Score)
-        return DocumentIndexedSearchOrderParamDataContract.Score;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.DocumentName)
-        return DocumentIndexedSearchOrderParamDataContract.DocumentName;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.FileType)
-        return DocumentIndexedSearchOrderParamDataContract.FileType;
-      if(enumValue == DocumentIndexedSearchOrderParamEnum.FileParent)
-        return DocumentIndexedSearchOrderParamDataContract.FileParent;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.IdASC)
+        return DocumentIndexedSearchOrderParamDataContract.IdASC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.IdDESC)
+        return DocumentIndexedSearchOrderParamDataContract.IdDESC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.NameASC)
+        return DocumentIndexedSearchOrderParamDataContract.NameASC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.NameDESC)
+        return DocumentIndexedSearchOrderParamDataContract.NameDESC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.DescriptionASC)
+        return DocumentIndexedSearchOrderParamDataContract.DescriptionASC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.DescriptionDESC)
+        return DocumentIndexedSearchOrderParamDataContract.DescriptionDESC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.UserCodeASC)
+        return DocumentIndexedSearchOrderParamDataContract.UserCodeASC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.UserCodeDESC)
+        return DocumentIndexedSearchOrderParamDataContract.UserCodeDESC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.UploadedDateTimeASC)
+        return DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeASC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.UploadedDateTimeDESC)
+        return DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeDESC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.VersionDateASC)
+        return DocumentIndexedSearchOrderParamDataContract.VersionDateASC;
+      if(enumValue == DocumentIndexedSearchOrderParamEnum.VersionDateDESC)
+        return DocumentIndexedSearchOrderParamDataContract.VersionDateDESC;
       // Thrown for business values that have no contract member, so that no undefined number is
       // sent over the service.
       throw new NotSupportedException();
@@ -153,30 +153,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     {
       if(enumValue.HasValue)
       {
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.DocumentId)
-          return DocumentIndexedSearchOrderParamDataContract.DocumentId;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.Description)
-          return DocumentIndexedSearchOrderParamDataContract.Description;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.Title)
-          return DocumentIndexedSearchOrderParamDataContract.Title;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.Stamp)
-          return DocumentIndexedSearchOrderParamDataContract.Stamp;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.OriginalFilename)
-          return DocumentIndexedSearchOrderParamDataContract.OriginalFilename;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.Number)
-          return DocumentIndexedSearchOrderParamDataContract.Number;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.Owner)
-          return DocumentIndexedSearchOrderParamDataContract.Owner;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.Date)
-          return DocumentIndexedSearchOrderParamDataContract.Date;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.Score)
-          return DocumentIndexedSearchOrderParamDataContract.Score;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.DocumentName)
-          return DocumentIndexedSearchOrderParamDataContract.DocumentName;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.FileType)
-          return DocumentIndexedSearchOrderParamDataContract.FileType;
-        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.FileParent)
-          return DocumentIndexedSearchOrderParamDataContract.FileParent;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.IdASC)
+          return DocumentIndexedSearchOrderParamDataContract.IdASC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.IdDESC)
+          return DocumentIndexedSearchOrderParamDataContract.IdDESC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.NameASC)
+          return DocumentIndexedSearchOrderParamDataContract.NameASC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.NameDESC)
+          return DocumentIndexedSearchOrderParamDataContract.NameDESC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.DescriptionASC)
+          return DocumentIndexedSearchOrderParamDataContract.DescriptionASC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.DescriptionDESC)
+          return DocumentIndexedSearchOrderParamDataContract.DescriptionDESC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.UserCodeASC)
+          return DocumentIndexedSearchOrderParamDataContract.UserCodeASC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.UserCodeDESC)
+          return DocumentIndexedSearchOrderParamDataContract.UserCodeDESC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.UploadedDateTimeASC)
+          return DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeASC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.UploadedDateTimeDESC)
+          return DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeDESC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.VersionDateASC)
+          return DocumentIndexedSearchOrderParamDataContract.VersionDateASC;
+        if(enumValue.Value == DocumentIndexedSearchOrderParamEnum.VersionDateDESC)
+          return DocumentIndexedSearchOrderParamDataContract.VersionDateDESC;
         throw new NotSupportedException();
       }
       return null;
@@ -211,10 +211,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// </summary>
     public static SignatureHashTypeEnum Transform(SignatureHashTypeDataContract enumDcValue)
     {
-      if(enumDcValue == SignatureHashTypeDataContract.MD5)
-        return SignatureHashTypeEnum.MD5;
       if(enumDcValue == SignatureHashTypeDataContract.SHA1)
         return SignatureHashTypeEnum.SHA1;
+      if(enumDcValue == SignatureHashTypeDataContract.SHA256)
+        return SignatureHashTypeEnum.SHA256;
       throw new NotSupportedException();
     }
 
@@ -226,10 +226,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     {
       if(enumDcValue.HasValue)
       {
-        if(enumDcValue.Value == SignatureHashTypeDataContract.MD5)
-          return SignatureHashTypeEnum.MD5;
         if(enumDcValue.Value == SignatureHashTypeDataContract.SHA1)
           return SignatureHashTypeEnum.SHA1;
+        if(enumDcValue.Value == SignatureHashTypeDataContract.SHA256)
+          return SignatureHashTypeEnum.SHA256;
         throw new NotSupportedException();
       }
       return null;
@@ -261,10 +261,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// </summary>
     public static SignatureHashTypeDataContract Transform(SignatureHashTypeEnum enumValue)
     {
-      if(enumValue == SignatureHashTypeEnum.MD5)
-        return SignatureHashTypeDataContract.MD5;
       if(enumValue == SignatureHashTypeEnum.SHA1)
         return SignatureHashTypeDataContract.SHA1;
+      if(enumValue == SignatureHashTypeEnum.SHA256)
+        return SignatureHashTypeDataContract.SHA256;
       throw new NotSupportedException();
     }
 
@@ -275,10 +275,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     {
       if(enumValue.HasValue)
       {
-        if(enumValue.Value == SignatureHashTypeEnum.MD5)
-          return SignatureHashTypeDataContract.MD5;
         if(enumValue.Value == SignatureHashTypeEnum.SHA1)
           return SignatureHashTypeDataContract.SHA1;
+        if(enumValue.Value == SignatureHashTypeEnum.SHA256)
+          return SignatureHashTypeDataContract.SHA256;
         throw new NotSupportedException();
       }
       return null;
@@ -306,29 +306,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     }
     
     /// <summary>
-    /// Default and UploadDocumentUsingPortal are the only values accepted. Anything else throws
-    /// NotSupportedException, so a member added to the contract must also be added here.
+    /// A value without a branch throws NotSupportedException, so a member added to the
+    /// contract must also be added here.
     /// </summary>
     public static DocumentUploadTypeExternalIntegrationEnum Transform(DocumentUploadTypeExternalIntegrationDataContract enumDcValue)
     {
-      if(enumDcValue == DocumentUploadTypeExternalIntegrationDataContract.Default)
-        return DocumentUploadTypeExternalIntegrationEnum.Default;
-      if(enumDcValue == DocumentUploadTypeExternalIntegrationDataContract.UploadDocumentUsingPortal)
-        return DocumentUploadTypeExternalIntegrationEnum.UploadDocumentUsingPortal;
+      if(enumDcValue == DocumentUploadTypeExternalIntegrationDataContract.BuyerDossier_InternalDocument)
+        return DocumentUploadTypeExternalIntegrationEnum.BuyerDossier_InternalDocument;
+      if(enumDcValue == DocumentUploadTypeExternalIntegrationDataContract.ProcedureRequest_ContractDocument)
+        return DocumentUploadTypeExternalIntegrationEnum.ProcedureRequest_ContractDocument;
       throw new NotSupportedException();
     }
 
-    /// <summary>
-    /// Null stays null, so an absent upload mode is kept as absent and not turned into Default.
-    /// </summary>
     public static DocumentUploadTypeExternalIntegrationEnum? Transform(DocumentUploadTypeExternalIntegrationDataContract? enumDcValue)
     {
       if(enumDcValue.HasValue)
       {
-        if(enumDcValue.Value == DocumentUploadTypeExternalIntegrationDataContract.Default)
-          return DocumentUploadTypeExternalIntegrationEnum.Default;
-        if(enumDcValue.Value == DocumentUploadTypeExternalIntegrationDataContract.UploadDocumentUsingPortal)
-          return DocumentUploadTypeExternalIntegrationEnum.UploadDocumentUsingPortal;
+        if(enumDcValue.Value == DocumentUploadTypeExternalIntegrationDataContract.BuyerDossier_InternalDocument)
+          return DocumentUploadTypeExternalIntegrationEnum.BuyerDossier_InternalDocument;
+        if(enumDcValue.Value == DocumentUploadTypeExternalIntegrationDataContract.ProcedureRequest_ContractDocument)
+          return DocumentUploadTypeExternalIntegrationEnum.ProcedureRequest_ContractDocument;
         throw new NotSupportedException();
       }
       return null;
@@ -360,10 +357,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// </summary>
     public static DocumentUploadTypeExternalIntegrationDataContract Transform(DocumentUploadTypeExternalIntegrationEnum enumValue)
     {
-      if(enumValue == DocumentUploadTypeExternalIntegrationEnum.Default)
-        return DocumentUploadTypeExternalIntegrationDataContract.Default;
-      if(enumValue == DocumentUploadTypeExternalIntegrationEnum.UploadDocumentUsingPortal)
-        return DocumentUploadTypeExternalIntegrationDataContract.UploadDocumentUsingPortal;
+      if(enumValue == DocumentUploadTypeExternalIntegrationEnum.BuyerDossier_InternalDocument)
+        return DocumentUploadTypeExternalIntegrationDataContract.BuyerDossier_InternalDocument;
+      if(enumValue == DocumentUploadTypeExternalIntegrationEnum.ProcedureRequest_ContractDocument)
+        return DocumentUploadTypeExternalIntegrationDataContract.ProcedureRequest_ContractDocument;
       throw new NotSupportedException();
     }
 
@@ -375,10 +372,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     {
       if(enumValue.HasValue)
       {
-        if(enumValue.Value == DocumentUploadTypeExternalIntegrationEnum.Default)
-          return DocumentUploadTypeExternalIntegrationDataContract.Default;
-        if(enumValue.Value == DocumentUploadTypeExternalIntegrationEnum.UploadDocumentUsingPortal)
-          return DocumentUploadTypeExternalIntegrationDataContract.UploadDocumentUsingPortal;
+        if(enumValue.Value == DocumentUploadTypeExternalIntegrationEnum.BuyerDossier_InternalDocument)
+          return DocumentUploadTypeExternalIntegrationDataContract.BuyerDossier_InternalDocument;
+        if(enumValue.Value == DocumentUploadTypeExternalIntegrationEnum.ProcedureRequest_ContractDocument)
+          return DocumentUploadTypeExternalIntegrationDataContract.ProcedureRequest_ContractDocument;
         throw new NotSupportedException();
       }
       return null;

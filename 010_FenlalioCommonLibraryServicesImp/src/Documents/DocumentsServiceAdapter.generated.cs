@@ -27,30 +27,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 				// of the twelve members below, or the method throws.
 				if(enumValue != null)
 				{
-					if(enumValue == DocumentSearchOrderParamEnum.GuidDoc)
-						return DocumentSearchOrderParamDataContract.GuidDoc;
-					if (enumValue == DocumentSearchOrderParamEnum.DocumentType)
-						return DocumentSearchOrderParamDataContract.DocumentType;
-					if (enumValue == DocumentSearchOrderParamEnum.FileName)
-						return DocumentSearchOrderParamDataContract.FileName;
-					if (enumValue == DocumentSearchOrderParamEnum.ExpirationDate)
-						return DocumentSearchOrderParamDataContract.ExpirationDate;
-					if (enumValue == DocumentSearchOrderParamEnum.IdSignature)
-						return DocumentSearchOrderParamDataContract.IdSignature;
-					if (enumValue == DocumentSearchOrderParamEnum.Creator)
-						return DocumentSearchOrderParamDataContract.Creator;
-					if (enumValue == DocumentSearchOrderParamEnum.Platform)
-						return DocumentSearchOrderParamDataContract.Platform;
-					if (enumValue == DocumentSearchOrderParamEnum.CreationDate)
-						return DocumentSearchOrderParamDataContract.CreationDate;
-					if (enumValue == DocumentSearchOrderParamEnum.IsAvailableForArchive)
-						return DocumentSearchOrderParamDataContract.IsAvailableForArchive;
-					if (enumValue == DocumentSearchOrderParamEnum.ArchivedDate)
-						return DocumentSearchOrderParamDataContract.ArchivedDate;
-					if (enumValue == DocumentSearchOrderParamEnum.IsAvailableForMigration)
-						return DocumentSearchOrderParamDataContract.IsAvailableForMigration;
-					if (enumValue == DocumentSearchOrderParamEnum.IsDocumentPermanentlyStored)
-						return DocumentSearchOrderParamDataContract.IsDocumentPermanentlyStored;
+					if(enumValue == DocumentSearchOrderParamEnum.IdASC)
+						return DocumentSearchOrderParamDataContract.IdASC;
+					if (enumValue == DocumentSearchOrderParamEnum.IdDESC)
+						return DocumentSearchOrderParamDataContract.IdDESC;
+					if (enumValue == DocumentSearchOrderParamEnum.NameASC)
+						return DocumentSearchOrderParamDataContract.NameASC;
+					if (enumValue == DocumentSearchOrderParamEnum.NameDESC)
+						return DocumentSearchOrderParamDataContract.NameDESC;
+					if (enumValue == DocumentSearchOrderParamEnum.DescriptionASC)
+						return DocumentSearchOrderParamDataContract.DescriptionASC;
+					if (enumValue == DocumentSearchOrderParamEnum.DescriptionDESC)
+						return DocumentSearchOrderParamDataContract.DescriptionDESC;
+					if (enumValue == DocumentSearchOrderParamEnum.CodeASC)
+						return DocumentSearchOrderParamDataContract.CodeASC;
+					if (enumValue == DocumentSearchOrderParamEnum.CodeDESC)
+						return DocumentSearchOrderParamDataContract.CodeDESC;
+					if (enumValue == DocumentSearchOrderParamEnum.UploadedDateTimeASC)
+						return DocumentSearchOrderParamDataContract.UploadedDateTimeASC;
+					if (enumValue == DocumentSearchOrderParamEnum.UploadedDateTimeDESC)
+						return DocumentSearchOrderParamDataContract.UploadedDateTimeDESC;
+					if (enumValue == DocumentSearchOrderParamEnum.VersionDateASC)
+						return DocumentSearchOrderParamDataContract.VersionDateASC;
+					if (enumValue == DocumentSearchOrderParamEnum.VersionDateDESC)
+						return DocumentSearchOrderParamDataContract.VersionDateDESC;
 
 					// This point is reached only by a non-null value not named above. Adding a
 					// member to DocumentSearchOrderParamEnum without adding a branch here makes
@@ -104,10 +104,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 				// Values are matched member by member, not cast, so the business enum and the data
 				// contract may use different underlying numbers. For example, if CreationDate were
 				// 1 on one side and 5 on the other, it would still map to CreationDate.
-				if(enumDcValue == SignatureSearchForMigrationOrderParamDataContract.IsRevoked)
-					return SignatureSearchForMigrationOrderParamEnum.IsRevoked;
-				if(enumDcValue == SignatureSearchForMigrationOrderParamDataContract.CreationDate)
-					return SignatureSearchForMigrationOrderParamEnum.CreationDate;
+				if(enumDcValue == SignatureSearchForMigrationOrderParamDataContract.IdASC)
+					return SignatureSearchForMigrationOrderParamEnum.IdASC;
+				if(enumDcValue == SignatureSearchForMigrationOrderParamDataContract.IdDESC)
+					return SignatureSearchForMigrationOrderParamEnum.IdDESC;
 					
 					// Any value outside the listed members throws NotSupportedException. This
 					// covers values added to the contract and not yet mapped here, and integers
@@ -126,10 +126,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 				// so null can never stand for "unknown".
 				if(enumDcValue != null)
 				{
-					if(enumDcValue == SignatureSearchForMigrationOrderParamDataContract.IsRevoked)
-						return SignatureSearchForMigrationOrderParamEnum.IsRevoked;
-				if(enumDcValue == SignatureSearchForMigrationOrderParamDataContract.CreationDate)
-						return SignatureSearchForMigrationOrderParamEnum.CreationDate;
+					if(enumDcValue == SignatureSearchForMigrationOrderParamDataContract.IdASC)
+						return SignatureSearchForMigrationOrderParamEnum.IdASC;
+				if(enumDcValue == SignatureSearchForMigrationOrderParamDataContract.IdDESC)
+						return SignatureSearchForMigrationOrderParamEnum.IdDESC;
 				
 					throw new System.NotSupportedException();	
 				}
@@ -177,10 +177,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 			{
 				// The business-to-contract direction must list the same members as the reverse
 				// method above, or a value could go out and not come back.
-				if(enumValue == SignatureSearchForMigrationOrderParamEnum.IsRevoked)
-					return SignatureSearchForMigrationOrderParamDataContract.IsRevoked;
-				if(enumValue == SignatureSearchForMigrationOrderParamEnum.CreationDate)
-					return SignatureSearchForMigrationOrderParamDataContract.CreationDate;
+				if(enumValue == SignatureSearchForMigrationOrderParamEnum.IdASC)
+					return SignatureSearchForMigrationOrderParamDataContract.IdASC;
+				if(enumValue == SignatureSearchForMigrationOrderParamEnum.IdDESC)
+					return SignatureSearchForMigrationOrderParamDataContract.IdDESC;
 					
 					throw new System.NotSupportedException();
 			}
@@ -194,10 +194,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 			{
 				if(enumValue != null)
 				{
-					if(enumValue == SignatureSearchForMigrationOrderParamEnum.IsRevoked)
-						return SignatureSearchForMigrationOrderParamDataContract.IsRevoked;
-				if(enumValue == SignatureSearchForMigrationOrderParamEnum.CreationDate)
-						return SignatureSearchForMigrationOrderParamDataContract.CreationDate;
+					if(enumValue == SignatureSearchForMigrationOrderParamEnum.IdASC)
+						return SignatureSearchForMigrationOrderParamDataContract.IdASC;
+				if(enumValue == SignatureSearchForMigrationOrderParamEnum.IdDESC)
+						return SignatureSearchForMigrationOrderParamDataContract.IdDESC;
 				
 					throw new System.NotSupportedException();	
 				}
@@ -240,10 +240,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 			{
 				// The asynchronous document search accepts only GuidDoc and CreationDate as sort
 				// keys. Any other value is rejected.
-				if(enumDcValue == DocumentAsyncSearchOrderParamDataContract.GuidDoc)
-					return DocumentAsyncSearchOrderParamEnum.GuidDoc;
-				if(enumDcValue == DocumentAsyncSearchOrderParamDataContract.CreationDate)
-					return DocumentAsyncSearchOrderParamEnum.CreationDate;
+				if(enumDcValue == DocumentAsyncSearchOrderParamDataContract.VersionDateASC)
+					return DocumentAsyncSearchOrderParamEnum.VersionDateASC;
+				if(enumDcValue == DocumentAsyncSearchOrderParamDataContract.VersionDateDESC)
+					return DocumentAsyncSearchOrderParamEnum.VersionDateDESC;
 					
 					throw new System.NotSupportedException();
 			}
@@ -259,10 +259,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 				// dropped silently.
 				if(enumDcValue != null)
 				{
-					if(enumDcValue == DocumentAsyncSearchOrderParamDataContract.GuidDoc)
-						return DocumentAsyncSearchOrderParamEnum.GuidDoc;
-				if(enumDcValue == DocumentAsyncSearchOrderParamDataContract.CreationDate)
-						return DocumentAsyncSearchOrderParamEnum.CreationDate;
+					if(enumDcValue == DocumentAsyncSearchOrderParamDataContract.VersionDateASC)
+						return DocumentAsyncSearchOrderParamEnum.VersionDateASC;
+				if(enumDcValue == DocumentAsyncSearchOrderParamDataContract.VersionDateDESC)
+						return DocumentAsyncSearchOrderParamEnum.VersionDateDESC;
 				
 					throw new System.NotSupportedException();	
 				}
@@ -304,10 +304,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 			{
 				// The mapping back to the contract has to mirror the one above so that the values
 				// round-trip.
-				if(enumValue == DocumentAsyncSearchOrderParamEnum.GuidDoc)
-					return DocumentAsyncSearchOrderParamDataContract.GuidDoc;
-				if(enumValue == DocumentAsyncSearchOrderParamEnum.CreationDate)
-					return DocumentAsyncSearchOrderParamDataContract.CreationDate;
+				if(enumValue == DocumentAsyncSearchOrderParamEnum.VersionDateASC)
+					return DocumentAsyncSearchOrderParamDataContract.VersionDateASC;
+				if(enumValue == DocumentAsyncSearchOrderParamEnum.VersionDateDESC)
+					return DocumentAsyncSearchOrderParamDataContract.VersionDateDESC;
 					
 					throw new System.NotSupportedException();
 			}
@@ -321,10 +321,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 			{
 				if(enumValue != null)
 				{
-					if(enumValue == DocumentAsyncSearchOrderParamEnum.GuidDoc)
-						return DocumentAsyncSearchOrderParamDataContract.GuidDoc;
-				if(enumValue == DocumentAsyncSearchOrderParamEnum.CreationDate)
-						return DocumentAsyncSearchOrderParamDataContract.CreationDate;
+					if(enumValue == DocumentAsyncSearchOrderParamEnum.VersionDateASC)
+						return DocumentAsyncSearchOrderParamDataContract.VersionDateASC;
+				if(enumValue == DocumentAsyncSearchOrderParamEnum.VersionDateDESC)
+						return DocumentAsyncSearchOrderParamDataContract.VersionDateDESC;
 				
 					throw new System.NotSupportedException();	
 				}
@@ -366,10 +366,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 			public static SearchDocumentsOrderParamEnum Transform(SearchDocumentsOrderParamDataContract enumDcValue)
 			{
 				// SearchDocuments sorting supports only FileName and CreationDate.
-				if(enumDcValue == SearchDocumentsOrderParamDataContract.FileName)
-					return SearchDocumentsOrderParamEnum.FileName;
-				if(enumDcValue == SearchDocumentsOrderParamDataContract.CreationDate)
-					return SearchDocumentsOrderParamEnum.CreationDate;
+				if(enumDcValue == SearchDocumentsOrderParamDataContract.IdASC)
+					return SearchDocumentsOrderParamEnum.IdASC;
+				if(enumDcValue == SearchDocumentsOrderParamDataContract.IdDESC)
+					return SearchDocumentsOrderParamEnum.IdDESC;
 					
 					throw new System.NotSupportedException();
 			}
@@ -385,10 +385,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 				// NotSupportedException.
 				if(enumDcValue != null)
 				{
-					if(enumDcValue == SearchDocumentsOrderParamDataContract.FileName)
-						return SearchDocumentsOrderParamEnum.FileName;
-				if(enumDcValue == SearchDocumentsOrderParamDataContract.CreationDate)
-						return SearchDocumentsOrderParamEnum.CreationDate;
+					if(enumDcValue == SearchDocumentsOrderParamDataContract.IdASC)
+						return SearchDocumentsOrderParamEnum.IdASC;
+				if(enumDcValue == SearchDocumentsOrderParamDataContract.IdDESC)
+						return SearchDocumentsOrderParamEnum.IdDESC;
 				
 					throw new System.NotSupportedException();	
 				}
@@ -430,10 +430,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 			{
 				// This must accept exactly the members that the contract-to-business overload
 				// returns.
-				if(enumValue == SearchDocumentsOrderParamEnum.FileName)
-					return SearchDocumentsOrderParamDataContract.FileName;
-				if(enumValue == SearchDocumentsOrderParamEnum.CreationDate)
-					return SearchDocumentsOrderParamDataContract.CreationDate;
+				if(enumValue == SearchDocumentsOrderParamEnum.IdASC)
+					return SearchDocumentsOrderParamDataContract.IdASC;
+				if(enumValue == SearchDocumentsOrderParamEnum.IdDESC)
+					return SearchDocumentsOrderParamDataContract.IdDESC;
 					
 					throw new System.NotSupportedException();
 			}
@@ -447,10 +447,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 			{
 				if(enumValue != null)
 				{
-					if(enumValue == SearchDocumentsOrderParamEnum.FileName)
-						return SearchDocumentsOrderParamDataContract.FileName;
-				if(enumValue == SearchDocumentsOrderParamEnum.CreationDate)
-						return SearchDocumentsOrderParamDataContract.CreationDate;
+					if(enumValue == SearchDocumentsOrderParamEnum.IdASC)
+						return SearchDocumentsOrderParamDataContract.IdASC;
+				if(enumValue == SearchDocumentsOrderParamEnum.IdDESC)
+						return SearchDocumentsOrderParamDataContract.IdDESC;
 				
 					throw new System.NotSupportedException();	
 				}
@@ -494,34 +494,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 				// Each contract member is mapped to the business member of the same name, compared
 				// by name and not by numeric value, so reordering either enum does not change the
 				// mapping.
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.GuidFileExtension)
-					return FileExtensionSearchOrderParamEnum.GuidFileExtension;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.Extension)
-					return FileExtensionSearchOrderParamEnum.Extension;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.ContentType)
-					return FileExtensionSearchOrderParamEnum.ContentType;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.IsDefault)
-					return FileExtensionSearchOrderParamEnum.IsDefault;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.Active)
-					return FileExtensionSearchOrderParamEnum.Active;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.Meta)
-					return FileExtensionSearchOrderParamEnum.Meta;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.CapTimeLine)
-					return FileExtensionSearchOrderParamEnum.CapTimeLine;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.ArchivedDate)
-					return FileExtensionSearchOrderParamEnum.ArchivedDate;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.ChildsOf)
-					return FileExtensionSearchOrderParamEnum.ChildsOf;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.Creator)
-					return FileExtensionSearchOrderParamEnum.Creator;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.CreationDate)
-					return FileExtensionSearchOrderParamEnum.CreationDate;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.GuidDoc)
-					return FileExtensionSearchOrderParamEnum.GuidDoc;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.IsPermanentlyStored)
-					return FileExtensionSearchOrderParamEnum.IsPermanentlyStored;
-				if(enumDcValue == FileExtensionSearchOrderParamDataContract.Description)
-					return FileExtensionSearchOrderParamEnum.Description;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.IconASC)
+					return FileExtensionSearchOrderParamEnum.IconASC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.IconDESC)
+					return FileExtensionSearchOrderParamEnum.IconDESC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.Icon_CZ_ASC)
+					return FileExtensionSearchOrderParamEnum.Icon_CZ_ASC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.Icon_CZ_DESC)
+					return FileExtensionSearchOrderParamEnum.Icon_CZ_DESC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.NameASC)
+					return FileExtensionSearchOrderParamEnum.NameASC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.NameDESC)
+					return FileExtensionSearchOrderParamEnum.NameDESC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.Name_CZ_ASC)
+					return FileExtensionSearchOrderParamEnum.Name_CZ_ASC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.Name_CZ_DESC)
+					return FileExtensionSearchOrderParamEnum.Name_CZ_DESC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.ExtensionASC)
+					return FileExtensionSearchOrderParamEnum.ExtensionASC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.ExtensionDESC)
+					return FileExtensionSearchOrderParamEnum.ExtensionDESC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.RestrictedASC)
+					return FileExtensionSearchOrderParamEnum.RestrictedASC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.RestrictedDESC)
+					return FileExtensionSearchOrderParamEnum.RestrictedDESC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.VersionDateASC)
+					return FileExtensionSearchOrderParamEnum.VersionDateASC;
+				if(enumDcValue == FileExtensionSearchOrderParamDataContract.VersionDateDESC)
+					return FileExtensionSearchOrderParamEnum.VersionDateDESC;
 				
 					// A file-extension sort value with no branch above, including any member added
 					// later, is rejected with NotSupportedException.

@@ -37,7 +37,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Globalsearch
         public static SystemObjectCUDListDataContract Transform(EntityList<SystemObject> list)
         {
             //Transform the entity list to a data contract list.
-            return TransformEntityListToCUDDataContractList(list,
+            return TransformEntityListToCUDDataContractList<SystemObjectCUDListDataContract, SystemObjectCreateDataContract, SystemObjectUpdateDataContract, Entities.Globalsearch.SystemObject>(list,
                             //Define how an entity can be transformed into an update data contract.
                             new Func<Entities.Globalsearch.SystemObject, SystemObjectUpdateDataContract>(TransformToUpdateAttributeGroup)
                 );
@@ -66,7 +66,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Globalsearch
         public static GlobalSearchResultsCUDListDataContract Transform(EntityList<GlobalSearchResults> list)
         {
             //Transform the entity list to a data contract list.
-            return TransformEntityListToCUDDataContractList(list,
+            return TransformEntityListToCUDDataContractList<GlobalSearchResultsCUDListDataContract, GlobalSearchResultsCreateDataContract, GlobalSearchResultsUpdateDataContract, Entities.Globalsearch.GlobalSearchResults>(list,
                             //Define how an entity can be transformed into an update data contract.
                             new Func<Entities.Globalsearch.GlobalSearchResults, GlobalSearchResultsUpdateDataContract>(TransformToUpdateAttributeGroup)
                 );

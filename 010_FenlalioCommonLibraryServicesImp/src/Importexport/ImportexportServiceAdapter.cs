@@ -1,3 +1,4 @@
+using static Fenlalio.CommonLibrary.SOA.SOAAdapter;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -1937,14 +1938,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Importexport
             // The two Transform delegates resolve by overload to the create-contract and
             // update-contract converters for mappings. Which one is used for which part of the CUD
             // list is decided by the base helper.
-            return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+            return TransformCUDDataContractListToEntityList<ImpExpConfigMappingCUDListDataContract, ImpExpConfigMappingCreateDataContract, ImpExpConfigMappingUpdateDataContract, ImpExpConfigMapping>(dc, Transform, Transform);
         }
 
         public static ImpExpConfigMappingCUDListDataContract Transform(EntityList<ImpExpConfigMapping> list)
         {
             // Outgoing CUD lists always use the update attribute group, so VersionNumber is
             // included for each item.
-            return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+            return TransformEntityListToCUDDataContractList<ImpExpConfigMappingCUDListDataContract, ImpExpConfigMappingCreateDataContract, ImpExpConfigMappingUpdateDataContract, ImpExpConfigMapping>(list, TransformToUpdateAttributeGroup);
         }
 
 
@@ -1952,12 +1953,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Importexport
         {
             // These are the create and update converters for configurations. The update path
             // carries VersionNumber, while the create path never sets it.
-            return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+            return TransformCUDDataContractListToEntityList<ImpExpConfigCUDListDataContract, ImpExpConfigCreateDataContract, ImpExpConfigUpdateDataContract, ImpExpConfig>(dc, Transform, Transform);
         }
 
         public static ImpExpConfigCUDListDataContract Transform(EntityList<ImpExpConfig> list)
         {
-            return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+            return TransformEntityListToCUDDataContractList<ImpExpConfigCUDListDataContract, ImpExpConfigCreateDataContract, ImpExpConfigUpdateDataContract, ImpExpConfig>(list, TransformToUpdateAttributeGroup);
         }
 
 
@@ -1965,12 +1966,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Importexport
         {
             // These are the create and update converters for entity properties, chosen by overload
             // resolution.
-            return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+            return TransformCUDDataContractListToEntityList<ImpExpConfigEntityPropertyCUDListDataContract, ImpExpConfigEntityPropertyCreateDataContract, ImpExpConfigEntityPropertyUpdateDataContract, ImpExpConfigEntityProperty>(dc, Transform, Transform);
         }
 
         public static ImpExpConfigEntityPropertyCUDListDataContract Transform(EntityList<ImpExpConfigEntityProperty> list)
         {
-            return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+            return TransformEntityListToCUDDataContractList<ImpExpConfigEntityPropertyCUDListDataContract, ImpExpConfigEntityPropertyCreateDataContract, ImpExpConfigEntityPropertyUpdateDataContract, ImpExpConfigEntityProperty>(list, TransformToUpdateAttributeGroup);
         }
 
         #endregion
@@ -1978,37 +1979,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Importexport
         #region Enum
         public static ImpExpConfigSearchOrderParamEnum Transform(ImpExpConfigSearchOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ByNameAsc)
+            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ObjectNameASC)
             {
-                return ImpExpConfigSearchOrderParamEnum.ByNameAsc;
+                return ImpExpConfigSearchOrderParamEnum.ObjectNameASC;
             }
-            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ByNameDesc)
+            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ObjectNameDESC)
             {
-                return ImpExpConfigSearchOrderParamEnum.ByNameDesc;
+                return ImpExpConfigSearchOrderParamEnum.ObjectNameDESC;
             }
-            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ByUserModificationDateAsc)
+            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.KeyOwnerASC)
             {
-                return ImpExpConfigSearchOrderParamEnum.ByUserModificationDateAsc;
+                return ImpExpConfigSearchOrderParamEnum.KeyOwnerASC;
             }
-            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ByUserModificationDateDesc)
+            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.KeyOwnerDESC)
             {
-                return ImpExpConfigSearchOrderParamEnum.ByUserModificationDateDesc;
+                return ImpExpConfigSearchOrderParamEnum.KeyOwnerDESC;
             }
-            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ByInternalCreationDateAsc)
+            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.IsPublicASC)
             {
-                return ImpExpConfigSearchOrderParamEnum.ByInternalCreationDateAsc;
+                return ImpExpConfigSearchOrderParamEnum.IsPublicASC;
             }
-            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ByInternalCreationDateDesc)
+            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.IsPublicDESC)
             {
-                return ImpExpConfigSearchOrderParamEnum.ByInternalCreationDateDesc;
+                return ImpExpConfigSearchOrderParamEnum.IsPublicDESC;
             }
-            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ByInternalModificationDateAsc)
+            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.VersionDateASC)
             {
-                return ImpExpConfigSearchOrderParamEnum.ByInternalModificationDateAsc;
+                return ImpExpConfigSearchOrderParamEnum.VersionDateASC;
             }
-            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.ByInternalModificationDateDesc)
+            if (enumDcValue == ImpExpConfigSearchOrderParamDataContract.VersionDateDESC)
             {
-                return ImpExpConfigSearchOrderParamEnum.ByInternalModificationDateDesc;
+                return ImpExpConfigSearchOrderParamEnum.VersionDateDESC;
             }
             // Any contract value without a matching branch throws, so a member added to one enum
             // must be added here and to the reverse mappings too, or searches ordered by it will
@@ -2020,37 +2021,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Importexport
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ByNameAsc)
+                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ObjectNameASC)
                 {
-                    return ImpExpConfigSearchOrderParamEnum.ByNameAsc;
+                    return ImpExpConfigSearchOrderParamEnum.ObjectNameASC;
                 }
-                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ByNameDesc)
+                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ObjectNameDESC)
                 {
-                    return ImpExpConfigSearchOrderParamEnum.ByNameDesc;
+                    return ImpExpConfigSearchOrderParamEnum.ObjectNameDESC;
                 }
-                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ByUserModificationDateAsc)
+                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.KeyOwnerASC)
                 {
-                    return ImpExpConfigSearchOrderParamEnum.ByUserModificationDateAsc;
+                    return ImpExpConfigSearchOrderParamEnum.KeyOwnerASC;
                 }
-                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ByUserModificationDateDesc)
+                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.KeyOwnerDESC)
                 {
-                    return ImpExpConfigSearchOrderParamEnum.ByUserModificationDateDesc;
+                    return ImpExpConfigSearchOrderParamEnum.KeyOwnerDESC;
                 }
-                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ByInternalCreationDateAsc)
+                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.IsPublicASC)
                 {
-                    return ImpExpConfigSearchOrderParamEnum.ByInternalCreationDateAsc;
+                    return ImpExpConfigSearchOrderParamEnum.IsPublicASC;
                 }
-                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ByInternalCreationDateDesc)
+                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.IsPublicDESC)
                 {
-                    return ImpExpConfigSearchOrderParamEnum.ByInternalCreationDateDesc;
+                    return ImpExpConfigSearchOrderParamEnum.IsPublicDESC;
                 }
-                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ByInternalModificationDateAsc)
+                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.VersionDateASC)
                 {
-                    return ImpExpConfigSearchOrderParamEnum.ByInternalModificationDateAsc;
+                    return ImpExpConfigSearchOrderParamEnum.VersionDateASC;
                 }
-                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.ByInternalModificationDateDesc)
+                if (enumDcValue.Value == ImpExpConfigSearchOrderParamDataContract.VersionDateDESC)
                 {
-                    return ImpExpConfigSearchOrderParamEnum.ByInternalModificationDateDesc;
+                    return ImpExpConfigSearchOrderParamEnum.VersionDateDESC;
                 }
                 // A null input returns null, but a non-null value that is not listed still throws,
                 // as in the non-nullable overload.
@@ -2081,37 +2082,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Importexport
 
         public static ImpExpConfigSearchOrderParamDataContract Transform(ImpExpConfigSearchOrderParamEnum enumValue)
         {
-            if (enumValue == ImpExpConfigSearchOrderParamEnum.ByNameAsc)
+            if (enumValue == ImpExpConfigSearchOrderParamEnum.ObjectNameASC)
             {
-                return ImpExpConfigSearchOrderParamDataContract.ByNameAsc;
+                return ImpExpConfigSearchOrderParamDataContract.ObjectNameASC;
             }
-            if (enumValue == ImpExpConfigSearchOrderParamEnum.ByNameDesc)
+            if (enumValue == ImpExpConfigSearchOrderParamEnum.ObjectNameDESC)
             {
-                return ImpExpConfigSearchOrderParamDataContract.ByNameDesc;
+                return ImpExpConfigSearchOrderParamDataContract.ObjectNameDESC;
             }
-            if (enumValue == ImpExpConfigSearchOrderParamEnum.ByUserModificationDateAsc)
+            if (enumValue == ImpExpConfigSearchOrderParamEnum.KeyOwnerASC)
             {
-                return ImpExpConfigSearchOrderParamDataContract.ByUserModificationDateAsc;
+                return ImpExpConfigSearchOrderParamDataContract.KeyOwnerASC;
             }
-            if (enumValue == ImpExpConfigSearchOrderParamEnum.ByUserModificationDateDesc)
+            if (enumValue == ImpExpConfigSearchOrderParamEnum.KeyOwnerDESC)
             {
-                return ImpExpConfigSearchOrderParamDataContract.ByUserModificationDateDesc;
+                return ImpExpConfigSearchOrderParamDataContract.KeyOwnerDESC;
             }
-            if (enumValue == ImpExpConfigSearchOrderParamEnum.ByInternalCreationDateAsc)
+            if (enumValue == ImpExpConfigSearchOrderParamEnum.IsPublicASC)
             {
-                return ImpExpConfigSearchOrderParamDataContract.ByInternalCreationDateAsc;
+                return ImpExpConfigSearchOrderParamDataContract.IsPublicASC;
             }
-            if (enumValue == ImpExpConfigSearchOrderParamEnum.ByInternalCreationDateDesc)
+            if (enumValue == ImpExpConfigSearchOrderParamEnum.IsPublicDESC)
             {
-                return ImpExpConfigSearchOrderParamDataContract.ByInternalCreationDateDesc;
+                return ImpExpConfigSearchOrderParamDataContract.IsPublicDESC;
             }
-            if (enumValue == ImpExpConfigSearchOrderParamEnum.ByInternalModificationDateAsc)
+            if (enumValue == ImpExpConfigSearchOrderParamEnum.VersionDateASC)
             {
-                return ImpExpConfigSearchOrderParamDataContract.ByInternalModificationDateAsc;
+                return ImpExpConfigSearchOrderParamDataContract.VersionDateASC;
             }
-            if (enumValue == ImpExpConfigSearchOrderParamEnum.ByInternalModificationDateDesc)
+            if (enumValue == ImpExpConfigSearchOrderParamEnum.VersionDateDESC)
             {
-                return ImpExpConfigSearchOrderParamDataContract.ByInternalModificationDateDesc;
+                return ImpExpConfigSearchOrderParamDataContract.VersionDateDESC;
             }
             // This is the reverse of the data-contract-to-enum mapping. Both must keep the same
             // eight members.
@@ -2122,37 +2123,37 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Importexport
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ByNameAsc)
+                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ObjectNameASC)
                 {
-                    return ImpExpConfigSearchOrderParamDataContract.ByNameAsc;
+                    return ImpExpConfigSearchOrderParamDataContract.ObjectNameASC;
                 }
-                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ByNameDesc)
+                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ObjectNameDESC)
                 {
-                    return ImpExpConfigSearchOrderParamDataContract.ByNameDesc;
+                    return ImpExpConfigSearchOrderParamDataContract.ObjectNameDESC;
                 }
-                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ByUserModificationDateAsc)
+                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.KeyOwnerASC)
                 {
-                    return ImpExpConfigSearchOrderParamDataContract.ByUserModificationDateAsc;
+                    return ImpExpConfigSearchOrderParamDataContract.KeyOwnerASC;
                 }
-                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ByUserModificationDateDesc)
+                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.KeyOwnerDESC)
                 {
-                    return ImpExpConfigSearchOrderParamDataContract.ByUserModificationDateDesc;
+                    return ImpExpConfigSearchOrderParamDataContract.KeyOwnerDESC;
                 }
-                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ByInternalCreationDateAsc)
+                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.IsPublicASC)
                 {
-                    return ImpExpConfigSearchOrderParamDataContract.ByInternalCreationDateAsc;
+                    return ImpExpConfigSearchOrderParamDataContract.IsPublicASC;
                 }
-                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ByInternalCreationDateDesc)
+                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.IsPublicDESC)
                 {
-                    return ImpExpConfigSearchOrderParamDataContract.ByInternalCreationDateDesc;
+                    return ImpExpConfigSearchOrderParamDataContract.IsPublicDESC;
                 }
-                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ByInternalModificationDateAsc)
+                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.VersionDateASC)
                 {
-                    return ImpExpConfigSearchOrderParamDataContract.ByInternalModificationDateAsc;
+                    return ImpExpConfigSearchOrderParamDataContract.VersionDateASC;
                 }
-                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.ByInternalModificationDateDesc)
+                if (enumValue.Value == ImpExpConfigSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return ImpExpConfigSearchOrderParamDataContract.ByInternalModificationDateDesc;
+                    return ImpExpConfigSearchOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }

@@ -1458,17 +1458,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Indexing
         /// </summary>
         public static Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum Transform(Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract enumDcValue)
         {
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.IndexData)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.GlobalAndManagement)
             {
-                return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.IndexData;
+                return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.GlobalAndManagement;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.FullPermission)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.Global)
             {
-                return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.FullPermission;
+                return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.Global;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.OnlyUsers)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.Management)
             {
-                return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.OnlyUsers;
+                return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.Management;
             }
             throw new NotSupportedException();
         }
@@ -1481,17 +1481,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Indexing
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.IndexData)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.GlobalAndManagement)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.IndexData;
+                    return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.GlobalAndManagement;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.FullPermission)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.Global)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.FullPermission;
+                    return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.Global;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.OnlyUsers)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.Management)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.OnlyUsers;
+                    return Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.Management;
                 }
                 throw new NotSupportedException();
             }
@@ -1526,17 +1526,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Indexing
         /// </summary>
         public static Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract Transform(Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum enumValue)
         {
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.IndexData)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.GlobalAndManagement)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.IndexData;
+                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.GlobalAndManagement;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.FullPermission)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.Global)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.FullPermission;
+                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.Global;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.OnlyUsers)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.Management)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.OnlyUsers;
+                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.Management;
             }
             throw new NotSupportedException();
         }
@@ -1548,17 +1548,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Indexing
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.IndexData)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.GlobalAndManagement)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.IndexData;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.GlobalAndManagement;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.FullPermission)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.Global)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.FullPermission;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.Global;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.OnlyUsers)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.GlobalIndexSearchVisibilityTypeEnum.Management)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.OnlyUsers;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.GlobalIndexSearchVisibilityTypeDataContract.Management;
                 }
                 throw new NotSupportedException();
             }
@@ -1599,17 +1599,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Indexing
             {
                 return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Create;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Update)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.ReIndex)
             {
-                return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Update;
+                return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.ReIndex;
             }
             if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Delete)
             {
                 return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Delete;
             }
-            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.DoNothing)
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.None)
             {
-                return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.DoNothing;
+                return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.None;
             }
             throw new NotSupportedException();
         }
@@ -1625,17 +1625,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Indexing
                 {
                     return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Create;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Update)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.ReIndex)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Update;
+                    return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.ReIndex;
                 }
                 if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Delete)
                 {
                     return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Delete;
                 }
-                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.DoNothing)
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.None)
                 {
-                    return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.DoNothing;
+                    return Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.None;
                 }
                 throw new NotSupportedException();
             }
@@ -1671,17 +1671,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Indexing
             {
                 return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Create;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Update)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.ReIndex)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Update;
+                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.ReIndex;
             }
             if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Delete)
             {
                 return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Delete;
             }
-            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.DoNothing)
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.None)
             {
-                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.DoNothing;
+                return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.None;
             }
             throw new NotSupportedException();
         }
@@ -1697,17 +1697,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Indexing
                 {
                     return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Create;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Update)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.ReIndex)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Update;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.ReIndex;
                 }
                 if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.Delete)
                 {
                     return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.Delete;
                 }
-                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.DoNothing)
+                if (enumValue.Value == Fenlalio.CommonLibrary.Entities.Indexing.NIEIndexActionEnum.None)
                 {
-                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.DoNothing;
+                    return Fenlalio.CommonLibrary.Services.Contracts.Indexing.NIEIndexActionDataContract.None;
                 }
                 throw new NotSupportedException();
             }

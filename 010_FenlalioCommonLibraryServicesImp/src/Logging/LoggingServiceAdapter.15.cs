@@ -23,117 +23,117 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         {
             // The order of the checks does not matter, because each value matches only one branch.
             // The Asc and Desc pairs are grouped only to make them easier to read.
-            if (enumDcValue == POTSearchOrderParamDataContract.ByDocIndex_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.SessionIDASC)
             {
-                return POTSearchOrderParamEnum.ByDocIndex_Asc;
+                return POTSearchOrderParamEnum.SessionIDASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByDocIndex_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.SessionIDDESC)
             {
-                return POTSearchOrderParamEnum.ByDocIndex_Desc;
+                return POTSearchOrderParamEnum.SessionIDDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByEndTimestamp_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.CompanyCodeASC)
             {
-                return POTSearchOrderParamEnum.ByEndTimestamp_Asc;
+                return POTSearchOrderParamEnum.CompanyCodeASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByEndTimestamp_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.CompanyCodeDESC)
             {
-                return POTSearchOrderParamEnum.ByEndTimestamp_Desc;
+                return POTSearchOrderParamEnum.CompanyCodeDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByOperationName_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.UserCodeASC)
             {
-                return POTSearchOrderParamEnum.ByOperationName_Asc;
+                return POTSearchOrderParamEnum.UserCodeASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByOperationName_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.UserCodeDESC)
             {
-                return POTSearchOrderParamEnum.ByOperationName_Desc;
+                return POTSearchOrderParamEnum.UserCodeDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.BySpHandle_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.RemoteHostAddressASC)
             {
-                return POTSearchOrderParamEnum.BySpHandle_Asc;
+                return POTSearchOrderParamEnum.RemoteHostAddressASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.BySpHandle_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.RemoteHostAddressDESC)
             {
-                return POTSearchOrderParamEnum.BySpHandle_Desc;
+                return POTSearchOrderParamEnum.RemoteHostAddressDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByStartTimestamp_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.FrontEndAddressASC)
             {
-                return POTSearchOrderParamEnum.ByStartTimestamp_Asc;
+                return POTSearchOrderParamEnum.FrontEndAddressASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByStartTimestamp_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.FrontEndAddressDESC)
             {
-                return POTSearchOrderParamEnum.ByStartTimestamp_Desc;
+                return POTSearchOrderParamEnum.FrontEndAddressDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByTotalDuration_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.BackEndAddressASC)
             {
-                return POTSearchOrderParamEnum.ByTotalDuration_Asc;
+                return POTSearchOrderParamEnum.BackEndAddressASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByTotalDuration_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.BackEndAddressDESC)
             {
-                return POTSearchOrderParamEnum.ByTotalDuration_Desc;
+                return POTSearchOrderParamEnum.BackEndAddressDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByTxConnDuration_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.EventDateASC)
             {
-                return POTSearchOrderParamEnum.ByTxConnDuration_Asc;
+                return POTSearchOrderParamEnum.EventDateASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByTxConnDuration_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.EventDateDESC)
             {
-                return POTSearchOrderParamEnum.ByTxConnDuration_Desc;
+                return POTSearchOrderParamEnum.EventDateDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByTxOperationDuration_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.FailureReasonASC)
             {
-                return POTSearchOrderParamEnum.ByTxOperationDuration_Asc;
+                return POTSearchOrderParamEnum.FailureReasonASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByTxOperationDuration_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.FailureReasonDESC)
             {
-                return POTSearchOrderParamEnum.ByTxOperationDuration_Desc;
+                return POTSearchOrderParamEnum.FailureReasonDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByTxQueryDuration_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.ResultTypeASC)
             {
-                return POTSearchOrderParamEnum.ByTxQueryDuration_Asc;
+                return POTSearchOrderParamEnum.ResultTypeASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByTxQueryDuration_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.ResultTypeDESC)
             {
-                return POTSearchOrderParamEnum.ByTxQueryDuration_Desc;
+                return POTSearchOrderParamEnum.ResultTypeDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByUor_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.ProcessCodeBuyerSideASC)
             {
-                return POTSearchOrderParamEnum.ByUor_Asc;
+                return POTSearchOrderParamEnum.ProcessCodeBuyerSideASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByUor_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.ProcessCodeBuyerSideDESC)
             {
-                return POTSearchOrderParamEnum.ByUor_Desc;
+                return POTSearchOrderParamEnum.ProcessCodeBuyerSideDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByWorkerThreadId_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.ProcessCodeSupplierSideASC)
             {
-                return POTSearchOrderParamEnum.ByWorkerThreadId_Asc;
+                return POTSearchOrderParamEnum.ProcessCodeSupplierSideASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByWorkerThreadId_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.ProcessCodeSupplierSideDESC)
             {
-                return POTSearchOrderParamEnum.ByWorkerThreadId_Desc;
+                return POTSearchOrderParamEnum.ProcessCodeSupplierSideDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByWorkerThreadStartTimestamp_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.DocumentIdentifierASC)
             {
-                return POTSearchOrderParamEnum.ByWorkerThreadStartTimestamp_Asc;
+                return POTSearchOrderParamEnum.DocumentIdentifierASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByWorkerThreadStartTimestamp_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.DocumentIdentifierDESC)
             {
-                return POTSearchOrderParamEnum.ByWorkerThreadStartTimestamp_Desc;
+                return POTSearchOrderParamEnum.DocumentIdentifierDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByWorkerThreadEndTimestamp_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.DocumentTypeASC)
             {
-                return POTSearchOrderParamEnum.ByWorkerThreadEndTimestamp_Asc;
+                return POTSearchOrderParamEnum.DocumentTypeASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByWorkerThreadEndTimestamp_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.DocumentTypeDESC)
             {
-                return POTSearchOrderParamEnum.ByWorkerThreadEndTimestamp_Desc;
+                return POTSearchOrderParamEnum.DocumentTypeDESC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByWorkerThreadTotalDuration_Asc)
+            if (enumDcValue == POTSearchOrderParamDataContract.EventNumberASC)
             {
-                return POTSearchOrderParamEnum.ByWorkerThreadTotalDuration_Asc;
+                return POTSearchOrderParamEnum.EventNumberASC;
             }
-            if (enumDcValue == POTSearchOrderParamDataContract.ByWorkerThreadTotalDuration_Desc)
+            if (enumDcValue == POTSearchOrderParamDataContract.EventNumberDESC)
             {
-                return POTSearchOrderParamEnum.ByWorkerThreadTotalDuration_Desc;
+                return POTSearchOrderParamEnum.EventNumberDESC;
             }
 
             // This is reached by any value with no branch above. That includes a member added
@@ -156,117 +156,117 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                 // This repeats the mapping of the non-nullable overload branch by branch. If a
                 // member is added or renamed, both overloads must be changed together or they will
                 // disagree.
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByDocIndex_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.SessionIDASC)
                 {
-                    return POTSearchOrderParamEnum.ByDocIndex_Asc;
+                    return POTSearchOrderParamEnum.SessionIDASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByDocIndex_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.SessionIDDESC)
                 {
-                    return POTSearchOrderParamEnum.ByDocIndex_Desc;
+                    return POTSearchOrderParamEnum.SessionIDDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByEndTimestamp_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.CompanyCodeASC)
                 {
-                    return POTSearchOrderParamEnum.ByEndTimestamp_Asc;
+                    return POTSearchOrderParamEnum.CompanyCodeASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByEndTimestamp_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.CompanyCodeDESC)
                 {
-                    return POTSearchOrderParamEnum.ByEndTimestamp_Desc;
+                    return POTSearchOrderParamEnum.CompanyCodeDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByOperationName_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.UserCodeASC)
                 {
-                    return POTSearchOrderParamEnum.ByOperationName_Asc;
+                    return POTSearchOrderParamEnum.UserCodeASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByOperationName_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.UserCodeDESC)
                 {
-                    return POTSearchOrderParamEnum.ByOperationName_Desc;
+                    return POTSearchOrderParamEnum.UserCodeDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.BySpHandle_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.RemoteHostAddressASC)
                 {
-                    return POTSearchOrderParamEnum.BySpHandle_Asc;
+                    return POTSearchOrderParamEnum.RemoteHostAddressASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.BySpHandle_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.RemoteHostAddressDESC)
                 {
-                    return POTSearchOrderParamEnum.BySpHandle_Desc;
+                    return POTSearchOrderParamEnum.RemoteHostAddressDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByStartTimestamp_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.FrontEndAddressASC)
                 {
-                    return POTSearchOrderParamEnum.ByStartTimestamp_Asc;
+                    return POTSearchOrderParamEnum.FrontEndAddressASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByStartTimestamp_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.FrontEndAddressDESC)
                 {
-                    return POTSearchOrderParamEnum.ByStartTimestamp_Desc;
+                    return POTSearchOrderParamEnum.FrontEndAddressDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByTotalDuration_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.BackEndAddressASC)
                 {
-                    return POTSearchOrderParamEnum.ByTotalDuration_Asc;
+                    return POTSearchOrderParamEnum.BackEndAddressASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByTotalDuration_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.BackEndAddressDESC)
                 {
-                    return POTSearchOrderParamEnum.ByTotalDuration_Desc;
+                    return POTSearchOrderParamEnum.BackEndAddressDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByTxConnDuration_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.EventDateASC)
                 {
-                    return POTSearchOrderParamEnum.ByTxConnDuration_Asc;
+                    return POTSearchOrderParamEnum.EventDateASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByTxConnDuration_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.EventDateDESC)
                 {
-                    return POTSearchOrderParamEnum.ByTxConnDuration_Desc;
+                    return POTSearchOrderParamEnum.EventDateDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByTxOperationDuration_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.FailureReasonASC)
                 {
-                    return POTSearchOrderParamEnum.ByTxOperationDuration_Asc;
+                    return POTSearchOrderParamEnum.FailureReasonASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByTxOperationDuration_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.FailureReasonDESC)
                 {
-                    return POTSearchOrderParamEnum.ByTxOperationDuration_Desc;
+                    return POTSearchOrderParamEnum.FailureReasonDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByTxQueryDuration_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.ResultTypeASC)
                 {
-                    return POTSearchOrderParamEnum.ByTxQueryDuration_Asc;
+                    return POTSearchOrderParamEnum.ResultTypeASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByTxQueryDuration_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.ResultTypeDESC)
                 {
-                    return POTSearchOrderParamEnum.ByTxQueryDuration_Desc;
+                    return POTSearchOrderParamEnum.ResultTypeDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByUor_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.ProcessCodeBuyerSideASC)
                 {
-                    return POTSearchOrderParamEnum.ByUor_Asc;
+                    return POTSearchOrderParamEnum.ProcessCodeBuyerSideASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByUor_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.ProcessCodeBuyerSideDESC)
                 {
-                    return POTSearchOrderParamEnum.ByUor_Desc;
+                    return POTSearchOrderParamEnum.ProcessCodeBuyerSideDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByWorkerThreadId_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.ProcessCodeSupplierSideASC)
                 {
-                    return POTSearchOrderParamEnum.ByWorkerThreadId_Asc;
+                    return POTSearchOrderParamEnum.ProcessCodeSupplierSideASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByWorkerThreadId_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.ProcessCodeSupplierSideDESC)
                 {
-                    return POTSearchOrderParamEnum.ByWorkerThreadId_Desc;
+                    return POTSearchOrderParamEnum.ProcessCodeSupplierSideDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByWorkerThreadStartTimestamp_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.DocumentIdentifierASC)
                 {
-                    return POTSearchOrderParamEnum.ByWorkerThreadStartTimestamp_Asc;
+                    return POTSearchOrderParamEnum.DocumentIdentifierASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByWorkerThreadStartTimestamp_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.DocumentIdentifierDESC)
                 {
-                    return POTSearchOrderParamEnum.ByWorkerThreadStartTimestamp_Desc;
+                    return POTSearchOrderParamEnum.DocumentIdentifierDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByWorkerThreadEndTimestamp_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.DocumentTypeASC)
                 {
-                    return POTSearchOrderParamEnum.ByWorkerThreadEndTimestamp_Asc;
+                    return POTSearchOrderParamEnum.DocumentTypeASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByWorkerThreadEndTimestamp_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.DocumentTypeDESC)
                 {
-                    return POTSearchOrderParamEnum.ByWorkerThreadEndTimestamp_Desc;
+                    return POTSearchOrderParamEnum.DocumentTypeDESC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByWorkerThreadTotalDuration_Asc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.EventNumberASC)
                 {
-                    return POTSearchOrderParamEnum.ByWorkerThreadTotalDuration_Asc;
+                    return POTSearchOrderParamEnum.EventNumberASC;
                 }
-                if (enumDcValue.Value == POTSearchOrderParamDataContract.ByWorkerThreadTotalDuration_Desc)
+                if (enumDcValue.Value == POTSearchOrderParamDataContract.EventNumberDESC)
                 {
-                    return POTSearchOrderParamEnum.ByWorkerThreadTotalDuration_Desc;
+                    return POTSearchOrderParamEnum.EventNumberDESC;
                 }
 
                 // A present but unmapped value throws here. It does not fall through to the null
@@ -322,117 +322,117 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             // Every business member listed here must have a contract member of the same name.
             // Otherwise this line would not compile. A member that exists only in the business
             // enum is caught by the throw below instead.
-            if (enumValue == POTSearchOrderParamEnum.ByDocIndex_Asc)
+            if (enumValue == POTSearchOrderParamEnum.SessionIDASC)
             {
-                return POTSearchOrderParamDataContract.ByDocIndex_Asc;
+                return POTSearchOrderParamDataContract.SessionIDASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByDocIndex_Desc)
+            if (enumValue == POTSearchOrderParamEnum.SessionIDDESC)
             {
-                return POTSearchOrderParamDataContract.ByDocIndex_Desc;
+                return POTSearchOrderParamDataContract.SessionIDDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByEndTimestamp_Asc)
+            if (enumValue == POTSearchOrderParamEnum.CompanyCodeASC)
             {
-                return POTSearchOrderParamDataContract.ByEndTimestamp_Asc;
+                return POTSearchOrderParamDataContract.CompanyCodeASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByEndTimestamp_Desc)
+            if (enumValue == POTSearchOrderParamEnum.CompanyCodeDESC)
             {
-                return POTSearchOrderParamDataContract.ByEndTimestamp_Desc;
+                return POTSearchOrderParamDataContract.CompanyCodeDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByOperationName_Asc)
+            if (enumValue == POTSearchOrderParamEnum.UserCodeASC)
             {
-                return POTSearchOrderParamDataContract.ByOperationName_Asc;
+                return POTSearchOrderParamDataContract.UserCodeASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByOperationName_Desc)
+            if (enumValue == POTSearchOrderParamEnum.UserCodeDESC)
             {
-                return POTSearchOrderParamDataContract.ByOperationName_Desc;
+                return POTSearchOrderParamDataContract.UserCodeDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.BySpHandle_Asc)
+            if (enumValue == POTSearchOrderParamEnum.RemoteHostAddressASC)
             {
-                return POTSearchOrderParamDataContract.BySpHandle_Asc;
+                return POTSearchOrderParamDataContract.RemoteHostAddressASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.BySpHandle_Desc)
+            if (enumValue == POTSearchOrderParamEnum.RemoteHostAddressDESC)
             {
-                return POTSearchOrderParamDataContract.BySpHandle_Desc;
+                return POTSearchOrderParamDataContract.RemoteHostAddressDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByStartTimestamp_Asc)
+            if (enumValue == POTSearchOrderParamEnum.FrontEndAddressASC)
             {
-                return POTSearchOrderParamDataContract.ByStartTimestamp_Asc;
+                return POTSearchOrderParamDataContract.FrontEndAddressASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByStartTimestamp_Desc)
+            if (enumValue == POTSearchOrderParamEnum.FrontEndAddressDESC)
             {
-                return POTSearchOrderParamDataContract.ByStartTimestamp_Desc;
+                return POTSearchOrderParamDataContract.FrontEndAddressDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByTotalDuration_Asc)
+            if (enumValue == POTSearchOrderParamEnum.BackEndAddressASC)
             {
-                return POTSearchOrderParamDataContract.ByTotalDuration_Asc;
+                return POTSearchOrderParamDataContract.BackEndAddressASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByTotalDuration_Desc)
+            if (enumValue == POTSearchOrderParamEnum.BackEndAddressDESC)
             {
-                return POTSearchOrderParamDataContract.ByTotalDuration_Desc;
+                return POTSearchOrderParamDataContract.BackEndAddressDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByTxConnDuration_Asc)
+            if (enumValue == POTSearchOrderParamEnum.EventDateASC)
             {
-                return POTSearchOrderParamDataContract.ByTxConnDuration_Asc;
+                return POTSearchOrderParamDataContract.EventDateASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByTxConnDuration_Desc)
+            if (enumValue == POTSearchOrderParamEnum.EventDateDESC)
             {
-                return POTSearchOrderParamDataContract.ByTxConnDuration_Desc;
+                return POTSearchOrderParamDataContract.EventDateDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByTxOperationDuration_Asc)
+            if (enumValue == POTSearchOrderParamEnum.FailureReasonASC)
             {
-                return POTSearchOrderParamDataContract.ByTxOperationDuration_Asc;
+                return POTSearchOrderParamDataContract.FailureReasonASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByTxOperationDuration_Desc)
+            if (enumValue == POTSearchOrderParamEnum.FailureReasonDESC)
             {
-                return POTSearchOrderParamDataContract.ByTxOperationDuration_Desc;
+                return POTSearchOrderParamDataContract.FailureReasonDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByTxQueryDuration_Asc)
+            if (enumValue == POTSearchOrderParamEnum.ResultTypeASC)
             {
-                return POTSearchOrderParamDataContract.ByTxQueryDuration_Asc;
+                return POTSearchOrderParamDataContract.ResultTypeASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByTxQueryDuration_Desc)
+            if (enumValue == POTSearchOrderParamEnum.ResultTypeDESC)
             {
-                return POTSearchOrderParamDataContract.ByTxQueryDuration_Desc;
+                return POTSearchOrderParamDataContract.ResultTypeDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByUor_Asc)
+            if (enumValue == POTSearchOrderParamEnum.ProcessCodeBuyerSideASC)
             {
-                return POTSearchOrderParamDataContract.ByUor_Asc;
+                return POTSearchOrderParamDataContract.ProcessCodeBuyerSideASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByUor_Desc)
+            if (enumValue == POTSearchOrderParamEnum.ProcessCodeBuyerSideDESC)
             {
-                return POTSearchOrderParamDataContract.ByUor_Desc;
+                return POTSearchOrderParamDataContract.ProcessCodeBuyerSideDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByWorkerThreadId_Asc)
+            if (enumValue == POTSearchOrderParamEnum.ProcessCodeSupplierSideASC)
             {
-                return POTSearchOrderParamDataContract.ByWorkerThreadId_Asc;
+                return POTSearchOrderParamDataContract.ProcessCodeSupplierSideASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByWorkerThreadId_Desc)
+            if (enumValue == POTSearchOrderParamEnum.ProcessCodeSupplierSideDESC)
             {
-                return POTSearchOrderParamDataContract.ByWorkerThreadId_Desc;
+                return POTSearchOrderParamDataContract.ProcessCodeSupplierSideDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByWorkerThreadStartTimestamp_Asc)
+            if (enumValue == POTSearchOrderParamEnum.DocumentIdentifierASC)
             {
-                return POTSearchOrderParamDataContract.ByWorkerThreadStartTimestamp_Asc;
+                return POTSearchOrderParamDataContract.DocumentIdentifierASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByWorkerThreadStartTimestamp_Desc)
+            if (enumValue == POTSearchOrderParamEnum.DocumentIdentifierDESC)
             {
-                return POTSearchOrderParamDataContract.ByWorkerThreadStartTimestamp_Desc;
+                return POTSearchOrderParamDataContract.DocumentIdentifierDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByWorkerThreadEndTimestamp_Asc)
+            if (enumValue == POTSearchOrderParamEnum.DocumentTypeASC)
             {
-                return POTSearchOrderParamDataContract.ByWorkerThreadEndTimestamp_Asc;
+                return POTSearchOrderParamDataContract.DocumentTypeASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByWorkerThreadEndTimestamp_Desc)
+            if (enumValue == POTSearchOrderParamEnum.DocumentTypeDESC)
             {
-                return POTSearchOrderParamDataContract.ByWorkerThreadEndTimestamp_Desc;
+                return POTSearchOrderParamDataContract.DocumentTypeDESC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByWorkerThreadTotalDuration_Asc)
+            if (enumValue == POTSearchOrderParamEnum.EventNumberASC)
             {
-                return POTSearchOrderParamDataContract.ByWorkerThreadTotalDuration_Asc;
+                return POTSearchOrderParamDataContract.EventNumberASC;
             }
-            if (enumValue == POTSearchOrderParamEnum.ByWorkerThreadTotalDuration_Desc)
+            if (enumValue == POTSearchOrderParamEnum.EventNumberDESC)
             {
-                return POTSearchOrderParamDataContract.ByWorkerThreadTotalDuration_Desc;
+                return POTSearchOrderParamDataContract.EventNumberDESC;
             }
 
             // An unmapped business value is rejected here rather than sent to a client. The client

@@ -19,117 +19,117 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             {
                 return null;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.OrgUnitName)
+            else if (enumValue.Value == POTSearchOrderParamEnum.SessionIDASC)
             {
-                return POTSearchOrderParamDataContract.OrgUnitName;
+                return POTSearchOrderParamDataContract.SessionIDASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.OrgUnitName_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.SessionIDDESC)
             {
-                return POTSearchOrderParamDataContract.OrgUnitName_REV;
+                return POTSearchOrderParamDataContract.SessionIDDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.ClassificationItemName)
+            else if (enumValue.Value == POTSearchOrderParamEnum.CompanyCodeASC)
             {
-                return POTSearchOrderParamDataContract.ClassificationItemName;
+                return POTSearchOrderParamDataContract.CompanyCodeASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.ClassificationItemName_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.CompanyCodeDESC)
             {
-                return POTSearchOrderParamDataContract.ClassificationItemName_REV;
+                return POTSearchOrderParamDataContract.CompanyCodeDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.AffectedEntity)
+            else if (enumValue.Value == POTSearchOrderParamEnum.UserCodeASC)
             {
-                return POTSearchOrderParamDataContract.AffectedEntity;
+                return POTSearchOrderParamDataContract.UserCodeASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.AffectedEntity_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.UserCodeDESC)
             {
-                return POTSearchOrderParamDataContract.AffectedEntity_REV;
+                return POTSearchOrderParamDataContract.UserCodeDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.EntryOrgUnitName)
+            else if (enumValue.Value == POTSearchOrderParamEnum.RemoteHostAddressASC)
             {
-                return POTSearchOrderParamDataContract.EntryOrgUnitName;
+                return POTSearchOrderParamDataContract.RemoteHostAddressASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.EntryOrgUnitName_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.RemoteHostAddressDESC)
             {
-                return POTSearchOrderParamDataContract.EntryOrgUnitName_REV;
+                return POTSearchOrderParamDataContract.RemoteHostAddressDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.AdditionalInfo)
+            else if (enumValue.Value == POTSearchOrderParamEnum.FrontEndAddressASC)
             {
-                return POTSearchOrderParamDataContract.AdditionalInfo;
+                return POTSearchOrderParamDataContract.FrontEndAddressASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.AdditionalInfo_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.FrontEndAddressDESC)
             {
-                return POTSearchOrderParamDataContract.AdditionalInfo_REV;
+                return POTSearchOrderParamDataContract.FrontEndAddressDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.UserName)
+            else if (enumValue.Value == POTSearchOrderParamEnum.BackEndAddressASC)
             {
-                return POTSearchOrderParamDataContract.UserName;
+                return POTSearchOrderParamDataContract.BackEndAddressASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.UserName_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.BackEndAddressDESC)
             {
-                return POTSearchOrderParamDataContract.UserName_REV;
+                return POTSearchOrderParamDataContract.BackEndAddressDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.EntryDate)
+            else if (enumValue.Value == POTSearchOrderParamEnum.EventDateASC)
             {
-                return POTSearchOrderParamDataContract.EntryDate;
+                return POTSearchOrderParamDataContract.EventDateASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.EntryDate_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.EventDateDESC)
             {
-                return POTSearchOrderParamDataContract.EntryDate_REV;
+                return POTSearchOrderParamDataContract.EventDateDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.IPAddress)
+            else if (enumValue.Value == POTSearchOrderParamEnum.FailureReasonASC)
             {
-                return POTSearchOrderParamDataContract.IPAddress;
+                return POTSearchOrderParamDataContract.FailureReasonASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.IPAddress_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.FailureReasonDESC)
             {
-                return POTSearchOrderParamDataContract.IPAddress_REV;
+                return POTSearchOrderParamDataContract.FailureReasonDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.CookieGUID)
+            else if (enumValue.Value == POTSearchOrderParamEnum.ResultTypeASC)
             {
-                return POTSearchOrderParamDataContract.CookieGUID;
+                return POTSearchOrderParamDataContract.ResultTypeASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.CookieGUID_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.ResultTypeDESC)
             {
-                return POTSearchOrderParamDataContract.CookieGUID_REV;
+                return POTSearchOrderParamDataContract.ResultTypeDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.Module)
+            else if (enumValue.Value == POTSearchOrderParamEnum.ProcessCodeBuyerSideASC)
             {
-                return POTSearchOrderParamDataContract.Module;
+                return POTSearchOrderParamDataContract.ProcessCodeBuyerSideASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.Module_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.ProcessCodeBuyerSideDESC)
             {
-                return POTSearchOrderParamDataContract.Module_REV;
+                return POTSearchOrderParamDataContract.ProcessCodeBuyerSideDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.Action)
+            else if (enumValue.Value == POTSearchOrderParamEnum.ProcessCodeSupplierSideASC)
             {
-                return POTSearchOrderParamDataContract.Action;
+                return POTSearchOrderParamDataContract.ProcessCodeSupplierSideASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.Action_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.ProcessCodeSupplierSideDESC)
             {
-                return POTSearchOrderParamDataContract.Action_REV;
+                return POTSearchOrderParamDataContract.ProcessCodeSupplierSideDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.Result)
+            else if (enumValue.Value == POTSearchOrderParamEnum.DocumentIdentifierASC)
             {
-                return POTSearchOrderParamDataContract.Result;
+                return POTSearchOrderParamDataContract.DocumentIdentifierASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.Result_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.DocumentIdentifierDESC)
             {
-                return POTSearchOrderParamDataContract.Result_REV;
+                return POTSearchOrderParamDataContract.DocumentIdentifierDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.ResultTypeText)
+            else if (enumValue.Value == POTSearchOrderParamEnum.DocumentTypeASC)
             {
-                return POTSearchOrderParamDataContract.ResultTypeText;
+                return POTSearchOrderParamDataContract.DocumentTypeASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.ResultTypeText_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.DocumentTypeDESC)
             {
-                return POTSearchOrderParamDataContract.ResultTypeText_REV;
+                return POTSearchOrderParamDataContract.DocumentTypeDESC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.ObjectName)
+            else if (enumValue.Value == POTSearchOrderParamEnum.EventNumberASC)
             {
-                return POTSearchOrderParamDataContract.ObjectName;
+                return POTSearchOrderParamDataContract.EventNumberASC;
             }
-            else if (enumValue.Value == POTSearchOrderParamEnum.ObjectName_REV)
+            else if (enumValue.Value == POTSearchOrderParamEnum.EventNumberDESC)
             {
-                return POTSearchOrderParamDataContract.ObjectName_REV;
+                return POTSearchOrderParamDataContract.EventNumberDESC;
             }
             // Reached only by a non-null value that matched no branch. Throwing here stops an
             // unmapped sort option from being silently dropped or swapped for another.
@@ -173,10 +173,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             {
                 return BTResultEnum.Failure;
             }
-            else if (enumDcValue == BTResultDataContract.Warning)
-            {
-                return BTResultEnum.Warning;
-            }
             // Rejects values outside the three known results, since an enum-typed parameter can
             // still carry any integer.
             throw new NotSupportedException();
@@ -198,10 +194,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                 else if (enumDcValue.Value == BTResultDataContract.Failure)
                 {
                     return BTResultEnum.Failure;
-                }
-                else if (enumDcValue.Value == BTResultDataContract.Warning)
-                {
-                    return BTResultEnum.Warning;
                 }
                 throw new NotSupportedException();
             }
@@ -241,17 +233,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// </summary>
         public static BTResultDataContract Transform(BTResultEnum enumValue)
         {
-            if (enumValue == BTResultEnum.Success)
-            {
-                return BTResultDataContract.Success;
-            }
-            else if (enumValue == BTResultEnum.Failure)
+            if (enumValue == BTResultEnum.Failure)
             {
                 return BTResultDataContract.Failure;
             }
-            else if (enumValue == BTResultEnum.Warning)
+            else if (enumValue == BTResultEnum.Success)
             {
-                return BTResultDataContract.Warning;
+                return BTResultDataContract.Success;
             }
             throw new NotSupportedException();
         }
@@ -262,17 +250,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == BTResultEnum.Success)
-                {
-                    return BTResultDataContract.Success;
-                }
-                else if (enumValue.Value == BTResultEnum.Failure)
+                if (enumValue.Value == BTResultEnum.Failure)
                 {
                     return BTResultDataContract.Failure;
                 }
-                else if (enumValue.Value == BTResultEnum.Warning)
+                else if (enumValue.Value == BTResultEnum.Success)
                 {
-                    return BTResultDataContract.Warning;
+                    return BTResultDataContract.Success;
                 }
                 throw new NotSupportedException();
             }
@@ -308,13 +292,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// </summary>
         public static POTSearchV2OrderParamEnum Transform(POTSearchV2OrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == POTSearchV2OrderParamDataContract.OrgUnitName)
+            if (enumDcValue == POTSearchV2OrderParamDataContract.EventDateASC)
             {
-                return POTSearchV2OrderParamEnum.OrgUnitName;
+                return POTSearchV2OrderParamEnum.EventDateASC;
             }
-            else if (enumDcValue == POTSearchV2OrderParamDataContract.OrgUnitName_REV)
+            else if (enumDcValue == POTSearchV2OrderParamDataContract.EventDateDESC)
             {
-                return POTSearchV2OrderParamEnum.OrgUnitName_REV;
+                return POTSearchV2OrderParamEnum.EventDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -327,13 +311,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == POTSearchV2OrderParamDataContract.OrgUnitName)
+                if (enumDcValue.Value == POTSearchV2OrderParamDataContract.EventDateASC)
                 {
-                    return POTSearchV2OrderParamEnum.OrgUnitName;
+                    return POTSearchV2OrderParamEnum.EventDateASC;
                 }
-                else if (enumDcValue.Value == POTSearchV2OrderParamDataContract.OrgUnitName_REV)
+                else if (enumDcValue.Value == POTSearchV2OrderParamDataContract.EventDateDESC)
                 {
-                    return POTSearchV2OrderParamEnum.OrgUnitName_REV;
+                    return POTSearchV2OrderParamEnum.EventDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -368,13 +352,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// </summary>
         public static POTSearchV2OrderParamDataContract Transform(POTSearchV2OrderParamEnum enumValue)
         {
-            if (enumValue == POTSearchV2OrderParamEnum.OrgUnitName)
+            if (enumValue == POTSearchV2OrderParamEnum.EventDateASC)
             {
-                return POTSearchV2OrderParamDataContract.OrgUnitName;
+                return POTSearchV2OrderParamDataContract.EventDateASC;
             }
-            else if (enumValue == POTSearchV2OrderParamEnum.OrgUnitName_REV)
+            else if (enumValue == POTSearchV2OrderParamEnum.EventDateDESC)
             {
-                return POTSearchV2OrderParamDataContract.OrgUnitName_REV;
+                return POTSearchV2OrderParamDataContract.EventDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -386,13 +370,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == POTSearchV2OrderParamEnum.OrgUnitName)
+                if (enumValue.Value == POTSearchV2OrderParamEnum.EventDateASC)
                 {
-                    return POTSearchV2OrderParamDataContract.OrgUnitName;
+                    return POTSearchV2OrderParamDataContract.EventDateASC;
                 }
-                else if (enumValue.Value == POTSearchV2OrderParamEnum.OrgUnitName_REV)
+                else if (enumValue.Value == POTSearchV2OrderParamEnum.EventDateDESC)
                 {
-                    return POTSearchV2OrderParamDataContract.OrgUnitName_REV;
+                    return POTSearchV2OrderParamDataContract.EventDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -428,13 +412,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// </summary>
         public static POTSearchV2ForGridOrderParamEnum Transform(POTSearchV2ForGridOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == POTSearchV2ForGridOrderParamDataContract.OrgUnitName)
+            if (enumDcValue == POTSearchV2ForGridOrderParamDataContract.EventDateASC)
             {
-                return POTSearchV2ForGridOrderParamEnum.OrgUnitName;
+                return POTSearchV2ForGridOrderParamEnum.EventDateASC;
             }
-            else if (enumDcValue == POTSearchV2ForGridOrderParamDataContract.OrgUnitName_REV)
+            else if (enumDcValue == POTSearchV2ForGridOrderParamDataContract.EventDateDESC)
             {
-                return POTSearchV2ForGridOrderParamEnum.OrgUnitName_REV;
+                return POTSearchV2ForGridOrderParamEnum.EventDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -446,13 +430,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == POTSearchV2ForGridOrderParamDataContract.OrgUnitName)
+                if (enumDcValue.Value == POTSearchV2ForGridOrderParamDataContract.EventDateASC)
                 {
-                    return POTSearchV2ForGridOrderParamEnum.OrgUnitName;
+                    return POTSearchV2ForGridOrderParamEnum.EventDateASC;
                 }
-                else if (enumDcValue.Value == POTSearchV2ForGridOrderParamDataContract.OrgUnitName_REV)
+                else if (enumDcValue.Value == POTSearchV2ForGridOrderParamDataContract.EventDateDESC)
                 {
-                    return POTSearchV2ForGridOrderParamEnum.OrgUnitName_REV;
+                    return POTSearchV2ForGridOrderParamEnum.EventDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -485,13 +469,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         /// </summary>
         public static POTSearchV2ForGridOrderParamDataContract Transform(POTSearchV2ForGridOrderParamEnum enumValue)
         {
-            if (enumValue == POTSearchV2ForGridOrderParamEnum.OrgUnitName)
+            if (enumValue == POTSearchV2ForGridOrderParamEnum.EventDateASC)
             {
-                return POTSearchV2ForGridOrderParamDataContract.OrgUnitName;
+                return POTSearchV2ForGridOrderParamDataContract.EventDateASC;
             }
-            else if (enumValue == POTSearchV2ForGridOrderParamEnum.OrgUnitName_REV)
+            else if (enumValue == POTSearchV2ForGridOrderParamEnum.EventDateDESC)
             {
-                return POTSearchV2ForGridOrderParamDataContract.OrgUnitName_REV;
+                return POTSearchV2ForGridOrderParamDataContract.EventDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -502,13 +486,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == POTSearchV2ForGridOrderParamEnum.OrgUnitName)
+                if (enumValue.Value == POTSearchV2ForGridOrderParamEnum.EventDateASC)
                 {
-                    return POTSearchV2ForGridOrderParamDataContract.OrgUnitName;
+                    return POTSearchV2ForGridOrderParamDataContract.EventDateASC;
                 }
-                else if (enumValue.Value == POTSearchV2ForGridOrderParamEnum.OrgUnitName_REV)
+                else if (enumValue.Value == POTSearchV2ForGridOrderParamEnum.EventDateDESC)
                 {
-                    return POTSearchV2ForGridOrderParamDataContract.OrgUnitName_REV;
+                    return POTSearchV2ForGridOrderParamDataContract.EventDateDESC;
                 }
                 throw new NotSupportedException();
             }

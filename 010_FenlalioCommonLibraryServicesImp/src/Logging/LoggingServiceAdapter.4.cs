@@ -1,3 +1,4 @@
+using static Fenlalio.CommonLibrary.SOA.SOAAdapter;
 using System;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;

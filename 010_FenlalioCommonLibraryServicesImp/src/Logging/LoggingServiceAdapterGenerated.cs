@@ -1,3 +1,4 @@
+using static Fenlalio.CommonLibrary.SOA.SOAAdapter;
 namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 {
     #region Namespaces

@@ -24,32 +24,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 // The comparisons use lifted equality on the nullable. They are only reached when
                 // a value is present, so each one compares a real value.
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByIdAscending) return MessageBoxSearchOrderParamEnum.ByIdAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByIdDescending) return MessageBoxSearchOrderParamEnum.ByIdDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByFromUserAscending) return MessageBoxSearchOrderParamEnum.ByFromUserAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByFromUserDescending) return MessageBoxSearchOrderParamEnum.ByFromUserDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.BySubjectAscending) return MessageBoxSearchOrderParamEnum.BySubjectAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.BySubjectDescending) return MessageBoxSearchOrderParamEnum.BySubjectDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageStateAscending) return MessageBoxSearchOrderParamEnum.ByMessageStateAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageStateDescending) return MessageBoxSearchOrderParamEnum.ByMessageStateDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxUserAscending) return MessageBoxSearchOrderParamEnum.ByMessageBoxUserAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxUserDescending) return MessageBoxSearchOrderParamEnum.ByMessageBoxUserDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxSentByAscending) return MessageBoxSearchOrderParamEnum.ByMessageBoxSentByAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxSentByDescending) return MessageBoxSearchOrderParamEnum.ByMessageBoxSentByDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampCreatedAscending) return MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampCreatedAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampCreatedDescending) return MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampCreatedDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByToAscending) return MessageBoxSearchOrderParamEnum.ByToAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByToDescending) return MessageBoxSearchOrderParamEnum.ByToDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxIdAscending) return MessageBoxSearchOrderParamEnum.ByMessageBoxIdAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxIdDescending) return MessageBoxSearchOrderParamEnum.ByMessageBoxIdDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByDeletedFromUserAscending) return MessageBoxSearchOrderParamEnum.ByDeletedFromUserAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByDeletedFromUserDescending) return MessageBoxSearchOrderParamEnum.ByDeletedFromUserDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByDeletedToAscending) return MessageBoxSearchOrderParamEnum.ByDeletedToAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByDeletedToDescending) return MessageBoxSearchOrderParamEnum.ByDeletedToDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampArchivedAscending) return MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampArchivedAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampArchivedDescending) return MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampArchivedDescending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByTimestampCreatedAscending) return MessageBoxSearchOrderParamEnum.ByTimestampCreatedAscending;
-                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ByTimestampCreatedDescending) return MessageBoxSearchOrderParamEnum.ByTimestampCreatedDescending;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.SubjectASC) return MessageBoxSearchOrderParamEnum.SubjectASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.SubjectDESC) return MessageBoxSearchOrderParamEnum.SubjectDESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.Subject_CZ_ASC) return MessageBoxSearchOrderParamEnum.Subject_CZ_ASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.Subject_CZ_DESC) return MessageBoxSearchOrderParamEnum.Subject_CZ_DESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.VersionDateASC) return MessageBoxSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.VersionDateDESC) return MessageBoxSearchOrderParamEnum.VersionDateDESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ObjectReferenceASC) return MessageBoxSearchOrderParamEnum.ObjectReferenceASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ObjectReferenceDESC) return MessageBoxSearchOrderParamEnum.ObjectReferenceDESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ObjectReference_CZ_ASC) return MessageBoxSearchOrderParamEnum.ObjectReference_CZ_ASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.ObjectReference_CZ_DESC) return MessageBoxSearchOrderParamEnum.ObjectReference_CZ_DESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.MessageDateASC) return MessageBoxSearchOrderParamEnum.MessageDateASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.MessageDateDESC) return MessageBoxSearchOrderParamEnum.MessageDateDESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.MessageStateASC) return MessageBoxSearchOrderParamEnum.MessageStateASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.MessageStateDESC) return MessageBoxSearchOrderParamEnum.MessageStateDESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.MessageTypeASC) return MessageBoxSearchOrderParamEnum.MessageTypeASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.MessageTypeDESC) return MessageBoxSearchOrderParamEnum.MessageTypeDESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.FromFriendlynameASC) return MessageBoxSearchOrderParamEnum.FromFriendlynameASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.FromFriendlynameDESC) return MessageBoxSearchOrderParamEnum.FromFriendlynameDESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.FromFriendlyname_CZ_ASC) return MessageBoxSearchOrderParamEnum.FromFriendlyname_CZ_ASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.FromFriendlyname_CZ_DESC) return MessageBoxSearchOrderParamEnum.FromFriendlyname_CZ_DESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.HasAttachmentsASC) return MessageBoxSearchOrderParamEnum.HasAttachmentsASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.HasAttachmentsDESC) return MessageBoxSearchOrderParamEnum.HasAttachmentsDESC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.StarredASC) return MessageBoxSearchOrderParamEnum.StarredASC;
+                if (enumDcValue == MessageBoxSearchOrderParamDataContract.StarredDESC) return MessageBoxSearchOrderParamEnum.StarredDESC;
                 // This is reached by any member without a line above, including undefined numeric
                 // values that a client could send.
                 throw new NotSupportedException();
@@ -86,32 +84,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         /// </summary>
         public static MessageBoxSearchOrderParamDataContract Transform(MessageBoxSearchOrderParamEnum enumValue)
         {
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByIdAscending) return MessageBoxSearchOrderParamDataContract.ByIdAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByIdDescending) return MessageBoxSearchOrderParamDataContract.ByIdDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByFromUserAscending) return MessageBoxSearchOrderParamDataContract.ByFromUserAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByFromUserDescending) return MessageBoxSearchOrderParamDataContract.ByFromUserDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.BySubjectAscending) return MessageBoxSearchOrderParamDataContract.BySubjectAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.BySubjectDescending) return MessageBoxSearchOrderParamDataContract.BySubjectDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageStateAscending) return MessageBoxSearchOrderParamDataContract.ByMessageStateAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageStateDescending) return MessageBoxSearchOrderParamDataContract.ByMessageStateDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxUserAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxUserAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxUserDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxUserDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxSentByAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxSentByAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxSentByDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxSentByDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampCreatedAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampCreatedAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampCreatedDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampCreatedDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByToAscending) return MessageBoxSearchOrderParamDataContract.ByToAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByToDescending) return MessageBoxSearchOrderParamDataContract.ByToDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxIdAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxIdAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxIdDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxIdDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByDeletedFromUserAscending) return MessageBoxSearchOrderParamDataContract.ByDeletedFromUserAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByDeletedFromUserDescending) return MessageBoxSearchOrderParamDataContract.ByDeletedFromUserDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByDeletedToAscending) return MessageBoxSearchOrderParamDataContract.ByDeletedToAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByDeletedToDescending) return MessageBoxSearchOrderParamDataContract.ByDeletedToDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampArchivedAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampArchivedAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampArchivedDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampArchivedDescending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByTimestampCreatedAscending) return MessageBoxSearchOrderParamDataContract.ByTimestampCreatedAscending;
-            if (enumValue == MessageBoxSearchOrderParamEnum.ByTimestampCreatedDescending) return MessageBoxSearchOrderParamDataContract.ByTimestampCreatedDescending;
+            if (enumValue == MessageBoxSearchOrderParamEnum.SubjectASC) return MessageBoxSearchOrderParamDataContract.SubjectASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.SubjectDESC) return MessageBoxSearchOrderParamDataContract.SubjectDESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.Subject_CZ_ASC) return MessageBoxSearchOrderParamDataContract.Subject_CZ_ASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.Subject_CZ_DESC) return MessageBoxSearchOrderParamDataContract.Subject_CZ_DESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.VersionDateASC) return MessageBoxSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.VersionDateDESC) return MessageBoxSearchOrderParamDataContract.VersionDateDESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.ObjectReferenceASC) return MessageBoxSearchOrderParamDataContract.ObjectReferenceASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.ObjectReferenceDESC) return MessageBoxSearchOrderParamDataContract.ObjectReferenceDESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.ObjectReference_CZ_ASC) return MessageBoxSearchOrderParamDataContract.ObjectReference_CZ_ASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.ObjectReference_CZ_DESC) return MessageBoxSearchOrderParamDataContract.ObjectReference_CZ_DESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.MessageDateASC) return MessageBoxSearchOrderParamDataContract.MessageDateASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.MessageDateDESC) return MessageBoxSearchOrderParamDataContract.MessageDateDESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.MessageStateASC) return MessageBoxSearchOrderParamDataContract.MessageStateASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.MessageStateDESC) return MessageBoxSearchOrderParamDataContract.MessageStateDESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.MessageTypeASC) return MessageBoxSearchOrderParamDataContract.MessageTypeASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.MessageTypeDESC) return MessageBoxSearchOrderParamDataContract.MessageTypeDESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.FromFriendlynameASC) return MessageBoxSearchOrderParamDataContract.FromFriendlynameASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.FromFriendlynameDESC) return MessageBoxSearchOrderParamDataContract.FromFriendlynameDESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.FromFriendlyname_CZ_ASC) return MessageBoxSearchOrderParamDataContract.FromFriendlyname_CZ_ASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.FromFriendlyname_CZ_DESC) return MessageBoxSearchOrderParamDataContract.FromFriendlyname_CZ_DESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.HasAttachmentsASC) return MessageBoxSearchOrderParamDataContract.HasAttachmentsASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.HasAttachmentsDESC) return MessageBoxSearchOrderParamDataContract.HasAttachmentsDESC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.StarredASC) return MessageBoxSearchOrderParamDataContract.StarredASC;
+            if (enumValue == MessageBoxSearchOrderParamEnum.StarredDESC) return MessageBoxSearchOrderParamDataContract.StarredDESC;
             // This keeps an internal order that has no contract counterpart from being sent to a
             // client as some other value.
             throw new NotSupportedException();
@@ -125,32 +121,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             if (enumValue.HasValue)
             {
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByIdAscending) return MessageBoxSearchOrderParamDataContract.ByIdAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByIdDescending) return MessageBoxSearchOrderParamDataContract.ByIdDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByFromUserAscending) return MessageBoxSearchOrderParamDataContract.ByFromUserAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByFromUserDescending) return MessageBoxSearchOrderParamDataContract.ByFromUserDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.BySubjectAscending) return MessageBoxSearchOrderParamDataContract.BySubjectAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.BySubjectDescending) return MessageBoxSearchOrderParamDataContract.BySubjectDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageStateAscending) return MessageBoxSearchOrderParamDataContract.ByMessageStateAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageStateDescending) return MessageBoxSearchOrderParamDataContract.ByMessageStateDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxUserAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxUserAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxUserDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxUserDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxSentByAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxSentByAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxSentByDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxSentByDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampCreatedAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampCreatedAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampCreatedDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampCreatedDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByToAscending) return MessageBoxSearchOrderParamDataContract.ByToAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByToDescending) return MessageBoxSearchOrderParamDataContract.ByToDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxIdAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxIdAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxIdDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxIdDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByDeletedFromUserAscending) return MessageBoxSearchOrderParamDataContract.ByDeletedFromUserAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByDeletedFromUserDescending) return MessageBoxSearchOrderParamDataContract.ByDeletedFromUserDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByDeletedToAscending) return MessageBoxSearchOrderParamDataContract.ByDeletedToAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByDeletedToDescending) return MessageBoxSearchOrderParamDataContract.ByDeletedToDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampArchivedAscending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampArchivedAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByMessageBoxTimestampArchivedDescending) return MessageBoxSearchOrderParamDataContract.ByMessageBoxTimestampArchivedDescending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByTimestampCreatedAscending) return MessageBoxSearchOrderParamDataContract.ByTimestampCreatedAscending;
-                if (enumValue == MessageBoxSearchOrderParamEnum.ByTimestampCreatedDescending) return MessageBoxSearchOrderParamDataContract.ByTimestampCreatedDescending;
+                if (enumValue == MessageBoxSearchOrderParamEnum.SubjectASC) return MessageBoxSearchOrderParamDataContract.SubjectASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.SubjectDESC) return MessageBoxSearchOrderParamDataContract.SubjectDESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.Subject_CZ_ASC) return MessageBoxSearchOrderParamDataContract.Subject_CZ_ASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.Subject_CZ_DESC) return MessageBoxSearchOrderParamDataContract.Subject_CZ_DESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.VersionDateASC) return MessageBoxSearchOrderParamDataContract.VersionDateASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.VersionDateDESC) return MessageBoxSearchOrderParamDataContract.VersionDateDESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.ObjectReferenceASC) return MessageBoxSearchOrderParamDataContract.ObjectReferenceASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.ObjectReferenceDESC) return MessageBoxSearchOrderParamDataContract.ObjectReferenceDESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.ObjectReference_CZ_ASC) return MessageBoxSearchOrderParamDataContract.ObjectReference_CZ_ASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.ObjectReference_CZ_DESC) return MessageBoxSearchOrderParamDataContract.ObjectReference_CZ_DESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.MessageDateASC) return MessageBoxSearchOrderParamDataContract.MessageDateASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.MessageDateDESC) return MessageBoxSearchOrderParamDataContract.MessageDateDESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.MessageStateASC) return MessageBoxSearchOrderParamDataContract.MessageStateASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.MessageStateDESC) return MessageBoxSearchOrderParamDataContract.MessageStateDESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.MessageTypeASC) return MessageBoxSearchOrderParamDataContract.MessageTypeASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.MessageTypeDESC) return MessageBoxSearchOrderParamDataContract.MessageTypeDESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.FromFriendlynameASC) return MessageBoxSearchOrderParamDataContract.FromFriendlynameASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.FromFriendlynameDESC) return MessageBoxSearchOrderParamDataContract.FromFriendlynameDESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.FromFriendlyname_CZ_ASC) return MessageBoxSearchOrderParamDataContract.FromFriendlyname_CZ_ASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.FromFriendlyname_CZ_DESC) return MessageBoxSearchOrderParamDataContract.FromFriendlyname_CZ_DESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.HasAttachmentsASC) return MessageBoxSearchOrderParamDataContract.HasAttachmentsASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.HasAttachmentsDESC) return MessageBoxSearchOrderParamDataContract.HasAttachmentsDESC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.StarredASC) return MessageBoxSearchOrderParamDataContract.StarredASC;
+                if (enumValue == MessageBoxSearchOrderParamEnum.StarredDESC) return MessageBoxSearchOrderParamDataContract.StarredDESC;
                 throw new NotSupportedException();
             }
             return null;
@@ -186,11 +180,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         /// </summary>
         public static MessageStateEnum Transform(MessageStateDataContract enumDcValue)
         {
-            if (enumDcValue == MessageStateDataContract.RECEIVED) return MessageStateEnum.RECEIVED;
-            if (enumDcValue == MessageStateDataContract.READ) return MessageStateEnum.READ;
-            if (enumDcValue == MessageStateDataContract.ARCHIVED) return MessageStateEnum.ARCHIVED;
-            if (enumDcValue == MessageStateDataContract.DELETED) return MessageStateEnum.DELETED;
-            if (enumDcValue == MessageStateDataContract.PURGED) return MessageStateEnum.PURGED;
+            if (enumDcValue == MessageStateDataContract.New) return MessageStateEnum.New;
+            if (enumDcValue == MessageStateDataContract.Read) return MessageStateEnum.Read;
+            if (enumDcValue == MessageStateDataContract.Sent) return MessageStateEnum.Sent;
+            if (enumDcValue == MessageStateDataContract.Draft) return MessageStateEnum.Draft;
+            if (enumDcValue == MessageStateDataContract.Replied) return MessageStateEnum.Replied;
             throw new NotSupportedException();
         }
 
@@ -202,11 +196,11 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue == MessageStateDataContract.RECEIVED) return MessageStateEnum.RECEIVED;
-                if (enumDcValue == MessageStateDataContract.READ) return MessageStateEnum.READ;
-                if (enumDcValue == MessageStateDataContract.ARCHIVED) return MessageStateEnum.ARCHIVED;
-                if (enumDcValue == MessageStateDataContract.DELETED) return MessageStateEnum.DELETED;
-                if (enumDcValue == MessageStateDataContract.PURGED) return MessageStateEnum.PURGED;
+                if (enumDcValue == MessageStateDataContract.New) return MessageStateEnum.New;
+                if (enumDcValue == MessageStateDataContract.Read) return MessageStateEnum.Read;
+                if (enumDcValue == MessageStateDataContract.Sent) return MessageStateEnum.Sent;
+                if (enumDcValue == MessageStateDataContract.Draft) return MessageStateEnum.Draft;
+                if (enumDcValue == MessageStateDataContract.Replied) return MessageStateEnum.Replied;
                 throw new NotSupportedException();
             }
             return null;

@@ -43,25 +43,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         /// </summary>
         public static MessageStateDataContract Transform(MessageStateEnum enumValue)
         {
-            if (enumValue == MessageStateEnum.All)
-            {
-                return MessageStateDataContract.All;
-            }
-            else if (enumValue == MessageStateEnum.Created)
-            {
-                return MessageStateDataContract.Created;
-            }
-            else if (enumValue == MessageStateEnum.Delivered)
-            {
-                return MessageStateDataContract.Delivered;
-            }
-            else if (enumValue == MessageStateEnum.New)
+            if (enumValue == MessageStateEnum.New)
             {
                 return MessageStateDataContract.New;
             }
             else if (enumValue == MessageStateEnum.Read)
             {
                 return MessageStateDataContract.Read;
+            }
+            else if (enumValue == MessageStateEnum.Sent)
+            {
+                return MessageStateDataContract.Sent;
+            }
+            else if (enumValue == MessageStateEnum.Draft)
+            {
+                return MessageStateDataContract.Draft;
+            }
+            else if (enumValue == MessageStateEnum.Replied)
+            {
+                return MessageStateDataContract.Replied;
             }
             else
             {
@@ -80,25 +80,25 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == MessageStateEnum.All)
-                {
-                    return MessageStateDataContract.All;
-                }
-                else if (enumValue.Value == MessageStateEnum.Created)
-                {
-                    return MessageStateDataContract.Created;
-                }
-                else if (enumValue.Value == MessageStateEnum.Delivered)
-                {
-                    return MessageStateDataContract.Delivered;
-                }
-                else if (enumValue.Value == MessageStateEnum.New)
+                if (enumValue.Value == MessageStateEnum.New)
                 {
                     return MessageStateDataContract.New;
                 }
                 else if (enumValue.Value == MessageStateEnum.Read)
                 {
                     return MessageStateDataContract.Read;
+                }
+                else if (enumValue.Value == MessageStateEnum.Sent)
+                {
+                    return MessageStateDataContract.Sent;
+                }
+                else if (enumValue.Value == MessageStateEnum.Draft)
+                {
+                    return MessageStateDataContract.Draft;
+                }
+                else if (enumValue.Value == MessageStateEnum.Replied)
+                {
+                    return MessageStateDataContract.Replied;
                 }
                 else
                 {
@@ -142,53 +142,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         /// </summary>
         public static MessageTypeEnum Transform(MessageTypeDataContract enumDcValue)
         {
-            if (enumDcValue == MessageTypeDataContract.All)
+            if (enumDcValue == MessageTypeDataContract.FinalReport)
             {
-                return MessageTypeEnum.All;
+                return MessageTypeEnum.FinalReport;
             }
-            else if (enumDcValue == MessageTypeDataContract.All_Except_Internal)
+            else if (enumDcValue == MessageTypeDataContract.ErrorsAndOmissions)
             {
-                return MessageTypeEnum.All_Except_Internal;
+                return MessageTypeEnum.ErrorsAndOmissions;
             }
-            else if (enumDcValue == MessageTypeDataContract.BrokerageMessage)
+            else if (enumDcValue == MessageTypeDataContract.Clarifications)
             {
-                return MessageTypeEnum.BrokerageMessage;
+                return MessageTypeEnum.Clarifications;
             }
-            else if (enumDcValue == MessageTypeDataContract.BuyerToSellerMessage)
+            else if (enumDcValue == MessageTypeDataContract.General)
             {
-                return MessageTypeEnum.BuyerToSellerMessage;
+                return MessageTypeEnum.General;
             }
-            else if (enumDcValue == MessageTypeDataContract.CollaborationForumTopicMessage)
+            else if (enumDcValue == MessageTypeDataContract.PreliminaryReport)
             {
-                return MessageTypeEnum.CollaborationForumTopicMessage;
+                return MessageTypeEnum.PreliminaryReport;
             }
-            else if (enumDcValue == MessageTypeDataContract.NewAuctionOpenedMessage)
+            else if (enumDcValue == MessageTypeDataContract.Objections)
             {
-                return MessageTypeEnum.NewAuctionOpenedMessage;
+                return MessageTypeEnum.Objections;
             }
-            else if (enumDcValue == MessageTypeDataContract.SystemInternalMessage)
+            else if (enumDcValue == MessageTypeDataContract.Announcements)
             {
-                return MessageTypeEnum.SystemInternalMessage;
+                return MessageTypeEnum.Announcements;
             }
-            else if (enumDcValue == MessageTypeDataContract.SystemMessage)
+            else if (enumDcValue == MessageTypeDataContract.ProcedureDocuments)
             {
-                return MessageTypeEnum.SystemMessage;
+                return MessageTypeEnum.ProcedureDocuments;
             }
-            else if (enumDcValue == MessageTypeDataContract.UserToUserDataChangeInvitation)
+            else if (enumDcValue == MessageTypeDataContract.ProcedureAssessmentReport)
             {
-                return MessageTypeEnum.UserToUserDataChangeInvitation;
+                return MessageTypeEnum.ProcedureAssessmentReport;
             }
-            else if (enumDcValue == MessageTypeDataContract.UserToUserMessage)
+            else if (enumDcValue == MessageTypeDataContract.WorkflowApproval)
             {
-                return MessageTypeEnum.UserToUserMessage;
+                return MessageTypeEnum.WorkflowApproval;
             }
-            else if (enumDcValue == MessageTypeDataContract.UserToUserMessageNotification)
+            else if (enumDcValue == MessageTypeDataContract.APPWorkflowApproval)
             {
-                return MessageTypeEnum.UserToUserMessageNotification;
+                return MessageTypeEnum.APPWorkflowApproval;
             }
-            else if (enumDcValue == MessageTypeDataContract.WorkFlowEventMessage)
+            else if (enumDcValue == MessageTypeDataContract.APPPublish)
             {
-                return MessageTypeEnum.WorkFlowEventMessage;
+                return MessageTypeEnum.APPPublish;
             }
             else
             {
@@ -207,53 +207,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == MessageTypeDataContract.All)
+                if (enumDcValue.Value == MessageTypeDataContract.FinalReport)
                 {
-                    return MessageTypeEnum.All;
+                    return MessageTypeEnum.FinalReport;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.All_Except_Internal)
+                else if (enumDcValue.Value == MessageTypeDataContract.ErrorsAndOmissions)
                 {
-                    return MessageTypeEnum.All_Except_Internal;
+                    return MessageTypeEnum.ErrorsAndOmissions;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.BrokerageMessage)
+                else if (enumDcValue.Value == MessageTypeDataContract.Clarifications)
                 {
-                    return MessageTypeEnum.BrokerageMessage;
+                    return MessageTypeEnum.Clarifications;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.BuyerToSellerMessage)
+                else if (enumDcValue.Value == MessageTypeDataContract.General)
                 {
-                    return MessageTypeEnum.BuyerToSellerMessage;
+                    return MessageTypeEnum.General;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.CollaborationForumTopicMessage)
+                else if (enumDcValue.Value == MessageTypeDataContract.PreliminaryReport)
                 {
-                    return MessageTypeEnum.CollaborationForumTopicMessage;
+                    return MessageTypeEnum.PreliminaryReport;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.NewAuctionOpenedMessage)
+                else if (enumDcValue.Value == MessageTypeDataContract.Objections)
                 {
-                    return MessageTypeEnum.NewAuctionOpenedMessage;
+                    return MessageTypeEnum.Objections;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.SystemInternalMessage)
+                else if (enumDcValue.Value == MessageTypeDataContract.Announcements)
                 {
-                    return MessageTypeEnum.SystemInternalMessage;
+                    return MessageTypeEnum.Announcements;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.SystemMessage)
+                else if (enumDcValue.Value == MessageTypeDataContract.ProcedureDocuments)
                 {
-                    return MessageTypeEnum.SystemMessage;
+                    return MessageTypeEnum.ProcedureDocuments;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.UserToUserDataChangeInvitation)
+                else if (enumDcValue.Value == MessageTypeDataContract.ProcedureAssessmentReport)
                 {
-                    return MessageTypeEnum.UserToUserDataChangeInvitation;
+                    return MessageTypeEnum.ProcedureAssessmentReport;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.UserToUserMessage)
+                else if (enumDcValue.Value == MessageTypeDataContract.WorkflowApproval)
                 {
-                    return MessageTypeEnum.UserToUserMessage;
+                    return MessageTypeEnum.WorkflowApproval;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.UserToUserMessageNotification)
+                else if (enumDcValue.Value == MessageTypeDataContract.APPWorkflowApproval)
                 {
-                    return MessageTypeEnum.UserToUserMessageNotification;
+                    return MessageTypeEnum.APPWorkflowApproval;
                 }
-                else if (enumDcValue.Value == MessageTypeDataContract.WorkFlowEventMessage)
+                else if (enumDcValue.Value == MessageTypeDataContract.APPPublish)
                 {
-                    return MessageTypeEnum.WorkFlowEventMessage;
+                    return MessageTypeEnum.APPPublish;
                 }
                 else
                 {
@@ -293,53 +293,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         /// </summary>
         public static MessageTypeDataContract Transform(MessageTypeEnum enumValue)
         {
-            if (enumValue == MessageTypeEnum.All)
+            if (enumValue == MessageTypeEnum.FinalReport)
             {
-                return MessageTypeDataContract.All;
+                return MessageTypeDataContract.FinalReport;
             }
-            else if (enumValue == MessageTypeEnum.All_Except_Internal)
+            else if (enumValue == MessageTypeEnum.ErrorsAndOmissions)
             {
-                return MessageTypeDataContract.All_Except_Internal;
+                return MessageTypeDataContract.ErrorsAndOmissions;
             }
-            else if (enumValue == MessageTypeEnum.BrokerageMessage)
+            else if (enumValue == MessageTypeEnum.Clarifications)
             {
-                return MessageTypeDataContract.BrokerageMessage;
+                return MessageTypeDataContract.Clarifications;
             }
-            else if (enumValue == MessageTypeEnum.BuyerToSellerMessage)
+            else if (enumValue == MessageTypeEnum.General)
             {
-                return MessageTypeDataContract.BuyerToSellerMessage;
+                return MessageTypeDataContract.General;
             }
-            else if (enumValue == MessageTypeEnum.CollaborationForumTopicMessage)
+            else if (enumValue == MessageTypeEnum.PreliminaryReport)
             {
-                return MessageTypeDataContract.CollaborationForumTopicMessage;
+                return MessageTypeDataContract.PreliminaryReport;
             }
-            else if (enumValue == MessageTypeEnum.NewAuctionOpenedMessage)
+            else if (enumValue == MessageTypeEnum.Objections)
             {
-                return MessageTypeDataContract.NewAuctionOpenedMessage;
+                return MessageTypeDataContract.Objections;
             }
-            else if (enumValue == MessageTypeEnum.SystemInternalMessage)
+            else if (enumValue == MessageTypeEnum.Announcements)
             {
-                return MessageTypeDataContract.SystemInternalMessage;
+                return MessageTypeDataContract.Announcements;
             }
-            else if (enumValue == MessageTypeEnum.SystemMessage)
+            else if (enumValue == MessageTypeEnum.ProcedureDocuments)
             {
-                return MessageTypeDataContract.SystemMessage;
+                return MessageTypeDataContract.ProcedureDocuments;
             }
-            else if (enumValue == MessageTypeEnum.UserToUserDataChangeInvitation)
+            else if (enumValue == MessageTypeEnum.ProcedureAssessmentReport)
             {
-                return MessageTypeDataContract.UserToUserDataChangeInvitation;
+                return MessageTypeDataContract.ProcedureAssessmentReport;
             }
-            else if (enumValue == MessageTypeEnum.UserToUserMessage)
+            else if (enumValue == MessageTypeEnum.WorkflowApproval)
             {
-                return MessageTypeDataContract.UserToUserMessage;
+                return MessageTypeDataContract.WorkflowApproval;
             }
-            else if (enumValue == MessageTypeEnum.UserToUserMessageNotification)
+            else if (enumValue == MessageTypeEnum.APPWorkflowApproval)
             {
-                return MessageTypeDataContract.UserToUserMessageNotification;
+                return MessageTypeDataContract.APPWorkflowApproval;
             }
-            else if (enumValue == MessageTypeEnum.WorkFlowEventMessage)
+            else if (enumValue == MessageTypeEnum.APPPublish)
             {
-                return MessageTypeDataContract.WorkFlowEventMessage;
+                return MessageTypeDataContract.APPPublish;
             }
             else
             {
@@ -355,53 +355,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == MessageTypeEnum.All)
+                if (enumValue.Value == MessageTypeEnum.FinalReport)
                 {
-                    return MessageTypeDataContract.All;
+                    return MessageTypeDataContract.FinalReport;
                 }
-                else if (enumValue.Value == MessageTypeEnum.All_Except_Internal)
+                else if (enumValue.Value == MessageTypeEnum.ErrorsAndOmissions)
                 {
-                    return MessageTypeDataContract.All_Except_Internal;
+                    return MessageTypeDataContract.ErrorsAndOmissions;
                 }
-                else if (enumValue.Value == MessageTypeEnum.BrokerageMessage)
+                else if (enumValue.Value == MessageTypeEnum.Clarifications)
                 {
-                    return MessageTypeDataContract.BrokerageMessage;
+                    return MessageTypeDataContract.Clarifications;
                 }
-                else if (enumValue.Value == MessageTypeEnum.BuyerToSellerMessage)
+                else if (enumValue.Value == MessageTypeEnum.General)
                 {
-                    return MessageTypeDataContract.BuyerToSellerMessage;
+                    return MessageTypeDataContract.General;
                 }
-                else if (enumValue.Value == MessageTypeEnum.CollaborationForumTopicMessage)
+                else if (enumValue.Value == MessageTypeEnum.PreliminaryReport)
                 {
-                    return MessageTypeDataContract.CollaborationForumTopicMessage;
+                    return MessageTypeDataContract.PreliminaryReport;
                 }
-                else if (enumValue.Value == MessageTypeEnum.NewAuctionOpenedMessage)
+                else if (enumValue.Value == MessageTypeEnum.Objections)
                 {
-                    return MessageTypeDataContract.NewAuctionOpenedMessage;
+                    return MessageTypeDataContract.Objections;
                 }
-                else if (enumValue.Value == MessageTypeEnum.SystemInternalMessage)
+                else if (enumValue.Value == MessageTypeEnum.Announcements)
                 {
-                    return MessageTypeDataContract.SystemInternalMessage;
+                    return MessageTypeDataContract.Announcements;
                 }
-                else if (enumValue.Value == MessageTypeEnum.SystemMessage)
+                else if (enumValue.Value == MessageTypeEnum.ProcedureDocuments)
                 {
-                    return MessageTypeDataContract.SystemMessage;
+                    return MessageTypeDataContract.ProcedureDocuments;
                 }
-                else if (enumValue.Value == MessageTypeEnum.UserToUserDataChangeInvitation)
+                else if (enumValue.Value == MessageTypeEnum.ProcedureAssessmentReport)
                 {
-                    return MessageTypeDataContract.UserToUserDataChangeInvitation;
+                    return MessageTypeDataContract.ProcedureAssessmentReport;
                 }
-                else if (enumValue.Value == MessageTypeEnum.UserToUserMessage)
+                else if (enumValue.Value == MessageTypeEnum.WorkflowApproval)
                 {
-                    return MessageTypeDataContract.UserToUserMessage;
+                    return MessageTypeDataContract.WorkflowApproval;
                 }
-                else if (enumValue.Value == MessageTypeEnum.UserToUserMessageNotification)
+                else if (enumValue.Value == MessageTypeEnum.APPWorkflowApproval)
                 {
-                    return MessageTypeDataContract.UserToUserMessageNotification;
+                    return MessageTypeDataContract.APPWorkflowApproval;
                 }
-                else if (enumValue.Value == MessageTypeEnum.WorkFlowEventMessage)
+                else if (enumValue.Value == MessageTypeEnum.APPPublish)
                 {
-                    return MessageTypeDataContract.WorkFlowEventMessage;
+                    return MessageTypeDataContract.APPPublish;
                 }
                 else
                 {

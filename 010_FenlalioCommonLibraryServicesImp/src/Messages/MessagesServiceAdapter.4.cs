@@ -35,7 +35,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
                 if (ent.Data != null)
                 {
                     // The cast turns the entity's Data into the byte array the contract carries.
-                    dc.Data = (byte[])ent.Data;
+                    dc.Data = ent.Data;
                 }
                 if (ent.RetryCounter != null)
                 {

@@ -19,16 +19,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract enumDcValue)
         {
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Equal) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Equal;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotEqual) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotEqual;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThan;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThanOrEqual) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThanOrEqual;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Equals) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Equals;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotEquals) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotEquals;
             if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessThan;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessThenOrEqual) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessThenOrEqual;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessOrEqualThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessOrEqualThan;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThan;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterOrEqualThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterOrEqualThan;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Like) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Like;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotLike) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotLike;
             if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.IsNull) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.IsNull;
             if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.IsNotNull) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.IsNotNull;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.StrEqual) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.StrEqual;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Like) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Like;
             throw new global::System.NotSupportedException();
         }
         /// <summary>
@@ -42,16 +42,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
             // throw InvalidOperationException instead of returning null.
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Equal) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Equal;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotEqual) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotEqual;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThan;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThanOrEqual) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThanOrEqual;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Equals) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Equals;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotEquals) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotEquals;
                 if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessThan;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessThenOrEqual) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessThenOrEqual;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessOrEqualThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessOrEqualThan;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThan;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterOrEqualThan) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterOrEqualThan;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Like) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Like;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotLike) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotLike;
                 if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.IsNull) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.IsNull;
                 if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.IsNotNull) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.IsNotNull;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.StrEqual) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.StrEqual;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Like) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Like;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -91,16 +91,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum enumValue)
         {
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Equal) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Equal;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotEqual) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotEqual;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThan;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThanOrEqual) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThanOrEqual;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Equals) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Equals;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotEquals) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotEquals;
             if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessThan;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessThenOrEqual) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessThenOrEqual;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessOrEqualThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessOrEqualThan;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThan;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterOrEqualThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterOrEqualThan;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Like) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Like;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotLike) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotLike;
             if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.IsNull) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.IsNull;
             if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.IsNotNull) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.IsNotNull;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.StrEqual) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.StrEqual;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Like) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Like;
             throw new global::System.NotSupportedException();
         }
         /// <summary>
@@ -111,16 +111,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Equal) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Equal;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotEqual) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotEqual;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThan;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThanOrEqual) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThanOrEqual;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Equals) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Equals;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotEquals) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotEquals;
                 if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessThan;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessThenOrEqual) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessThenOrEqual;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.LessOrEqualThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.LessOrEqualThan;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterThan;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.GreaterOrEqualThan) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.GreaterOrEqualThan;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Like) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Like;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.NotLike) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.NotLike;
                 if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.IsNull) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.IsNull;
                 if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.IsNotNull) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.IsNotNull;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.StrEqual) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.StrEqual;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterOperatorEnum.Like) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterOperatorDataContract.Like;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -156,10 +156,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract enumDcValue)
         {
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Text) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Text;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Dropdown) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Dropdown;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Checkbox) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Checkbox;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.TreeDropdown) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.TreeDropdown;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.TextBox) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.TextBox;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.DateBox) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.DateBox;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.SelectBoolean) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.SelectBoolean;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.SelectEnum) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.SelectEnum;
             throw new global::System.NotSupportedException();
         }
         /// <summary>
@@ -170,10 +170,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Text) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Text;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Dropdown) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Dropdown;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Checkbox) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Checkbox;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.TreeDropdown) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.TreeDropdown;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.TextBox) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.TextBox;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.DateBox) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.DateBox;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.SelectBoolean) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.SelectBoolean;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.SelectEnum) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.SelectEnum;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -202,10 +202,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum enumValue)
         {
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Text) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Text;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Dropdown) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Dropdown;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Checkbox) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Checkbox;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.TreeDropdown) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.TreeDropdown;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.TextBox) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.TextBox;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.DateBox) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.DateBox;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.SelectBoolean) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.SelectBoolean;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.SelectEnum) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.SelectEnum;
             throw new global::System.NotSupportedException();
         }
         /// <summary>
@@ -215,10 +215,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Text) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Text;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Dropdown) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Dropdown;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.Checkbox) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.Checkbox;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.TreeDropdown) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.TreeDropdown;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.TextBox) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.TextBox;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.DateBox) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.DateBox;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.SelectBoolean) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.SelectBoolean;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterControlTypeEnum.SelectEnum) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterControlTypeDataContract.SelectEnum;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -249,8 +249,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract enumDcValue)
         {
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Single) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Single;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Range) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Range;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Input) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Input;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Field) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Field;
             throw new global::System.NotSupportedException();
         }
         /// <summary>
@@ -260,8 +260,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Single) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Single;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Range) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Range;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Input) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Input;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Field) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Field;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -290,8 +290,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum enumValue)
         {
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Single) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Single;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Range) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Range;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Input) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Input;
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Field) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Field;
             throw new global::System.NotSupportedException();
         }
         /// <summary>
@@ -301,8 +301,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Single) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Single;
-                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Range) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Range;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Input) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Input;
+                if (enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Querybuilder.FilterTypeEnum.Field) return global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.FilterTypeDataContract.Field;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -333,8 +333,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static global::Fenlalio.CommonLibrary.Entities.Querybuilder.ColumnTypeEnum Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ColumnTypeDataContract enumDcValue)
         {
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ColumnTypeDataContract.Entity) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.ColumnTypeEnum.Entity;
-            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ColumnTypeDataContract.CustomExpression) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.ColumnTypeEnum.CustomExpression;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ColumnTypeDataContract.Data) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.ColumnTypeEnum.Data;
+            if (enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ColumnTypeDataContract.DetailLink) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.ColumnTypeEnum.DetailLink;
             throw new global::System.NotSupportedException();
         }
         /// <summary>
@@ -345,8 +345,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ColumnTypeDataContract.Entity) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.ColumnTypeEnum.Entity;
-                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ColumnTypeDataContract.CustomExpression) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.ColumnTypeEnum.CustomExpression;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ColumnTypeDataContract.Data) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.ColumnTypeEnum.Data;
+                if (enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ColumnTypeDataContract.DetailLink) return global::Fenlalio.CommonLibrary.Entities.Querybuilder.ColumnTypeEnum.DetailLink;
                 throw new global::System.NotSupportedException();
             }
             return null;

@@ -50,8 +50,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static ContractsParam.ColumnTypeDataContract Transform(EntitiesParam.ColumnTypeEnum enumValue)
         {
-            if(enumValue == EntitiesParam.ColumnTypeEnum.Select) return ContractsParam.ColumnTypeDataContract.Select;
-            if(enumValue == EntitiesParam.ColumnTypeEnum.Result) return ContractsParam.ColumnTypeDataContract.Result;
+            if(enumValue == EntitiesParam.ColumnTypeEnum.Data) return ContractsParam.ColumnTypeDataContract.Data;
+            if(enumValue == EntitiesParam.ColumnTypeEnum.DetailLink) return ContractsParam.ColumnTypeDataContract.DetailLink;
             throw new NotSupportedException();
         }
 
@@ -63,11 +63,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumValue.HasValue)
             { 
-                if(enumValue.Value == EntitiesParam.ColumnTypeEnum.Select) return ContractsParam.ColumnTypeDataContract.Select;
-                // The throw at the end of this line is reached only for a value that has no branch
-                // above, such as a new member or a number cast into the enum. A null input never
-                // gets here; it falls through to the null return below.
-                if(enumValue.Value == EntitiesParam.ColumnTypeEnum.Result) return ContractsParam.ColumnTypeDataContract.Result;                 throw new NotSupportedException();
+                if(enumValue.Value == EntitiesParam.ColumnTypeEnum.Data) return ContractsParam.ColumnTypeDataContract.Data;
+                if(enumValue.Value == EntitiesParam.ColumnTypeEnum.DetailLink) return ContractsParam.ColumnTypeDataContract.DetailLink;                 throw new NotSupportedException();
             }
             return null;
         }
@@ -99,14 +96,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
        
 
         /// <summary>
-        /// Maps a sort direction from the contract to the model. Any value other than Asc or Desc,
-        /// including an out-of-range number received over the wire, throws NotSupportedException
-        /// rather than defaulting to a direction.
+        /// Maps a sort direction from the contract to the model.
         /// </summary>
         public static EntitiesParam.OrderByDirectionEnum Transform(ContractsParam.OrderByDirectionDataContract enumDcValue)
         {
-            if(enumDcValue == ContractsParam.OrderByDirectionDataContract.Asc) return EntitiesParam.OrderByDirectionEnum.Asc;
-            if(enumDcValue == ContractsParam.OrderByDirectionDataContract.Desc) return EntitiesParam.OrderByDirectionEnum.Desc;
+            if(enumDcValue == ContractsParam.OrderByDirectionDataContract.ASC) return EntitiesParam.OrderByDirectionEnum.ASC;
+            if(enumDcValue == ContractsParam.OrderByDirectionDataContract.DESC) return EntitiesParam.OrderByDirectionEnum.DESC;
             throw new NotSupportedException();
         }
 
@@ -117,10 +112,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumDcValue.HasValue)
             { 
-                if(enumDcValue.Value == ContractsParam.OrderByDirectionDataContract.Asc) return EntitiesParam.OrderByDirectionEnum.Asc;
-                // The throw at the end of this line is reached only for a set value that is
-                // neither Asc nor Desc.
-                if(enumDcValue.Value == ContractsParam.OrderByDirectionDataContract.Desc) return EntitiesParam.OrderByDirectionEnum.Desc;                 throw new NotSupportedException();
+                if(enumDcValue.Value == ContractsParam.OrderByDirectionDataContract.ASC) return EntitiesParam.OrderByDirectionEnum.ASC;
+                if(enumDcValue.Value == ContractsParam.OrderByDirectionDataContract.DESC) return EntitiesParam.OrderByDirectionEnum.DESC;                 throw new NotSupportedException();
             }
             return null;
         }
@@ -150,8 +143,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static ContractsParam.OrderByDirectionDataContract Transform(EntitiesParam.OrderByDirectionEnum enumValue)
         {
-            if(enumValue == EntitiesParam.OrderByDirectionEnum.Asc) return ContractsParam.OrderByDirectionDataContract.Asc;
-            if(enumValue == EntitiesParam.OrderByDirectionEnum.Desc) return ContractsParam.OrderByDirectionDataContract.Desc;
+            if(enumValue == EntitiesParam.OrderByDirectionEnum.ASC) return ContractsParam.OrderByDirectionDataContract.ASC;
+            if(enumValue == EntitiesParam.OrderByDirectionEnum.DESC) return ContractsParam.OrderByDirectionDataContract.DESC;
             throw new NotSupportedException();
         }
 
@@ -159,8 +152,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumValue.HasValue)
             { 
-                if(enumValue.Value == EntitiesParam.OrderByDirectionEnum.Asc) return ContractsParam.OrderByDirectionDataContract.Asc;
-                if(enumValue.Value == EntitiesParam.OrderByDirectionEnum.Desc) return ContractsParam.OrderByDirectionDataContract.Desc;                 throw new NotSupportedException();
+                if(enumValue.Value == EntitiesParam.OrderByDirectionEnum.ASC) return ContractsParam.OrderByDirectionDataContract.ASC;
+                if(enumValue.Value == EntitiesParam.OrderByDirectionEnum.DESC) return ContractsParam.OrderByDirectionDataContract.DESC;                 throw new NotSupportedException();
             }
             return null;
         }
@@ -194,24 +187,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static EntitiesParam.DataTypeEnum Transform(ContractsParam.DataTypeDataContract enumDcValue)
         {
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Byte) return EntitiesParam.DataTypeEnum.Byte;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.DateTime) return EntitiesParam.DataTypeEnum.DateTime;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.DateTime2) return EntitiesParam.DataTypeEnum.DateTime2;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.DateTimeOffset) return EntitiesParam.DataTypeEnum.DateTimeOffset;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Decimal) return EntitiesParam.DataTypeEnum.Decimal;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Double) return EntitiesParam.DataTypeEnum.Double;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.File) return EntitiesParam.DataTypeEnum.File;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Image) return EntitiesParam.DataTypeEnum.Image;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Int16) return EntitiesParam.DataTypeEnum.Int16;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Int32) return EntitiesParam.DataTypeEnum.Int32;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Int64) return EntitiesParam.DataTypeEnum.Int64;
-            // Null here is an enum member naming a data type, not a missing value. A missing value
-            // is expressed through the nullable overload.
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Null) return EntitiesParam.DataTypeEnum.Null;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Numeric) return EntitiesParam.DataTypeEnum.Numeric;
             if(enumDcValue == ContractsParam.DataTypeDataContract.String) return EntitiesParam.DataTypeEnum.String;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.Tuple) return EntitiesParam.DataTypeEnum.Tuple;
-            if(enumDcValue == ContractsParam.DataTypeDataContract.TupleIdGuid) return EntitiesParam.DataTypeEnum.TupleIdGuid;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Int) return EntitiesParam.DataTypeEnum.Int;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Double) return EntitiesParam.DataTypeEnum.Double;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.DateTime) return EntitiesParam.DataTypeEnum.DateTime;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.NieId) return EntitiesParam.DataTypeEnum.NieId;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Boolean) return EntitiesParam.DataTypeEnum.Boolean;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Char) return EntitiesParam.DataTypeEnum.Char;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.ByteArray) return EntitiesParam.DataTypeEnum.ByteArray;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Short) return EntitiesParam.DataTypeEnum.Short;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Int64) return EntitiesParam.DataTypeEnum.Int64;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Float) return EntitiesParam.DataTypeEnum.Float;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Guid) return EntitiesParam.DataTypeEnum.Guid;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Decimal) return EntitiesParam.DataTypeEnum.Decimal;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Enum) return EntitiesParam.DataTypeEnum.Enum;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Aggregation) return EntitiesParam.DataTypeEnum.Aggregation;
+            if(enumDcValue == ContractsParam.DataTypeDataContract.Composition) return EntitiesParam.DataTypeEnum.Composition;
             throw new NotSupportedException();
         }
 
@@ -223,24 +214,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumDcValue.HasValue)
             { 
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Byte) return EntitiesParam.DataTypeEnum.Byte;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.DateTime) return EntitiesParam.DataTypeEnum.DateTime;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.DateTime2) return EntitiesParam.DataTypeEnum.DateTime2;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.DateTimeOffset) return EntitiesParam.DataTypeEnum.DateTimeOffset;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Decimal) return EntitiesParam.DataTypeEnum.Decimal;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Double) return EntitiesParam.DataTypeEnum.Double;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.File) return EntitiesParam.DataTypeEnum.File;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Image) return EntitiesParam.DataTypeEnum.Image;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Int16) return EntitiesParam.DataTypeEnum.Int16;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Int32) return EntitiesParam.DataTypeEnum.Int32;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Int64) return EntitiesParam.DataTypeEnum.Int64;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Null) return EntitiesParam.DataTypeEnum.Null;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Numeric) return EntitiesParam.DataTypeEnum.Numeric;
                 if(enumDcValue.Value == ContractsParam.DataTypeDataContract.String) return EntitiesParam.DataTypeEnum.String;
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Tuple) return EntitiesParam.DataTypeEnum.Tuple;
-                // The throw at the end of this line is reached only for a set value that is not
-                // listed above.
-                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.TupleIdGuid) return EntitiesParam.DataTypeEnum.TupleIdGuid;                 throw new NotSupportedException();
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Int) return EntitiesParam.DataTypeEnum.Int;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Double) return EntitiesParam.DataTypeEnum.Double;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.DateTime) return EntitiesParam.DataTypeEnum.DateTime;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.NieId) return EntitiesParam.DataTypeEnum.NieId;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Boolean) return EntitiesParam.DataTypeEnum.Boolean;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Char) return EntitiesParam.DataTypeEnum.Char;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.ByteArray) return EntitiesParam.DataTypeEnum.ByteArray;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Short) return EntitiesParam.DataTypeEnum.Short;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Int64) return EntitiesParam.DataTypeEnum.Int64;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Float) return EntitiesParam.DataTypeEnum.Float;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Guid) return EntitiesParam.DataTypeEnum.Guid;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Decimal) return EntitiesParam.DataTypeEnum.Decimal;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Enum) return EntitiesParam.DataTypeEnum.Enum;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Aggregation) return EntitiesParam.DataTypeEnum.Aggregation;
+                if(enumDcValue.Value == ContractsParam.DataTypeDataContract.Composition) return EntitiesParam.DataTypeEnum.Composition;                 throw new NotSupportedException();
             }
             return null;
         }
@@ -270,22 +259,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         /// </summary>
         public static ContractsParam.DataTypeDataContract Transform(EntitiesParam.DataTypeEnum enumValue)
         {
-            if(enumValue == EntitiesParam.DataTypeEnum.Byte) return ContractsParam.DataTypeDataContract.Byte;
-            if(enumValue == EntitiesParam.DataTypeEnum.DateTime) return ContractsParam.DataTypeDataContract.DateTime;
-            if(enumValue == EntitiesParam.DataTypeEnum.DateTime2) return ContractsParam.DataTypeDataContract.DateTime2;
-            if(enumValue == EntitiesParam.DataTypeEnum.DateTimeOffset) return ContractsParam.DataTypeDataContract.DateTimeOffset;
-            if(enumValue == EntitiesParam.DataTypeEnum.Decimal) return ContractsParam.DataTypeDataContract.Decimal;
-            if(enumValue == EntitiesParam.DataTypeEnum.Double) return ContractsParam.DataTypeDataContract.Double;
-            if(enumValue == EntitiesParam.DataTypeEnum.File) return ContractsParam.DataTypeDataContract.File;
-            if(enumValue == EntitiesParam.DataTypeEnum.Image) return ContractsParam.DataTypeDataContract.Image;
-            if(enumValue == EntitiesParam.DataTypeEnum.Int16) return ContractsParam.DataTypeDataContract.Int16;
-            if(enumValue == EntitiesParam.DataTypeEnum.Int32) return ContractsParam.DataTypeDataContract.Int32;
-            if(enumValue == EntitiesParam.DataTypeEnum.Int64) return ContractsParam.DataTypeDataContract.Int64;
-            if(enumValue == EntitiesParam.DataTypeEnum.Null) return ContractsParam.DataTypeDataContract.Null;
-            if(enumValue == EntitiesParam.DataTypeEnum.Numeric) return ContractsParam.DataTypeDataContract.Numeric;
             if(enumValue == EntitiesParam.DataTypeEnum.String) return ContractsParam.DataTypeDataContract.String;
-            if(enumValue == EntitiesParam.DataTypeEnum.Tuple) return ContractsParam.DataTypeDataContract.Tuple;
-            if(enumValue == EntitiesParam.DataTypeEnum.TupleIdGuid) return ContractsParam.DataTypeDataContract.TupleIdGuid;
+            if(enumValue == EntitiesParam.DataTypeEnum.Int) return ContractsParam.DataTypeDataContract.Int;
+            if(enumValue == EntitiesParam.DataTypeEnum.Double) return ContractsParam.DataTypeDataContract.Double;
+            if(enumValue == EntitiesParam.DataTypeEnum.DateTime) return ContractsParam.DataTypeDataContract.DateTime;
+            if(enumValue == EntitiesParam.DataTypeEnum.NieId) return ContractsParam.DataTypeDataContract.NieId;
+            if(enumValue == EntitiesParam.DataTypeEnum.Boolean) return ContractsParam.DataTypeDataContract.Boolean;
+            if(enumValue == EntitiesParam.DataTypeEnum.Char) return ContractsParam.DataTypeDataContract.Char;
+            if(enumValue == EntitiesParam.DataTypeEnum.ByteArray) return ContractsParam.DataTypeDataContract.ByteArray;
+            if(enumValue == EntitiesParam.DataTypeEnum.Short) return ContractsParam.DataTypeDataContract.Short;
+            if(enumValue == EntitiesParam.DataTypeEnum.Int64) return ContractsParam.DataTypeDataContract.Int64;
+            if(enumValue == EntitiesParam.DataTypeEnum.Float) return ContractsParam.DataTypeDataContract.Float;
+            if(enumValue == EntitiesParam.DataTypeEnum.Guid) return ContractsParam.DataTypeDataContract.Guid;
+            if(enumValue == EntitiesParam.DataTypeEnum.Decimal) return ContractsParam.DataTypeDataContract.Decimal;
+            if(enumValue == EntitiesParam.DataTypeEnum.Enum) return ContractsParam.DataTypeDataContract.Enum;
+            if(enumValue == EntitiesParam.DataTypeEnum.Aggregation) return ContractsParam.DataTypeDataContract.Aggregation;
+            if(enumValue == EntitiesParam.DataTypeEnum.Composition) return ContractsParam.DataTypeDataContract.Composition;
             throw new NotSupportedException();
         }
 
@@ -297,22 +286,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
         {
             if (enumValue.HasValue)
             { 
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Byte) return ContractsParam.DataTypeDataContract.Byte;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.DateTime) return ContractsParam.DataTypeDataContract.DateTime;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.DateTime2) return ContractsParam.DataTypeDataContract.DateTime2;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.DateTimeOffset) return ContractsParam.DataTypeDataContract.DateTimeOffset;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Decimal) return ContractsParam.DataTypeDataContract.Decimal;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Double) return ContractsParam.DataTypeDataContract.Double;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.File) return ContractsParam.DataTypeDataContract.File;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Image) return ContractsParam.DataTypeDataContract.Image;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Int16) return ContractsParam.DataTypeDataContract.Int16;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Int32) return ContractsParam.DataTypeDataContract.Int32;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Int64) return ContractsParam.DataTypeDataContract.Int64;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Null) return ContractsParam.DataTypeDataContract.Null;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Numeric) return ContractsParam.DataTypeDataContract.Numeric;
                 if(enumValue.Value == EntitiesParam.DataTypeEnum.String) return ContractsParam.DataTypeDataContract.String;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.Tuple) return ContractsParam.DataTypeDataContract.Tuple;
-                if(enumValue.Value == EntitiesParam.DataTypeEnum.TupleIdGuid) return ContractsParam.DataTypeDataContract.TupleIdGuid;                 throw new NotSupportedException();
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Int) return ContractsParam.DataTypeDataContract.Int;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Double) return ContractsParam.DataTypeDataContract.Double;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.DateTime) return ContractsParam.DataTypeDataContract.DateTime;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.NieId) return ContractsParam.DataTypeDataContract.NieId;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Boolean) return ContractsParam.DataTypeDataContract.Boolean;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Char) return ContractsParam.DataTypeDataContract.Char;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.ByteArray) return ContractsParam.DataTypeDataContract.ByteArray;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Short) return ContractsParam.DataTypeDataContract.Short;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Int64) return ContractsParam.DataTypeDataContract.Int64;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Float) return ContractsParam.DataTypeDataContract.Float;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Guid) return ContractsParam.DataTypeDataContract.Guid;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Decimal) return ContractsParam.DataTypeDataContract.Decimal;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Enum) return ContractsParam.DataTypeDataContract.Enum;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Aggregation) return ContractsParam.DataTypeDataContract.Aggregation;
+                if(enumValue.Value == EntitiesParam.DataTypeEnum.Composition) return ContractsParam.DataTypeDataContract.Composition;                 throw new NotSupportedException();
             }
             return null;
         }

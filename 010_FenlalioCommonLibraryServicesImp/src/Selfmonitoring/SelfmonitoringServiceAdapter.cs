@@ -1345,29 +1345,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         /// </summary>
         public static JobEventEnum Transform(JobEventDataContract enumDcValue)
         {
-                if (enumDcValue == JobEventDataContract.Schedule)
+                if (enumDcValue == JobEventDataContract.Start)
                 {
-                   return JobEventEnum.Schedule ;
+                   return JobEventEnum.Start ;
                 }
-                else if (enumDcValue == JobEventDataContract.Begin)
+                else if (enumDcValue == JobEventDataContract.Stop)
                 {
-                   return JobEventEnum.Begin ;
+                   return JobEventEnum.Stop ;
                 }
-                else if (enumDcValue == JobEventDataContract.End)
+                else if (enumDcValue == JobEventDataContract.Pause)
                 {
-                   return JobEventEnum.End ;
+                   return JobEventEnum.Pause ;
                 }
-                else if (enumDcValue == JobEventDataContract.Abort)
+                else if (enumDcValue == JobEventDataContract.Resume)
                 {
-                   return JobEventEnum.Abort ;
+                   return JobEventEnum.Resume ;
                 }
-                else if (enumDcValue == JobEventDataContract.Running_Start)
+                else if (enumDcValue == JobEventDataContract.Error)
                 {
-                   return JobEventEnum.Running_Start ;
+                   return JobEventEnum.Error ;
                 }
-                else if (enumDcValue == JobEventDataContract.Running_KeepAlive)
+                else if (enumDcValue == JobEventDataContract.KeepAlive)
                 {
-                   return JobEventEnum.Running_KeepAlive ;
+                   return JobEventEnum.KeepAlive ;
                 }
                 else
                 {
@@ -1386,29 +1386,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == JobEventDataContract.Schedule)
+                if (enumDcValue == JobEventDataContract.Start)
                 {
-                   return JobEventEnum.Schedule ;
+                   return JobEventEnum.Start ;
                 }
-                else if (enumDcValue == JobEventDataContract.Begin)
+                else if (enumDcValue == JobEventDataContract.Stop)
                 {
-                   return JobEventEnum.Begin ;
+                   return JobEventEnum.Stop ;
                 }
-                else if (enumDcValue == JobEventDataContract.End)
+                else if (enumDcValue == JobEventDataContract.Pause)
                 {
-                   return JobEventEnum.End ;
+                   return JobEventEnum.Pause ;
                 }
-                else if (enumDcValue == JobEventDataContract.Abort)
+                else if (enumDcValue == JobEventDataContract.Resume)
                 {
-                   return JobEventEnum.Abort ;
+                   return JobEventEnum.Resume ;
                 }
-                else if (enumDcValue == JobEventDataContract.Running_Start)
+                else if (enumDcValue == JobEventDataContract.Error)
                 {
-                   return JobEventEnum.Running_Start ;
+                   return JobEventEnum.Error ;
                 }
-                else if (enumDcValue == JobEventDataContract.Running_KeepAlive)
+                else if (enumDcValue == JobEventDataContract.KeepAlive)
                 {
-                   return JobEventEnum.Running_KeepAlive ;
+                   return JobEventEnum.KeepAlive ;
                 }
                 else
                 {
@@ -1446,29 +1446,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         /// </summary>
         public static JobEventDataContract Transform(JobEventEnum enumValue)
         {
-                if (enumValue == JobEventEnum.Schedule)
+                if (enumValue == JobEventEnum.Start)
                 {
-                   return JobEventDataContract.Schedule ;
+                   return JobEventDataContract.Start ;
                 }
-                else if (enumValue == JobEventEnum.Begin)
+                else if (enumValue == JobEventEnum.Stop)
                 {
-                   return JobEventDataContract.Begin ;
+                   return JobEventDataContract.Stop ;
                 }
-                else if (enumValue == JobEventEnum.End)
+                else if (enumValue == JobEventEnum.Pause)
                 {
-                   return JobEventDataContract.End ;
+                   return JobEventDataContract.Pause ;
                 }
-                else if (enumValue == JobEventEnum.Abort)
+                else if (enumValue == JobEventEnum.Resume)
                 {
-                   return JobEventDataContract.Abort ;
+                   return JobEventDataContract.Resume ;
                 }
-                else if (enumValue == JobEventEnum.Running_Start)
+                else if (enumValue == JobEventEnum.Error)
                 {
-                   return JobEventDataContract.Running_Start ;
+                   return JobEventDataContract.Error ;
                 }
-                else if (enumValue == JobEventEnum.Running_KeepAlive)
+                else if (enumValue == JobEventEnum.KeepAlive)
                 {
-                   return JobEventDataContract.Running_KeepAlive ;
+                   return JobEventDataContract.KeepAlive ;
                 }
                 else
                 {
@@ -1484,29 +1484,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumValue != null)
             {
-                if (enumValue == JobEventEnum.Schedule)
+                if (enumValue == JobEventEnum.Start)
                 {
-                   return JobEventDataContract.Schedule ;
+                   return JobEventDataContract.Start ;
                 }
-                else if (enumValue == JobEventEnum.Begin)
+                else if (enumValue == JobEventEnum.Stop)
                 {
-                   return JobEventDataContract.Begin ;
+                   return JobEventDataContract.Stop ;
                 }
-                else if (enumValue == JobEventEnum.End)
+                else if (enumValue == JobEventEnum.Pause)
                 {
-                   return JobEventDataContract.End ;
+                   return JobEventDataContract.Pause ;
                 }
-                else if (enumValue == JobEventEnum.Abort)
+                else if (enumValue == JobEventEnum.Resume)
                 {
-                   return JobEventDataContract.Abort ;
+                   return JobEventDataContract.Resume ;
                 }
-                else if (enumValue == JobEventEnum.Running_Start)
+                else if (enumValue == JobEventEnum.Error)
                 {
-                   return JobEventDataContract.Running_Start ;
+                   return JobEventDataContract.Error ;
                 }
-                else if (enumValue == JobEventEnum.Running_KeepAlive)
+                else if (enumValue == JobEventEnum.KeepAlive)
                 {
-                   return JobEventDataContract.Running_KeepAlive ;
+                   return JobEventDataContract.KeepAlive ;
                 }
                 else
                 {
@@ -1549,13 +1549,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         /// </summary>
         public static JobLogSearchQueryOrderParamEnum Transform(JobLogSearchQueryOrderParamDataContract enumDcValue)
         {
-                if (enumDcValue == JobLogSearchQueryOrderParamDataContract.job_name)
+                if (enumDcValue == JobLogSearchQueryOrderParamDataContract.VersionDateASC)
                 {
-                   return JobLogSearchQueryOrderParamEnum.job_name ;
+                   return JobLogSearchQueryOrderParamEnum.VersionDateASC ;
                 }
-                else if (enumDcValue == JobLogSearchQueryOrderParamDataContract.job_name_desc)
+                else if (enumDcValue == JobLogSearchQueryOrderParamDataContract.VersionDateDESC)
                 {
-                   return JobLogSearchQueryOrderParamEnum.job_name_desc ;
+                   return JobLogSearchQueryOrderParamEnum.VersionDateDESC ;
                 }
                 else
                 {
@@ -1567,13 +1567,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == JobLogSearchQueryOrderParamDataContract.job_name)
+                if (enumDcValue == JobLogSearchQueryOrderParamDataContract.VersionDateASC)
                 {
-                   return JobLogSearchQueryOrderParamEnum.job_name ;
+                   return JobLogSearchQueryOrderParamEnum.VersionDateASC ;
                 }
-                else if (enumDcValue == JobLogSearchQueryOrderParamDataContract.job_name_desc)
+                else if (enumDcValue == JobLogSearchQueryOrderParamDataContract.VersionDateDESC)
                 {
-                   return JobLogSearchQueryOrderParamEnum.job_name_desc ;
+                   return JobLogSearchQueryOrderParamEnum.VersionDateDESC ;
                 }
                 else
                 {
@@ -1600,13 +1600,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
 
         public static JobLogSearchQueryOrderParamDataContract Transform(JobLogSearchQueryOrderParamEnum enumValue)
         {
-                if (enumValue == JobLogSearchQueryOrderParamEnum.job_name)
+                if (enumValue == JobLogSearchQueryOrderParamEnum.VersionDateASC)
                 {
-                   return JobLogSearchQueryOrderParamDataContract.job_name ;
+                   return JobLogSearchQueryOrderParamDataContract.VersionDateASC ;
                 }
-                else if (enumValue == JobLogSearchQueryOrderParamEnum.job_name_desc)
+                else if (enumValue == JobLogSearchQueryOrderParamEnum.VersionDateDESC)
                 {
-                   return JobLogSearchQueryOrderParamDataContract.job_name_desc ;
+                   return JobLogSearchQueryOrderParamDataContract.VersionDateDESC ;
                 }
                 else
                 {
@@ -1618,13 +1618,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumValue != null)
             {
-                if (enumValue == JobLogSearchQueryOrderParamEnum.job_name)
+                if (enumValue == JobLogSearchQueryOrderParamEnum.VersionDateASC)
                 {
-                   return JobLogSearchQueryOrderParamDataContract.job_name ;
+                   return JobLogSearchQueryOrderParamDataContract.VersionDateASC ;
                 }
-                else if (enumValue == JobLogSearchQueryOrderParamEnum.job_name_desc)
+                else if (enumValue == JobLogSearchQueryOrderParamEnum.VersionDateDESC)
                 {
-                   return JobLogSearchQueryOrderParamDataContract.job_name_desc ;
+                   return JobLogSearchQueryOrderParamDataContract.VersionDateDESC ;
                 }
                 else
                 {
@@ -1663,21 +1663,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         /// </summary>
         public static JobActionEnum Transform(JobActionDataContract enumDcValue)
         {
-                if (enumDcValue == JobActionDataContract.Suspend)
+                if (enumDcValue == JobActionDataContract.Start)
                 {
-                   return JobActionEnum.Suspend ;
+                   return JobActionEnum.Start ;
                 }
-                else if (enumDcValue == JobActionDataContract.Abort)
+                else if (enumDcValue == JobActionDataContract.Stop)
                 {
-                   return JobActionEnum.Abort ;
+                   return JobActionEnum.Stop ;
+                }
+                else if (enumDcValue == JobActionDataContract.Pause)
+                {
+                   return JobActionEnum.Pause ;
                 }
                 else if (enumDcValue == JobActionDataContract.Resume)
                 {
                    return JobActionEnum.Resume ;
-                }
-                else if (enumDcValue == JobActionDataContract.Ping)
-                {
-                   return JobActionEnum.Ping ;
                 }
                 else
                 {
@@ -1689,21 +1689,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == JobActionDataContract.Suspend)
+                if (enumDcValue == JobActionDataContract.Start)
                 {
-                   return JobActionEnum.Suspend ;
+                   return JobActionEnum.Start ;
                 }
-                else if (enumDcValue == JobActionDataContract.Abort)
+                else if (enumDcValue == JobActionDataContract.Stop)
                 {
-                   return JobActionEnum.Abort ;
+                   return JobActionEnum.Stop ;
+                }
+                else if (enumDcValue == JobActionDataContract.Pause)
+                {
+                   return JobActionEnum.Pause ;
                 }
                 else if (enumDcValue == JobActionDataContract.Resume)
                 {
                    return JobActionEnum.Resume ;
-                }
-                else if (enumDcValue == JobActionDataContract.Ping)
-                {
-                   return JobActionEnum.Ping ;
                 }
                 else
                 {
@@ -1730,21 +1730,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
 
         public static JobActionDataContract Transform(JobActionEnum enumValue)
         {
-                if (enumValue == JobActionEnum.Suspend)
+                if (enumValue == JobActionEnum.Start)
                 {
-                   return JobActionDataContract.Suspend ;
+                   return JobActionDataContract.Start ;
                 }
-                else if (enumValue == JobActionEnum.Abort)
+                else if (enumValue == JobActionEnum.Stop)
                 {
-                   return JobActionDataContract.Abort ;
+                   return JobActionDataContract.Stop ;
+                }
+                else if (enumValue == JobActionEnum.Pause)
+                {
+                   return JobActionDataContract.Pause ;
                 }
                 else if (enumValue == JobActionEnum.Resume)
                 {
                    return JobActionDataContract.Resume ;
-                }
-                else if (enumValue == JobActionEnum.Ping)
-                {
-                   return JobActionDataContract.Ping ;
                 }
                 else
                 {
@@ -1756,21 +1756,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumValue != null)
             {
-                if (enumValue == JobActionEnum.Suspend)
+                if (enumValue == JobActionEnum.Start)
                 {
-                   return JobActionDataContract.Suspend ;
+                   return JobActionDataContract.Start ;
                 }
-                else if (enumValue == JobActionEnum.Abort)
+                else if (enumValue == JobActionEnum.Stop)
                 {
-                   return JobActionDataContract.Abort ;
+                   return JobActionDataContract.Stop ;
+                }
+                else if (enumValue == JobActionEnum.Pause)
+                {
+                   return JobActionDataContract.Pause ;
                 }
                 else if (enumValue == JobActionEnum.Resume)
                 {
                    return JobActionDataContract.Resume ;
-                }
-                else if (enumValue == JobActionEnum.Ping)
-                {
-                   return JobActionDataContract.Ping ;
                 }
                 else
                 {
@@ -1805,13 +1805,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
 
         public static JobReportSearchQueryOrderParamEnum Transform(JobReportSearchQueryOrderParamDataContract enumDcValue)
         {
-                if (enumDcValue == JobReportSearchQueryOrderParamDataContract.job_name)
+                if (enumDcValue == JobReportSearchQueryOrderParamDataContract.VersionDateASC)
                 {
-                   return JobReportSearchQueryOrderParamEnum.job_name ;
+                   return JobReportSearchQueryOrderParamEnum.VersionDateASC ;
                 }
-                else if (enumDcValue == JobReportSearchQueryOrderParamDataContract.job_name_desc)
+                else if (enumDcValue == JobReportSearchQueryOrderParamDataContract.VersionDateDESC)
                 {
-                   return JobReportSearchQueryOrderParamEnum.job_name_desc ;
+                   return JobReportSearchQueryOrderParamEnum.VersionDateDESC ;
                 }
                 else
                 {
@@ -1823,13 +1823,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == JobReportSearchQueryOrderParamDataContract.job_name)
+                if (enumDcValue == JobReportSearchQueryOrderParamDataContract.VersionDateASC)
                 {
-                   return JobReportSearchQueryOrderParamEnum.job_name ;
+                   return JobReportSearchQueryOrderParamEnum.VersionDateASC ;
                 }
-                else if (enumDcValue == JobReportSearchQueryOrderParamDataContract.job_name_desc)
+                else if (enumDcValue == JobReportSearchQueryOrderParamDataContract.VersionDateDESC)
                 {
-                   return JobReportSearchQueryOrderParamEnum.job_name_desc ;
+                   return JobReportSearchQueryOrderParamEnum.VersionDateDESC ;
                 }
                 else
                 {
@@ -1856,13 +1856,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
 
         public static JobReportSearchQueryOrderParamDataContract Transform(JobReportSearchQueryOrderParamEnum enumValue)
         {
-                if (enumValue == JobReportSearchQueryOrderParamEnum.job_name)
+                if (enumValue == JobReportSearchQueryOrderParamEnum.VersionDateASC)
                 {
-                   return JobReportSearchQueryOrderParamDataContract.job_name ;
+                   return JobReportSearchQueryOrderParamDataContract.VersionDateASC ;
                 }
-                else if (enumValue == JobReportSearchQueryOrderParamEnum.job_name_desc)
+                else if (enumValue == JobReportSearchQueryOrderParamEnum.VersionDateDESC)
                 {
-                   return JobReportSearchQueryOrderParamDataContract.job_name_desc ;
+                   return JobReportSearchQueryOrderParamDataContract.VersionDateDESC ;
                 }
                 else
                 {
@@ -1874,13 +1874,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumValue != null)
             {
-                if (enumValue == JobReportSearchQueryOrderParamEnum.job_name)
+                if (enumValue == JobReportSearchQueryOrderParamEnum.VersionDateASC)
                 {
-                   return JobReportSearchQueryOrderParamDataContract.job_name ;
+                   return JobReportSearchQueryOrderParamDataContract.VersionDateASC ;
                 }
-                else if (enumValue == JobReportSearchQueryOrderParamEnum.job_name_desc)
+                else if (enumValue == JobReportSearchQueryOrderParamEnum.VersionDateDESC)
                 {
-                   return JobReportSearchQueryOrderParamDataContract.job_name_desc ;
+                   return JobReportSearchQueryOrderParamDataContract.VersionDateDESC ;
                 }
                 else
                 {
@@ -1915,13 +1915,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
 
         public static JobReportSearch4MVCMANOrderParamEnum Transform(JobReportSearch4MVCMANOrderParamDataContract enumDcValue)
         {
-                if (enumDcValue == JobReportSearch4MVCMANOrderParamDataContract.job_name)
+                if (enumDcValue == JobReportSearch4MVCMANOrderParamDataContract.VersionDateASC)
                 {
-                   return JobReportSearch4MVCMANOrderParamEnum.job_name ;
+                   return JobReportSearch4MVCMANOrderParamEnum.VersionDateASC ;
                 }
-                else if (enumDcValue == JobReportSearch4MVCMANOrderParamDataContract.job_name_desc)
+                else if (enumDcValue == JobReportSearch4MVCMANOrderParamDataContract.VersionDateDESC)
                 {
-                   return JobReportSearch4MVCMANOrderParamEnum.job_name_desc ;
+                   return JobReportSearch4MVCMANOrderParamEnum.VersionDateDESC ;
                 }
                 else
                 {
@@ -1933,13 +1933,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == JobReportSearch4MVCMANOrderParamDataContract.job_name)
+                if (enumDcValue == JobReportSearch4MVCMANOrderParamDataContract.VersionDateASC)
                 {
-                   return JobReportSearch4MVCMANOrderParamEnum.job_name ;
+                   return JobReportSearch4MVCMANOrderParamEnum.VersionDateASC ;
                 }
-                else if (enumDcValue == JobReportSearch4MVCMANOrderParamDataContract.job_name_desc)
+                else if (enumDcValue == JobReportSearch4MVCMANOrderParamDataContract.VersionDateDESC)
                 {
-                   return JobReportSearch4MVCMANOrderParamEnum.job_name_desc ;
+                   return JobReportSearch4MVCMANOrderParamEnum.VersionDateDESC ;
                 }
                 else
                 {
@@ -1966,13 +1966,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
 
         public static JobReportSearch4MVCMANOrderParamDataContract Transform(JobReportSearch4MVCMANOrderParamEnum enumValue)
         {
-                if (enumValue == JobReportSearch4MVCMANOrderParamEnum.job_name)
+                if (enumValue == JobReportSearch4MVCMANOrderParamEnum.VersionDateASC)
                 {
-                   return JobReportSearch4MVCMANOrderParamDataContract.job_name ;
+                   return JobReportSearch4MVCMANOrderParamDataContract.VersionDateASC ;
                 }
-                else if (enumValue == JobReportSearch4MVCMANOrderParamEnum.job_name_desc)
+                else if (enumValue == JobReportSearch4MVCMANOrderParamEnum.VersionDateDESC)
                 {
-                   return JobReportSearch4MVCMANOrderParamDataContract.job_name_desc ;
+                   return JobReportSearch4MVCMANOrderParamDataContract.VersionDateDESC ;
                 }
                 else
                 {
@@ -1984,13 +1984,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             if (enumValue != null)
             {
-                if (enumValue == JobReportSearch4MVCMANOrderParamEnum.job_name)
+                if (enumValue == JobReportSearch4MVCMANOrderParamEnum.VersionDateASC)
                 {
-                   return JobReportSearch4MVCMANOrderParamDataContract.job_name ;
+                   return JobReportSearch4MVCMANOrderParamDataContract.VersionDateASC ;
                 }
-                else if (enumValue == JobReportSearch4MVCMANOrderParamEnum.job_name_desc)
+                else if (enumValue == JobReportSearch4MVCMANOrderParamEnum.VersionDateDESC)
                 {
-                   return JobReportSearch4MVCMANOrderParamDataContract.job_name_desc ;
+                   return JobReportSearch4MVCMANOrderParamDataContract.VersionDateDESC ;
                 }
                 else
                 {

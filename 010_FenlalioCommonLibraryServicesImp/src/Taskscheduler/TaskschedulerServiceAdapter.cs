@@ -773,34 +773,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Taskscheduler
         {
             // Each of the six members is compared explicitly rather than cast numerically, so the
             // mapping does not depend on the two enums having the same underlying values.
-            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.None)
+            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Waiting)
             {
-                return E.Taskscheduler.ExecutionStateEnum.None;
+                return E.Taskscheduler.ExecutionStateEnum.Waiting;
             }
 
-            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Pending)
+            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Success)
             {
-                return E.Taskscheduler.ExecutionStateEnum.Pending;
+                return E.Taskscheduler.ExecutionStateEnum.Success;
             }
 
-            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Executing)
+            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Canceled)
             {
-                return E.Taskscheduler.ExecutionStateEnum.Executing;
+                return E.Taskscheduler.ExecutionStateEnum.Canceled;
             }
 
-            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Executed)
+            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Error)
             {
-                return E.Taskscheduler.ExecutionStateEnum.Executed;
+                return E.Taskscheduler.ExecutionStateEnum.Error;
             }
 
-            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.ErrorWaitingRetry)
+            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Suspended)
             {
-                return E.Taskscheduler.ExecutionStateEnum.ErrorWaitingRetry;
+                return E.Taskscheduler.ExecutionStateEnum.Suspended;
             }
 
-            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Disabled)
+            if (enumDcValue == S.Taskscheduler.ExecutionStateDataContract.Deprecated)
             {
-                return E.Taskscheduler.ExecutionStateEnum.Disabled;
+                return E.Taskscheduler.ExecutionStateEnum.Deprecated;
             }
 
             // Any value outside the six listed members, for example an undefined integer cast to
@@ -821,34 +821,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Taskscheduler
             // throws.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.None)
+                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Waiting)
                 {
-                    return E.Taskscheduler.ExecutionStateEnum.None;
+                    return E.Taskscheduler.ExecutionStateEnum.Waiting;
                 }
 
-                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Pending)
+                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Success)
                 {
-                    return E.Taskscheduler.ExecutionStateEnum.Pending;
+                    return E.Taskscheduler.ExecutionStateEnum.Success;
                 }
 
-                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Executing)
+                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Canceled)
                 {
-                    return E.Taskscheduler.ExecutionStateEnum.Executing;
+                    return E.Taskscheduler.ExecutionStateEnum.Canceled;
                 }
 
-                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Executed)
+                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Error)
                 {
-                    return E.Taskscheduler.ExecutionStateEnum.Executed;
+                    return E.Taskscheduler.ExecutionStateEnum.Error;
                 }
 
-                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.ErrorWaitingRetry)
+                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Suspended)
                 {
-                    return E.Taskscheduler.ExecutionStateEnum.ErrorWaitingRetry;
+                    return E.Taskscheduler.ExecutionStateEnum.Suspended;
                 }
 
-                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Disabled)
+                if (enumDcValue.Value == S.Taskscheduler.ExecutionStateDataContract.Deprecated)
                 {
-                    return E.Taskscheduler.ExecutionStateEnum.Disabled;
+                    return E.Taskscheduler.ExecutionStateEnum.Deprecated;
                 }
 
                 // A present value that matches none of the members throws, just like the
@@ -898,34 +898,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Taskscheduler
         {
             // The members are mapped by name and not by numeric value, matching the reverse
             // direction.
-            if (enumValue == E.Taskscheduler.ExecutionStateEnum.None)
+            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Waiting)
             {
-                return S.Taskscheduler.ExecutionStateDataContract.None;
+                return S.Taskscheduler.ExecutionStateDataContract.Waiting;
             }
 
-            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Pending)
+            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Success)
             {
-                return S.Taskscheduler.ExecutionStateDataContract.Pending;
+                return S.Taskscheduler.ExecutionStateDataContract.Success;
             }
 
-            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Executing)
+            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Canceled)
             {
-                return S.Taskscheduler.ExecutionStateDataContract.Executing;
+                return S.Taskscheduler.ExecutionStateDataContract.Canceled;
             }
 
-            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Executed)
+            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Error)
             {
-                return S.Taskscheduler.ExecutionStateDataContract.Executed;
+                return S.Taskscheduler.ExecutionStateDataContract.Error;
             }
 
-            if (enumValue == E.Taskscheduler.ExecutionStateEnum.ErrorWaitingRetry)
+            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Suspended)
             {
-                return S.Taskscheduler.ExecutionStateDataContract.ErrorWaitingRetry;
+                return S.Taskscheduler.ExecutionStateDataContract.Suspended;
             }
 
-            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Disabled)
+            if (enumValue == E.Taskscheduler.ExecutionStateEnum.Deprecated)
             {
-                return S.Taskscheduler.ExecutionStateDataContract.Disabled;
+                return S.Taskscheduler.ExecutionStateDataContract.Deprecated;
             }
 
             // Reached for any value outside the six members. Keep this method in step with the
@@ -944,34 +944,34 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Taskscheduler
             // A null input maps to null.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.None)
+                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Waiting)
                 {
-                    return S.Taskscheduler.ExecutionStateDataContract.None;
+                    return S.Taskscheduler.ExecutionStateDataContract.Waiting;
                 }
 
-                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Pending)
+                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Success)
                 {
-                    return S.Taskscheduler.ExecutionStateDataContract.Pending;
+                    return S.Taskscheduler.ExecutionStateDataContract.Success;
                 }
 
-                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Executing)
+                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Canceled)
                 {
-                    return S.Taskscheduler.ExecutionStateDataContract.Executing;
+                    return S.Taskscheduler.ExecutionStateDataContract.Canceled;
                 }
 
-                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Executed)
+                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Error)
                 {
-                    return S.Taskscheduler.ExecutionStateDataContract.Executed;
+                    return S.Taskscheduler.ExecutionStateDataContract.Error;
                 }
 
-                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.ErrorWaitingRetry)
+                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Suspended)
                 {
-                    return S.Taskscheduler.ExecutionStateDataContract.ErrorWaitingRetry;
+                    return S.Taskscheduler.ExecutionStateDataContract.Suspended;
                 }
 
-                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Disabled)
+                if (enumValue.Value == E.Taskscheduler.ExecutionStateEnum.Deprecated)
                 {
-                    return S.Taskscheduler.ExecutionStateDataContract.Disabled;
+                    return S.Taskscheduler.ExecutionStateDataContract.Deprecated;
                 }
 
                 // A present value that matches none of the members throws NotSupportedException.

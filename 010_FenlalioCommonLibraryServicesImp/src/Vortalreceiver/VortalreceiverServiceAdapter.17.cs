@@ -236,13 +236,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 
 		public static FenlalioReceiptSearchOrderParamEnum Transform(FenlalioReceiptSearchOrderParamDataContract enumDcValue)
 		{
-			if (enumDcValue == FenlalioReceiptSearchOrderParamDataContract.Id)
+			if (enumDcValue == FenlalioReceiptSearchOrderParamDataContract.UniqueIdentifierASC)
 			{
-				return FenlalioReceiptSearchOrderParamEnum.Id;
+				return FenlalioReceiptSearchOrderParamEnum.UniqueIdentifierASC;
 			}
-			if (enumDcValue == FenlalioReceiptSearchOrderParamDataContract.ReceiptDate)
+			if (enumDcValue == FenlalioReceiptSearchOrderParamDataContract.UniqueIdentifierDESC)
 			{
-				return FenlalioReceiptSearchOrderParamEnum.ReceiptDate;
+				return FenlalioReceiptSearchOrderParamEnum.UniqueIdentifierDESC;
 			}
 			// Any contract value beyond Id and ReceiptDate, including one added to the enum later
 			// or an out-of-range cast integer, lands here. A new sort option needs a branch here
@@ -258,13 +258,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		{
 			if (enumDcValue.HasValue)
 			{
-				if (enumDcValue.Value == FenlalioReceiptSearchOrderParamDataContract.Id)
+				if (enumDcValue.Value == FenlalioReceiptSearchOrderParamDataContract.UniqueIdentifierASC)
 				{
-					return FenlalioReceiptSearchOrderParamEnum.Id;
+					return FenlalioReceiptSearchOrderParamEnum.UniqueIdentifierASC;
 				}
-				if (enumDcValue.Value == FenlalioReceiptSearchOrderParamDataContract.ReceiptDate)
+				if (enumDcValue.Value == FenlalioReceiptSearchOrderParamDataContract.UniqueIdentifierDESC)
 				{
-					return FenlalioReceiptSearchOrderParamEnum.ReceiptDate;
+					return FenlalioReceiptSearchOrderParamEnum.UniqueIdentifierDESC;
 				}
 				// Throws instead of returning null, so an unknown value is never confused with "no
 				// order requested".
@@ -304,13 +304,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		/// </summary>
 		public static FenlalioReceiptSearchOrderParamDataContract Transform(FenlalioReceiptSearchOrderParamEnum enumValue)
 		{
-			if (enumValue == FenlalioReceiptSearchOrderParamEnum.Id)
+			if (enumValue == FenlalioReceiptSearchOrderParamEnum.UniqueIdentifierASC)
 			{
-				return FenlalioReceiptSearchOrderParamDataContract.Id;
+				return FenlalioReceiptSearchOrderParamDataContract.UniqueIdentifierASC;
 			}
-			if (enumValue == FenlalioReceiptSearchOrderParamEnum.ReceiptDate)
+			if (enumValue == FenlalioReceiptSearchOrderParamEnum.UniqueIdentifierDESC)
 			{
-				return FenlalioReceiptSearchOrderParamDataContract.ReceiptDate;
+				return FenlalioReceiptSearchOrderParamDataContract.UniqueIdentifierDESC;
 			}
 			throw new NotSupportedException();
 		}
@@ -322,13 +322,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		{
 			if (enumValue.HasValue)
 			{
-				if (enumValue.Value == FenlalioReceiptSearchOrderParamEnum.Id)
+				if (enumValue.Value == FenlalioReceiptSearchOrderParamEnum.UniqueIdentifierASC)
 				{
-					return FenlalioReceiptSearchOrderParamDataContract.Id;
+					return FenlalioReceiptSearchOrderParamDataContract.UniqueIdentifierASC;
 				}
-				if (enumValue.Value == FenlalioReceiptSearchOrderParamEnum.ReceiptDate)
+				if (enumValue.Value == FenlalioReceiptSearchOrderParamEnum.UniqueIdentifierDESC)
 				{
-					return FenlalioReceiptSearchOrderParamDataContract.ReceiptDate;
+					return FenlalioReceiptSearchOrderParamDataContract.UniqueIdentifierDESC;
 				}
 				throw new NotSupportedException();
 			}

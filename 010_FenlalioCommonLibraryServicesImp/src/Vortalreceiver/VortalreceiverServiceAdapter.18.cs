@@ -26,53 +26,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             // Each member has its own equality test, so the order of the branches does not change
             // the result. None is an ordinary value here and maps to None rather than being
             // rejected.
-            if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.None)
+            if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.UniqueIdentifierASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.None;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.UniqueIdentifierASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptID)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.UniqueIdentifierDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptID;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.UniqueIdentifierDESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.FenlalioPackageTransmissionID)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReferenceASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.FenlalioPackageTransmissionID;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReferenceASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptQualifierCode)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReferenceDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptQualifierCode;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReferenceDESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptStatusCode)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReference_CZ_ASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptStatusCode;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReference_CZ_ASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceivedOnLocalTime)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReference_CZ_DESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceivedOnLocalTime;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReference_CZ_DESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.SenderContractID)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescriptionASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.SenderContractID;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescriptionASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.SenderContractName)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescriptionDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.SenderContractName;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescriptionDESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.TransmittedOn)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescription_CZ_ASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.TransmittedOn;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescription_CZ_ASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.FenlalioReceiverReceivedOn)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescription_CZ_DESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.FenlalioReceiverReceivedOn;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescription_CZ_DESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.RecipientContractID)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.CreatedDateASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.RecipientContractID;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.CreatedDateASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.RecipientContractName)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.CreatedDateDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.RecipientContractName;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.CreatedDateDESC;
             }
             else
             {
@@ -95,53 +95,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             // given" apart from "explicitly no ordering".
             if(enumDcValue != null)
             {
-                if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.None)
+                if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.UniqueIdentifierASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.None;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.UniqueIdentifierASC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptID)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.UniqueIdentifierDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptID;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.UniqueIdentifierDESC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.FenlalioPackageTransmissionID)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReferenceASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.FenlalioPackageTransmissionID;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReferenceASC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptQualifierCode)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReferenceDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptQualifierCode;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReferenceDESC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptStatusCode)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReference_CZ_ASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptStatusCode;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReference_CZ_ASC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceivedOnLocalTime)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReference_CZ_DESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceivedOnLocalTime;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReference_CZ_DESC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.SenderContractID)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescriptionASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.SenderContractID;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescriptionASC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.SenderContractName)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescriptionDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.SenderContractName;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescriptionDESC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.TransmittedOn)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescription_CZ_ASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.TransmittedOn;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescription_CZ_ASC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.FenlalioReceiverReceivedOn)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescription_CZ_DESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.FenlalioReceiverReceivedOn;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescription_CZ_DESC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.RecipientContractID)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.CreatedDateASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.RecipientContractID;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.CreatedDateASC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.RecipientContractName)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.CreatedDateDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.RecipientContractName;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.CreatedDateDESC;
                 }
                 else
                 {
@@ -195,53 +195,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         {
             // Mirror of the service-to-entity mapping, also by member name. A round trip returns
             // the starting member for every value listed here.
-            if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.None)
+            if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.UniqueIdentifierASC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.None;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.UniqueIdentifierASC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptID)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.UniqueIdentifierDESC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptID;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.UniqueIdentifierDESC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.FenlalioPackageTransmissionID)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReferenceASC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.FenlalioPackageTransmissionID;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReferenceASC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptQualifierCode)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReferenceDESC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptQualifierCode;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReferenceDESC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptStatusCode)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReference_CZ_ASC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptStatusCode;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReference_CZ_ASC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceivedOnLocalTime)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReference_CZ_DESC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceivedOnLocalTime;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReference_CZ_DESC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.SenderContractID)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescriptionASC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.SenderContractID;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescriptionASC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.SenderContractName)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescriptionDESC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.SenderContractName;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescriptionDESC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.TransmittedOn)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescription_CZ_ASC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.TransmittedOn;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescription_CZ_ASC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.FenlalioReceiverReceivedOn)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescription_CZ_DESC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.FenlalioReceiverReceivedOn;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescription_CZ_DESC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.RecipientContractID)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.CreatedDateASC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.RecipientContractID;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.CreatedDateASC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.RecipientContractName)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.CreatedDateDESC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.RecipientContractName;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.CreatedDateDESC;
             }
             else
             {
@@ -263,53 +263,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             // Null maps to null; only a present value goes through the member branches.
             if(enumValue != null)
             {
-                if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.None)
+                if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.UniqueIdentifierASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.None;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.UniqueIdentifierASC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptID)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.UniqueIdentifierDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptID;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.UniqueIdentifierDESC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.FenlalioPackageTransmissionID)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReferenceASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.FenlalioPackageTransmissionID;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReferenceASC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptQualifierCode)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReferenceDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptQualifierCode;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReferenceDESC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceiptStatusCode)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReference_CZ_ASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceiptStatusCode;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReference_CZ_ASC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.ReceivedOnLocalTime)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentReference_CZ_DESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.ReceivedOnLocalTime;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentReference_CZ_DESC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.SenderContractID)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescriptionASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.SenderContractID;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescriptionASC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.SenderContractName)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescriptionDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.SenderContractName;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescriptionDESC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.TransmittedOn)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescription_CZ_ASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.TransmittedOn;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescription_CZ_ASC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.FenlalioReceiverReceivedOn)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.DocumentDescription_CZ_DESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.FenlalioReceiverReceivedOn;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.DocumentDescription_CZ_DESC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.RecipientContractID)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.CreatedDateASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.RecipientContractID;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.CreatedDateASC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.RecipientContractName)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptSearchOrderParamEnum.CreatedDateDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.RecipientContractName;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchOrderParamDataContract.CreatedDateDESC;
                 }
                 else
                 {
@@ -361,13 +361,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         public static global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract enumDcValue)
         {
             // This enum has only None and FenlalioPackageID; every other value throws.
-            if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.None)
+            if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.CreateDateASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.None;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.CreateDateASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.FenlalioPackageID)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.CreateDateDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.FenlalioPackageID;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.CreateDateDESC;
             }
             else
             {
@@ -387,13 +387,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             // Null stays null; a present but unknown value throws rather than becoming null.
             if(enumDcValue != null)
             {
-                if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.None)
+                if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.CreateDateASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.None;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.CreateDateASC;
                 }
-                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.FenlalioPackageID)
+                else if(enumDcValue.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.CreateDateDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.FenlalioPackageID;
+                    return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.CreateDateDESC;
                 }
                 else
                 {
@@ -438,13 +438,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum enumValue)
         {
             // Only None and FenlalioPackageID are accepted; anything else throws.
-            if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.None)
+            if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.CreateDateASC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.None;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.CreateDateASC;
             }
-            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.FenlalioPackageID)
+            else if(enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.CreateDateDESC)
             {
-                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.FenlalioPackageID;
+                return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.CreateDateDESC;
             }
             else
             {
@@ -464,13 +464,13 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             // Null maps to null; None maps to None.
             if(enumValue != null)
             {
-                if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.None)
+                if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.CreateDateASC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.None;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.CreateDateASC;
                 }
-                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.FenlalioPackageID)
+                else if(enumValue.Value == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamEnum.CreateDateDESC)
                 {
-                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.FenlalioPackageID;
+                    return global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioPackageSimpleSearchOrderParamDataContract.CreateDateDESC;
                 }
                 else
                 {
@@ -520,53 +520,53 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         {
             // This region converts in one direction only, from the service contract to the entity.
             // Its members are matched by name, the same way as in the receipt search order enum.
-            if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.None)
+            if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.UniqueIdentifierASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.None;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.UniqueIdentifierASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.ReceiptID)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.UniqueIdentifierDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptID;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.UniqueIdentifierDESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.FenlalioPackageTransmissionID)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.DocumentReferenceASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.FenlalioPackageTransmissionID;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReferenceASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.ReceiptQualifierCode)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.DocumentReferenceDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptQualifierCode;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReferenceDESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.ReceiptStatusCode)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.DocumentReference_CZ_ASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptStatusCode;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReference_CZ_ASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.ReceivedOnLocalTime)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.DocumentReference_CZ_DESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceivedOnLocalTime;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReference_CZ_DESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.SenderContractID)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.DocumentDescriptionASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.SenderContractID;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescriptionASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.SenderContractName)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.DocumentDescriptionDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.SenderContractName;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescriptionDESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.TransmittedOn)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.DocumentDescription_CZ_ASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.TransmittedOn;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescription_CZ_ASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.FenlalioReceiverReceivedOn)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.DocumentDescription_CZ_DESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.FenlalioReceiverReceivedOn;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescription_CZ_DESC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.RecipientContractID)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.CreatedDateASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.RecipientContractID;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedDateASC;
             }
-            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.RecipientContractName)
+            else if(enumDcValue == global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract.CreatedDateDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.RecipientContractName;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedDateDESC;
             }
             else
             {

@@ -26,53 +26,53 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
             // Each comparison against the nullable value uses lifted equality. A member added to
             // the contract enum needs its own branch here, or callers sending it will get
             // NotSupportedException.
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.CreatedOnAsc)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.UniqueIdentifierASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedOnAsc;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.UniqueIdentifierASC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.CreatedOnDesc)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.UniqueIdentifierDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedOnDesc;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.UniqueIdentifierDESC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.ProcessStartOnAsc)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.DocumentReferenceASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessStartOnAsc;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReferenceASC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.ProcessStartOnDesc)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.DocumentReferenceDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessStartOnDesc;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReferenceDESC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.ReceiptCommunicatedToHost)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.DocumentReference_CZ_ASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptCommunicatedToHost;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReference_CZ_ASC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.ReceiptCommunicatedToHostReverse)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.DocumentReference_CZ_DESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptCommunicatedToHostReverse;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReference_CZ_DESC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.TrnIdAsc)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.DocumentDescriptionASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.TrnIdAsc;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescriptionASC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.TrnIdDesc)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.DocumentDescriptionDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.TrnIdDesc;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescriptionDESC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.ReceiptHasPackagesCreated)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.DocumentDescription_CZ_ASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptHasPackagesCreated;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescription_CZ_ASC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.ReceiptHasPackagesCreatedReverse)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.DocumentDescription_CZ_DESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptHasPackagesCreatedReverse;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescription_CZ_DESC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.ProcessingState)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.CreatedDateASC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessingState;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedDateASC;
             }
-            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.ProcessingStateReverse)
+            if (enumDcValue == ReceiptIndexedSearchOrderParamDataContract.CreatedDateDESC)
             {
-                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessingStateReverse;
+                return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedDateDESC;
             }
             // This is reached by any contract value without a branch above, including integers
             // cast to the enum that match no defined member.
@@ -111,53 +111,53 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
         /// </summary>
         public static ReceiptIndexedSearchOrderParamDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum enumValue)
         {
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedOnAsc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.UniqueIdentifierASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.CreatedOnAsc;
+                return ReceiptIndexedSearchOrderParamDataContract.UniqueIdentifierASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedOnDesc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.UniqueIdentifierDESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.CreatedOnDesc;
+                return ReceiptIndexedSearchOrderParamDataContract.UniqueIdentifierDESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessStartOnAsc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReferenceASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ProcessStartOnAsc;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentReferenceASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessStartOnDesc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReferenceDESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ProcessStartOnDesc;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentReferenceDESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptCommunicatedToHost)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReference_CZ_ASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ReceiptCommunicatedToHost;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentReference_CZ_ASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptCommunicatedToHostReverse)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReference_CZ_DESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ReceiptCommunicatedToHostReverse;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentReference_CZ_DESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.TrnIdAsc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescriptionASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.TrnIdAsc;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentDescriptionASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.TrnIdDesc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescriptionDESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.TrnIdDesc;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentDescriptionDESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptHasPackagesCreated)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescription_CZ_ASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ReceiptHasPackagesCreated;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentDescription_CZ_ASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptHasPackagesCreatedReverse)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescription_CZ_DESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ReceiptHasPackagesCreatedReverse;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentDescription_CZ_DESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessingState)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedDateASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ProcessingState;
+                return ReceiptIndexedSearchOrderParamDataContract.CreatedDateASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessingStateReverse)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedDateDESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ProcessingStateReverse;
+                return ReceiptIndexedSearchOrderParamDataContract.CreatedDateDESC;
             }
             // This is reached by any entity value without a branch above.
             throw new NotSupportedException();
@@ -171,53 +171,53 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
         {
             if (enumValue == null)
                 return null;
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedOnAsc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.UniqueIdentifierASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.CreatedOnAsc;
+                return ReceiptIndexedSearchOrderParamDataContract.UniqueIdentifierASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedOnDesc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.UniqueIdentifierDESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.CreatedOnDesc;
+                return ReceiptIndexedSearchOrderParamDataContract.UniqueIdentifierDESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessStartOnAsc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReferenceASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ProcessStartOnAsc;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentReferenceASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessStartOnDesc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReferenceDESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ProcessStartOnDesc;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentReferenceDESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptCommunicatedToHost)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReference_CZ_ASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ReceiptCommunicatedToHost;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentReference_CZ_ASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptCommunicatedToHostReverse)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentReference_CZ_DESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ReceiptCommunicatedToHostReverse;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentReference_CZ_DESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.TrnIdAsc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescriptionASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.TrnIdAsc;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentDescriptionASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.TrnIdDesc)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescriptionDESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.TrnIdDesc;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentDescriptionDESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptHasPackagesCreated)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescription_CZ_ASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ReceiptHasPackagesCreated;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentDescription_CZ_ASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ReceiptHasPackagesCreatedReverse)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.DocumentDescription_CZ_DESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ReceiptHasPackagesCreatedReverse;
+                return ReceiptIndexedSearchOrderParamDataContract.DocumentDescription_CZ_DESC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessingState)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedDateASC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ProcessingState;
+                return ReceiptIndexedSearchOrderParamDataContract.CreatedDateASC;
             }
-            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.ProcessingStateReverse)
+            if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptIndexedSearchOrderParamEnum.CreatedDateDESC)
             {
-                return ReceiptIndexedSearchOrderParamDataContract.ProcessingStateReverse;
+                return ReceiptIndexedSearchOrderParamDataContract.CreatedDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -266,13 +266,13 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
 			/// </summary>
 			public static global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum Transform(FenlalioPackageSearchOrderParamDataContract enumDcValue)
         	{
-            	if (enumDcValue == FenlalioPackageSearchOrderParamDataContract.CreatedOnAsc)
+            	if (enumDcValue == FenlalioPackageSearchOrderParamDataContract.CreateDateASC)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreatedOnAsc;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreateDateASC;
 				}
-            	if (enumDcValue == FenlalioPackageSearchOrderParamDataContract.CreatedOnDesc)
+            	if (enumDcValue == FenlalioPackageSearchOrderParamDataContract.CreateDateDESC)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreatedOnDesc;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreateDateDESC;
 				}
             	// Any value other than the two creation-date orders ends here.
             	throw new NotSupportedException();
@@ -286,13 +286,13 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
         	{
             	if (enumDcValue == null)
                 	return null;
-            	if (enumDcValue == FenlalioPackageSearchOrderParamDataContract.CreatedOnAsc)
+            	if (enumDcValue == FenlalioPackageSearchOrderParamDataContract.CreateDateASC)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreatedOnAsc;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreateDateASC;
 				}
-            	if (enumDcValue == FenlalioPackageSearchOrderParamDataContract.CreatedOnDesc)
+            	if (enumDcValue == FenlalioPackageSearchOrderParamDataContract.CreateDateDESC)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreatedOnDesc;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreateDateDESC;
 				}
             	throw new NotSupportedException();
         	}
@@ -325,13 +325,13 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
 			/// </summary>
 			public static FenlalioPackageSearchOrderParamDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum enumValue)
         	{
-            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreatedOnAsc)
+            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreateDateASC)
             	{
-            		return FenlalioPackageSearchOrderParamDataContract.CreatedOnAsc;
+            		return FenlalioPackageSearchOrderParamDataContract.CreateDateASC;
 				}
-            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreatedOnDesc)
+            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreateDateDESC)
             	{
-            		return FenlalioPackageSearchOrderParamDataContract.CreatedOnDesc;
+            		return FenlalioPackageSearchOrderParamDataContract.CreateDateDESC;
 				}
             	throw new NotSupportedException();
         	}
@@ -344,13 +344,13 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
         	{
             	if (enumValue == null)
                 	return null;
-            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreatedOnAsc)
+            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreateDateASC)
             	{
-            		return FenlalioPackageSearchOrderParamDataContract.CreatedOnAsc;
+            		return FenlalioPackageSearchOrderParamDataContract.CreateDateASC;
 				}
-            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreatedOnDesc)
+            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageSearchOrderParamEnum.CreateDateDESC)
             	{
-            		return FenlalioPackageSearchOrderParamDataContract.CreatedOnDesc;
+            		return FenlalioPackageSearchOrderParamDataContract.CreateDateDESC;
 				}
             	throw new NotSupportedException();
         	}
@@ -391,25 +391,25 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
 			/// </summary>
 			public static global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum Transform(FenlalioPackageStateDataContract enumDcValue)
         	{
-            	if (enumDcValue == FenlalioPackageStateDataContract.MESSAGE_ENQUEUED)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Closed)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.MESSAGE_ENQUEUED;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Closed;
 				}
-            	if (enumDcValue == FenlalioPackageStateDataContract.MESSAGE_SEND_SUCCESS)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Opened)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.MESSAGE_SEND_SUCCESS;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Opened;
 				}
-            	if (enumDcValue == FenlalioPackageStateDataContract.MESSAGE_SEND_ERROR)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Allowed)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.MESSAGE_SEND_ERROR;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Allowed;
 				}
-            	if (enumDcValue == FenlalioPackageStateDataContract.RECEIPT_COMMUNICATED_TO_HOST)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Disallowed)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.RECEIPT_COMMUNICATED_TO_HOST;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Disallowed;
 				}
-            	if (enumDcValue == FenlalioPackageStateDataContract.RECEIPT_COMMUNICATION_TO_HOST_ERROR)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Withdrawn)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.RECEIPT_COMMUNICATION_TO_HOST_ERROR;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Withdrawn;
 				}
             	// Any contract state not listed above ends here, including undefined integers cast
             	// to the enum.
@@ -424,25 +424,25 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
         	{
             	if (enumDcValue == null)
                 	return null;
-            	if (enumDcValue == FenlalioPackageStateDataContract.MESSAGE_ENQUEUED)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Closed)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.MESSAGE_ENQUEUED;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Closed;
 				}
-            	if (enumDcValue == FenlalioPackageStateDataContract.MESSAGE_SEND_SUCCESS)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Opened)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.MESSAGE_SEND_SUCCESS;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Opened;
 				}
-            	if (enumDcValue == FenlalioPackageStateDataContract.MESSAGE_SEND_ERROR)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Allowed)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.MESSAGE_SEND_ERROR;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Allowed;
 				}
-            	if (enumDcValue == FenlalioPackageStateDataContract.RECEIPT_COMMUNICATED_TO_HOST)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Disallowed)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.RECEIPT_COMMUNICATED_TO_HOST;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Disallowed;
 				}
-            	if (enumDcValue == FenlalioPackageStateDataContract.RECEIPT_COMMUNICATION_TO_HOST_ERROR)
+            	if (enumDcValue == FenlalioPackageStateDataContract.Withdrawn)
             	{
-            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.RECEIPT_COMMUNICATION_TO_HOST_ERROR;
+            		return global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Withdrawn;
 				}
             	throw new NotSupportedException();
         	}
@@ -473,25 +473,25 @@ public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
 			/// </summary>
 			public static FenlalioPackageStateDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum enumValue)
         	{
-            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.MESSAGE_ENQUEUED)
+            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Closed)
             	{
-            		return FenlalioPackageStateDataContract.MESSAGE_ENQUEUED;
+            		return FenlalioPackageStateDataContract.Closed;
 				}
-            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.MESSAGE_SEND_SUCCESS)
+            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Opened)
             	{
-            		return FenlalioPackageStateDataContract.MESSAGE_SEND_SUCCESS;
+            		return FenlalioPackageStateDataContract.Opened;
 				}
-            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.MESSAGE_SEND_ERROR)
+            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Allowed)
             	{
-            		return FenlalioPackageStateDataContract.MESSAGE_SEND_ERROR;
+            		return FenlalioPackageStateDataContract.Allowed;
 				}
-            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.RECEIPT_COMMUNICATED_TO_HOST)
+            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Disallowed)
             	{
-            		return FenlalioPackageStateDataContract.RECEIPT_COMMUNICATED_TO_HOST;
+            		return FenlalioPackageStateDataContract.Disallowed;
 				}
-            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.RECEIPT_COMMUNICATION_TO_HOST_ERROR)
+            	if (enumValue == global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioPackageStateEnum.Withdrawn)
             	{
-            		return FenlalioPackageStateDataContract.RECEIPT_COMMUNICATION_TO_HOST_ERROR;
+            		return FenlalioPackageStateDataContract.Withdrawn;
 				}
             	throw new NotSupportedException();
         	}

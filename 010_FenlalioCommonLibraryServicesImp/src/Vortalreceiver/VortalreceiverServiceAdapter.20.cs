@@ -23,16 +23,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             // fail.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Received)
-                    return ServiceContracts.FenlalioPackageStateDataContract.Received;
-                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Valid)
-                    return ServiceContracts.FenlalioPackageStateDataContract.Valid;
-                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Redirected)
-                    return ServiceContracts.FenlalioPackageStateDataContract.Redirected;
-                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Rejected)
-                    return ServiceContracts.FenlalioPackageStateDataContract.Rejected;
-                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Transmitted)
-                    return ServiceContracts.FenlalioPackageStateDataContract.Transmitted;
+                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Closed)
+                    return ServiceContracts.FenlalioPackageStateDataContract.Closed;
+                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Opened)
+                    return ServiceContracts.FenlalioPackageStateDataContract.Opened;
+                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Allowed)
+                    return ServiceContracts.FenlalioPackageStateDataContract.Allowed;
+                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Disallowed)
+                    return ServiceContracts.FenlalioPackageStateDataContract.Disallowed;
+                if (enumValue.Value == DomainEntities.FenlalioPackageStateEnum.Withdrawn)
+                    return ServiceContracts.FenlalioPackageStateDataContract.Withdrawn;
                 // Reached when the value is outside the five mapped states, including an integer
                 // cast into the enum that has no named member.
                 throw new NotSupportedException();
@@ -72,26 +72,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             // Maps a receipt event received from the interface to its internal value by name; any
             // contract value with no branch here throws NotSupportedException, so the contract and
             // internal enums must gain new members together with a branch in every overload below.
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Transmitted)
-                return DomainEntities.ReceiptEventEnum.Transmitted;
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.DownloadStarted)
-                return DomainEntities.ReceiptEventEnum.DownloadStarted;
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.DownloadCompleted)
-                return DomainEntities.ReceiptEventEnum.DownloadCompleted;
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.DownloadFailed)
-                return DomainEntities.ReceiptEventEnum.DownloadFailed;
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.ValidationStarted)
-                return DomainEntities.ReceiptEventEnum.ValidationStarted;
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.ValidationCompleted)
-                return DomainEntities.ReceiptEventEnum.ValidationCompleted;
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.ValidationRejected)
-                return DomainEntities.ReceiptEventEnum.ValidationRejected;
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.ProcessingStarted)
-                return DomainEntities.ReceiptEventEnum.ProcessingStarted;
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.ProcessingCompleted)
-                return DomainEntities.ReceiptEventEnum.ProcessingCompleted;
-            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.ProcessingRejected)
-                return DomainEntities.ReceiptEventEnum.ProcessingRejected;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Submission)
+                return DomainEntities.ReceiptEventEnum.Submission;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Withdrawal)
+                return DomainEntities.ReceiptEventEnum.Withdrawal;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Suspend)
+                return DomainEntities.ReceiptEventEnum.Suspend;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Event)
+                return DomainEntities.ReceiptEventEnum.Event;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Open)
+                return DomainEntities.ReceiptEventEnum.Open;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.AmendmentPublish)
+                return DomainEntities.ReceiptEventEnum.AmendmentPublish;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Received)
+                return DomainEntities.ReceiptEventEnum.Received;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Publish)
+                return DomainEntities.ReceiptEventEnum.Publish;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Cancel)
+                return DomainEntities.ReceiptEventEnum.Cancel;
+            if (enumDcValue == ServiceContracts.ReceiptEventDataContract.Read)
+                return DomainEntities.ReceiptEventEnum.Read;
             throw new NotSupportedException();
         }
         /// <summary>
@@ -102,26 +102,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Transmitted)
-                    return DomainEntities.ReceiptEventEnum.Transmitted;
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.DownloadStarted)
-                    return DomainEntities.ReceiptEventEnum.DownloadStarted;
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.DownloadCompleted)
-                    return DomainEntities.ReceiptEventEnum.DownloadCompleted;
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.DownloadFailed)
-                    return DomainEntities.ReceiptEventEnum.DownloadFailed;
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.ValidationStarted)
-                    return DomainEntities.ReceiptEventEnum.ValidationStarted;
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.ValidationCompleted)
-                    return DomainEntities.ReceiptEventEnum.ValidationCompleted;
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.ValidationRejected)
-                    return DomainEntities.ReceiptEventEnum.ValidationRejected;
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.ProcessingStarted)
-                    return DomainEntities.ReceiptEventEnum.ProcessingStarted;
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.ProcessingCompleted)
-                    return DomainEntities.ReceiptEventEnum.ProcessingCompleted;
-                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.ProcessingRejected)
-                    return DomainEntities.ReceiptEventEnum.ProcessingRejected;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Submission)
+                    return DomainEntities.ReceiptEventEnum.Submission;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Withdrawal)
+                    return DomainEntities.ReceiptEventEnum.Withdrawal;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Suspend)
+                    return DomainEntities.ReceiptEventEnum.Suspend;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Event)
+                    return DomainEntities.ReceiptEventEnum.Event;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Open)
+                    return DomainEntities.ReceiptEventEnum.Open;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.AmendmentPublish)
+                    return DomainEntities.ReceiptEventEnum.AmendmentPublish;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Received)
+                    return DomainEntities.ReceiptEventEnum.Received;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Publish)
+                    return DomainEntities.ReceiptEventEnum.Publish;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Cancel)
+                    return DomainEntities.ReceiptEventEnum.Cancel;
+                if (enumDcValue.Value == ServiceContracts.ReceiptEventDataContract.Read)
+                    return DomainEntities.ReceiptEventEnum.Read;
                 throw new NotSupportedException();
             }
             return null;
@@ -157,26 +157,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         /// </summary>
         public static ServiceContracts.ReceiptEventDataContract Transform(DomainEntities.ReceiptEventEnum enumValue)
         {
-            if (enumValue == DomainEntities.ReceiptEventEnum.Transmitted)
-                return ServiceContracts.ReceiptEventDataContract.Transmitted;
-            if (enumValue == DomainEntities.ReceiptEventEnum.DownloadStarted)
-                return ServiceContracts.ReceiptEventDataContract.DownloadStarted;
-            if (enumValue == DomainEntities.ReceiptEventEnum.DownloadCompleted)
-                return ServiceContracts.ReceiptEventDataContract.DownloadCompleted;
-            if (enumValue == DomainEntities.ReceiptEventEnum.DownloadFailed)
-                return ServiceContracts.ReceiptEventDataContract.DownloadFailed;
-            if (enumValue == DomainEntities.ReceiptEventEnum.ValidationStarted)
-                return ServiceContracts.ReceiptEventDataContract.ValidationStarted;
-            if (enumValue == DomainEntities.ReceiptEventEnum.ValidationCompleted)
-                return ServiceContracts.ReceiptEventDataContract.ValidationCompleted;
-            if (enumValue == DomainEntities.ReceiptEventEnum.ValidationRejected)
-                return ServiceContracts.ReceiptEventDataContract.ValidationRejected;
-            if (enumValue == DomainEntities.ReceiptEventEnum.ProcessingStarted)
-                return ServiceContracts.ReceiptEventDataContract.ProcessingStarted;
-            if (enumValue == DomainEntities.ReceiptEventEnum.ProcessingCompleted)
-                return ServiceContracts.ReceiptEventDataContract.ProcessingCompleted;
-            if (enumValue == DomainEntities.ReceiptEventEnum.ProcessingRejected)
-                return ServiceContracts.ReceiptEventDataContract.ProcessingRejected;
+            if (enumValue == DomainEntities.ReceiptEventEnum.Submission)
+                return ServiceContracts.ReceiptEventDataContract.Submission;
+            if (enumValue == DomainEntities.ReceiptEventEnum.Withdrawal)
+                return ServiceContracts.ReceiptEventDataContract.Withdrawal;
+            if (enumValue == DomainEntities.ReceiptEventEnum.Suspend)
+                return ServiceContracts.ReceiptEventDataContract.Suspend;
+            if (enumValue == DomainEntities.ReceiptEventEnum.Event)
+                return ServiceContracts.ReceiptEventDataContract.Event;
+            if (enumValue == DomainEntities.ReceiptEventEnum.Open)
+                return ServiceContracts.ReceiptEventDataContract.Open;
+            if (enumValue == DomainEntities.ReceiptEventEnum.AmendmentPublish)
+                return ServiceContracts.ReceiptEventDataContract.AmendmentPublish;
+            if (enumValue == DomainEntities.ReceiptEventEnum.Received)
+                return ServiceContracts.ReceiptEventDataContract.Received;
+            if (enumValue == DomainEntities.ReceiptEventEnum.Publish)
+                return ServiceContracts.ReceiptEventDataContract.Publish;
+            if (enumValue == DomainEntities.ReceiptEventEnum.Cancel)
+                return ServiceContracts.ReceiptEventDataContract.Cancel;
+            if (enumValue == DomainEntities.ReceiptEventEnum.Read)
+                return ServiceContracts.ReceiptEventDataContract.Read;
             throw new NotSupportedException();
         }
         /// <summary>
@@ -187,26 +187,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Transmitted)
-                    return ServiceContracts.ReceiptEventDataContract.Transmitted;
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.DownloadStarted)
-                    return ServiceContracts.ReceiptEventDataContract.DownloadStarted;
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.DownloadCompleted)
-                    return ServiceContracts.ReceiptEventDataContract.DownloadCompleted;
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.DownloadFailed)
-                    return ServiceContracts.ReceiptEventDataContract.DownloadFailed;
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.ValidationStarted)
-                    return ServiceContracts.ReceiptEventDataContract.ValidationStarted;
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.ValidationCompleted)
-                    return ServiceContracts.ReceiptEventDataContract.ValidationCompleted;
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.ValidationRejected)
-                    return ServiceContracts.ReceiptEventDataContract.ValidationRejected;
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.ProcessingStarted)
-                    return ServiceContracts.ReceiptEventDataContract.ProcessingStarted;
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.ProcessingCompleted)
-                    return ServiceContracts.ReceiptEventDataContract.ProcessingCompleted;
-                if (enumValue.Value == DomainEntities.ReceiptEventEnum.ProcessingRejected)
-                    return ServiceContracts.ReceiptEventDataContract.ProcessingRejected;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Submission)
+                    return ServiceContracts.ReceiptEventDataContract.Submission;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Withdrawal)
+                    return ServiceContracts.ReceiptEventDataContract.Withdrawal;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Suspend)
+                    return ServiceContracts.ReceiptEventDataContract.Suspend;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Event)
+                    return ServiceContracts.ReceiptEventDataContract.Event;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Open)
+                    return ServiceContracts.ReceiptEventDataContract.Open;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.AmendmentPublish)
+                    return ServiceContracts.ReceiptEventDataContract.AmendmentPublish;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Received)
+                    return ServiceContracts.ReceiptEventDataContract.Received;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Publish)
+                    return ServiceContracts.ReceiptEventDataContract.Publish;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Cancel)
+                    return ServiceContracts.ReceiptEventDataContract.Cancel;
+                if (enumValue.Value == DomainEntities.ReceiptEventEnum.Read)
+                    return ServiceContracts.ReceiptEventDataContract.Read;
                 throw new NotSupportedException();
             }
             return null;
@@ -237,12 +237,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         {
             // Package purpose from the interface; only Invoice, InvoiceAcknowledgment and Drawback
             // are accepted and anything else throws NotSupportedException.
-            if (enumDcValue == ServiceContracts.FenlalioPackagePurposeDataContract.Invoice)
-                return DomainEntities.FenlalioPackagePurposeEnum.Invoice;
-            if (enumDcValue == ServiceContracts.FenlalioPackagePurposeDataContract.InvoiceAcknowledgment)
-                return DomainEntities.FenlalioPackagePurposeEnum.InvoiceAcknowledgment;
-            if (enumDcValue == ServiceContracts.FenlalioPackagePurposeDataContract.Drawback)
-                return DomainEntities.FenlalioPackagePurposeEnum.Drawback;
+            if (enumDcValue == ServiceContracts.FenlalioPackagePurposeDataContract.DeliverReply)
+                return DomainEntities.FenlalioPackagePurposeEnum.DeliverReply;
+            if (enumDcValue == ServiceContracts.FenlalioPackagePurposeDataContract.DeliverNegotiationReply)
+                return DomainEntities.FenlalioPackagePurposeEnum.DeliverNegotiationReply;
+            if (enumDcValue == ServiceContracts.FenlalioPackagePurposeDataContract.RemoveBid)
+                return DomainEntities.FenlalioPackagePurposeEnum.RemoveBid;
             throw new NotSupportedException();
         }
         /// <summary>
@@ -253,12 +253,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == ServiceContracts.FenlalioPackagePurposeDataContract.Invoice)
-                    return DomainEntities.FenlalioPackagePurposeEnum.Invoice;
-                if (enumDcValue.Value == ServiceContracts.FenlalioPackagePurposeDataContract.InvoiceAcknowledgment)
-                    return DomainEntities.FenlalioPackagePurposeEnum.InvoiceAcknowledgment;
-                if (enumDcValue.Value == ServiceContracts.FenlalioPackagePurposeDataContract.Drawback)
-                    return DomainEntities.FenlalioPackagePurposeEnum.Drawback;
+                if (enumDcValue.Value == ServiceContracts.FenlalioPackagePurposeDataContract.DeliverReply)
+                    return DomainEntities.FenlalioPackagePurposeEnum.DeliverReply;
+                if (enumDcValue.Value == ServiceContracts.FenlalioPackagePurposeDataContract.DeliverNegotiationReply)
+                    return DomainEntities.FenlalioPackagePurposeEnum.DeliverNegotiationReply;
+                if (enumDcValue.Value == ServiceContracts.FenlalioPackagePurposeDataContract.RemoveBid)
+                    return DomainEntities.FenlalioPackagePurposeEnum.RemoveBid;
                 throw new NotSupportedException();
             }
             return null;
@@ -289,12 +289,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         /// </summary>
         public static ServiceContracts.FenlalioPackagePurposeDataContract Transform(DomainEntities.FenlalioPackagePurposeEnum enumValue)
         {
-            if (enumValue == DomainEntities.FenlalioPackagePurposeEnum.Invoice)
-                return ServiceContracts.FenlalioPackagePurposeDataContract.Invoice;
-            if (enumValue == DomainEntities.FenlalioPackagePurposeEnum.InvoiceAcknowledgment)
-                return ServiceContracts.FenlalioPackagePurposeDataContract.InvoiceAcknowledgment;
-            if (enumValue == DomainEntities.FenlalioPackagePurposeEnum.Drawback)
-                return ServiceContracts.FenlalioPackagePurposeDataContract.Drawback;
+            if (enumValue == DomainEntities.FenlalioPackagePurposeEnum.DeliverReply)
+                return ServiceContracts.FenlalioPackagePurposeDataContract.DeliverReply;
+            if (enumValue == DomainEntities.FenlalioPackagePurposeEnum.DeliverNegotiationReply)
+                return ServiceContracts.FenlalioPackagePurposeDataContract.DeliverNegotiationReply;
+            if (enumValue == DomainEntities.FenlalioPackagePurposeEnum.RemoveBid)
+                return ServiceContracts.FenlalioPackagePurposeDataContract.RemoveBid;
             throw new NotSupportedException();
         }
         /// <summary>
@@ -304,12 +304,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == DomainEntities.FenlalioPackagePurposeEnum.Invoice)
-                    return ServiceContracts.FenlalioPackagePurposeDataContract.Invoice;
-                if (enumValue.Value == DomainEntities.FenlalioPackagePurposeEnum.InvoiceAcknowledgment)
-                    return ServiceContracts.FenlalioPackagePurposeDataContract.InvoiceAcknowledgment;
-                if (enumValue.Value == DomainEntities.FenlalioPackagePurposeEnum.Drawback)
-                    return ServiceContracts.FenlalioPackagePurposeDataContract.Drawback;
+                if (enumValue.Value == DomainEntities.FenlalioPackagePurposeEnum.DeliverReply)
+                    return ServiceContracts.FenlalioPackagePurposeDataContract.DeliverReply;
+                if (enumValue.Value == DomainEntities.FenlalioPackagePurposeEnum.DeliverNegotiationReply)
+                    return ServiceContracts.FenlalioPackagePurposeDataContract.DeliverNegotiationReply;
+                if (enumValue.Value == DomainEntities.FenlalioPackagePurposeEnum.RemoveBid)
+                    return ServiceContracts.FenlalioPackagePurposeDataContract.RemoveBid;
                 throw new NotSupportedException();
             }
             return null;
@@ -341,24 +341,24 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             // Attachment type from the interface, mapped by name across nine members; any unlisted
             // type throws NotSupportedException, so a new attachment type needs a branch here
             // before it can be received.
-            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.Pdf)
-                return DomainEntities.AttachmentTypeEnum.Pdf;
-            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.Xml)
-                return DomainEntities.AttachmentTypeEnum.Xml;
-            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.InvoiceXml)
-                return DomainEntities.AttachmentTypeEnum.InvoiceXml;
-            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.MinistrySignatureXml)
-                return DomainEntities.AttachmentTypeEnum.MinistrySignatureXml;
-            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.MinistrySignatureHtml)
-                return DomainEntities.AttachmentTypeEnum.MinistrySignatureHtml;
-            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.AttachmentZip)
-                return DomainEntities.AttachmentTypeEnum.AttachmentZip;
-            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.InvoiceAcknowledgmentXml)
-                return DomainEntities.AttachmentTypeEnum.InvoiceAcknowledgmentXml;
-            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.AxInvoiceXml)
-                return DomainEntities.AttachmentTypeEnum.AxInvoiceXml;
-            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.AxInvoiceAcknowledgmentXml)
-                return DomainEntities.AttachmentTypeEnum.AxInvoiceAcknowledgmentXml;
+            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.File)
+                return DomainEntities.AttachmentTypeEnum.File;
+            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.InvitedParticipant)
+                return DomainEntities.AttachmentTypeEnum.InvitedParticipant;
+            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.BidParticipant)
+                return DomainEntities.AttachmentTypeEnum.BidParticipant;
+            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.Jury)
+                return DomainEntities.AttachmentTypeEnum.Jury;
+            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.Bid)
+                return DomainEntities.AttachmentTypeEnum.Bid;
+            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.Text)
+                return DomainEntities.AttachmentTypeEnum.Text;
+            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.Space)
+                return DomainEntities.AttachmentTypeEnum.Space;
+            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.Header)
+                return DomainEntities.AttachmentTypeEnum.Header;
+            if (enumDcValue == ServiceContracts.AttachmentTypeDataContract.ProcurementContracts)
+                return DomainEntities.AttachmentTypeEnum.ProcurementContracts;
             // Also reached for integer values cast into the contract enum that match no named
             // member.
             throw new NotSupportedException();

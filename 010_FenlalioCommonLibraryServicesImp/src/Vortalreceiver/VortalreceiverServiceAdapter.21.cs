@@ -8,9 +8,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 	public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
-		/// Maps a nullable contract attachment kind to the entity kind. Null gives null. Unknown is
-		/// a real member and maps to Unknown. Only a value outside the listed members, such as an
-		/// undeclared integer cast to the enum, throws NotSupportedException.
+		/// Maps a nullable contract attachment kind to the entity kind. Null gives null. Only a
+		/// value outside the listed members, such as an undeclared integer cast to the enum, throws
+		/// NotSupportedException.
 		/// </summary>
 		public static SE::AttachmentTypeEnum? Transform(SDC::AttachmentTypeDataContract? enumDcValue)
 		{
@@ -19,41 +19,41 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 				// Members are matched by name, not by number, so the two enums may number their
 				// members differently. A member added to one enum must also get a branch here and
 				// in the reverse methods, or it throws.
-				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.Unknown)
+				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.File)
 				{
-					return SE::AttachmentTypeEnum.Unknown;
+					return SE::AttachmentTypeEnum.File;
 				}
-				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.CompanyBaseFile)
+				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.InvitedParticipant)
 				{
-					return SE::AttachmentTypeEnum.CompanyBaseFile;
+					return SE::AttachmentTypeEnum.InvitedParticipant;
 				}
-				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.CompanyOtherInfoFile)
+				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.BidParticipant)
 				{
-					return SE::AttachmentTypeEnum.CompanyOtherInfoFile;
+					return SE::AttachmentTypeEnum.BidParticipant;
 				}
-				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.UserBaseFile)
+				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.Jury)
 				{
-					return SE::AttachmentTypeEnum.UserBaseFile;
+					return SE::AttachmentTypeEnum.Jury;
 				}
-				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.UserOtherInfoFile)
+				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.Bid)
 				{
-					return SE::AttachmentTypeEnum.UserOtherInfoFile;
+					return SE::AttachmentTypeEnum.Bid;
 				}
-				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.ContractDoc)
+				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.Text)
 				{
-					return SE::AttachmentTypeEnum.ContractDoc;
+					return SE::AttachmentTypeEnum.Text;
 				}
-				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.ContractEvidence)
+				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.Space)
 				{
-					return SE::AttachmentTypeEnum.ContractEvidence;
+					return SE::AttachmentTypeEnum.Space;
 				}
-				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.BudgetRequestAttachment)
+				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.Header)
 				{
-					return SE::AttachmentTypeEnum.BudgetRequestAttachment;
+					return SE::AttachmentTypeEnum.Header;
 				}
-				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.BudgetTransferAttachment)
+				if (enumDcValue.Value == SDC::AttachmentTypeDataContract.ProcurementContracts)
 				{
-					return SE::AttachmentTypeEnum.BudgetTransferAttachment;
+					return SE::AttachmentTypeEnum.ProcurementContracts;
 				}
 				// Reaching here means the value matched no listed member. Throwing stops an
 				// unmapped kind from passing through silently.
@@ -93,88 +93,87 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		/// </summary>
 		public static SDC::AttachmentTypeDataContract Transform(SE::AttachmentTypeEnum enumValue)
 		{
-			if (enumValue == SE::AttachmentTypeEnum.Unknown)
+			if (enumValue == SE::AttachmentTypeEnum.File)
 			{
-				return SDC::AttachmentTypeDataContract.Unknown;
+				return SDC::AttachmentTypeDataContract.File;
 			}
-			if (enumValue == SE::AttachmentTypeEnum.CompanyBaseFile)
+			if (enumValue == SE::AttachmentTypeEnum.InvitedParticipant)
 			{
-				return SDC::AttachmentTypeDataContract.CompanyBaseFile;
+				return SDC::AttachmentTypeDataContract.InvitedParticipant;
 			}
-			if (enumValue == SE::AttachmentTypeEnum.CompanyOtherInfoFile)
+			if (enumValue == SE::AttachmentTypeEnum.BidParticipant)
 			{
-				return SDC::AttachmentTypeDataContract.CompanyOtherInfoFile;
+				return SDC::AttachmentTypeDataContract.BidParticipant;
 			}
-			if (enumValue == SE::AttachmentTypeEnum.UserBaseFile)
+			if (enumValue == SE::AttachmentTypeEnum.Jury)
 			{
-				return SDC::AttachmentTypeDataContract.UserBaseFile;
+				return SDC::AttachmentTypeDataContract.Jury;
 			}
-			if (enumValue == SE::AttachmentTypeEnum.UserOtherInfoFile)
+			if (enumValue == SE::AttachmentTypeEnum.Bid)
 			{
-				return SDC::AttachmentTypeDataContract.UserOtherInfoFile;
+				return SDC::AttachmentTypeDataContract.Bid;
 			}
-			if (enumValue == SE::AttachmentTypeEnum.ContractDoc)
+			if (enumValue == SE::AttachmentTypeEnum.Text)
 			{
-				return SDC::AttachmentTypeDataContract.ContractDoc;
+				return SDC::AttachmentTypeDataContract.Text;
 			}
-			if (enumValue == SE::AttachmentTypeEnum.ContractEvidence)
+			if (enumValue == SE::AttachmentTypeEnum.Space)
 			{
-				return SDC::AttachmentTypeDataContract.ContractEvidence;
+				return SDC::AttachmentTypeDataContract.Space;
 			}
-			if (enumValue == SE::AttachmentTypeEnum.BudgetRequestAttachment)
+			if (enumValue == SE::AttachmentTypeEnum.Header)
 			{
-				return SDC::AttachmentTypeDataContract.BudgetRequestAttachment;
+				return SDC::AttachmentTypeDataContract.Header;
 			}
-			if (enumValue == SE::AttachmentTypeEnum.BudgetTransferAttachment)
+			if (enumValue == SE::AttachmentTypeEnum.ProcurementContracts)
 			{
-				return SDC::AttachmentTypeDataContract.BudgetTransferAttachment;
+				return SDC::AttachmentTypeDataContract.ProcurementContracts;
 			}
 			throw new System.NotSupportedException();
 		}
 
 		/// <summary>
-		/// Nullable form of the entity-to-contract mapping. Null passes through as null and is
-		/// never treated as Unknown.
+		/// Nullable form of the entity-to-contract mapping.
 		/// </summary>
 		public static SDC::AttachmentTypeDataContract? Transform(SE::AttachmentTypeEnum? enumValue)
 		{
 			if (enumValue != null)
 			{
-				if (enumValue.Value == SE::AttachmentTypeEnum.Unknown)
+				if (enumValue.Value == SE::AttachmentTypeEnum.File)
 				{
-					return SDC::AttachmentTypeDataContract.Unknown;
+					return SDC::AttachmentTypeDataContract.File;
 				}
-				if (enumValue.Value == SE::AttachmentTypeEnum.CompanyBaseFile)
+				if (enumValue.Value == SE::AttachmentTypeEnum.InvitedParticipant)
 				{
-					return SDC::AttachmentTypeDataContract.CompanyBaseFile;
+					return SDC::AttachmentTypeDataContract.InvitedParticipant;
 				}
-				if (enumValue.Value == SE::AttachmentTypeEnum.CompanyOtherInfoFile)
+				if (enumValue.Value == SE::AttachmentTypeEnum.BidParticipant)
 				{
-					return SDC::AttachmentTypeDataContract.CompanyOtherInfoFile;
+					return SDC::AttachmentTypeDataContract.BidParticipant;
 				}
-				if (enumValue.Value == SE::AttachmentTypeEnum.UserBaseFile)
+				if (enumValue.Value == SE::AttachmentTypeEnum.Jury)
 				{
-					return SDC::AttachmentTypeDataContract.UserBaseFile;
+					return SDC::AttachmentTypeDataContract.Jury;
 				}
-				if (enumValue.Value == SE::AttachmentTypeEnum.UserOtherInfoFile)
+				if (enumValue.Value == SE::AttachmentTypeEnum.Bid)
 				{
-					return SDC::AttachmentTypeDataContract.UserOtherInfoFile;
+					return SDC::AttachmentTypeDataContract.Bid;
 				}
-				if (enumValue.Value == SE::AttachmentTypeEnum.ContractDoc)
+				if (enumValue.Value == SE::AttachmentTypeEnum.Text)
 				{
-					return SDC::AttachmentTypeDataContract.ContractDoc;
+					return SDC::AttachmentTypeDataContract.Text;
 				}
-				if (enumValue.Value == SE::AttachmentTypeEnum.ContractEvidence)
+				if (enumValue.Value == SE::AttachmentTypeEnum.Space)
 				{
-					return SDC::AttachmentTypeDataContract.ContractEvidence;
+					return SDC::AttachmentTypeDataContract.Space;
 				}
-				if (enumValue.Value == SE::AttachmentTypeEnum.BudgetRequestAttachment)
+				if (enumValue.Value == SE::AttachmentTypeEnum.Header)
 				{
-					return SDC::AttachmentTypeDataContract.BudgetRequestAttachment;
+					return SDC::AttachmentTypeDataContract.Header;
 				}
-				if (enumValue.Value == SE::AttachmentTypeEnum.BudgetTransferAttachment)
+				if (enumValue.Value == SE::AttachmentTypeEnum.ProcurementContracts)
 				{
-					return SDC::AttachmentTypeDataContract.BudgetTransferAttachment;
+					return SDC::AttachmentTypeDataContract.ProcurementContracts;
 				}
 				throw new System.NotSupportedException();
 			}
@@ -203,29 +202,27 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 			return list;
 		}
 		/// <summary>
-		/// The scope mapping knows only UserApprove. Every other value, including a zero value not
-		/// declared as a member, throws.
+		/// A value without a branch, including a zero value not declared as a member, throws.
 		/// </summary>
 		public static SE::ScopeEnum Transform(SDC::ScopeDataContract enumDcValue)
 		{
-			if (enumDcValue == SDC::ScopeDataContract.UserApprove)
+			if (enumDcValue == SDC::ScopeDataContract.Procedure)
 			{
-				return SE::ScopeEnum.UserApprove;
+				return SE::ScopeEnum.Procedure;
 			}
 			throw new System.NotSupportedException();
 		}
 
 		/// <summary>
-		/// Null stays null. A non-null value other than UserApprove throws, as in the non-nullable
-		/// form.
+		/// Null stays null.
 		/// </summary>
 		public static SE::ScopeEnum? Transform(SDC::ScopeDataContract? enumDcValue)
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue.Value == SDC::ScopeDataContract.UserApprove)
+				if (enumDcValue.Value == SDC::ScopeDataContract.Procedure)
 				{
-					return SE::ScopeEnum.UserApprove;
+					return SE::ScopeEnum.Procedure;
 				}
 				throw new System.NotSupportedException();
 			}
@@ -253,9 +250,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 
 		public static SDC::ScopeDataContract Transform(SE::ScopeEnum enumValue)
 		{
-			if (enumValue == SE::ScopeEnum.UserApprove)
+			if (enumValue == SE::ScopeEnum.Procedure)
 			{
-				return SDC::ScopeDataContract.UserApprove;
+				return SDC::ScopeDataContract.Procedure;
 			}
 			throw new System.NotSupportedException();
 		}
@@ -264,9 +261,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		{
 			if (enumValue != null)
 			{
-				if (enumValue.Value == SE::ScopeEnum.UserApprove)
+				if (enumValue.Value == SE::ScopeEnum.Procedure)
 				{
-					return SDC::ScopeDataContract.UserApprove;
+					return SDC::ScopeDataContract.Procedure;
 				}
 				throw new System.NotSupportedException();
 			}
@@ -293,22 +290,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 			return list;
 		}
 		/// <summary>
-		/// Reply outcome mapping covers Accepted, Rejected and Rectification. Any other value
-		/// throws NotSupportedException.
+		/// A value without a branch throws NotSupportedException.
 		/// </summary>
 		public static SE::ReplyTypeEnum Transform(SDC::ReplyTypeDataContract enumDcValue)
 		{
-			if (enumDcValue == SDC::ReplyTypeDataContract.Accepted)
+			if (enumDcValue == SDC::ReplyTypeDataContract.Proposal)
 			{
-				return SE::ReplyTypeEnum.Accepted;
+				return SE::ReplyTypeEnum.Proposal;
 			}
-			if (enumDcValue == SDC::ReplyTypeDataContract.Rejected)
+			if (enumDcValue == SDC::ReplyTypeDataContract.Candidacy)
 			{
-				return SE::ReplyTypeEnum.Rejected;
+				return SE::ReplyTypeEnum.Candidacy;
 			}
-			if (enumDcValue == SDC::ReplyTypeDataContract.Rectification)
+			if (enumDcValue == SDC::ReplyTypeDataContract.Solution)
 			{
-				return SE::ReplyTypeEnum.Rectification;
+				return SE::ReplyTypeEnum.Solution;
 			}
 			throw new System.NotSupportedException();
 		}
@@ -321,17 +317,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue.Value == SDC::ReplyTypeDataContract.Accepted)
+				if (enumDcValue.Value == SDC::ReplyTypeDataContract.Proposal)
 				{
-					return SE::ReplyTypeEnum.Accepted;
+					return SE::ReplyTypeEnum.Proposal;
 				}
-				if (enumDcValue.Value == SDC::ReplyTypeDataContract.Rejected)
+				if (enumDcValue.Value == SDC::ReplyTypeDataContract.Candidacy)
 				{
-					return SE::ReplyTypeEnum.Rejected;
+					return SE::ReplyTypeEnum.Candidacy;
 				}
-				if (enumDcValue.Value == SDC::ReplyTypeDataContract.Rectification)
+				if (enumDcValue.Value == SDC::ReplyTypeDataContract.Solution)
 				{
-					return SE::ReplyTypeEnum.Rectification;
+					return SE::ReplyTypeEnum.Solution;
 				}
 				throw new System.NotSupportedException();
 			}
@@ -363,17 +359,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		/// </summary>
 		public static SDC::ReplyTypeDataContract Transform(SE::ReplyTypeEnum enumValue)
 		{
-			if (enumValue == SE::ReplyTypeEnum.Accepted)
+			if (enumValue == SE::ReplyTypeEnum.Proposal)
 			{
-				return SDC::ReplyTypeDataContract.Accepted;
+				return SDC::ReplyTypeDataContract.Proposal;
 			}
-			if (enumValue == SE::ReplyTypeEnum.Rejected)
+			if (enumValue == SE::ReplyTypeEnum.Candidacy)
 			{
-				return SDC::ReplyTypeDataContract.Rejected;
+				return SDC::ReplyTypeDataContract.Candidacy;
 			}
-			if (enumValue == SE::ReplyTypeEnum.Rectification)
+			if (enumValue == SE::ReplyTypeEnum.Solution)
 			{
-				return SDC::ReplyTypeDataContract.Rectification;
+				return SDC::ReplyTypeDataContract.Solution;
 			}
 			throw new System.NotSupportedException();
 		}
@@ -382,17 +378,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		{
 			if (enumValue != null)
 			{
-				if (enumValue.Value == SE::ReplyTypeEnum.Accepted)
+				if (enumValue.Value == SE::ReplyTypeEnum.Proposal)
 				{
-					return SDC::ReplyTypeDataContract.Accepted;
+					return SDC::ReplyTypeDataContract.Proposal;
 				}
-				if (enumValue.Value == SE::ReplyTypeEnum.Rejected)
+				if (enumValue.Value == SE::ReplyTypeEnum.Candidacy)
 				{
-					return SDC::ReplyTypeDataContract.Rejected;
+					return SDC::ReplyTypeDataContract.Candidacy;
 				}
-				if (enumValue.Value == SE::ReplyTypeEnum.Rectification)
+				if (enumValue.Value == SE::ReplyTypeEnum.Solution)
 				{
-					return SDC::ReplyTypeDataContract.Rectification;
+					return SDC::ReplyTypeDataContract.Solution;
 				}
 				throw new System.NotSupportedException();
 			}
@@ -418,46 +414,38 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 			}
 			return list;
 		}
-		/// <summary>
-		/// NA is a member of its own and maps to NA. It is distinct both from a null nullable value
-		/// and from NotSigned.
-		/// </summary>
 		public static SE::IsSignedEnum Transform(SDC::IsSignedDataContract enumDcValue)
 		{
-			if (enumDcValue == SDC::IsSignedDataContract.NA)
+			if (enumDcValue == SDC::IsSignedDataContract.Yes)
 			{
-				return SE::IsSignedEnum.NA;
+				return SE::IsSignedEnum.Yes;
 			}
-			if (enumDcValue == SDC::IsSignedDataContract.Signed)
+			if (enumDcValue == SDC::IsSignedDataContract.No)
 			{
-				return SE::IsSignedEnum.Signed;
+				return SE::IsSignedEnum.No;
 			}
-			if (enumDcValue == SDC::IsSignedDataContract.NotSigned)
+			if (enumDcValue == SDC::IsSignedDataContract.Partial)
 			{
-				return SE::IsSignedEnum.NotSigned;
+				return SE::IsSignedEnum.Partial;
 			}
 			throw new System.NotSupportedException();
 		}
 
-		/// <summary>
-		/// A null input gives null, not NA. Callers that treat a missing state as NA must do that
-		/// themselves.
-		/// </summary>
 		public static SE::IsSignedEnum? Transform(SDC::IsSignedDataContract? enumDcValue)
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue.Value == SDC::IsSignedDataContract.NA)
+				if (enumDcValue.Value == SDC::IsSignedDataContract.Yes)
 				{
-					return SE::IsSignedEnum.NA;
+					return SE::IsSignedEnum.Yes;
 				}
-				if (enumDcValue.Value == SDC::IsSignedDataContract.Signed)
+				if (enumDcValue.Value == SDC::IsSignedDataContract.No)
 				{
-					return SE::IsSignedEnum.Signed;
+					return SE::IsSignedEnum.No;
 				}
-				if (enumDcValue.Value == SDC::IsSignedDataContract.NotSigned)
+				if (enumDcValue.Value == SDC::IsSignedDataContract.Partial)
 				{
-					return SE::IsSignedEnum.NotSigned;
+					return SE::IsSignedEnum.Partial;
 				}
 				throw new System.NotSupportedException();
 			}
@@ -483,43 +471,40 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		}
 
 		/// <summary>
-		/// Reverse signature mapping over NA, Signed and NotSigned. Anything else throws.
+		/// A value without a branch throws.
 		/// </summary>
 		public static SDC::IsSignedDataContract Transform(SE::IsSignedEnum enumValue)
 		{
-			if (enumValue == SE::IsSignedEnum.NA)
+			if (enumValue == SE::IsSignedEnum.Yes)
 			{
-				return SDC::IsSignedDataContract.NA;
+				return SDC::IsSignedDataContract.Yes;
 			}
-			if (enumValue == SE::IsSignedEnum.Signed)
+			if (enumValue == SE::IsSignedEnum.No)
 			{
-				return SDC::IsSignedDataContract.Signed;
+				return SDC::IsSignedDataContract.No;
 			}
-			if (enumValue == SE::IsSignedEnum.NotSigned)
+			if (enumValue == SE::IsSignedEnum.Partial)
 			{
-				return SDC::IsSignedDataContract.NotSigned;
+				return SDC::IsSignedDataContract.Partial;
 			}
 			throw new System.NotSupportedException();
 		}
 
-		/// <summary>
-		/// Null stays null here too, so a missing state is never sent as NA.
-		/// </summary>
 		public static SDC::IsSignedDataContract? Transform(SE::IsSignedEnum? enumValue)
 		{
 			if (enumValue != null)
 			{
-				if (enumValue.Value == SE::IsSignedEnum.NA)
+				if (enumValue.Value == SE::IsSignedEnum.Yes)
 				{
-					return SDC::IsSignedDataContract.NA;
+					return SDC::IsSignedDataContract.Yes;
 				}
-				if (enumValue.Value == SE::IsSignedEnum.Signed)
+				if (enumValue.Value == SE::IsSignedEnum.No)
 				{
-					return SDC::IsSignedDataContract.Signed;
+					return SDC::IsSignedDataContract.No;
 				}
-				if (enumValue.Value == SE::IsSignedEnum.NotSigned)
+				if (enumValue.Value == SE::IsSignedEnum.Partial)
 				{
-					return SDC::IsSignedDataContract.NotSigned;
+					return SDC::IsSignedDataContract.Partial;
 				}
 				throw new System.NotSupportedException();
 			}

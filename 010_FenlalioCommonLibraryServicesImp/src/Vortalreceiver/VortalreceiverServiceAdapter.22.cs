@@ -18,19 +18,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		/// </summary>
 		public static DocumentTypeEnum Transform(DocumentTypeDataContract enumDcValue)
 		{
-            if (enumDcValue == DocumentTypeDataContract.Bi) return DocumentTypeEnum.Bi;
-            if (enumDcValue == DocumentTypeDataContract.Param) return DocumentTypeEnum.Param;
-            if (enumDcValue == DocumentTypeDataContract.Fbi) return DocumentTypeEnum.Fbi;
-            if (enumDcValue == DocumentTypeDataContract.Budget) return DocumentTypeEnum.Budget;
-            if (enumDcValue == DocumentTypeDataContract.Q32) return DocumentTypeEnum.Q32;
-            if (enumDcValue == DocumentTypeDataContract.Q29) return DocumentTypeEnum.Q29;
-            if (enumDcValue == DocumentTypeDataContract.Q31) return DocumentTypeEnum.Q31;
-            if (enumDcValue == DocumentTypeDataContract.Q33) return DocumentTypeEnum.Q33;
-            if (enumDcValue == DocumentTypeDataContract.Debug) return DocumentTypeEnum.Debug;
-            if (enumDcValue == DocumentTypeDataContract.SpecialistNote) return DocumentTypeEnum.SpecialistNote;
-            if (enumDcValue == DocumentTypeDataContract.SpecialistProposal) return DocumentTypeEnum.SpecialistProposal;
-            if (enumDcValue == DocumentTypeDataContract.IdData) return DocumentTypeEnum.IdData;
-            if (enumDcValue == DocumentTypeDataContract.FlowData) return DocumentTypeEnum.FlowData;
+            if (enumDcValue == DocumentTypeDataContract.Procedure) return DocumentTypeEnum.Procedure;
+            if (enumDcValue == DocumentTypeDataContract.Proposal) return DocumentTypeEnum.Proposal;
+            if (enumDcValue == DocumentTypeDataContract.Solution) return DocumentTypeEnum.Solution;
+            if (enumDcValue == DocumentTypeDataContract.Application) return DocumentTypeEnum.Application;
+            if (enumDcValue == DocumentTypeDataContract.Message) return DocumentTypeEnum.Message;
+            if (enumDcValue == DocumentTypeDataContract.Appendix) return DocumentTypeEnum.Appendix;
+            if (enumDcValue == DocumentTypeDataContract.AwardNotice) return DocumentTypeEnum.AwardNotice;
+            if (enumDcValue == DocumentTypeDataContract.Event) return DocumentTypeEnum.Event;
+            if (enumDcValue == DocumentTypeDataContract.PreliminaryReport) return DocumentTypeEnum.PreliminaryReport;
+            if (enumDcValue == DocumentTypeDataContract.FinalReport) return DocumentTypeEnum.FinalReport;
+            if (enumDcValue == DocumentTypeDataContract.BiddersList) return DocumentTypeEnum.BiddersList;
+            if (enumDcValue == DocumentTypeDataContract.BidsList) return DocumentTypeEnum.BidsList;
+            if (enumDcValue == DocumentTypeDataContract.AttestationDocuments) return DocumentTypeEnum.AttestationDocuments;
 
             // Reached for any value without a case above, including a member added to the data
             // contract enum later or an integer cast to the enum that names no member. Every new
@@ -41,19 +41,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		{
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == DocumentTypeDataContract.Bi) return DocumentTypeEnum.Bi;
-                if (enumDcValue.Value == DocumentTypeDataContract.Param) return DocumentTypeEnum.Param;
-                if (enumDcValue.Value == DocumentTypeDataContract.Fbi) return DocumentTypeEnum.Fbi;
-                if (enumDcValue.Value == DocumentTypeDataContract.Budget) return DocumentTypeEnum.Budget;
-                if (enumDcValue.Value == DocumentTypeDataContract.Q32) return DocumentTypeEnum.Q32;
-                if (enumDcValue.Value == DocumentTypeDataContract.Q29) return DocumentTypeEnum.Q29;
-                if (enumDcValue.Value == DocumentTypeDataContract.Q31) return DocumentTypeEnum.Q31;
-                if (enumDcValue.Value == DocumentTypeDataContract.Q33) return DocumentTypeEnum.Q33;
-                if (enumDcValue.Value == DocumentTypeDataContract.Debug) return DocumentTypeEnum.Debug;
-                if (enumDcValue.Value == DocumentTypeDataContract.SpecialistNote) return DocumentTypeEnum.SpecialistNote;
-                if (enumDcValue.Value == DocumentTypeDataContract.SpecialistProposal) return DocumentTypeEnum.SpecialistProposal;
-                if (enumDcValue.Value == DocumentTypeDataContract.IdData) return DocumentTypeEnum.IdData;
-                if (enumDcValue.Value == DocumentTypeDataContract.FlowData) return DocumentTypeEnum.FlowData;
+                if (enumDcValue.Value == DocumentTypeDataContract.Procedure) return DocumentTypeEnum.Procedure;
+                if (enumDcValue.Value == DocumentTypeDataContract.Proposal) return DocumentTypeEnum.Proposal;
+                if (enumDcValue.Value == DocumentTypeDataContract.Solution) return DocumentTypeEnum.Solution;
+                if (enumDcValue.Value == DocumentTypeDataContract.Application) return DocumentTypeEnum.Application;
+                if (enumDcValue.Value == DocumentTypeDataContract.Message) return DocumentTypeEnum.Message;
+                if (enumDcValue.Value == DocumentTypeDataContract.Appendix) return DocumentTypeEnum.Appendix;
+                if (enumDcValue.Value == DocumentTypeDataContract.AwardNotice) return DocumentTypeEnum.AwardNotice;
+                if (enumDcValue.Value == DocumentTypeDataContract.Event) return DocumentTypeEnum.Event;
+                if (enumDcValue.Value == DocumentTypeDataContract.PreliminaryReport) return DocumentTypeEnum.PreliminaryReport;
+                if (enumDcValue.Value == DocumentTypeDataContract.FinalReport) return DocumentTypeEnum.FinalReport;
+                if (enumDcValue.Value == DocumentTypeDataContract.BiddersList) return DocumentTypeEnum.BiddersList;
+                if (enumDcValue.Value == DocumentTypeDataContract.BidsList) return DocumentTypeEnum.BidsList;
+                if (enumDcValue.Value == DocumentTypeDataContract.AttestationDocuments) return DocumentTypeEnum.AttestationDocuments;
 
                 // An unmapped value throws here just as in the non-nullable overload; only a
                 // missing value maps to null.
@@ -96,19 +96,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		/// </summary>
 		public static DocumentTypeDataContract Transform(DocumentTypeEnum enumValue)
 		{
-            if (enumValue == DocumentTypeEnum.Bi) return DocumentTypeDataContract.Bi;
-            if (enumValue == DocumentTypeEnum.Param) return DocumentTypeDataContract.Param;
-            if (enumValue == DocumentTypeEnum.Fbi) return DocumentTypeDataContract.Fbi;
-            if (enumValue == DocumentTypeEnum.Budget) return DocumentTypeDataContract.Budget;
-            if (enumValue == DocumentTypeEnum.Q32) return DocumentTypeDataContract.Q32;
-            if (enumValue == DocumentTypeEnum.Q29) return DocumentTypeDataContract.Q29;
-            if (enumValue == DocumentTypeEnum.Q31) return DocumentTypeDataContract.Q31;
-            if (enumValue == DocumentTypeEnum.Q33) return DocumentTypeDataContract.Q33;
-            if (enumValue == DocumentTypeEnum.Debug) return DocumentTypeDataContract.Debug;
-            if (enumValue == DocumentTypeEnum.SpecialistNote) return DocumentTypeDataContract.SpecialistNote;
-            if (enumValue == DocumentTypeEnum.SpecialistProposal) return DocumentTypeDataContract.SpecialistProposal;
-            if (enumValue == DocumentTypeEnum.IdData) return DocumentTypeDataContract.IdData;
-            if (enumValue == DocumentTypeEnum.FlowData) return DocumentTypeDataContract.FlowData;
+            if (enumValue == DocumentTypeEnum.Procedure) return DocumentTypeDataContract.Procedure;
+            if (enumValue == DocumentTypeEnum.Proposal) return DocumentTypeDataContract.Proposal;
+            if (enumValue == DocumentTypeEnum.Solution) return DocumentTypeDataContract.Solution;
+            if (enumValue == DocumentTypeEnum.Application) return DocumentTypeDataContract.Application;
+            if (enumValue == DocumentTypeEnum.Message) return DocumentTypeDataContract.Message;
+            if (enumValue == DocumentTypeEnum.Appendix) return DocumentTypeDataContract.Appendix;
+            if (enumValue == DocumentTypeEnum.AwardNotice) return DocumentTypeDataContract.AwardNotice;
+            if (enumValue == DocumentTypeEnum.Event) return DocumentTypeDataContract.Event;
+            if (enumValue == DocumentTypeEnum.PreliminaryReport) return DocumentTypeDataContract.PreliminaryReport;
+            if (enumValue == DocumentTypeEnum.FinalReport) return DocumentTypeDataContract.FinalReport;
+            if (enumValue == DocumentTypeEnum.BiddersList) return DocumentTypeDataContract.BiddersList;
+            if (enumValue == DocumentTypeEnum.BidsList) return DocumentTypeDataContract.BidsList;
+            if (enumValue == DocumentTypeEnum.AttestationDocuments) return DocumentTypeDataContract.AttestationDocuments;
 
             // Reached for a business value with no data contract counterpart; it throws rather
             // than send an undefined value over the wire.
@@ -118,19 +118,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 		{
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == DocumentTypeEnum.Bi) return DocumentTypeDataContract.Bi;
-                if (enumValue.Value == DocumentTypeEnum.Param) return DocumentTypeDataContract.Param;
-                if (enumValue.Value == DocumentTypeEnum.Fbi) return DocumentTypeDataContract.Fbi;
-                if (enumValue.Value == DocumentTypeEnum.Budget) return DocumentTypeDataContract.Budget;
-                if (enumValue.Value == DocumentTypeEnum.Q32) return DocumentTypeDataContract.Q32;
-                if (enumValue.Value == DocumentTypeEnum.Q29) return DocumentTypeDataContract.Q29;
-                if (enumValue.Value == DocumentTypeEnum.Q31) return DocumentTypeDataContract.Q31;
-                if (enumValue.Value == DocumentTypeEnum.Q33) return DocumentTypeDataContract.Q33;
-                if (enumValue.Value == DocumentTypeEnum.Debug) return DocumentTypeDataContract.Debug;
-                if (enumValue.Value == DocumentTypeEnum.SpecialistNote) return DocumentTypeDataContract.SpecialistNote;
-                if (enumValue.Value == DocumentTypeEnum.SpecialistProposal) return DocumentTypeDataContract.SpecialistProposal;
-                if (enumValue.Value == DocumentTypeEnum.IdData) return DocumentTypeDataContract.IdData;
-                if (enumValue.Value == DocumentTypeEnum.FlowData) return DocumentTypeDataContract.FlowData;
+                if (enumValue.Value == DocumentTypeEnum.Procedure) return DocumentTypeDataContract.Procedure;
+                if (enumValue.Value == DocumentTypeEnum.Proposal) return DocumentTypeDataContract.Proposal;
+                if (enumValue.Value == DocumentTypeEnum.Solution) return DocumentTypeDataContract.Solution;
+                if (enumValue.Value == DocumentTypeEnum.Application) return DocumentTypeDataContract.Application;
+                if (enumValue.Value == DocumentTypeEnum.Message) return DocumentTypeDataContract.Message;
+                if (enumValue.Value == DocumentTypeEnum.Appendix) return DocumentTypeDataContract.Appendix;
+                if (enumValue.Value == DocumentTypeEnum.AwardNotice) return DocumentTypeDataContract.AwardNotice;
+                if (enumValue.Value == DocumentTypeEnum.Event) return DocumentTypeDataContract.Event;
+                if (enumValue.Value == DocumentTypeEnum.PreliminaryReport) return DocumentTypeDataContract.PreliminaryReport;
+                if (enumValue.Value == DocumentTypeEnum.FinalReport) return DocumentTypeDataContract.FinalReport;
+                if (enumValue.Value == DocumentTypeEnum.BiddersList) return DocumentTypeDataContract.BiddersList;
+                if (enumValue.Value == DocumentTypeEnum.BidsList) return DocumentTypeDataContract.BidsList;
+                if (enumValue.Value == DocumentTypeEnum.AttestationDocuments) return DocumentTypeDataContract.AttestationDocuments;
 
                 throw new NotSupportedException();
             }

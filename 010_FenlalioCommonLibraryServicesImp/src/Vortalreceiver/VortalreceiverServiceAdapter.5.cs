@@ -1,3 +1,4 @@
+using static Fenlalio.CommonLibrary.SOA.SOAAdapter;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;

@@ -12,7 +12,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
     /// object, plus a Fill that copies fields. Fill never checks its arguments, so callers must
     /// pass non-null objects, as every Transform here does.
     /// </summary>
-    public class CertificatekbServiceAdapter : ServiceAdapterBase
+    public partial class CertificatekbServiceAdapter : ServiceAdapterBase
 	{
 		#region btInput
 

@@ -4,7 +4,7 @@ using Fenlalio.Receiver.Services.Contracts.Certificatekb;
 
 namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
 {
-    public class CertificatekbServiceAdapter : ServiceAdapterBase
+    public partial class CertificatekbServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Outbound batch conversion of certificate records. The base-class helper splits the list
@@ -44,50 +44,50 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             switch (enumDcValue)
             {
-                case DistinguishedNamesDataContract.CN:
-                    return DistinguishedNamesEnum.CN;
-                case DistinguishedNamesDataContract.OU1:
-                    return DistinguishedNamesEnum.OU1;
-                case DistinguishedNamesDataContract.OU2:
-                    return DistinguishedNamesEnum.OU2;
-                case DistinguishedNamesDataContract.OU__KE__:
-                    return DistinguishedNamesEnum.OU__KE__;
-                case DistinguishedNamesDataContract.OU__KPC__:
-                    return DistinguishedNamesEnum.OU__KPC__;
-                case DistinguishedNamesDataContract.OU__KSK__:
-                    return DistinguishedNamesEnum.OU__KSK__;
-                case DistinguishedNamesDataContract.OU__LP__:
-                    return DistinguishedNamesEnum.OU__LP__;
-                case DistinguishedNamesDataContract.OU__LRS__:
-                    return DistinguishedNamesEnum.OU__LRS__;
-                case DistinguishedNamesDataContract.OU__MSP__:
-                    return DistinguishedNamesEnum.OU__MSP__;
-                case DistinguishedNamesDataContract.OU__MSV__:
-                    return DistinguishedNamesEnum.OU__MSV__;
-                case DistinguishedNamesDataContract.OU__NM__:
-                    return DistinguishedNamesEnum.OU__NM__;
-                case DistinguishedNamesDataContract.OU__OSP__:
-                    return DistinguishedNamesEnum.OU__OSP__;
-                case DistinguishedNamesDataContract.OU__PV__:
-                    return DistinguishedNamesEnum.OU__PV__;
-                case DistinguishedNamesDataContract.OU__RS__:
-                    return DistinguishedNamesEnum.OU__RS__;
-                case DistinguishedNamesDataContract.OU__RVS__:
-                    return DistinguishedNamesEnum.OU__RVS__;
-                case DistinguishedNamesDataContract.OU__SSP__:
-                    return DistinguishedNamesEnum.OU__SSP__;
-                case DistinguishedNamesDataContract.OU__SUS__:
-                    return DistinguishedNamesEnum.OU__SUS__;
-                case DistinguishedNamesDataContract.OU__SVS__:
-                    return DistinguishedNamesEnum.OU__SVS__;
-                case DistinguishedNamesDataContract.OU__UP__:
-                    return DistinguishedNamesEnum.OU__UP__;
-                case DistinguishedNamesDataContract.OU__XE__:
-                    return DistinguishedNamesEnum.OU__XE__;
-                case DistinguishedNamesDataContract.O:
-                    return DistinguishedNamesEnum.O;
                 case DistinguishedNamesDataContract.C:
                     return DistinguishedNamesEnum.C;
+                case DistinguishedNamesDataContract.CN:
+                    return DistinguishedNamesEnum.CN;
+                case DistinguishedNamesDataContract.DC:
+                    return DistinguishedNamesEnum.DC;
+                case DistinguishedNamesDataContract.DNQ:
+                    return DistinguishedNamesEnum.DNQ;
+                case DistinguishedNamesDataContract.DNQUALIFIER:
+                    return DistinguishedNamesEnum.DNQUALIFIER;
+                case DistinguishedNamesDataContract.E:
+                    return DistinguishedNamesEnum.E;
+                case DistinguishedNamesDataContract.EMAILADDRESS:
+                    return DistinguishedNamesEnum.EMAILADDRESS;
+                case DistinguishedNamesDataContract.G:
+                    return DistinguishedNamesEnum.G;
+                case DistinguishedNamesDataContract.GENERATION:
+                    return DistinguishedNamesEnum.GENERATION;
+                case DistinguishedNamesDataContract.GIVENNAME:
+                    return DistinguishedNamesEnum.GIVENNAME;
+                case DistinguishedNamesDataContract.I:
+                    return DistinguishedNamesEnum.I;
+                case DistinguishedNamesDataContract.INITIALS:
+                    return DistinguishedNamesEnum.INITIALS;
+                case DistinguishedNamesDataContract.L:
+                    return DistinguishedNamesEnum.L;
+                case DistinguishedNamesDataContract.O:
+                    return DistinguishedNamesEnum.O;
+                case DistinguishedNamesDataContract.OU:
+                    return DistinguishedNamesEnum.OU;
+                case DistinguishedNamesDataContract.SERIALNUMBER:
+                    return DistinguishedNamesEnum.SERIALNUMBER;
+                case DistinguishedNamesDataContract.SN:
+                    return DistinguishedNamesEnum.SN;
+                case DistinguishedNamesDataContract.ST:
+                    return DistinguishedNamesEnum.ST;
+                case DistinguishedNamesDataContract.STREET:
+                    return DistinguishedNamesEnum.STREET;
+                case DistinguishedNamesDataContract.T:
+                    return DistinguishedNamesEnum.T;
+                case DistinguishedNamesDataContract.TITLE:
+                    return DistinguishedNamesEnum.TITLE;
+                case DistinguishedNamesDataContract.UID:
+                    return DistinguishedNamesEnum.UID;
             }
             // Any value without a case, such as an undefined numeric cast or a member added to the
             // contract enum but not mapped here, throws instead of falling back to a default, so a
@@ -107,50 +107,50 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
 
             switch (enumDcValue.Value)
             {
-                case DistinguishedNamesDataContract.CN:
-                    return DistinguishedNamesEnum.CN;
-                case DistinguishedNamesDataContract.OU1:
-                    return DistinguishedNamesEnum.OU1;
-                case DistinguishedNamesDataContract.OU2:
-                    return DistinguishedNamesEnum.OU2;
-                case DistinguishedNamesDataContract.OU__KE__:
-                    return DistinguishedNamesEnum.OU__KE__;
-                case DistinguishedNamesDataContract.OU__KPC__:
-                    return DistinguishedNamesEnum.OU__KPC__;
-                case DistinguishedNamesDataContract.OU__KSK__:
-                    return DistinguishedNamesEnum.OU__KSK__;
-                case DistinguishedNamesDataContract.OU__LP__:
-                    return DistinguishedNamesEnum.OU__LP__;
-                case DistinguishedNamesDataContract.OU__LRS__:
-                    return DistinguishedNamesEnum.OU__LRS__;
-                case DistinguishedNamesDataContract.OU__MSP__:
-                    return DistinguishedNamesEnum.OU__MSP__;
-                case DistinguishedNamesDataContract.OU__MSV__:
-                    return DistinguishedNamesEnum.OU__MSV__;
-                case DistinguishedNamesDataContract.OU__NM__:
-                    return DistinguishedNamesEnum.OU__NM__;
-                case DistinguishedNamesDataContract.OU__OSP__:
-                    return DistinguishedNamesEnum.OU__OSP__;
-                case DistinguishedNamesDataContract.OU__PV__:
-                    return DistinguishedNamesEnum.OU__PV__;
-                case DistinguishedNamesDataContract.OU__RS__:
-                    return DistinguishedNamesEnum.OU__RS__;
-                case DistinguishedNamesDataContract.OU__RVS__:
-                    return DistinguishedNamesEnum.OU__RVS__;
-                case DistinguishedNamesDataContract.OU__SSP__:
-                    return DistinguishedNamesEnum.OU__SSP__;
-                case DistinguishedNamesDataContract.OU__SUS__:
-                    return DistinguishedNamesEnum.OU__SUS__;
-                case DistinguishedNamesDataContract.OU__SVS__:
-                    return DistinguishedNamesEnum.OU__SVS__;
-                case DistinguishedNamesDataContract.OU__UP__:
-                    return DistinguishedNamesEnum.OU__UP__;
-                case DistinguishedNamesDataContract.OU__XE__:
-                    return DistinguishedNamesEnum.OU__XE__;
-                case DistinguishedNamesDataContract.O:
-                    return DistinguishedNamesEnum.O;
                 case DistinguishedNamesDataContract.C:
                     return DistinguishedNamesEnum.C;
+                case DistinguishedNamesDataContract.CN:
+                    return DistinguishedNamesEnum.CN;
+                case DistinguishedNamesDataContract.DC:
+                    return DistinguishedNamesEnum.DC;
+                case DistinguishedNamesDataContract.DNQ:
+                    return DistinguishedNamesEnum.DNQ;
+                case DistinguishedNamesDataContract.DNQUALIFIER:
+                    return DistinguishedNamesEnum.DNQUALIFIER;
+                case DistinguishedNamesDataContract.E:
+                    return DistinguishedNamesEnum.E;
+                case DistinguishedNamesDataContract.EMAILADDRESS:
+                    return DistinguishedNamesEnum.EMAILADDRESS;
+                case DistinguishedNamesDataContract.G:
+                    return DistinguishedNamesEnum.G;
+                case DistinguishedNamesDataContract.GENERATION:
+                    return DistinguishedNamesEnum.GENERATION;
+                case DistinguishedNamesDataContract.GIVENNAME:
+                    return DistinguishedNamesEnum.GIVENNAME;
+                case DistinguishedNamesDataContract.I:
+                    return DistinguishedNamesEnum.I;
+                case DistinguishedNamesDataContract.INITIALS:
+                    return DistinguishedNamesEnum.INITIALS;
+                case DistinguishedNamesDataContract.L:
+                    return DistinguishedNamesEnum.L;
+                case DistinguishedNamesDataContract.O:
+                    return DistinguishedNamesEnum.O;
+                case DistinguishedNamesDataContract.OU:
+                    return DistinguishedNamesEnum.OU;
+                case DistinguishedNamesDataContract.SERIALNUMBER:
+                    return DistinguishedNamesEnum.SERIALNUMBER;
+                case DistinguishedNamesDataContract.SN:
+                    return DistinguishedNamesEnum.SN;
+                case DistinguishedNamesDataContract.ST:
+                    return DistinguishedNamesEnum.ST;
+                case DistinguishedNamesDataContract.STREET:
+                    return DistinguishedNamesEnum.STREET;
+                case DistinguishedNamesDataContract.T:
+                    return DistinguishedNamesEnum.T;
+                case DistinguishedNamesDataContract.TITLE:
+                    return DistinguishedNamesEnum.TITLE;
+                case DistinguishedNamesDataContract.UID:
+                    return DistinguishedNamesEnum.UID;
             }
             // Reached only for a non-null value that no case matches.
             throw new System.NotSupportedException();
@@ -186,57 +186,56 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
 
         /// <summary>
         /// Reverse mapping, internal to contract. It must stay a mirror of the contract-to-internal
-        /// switch so that a value converted in and back out returns unchanged, for example OU__KE__
-        /// to OU__KE__ and back.
+        /// switch so that a value converted in and back out returns unchanged.
         /// </summary>
         public static DistinguishedNamesDataContract Transform(DistinguishedNamesEnum enumValue)
         {
             switch (enumValue)
             {
-                case DistinguishedNamesEnum.CN:
-                    return DistinguishedNamesDataContract.CN;
-                case DistinguishedNamesEnum.OU1:
-                    return DistinguishedNamesDataContract.OU1;
-                case DistinguishedNamesEnum.OU2:
-                    return DistinguishedNamesDataContract.OU2;
-                case DistinguishedNamesEnum.OU__KE__:
-                    return DistinguishedNamesDataContract.OU__KE__;
-                case DistinguishedNamesEnum.OU__KPC__:
-                    return DistinguishedNamesDataContract.OU__KPC__;
-                case DistinguishedNamesEnum.OU__KSK__:
-                    return DistinguishedNamesDataContract.OU__KSK__;
-                case DistinguishedNamesEnum.OU__LP__:
-                    return DistinguishedNamesDataContract.OU__LP__;
-                case DistinguishedNamesEnum.OU__LRS__:
-                    return DistinguishedNamesDataContract.OU__LRS__;
-                case DistinguishedNamesEnum.OU__MSP__:
-                    return DistinguishedNamesDataContract.OU__MSP__;
-                case DistinguishedNamesEnum.OU__MSV__:
-                    return DistinguishedNamesDataContract.OU__MSV__;
-                case DistinguishedNamesEnum.OU__NM__:
-                    return DistinguishedNamesDataContract.OU__NM__;
-                case DistinguishedNamesEnum.OU__OSP__:
-                    return DistinguishedNamesDataContract.OU__OSP__;
-                case DistinguishedNamesEnum.OU__PV__:
-                    return DistinguishedNamesDataContract.OU__PV__;
-                case DistinguishedNamesEnum.OU__RS__:
-                    return DistinguishedNamesDataContract.OU__RS__;
-                case DistinguishedNamesEnum.OU__RVS__:
-                    return DistinguishedNamesDataContract.OU__RVS__;
-                case DistinguishedNamesEnum.OU__SSP__:
-                    return DistinguishedNamesDataContract.OU__SSP__;
-                case DistinguishedNamesEnum.OU__SUS__:
-                    return DistinguishedNamesDataContract.OU__SUS__;
-                case DistinguishedNamesEnum.OU__SVS__:
-                    return DistinguishedNamesDataContract.OU__SVS__;
-                case DistinguishedNamesEnum.OU__UP__:
-                    return DistinguishedNamesDataContract.OU__UP__;
-                case DistinguishedNamesEnum.OU__XE__:
-                    return DistinguishedNamesDataContract.OU__XE__;
-                case DistinguishedNamesEnum.O:
-                    return DistinguishedNamesDataContract.O;
                 case DistinguishedNamesEnum.C:
                     return DistinguishedNamesDataContract.C;
+                case DistinguishedNamesEnum.CN:
+                    return DistinguishedNamesDataContract.CN;
+                case DistinguishedNamesEnum.DC:
+                    return DistinguishedNamesDataContract.DC;
+                case DistinguishedNamesEnum.DNQ:
+                    return DistinguishedNamesDataContract.DNQ;
+                case DistinguishedNamesEnum.DNQUALIFIER:
+                    return DistinguishedNamesDataContract.DNQUALIFIER;
+                case DistinguishedNamesEnum.E:
+                    return DistinguishedNamesDataContract.E;
+                case DistinguishedNamesEnum.EMAILADDRESS:
+                    return DistinguishedNamesDataContract.EMAILADDRESS;
+                case DistinguishedNamesEnum.G:
+                    return DistinguishedNamesDataContract.G;
+                case DistinguishedNamesEnum.GENERATION:
+                    return DistinguishedNamesDataContract.GENERATION;
+                case DistinguishedNamesEnum.GIVENNAME:
+                    return DistinguishedNamesDataContract.GIVENNAME;
+                case DistinguishedNamesEnum.I:
+                    return DistinguishedNamesDataContract.I;
+                case DistinguishedNamesEnum.INITIALS:
+                    return DistinguishedNamesDataContract.INITIALS;
+                case DistinguishedNamesEnum.L:
+                    return DistinguishedNamesDataContract.L;
+                case DistinguishedNamesEnum.O:
+                    return DistinguishedNamesDataContract.O;
+                case DistinguishedNamesEnum.OU:
+                    return DistinguishedNamesDataContract.OU;
+                case DistinguishedNamesEnum.SERIALNUMBER:
+                    return DistinguishedNamesDataContract.SERIALNUMBER;
+                case DistinguishedNamesEnum.SN:
+                    return DistinguishedNamesDataContract.SN;
+                case DistinguishedNamesEnum.ST:
+                    return DistinguishedNamesDataContract.ST;
+                case DistinguishedNamesEnum.STREET:
+                    return DistinguishedNamesDataContract.STREET;
+                case DistinguishedNamesEnum.T:
+                    return DistinguishedNamesDataContract.T;
+                case DistinguishedNamesEnum.TITLE:
+                    return DistinguishedNamesDataContract.TITLE;
+                case DistinguishedNamesEnum.UID:
+                    return DistinguishedNamesDataContract.UID;
             }
             // Unmapped internal values throw, so a member present only in the internal enum cannot
             // be sent out silently.
@@ -254,50 +253,50 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
 
             switch (enumValue.Value)
             {
-                case DistinguishedNamesEnum.CN:
-                    return DistinguishedNamesDataContract.CN;
-                case DistinguishedNamesEnum.OU1:
-                    return DistinguishedNamesDataContract.OU1;
-                case DistinguishedNamesEnum.OU2:
-                    return DistinguishedNamesDataContract.OU2;
-                case DistinguishedNamesEnum.OU__KE__:
-                    return DistinguishedNamesDataContract.OU__KE__;
-                case DistinguishedNamesEnum.OU__KPC__:
-                    return DistinguishedNamesDataContract.OU__KPC__;
-                case DistinguishedNamesEnum.OU__KSK__:
-                    return DistinguishedNamesDataContract.OU__KSK__;
-                case DistinguishedNamesEnum.OU__LP__:
-                    return DistinguishedNamesDataContract.OU__LP__;
-                case DistinguishedNamesEnum.OU__LRS__:
-                    return DistinguishedNamesDataContract.OU__LRS__;
-                case DistinguishedNamesEnum.OU__MSP__:
-                    return DistinguishedNamesDataContract.OU__MSP__;
-                case DistinguishedNamesEnum.OU__MSV__:
-                    return DistinguishedNamesDataContract.OU__MSV__;
-                case DistinguishedNamesEnum.OU__NM__:
-                    return DistinguishedNamesDataContract.OU__NM__;
-                case DistinguishedNamesEnum.OU__OSP__:
-                    return DistinguishedNamesDataContract.OU__OSP__;
-                case DistinguishedNamesEnum.OU__PV__:
-                    return DistinguishedNamesDataContract.OU__PV__;
-                case DistinguishedNamesEnum.OU__RS__:
-                    return DistinguishedNamesDataContract.OU__RS__;
-                case DistinguishedNamesEnum.OU__RVS__:
-                    return DistinguishedNamesDataContract.OU__RVS__;
-                case DistinguishedNamesEnum.OU__SSP__:
-                    return DistinguishedNamesDataContract.OU__SSP__;
-                case DistinguishedNamesEnum.OU__SUS__:
-                    return DistinguishedNamesDataContract.OU__SUS__;
-                case DistinguishedNamesEnum.OU__SVS__:
-                    return DistinguishedNamesDataContract.OU__SVS__;
-                case DistinguishedNamesEnum.OU__UP__:
-                    return DistinguishedNamesDataContract.OU__UP__;
-                case DistinguishedNamesEnum.OU__XE__:
-                    return DistinguishedNamesDataContract.OU__XE__;
-                case DistinguishedNamesEnum.O:
-                    return DistinguishedNamesDataContract.O;
                 case DistinguishedNamesEnum.C:
                     return DistinguishedNamesDataContract.C;
+                case DistinguishedNamesEnum.CN:
+                    return DistinguishedNamesDataContract.CN;
+                case DistinguishedNamesEnum.DC:
+                    return DistinguishedNamesDataContract.DC;
+                case DistinguishedNamesEnum.DNQ:
+                    return DistinguishedNamesDataContract.DNQ;
+                case DistinguishedNamesEnum.DNQUALIFIER:
+                    return DistinguishedNamesDataContract.DNQUALIFIER;
+                case DistinguishedNamesEnum.E:
+                    return DistinguishedNamesDataContract.E;
+                case DistinguishedNamesEnum.EMAILADDRESS:
+                    return DistinguishedNamesDataContract.EMAILADDRESS;
+                case DistinguishedNamesEnum.G:
+                    return DistinguishedNamesDataContract.G;
+                case DistinguishedNamesEnum.GENERATION:
+                    return DistinguishedNamesDataContract.GENERATION;
+                case DistinguishedNamesEnum.GIVENNAME:
+                    return DistinguishedNamesDataContract.GIVENNAME;
+                case DistinguishedNamesEnum.I:
+                    return DistinguishedNamesDataContract.I;
+                case DistinguishedNamesEnum.INITIALS:
+                    return DistinguishedNamesDataContract.INITIALS;
+                case DistinguishedNamesEnum.L:
+                    return DistinguishedNamesDataContract.L;
+                case DistinguishedNamesEnum.O:
+                    return DistinguishedNamesDataContract.O;
+                case DistinguishedNamesEnum.OU:
+                    return DistinguishedNamesDataContract.OU;
+                case DistinguishedNamesEnum.SERIALNUMBER:
+                    return DistinguishedNamesDataContract.SERIALNUMBER;
+                case DistinguishedNamesEnum.SN:
+                    return DistinguishedNamesDataContract.SN;
+                case DistinguishedNamesEnum.ST:
+                    return DistinguishedNamesDataContract.ST;
+                case DistinguishedNamesEnum.STREET:
+                    return DistinguishedNamesDataContract.STREET;
+                case DistinguishedNamesEnum.T:
+                    return DistinguishedNamesDataContract.T;
+                case DistinguishedNamesEnum.TITLE:
+                    return DistinguishedNamesDataContract.TITLE;
+                case DistinguishedNamesEnum.UID:
+                    return DistinguishedNamesDataContract.UID;
             }
             throw new System.NotSupportedException();
         }

@@ -16,94 +16,92 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static ExpressionRuleEnum Transform(Contracts.Certificatekb.ExpressionRuleDataContract enumDcValue)
         {
-            // NotDefined is a real member with its own mapping, not the failure path. An explicit
-            // NotDefined converts quietly, while an unknown value throws.
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.NotDefined)
-                return ExpressionRuleEnum.NotDefined;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerO)
-                return ExpressionRuleEnum.ContainsLowerO;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsUpperV)
-                return ExpressionRuleEnum.ContainsUpperV;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsSlovakDiacritics)
-                return ExpressionRuleEnum.ContainsSlovakDiacritics;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasAtsignUpsidedown)
-                return ExpressionRuleEnum.HasAtsignUpsidedown;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasAtsignUprightBackwards)
-                return ExpressionRuleEnum.HasAtsignUprightBackwards;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasAtsignUpsidedownBackwards)
-                return ExpressionRuleEnum.HasAtsignUpsidedownBackwards;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsDot)
-                return ExpressionRuleEnum.ContainsDot;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsComma)
-                return ExpressionRuleEnum.ContainsComma;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsRobotSemicolon)
-                return ExpressionRuleEnum.ContainsRobotSemicolon;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsTwoUpsidedowCommas)
-                return ExpressionRuleEnum.ContainsTwoUpsidedowCommas;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasQuestionmarkBackwards)
-                return ExpressionRuleEnum.HasQuestionmarkBackwards;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasQuestionmarkUpsidedown)
-                return ExpressionRuleEnum.HasQuestionmarkUpsidedown;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasQuestionmarkUpsidedownBackwards)
-                return ExpressionRuleEnum.HasQuestionmarkUpsidedownBackwards;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasBackslashBackwards)
-                return ExpressionRuleEnum.HasBackslashBackwards;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsGreaterThen6)
-                return ExpressionRuleEnum.ContainsGreaterThen6;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsGreaterThen9)
-                return ExpressionRuleEnum.ContainsGreaterThen9;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasCrossedOut2)
-                return ExpressionRuleEnum.HasCrossedOut2;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsStraightUnderscore)
-                return ExpressionRuleEnum.ContainsStraightUnderscore;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasApostropheBackwards)
-                return ExpressionRuleEnum.HasApostropheBackwards;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsReversedComma)
-                return ExpressionRuleEnum.ContainsReversedComma;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsExclamationmark)
-                return ExpressionRuleEnum.ContainsExclamationmark;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsExclamationquestionmark)
-                return ExpressionRuleEnum.ContainsExclamationquestionmark;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsExclamationmarkBackwards)
-                return ExpressionRuleEnum.ContainsExclamationmarkBackwards;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsExclamationmarkUpsidedown)
-                return ExpressionRuleEnum.ContainsExclamationmarkUpsidedown;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsDivisionSlash)
-                return ExpressionRuleEnum.ContainsDivisionSlash;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsBackslash)
-                return ExpressionRuleEnum.ContainsBackslash;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsBackslashOverhanging)
-                return ExpressionRuleEnum.ContainsBackslashOverhanging;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsOverhangingSlash)
-                return ExpressionRuleEnum.ContainsOverhangingSlash;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasLineThroughO)
-                return ExpressionRuleEnum.HasLineThroughO;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasLineThroughOUpsidedown)
-                return ExpressionRuleEnum.HasLineThroughOUpsidedown;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasLineThroughOUpsidedownBackwards)
-                return ExpressionRuleEnum.HasLineThroughOUpsidedownBackwards;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasLineThroughZero)
-                return ExpressionRuleEnum.HasLineThroughZero;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasNotchedUpsidedown6)
-                return ExpressionRuleEnum.HasNotchedUpsidedown6;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.IsRectoverso9)
-                return ExpressionRuleEnum.IsRectoverso9;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.HasHorizontalFilling)
-                return ExpressionRuleEnum.HasHorizontalFilling;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerL)
-                return ExpressionRuleEnum.ContainsLowerL;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerZ)
-                return ExpressionRuleEnum.ContainsLowerZ;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerS)
-                return ExpressionRuleEnum.ContainsLowerS;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsOverhangingZ)
-                return ExpressionRuleEnum.ContainsOverhangingZ;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.IsRightwardConvex)
-                return ExpressionRuleEnum.IsRightwardConvex;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.IsLeftwardConvex)
-                return ExpressionRuleEnum.IsLeftwardConvex;
-            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerG)
-                return ExpressionRuleEnum.ContainsLowerG;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.ChainThumbprints)
+                return ExpressionRuleEnum.ChainThumbprints;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.Policies)
+                return ExpressionRuleEnum.Policies;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.KeyUsage)
+                return ExpressionRuleEnum.KeyUsage;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.Version)
+                return ExpressionRuleEnum.Version;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.Subject)
+                return ExpressionRuleEnum.Subject;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.Issuer)
+                return ExpressionRuleEnum.Issuer;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.FullName)
+                return ExpressionRuleEnum.FullName;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.GivenName)
+                return ExpressionRuleEnum.GivenName;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.SurName)
+                return ExpressionRuleEnum.SurName;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.Initials)
+                return ExpressionRuleEnum.Initials;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyName)
+                return ExpressionRuleEnum.CompanyName;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.Department)
+                return ExpressionRuleEnum.Department;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UserId)
+                return ExpressionRuleEnum.UserId;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UserFiscalId)
+                return ExpressionRuleEnum.UserFiscalId;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyFiscalId)
+                return ExpressionRuleEnum.CompanyFiscalId;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.RepresentativeName)
+                return ExpressionRuleEnum.RepresentativeName;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.RepresentativeId)
+                return ExpressionRuleEnum.RepresentativeId;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.RepresentativeEmail)
+                return ExpressionRuleEnum.RepresentativeEmail;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.Entitlement)
+                return ExpressionRuleEnum.Entitlement;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.Title)
+                return ExpressionRuleEnum.Title;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.SerialNumber)
+                return ExpressionRuleEnum.SerialNumber;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UserAddress)
+                return ExpressionRuleEnum.UserAddress;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UserPostalCode)
+                return ExpressionRuleEnum.UserPostalCode;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UserState)
+                return ExpressionRuleEnum.UserState;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UserLocation)
+                return ExpressionRuleEnum.UserLocation;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UserCity)
+                return ExpressionRuleEnum.UserCity;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UserCountry)
+                return ExpressionRuleEnum.UserCountry;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UserEmail)
+                return ExpressionRuleEnum.UserEmail;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyAddress)
+                return ExpressionRuleEnum.CompanyAddress;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyPostalCode)
+                return ExpressionRuleEnum.CompanyPostalCode;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyState)
+                return ExpressionRuleEnum.CompanyState;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyLocation)
+                return ExpressionRuleEnum.CompanyLocation;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyCity)
+                return ExpressionRuleEnum.CompanyCity;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyCountry)
+                return ExpressionRuleEnum.CompanyCountry;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyEmail)
+                return ExpressionRuleEnum.CompanyEmail;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.TermsOfUse)
+                return ExpressionRuleEnum.TermsOfUse;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.CertificateProfile)
+                return ExpressionRuleEnum.CertificateProfile;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.Generation)
+                return ExpressionRuleEnum.Generation;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.DomainComponent)
+                return ExpressionRuleEnum.DomainComponent;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.DistinguishedNameQualifier)
+                return ExpressionRuleEnum.DistinguishedNameQualifier;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.UID)
+                return ExpressionRuleEnum.UID;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.OID)
+                return ExpressionRuleEnum.OID;
+            if (enumDcValue == Contracts.Certificatekb.ExpressionRuleDataContract.QualifiedCertificateStatements)
+                return ExpressionRuleEnum.QualifiedCertificateStatements;
 
             // A contract value with no matching case lands here. This can happen when a member is
             // added to ExpressionRuleDataContract but not to this chain, or when a caller sends an
@@ -124,100 +122,98 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
             // the whole chain.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.NotDefined)
-                    return ExpressionRuleEnum.NotDefined;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerO)
-                    return ExpressionRuleEnum.ContainsLowerO;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsUpperV)
-                    return ExpressionRuleEnum.ContainsUpperV;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsSlovakDiacritics)
-                    return ExpressionRuleEnum.ContainsSlovakDiacritics;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasAtsignUpsidedown)
-                    return ExpressionRuleEnum.HasAtsignUpsidedown;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasAtsignUprightBackwards)
-                    return ExpressionRuleEnum.HasAtsignUprightBackwards;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasAtsignUpsidedownBackwards)
-                    return ExpressionRuleEnum.HasAtsignUpsidedownBackwards;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsDot)
-                    return ExpressionRuleEnum.ContainsDot;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsComma)
-                    return ExpressionRuleEnum.ContainsComma;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsRobotSemicolon)
-                    return ExpressionRuleEnum.ContainsRobotSemicolon;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsTwoUpsidedowCommas)
-                    return ExpressionRuleEnum.ContainsTwoUpsidedowCommas;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasQuestionmarkBackwards)
-                    return ExpressionRuleEnum.HasQuestionmarkBackwards;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasQuestionmarkUpsidedown)
-                    return ExpressionRuleEnum.HasQuestionmarkUpsidedown;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasQuestionmarkUpsidedownBackwards)
-                    return ExpressionRuleEnum.HasQuestionmarkUpsidedownBackwards;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasBackslashBackwards)
-                    return ExpressionRuleEnum.HasBackslashBackwards;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsGreaterThen6)
-                    return ExpressionRuleEnum.ContainsGreaterThen6;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsGreaterThen9)
-                    return ExpressionRuleEnum.ContainsGreaterThen9;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasCrossedOut2)
-                    return ExpressionRuleEnum.HasCrossedOut2;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsStraightUnderscore)
-                    return ExpressionRuleEnum.ContainsStraightUnderscore;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasApostropheBackwards)
-                    return ExpressionRuleEnum.HasApostropheBackwards;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsReversedComma)
-                    return ExpressionRuleEnum.ContainsReversedComma;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsExclamationmark)
-                    return ExpressionRuleEnum.ContainsExclamationmark;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsExclamationquestionmark)
-                    return ExpressionRuleEnum.ContainsExclamationquestionmark;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsExclamationmarkBackwards)
-                    return ExpressionRuleEnum.ContainsExclamationmarkBackwards;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsExclamationmarkUpsidedown)
-                    return ExpressionRuleEnum.ContainsExclamationmarkUpsidedown;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsDivisionSlash)
-                    return ExpressionRuleEnum.ContainsDivisionSlash;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsBackslash)
-                    return ExpressionRuleEnum.ContainsBackslash;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsBackslashOverhanging)
-                    return ExpressionRuleEnum.ContainsBackslashOverhanging;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsOverhangingSlash)
-                    return ExpressionRuleEnum.ContainsOverhangingSlash;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasLineThroughO)
-                    return ExpressionRuleEnum.HasLineThroughO;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasLineThroughOUpsidedown)
-                    return ExpressionRuleEnum.HasLineThroughOUpsidedown;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasLineThroughOUpsidedownBackwards)
-                    return ExpressionRuleEnum.HasLineThroughOUpsidedownBackwards;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasLineThroughZero)
-                    return ExpressionRuleEnum.HasLineThroughZero;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasNotchedUpsidedown6)
-                    return ExpressionRuleEnum.HasNotchedUpsidedown6;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.IsRectoverso9)
-                    return ExpressionRuleEnum.IsRectoverso9;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.HasHorizontalFilling)
-                    return ExpressionRuleEnum.HasHorizontalFilling;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerL)
-                    return ExpressionRuleEnum.ContainsLowerL;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerZ)
-                    return ExpressionRuleEnum.ContainsLowerZ;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerS)
-                    return ExpressionRuleEnum.ContainsLowerS;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsOverhangingZ)
-                    return ExpressionRuleEnum.ContainsOverhangingZ;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.IsRightwardConvex)
-                    return ExpressionRuleEnum.IsRightwardConvex;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.IsLeftwardConvex)
-                    return ExpressionRuleEnum.IsLeftwardConvex;
-                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ContainsLowerG)
-                    return ExpressionRuleEnum.ContainsLowerG;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.ChainThumbprints)
+                    return ExpressionRuleEnum.ChainThumbprints;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.Policies)
+                    return ExpressionRuleEnum.Policies;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.KeyUsage)
+                    return ExpressionRuleEnum.KeyUsage;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.Version)
+                    return ExpressionRuleEnum.Version;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.Subject)
+                    return ExpressionRuleEnum.Subject;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.Issuer)
+                    return ExpressionRuleEnum.Issuer;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.FullName)
+                    return ExpressionRuleEnum.FullName;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.GivenName)
+                    return ExpressionRuleEnum.GivenName;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.SurName)
+                    return ExpressionRuleEnum.SurName;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.Initials)
+                    return ExpressionRuleEnum.Initials;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyName)
+                    return ExpressionRuleEnum.CompanyName;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.Department)
+                    return ExpressionRuleEnum.Department;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UserId)
+                    return ExpressionRuleEnum.UserId;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UserFiscalId)
+                    return ExpressionRuleEnum.UserFiscalId;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyFiscalId)
+                    return ExpressionRuleEnum.CompanyFiscalId;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.RepresentativeName)
+                    return ExpressionRuleEnum.RepresentativeName;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.RepresentativeId)
+                    return ExpressionRuleEnum.RepresentativeId;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.RepresentativeEmail)
+                    return ExpressionRuleEnum.RepresentativeEmail;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.Entitlement)
+                    return ExpressionRuleEnum.Entitlement;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.Title)
+                    return ExpressionRuleEnum.Title;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.SerialNumber)
+                    return ExpressionRuleEnum.SerialNumber;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UserAddress)
+                    return ExpressionRuleEnum.UserAddress;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UserPostalCode)
+                    return ExpressionRuleEnum.UserPostalCode;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UserState)
+                    return ExpressionRuleEnum.UserState;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UserLocation)
+                    return ExpressionRuleEnum.UserLocation;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UserCity)
+                    return ExpressionRuleEnum.UserCity;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UserCountry)
+                    return ExpressionRuleEnum.UserCountry;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UserEmail)
+                    return ExpressionRuleEnum.UserEmail;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyAddress)
+                    return ExpressionRuleEnum.CompanyAddress;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyPostalCode)
+                    return ExpressionRuleEnum.CompanyPostalCode;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyState)
+                    return ExpressionRuleEnum.CompanyState;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyLocation)
+                    return ExpressionRuleEnum.CompanyLocation;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyCity)
+                    return ExpressionRuleEnum.CompanyCity;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyCountry)
+                    return ExpressionRuleEnum.CompanyCountry;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CompanyEmail)
+                    return ExpressionRuleEnum.CompanyEmail;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.TermsOfUse)
+                    return ExpressionRuleEnum.TermsOfUse;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.CertificateProfile)
+                    return ExpressionRuleEnum.CertificateProfile;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.Generation)
+                    return ExpressionRuleEnum.Generation;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.DomainComponent)
+                    return ExpressionRuleEnum.DomainComponent;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.DistinguishedNameQualifier)
+                    return ExpressionRuleEnum.DistinguishedNameQualifier;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.UID)
+                    return ExpressionRuleEnum.UID;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.OID)
+                    return ExpressionRuleEnum.OID;
+                if (enumDcValue.Value == Contracts.Certificatekb.ExpressionRuleDataContract.QualifiedCertificateStatements)
+                    return ExpressionRuleEnum.QualifiedCertificateStatements;
 
                 // A present value that is not mapped throws exactly like the non-nullable
                 // overload. Only a missing value is allowed through, and it becomes null.
                 throw new NotSupportedException();
             }
 
-            // Null maps to null rather than to NotDefined. The two stay distinct, so an absent
-            // value is not read as an explicit NotDefined.
             return null;
         }
 

@@ -14,7 +14,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
     /// below for that enum. Otherwise the new value throws NotSupportedException at run time,
     /// because nothing checks this when the code is compiled.
     /// </summary>
-    public class CertificatekbServiceAdapter : CommonLibrary.SOA.ServiceAdapterBase
+    public partial class CertificatekbServiceAdapter : CommonLibrary.SOA.ServiceAdapterBase
     {
         #region ExpressionRuleEnum and its data contract equivalent
 
@@ -30,92 +30,92 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
             // throw below.
             switch(enumValue)
             {
-                case Entities.Certificatekb.ExpressionRuleEnum.CSharp:
-                    return EntityDataContract.ExpressionRuleDataContract.CSharp;
-                case Entities.Certificatekb.ExpressionRuleEnum.SqlExpression:
-                    return EntityDataContract.ExpressionRuleDataContract.SqlExpression;
-                case Entities.Certificatekb.ExpressionRuleEnum.WebService:
-                    return EntityDataContract.ExpressionRuleDataContract.WebService;
-                case Entities.Certificatekb.ExpressionRuleEnum.LoggingEntityErrorCode:
-                    return EntityDataContract.ExpressionRuleDataContract.LoggingEntityErrorCode;
-                case Entities.Certificatekb.ExpressionRuleEnum.QualifyiedCertificate_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.QualifyiedCertificate_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.TechnicalGuidelines2_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.TechnicalGuidelines2_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.TechnicalGuidelines3_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.TechnicalGuidelines3_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.RahmenvertragLieteranten_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.RahmenvertragLieteranten_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.AuthenticationForYourCompetietor_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.AuthenticationForYourCompetietor_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.ContractDateCheck_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.ContractDateCheck_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.NoExistingCertificate_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.NoExistingCertificate_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.NoExistingCertificate2_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.NoExistingCertificate2_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.QES_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.QES_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.EmailTransfercode_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.EmailTransfercode_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.IndependentT_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.IndependentT_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.PreventDoubleConnection_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.PreventDoubleConnection_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.OneQESPerCompany_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.OneQESPerCompany_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.OneQESCPerCompany_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.OneQESCPerCompany_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.PersonalDataForYouCertificate_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.PersonalDataForYouCertificate_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.AdditionalCriteria_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.AdditionalCriteria_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Qualification_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Qualification_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Job_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Job_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Scope_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Scope_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.ListOfGroup_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.ListOfGroup_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Sign2018_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Sign2018_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Certificate_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Certificate_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Privacy_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Privacy_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.CommercialLicence_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.CommercialLicence_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.AdditionalStepRequired_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.AdditionalStepRequired_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.NoAdditionalStepRequired_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.NoAdditionalStepRequired_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.MobileTAN_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.MobileTAN_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.MobileTAN_1vs2_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.MobileTAN_1vs2_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Verifying_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Verifying_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Transactionnumber_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Transactionnumber_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Applicant_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Applicant_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Identification_24_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Identification_24_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.CompanyName_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.CompanyName_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.MobileTAN_Validate_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.MobileTAN_Validate_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.MobileTAN_Second_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.MobileTAN_Second_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Identification_24_Validate_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Identification_24_Validate_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.Identification_24_Second_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.Identification_24_Second_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.CompanyName_Validate_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.CompanyName_Validate_Class;
-                case Entities.Certificatekb.ExpressionRuleEnum.CompanyName_Second_Class:
-                    return EntityDataContract.ExpressionRuleDataContract.CompanyName_Second_Class;
+                case Entities.Certificatekb.ExpressionRuleEnum.ChainThumbprints:
+                    return EntityDataContract.ExpressionRuleDataContract.ChainThumbprints;
+                case Entities.Certificatekb.ExpressionRuleEnum.Policies:
+                    return EntityDataContract.ExpressionRuleDataContract.Policies;
+                case Entities.Certificatekb.ExpressionRuleEnum.KeyUsage:
+                    return EntityDataContract.ExpressionRuleDataContract.KeyUsage;
+                case Entities.Certificatekb.ExpressionRuleEnum.Version:
+                    return EntityDataContract.ExpressionRuleDataContract.Version;
+                case Entities.Certificatekb.ExpressionRuleEnum.Subject:
+                    return EntityDataContract.ExpressionRuleDataContract.Subject;
+                case Entities.Certificatekb.ExpressionRuleEnum.Issuer:
+                    return EntityDataContract.ExpressionRuleDataContract.Issuer;
+                case Entities.Certificatekb.ExpressionRuleEnum.FullName:
+                    return EntityDataContract.ExpressionRuleDataContract.FullName;
+                case Entities.Certificatekb.ExpressionRuleEnum.GivenName:
+                    return EntityDataContract.ExpressionRuleDataContract.GivenName;
+                case Entities.Certificatekb.ExpressionRuleEnum.SurName:
+                    return EntityDataContract.ExpressionRuleDataContract.SurName;
+                case Entities.Certificatekb.ExpressionRuleEnum.Initials:
+                    return EntityDataContract.ExpressionRuleDataContract.Initials;
+                case Entities.Certificatekb.ExpressionRuleEnum.CompanyName:
+                    return EntityDataContract.ExpressionRuleDataContract.CompanyName;
+                case Entities.Certificatekb.ExpressionRuleEnum.Department:
+                    return EntityDataContract.ExpressionRuleDataContract.Department;
+                case Entities.Certificatekb.ExpressionRuleEnum.UserId:
+                    return EntityDataContract.ExpressionRuleDataContract.UserId;
+                case Entities.Certificatekb.ExpressionRuleEnum.UserFiscalId:
+                    return EntityDataContract.ExpressionRuleDataContract.UserFiscalId;
+                case Entities.Certificatekb.ExpressionRuleEnum.CompanyFiscalId:
+                    return EntityDataContract.ExpressionRuleDataContract.CompanyFiscalId;
+                case Entities.Certificatekb.ExpressionRuleEnum.RepresentativeName:
+                    return EntityDataContract.ExpressionRuleDataContract.RepresentativeName;
+                case Entities.Certificatekb.ExpressionRuleEnum.RepresentativeId:
+                    return EntityDataContract.ExpressionRuleDataContract.RepresentativeId;
+                case Entities.Certificatekb.ExpressionRuleEnum.RepresentativeEmail:
+                    return EntityDataContract.ExpressionRuleDataContract.RepresentativeEmail;
+                case Entities.Certificatekb.ExpressionRuleEnum.Entitlement:
+                    return EntityDataContract.ExpressionRuleDataContract.Entitlement;
+                case Entities.Certificatekb.ExpressionRuleEnum.Title:
+                    return EntityDataContract.ExpressionRuleDataContract.Title;
+                case Entities.Certificatekb.ExpressionRuleEnum.SerialNumber:
+                    return EntityDataContract.ExpressionRuleDataContract.SerialNumber;
+                case Entities.Certificatekb.ExpressionRuleEnum.UserAddress:
+                    return EntityDataContract.ExpressionRuleDataContract.UserAddress;
+                case Entities.Certificatekb.ExpressionRuleEnum.UserPostalCode:
+                    return EntityDataContract.ExpressionRuleDataContract.UserPostalCode;
+                case Entities.Certificatekb.ExpressionRuleEnum.UserState:
+                    return EntityDataContract.ExpressionRuleDataContract.UserState;
+                case Entities.Certificatekb.ExpressionRuleEnum.UserLocation:
+                    return EntityDataContract.ExpressionRuleDataContract.UserLocation;
+                case Entities.Certificatekb.ExpressionRuleEnum.UserCity:
+                    return EntityDataContract.ExpressionRuleDataContract.UserCity;
+                case Entities.Certificatekb.ExpressionRuleEnum.UserCountry:
+                    return EntityDataContract.ExpressionRuleDataContract.UserCountry;
+                case Entities.Certificatekb.ExpressionRuleEnum.UserEmail:
+                    return EntityDataContract.ExpressionRuleDataContract.UserEmail;
+                case Entities.Certificatekb.ExpressionRuleEnum.CompanyAddress:
+                    return EntityDataContract.ExpressionRuleDataContract.CompanyAddress;
+                case Entities.Certificatekb.ExpressionRuleEnum.CompanyPostalCode:
+                    return EntityDataContract.ExpressionRuleDataContract.CompanyPostalCode;
+                case Entities.Certificatekb.ExpressionRuleEnum.CompanyState:
+                    return EntityDataContract.ExpressionRuleDataContract.CompanyState;
+                case Entities.Certificatekb.ExpressionRuleEnum.CompanyLocation:
+                    return EntityDataContract.ExpressionRuleDataContract.CompanyLocation;
+                case Entities.Certificatekb.ExpressionRuleEnum.CompanyCity:
+                    return EntityDataContract.ExpressionRuleDataContract.CompanyCity;
+                case Entities.Certificatekb.ExpressionRuleEnum.CompanyCountry:
+                    return EntityDataContract.ExpressionRuleDataContract.CompanyCountry;
+                case Entities.Certificatekb.ExpressionRuleEnum.CompanyEmail:
+                    return EntityDataContract.ExpressionRuleDataContract.CompanyEmail;
+                case Entities.Certificatekb.ExpressionRuleEnum.TermsOfUse:
+                    return EntityDataContract.ExpressionRuleDataContract.TermsOfUse;
+                case Entities.Certificatekb.ExpressionRuleEnum.CertificateProfile:
+                    return EntityDataContract.ExpressionRuleDataContract.CertificateProfile;
+                case Entities.Certificatekb.ExpressionRuleEnum.Generation:
+                    return EntityDataContract.ExpressionRuleDataContract.Generation;
+                case Entities.Certificatekb.ExpressionRuleEnum.DomainComponent:
+                    return EntityDataContract.ExpressionRuleDataContract.DomainComponent;
+                case Entities.Certificatekb.ExpressionRuleEnum.DistinguishedNameQualifier:
+                    return EntityDataContract.ExpressionRuleDataContract.DistinguishedNameQualifier;
+                case Entities.Certificatekb.ExpressionRuleEnum.UID:
+                    return EntityDataContract.ExpressionRuleDataContract.UID;
+                case Entities.Certificatekb.ExpressionRuleEnum.OID:
+                    return EntityDataContract.ExpressionRuleDataContract.OID;
+                case Entities.Certificatekb.ExpressionRuleEnum.QualifiedCertificateStatements:
+                    return EntityDataContract.ExpressionRuleDataContract.QualifiedCertificateStatements;
             }
             // Reached only by a value that no case above handles. Throwing here, instead of
             // returning a default, keeps an unknown rule kind from being sent silently as some
@@ -137,92 +137,92 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
             {
                 switch(enumValue.Value)
                 {
-                    case Entities.Certificatekb.ExpressionRuleEnum.CSharp:
-                        return EntityDataContract.ExpressionRuleDataContract.CSharp;
-                    case Entities.Certificatekb.ExpressionRuleEnum.SqlExpression:
-                        return EntityDataContract.ExpressionRuleDataContract.SqlExpression;
-                    case Entities.Certificatekb.ExpressionRuleEnum.WebService:
-                        return EntityDataContract.ExpressionRuleDataContract.WebService;
-                    case Entities.Certificatekb.ExpressionRuleEnum.LoggingEntityErrorCode:
-                        return EntityDataContract.ExpressionRuleDataContract.LoggingEntityErrorCode;
-                    case Entities.Certificatekb.ExpressionRuleEnum.QualifyiedCertificate_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.QualifyiedCertificate_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.TechnicalGuidelines2_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.TechnicalGuidelines2_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.TechnicalGuidelines3_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.TechnicalGuidelines3_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.RahmenvertragLieteranten_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.RahmenvertragLieteranten_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.AuthenticationForYourCompetietor_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.AuthenticationForYourCompetietor_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.ContractDateCheck_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.ContractDateCheck_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.NoExistingCertificate_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.NoExistingCertificate_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.NoExistingCertificate2_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.NoExistingCertificate2_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.QES_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.QES_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.EmailTransfercode_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.EmailTransfercode_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.IndependentT_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.IndependentT_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.PreventDoubleConnection_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.PreventDoubleConnection_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.OneQESPerCompany_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.OneQESPerCompany_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.OneQESCPerCompany_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.OneQESCPerCompany_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.PersonalDataForYouCertificate_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.PersonalDataForYouCertificate_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.AdditionalCriteria_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.AdditionalCriteria_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Qualification_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Qualification_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Job_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Job_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Scope_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Scope_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.ListOfGroup_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.ListOfGroup_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Sign2018_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Sign2018_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Certificate_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Certificate_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Privacy_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Privacy_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.CommercialLicence_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.CommercialLicence_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.AdditionalStepRequired_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.AdditionalStepRequired_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.NoAdditionalStepRequired_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.NoAdditionalStepRequired_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.MobileTAN_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.MobileTAN_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.MobileTAN_1vs2_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.MobileTAN_1vs2_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Verifying_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Verifying_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Transactionnumber_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Transactionnumber_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Applicant_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Applicant_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Identification_24_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Identification_24_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyName_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.CompanyName_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.MobileTAN_Validate_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.MobileTAN_Validate_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.MobileTAN_Second_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.MobileTAN_Second_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Identification_24_Validate_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Identification_24_Validate_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.Identification_24_Second_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.Identification_24_Second_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyName_Validate_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.CompanyName_Validate_Class;
-                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyName_Second_Class:
-                        return EntityDataContract.ExpressionRuleDataContract.CompanyName_Second_Class;
+                    case Entities.Certificatekb.ExpressionRuleEnum.ChainThumbprints:
+                        return EntityDataContract.ExpressionRuleDataContract.ChainThumbprints;
+                    case Entities.Certificatekb.ExpressionRuleEnum.Policies:
+                        return EntityDataContract.ExpressionRuleDataContract.Policies;
+                    case Entities.Certificatekb.ExpressionRuleEnum.KeyUsage:
+                        return EntityDataContract.ExpressionRuleDataContract.KeyUsage;
+                    case Entities.Certificatekb.ExpressionRuleEnum.Version:
+                        return EntityDataContract.ExpressionRuleDataContract.Version;
+                    case Entities.Certificatekb.ExpressionRuleEnum.Subject:
+                        return EntityDataContract.ExpressionRuleDataContract.Subject;
+                    case Entities.Certificatekb.ExpressionRuleEnum.Issuer:
+                        return EntityDataContract.ExpressionRuleDataContract.Issuer;
+                    case Entities.Certificatekb.ExpressionRuleEnum.FullName:
+                        return EntityDataContract.ExpressionRuleDataContract.FullName;
+                    case Entities.Certificatekb.ExpressionRuleEnum.GivenName:
+                        return EntityDataContract.ExpressionRuleDataContract.GivenName;
+                    case Entities.Certificatekb.ExpressionRuleEnum.SurName:
+                        return EntityDataContract.ExpressionRuleDataContract.SurName;
+                    case Entities.Certificatekb.ExpressionRuleEnum.Initials:
+                        return EntityDataContract.ExpressionRuleDataContract.Initials;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyName:
+                        return EntityDataContract.ExpressionRuleDataContract.CompanyName;
+                    case Entities.Certificatekb.ExpressionRuleEnum.Department:
+                        return EntityDataContract.ExpressionRuleDataContract.Department;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UserId:
+                        return EntityDataContract.ExpressionRuleDataContract.UserId;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UserFiscalId:
+                        return EntityDataContract.ExpressionRuleDataContract.UserFiscalId;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyFiscalId:
+                        return EntityDataContract.ExpressionRuleDataContract.CompanyFiscalId;
+                    case Entities.Certificatekb.ExpressionRuleEnum.RepresentativeName:
+                        return EntityDataContract.ExpressionRuleDataContract.RepresentativeName;
+                    case Entities.Certificatekb.ExpressionRuleEnum.RepresentativeId:
+                        return EntityDataContract.ExpressionRuleDataContract.RepresentativeId;
+                    case Entities.Certificatekb.ExpressionRuleEnum.RepresentativeEmail:
+                        return EntityDataContract.ExpressionRuleDataContract.RepresentativeEmail;
+                    case Entities.Certificatekb.ExpressionRuleEnum.Entitlement:
+                        return EntityDataContract.ExpressionRuleDataContract.Entitlement;
+                    case Entities.Certificatekb.ExpressionRuleEnum.Title:
+                        return EntityDataContract.ExpressionRuleDataContract.Title;
+                    case Entities.Certificatekb.ExpressionRuleEnum.SerialNumber:
+                        return EntityDataContract.ExpressionRuleDataContract.SerialNumber;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UserAddress:
+                        return EntityDataContract.ExpressionRuleDataContract.UserAddress;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UserPostalCode:
+                        return EntityDataContract.ExpressionRuleDataContract.UserPostalCode;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UserState:
+                        return EntityDataContract.ExpressionRuleDataContract.UserState;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UserLocation:
+                        return EntityDataContract.ExpressionRuleDataContract.UserLocation;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UserCity:
+                        return EntityDataContract.ExpressionRuleDataContract.UserCity;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UserCountry:
+                        return EntityDataContract.ExpressionRuleDataContract.UserCountry;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UserEmail:
+                        return EntityDataContract.ExpressionRuleDataContract.UserEmail;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyAddress:
+                        return EntityDataContract.ExpressionRuleDataContract.CompanyAddress;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyPostalCode:
+                        return EntityDataContract.ExpressionRuleDataContract.CompanyPostalCode;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyState:
+                        return EntityDataContract.ExpressionRuleDataContract.CompanyState;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyLocation:
+                        return EntityDataContract.ExpressionRuleDataContract.CompanyLocation;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyCity:
+                        return EntityDataContract.ExpressionRuleDataContract.CompanyCity;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyCountry:
+                        return EntityDataContract.ExpressionRuleDataContract.CompanyCountry;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CompanyEmail:
+                        return EntityDataContract.ExpressionRuleDataContract.CompanyEmail;
+                    case Entities.Certificatekb.ExpressionRuleEnum.TermsOfUse:
+                        return EntityDataContract.ExpressionRuleDataContract.TermsOfUse;
+                    case Entities.Certificatekb.ExpressionRuleEnum.CertificateProfile:
+                        return EntityDataContract.ExpressionRuleDataContract.CertificateProfile;
+                    case Entities.Certificatekb.ExpressionRuleEnum.Generation:
+                        return EntityDataContract.ExpressionRuleDataContract.Generation;
+                    case Entities.Certificatekb.ExpressionRuleEnum.DomainComponent:
+                        return EntityDataContract.ExpressionRuleDataContract.DomainComponent;
+                    case Entities.Certificatekb.ExpressionRuleEnum.DistinguishedNameQualifier:
+                        return EntityDataContract.ExpressionRuleDataContract.DistinguishedNameQualifier;
+                    case Entities.Certificatekb.ExpressionRuleEnum.UID:
+                        return EntityDataContract.ExpressionRuleDataContract.UID;
+                    case Entities.Certificatekb.ExpressionRuleEnum.OID:
+                        return EntityDataContract.ExpressionRuleDataContract.OID;
+                    case Entities.Certificatekb.ExpressionRuleEnum.QualifiedCertificateStatements:
+                        return EntityDataContract.ExpressionRuleDataContract.QualifiedCertificateStatements;
                 }
                 // A present but unmapped value still throws, so null is the only input that does
                 // not produce a data contract value or an exception.
@@ -281,12 +281,12 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
             // other value, such as an integer cast to the enum, reaches the throw.
             switch(enumDcValue)
             {
-                case EntityDataContract.CertificateQualificationTypeDataContract.Int:
-                    return Entities.Certificatekb.CertificateQualificationTypeEnum.Int;
-                case EntityDataContract.CertificateQualificationTypeDataContract.Ext:
-                    return Entities.Certificatekb.CertificateQualificationTypeEnum.Ext;
-                case EntityDataContract.CertificateQualificationTypeDataContract.IntFirst:
-                    return Entities.Certificatekb.CertificateQualificationTypeEnum.IntFirst;
+                case EntityDataContract.CertificateQualificationTypeDataContract.Normal:
+                    return Entities.Certificatekb.CertificateQualificationTypeEnum.Normal;
+                case EntityDataContract.CertificateQualificationTypeDataContract.Qualified:
+                    return Entities.Certificatekb.CertificateQualificationTypeEnum.Qualified;
+                case EntityDataContract.CertificateQualificationTypeDataContract.Representative:
+                    return Entities.Certificatekb.CertificateQualificationTypeEnum.Representative;
             }
 
             // An unknown qualification type received from a caller is refused rather than guessed
@@ -307,12 +307,12 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
             {
                 switch(enumDcValue.Value)
                 {
-                    case EntityDataContract.CertificateQualificationTypeDataContract.Int:
-                        return Entities.Certificatekb.CertificateQualificationTypeEnum.Int;
-                    case EntityDataContract.CertificateQualificationTypeDataContract.Ext:
-                        return Entities.Certificatekb.CertificateQualificationTypeEnum.Ext;
-                    case EntityDataContract.CertificateQualificationTypeDataContract.IntFirst:
-                        return Entities.Certificatekb.CertificateQualificationTypeEnum.IntFirst;
+                    case EntityDataContract.CertificateQualificationTypeDataContract.Normal:
+                        return Entities.Certificatekb.CertificateQualificationTypeEnum.Normal;
+                    case EntityDataContract.CertificateQualificationTypeDataContract.Qualified:
+                        return Entities.Certificatekb.CertificateQualificationTypeEnum.Qualified;
+                    case EntityDataContract.CertificateQualificationTypeDataContract.Representative:
+                        return Entities.Certificatekb.CertificateQualificationTypeEnum.Representative;
                 }
 
                 // A present value that is not one of the three mapped members still throws, so
@@ -364,16 +364,15 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             // Business to data contract direction, the reverse of the overload above. Each of
             // these cases must line up with a case there so that a value converted out and back
-            // again ends up as the same member. For example, IntFirst becomes IntFirst in both
-            // directions.
+            // again ends up as the same member.
             switch(enumValue)
             {
-                case Entities.Certificatekb.CertificateQualificationTypeEnum.Int:
-                    return EntityDataContract.CertificateQualificationTypeDataContract.Int;
-                case Entities.Certificatekb.CertificateQualificationTypeEnum.Ext:
-                    return EntityDataContract.CertificateQualificationTypeDataContract.Ext;
-                case Entities.Certificatekb.CertificateQualificationTypeEnum.IntFirst:
-                    return EntityDataContract.CertificateQualificationTypeDataContract.IntFirst;
+                case Entities.Certificatekb.CertificateQualificationTypeEnum.Normal:
+                    return EntityDataContract.CertificateQualificationTypeDataContract.Normal;
+                case Entities.Certificatekb.CertificateQualificationTypeEnum.Qualified:
+                    return EntityDataContract.CertificateQualificationTypeDataContract.Qualified;
+                case Entities.Certificatekb.CertificateQualificationTypeEnum.Representative:
+                    return EntityDataContract.CertificateQualificationTypeDataContract.Representative;
             }
             // An unmapped business value throws rather than being sent to callers as some other
             // qualification type.

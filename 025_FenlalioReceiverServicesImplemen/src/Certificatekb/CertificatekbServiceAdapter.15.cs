@@ -8,20 +8,18 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
     public partial class CertificatekbServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
-        /// Maps an optional model qualification type to its contract value. Null stays null. A
-        /// value outside Stralas, Riski and Joudumisvarmistus throws instead of passing through
-        /// unmapped.
+        /// Maps an optional model qualification type to its contract value. Null stays null.
         /// </summary>
         public static CertificateQualificationTypeDataContract? Transform(VECertificatekb.CertificateQualificationTypeEnum? enumValue)
         {
             if (enumValue != null)
             {
-                if (enumValue == VECertificatekb.CertificateQualificationTypeEnum.Stralas)
-                    return CertificateQualificationTypeDataContract.Stralas;
-                if (enumValue == VECertificatekb.CertificateQualificationTypeEnum.Riski)
-                    return CertificateQualificationTypeDataContract.Riski;
-                if (enumValue == VECertificatekb.CertificateQualificationTypeEnum.Joudumisvarmistus)
-                    return CertificateQualificationTypeDataContract.Joudumisvarmistus;
+                if (enumValue == VECertificatekb.CertificateQualificationTypeEnum.Normal)
+                    return CertificateQualificationTypeDataContract.Normal;
+                if (enumValue == VECertificatekb.CertificateQualificationTypeEnum.Qualified)
+                    return CertificateQualificationTypeDataContract.Qualified;
+                if (enumValue == VECertificatekb.CertificateQualificationTypeEnum.Representative)
+                    return CertificateQualificationTypeDataContract.Representative;
 
                 // This is reached when a known value is missing from the checks above, or when an
                 // integer cast to the enum has no named member. When a member is added to the
@@ -68,14 +66,14 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static VECertificatekb.ValidityEnum Transform(ValidityDataContract enumDcValue)
         {
-            if (enumDcValue == ValidityDataContract.none)
-                return  VECertificatekb.ValidityEnum.none;
-            if (enumDcValue == ValidityDataContract.valid)
-                return  VECertificatekb.ValidityEnum.valid;
-            if (enumDcValue == ValidityDataContract.invalid)
-                return  VECertificatekb.ValidityEnum.invalid;
-            if (enumDcValue == ValidityDataContract.verification_impossible)
-                return  VECertificatekb.ValidityEnum.verification_impossible;
+            if (enumDcValue == ValidityDataContract.Expired)
+                return  VECertificatekb.ValidityEnum.Expired;
+            if (enumDcValue == ValidityDataContract.Revoked)
+                return  VECertificatekb.ValidityEnum.Revoked;
+            if (enumDcValue == ValidityDataContract.Unknown)
+                return  VECertificatekb.ValidityEnum.Unknown;
+            if (enumDcValue == ValidityDataContract.Valid)
+                return  VECertificatekb.ValidityEnum.Valid;
             // An incoming contract value that names no known member is rejected here rather than
             // cast through. A new member added on either side needs a line in both directions.
             throw new global::System.NotSupportedException();
@@ -89,14 +87,14 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == ValidityDataContract.none)
-                    return VECertificatekb.ValidityEnum.none;
-                if (enumDcValue == ValidityDataContract.valid)
-                    return VECertificatekb.ValidityEnum.valid;
-                if (enumDcValue == ValidityDataContract.invalid)
-                    return VECertificatekb.ValidityEnum.invalid;
-                if (enumDcValue == ValidityDataContract.verification_impossible)
-                    return VECertificatekb.ValidityEnum.verification_impossible;
+                if (enumDcValue == ValidityDataContract.Expired)
+                    return VECertificatekb.ValidityEnum.Expired;
+                if (enumDcValue == ValidityDataContract.Revoked)
+                    return VECertificatekb.ValidityEnum.Revoked;
+                if (enumDcValue == ValidityDataContract.Unknown)
+                    return VECertificatekb.ValidityEnum.Unknown;
+                if (enumDcValue == ValidityDataContract.Valid)
+                    return VECertificatekb.ValidityEnum.Valid;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -132,14 +130,14 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static ValidityDataContract Transform(VECertificatekb.ValidityEnum enumValue)
         {
-            if (enumValue == VECertificatekb.ValidityEnum.none)
-                return ValidityDataContract.none;
-            if (enumValue == VECertificatekb.ValidityEnum.valid)
-                return ValidityDataContract.valid;
-            if (enumValue == VECertificatekb.ValidityEnum.invalid)
-                return ValidityDataContract.invalid;
-            if (enumValue == VECertificatekb.ValidityEnum.verification_impossible)
-                return ValidityDataContract.verification_impossible;
+            if (enumValue == VECertificatekb.ValidityEnum.Expired)
+                return ValidityDataContract.Expired;
+            if (enumValue == VECertificatekb.ValidityEnum.Revoked)
+                return ValidityDataContract.Revoked;
+            if (enumValue == VECertificatekb.ValidityEnum.Unknown)
+                return ValidityDataContract.Unknown;
+            if (enumValue == VECertificatekb.ValidityEnum.Valid)
+                return ValidityDataContract.Valid;
             throw new global::System.NotSupportedException();
         }
 
@@ -151,14 +149,14 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             if (enumValue != null)
             {
-                if (enumValue == VECertificatekb.ValidityEnum.none)
-                    return ValidityDataContract.none;
-                if (enumValue == VECertificatekb.ValidityEnum.valid)
-                    return ValidityDataContract.valid;
-                if (enumValue == VECertificatekb.ValidityEnum.invalid)
-                    return ValidityDataContract.invalid;
-                if (enumValue == VECertificatekb.ValidityEnum.verification_impossible)
-                    return ValidityDataContract.verification_impossible;
+                if (enumValue == VECertificatekb.ValidityEnum.Expired)
+                    return ValidityDataContract.Expired;
+                if (enumValue == VECertificatekb.ValidityEnum.Revoked)
+                    return ValidityDataContract.Revoked;
+                if (enumValue == VECertificatekb.ValidityEnum.Unknown)
+                    return ValidityDataContract.Unknown;
+                if (enumValue == VECertificatekb.ValidityEnum.Valid)
+                    return ValidityDataContract.Valid;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -186,30 +184,26 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
             return returnValue;
         }
 
-        /// <summary>
-        /// Only multi and kilke are accepted. Every other contract operating system value throws.
-        /// </summary>
         public static VECertificatekb.OperatingSystemEnum Transform(OperatingSystemDataContract enumDcValue)
         {
-            if (enumDcValue == OperatingSystemDataContract.multi)
-                return VECertificatekb.OperatingSystemEnum.multi;
-            if (enumDcValue == OperatingSystemDataContract.kilke)
-                return VECertificatekb.OperatingSystemEnum.kilke;
+            if (enumDcValue == OperatingSystemDataContract.Linux)
+                return VECertificatekb.OperatingSystemEnum.Linux;
+            if (enumDcValue == OperatingSystemDataContract.Mac)
+                return VECertificatekb.OperatingSystemEnum.Mac;
             throw new global::System.NotSupportedException();
         }
 
         /// <summary>
-        /// The optional operating-system mapping passes null through. Non-null values must be multi
-        /// or kilke.
+        /// The optional operating-system mapping passes null through.
         /// </summary>
         public static VECertificatekb.OperatingSystemEnum? Transform(OperatingSystemDataContract? enumDcValue)
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == OperatingSystemDataContract.multi)
-                    return VECertificatekb.OperatingSystemEnum.multi;
-                if (enumDcValue == OperatingSystemDataContract.kilke)
-                    return VECertificatekb.OperatingSystemEnum.kilke;
+                if (enumDcValue == OperatingSystemDataContract.Linux)
+                    return VECertificatekb.OperatingSystemEnum.Linux;
+                if (enumDcValue == OperatingSystemDataContract.Mac)
+                    return VECertificatekb.OperatingSystemEnum.Mac;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -241,24 +235,24 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static OperatingSystemDataContract Transform(VECertificatekb.OperatingSystemEnum enumValue)
         {
-            if (enumValue == VECertificatekb.OperatingSystemEnum.multi)
-                return OperatingSystemDataContract.multi;
-            if (enumValue == VECertificatekb.OperatingSystemEnum.kilke)
-                return OperatingSystemDataContract.kilke;
+            if (enumValue == VECertificatekb.OperatingSystemEnum.Linux)
+                return OperatingSystemDataContract.Linux;
+            if (enumValue == VECertificatekb.OperatingSystemEnum.Mac)
+                return OperatingSystemDataContract.Mac;
             throw new global::System.NotSupportedException();
         }
 
         /// <summary>
-        /// Null passes through as null. Any non-null value other than multi or kilke throws.
+        /// Null passes through as null.
         /// </summary>
         public static OperatingSystemDataContract? Transform(VECertificatekb.OperatingSystemEnum? enumValue)
         {
             if (enumValue != null)
             {
-                if (enumValue == VECertificatekb.OperatingSystemEnum.multi)
-                    return OperatingSystemDataContract.multi;
-                if (enumValue == VECertificatekb.OperatingSystemEnum.kilke)
-                    return OperatingSystemDataContract.kilke;
+                if (enumValue == VECertificatekb.OperatingSystemEnum.Linux)
+                    return OperatingSystemDataContract.Linux;
+                if (enumValue == VECertificatekb.OperatingSystemEnum.Mac)
+                    return OperatingSystemDataContract.Mac;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -291,30 +285,30 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static VECertificatekb.KeyUsageEnum Transform(KeyUsageDataContract enumDcValue)
         {
-            if (enumDcValue == KeyUsageDataContract.none)
-                return VECertificatekb.KeyUsageEnum.none;
-            if (enumDcValue == KeyUsageDataContract.client_authentication)
-                return VECertificatekb.KeyUsageEnum.client_authentication;
-            if (enumDcValue == KeyUsageDataContract.server_authentication)
-                return VECertificatekb.KeyUsageEnum.server_authentication;
-            if (enumDcValue == KeyUsageDataContract.email)
-                return VECertificatekb.KeyUsageEnum.email;
-            if (enumDcValue == KeyUsageDataContract.code_signing)
-                return VECertificatekb.KeyUsageEnum.code_signing;
-            if (enumDcValue == KeyUsageDataContract.document_signing)
-                return VECertificatekb.KeyUsageEnum.document_signing;
-            if (enumDcValue == KeyUsageDataContract.time_stamping)
-                return VECertificatekb.KeyUsageEnum.time_stamping;
-            if (enumDcValue == KeyUsageDataContract.ocsp_responder)
-                return VECertificatekb.KeyUsageEnum.ocsp_responder;
-            if (enumDcValue == KeyUsageDataContract.timestamp_token)
-                return VECertificatekb.KeyUsageEnum.timestamp_token;
-            if (enumDcValue == KeyUsageDataContract.encrypting)
-                return VECertificatekb.KeyUsageEnum.encrypting;
-            if (enumDcValue == KeyUsageDataContract.decrypting)
-                return VECertificatekb.KeyUsageEnum.decrypting;
-            if (enumDcValue == KeyUsageDataContract.agreement)
-                return VECertificatekb.KeyUsageEnum.agreement;
+            if (enumDcValue == KeyUsageDataContract.SecureEmail)
+                return VECertificatekb.KeyUsageEnum.SecureEmail;
+            if (enumDcValue == KeyUsageDataContract.ClientAuthentication)
+                return VECertificatekb.KeyUsageEnum.ClientAuthentication;
+            if (enumDcValue == KeyUsageDataContract.ServerAuthentication)
+                return VECertificatekb.KeyUsageEnum.ServerAuthentication;
+            if (enumDcValue == KeyUsageDataContract.CodeSigning)
+                return VECertificatekb.KeyUsageEnum.CodeSigning;
+            if (enumDcValue == KeyUsageDataContract.CertificateSigning)
+                return VECertificatekb.KeyUsageEnum.CertificateSigning;
+            if (enumDcValue == KeyUsageDataContract.OffLinePELDAVELSigning)
+                return VECertificatekb.KeyUsageEnum.OffLinePELDAVELSigning;
+            if (enumDcValue == KeyUsageDataContract.PELDAVELSigning)
+                return VECertificatekb.KeyUsageEnum.PELDAVELSigning;
+            if (enumDcValue == KeyUsageDataContract.DigitalSignature)
+                return VECertificatekb.KeyUsageEnum.DigitalSignature;
+            if (enumDcValue == KeyUsageDataContract.KeyAgreement)
+                return VECertificatekb.KeyUsageEnum.KeyAgreement;
+            if (enumDcValue == KeyUsageDataContract.NonRepudiation)
+                return VECertificatekb.KeyUsageEnum.NonRepudiation;
+            if (enumDcValue == KeyUsageDataContract.DocumentSigning)
+                return VECertificatekb.KeyUsageEnum.DocumentSigning;
+            if (enumDcValue == KeyUsageDataContract.KeyEncipherment)
+                return VECertificatekb.KeyUsageEnum.KeyEncipherment;
             throw new global::System.NotSupportedException();
         }
 
@@ -326,30 +320,30 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == KeyUsageDataContract.none)
-                    return VECertificatekb.KeyUsageEnum.none;
-                if (enumDcValue == KeyUsageDataContract.client_authentication)
-                    return VECertificatekb.KeyUsageEnum.client_authentication;
-                if (enumDcValue == KeyUsageDataContract.server_authentication)
-                    return VECertificatekb.KeyUsageEnum.server_authentication;
-                if (enumDcValue == KeyUsageDataContract.email)
-                    return VECertificatekb.KeyUsageEnum.email;
-                if (enumDcValue == KeyUsageDataContract.code_signing)
-                    return VECertificatekb.KeyUsageEnum.code_signing;
-                if (enumDcValue == KeyUsageDataContract.document_signing)
-                    return VECertificatekb.KeyUsageEnum.document_signing;
-                if (enumDcValue == KeyUsageDataContract.time_stamping)
-                    return VECertificatekb.KeyUsageEnum.time_stamping;
-                if (enumDcValue == KeyUsageDataContract.ocsp_responder)
-                    return VECertificatekb.KeyUsageEnum.ocsp_responder;
-                if (enumDcValue == KeyUsageDataContract.timestamp_token)
-                    return VECertificatekb.KeyUsageEnum.timestamp_token;
-                if (enumDcValue == KeyUsageDataContract.encrypting)
-                    return VECertificatekb.KeyUsageEnum.encrypting;
-                if (enumDcValue == KeyUsageDataContract.decrypting)
-                    return VECertificatekb.KeyUsageEnum.decrypting;
-                if (enumDcValue == KeyUsageDataContract.agreement)
-                    return VECertificatekb.KeyUsageEnum.agreement;
+                if (enumDcValue == KeyUsageDataContract.SecureEmail)
+                    return VECertificatekb.KeyUsageEnum.SecureEmail;
+                if (enumDcValue == KeyUsageDataContract.ClientAuthentication)
+                    return VECertificatekb.KeyUsageEnum.ClientAuthentication;
+                if (enumDcValue == KeyUsageDataContract.ServerAuthentication)
+                    return VECertificatekb.KeyUsageEnum.ServerAuthentication;
+                if (enumDcValue == KeyUsageDataContract.CodeSigning)
+                    return VECertificatekb.KeyUsageEnum.CodeSigning;
+                if (enumDcValue == KeyUsageDataContract.CertificateSigning)
+                    return VECertificatekb.KeyUsageEnum.CertificateSigning;
+                if (enumDcValue == KeyUsageDataContract.OffLinePELDAVELSigning)
+                    return VECertificatekb.KeyUsageEnum.OffLinePELDAVELSigning;
+                if (enumDcValue == KeyUsageDataContract.PELDAVELSigning)
+                    return VECertificatekb.KeyUsageEnum.PELDAVELSigning;
+                if (enumDcValue == KeyUsageDataContract.DigitalSignature)
+                    return VECertificatekb.KeyUsageEnum.DigitalSignature;
+                if (enumDcValue == KeyUsageDataContract.KeyAgreement)
+                    return VECertificatekb.KeyUsageEnum.KeyAgreement;
+                if (enumDcValue == KeyUsageDataContract.NonRepudiation)
+                    return VECertificatekb.KeyUsageEnum.NonRepudiation;
+                if (enumDcValue == KeyUsageDataContract.DocumentSigning)
+                    return VECertificatekb.KeyUsageEnum.DocumentSigning;
+                if (enumDcValue == KeyUsageDataContract.KeyEncipherment)
+                    return VECertificatekb.KeyUsageEnum.KeyEncipherment;
                 throw new global::System.NotSupportedException();
             }
             return null;
@@ -381,30 +375,30 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static KeyUsageDataContract Transform(VECertificatekb.KeyUsageEnum enumValue)
         {
-            if (enumValue == VECertificatekb.KeyUsageEnum.none)
-                return KeyUsageDataContract.none;
-            if (enumValue == VECertificatekb.KeyUsageEnum.client_authentication)
-                return KeyUsageDataContract.client_authentication;
-            if (enumValue == VECertificatekb.KeyUsageEnum.server_authentication)
-                return KeyUsageDataContract.server_authentication;
-            if (enumValue == VECertificatekb.KeyUsageEnum.email)
-                return KeyUsageDataContract.email;
-            if (enumValue == VECertificatekb.KeyUsageEnum.code_signing)
-                return KeyUsageDataContract.code_signing;
-            if (enumValue == VECertificatekb.KeyUsageEnum.document_signing)
-                return KeyUsageDataContract.document_signing;
-            if (enumValue == VECertificatekb.KeyUsageEnum.time_stamping)
-                return KeyUsageDataContract.time_stamping;
-            if (enumValue == VECertificatekb.KeyUsageEnum.ocsp_responder)
-                return KeyUsageDataContract.ocsp_responder;
-            if (enumValue == VECertificatekb.KeyUsageEnum.timestamp_token)
-                return KeyUsageDataContract.timestamp_token;
-            if (enumValue == VECertificatekb.KeyUsageEnum.encrypting)
-                return KeyUsageDataContract.encrypting;
-            if (enumValue == VECertificatekb.KeyUsageEnum.decrypting)
-                return KeyUsageDataContract.decrypting;
-            if (enumValue == VECertificatekb.KeyUsageEnum.agreement)
-                return KeyUsageDataContract.agreement;
+            if (enumValue == VECertificatekb.KeyUsageEnum.SecureEmail)
+                return KeyUsageDataContract.SecureEmail;
+            if (enumValue == VECertificatekb.KeyUsageEnum.ClientAuthentication)
+                return KeyUsageDataContract.ClientAuthentication;
+            if (enumValue == VECertificatekb.KeyUsageEnum.ServerAuthentication)
+                return KeyUsageDataContract.ServerAuthentication;
+            if (enumValue == VECertificatekb.KeyUsageEnum.CodeSigning)
+                return KeyUsageDataContract.CodeSigning;
+            if (enumValue == VECertificatekb.KeyUsageEnum.CertificateSigning)
+                return KeyUsageDataContract.CertificateSigning;
+            if (enumValue == VECertificatekb.KeyUsageEnum.OffLinePELDAVELSigning)
+                return KeyUsageDataContract.OffLinePELDAVELSigning;
+            if (enumValue == VECertificatekb.KeyUsageEnum.PELDAVELSigning)
+                return KeyUsageDataContract.PELDAVELSigning;
+            if (enumValue == VECertificatekb.KeyUsageEnum.DigitalSignature)
+                return KeyUsageDataContract.DigitalSignature;
+            if (enumValue == VECertificatekb.KeyUsageEnum.KeyAgreement)
+                return KeyUsageDataContract.KeyAgreement;
+            if (enumValue == VECertificatekb.KeyUsageEnum.NonRepudiation)
+                return KeyUsageDataContract.NonRepudiation;
+            if (enumValue == VECertificatekb.KeyUsageEnum.DocumentSigning)
+                return KeyUsageDataContract.DocumentSigning;
+            if (enumValue == VECertificatekb.KeyUsageEnum.KeyEncipherment)
+                return KeyUsageDataContract.KeyEncipherment;
             throw new global::System.NotSupportedException();
         }
 
@@ -417,30 +411,30 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             if (enumValue != null)
             {
-                if (enumValue == VECertificatekb.KeyUsageEnum.none)
-                    return KeyUsageDataContract.none;
-                if (enumValue == VECertificatekb.KeyUsageEnum.client_authentication)
-                    return KeyUsageDataContract.client_authentication;
-                if (enumValue == VECertificatekb.KeyUsageEnum.server_authentication)
-                    return KeyUsageDataContract.server_authentication;
-                if (enumValue == VECertificatekb.KeyUsageEnum.email)
-                    return KeyUsageDataContract.email;
-                if (enumValue == VECertificatekb.KeyUsageEnum.code_signing)
-                    return KeyUsageDataContract.code_signing;
-                if (enumValue == VECertificatekb.KeyUsageEnum.document_signing)
-                    return KeyUsageDataContract.document_signing;
-                if (enumValue == VECertificatekb.KeyUsageEnum.time_stamping)
-                    return KeyUsageDataContract.time_stamping;
-                if (enumValue == VECertificatekb.KeyUsageEnum.ocsp_responder)
-                    return KeyUsageDataContract.ocsp_responder;
-                if (enumValue == VECertificatekb.KeyUsageEnum.timestamp_token)
-                    return KeyUsageDataContract.timestamp_token;
-                if (enumValue == VECertificatekb.KeyUsageEnum.encrypting)
-                    return KeyUsageDataContract.encrypting;
-                if (enumValue == VECertificatekb.KeyUsageEnum.decrypting)
-                    return KeyUsageDataContract.decrypting;
-                if (enumValue == VECertificatekb.KeyUsageEnum.agreement)
-                    return KeyUsageDataContract.agreement;
+                if (enumValue == VECertificatekb.KeyUsageEnum.SecureEmail)
+                    return KeyUsageDataContract.SecureEmail;
+                if (enumValue == VECertificatekb.KeyUsageEnum.ClientAuthentication)
+                    return KeyUsageDataContract.ClientAuthentication;
+                if (enumValue == VECertificatekb.KeyUsageEnum.ServerAuthentication)
+                    return KeyUsageDataContract.ServerAuthentication;
+                if (enumValue == VECertificatekb.KeyUsageEnum.CodeSigning)
+                    return KeyUsageDataContract.CodeSigning;
+                if (enumValue == VECertificatekb.KeyUsageEnum.CertificateSigning)
+                    return KeyUsageDataContract.CertificateSigning;
+                if (enumValue == VECertificatekb.KeyUsageEnum.OffLinePELDAVELSigning)
+                    return KeyUsageDataContract.OffLinePELDAVELSigning;
+                if (enumValue == VECertificatekb.KeyUsageEnum.PELDAVELSigning)
+                    return KeyUsageDataContract.PELDAVELSigning;
+                if (enumValue == VECertificatekb.KeyUsageEnum.DigitalSignature)
+                    return KeyUsageDataContract.DigitalSignature;
+                if (enumValue == VECertificatekb.KeyUsageEnum.KeyAgreement)
+                    return KeyUsageDataContract.KeyAgreement;
+                if (enumValue == VECertificatekb.KeyUsageEnum.NonRepudiation)
+                    return KeyUsageDataContract.NonRepudiation;
+                if (enumValue == VECertificatekb.KeyUsageEnum.DocumentSigning)
+                    return KeyUsageDataContract.DocumentSigning;
+                if (enumValue == VECertificatekb.KeyUsageEnum.KeyEncipherment)
+                    return KeyUsageDataContract.KeyEncipherment;
                 throw new global::System.NotSupportedException();
             }
             return null;

@@ -61,14 +61,11 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum Transform(Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract enumDcValue)
         {
-            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Encryption)
-                return Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Encryption;
+            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Normal)
+                return Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Normal;
+            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.CA)
+                return Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.CA;
 
-            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Signing)
-                return Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Signing;
-
-            // Reached only for values outside Encryption and Signing, for example an undefined
-            // integer cast to the enum.
             throw new NotSupportedException();
         }
 
@@ -80,11 +77,10 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Encryption)
-                    return Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Encryption;
-
-                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Signing)
-                    return Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Signing;
+                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Normal)
+                    return Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Normal;
+                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.CA)
+                    return Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.CA;
 
                 throw new NotSupportedException();
             }
@@ -131,11 +127,10 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract Transform(Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum enumValue)
         {
-            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Encryption)
-                return Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Encryption;
-
-            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Signing)
-                return Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Signing;
+            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Normal)
+                return Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Normal;
+            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.CA)
+                return Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.CA;
 
             throw new NotSupportedException();
         }
@@ -147,11 +142,10 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Encryption)
-                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Encryption;
-
-                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Signing)
-                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Signing;
+                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.Normal)
+                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.Normal;
+                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.CertificateTypeEnum.CA)
+                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract.CA;
 
                 throw new NotSupportedException();
             }
@@ -168,9 +162,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
             Transform(CustomList<CertificateTypeEnum> enumList)
         {
             CustomListDataContract<Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract> dcEnumList = null;
-            // Null or empty input returns null, not an empty data contract. With one Encryption
-            // item, the result holds one Signing-free item list [Encryption], and HasMoreEntities
-            // is carried over as is.
+            // Null or empty input returns null, not an empty data contract.
             if (enumList != null && enumList.Count > 0)
             {
                 dcEnumList = new CustomListDataContract<Fenlalio.Receiver.Services.Contracts.Certificatekb.CertificateTypeDataContract>();
@@ -201,23 +193,18 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum Transform(Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract enumDcValue)
         {
-            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Generate)
-                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Generate;
-
-            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Export)
-                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Export;
-
-            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Renew)
-                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Renew;
-
-            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Revoke)
-                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Revoke;
-
-            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Revive)
-                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Revive;
-
-            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Unpublish)
-                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Unpublish;
+            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.RegisterUser)
+                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.RegisterUser;
+            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.RegisterCompany)
+                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.RegisterCompany;
+            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.AuthenticateUser)
+                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.AuthenticateUser;
+            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.SignDocument)
+                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.SignDocument;
+            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.SignDocumentWithRepresentation)
+                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.SignDocumentWithRepresentation;
+            if (enumDcValue == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.DataEncryption)
+                return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.DataEncryption;
 
             // Reached for any action other than the six mapped ones.
             throw new NotSupportedException();
@@ -231,23 +218,18 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Generate)
-                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Generate;
-
-                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Export)
-                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Export;
-
-                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Renew)
-                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Renew;
-
-                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Revoke)
-                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Revoke;
-
-                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Revive)
-                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Revive;
-
-                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Unpublish)
-                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Unpublish;
+                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.RegisterUser)
+                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.RegisterUser;
+                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.RegisterCompany)
+                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.RegisterCompany;
+                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.AuthenticateUser)
+                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.AuthenticateUser;
+                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.SignDocument)
+                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.SignDocument;
+                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.SignDocumentWithRepresentation)
+                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.SignDocumentWithRepresentation;
+                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.DataEncryption)
+                    return Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.DataEncryption;
 
                 throw new NotSupportedException();
             }
@@ -292,23 +274,18 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         /// </summary>
         public static Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract Transform(Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum enumValue)
         {
-            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Generate)
-                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Generate;
-
-            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Export)
-                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Export;
-
-            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Renew)
-                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Renew;
-
-            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Revoke)
-                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Revoke;
-
-            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Revive)
-                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Revive;
-
-            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Unpublish)
-                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Unpublish;
+            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.RegisterUser)
+                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.RegisterUser;
+            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.RegisterCompany)
+                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.RegisterCompany;
+            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.AuthenticateUser)
+                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.AuthenticateUser;
+            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.SignDocument)
+                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.SignDocument;
+            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.SignDocumentWithRepresentation)
+                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.SignDocumentWithRepresentation;
+            if (enumValue == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.DataEncryption)
+                return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.DataEncryption;
 
             throw new NotSupportedException();
         }
@@ -320,23 +297,18 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Generate)
-                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Generate;
-
-                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Export)
-                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Export;
-
-                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Renew)
-                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Renew;
-
-                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Revoke)
-                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Revoke;
-
-                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Revive)
-                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Revive;
-
-                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.Unpublish)
-                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.Unpublish;
+                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.RegisterUser)
+                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.RegisterUser;
+                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.RegisterCompany)
+                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.RegisterCompany;
+                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.AuthenticateUser)
+                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.AuthenticateUser;
+                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.SignDocument)
+                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.SignDocument;
+                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.SignDocumentWithRepresentation)
+                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.SignDocumentWithRepresentation;
+                if (enumValue.Value == Fenlalio.Receiver.Entities.Certificatekb.ActionTypeEnum.DataEncryption)
+                    return Fenlalio.Receiver.Services.Contracts.Certificatekb.ActionTypeDataContract.DataEncryption;
 
                 throw new NotSupportedException();
             }

@@ -13,7 +13,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
 	/// In this class you must have an method transform from each data contract to his entity and one that transform the entity
 	/// into the data contract.
 	/// </summary>
-	public class CertificatekbServiceAdapter : ServiceAdapterBase
+	public partial class CertificatekbServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Transform an data contract into a business entity.

@@ -11,7 +11,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
     /// <summary>
     /// Container class target get and set entity values to the service contract.
     /// </summary>
-    public class CertificatekbServiceAdapter : ServiceAdapterBase
+    public partial class CertificatekbServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// All entities that are of type BusinessCertificateReceiver are transformed and added to container target be transfered between chanels and between layers.

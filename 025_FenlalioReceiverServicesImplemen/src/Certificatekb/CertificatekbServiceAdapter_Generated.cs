@@ -6,15 +6,11 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
    using Fenlalio.CommonLibrary.Entities;
    using Fenlalio.CommonLibrary.SOA;
    using Entity = Fenlalio.Receiver.Entities.Certificatekb;
-   using ErrorHandling = Fenlalio.CommonLibrary.ErrorHandling;
-   using ISO2 = Fenlalio.CommonLibrary.Entities.ISO;
-   using Utilities = Fenlalio.CommonLibrary.Utilities;
 
    using Fenlalio.CommonLibrary.Collections;
    using Fenlalio.Receiver.Entities.Certificatekb;
    using Fenlalio.CommonLibrary.Services.Implementation.Common;
    using CommonType = Fenlalio.CommonLibrary.Entities;
-   using EntityConstants = Fenlalio.CommonLibrary.EntityConstants;
    using Service = Fenlalio.Receiver.Services.Contracts.Certificatekb;
 
    public partial class CertificatekbServiceAdapter : ServiceAdapterBase

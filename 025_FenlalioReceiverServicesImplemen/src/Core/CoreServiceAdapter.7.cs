@@ -90,7 +90,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Core
             {
                 dc = new Contracts.Core.ContractDocumentRoleCreateDataContract();
                 dc.InternalUID = ent.InternalUID;
-                SetAuditFieldsInDataContract(ent, dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 dc.RoleDescription = ent.RoleDescription;
                 dc.IsMandatory = ent.IsMandatory;
                 if (ent.EnvelopeName != null) { dc.EnvelopeName = ent.EnvelopeName; }
@@ -158,7 +158,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Core
             {
                 dc = new Contracts.Core.FenlalioReceiverPackageOwnerCreateDataContract();
                 dc.InternalUID = ent.InternalUID;
-                SetAuditFieldsInDataContract(ent, dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 dc.OwnerCode = ent.OwnerCode;
                 dc.OwnerType = ent.OwnerType;
                 dc.Id = ent.Id;
@@ -214,7 +214,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Core
             {
                 dc = new Contracts.Core.CountryUpdateDataContract();
                 dc.InternalUID = ent.InternalUID;
-                SetAuditFieldsInDataContract(ent, dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 dc.Code = ent.Code;
                 dc.Name = ent.Name;
                 dc.Id = ent.Id;
@@ -273,7 +273,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Core
             {
                 dc = new Contracts.Core.FenlalioReceiverPackageSenderCreateDataContract();
                 dc.InternalUID = ent.InternalUID;
-                SetAuditFieldsInDataContract(ent, dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 dc.PartyExternalId = ent.PartyExternalId;
                 dc.PartyExternalIdType = ent.PartyExternalIdType;
                 dc.PartyUniqueIdentifier = ent.PartyUniqueIdentifier;

@@ -12,7 +12,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Documents
     /// <summary>
     /// Class that represents the service adapter of the Documents business domain.
     /// </summary>
-    public class DocumentsServiceAdapter : ServiceAdapterBase
+    public partial class DocumentsServiceAdapter : ServiceAdapterBase
     {
         #region Entity To Data Contract
 

@@ -34,7 +34,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Documents
             	dc.InternalUID = ent.InternalUID;
                 // Audit fields are copied only in this direction; the reverse Transform does not
                 // set them on the entity.
-                SetAuditFieldsInDataContract(ent, dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
                 dc.FileId = ent.FileId;
                 dc.Name = ent.Name;
@@ -175,7 +175,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Documents
             {
             	dc = new FenlalioReceiverSignatureUpdateDataContract();
             	dc.InternalUID = ent.InternalUID;
-                SetAuditFieldsInDataContract(ent, dc);
+                SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
                 dc.Name = ent.Name;
                 

@@ -4,21 +4,21 @@ namespace Fenlalio.Receiver.Services.Implementation.Documents
 	/// Converts hash algorithm values between the service contract enum and the business entity
 	/// enum, one overload per direction for single, nullable and list values.
 	/// </summary>
-	public class DocumentsServiceAdapter: Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	public partial class DocumentsServiceAdapter: Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
         /// <summary>
-        /// Null in gives null out; any member other than SHA1, SHA256 or SHA384 throws
-        /// NotSupportedException, so a new member must be added here and in the reverse overload.
+        /// Null in gives null out; an unmapped member throws NotSupportedException, so a new
+        /// member must be added here and in the reverse overload.
         /// </summary>
         public static System.Nullable<Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum> Transform(System.Nullable<Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract> enumDcValue)
         {
             if (enumDcValue.HasValue){ 
-                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA1)
-                    return new System.Nullable<Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum>(Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA1);
-                else if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA256)
+                if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA256)
                     return new System.Nullable<Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum>(Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA256);
                 else if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA384)
                     return new System.Nullable<Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum>(Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA384);
+                else if (enumDcValue.Value == Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA512)
+                    return new System.Nullable<Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum>(Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA512);
                 else
                     throw new System.NotSupportedException();
             }
@@ -52,12 +52,12 @@ namespace Fenlalio.Receiver.Services.Implementation.Documents
         /// </summary>
         public static Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract Transform(Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum enumValue)
         {
-            if (enumValue == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA1)
-                return Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA1;
-            else if (enumValue == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA256)
+            if (enumValue == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA256)
                 return Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA256;
             else if (enumValue == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA384)
                 return Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA384;
+            else if (enumValue == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA512)
+                return Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA512;
             else
                 throw new System.NotSupportedException();
         }
@@ -69,12 +69,12 @@ namespace Fenlalio.Receiver.Services.Implementation.Documents
         public static System.Nullable<Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract> Transform(System.Nullable<Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum> enumValue)
         {
             if (enumValue.HasValue){ 
-                if (enumValue.Value == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA1)
-                    return new System.Nullable<Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract>(Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA1);
-                else if (enumValue.Value == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA256)
+                if (enumValue.Value == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA256)
                     return new System.Nullable<Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract>(Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA256);
                 else if (enumValue.Value == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA384)
                     return new System.Nullable<Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract>(Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA384);
+                else if (enumValue.Value == Fenlalio.Receiver.Entities.Documents.SHA2TypeEnum.SHA512)
+                    return new System.Nullable<Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract>(Fenlalio.Receiver.Services.Contracts.Documents.SHA2TypeDataContract.SHA512);
                 else
                     throw new System.NotSupportedException();
             }

@@ -1440,10 +1440,10 @@ namespace Fenlalio.Receiver.Services.Implementation.Tsaproxy
 		{
 			switch (enumDcValue)
 			{
-				case TimeStampModesDataContract.Individual:
-					return TimeStampModesEnum.Individual;
-				case TimeStampModesDataContract.Aggregate:
-					return TimeStampModesEnum.Aggregate;
+				case TimeStampModesDataContract.Internal:
+					return TimeStampModesEnum.Internal;
+				case TimeStampModesDataContract.External:
+					return TimeStampModesEnum.External;
 				// Any value outside the two named members, such as an integer cast to the enum,
 				// throws instead of mapping silently. A member added to one enum needs a case in
 				// all four mappings.
@@ -1463,10 +1463,10 @@ namespace Fenlalio.Receiver.Services.Implementation.Tsaproxy
 			{
 				switch (enumDcValue.Value)
 				{
-					case TimeStampModesDataContract.Individual:
-						return TimeStampModesEnum.Individual;
-					case TimeStampModesDataContract.Aggregate:
-						return TimeStampModesEnum.Aggregate;
+					case TimeStampModesDataContract.Internal:
+						return TimeStampModesEnum.Internal;
+					case TimeStampModesDataContract.External:
+						return TimeStampModesEnum.External;
 					default:
 						// Only a non-null value reaches this switch. An undefined value throws
 						// here, while null is passed through as null below.
@@ -1508,10 +1508,10 @@ namespace Fenlalio.Receiver.Services.Implementation.Tsaproxy
 		{
 			switch(enumValue)
 			{
-				case TimeStampModesEnum.Individual:
-					return TimeStampModesDataContract.Individual;
-				case TimeStampModesEnum.Aggregate:
-					return TimeStampModesDataContract.Aggregate;
+				case TimeStampModesEnum.Internal:
+					return TimeStampModesDataContract.Internal;
+				case TimeStampModesEnum.External:
+					return TimeStampModesDataContract.External;
 				default:
 					// A member added to TimeStampModesEnum without a case here makes every
 					// provider transform that touches it throw NotSupportedException.
@@ -1530,10 +1530,10 @@ namespace Fenlalio.Receiver.Services.Implementation.Tsaproxy
 			{
 				switch (enumValue.Value)
 				{
-					case TimeStampModesEnum.Individual:
-						return TimeStampModesDataContract.Individual;
-					case TimeStampModesEnum.Aggregate:
-						return TimeStampModesDataContract.Aggregate;
+					case TimeStampModesEnum.Internal:
+						return TimeStampModesDataContract.Internal;
+					case TimeStampModesEnum.External:
+						return TimeStampModesDataContract.External;
 					default:
 						throw new NotSupportedException();
 				}
@@ -1575,13 +1575,11 @@ namespace Fenlalio.Receiver.Services.Implementation.Tsaproxy
 		{
 			switch (enumDcValue)
 			{
-				case TsaDataTypeDataContract.File:
-					return TsaDataTypeEnum.File;
+				case TsaDataTypeDataContract.Data:
+					return TsaDataTypeEnum.Data;
 				case TsaDataTypeDataContract.Hash:
 					return TsaDataTypeEnum.Hash;
 				default:
-					// A value outside File and Hash throws NotSupportedException. This reaches the
-					// validate request through Fill when the message carries such a value.
 					throw new NotSupportedException();
 			}
 		}
@@ -1597,8 +1595,8 @@ namespace Fenlalio.Receiver.Services.Implementation.Tsaproxy
 			{
 				switch (enumDcValue.Value)
 				{
-					case TsaDataTypeDataContract.File:
-						return TsaDataTypeEnum.File;
+					case TsaDataTypeDataContract.Data:
+						return TsaDataTypeEnum.Data;
 					case TsaDataTypeDataContract.Hash:
 						return TsaDataTypeEnum.Hash;
 					default:
@@ -1640,8 +1638,8 @@ namespace Fenlalio.Receiver.Services.Implementation.Tsaproxy
 		{
 			switch(enumValue)
 			{
-				case TsaDataTypeEnum.File:
-					return TsaDataTypeDataContract.File;
+				case TsaDataTypeEnum.Data:
+					return TsaDataTypeDataContract.Data;
 				case TsaDataTypeEnum.Hash:
 					return TsaDataTypeDataContract.Hash;
 				default:
@@ -1662,8 +1660,8 @@ namespace Fenlalio.Receiver.Services.Implementation.Tsaproxy
 			{
 				switch (enumValue.Value)
 				{
-					case TsaDataTypeEnum.File:
-						return TsaDataTypeDataContract.File;
+					case TsaDataTypeEnum.Data:
+						return TsaDataTypeDataContract.Data;
 					case TsaDataTypeEnum.Hash:
 						return TsaDataTypeDataContract.Hash;
 					default:

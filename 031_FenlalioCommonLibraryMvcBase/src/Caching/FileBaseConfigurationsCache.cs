@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Caching;
-using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using System;

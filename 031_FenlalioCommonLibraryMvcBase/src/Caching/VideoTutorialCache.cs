@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Caching;
-using AlneDex.Services.Community.Contracts.Videotutorial;
 using System.Collections.Concurrent;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;

@@ -143,186 +143,104 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             /// translations. Renaming a key leaves any existing translations under the old name
             /// unreachable, and the English default is shown instead.
             /// </summary>
-            private static string _MVCViewGraphElementFiltersText = "CommonLibrary.Common.MVCViewGraphElementFiltersText";
             private static string _MVCViewGraphElementFiltersText_DefaultValue = "Filters";
 
-            private static string _MVCViewGraphElementGoText = "CommonLibrary.Common.MVCViewGraphElementGoText";
-            private static string _MVCViewGraphElementGoText_DefaultValue = "GO";
 
-            private static string _MVCViewGraphElementReportsText = "CommonLibrary.Common.MVCViewGraphElementReportsText";
             private static string _MVCViewGraphElementReportsText_DefaultValue = "Reports";
 
-            private static string _MVCViewGraphElementSelectReportText = "CommonLibrary.Common.MVCViewGraphElementSelectReportText";
-            private static string _MVCViewGraphElementSelectReportText_DefaultValue = "Select Report to Generate:";
 
-            private static string _MVCViewGraphElementExportText = "CommonLibrary.Common.MVCViewGraphElementExportText";
-            private static string _MVCViewGraphElementExportText_DefaultValue = "Would you like to export the data?";
 
-            private static string _MVCViewGraphElementExportSeriesExcelText = "CommonLibrary.Common.MVCViewGraphElementExportSeriesExcelText";
-            private static string _MVCViewGraphElementExportSeriesExcelText_DefaultValue = "EXCEL File";
 
-            private static string _MVCViewGraphElementExportSeriesPdfText = "CommonLibrary.Common.MVCViewGraphElementExportSeriesPdfText";
-            private static string _MVCViewGraphElementExportSeriesPdfText_DefaultValue = "PDF File";
 
-            private static string _MVCViewGraphElementRefreshText = "CommonLibrary.Common.MVCViewGraphElementRefreshText";
             private static string _MVCViewGraphElementRefreshText_DefaultValue = "Refresh";
 
             /// <summary>
             /// These two keys add a ".ReportingParameters." segment, unlike their neighbours. The
             /// full string is the key, so keep the segment when copying or moving them.
             /// </summary>
-            private static string _ReportingParametersEditPrintDateValidation = "CommonLibrary.Common.ReportingParameters.EditPrintDateValidation";
-            private static string _ReportingParametersEditPrintDateValidation_DefaultValue = "Start Date must be until End Date";
 
-            private static string _ReportingParametersEditPrintTypeSelection = "CommonLibrary.Common.ReportingParameters.EditPrintTypeSelection";
-            private static string _ReportingParametersEditPrintTypeSelection_DefaultValue = "Print Type must be selected";
 
-            private static string _MVCViewFooterWidgetBuildText = "CommonLibrary.Common.MVCViewFooterWidgetBuildText";
-            private static string _MVCViewFooterWidgetBuildText_DefaultValue = "Build";
 
-            private static string _MVCViewFooterWidgetSVNRevText = "CommonLibrary.Common.MVCViewFooterWidgetSVNRevText";
-            private static string _MVCViewFooterWidgetSVNRevText_DefaultValue = "SVN Revision";
 
-            private static string _BooleanBoxTrueText = "CommonLibrary.Common.BooleanBoxTrueText";
-            private static string _BooleanBoxTrueText_DefaultValue = "Yes";
 
-            private static string _BooleanBoxFalseText = "CommonLibrary.Common.BooleanBoxFalseText";
-            private static string _BooleanBoxFalseText_DefaultValue = "No";
 
-            private static string _MVCControllerBaseCacheText = "CommonLibrary.Common.MVCControllerBaseCacheText";
-            private static string _MVCControllerBaseCacheText_DefaultValue = "Toggle System Cache";
 
             /// <summary>
             /// "GO" also appears under MVCViewGraphElementGoText. The two keys are separate, so
             /// translating one does not translate the other.
             /// </summary>
-            private static string _MVCControllerBaseGOText = "CommonLibrary.Common.MVCControllerBaseGOText";
             private static string _MVCControllerBaseGOText_DefaultValue = "GO";
 
-            private static string _MVCControllerBaseLogOutText = "CommonLibrary.Common.MVCControllerBaseLogOutText";
-            private static string _MVCControllerBaseLogOutText_DefaultValue = "Logout";
 
-            private static string _MVCControllerBasePageIdText = "CommonLibrary.Common.MVCControllerBasePageIdText";
-            private static string _MVCControllerBasePageIdText_DefaultValue = "Page Id";
 
-            private static string _MVCControllerBaseVideoHelpBtnText = "CommonLibrary.Common.MVCControllerBaseVideoHelpBtnText";
-            private static string _MVCControllerBaseVideoHelpBtnText_DefaultValue = "Video Tutorial";
 
-            private static string _MVCViewSummaryWidgetShowText = "CommonLibrary.Common.MVCViewSummaryWidgetShowText";
             private static string _MVCViewSummaryWidgetShowText_DefaultValue = "Show";
 
-            private static string _MVCViewSummaryWidgetHideText = "CommonLibrary.Common.MVCViewSummaryWidgetHideText";
             private static string _MVCViewSummaryWidgetHideText_DefaultValue = "Hide";
 
-            private static string _MVCViewSummaryWidgetSeeMoreText = "CommonLibrary.Common.MVCViewSummaryWidgetSeeMoreText";
             /// <summary>
             /// The parentheses are part of the default text and are shown as is.
             /// </summary>
-            private static string _MVCViewSummaryWidgetSeeMoreText_DefaultValue = "(see)More";
 
-            private static string _ErrorPageErrorCodeAuthError = "CommonLibrary.Common.ErrorPage.ErrorCodeAuthError";
-            private static string _ErrorPageErrorCodeAuthError_DefaultValue = "You don't have permission to access the portal.";
 
-            private static string _ErrorUnauthorizedAccess = "CommonLibrary.Common.ErrorPage.ErrorUnauthorizedAccess";
-            private static string _ErrorUnauthorizedAccess_DefaultValue = "Unable to access page for lack of permission";
 
-            private static string _ErrorPageMessageErrorDetails = "CommonLibrary.Common.ErrorPage.MessageErrorDetails";
-            private static string _ErrorPageMessageErrorDetails_DefaultValue = "Error message:";
 
-            private static string _ErrorPageErrorCodeREQVAL01 = "CommonLibrary.Common.ErrorPage.ErrorCodeREQVAL01";
-            private static string _ErrorPageErrorCodeREQVAL01_DefaultValue = "Required field";
 
-            private static string _ErrorPageResourceNotFoundError = "CommonLibrary.Common.ErrorPage.ResourceNotFoundError";
-            private static string _ErrorPageResourceNotFoundError_DefaultValue = "Failed to access this resource. Please contact the magazine manager.";
 
-            private static string _ErrorPageErrorCodeGeneral = "CommonLibrary.Common.ErrorPage.ErrorCodeGeneral";
-            private static string _ErrorPageErrorCodeGeneral_DefaultValue = "An internal error has occured, please try again later";
 
-            private static string _ErrorPageObjectNotFoundException = "CommonLibrary.Common.ErrorPage.ObjectNotFoundException";
             /// <summary>
             /// Placeholder order here is the order the caller's arguments are read in. Reordering
             /// the indexes changes the sentence, not the call.
             /// </summary>
-            private static string _ErrorPageObjectNotFoundException_DefaultValue = "Couldn't find the Object of kind {0} with the {1}-Code: {2}";
 
-            private static string _ErrorPageErrorHasOccurred = "CommonLibrary.Common.ErrorPage.ErrorHasOccurred";
             private static string _ErrorPageErrorHasOccurred_DefaultValue = "An error has occurred.";
 
-            private static string _ErrorPageErrorDetails = "CommonLibrary.Common.ErrorPage.ErrorDetails";
-            private static string _ErrorPageErrorDetails_DefaultValue = "Error details:";
 
-            private static string _ErrorPageErrorSendReport = "CommonLibrary.Common.ErrorPage.ErrorSendReport";
-            private static string _ErrorPageErrorSendReport_DefaultValue = "Your report will be sent so that we can solve the issues.";
 
             /// <summary>
             /// This error and the warning at the next key carry the same English default under
             /// different keys. That lets each one be translated on its own. Editing one default
             /// does not change the other.
             /// </summary>
-            private static string _ErrorProcedureTeamWithoutDocumentsException = "CommonLibrary.Common.ErrorPage.ProcedureTeamWithoutDocumentsException";
-            private static string _ErrorProcedureTeamWithoutDocumentsException_DefaultValue = "The Procedure has active teams, without submissions, and the Publish action would not be successful without support documents";
 
             /// <summary>
             /// The key sits under WarningPage, not ErrorPage, so it is a separate entry in the
             /// translation store even though its text matches the error above.
             /// </summary>
-            private static string _WarningProcedureTeamWithoutDocuments = "CommonLibrary.Common.WarningPage.ProcedureTeamWithoutDocuments";
-            private static string _WarningProcedureTeamWithoutDocuments_DefaultValue = "The Procedure has active teams, without submissions, and the Publish action would not be successful without support documents";
 
             /// <summary>
             /// The default marks its slot with the token ":ModelName" rather than a
             /// composite-format index. It is filled by replacing that text, not by string.Format,
             /// so translations must keep the token spelled exactly.
             /// </summary>
-            private static string _ModelNotFoundException = "CommonLibrary.Common.ModelNotFoundException";
             /// <summary>
             /// Passing this default to string.Format leaves ":ModelName" untouched, since it has no
             /// braces.
             /// </summary>
-            private static string _ModelNotFoundException_DefaultValue = "Failed to save the :ModelName";
 
-            private static string _LoginGUIDNotFoundException = "CommonLibrary.Common.LoginGUIDNotFoundException";
-            private static string _LoginGUIDNotFoundException_DefaultValue = "Failed to find the LoginGUID for the requested user";
 
-            private static string _DataSheetSavingException = "CommonLibrary.Common.DataSheetSavingException";
-            private static string _DataSheetSavingException_DefaultValue = "Failed to save Dynamic Object.";
 
             /// <summary>
             /// Both keys below use the ".RegistrationPage." segment, so they stay grouped under
             /// that prefix in the translation store.
             /// </summary>
-            private static string _ErrorImpossibleToRegisterOnPortal = "CommonLibrary.Common.RegistrationPage.ErrorImpossibleToRegisterOnPortal";
-            private static string _ErrorImpossibleToRegisterOnPortal_DefaultValue = "Invalid registration. Impossible to send the activation email. Contact the portal administrator.";
 
-            private static string _ErrorImpossibleToPerformSearch = "CommonLibrary.Common.RegistrationPage.ErrorImpossibleToPerformSearch";
-            private static string _ErrorImpossibleToPerformSearch_DefaultValue = "Unable to search for companies to validate. Try again later.";
 
-            private static string _ErrorCompanyNotFound = "CommonLibrary.Common.RegistrationPage.ErrorCompanyNotFound";
-            private static string _ErrorCompanyNotFound_DefaultValue = "Invalid registration. Company not found. Check your Tax ID.";
 
             /// <summary>
             /// The default holds one {0} slot for the content type. For example, "Banner" gives
             /// "The type 'Banner' of content already exists". The single quotes are literal text,
             /// so they need no escaping in composite format.
             /// </summary>
-            private static string _ContentItemCodeAlreadyExists = "CommonLibrary.Common.ContentItemCodeAlreadyExists";
-            private static string _ContentItemCodeAlreadyExists_DefaultValue = "The type '{0}' of content already exists";
 
             /// <summary>
             /// The default for days is lower case while hours, minutes and seconds are capitalised.
             /// The countdown shows whatever text each key resolves to.
             /// </summary>
-            private static string _MVCViewCountdownDaysText = "CommonLibrary.Common.MVCViewCountdownDaysText";
             private static string _MVCViewCountdownDaysText_DefaultValue = "days";
 
-            private static string _MVCViewCountdownHoursText = "CommonLibrary.Common.MVCViewCountdownHoursText";
-            private static string _MVCViewCountdownHoursText_DefaultValue = "Hours";
 
-            private static string _MVCViewCountdownMinutesText = "CommonLibrary.Common.MVCViewCountdownMinutesText";
-            private static string _MVCViewCountdownMinutesText_DefaultValue = "Minutes";
 
-            private static string _MVCViewCountdownSecondsText = "CommonLibrary.Common.MVCViewCountdownSecondsText";
-            private static string _MVCViewCountdownSecondsText_DefaultValue = "Seconds";
 
 
             /// <summary>

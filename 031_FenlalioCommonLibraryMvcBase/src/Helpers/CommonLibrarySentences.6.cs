@@ -19,11 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             /// found for the key. Translators work from these texts, so a change here changes the
             /// source wording for every language.
             /// </summary>
-            private static string _MVCViewGraphElementFiltersText_DefaultValue = "Filters";
             private static string _MVCViewGraphElementGoText = "CommonLibrary.Common.CommonMessages.MVCViewGraphElementGoText";
             private static string _MVCViewGraphElementGoText_DefaultValue = "Go";
             private static string _MVCViewGraphElementReportsText = "CommonLibrary.Common.CommonMessages.MVCViewGraphElementReportsText";
-            private static string _MVCViewGraphElementReportsText_DefaultValue = "Reports";
             private static string _MVCViewGraphElementSelectReportText = "CommonLibrary.Common.CommonMessages.MVCViewGraphElementSelectReportText";
             private static string _MVCViewGraphElementSelectReportText_DefaultValue = "Select Report";
             private static string _MVCViewGraphElementExportText = "CommonLibrary.Common.CommonMessages.MVCViewGraphElementExportText";
@@ -33,7 +31,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             private static string _MVCViewGraphElementExportSeriesPdfText = "CommonLibrary.Common.CommonMessages.MVCViewGraphElementExportSeriesPdfText";
             private static string _MVCViewGraphElementExportSeriesPdfText_DefaultValue = "Export Series to Pdf";
             private static string _MVCViewGraphElementRefreshText = "CommonLibrary.Common.CommonMessages.MVCViewGraphElementRefreshText";
-            private static string _MVCViewGraphElementRefreshText_DefaultValue = "Refresh";
             /// <summary>
             /// The key must stay distinct from every other key here, because two messages sharing a
             /// key would show the same translation.
@@ -70,7 +67,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             private static string _MVCControllerBaseCacheText = "CommonLibrary.Common.CommonMessages.MVCControllerBaseCacheText";
             private static string _MVCControllerBaseCacheText_DefaultValue = "Cache";
             private static string _MVCControllerBaseGOText = "CommonLibrary.Common.CommonMessages.MVCControllerBaseGOText";
-            private static string _MVCControllerBaseGOText_DefaultValue = "GO";
             private static string _MVCControllerBaseLogOutText = "CommonLibrary.Common.CommonMessages.MVCControllerBaseLogOutText";
             private static string _MVCControllerBaseLogOutText_DefaultValue = "Log Out";
             private static string _MVCControllerBasePageIdText = "CommonLibrary.Common.CommonMessages.MVCControllerBasePageIdText";
@@ -78,9 +74,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             private static string _MVCControllerBaseVideoHelpBtnText = "CommonLibrary.Common.CommonMessages.MVCControllerBaseVideoHelpBtnText";
             private static string _MVCControllerBaseVideoHelpBtnText_DefaultValue = "PAGE HELP VIDEO";
             private static string _MVCViewSummaryWidgetShowText = "CommonLibrary.Common.CommonMessages.MVCViewSummaryWidgetShowText";
-            private static string _MVCViewSummaryWidgetShowText_DefaultValue = "Show";
             private static string _MVCViewSummaryWidgetHideText = "CommonLibrary.Common.CommonMessages.MVCViewSummaryWidgetHideText";
-            private static string _MVCViewSummaryWidgetHideText_DefaultValue = "Hide";
             private static string _MVCViewSummaryWidgetSeeMoreText = "CommonLibrary.Common.CommonMessages.MVCViewSummaryWidgetSeeMoreText";
             /// <summary>
             /// The text includes the "»" character, so the file must stay saved in an encoding that
@@ -106,7 +100,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             private static string _ErrorPageObjectNotFoundException = "CommonLibrary.Common.CommonMessages.ErrorPageObjectNotFoundException";
             private static string _ErrorPageObjectNotFoundException_DefaultValue = "The object you're trying to access doesn't exist!";
             private static string _ErrorPageErrorHasOccurred = "CommonLibrary.Common.CommonMessages.ErrorPageErrorHasOccurred";
-            private static string _ErrorPageErrorHasOccurred_DefaultValue = "An error has occurred.";
             private static string _ErrorPageErrorDetails = "CommonLibrary.Common.CommonMessages.ErrorPageErrorDetails";
             private static string _ErrorPageErrorDetails_DefaultValue = "Details";
             private static string _ErrorPageErrorSendReport = "CommonLibrary.Common.CommonMessages.ErrorPageErrorSendReport";
@@ -135,7 +128,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             private static string _ContentItemCodeAlreadyExists = "CommonLibrary.Common.CommonMessages.ContentItemCodeAlreadyExists";
             private static string _ContentItemCodeAlreadyExists_DefaultValue = "The inserted Content Item Code is already in use.";
             private static string _MVCViewCountdownDaysText = "CommonLibrary.Common.CommonMessages.MVCViewCountdownDaysText";
-            private static string _MVCViewCountdownDaysText_DefaultValue = "days";
             private static string _MVCViewCountdownHoursText = "CommonLibrary.Common.CommonMessages.MVCViewCountdownHoursText";
             private static string _MVCViewCountdownHoursText_DefaultValue = "hours";
             private static string _MVCViewCountdownMinutesText = "CommonLibrary.Common.CommonMessages.MVCViewCountdownMinutesText";

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Translator = Fenlalio.CommonLibrary.MvcBase.Code.Translator;
 using SentenceType = Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper;
 
 

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Translator = Fenlalio.CommonLibrary.MvcBase.Code.Translator;
 using SentenceType = Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper;
 
 
@@ -65,61 +64,25 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 			/// Keys use the "CommonLibrary.Messages.SignatureDetailMessages" prefix; each must stay
 			/// unique, or two labels would share one translation.
 			/// </summary>
-			private static string _SignatureDetailFileValidation = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailFileValidation";
 			/// <summary>
 			/// The default has no closing full stop, unlike most message texts in this library.
 			/// </summary>
-			private static string _SignatureDetailFileValidation_DefaultValue = "File for comparison is not valid";
-			private static string _SignatureDetailSignedOn = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailSignedOn";
-			private static string _SignatureDetailSignedOn_DefaultValue = "Signed on";
-			private static string _SignatureDetailSignedBy = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailSignedBy";
 			/// <summary>
 			/// The capital B differs from "Signed on"; defaults are shown as written, so casing has
 			/// to be changed here.
 			/// </summary>
-			private static string _SignatureDetailSignedBy_DefaultValue = "Signed By";
-			private static string _SignatureDetailOn = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailOn";
-			private static string _SignatureDetailOn_DefaultValue = "On";
-			private static string _SignatureDetailUsing = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailUsing";
-			private static string _SignatureDetailUsing_DefaultValue = "Using";
-			private static string _SignatureDetailDetails = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailDetails";
-			private static string _SignatureDetailDetails_DefaultValue = "Details";
-			private static string _SignatureDetailEncrypted = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailEncrypted";
-			private static string _SignatureDetailEncrypted_DefaultValue = "Encrypted";
-			private static string _SignatureDetailUsingCertificateIssuedBy = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailUsingCertificateIssuedBy";
 			/// <summary>
 			/// The default holds two spaces before "issued"; they appear in the output unless the
 			/// translation drops them.
 			/// </summary>
-			private static string _SignatureDetailUsingCertificateIssuedBy_DefaultValue = "Using certificate with ID no.{0}  issued by {1}";
-			private static string _SignatureDetailLastValidationResume = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailLastValidationResume";
-			private static string _SignatureDetailLastValidationResume_DefaultValue = "Last Validation Resume";
-			private static string _SignatureDetailSignerIdentityRecognized = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailSignerIdentityRecognized";
 			/// <summary>
 			/// The identity and timestamp defaults use title case to match their display as status
 			/// labels.
 			/// </summary>
-			private static string _SignatureDetailSignerIdentityRecognized_DefaultValue = "Signer Identity Recognized";
-			private static string _SignatureDetailSignerIdentityNotRecognized = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailSignerIdentityNotRecognized";
-			private static string _SignatureDetailSignerIdentityNotRecognized_DefaultValue = "Signer Identity Not Recognized";
-			private static string _SignatureDetailSignerIdentityNotValidated = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailSignerIdentityNotValidated";
-			private static string _SignatureDetailSignerIdentityNotValidated_DefaultValue = "Signer Identity Not Validated";
-			private static string _SignatureDetailSignerIdentityInvalid = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailSignerIdentityInvalid";
-			private static string _SignatureDetailSignerIdentityInvalid_DefaultValue = "Signer Identity Invalid";
-			private static string _SignatureDetailSignatureTimestampValid = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailSignatureTimestampValid";
-			private static string _SignatureDetailSignatureTimestampValid_DefaultValue = "Signature Timestamp Valid";
-			private static string _SignatureDetailSignatureTimestampInvalid = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailSignatureTimestampInvalid";
-			private static string _SignatureDetailSignatureTimestampInvalid_DefaultValue = "Signature Timestamp Invalid";
-			private static string _SignatureDetailSignatureTimestampNotValidated = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailSignatureTimestampNotValidated";
-			private static string _SignatureDetailSignatureTimestampNotValidated_DefaultValue = "Signature Timestamp Not Validated";
-			private static string _SignatureDetailDocumentModified = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailDocumentModified";
 			/// <summary>
 			/// Modified and not modified are a pair; a view picks one of the two from the
 			/// comparison result.
 			/// </summary>
-			private static string _SignatureDetailDocumentModified_DefaultValue = "Document Modified";
-			private static string _SignatureDetailDocumentNotModified = "CommonLibrary.Messages.SignatureDetailMessages.SignatureDetailDocumentNotModified";
-			private static string _SignatureDetailDocumentNotModified_DefaultValue = "Document Not Modified";
 		}
     }
 }

@@ -2,7 +2,6 @@ using log4net;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.References;
-using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

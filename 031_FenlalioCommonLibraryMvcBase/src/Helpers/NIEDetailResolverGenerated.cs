@@ -1,7 +1,6 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {
 using System;
-using AlneDex.Application.MVC.Helper;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;

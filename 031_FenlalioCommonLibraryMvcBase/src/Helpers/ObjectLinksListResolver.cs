@@ -6,10 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Interests;
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
-using AlneDex.Services.Marketplace.Contracts.Crm;
-using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     /// Maps a release name and a functional area to the page names that access policy rules cover.
     /// The table is fixed at compile time. Changing it needs a rebuild, not a configuration change.
     /// </summary>
-    public static class PolicyRulesResolver
+    public static partial class PolicyRulesResolver
     {
         /// <summary>
         /// Returns a new list on every call, so a caller may add to it or remove from it without

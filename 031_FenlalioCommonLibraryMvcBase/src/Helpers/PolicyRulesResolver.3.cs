@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     /// Holds no fields and no state, so concurrent requests calling it share nothing and need no
     /// locking.
     /// </summary>
-    public static class PolicyRulesResolver
+    public static partial class PolicyRulesResolver
     {
         /// <summary>
         /// Returns the identifiers of page elements that policy rules may act on for one screen,

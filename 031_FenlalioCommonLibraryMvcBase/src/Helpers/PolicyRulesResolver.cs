@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     /// these lists. Both methods build a new list on every call, so a caller may change the result
     /// without touching what other callers get.
     /// </summary>
-    public static class PolicyRulesResolver
+    public static partial class PolicyRulesResolver
     {
         /// <summary>
         /// The names here are the keys that GetAreaByRelease switches on. A release added here

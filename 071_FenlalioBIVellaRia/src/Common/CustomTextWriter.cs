@@ -12,7 +12,7 @@ namespace Fenlalio.BI.VellaRia.Common
     {
         public TextWriter[] Writers { get; private set; }
 
-        public CustomTextWriter(TextWriter[] writers)
+        public CustomTextWriter(params TextWriter[] writers)
         {
             // A null array throws NullReferenceException here, before this check runs. An empty
             // array is rejected because Encoding reads Writers[0].

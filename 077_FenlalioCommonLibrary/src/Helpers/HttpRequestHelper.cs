@@ -30,6 +30,25 @@ namespace Fenlalio.CommonLibrary.Helpers
             return cookies;
         }
 
+        /// <summary>
+        /// The WIF session cookies (FedAuth, FedAuth1, ...) among the pieces of a Set-Cookie header
+        /// split at ';' and ','; attributes and other cookies are skipped.
+        /// </summary>
+        public static CookieCollection GetFedAuthCookies(string[] setCookieParts)
+        {
+            CookieCollection cookies = new CookieCollection();
+            foreach (string part in setCookieParts)
+            {
+                string piece = part.Trim();
+                int equals = piece.IndexOf('=');
+                if (equals > 0 && piece.StartsWith("FedAuth", StringComparison.OrdinalIgnoreCase))
+                {
+                    cookies.Add(new Cookie(piece.Substring(0, equals), piece.Substring(equals + 1)));
+                }
+            }
+            return cookies;
+        }
+
         public static bool IsRedirect(HttpStatusCode statusCode)
         {
             int code = (int)statusCode;

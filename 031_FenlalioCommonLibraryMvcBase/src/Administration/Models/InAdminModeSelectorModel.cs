@@ -1,7 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Archive.Services.Contracts.Messages;
-using AlneDex.Archive.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcBase.Alerts.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Marketplace.Contracts.Configurations;
 using Fenlalio.CommonLibrary.MvcBase.Alerts.Controllers.Generated;
 
 

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 	/// <summary>
 	/// Adapter for AppProfiles service
 	/// </summary>
-	public static class AppProfilesModelsAdapter
+	public static partial class AppProfilesModelsAdapter
     {
 	#region CreditQueueTypeDataContract
 		#region Transform

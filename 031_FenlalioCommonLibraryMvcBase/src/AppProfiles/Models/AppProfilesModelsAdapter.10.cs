@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 	/// Maps application profile menu items and profile search filters between web models and
 	/// service data contracts. Loading into a model marks each copied value as its original.
 	/// </summary>
-	public static class AppProfilesModelsAdapter 
+	public static partial class AppProfilesModelsAdapter 
 	{
 		/// <summary>
 		/// Fills the model from the contract, creating one when model is null. A null contract

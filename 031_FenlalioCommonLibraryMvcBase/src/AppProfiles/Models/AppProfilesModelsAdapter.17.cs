@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 	
 	
 
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
         #region ApplicationUserProfile Models Adapter
 

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     /// Static conversions between app-profile service contracts and page models; each overload
     /// returns its target unchanged when the source is null or empty.
     /// </summary>
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
         public static DynamicPageAreaModel Transform(
           DynamicPageAreaModel model, VCL_AppProfile_DC.DynamicPageAreaCreateDataContract dc)

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
         /// <summary>
         /// Builds an update contract from the edited model, copying the current value and not the

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     /// <summary>
     /// CompanyPlatformResource Models Adapter
     /// </summary>
-    static public class AppProfilesModelsAdapter
+    static public partial class AppProfilesModelsAdapter
     {
 
         /// <summary>

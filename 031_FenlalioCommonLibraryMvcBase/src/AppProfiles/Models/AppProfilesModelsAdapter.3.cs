@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {
-	public static class AppProfilesModelsAdapter
+	public static partial class AppProfilesModelsAdapter
 	{
 		public static BalancePointModel Transform(BalancePointModel model, BalancePointCreateDataContract dc)
 		{

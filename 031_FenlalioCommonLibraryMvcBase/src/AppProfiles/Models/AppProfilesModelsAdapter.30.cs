@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     /// Maps business profile service contracts to page models and back. The list overloads merge
     /// items into an existing tree by InternalUID rather than replacing it.
     /// </summary>
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
 
                 /// <summary>

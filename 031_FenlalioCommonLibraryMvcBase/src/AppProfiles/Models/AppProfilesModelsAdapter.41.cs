@@ -8,11 +8,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Services.Community.Services.Contracts.Topics;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Services.Community.Services.Contracts.Trusters;
-using AlneDex.Services.Community.Services.Contracts;
-using AlneDex.Services.Marketplace.Services.Contracts.Transactions;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models {
@@ -26,12 +22,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models {
         /// Prepared for the CreditQueueResourceConfigurationModelGenerated class.
         /// </summary>
         /// <param name="model">Object containing original data</param>
-        public static Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract Transform(CreditQueueResourceConfigurationModel model) {
+        public static Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract Transform(CreditQueueResourceConfigurationModel model) {
             // Returns null for a null model, so callers must handle a null contract as well as a
             // filled one.
-            Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract result = null;
+            Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract result = null;
             if( model != null) {
-                result = new Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract();
+                result = new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract();
 
                 // Fill base properties values and then specific ones
                 // This procedure taken into consideration for
@@ -115,13 +111,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models {
         /// Prepared for the CreditQueueResourceConfigurationModelGenerated class.
         /// </summary>
         /// <param name="models">List of objects containing original data</param>
-        public static CustomListDataContract<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract> Transform(NodeBase<CreditQueueResourceConfigurationModelValueNode> models) {
+        public static CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract> Transform(NodeBase<CreditQueueResourceConfigurationModelValueNode> models) {
             // A null node or one without child nodes yields null, not an empty list, so an empty
             // tree and a missing tree look the same to the caller.
-            CustomListDataContract<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract> result = null;
+            CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract> result = null;
             if( models != null && models.HasChildNodes) {
-                result = new CustomListDataContract<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract>();
-                result.Items = new CustomList<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract>();
+                result = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract>();
+                result.Items = new CustomList<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationDataContract>();
                 // The order of the child nodes is kept one to one. A null value on a node adds a
                 // null entry, because the single-item Transform returns null for it.
                 foreach( CreditQueueResourceConfigurationModelValueNode node in models.ChildNodes) {
@@ -139,12 +135,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models {
         /// Prepared for the CreditQueueResourceConfigurationModelGenerated class.
         /// </summary>
         /// <param name="model">Input model instance</param>
-        public static Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract TransformToCreate(CreditQueueResourceConfigurationModel model) {
+        public static Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract TransformToCreate(CreditQueueResourceConfigurationModel model) {
             // This follows the same null-in, null-out rule as Transform. It copies the same
             // fields, including Id, but adds no audit data.
-            Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract result = null;
+            Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract result = null;
             if( model != null) {
-                result = new Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract();
+                result = new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract();
 
                 // Fill base properties values and then specific ones
                 // This procedure taken into consideration for
@@ -214,13 +210,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models {
         /// Prepared for the CreditQueueResourceConfigurationModelGenerated class.
         /// </summary>
         /// <param name="models">List of objects containing original data</param>
-        public static CustomListDataContract<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract> TransformToCreate(NodeBase<CreditQueueResourceConfigurationModelValueNode> models) {
+        public static CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract> TransformToCreate(NodeBase<CreditQueueResourceConfigurationModelValueNode> models) {
             // An absent tree or a tree without children gives null rather than an empty create
             // list.
-            CustomListDataContract<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract> result = null;
+            CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract> result = null;
             if( models != null && models.HasChildNodes) {
-                result = new CustomListDataContract<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract>();
-                result.Items = new CustomList<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract>();
+                result = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract>();
+                result.Items = new CustomList<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationCreateDataContract>();
                 foreach( CreditQueueResourceConfigurationModelValueNode node in models.ChildNodes) {
                     // Each node maps to exactly one create contract in node order. A null node
                     // value becomes a null item in the list.
@@ -238,12 +234,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models {
         /// Prepared for the CreditQueueResourceConfigurationModelGenerated class.
         /// </summary>
         /// <param name="model">Input model instance</param>
-        public static Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract TransformToUpdate(CreditQueueResourceConfigurationModel model) {
+        public static Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract TransformToUpdate(CreditQueueResourceConfigurationModel model) {
             // The update contract is the only one of the three that carries VersionNumber,
             // alongside the same field set as the others.
-            Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract result = null;
+            Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract result = null;
             if( model != null) {
-                result = new Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract();
+                result = new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract();
 
                 // Fill base properties values and then specific ones
                 // This procedure taken into consideration for
@@ -318,12 +314,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models {
         /// Prepared for the CreditQueueResourceConfigurationModelGenerated class.
         /// </summary>
         /// <param name="models">List of objects containing original data</param>
-        public static CustomListDataContract<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract> TransformToUpdate(NodeBase<CreditQueueResourceConfigurationModelValueNode> models) {
+        public static CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract> TransformToUpdate(NodeBase<CreditQueueResourceConfigurationModelValueNode> models) {
             // Null or childless input gives null, matching the other list transforms.
-            CustomListDataContract<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract> result = null;
+            CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract> result = null;
             if( models != null && models.HasChildNodes) {
-                result = new CustomListDataContract<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract>();
-                result.Items = new CustomList<Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract>();
+                result = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract>();
+                result.Items = new CustomList<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CreditQueueResourceConfigurationUpdateDataContract>();
                 foreach( CreditQueueResourceConfigurationModelValueNode node in models.ChildNodes) {
                     // The list keeps the node order one to one, and a null node value adds a null
                     // update entry.

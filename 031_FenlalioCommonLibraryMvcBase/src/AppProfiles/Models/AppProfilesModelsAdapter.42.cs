@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     /// Adapters from service data contracts to web-page models; each overload can fill a fresh
     /// model or refresh one passed in.
     /// </summary>
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
         /// <summary>
         /// Copies a read contract onto a model, creating it when model is null, and resets each

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     /// <summary>
     /// Transforms application profile data contracts into models.
     /// </summary>
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
 
         #region Application User Profile

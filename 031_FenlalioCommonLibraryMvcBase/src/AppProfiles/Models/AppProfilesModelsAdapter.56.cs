@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Services.Community.Contracts.Generated.Subscriptions;
-using AlneDex.Services.Community.Contracts.Subscriptions;
-using AlneDex.Services.Community.Contracts.Subscriptions.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     /// Maps the credit point history search filters from the web form model to the data contract
     /// sent to the back-end service, for one filter set or a tree of them.
     /// </summary>
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
         #region PointActivityDetailSearchQueryParameters
         /// <summary>

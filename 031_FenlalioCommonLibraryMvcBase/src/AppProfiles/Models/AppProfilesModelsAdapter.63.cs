@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 
     #endregion Custom NameSpaces
 
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
         #region Translation Methods
 

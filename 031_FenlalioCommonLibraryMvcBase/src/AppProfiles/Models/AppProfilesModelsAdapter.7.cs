@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.AppProfiles;
 using System;
 using System.Linq;
 using System.Web;

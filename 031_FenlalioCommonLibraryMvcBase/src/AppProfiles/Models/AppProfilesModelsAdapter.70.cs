@@ -2,8 +2,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {
     using Collections;
     using MvcLib.TreeModel;
-    using Services.Contracts.AppProfiles;
-    using Services.Contracts.AppProfiles.Generated;
     using SOA;
     using System;
     using System.Collections.Generic;

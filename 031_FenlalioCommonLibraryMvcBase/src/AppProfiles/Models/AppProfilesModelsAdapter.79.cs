@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models {
     /// <summary>
     /// Provides static methods for the transformation between Service Data Contract (DC) objects and View Models.
     /// </summary>
-	public static class AppProfilesModelsAdapter {
+	public static partial class AppProfilesModelsAdapter {
 		#region CreditsCountModelValueNodeCollectionValueNode
 	/// <summary>
 	/// Transforms from CreditsCountModelValueNode into CreditsCountCUDListDataContract

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
         public static NodeBase<AccessAreaNameValueNode> Transform(NodeBase<AccessAreaNameValueNode> list, CustomListDataContract<AccessAreaNameDataContract> enumDcList)
         {

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {
-    public static class AppProfilesModelsAdapter
+    public static partial class AppProfilesModelsAdapter
     {
         public static DynamicItemUpdateDataContract TransformToUpdate(DynamicItemModel model)
         {

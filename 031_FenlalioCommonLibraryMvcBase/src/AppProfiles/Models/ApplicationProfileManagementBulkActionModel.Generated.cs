@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Resources;
 using ApplicationProfileManagementBulkActionModelGenerated = Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated.ApplicationProfileManagementBulkActionModelGenerated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models

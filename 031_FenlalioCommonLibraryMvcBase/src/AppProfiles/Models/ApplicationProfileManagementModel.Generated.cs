@@ -28,7 +28,6 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Resources;
 using ApplicationProfileManagementModelGenerated = Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated.ApplicationProfileManagementModelGenerated;
 using ModelCollectionGenerated = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.ApplicationProfileManagementModel>;
 using ValueNodeGenerated = Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.ApplicationProfileManagementModel>;

@@ -15,13 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models
 		/// </summary>
 		/// <param name="model"><see cref="BatchInputProcessParameterModel"> to be transformed</see></param>
 		/// <returns><see cref="BatchInputProcessParameterCreateDataContract"/></returns>
-		public static Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract TransformToCreate(BatchInputProcessParameterModel model)
+		public static Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract TransformToCreate(BatchInputProcessParameterModel model)
 		{
-			Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract o = null;
+			Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract o = null;
 
 			if (model != null)
 			{
-				o = new Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract();
+				o = new Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract();
 																							   				// InternalUID is always copied, because the
 																							   				// read-side merge matches items by it.
 																							   				o.InternalUID = model.InternalUID;
@@ -49,16 +49,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models
 		/// <summary>
 		/// Transforms a <see cref="Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase{BatchInputProcessParameterModelValueNode}"/> into a <see cref="SOA.CustomListDataContract{BatchInputProcessParameterCreateDataContract}"/>
 		/// </summary>
-		public static SOA.CustomListDataContract<Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract> TransformToCreate(MvcLib.TreeModel.NodeBase<BatchInputProcessParameterModelValueNode> models)
+		public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract> TransformToCreate(MvcLib.TreeModel.NodeBase<BatchInputProcessParameterModelValueNode> models)
 		{
-			SOA.CustomListDataContract<Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract> o = null;
+			SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract> o = null;
 
 			// A null tree or a tree without children yields null, not an empty list, so callers
 			// must handle null.
 			if (models != null && models.HasChildNodes)
 			{
-				o = new SOA.CustomListDataContract<Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract>();
-				o.Items = new Collections.CustomList<Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract>();
+				o = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract>();
+				o.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract>();
 
 				foreach (BatchInputProcessParameterModelValueNode node in models.ChildNodes)
 				{
@@ -73,13 +73,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models
 		/// </summary>
 		/// <param name="model"><see cref="BatchInputProcessParameterModel"> to be transformed</see></param>
 		/// <returns><see cref="BatchInputProcessParameterUpdateDataContract"/></returns>
-		public static Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract TransformToUpdate(BatchInputProcessParameterModel model)
+		public static Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract TransformToUpdate(BatchInputProcessParameterModel model)
 		{
-			Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract o = null;
+			Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract o = null;
 
 			if (model != null)
 			{
-				o = new Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract();
+				o = new Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract();
 																							   				o.InternalUID = model.InternalUID;
 																if ((model.Name != null) && (model.Name.HasValue)) 				o.Name = model.Name.Value;
 																if ((model.Value != null) && (model.Value.HasValue)) 				o.Value = model.Value.Value;
@@ -99,14 +99,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models
 		/// <summary>
 		/// Transforms a <see cref="Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase{BatchInputProcessParameterModelValueNode}"/> into a <see cref="SOA.CustomListDataContract{BatchInputProcessParameterUpdateDataContract}"/>
 		/// </summary>
-		public static SOA.CustomListDataContract<Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract> TransformToUpdate(MvcLib.TreeModel.NodeBase<BatchInputProcessParameterModelValueNode> models)
+		public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract> TransformToUpdate(MvcLib.TreeModel.NodeBase<BatchInputProcessParameterModelValueNode> models)
 		{
-			SOA.CustomListDataContract<Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract> o = null;
+			SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract> o = null;
 
 			if (models != null && models.HasChildNodes)
 			{
-				o = new SOA.CustomListDataContract<Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract>();
-				o.Items = new Collections.CustomList<Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract>();
+				o = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract>();
+				o.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterUpdateDataContract>();
 
 				foreach (BatchInputProcessParameterModelValueNode node in models.ChildNodes)
 				{
@@ -123,7 +123,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models
 		/// <param name="model">Object where the transformation results are set</param>
 		/// <param name="dc"><see cref="BatchInputProcessParameterDataContract"/> to be transformed</param>
 		/// <returns><see cref="BatchInputProcessParameterModel"/></returns>
-		public static BatchInputProcessParameterModel Transform(BatchInputProcessParameterModel model, Services.Contracts.Batchinput.BatchInputProcessParameterDataContract dc)
+		public static BatchInputProcessParameterModel Transform(BatchInputProcessParameterModel model, Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterDataContract dc)
 		{
 			if (dc != null)
 			{
@@ -180,7 +180,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models
 		/// <param name="list">Object where the transformation results are set</param>
 		/// <param name="dcs">List to transform</param>
 		/// <returns><see cref="NodeBase{BatchInputProcessParameterModelValueNode}"/></returns>
-		public static NodeBase<BatchInputProcessParameterModelValueNode> Transform(NodeBase<BatchInputProcessParameterModelValueNode> list, SOA.CustomListDataContract<Services.Contracts.Batchinput.BatchInputProcessParameterDataContract> dcs)
+		public static NodeBase<BatchInputProcessParameterModelValueNode> Transform(NodeBase<BatchInputProcessParameterModelValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterDataContract> dcs)
 		{
 			// A null or empty list returns the given tree as it is, which may be null. It never
 			// creates an empty node.
@@ -201,7 +201,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models
 				// in the tree throws here, when ToDictionary builds the index.
 				Dictionary<Guid, BatchInputProcessParameterModel> cachedModels = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
 
-				foreach (Services.Contracts.Batchinput.BatchInputProcessParameterDataContract dc in dcs.Items)
+				foreach (Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterDataContract dc in dcs.Items)
 				{
 					if (!cachedModels.ContainsKey(dc.InternalUID))
 					{
@@ -229,7 +229,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models
 		/// <param name="model">Object where the transformation results are set</param>
 		/// <param name="dc"><see cref="BatchInputProcessParameterCreateDataContract"/> to be transformed</param>
 		/// <returns><see cref="BatchInputProcessParameterModel"/></returns>
-		public static BatchInputProcessParameterModel Transform(BatchInputProcessParameterModel model, Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract dc)
+		public static BatchInputProcessParameterModel Transform(BatchInputProcessParameterModel model, Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessParameterCreateDataContract dc)
 		{
 			// A null contract returns the given model unchanged, which may be null. This mirrors
 			// the read overload.

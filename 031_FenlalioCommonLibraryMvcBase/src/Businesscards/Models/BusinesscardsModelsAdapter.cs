@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Models {
     /// Maps the business card edited in the web form to the contract sent to back-end services, one
     /// card at a time or as a list.
     /// </summary>
-    public static class BusinesscardsModelsAdapter {
+    public static partial class BusinesscardsModelsAdapter {
 
         /// <summary>
         /// Returns null for a null model. Otherwise each contract field is set only when the

@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
         public static MvcLib.TreeModel.NodeBase<BusinessCertificateModelValueNode> Transform(
             MvcLib.TreeModel.NodeBase<BusinessCertificateModelValueNode> list,
             SOA.CustomListDataContract<
-                    Services.Contracts.Certificatekb.BusinessCertificateUpdateDataContract
+                    Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateUpdateDataContract
                 > dcs)
         {
 

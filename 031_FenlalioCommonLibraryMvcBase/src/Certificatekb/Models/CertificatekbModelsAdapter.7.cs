@@ -1,7 +1,6 @@
 #region using 
 using System.Web;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Archive.Client.Service;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;

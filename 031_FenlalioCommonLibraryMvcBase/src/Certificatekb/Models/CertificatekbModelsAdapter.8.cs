@@ -5,7 +5,7 @@ using Fenlalio.Translator.Services.Contracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models 
 { 
-     public static class CertificatekbModelsAdapter
+     public static partial class CertificatekbModelsAdapter
     { 
          public static BusinessCertificateModel Transform(BusinessCertificateModel model,BusinessCertificateDataContract dc) 
          { 

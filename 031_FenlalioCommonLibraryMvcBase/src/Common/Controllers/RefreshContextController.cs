@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Extensions;

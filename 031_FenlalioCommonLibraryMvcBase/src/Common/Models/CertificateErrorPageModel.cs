@@ -1,5 +1,4 @@
 using System;
-using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {

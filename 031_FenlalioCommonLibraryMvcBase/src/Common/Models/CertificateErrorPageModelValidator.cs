@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     /// <summary>

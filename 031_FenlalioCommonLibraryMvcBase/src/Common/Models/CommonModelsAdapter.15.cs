@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// Maps between service contracts and MVC models. Query results become models that remember
     /// their loaded values, and edited page identification models become service records.
     /// </summary>
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
         #region Meta Object Context And Class
 

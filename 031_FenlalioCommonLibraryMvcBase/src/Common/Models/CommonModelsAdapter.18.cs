@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 #endregion
 
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
     #region Public Methods
 

@@ -7,9 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-using ErrorHandlingManager = Fenlalio.CommonLibrary.MvcLib.Helpers.ErrorHandlingManager;
-using MultiLanguageHelperService = Fenlalio.CommonLibrary.MvcLib.Helpers.MultiLanguageHelperService;
-using TemplatesMessageHelper = Fenlalio.CommonLibrary.MvcLib.Helpers.TemplatesMessageHelper;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {

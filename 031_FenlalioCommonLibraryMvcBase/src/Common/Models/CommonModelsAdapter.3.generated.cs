@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 		/// Loads a create contract into a tree model, creating the model when none is given; a null
 		/// contract returns the model unchanged, possibly null.
 		/// </summary>
-		public static BubbleChartItemModel Transform(BubbleChartItemModel model, Services.Contracts.Common.BubbleChartItemCreateDataContract dc)
+		public static BubbleChartItemModel Transform(BubbleChartItemModel model, Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemCreateDataContract dc)
         {
 		 if (dc != null)
             {
@@ -54,7 +54,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Loads a full contract into a tree model, resetting each field's original value to the
         /// loaded one; a null contract returns the model unchanged.
         /// </summary>
-        public static BubbleChartItemModel Transform(BubbleChartItemModel model, Services.Contracts.Common.BubbleChartItemDataContract dc)
+        public static BubbleChartItemModel Transform(BubbleChartItemModel model, Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemDataContract dc)
         {
             if (dc != null)
             {
@@ -92,7 +92,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// the list, creating it only when there is something to merge.
         /// </summary>
         public static NodeBase<BubbleChartItemModelValueNode> Transform(NodeBase<BubbleChartItemModelValueNode> list,
-            SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemDataContract> dcs)
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemDataContract> dcs)
         {
             // An empty or null batch returns the list untouched, which stays null if the caller
             // passed null.
@@ -131,15 +131,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return list;
         }
 
-        public static SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemDataContract> Transform(NodeBase<BubbleChartItemModelValueNode> models)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemDataContract> Transform(NodeBase<BubbleChartItemModelValueNode> models)
         {
-            SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemDataContract> list = null;
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemDataContract> list = null;
             // A null or childless tree yields null rather than an empty list contract, so callers
             // must check for null.
             if (models != null && models.HasChildNodes)
             {
-                list = new SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemDataContract>();
-                list.Items = new Collections.CustomList<Services.Contracts.Common.BubbleChartItemDataContract>();
+                list = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemDataContract>();
+                list.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemDataContract>();
 
                 foreach (var item in models.ChildNodes)
                 {
@@ -154,12 +154,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Builds a create contract from a model; fields without a value are left at the contract's
         /// defaults.
         /// </summary>
-        public static Services.Contracts.Common.BubbleChartItemCreateDataContract TransformToCreate(BubbleChartItemModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemCreateDataContract TransformToCreate(BubbleChartItemModel model)
         {
-            Services.Contracts.Common.BubbleChartItemCreateDataContract dc = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemCreateDataContract dc = null;
             if (model != null)
             {
-                dc = new Services.Contracts.Common.BubbleChartItemCreateDataContract();
+                dc = new Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemCreateDataContract();
                 if (model != null)
                 {
                     dc.InternalUID = model.InternalUID;
@@ -228,13 +228,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Converts each child node to a create contract in tree order; a null or empty tree
         /// returns null.
         /// </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemCreateDataContract> TransformToCreate(NodeBase<BubbleChartItemModelValueNode> models)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemCreateDataContract> TransformToCreate(NodeBase<BubbleChartItemModelValueNode> models)
         {
-            SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemCreateDataContract> list = null;
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemCreateDataContract> list = null;
             if (models != null && models.HasChildNodes)
             {
-                list = new SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemCreateDataContract>();
-                list.Items = new Collections.CustomList<Services.Contracts.Common.BubbleChartItemCreateDataContract>();
+                list = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemCreateDataContract>();
+                list.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemCreateDataContract>();
 
                 foreach (var item in models.ChildNodes)
                 {
@@ -249,12 +249,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Same as the create mapping, but also carries VersionNumber so the service can match the
         /// version being updated.
         /// </summary>
-        public static Services.Contracts.Common.BubbleChartItemUpdateDataContract TransformToUpdate(BubbleChartItemModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemUpdateDataContract TransformToUpdate(BubbleChartItemModel model)
         {
-            Services.Contracts.Common.BubbleChartItemUpdateDataContract dc = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemUpdateDataContract dc = null;
             if (model != null)
             {
-                dc = new Services.Contracts.Common.BubbleChartItemUpdateDataContract();
+                dc = new Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemUpdateDataContract();
                 if (model != null)
                 {
                     dc.InternalUID = model.InternalUID;
@@ -329,13 +329,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Converts each child node to an update contract in tree order; a null or empty tree
         /// returns null.
         /// </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemUpdateDataContract> TransformToUpdate(NodeBase<BubbleChartItemModelValueNode> models)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemUpdateDataContract> TransformToUpdate(NodeBase<BubbleChartItemModelValueNode> models)
         {
-            SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemUpdateDataContract> list = null;
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemUpdateDataContract> list = null;
             if (models != null && models.HasChildNodes)
             {
-                list = new SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemUpdateDataContract>();
-                list.Items = new Collections.CustomList<Services.Contracts.Common.BubbleChartItemUpdateDataContract>();
+                list = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemUpdateDataContract>();
+                list.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemUpdateDataContract>();
 
                 foreach (var item in models.ChildNodes)
                 {
@@ -352,7 +352,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// audit fields unset on new models.
         /// </summary>
         public static NodeBase<BubbleChartItemModelValueNode> Transform(NodeBase<BubbleChartItemModelValueNode> list,
-            SOA.CustomListDataContract<Services.Contracts.Common.BubbleChartItemCreateDataContract> dcs)
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BubbleChartItemCreateDataContract> dcs)
         {
             if (dcs != null && dcs.Count > 0)
             {

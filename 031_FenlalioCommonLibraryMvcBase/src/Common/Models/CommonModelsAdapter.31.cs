@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// Maps MetaUserAction create and update contracts onto MetaUserActionModel and merges contract
     /// lists into a node tree keyed by InternalUID.
     /// </summary>
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
         /// <summary>
         /// Represents method for transforming MetaUserActionCreateDataContractGenerated to MetaUserActionModel

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Copies a service record into a model, creating one when model is null. A null dc returns
         /// the model unchanged, which is null if none was passed.
         /// </summary>
-        public static LovMasterModel Transform(LovMasterModel model, Services.Contracts.Common.LovMasterUpdateDataContract dc)
+        public static LovMasterModel Transform(LovMasterModel model, Fenlalio.CommonLibrary.Services.Contracts.Common.LovMasterUpdateDataContract dc)
         {
             if (dc != null)
             {
@@ -51,7 +51,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Merges a batch of records into the tree by InternalUID: unknown UIDs are appended in
         /// batch order, known ones are refreshed in place.
         /// </summary>
-        public static NodeBase<LovMasterModelValueNode> Transform(NodeBase<LovMasterModelValueNode> list, CustomListDataContract<Services.Contracts.Common.LovMasterUpdateDataContract> dcs)
+        public static NodeBase<LovMasterModelValueNode> Transform(NodeBase<LovMasterModelValueNode> list, CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.LovMasterUpdateDataContract> dcs)
         {
             if (dcs != null)
             {
@@ -93,12 +93,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Builds the query contract from the model. A null model gives null. A field whose wrapper
         /// is null or has no value is skipped, so the contract keeps its default for it.
         /// </summary>
-        public static Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract Transform(AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract Transform(AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModel model)
         {
-            Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract dc = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract dc = null;
             if (model != null)
             {
-                dc = new Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract();
+                dc = new Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract();
                 if (model != null)
                     dc.InternalUID = model.InternalUID;
                 if (model.CompanyCode != null)
@@ -134,15 +134,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Returns null rather than an empty list when the tree is null or has no child nodes, so
         /// callers must check for null. Items keep the tree's child order.
         /// </summary>
-        public static CustomListDataContract<Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract> Transform(NodeBase<AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModelValueNode> models)
+        public static CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract> Transform(NodeBase<AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModelValueNode> models)
         {
-            CustomListDataContract<Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract> list = null;
+            CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract> list = null;
             if (models != null)
             {
                 if (models.HasChildNodes)
                 {
-                    list = new CustomListDataContract<Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract>();
-                    list.Items = new Collections.CustomList<Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract>();
+                    list = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract>();
+                    list.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract>();
                     foreach (var o in models.ChildNodes)
                     {
                         list.Items.Add(Transform(o.Value));
@@ -155,7 +155,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Loads a query contract into a model. Apart from GetAuditFields, every field is
         /// overwritten and marked unchanged, even when the contract holds defaults.
         /// </summary>
-        public static AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModel Transform(AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModel model, Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract dc)
+        public static AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModel Transform(AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModel model, Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract dc)
         {
             if (dc != null)
             {
@@ -185,7 +185,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Same merge as the value-list tree: duplicate UIDs within the batch update one node, and
         /// an empty or null batch returns the list unchanged.
         /// </summary>
-        public static NodeBase<AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModelValueNode> Transform(NodeBase<AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModelValueNode> list, CustomListDataContract<Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract> dcs)
+        public static NodeBase<AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModelValueNode> Transform(NodeBase<AsyncRequestGetByCompanyUserAndEntityIdQueryParametersModelValueNode> list, CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestGetByCompanyUserAndEntityIdQueryParametersDataContract> dcs)
         {
             if (dcs != null)
             {
@@ -219,12 +219,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// A null model gives null; a counter field that is absent or holds no value leaves the
         /// contract's default count.
         /// </summary>
-        public static Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract Transform(GetUserCountersToBeUpdatedQueryResultSetModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract Transform(GetUserCountersToBeUpdatedQueryResultSetModel model)
         {
-            Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract dc = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract dc = null;
             if (model != null)
             {
-                dc = new Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract();
+                dc = new Fenlalio.CommonLibrary.Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract();
                 if (model != null)
                     dc.InternalUID = model.InternalUID;
                 if (model.NrCountersToUpdate != null)
@@ -239,15 +239,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// <summary>
         /// Null or childless input yields null, not an empty list.
         /// </summary>
-        public static CustomListDataContract<Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract> Transform(NodeBase<GetUserCountersToBeUpdatedQueryResultSetModelValueNode> models)
+        public static CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract> Transform(NodeBase<GetUserCountersToBeUpdatedQueryResultSetModelValueNode> models)
         {
-            CustomListDataContract<Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract> list = null;
+            CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract> list = null;
             if (models != null)
             {
                 if (models.HasChildNodes)
                 {
-                    list = new CustomListDataContract<Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract>();
-                    list.Items = new Collections.CustomList<Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract>();
+                    list = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract>();
+                    list.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract>();
                     foreach (var o in models.ChildNodes)
                     {
                         list.Items.Add(Transform(o.Value));
@@ -260,7 +260,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// The counter is always overwritten and marked unchanged, so a reload discards any unsaved
         /// edit to it.
         /// </summary>
-        public static GetUserCountersToBeUpdatedQueryResultSetModel Transform(GetUserCountersToBeUpdatedQueryResultSetModel model, Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract dc)
+        public static GetUserCountersToBeUpdatedQueryResultSetModel Transform(GetUserCountersToBeUpdatedQueryResultSetModel model, Fenlalio.CommonLibrary.Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract dc)
         {
             if (dc != null)
             {
@@ -277,7 +277,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Merge by InternalUID as above; the list is created only when the batch has at least one
         /// record.
         /// </summary>
-        public static NodeBase<GetUserCountersToBeUpdatedQueryResultSetModelValueNode> Transform(NodeBase<GetUserCountersToBeUpdatedQueryResultSetModelValueNode> list, CustomListDataContract<Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract> dcs)
+        public static NodeBase<GetUserCountersToBeUpdatedQueryResultSetModelValueNode> Transform(NodeBase<GetUserCountersToBeUpdatedQueryResultSetModelValueNode> list, CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.GetUserCountersToBeUpdatedQueryResultSetDataContract> dcs)
         {
             if (dcs != null)
             {
@@ -310,12 +310,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Copies a select option into its contract, skipping fields whose wrapper is null or
         /// empty. A null model gives null.
         /// </summary>
-        public static Services.Contracts.Common.SelectOptionModelDataContract Transform(SelectOptionModelModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Common.SelectOptionModelDataContract Transform(SelectOptionModelModel model)
         {
-            Services.Contracts.Common.SelectOptionModelDataContract dc = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Common.SelectOptionModelDataContract dc = null;
             if (model != null)
             {
-                dc = new Services.Contracts.Common.SelectOptionModelDataContract();
+                dc = new Fenlalio.CommonLibrary.Services.Contracts.Common.SelectOptionModelDataContract();
                 if (model != null)
                     dc.InternalUID = model.InternalUID;
                 if (model.Text != null)

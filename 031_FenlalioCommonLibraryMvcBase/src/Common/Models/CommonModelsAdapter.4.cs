@@ -14,13 +14,8 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Security.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.WorkEffort.Contracts;
-using MarkdownSharp;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Services.Common.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Crm.Contracts;
-using AlneDex.Services.Project.Contracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {

@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.SOA;
 #endregion
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models {
-    public static class CommonModelsAdapter {
+    public static partial class CommonModelsAdapter {
         #region Methods
 
         #region VerticalTimelineItem

@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     using MvcLib.Models;
     using MvcLib.TreeModel;
 
-    using Services.Contracts.Common;
 
     using System;
     using System.Collections.Generic;

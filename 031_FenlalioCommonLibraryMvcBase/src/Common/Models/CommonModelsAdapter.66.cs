@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
         /// <summary>
         /// Splits an edited list into update, create and delete requests. Returns null rather than

@@ -2,13 +2,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Services.Community.Contracts.Official;
-using AlneDex.Services.Community.Contracts.Official.Com;
-using AlneDex.Services.Community.Contracts.Official.EntityValues;
-using AlneDex.Services.Community.Contracts.Official.OfficialValues;
-using AlneDex.Services.Community.Contracts.Official.Values;
-using AlneDex.Services.Community.Contracts.Talent;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -25,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// contracts. Each entity kind has a TransformToCUDList method that builds the request and a
     /// Transform method that merges the service result back into the form list.
     /// </summary>
-    public static class CommonModelsAdapter {
+    public static partial class CommonModelsAdapter {
 
         /// <summary>
         /// Returns null when the model is null, or when it has no items and no removed ids. Callers

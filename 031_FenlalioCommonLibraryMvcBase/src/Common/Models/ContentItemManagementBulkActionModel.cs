@@ -5,14 +5,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using WebSecurityFilter = Fenlalio.CommonLibrary.MvcLib.Validation.WebSecurityFilterAttribute;
-using Ncl = Fenlalio.CommonLibrary.Common.NavigationConstants;
 using CommonLib = Fenlalio.CommonLibrary.Common;
-using MVCCommon = Fenlalio.CommonLibrary.MvcLib.MVCCommon;
 
-using CommonServices = Fenlalio.CommonLibrary.ServicesLib.ServicesContracts.CommonServices;
 
-using AlneDex.DataModel.Language;
 
 
 

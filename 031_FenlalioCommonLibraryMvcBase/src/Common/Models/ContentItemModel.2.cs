@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     [Serializable]
-	public class ContentItemModel : Generated.ContentItemModelGenerated
+	public partial class ContentItemModel : Generated.ContentItemModelGenerated
     {
 	    /// <summary>
 	    /// Sends this item to the common service as a create when IsNew holds and as an update
@@ -98,7 +98,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 	}
 
     [Serializable]
-	public class ContentItemModelValueNode : Generated.ContentItemModelValueNodeGenerated
+	public partial class ContentItemModelValueNode : Generated.ContentItemModelValueNodeGenerated
 	{
         public ContentItemModelValueNode()
         {
@@ -111,17 +111,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     }
 
     [Serializable]
-	public class ContentItemModelCollection : Generated.ContentItemModelCollectionGenerated
+	public partial class ContentItemModelCollection : Generated.ContentItemModelCollectionGenerated
 	{
 	}
 
     [Serializable]
-	public class ContentItemModelValueNodeCollectionValueNode : Generated.ContentItemModelValueNodeCollectionValueNodeGenerated
+	public partial class ContentItemModelValueNodeCollectionValueNode : Generated.ContentItemModelValueNodeCollectionValueNodeGenerated
 	{
 	}
 
     [Serializable]
-	public class ContentItemModelValidator : Generated.ContentItemModelValidatorGenerated
+	public partial class ContentItemModelValidator : Generated.ContentItemModelValidatorGenerated
 	{
     }
 }

@@ -9,12 +9,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     using System.Xml.Serialization;
 
 
-    [Serializable()]
     public partial class ContentItemModel : ContentItemModelGenerated
     {
     }
     
-    [Serializable()]
     public partial class ContentItemModelValueNode : ContentItemModelValueNodeGenerated
     {
         /// <summary>
@@ -33,17 +31,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         }
     }
     
-    [Serializable()]
     public partial class ContentItemModelCollection : ContentItemModelCollectionGenerated
     {
     }
     
-    [Serializable()]
     public partial class ContentItemModelValueNodeCollectionValueNode : ContentItemModelValueNodeCollectionValueNodeGenerated
     {
     }
     
-    [Serializable()]
     public partial class ContentItemModelValidator : ContentItemModelValidatorGenerated
     {
     }

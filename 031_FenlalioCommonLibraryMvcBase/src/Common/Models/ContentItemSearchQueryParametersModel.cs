@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using StringConverter = Fenlalio.CommonLibrary.Common.StringConverter;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models

@@ -8,11 +8,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// Value node for the timeline position enum, comparable with an enum member name string.
     /// </summary>
     [Serializable]
-    public class VerticalTimelinePositionValueNode : EnumValueNodeBase<Services.Contracts.Common.VerticalTimelinePositionDataContract>
+    public class VerticalTimelinePositionValueNode : EnumValueNodeBase<Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelinePositionDataContract>
     {
         #region Constructor
         public VerticalTimelinePositionValueNode() { }
-        public VerticalTimelinePositionValueNode(Services.Contracts.Common.VerticalTimelinePositionDataContract value) : base(value) { }
+        public VerticalTimelinePositionValueNode(Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelinePositionDataContract value) : base(value) { }
         #endregion // Constructor
 
         #region Operators
@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             {
                 if (!String.IsNullOrWhiteSpace(v2))
                 {
-                    return v1.Value.Value == (Services.Contracts.Common.VerticalTimelinePositionDataContract)Enum.Parse(typeof(Services.Contracts.Common.VerticalTimelinePositionDataContract), v2);
+                    return v1.Value.Value == (Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelinePositionDataContract)Enum.Parse(typeof(Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelinePositionDataContract), v2);
                 }
                 return false;
             }
@@ -49,7 +49,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             {
                 if (!String.IsNullOrWhiteSpace(v2))
                 {
-                    return v1.Value.Value != (Services.Contracts.Common.VerticalTimelinePositionDataContract)Enum.Parse(typeof(Services.Contracts.Common.VerticalTimelinePositionDataContract), v2);
+                    return v1.Value.Value != (Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelinePositionDataContract)Enum.Parse(typeof(Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelinePositionDataContract), v2);
                 }
                 return true;
             }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// Collection of timeline position nodes with nullable enum values.
     /// </summary>
     [Serializable]
-    public class VerticalTimelinePositionValueNodeCollection : MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<VerticalTimelinePositionValueNode, Services.Contracts.Common.VerticalTimelinePositionDataContract?>
+    public class VerticalTimelinePositionValueNodeCollection : MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<VerticalTimelinePositionValueNode, Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelinePositionDataContract?>
     {
         #region Constructor
         public VerticalTimelinePositionValueNodeCollection()

@@ -9,11 +9,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// name.
     /// </summary>
     [Serializable]
-    public class VerticalTimelineTypeValueNode : EnumValueNodeBase<Services.Contracts.Common.VerticalTimelineTypeDataContract>
+    public class VerticalTimelineTypeValueNode : EnumValueNodeBase<Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelineTypeDataContract>
     {
         #region Constructor
         public VerticalTimelineTypeValueNode() { }
-        public VerticalTimelineTypeValueNode(Services.Contracts.Common.VerticalTimelineTypeDataContract value) : base(value) { }
+        public VerticalTimelineTypeValueNode(Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelineTypeDataContract value) : base(value) { }
         #endregion // Constructor
 
         #region Operators
@@ -28,7 +28,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             {
                 if (!String.IsNullOrWhiteSpace(v2))
                 {
-                    return v1.Value.Value == (Services.Contracts.Common.VerticalTimelineTypeDataContract)Enum.Parse(typeof(Services.Contracts.Common.VerticalTimelineTypeDataContract), v2);
+                    return v1.Value.Value == (Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelineTypeDataContract)Enum.Parse(typeof(Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelineTypeDataContract), v2);
                 }
                 return false;
             }
@@ -52,7 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             {
                 if (!String.IsNullOrWhiteSpace(v2))
                 {
-                    return v1.Value.Value != (Services.Contracts.Common.VerticalTimelineTypeDataContract)Enum.Parse(typeof(Services.Contracts.Common.VerticalTimelineTypeDataContract), v2);
+                    return v1.Value.Value != (Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelineTypeDataContract)Enum.Parse(typeof(Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelineTypeDataContract), v2);
                 }
                 return true;
             }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// List of timeline type nodes, each holding a nullable enum value.
     /// </summary>
     [Serializable]
-    public class VerticalTimelineTypeValueNodeCollection : MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<VerticalTimelineTypeValueNode, Services.Contracts.Common.VerticalTimelineTypeDataContract?>
+    public class VerticalTimelineTypeValueNodeCollection : MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<VerticalTimelineTypeValueNode, Fenlalio.CommonLibrary.Services.Contracts.Common.VerticalTimelineTypeDataContract?>
     {
         #region Constructor
         public VerticalTimelineTypeValueNodeCollection()

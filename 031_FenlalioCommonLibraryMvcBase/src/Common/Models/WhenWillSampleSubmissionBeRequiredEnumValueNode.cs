@@ -9,11 +9,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// strings.
     /// </summary>
     [Serializable]
-    public class WhenWillSampleSubmissionBeRequiredEnumValueNode : EnumValueNodeBase<Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract>
+    public class WhenWillSampleSubmissionBeRequiredEnumValueNode : EnumValueNodeBase<Fenlalio.CommonLibrary.Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract>
     {
         #region Constructor
         public WhenWillSampleSubmissionBeRequiredEnumValueNode() { }
-        public WhenWillSampleSubmissionBeRequiredEnumValueNode(Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract value) : base(value) { }
+        public WhenWillSampleSubmissionBeRequiredEnumValueNode(Fenlalio.CommonLibrary.Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract value) : base(value) { }
         #endregion // Constructor
 
         #region Operators
@@ -28,7 +28,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             {
                 if (!String.IsNullOrWhiteSpace(v2))
                 {
-                    return v1.Value.Value == (Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract)Enum.Parse(typeof(Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract), v2);
+                    return v1.Value.Value == (Fenlalio.CommonLibrary.Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract)Enum.Parse(typeof(Fenlalio.CommonLibrary.Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract), v2);
                 }
                 return false;
             }
@@ -52,7 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             {
                 if (!String.IsNullOrWhiteSpace(v2))
                 {
-                    return v1.Value.Value != (Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract)Enum.Parse(typeof(Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract), v2);
+                    return v1.Value.Value != (Fenlalio.CommonLibrary.Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract)Enum.Parse(typeof(Fenlalio.CommonLibrary.Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract), v2);
                 }
                 return true;
             }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     /// Collection of sample-submission nodes holding nullable enum values.
     /// </summary>
     [Serializable]
-    public class WhenWillSampleSubmissionBeRequiredEnumValueNodeCollection : MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<WhenWillSampleSubmissionBeRequiredEnumValueNode, Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract?>
+    public class WhenWillSampleSubmissionBeRequiredEnumValueNodeCollection : MvcLib.TreeModel.ValueNodes.PrimitiveValueNodeCollectionBase<WhenWillSampleSubmissionBeRequiredEnumValueNode, Fenlalio.CommonLibrary.Services.Contracts.Common.WhenWillSampleSubmissionBeRequiredEnumDataContract?>
     {
         #region Constructor
         public WhenWillSampleSubmissionBeRequiredEnumValueNodeCollection()

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
 {
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         /// <summary>
         /// Fills a new model when model is null, otherwise overwrites the given one and returns it.

@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// This Adapter is used from the Service layer to transform CommunicationAddress models to datacontracts and vise versa
 	/// Note: The Models are defined in CommonLibrary.MvcLib
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         /// <summary>
         /// Converts the specified model to CommunicationAddress datacontract.

@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Member;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
@@ -14,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// <summary>
     /// Communication transformation model adapter<br/>
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         /// <summary>
         /// Transforms the CommunicationAddressModel instance to CommunicationAddressUpdateDataContract instance

@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
 {
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         #region OpportunitiesDigestItem
 

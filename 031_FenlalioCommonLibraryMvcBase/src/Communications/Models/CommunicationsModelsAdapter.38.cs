@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
 	/// Maps custom mail contacts and opportunity digests between page models and service contracts.
 	/// Each overload returns null, or the untouched list, when its input is null or empty.
 	/// </summary>
-	public static class CommunicationsModelsAdapter 
+	public static partial class CommunicationsModelsAdapter 
 	{    
 		/// <summary>
 		/// Copies a contract into a new or existing model. Each field's OriginalValue is set to the

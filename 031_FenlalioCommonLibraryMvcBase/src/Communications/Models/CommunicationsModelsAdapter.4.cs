@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// Maps digest settings contracts onto editable models. The list overload merges batches by
     /// InternalUID without creating duplicates.
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         public static DigestParametersModel Transform(DigestParametersModel model, DigestParametersDataContract dc)
         {

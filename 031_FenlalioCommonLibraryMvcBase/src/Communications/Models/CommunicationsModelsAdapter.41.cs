@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// processing and one for creating it. Each wrapped model value is copied only when it is
     /// present, so unset fields keep the contract's own defaults instead of being overwritten.
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         /// <summary>
         /// Builds the contract used to queue an item for processing. A null model yields null

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// <summary>
     /// Static class created by the namespace initialization with the static methods to convert and update the tree transform object
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         #region PlatformExternalItem
 

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// <summary>
     ///     Class that contains methods to transform data contracts sent from the services layer (through IServices) into models that will be passed to the view.
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// Copies back-end update records onto editable web models, setting each field's Value and
     /// OriginalValue together so a freshly mapped model counts as unchanged.
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         /// <summary>
         /// A null dc returns model untouched, which is null if model was null; otherwise the model

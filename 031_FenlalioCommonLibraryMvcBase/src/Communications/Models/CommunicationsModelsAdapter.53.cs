@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// returns null or the unchanged input when the source is null or empty, so callers must handle
     /// a null result.
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         /// <summary>
         /// Transforms the model to outbox item dispatcher group data contract.

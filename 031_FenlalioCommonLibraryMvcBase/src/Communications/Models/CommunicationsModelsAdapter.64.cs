@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Web;
 using Newtonsoft.Json;
-using AlneDex.Services.Marketplace.Contracts.Enums;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
 {
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         public static InboxItemModel Transform(
             InboxItemModel model,

@@ -14,11 +14,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// Splits the edited interest notices into new, changed and removed entries for one service
         /// request.
         /// </summary>
-        public static Services.Contracts.Communications.InterestNoticeCUDListDataContract TransformToCUDList(InterestNoticeModelValueNodeCollectionValueNode model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCUDListDataContract TransformToCUDList(InterestNoticeModelValueNodeCollectionValueNode model)
         {
             // Stays null when there is nothing to send: a null model, no value and no removed ids
             // all return null rather than an empty request, so callers must handle null.
-            Services.Contracts.Communications.InterestNoticeCUDListDataContract result = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCUDListDataContract result = null;
             if (model != null)
             {
                 if (model.HasValue)
@@ -33,13 +33,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                             // entry of that kind appears, so a list that had no entries stays null
                             // instead of empty.
                             if (result == null)
-                                result = new Services.Contracts.Communications.InterestNoticeCUDListDataContract();
+                                result = new Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCUDListDataContract();
                             if (result.NewEntities == null)
                             {
                                 // Both the list contract and its Items collection are set here,
                                 // because Add on the contract is only called after Items exists.
-                                result.NewEntities = new SOA.CustomListDataContract<Services.Contracts.Communications.InterestNoticeCreateDataContract>();
-                                result.NewEntities.Items = new Collections.CustomList<Services.Contracts.Communications.InterestNoticeCreateDataContract>();
+                                result.NewEntities = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCreateDataContract>();
+                                result.NewEntities.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCreateDataContract>();
                             }
 
                             result.NewEntities.Add(TransformToCreate(item.Value));
@@ -47,11 +47,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         else
                         {
                             if (result == null)
-                                result = new Services.Contracts.Communications.InterestNoticeCUDListDataContract();
+                                result = new Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCUDListDataContract();
                             if (result.ExistingEntities == null)
                             {
-                                result.ExistingEntities = new SOA.CustomListDataContract<Services.Contracts.Communications.InterestNoticeUpdateDataContract>();
-                                result.ExistingEntities.Items = new Collections.CustomList<Services.Contracts.Communications.InterestNoticeUpdateDataContract>();
+                                result.ExistingEntities = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeUpdateDataContract>();
+                                result.ExistingEntities.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeUpdateDataContract>();
                             }
 
                             result.ExistingEntities.Add(TransformToUpdate(item.Value));
@@ -64,7 +64,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                 if (model.RemovedIds != null && model.RemovedIds.Count > 0)
                 {
                     if (result == null)
-                        result = new Services.Contracts.Communications.InterestNoticeCUDListDataContract();
+                        result = new Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCUDListDataContract();
                     if (result.DeletedEntities == null)
                     {
                         result.DeletedEntities = new SOA.CustomListDataContract<long>();
@@ -88,10 +88,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// </summary>
         public static NodeBase<InterestNoticeModelValueNode> Transform(
             NodeBase<InterestNoticeModelValueNode> list,
-            Services.Contracts.Communications.InterestNoticeCUDListDataContract dc
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCUDListDataContract dc
         )
         {
-            return ModelsAdapterHelper.TransformLists<Services.Contracts.Communications.InterestNoticeCUDListDataContract, Services.Contracts.Communications.InterestNoticeCreateDataContract, Services.Contracts.Communications.InterestNoticeUpdateDataContract, InterestNoticeModelValueNode, InterestNoticeModel>(
+            return ModelsAdapterHelper.TransformLists<Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCUDListDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeCreateDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.InterestNoticeUpdateDataContract, InterestNoticeModelValueNode, InterestNoticeModel>(
                 dc,
                 list,
                 new NodeBase<InterestNoticeModelValueNode>(),
@@ -108,15 +108,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// Dispatches on the runtime type of the data contract; the model is cast to the matching
         /// model type, so a model of the other kind makes the cast throw.
         /// </summary>
-        public static IMailMessageModel Transform(IMailMessageModel model, Services.Contracts.Communications.IMailMessageDataContract dc)
+        public static IMailMessageModel Transform(IMailMessageModel model, Fenlalio.CommonLibrary.Services.Contracts.Communications.IMailMessageDataContract dc)
         {
             if (dc is Fenlalio.CommonLibrary.Services.Contracts.Communications.MailMessageDataContract)
             {
-                model = Transform((MailMessageModel)model, (Services.Contracts.Communications.MailMessageDataContract)dc);
+                model = Transform((MailMessageModel)model, (Fenlalio.CommonLibrary.Services.Contracts.Communications.MailMessageDataContract)dc);
             }
             else if (dc is Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailMessageDataContract)
             {
-                model = Transform((CustomMailMessageModel)model, (Services.Contracts.Communications.CustomMailMessageDataContract)dc);
+                model = Transform((CustomMailMessageModel)model, (Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailMessageDataContract)dc);
             }
 
             // With a contract of neither known type the model comes back unchanged.
@@ -126,9 +126,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// <summary>
         /// Returns null for a null model or for a model of neither known type.
         /// </summary>
-        public static Services.Contracts.Communications.IMailMessageDataContract Transform(IMailMessageModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Communications.IMailMessageDataContract Transform(IMailMessageModel model)
         {
-            Services.Contracts.Communications.IMailMessageDataContract result = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.IMailMessageDataContract result = null;
             if (model is MailMessageModel)
             {
                 result = Transform((MailMessageModel)model);
@@ -144,13 +144,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// Returns null rather than an empty list when there are no child nodes, so the service
         /// receives no list at all.
         /// </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.IMailMessageDataContract> Transform(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<IMailMessageModelValueNode> models)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.IMailMessageDataContract> Transform(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<IMailMessageModelValueNode> models)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.IMailMessageDataContract> result = null;
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.IMailMessageDataContract> result = null;
             if (models != null && models.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.IMailMessageDataContract>();
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.IMailMessageDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.IMailMessageDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.IMailMessageDataContract>();
 
                 foreach (var item in models)
                 {
@@ -173,7 +173,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// Leaves the list untouched, and possibly null, when the service returned nothing; a list
         /// is created only when there is something to add.
         /// </summary>
-        public static NodeBase<IMailMessageModelValueNode> Transform(NodeBase<IMailMessageModelValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.IMailMessageDataContract> dcs)
+        public static NodeBase<IMailMessageModelValueNode> Transform(NodeBase<IMailMessageModelValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.IMailMessageDataContract> dcs)
         {
             if (dcs != null && dcs.Count > 0)
             {
@@ -192,11 +192,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                     {
                         // Each contract is mapped into a freshly created model, so no state from
                         // earlier models leaks into the result.
-                        list.AddChildNode(new IMailMessageModelValueNode(Transform(new MailMessageModel(), (Services.Contracts.Communications.MailMessageDataContract)item)));
+                        list.AddChildNode(new IMailMessageModelValueNode(Transform(new MailMessageModel(), (Fenlalio.CommonLibrary.Services.Contracts.Communications.MailMessageDataContract)item)));
                     }
                     else if (item is Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailMessageDataContract)
                     {
-                        list.AddChildNode(new IMailMessageModelValueNode(Transform(new CustomMailMessageModel(), (Services.Contracts.Communications.CustomMailMessageDataContract)item)));
+                        list.AddChildNode(new IMailMessageModelValueNode(Transform(new CustomMailMessageModel(), (Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailMessageDataContract)item)));
                     }
                 }
             }
@@ -213,10 +213,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// Same split as for interest notices: an Id missing or not above zero means create, a
         /// positive Id means update, and removed ids become deletions.
         /// </summary>
-        public static Services.Contracts.Communications.SMSMessageCUDListDataContract TransformToCUDList(SMSMessageModelValueNodeCollectionValueNode model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCUDListDataContract TransformToCUDList(SMSMessageModelValueNodeCollectionValueNode model)
         {
             // Null is returned when there is nothing to create, update or delete.
-            Services.Contracts.Communications.SMSMessageCUDListDataContract result = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCUDListDataContract result = null;
             if (model != null)
             {
                 if (model.HasValue)
@@ -226,11 +226,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         if (!item.Value.Id.HasValue || item.Value.Id.Value <= 0)
                         {
                             if (result == null)
-                                result = new Services.Contracts.Communications.SMSMessageCUDListDataContract();
+                                result = new Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCUDListDataContract();
                             if (result.NewEntities == null)
                             {
-                                result.NewEntities = new SOA.CustomListDataContract<Services.Contracts.Communications.SMSMessageCreateDataContract>();
-                                result.NewEntities.Items = new Collections.CustomList<Services.Contracts.Communications.SMSMessageCreateDataContract>();
+                                result.NewEntities = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCreateDataContract>();
+                                result.NewEntities.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCreateDataContract>();
                             }
 
                             result.NewEntities.Add(TransformToCreate(item.Value));
@@ -238,11 +238,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         else
                         {
                             if (result == null)
-                                result = new Services.Contracts.Communications.SMSMessageCUDListDataContract();
+                                result = new Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCUDListDataContract();
                             if (result.ExistingEntities == null)
                             {
-                                result.ExistingEntities = new SOA.CustomListDataContract<Services.Contracts.Communications.SMSMessageUpdateDataContract>();
-                                result.ExistingEntities.Items = new Collections.CustomList<Services.Contracts.Communications.SMSMessageUpdateDataContract>();
+                                result.ExistingEntities = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageUpdateDataContract>();
+                                result.ExistingEntities.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageUpdateDataContract>();
                             }
 
                             result.ExistingEntities.Add(TransformToUpdate(item.Value));
@@ -255,7 +255,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                 if (model.RemovedIds != null && model.RemovedIds.Count > 0)
                 {
                     if (result == null)
-                        result = new Services.Contracts.Communications.SMSMessageCUDListDataContract();
+                        result = new Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCUDListDataContract();
                     if (result.DeletedEntities == null)
                     {
                         result.DeletedEntities = new SOA.CustomListDataContract<long>();
@@ -276,10 +276,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// </summary>
         public static NodeBase<SMSMessageModelValueNode> Transform(
             NodeBase<SMSMessageModelValueNode> list,
-            Services.Contracts.Communications.SMSMessageCUDListDataContract dc
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCUDListDataContract dc
         )
         {
-            return ModelsAdapterHelper.TransformLists<Services.Contracts.Communications.SMSMessageCUDListDataContract, Services.Contracts.Communications.SMSMessageCreateDataContract, Services.Contracts.Communications.SMSMessageUpdateDataContract, SMSMessageModelValueNode, SMSMessageModel>(
+            return ModelsAdapterHelper.TransformLists<Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCUDListDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageCreateDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.SMSMessageUpdateDataContract, SMSMessageModelValueNode, SMSMessageModel>(
                 dc,
                 list,
                 new NodeBase<SMSMessageModelValueNode>(),
@@ -296,10 +296,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// Same split for résumé digests: entries without a positive Id are created, the rest
         /// updated, and removed ids deleted.
         /// </summary>
-        public static Services.Contracts.Communications.ResumeDigestCUDListDataContract TransformToCUDList(ResumeDigestModelValueNodeCollectionValueNode model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCUDListDataContract TransformToCUDList(ResumeDigestModelValueNodeCollectionValueNode model)
         {
             // Null is returned when there is nothing to create, update or delete.
-            Services.Contracts.Communications.ResumeDigestCUDListDataContract result = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCUDListDataContract result = null;
             if (model != null)
             {
                 if (model.HasValue)
@@ -309,11 +309,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         if (!item.Value.Id.HasValue || item.Value.Id.Value <= 0)
                         {
                             if (result == null)
-                                result = new Services.Contracts.Communications.ResumeDigestCUDListDataContract();
+                                result = new Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCUDListDataContract();
                             if (result.NewEntities == null)
                             {
-                                result.NewEntities = new SOA.CustomListDataContract<Services.Contracts.Communications.ResumeDigestCreateDataContract>();
-                                result.NewEntities.Items = new Collections.CustomList<Services.Contracts.Communications.ResumeDigestCreateDataContract>();
+                                result.NewEntities = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCreateDataContract>();
+                                result.NewEntities.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCreateDataContract>();
                             }
 
                             result.NewEntities.Add(TransformToCreate(item.Value));
@@ -321,11 +321,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         else
                         {
                             if (result == null)
-                                result = new Services.Contracts.Communications.ResumeDigestCUDListDataContract();
+                                result = new Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCUDListDataContract();
                             if (result.ExistingEntities == null)
                             {
-                                result.ExistingEntities = new SOA.CustomListDataContract<Services.Contracts.Communications.ResumeDigestUpdateDataContract>();
-                                result.ExistingEntities.Items = new Collections.CustomList<Services.Contracts.Communications.ResumeDigestUpdateDataContract>();
+                                result.ExistingEntities = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestUpdateDataContract>();
+                                result.ExistingEntities.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestUpdateDataContract>();
                             }
 
                             result.ExistingEntities.Add(TransformToUpdate(item.Value));
@@ -338,7 +338,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                 if (model.RemovedIds != null && model.RemovedIds.Count > 0)
                 {
                     if (result == null)
-                        result = new Services.Contracts.Communications.ResumeDigestCUDListDataContract();
+                        result = new Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCUDListDataContract();
                     if (result.DeletedEntities == null)
                     {
                         result.DeletedEntities = new SOA.CustomListDataContract<long>();
@@ -358,10 +358,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// </summary>
         public static NodeBase<ResumeDigestModelValueNode> Transform(
             NodeBase<ResumeDigestModelValueNode> list,
-            Services.Contracts.Communications.ResumeDigestCUDListDataContract dc
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCUDListDataContract dc
         )
         {
-            return ModelsAdapterHelper.TransformLists<Services.Contracts.Communications.ResumeDigestCUDListDataContract, Services.Contracts.Communications.ResumeDigestCreateDataContract, Services.Contracts.Communications.ResumeDigestUpdateDataContract, ResumeDigestModelValueNode, ResumeDigestModel>(
+            return ModelsAdapterHelper.TransformLists<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCUDListDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestCreateDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestUpdateDataContract, ResumeDigestModelValueNode, ResumeDigestModel>(
                 dc,
                 list,
                 new NodeBase<ResumeDigestModelValueNode>(),

@@ -10,11 +10,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// <summary>
         /// COMMONLIB - DO NOT MODIFY NAME
         /// </summary>
-        public static Services.Contracts.Communications.CustomMailContactCUDListDataContract TransformToCUDList(CustomMailContactModelValueNodeCollectionValueNode model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCUDListDataContract TransformToCUDList(CustomMailContactModelValueNodeCollectionValueNode model)
         {
             // Stays null when the model is null, has no value and no removed ids, so callers get
             // null rather than an empty batch and must check for it.
-            Services.Contracts.Communications.CustomMailContactCUDListDataContract cudList = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCUDListDataContract cudList = null;
             if (model != null)
             {
                 //Add (and Update) items
@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         if ((value.Value.Id.HasValue && (value.Value.Id.Value == 0 || value.Value.Id.Value < 0)) || !value.Value.Id.HasValue)
                         {
                             if (cudList == null)
-                                cudList = new Services.Contracts.Communications.CustomMailContactCUDListDataContract();
+                                cudList = new Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCUDListDataContract();
 
                             // Each sub-list is built only when its first item arrives, so a batch
                             // with only deletes leaves NewEntities and ExistingEntities null.
@@ -37,8 +37,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                             {
                                 // Items is set right after the wrapper is made, before the first
                                 // Add goes into it.
-                                cudList.NewEntities = new CommonLibrary.SOA.CustomListDataContract<Services.Contracts.Communications.CustomMailContactCreateDataContract>();
-                                cudList.NewEntities.Items = new CommonLibrary.Collections.CustomList<Services.Contracts.Communications.CustomMailContactCreateDataContract>();
+                                cudList.NewEntities = new CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCreateDataContract>();
+                                cudList.NewEntities.Items = new CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCreateDataContract>();
                             }
 
                             cudList.NewEntities.Add(TransformToCreate(value.Value));
@@ -47,12 +47,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         else
                         {
                             if (cudList == null)
-                                cudList = new Services.Contracts.Communications.CustomMailContactCUDListDataContract();
+                                cudList = new Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCUDListDataContract();
 
                             if (cudList.ExistingEntities == null)
                             {
-                                cudList.ExistingEntities = new CommonLibrary.SOA.CustomListDataContract<Services.Contracts.Communications.CustomMailContactUpdateDataContract>();
-                                cudList.ExistingEntities.Items = new CommonLibrary.Collections.CustomList<Services.Contracts.Communications.CustomMailContactUpdateDataContract>();
+                                cudList.ExistingEntities = new CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactUpdateDataContract>();
+                                cudList.ExistingEntities.Items = new CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactUpdateDataContract>();
                             }
 
                             cudList.ExistingEntities.Add(TransformToUpdate(value.Value));
@@ -66,7 +66,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                     // The batch may first be made here when every node was new or existing-free or
                     // the model had no value, so a delete-only request still yields a batch.
                     if (cudList == null)
-                        cudList = new Services.Contracts.Communications.CustomMailContactCUDListDataContract();
+                        cudList = new Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCUDListDataContract();
 
                     if (cudList.DeletedEntities == null)
                     {
@@ -90,22 +90,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// <summary>
         /// COMMONLIB - DO NOT MODIFY NAME
         /// </summary>
-        public static MvcLib.TreeModel.NodeBase<CustomMailContactModelValueNode> Transform(MvcLib.TreeModel.NodeBase<CustomMailContactModelValueNode> list, Services.Contracts.Communications.CustomMailContactCUDListDataContract dc)
+        public static MvcLib.TreeModel.NodeBase<CustomMailContactModelValueNode> Transform(MvcLib.TreeModel.NodeBase<CustomMailContactModelValueNode> list, Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCUDListDataContract dc)
         {
             // Merges the service results in dc back into a fresh node collection, using this
             // class's create and update Transform overloads to turn each result back into a screen
             // node; the three generic lists must stay in step with the TransformToCUDList overload
             // for the same item type.
-            return ModelsAdapterHelper.TransformLists<Services.Contracts.Communications.CustomMailContactCUDListDataContract, Services.Contracts.Communications.CustomMailContactCreateDataContract, Services.Contracts.Communications.CustomMailContactUpdateDataContract, CustomMailContactModelValueNode, CustomMailContactModel>(dc, list, new MvcLib.TreeModel.NodeBase<CustomMailContactModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCUDListDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactCreateDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactUpdateDataContract, CustomMailContactModelValueNode, CustomMailContactModel>(dc, list, new MvcLib.TreeModel.NodeBase<CustomMailContactModelValueNode>(), Transform, Transform);
         }
         /// <summary>
         /// COMMONLIB - DO NOT MODIFY NAME
         /// </summary>
-        public static Services.Contracts.Communications.ResumeDigestItemCUDListDataContract TransformToCUDList(ResumeDigestItemModelValueNodeCollectionValueNode model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCUDListDataContract TransformToCUDList(ResumeDigestItemModelValueNodeCollectionValueNode model)
         {
             // Same rules as the contact batch: null when there is nothing to send, sub-lists made
             // only on first use.
-            Services.Contracts.Communications.ResumeDigestItemCUDListDataContract cudList = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCUDListDataContract cudList = null;
             if (model != null)
             {
                 //Add (and Update) items
@@ -119,12 +119,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         if ((value.Value.Id.HasValue && (value.Value.Id.Value == 0 || value.Value.Id.Value < 0)) || !value.Value.Id.HasValue)
                         {
                             if (cudList == null)
-                                cudList = new Services.Contracts.Communications.ResumeDigestItemCUDListDataContract();
+                                cudList = new Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCUDListDataContract();
 
                             if (cudList.NewEntities == null)
                             {
-                                cudList.NewEntities = new CommonLibrary.SOA.CustomListDataContract<Services.Contracts.Communications.ResumeDigestItemCreateDataContract>();
-                                cudList.NewEntities.Items = new CommonLibrary.Collections.CustomList<Services.Contracts.Communications.ResumeDigestItemCreateDataContract>();
+                                cudList.NewEntities = new CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCreateDataContract>();
+                                cudList.NewEntities.Items = new CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCreateDataContract>();
                             }
 
                             cudList.NewEntities.Add(TransformToCreate(value.Value));
@@ -133,12 +133,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         else
                         {
                             if (cudList == null)
-                                cudList = new Services.Contracts.Communications.ResumeDigestItemCUDListDataContract();
+                                cudList = new Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCUDListDataContract();
 
                             if (cudList.ExistingEntities == null)
                             {
-                                cudList.ExistingEntities = new CommonLibrary.SOA.CustomListDataContract<Services.Contracts.Communications.ResumeDigestItemUpdateDataContract>();
-                                cudList.ExistingEntities.Items = new CommonLibrary.Collections.CustomList<Services.Contracts.Communications.ResumeDigestItemUpdateDataContract>();
+                                cudList.ExistingEntities = new CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemUpdateDataContract>();
+                                cudList.ExistingEntities.Items = new CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemUpdateDataContract>();
                             }
 
                             cudList.ExistingEntities.Add(TransformToUpdate(value.Value));
@@ -152,7 +152,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                     // A batch with only removed ids still gets made here, holding DeletedEntities
                     // alone.
                     if (cudList == null)
-                        cudList = new Services.Contracts.Communications.ResumeDigestItemCUDListDataContract();
+                        cudList = new Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCUDListDataContract();
 
                     if (cudList.DeletedEntities == null)
                     {
@@ -173,20 +173,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// <summary>
         /// COMMONLIB - DO NOT MODIFY NAME
         /// </summary>
-        public static MvcLib.TreeModel.NodeBase<ResumeDigestItemModelValueNode> Transform(MvcLib.TreeModel.NodeBase<ResumeDigestItemModelValueNode> list, Services.Contracts.Communications.ResumeDigestItemCUDListDataContract dc)
+        public static MvcLib.TreeModel.NodeBase<ResumeDigestItemModelValueNode> Transform(MvcLib.TreeModel.NodeBase<ResumeDigestItemModelValueNode> list, Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCUDListDataContract dc)
         {
             // Pairs with the digest TransformToCUDList; the create and update contract types here
             // must match the ones that batch was built from.
-            return ModelsAdapterHelper.TransformLists<Services.Contracts.Communications.ResumeDigestItemCUDListDataContract, Services.Contracts.Communications.ResumeDigestItemCreateDataContract, Services.Contracts.Communications.ResumeDigestItemUpdateDataContract, ResumeDigestItemModelValueNode, ResumeDigestItemModel>(dc, list, new MvcLib.TreeModel.NodeBase<ResumeDigestItemModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCUDListDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemCreateDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.ResumeDigestItemUpdateDataContract, ResumeDigestItemModelValueNode, ResumeDigestItemModel>(dc, list, new MvcLib.TreeModel.NodeBase<ResumeDigestItemModelValueNode>(), Transform, Transform);
         }
         /// <summary>
         /// COMMONLIB - DO NOT MODIFY NAME
         /// </summary>
-        public static Services.Contracts.Communications.PlatformExternalItemCUDListDataContract TransformToCUDList(PlatformExternalItemModelValueNodeCollectionValueNode model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCUDListDataContract TransformToCUDList(PlatformExternalItemModelValueNodeCollectionValueNode model)
         {
             // Same rules as the other batches: null when nothing changed, each sub-list made only
             // when first needed.
-            Services.Contracts.Communications.PlatformExternalItemCUDListDataContract cudList = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCUDListDataContract cudList = null;
             if (model != null)
             {
                 //Add (and Update) items
@@ -200,12 +200,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         if ((value.Value.Id.HasValue && (value.Value.Id.Value == 0 || value.Value.Id.Value < 0)) || !value.Value.Id.HasValue)
                         {
                             if (cudList == null)
-                                cudList = new Services.Contracts.Communications.PlatformExternalItemCUDListDataContract();
+                                cudList = new Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCUDListDataContract();
 
                             if (cudList.NewEntities == null)
                             {
-                                cudList.NewEntities = new CommonLibrary.SOA.CustomListDataContract<Services.Contracts.Communications.PlatformExternalItemCreateDataContract>();
-                                cudList.NewEntities.Items = new CommonLibrary.Collections.CustomList<Services.Contracts.Communications.PlatformExternalItemCreateDataContract>();
+                                cudList.NewEntities = new CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCreateDataContract>();
+                                cudList.NewEntities.Items = new CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCreateDataContract>();
                             }
 
                             cudList.NewEntities.Add(TransformToCreate(value.Value));
@@ -214,12 +214,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                         else
                         {
                             if (cudList == null)
-                                cudList = new Services.Contracts.Communications.PlatformExternalItemCUDListDataContract();
+                                cudList = new Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCUDListDataContract();
 
                             if (cudList.ExistingEntities == null)
                             {
-                                cudList.ExistingEntities = new CommonLibrary.SOA.CustomListDataContract<Services.Contracts.Communications.PlatformExternalItemUpdateDataContract>();
-                                cudList.ExistingEntities.Items = new CommonLibrary.Collections.CustomList<Services.Contracts.Communications.PlatformExternalItemUpdateDataContract>();
+                                cudList.ExistingEntities = new CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemUpdateDataContract>();
+                                cudList.ExistingEntities.Items = new CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemUpdateDataContract>();
                             }
 
                             cudList.ExistingEntities.Add(TransformToUpdate(value.Value));
@@ -233,7 +233,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                     // Made here when only deletes are present, leaving the create and update lists
                     // null.
                     if (cudList == null)
-                        cudList = new Services.Contracts.Communications.PlatformExternalItemCUDListDataContract();
+                        cudList = new Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCUDListDataContract();
 
                     if (cudList.DeletedEntities == null)
                     {
@@ -254,12 +254,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// <summary>
         /// COMMONLIB - DO NOT MODIFY NAME
         /// </summary>
-        public static MvcLib.TreeModel.NodeBase<PlatformExternalItemModelValueNode> Transform(MvcLib.TreeModel.NodeBase<PlatformExternalItemModelValueNode> list, Services.Contracts.Communications.PlatformExternalItemCUDListDataContract dc)
+        public static MvcLib.TreeModel.NodeBase<PlatformExternalItemModelValueNode> Transform(MvcLib.TreeModel.NodeBase<PlatformExternalItemModelValueNode> list, Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCUDListDataContract dc)
         {
             // Pairs with the external item TransformToCUDList; the generic types must match that
             // batch's create and update contracts so the merge-back finds the right Transform
             // overloads.
-            return ModelsAdapterHelper.TransformLists<Services.Contracts.Communications.PlatformExternalItemCUDListDataContract, Services.Contracts.Communications.PlatformExternalItemCreateDataContract, Services.Contracts.Communications.PlatformExternalItemUpdateDataContract, PlatformExternalItemModelValueNode, PlatformExternalItemModel>(dc, list, new MvcLib.TreeModel.NodeBase<PlatformExternalItemModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCUDListDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemCreateDataContract, Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemUpdateDataContract, PlatformExternalItemModelValueNode, PlatformExternalItemModel>(dc, list, new MvcLib.TreeModel.NodeBase<PlatformExternalItemModelValueNode>(), Transform, Transform);
         }
     }
 }

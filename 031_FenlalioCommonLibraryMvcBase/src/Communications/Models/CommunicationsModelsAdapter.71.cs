@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// data to service create/update/delete requests, and maps service results back into form
     /// lists. The three item types follow the same rules.
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         /// <summary>
         /// Splits the edited address-field rows into creates and updates by Id, and adds the ids

@@ -8,10 +8,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// service list into a tree node, and from a tree node back into a service list. The
     /// periodicity list only goes from service list to tree node.
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<CommunicationAddressStateValueNode> Transform(NodeBase<CommunicationAddressStateValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.CommunicationAddressStateDataContract> enumDcList)
+        public static NodeBase<CommunicationAddressStateValueNode> Transform(NodeBase<CommunicationAddressStateValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CommunicationAddressStateDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
                 // Child nodes are added in the order the service returned them. Nothing here
                 // removes duplicates or null entries.
-                foreach (Services.Contracts.Communications.CommunicationAddressStateDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.CommunicationAddressStateDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new CommunicationAddressStateValueNode(dc));
                 }
@@ -41,17 +41,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> REsponsavel por transformar o ModelData em EnumDataContract... </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.CommunicationAddressStateDataContract> Transform(NodeBase<CommunicationAddressStateValueNode> node)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CommunicationAddressStateDataContract> Transform(NodeBase<CommunicationAddressStateValueNode> node)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.CommunicationAddressStateDataContract> result = new SOA.CustomListDataContract<Services.Contracts.Communications.CommunicationAddressStateDataContract>();
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CommunicationAddressStateDataContract> result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CommunicationAddressStateDataContract>();
             // A null node or one without children returns the service list from the default
             // constructor, with no Items assigned here. Callers should not assume Items is
             // non-null in that case.
             if (node != null && node.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.CommunicationAddressStateDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CommunicationAddressStateDataContract>();
                 // Items is given a fresh list only once there are child nodes to copy.
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.CommunicationAddressStateDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.CommunicationAddressStateDataContract>();
                 // The paging flag goes back the other way, so a round trip keeps it.
                 result.HasMoreEntities = node.HasMoreChildNodes;
                 foreach (CommunicationAddressStateValueNode childNode in node.ChildNodes)
@@ -77,7 +77,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<AcknowledgeTypeValueNode> Transform(NodeBase<AcknowledgeTypeValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.AcknowledgeTypeDataContract> enumDcList)
+        public static NodeBase<AcknowledgeTypeValueNode> Transform(NodeBase<AcknowledgeTypeValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.AcknowledgeTypeDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -91,7 +91,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                 // The argument's existing children are not carried into the new node.
                 list = new NodeBase<AcknowledgeTypeValueNode>();
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-                foreach (Services.Contracts.Communications.AcknowledgeTypeDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.AcknowledgeTypeDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new AcknowledgeTypeValueNode(dc));
                 }
@@ -101,14 +101,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> REsponsavel por transformar o ModelData em EnumDataContract... </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.AcknowledgeTypeDataContract> Transform(NodeBase<AcknowledgeTypeValueNode> node)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.AcknowledgeTypeDataContract> Transform(NodeBase<AcknowledgeTypeValueNode> node)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.AcknowledgeTypeDataContract> result = new SOA.CustomListDataContract<Services.Contracts.Communications.AcknowledgeTypeDataContract>();
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.AcknowledgeTypeDataContract> result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.AcknowledgeTypeDataContract>();
             // A null or childless node gives back the default-constructed service list.
             if (node != null && node.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.AcknowledgeTypeDataContract>();
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.AcknowledgeTypeDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.AcknowledgeTypeDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.AcknowledgeTypeDataContract>();
                 result.HasMoreEntities = node.HasMoreChildNodes;
                 foreach (AcknowledgeTypeValueNode childNode in node.ChildNodes)
                 {
@@ -128,7 +128,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<OutboxStateValueNode> Transform(NodeBase<OutboxStateValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.OutboxStateDataContract> enumDcList)
+        public static NodeBase<OutboxStateValueNode> Transform(NodeBase<OutboxStateValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxStateDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -141,7 +141,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
             {
                 list = new NodeBase<OutboxStateValueNode>();
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-                foreach (Services.Contracts.Communications.OutboxStateDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxStateDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new OutboxStateValueNode(dc));
                 }
@@ -151,14 +151,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> REsponsavel por transformar o ModelData em EnumDataContract... </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.OutboxStateDataContract> Transform(NodeBase<OutboxStateValueNode> node)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxStateDataContract> Transform(NodeBase<OutboxStateValueNode> node)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.OutboxStateDataContract> result = new SOA.CustomListDataContract<Services.Contracts.Communications.OutboxStateDataContract>();
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxStateDataContract> result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxStateDataContract>();
             // A null or childless node gives back the default-constructed service list.
             if (node != null && node.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.OutboxStateDataContract>();
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.OutboxStateDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxStateDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxStateDataContract>();
                 result.HasMoreEntities = node.HasMoreChildNodes;
                 foreach (OutboxStateValueNode childNode in node.ChildNodes)
                 {
@@ -178,7 +178,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<CustomMailContactOwnerTypeValueNode> Transform(NodeBase<CustomMailContactOwnerTypeValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract> enumDcList)
+        public static NodeBase<CustomMailContactOwnerTypeValueNode> Transform(NodeBase<CustomMailContactOwnerTypeValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -191,7 +191,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
             {
                 list = new NodeBase<CustomMailContactOwnerTypeValueNode>();
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-                foreach (Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new CustomMailContactOwnerTypeValueNode(dc));
                 }
@@ -201,14 +201,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> REsponsavel por transformar o ModelData em EnumDataContract... </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract> Transform(NodeBase<CustomMailContactOwnerTypeValueNode> node)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract> Transform(NodeBase<CustomMailContactOwnerTypeValueNode> node)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract> result = new SOA.CustomListDataContract<Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract>();
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract> result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract>();
             // A null or childless node gives back the default-constructed service list.
             if (node != null && node.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract>();
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.CustomMailContactOwnerTypeDataContract>();
                 result.HasMoreEntities = node.HasMoreChildNodes;
                 foreach (CustomMailContactOwnerTypeValueNode childNode in node.ChildNodes)
                 {
@@ -228,7 +228,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<OutboxItemDashboardSearchOrderParamValueNode> Transform(NodeBase<OutboxItemDashboardSearchOrderParamValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract> enumDcList)
+        public static NodeBase<OutboxItemDashboardSearchOrderParamValueNode> Transform(NodeBase<OutboxItemDashboardSearchOrderParamValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -241,7 +241,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
             {
                 list = new NodeBase<OutboxItemDashboardSearchOrderParamValueNode>();
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-                foreach (Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new OutboxItemDashboardSearchOrderParamValueNode(dc));
                 }
@@ -251,14 +251,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> REsponsavel por transformar o ModelData em EnumDataContract... </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract> Transform(NodeBase<OutboxItemDashboardSearchOrderParamValueNode> node)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract> Transform(NodeBase<OutboxItemDashboardSearchOrderParamValueNode> node)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract> result = new SOA.CustomListDataContract<Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract>();
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract> result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract>();
             // A null or childless node gives back the default-constructed service list.
             if (node != null && node.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract>();
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxItemDashboardSearchOrderParamDataContract>();
                 result.HasMoreEntities = node.HasMoreChildNodes;
                 foreach (OutboxItemDashboardSearchOrderParamValueNode childNode in node.ChildNodes)
                 {
@@ -278,7 +278,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<MailPriorityValueNode> Transform(NodeBase<MailPriorityValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.MailPriorityDataContract> enumDcList)
+        public static NodeBase<MailPriorityValueNode> Transform(NodeBase<MailPriorityValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.MailPriorityDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -291,7 +291,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
             {
                 list = new NodeBase<MailPriorityValueNode>();
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-                foreach (Services.Contracts.Communications.MailPriorityDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.MailPriorityDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new MailPriorityValueNode(dc));
                 }
@@ -301,14 +301,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> REsponsavel por transformar o ModelData em EnumDataContract... </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.MailPriorityDataContract> Transform(NodeBase<MailPriorityValueNode> node)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.MailPriorityDataContract> Transform(NodeBase<MailPriorityValueNode> node)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.MailPriorityDataContract> result = new SOA.CustomListDataContract<Services.Contracts.Communications.MailPriorityDataContract>();
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.MailPriorityDataContract> result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.MailPriorityDataContract>();
             // A null or childless node gives back the default-constructed service list.
             if (node != null && node.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.MailPriorityDataContract>();
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.MailPriorityDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.MailPriorityDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.MailPriorityDataContract>();
                 result.HasMoreEntities = node.HasMoreChildNodes;
                 foreach (MailPriorityValueNode childNode in node.ChildNodes)
                 {
@@ -328,7 +328,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<ContentTypeValueNode> Transform(NodeBase<ContentTypeValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.ContentTypeDataContract> enumDcList)
+        public static NodeBase<ContentTypeValueNode> Transform(NodeBase<ContentTypeValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.ContentTypeDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -341,7 +341,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
             {
                 list = new NodeBase<ContentTypeValueNode>();
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-                foreach (Services.Contracts.Communications.ContentTypeDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.ContentTypeDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new ContentTypeValueNode(dc));
                 }
@@ -351,14 +351,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> REsponsavel por transformar o ModelData em EnumDataContract... </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.ContentTypeDataContract> Transform(NodeBase<ContentTypeValueNode> node)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.ContentTypeDataContract> Transform(NodeBase<ContentTypeValueNode> node)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.ContentTypeDataContract> result = new SOA.CustomListDataContract<Services.Contracts.Communications.ContentTypeDataContract>();
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.ContentTypeDataContract> result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.ContentTypeDataContract>();
             // A null or childless node gives back the default-constructed service list.
             if (node != null && node.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.ContentTypeDataContract>();
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.ContentTypeDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.ContentTypeDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.ContentTypeDataContract>();
                 result.HasMoreEntities = node.HasMoreChildNodes;
                 foreach (ContentTypeValueNode childNode in node.ChildNodes)
                 {
@@ -378,7 +378,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<InboxItemDashboardSearchOrderParamValueNode> Transform(NodeBase<InboxItemDashboardSearchOrderParamValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract> enumDcList)
+        public static NodeBase<InboxItemDashboardSearchOrderParamValueNode> Transform(NodeBase<InboxItemDashboardSearchOrderParamValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -391,7 +391,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
             {
                 list = new NodeBase<InboxItemDashboardSearchOrderParamValueNode>();
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-                foreach (Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new InboxItemDashboardSearchOrderParamValueNode(dc));
                 }
@@ -401,14 +401,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> REsponsavel por transformar o ModelData em EnumDataContract... </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract> Transform(NodeBase<InboxItemDashboardSearchOrderParamValueNode> node)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract> Transform(NodeBase<InboxItemDashboardSearchOrderParamValueNode> node)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract> result = new SOA.CustomListDataContract<Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract>();
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract> result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract>();
             // A null or childless node gives back the default-constructed service list.
             if (node != null && node.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract>();
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.InboxItemDashboardSearchOrderParamDataContract>();
                 result.HasMoreEntities = node.HasMoreChildNodes;
                 foreach (InboxItemDashboardSearchOrderParamValueNode childNode in node.ChildNodes)
                 {
@@ -428,7 +428,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<IntegrationStateValueNode> Transform(NodeBase<IntegrationStateValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.IntegrationStateDataContract> enumDcList)
+        public static NodeBase<IntegrationStateValueNode> Transform(NodeBase<IntegrationStateValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -441,7 +441,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
             {
                 list = new NodeBase<IntegrationStateValueNode>();
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-                foreach (Services.Contracts.Communications.IntegrationStateDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new IntegrationStateValueNode(dc));
                 }
@@ -451,14 +451,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> REsponsavel por transformar o ModelData em EnumDataContract... </summary>
-        public static SOA.CustomListDataContract<Services.Contracts.Communications.IntegrationStateDataContract> Transform(NodeBase<IntegrationStateValueNode> node)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract> Transform(NodeBase<IntegrationStateValueNode> node)
         {
-            SOA.CustomListDataContract<Services.Contracts.Communications.IntegrationStateDataContract> result = new SOA.CustomListDataContract<Services.Contracts.Communications.IntegrationStateDataContract>();
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract> result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract>();
             // A null or childless node gives back the default-constructed service list.
             if (node != null && node.ChildNodesCount > 0)
             {
-                result = new SOA.CustomListDataContract<Services.Contracts.Communications.IntegrationStateDataContract>();
-                result.Items = new Collections.CustomList<Services.Contracts.Communications.IntegrationStateDataContract>();
+                result = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract>();
+                result.Items = new Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Communications.IntegrationStateDataContract>();
                 result.HasMoreEntities = node.HasMoreChildNodes;
                 foreach (IntegrationStateValueNode childNode in node.ChildNodes)
                 {
@@ -478,7 +478,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         }
 
         /// <summary> Responsavel por transformar o Enum do ModelNodeBase... </summary>
-        public static NodeBase<PericiodityValueNode> Transform(NodeBase<PericiodityValueNode> list, SOA.CustomListDataContract<Services.Contracts.Communications.PericiodityDataContract> enumDcList)
+        public static NodeBase<PericiodityValueNode> Transform(NodeBase<PericiodityValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Communications.PericiodityDataContract> enumDcList)
         {
             if (list == null)
             {
@@ -491,7 +491,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
             {
                 list = new NodeBase<PericiodityValueNode>();
                 list.HasMoreChildNodes = enumDcList.HasMoreEntities;
-                foreach (Services.Contracts.Communications.PericiodityDataContract dc in enumDcList.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Communications.PericiodityDataContract dc in enumDcList.Items)
                 {
                     list.AddChildNode(new PericiodityValueNode(dc));
                 }

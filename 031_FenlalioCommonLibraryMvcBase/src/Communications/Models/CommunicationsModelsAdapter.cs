@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
     /// <summary>
     /// This class converts model of type <see cref="Fenlalio.CommonLibrary.MvcBase.Communications.Models.DigestParametersModel"/> into data contract of type <see cref="Fenlalio.CommonLibrary.Services.Contracts.Communications.DigestParametersDataContract"/>.
     /// </summary>
-    public static class CommunicationsModelsAdapter
+    public static partial class CommunicationsModelsAdapter
     {
         /// <summary>
         /// Transform one model of type <see cref="Fenlalio.CommonLibrary.MvcBase.Communications.Models.DigestParametersModel"/> to the data contract of type <see cref="Fenlalio.CommonLibrary.Services.Contracts.Communications.DigestParametersDataContract"/>

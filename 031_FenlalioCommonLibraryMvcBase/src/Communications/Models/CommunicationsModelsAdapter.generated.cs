@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using QF = Fenlalio.CommonLibrary.MvcLib.Network.QueryModel.QueryFilterHelper;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
 {

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
     /// <summary>
     /// Models adapter
     /// </summary>
-    public static class ConfigurationModelsAdapter
+    public static partial class ConfigurationModelsAdapter
     {
         /// <summary>
         /// Transforms model to service data, common data.

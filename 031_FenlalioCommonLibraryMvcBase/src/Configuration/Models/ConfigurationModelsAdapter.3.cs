@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
     /// <summary>
     /// Adapter for NodeConfiguration related models.
     /// </summary>
-    public static class ConfigurationModelsAdapter
+    public static partial class ConfigurationModelsAdapter
     {
         #region Transform to Update Methods
 

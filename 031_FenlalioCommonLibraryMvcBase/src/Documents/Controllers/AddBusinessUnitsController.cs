@@ -1,4 +1,3 @@
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using System;
 using System.Configuration;
 using System.Linq;

@@ -1,4 +1,3 @@
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using System;
 using System.Linq;
 using System.Web.Mvc;

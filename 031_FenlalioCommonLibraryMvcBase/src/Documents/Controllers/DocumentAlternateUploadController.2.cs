@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
     /// Adds localized titles, a browser-check loading panel and the upload/download row templates
     /// and uploader options to the generated document upload controller.
     /// </summary>
-    public class DocumentAlternateUploadController : DocumentAlternateUploadControllerGenerated
+    public partial class DocumentAlternateUploadController : DocumentAlternateUploadControllerGenerated
     {
         /// <summary>
         /// Static field, so it is shared by every request and instance; it is reassigned each time

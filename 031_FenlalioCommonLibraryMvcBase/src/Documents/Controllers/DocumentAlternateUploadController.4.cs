@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.ErpDocuments.Results;
-using AlneDex.CertificateValidator.Client.Models;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 

@@ -6,7 +6,6 @@ using System.Configuration;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -28,7 +27,6 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using System.ServiceModel;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 
@@ -110,7 +108,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
         }
 
-        protected override void FillInitModelRequestMessage(Services.Contracts.Documents.InitDocumentDisplayModelRequestMessage req)
+        protected override void FillInitModelRequestMessage(Fenlalio.CommonLibrary.Services.Contracts.Documents.InitDocumentDisplayModelRequestMessage req)
         {
             base.FillInitModelRequestMessage(req);
 

@@ -1,7 +1,4 @@
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Generated;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,7 +1,5 @@
 using AlneDex.Archive.Client;
 using AlneDex.Services.Archive;
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
-using AlneDex.Services.Marketplace.Contracts.Linkages;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -29,8 +27,6 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Services.Community.Contracts.Crypto;
-using AlneDex.Services.Community.Contracts.CommonSchemas;
 using System.Security.Cryptography.X509Certificates;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -41,7 +37,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using static Fenlalio.CommonLibrary.MvcBase.Common.CommonNames;
 using Fenlalio.CommonLibrary.Collections;
 using Newtonsoft.Json;
 

@@ -31,7 +31,6 @@ using Fenlalio.CommonLibrary.MvcBase;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 using System.Configuration;
-using static Fenlalio.CommonLibrary.MvcBase.Core.EnumHelpers;
 
 using AlneDex.Archive.Client;
 

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Services.Marketplace.Contracts.References;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
-using AlneDex.Services.Community.Contracts.Services.UserProfile;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using System.Xml;
@@ -22,7 +21,6 @@ using System.Security.Cryptography.X509Certificates;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
-using AlneDex.Entities.CommonLibrary.CertKB;
 using Fenlalio.CommonLibrary.Common.Helpers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers

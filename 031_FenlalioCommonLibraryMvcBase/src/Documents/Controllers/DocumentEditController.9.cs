@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Resources = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 

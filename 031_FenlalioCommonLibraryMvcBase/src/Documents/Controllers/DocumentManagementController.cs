@@ -1,7 +1,5 @@
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using System;
 using System.Collections.Generic;
 using System.Linq;

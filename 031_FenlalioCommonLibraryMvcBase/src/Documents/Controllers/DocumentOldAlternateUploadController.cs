@@ -40,7 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         /// Fills add's model's context data in the request message
         /// </summary>
         /// <param name="req"></param>
-        protected override void FillInitModelRequestMessage(Services.Contracts.Documents.InitDocumentOldAlternateUploadModelRequestMessage req)
+        protected override void FillInitModelRequestMessage(Fenlalio.CommonLibrary.Services.Contracts.Documents.InitDocumentOldAlternateUploadModelRequestMessage req)
         {
             base.FillInitModelRequestMessage(req);
 
@@ -54,7 +54,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         /// Fills model with resposne message data
         /// </summary>
         /// <param name="resp"></param>
-        protected override void FillModel(Services.Contracts.Documents.InitDocumentOldAlternateUploadModelResponseMessage resp)
+        protected override void FillModel(Fenlalio.CommonLibrary.Services.Contracts.Documents.InitDocumentOldAlternateUploadModelResponseMessage resp)
         {
             base.FillModel(resp);
 

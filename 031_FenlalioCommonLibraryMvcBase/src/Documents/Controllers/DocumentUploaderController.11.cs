@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using AlneDex.Services.Archive;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Certificates.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using System.ServiceModel;
 using Newtonsoft.Json;
@@ -26,7 +25,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web.UI.WebControls;
-using AlneDex.Services.Archive.Contracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

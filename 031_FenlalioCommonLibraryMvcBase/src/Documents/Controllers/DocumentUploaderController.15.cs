@@ -6,8 +6,6 @@ using System.Linq;
 using System.IO;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using AlneDex.ArchiveServices.Client;
-using AlneDex.Services.Base.Client.Managers;
 using System.Xml.Serialization;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -21,8 +19,6 @@ using Microsoft.Win32;
 using System.Security.Cryptography;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Archive.Entities.DTO;
-using AlneDex.Services.Archive.Entities.Model;
 using Fenlalio.CommonLibrary.Common;
 using System.Linq.Expressions;
 

@@ -10,14 +10,9 @@ using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Caching;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.Common.Generated;
-using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Archive.Client.Downloads;
 using System.Security.Cryptography.Pkcs;
 using System.Xml;
 using System.Text;
-using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.CertificateValidator.Client.CertificateValidator;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using AlneDex.Archive.Common.Models.Messages;
-using AlneDex.Archive.Common.Models.Signatures;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
@@ -17,7 +15,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CertificateValidator.Client.Enums;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -26,22 +23,17 @@ using System.ServiceModel;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
-using MessageSenderStatusTypeEnum = Fenlalio.CommonLibrary.MvcBase.Documents.Models.MessageSenderStatusTypeEnum;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.IO;
 using System.Web.SessionState;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Community;
 using log4net;
 using Fenlalio.CommonLibrary.Common;
 using System.Security.Cryptography.X509Certificates;
 using AlneDex.Archive.Client;
-using CommonLibrary.Services.Contracts.Content;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 using System.IO.Compression;
-using CommonLibrary.Services.MarketplaceCommon.Contracts.Unsubscription;
-using CommonLibrary.Services.Contracts.ResourceProcurements;
 using Fenlalio.CommonLibrary.MvcBase.Security.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers

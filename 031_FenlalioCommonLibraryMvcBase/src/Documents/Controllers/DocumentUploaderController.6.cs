@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Newtonsoft.Json;
-using AlneDex.ArchiveServices.Client;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;

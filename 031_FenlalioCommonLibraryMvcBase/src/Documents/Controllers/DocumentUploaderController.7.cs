@@ -26,13 +26,12 @@ using System.Xml;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {
-    public class DocumentUploaderController : DocumentUploaderControllerGenerated
+    public partial class DocumentUploaderController : DocumentUploaderControllerGenerated
     {
         /// <summary>
         /// Shared by all requests and never assigned here; it has to be set elsewhere before a PDF
         /// is signed.
         /// </summary>
-        public static ClientArchive pdfCA = null;
 
         protected override ActionResult UploadSignatureInternal(FormCollection frmData)
         {

@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Tsaproxy;
 using System;
 using System.Text;
 using System.Web;

@@ -8,6 +8,5 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         /// Instance field, so it resets with each new controller instance, normally once per
         /// request.
         /// </summary>
-        private bool signAndUploadError = false;
     }
 }

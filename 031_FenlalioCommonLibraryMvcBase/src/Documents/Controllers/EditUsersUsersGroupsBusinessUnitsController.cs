@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 	/// custom query results or classification entries.
 	/// </summary>
 	[global::System.Serializable]
-	public class DocumentManagementBulkActionModel : DocumentManagementBulkActionModelGenerated
+	public partial class DocumentManagementBulkActionModel : DocumentManagementBulkActionModelGenerated
 	{
 		/// <summary>
 		/// A null initAction makes InitAction report Index on first read; a null initPerspective

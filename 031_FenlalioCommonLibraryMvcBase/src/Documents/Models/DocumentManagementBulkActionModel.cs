@@ -6,8 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
     /// <summary>
     /// The model that wraps the datasources and various search toggles for the document management screen.
     /// </summary>
-    [Serializable]
-    public class DocumentManagementBulkActionModel : DocumentManagementBulkActionModelGenerated
+    public partial class DocumentManagementBulkActionModel : DocumentManagementBulkActionModelGenerated
     {
         /// <summary>
         /// Passes null for both the action and the perspective. As a result InitAction reads as

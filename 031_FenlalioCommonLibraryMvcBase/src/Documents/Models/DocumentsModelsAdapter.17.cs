@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
     /// Maps document view models to DocumentSimpleViewDataContract records; fields without a value
     /// keep the contract's defaults.
     /// </summary>
-    public static class DocumentsModelsAdapter
+    public static partial class DocumentsModelsAdapter
     {
         /// <summary>
         /// Returns null for a null model; otherwise copies only the fields whose wrappers are

@@ -1,8 +1,6 @@
-using AlneDex.Resources;
 using System;
 using System.Web;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using AlneDex.Services.Community.Contracts.Binding.Models.Search;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;
-using Enumerations = AlneDex.Services.Community.Contracts.Enumerations;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 

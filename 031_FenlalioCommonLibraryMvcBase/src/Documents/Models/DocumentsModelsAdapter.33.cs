@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
     //DocumentIndexedSearchQueryParametersModel ,  DocumentIndexedSearchQueryParametersDataContract
 
-    public static class DocumentsModelsAdapter
+    public static partial class DocumentsModelsAdapter
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ using System.Linq;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-    public static class DocumentsModelsAdapter
+    public static partial class DocumentsModelsAdapter
     {
         #region DocumentIndexedSearchQueryParameters
 

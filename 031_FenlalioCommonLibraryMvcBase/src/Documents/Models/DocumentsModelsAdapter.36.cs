@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 	using System.Collections.Generic;
 	using System.Linq;
     
-    public static class DocumentsModelsAdapter
+    public static partial class DocumentsModelsAdapter
     {
         /// <summary>
         /// Builds a data contract from an editable model. A null model yields null.

@@ -12,14 +12,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 		/// </summary>
 		/// <param name="model">SignatureModel</param>
 		/// <returns>Converted object as SignatureDataContract</returns>
-		public static Services.Contracts.Documents.SignatureDataContract Transform(SignatureModel model)
+		public static Fenlalio.CommonLibrary.Services.Contracts.Documents.SignatureDataContract Transform(SignatureModel model)
 		{
 			// Stays null for a null model, so callers get null back rather than an empty contract.
-			Services.Contracts.Documents.SignatureDataContract result = null;
+			Fenlalio.CommonLibrary.Services.Contracts.Documents.SignatureDataContract result = null;
 
 			if (model != null)
 			{
-				result = new Services.Contracts.Documents.SignatureDataContract();
+				result = new Fenlalio.CommonLibrary.Services.Contracts.Documents.SignatureDataContract();
 
 				if (model != null)
 					result.InternalUID = model.InternalUID;

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 	/// <summary>
 	/// Auto generated Documents Transform functions
 	/// </summary>  
-	public static class DocumentsModelsAdapter
+	public static partial class DocumentsModelsAdapter
 	{
 		#region Signature
 		/// <summary>

@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
-	public static class DocumentsModelsAdapter
+	public static partial class DocumentsModelsAdapter
 	{
 
         #region QuestionnaireDocumentsItem

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
     /// Each record type has its own single-item and batch overloads. The single-item form fills a
     /// new or existing model. The batch form merges into a tree keyed by InternalUID.
     /// </summary>
-    public static class DocumentsModelsAdapter
+    public static partial class DocumentsModelsAdapter
     {
         /// <summary>
         /// Transforms the specified BusinessUnitEntryDataContract into a BusinessUnitEntryModel

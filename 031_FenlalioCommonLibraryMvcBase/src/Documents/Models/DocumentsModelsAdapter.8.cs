@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
     /// Maps between the search form model and the document service contract in both directions,
     /// without keeping any state between calls.
     /// </summary>
-    public static class DocumentsModelsAdapter
+    public static partial class DocumentsModelsAdapter
     {
 
         #region DocumentSearchQueryParametersModel adapters

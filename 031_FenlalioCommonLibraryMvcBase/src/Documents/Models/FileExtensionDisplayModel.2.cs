@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib;
-using resources = Fenlalio.CommonLibrary.MvcLib.Resourcing.Models.InterpolatedResourceNodes;
 using System.Linq.Expressions;
 using log4net;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using NWOrgs = AlneDex.Services.Community.Contracts.Organisation;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Web.Script.Serialization;
-using NWOrgs = AlneDex.Services.Community.Contracts.Organisation;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -18,8 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 	/// <summary>
 	/// Represents a file extension entity model.
 	/// </summary>
-	[Serializable]
-	public class FileExtensionModel
+	public partial class FileExtensionModel
 		: FileExtensionModelGenerated
 	{
 		/// <summary>

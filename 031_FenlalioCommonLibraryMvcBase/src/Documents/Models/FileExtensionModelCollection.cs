@@ -17,8 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 	/// <summary>
 	/// Represents a collection of values of the model FileExtensionModel.
 	/// </summary>
-	[Serializable]
-	public class FileExtensionModelCollection
+	public partial class FileExtensionModelCollection
 		: FileExtensionModelCollectionGenerated
 	{
 		/// <summary>

@@ -10,15 +10,13 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using NWOrgs = AlneDex.Services.Community.Contracts.Organisation;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
 	/// <summary>
 	/// Contains the file extension model validation.
 	/// </summary>
-	[Serializable]
-	public class FileExtensionModelValidator : FileExtensionModelValidatorGenerated
+	public partial class FileExtensionModelValidator : FileExtensionModelValidatorGenerated
 	{
 	}
 }

@@ -17,8 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 	/// <summary>
 	/// Represents a value node of the model FileExtensionModel.
 	/// </summary>
-	[Serializable]
-	public class FileExtensionModelValueNode
+	public partial class FileExtensionModelValueNode
 		: FileExtensionModelValueNodeGenerated
 	{
 		/// <summary>

@@ -21,8 +21,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 	/// through FileExtensionModelValidator, which requires Name, Extension and Restricted to be
 	/// set.
 	/// </summary>
-	[Serializable]
-	public class FileExtensionModelValueNodeCollectionValueNode : FileExtensionModelValueNodeCollectionValueNodeGenerated
+	public partial class FileExtensionModelValueNodeCollectionValueNode : FileExtensionModelValueNodeCollectionValueNodeGenerated
 	{
 		/// <summary>
 		/// Default constructor.

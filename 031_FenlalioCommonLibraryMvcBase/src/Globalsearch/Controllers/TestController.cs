@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Ping;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;

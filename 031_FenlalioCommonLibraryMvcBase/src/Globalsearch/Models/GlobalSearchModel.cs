@@ -1,8 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using AlneDex.Services.Community.Contracts.Models.Treeview;
-using AlneDex.Services.Marketplace.Contracts.Models.Globalsearch;
-using AlneDex.Services.Marketplace.Contracts.Models.Organization;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

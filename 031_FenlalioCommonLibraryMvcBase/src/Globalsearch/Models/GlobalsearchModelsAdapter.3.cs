@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models
 	/// <summary>
 	/// Models adapter for <see cref="GlobalSearchResultItemModel"/>
 	/// </summary>
-	public static class GlobalsearchModelsAdapter
+	public static partial class GlobalsearchModelsAdapter
 	{
 		/// <summary>
 		/// Transforms <see cref="GlobalSearchResultItemModel"/>

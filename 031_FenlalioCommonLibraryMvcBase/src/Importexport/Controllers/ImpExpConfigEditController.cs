@@ -1,6 +1,5 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
 {
-    using Services.Contracts.Importexport;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 
-using AlneDex.Library;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport;

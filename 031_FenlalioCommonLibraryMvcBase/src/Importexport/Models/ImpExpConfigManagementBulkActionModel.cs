@@ -20,4 +20,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Models
         Default,
         Delete,
     }
+
+    /// <summary>
+    /// Model of the configuration list for bulk actions; all state lives in the generated base.
+    /// </summary>
+    [System.Serializable]
+    public partial class ImpExpConfigManagementBulkActionModel : Generated.ImpExpConfigManagementBulkActionModelGenerated
+    {
+        public ImpExpConfigManagementBulkActionModel(ImpExpConfigManagementBulkActionInitActionEnum? initAction, ImpExpConfigManagementBulkActionPerspectiveEnum? initPerspective)
+            : base(initAction, initPerspective)
+        {
+        }
+    }
 }

@@ -2,7 +2,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Models
 {
     #region Using Directives
 
-    using AlneDex.Archive.Contracts;
     using System;
     using System.Collections.Generic;
     using System.Linq;

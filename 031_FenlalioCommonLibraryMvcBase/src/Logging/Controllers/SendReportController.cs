@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Common;
 using System;
 using System.Web;
 using System.Web.Mvc;

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
 {
-    public static class LoggingModelsAdapter
+    public static partial class LoggingModelsAdapter
     {
         /// <summary>
         /// Builds an update contract from a single log model. A null model returns null.

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
 {
-	public static class LoggingModelsAdapter
+	public static partial class LoggingModelsAdapter
 	{
 		/// <summary>
 		/// Builds a create contract from the model and copies only the fields whose node exists and

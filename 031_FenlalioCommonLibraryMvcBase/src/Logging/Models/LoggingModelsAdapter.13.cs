@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Interfaces;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Logging;

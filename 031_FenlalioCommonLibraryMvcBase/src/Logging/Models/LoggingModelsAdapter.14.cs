@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
     /// Maps audit log search results between the UI tree models and the service data contracts, in
     /// both directions.
     /// </summary>
-    public static class LoggingModelsAdapter
+    public static partial class LoggingModelsAdapter
     {
         /// <summary>
         /// Copies only the fields whose model value is present; the others keep the data contract's

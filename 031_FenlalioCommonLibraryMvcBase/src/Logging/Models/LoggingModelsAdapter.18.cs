@@ -12,19 +12,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
     /// Maps the web layer's tree-node logging models to service data contracts. Holds no state, so
     /// both overloads can be called from any thread.
     /// </summary>
-    public static class LoggingModelsAdapter
+    public static partial class LoggingModelsAdapter
     {
         /// <summary>
         /// Returns null for a null model. Otherwise each field is copied only when its wrapper
         /// exists and HasValue is true, so absent fields keep the contract's default rather than
         /// being overwritten with null.
         /// </summary>
-        public static Services.Contracts.Logging.BTLogDataContract Transform(BTLogModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract Transform(BTLogModel model)
         {
-            Services.Contracts.Logging.BTLogDataContract dataContract = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract dataContract = null;
             if (model != null)
             {
-                dataContract = new Services.Contracts.Logging.BTLogDataContract();
+                dataContract = new Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract();
 
                 if (model != null)
                 {
@@ -264,14 +264,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
         /// Returns null, not an empty list, when the node is null or has no children, so callers
         /// must null-check before reading Items. Child order is kept, one contract per child node.
         /// </summary>
-        public static CustomListDataContract<Services.Contracts.Logging.BTLogDataContract> Transform(NodeBase<BTLogModelValueNode> models)
+        public static CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract> Transform(NodeBase<BTLogModelValueNode> models)
         {
-            CustomListDataContract<Services.Contracts.Logging.BTLogDataContract> dataContracts = null;
+            CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract> dataContracts = null;
 
             if (models != null && models.HasChildNodes)
             {
-                dataContracts = new CustomListDataContract<Services.Contracts.Logging.BTLogDataContract>();
-                dataContracts.Items = new CustomList<Services.Contracts.Logging.BTLogDataContract>();
+                dataContracts = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract>();
+                dataContracts.Items = new CustomList<Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract>();
 
                 foreach (BTLogModelValueNode valueNode in models.ChildNodes)
                 {

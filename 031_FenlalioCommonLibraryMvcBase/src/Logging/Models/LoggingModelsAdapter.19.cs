@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
     /// contracts. Every method is static and returns a new object, so the input model is left
     /// unchanged.
     /// </summary>
-    public static class LoggingModelsAdapter
+    public static partial class LoggingModelsAdapter
     {
         #region Public methods
 

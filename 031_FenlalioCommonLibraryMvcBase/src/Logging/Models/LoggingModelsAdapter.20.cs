@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
     /// <summary>
     /// Converts logging models into logging service data contracts.
     /// </summary>
-    public static class LoggingModelsAdapter
+    public static partial class LoggingModelsAdapter
     {
         /// <summary>
         /// Transforms the to create.

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
     using Fenlalio.CommonLibrary.Services.Contracts.Logging.Generated;
 
 
-    public static class LoggingModelsAdapter
+    public static partial class LoggingModelsAdapter
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
     /// Maps service-operation call log records between contract shapes and editable model trees, in
     /// both directions.
     /// </summary>
-    public static class LoggingModelsAdapter
+    public static partial class LoggingModelsAdapter
     {
         /// <summary>
         /// Copies only the model fields that carry a value, so unset fields keep the contract's

@@ -16,8 +16,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System.Web.UI;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using System.Linq;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers {

@@ -22,8 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.Security;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers

@@ -26,10 +26,6 @@ using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Services.Community.Contracts.Constants;
-using AlneDex.Services.Community.Contracts.Users.Constants;
-using AlneDex.CertificateValidator.Client.Messages;
-using SmartAssert = AlneDex.CertificateValidator.Client.SmartAssert;
 using System.ServiceModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers

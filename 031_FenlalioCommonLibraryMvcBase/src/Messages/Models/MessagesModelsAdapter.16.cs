@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
     /// <summary>
     /// <see cref="MessagesModelsAdapter"/> Represents an adapter Class used for transforming MVC models to Data Contracts and vice versa, also for transforming IEnumerables of MVC models to Data Contracts and vice versa, each used in a specific context.
     /// </summary>
-    public static class MessagesModelsAdapter
+    public static partial class MessagesModelsAdapter
     {
         /// <summary>
         /// Transforms the <see cref="GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModel">Query Result Set model</see> to the correct <see cref="GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModel">Query Result Set model</see> using the given <see cref="GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract">Query Result Set data contract</see>.
@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
         /// <param name="dc">The DC.</param>
         /// <returns>The Query Result Set model.</returns>
         public static GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModel Transform
-            (GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModel model, Services.Contracts.Messages.GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract dc)
+            (GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModel model, Fenlalio.CommonLibrary.Services.Contracts.Messages.GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract dc)
         {
             // A null data contract returns the model unchanged, which may be null, and no fields
             // are touched.
@@ -68,7 +68,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
         /// <param name="dcs">The DCs.</param>
         /// <returns>The list of Query Result Set Model nodes.</returns>
         public static NodeBase<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode> Transform
-            (NodeBase<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode> list, SOA.CustomListDataContract<Services.Contracts.Messages.GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract> dcs)
+            (NodeBase<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode> list, SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Messages.GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract> dcs)
         {
             // A null or empty result set leaves the list untouched and returns it as given, which
             // may be null. HasMoreChildNodes also keeps its old value.
@@ -89,7 +89,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                 // processed.
                 var directory = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
 
-                foreach (Services.Contracts.Messages.GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract dc in dcs.Items)
+                foreach (Fenlalio.CommonLibrary.Services.Contracts.Messages.GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract dc in dcs.Items)
                 {
                     if (!directory.ContainsKey(dc.InternalUID))
                     {
@@ -118,12 +118,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
         /// </summary>
         /// <param name="model">The model.</param>
         /// <returns>The Message Question data contract.</returns>
-        public static Services.Contracts.Messages.MessageQuestionDataContract Transform(MessageQuestionModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionDataContract Transform(MessageQuestionModel model)
         {
-            Services.Contracts.Messages.MessageQuestionDataContract dc = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionDataContract dc = null;
             if (model != null)
             {
-                dc = new Services.Contracts.Messages.MessageQuestionDataContract();
+                dc = new Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionDataContract();
                 if (model != null)
                 {
                     dc.InternalUID = model.InternalUID;
@@ -173,15 +173,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
         /// </summary>
         /// <param name="models">The models.</param>
         /// <returns>The list of Message Question data contract.</returns>
-        public static SOA.CustomListDataContract<Services.Contracts.Messages.MessageQuestionDataContract> Transform(NodeBase<MessageQuestionModelValueNode> models)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionDataContract> Transform(NodeBase<MessageQuestionModelValueNode> models)
         {
-            SOA.CustomListDataContract<Services.Contracts.Messages.MessageQuestionDataContract> dcs = null;
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionDataContract> dcs = null;
             // A null list or a list with no child nodes yields null, not an empty contract list,
             // so callers must handle null.
             if (models != null && models.HasChildNodes)
             {
-                dcs = new SOA.CustomListDataContract<Services.Contracts.Messages.MessageQuestionDataContract>();
-                dcs.Items = new CustomList<Services.Contracts.Messages.MessageQuestionDataContract>();
+                dcs = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionDataContract>();
+                dcs.Items = new CustomList<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionDataContract>();
                 foreach (MessageQuestionModelValueNode modelValueNode in models.ChildNodes)
                 {
                     // Items keep the order of the child nodes. A node whose Value is null adds a
@@ -197,12 +197,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
         /// </summary>
         /// <param name="model">The model.</param>
         /// <returns>The Message Question update data contract.</returns>
-        public static Services.Contracts.Messages.MessageQuestionUpdateDataContract TransformToUpdate(MessageQuestionModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionUpdateDataContract TransformToUpdate(MessageQuestionModel model)
         {
-            Services.Contracts.Messages.MessageQuestionUpdateDataContract dc = null;
+            Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionUpdateDataContract dc = null;
             if (model != null)
             {
-                dc = new Services.Contracts.Messages.MessageQuestionUpdateDataContract();
+                dc = new Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionUpdateDataContract();
                 if (model != null)
                 {
                     dc.InternalUID = model.InternalUID;
@@ -250,14 +250,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
         /// </summary>
         /// <param name="models">The models.</param>
         /// <returns>The list of Message Question update data contract.</returns>
-        public static SOA.CustomListDataContract<Services.Contracts.Messages.MessageQuestionUpdateDataContract> TransformToUpdate(NodeBase<MessageQuestionModelValueNode> models)
+        public static SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionUpdateDataContract> TransformToUpdate(NodeBase<MessageQuestionModelValueNode> models)
         {
-            SOA.CustomListDataContract<Services.Contracts.Messages.MessageQuestionUpdateDataContract> dcs = null;
+            SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionUpdateDataContract> dcs = null;
             // As with the create list, no child nodes yields null instead of an empty list.
             if (models != null && models.HasChildNodes)
             {
-                dcs = new SOA.CustomListDataContract<Services.Contracts.Messages.MessageQuestionUpdateDataContract>();
-                dcs.Items = new CustomList<Services.Contracts.Messages.MessageQuestionUpdateDataContract>();
+                dcs = new SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionUpdateDataContract>();
+                dcs.Items = new CustomList<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionUpdateDataContract>();
                 foreach (MessageQuestionModelValueNode modelValueNode in models.ChildNodes)
                 {
                     // Each node maps one to one and in order. A null node Value adds a null entry.

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
     /// <summary>
     /// Used to allow adapting between data contracts and models
     /// </summary>
-    public static class MessagesModelsAdapter
+    public static partial class MessagesModelsAdapter
     {
         /// <summary>
         /// Transforms the model in question into a update data contract

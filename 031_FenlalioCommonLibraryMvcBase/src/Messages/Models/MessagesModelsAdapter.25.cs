@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Resources_Messages = Fenlalio.CommonLibrary.Resources.Messages;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {

@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {
-    public static class MessagesModelsAdapter
+    public static partial class MessagesModelsAdapter
     {
         #region MessageBoxSearchQueryParametersModel
 

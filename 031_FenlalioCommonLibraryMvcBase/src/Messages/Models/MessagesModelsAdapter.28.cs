@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {
-    public static class MessagesModelsAdapter
+    public static partial class MessagesModelsAdapter
     {
         #region TransformToUpdate
 

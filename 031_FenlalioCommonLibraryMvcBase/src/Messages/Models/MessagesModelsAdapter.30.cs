@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
     /// Stateless mapping helpers between the recipient view models and the service contracts; every
     /// method either creates its target or fills the one it is given.
     /// </summary>
-    public static class MessagesModelsAdapter
+    public static partial class MessagesModelsAdapter
     {
         /// <summary>
         /// Builds the service update contract from the model's current values. A null model yields

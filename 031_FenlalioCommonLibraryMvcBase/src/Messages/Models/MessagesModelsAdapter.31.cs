@@ -1,10 +1,9 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models {
 	#region Usings
 
-	using Services.Contracts.Messages;
 	using SOA;
 	#endregion
-	public static class MessagesModelsAdapter {
+	public static partial class MessagesModelsAdapter {
 		/// <summary>
 		/// Builds the read contract from a single model. A null model gives null.
 		/// </summary>

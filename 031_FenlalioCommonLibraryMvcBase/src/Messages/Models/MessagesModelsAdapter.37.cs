@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using AlneDex.Services.Marketplace.Contracts.Messaging;
-using AlneDex.Services.Marketplace.Contracts.Messaging.Messages;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 {
-    public static class MessagesModelsAdapter
+    public static partial class MessagesModelsAdapter
     {
         /// <summary>
         /// Builds a service list from the selected child nodes. A null node or one with no children

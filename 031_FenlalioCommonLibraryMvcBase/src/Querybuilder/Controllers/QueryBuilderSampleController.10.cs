@@ -15,9 +15,6 @@ using System.Text;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Xml.XPath;
-using Ucu;
-using AlneDex.Services.Design.Contracts.Queryrules;
-using AlneDex.Services.Marketplace.Contracts.Queryrules;
 using System.Security;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers

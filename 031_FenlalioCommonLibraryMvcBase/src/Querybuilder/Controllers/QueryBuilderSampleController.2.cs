@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Collections.Generic;
 using System.Linq;
-using AlneDex.QueryBuilder.Client.NieServices;
 using DataType = AlneDex.QueryBuilder.Client.NieServices.DataType;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 

@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 {
-    public class QueryBuilderSampleController : Generated.QueryBuilderSampleControllerGenerated
+    public partial class QueryBuilderSampleController : Generated.QueryBuilderSampleControllerGenerated
     {
         protected override ActionResult RemoveRuleInternal(FormCollection frmData)
         {

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers {
 	/// Controller for the query-builder sample page. It sets each rule's filter input from its
 	/// field type, stores chosen result columns, and runs the search on the chosen business object.
 	/// </summary>
-	public class QueryBuilderSampleController : Generated.QueryBuilderSampleControllerGenerated {
+	public partial class QueryBuilderSampleController : Generated.QueryBuilderSampleControllerGenerated {
 		protected override ActionResult WhereBomFieldSelectedInternal(FormCollection frmData) {
 			BomAttributeDescriptorModelValueNode attr = null;
 			NieLovDefinitionModel lov;

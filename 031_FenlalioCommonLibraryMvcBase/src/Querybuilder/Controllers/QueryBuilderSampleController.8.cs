@@ -5,13 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
     using MvcLib.TreeModel;
     using MvcLib.ViewElements;
     using Newtonsoft.Json;
-    using AlneDex.Archive.Client.ModelController;
-    using AlneDex.Archive.Client.Services;
-    using AlneDex.CertificateValidator.Client.Services;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.CommunityDataContracts;
-    using AlneDex.Services.Marketplace.Contracts.DataContracts;
-    using AlneDex.Services.Marketplace.Contracts.MarketplaceDataContracts;
     using System;
     using System.IO;
     using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.QueryBuilder.Client.NieServices;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -14,7 +13,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 {
-	public class QueryBuilderSampleController : QueryBuilderSampleControllerGenerated
+	public partial class QueryBuilderSampleController : QueryBuilderSampleControllerGenerated
 	{
 		#region NieServices related
 

@@ -1,7 +1,6 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
 {
     using MvcLib.TreeModel;
-    using Services.Contracts.Querybuilder;
     using SOA;
     using Fenlalio.CommonLibrary.Collections;
 
@@ -12,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
         /// non-null and reports HasValue; unset fields keep the contract's defaults. Returns null
         /// when the model is null.
         /// </summary>
-        public static Services.Contracts.Querybuilder.WhereClauseCreateDataContract TransformToCreate(WhereClauseModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.WhereClauseCreateDataContract TransformToCreate(WhereClauseModel model)
         {
             WhereClauseCreateDataContract contract = null;
             if (model != null)
@@ -122,13 +121,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
         /// descendants are not visited here. Returns null when the root is null or has no children,
         /// never an empty list.
         /// </summary>
-        public static CustomListDataContract<Services.Contracts.Querybuilder.WhereClauseCreateDataContract> TransformToCreate(NodeBase<WhereClauseModelValueNode> models)
+        public static CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.WhereClauseCreateDataContract> TransformToCreate(NodeBase<WhereClauseModelValueNode> models)
         {
-            CustomListDataContract<Services.Contracts.Querybuilder.WhereClauseCreateDataContract> resList = null;
+            CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.WhereClauseCreateDataContract> resList = null;
             if (models != null && models.HasChildNodes)
             {
                 resList = new CustomListDataContract<WhereClauseCreateDataContract>();
-                resList.Items = new CustomList<Services.Contracts.Querybuilder.WhereClauseCreateDataContract>();
+                resList.Items = new CustomList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.WhereClauseCreateDataContract>();
                 foreach (WhereClauseModelValueNode modelNode in models.ChildNodes)
                 {
                     // A child whose Value is null adds a null item, because TransformToCreate
@@ -143,7 +142,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
         /// Same field-by-field copy as TransformToCreate, plus VersionNumber, which only the update
         /// contract carries. Keep both methods in step when a field is added to the model.
         /// </summary>
-        public static Services.Contracts.Querybuilder.WhereClauseUpdateDataContract TransformToUpdate(WhereClauseModel model)
+        public static Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.WhereClauseUpdateDataContract TransformToUpdate(WhereClauseModel model)
         {
             WhereClauseUpdateDataContract contract = null;
             if (model != null)
@@ -249,13 +248,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
         /// Update counterpart of the list overload: it converts only the direct children in order
         /// and returns null for a null root or one with no children.
         /// </summary>
-        public static CustomListDataContract<Services.Contracts.Querybuilder.WhereClauseUpdateDataContract> TransformToUpdate(NodeBase<WhereClauseModelValueNode> models)
+        public static CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.WhereClauseUpdateDataContract> TransformToUpdate(NodeBase<WhereClauseModelValueNode> models)
         {
-            CustomListDataContract<Services.Contracts.Querybuilder.WhereClauseUpdateDataContract> resList = null;
+            CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.WhereClauseUpdateDataContract> resList = null;
             if (models != null && models.HasChildNodes)
             {
                 resList = new CustomListDataContract<WhereClauseUpdateDataContract>();
-                resList.Items = new CustomList<Services.Contracts.Querybuilder.WhereClauseUpdateDataContract>();
+                resList.Items = new CustomList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.WhereClauseUpdateDataContract>();
                 foreach (WhereClauseModelValueNode modelNode in models.ChildNodes)
                 {
                     // A child whose Value is null adds a null item to the list.

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
 {
     using MvcLib.TreeModel;
-    using Services.Contracts.Querybuilder.Generated;
 
     public static partial class QuerybuilderModelsAdapter
 	{

@@ -59,7 +59,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
             if (models != null && models.HasChildNodes)
             {
                 dc = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.NieLovDefinitionUpdateDataContract>();
-                dc.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Services.Contracts.Querybuilder.NieLovDefinitionUpdateDataContract>();
+                dc.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.NieLovDefinitionUpdateDataContract>();
 
                 foreach (NieLovDefinitionModelValueNode model in models.ChildNodes)
                 {
@@ -180,7 +180,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
         /// <param name="model">The model.</param>
         /// <param name="dc">The dc.</param>
         /// <returns>NieLovDefinitionModel.</returns>
-        public static NieLovDefinitionModel Transform(NieLovDefinitionModel model, Services.Contracts.Querybuilder.NieLovDefinitionCreateDataContract dc)
+        public static NieLovDefinitionModel Transform(NieLovDefinitionModel model, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.NieLovDefinitionCreateDataContract dc)
         {
             // Create contracts carry no version number, so VersionNumber is left as it was on the
             // model.
@@ -256,7 +256,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
         /// <param name="model">The model.</param>
         /// <param name="dc">The dc.</param>
         /// <returns>NieLovDefinitionModel.</returns>
-        public static NieLovDefinitionModel Transform(NieLovDefinitionModel model, Services.Contracts.Querybuilder.NieLovDefinitionUpdateDataContract dc)
+        public static NieLovDefinitionModel Transform(NieLovDefinitionModel model, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.NieLovDefinitionUpdateDataContract dc)
         {
             if (dc != null)
             {
@@ -426,7 +426,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
             if (models != null && models.HasChildNodes)
             {
                 dc = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowItemUpdateDataContract>();
-                dc.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Services.Contracts.Querybuilder.QueryResultRowItemUpdateDataContract>();
+                dc.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowItemUpdateDataContract>();
 
                 foreach (QueryResultRowItemModelValueNode model in models.ChildNodes)
                 {

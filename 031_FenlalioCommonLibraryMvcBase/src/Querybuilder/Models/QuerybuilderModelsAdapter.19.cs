@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
     /// create/update/delete list contracts. Each list kind (value list definitions, where clauses,
     /// order-by clauses) has a matching pair of methods with the same rules.
     /// </summary>
-    public static class QuerybuilderModelsAdapter
+    public static partial class QuerybuilderModelsAdapter
     {
 
         /// <summary>

@@ -1,9 +1,7 @@
 using System;
-using AlneDex.CodeGeneration.TreeModelCodeGenerator.CodeGenerator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
-using AlneDex.CodeGeneration.TreeModelCodeGenerator.CodeGenerator.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 

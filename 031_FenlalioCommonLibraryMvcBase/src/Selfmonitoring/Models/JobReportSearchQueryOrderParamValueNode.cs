@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models

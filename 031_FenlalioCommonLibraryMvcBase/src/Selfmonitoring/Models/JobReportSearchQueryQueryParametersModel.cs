@@ -1,7 +1,5 @@
 using System;
-using AlneDex.CodeGeneration.TreeModelCodeGenerator.CodeGenerator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.CodeGeneration.TreeModelCodeGenerator.CodeGenerator.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated;
 

@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
     /// Maps receipt search results between tree view models and service data contracts; each
     /// Transform overload returns null when its input is null or empty.
     /// </summary>
-    public static class VortalreceiverModelsAdapter
+    public static partial class VortalreceiverModelsAdapter
     {
         public static Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptSearchQueryResultSetDataContract Transform(ReceiptSearchQueryResultSetModel model)
         {

@@ -1,5 +1,4 @@
 using System;
-using System.Data.Entity;
 using System.ServiceModel;
 using System.Transactions;
 using Newtonsoft.Json.Linq;

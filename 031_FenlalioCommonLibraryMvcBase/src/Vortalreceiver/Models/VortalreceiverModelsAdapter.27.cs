@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
     /// <summary>
     /// Models Adapter class.
     /// </summary>
-    public static class VortalreceiverModelsAdapter
+    public static partial class VortalreceiverModelsAdapter
     {
         /// <summary>
         /// Transform a DC to MODEL

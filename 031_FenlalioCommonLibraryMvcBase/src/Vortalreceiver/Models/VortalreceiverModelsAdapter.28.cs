@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models {
     /// directions; every method returns null or the untouched input when the source is null or
     /// empty rather than throwing.
     /// </summary>
-    public static class VortalreceiverModelsAdapter {
+    public static partial class VortalreceiverModelsAdapter {
         #region Update contracts
 
         public static DocumentReceiverUpdateDataContract TransformToUpdate(DocumentReceiverModel model)

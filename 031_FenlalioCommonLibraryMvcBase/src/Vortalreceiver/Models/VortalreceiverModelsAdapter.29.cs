@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
 {
-    public static class VortalreceiverModelsAdapter
+    public static partial class VortalreceiverModelsAdapter
     {
         #region Create
 

@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
     /// Maps receipt attachment contracts into editable models; every value copied is also recorded
     /// as its original, so the copied state counts as unchanged.
     /// </summary>
-    public static class VortalreceiverModelsAdapter
+    public static partial class VortalreceiverModelsAdapter
     {
         public static FenlalioReceiptAttachmentModel Transform(FenlalioReceiptAttachmentModel model, FenlalioReceiptAttachmentUpdateDataContract dc)
         {

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
     /// namespace and their respective, if any, 
     /// Service Contracts
     /// ****************************************************
-    public static class VortalreceiverModelsAdapter
+    public static partial class VortalreceiverModelsAdapter
     {
 
         /// <summary>

@@ -41,84 +41,56 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
     }
 
     /// <summary>
-    /// Sort order of the POT search.
+    /// Sort order of the POT search, as in POTSearchOrderParamDataContract.
     /// </summary>
     public enum POTSearchOrderParamEnum
     {
-        Action,
-        Action_REV,
-        AdditionalInfo,
-        AdditionalInfo_REV,
-        AffectedEntity,
-        AffectedEntity_REV,
-        ByDocIndex_Asc,
-        ByDocIndex_Desc,
-        ByEndTimestamp_Asc,
-        ByEndTimestamp_Desc,
-        ByOperationName_Asc,
-        ByOperationName_Desc,
-        BySpHandle_Asc,
-        BySpHandle_Desc,
-        ByStartTimestamp_Asc,
-        ByStartTimestamp_Desc,
-        ByTotalDuration_Asc,
-        ByTotalDuration_Desc,
-        ByTxConnDuration_Asc,
-        ByTxConnDuration_Desc,
-        ByTxOperationDuration_Asc,
-        ByTxOperationDuration_Desc,
-        ByTxQueryDuration_Asc,
-        ByTxQueryDuration_Desc,
-        ByUor_Asc,
-        ByUor_Desc,
-        ByWorkerThreadEndTimestamp_Asc,
-        ByWorkerThreadEndTimestamp_Desc,
-        ByWorkerThreadId_Asc,
-        ByWorkerThreadId_Desc,
-        ByWorkerThreadStartTimestamp_Asc,
-        ByWorkerThreadStartTimestamp_Desc,
-        ByWorkerThreadTotalDuration_Asc,
-        ByWorkerThreadTotalDuration_Desc,
-        ClassificationItemName,
-        ClassificationItemName_REV,
-        CookieGUID,
-        CookieGUID_REV,
-        EntryDate,
-        EntryDate_REV,
-        EntryOrgUnitName,
-        EntryOrgUnitName_REV,
-        IPAddress,
-        IPAddress_REV,
-        Module,
-        Module_REV,
-        ObjectName,
-        ObjectName_REV,
-        OrgUnitName,
-        OrgUnitName_REV,
-        Result,
-        ResultTypeText,
-        ResultTypeText_REV,
-        Result_REV,
-        UserName,
-        UserName_REV
+        SessionIDASC,
+        SessionIDDESC,
+        CompanyCodeASC,
+        CompanyCodeDESC,
+        UserCodeASC,
+        UserCodeDESC,
+        RemoteHostAddressASC,
+        RemoteHostAddressDESC,
+        FrontEndAddressASC,
+        FrontEndAddressDESC,
+        BackEndAddressASC,
+        BackEndAddressDESC,
+        EventDateASC,
+        EventDateDESC,
+        FailureReasonASC,
+        FailureReasonDESC,
+        ResultTypeASC,
+        ResultTypeDESC,
+        ProcessCodeBuyerSideASC,
+        ProcessCodeBuyerSideDESC,
+        ProcessCodeSupplierSideASC,
+        ProcessCodeSupplierSideDESC,
+        DocumentIdentifierASC,
+        DocumentIdentifierDESC,
+        DocumentTypeASC,
+        DocumentTypeDESC,
+        EventNumberASC,
+        EventNumberDESC
     }
 
     /// <summary>
-    /// Sort order of the POT search (v2).
+    /// Sort order of the POT search (v2), as in POTSearchV2OrderParamDataContract.
     /// </summary>
     public enum POTSearchV2OrderParamEnum
     {
-        OrgUnitName,
-        OrgUnitName_REV
+        EventDateASC,
+        EventDateDESC
     }
 
     /// <summary>
-    /// Sort order of the POT search for grids (v2).
+    /// Sort order of the POT search for grids (v2), as in POTSearchV2ForGridOrderParamDataContract.
     /// </summary>
     public enum POTSearchV2ForGridOrderParamEnum
     {
-        OrgUnitName,
-        OrgUnitName_REV
+        EventDateASC,
+        EventDateDESC
     }
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
     /// <summary>
     /// Controller that enters user in administration mode.
     /// </summary>
-    public abstract class InAdminModeSelectorControllerGenerated: AlneDexMVCControllerBase<InAdminModeSelectorModel>
+    public abstract partial class InAdminModeSelectorControllerGenerated: AlneDexMVCControllerBase<InAdminModeSelectorModel>
         
     {
 		 

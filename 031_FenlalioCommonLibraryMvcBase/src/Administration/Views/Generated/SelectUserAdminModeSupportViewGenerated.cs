@@ -5,6 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Views.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     
     
     /// <summary>

@@ -19,15 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.Services.Community.Contracts.ExceptionHandling;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Performance;
-using AlneDex.Services.Community.Contracts.Mail;
-using AlneDex.Services.Community.Contracts.Translation;
-using AlneDex.Services.Community.Contracts.WebServices;
-using AlneDex.Services.Community.Contracts.License;
-using AlneDex.Services.Community.Contracts.Credit;
-using AlneDex.Services.Community.Contracts.Security;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MetaModels;

@@ -15,12 +15,6 @@ using System.Xml.XPath;
 using System.Web;
 using System.Web.Mvc;
 using System.Runtime.CompilerServices;
-using AlneDex.Services.Community.Contracts.Extensions;
-using AlneDex.Services.Community.Contracts.Models;
-using AlneDex.Services.Community.Contracts.Models.Enums;
-using AlneDex.Services.Marketplace.Contracts.Models;
-using AlneDex.Services.Marketplace.Contracts.Models.Enums;
-using AlneDex.Services.Community.Strings;
 using System.Dynamic;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -18,17 +18,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using NXW.API.Contracts.Community;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Translator.Services.Contracts;
-using TranslatorService = Fenlalio.Translator.Services.Contracts.TranslatorService;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using log4net;
-using AlneDex.API.Contracts.Services.Marketplace;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated;
 

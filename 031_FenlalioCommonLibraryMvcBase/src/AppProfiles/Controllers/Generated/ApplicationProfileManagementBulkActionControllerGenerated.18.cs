@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Web.Mvc;
 using Newtonsoft.Json;
-using AlneDex.Services.Contracts.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -133,7 +133,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
         /// Runs on every load: the controller is always recreated, but the child model is only
         /// built when none is found for the stored key.
         /// </summary>
-        public virtual void LoadModel(Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.InAdminModeSelectorController,
+        public virtual void LoadModel(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInclude<Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.InAdminModeSelectorController,
                                  Fenlalio.CommonLibrary.MvcBase.Administration.Models.InAdminModeSelectorModel,
                                  Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.ApplicationProfileManagementBulkActionModel> includeElement)
         {
@@ -182,7 +182,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
         	includeElement.IncludedController.OnAfterInitializeElements();
         }
 
-        protected virtual void InitIncludeModel(Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.InAdminModeSelectorController,
+        protected virtual void InitIncludeModel(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInclude<Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.InAdminModeSelectorController,
                                  Fenlalio.CommonLibrary.MvcBase.Administration.Models.InAdminModeSelectorModel,
                                  Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.ApplicationProfileManagementBulkActionModel> includeElement)
         { }

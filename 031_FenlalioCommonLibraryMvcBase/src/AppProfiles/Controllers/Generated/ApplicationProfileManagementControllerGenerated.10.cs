@@ -23,8 +23,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
             // by this field, so the field must be null only on the first call.
             if ((this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList == null))
             {
-                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid mvcViewGridRoot;
-                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid resultListGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("CommonLibrary.AppProfiles.ApplicationProfileManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList");
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid mvcViewGridRoot;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid resultListGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("CommonLibrary.AppProfiles.ApplicationProfileManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList");
                 resultListGrid.Controller = this;
                 resultListGrid.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList";
                 // ValueNode is a delegate, so MatchingResult is read each time the grid asks for

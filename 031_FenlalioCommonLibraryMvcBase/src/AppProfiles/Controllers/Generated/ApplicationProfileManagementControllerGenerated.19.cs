@@ -5,9 +5,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.Archive.Client.ReadWrite;
-using AlneDex.Archive.Documents;
-using AlneDex.Services.Community.Contracts.Relations;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Views;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
@@ -23,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using ParametersPersistentHelper = Fenlalio.CommonLibrary.MvcBase.AppProfiles.Helpers.ParametersPersistentHelper;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 {

@@ -1,12 +1,7 @@
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Querybuilder.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Generic;
-using AlneDex.CertificateValidator.Client.WcfClients;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Contracts;
-using AlneDex.CertificateValidator.Contracts.ValidationFlow;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
@@ -16,10 +11,8 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using System.Linq.Dynamic;
 using Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
-using RectificationServiceContract = Fenlalio.CommonLibrary.Services.Contracts.Procedures.Rectification.RectificationServiceContract;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 {

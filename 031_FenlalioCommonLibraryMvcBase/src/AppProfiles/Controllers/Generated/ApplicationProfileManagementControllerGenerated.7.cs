@@ -10,8 +10,6 @@ using Microsoft.CSharp;
 using Microsoft.JScript;
 using AlneDex.Archive.Client;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.Common.Data_Model;
-using AlneDex.Commons.Data;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;

@@ -12,8 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 	/// <summary>
 	/// Generated abstract class for DynamicItemParameterModel 
 	/// </summary>
-	[Serializable]
-	public abstract class DynamicItemParameterModelGenerated : MVCEntityModelBase
+	public abstract partial class DynamicItemParameterModelGenerated : MVCEntityModelBase
 	{
 		#region fields
 
@@ -169,7 +168,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 	/// Generated abstract validator for DynamicItemParameterModel
 	/// </summary>
 	[Serializable]
-	public abstract class DynamicItemParameterModelValidatorGenerated : NodeValidator<DynamicItemParameterModel>
+	public abstract partial class DynamicItemParameterModelValidatorGenerated : NodeValidator<DynamicItemParameterModel>
 	{
 		protected override bool OnValidate(DynamicItemParameterModel node)
 		{
@@ -191,7 +190,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 	/// Generated abstract ValueNode for DynamicItemParameterModel instances
 	/// </summary>
 	[Serializable]
-	public abstract class DynamicItemParameterModelValueNodeGenerated : MVCEntityModelValueNodeBase<DynamicItemParameterModel>
+	public abstract partial class DynamicItemParameterModelValueNodeGenerated : MVCEntityModelValueNodeBase<DynamicItemParameterModel>
 	{
 		#region ctors
 
@@ -213,8 +212,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 	/// <summary>
 	/// Generated abstract NodeCollection class for DynamicItemParameterModel
 	/// </summary>
-	[Serializable]
-	public abstract class DynamicItemParameterModelCollectionGenerated : NodeBase<DynamicItemParameterModel>
+	public abstract partial class DynamicItemParameterModelCollectionGenerated : NodeBase<DynamicItemParameterModel>
 	{
 		#region ctors
 
@@ -230,7 +228,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 	/// Generated ValueNodeCollection class for DynamicItemParameterModelValueNode
 	/// </summary>
 	[Serializable]
-	public abstract class DynamicItemParameterModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<DynamicItemParameterModelValueNode, DynamicItemParameterModel>
+	public abstract partial class DynamicItemParameterModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<DynamicItemParameterModelValueNode, DynamicItemParameterModel>
 	{
 		#region ctors
 

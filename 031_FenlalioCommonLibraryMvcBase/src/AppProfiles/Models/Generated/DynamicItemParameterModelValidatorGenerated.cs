@@ -16,7 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
     /// <summary>
     /// Validator for DynamicItemParameter. It is used to do basic input validation with help of the ASP MVC controller layer.
     /// </summary>
-    [Serializable]
     public abstract partial class DynamicItemParameterModelValidatorGenerated : NodeValidator<DynamicItemParameterModel>
     {
       /// <summary>

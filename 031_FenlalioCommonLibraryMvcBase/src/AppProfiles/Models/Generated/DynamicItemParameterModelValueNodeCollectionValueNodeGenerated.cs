@@ -16,7 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
     /// <summary>
     /// Value node holding a collection of DynamicItemParameterModelValueNode.
     /// </summary>
-    [Serializable]
     public abstract partial class DynamicItemParameterModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<DynamicItemParameterModelValueNode, DynamicItemParameterModel>
     {
     } //Class_End

@@ -14,7 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
     /// <summary>
     /// Value node holding a DynamicItemParameterModel.
     /// </summary>
-    [Serializable]
     public abstract partial class DynamicItemParameterModelValueNodeGenerated : MVCEntityModelValueNodeBase<DynamicItemParameterModel>
     {
         /// <summary>

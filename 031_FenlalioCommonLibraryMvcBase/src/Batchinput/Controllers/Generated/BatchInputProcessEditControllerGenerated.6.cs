@@ -16,8 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using static Fenlalio.CommonLibrary.Helpers.JsonHelper;
     using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers;
-    using RatingControllerSpace = Fenlalio.CommonLibrary.MvcBase.Books.Controllers.BookRating;
-    using BookSpace = Fenlalio.CommonLibrary.MvcBase.Books.Controllers.Book;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
     

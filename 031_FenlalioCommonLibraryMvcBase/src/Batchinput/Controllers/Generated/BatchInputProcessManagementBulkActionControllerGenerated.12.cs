@@ -1,5 +1,4 @@
 using Microsoft.JScript;
-using AlneDex.Services.Marketplace.Contracts.CalloutEntityContracts.AppStore;
 using System;
 using System.Linq;
 using System.Text;

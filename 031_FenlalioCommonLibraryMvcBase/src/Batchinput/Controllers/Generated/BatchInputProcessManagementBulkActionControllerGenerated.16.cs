@@ -30,29 +30,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 	{
 		#region Declarations
 
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
-		protected MVCViewTextBox _txtAllWords2Search;
 
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-		protected MVCViewTextBox _txtName;
 
-		protected MVCViewTextBox _txtDescription;
 
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
-		protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
 
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
 		/// <summary>
 		/// Write only the Title of the Grid to avoid its collapsing.

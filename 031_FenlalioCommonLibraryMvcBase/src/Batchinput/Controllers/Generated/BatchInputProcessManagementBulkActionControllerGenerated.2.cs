@@ -16,13 +16,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
-using AlneDex.Services.Common.Contracts;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CertificateValidator.Client.Exceptions;
-using AlneDex.CertificateValidator.Client.Models;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
-using AlneDex.Archive.Client.Models;
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {
     public abstract partial class BatchInputProcessManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<BatchInputProcessManagementBulkActionModel>

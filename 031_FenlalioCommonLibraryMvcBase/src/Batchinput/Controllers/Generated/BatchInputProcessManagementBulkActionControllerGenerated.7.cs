@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-	public abstract class BatchInputProcessManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<global::Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.BatchInputProcessManagementBulkActionModel>
+	public abstract partial class BatchInputProcessManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<global::Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.BatchInputProcessManagementBulkActionModel>
 	{
 		public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
 		{
@@ -28,7 +28,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 				// The grid binds to Model.MatchingResult through a delegate, so it reads the
 				// current value at render time rather than the value at construction. It allows
 				// selecting several rows at once.
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("CommonLibrary.Batchinput.BatchInputProcessManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList"){ Controller = this, Id = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList", ValueNode = () => Model.MatchingResult, ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1, HelpText = LOC_1051145677, Title = LOC_1051145677, TableCssClass = "FenlalioGrid", IsSelectable = (bool)true, IsMultiSelection = (bool)true};
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("CommonLibrary.Batchinput.BatchInputProcessManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList"){ Controller = this, Id = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList", ValueNode = () => Model.MatchingResult, ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1, HelpText = LOC_1051145677, Title = LOC_1051145677, TableCssClass = "FenlalioGrid", IsSelectable = (bool)true, IsMultiSelection = (bool)true};
 				// Paginators and the paging-style link are only added when a result set exists.
 				// With no result value the grid still gets its columns and row creator but has no
 				// paging controls, since both paginators need the child count and the has-more

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Reflection;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.DTO;
 using Fenlalio.CommonLibrary.Messages;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated

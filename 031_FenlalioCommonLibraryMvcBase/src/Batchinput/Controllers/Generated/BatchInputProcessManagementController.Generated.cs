@@ -16,12 +16,13 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
-using Fenlalio.CommonLibrary.MvcBase.Batchinput.ViewRenderers;using Fenlalio.CommonLibrary.MvcBase.Common.Utilities;using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {

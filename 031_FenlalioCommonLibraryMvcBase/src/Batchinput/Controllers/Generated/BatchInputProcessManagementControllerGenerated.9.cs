@@ -76,25 +76,20 @@ public override string ControllerName {
 
 
 		/// <remarks />
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
 		/// <remarks />
-		protected MVCViewTextBox _txtName;
 
 		/// <remarks />
-		protected MVCViewTextBox _txtDescription;
 
 		/// <remarks />
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 
 		/// <remarks />
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
 		/// <remarks />
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 
 		/// <remarks />
-	        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
 		/// <remarks />
 		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;

@@ -29,7 +29,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 	public abstract partial class BatchInputProcessManagementControllerGenerated : AlneDexMVCManagementControllerBase<BatchInputProcessManagementModel>
 	{ 
 		# region Controller's Metadata
-		private const string AREA_NAME = "Batchinput";
 		private const string CONTROLLER_NAME = "BatchInputProcessManagement";
 		private const string VIEW_NAME = "BatchInputProcessManagement";
 	
@@ -90,11 +89,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
 		protected MVCViewTableRow _tblMainTableTrRowMiddle;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected MVCViewTextBox _txtAllWords2Search;
 		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 		protected MVCViewTextBox _txtName;
 		protected MVCViewTextBox _txtDescription;
@@ -109,7 +105,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
@@ -121,11 +116,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
 		protected MVCViewTableRow _tblMainTableTrRowBottom;

@@ -7,8 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
     /// <summary>
     /// A plain tree node whose children are display models.
     /// </summary>
-    [Serializable]
-    public abstract class BatchInputProcessDisplayModelCollectionGenerated : NodeBase<BatchInputProcessDisplayModel>
+    public abstract partial class BatchInputProcessDisplayModelCollectionGenerated : NodeBase<BatchInputProcessDisplayModel>
     {
     }
 }

@@ -8,8 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
 
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
-    [Serializable]
-    public abstract class BatchInputProcessDisplayModelGenerated : MVCInstanceModelBase
+    public abstract partial class BatchInputProcessDisplayModelGenerated : MVCInstanceModelBase
     {
         /// <summary>
         /// Falls back to Index when no init action was given, and stores that default on first
@@ -47,13 +46,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
             set { _enumCurrentPerspective = value; }
         }
 
-		List<string> availableScreenCodes;
 
-        private BatchInputProcessDisplayPerspectiveEnum? _enumCurrentPerspective = null;
         
         #region BatchInputProcess
         
-        private BatchInputProcessModelValueNode _batchInputProcess;
         public virtual BatchInputProcessModelValueNode BatchInputProcess
         {
             get {return _batchInputProcess;}
@@ -65,7 +61,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
         
         #region BatchInputFile
         
-        private DocumentModelValueNode _batchInputFile;
         public virtual DocumentModelValueNode BatchInputFile
         {
             get {return _batchInputFile;}

@@ -4,8 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
     
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
-    [Serializable]
-    public abstract class BatchInputProcessDisplayModelValidatorGenerated : NodeValidator<BatchInputProcessDisplayModel>
+    public abstract partial class BatchInputProcessDisplayModelValidatorGenerated : NodeValidator<BatchInputProcessDisplayModel>
     {
         /// <summary>
         /// Has no rules of its own and always reports the model as valid.

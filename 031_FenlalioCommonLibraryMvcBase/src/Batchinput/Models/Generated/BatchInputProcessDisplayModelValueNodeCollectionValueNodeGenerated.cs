@@ -8,8 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
     /// A collection node whose items are display model value nodes, each wrapping one display
     /// model.
     /// </summary>
-    [Serializable]
-    public abstract class BatchInputProcessDisplayModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<BatchInputProcessDisplayModelValueNode, BatchInputProcessDisplayModel> 
+    public abstract partial class BatchInputProcessDisplayModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<BatchInputProcessDisplayModelValueNode, BatchInputProcessDisplayModel> 
     {
     }
 }

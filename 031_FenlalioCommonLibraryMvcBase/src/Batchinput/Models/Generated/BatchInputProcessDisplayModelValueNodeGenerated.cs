@@ -4,8 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.Generated
     
     using Fenlalio.CommonLibrary.MvcLib.Models;
     
-    [Serializable]
-    public abstract class BatchInputProcessDisplayModelValueNodeGenerated :  MVCModelValueNodeBase<BatchInputProcessDisplayModel>
+    public abstract partial class BatchInputProcessDisplayModelValueNodeGenerated :  MVCModelValueNodeBase<BatchInputProcessDisplayModel>
     {
         #region Constructors
         /// <summary>

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
     /// CompanyBusinessCardsControllerGenerated
     /// </para>
     /// </summary>
-    public abstract class CompanyBusinessCardsControllerGenerated : global::Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<global::Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.CompanyBusinessCardsModel>
+    public abstract partial class CompanyBusinessCardsControllerGenerated : global::Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<global::Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.CompanyBusinessCardsModel>
     {
         /// <summary>
         /// CompanyBusinessCardsControllerGenerated constructor

@@ -19,7 +19,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 	/// controller and rooted under _tblCardsTableTrCardTdExtra, which must be set before any
 	/// initializer runs.
 	/// </summary>
-	public abstract class CompanyBusinessCardsControllerGenerated : AlneDexMVCControllerBase<CompanyBusinessCardsModel>
+	public abstract partial class CompanyBusinessCardsControllerGenerated : AlneDexMVCControllerBase<CompanyBusinessCardsModel>
 	{
 		protected MVCViewTableCell _tblCardsTableTrCardTdExtra;
 		protected MVCViewSpan _tblCardsTableTrCardTdExtraSpnRecommentations;

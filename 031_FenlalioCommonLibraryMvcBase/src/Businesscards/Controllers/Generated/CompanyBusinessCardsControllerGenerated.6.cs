@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Common;
 using System.Runtime.Caching;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Resources;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

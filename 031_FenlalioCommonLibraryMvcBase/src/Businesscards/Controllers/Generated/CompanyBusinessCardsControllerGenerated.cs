@@ -243,27 +243,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
         /// <summary>
         /// _tblCardsTableTrCardTdExtra - (TableCell)
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblCardsTableTrCardTdExtra;
 
         /// <summary>
         /// _tblCardsTableTrCardTdExtraSpnRecommentations - (Span)
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblCardsTableTrCardTdExtraSpnRecommentations;
 
         /// <summary>
         /// _spnRecommendationsAuxText - (Span)
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnRecommendationsAuxText;
 
         /// <summary>
         /// _spnFiscalYearRevenue - (Span)
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnFiscalYearRevenue;
 
         /// <summary>
         /// _imgexUniversalCompanyIcon - (Image)
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage _imgexUniversalCompanyIcon;
 
         /// <summary>
         /// _imgexPremiumCompanyIcon - (Image)

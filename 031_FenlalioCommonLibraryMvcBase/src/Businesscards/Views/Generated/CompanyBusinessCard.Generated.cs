@@ -4,7 +4,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Views.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Views;
 
-    using Telerik.Web.Mvc.UI;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Extensions;
     using System;

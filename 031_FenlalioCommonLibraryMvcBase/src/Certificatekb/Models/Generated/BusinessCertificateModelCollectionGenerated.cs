@@ -1,6 +1,5 @@
 // ==== BEGIN TEMPLATE: [server]/Models/EntityModelCollectionNodeBase.cs.hbs ====
 using System;
-using System.Json;
 using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;

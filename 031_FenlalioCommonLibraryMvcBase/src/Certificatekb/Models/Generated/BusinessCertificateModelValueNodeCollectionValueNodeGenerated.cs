@@ -1,6 +1,5 @@
 // ==== BEGIN TEMPLATE: [server]/Models/EntityModelValueNodeCollectionValueNodeBase.cs.hbs ====
 using System;
-using System.Json;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Runtime.CompilerServices;

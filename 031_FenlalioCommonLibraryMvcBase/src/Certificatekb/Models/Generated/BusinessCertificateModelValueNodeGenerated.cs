@@ -1,11 +1,9 @@
 // ==== BEGIN TEMPLATE: [server]/Models/EntityModelValueNode.cs.hbs ====
 using System;
-using System.Json;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Security.Permissions;
 using System.Web;
-using Utilities = Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;

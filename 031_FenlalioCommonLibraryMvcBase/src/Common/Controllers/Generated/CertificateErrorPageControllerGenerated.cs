@@ -10,10 +10,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     using MvcLib.TreeModel;
     using MvcLib.Expressions;
     using MvcLib.ViewElements;
-    using MvcLib.ViewElements.Validation;
     using MvcLib.ViewElements.Elements;
     using MvcLib.ViewElements.Triggers;
-    using MvcLib.ViewElements.Binding;
 
 
     /// <summary>Generated base class for the CertificateErrorPage controller.</summary>

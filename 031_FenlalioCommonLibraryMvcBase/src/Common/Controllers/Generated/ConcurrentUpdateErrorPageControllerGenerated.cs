@@ -16,9 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Utilities = Fenlalio.CommonLibrary.Common.Utilities;
-using FenlalioWebNProduction.Controllers;
-using FenlalioWebNProduction.Controllers.Authentication;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 

@@ -17,7 +17,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {
-    public abstract class ContentItemEditControllerGenerated: AlneDexMVCControllerBase<ContentItemEditModel>
+    public abstract partial class ContentItemEditControllerGenerated: AlneDexMVCControllerBase<ContentItemEditModel>
     {
         #region Properties
         public override String ScreenCode

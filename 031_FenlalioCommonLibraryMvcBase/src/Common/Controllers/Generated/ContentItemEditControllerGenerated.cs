@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.Services.Community.Contracts.BusinessLogic;
-using AlneDex.Services.Community.BusinessLogic;
 using AlneDex.Services.Marketplace.Contracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
@@ -94,7 +92,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
         #endregion
         #region ExpressionVariables
 
-        private Int64? _updateId = null;
 
         #endregion
         #endregion
@@ -104,13 +101,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
         protected MVCViewHidden _hdnCustomSkinCss;
         protected MVCViewTable _frmMainFormTblContentTableContentItemDefinition;
         protected MVCViewTableRow _frmMainFormTblContentTableContentItemDefinitionTrRow1;
-        protected MVCViewTableCell _frmMainFormTblContentTableContentItemDefinitionTrRow1TdCell1;
-        protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblContentTableContentItemDefinitionTrRow1TdCell1TbToolBar;
-        protected MVCViewButton _btnSave;
-        protected MVCViewButton _btnUpdateAndBack;
-        protected MVCViewButton _btnSaveAsNew;
-        protected MVCViewButton _frmMainFormTblContentTableContentItemDefinitionTrRow1TdCell1TbToolBarBtnClosePopUp;
-        protected MVCViewLink _frmMainFormTblContentTableContentItemDefinitionTrRow1TdCell1TbToolBarLnkBack;
         protected MVCViewTableRow _trHeaderRow;
         protected MVCViewTableCell _trHeaderRowTdCell1;
         protected MVCViewSpan _spnContentItemDefinitionGen;

@@ -7,10 +7,7 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.Helpers;
 using System.Xml.Serialization;
-using AlneDex.Controllers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Controllers.I18N;
-using CoreCommonModels = Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,7 +20,6 @@ using DataContracts = Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using ControllerContracts = Fenlalio.CommonLibrary.MvcBase.Common.ControllerContracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated 
 {

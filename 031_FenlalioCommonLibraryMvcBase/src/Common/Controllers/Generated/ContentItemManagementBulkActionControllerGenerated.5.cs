@@ -20,8 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Archive.Client;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.Services.Marketplace.Contracts.WCF;
-using AlneDex.Services.Community.Contracts.WCF;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated

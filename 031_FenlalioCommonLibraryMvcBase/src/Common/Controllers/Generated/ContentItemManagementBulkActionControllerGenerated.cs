@@ -1,5 +1,4 @@
 using System;
-using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -12,7 +11,6 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -31,7 +29,6 @@ public abstract partial class ContentItemManagementBulkActionControllerGenerated
   /// <summary>
   /// A null value means no perspective has been chosen for this controller yet.
   /// </summary>
-  private ContentItemManagementBulkActionPerspectiveEnum? _currentPerspective = null;
   protected ViewElementsElements.MVCViewForm _frmMainForm;
   protected ViewElementsElements.MVCViewTable _tblMainTable;
   protected ViewElementsElements.MVCViewTableRow _tblMainTableTrRowTop;
@@ -48,7 +45,6 @@ public abstract partial class ContentItemManagementBulkActionControllerGenerated
             protected ViewElementsElements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle;
         protected ViewElementsElements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
           protected ViewElementsElements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-            protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
               protected ViewElementsElements.MVCViewTextBox _txtAllWords2Search;
               protected ViewElementsElements.MVCViewTextBox _txtAllWords2SearchAdvanced;
               protected ViewElementsElements.MVCViewTextBox _txtName;
@@ -62,8 +58,6 @@ public abstract partial class ContentItemManagementBulkActionControllerGenerated
           protected ViewElementsElements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
         protected ViewElementsElements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
           protected ViewElementsElements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-            protected ViewElementsElements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-            protected ViewElementsElements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
             protected ViewElementsElements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
             protected ViewElementsElements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
             protected ViewElementsElements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
@@ -79,7 +73,7 @@ public abstract partial class ContentItemManagementBulkActionControllerGenerated
         protected ViewElementsElements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
           protected ViewElementsElements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
             protected ViewElementsElements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
-            protected ViewElementsElements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
+            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
             protected ViewElementsElements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         protected ViewElementsElements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
           protected ViewElementsElements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
@@ -142,17 +136,6 @@ public abstract partial class ContentItemManagementBulkActionControllerGenerated
     private string _saveSearchAjaxCode;
     private string _quickSearchAjaxAllWords2Search;
     private bool? _quickSearchAjaxDisplayAdvancedParams;
-    private string _advancedSearchAjaxAllWords2Search;
-    private int? _advancedSearchAjaxPageNumber;
-    private long? _advancedSearchAjaxStartIdx;
-    private long? _advancedSearchAjaxEndIdx;
-    private int? _advancedSearchAjaxCurrentPagingStyle;
-    private bool? _advancedSearchAjaxDisplayAdvancedParams;
-    private ContentItemSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-    private bool? _advancedSearchAjaxSearchExecuted;
-    private string _advancedSearchAjaxName;
-    private string _advancedSearchAjaxDescription;
-    private string _advancedSearchAjaxCode;
 
   protected virtual PerpectiveFoldersEnum? GetPerpectiveFoldersSelectedItem()
   {

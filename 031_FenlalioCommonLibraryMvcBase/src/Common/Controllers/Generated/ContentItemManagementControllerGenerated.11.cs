@@ -3,9 +3,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Services.Core.Contracts.Archive;
-using AlneDex.Services.Core.Contracts.Community.Community;
-using AlneDex.Services.Core.Contracts.Marketplace;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
@@ -22,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.Services.Core.Contracts.Admin.Admin.Status;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated

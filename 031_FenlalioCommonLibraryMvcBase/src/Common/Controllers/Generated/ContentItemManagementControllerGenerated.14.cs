@@ -18,12 +18,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using MenuModuleDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.MenuModuleDataContract;
-using MenuItemDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.MenuItemDataContract;
-using MenuItemEnumDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.MenuItemEnumDataContract;
-using MenuEntryDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.MenuEntryDataContract;
-using ContentItemSearchNotFriendlyOptionEnum = Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchNotFriendlyOptionEnum;
-using ContentItemSearchUseOrEnum = Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchUseOrEnum;
 using ContentItemSearchOrderParamDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract;
 
 

@@ -10,7 +10,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     using System.Xml.XPath;
     using Newtonsoft.Json;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase;

@@ -25,7 +25,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-    using AlneDex.Archive.Common;
     using System.Linq;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Newtonsoft.Json;

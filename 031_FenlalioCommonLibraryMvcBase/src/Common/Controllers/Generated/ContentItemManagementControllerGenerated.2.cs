@@ -22,11 +22,9 @@ namespace  Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
         /// The create trigger uses this area for its redirect, and it has the same value as
         /// AreaName.
         /// </summary>
-        private const string AREA_NAME = "Common";
 
         protected MVCViewForm _frmMainForm;
 
-        protected MVCViewTable _tblMainTable;
         protected MVCViewTableRow _tblMainTableTrRowTop;
         protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
         protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
@@ -35,7 +33,6 @@ namespace  Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
         protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
         protected MVCViewTableRow _tblMainTableTrRowMiddle;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
 
         /// <summary>
         /// Gets the release name - this is arbitrary name, similar with namespace, which will be added for all output keys, in order to provide uniqness in the whole system

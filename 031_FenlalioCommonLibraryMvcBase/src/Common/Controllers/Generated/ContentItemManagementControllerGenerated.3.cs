@@ -16,11 +16,8 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
     public abstract partial class ContentItemManagementControllerGenerated : AlneDexMVCManagementControllerBase<ContentItemManagementModel> {
 		
-		protected MVCViewTableRow _tblMainTableTrRowMiddle;
 		
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 		
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		
 
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
@@ -31,13 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 		
 		protected MVCViewTextBox _txtAllWords2Search;
 		
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 		
-		protected MVCViewTextBox _txtName;
 		
-		protected MVCViewTextBox _txtDescription;
 		
-		protected MVCViewTextBox _txtCode;
 		
 		protected MVCViewButton _btnGoButton;
 		
@@ -55,7 +48,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 		
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 		
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 		
 
 

@@ -16,23 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 
-    using Common_Enumerations = Fenlalio.CommonLibrary.Common.Enumerations;
-    using Common_Classes = Fenlalio.CommonLibrary.Common.Classes;
     using Common_Helpers = Fenlalio.CommonLibrary.Helpers;
-    using MvcLib_DataSource = Fenlalio.CommonLibrary.MvcLib.DataSource;
-    using MvcLib_Diagnostics = Fenlalio.CommonLibrary.MvcLib.Diagnostics;
     using MvcLib_Expressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using MvcLib_Expressions_Extending = Fenlalio.CommonLibrary.MvcLib.Expressions.Extending;
     using MvcLib_Helpers = Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using MvcLib_Utils = Fenlalio.CommonLibrary.MvcLib.Utils;
     using MvcLib_ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using MvcLib_ViewElements_DataSource = Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSource;
     using MvcLib_ViewElements_Elements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using MvcLib_ViewElements_Elements_ToolTip = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ToolTip;
     using MvcLib_ViewElements_Events  = Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using MvcLib_ViewElements_Triggers = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using MvcLib_ViewElements_Utils = Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-    using MvcLib_Contracts = Fenlalio.CommonLibrary.MvcLib.Contracts;
 
     public abstract partial class SystemRequirementsValidatorCommonControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<SystemRequirementsValidatorCommonModel>
     {

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     /// holding one upgrade link. Each element keeps its Controller, Id and ParentElement so it can
     /// be located in the tree.
     /// </summary>
-    public abstract class SystemRequirementsValidatorCommonControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.SystemRequirementsValidatorCommonModel>
+    public abstract partial class SystemRequirementsValidatorCommonControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.SystemRequirementsValidatorCommonModel>
     {
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divBrowserCompatibleVersionsContainer;
 

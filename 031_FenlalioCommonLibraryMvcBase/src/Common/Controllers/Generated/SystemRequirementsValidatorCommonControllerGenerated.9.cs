@@ -8,7 +8,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using RM = Fenlalio.CommonLibrary.MvcLib.Generated.Resources.MvcLibResource;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

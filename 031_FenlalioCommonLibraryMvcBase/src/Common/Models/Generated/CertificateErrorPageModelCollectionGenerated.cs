@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {
 	/// <summary>

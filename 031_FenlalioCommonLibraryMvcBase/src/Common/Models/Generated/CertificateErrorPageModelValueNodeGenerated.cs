@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using RM = Fenlalio.CommonLibrary.Resources.Markups.Common;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {
 	/// <summary>

@@ -2,13 +2,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {
 	using System;
 	using Common;
-	using MvcLib.DataAccess.QueryBuilders;
 	using MvcLib.Models;
-	using MvcLib.MultiLanguage;
 	using MvcLib.TreeModel;
 	using MvcLib.TreeModel.ValueNodes;
-	using Services.Contracts.Common;
-	using Services.Contracts.Common.Generated;
 	
 	/// <summary>
 	/// Entity model with three child value nodes for counter type, counted object type and

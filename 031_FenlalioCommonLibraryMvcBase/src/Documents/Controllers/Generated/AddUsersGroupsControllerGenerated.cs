@@ -145,7 +145,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// <summary>
         /// 
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdResults;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdResults;
         /// <summary>
         /// 
         /// </summary>

@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
     /// <summary>

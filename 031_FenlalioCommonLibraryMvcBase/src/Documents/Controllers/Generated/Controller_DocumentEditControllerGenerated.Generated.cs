@@ -1,4 +1,3 @@
-using dc = NW.Common.DataContracts;
 using System;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;

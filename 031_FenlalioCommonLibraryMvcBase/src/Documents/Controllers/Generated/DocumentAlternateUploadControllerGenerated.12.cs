@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using System.Web.UI;
     using System.Web.UI.WebControls;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.DataContracts;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Common;

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// value is null, or whose collection is empty, is left as it was. The model does not get
         /// cleared or reset to a default for it.
         /// </summary>
-        protected virtual void FillModel(Services.Contracts.Documents.InitDocumentAlternateUploadModelResponseMessage resp)
+        protected virtual void FillModel(Fenlalio.CommonLibrary.Services.Contracts.Documents.InitDocumentAlternateUploadModelResponseMessage resp)
         {
             // Collections need both a non-null value and a Count above zero. So an empty list from
             // the service never overwrites a list already on the model.

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     /// <summary>
     /// Para alterar por favor alterar na CommonLibrary.MvcBase/Documents/Controllers
     /// </summary>
-    public abstract class DocumentAlternateUploadControllerGenerated : AlneDexMVCControllerBase<DocumentAlternateUploadModel>
+    public abstract partial class DocumentAlternateUploadControllerGenerated : AlneDexMVCControllerBase<DocumentAlternateUploadModel>
     {
         
         /// <summary>

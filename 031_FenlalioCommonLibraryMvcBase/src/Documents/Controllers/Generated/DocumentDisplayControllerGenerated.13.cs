@@ -28,7 +28,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     /// cell, div, grid. Each Initialize method creates its element once, then builds and attaches
     /// its child.
     /// </summary>
-    public abstract class DocumentDisplayControllerGenerated : AlneDexMVCControllerBase<DocumentDisplayModel>
+    public abstract partial class DocumentDisplayControllerGenerated : AlneDexMVCControllerBase<DocumentDisplayModel>
     {
         protected MVCViewTableCell _tdCTC1;
         protected MVCViewFieldSet _tdCTC1FdsDocumentUsageFieldSet;

@@ -23,7 +23,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 
-using Resources = Fenlalio.CommonLibrary.Properties.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

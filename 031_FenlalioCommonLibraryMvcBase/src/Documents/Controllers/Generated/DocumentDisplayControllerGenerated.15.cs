@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Archive.Client.DataClients;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;

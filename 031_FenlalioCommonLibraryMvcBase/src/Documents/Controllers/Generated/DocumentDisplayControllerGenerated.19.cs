@@ -9,16 +9,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using CommunityResources = AlneDex.Services.Community.Resources.CommunityResources;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using DocResources = Fenlalio.CommonLibrary.Services.Contracts.Documents.Resources.DocumentsResources;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 //GENERATED USING T4, ANY CHANGES WILL BE LOST! PERFORM INHERITANCE/AUGMENTATION ON PARTIAL CLASSES INSTEAD!
 
 //This file contains action/event callbacks for MVC controller DocumentDisplayController
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
-    public abstract class DocumentDisplayControllerGenerated : AlneDexMVCControllerBase<DocumentDisplayModel>
+    public abstract partial class DocumentDisplayControllerGenerated : AlneDexMVCControllerBase<DocumentDisplayModel>
     {
         #region Backing Fields
 

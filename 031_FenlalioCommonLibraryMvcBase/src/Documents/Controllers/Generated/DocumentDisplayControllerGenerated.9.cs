@@ -17,7 +17,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
     public abstract partial class DocumentDisplayControllerGenerated : AlneDexMVCControllerBase<DocumentDisplayModel>
     {
-protected MVCViewTableCell _tdCTC1;
 protected MVCViewTableRow _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7;
 protected MVCViewLabel _lblUploadDateLabel;
 protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7TdCell2;

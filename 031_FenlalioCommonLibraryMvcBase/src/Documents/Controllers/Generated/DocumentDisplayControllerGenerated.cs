@@ -14,18 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using CommonLibraryResources.Common.Resources;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Common.DataContracts;
-using AlneDex.Services.Marketplace.Common.Constants;
-using AlneDex.Services.Procurement.Contracts.UserManagement.DataContracts;
-using AlneDex.Services.Procurement.Contracts.Documents.DataContracts;
-using AlneDex.Services.Procurement.Contracts.ProcessTemplate.DataContracts;
-using AlneDex.Services.Procurement.Contracts.QueryBuilder.DataContracts;
-using AlneDex.Services.Procurement.Contracts.ReportsGenerator.DataContracts;
-using AlneDex.Services.Procurement.Contracts.ExternalIntegration.DataContracts;
-using AlneDex.Services.Common.Tools;
-using AlneDex.Services.ServiceAgents.Contracts;
 using log4net;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
@@ -455,7 +444,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7.
         /// </summary>
-        protected MVCViewTableRow _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7TdCell1.
@@ -465,82 +453,66 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// <summary>
         /// Controlfield holding the element _lblUploadDateLabel.
         /// </summary>
-        protected MVCViewLabel _lblUploadDateLabel;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7TdCell2.
         /// </summary>
-        protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7TdCell2;
 
         /// <summary>
         /// Controlfield holding the element _dtmbUploadDate.
         /// </summary>
-        protected MVCViewDateTimeBox _dtmbUploadDate;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7TdCell3.
         /// </summary>
-        protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7TdCell3;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentSignatureFieldSet.
         /// </summary>
-        protected MVCViewFieldSet _tdCTC1FdsDocumentSignatureFieldSet;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTable.
         /// </summary>
-        protected MVCViewTable _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTable;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow0.
         /// </summary>
-        protected MVCViewTableRow _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow0;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow0TdCell1.
         /// </summary>
-        protected MVCViewTableCell _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow0TdCell1;
 
         /// <summary>
         /// Controlfield holding the element _divDocumentSignatureMax.
         /// </summary>
-        protected MVCViewDiv _divDocumentSignatureMax;
 
         /// <summary>
         /// Controlfield holding the element _tblDST.
         /// </summary>
-        protected MVCViewTable _tblDST;
 
         /// <summary>
         /// Controlfield holding the element _trDSTRNS.
         /// </summary>
-        protected MVCViewTableRow _trDSTRNS;
 
         /// <summary>
         /// Controlfield holding the element _tdDSTCNS.
         /// </summary>
-        protected MVCViewTableCell _tdDSTCNS;
 
         /// <summary>
         /// Controlfield holding the element _imgImageIsSigned.
         /// </summary>
-        protected MVCViewImage _imgImageIsSigned;
 
         /// <summary>
         /// Controlfield holding the element _tdDSTCNSLitSpacer1.
         /// </summary>
-        protected MVCViewLiteral _tdDSTCNSLitSpacer1;
 
         /// <summary>
         /// Controlfield holding the element _lblImageIsSignedText.
         /// </summary>
-        protected MVCViewLabel _lblImageIsSignedText;
 
         /// <summary>
         /// Controlfield holding the element _trDSTRES.
         /// </summary>
-        protected MVCViewTableRow _trDSTRES;
 
         /// <summary>
         /// Controlfield holding the element _tdDSTCES.
@@ -565,7 +537,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// <summary>
         /// Controlfield holding the element _tblDSTTrSGR.
         /// </summary>
-        protected MVCViewTableRow _tblDSTTrSGR;
 
         /// <summary>
         /// Controlfield holding the element _tblDSTTrSGRTdSGC.
@@ -580,32 +551,26 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentUsageFieldSet.
         /// </summary>
-        protected MVCViewFieldSet _tdCTC1FdsDocumentUsageFieldSet;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentUsageFieldSetTblDocumentUsageTable.
         /// </summary>
-        protected MVCViewTable _tdCTC1FdsDocumentUsageFieldSetTblDocumentUsageTable;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentUsageFieldSetTblDocumentUsageTableTrRow0.
         /// </summary>
-        protected MVCViewTableRow _tdCTC1FdsDocumentUsageFieldSetTblDocumentUsageTableTrRow0;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentUsageFieldSetTblDocumentUsageTableTrRow0TdCell1.
         /// </summary>
-        protected MVCViewTableCell _tdCTC1FdsDocumentUsageFieldSetTblDocumentUsageTableTrRow0TdCell1;
 
         /// <summary>
         /// Controlfield holding the element _divDocumentUsageMax.
         /// </summary>
-        protected MVCViewDiv _divDocumentUsageMax;
 
         /// <summary>
         /// Controlfield holding the element _grdDocumentUsageGrid.
         /// </summary>
-        protected MVCViewGrid _grdDocumentUsageGrid;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocAccessSettingsFieldSet.
@@ -735,18 +700,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         private string _indexParentUniqueIdentifier;
         private bool? _indexCheckTimestampBalance;
         private string _indexMarket;
-        private bool? _indexUploadedByBuyerSide;
-        private string _indexDocumentUploadedByUserCode;
-        private long? _detailId;
-        private string _detailProcessCodeBuyer;
-        private string _detailProcessCodeSupplier;
-        private string _detailDocumentUploadedByUserCode;
         private string _detailParentUniqueIdentifier;
         private bool? _detailCheckTimestampBalance;
         private string _detailMarket;
-        private bool? _detailShowDownloadDocument;
-        private bool? _detailUploadedByBuyerSide;
-        private bool? _detailInCommunity;
 
         /// <summary>
         /// Cached list of screen codes available for the breadcrumb.

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using AlneDex.CertificateValidator.Data;
 
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

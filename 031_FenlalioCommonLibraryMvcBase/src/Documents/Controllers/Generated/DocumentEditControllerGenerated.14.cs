@@ -14,7 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.Archive.Contracts.Entities.ProjectManagement;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 

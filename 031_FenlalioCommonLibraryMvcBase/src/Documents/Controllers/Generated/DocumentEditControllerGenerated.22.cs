@@ -27,7 +27,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     /// Internal method, run the after meta action, and record credit use only if the action
     /// succeeded.
     /// </summary>
-    public abstract class DocumentEditControllerGenerated : AlneDexMVCControllerBase<DocumentEditModel>
+    public abstract partial class DocumentEditControllerGenerated : AlneDexMVCControllerBase<DocumentEditModel>
 	{
         #region Index Bound Arguments Properties
         

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Newtonsoft.Json;
 using System.Linq;
-using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Marketplace.Contracts.Documents;
-using AlneDex.Services.Marketplace.Contracts.Messages.Documents;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -21,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CertificateValidator.Contracts;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -15,7 +15,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
 	public abstract partial class DocumentEditControllerGenerated : AlneDexMVCControllerBase<DocumentEditModel>
 	{
-		protected MVCViewTableCell _tdCTC1;
 		protected MVCViewFieldSet _tdCTC1FdsDocumentIdentificationFieldSet;
 		protected MVCViewTable _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTable;
 		protected MVCViewTableRow _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow0;

@@ -9,14 +9,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services;
-using AlneDex.Services.Common;
-using AlneDex.Services.Common.Constraints;
-using AlneDex.Services.Common.Sorting;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using MVCControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
-using UserContext = Fenlalio.CommonLibrary.MvcLib.Services.UserContext;
-using AlneDex.Services.Marketplace.Contracts.Entities.MetaModels;
 using Fenlalio.Translator.Services.Contracts;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

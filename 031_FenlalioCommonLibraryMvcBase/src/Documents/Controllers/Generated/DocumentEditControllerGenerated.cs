@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 //// AUTO GENERATED - Do not edit
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
@@ -16,7 +17,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		private const string AREA_NAME = "Documents";
 		private const string CONTROLLER_NAME = "DocumentEdit";
 		private const string VIEW_NAME = "DocumentEdit";
-		private DocumentEditPerspectiveEnum? _currentPerspective = null;
 		
 		// View Elements
 		protected MVCViewForm _frmMainForm;
@@ -39,22 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		protected MVCViewTable _tblContentTable;
 		protected MVCViewTableRow _trCTR1;
 		protected MVCViewTableCell _tdCTC1;
-		protected MVCViewFieldSet _tdCTC1FdsDocumentIdentificationFieldSet;
-		protected MVCViewTable _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTable;
-		protected MVCViewTableRow _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow0;
-		protected MVCViewTableCell _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow0TdCell1;
-		protected MVCViewLabel _lblFileIDLabel;
-		protected MVCViewTableCell _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow0TdCell2;
-		protected MVCViewTextBox _txtFileID;
-		protected MVCViewTableCell _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow0TdCell3;
-		protected MVCViewTableRow _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow1;
-		protected MVCViewTableCell _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow1TdCell1;
-		protected MVCViewLabel _lblKeyLocationLabel;
-		protected MVCViewTableCell _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow1TdCell2;
-		protected MVCViewTextBox _txtKeyLocation;
-		protected MVCViewTableCell _tdCTC1FdsDocumentIdentificationFieldSetTblDocumentIdentificationTableTrRow1TdCell3;
 		protected MVCViewFieldSet _tdCTC1FdsDocumentInformationFieldSet;
-		protected MVCViewTable _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTable;
 		protected MVCViewTableRow _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow0;
 		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow0TdCell1;
 		protected MVCViewLabel _lblDocClassifLookupLabel;
@@ -83,24 +68,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow3TdCell2;
 		protected MVCViewTextBox _txtName;
 		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow3TdCell3;
-		protected MVCViewTableRow _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow4;
-		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow4TdCell1;
-		protected MVCViewLabel _lblSizeLabel;
-		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow4TdCell2;
-		protected MVCViewTextBox _txtSize;
-		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow4TdCell3;
-		protected MVCViewTableRow _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow5;
-		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow5TdCell1;
-		protected MVCViewLabel _lblStatusLabel;
-		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow5TdCell2;
-		protected MVCViewTextBox _txtStatus;
-		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow5TdCell3;
-		protected MVCViewTableRow _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow6;
-		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow6TdCell1;
-		protected MVCViewLabel _lblUploadedByLabel;
-		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow6TdCell2;
 		protected MVCViewTextBox _txtUploadedBy;
-		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow6TdCell3;
 		protected MVCViewTableRow _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7;
 		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7TdCell1;
 		protected MVCViewLabel _lblUploadDateLabel;
@@ -108,7 +76,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		protected MVCViewDateTimeBox _dtmbUploadDate;
 		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow7TdCell3;
 		protected MVCViewFieldSet _tdCTC1FdsDocumentSignatureFieldSet;
-		protected MVCViewTable _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTable;
 		protected MVCViewTableRow _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow0;
 		protected MVCViewTableCell _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow0TdCell1;
 		protected MVCViewDiv _divDocumentSignatureMax;
@@ -174,17 +141,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		protected MVCViewHidden _hdnUploadButton;
 		protected MVCViewHidden _hdnSignatureChain;
 		protected MVCViewHidden _hdnGetPDFHashButton;
-		protected MVCViewTableRow _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow2;
-		protected MVCViewTableCell _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow2TdCell1;
-		protected MVCViewTableCell _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow2TdCell2;
-		protected MVCViewSignAndUploadApplet _suappsignAndUploadApplet;
-		protected MVCViewTableCell _tdCTC1FdsDocumentSignatureFieldSetTblDocumentSignatureTableTrRow2TdCell3;
-		protected MVCViewFieldSet _tdCTC1FdsDocumentUsageFieldSet;
-		protected MVCViewTable _tdCTC1FdsDocumentUsageFieldSetTblDocumentUsageTable;
-		protected MVCViewTableRow _tdCTC1FdsDocumentUsageFieldSetTblDocumentUsageTableTrRow0;
-		protected MVCViewTableCell _tdCTC1FdsDocumentUsageFieldSetTblDocumentUsageTableTrRow0TdCell1;
-		protected MVCViewDiv _divDocumentUsageMax;
-		protected MVCViewGrid _grdDocumentUsageGrid;
 		protected MVCViewFieldSet _tdCTC1FdsDocAccessSettingsFieldSet;
 		protected MVCViewTable _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTable;
 		protected MVCViewTableRow _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow0;
@@ -227,16 +183,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		protected MVCViewSpan _spnTimestampBalanceErrorDialogContent;
 		
 		// Index Parameters
-		private long? _indexId;
-		private bool? _indexInCommunity;
-		private string _indexParentUniqueIdentifier;
-		private bool? _indexCheckTimestampBalance;
-		private string _indexMarket;
 		
 		// Save parameters
-		private string _saveFileDescription;
-		private string _saveDocClassifDesc;
-		private string _saveDocClassifUI;
 		
 		private List<string> availableScreenCodes = new List<string> {
 		};

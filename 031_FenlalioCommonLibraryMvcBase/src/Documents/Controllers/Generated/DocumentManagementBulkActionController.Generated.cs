@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using CSL = global::Fenlalio.CommonLibrary.Languages.Strings.GeneratedLanguageStrings;
 
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;             
 

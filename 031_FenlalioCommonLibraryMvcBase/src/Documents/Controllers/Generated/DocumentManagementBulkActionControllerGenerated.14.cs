@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.OperationData.Documents;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
@@ -14,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.MasterData;
 using Fenlalio.CommonLibrary.Common;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -18,24 +18,16 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Content;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.Services.Marketplace.Contracts.Reminders;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
-using AlneDex.Services.Community.Contracts.Templates;
-using AlneDex.Services.Community.Contracts.Templates.Grid;
-using AlneDex.Services.Community.Contracts.Templates.GridParamsModels;
-using AlneDex.Services.Community.Contracts.DocumentsIndexed.Models;
-using AlneDex.Services.Community.Contracts.Documents.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Documents;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Views.Generated;
 
 
 using proxyNamespace = Fenlalio.CommonLibrary.DocumentsManager;
-using modelNamespace = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentManagement;
 using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Models;
-using Models = AlneDex.Services.Community.Contracts.Models;
-using AxModels = AlneDex.Services.Marketplace.Contracts.Models;
 
 // ReSharper disable once CheckNamespace
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated

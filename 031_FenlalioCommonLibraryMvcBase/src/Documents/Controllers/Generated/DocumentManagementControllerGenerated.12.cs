@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using MVCMessageBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCMessageBox;
 
 #pragma warning disable 1591
 

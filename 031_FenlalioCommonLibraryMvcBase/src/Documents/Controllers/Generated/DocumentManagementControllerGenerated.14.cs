@@ -21,52 +21,41 @@ using Fenlalio.CommonLibrary.Services;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
-    public abstract class DocumentManagementControllerGenerated : AlneDexMVCManagementControllerBase<DocumentManagementModel>
+    public abstract partial class DocumentManagementControllerGenerated : AlneDexMVCManagementControllerBase<DocumentManagementModel>
     {
         private const string AREA_NAME = "Documents";
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         /// <summary>
         /// File id
         /// </summary>
-        protected MVCViewTextBox _txtFileId;
         /// <summary>
         /// Property link the value returned by the control
         /// </summary>
-        protected MVCViewHidden _hdnDocClassificationUIHidden;
         /// <summary>
         /// This holds the display text paired with the hidden classification value, and both are
         /// posted on the paging-style click.
         /// </summary>
-        protected MVCViewTextBox _txtDocClassificationUIText;
         /// <summary>
         /// Description from file
         /// </summary>
-        protected MVCViewTextBox _txtDescription;
         /// <summary>
         /// Name of file
         /// </summary>
-        protected MVCViewTextBox _txtName;
         /// <summary>
         /// Is signed by user
         /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgIsSigned;
         /// <summary>
         /// Name of user to find
         /// </summary>
-        protected MVCViewTextBox _txtUserCode;
         /// <summary>
         /// Name of owner to find
         /// </summary>
-        protected MVCViewTextBox _txtOwnerCode;
         /// <summary>
         /// Type of owner to find
         /// </summary>
-        protected MVCViewTextBox _txtOwnerType;
 
         /// <summary>
         /// Result List
         /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
         /// <summary>
         /// Change paging style

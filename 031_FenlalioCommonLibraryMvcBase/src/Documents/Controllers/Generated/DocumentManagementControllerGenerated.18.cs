@@ -21,13 +21,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     {
         #region Private Fields & Constants
 
-        private const String AREA_NAME = "Documents";
 
         #endregion
 
         #region Protected Fields
 
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
         protected MVCViewTableRow _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
         protected MVCViewLink _lnkLastModifiedPerspectiveBoxLink;
         protected MVCViewLink _lnkAllPerspectiveBoxLink;

@@ -11,10 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
 using System.Web.Mvc.Html;
-using AlneDex.Services.StoredDocument;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using AlneDex.Services.LocalDataSearch.MetaModels;
-using AlneDex.Services.LocalDataSearch;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -27,7 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     /// folder's search arguments into the advanced search form, and finds a folder by name and
     /// code.
     /// </summary>
-    public abstract class DocumentManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentManagementModel>
+    public abstract partial class DocumentManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentManagementModel>
     {
         #region Properties
 

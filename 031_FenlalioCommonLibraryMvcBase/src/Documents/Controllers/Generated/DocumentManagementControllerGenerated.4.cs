@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using X = Fenlalio.CommonLibrary.DataFiltering.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;

@@ -20,10 +20,9 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
-	public abstract class DocumentManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<DocumentManagementModel>
+	public abstract partial class DocumentManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<DocumentManagementModel>
 	{
         private const string AREA_NAME = "Documents";
-        protected MVCViewTextBox _txtAllWords2Search;
         protected MVCViewTextBox _txtOwnerType;
         protected MVCViewButton _btnGoButton;
 

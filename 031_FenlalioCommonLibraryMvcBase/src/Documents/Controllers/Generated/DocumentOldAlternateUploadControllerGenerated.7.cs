@@ -15,7 +15,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Routing;
     
-    using MVCControllerModelReferenceAttribute = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerModelReferenceAttribute;
 
     public abstract partial class DocumentOldAlternateUploadControllerGenerated : AlneDexMVCControllerBase<DocumentOldAlternateUploadModel>
     {

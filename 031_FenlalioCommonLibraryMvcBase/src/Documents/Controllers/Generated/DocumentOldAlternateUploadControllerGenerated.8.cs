@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CertificateValidator.Client.Mvc;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;

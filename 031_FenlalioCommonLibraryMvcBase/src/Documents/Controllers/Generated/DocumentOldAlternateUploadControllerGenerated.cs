@@ -129,16 +129,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		protected MVCViewSpan _spnFileUploadBestPracticesGen;
 		protected MVCViewTableRow _frmMainFormTblMainTableTrFER3;
 		protected MVCViewTableCell _tdBPracticesList;
-		protected MVCViewDiv _divBlacklist;
-		protected MVCViewDiv _divBlacklistHeader;
-		protected MVCViewTable _divBlacklistHeaderTblUBCT;
-		protected MVCViewTableRow _divBlacklistHeaderTblUBCTTrUBCR1;
-		protected MVCViewTableCell _divBlacklistHeaderTblUBCTTrUBCR1TdUBCC1;
-		protected MVCViewLabel _lblFileExtensionBlacklistGen;
-		protected MVCViewTableCell _divBlacklistHeaderTblUBCTTrUBCR1TdUBCC2;
-		protected MVCViewImage _imgUBCCloseP2Gen;
-		protected MVCViewTable _divBlacklistTblBLRPTbl;
-		protected MVCViewRepeater _divBlacklistTblBLRPTblRptBLRP;
 		#region Properties
 		/// <summary>
 		/// Index settings for the stored document; nothing in this part of the class reads them, so

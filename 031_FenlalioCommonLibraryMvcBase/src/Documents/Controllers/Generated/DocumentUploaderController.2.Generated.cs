@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     /// 
     /// This class is generated and will always be overwritten when generating code. Don't change this.
     /// </summary>
-    public abstract class DocumentUploaderControllerGenerated : AlneDexMVCControllerBase<DocumentUploaderModel>
+    public abstract partial class DocumentUploaderControllerGenerated : AlneDexMVCControllerBase<DocumentUploaderModel>
     {
         #region Fields
         /// <summary>

@@ -2,11 +2,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
     using System.Collections.Generic;
     using System.Web.Mvc;
-	using AlneDex.Services.Community.Client;
     using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Microsoft.Practices.Unity;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;

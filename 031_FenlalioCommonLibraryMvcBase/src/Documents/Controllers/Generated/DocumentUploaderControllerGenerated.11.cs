@@ -3,9 +3,7 @@ using System.Web.Security;
 using System.Security.Cryptography.X509Certificates;
 
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CertificateValidator.Client.Controllers;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Services;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

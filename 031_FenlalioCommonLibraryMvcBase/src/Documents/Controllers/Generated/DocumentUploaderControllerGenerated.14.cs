@@ -17,7 +17,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
     /// </summary>
     public abstract partial class DocumentUploaderControllerGenerated
         : AlneDexMVCControllerBase<DocumentUploaderModel> {
-        private const string AREA_NAME = "Documents";
 
 
 

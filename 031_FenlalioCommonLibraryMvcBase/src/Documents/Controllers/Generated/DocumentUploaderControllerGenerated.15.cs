@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 	/// This is a automatically generated class! Manual changes may be lost!
 	///	ALL elements must have ids assigned to them. Otherwise MVC Lib can not handle it.
     ///	</remarks>
-    public abstract class DocumentUploaderControllerGenerated : AlneDexMVCControllerBase <DocumentUploaderModel>
+    public abstract partial class DocumentUploaderControllerGenerated : AlneDexMVCControllerBase <DocumentUploaderModel>
     {
 		/// <summary>
 		/// Shared by AreaName and the download trigger so both use the same area.

@@ -15,10 +15,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     /// <summary>
     /// Represents a base class for document multiu pload views 
     /// </summary>
-    public abstract class DocumentUploaderControllerGenerated : AlneDexMVCControllerBase<DocumentUploaderModel>
+    public abstract partial class DocumentUploaderControllerGenerated : AlneDexMVCControllerBase<DocumentUploaderModel>
     {  
          
-        protected MVCViewTable _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiSignature;
 
         protected MVCViewTableRow _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiSignatureTrMSR2;
         

@@ -4,8 +4,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
 	using System.Collections.Generic;
 
-    using AlneDex.Services.Archive.Implementation;
-    using AlneDex.Services.Archive.Types;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib;
 
@@ -17,10 +15,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using AlneDex.Services.Marketplace.Implementation;
-	using AlneDex.Services.Marketplace.Types;
-	using AlneDex.Services.Community.Implementation;
-	using AlneDex.Services.Community.Types;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 	#region AbstractControllers

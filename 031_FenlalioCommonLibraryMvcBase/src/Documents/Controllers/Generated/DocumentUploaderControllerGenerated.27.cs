@@ -1,9 +1,7 @@
 using System.IO;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Services.Community.Client;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Client;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -16,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.Translator.Services.Contracts;
 
-using SaveResultEnum = AlneDex.Services.Community.Contracts.SaveResultEnum;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -1,7 +1,6 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
-using AlneDex.Certificate;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -14,9 +13,6 @@ using System.Web.Routing;
 using System.Web.Mvc;
 using System.Text;
 using System.Linq;
-using AlneDex.Integration;
-using AlneDex.CommunityServices.WebOperations.CategoriesManager;
-using AlneDex.CommunityServices.WebOperations.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 	public abstract partial class DocumentUploaderControllerGenerated : AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel>

@@ -1,4 +1,3 @@
-using AlneDex.CertificateValidator.Contracts;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Web.Mvc;
-using AlneDex.ConnectionManager.Client;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -9,13 +8,8 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using AlneDex.Contracts;
-using AlneDex.Contracts.Messages;
 using AlneDex.Archive.Client;
-using AlneDex.Services.Marketplace.Client;
-using AlneDex.Services.Marketplace.Contracts.Contracts;
 using System.Web.Configuration;
-using AlneDex.Services.Marketplace.Contracts.Enum;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -15,23 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using static Fenlalio.CommonLibrary.Contracts.UserData.UserDataServiceEnums;
-    using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommunityManager.CommunityManagerServiceHelper;
-    using static Fenlalio.CommonLibrary.MvcBase.Helpers.MVCBaseOJIESHelper;
-    using static Fenlalio.CommonLibrary.MvcBase.Helpers.TendersManager.TenderManagerServiceHelper;
-    using static Fenlalio.CommonLibrary.Documents.DocumentManager;
-    using static Fenlalio.CommonLibrary.Helpers.SolrQueryHelper;
-    using static Fenlalio.CommonLibrary.MvcBase.Helpers.Community.CommunityHelper;
-    using static Fenlalio.CommonLibrary.MvcBase.Helpers.UserData.UserDataHelper;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using AlneDex.Services.Marketplace.Contracts.DocumentUploader;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using System.Linq.Expressions;
     using System.Xml.Serialization;
     using System.Configuration;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using static Fenlalio.CommonLibrary.Configuration.Configuration;
     
     /// <summary>
     /// Provides support methods for DocumentUploader methods and actions.

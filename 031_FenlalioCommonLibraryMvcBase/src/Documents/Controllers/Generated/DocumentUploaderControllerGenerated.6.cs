@@ -14,11 +14,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
     /// Abstract base that builds the view elements of the document upload page; the grid is created
     /// once per controller instance and cached in _grdMultipleFilesGrid.
     /// </summary>
-    public abstract class DocumentUploaderControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel> {
+    public abstract partial class DocumentUploaderControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel> {
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiTrMUR2TdMUC3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdMultipleFilesGrid;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdMultipleFilesGrid;
         
         public virtual void InitializeMultipleFilesGridElement() {
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper stringValueWrapper;
@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
             
             Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier grdFileNode;
             
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdMultipleFilesGrid_New;
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdMultipleFilesGrid_New;
             // Lazy guard: every element below is built only on the first call, so calling the
             // method again leaves the existing grid, its header columns and its row creator
             // untouched. Setting the field to null forces a full rebuild.
@@ -48,7 +48,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
                 DocumentUploaderControllerGenerated _documentuploadercontrollergenerated_CurrentInstance = this;
                 
 #line 23 "../../Collection/AspxCodedUI/DocumentUploader.aspx" 
-                _grdMultipleFilesGrid_New = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("CommonLibrary.Documents.DocumentUploader.grdMultipleFilesGrid");
+                _grdMultipleFilesGrid_New = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("CommonLibrary.Documents.DocumentUploader.grdMultipleFilesGrid");
 
 #line default
 #line hidden

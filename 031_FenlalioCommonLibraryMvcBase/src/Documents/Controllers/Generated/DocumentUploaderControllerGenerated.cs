@@ -26,7 +26,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// Nullable, so "no perspective set" can be told apart from any enum value. Readers must
         /// check HasValue before using it.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderPerspectiveEnum? _currentPerspective;
 
         #endregion
 
@@ -36,7 +35,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// Nullable for the same reason as the perspective: null means no init action is recorded.
         /// It must be checked before use.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderInitActionEnum? _currentInitAction;
 
         #endregion
         
@@ -114,9 +112,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
         protected MVCViewTableRow _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiTrMUR2;
 
-        protected MVCViewTableCell _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiTrMUR2TdMUC3;
 
-        protected MVCViewGrid _grdMultipleFilesGrid;
 
         protected MVCViewTableRow _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiTrMUR3;
 
@@ -154,15 +150,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
         protected MVCViewLabel _lblDocClassificationLabel;
 
-        protected MVCViewTableCell _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblSUTrDCRowTdDCCell2;
 
-        protected MVCViewLookup _lkpDocClassifLookup;
 
-        protected MVCViewHidden _hdnDocClassifLookupHidden;
 
-        protected MVCViewTextBox _txtDocClassifLookupText;
 
-        protected MVCViewButton _btnDocClassifLookupButton;
 
         protected MVCViewSpan spnDocClassifSpan;
 
@@ -206,25 +197,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
         protected MVCViewTable _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiSignature;
 
-        protected MVCViewTableRow _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiSignatureTrMSR1;
 
-        protected MVCViewTableCell _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiSignatureTrMSR1TdMSC1;
 
-        protected MVCViewGrid _grdMultipleSFilesGrid;
 
-        protected MVCViewTableRow _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiSignatureTrMSR2;
 
-        protected MVCViewTableCell _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiSignatureTrMSR2TdMSC2;
 
-        protected MVCViewSpan _spnTotalFiles1Gen;
 
-        protected MVCViewSpan _spnTotalSFilesValue;
 
-        protected MVCViewTableCell _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiSignatureTrMSR2TdMSC3;
 
-        protected MVCViewSpan _spnTotalSize1Gen;
 
-        protected MVCViewSpan _spnTotalSSizeValue;
 
         protected MVCViewTable _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblSSignature;
 
@@ -525,31 +506,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// mode's values never overwrite another's. The boolean inputs are nullable, so null is a
         /// third state apart from false, and readers must not treat it as false without meaning to.
         /// </summary>
-        private bool? _indexSaveToCompanyDocs;
 
         /// <summary>
         /// The array inputs start out null, not empty. Code that reads them must handle null before
         /// taking a length or looping over them.
         /// </summary>
-        private string[] _indexCustomOwnerCodes;
 
-        private string[] _indexCustomOwnerTypes;
 
-        private string _indexSignatureType;
 
-        private bool? _indexIsAsync;
 
-        private string _indexStorageType;
 
-        private bool? _indexHideXML;
 
-        private string _indexFileTypesToFilter;
 
-        private string _indexParentUniqueIdentifier;
 
-        private bool? _indexCheckTimestampBalance;
 
-        private string _indexMarket;
         
         #endregion
         
@@ -661,27 +631,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         
         #region SINGLESIGNATURE INPUT VARIABLES
         
-        private long[] _singleSignatureDocumentIds;
 
-        private bool? _singleSignatureSaveToCompanyDocs;
 
-        private string[] _singleSignatureCustomOwnerCodes;
 
-        private string[] _singleSignatureCustomOwnerTypes;
 
-        private string _singleSignatureSignatureType;
 
-        private string _singleSignatureStorageType;
 
-        private bool? _singleSignatureHideXML;
 
-        private string _singleSignatureFileTypesToFilter;
 
-        private string _singleSignatureParentUniqueIdentifier;
 
-        private bool? _singleSignatureCheckTimestampBalance;
 
-        private string _singleSignatureMarket;
         
         #endregion
         
@@ -692,79 +651,46 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// not as arrays like the other signature modes. Any code that treats all modes alike has
         /// to convert between the two shapes.
         /// </summary>
-        private string _multiSignatureInclude2DocumentIds;
 
-        private bool? _multiSignatureInclude2SaveToCompanyDocs;
 
-        private string _multiSignatureInclude2CustomOwnerCodes;
 
-        private string _multiSignatureInclude2CustomOwnerTypes;
 
-        private string _multiSignatureInclude2SignatureType;
 
-        private string _multiSignatureInclude2StorageType;
 
-        private bool? _multiSignatureInclude2HideXML;
 
-        private string _multiSignatureInclude2FileTypesToFilter;
 
-        private string _multiSignatureInclude2ParentUniqueIdentifier;
 
-        private bool? _multiSignatureInclude2CheckTimestampBalance;
 
-        private string _multiSignatureInclude2Market;
         
         #endregion
         
         #region MULTISIGNATUREINCLUDE INPUT VARIABLES
         
-        private long[] _multiSignatureIncludeDocumentIds;
 
-        private bool? _multiSignatureIncludeSaveToCompanyDocs;
 
-        private string[] _multiSignatureIncludeCustomOwnerCodes;
 
-        private string[] _multiSignatureIncludeCustomOwnerTypes;
 
-        private string _multiSignatureIncludeSignatureType;
 
-        private string _multiSignatureIncludeStorageType;
 
-        private bool? _multiSignatureIncludeHideXML;
 
-        private string _multiSignatureIncludeFileTypesToFilter;
 
-        private string _multiSignatureIncludeParentUniqueIdentifier;
 
-        private bool? _multiSignatureIncludeCheckTimestampBalance;
 
-        private string _multiSignatureIncludeMarket;
         
         #endregion
         
         #region SINGLESIGNATUREINCLUDE INPUT VARIABLES
         
-        private long[] _singleSignatureIncludeDocumentIds;
 
-        private bool? _singleSignatureIncludeSaveToCompanyDocs;
 
-        private string[] _singleSignatureIncludeCustomOwnerCodes;
 
-        private string[] _singleSignatureIncludeCustomOwnerTypes;
 
-        private string _singleSignatureIncludeSignatureType;
 
-        private string _singleSignatureIncludeStorageType;
 
-        private bool? _singleSignatureIncludeHideXML;
 
-        private string _singleSignatureIncludeFileTypesToFilter;
 
-        private string _singleSignatureIncludeParentUniqueIdentifier;
 
-        private bool? _singleSignatureIncludeCheckTimestampBalance;
 
-        private string _singleSignatureIncludeMarket;
         
         #endregion
         

@@ -267,7 +267,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             if (_grdUsersGroupsGrid == null)
             {
                 StringValueWrapper _grdUsersGroupsGridText = new StringValueWrapper("");
-                _grdUsersGroupsGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("CommonLibrary.Documents.EditUsersUsersGroupsBusinessUnits.grdUsersGroupsGrid")
+                _grdUsersGroupsGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("CommonLibrary.Documents.EditUsersUsersGroupsBusinessUnits.grdUsersGroupsGrid")
                 {
                     Controller = this,
                     Id = "grdUsersGroupsGrid",

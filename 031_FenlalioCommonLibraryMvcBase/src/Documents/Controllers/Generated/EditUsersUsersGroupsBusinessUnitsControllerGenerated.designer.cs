@@ -4,15 +4,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
     public abstract partial class EditUsersUsersGroupsBusinessUnitsControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.EditUsersUsersGroupsBusinessUnitsModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblRenderElementTrRow1TdCell1TblMainTableTrUsersRowTdCell1TblUsersTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblRenderElementTrRow1TdCell1TblMainTableTrUsersRowTdCell1TblUsersTableTrUsersRow2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblRenderElementTrRow1TdCell1TblMainTableTrUsersRowTdCell1TblUsersTableTrUsersRow2TdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdUsersGrid;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddUsers;
         
         /// <summary>
         /// The controller area name
@@ -77,7 +72,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         {
             if (_grdUsersGrid == null) {
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper _valueWrapperHelp = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-                _grdUsersGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("CommonLibrary.Documents.EditUsersUsersGroupsBusinessUnits.grdUsersGrid");
+                _grdUsersGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("CommonLibrary.Documents.EditUsersUsersGroupsBusinessUnits.grdUsersGrid");
                 _grdUsersGrid.Controller = this;
                 _grdUsersGrid.Id = "grdUsersGrid";
                 _grdUsersGrid.ValueNode = (() => (Fenlalio.CommonLibrary.MvcLib.TreeModel.INode)(Model.UserEntries));

@@ -20,7 +20,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
-    public abstract class FileExtensionManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<FileExtensionManagementBulkActionModel>
+    public abstract partial class FileExtensionManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<FileExtensionManagementBulkActionModel>
     {
         /// <summary>
         /// Names the page actions: leaving, deleting from the top bar, and closing the popup.

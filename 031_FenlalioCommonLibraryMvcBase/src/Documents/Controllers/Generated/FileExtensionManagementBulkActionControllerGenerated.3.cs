@@ -17,25 +17,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     {
         #region Element Declarations
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
         protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtExtension;
-        protected MVCViewTextBox _txtIcon;
-        protected MVCViewRadioButtonGroup _rdbgRestricted;
         protected MVCViewButton _btnGoButton;
         protected MVCViewButton _btnSearchButton;
         protected MVCViewLink _lnkCollapseFields;
-        protected MVCViewLink _lnkAdvancedSearch;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;

@@ -32,7 +32,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     /// <revision>0</revision>
     /// <standard>UIModelTemplate_C#_CL-v5.0</standard>
     /// <date>05.05.2017</date>
-    public abstract class FileExtensionManagementControllerGenerated : AlneDexMVCManagementControllerBase<FileExtensionManagementModel>    
+    public abstract partial class FileExtensionManagementControllerGenerated : AlneDexMVCManagementControllerBase<FileExtensionManagementModel>    
     {
         private const string AREA_NAME = "Documents"; 
         

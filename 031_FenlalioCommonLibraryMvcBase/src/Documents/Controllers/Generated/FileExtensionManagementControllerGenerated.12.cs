@@ -30,7 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
 	///  File Extension Management controller class.
 	///  <para>Modify on the derivative class.</para>
 	/// </summary>
-	public abstract class FileExtensionManagementControllerGenerated : AlneDexMVCManagementControllerBase<FileExtensionManagementModel> {
+	public abstract partial class FileExtensionManagementControllerGenerated : AlneDexMVCManagementControllerBase<FileExtensionManagementModel> {
 		
 		/// <summary>
 		/// Index copies its arguments into these fields before the model exists, because

@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models;using Fenlalio.CommonLibrary.MvcLib.XmlDataModel;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
  
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
     /// <summary>

@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Models;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {

@@ -8,8 +8,6 @@ using AlneDex.Archive.Client;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ServiceProviders;
-using AlneDex.ServiceProviders.Communication;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;

@@ -23,7 +23,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
-using static Fenlalio.CommonLibrary.MvcLib.Expressions.MvcTranslationWrapper;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

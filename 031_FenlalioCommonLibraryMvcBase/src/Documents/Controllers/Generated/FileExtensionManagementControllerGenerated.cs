@@ -30,7 +30,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// Area, controller and view names used for routing. The controller and view share the same
         /// name.
         /// </summary>
-        private const String AREA_NAME = "Documents";
         private const String CONTROLLER_NAME = "FileExtensionManagement";
         private const String VIEW_NAME = "FileExtensionManagement";
         
@@ -64,11 +63,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		/// argument.
 		/// </summary>
 		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtExtension;
-		protected MVCViewTextBox _txtIcon;
-		protected MVCViewRadioButtonGroup _rdbgRestricted;
 		protected MVCViewButton _btnGoButton;
 		protected MVCViewButton _btnSearchButton;
 		protected MVCViewLink _lnkCollapseFields;
@@ -93,8 +87,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 		/// <summary>
 		/// A second, dynamic grid for results of custom queries, with its own paging-style link. It
 		/// is separate from _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.

@@ -22,7 +22,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		/// <summary>
 		/// Area name
 		/// </summary>
-		private const string AREA_NAME = "Documents";
 		#endregion
 
 		#region Controller
@@ -52,62 +51,50 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		/// <summary>
 		/// Region table
 		/// </summary>
-		protected MVCViewTable _fdsSearchRegionP2GenTblSearchTable;
 
 		/// <summary>
 		/// Search data table row
 		/// </summary>
-		protected MVCViewTableRow _fdsSearchRegionP2GenTblSearchTableTrRowDC;
 
 		/// <summary>
 		/// Description of document classification
 		/// </summary>
-		protected MVCViewLookup _lkpDocClassifLookup;
 
 		/// <summary>
 		/// Hidden document classification
 		/// </summary>
-		protected MVCViewHidden _hdnDocClassifLookupHidden;
 
 		/// <summary>
 		/// Text document classification
 		/// </summary>
-		protected MVCViewTextBox _txtDocClassifLookupText;
 
 		/// <summary>
 		/// Button document classification
 		/// </summary>
-		protected MVCViewButton _btnDocClassifLookupButton;
 
 		/// <summary>
 		/// Table cell 3
 		/// </summary>
-		protected MVCViewTableCell _fdsSearchRegionP2GenTblSearchTableTrRowDCTdCell3;
 
 		/// <summary>
 		/// Search table row
 		/// </summary>
-		protected MVCViewTableRow _fdsSearchRegionP2GenTblSearchTableTrRow2;
 
 		/// <summary>
 		/// Table cell 2
 		/// </summary>
-		protected MVCViewTableCell _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2;
 
 		/// <summary>
 		/// Div button
 		/// </summary>
-		protected MVCViewDiv _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2DivButtons;
 
 		/// <summary>
 		/// Button cancel and close
 		/// </summary>
-		protected MVCViewButton _btnCancelAndCloseGen;
 
 		/// <summary>
 		/// Search button
 		/// </summary>
-		protected MVCViewButton _btnSearchButton;
 		#endregion
 
 		#region GetControls

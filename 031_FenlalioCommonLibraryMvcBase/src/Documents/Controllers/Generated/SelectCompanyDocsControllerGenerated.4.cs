@@ -12,9 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using DateTime = System.DateTime;
 using CheckBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox;
-using ValidationError = Fenlalio.CommonLibrary.MvcLib.Validation.ControllerValidationError;
 using TranslatableList = System.Collections.Generic.IEnumerable<Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper>;
-using CompanyCertificateModel = Fenlalio.CommonLibrary.MvcBase.Models.CompanyCertificateModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
@@ -32,7 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             StringValueWrapper frmHelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
             if (_grdGridAddCompanyDocuments == null)
             {
-                _grdGridAddCompanyDocuments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("CommonLibrary." + AREA_NAME + "." + "SelectCompanyDocs"+".grdGridAddCompanyDocuments")
+                _grdGridAddCompanyDocuments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("CommonLibrary." + AREA_NAME + "." + "SelectCompanyDocs"+".grdGridAddCompanyDocuments")
 
                 {
                     Controller = this,

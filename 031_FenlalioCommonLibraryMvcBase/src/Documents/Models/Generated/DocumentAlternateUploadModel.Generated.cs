@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 	/// constructor and registered as a child node.
 	/// </summary>
 	[Serializable]
-    public abstract class DocumentAlternateUploadModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase
+    public abstract partial class DocumentAlternateUploadModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase
 	{
 #region "Fields"
 
@@ -683,7 +683,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     /// that overrides OnValidate.
     /// </summary>
     [Serializable]
-    public abstract class DocumentAlternateUploadModelValidatorGenerated : NodeValidator<DocumentAlternateUploadModel>
+    public abstract partial class DocumentAlternateUploadModelValidatorGenerated : NodeValidator<DocumentAlternateUploadModel>
     {
         protected override bool OnValidate(DocumentAlternateUploadModel node)
         {
@@ -697,19 +697,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 	/// other models.
 	/// </summary>
 	[Serializable]
-	public abstract class DocumentAlternateUploadModelValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<DocumentAlternateUploadModel>
+	public abstract partial class DocumentAlternateUploadModelValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<DocumentAlternateUploadModel>
 	{
 		public DocumentAlternateUploadModelValueNodeGenerated() : base() { }
 		public DocumentAlternateUploadModelValueNodeGenerated(DocumentAlternateUploadModel value) : base(value) { }
 	}
 
 	[Serializable]
-	public abstract class DocumentAlternateUploadModelCollectionGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<DocumentAlternateUploadModel>
+	public abstract partial class DocumentAlternateUploadModelCollectionGenerated : Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<DocumentAlternateUploadModel>
 	{
 	}
 
 	[Serializable]
-	public abstract class DocumentAlternateUploadModelValueNodeCollectionValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeCollectionBase<DocumentAlternateUploadModelValueNode, DocumentAlternateUploadModel>
+	public abstract partial class DocumentAlternateUploadModelValueNodeCollectionValueNodeGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeCollectionBase<DocumentAlternateUploadModelValueNode, DocumentAlternateUploadModel>
 	{
 	}
 }

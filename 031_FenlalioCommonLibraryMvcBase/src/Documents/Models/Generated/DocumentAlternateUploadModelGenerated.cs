@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-    [Serializable]
     public abstract partial class DocumentAlternateUploadModelGenerated : MVCEntityModelBase
     {      
         #region Fields

@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Entities;
 
-    [Serializable]
     public abstract partial class DocumentAlternateUploadModelValidatorGenerated : NodeValidator<DocumentAlternateUploadModel>
     {     
         /// <summary>

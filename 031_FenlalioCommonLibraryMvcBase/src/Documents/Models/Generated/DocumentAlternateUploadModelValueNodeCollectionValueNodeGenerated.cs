@@ -5,7 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    [Serializable]
     public abstract partial class DocumentAlternateUploadModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<DocumentAlternateUploadModelValueNode, DocumentAlternateUploadModel>
     {    
         /// <summary>

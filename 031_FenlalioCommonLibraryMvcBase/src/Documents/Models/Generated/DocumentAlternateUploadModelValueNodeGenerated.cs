@@ -6,7 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 
-    [Serializable]
     public abstract partial class DocumentAlternateUploadModelValueNodeGenerated : MVCEntityModelValueNodeBase<DocumentAlternateUploadModel>
     {     
         /// <summary>

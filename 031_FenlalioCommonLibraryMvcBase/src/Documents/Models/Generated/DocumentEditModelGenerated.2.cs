@@ -3,14 +3,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Util;
-using AlneDex.Marketplace.Contracts.Marketplace;
-using AlneDex.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using AlneDex.Community.Contracts.Community;
-using AlneDex.Archive.Client.Manager;
 using System.ServiceModel;
-using AlneDex.Marketplace.Contracts.MarketPlace;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated {
     /// <summary>

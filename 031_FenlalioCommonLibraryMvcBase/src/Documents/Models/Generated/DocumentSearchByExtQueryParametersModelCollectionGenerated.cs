@@ -1,5 +1,4 @@
 using System;
-using AlneDex.CertificateValidator.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Resources;

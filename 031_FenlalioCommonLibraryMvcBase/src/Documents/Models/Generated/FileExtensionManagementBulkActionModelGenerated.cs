@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.ServiceModel;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
-using resources = Fenlalio.CommonLibrary.MvcLib.Resourcing.Models.InterpolatedResourceNodes;
 using System.Linq;
 using System.Linq.Expressions;
 using log4net;

@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Views.Generated
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
     /// <summary>
     /// <para>Summary for DocumentSearchViewGenerated </para>
@@ -74,7 +75,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Views.Generated
 			this._lblCreateDateTo = (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)this.ViewData["lblCreateDateTo"];
 			this._dtbCreateDateTo = (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox)this.ViewData["dtbCreateDateTo"];
 			this._btnAdvancedSearch = (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton)this.ViewData["btnAdvancedSearch"];
-			this._grdDocumentList = (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid)this.ViewData["grdDocumentList"];
+			this._grdDocumentList = (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid)this.ViewData["grdDocumentList"];
 			this._btnDeleteDocument = (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton)this.ViewData["btnDeleteDocument"];
 			this._btnNewDocument = (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton)this.ViewData["btnNewDocument"];
 			this._btnDone = (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton)this.ViewData["btnDone"];

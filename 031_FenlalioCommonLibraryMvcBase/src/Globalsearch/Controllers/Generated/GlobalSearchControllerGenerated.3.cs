@@ -14,12 +14,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using MVCConstants = Fenlalio.CommonLibrary.MvcLib.MVCWebConstants;
-    using static Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewTableRow;
+    using static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using System.Web;
     using System.Web.Mvc;
-    using static Fenlalio.CommonLibrary.MvcLib.MVCWebUtility;
 
     public abstract partial class GlobalSearchControllerGenerated : AlneDexMVCControllerBase<MvcBase.Globalsearch.Models.GlobalSearchModel> {
 

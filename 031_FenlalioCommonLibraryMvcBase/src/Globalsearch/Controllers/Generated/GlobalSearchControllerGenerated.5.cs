@@ -18,11 +18,7 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
 using System.Web.Mvc;
-using AlneDex.Services.Community.Contracts.Data;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Util;
-using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Marketplace.Contracts.Data;
 
 
 

@@ -20,11 +20,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.CertificateValidator.Client.Services;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using WDocGenerator = Fenlalio.CommonLibrary.DocumentsManager.Generator;
-using SecurityHelper = Fenlalio.CommonLibrary.MvcBase.Security.SecurityHelper;
 using ActionResult = System.Web.Mvc.ActionResult;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers.Generated

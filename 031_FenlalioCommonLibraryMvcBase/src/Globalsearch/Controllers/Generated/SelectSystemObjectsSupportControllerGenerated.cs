@@ -1,5 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifiers;using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Helpers;
 using System;
 using System.Collections.Generic;
@@ -22,7 +22,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Dynamic;using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormLabels;using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormLabels.Extensions;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;

@@ -3,10 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Common; 
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using CoreContract = Fenlalio.CommonLibrary.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.Reflection;
-    using QueryBuilderContract = Fenlalio.CommonLibrary.QueryBuilder.Client.QueryBuilder.Contracts;
-    using ImportExport = Fenlalio.CommonLibrary.ImportExport.Contracts.ImportExport;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -21,9 +18,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
-    using LibEnums = Fenlalio.CommonLibrary.MvcLib.Enums;
-    using MvcContrib.JGrid;    
-    using AlneDex.Archive.Client.Contracts;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
     

@@ -25,7 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 
     /// </summary>
 
-    public abstract class ImpExpConfigDisplayControllerGenerated : AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayModel>
+    public abstract partial class ImpExpConfigDisplayControllerGenerated : AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayModel>
     {
         /// <summary>
         /// Perspective handed in by the paging post; Index never sets it, so there the model falls

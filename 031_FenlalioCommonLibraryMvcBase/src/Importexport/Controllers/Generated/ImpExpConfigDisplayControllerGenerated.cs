@@ -26,7 +26,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     /// <summary>
     /// Null until a perspective has been chosen.
     /// </summary>
-    private ImpExpConfigDisplayPerspectiveEnum? _currentPerspective;
     protected MVCViewForm _frmMainForm;
     protected MVCViewTable _frmMainFormTblContainer;
     protected MVCViewTableRow _frmMainFormTblContainerTrRow1;
@@ -90,7 +89,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     /// <summary>
     /// Holds the id of the configuration being displayed. Null means no id has been set.
     /// </summary>
-    private System.Nullable<long> _indexid;
 
     #region Standard properties.
 

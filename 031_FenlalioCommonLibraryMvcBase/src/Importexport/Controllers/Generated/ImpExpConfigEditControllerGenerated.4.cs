@@ -4,12 +4,7 @@ using System.Web.Mvc;
 using System.Xml.Serialization;
 using log4net;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.LookUps;
-using AlneDex.Services.Community.Contracts.Security;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.CPModuleMgmt;
-using AlneDex.Services.Marketplace.Contracts.Lookups;
-using AlneDex.Services.Marketplace.Contracts.Shared;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -23,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts; 
-using DataContext = Fenlalio.CommonLibrary.MetaModels.MetadataQueries.DataContext;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 {

@@ -1,14 +1,7 @@
-using AlneDex.BusinessLib.Messages;
-using AlneDex.Common.ControlsSupport;
 using log4net;
 using System;
 using System.Configuration;
 using System.Web.Mvc;
-using AlneDex.BusinessLib;
-using AlneDex.Common;
-using AlneDex.Common.ControlsSupport.Validators;
-using AlneDex.Common.Exceptions;
-using AlneDex.Common.STS;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;

@@ -17,9 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
     using Fenlalio.CommonLibrary.Services.Contracts.Importexport.Generated;
     using Fenlalio.CommonLibrary.Common;
-    using AlneDex.CertificateValidator.DataContracts;
     using Fenlalio.Translator.Services.Contracts;
-    using AlneDex.Archive.DataContracts;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Community.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;

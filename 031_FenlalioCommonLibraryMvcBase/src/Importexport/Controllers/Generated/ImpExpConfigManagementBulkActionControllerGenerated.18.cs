@@ -1,10 +1,4 @@
 using System.Web.Mvc;
-using AlneDex.Library;
-using AlneDex.Services.Community.Contracts.Participant;
-using AlneDex.Services.Delegate.Contracts.Environment;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Community.Marketplace.Manager;
-using Await = AlneDex.Services.Community.Contracts.Participant.Await;
-using AlneDex.Services.Marketplace.Contracts.Framework.Marketplace;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

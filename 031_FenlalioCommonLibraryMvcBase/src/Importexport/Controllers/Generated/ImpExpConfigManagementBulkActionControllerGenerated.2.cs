@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Name4DotNetAttribute = global::Fenlalio.CommonLibrary.MvcLib.Expressions.Name4DotNetAttribute;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.MvcBase;

@@ -15,7 +15,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
 	using System.Xml.Xsl;
-	using Components.Extensions;
 	using Fenlalio.CommonLibrary.MvcBase.Importexport.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;

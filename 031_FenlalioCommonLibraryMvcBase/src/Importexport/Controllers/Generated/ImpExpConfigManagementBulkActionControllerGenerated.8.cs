@@ -22,7 +22,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 {
-    public abstract class ImpExpConfigManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<ImpExpConfigManagementBulkActionModel>
+    public abstract partial class ImpExpConfigManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<ImpExpConfigManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the result grid for the bulk-action screen: a checkbox column, three sortable

@@ -1,4 +1,3 @@
-using AlneDex.Services.Marketplace.Contracts.Common;
 using Newtonsoft.Json;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -24,9 +23,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
 	/// Generated base for the bulk-action screen's result-grid cells; each method is virtual so a
 	/// derived controller can change a single cell.
 	/// </summary>
-	public abstract class ImpExpConfigManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<ImpExpConfigManagementBulkActionModel> {
+	public abstract partial class ImpExpConfigManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<ImpExpConfigManagementBulkActionModel> {
 
-		private const string AREA_NAME = "Importexport";
 
 		public override string ScreenCode {
 			get {

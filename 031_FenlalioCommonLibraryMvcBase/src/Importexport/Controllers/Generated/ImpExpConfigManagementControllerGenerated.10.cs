@@ -25,7 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     /// Documentation for the View: 
     /// - Managing configs
     /// </summary>
-    public abstract class ImpExpConfigManagementControllerGenerated : AlneDexMVCManagementControllerBase<ImpExpConfigManagementModel>
+    public abstract partial class ImpExpConfigManagementControllerGenerated : AlneDexMVCManagementControllerBase<ImpExpConfigManagementModel>
     {
         /// <summary>
         /// Constant of the area name

@@ -43,7 +43,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
 				// The constructor argument is the resource key, prefixed with the page's
 				// namespace. The Id below is the same path without the prefix, and the node
 				// identifier name at the end must match that Id.
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid( "CommonLibrary.Importexport.ImpExpConfigManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList");
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid( "CommonLibrary.Importexport.ImpExpConfigManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList");
 				vxVMMVxtblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 				vxVMMVxtblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Controller = this;
 				// This Id prefixes every header and cell Id below; changing it means updating

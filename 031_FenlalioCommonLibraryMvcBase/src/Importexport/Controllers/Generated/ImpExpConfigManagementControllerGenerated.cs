@@ -30,18 +30,12 @@ using SCommunity = AlneDex.Services.Community.Contracts;
 using SCommon = Fenlalio.CommonLibrary.Services.Contracts.Common;
 using STls = Fenlalio.Translator.Services.Contracts;
 using SClientCertificates = AlneDex.CertificateValidator.Client;
-using SClientWorkflow = Fenlalio.CommonLibrary.Services.Contracts.Workflow;
-using SClientWebapps = Fenlalio.CommonLibrary.Services.Contracts.Webapps;
-using SClientDocsManager = Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
 using SClientArchive = AlneDex.Archive.Client;
-using SClientAnalyser = Fenlalio.CommonLibrary.Services.Contracts.Analyser;
 using SMarketplace = AlneDex.Services.Marketplace.Contracts;
-using SClientQueryBuilder = Fenlalio.CommonLibrary.QueryBuilder.Client;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
     public abstract partial class ImpExpConfigManagementControllerGenerated : AlneDexMVCManagementControllerBase<ImpExpConfigManagementModel> {
 
-		private const string AREA_NAME = "Importexport";
 
 		private const string CONTROLLER_NAME = "ImpExpConfigManagement";
 
@@ -74,9 +68,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
 		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtObjectName;
-		protected MVCViewTextBox _txtKeyOwner;
 		protected MVCViewButton _btnGoButton;
 		protected MVCViewButton _btnSearchButton;
 		protected MVCViewLink _lnkCollapseFields;
@@ -100,11 +91,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
 		protected MVCViewTableRow _tblMainTableTrRowBottom;

@@ -12,8 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated
 	/// <summary>
 	///	MVC node class BTLogModel.
 	/// </summary>
-	[Serializable]
-	public abstract class BTLogModelGenerated : MVCEntityModelBase
+	public abstract partial class BTLogModelGenerated : MVCEntityModelBase
 	{
 	}
 

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated
     /// Base object model representing <see cref = "BTLogModel" /> interface and other extended interfaces.
     /// </summary>    
     [Serializable]
-    public abstract class BTLogModelGenerated : MVCEntityModelBase, IExecutionPointModel
+    public abstract partial class BTLogModelGenerated : MVCEntityModelBase, IExecutionPointModel
     {
         /// <summary>
         /// Every field holds a value node rather than a raw value. The node carries its own IsDirty

@@ -85,7 +85,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblRenderElementTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblRenderElementTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdGridAddCompanyDocuments;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdGridAddCompanyDocuments;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _frmMainFormDivButtons;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddSelectedGen;
@@ -1123,7 +1123,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
             {
                 var placeHolderText1 = new StringValueWrapper("");
 
-                _grdGridAddCompanyDocuments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("CommonLibrary.Messages.AddCompanyDocument.grdGridAddCompanyDocuments")
+                _grdGridAddCompanyDocuments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("CommonLibrary.Messages.AddCompanyDocument.grdGridAddCompanyDocuments")
                 {
                     Controller = this,
                     Id = "grdGridAddCompanyDocuments",

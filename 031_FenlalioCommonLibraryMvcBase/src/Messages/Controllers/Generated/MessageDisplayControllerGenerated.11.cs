@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Net.Mime;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using System.Web.Mvc.Expressions;
 using System.Web;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;

@@ -32,35 +32,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 		/// Cached view elements. Each one is filled once by its Initialize method and reused
 		/// afterwards, and the Ids in the rendered page follow the nesting in these names.
 		/// </summary>
-		protected MVCViewTable _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfo;        
 		
-		protected MVCViewTableRow _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow2;        
 		
-		protected MVCViewTableCell _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow2TdCell3;        
 		
-		protected MVCViewTableRow _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow3;        
 		
-		protected MVCViewTableCell _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow3TdCell1;        
 		
-		protected MVCViewLabel _lblMessageFromUserLabel;        
 		
-		protected MVCViewTableCell _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow3TdCell2;        
 		
-		protected MVCViewTextBox _txtMessageFromUser;        
 		
-		protected MVCViewTableCell _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow3TdCell3;        
 		
-		protected MVCViewTableRow _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow10;        
 		
-		protected MVCViewTableCell _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow10TdCell1;        
 		
-		protected MVCViewLabel _lblMessageDateLabel;        
 		
-		protected MVCViewTableCell _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow10TdCell2;        
 		
-		protected MVCViewDateTimeBox _dtmbMessageDateGen;        
 		
-		protected MVCViewTableCell _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow10TdCell3;        
 		
 
         		public virtual void

@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using BOBase = Fenlalio.CommonLibrary.MetaModels.BusinessObjects.BOBase;
-using BOTypes = Fenlalio.CommonLibrary.MetaModels.BusinessObjects;
 using NW = AlneDex.Services.Marketplace;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Controllers;

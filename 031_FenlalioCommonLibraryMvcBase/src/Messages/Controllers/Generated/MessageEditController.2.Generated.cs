@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using AlneDex.Services.Community.Services;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {

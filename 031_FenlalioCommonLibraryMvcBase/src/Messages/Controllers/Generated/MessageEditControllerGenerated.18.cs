@@ -8,16 +8,12 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Services.Marketplace.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web;
-using AlneDex.CertificateValidator.Models;
-using AlneDex.Services.Extension;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using log4net;
-using AlneDex.Community.Models.Meeting;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {

@@ -41,7 +41,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using System.Web.Mvc.Filters;
 // make the controller file a part of the same namespace in which the screen model is ...
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 {

@@ -12,7 +12,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using xMsgDialog = Fenlalio.CommonLibrary.MvcBase.Messages.UserControls.xMsgDialog;
 
 
   public abstract partial class MessageEditControllerGenerated : AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Messages.Models.MessageEditModel>

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated {
     ///<summary>
     /// A public class representing a MVC Controller include, used in the hierarchy of the current one's. Since you can include only loaded models, there is a creator, that initializes the APS included controller's instance, whether it is loaded from cache, or awaits for another extended class to load the model, or creates a new one.

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Services.Community.Contracts.ServiceContracts;
 using System.Linq.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated

@@ -2,11 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.Web;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-using AlneDex.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.MetaModel.Communication;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;

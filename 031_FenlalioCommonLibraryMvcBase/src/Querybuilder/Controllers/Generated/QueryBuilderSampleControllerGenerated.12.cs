@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using FileNotFoundException = Fenlalio.CommonLibrary.Exceptions.FileNotFoundException;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 {

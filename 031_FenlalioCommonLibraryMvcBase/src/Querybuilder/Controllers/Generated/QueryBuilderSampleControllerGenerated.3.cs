@@ -24,10 +24,8 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using TextWriter = System.IO.TextWriter;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using ActionUpdater = Fenlalio.CommonLibrary.SignalRHub.ActionUpdater;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using ConfigurationKeys = Fenlalio.CommonLibrary.MvcBase.Querybuilder.ConfigurationKeys;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 {

@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts;
-using TranslationLabelType = Fenlalio.Translator.Services.Contracts.TranslationLabelType;
 using System.Web.Mvc;
 #endregion
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated

@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using nil = Fenlalio.CommonLibrary.MvcLib.Extensions.ObjectExtensions;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated

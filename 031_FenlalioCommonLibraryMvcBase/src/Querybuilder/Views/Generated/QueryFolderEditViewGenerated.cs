@@ -7,14 +7,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Views.Generated
     using log4net;
 
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.Common;
-    using DWFile = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.File;
 
     /// <summary>
     /// Page base for folder editing that pulls the form and table from ViewData.

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Web;
-using System.Web.Http;
 using System.Web.Mvc;
 using System.Web.Mvc.Async;
 using System.Web.Mvc.Html;

@@ -16,8 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
-using ASPCodeSentenceType = Fenlalio.CommonLibrary.Defaults.SentenceType;
-using QueryBuilderConsumer.SentenceService;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated
 {

@@ -4,14 +4,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using ServiceActionConfiguration = Fenlalio.CommonLibrary.MvcLib.Configurations.ServiceActionConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using MVCViewTableCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models;
-using LocalizationHelper = Fenlalio.CommonLibrary.MvcBase.Helpers.LocalizationHelper;
-using ExtendedMVCModelBinder = Fenlalio.CommonLibrary.MvcBase.Binders.ExtendedMVCModelBinder;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated
 {

@@ -68,18 +68,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models.Generated
     /// <summary>
     /// Base class for SignatureDetailModel
     /// </summary>
-    [Serializable]
-    public abstract class SignatureDetailModelGenerated : MVCModelBase
+    public abstract partial class SignatureDetailModelGenerated
     {
-        #region Constructors
-        /// <summary>
-        /// Both start values are nullable and go to the base unchanged.
-        /// </summary>
-        public SignatureDetailModelGenerated(SignatureDetailInitActionEnum? initAction, SignatureDetailPerspectiveEnum? initPerspective)
-            : base(initAction, initPerspective)
-        {
-        }
-        #endregion
     }
 
     #endregion

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models.Generated
     /// For code behind Model - Partial class SignatureDetailModel - Namespace: Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Models
     /// </summary>
     [Serializable]
-    public abstract class SignatureDetailModelGenerated : MVCInstanceModelBase
+    public abstract partial class SignatureDetailModelGenerated : MVCInstanceModelBase
     {
         #region Setup
 

@@ -1,4 +1,3 @@
-// Types that belong in 077 Fenlalio.CommonLibrary (Entities/Configuration/BusinessTransactions), written here for part 010; the lead moves them.
 namespace Fenlalio.CommonLibrary.Entities.Configuration.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
