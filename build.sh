@@ -39,6 +39,9 @@ attr() { grep -o -m1 "<test-results [^>]*" "$1" | grep -o " $2=\"[0-9]*\"" | tr 
 count() {
   local xml=$1 rc=$2 label=$3
   if [ ! -s "$xml" ]; then echo "build.sh: no results from $label (exit $rc)" >&2; broken=1; return; fi
+  # Seen under Mono: nunit-console writing its results and then not exiting; it is stopped after
+  # a while (exit 124 or 137 from timeout) and the results it wrote count.
+  if [ "$rc" = 124 ] || [ "$rc" = 137 ]; then echo "build.sh: note: nunit-console for $label did not exit after its results; stopped" >&2; rc=0; fi
   local total errors failures invalid inconclusive notrun bad
   total=$(attr "$xml" total) errors=$(attr "$xml" errors) failures=$(attr "$xml" failures)
   invalid=$(attr "$xml" invalid) inconclusive=$(attr "$xml" inconclusive)
@@ -66,7 +69,7 @@ for dll in "${dlls[@]}"; do
   # A symbolic link whose target a test deleted (JunctionsTests' TearDown removes the target
   # first, and Mono's Directory.Exists doesn't see such a link) would fail the next run.
   find "$dir" -maxdepth 1 -xtype l -delete
-  (cd "$dir" && nunit-console "$base" -nologo -noshadow -result="$results/$i.xml" >/dev/null) || rc=$?
+  (cd "$dir" && timeout -k 10 300 nunit-console "$base" -nologo -noshadow -result="$results/$i.xml" >/dev/null) || rc=$?
   if [ ! -s "$results/$i.xml" ]; then echo "build.sh: no results from $dll (exit $rc)" >&2; broken=1; continue; fi
   fixtures=$( (grep -o '<test-case name="[^"]*"' "$results/$i.xml" | sed 's/<test-case name="\([^"(]*\).*/\1/; s/\.[^.]*$//' || true) | LC_ALL=C sort -u)
   j=0
@@ -74,7 +77,7 @@ for dll in "${dlls[@]}"; do
     j=$((j + 1)); xml="$results/$i-$j.xml"
     rc=0
     find "$dir" -maxdepth 1 -xtype l -delete
-    (cd "$dir" && nunit-console "$base" -nologo -noshadow -run="$fixture" -result="$xml") || rc=$?
+    (cd "$dir" && timeout -k 10 300 nunit-console "$base" -nologo -noshadow -run="$fixture" -result="$xml") || rc=$?
     count "$xml" "$rc" "$fixture"
   done
 done

@@ -11,7 +11,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// series, one for each month, with the procedure-group totals and the three contract-state
     /// counts.
     /// </summary>
-    public class _045_RENSATOProcedimientosVSAdjudicationByMonth : FilteredDataSource, IDataSource
+    public class _045_RENSATOProcedimientosVSAdjudicationByMonth : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         List<KeyValuePair<string, string>> procedureTypeSeriesName = new List<KeyValuePair<string, string>>();
         List<Group> procedureGroups = GraphStructures.GetDefaultProceduresGroups();

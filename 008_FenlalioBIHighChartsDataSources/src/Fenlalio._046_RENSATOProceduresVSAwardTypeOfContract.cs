@@ -10,7 +10,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart data source that groups award figures by contract type. Each distinct type becomes one
     /// x category, with per-group totals and contract-state counts for that type.
     /// </summary>
-    public class _046_RENSATOProceduresVSAwardTypeOfContract : FilteredDataSource, IDataSource
+    public class _046_RENSATOProceduresVSAwardTypeOfContract : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         List<KeyValuePair<string, string>> procedureTypeSeriesName = new List<KeyValuePair<string, string>>();
         List<Group> procedureGroups = GraphStructures.GetDefaultProceduresGroups();

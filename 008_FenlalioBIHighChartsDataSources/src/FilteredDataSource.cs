@@ -30,7 +30,7 @@ namespace Fenlalio.BI.HighChartsDataSources
             // Static page texts are looked up under the "Dynamic.SmartPages." prefix, so codes
             // passed here must not include it.
             var codeValue = $"{TranslatorCode}.{code}";
-            return getTranslatorValue(codeValue, defaultText, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Static);
+            return getTranslatorValue(codeValue, defaultText, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.StaticText);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Fenlalio.BI.HighChartsDataSources
         {
             var codeValue = $"{TranslatorGlobalCode}{englishMonth}";
             //global text
-            return getTranslatorValue(codeValue, englishMonth, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Global);
+            return getTranslatorValue(codeValue, englishMonth, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.GlobalText);
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Fenlalio.BI.HighChartsDataSources
         /// </summary>
         public static string getTranslatorGlobalValue(string code, string defaultText)
         {
-            return getTranslatorValue(code, defaultText, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Global);
+            return getTranslatorValue(code, defaultText, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.GlobalText);
 
         }
         /// <summary>

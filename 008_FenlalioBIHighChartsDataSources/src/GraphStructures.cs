@@ -873,7 +873,8 @@ namespace Fenlalio.BI.HighChartsDataSources
             Observations,
             Selection,
             Awarded,
-            Canceled
+            Canceled,
+            None
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _003_EvolutionOfAverageProposalsToTendersByCategory : FilteredDataSource, IDataSource
+    public class _003_EvolutionOfAverageProposalsToTendersByCategory : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private string connectionString;
         public string ConnectionString

@@ -9,7 +9,7 @@ using System.Data.SqlClient;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _004_NumberOfDisctinctUsualAndNewBuyers : FilteredDataSource, IDataSource
+    public class _004_NumberOfDisctinctUsualAndNewBuyers : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private string connectionString;
         public string ConnectionString

@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _005_TendersAndProposalsByCategory : FilteredDataSource, IDataSource
+    public class _005_TendersAndProposalsByCategory : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private String connectionString;
         public String ConnectionString

@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _006_TendersPerEmployeePerQuarter : FilteredDataSource, IDataSource
+    public class _006_TendersPerEmployeePerQuarter : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private String connectionString;
         public String ConnectionString

@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _007_ProposalsFromUsualAndNewBuyers : FilteredDataSource, IDataSource
+    public class _007_ProposalsFromUsualAndNewBuyers : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         public Dictionary<String, List<KeyValuePair<String, String>>> GetDummySeries()
         {

@@ -11,7 +11,7 @@ using System.Configuration;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _008_ExpiredTendersWithoutAdjudication : FilteredDataSource, IDataSource
+    public class _008_ExpiredTendersWithoutAdjudication : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
 
        public Dictionary<string, List<KeyValuePair<string, string>>> GetDummySeries()

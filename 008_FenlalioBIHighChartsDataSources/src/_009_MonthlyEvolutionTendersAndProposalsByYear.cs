@@ -11,7 +11,7 @@ using System.Configuration;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _009_MonthlyEvolutionTendersAndProposalsByYear : FilteredDataSource, IDataSource
+    public class _009_MonthlyEvolutionTendersAndProposalsByYear : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         public Dictionary<string, List<KeyValuePair<string, string>>> GetDummySeries(Dictionary<string, string> args, out Dictionary<string, string> alternateLabels)
         {

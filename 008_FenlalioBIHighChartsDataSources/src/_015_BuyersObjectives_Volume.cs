@@ -9,7 +9,7 @@ using System.Data.SqlClient;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _015_BuyersObjectives_Volume : FilteredDataSource, IDataSource
+    public class _015_BuyersObjectives_Volume : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         public Dictionary<string, List<KeyValuePair<string, string>>> GetDummySeries()
         {

@@ -10,7 +10,7 @@ using Microsoft.AnalysisServices.AdomdClient;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _016_Savings : FilteredDataSource, IDataSource
+    public class _016_Savings : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         public Dictionary<string, List<KeyValuePair<string, string>>> GetDummySeries()
         {

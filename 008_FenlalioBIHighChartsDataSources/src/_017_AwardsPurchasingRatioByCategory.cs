@@ -9,7 +9,7 @@ using Microsoft.AnalysisServices.AdomdClient;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _017_AwardsPurchasingRatioByCategory : FilteredDataSource, IDataSource
+    public class _017_AwardsPurchasingRatioByCategory : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         public Dictionary<string, List<KeyValuePair<string, string>>> GetDummySeries()
         {

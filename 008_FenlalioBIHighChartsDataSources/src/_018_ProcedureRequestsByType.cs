@@ -13,7 +13,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source for requests per procedure type, as percentage share plus raw count, scoped to
     /// the current company as buyer.
     /// </summary>
-    public class _018_ProcedureRequestsByType : FilteredDataSource, IDataSource
+    public class _018_ProcedureRequestsByType : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
 
         /// <summary>

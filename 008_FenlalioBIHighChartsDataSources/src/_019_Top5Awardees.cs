@@ -12,7 +12,7 @@ namespace Fenlalio.BI.HighChartsDataSources
 	/// Chart source for the five suppliers with the largest awarded sums, with everyone else folded
 	/// into a single "Others" slice.
 	/// </summary>
-	public class _019_Top5Awardees : FilteredDataSource,IDataSource
+	public class _019_Top5Awardees : FilteredDataSource,Fenlalio.BI.IDataSource.IDataSource
 	{
 		public Dictionary<string, List<KeyValuePair<string, string>>> GetDummySeries()
 		{

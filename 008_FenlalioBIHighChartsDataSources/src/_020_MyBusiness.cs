@@ -12,7 +12,7 @@ namespace Fenlalio.BI.HighChartsDataSources
 	/// Chart source for the company's own business as supplier: replies, awarded sums and
 	/// invitations for the last six months including the current one.
 	/// </summary>
-	public class _020_MyBusiness : FilteredDataSource, IDataSource
+	public class _020_MyBusiness : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
 	{
 		public Dictionary<string, List<KeyValuePair<string, string>>> GetDummySeries()
 		{

@@ -12,7 +12,7 @@ namespace Fenlalio.BI.HighChartsDataSources
 	/// Chart source counting internal proposals sent per employee of the current company as
 	/// supplier.
 	/// </summary>
-	public class _021_ProposalsByEmployee : FilteredDataSource, IDataSource
+	public class _021_ProposalsByEmployee : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
 	{
 		public Dictionary<string, List<KeyValuePair<string, string>>> GetDummySeries()
 		{

@@ -10,7 +10,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source for the share of awarded value held by the company's top five suppliers, with
     /// every other supplier folded into one translated "Others" row.
     /// </summary>
-    public class _026_TopSellers : FilteredDataSource, IDataSource
+    public class _026_TopSellers : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private string connectionString;
         public string ConnectionString { get { return connectionString; } set { connectionString = value; } }

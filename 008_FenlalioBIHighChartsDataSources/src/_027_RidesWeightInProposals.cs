@@ -11,7 +11,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source that splits a buyer's submitted proposals into those sent directly and those
     /// linked to a ride. Each series holds a percentage as the key and the raw count as the value.
     /// </summary>
-    public class _027_RidesWeightInProposals : FilteredDataSource, IDataSource
+    public class _027_RidesWeightInProposals : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private string connectionString;
         public string ConnectionString { get { return connectionString; } set { connectionString = value; } }

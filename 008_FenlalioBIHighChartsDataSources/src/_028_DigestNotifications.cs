@@ -12,7 +12,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// stored twice: a flattened column-name and value list, plus a list holding that section's
     /// column count.
     /// </summary>
-    public class _028_DigestNotifications : FilteredDataSource, IDataSource
+    public class _028_DigestNotifications : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         /// <summary>
         /// This initializer runs before GetSeries has set the static name, so it reads whatever

@@ -9,7 +9,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// <summary>
     ///     The data source to the NEXT Higlights - Tops
     /// </summary>
-    public class _033_NextGoodsBestSelling : FilteredDataSource, IDataSource
+    public class _033_NextGoodsBestSelling : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private readonly SqlConnection _sqlConnection = new SqlConnection();
 

@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _035_AwardsContractType : FilteredDataSource, IDataSource
+    public class _035_AwardsContractType : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private readonly SqlConnection _SqlConnection = new SqlConnection();
 

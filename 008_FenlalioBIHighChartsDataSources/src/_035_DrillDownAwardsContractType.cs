@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    internal class _035_DrillDownAwardsContractType : FilteredDataSource, IDataSource
+    internal class _035_DrillDownAwardsContractType : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private readonly SqlConnection _SqlConnection = new SqlConnection();
 

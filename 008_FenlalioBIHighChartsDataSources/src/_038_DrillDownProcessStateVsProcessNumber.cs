@@ -44,7 +44,7 @@ namespace Fenlalio.BI.HighChartsDataSources
 
                 drillDownSource = (GraphStructures.ProcedureRequestPhases)Enum.Parse(typeof(GraphStructures.ProcedureRequestPhases), args[DRILL_DOWN_KEY], true);
 
-                if (drillDownSource == GraphStructures.ProcedureRequestPhases.Unknown)
+                if (drillDownSource == GraphStructures.ProcedureRequestPhases.None)
                 {
                     return null;
                 }

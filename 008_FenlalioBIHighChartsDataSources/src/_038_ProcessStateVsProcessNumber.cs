@@ -12,7 +12,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source that totals procedure counts and award values per procedure request phase, one
     /// X value per distinct phase.
     /// </summary>
-    public class _038_ProcessStateVsProcessNumber : FilteredDataSource, IDataSource
+    public class _038_ProcessStateVsProcessNumber : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         public Dictionary<string, List<KeyValuePair<string, string>>> GetSeries(Dictionary<string, string> args, string currentCompanyCode, string connectionStringName, bool isTrainingEnvironment,
             out Dictionary<string, string> alternateLabels)

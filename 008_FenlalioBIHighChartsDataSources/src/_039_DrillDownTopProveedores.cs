@@ -10,7 +10,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// <summary>
     /// Drill-down for one supplier, giving two bars per result row: offers submitted and awards.
     /// </summary>
-    public class _039_DrillDownTopProveedores : FilteredDataSource, IDataSource
+    public class _039_DrillDownTopProveedores : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         public Dictionary<string, List<KeyValuePair<string, string>>> GetSeries(Dictionary<string, string> args, string currentCompanyCode, string connectionStringName, bool isTrainingEnvironment,
             out Dictionary<string, string> alternateLabels)

@@ -10,7 +10,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// <summary>
     /// Top supplier list, giving one X label and one value per returned row in procedure order.
     /// </summary>
-    public class _039_TopProveedores : FilteredDataSource, IDataSource
+    public class _039_TopProveedores : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         /// <summary>
         /// This static property is not read anywhere in this class.

@@ -11,7 +11,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Award value and count per supplier type; series keys take the "_040_" prefix, while X values
     /// keep the plain XValues key.
     /// </summary>
-    public class _040_AdjudicacionesVSTipoProveedores : FilteredDataSource, IDataSource
+    public class _040_AdjudicacionesVSTipoProveedores : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private const string GRAPH_PREFIX = "_040_";
         public Dictionary<string, List<KeyValuePair<string, string>>> GetSeries(Dictionary<string, string> args, string currentCompanyCode, string connectionStringName, bool isTrainingEnvironment,

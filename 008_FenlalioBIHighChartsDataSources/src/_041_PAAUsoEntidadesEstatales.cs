@@ -10,7 +10,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source for monthly annual-plan use: three series of twelve entries each, months 1 to
     /// 12 by list index.
     /// </summary>
-    public class _041_PAAUsoEntidadesEstatales : FilteredDataSource, IDataSource
+    public class _041_PAAUsoEntidadesEstatales : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         #region IDataSource Members
 

@@ -11,7 +11,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source for framework-agreement purchases by month, where each row is one year-month
     /// point in the order returned.
     /// </summary>
-    public class _042_AcuerdosMarcoPrecio : FilteredDataSource, IDataSource
+    public class _042_AcuerdosMarcoPrecio : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         #region IDataSource Members
 

@@ -11,7 +11,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source for procedures versus bids, one point per procedure group, plus each group's
     /// share of all procedures and all replies.
     /// </summary>
-    public class _043_ProcedimientosVSOfertas : FilteredDataSource, IDataSource
+    public class _043_ProcedimientosVSOfertas : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         #region IDataSource Members
 

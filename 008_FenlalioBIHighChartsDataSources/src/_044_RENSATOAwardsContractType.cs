@@ -6,7 +6,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// <summary>
     /// Delegates entirely to _035_AwardsContractType and returns its series unchanged.
     /// </summary>
-    public class _044_RENSATOAwardsContractType : FilteredDataSource, IDataSource
+    public class _044_RENSATOAwardsContractType : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         #region IDataSource Members
 

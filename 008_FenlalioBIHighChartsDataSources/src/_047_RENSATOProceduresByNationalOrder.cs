@@ -5,9 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
 using System.Configuration;
-using Fenlalio.BI.Helpers;
 using Fenlalio.BI.HighChartsDataSources;
-using TranslatorService;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {

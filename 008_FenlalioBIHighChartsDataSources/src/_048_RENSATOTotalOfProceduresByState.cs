@@ -4,9 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web;
 using System.Configuration;
-using Fenlalio.BI.Helpers;
 using Fenlalio.BI.HighChartsDataSources;
-using TranslatorService;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {

@@ -10,7 +10,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source for monthly supplier activity: a fixed twelve-month axis with three series of
     /// counts, one entry per month in every series.
     /// </summary>
-    public class _051_RENSATOPlatformUseBySuppliers : FilteredDataSource, IDataSource
+    public class _051_RENSATOPlatformUseBySuppliers : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private List<string> seriesNames = new List<string>();
         private enum QueryColumnsIndex

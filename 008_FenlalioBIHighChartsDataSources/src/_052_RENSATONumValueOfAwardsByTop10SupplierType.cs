@@ -10,7 +10,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source for the number and value of awards per supplier company type, one X value per
     /// row the procedure returns.
     /// </summary>
-    public class _052_RENSATONumValueOfAwardsByTop10SupplierType : FilteredDataSource, IDataSource
+    public class _052_RENSATONumValueOfAwardsByTop10SupplierType : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
 
         private List<KeyValuePair<string, string>> procedureTypeSeriesName = new List<KeyValuePair<string, string>>();

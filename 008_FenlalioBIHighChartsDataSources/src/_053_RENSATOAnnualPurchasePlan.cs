@@ -6,14 +6,13 @@ using System.Linq;
 using System.Configuration;
 using System.Web;
 using AlneDex.Services.Community.Contracts;
-using _GetAllCurrentProceduresForMassAdjudication = Fenlalio.BI.HighChartsDataSources.HighChartsDataSourcesLogic.HighChartsDataSourcesLogic._GetAllCurrentProceduresForMassAdjudication;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary;
 
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _053_RENSATOAnnualPurchasePlan : FilteredDataSource, IDataSource
+    public class _053_RENSATOAnnualPurchasePlan : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         private enum TotalType
         {

@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _054_RENSATOFrameworkAgreementCOUPA : FilteredDataSource, IDataSource
+    public class _054_RENSATOFrameworkAgreementCOUPA : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         // Constants
         private const string GRAPH_PREFIX = "_054_";

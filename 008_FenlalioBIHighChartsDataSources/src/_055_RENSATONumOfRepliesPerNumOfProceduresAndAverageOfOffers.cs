@@ -7,12 +7,11 @@ using System.Linq;
 using System.Configuration;
 using System.Web;
 using AlneDex.Services.Community.Contracts;
-using _GetAllCurrentProceduresForMassAdjudication = Fenlalio.BI.HighChartsDataSources.HighChartsDataSourcesLogic.HighChartsDataSourcesLogic._GetAllCurrentProceduresForMassAdjudication;
 using Fenlalio.CommonLibrary;
 
 namespace Fenlalio.BI.HighChartsDataSources
 {
-    public class _055_RENSATONumOfRepliesPerNumOfProceduresAndAverageOfOffers : FilteredDataSource, IDataSource
+    public class _055_RENSATONumOfRepliesPerNumOfProceduresAndAverageOfOffers : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
 
         private readonly SqlConnection _SqlConnection = new SqlConnection();

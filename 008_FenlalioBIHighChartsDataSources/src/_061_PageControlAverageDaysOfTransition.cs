@@ -12,7 +12,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source that runs one stored procedure and returns two series plus four fixed
     /// transition categories in "XValues".
     /// </summary>
-    public class _061_PageControlAverageDaysOfTransition : FilteredDataSource, IDataSource
+    public class _061_PageControlAverageDaysOfTransition : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         /// <summary>
         /// Column ordinals in the procedure's result set; the reader also reads ordinal 3, which

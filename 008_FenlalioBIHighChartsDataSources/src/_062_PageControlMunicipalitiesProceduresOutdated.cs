@@ -11,7 +11,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// Chart source of outdated procedures per municipality: category name, percentage and count,
     /// all as strings.
     /// </summary>
-    public class _062_PageControlMunicipalitiesProceduresOutdated : FilteredDataSource, IDataSource
+    public class _062_PageControlMunicipalitiesProceduresOutdated : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         /// <summary>
         /// Member names are the _result keys and are used verbatim, misspelling included.

@@ -11,7 +11,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     /// <summary>
     /// Chart source of monthly award values split by entity type, plus procedure count per month.
     /// </summary>
-    public class _063_PageControlMonthlyProceduresAwards : FilteredDataSource, IDataSource
+    public class _063_PageControlMonthlyProceduresAwards : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         /// <summary>
         /// Enum names are the _result keys; every member becomes a series.

@@ -63,7 +63,7 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
             }
 
             var fields = recipient.Fields;
-            var field = fields.FirstOrDefault(f => f.Name == AddressFieldNameEnum.PotOperation);
+            var field = fields.FirstOrDefault(f => f.Name == AddressFieldNameEnum.Operation);
             if (field == null)
             {
                 var reportText = "POT operation was not specified.";
@@ -99,17 +99,17 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
                {
 
                        //Export Timestamp Operation 
-                       case (int)CommunicationsHelper.POTOperationEnum.ExportTimestampOperation:
+                       case (int)CommunicationsHelper.POTOperationEnum.StoreTimestamp:
                             result = clientArchive.StoreBackupCreateTimestamp(filename, table, hashSha1);
                             break; //Export Timestamp
 
                        //Export Operation 
-                       case (int)CommunicationsHelper.POTOperationEnum.ExportOperation:
+                       case (int)CommunicationsHelper.POTOperationEnum.ExportBackup:
                             result = ExportBackup(filename, table, source_database_name, source_database_server, source_database_credentials, start_date, end_date, source_magicbucket, source_database_timeout, reports, recipient);
                             break; //Export
 
                         //Import Operation 
-                        case (int)CommunicationsHelper.POTOperationEnum.ImportOperation:
+                        case (int)CommunicationsHelper.POTOperationEnum.ImportBackup:
                              result = ImportBackup(filename, table, reports, recipient);    
                             break; //Import
                 }
@@ -366,7 +366,7 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
                         LogHelper.Instance.Info(string.Format("Exported table <{0}> in database <{1}> to file <{2}>", table, source_database_name, filename));
 
                         //Calcular HASH do ficheiro
-                        string hashSha1 = SignatureHelper.GenerateHashBase64(string.Concat(source_magicbucket, filename), SignatureHelper.HashType.HashType_SHA1);
+                        string hashSha1 = SignatureHelper.GenerateHashBase64(string.Concat(source_magicbucket, filename), SignatureHelper.HashType.SHA1);
 
                         var dispatcher = new CommonClientDispatcher();
                         var xmlDereferDocToStore = new XmlDocument();
@@ -390,7 +390,7 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
                         bool success = false;
                         using (var businessTransaction = new BusinessTransaction("POTAgentSendToPOTStoreTimestamp", ApplicationInfo.DefaultInstance, SessionInfo.DefaultInstance, new ProcessInfo(), false))
                         {
-                            success = dispatcher.SendToPot(CommonSettings.SystemCompanyCode, CommunicationsHelper.POTOperationEnum.ExportTimestampOperation, xmlDereferDocToStore.InnerXml, true);
+                            success = dispatcher.SendToPot(CommonSettings.SystemCompanyCode, CommunicationsHelper.POTOperationEnum.StoreTimestamp, xmlDereferDocToStore.InnerXml, true);
                         }
 
                         if (!success)

@@ -32,7 +32,7 @@ namespace Fenlalio.Communication.Library.EventDispatcherAgent
             foreach (CommunicationAddress targetRecipient in targetRecipients)
             {
                 // Single throws when a recipient has no ActiveAddress field or has more than one.
-                recipActiveAddress = targetRecipient.Fields.Single(fld => fld.Name == AddressFieldNameEnum.ActiveAddress).Value;
+                recipActiveAddress = targetRecipient.Fields.Single(fld => fld.Name == AddressFieldNameEnum.Code).Value;
                 if (EventBoxHelper.IsProcedureEventBoxAddress(recipActiveAddress))
                 {
                     // Procedure addresses collect their marketplace code, while company addresses
@@ -88,7 +88,7 @@ namespace Fenlalio.Communication.Library.EventDispatcherAgent
                     string recipientActiveAddress = string.Empty;
                     foreach (CommunicationAddress targetRecipient in targetRecipients)
                     {
-                        recipientActiveAddress = targetRecipient.Fields.Single(fld => fld.Name == AddressFieldNameEnum.ActiveAddress).Value;
+                        recipientActiveAddress = targetRecipient.Fields.Single(fld => fld.Name == AddressFieldNameEnum.Code).Value;
                         // Only recipients whose procedure address maps to this group's code are
                         // included. A company address is passed to the code extractor as well and
                         // simply fails to match.

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Services.Contracts.Eauctions;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
 using System;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Marketplace.Contracts.Suppliers;
 
 namespace Fenlalio.Communication.Library.EAuctionInvitationConsumerAgent
 {
@@ -43,17 +41,17 @@ namespace Fenlalio.Communication.Library.EAuctionInvitationConsumerAgent
                     // This field may be absent; Create passes it on as a null
                     // ProcedureReplyUniqueIdentifier, and UpdateAuction receives it but does not
                     // use it.
-                    var procedureReplyField = recipient.Fields.FirstOrDefault(p => p.Name == AddressFieldNameEnum.UniqueIdentifier);
-                    // Any operation value other than Create or UpdateState matches no case, so
-                    // that recipient gets no report at all. A missing EAuctionOperation field or
+                    var procedureReplyField = recipient.Fields.FirstOrDefault(p => p.Name == AddressFieldNameEnum.Identifier);
+                    // Any operation value other than CreateAuction or UpdateAuction matches no case, so
+                    // that recipient gets no report at all. A missing Operation field or
                     // an unknown name throws and is reported as that recipient's error.
-                    var message = (CommunicationsHelper.EAuctionOperationEnum)Enum.Parse(typeof(CommunicationsHelper.EAuctionOperationEnum), recipient.Fields.First(p => p.Name == AddressFieldNameEnum.EAuctionOperation).Value);
+                    var message = (CommunicationsHelper.EAuctionOperationEnum)Enum.Parse(typeof(CommunicationsHelper.EAuctionOperationEnum), recipient.Fields.First(p => p.Name == AddressFieldNameEnum.Operation).Value);
                     switch (message)
                     {
-                        case CommunicationsHelper.EAuctionOperationEnum.Create:
+                        case CommunicationsHelper.EAuctionOperationEnum.CreateAuction:
                             CreateAuction(reports, doc, rInfo, recipient, procedureReplyField);
                             break;
-                        case CommunicationsHelper.EAuctionOperationEnum.UpdateState:
+                        case CommunicationsHelper.EAuctionOperationEnum.UpdateAuction:
                             UpdateAuction(reports, doc, rInfo, recipient, procedureReplyField);
                             break;
                     }
@@ -134,9 +132,9 @@ namespace Fenlalio.Communication.Library.EAuctionInvitationConsumerAgent
                 // The version must be integer text; otherwise a FormatException is reported for
                 // this recipient.
                 request.ProcedureProfileVersion = int.Parse(doc.Element("ProcedureProfileVersion").Value);
-                // Single throws if the recipient has zero or several ReceiverCode fields. The
+                // Single throws if the recipient has zero or several Code fields. The
                 // request CompanyCode is the recipient, while BuyerCompanyCode is the originator.
-                request.CompanyCode = recipient.Fields.Single(p => p.Name == AddressFieldNameEnum.ReceiverCode).Value;
+                request.CompanyCode = recipient.Fields.Single(p => p.Name == AddressFieldNameEnum.Code).Value;
                 request.RequestUniqueIdentifier = doc.Element("RequestUniqueIdentifier").Value;
 
                 client.PublishEAuctionInvitation(request);

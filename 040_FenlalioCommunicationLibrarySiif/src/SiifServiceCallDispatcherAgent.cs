@@ -85,7 +85,7 @@ namespace Fenlalio.Communication.Library.SiifServiceCallDispatcherAgent
                                     // State is set and saved only when a matching request was
                                     // found; saving happens after ContentData is rebuilt so both
                                     // go together.
-                                    asyncRequest.State = AsyncRequestStateEnum.Success;
+                                    asyncRequest.State = AsyncRequestStateEnum.Finished;
                                     asyncRequest.Persist();
                                 }
                                 else

@@ -32,7 +32,7 @@ namespace Fenlalio.Communication.Library.ArchiveConsumerAgent
 			}
 
 			var fields = recipient.Fields;
-			var operationField = fields.FirstOrDefault(field => field.Name == AddressFieldNameEnum.OperationIDCode);
+			var operationField = fields.FirstOrDefault(field => field.Name == AddressFieldNameEnum.Operation);
 			if (operationField == null)
 			{
 				var errorMsg = "Archive operation was not specified.";
@@ -77,19 +77,19 @@ namespace Fenlalio.Communication.Library.ArchiveConsumerAgent
 				// storage error.
 				switch (operationIdCode)
 				{
-					case (int)ArchiveOperationIDCodeEnum.StoreFile:
+					case (int)CommunicationsHelper.ArchiveOperationEnum.StoreFile:
 						archiveStatus = clientArchive.StoreFile(fileObjectId, fileHashName, validateWithDB, false);
 						break;
-					case (int)ArchiveOperationIDCodeEnum.StoreTempFile:
+					case (int)CommunicationsHelper.ArchiveOperationEnum.StoreTempFile:
 						archiveStatus = clientArchive.StoreTempFile(fileHashName, usercode, companycode, validateWithDB);
 						break;
-					case (int)ArchiveOperationIDCodeEnum.StorePublicFile:
+					case (int)CommunicationsHelper.ArchiveOperationEnum.StorePublicFile:
 						archiveStatus = clientArchive.StorePublicFile(fileHashName, usercode, validateWithDB, false);
 						break;
-					case (int)ArchiveOperationIDCodeEnum.BackupFile:
+					case (int)CommunicationsHelper.ArchiveOperationEnum.StoreBackup:
 						archiveStatus = clientArchive.StoreBackup(filename);
 						break;
-					case (int)ArchiveOperationIDCodeEnum.BackupWithTimestampFile:
+					case (int)CommunicationsHelper.ArchiveOperationEnum.StoreBackupCreateTimestamp:
 						archiveStatus = clientArchive.StoreBackupCreateTimestamp(filename,table,hash);
 						break;
 				}

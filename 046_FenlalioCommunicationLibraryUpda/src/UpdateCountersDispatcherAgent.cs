@@ -99,7 +99,7 @@ namespace Fenlalio.Communication.Library.UpdateCountersDispatcherAgent
             ApplicationInfo appInfo = new ApplicationInfo()
             {
                 ClientApplicationDateTime = DateTime.UtcNow,
-                ClientApplicationName = ApplicationNamesEnum.syMarketplace
+                ClientApplicationName = ApplicationNamesEnum.Marketplace
             };
 
             SessionInfo smartSessionInfo =

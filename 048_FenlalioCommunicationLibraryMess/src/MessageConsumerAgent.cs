@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Community.Contracts.Messaging;
-using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Services.Community.Contracts.Tendering;

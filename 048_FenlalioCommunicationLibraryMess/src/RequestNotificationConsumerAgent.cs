@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Services.Contracts.Surrogates.ContractNotice;
-using AlneDex.Services.Community.Contracts.Notification;
 using AlneDex.Services.Marketplace.Contracts.Crm;
 
 // Entities
@@ -31,7 +28,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using System.Xml;
-using AlneDex.Services.Marketplace.Contracts.Notification;
 
 namespace Fenlalio.Communication.Library.MessageConsumerAgent
 {

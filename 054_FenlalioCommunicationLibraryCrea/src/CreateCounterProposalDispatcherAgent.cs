@@ -1,3 +1,4 @@
+using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Services.Community.Contracts.Administration;
 using System;
@@ -119,10 +120,10 @@ namespace Fenlalio.Communication.Library.CreateCounterProposalDispatcherAgent
                             // committed.
                             switch (operation)
                             {
-                                case Fenlalio.CommonLibrary.Entities.Communications.CommunicationsHelper.CounterProposalOperationEnum.CreateCounterProposal:
+                                case Fenlalio.CommonLibrary.Entities.Communications.CommunicationsHelper.CounterProposalOperationEnum.CreateNew:
                                     reportSuccess = CreateCounterProposal(reports, recipient);
                                     break;
-                                case Fenlalio.CommonLibrary.Entities.Communications.CommunicationsHelper.CounterProposalOperationEnum.UpdateReplyAnalysis:
+                                case Fenlalio.CommonLibrary.Entities.Communications.CommunicationsHelper.CounterProposalOperationEnum.UpdateExisting:
                                     // The update path works on the reply analysis named in the
                                     // message itself.
                                     reportSuccess = UpdateExistingCounterProposal(reports, recipient, _replyAnalysisUID);
@@ -413,8 +414,8 @@ namespace Fenlalio.Communication.Library.CreateCounterProposalDispatcherAgent
 
                 // Any operation other than create is reported as "UPDATE", including invalid
                 // values.
-                string OP = op == Fenlalio.CommonLibrary.Entities.Communications.CommunicationsHelper.CounterProposalOperationEnum.CreateCounterProposal ? "CREATE" : "UPDATE";
-                string AnalysisReference = op == Fenlalio.CommonLibrary.Entities.Communications.CommunicationsHelper.CounterProposalOperationEnum.CreateCounterProposal ? "Original reply analysis: {0}<br/>" : "Reply analysis (counter proposal): {0}<br/>";
+                string OP = op == Fenlalio.CommonLibrary.Entities.Communications.CommunicationsHelper.CounterProposalOperationEnum.CreateNew ? "CREATE" : "UPDATE";
+                string AnalysisReference = op == Fenlalio.CommonLibrary.Entities.Communications.CommunicationsHelper.CounterProposalOperationEnum.CreateNew ? "Original reply analysis: {0}<br/>" : "Reply analysis (counter proposal): {0}<br/>";
 
                 var errorMessage = $"The maximum number of retries were reached when trying to {OP} a counter proposal.<br/><br/>### IMPUT DATA ###<br/><br/>";
                 errorMessage += $"Creator user: {_creatorUserCode}<br/>";

@@ -119,5 +119,17 @@ namespace Fenlalio.Translator.Entities.Core
         ProcedureProfileElement = 20,
         /// <summary> SmartPagesElement </summary>
         SmartPagesElement = 21,
+        CommonLibrary,
+        Description,
+        Js,
+        Label,
+        Message,
+        MessageText_EmptyValue,
+        MessageText_MessagesMessages,
+        ORIGINAL_LANG,
+        Product,
+        SystemDictionary,
+        Title,
+        Wording,
     }
 }

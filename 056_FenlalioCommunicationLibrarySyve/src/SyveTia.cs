@@ -70,10 +70,10 @@ namespace Fenlalio.Communication.Library.SyveTia
                 using (TenderingServiceClient tenderClient = new TenderingServiceClient())
                 {
                     BusinessTransaction bt = new BusinessTransaction(
-                        businessTransactionCode: "SyveTia",
-                        appInfo: new ApplicationInfo() { ClientApplicationDateTime = System.DateTime.UtcNow, ClientApplicationName = ApplicationNamesEnum.SyveTia },
-                        sessInfo: new SessionInfo { ResponsibleUser = msg.SentByUserCode, LoggedCompanyCode = msg.SentByCompanyCode },
-                        proInfo: new ProcessInfo { ProcessCode = msg.BuyerPPI, ProcessCodeBuyerSide = msg.BuyerPPI, DocumentIdentifier = msg.UniqueIdentifier.ToString(), DocumentType = msg.ClassName }
+                        name: "SyveTia",
+                        applicationInfo: new ApplicationInfo() { ClientApplicationDateTime = System.DateTime.UtcNow, ClientApplicationName = ApplicationNamesEnum.SyveTia },
+                        sessionInfo: new SessionInfo { ResponsibleUser = msg.SentByUserCode, LoggedCompanyCode = msg.SentByCompanyCode },
+                        processInfo: new ProcessInfo { ProcessCode = msg.BuyerPPI, ProcessCodeBuyerSide = msg.BuyerPPI, DocumentIdentifier = msg.UniqueIdentifier.ToString(), DocumentType = msg.ClassName }
                         );
                     var ccRequest = new ContractNoticeInfoByPPIRequestMessage(bt);
                     ccRequest.PPIUniqueIdentifier = msg.BuyerPPI;
@@ -105,7 +105,7 @@ namespace Fenlalio.Communication.Library.SyveTia
                 // The clone is taken while RuntimeState is Persisted and the original state is put
                 // back right after, so each mailbox copy keeps the message identifier and is saved
                 // as an existing entity, while msg itself stays unchanged for the next mailbox.
-                Message thisMessage = msg.Clone(cloneIdentifier: true);
+                Message thisMessage = msg.Clone(markAsNew: false);
                 msg.RuntimeState = state;
 
                 string compCode = msgBox.MessageBoxOwnerCompanyCode;

@@ -24,12 +24,12 @@ namespace Fenlalio.Communication.Library.CopyProcedureRequestDispatcherAgent
             var fields = targetRecipient.Fields;
             // Single throws unless exactly one OperationId field is present, and int.Parse throws
             // on a non-numeric value; neither case produces a delivery report.
-            var field = fields.Single(addressField => addressField.Name == AddressFieldNameEnum.OperationId);
+            var field = fields.Single(addressField => addressField.Name == AddressFieldNameEnum.Operation);
             int operation = int.Parse(field.Value);
 
             switch (operation)
             {
-                case (int)OperationIdEnum.CopyProcedureRequest:
+                case (int)CommunicationsHelper.CopyProcedureRequestOperationEnum.CopyProcedureRequest:
                     CopyProcedureRequest(deliveryReports, targetRecipient, item.ContentData, item);
                     break;
                 default:
@@ -70,24 +70,24 @@ namespace Fenlalio.Communication.Library.CopyProcedureRequestDispatcherAgent
                 // The new empty request id doubles as the document identifier, so the transaction
                 // is attributed to the copy rather than the source.
                 _bt = new Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction(
-                    MethodName: "CloneProcedureRequest",
-                    app: new CommonLibrary.BusinessTransactions.ApplicationInfo
+                    name: "CloneProcedureRequest",
+                    applicationInfo: new CommonLibrary.BusinessTransactions.ApplicationInfo
                     {
                         ClientApplicationDateTime = DateTime.UtcNow,
-                        ClientApplicationName = ApplicationNamesEnum.ProgramMonitorItapi,
+                        ClientApplicationName = ApplicationNamesEnum.BusinessLine,
                     },
-                    session: new CommonLibrary.BusinessTransactions.SessionInfo
+                    sessionInfo: new CommonLibrary.BusinessTransactions.SessionInfo
                     {
                         ResponsibleUser = usercode,
                         LoggedCompanyCode = companyCode,
                         CultureCode = cultureCode,
                         LanguageCode = languageCode,
                     },
-                    process: new CommonLibrary.BusinessTransactions.ProcessInfo
+                    processInfo: new CommonLibrary.BusinessTransactions.ProcessInfo
                     {
                         DocumentIdentifier = newEmptyProcedureRequestId
                     },
-                    isAsync: false
+                    isBillable: false
                 );
 
                 using (var businessTransaction = new AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.CloneProcedureRequestBusinessTransaction(_bt))

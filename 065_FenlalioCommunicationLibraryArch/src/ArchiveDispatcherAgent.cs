@@ -49,7 +49,7 @@ namespace Fenlalio.Communication.Library.ArchiveDispatcherAgent
             }
 
             var fields = targetRecipient.Fields;
-            var archiveOperation = fields.FirstOrDefault(field => field.Name == AddressFieldNameEnum.ArchiveOperation);
+            var archiveOperation = fields.FirstOrDefault(field => field.Name == AddressFieldNameEnum.Operation);
             if (archiveOperation == null)
             {
                 var error = "Archive operation was not specified.";
@@ -114,38 +114,38 @@ namespace Fenlalio.Communication.Library.ArchiveDispatcherAgent
             var errors = "Error storing file in archive.";
             try
             {
-                switch ((ArchiveOperationType)operationType)
+                switch ((CommunicationsHelper.ArchiveOperationEnum)operationType)
                 {
-                    case ArchiveOperationType.Store: // signatures and documents
+                    case CommunicationsHelper.ArchiveOperationEnum.StoreFile: // signatures and documents
                         operationSuccessData = archive.StoreFile(fileObjectId, fileHashName, validateWithDB, true); // no existing signatures
                         // Only the three store operations write an upload audit event on the
                         // normal path.
                         CreateBTLog(fileObjectId, fileName, fileHashName, documentUID, fileSize, operationSuccessData, usercode, companycode);
                         break;
 
-                    case ArchiveOperationType.StoreTemp: // only documents
+                    case CommunicationsHelper.ArchiveOperationEnum.StoreTempFile: // only documents
                         operationSuccessData = archive.StoreTempFile(fileHashName, usercode, companycode, validateWithDB);
                         CreateBTLog(fileObjectId, fileName, fileHashName, documentUID, fileSize, operationSuccessData, usercode, companycode);
                         break;
 
-                    case ArchiveOperationType.StorePublicFile: // store in publicly accessible folder
+                    case CommunicationsHelper.ArchiveOperationEnum.StorePublicFile: // store in publicly accessible folder
                         operationSuccessData = archive.StorePublicFile(fileHashName, usercode, validateWithDB, true); // no existing signatures
                         CreateBTLog(fileObjectId, fileName, fileHashName, documentUID, fileSize, operationSuccessData, usercode, companycode);
                         break;
 
-                    case ArchiveOperationType.Copy:             // documents
+                    case CommunicationsHelper.ArchiveOperationEnum.CopyToLocation:             // documents
                         operationSuccessData = archive.CopyToLocation(fileObjectId, fileHashName, originalKeyLocation, newKeyLocation, ref errors, validateWithDB);
                         break;
 
-                    case ArchiveOperationType.MoveCorrupt: // for corrupt files so that they can be revoked, particularly used in admin release documents script. To circumvent checks and move the file without issues.
+                    case CommunicationsHelper.ArchiveOperationEnum.MoveCorruptFile: // for corrupt files so that they can be revoked, particularly used in admin release documents script. To circumvent checks and move the file without issues.
                         operationSuccessData = archive.MoveCorruptFile(fileHashName, ref errors);
                         break;
 
-                    case ArchiveOperationType.StoreBackup: // store a backup
+                    case CommunicationsHelper.ArchiveOperationEnum.StoreBackup: // store a backup
                         operationSuccessData = archive.StoreBackup(fileName);
                         break;
 
-                    case ArchiveOperationType.StoreBackupWithTimestamp: // store a backup
+                    case CommunicationsHelper.ArchiveOperationEnum.StoreBackupCreateTimestamp: // store a backup
                         operationSuccessData = archive.StoreBackupCreateTimestamp(fileName, table, HashSha1);
                         break;
 

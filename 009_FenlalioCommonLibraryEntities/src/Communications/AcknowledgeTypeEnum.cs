@@ -10,6 +10,24 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Processed,
         Successful,
         AsyncExecution,
-        Sent
+        Sent,
+        FullAcknowledge,
+        NoAcknowledge,
+        Confirmed,
+        SendAsynchronousSuccess,
+        NonDelivered,
+        ACK,
+        SENT,
+        Read,
+        Manual,
+        AtDelivery,
+        ParsedWithoutErrors,
+        SameProtocol,
+        Complete,
+        DeliveredSuccessfully,
+        Delivery,
+        NotSent,
+        ReliableAcknowledgement,
+        NoActivity
     }
 }

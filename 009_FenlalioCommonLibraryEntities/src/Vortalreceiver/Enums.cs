@@ -40,7 +40,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         BiddersList,
         BidsList,
         AttestationDocuments,
-        InformationRequest
+        InformationRequest,
+        Details
     }
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Administration
     /// <summary>
     /// Implementation of the service interface.
     /// </summary>
-    public class AdministrationService : Fenlalio.CommonLibrary.Services.Implementation.Administration.AdministrationServiceGenerated
+    public class AdministrationService : Fenlalio.CommonLibrary.Services.Implementation.Administration.AdministrationServiceGenerated, global::Fenlalio.CommonLibrary.Services.Contracts.Administration.IAdministrationService
     {
         #region properties
 

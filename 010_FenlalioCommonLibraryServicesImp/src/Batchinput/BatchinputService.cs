@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Batchinput
   /// Concrete service type; it adds nothing, so every operation behaves as defined in
   /// BatchinputServiceGenerated unless it is overridden here.
   /// </summary>
-  public class BatchinputService : BatchinputServiceGenerated
+  public class BatchinputService : BatchinputServiceGenerated, global::Fenlalio.CommonLibrary.Services.Contracts.Batchinput.IBatchinputService
   {
   	
   }

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
     /// Adds no members; every operation comes from CommunicationsServiceGenerated, so hand-written
     /// behaviour belongs here, not in the generated base.
     /// </summary>
-    public class CommunicationsService : CommunicationsServiceGenerated
+    public class CommunicationsService : CommunicationsServiceGenerated, global::Fenlalio.CommonLibrary.Services.Contracts.Communications.ICommunicationsService
     {
 
     }

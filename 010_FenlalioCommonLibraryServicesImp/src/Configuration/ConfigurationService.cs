@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
     /// <summary>
     /// Adds no members; all service behaviour comes from ConfigurationServiceGenerated.
     /// </summary>
-    public class ConfigurationService : ConfigurationServiceGenerated
+    public class ConfigurationService : ConfigurationServiceGenerated, global::Fenlalio.CommonLibrary.Services.Contracts.Configuration.IConfigurationService
     {
     }
 }

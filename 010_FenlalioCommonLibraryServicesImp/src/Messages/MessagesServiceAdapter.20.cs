@@ -23,6 +23,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             // undefined number cast to the enum. That value falls to the default case and throws.
             switch(enumDcValue)
             {
+				case MessageOriginSideDataContract.BuyerSide:
+				    return MessageOriginSideEnum.Buyer;
+				case MessageOriginSideDataContract.SupplierSide:
+				    return MessageOriginSideEnum.Supplier;
 				default:
 					// Adding a member to either enum needs a new case here and in the nullable
 					// overload below. Otherwise the new member throws at run time, because the
@@ -39,6 +43,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch(enumDcValue.Value)
                 {
+				    case MessageOriginSideDataContract.BuyerSide:
+				        return MessageOriginSideEnum.Buyer;
+				    case MessageOriginSideDataContract.SupplierSide:
+				        return MessageOriginSideEnum.Supplier;
 				    default:
 					    throw new NotSupportedException();
                 }
@@ -79,6 +87,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
         {
             switch(enumValue)
             {
+				case MessageOriginSideEnum.Buyer:
+				    return MessageOriginSideDataContract.BuyerSide;
+				case MessageOriginSideEnum.Supplier:
+				    return MessageOriginSideDataContract.SupplierSide;
 				default:
 					throw new NotSupportedException();
             }
@@ -90,6 +102,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
             {
                 switch(enumValue.Value)
                 {
+				    case MessageOriginSideEnum.Buyer:
+				        return MessageOriginSideDataContract.BuyerSide;
+				    case MessageOriginSideEnum.Supplier:
+				        return MessageOriginSideDataContract.SupplierSide;
 				    default:
 					    throw new NotSupportedException();
                 }

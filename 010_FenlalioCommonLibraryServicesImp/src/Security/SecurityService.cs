@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Security
     /// <summary>
     /// Concrete service type; custom overrides of the generated virtual operations belong here.
     /// </summary>
-    public class SecurityService : SecurityServiceGenerated
+    public class SecurityService : SecurityServiceGenerated, global::Fenlalio.CommonLibrary.Services.Contracts.Security.ISecurityService
 	{
 
 

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
     /// Hand-written partial of the service; add overrides of the virtual operations or their
     /// Implementation methods here so that regenerating the base class keeps them.
     /// </summary>
-    public class SelfmonitoringService : SelfmonitoringServiceGenerated
+    public class SelfmonitoringService : SelfmonitoringServiceGenerated, global::Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.ISelfmonitoringService
     {
         public SelfmonitoringService()
             : base()

@@ -6,7 +6,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Signaturedetail
     /// state on the instance; the repository context and transaction live only inside each call.
     /// </summary>
     [System.ServiceModel.ServiceBehaviorAttribute(ConcurrencyMode = System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode = System.ServiceModel.InstanceContextMode.Single)]
-    public abstract class SignaturedetailServiceGenerated: Fenlalio.CommonLibrary.SOA.ServiceImplementationBase
+    public abstract class SignaturedetailServiceGenerated: Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, Fenlalio.Receiver.Services.Contracts.Signaturedetail.ISignaturedetailService
     {
         
         public virtual Fenlalio.Receiver.Services.Contracts.Signaturedetail.InitSignatureDetailModelResponseMessage InitSignatureDetailModel(Fenlalio.Receiver.Services.Contracts.Signaturedetail.InitSignatureDetailModelRequestMessage request)

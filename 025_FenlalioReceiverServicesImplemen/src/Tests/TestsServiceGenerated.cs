@@ -6,7 +6,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Tests
     /// operations.
     /// </summary>
     [System.ServiceModel.ServiceBehaviorAttribute(ConcurrencyMode = System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode = System.ServiceModel.InstanceContextMode.Single)]
-    public abstract class TestsServiceGenerated: Fenlalio.CommonLibrary.SOA.ServiceImplementationBase
+    public abstract class TestsServiceGenerated: Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, Fenlalio.Receiver.Services.Contracts.Tests.ITestsService
     {
     }
 }

@@ -75,11 +75,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
             }
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override Dictionary<string, string> GetFullInfo()
         {
-            ConcurrentDictionary<string, string> fileFormats = new ConcurrentDictionary<string, string>();
+            ConcurrentDictionary<string, string> fileFormats = new Dictionary<string, string>();
 
-            ConcurrentDictionary<string, FileBaseConfigurationsDataContract> allConfigurations = GetAll();
+            Dictionary<string, FileBaseConfigurationsDataContract> allConfigurations = GetAll();
 
             foreach (string key in allConfigurations.Keys)
             {
@@ -87,7 +87,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
                 fileFormats.TryAdd(key, string.Format("MaxAllowedFileSizeInMegaBytes: {0}", allConfigurations[key].MaxAllowedFileSizeInMegaBytes));
             }
 
-            return fileFormats;
+            return new Dictionary<string, string>(fileFormats);
         }
 
         public override void RemoveSingleEntry(string key)

@@ -2,6 +2,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
 {
     using System;
     using System.Collections.Concurrent;
+    using System.Collections.Generic;
     using System.Configuration;
     using System.Linq;
 
@@ -67,11 +68,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
         {
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override Dictionary<string, string> GetFullInfo()
         {
-            ConcurrentDictionary<string, string> actions = new ConcurrentDictionary<string, string>();
+            ConcurrentDictionary<string, string> actions = new Dictionary<string, string>();
 
-            ConcurrentDictionary<string, CustomList<PlatformResourceMetaActionGetByCompanyCodeQueryResultSetDataContract>> allActionsInCache = GetAll();
+            Dictionary<string, CustomList<PlatformResourceMetaActionGetByCompanyCodeQueryResultSetDataContract>> allActionsInCache = GetAll();
       
             foreach (string companyCode in allActionsInCache.Keys)
             {
@@ -87,7 +88,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
                 }
             }
 
-            return actions;
+            return new Dictionary<string, string>(actions);
         }
 
         public override void RemoveSingleEntry(string key)

@@ -2,6 +2,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
 {
     using System;
     using System.Collections.Concurrent;
+    using System.Collections.Generic;
     using System.Linq;
 
     using Fenlalio.CommonLibrary.Caching;
@@ -73,18 +74,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
             return Get(string.Format("{0}:{1}:{2}:{3}", companyCode, mvcViewName, actionName , 1));
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override Dictionary<string, string> GetFullInfo()
         {
-            ConcurrentDictionary<string, string> actions = new ConcurrentDictionary<string, string>();
+            ConcurrentDictionary<string, string> actions = new Dictionary<string, string>();
 
-            ConcurrentDictionary<string, PlatformResourceMetaActionGetByCompanyCodeQueryResultSetDataContract> allActionsInCache = GetAll();
+            Dictionary<string, PlatformResourceMetaActionGetByCompanyCodeQueryResultSetDataContract> allActionsInCache = GetAll();
 
             foreach (string key in allActionsInCache.Keys)
             {
                 actions.TryAdd(key, string.Format("MVCViewActionName: {0}, MVCViewName: {1}", allActionsInCache[key].MVCViewActionName, allActionsInCache[key].MVCViewName));
             }
 
-            return actions;
+            return new Dictionary<string, string>(actions);
         }
 
         public override void RemoveSingleEntry(string key)

@@ -52,11 +52,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
         {
         }
 
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override Dictionary<string, string> GetFullInfo()
         {
-            ConcurrentDictionary<string, string> portals = new ConcurrentDictionary<string, string>();
+            ConcurrentDictionary<string, string> portals = new Dictionary<string, string>();
 
-            ConcurrentDictionary<string, long?> allPortals = GetAll();
+            Dictionary<string, long?> allPortals = GetAll();
 
             foreach (string key in allPortals.Keys)
             {
@@ -65,7 +65,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
                 portals.TryAdd(key, string.Format("Value: {0}", allPortals[key].HasValue ? allPortals[key].Value : 0));
             }
 
-            return portals;
+            return new Dictionary<string, string>(portals);
         }
 
         public override void RemoveSingleEntry(string key)

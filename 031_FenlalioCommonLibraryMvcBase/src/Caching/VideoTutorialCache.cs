@@ -1,5 +1,6 @@
 using Fenlalio.CommonLibrary.Caching;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Common;
@@ -155,17 +156,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
         /// <summary>
         /// Builds a readable summary per cached key for diagnostics.
         /// </summary>
-        public override ConcurrentDictionary<string, string> GetFullInfo()
+        public override Dictionary<string, string> GetFullInfo()
         {
-            ConcurrentDictionary<string, string> info = new ConcurrentDictionary<string, string>();
+            ConcurrentDictionary<string, string> info = new Dictionary<string, string>();
 
-            ConcurrentDictionary<string, VideoTutorialDataContract> cachedValues = GetAll();
+            Dictionary<string, VideoTutorialDataContract> cachedValues = GetAll();
             foreach (string key in cachedValues.Keys)
             {
                 info.TryAdd(key, string.Format("PageId: {0}, Lang: {1}, PublishingCode:{2}", cachedValues[key].PageId, cachedValues[key].LanguageCode, cachedValues[key].PublishingCode));
             }
 
-            return info;
+            return new Dictionary<string, string>(info);
         }
 
         /// <summary>

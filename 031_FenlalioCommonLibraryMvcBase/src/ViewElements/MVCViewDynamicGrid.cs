@@ -28,7 +28,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements
     /// <summary>
     /// Dinamic Grid
     /// </summary>
-    public class MVCViewDynamicGrid : MVCViewElement, IMVCViewLabeledElement, IMVCDraggable, Elements.IMVCViewGrid
+    public class MVCViewDynamicGrid : MVCViewElement, IMVCViewLabeledElement, IMVCDraggable, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.IMVCViewGrid
     {
 
 

@@ -6,7 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     {
         Screen,
         Print,
-        PrintPublicArea
+        PrintPublicArea,
+        Email
     }
 
     /// <summary>

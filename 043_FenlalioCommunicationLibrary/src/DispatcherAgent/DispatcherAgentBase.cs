@@ -82,6 +82,15 @@ namespace Fenlalio.Communication.Library.DispatcherAgent
         }
 
         /// <summary>
+        /// Records an OutboxItemError for an item that failed after the maximum number of retries.
+        /// </summary>
+        protected void InsertOutboxErrorMaxRetry(OutboxItem item)
+        {
+            new OutboxItemError { State = ItemErrorStateEnum.Failed, Timestamp = DateTime.UtcNow, IdOutboxItem = item.Id,
+                ContentClassName = item.ContentClassName, Priority = item.Priority }.Persist();
+        }
+
+        /// <summary>
         /// Joins the failure messages of a business transaction's output into one text for the
         /// log and the delivery report, one message per line.
         /// </summary>

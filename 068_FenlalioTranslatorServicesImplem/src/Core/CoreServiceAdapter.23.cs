@@ -18,50 +18,74 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static SentenceTypeDataContract Transform(SentenceTypeEnum enumValue)
         {
-            if (enumValue == SentenceTypeEnum.orderParameter)
-                return SentenceTypeDataContract.orderParameter;
-            if (enumValue == SentenceTypeEnum.mailPleaseRegisterContent2_NEW)
-                return SentenceTypeDataContract.mailPleaseRegisterContent2_NEW;
-            if (enumValue == SentenceTypeEnum.mailPleaseRegisterContent1_NEW)
-                return SentenceTypeDataContract.mailPleaseRegisterContent1_NEW;
-            if (enumValue == SentenceTypeEnum.CollectorAnalizerWindowEnd)
-                return SentenceTypeDataContract.CollectorAnalizerWindowEnd;
-            if (enumValue == SentenceTypeEnum.CollectorAnalizerWindowStart)
-                return SentenceTypeDataContract.CollectorAnalizerWindowStart;
-            if (enumValue == SentenceTypeEnum.ErrorSendingMail)
-                return SentenceTypeDataContract.ErrorSendingMail;
-            if (enumValue == SentenceTypeEnum.SendingMail)
-                return SentenceTypeDataContract.SendingMail;
-            if (enumValue == SentenceTypeEnum.ShowAt)
-                return SentenceTypeDataContract.ShowAt;
-            if (enumValue == SentenceTypeEnum.OrWhereNameCountry)
-                return SentenceTypeDataContract.OrWhereNameCountry;
-            if (enumValue == SentenceTypeEnum.OrWhereNameCity)
-                return SentenceTypeDataContract.OrWhereNameCity;
-            if (enumValue == SentenceTypeEnum.WelcomeToFenlalioProfessionalCommunity)
-                return SentenceTypeDataContract.WelcomeToFenlalioProfessionalCommunity;
-            if (enumValue == SentenceTypeEnum.orderStockSelect)
-                return SentenceTypeDataContract.orderStockSelect;
-            if (enumValue == SentenceTypeEnum.mailPleaseRegisterContent2)
-                return SentenceTypeDataContract.mailPleaseRegisterContent2;
-            if (enumValue == SentenceTypeEnum.mailPleaseRegisterContent1)
-                return SentenceTypeDataContract.mailPleaseRegisterContent1;
-            if (enumValue == SentenceTypeEnum.lessThen)
-                return SentenceTypeDataContract.lessThen;
-            if (enumValue == SentenceTypeEnum.ContactInformation)
-                return SentenceTypeDataContract.ContactInformation;
-            if (enumValue == SentenceTypeEnum.siteComponetTextBox)
-                return SentenceTypeDataContract.siteComponetTextBox;
-            if (enumValue == SentenceTypeEnum.siteComponetDataGrid)
-                return SentenceTypeDataContract.siteComponetDataGrid;
-            if (enumValue == SentenceTypeEnum.siteComponetText)
-                return SentenceTypeDataContract.siteComponetText;
-            if (enumValue == SentenceTypeEnum.siteComponetButton)
-                return SentenceTypeDataContract.siteComponetButton;
-            if (enumValue == SentenceTypeEnum.siteComponetLabel)
-                return SentenceTypeDataContract.siteComponetLabel;
-            if (enumValue == SentenceTypeEnum.siteComponetLink)
-                return SentenceTypeDataContract.siteComponetLink;
+            if (enumValue == SentenceTypeEnum.NIELabel)
+                return SentenceTypeDataContract.NIELabel;
+            if (enumValue == SentenceTypeEnum.NIEHelpText)
+                return SentenceTypeDataContract.NIEHelpText;
+            if (enumValue == SentenceTypeEnum.NIEAttributeLabel)
+                return SentenceTypeDataContract.NIEAttributeLabel;
+            if (enumValue == SentenceTypeEnum.NIEAttributeHelpText)
+                return SentenceTypeDataContract.NIEAttributeHelpText;
+            if (enumValue == SentenceTypeEnum.LovLabel)
+                return SentenceTypeDataContract.LovLabel;
+            if (enumValue == SentenceTypeEnum.LovHelpText)
+                return SentenceTypeDataContract.LovHelpText;
+            if (enumValue == SentenceTypeEnum.LovItemLabel)
+                return SentenceTypeDataContract.LovItemLabel;
+            if (enumValue == SentenceTypeEnum.LovItemHelpText)
+                return SentenceTypeDataContract.LovItemHelpText;
+            if (enumValue == SentenceTypeEnum.ScreenLabel)
+                return SentenceTypeDataContract.ScreenLabel;
+            if (enumValue == SentenceTypeEnum.ScreenHelpText)
+                return SentenceTypeDataContract.ScreenHelpText;
+            if (enumValue == SentenceTypeEnum.ScreenElementLabel)
+                return SentenceTypeDataContract.ScreenElementLabel;
+            if (enumValue == SentenceTypeEnum.ScreenElementHelpText)
+                return SentenceTypeDataContract.ScreenElementHelpText;
+            if (enumValue == SentenceTypeEnum.PerspectivePlaceholderLabel)
+                return SentenceTypeDataContract.PerspectivePlaceholderLabel;
+            if (enumValue == SentenceTypeEnum.PerspectivePlaceholderHelpText)
+                return SentenceTypeDataContract.PerspectivePlaceholderHelpText;
+            if (enumValue == SentenceTypeEnum.GlobalText)
+                return SentenceTypeDataContract.GlobalText;
+            if (enumValue == SentenceTypeEnum.ReferenceDataValue)
+                return SentenceTypeDataContract.ReferenceDataValue;
+            if (enumValue == SentenceTypeEnum.ToolTip)
+                return SentenceTypeDataContract.ToolTip;
+            if (enumValue == SentenceTypeEnum.ResourceItem)
+                return SentenceTypeDataContract.ResourceItem;
+            if (enumValue == SentenceTypeEnum.StaticText)
+                return SentenceTypeDataContract.StaticText;
+            if (enumValue == SentenceTypeEnum.ValidationMessage)
+                return SentenceTypeDataContract.ValidationMessage;
+            if (enumValue == SentenceTypeEnum.ProcedureProfileElement)
+                return SentenceTypeDataContract.ProcedureProfileElement;
+            if (enumValue == SentenceTypeEnum.SmartPagesElement)
+                return SentenceTypeDataContract.SmartPagesElement;
+            if (enumValue == SentenceTypeEnum.CommonLibrary)
+                return SentenceTypeDataContract.CommonLibrary;
+            if (enumValue == SentenceTypeEnum.Description)
+                return SentenceTypeDataContract.Description;
+            if (enumValue == SentenceTypeEnum.Js)
+                return SentenceTypeDataContract.Js;
+            if (enumValue == SentenceTypeEnum.Label)
+                return SentenceTypeDataContract.Label;
+            if (enumValue == SentenceTypeEnum.Message)
+                return SentenceTypeDataContract.Message;
+            if (enumValue == SentenceTypeEnum.MessageText_EmptyValue)
+                return SentenceTypeDataContract.MessageText_EmptyValue;
+            if (enumValue == SentenceTypeEnum.MessageText_MessagesMessages)
+                return SentenceTypeDataContract.MessageText_MessagesMessages;
+            if (enumValue == SentenceTypeEnum.ORIGINAL_LANG)
+                return SentenceTypeDataContract.ORIGINAL_LANG;
+            if (enumValue == SentenceTypeEnum.Product)
+                return SentenceTypeDataContract.Product;
+            if (enumValue == SentenceTypeEnum.SystemDictionary)
+                return SentenceTypeDataContract.SystemDictionary;
+            if (enumValue == SentenceTypeEnum.Title)
+                return SentenceTypeDataContract.Title;
+            if (enumValue == SentenceTypeEnum.Wording)
+                return SentenceTypeDataContract.Wording;
             // This is reached by any value with no branch above, including an integer cast to
             // SentenceTypeEnum that names no member.
             throw new NotSupportedException();
@@ -75,50 +99,74 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumValue != null)
             {
-                if (enumValue == SentenceTypeEnum.orderParameter)
-                    return SentenceTypeDataContract.orderParameter;
-                if (enumValue == SentenceTypeEnum.mailPleaseRegisterContent2_NEW)
-                    return SentenceTypeDataContract.mailPleaseRegisterContent2_NEW;
-                if (enumValue == SentenceTypeEnum.mailPleaseRegisterContent1_NEW)
-                    return SentenceTypeDataContract.mailPleaseRegisterContent1_NEW;
-                if (enumValue == SentenceTypeEnum.CollectorAnalizerWindowEnd)
-                    return SentenceTypeDataContract.CollectorAnalizerWindowEnd;
-                if (enumValue == SentenceTypeEnum.CollectorAnalizerWindowStart)
-                    return SentenceTypeDataContract.CollectorAnalizerWindowStart;
-                if (enumValue == SentenceTypeEnum.ErrorSendingMail)
-                    return SentenceTypeDataContract.ErrorSendingMail;
-                if (enumValue == SentenceTypeEnum.SendingMail)
-                    return SentenceTypeDataContract.SendingMail;
-                if (enumValue == SentenceTypeEnum.ShowAt)
-                    return SentenceTypeDataContract.ShowAt;
-                if (enumValue == SentenceTypeEnum.OrWhereNameCountry)
-                    return SentenceTypeDataContract.OrWhereNameCountry;
-                if (enumValue == SentenceTypeEnum.OrWhereNameCity)
-                    return SentenceTypeDataContract.OrWhereNameCity;
-                if (enumValue == SentenceTypeEnum.WelcomeToFenlalioProfessionalCommunity)
-                    return SentenceTypeDataContract.WelcomeToFenlalioProfessionalCommunity;
-                if (enumValue == SentenceTypeEnum.orderStockSelect)
-                    return SentenceTypeDataContract.orderStockSelect;
-                if (enumValue == SentenceTypeEnum.mailPleaseRegisterContent2)
-                    return SentenceTypeDataContract.mailPleaseRegisterContent2;
-                if (enumValue == SentenceTypeEnum.mailPleaseRegisterContent1)
-                    return SentenceTypeDataContract.mailPleaseRegisterContent1;
-                if (enumValue == SentenceTypeEnum.lessThen)
-                    return SentenceTypeDataContract.lessThen;
-                if (enumValue == SentenceTypeEnum.ContactInformation)
-                    return SentenceTypeDataContract.ContactInformation;
-                if (enumValue == SentenceTypeEnum.siteComponetTextBox)
-                    return SentenceTypeDataContract.siteComponetTextBox;
-                if (enumValue == SentenceTypeEnum.siteComponetDataGrid)
-                    return SentenceTypeDataContract.siteComponetDataGrid;
-                if (enumValue == SentenceTypeEnum.siteComponetText)
-                    return SentenceTypeDataContract.siteComponetText;
-                if (enumValue == SentenceTypeEnum.siteComponetButton)
-                    return SentenceTypeDataContract.siteComponetButton;
-                if (enumValue == SentenceTypeEnum.siteComponetLabel)
-                    return SentenceTypeDataContract.siteComponetLabel;
-                if (enumValue == SentenceTypeEnum.siteComponetLink)
-                    return SentenceTypeDataContract.siteComponetLink;
+                if (enumValue == SentenceTypeEnum.NIELabel)
+                    return SentenceTypeDataContract.NIELabel;
+                if (enumValue == SentenceTypeEnum.NIEHelpText)
+                    return SentenceTypeDataContract.NIEHelpText;
+                if (enumValue == SentenceTypeEnum.NIEAttributeLabel)
+                    return SentenceTypeDataContract.NIEAttributeLabel;
+                if (enumValue == SentenceTypeEnum.NIEAttributeHelpText)
+                    return SentenceTypeDataContract.NIEAttributeHelpText;
+                if (enumValue == SentenceTypeEnum.LovLabel)
+                    return SentenceTypeDataContract.LovLabel;
+                if (enumValue == SentenceTypeEnum.LovHelpText)
+                    return SentenceTypeDataContract.LovHelpText;
+                if (enumValue == SentenceTypeEnum.LovItemLabel)
+                    return SentenceTypeDataContract.LovItemLabel;
+                if (enumValue == SentenceTypeEnum.LovItemHelpText)
+                    return SentenceTypeDataContract.LovItemHelpText;
+                if (enumValue == SentenceTypeEnum.ScreenLabel)
+                    return SentenceTypeDataContract.ScreenLabel;
+                if (enumValue == SentenceTypeEnum.ScreenHelpText)
+                    return SentenceTypeDataContract.ScreenHelpText;
+                if (enumValue == SentenceTypeEnum.ScreenElementLabel)
+                    return SentenceTypeDataContract.ScreenElementLabel;
+                if (enumValue == SentenceTypeEnum.ScreenElementHelpText)
+                    return SentenceTypeDataContract.ScreenElementHelpText;
+                if (enumValue == SentenceTypeEnum.PerspectivePlaceholderLabel)
+                    return SentenceTypeDataContract.PerspectivePlaceholderLabel;
+                if (enumValue == SentenceTypeEnum.PerspectivePlaceholderHelpText)
+                    return SentenceTypeDataContract.PerspectivePlaceholderHelpText;
+                if (enumValue == SentenceTypeEnum.GlobalText)
+                    return SentenceTypeDataContract.GlobalText;
+                if (enumValue == SentenceTypeEnum.ReferenceDataValue)
+                    return SentenceTypeDataContract.ReferenceDataValue;
+                if (enumValue == SentenceTypeEnum.ToolTip)
+                    return SentenceTypeDataContract.ToolTip;
+                if (enumValue == SentenceTypeEnum.ResourceItem)
+                    return SentenceTypeDataContract.ResourceItem;
+                if (enumValue == SentenceTypeEnum.StaticText)
+                    return SentenceTypeDataContract.StaticText;
+                if (enumValue == SentenceTypeEnum.ValidationMessage)
+                    return SentenceTypeDataContract.ValidationMessage;
+                if (enumValue == SentenceTypeEnum.ProcedureProfileElement)
+                    return SentenceTypeDataContract.ProcedureProfileElement;
+                if (enumValue == SentenceTypeEnum.SmartPagesElement)
+                    return SentenceTypeDataContract.SmartPagesElement;
+                if (enumValue == SentenceTypeEnum.CommonLibrary)
+                    return SentenceTypeDataContract.CommonLibrary;
+                if (enumValue == SentenceTypeEnum.Description)
+                    return SentenceTypeDataContract.Description;
+                if (enumValue == SentenceTypeEnum.Js)
+                    return SentenceTypeDataContract.Js;
+                if (enumValue == SentenceTypeEnum.Label)
+                    return SentenceTypeDataContract.Label;
+                if (enumValue == SentenceTypeEnum.Message)
+                    return SentenceTypeDataContract.Message;
+                if (enumValue == SentenceTypeEnum.MessageText_EmptyValue)
+                    return SentenceTypeDataContract.MessageText_EmptyValue;
+                if (enumValue == SentenceTypeEnum.MessageText_MessagesMessages)
+                    return SentenceTypeDataContract.MessageText_MessagesMessages;
+                if (enumValue == SentenceTypeEnum.ORIGINAL_LANG)
+                    return SentenceTypeDataContract.ORIGINAL_LANG;
+                if (enumValue == SentenceTypeEnum.Product)
+                    return SentenceTypeDataContract.Product;
+                if (enumValue == SentenceTypeEnum.SystemDictionary)
+                    return SentenceTypeDataContract.SystemDictionary;
+                if (enumValue == SentenceTypeEnum.Title)
+                    return SentenceTypeDataContract.Title;
+                if (enumValue == SentenceTypeEnum.Wording)
+                    return SentenceTypeDataContract.Wording;
                 // A value that is present but unmapped throws rather than turning into null, so
                 // callers can tell "not given" from "not supported".
                 throw new NotSupportedException();
@@ -161,10 +209,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static GetSentenceValueDataForCacheOrderParamEnum Transform(GetSentenceValueDataForCacheOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == GetSentenceValueDataForCacheOrderParamDataContract.LanguageIdAsc)
-                return GetSentenceValueDataForCacheOrderParamEnum.LanguageIdAsc;
-            if (enumDcValue == GetSentenceValueDataForCacheOrderParamDataContract.LanguageIdDesc)
-                return GetSentenceValueDataForCacheOrderParamEnum.LanguageIdDesc;
+            if (enumDcValue == GetSentenceValueDataForCacheOrderParamDataContract.IdASC)
+                return GetSentenceValueDataForCacheOrderParamEnum.IdASC;
+            if (enumDcValue == GetSentenceValueDataForCacheOrderParamDataContract.IdDESC)
+                return GetSentenceValueDataForCacheOrderParamEnum.IdDESC;
             throw new NotSupportedException();
         }
 
@@ -176,10 +224,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == GetSentenceValueDataForCacheOrderParamDataContract.LanguageIdAsc)
-                    return GetSentenceValueDataForCacheOrderParamEnum.LanguageIdAsc;
-                if (enumDcValue == GetSentenceValueDataForCacheOrderParamDataContract.LanguageIdDesc)
-                    return GetSentenceValueDataForCacheOrderParamEnum.LanguageIdDesc;
+                if (enumDcValue == GetSentenceValueDataForCacheOrderParamDataContract.IdASC)
+                    return GetSentenceValueDataForCacheOrderParamEnum.IdASC;
+                if (enumDcValue == GetSentenceValueDataForCacheOrderParamDataContract.IdDESC)
+                    return GetSentenceValueDataForCacheOrderParamEnum.IdDESC;
                 throw new NotSupportedException();
             }
             return null;
@@ -213,10 +261,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static GetSentenceValueDataForCacheOrderParamDataContract Transform(GetSentenceValueDataForCacheOrderParamEnum enumValue)
         {
-            if (enumValue == GetSentenceValueDataForCacheOrderParamEnum.LanguageIdAsc)
-                return GetSentenceValueDataForCacheOrderParamDataContract.LanguageIdAsc;
-            if (enumValue == GetSentenceValueDataForCacheOrderParamEnum.LanguageIdDesc)
-                return GetSentenceValueDataForCacheOrderParamDataContract.LanguageIdDesc;
+            if (enumValue == GetSentenceValueDataForCacheOrderParamEnum.IdASC)
+                return GetSentenceValueDataForCacheOrderParamDataContract.IdASC;
+            if (enumValue == GetSentenceValueDataForCacheOrderParamEnum.IdDESC)
+                return GetSentenceValueDataForCacheOrderParamDataContract.IdDESC;
             throw new NotSupportedException();
         }
 
@@ -227,10 +275,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumValue != null)
             {
-                if (enumValue == GetSentenceValueDataForCacheOrderParamEnum.LanguageIdAsc)
-                    return GetSentenceValueDataForCacheOrderParamDataContract.LanguageIdAsc;
-                if (enumValue == GetSentenceValueDataForCacheOrderParamEnum.LanguageIdDesc)
-                    return GetSentenceValueDataForCacheOrderParamDataContract.LanguageIdDesc;
+                if (enumValue == GetSentenceValueDataForCacheOrderParamEnum.IdASC)
+                    return GetSentenceValueDataForCacheOrderParamDataContract.IdASC;
+                if (enumValue == GetSentenceValueDataForCacheOrderParamEnum.IdDESC)
+                    return GetSentenceValueDataForCacheOrderParamDataContract.IdDESC;
                 throw new NotSupportedException();
             }
             return null;
@@ -263,30 +311,30 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static SentenceGroupTypeEnum Transform(SentenceGroupTypeDataContract enumDcValue)
         {
-            if (enumDcValue == SentenceGroupTypeDataContract.DataTransfer)
-                return SentenceGroupTypeEnum.DataTransfer;
-            if (enumDcValue == SentenceGroupTypeDataContract.SearchResult)
-                return SentenceGroupTypeEnum.SearchResult;
-            if (enumDcValue == SentenceGroupTypeDataContract.PreviewAdvertisment)
-                return SentenceGroupTypeEnum.PreviewAdvertisment;
-            if (enumDcValue == SentenceGroupTypeDataContract.ManageYourAdvertisment)
-                return SentenceGroupTypeEnum.ManageYourAdvertisment;
-            if (enumDcValue == SentenceGroupTypeDataContract.Service)
-                return SentenceGroupTypeEnum.Service;
-            if (enumDcValue == SentenceGroupTypeDataContract.MasterPage)
-                return SentenceGroupTypeEnum.MasterPage;
-            if (enumDcValue == SentenceGroupTypeDataContract.MyAdvertismentsList)
-                return SentenceGroupTypeEnum.MyAdvertismentsList;
-            if (enumDcValue == SentenceGroupTypeDataContract.Order)
-                return SentenceGroupTypeEnum.Order;
-            if (enumDcValue == SentenceGroupTypeDataContract.MyResult)
-                return SentenceGroupTypeEnum.MyResult;
-            if (enumDcValue == SentenceGroupTypeDataContract.Invoice)
-                return SentenceGroupTypeEnum.Invoice;
-            if (enumDcValue == SentenceGroupTypeDataContract.EMail)
-                return SentenceGroupTypeEnum.EMail;
-            if (enumDcValue == SentenceGroupTypeDataContract.Header)
-                return SentenceGroupTypeEnum.Header;
+            if (enumDcValue == SentenceGroupTypeDataContract.NIE)
+                return SentenceGroupTypeEnum.NIE;
+            if (enumDcValue == SentenceGroupTypeDataContract.Screen)
+                return SentenceGroupTypeEnum.Screen;
+            if (enumDcValue == SentenceGroupTypeDataContract.Lov)
+                return SentenceGroupTypeEnum.Lov;
+            if (enumDcValue == SentenceGroupTypeDataContract.BTM)
+                return SentenceGroupTypeEnum.BTM;
+            if (enumDcValue == SentenceGroupTypeDataContract.Query)
+                return SentenceGroupTypeEnum.Query;
+            if (enumDcValue == SentenceGroupTypeDataContract.Global)
+                return SentenceGroupTypeEnum.Global;
+            if (enumDcValue == SentenceGroupTypeDataContract.ReferenceData)
+                return SentenceGroupTypeEnum.ReferenceData;
+            if (enumDcValue == SentenceGroupTypeDataContract.Resource)
+                return SentenceGroupTypeEnum.Resource;
+            if (enumDcValue == SentenceGroupTypeDataContract.Static)
+                return SentenceGroupTypeEnum.Static;
+            if (enumDcValue == SentenceGroupTypeDataContract.ValidationMessages)
+                return SentenceGroupTypeEnum.ValidationMessages;
+            if (enumDcValue == SentenceGroupTypeDataContract.ProcedureProfile)
+                return SentenceGroupTypeEnum.ProcedureProfile;
+            if (enumDcValue == SentenceGroupTypeDataContract.SmartPages)
+                return SentenceGroupTypeEnum.SmartPages;
             throw new NotSupportedException();
         }
 
@@ -298,30 +346,30 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == SentenceGroupTypeDataContract.DataTransfer)
-                    return SentenceGroupTypeEnum.DataTransfer;
-                if (enumDcValue == SentenceGroupTypeDataContract.SearchResult)
-                    return SentenceGroupTypeEnum.SearchResult;
-                if (enumDcValue == SentenceGroupTypeDataContract.PreviewAdvertisment)
-                    return SentenceGroupTypeEnum.PreviewAdvertisment;
-                if (enumDcValue == SentenceGroupTypeDataContract.ManageYourAdvertisment)
-                    return SentenceGroupTypeEnum.ManageYourAdvertisment;
-                if (enumDcValue == SentenceGroupTypeDataContract.Service)
-                    return SentenceGroupTypeEnum.Service;
-                if (enumDcValue == SentenceGroupTypeDataContract.MasterPage)
-                    return SentenceGroupTypeEnum.MasterPage;
-                if (enumDcValue == SentenceGroupTypeDataContract.MyAdvertismentsList)
-                    return SentenceGroupTypeEnum.MyAdvertismentsList;
-                if (enumDcValue == SentenceGroupTypeDataContract.Order)
-                    return SentenceGroupTypeEnum.Order;
-                if (enumDcValue == SentenceGroupTypeDataContract.MyResult)
-                    return SentenceGroupTypeEnum.MyResult;
-                if (enumDcValue == SentenceGroupTypeDataContract.Invoice)
-                    return SentenceGroupTypeEnum.Invoice;
-                if (enumDcValue == SentenceGroupTypeDataContract.EMail)
-                    return SentenceGroupTypeEnum.EMail;
-                if (enumDcValue == SentenceGroupTypeDataContract.Header)
-                    return SentenceGroupTypeEnum.Header;
+                if (enumDcValue == SentenceGroupTypeDataContract.NIE)
+                    return SentenceGroupTypeEnum.NIE;
+                if (enumDcValue == SentenceGroupTypeDataContract.Screen)
+                    return SentenceGroupTypeEnum.Screen;
+                if (enumDcValue == SentenceGroupTypeDataContract.Lov)
+                    return SentenceGroupTypeEnum.Lov;
+                if (enumDcValue == SentenceGroupTypeDataContract.BTM)
+                    return SentenceGroupTypeEnum.BTM;
+                if (enumDcValue == SentenceGroupTypeDataContract.Query)
+                    return SentenceGroupTypeEnum.Query;
+                if (enumDcValue == SentenceGroupTypeDataContract.Global)
+                    return SentenceGroupTypeEnum.Global;
+                if (enumDcValue == SentenceGroupTypeDataContract.ReferenceData)
+                    return SentenceGroupTypeEnum.ReferenceData;
+                if (enumDcValue == SentenceGroupTypeDataContract.Resource)
+                    return SentenceGroupTypeEnum.Resource;
+                if (enumDcValue == SentenceGroupTypeDataContract.Static)
+                    return SentenceGroupTypeEnum.Static;
+                if (enumDcValue == SentenceGroupTypeDataContract.ValidationMessages)
+                    return SentenceGroupTypeEnum.ValidationMessages;
+                if (enumDcValue == SentenceGroupTypeDataContract.ProcedureProfile)
+                    return SentenceGroupTypeEnum.ProcedureProfile;
+                if (enumDcValue == SentenceGroupTypeDataContract.SmartPages)
+                    return SentenceGroupTypeEnum.SmartPages;
                 // A present but unrecognised group throws instead of becoming null.
                 throw new NotSupportedException();
             }
@@ -354,30 +402,30 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static SentenceGroupTypeDataContract Transform(SentenceGroupTypeEnum enumValue)
         {
-            if (enumValue == SentenceGroupTypeEnum.DataTransfer)
-                return SentenceGroupTypeDataContract.DataTransfer;
-            if (enumValue == SentenceGroupTypeEnum.SearchResult)
-                return SentenceGroupTypeDataContract.SearchResult;
-            if (enumValue == SentenceGroupTypeEnum.PreviewAdvertisment)
-                return SentenceGroupTypeDataContract.PreviewAdvertisment;
-            if (enumValue == SentenceGroupTypeEnum.ManageYourAdvertisment)
-                return SentenceGroupTypeDataContract.ManageYourAdvertisment;
-            if (enumValue == SentenceGroupTypeEnum.Service)
-                return SentenceGroupTypeDataContract.Service;
-            if (enumValue == SentenceGroupTypeEnum.MasterPage)
-                return SentenceGroupTypeDataContract.MasterPage;
-            if (enumValue == SentenceGroupTypeEnum.MyAdvertismentsList)
-                return SentenceGroupTypeDataContract.MyAdvertismentsList;
-            if (enumValue == SentenceGroupTypeEnum.Order)
-                return SentenceGroupTypeDataContract.Order;
-            if (enumValue == SentenceGroupTypeEnum.MyResult)
-                return SentenceGroupTypeDataContract.MyResult;
-            if (enumValue == SentenceGroupTypeEnum.Invoice)
-                return SentenceGroupTypeDataContract.Invoice;
-            if (enumValue == SentenceGroupTypeEnum.EMail)
-                return SentenceGroupTypeDataContract.EMail;
-            if (enumValue == SentenceGroupTypeEnum.Header)
-                return SentenceGroupTypeDataContract.Header;
+            if (enumValue == SentenceGroupTypeEnum.NIE)
+                return SentenceGroupTypeDataContract.NIE;
+            if (enumValue == SentenceGroupTypeEnum.Screen)
+                return SentenceGroupTypeDataContract.Screen;
+            if (enumValue == SentenceGroupTypeEnum.Lov)
+                return SentenceGroupTypeDataContract.Lov;
+            if (enumValue == SentenceGroupTypeEnum.BTM)
+                return SentenceGroupTypeDataContract.BTM;
+            if (enumValue == SentenceGroupTypeEnum.Query)
+                return SentenceGroupTypeDataContract.Query;
+            if (enumValue == SentenceGroupTypeEnum.Global)
+                return SentenceGroupTypeDataContract.Global;
+            if (enumValue == SentenceGroupTypeEnum.ReferenceData)
+                return SentenceGroupTypeDataContract.ReferenceData;
+            if (enumValue == SentenceGroupTypeEnum.Resource)
+                return SentenceGroupTypeDataContract.Resource;
+            if (enumValue == SentenceGroupTypeEnum.Static)
+                return SentenceGroupTypeDataContract.Static;
+            if (enumValue == SentenceGroupTypeEnum.ValidationMessages)
+                return SentenceGroupTypeDataContract.ValidationMessages;
+            if (enumValue == SentenceGroupTypeEnum.ProcedureProfile)
+                return SentenceGroupTypeDataContract.ProcedureProfile;
+            if (enumValue == SentenceGroupTypeEnum.SmartPages)
+                return SentenceGroupTypeDataContract.SmartPages;
             // This is reached by any SentenceGroupTypeEnum value with no branch above, including
             // undefined numeric casts.
             throw new NotSupportedException();

@@ -22,53 +22,53 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 			// never that conversion failed.
 			if ( enumValue != null )
 			{
-				if ( enumValue == SentenceGroupTypeEnum.Default )
+				if ( enumValue == SentenceGroupTypeEnum.NIE )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Default;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.NIE;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.AD )
+				if ( enumValue == SentenceGroupTypeEnum.Screen )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.AD;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Screen;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.Validation )
+				if ( enumValue == SentenceGroupTypeEnum.Lov )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Validation;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Lov;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.Report )
+				if ( enumValue == SentenceGroupTypeEnum.BTM )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Report;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.BTM;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.ReportH )
+				if ( enumValue == SentenceGroupTypeEnum.Query )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.ReportH;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Query;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.Member )
+				if ( enumValue == SentenceGroupTypeEnum.Global )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Member;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Global;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.Role )
+				if ( enumValue == SentenceGroupTypeEnum.ReferenceData )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Role;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.ReferenceData;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.Unit )
+				if ( enumValue == SentenceGroupTypeEnum.Resource )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Unit;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Resource;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.ActivityCategory )
+				if ( enumValue == SentenceGroupTypeEnum.Static )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.ActivityCategory;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Static;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.ActivitySubCategory )
+				if ( enumValue == SentenceGroupTypeEnum.ValidationMessages )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.ActivitySubCategory;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.ValidationMessages;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.Activity )
+				if ( enumValue == SentenceGroupTypeEnum.ProcedureProfile )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.Activity;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.ProcedureProfile;
 				}
-				if ( enumValue == SentenceGroupTypeEnum.ActivityIndicator )
+				if ( enumValue == SentenceGroupTypeEnum.SmartPages )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.ActivityIndicator;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceGroupTypeDataContract.SmartPages;
 				}
 				// Only a value with none of the branches above reaches this point, such as an
 				// integer cast to the enum or a member added to SentenceGroupTypeEnum without a
@@ -114,29 +114,29 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		/// </summary>
 		public static Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum Transform( Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract enumDcValue )
 		{
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.LastChangeDate )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.CodeASC )
 			{
-				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.LastChangeDate;
+				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.CodeASC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.Language )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.CodeDESC )
 			{
-				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.Language;
+				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.CodeDESC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.LogicGroupName )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceTypeASC )
 			{
-				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.LogicGroupName;
+				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceTypeASC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceGroupType )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceTypeDESC )
 			{
-				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceGroupType;
+				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceTypeDESC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceGroupTypeName )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.VersionDateASC )
 			{
-				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceGroupTypeName;
+				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.VersionDateASC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.ValueString )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.VersionDateDESC )
 			{
-				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.ValueString;
+				return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.VersionDateDESC;
 			}
 			// Reached only for a contract value that matches no branch above. Because the
 			// parameter is not nullable, there is no null case to handle here.
@@ -153,29 +153,29 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 			// end in the exception instead of returning null.
 			if ( enumDcValue != null )
 			{
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.LastChangeDate )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.CodeASC )
 				{
-					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.LastChangeDate;
+					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.CodeASC;
 				}
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.Language )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.CodeDESC )
 				{
-					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.Language;
+					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.CodeDESC;
 				}
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.LogicGroupName )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceTypeASC )
 				{
-					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.LogicGroupName;
+					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceTypeASC;
 				}
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceGroupType )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceTypeDESC )
 				{
-					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceGroupType;
+					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceTypeDESC;
 				}
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceGroupTypeName )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.VersionDateASC )
 				{
-					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceGroupTypeName;
+					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.VersionDateASC;
 				}
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.ValueString )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.VersionDateDESC )
 				{
-					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.ValueString;
+					return Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.VersionDateDESC;
 				}
 				throw new NotSupportedException();
 			}
@@ -214,29 +214,29 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		/// </summary>
 		public static Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract Transform( Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum enumValue )
 		{
-			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.LastChangeDate )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.CodeASC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.LastChangeDate;
+				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.CodeASC;
 			}
-			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.Language )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.CodeDESC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.Language;
+				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.CodeDESC;
 			}
-			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.LogicGroupName )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceTypeASC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.LogicGroupName;
+				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceTypeASC;
 			}
-			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceGroupType )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceTypeDESC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceGroupType;
+				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceTypeDESC;
 			}
-			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceGroupTypeName )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.VersionDateASC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceGroupTypeName;
+				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.VersionDateASC;
 			}
-			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.ValueString )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.VersionDateDESC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.ValueString;
+				return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.VersionDateDESC;
 			}
 			throw new NotSupportedException();
 		}
@@ -249,29 +249,29 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		{
 			if ( enumValue != null )
 			{
-				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.LastChangeDate )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.CodeASC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.LastChangeDate;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.CodeASC;
 				}
-				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.Language )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.CodeDESC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.Language;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.CodeDESC;
 				}
-				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.LogicGroupName )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceTypeASC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.LogicGroupName;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceTypeASC;
 				}
-				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceGroupType )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceTypeDESC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceGroupType;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceTypeDESC;
 				}
-				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.SentenceGroupTypeName )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.VersionDateASC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.SentenceGroupTypeName;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.VersionDateASC;
 				}
-				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.ValueString )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.SentenceIndexedSearchOrderParamEnum.VersionDateDESC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.ValueString;
+					return Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract.VersionDateDESC;
 				}
 				throw new NotSupportedException();
 			}
@@ -305,13 +305,13 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		/// </summary>
 		public static Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum Transform( Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract enumDcValue )
 		{
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.SentenceID )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.IdASC )
 			{
-				return Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.SentenceID;
+				return Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.IdASC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.LastChangeDate )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.IdDESC )
 			{
-				return Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.LastChangeDate;
+				return Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.IdDESC;
 			}
 			throw new NotSupportedException();
 		}
@@ -324,13 +324,13 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		{
 			if ( enumDcValue != null )
 			{
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.SentenceID )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.IdASC )
 				{
-					return Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.SentenceID;
+					return Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.IdASC;
 				}
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.LastChangeDate )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.IdDESC )
 				{
-					return Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.LastChangeDate;
+					return Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.IdDESC;
 				}
 				throw new NotSupportedException();
 			}
@@ -362,13 +362,13 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		/// </summary>
 		public static Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract Transform( Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum enumValue )
 		{
-			if ( enumValue == Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.SentenceID )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.IdASC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.SentenceID;
+				return Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.IdASC;
 			}
-			if ( enumValue == Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.LastChangeDate )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.IdDESC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.LastChangeDate;
+				return Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.IdDESC;
 			}
 			throw new NotSupportedException();
 		}
@@ -380,13 +380,13 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		{
 			if ( enumValue != null )
 			{
-				if ( enumValue == Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.SentenceID )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.IdASC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.SentenceID;
+					return Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.IdASC;
 				}
-				if ( enumValue == Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.LastChangeDate )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.GetSentenceDataForCacheOrderParamEnum.IdDESC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.LastChangeDate;
+					return Fenlalio.Translator.Services.Contracts.Core.GetSentenceDataForCacheOrderParamDataContract.IdDESC;
 				}
 				throw new NotSupportedException();
 			}
@@ -419,21 +419,21 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		/// </summary>
 		public static Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum Transform( Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract enumDcValue )
 		{
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Name )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.NameASC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Name;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.NameASC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Code )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.NameDESC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Code;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.NameDESC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Showprojectslanguages )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.IdASC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Showprojectslanguages;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.IdASC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Showsystemslanguages )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.IdDESC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Showsystemslanguages;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.IdDESC;
 			}
 			// Any contract value outside the four listed members ends here, including values cast
 			// from integers received in a request.
@@ -448,21 +448,21 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		{
 			if ( enumDcValue != null )
 			{
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Name )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.NameASC )
 				{
-					return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Name;
+					return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.NameASC;
 				}
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Code )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.NameDESC )
 				{
-					return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Code;
+					return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.NameDESC;
 				}
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Showprojectslanguages )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.IdASC )
 				{
-					return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Showprojectslanguages;
+					return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.IdASC;
 				}
-				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Showsystemslanguages )
+				if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.IdDESC )
 				{
-					return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Showsystemslanguages;
+					return Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.IdDESC;
 				}
 				throw new NotSupportedException();
 			}
@@ -494,21 +494,21 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		/// </summary>
 		public static Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract Transform( Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum enumValue )
 		{
-			if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Name )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.NameASC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Name;
+				return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.NameASC;
 			}
-			if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Code )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.NameDESC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Code;
+				return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.NameDESC;
 			}
-			if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Showprojectslanguages )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.IdASC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Showprojectslanguages;
+				return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.IdASC;
 			}
-			if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Showsystemslanguages )
+			if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.IdDESC )
 			{
-				return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Showsystemslanguages;
+				return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.IdDESC;
 			}
 			throw new NotSupportedException();
 		}
@@ -521,21 +521,21 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		{
 			if ( enumValue != null )
 			{
-				if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Name )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.NameASC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Name;
+					return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.NameASC;
 				}
-				if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Code )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.NameDESC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Code;
+					return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.NameDESC;
 				}
-				if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Showprojectslanguages )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.IdASC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Showprojectslanguages;
+					return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.IdASC;
 				}
-				if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.Showsystemslanguages )
+				if ( enumValue == Fenlalio.Translator.Entities.Core.LanguageSearchQueryOrderParamEnum.IdDESC )
 				{
-					return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.Showsystemslanguages;
+					return Fenlalio.Translator.Services.Contracts.Core.LanguageSearchQueryOrderParamDataContract.IdDESC;
 				}
 				throw new NotSupportedException();
 			}
@@ -567,29 +567,29 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		/// </summary>
 		public static Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum Transform( Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract enumDcValue )
 		{
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.Name )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.NameASC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.Name;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.NameASC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.Code )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.NameDESC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.Code;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.NameDESC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.ID )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.CodeASC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.ID;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.CodeASC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.Showprojectslanguages )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.CodeDESC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.Showprojectslanguages;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.CodeDESC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.Showsystemslanguages )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.VersionDateASC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.Showsystemslanguages;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.VersionDateASC;
 			}
-			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.Sortnumber )
+			if ( enumDcValue == Fenlalio.Translator.Services.Contracts.Core.LanguageSearchOrderParamDataContract.VersionDateDESC )
 			{
-				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.Sortnumber;
+				return Fenlalio.Translator.Entities.Core.LanguageSearchOrderParamEnum.VersionDateDESC;
 			}
 			// A contract value outside the six listed members is rejected here rather than being
 			// passed on with a default.

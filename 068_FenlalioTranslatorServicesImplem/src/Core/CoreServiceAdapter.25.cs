@@ -34,18 +34,18 @@ namespace Fenlalio.Translator.Services.Implementation.Core
                 // Each branch pairs members by name, not by numeric value, so the two enums may
                 // number their members differently. The checks test distinct members, so their
                 // order does not matter.
-                if (enumDcValue == LanguageSearchOrderParamDataContract.LanguageCode)
-                    return LanguageSearchOrderParamEnum.LanguageCode;
-                else if (enumDcValue == LanguageSearchOrderParamDataContract.LanguageCode_Desc)
-                    return LanguageSearchOrderParamEnum.LanguageCode_Desc;
-                else if (enumDcValue == LanguageSearchOrderParamDataContract.LanguageDescription)
-                    return LanguageSearchOrderParamEnum.LanguageDescription;
-                else if (enumDcValue == LanguageSearchOrderParamDataContract.LanguageDescription_Desc)
-                    return LanguageSearchOrderParamEnum.LanguageDescription_Desc;
-                else if (enumDcValue == LanguageSearchOrderParamDataContract.MainLanguage)
-                    return LanguageSearchOrderParamEnum.MainLanguage;
-                else if (enumDcValue == LanguageSearchOrderParamDataContract.MainLanguage_Desc)
-                    return LanguageSearchOrderParamEnum.MainLanguage_Desc;
+                if (enumDcValue == LanguageSearchOrderParamDataContract.NameASC)
+                    return LanguageSearchOrderParamEnum.NameASC;
+                else if (enumDcValue == LanguageSearchOrderParamDataContract.NameDESC)
+                    return LanguageSearchOrderParamEnum.NameDESC;
+                else if (enumDcValue == LanguageSearchOrderParamDataContract.CodeASC)
+                    return LanguageSearchOrderParamEnum.CodeASC;
+                else if (enumDcValue == LanguageSearchOrderParamDataContract.CodeDESC)
+                    return LanguageSearchOrderParamEnum.CodeDESC;
+                else if (enumDcValue == LanguageSearchOrderParamDataContract.VersionDateASC)
+                    return LanguageSearchOrderParamEnum.VersionDateASC;
+                else if (enumDcValue == LanguageSearchOrderParamDataContract.VersionDateDESC)
+                    return LanguageSearchOrderParamEnum.VersionDateDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -87,18 +87,18 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static LanguageSearchOrderParamDataContract Transform(LanguageSearchOrderParamEnum enumValue)
         {
-            if (enumValue == LanguageSearchOrderParamEnum.LanguageCode)
-                return LanguageSearchOrderParamDataContract.LanguageCode;
-            else if (enumValue == LanguageSearchOrderParamEnum.LanguageCode_Desc)
-                return LanguageSearchOrderParamDataContract.LanguageCode_Desc;
-            else if (enumValue == LanguageSearchOrderParamEnum.LanguageDescription)
-                return LanguageSearchOrderParamDataContract.LanguageDescription;
-            else if (enumValue == LanguageSearchOrderParamEnum.LanguageDescription_Desc)
-                return LanguageSearchOrderParamDataContract.LanguageDescription_Desc;
-            else if (enumValue == LanguageSearchOrderParamEnum.MainLanguage)
-                return LanguageSearchOrderParamDataContract.MainLanguage;
-            else if (enumValue == LanguageSearchOrderParamEnum.MainLanguage_Desc)
-                return LanguageSearchOrderParamDataContract.MainLanguage_Desc;
+            if (enumValue == LanguageSearchOrderParamEnum.NameASC)
+                return LanguageSearchOrderParamDataContract.NameASC;
+            else if (enumValue == LanguageSearchOrderParamEnum.NameDESC)
+                return LanguageSearchOrderParamDataContract.NameDESC;
+            else if (enumValue == LanguageSearchOrderParamEnum.CodeASC)
+                return LanguageSearchOrderParamDataContract.CodeASC;
+            else if (enumValue == LanguageSearchOrderParamEnum.CodeDESC)
+                return LanguageSearchOrderParamDataContract.CodeDESC;
+            else if (enumValue == LanguageSearchOrderParamEnum.VersionDateASC)
+                return LanguageSearchOrderParamDataContract.VersionDateASC;
+            else if (enumValue == LanguageSearchOrderParamEnum.VersionDateDESC)
+                return LanguageSearchOrderParamDataContract.VersionDateDESC;
             else
                 throw new NotSupportedException();
         }
@@ -111,18 +111,18 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumValue != null)
             {
-                if (enumValue == LanguageSearchOrderParamEnum.LanguageCode)
-                    return LanguageSearchOrderParamDataContract.LanguageCode;
-                else if (enumValue == LanguageSearchOrderParamEnum.LanguageCode_Desc)
-                    return LanguageSearchOrderParamDataContract.LanguageCode_Desc;
-                else if (enumValue == LanguageSearchOrderParamEnum.LanguageDescription)
-                    return LanguageSearchOrderParamDataContract.LanguageDescription;
-                else if (enumValue == LanguageSearchOrderParamEnum.LanguageDescription_Desc)
-                    return LanguageSearchOrderParamDataContract.LanguageDescription_Desc;
-                else if (enumValue == LanguageSearchOrderParamEnum.MainLanguage)
-                    return LanguageSearchOrderParamDataContract.MainLanguage;
-                else if (enumValue == LanguageSearchOrderParamEnum.MainLanguage_Desc)
-                    return LanguageSearchOrderParamDataContract.MainLanguage_Desc;
+                if (enumValue == LanguageSearchOrderParamEnum.NameASC)
+                    return LanguageSearchOrderParamDataContract.NameASC;
+                else if (enumValue == LanguageSearchOrderParamEnum.NameDESC)
+                    return LanguageSearchOrderParamDataContract.NameDESC;
+                else if (enumValue == LanguageSearchOrderParamEnum.CodeASC)
+                    return LanguageSearchOrderParamDataContract.CodeASC;
+                else if (enumValue == LanguageSearchOrderParamEnum.CodeDESC)
+                    return LanguageSearchOrderParamDataContract.CodeDESC;
+                else if (enumValue == LanguageSearchOrderParamEnum.VersionDateASC)
+                    return LanguageSearchOrderParamDataContract.VersionDateASC;
+                else if (enumValue == LanguageSearchOrderParamEnum.VersionDateDESC)
+                    return LanguageSearchOrderParamDataContract.VersionDateDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -165,10 +165,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static SentenceStateEnum Transform(SentenceStateDataContract enumDcValue)
         {
-            if (enumDcValue == SentenceStateDataContract.Active)
-                return SentenceStateEnum.Active;
-            else if (enumDcValue == SentenceStateDataContract.Inactive)
-                return SentenceStateEnum.Inactive;
+            if (enumDcValue == SentenceStateDataContract.Translated)
+                return SentenceStateEnum.Translated;
+            else if (enumDcValue == SentenceStateDataContract.NeedTranslation)
+                return SentenceStateEnum.NeedTranslation;
             else
                 throw new NotSupportedException();
         }
@@ -181,10 +181,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == SentenceStateDataContract.Active)
-                    return SentenceStateEnum.Active;
-                else if (enumDcValue == SentenceStateDataContract.Inactive)
-                    return SentenceStateEnum.Inactive;
+                if (enumDcValue == SentenceStateDataContract.Translated)
+                    return SentenceStateEnum.Translated;
+                else if (enumDcValue == SentenceStateDataContract.NeedTranslation)
+                    return SentenceStateEnum.NeedTranslation;
                 else
                     throw new NotSupportedException();
             }
@@ -220,10 +220,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static SentenceStateDataContract Transform(SentenceStateEnum enumValue)
         {
-            if (enumValue == SentenceStateEnum.Active)
-                return SentenceStateDataContract.Active;
-            else if (enumValue == SentenceStateEnum.Inactive)
-                return SentenceStateDataContract.Inactive;
+            if (enumValue == SentenceStateEnum.Translated)
+                return SentenceStateDataContract.Translated;
+            else if (enumValue == SentenceStateEnum.NeedTranslation)
+                return SentenceStateDataContract.NeedTranslation;
             else
                 throw new NotSupportedException();
         }
@@ -235,10 +235,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumValue != null)
             {
-                if (enumValue == SentenceStateEnum.Active)
-                    return SentenceStateDataContract.Active;
-                else if (enumValue == SentenceStateEnum.Inactive)
-                    return SentenceStateDataContract.Inactive;
+                if (enumValue == SentenceStateEnum.Translated)
+                    return SentenceStateDataContract.Translated;
+                else if (enumValue == SentenceStateEnum.NeedTranslation)
+                    return SentenceStateDataContract.NeedTranslation;
                 else
                     throw new NotSupportedException();
             }
@@ -278,14 +278,14 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static GetSentenceListByCodeOrderParamEnum Transform(GetSentenceListByCodeOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.SentenceCode)
-                return GetSentenceListByCodeOrderParamEnum.SentenceCode;
-            else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.SentenceCode_Desc)
-                return GetSentenceListByCodeOrderParamEnum.SentenceCode_Desc;
-            else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.SentenceGroupCode)
-                return GetSentenceListByCodeOrderParamEnum.SentenceGroupCode;
-            else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.SentenceGroupCode_Desc)
-                return GetSentenceListByCodeOrderParamEnum.SentenceGroupCode_Desc;
+            if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.CodeASC)
+                return GetSentenceListByCodeOrderParamEnum.CodeASC;
+            else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.CodeDESC)
+                return GetSentenceListByCodeOrderParamEnum.CodeDESC;
+            else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.IdASC)
+                return GetSentenceListByCodeOrderParamEnum.IdASC;
+            else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.IdDESC)
+                return GetSentenceListByCodeOrderParamEnum.IdDESC;
             else
                 throw new NotSupportedException();
         }
@@ -297,14 +297,14 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.SentenceCode)
-                    return GetSentenceListByCodeOrderParamEnum.SentenceCode;
-                else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.SentenceCode_Desc)
-                    return GetSentenceListByCodeOrderParamEnum.SentenceCode_Desc;
-                else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.SentenceGroupCode)
-                    return GetSentenceListByCodeOrderParamEnum.SentenceGroupCode;
-                else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.SentenceGroupCode_Desc)
-                    return GetSentenceListByCodeOrderParamEnum.SentenceGroupCode_Desc;
+                if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.CodeASC)
+                    return GetSentenceListByCodeOrderParamEnum.CodeASC;
+                else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.CodeDESC)
+                    return GetSentenceListByCodeOrderParamEnum.CodeDESC;
+                else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.IdASC)
+                    return GetSentenceListByCodeOrderParamEnum.IdASC;
+                else if (enumDcValue == GetSentenceListByCodeOrderParamDataContract.IdDESC)
+                    return GetSentenceListByCodeOrderParamEnum.IdDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -338,14 +338,14 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static GetSentenceListByCodeOrderParamDataContract Transform(GetSentenceListByCodeOrderParamEnum enumValue)
         {
-            if (enumValue == GetSentenceListByCodeOrderParamEnum.SentenceCode)
-                return GetSentenceListByCodeOrderParamDataContract.SentenceCode;
-            else if (enumValue == GetSentenceListByCodeOrderParamEnum.SentenceCode_Desc)
-                return GetSentenceListByCodeOrderParamDataContract.SentenceCode_Desc;
-            else if (enumValue == GetSentenceListByCodeOrderParamEnum.SentenceGroupCode)
-                return GetSentenceListByCodeOrderParamDataContract.SentenceGroupCode;
-            else if (enumValue == GetSentenceListByCodeOrderParamEnum.SentenceGroupCode_Desc)
-                return GetSentenceListByCodeOrderParamDataContract.SentenceGroupCode_Desc;
+            if (enumValue == GetSentenceListByCodeOrderParamEnum.CodeASC)
+                return GetSentenceListByCodeOrderParamDataContract.CodeASC;
+            else if (enumValue == GetSentenceListByCodeOrderParamEnum.CodeDESC)
+                return GetSentenceListByCodeOrderParamDataContract.CodeDESC;
+            else if (enumValue == GetSentenceListByCodeOrderParamEnum.IdASC)
+                return GetSentenceListByCodeOrderParamDataContract.IdASC;
+            else if (enumValue == GetSentenceListByCodeOrderParamEnum.IdDESC)
+                return GetSentenceListByCodeOrderParamDataContract.IdDESC;
             else
                 throw new NotSupportedException();
         }
@@ -357,14 +357,14 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumValue != null)
             {
-                if (enumValue == GetSentenceListByCodeOrderParamEnum.SentenceCode)
-                    return GetSentenceListByCodeOrderParamDataContract.SentenceCode;
-                else if (enumValue == GetSentenceListByCodeOrderParamEnum.SentenceCode_Desc)
-                    return GetSentenceListByCodeOrderParamDataContract.SentenceCode_Desc;
-                else if (enumValue == GetSentenceListByCodeOrderParamEnum.SentenceGroupCode)
-                    return GetSentenceListByCodeOrderParamDataContract.SentenceGroupCode;
-                else if (enumValue == GetSentenceListByCodeOrderParamEnum.SentenceGroupCode_Desc)
-                    return GetSentenceListByCodeOrderParamDataContract.SentenceGroupCode_Desc;
+                if (enumValue == GetSentenceListByCodeOrderParamEnum.CodeASC)
+                    return GetSentenceListByCodeOrderParamDataContract.CodeASC;
+                else if (enumValue == GetSentenceListByCodeOrderParamEnum.CodeDESC)
+                    return GetSentenceListByCodeOrderParamDataContract.CodeDESC;
+                else if (enumValue == GetSentenceListByCodeOrderParamEnum.IdASC)
+                    return GetSentenceListByCodeOrderParamDataContract.IdASC;
+                else if (enumValue == GetSentenceListByCodeOrderParamEnum.IdDESC)
+                    return GetSentenceListByCodeOrderParamDataContract.IdDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -403,10 +403,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static SentenceGetAllByLanguageAndGroupOrderParamEnum Transform(SentenceGetAllByLanguageAndGroupOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == SentenceGetAllByLanguageAndGroupOrderParamDataContract.Sentence)
-                return SentenceGetAllByLanguageAndGroupOrderParamEnum.Sentence;
-            else if (enumDcValue == SentenceGetAllByLanguageAndGroupOrderParamDataContract.Sentence_Desc)
-                return SentenceGetAllByLanguageAndGroupOrderParamEnum.Sentence_Desc;
+            if (enumDcValue == SentenceGetAllByLanguageAndGroupOrderParamDataContract.CodeASC)
+                return SentenceGetAllByLanguageAndGroupOrderParamEnum.CodeASC;
+            else if (enumDcValue == SentenceGetAllByLanguageAndGroupOrderParamDataContract.CodeDESC)
+                return SentenceGetAllByLanguageAndGroupOrderParamEnum.CodeDESC;
             else
                 throw new NotSupportedException();
         }
@@ -418,10 +418,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == SentenceGetAllByLanguageAndGroupOrderParamDataContract.Sentence)
-                    return SentenceGetAllByLanguageAndGroupOrderParamEnum.Sentence;
-                else if (enumDcValue == SentenceGetAllByLanguageAndGroupOrderParamDataContract.Sentence_Desc)
-                    return SentenceGetAllByLanguageAndGroupOrderParamEnum.Sentence_Desc;
+                if (enumDcValue == SentenceGetAllByLanguageAndGroupOrderParamDataContract.CodeASC)
+                    return SentenceGetAllByLanguageAndGroupOrderParamEnum.CodeASC;
+                else if (enumDcValue == SentenceGetAllByLanguageAndGroupOrderParamDataContract.CodeDESC)
+                    return SentenceGetAllByLanguageAndGroupOrderParamEnum.CodeDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -455,10 +455,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static SentenceGetAllByLanguageAndGroupOrderParamDataContract Transform(SentenceGetAllByLanguageAndGroupOrderParamEnum enumValue)
         {
-            if (enumValue == SentenceGetAllByLanguageAndGroupOrderParamEnum.Sentence)
-                return SentenceGetAllByLanguageAndGroupOrderParamDataContract.Sentence;
-            else if (enumValue == SentenceGetAllByLanguageAndGroupOrderParamEnum.Sentence_Desc)
-                return SentenceGetAllByLanguageAndGroupOrderParamDataContract.Sentence_Desc;
+            if (enumValue == SentenceGetAllByLanguageAndGroupOrderParamEnum.CodeASC)
+                return SentenceGetAllByLanguageAndGroupOrderParamDataContract.CodeASC;
+            else if (enumValue == SentenceGetAllByLanguageAndGroupOrderParamEnum.CodeDESC)
+                return SentenceGetAllByLanguageAndGroupOrderParamDataContract.CodeDESC;
             else
                 throw new NotSupportedException();
         }
@@ -470,10 +470,10 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumValue != null)
             {
-                if (enumValue == SentenceGetAllByLanguageAndGroupOrderParamEnum.Sentence)
-                    return SentenceGetAllByLanguageAndGroupOrderParamDataContract.Sentence;
-                else if (enumValue == SentenceGetAllByLanguageAndGroupOrderParamEnum.Sentence_Desc)
-                    return SentenceGetAllByLanguageAndGroupOrderParamDataContract.Sentence_Desc;
+                if (enumValue == SentenceGetAllByLanguageAndGroupOrderParamEnum.CodeASC)
+                    return SentenceGetAllByLanguageAndGroupOrderParamDataContract.CodeASC;
+                else if (enumValue == SentenceGetAllByLanguageAndGroupOrderParamEnum.CodeDESC)
+                    return SentenceGetAllByLanguageAndGroupOrderParamDataContract.CodeDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -512,18 +512,18 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         /// </summary>
         public static SentenceGroupSearchOrderParamEnum Transform(SentenceGroupSearchOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupCode)
-                return SentenceGroupSearchOrderParamEnum.SentenceGroupCode;
-            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupCode_Desc)
-                return SentenceGroupSearchOrderParamEnum.SentenceGroupCode_Desc;
-            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupDescription)
-                return SentenceGroupSearchOrderParamEnum.SentenceGroupDescription;
-            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupDescription_Desc)
-                return SentenceGroupSearchOrderParamEnum.SentenceGroupDescription_Desc;
-            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupName)
-                return SentenceGroupSearchOrderParamEnum.SentenceGroupName;
-            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupName_Desc)
-                return SentenceGroupSearchOrderParamEnum.SentenceGroupName_Desc;
+            if (enumDcValue == SentenceGroupSearchOrderParamDataContract.CodeASC)
+                return SentenceGroupSearchOrderParamEnum.CodeASC;
+            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.CodeDESC)
+                return SentenceGroupSearchOrderParamEnum.CodeDESC;
+            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.GroupTypeASC)
+                return SentenceGroupSearchOrderParamEnum.GroupTypeASC;
+            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.GroupTypeDESC)
+                return SentenceGroupSearchOrderParamEnum.GroupTypeDESC;
+            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.VersionDateASC)
+                return SentenceGroupSearchOrderParamEnum.VersionDateASC;
+            else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.VersionDateDESC)
+                return SentenceGroupSearchOrderParamEnum.VersionDateDESC;
             else
                 throw new NotSupportedException();
         }
@@ -536,18 +536,18 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupCode)
-                    return SentenceGroupSearchOrderParamEnum.SentenceGroupCode;
-                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupCode_Desc)
-                    return SentenceGroupSearchOrderParamEnum.SentenceGroupCode_Desc;
-                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupDescription)
-                    return SentenceGroupSearchOrderParamEnum.SentenceGroupDescription;
-                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupDescription_Desc)
-                    return SentenceGroupSearchOrderParamEnum.SentenceGroupDescription_Desc;
-                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupName)
-                    return SentenceGroupSearchOrderParamEnum.SentenceGroupName;
-                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.SentenceGroupName_Desc)
-                    return SentenceGroupSearchOrderParamEnum.SentenceGroupName_Desc;
+                if (enumDcValue == SentenceGroupSearchOrderParamDataContract.CodeASC)
+                    return SentenceGroupSearchOrderParamEnum.CodeASC;
+                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.CodeDESC)
+                    return SentenceGroupSearchOrderParamEnum.CodeDESC;
+                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.GroupTypeASC)
+                    return SentenceGroupSearchOrderParamEnum.GroupTypeASC;
+                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.GroupTypeDESC)
+                    return SentenceGroupSearchOrderParamEnum.GroupTypeDESC;
+                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.VersionDateASC)
+                    return SentenceGroupSearchOrderParamEnum.VersionDateASC;
+                else if (enumDcValue == SentenceGroupSearchOrderParamDataContract.VersionDateDESC)
+                    return SentenceGroupSearchOrderParamEnum.VersionDateDESC;
                 else
                     throw new NotSupportedException();
             }

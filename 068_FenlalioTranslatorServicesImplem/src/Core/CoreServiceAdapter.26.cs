@@ -53,31 +53,29 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         public static SentenceGroupSearchOrderParamDataContract Transform(
             Fenlalio.Translator.Entities.Core.SentenceGroupSearchOrderParamEnum enumValue)
         {
-            // Unknown is mapped explicitly, so a default or unset value passes through rather than
-            // being rejected.
-            if(enumValue == Entities.Core.SentenceGroupSearchOrderParamEnum.Unknown)
+            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.CodeASC)
             {
-                return SentenceGroupSearchOrderParamDataContract.Unknown;
+                return SentenceGroupSearchOrderParamDataContract.CodeASC;
             }
-            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.NaturalKey)
+            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.CodeDESC)
             {
-                return SentenceGroupSearchOrderParamDataContract.NaturalKey;
+                return SentenceGroupSearchOrderParamDataContract.CodeDESC;
             }
-            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.NaturalKeyTextContent)
+            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.GroupTypeASC)
             {
-                return SentenceGroupSearchOrderParamDataContract.NaturalKeyTextContent;
+                return SentenceGroupSearchOrderParamDataContract.GroupTypeASC;
             }
-            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.Created)
+            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.GroupTypeDESC)
             {
-                return SentenceGroupSearchOrderParamDataContract.Created;
+                return SentenceGroupSearchOrderParamDataContract.GroupTypeDESC;
             }
-            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.LastUpdated)
+            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.VersionDateASC)
             {
-                return SentenceGroupSearchOrderParamDataContract.LastUpdated;
+                return SentenceGroupSearchOrderParamDataContract.VersionDateASC;
             }
-            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.Source)
+            if (enumValue == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.VersionDateDESC)
             {
-                return SentenceGroupSearchOrderParamDataContract.Source;
+                return SentenceGroupSearchOrderParamDataContract.VersionDateDESC;
             }
             // Reached only for a value with no branch above, including any integer cast into the
             // enum type.
@@ -93,32 +91,32 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         public static SentenceGroupSearchOrderParamDataContract? 
             Transform(Fenlalio.Translator.Entities.Core.SentenceGroupSearchOrderParamEnum? enumValue)
         {
-            // A missing value stays null and is never turned into Unknown.
+            // A missing value stays null.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.Unknown)
+                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.CodeASC)
                 {
-                    return SentenceGroupSearchOrderParamDataContract.Unknown;
+                    return SentenceGroupSearchOrderParamDataContract.CodeASC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.NaturalKey)
+                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.CodeDESC)
                 {
-                    return SentenceGroupSearchOrderParamDataContract.NaturalKey;
+                    return SentenceGroupSearchOrderParamDataContract.CodeDESC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.NaturalKeyTextContent)
+                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.GroupTypeASC)
                 {
-                    return SentenceGroupSearchOrderParamDataContract.NaturalKeyTextContent;
+                    return SentenceGroupSearchOrderParamDataContract.GroupTypeASC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.Created)
+                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.GroupTypeDESC)
                 {
-                    return SentenceGroupSearchOrderParamDataContract.Created;
+                    return SentenceGroupSearchOrderParamDataContract.GroupTypeDESC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.LastUpdated)
+                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.VersionDateASC)
                 {
-                    return SentenceGroupSearchOrderParamDataContract.LastUpdated;
+                    return SentenceGroupSearchOrderParamDataContract.VersionDateASC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.Source)
+                if (enumValue.Value == Translator.Entities.Core.SentenceGroupSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return SentenceGroupSearchOrderParamDataContract.Source;
+                    return SentenceGroupSearchOrderParamDataContract.VersionDateDESC;
                 }
                 // A present but unmapped value still throws; only a missing value is tolerated.
                 throw new NotSupportedException();
@@ -164,34 +162,34 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 
         /// <summary>
         /// Incoming contract values are mapped by name to the entity enum; any value that is not
-        /// listed throws instead of falling back to Unknown.
+        /// listed throws.
         /// </summary>
         public static Fenlalio.Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum Transform(
             LanguageIndexedSearchOrderParamDataContract enumDcValue)
         {
-            if(enumDcValue == LanguageIndexedSearchOrderParamDataContract.Unknown)
+            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.NameASC)
             {
-                return Entities.Core.LanguageIndexedSearchOrderParamEnum.Unknown;
+                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NameASC;
             }
-            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.NaturalKey)
+            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.NameDESC)
             {
-                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NaturalKey;
+                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NameDESC;
             }
-            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.NaturalKeyTextContent)
+            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.CodeASC)
             {
-                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NaturalKeyTextContent;
+                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.CodeASC;
             }
-            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.Created)
+            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.CodeDESC)
             {
-                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Created;
+                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.CodeDESC;
             }
-            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.LastUpdated)
+            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.VersionDateASC)
             {
-                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.LastUpdated;
+                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.VersionDateASC;
             }
-            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.Source)
+            if (enumDcValue == LanguageIndexedSearchOrderParamDataContract.VersionDateDESC)
             {
-                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Source;
+                return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.VersionDateDESC;
             }
             // A client that sends a numeric value outside the declared members ends up here.
             throw new NotSupportedException();
@@ -200,36 +198,36 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         #region Nullable
 
         /// <summary>
-        /// Null passes through as null, so callers can tell "no ordering given" apart from Unknown.
+        /// Null passes through as null, so callers can tell "no ordering given" apart from a sort order.
         /// </summary>
         public static Fenlalio.Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum? 
             Transform(LanguageIndexedSearchOrderParamDataContract? enumDcValue)
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.Unknown)
+                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.NameASC)
                 {
-                    return Fenlalio.Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Unknown;
+                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NameASC;
                 }
-                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.NaturalKey)
+                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.NameDESC)
                 {
-                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NaturalKey;
+                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NameDESC;
                 }
-                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.NaturalKeyTextContent)
+                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.CodeASC)
                 {
-                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NaturalKeyTextContent;
+                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.CodeASC;
                 }
-                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.Created)
+                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.CodeDESC)
                 {
-                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Created;
+                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.CodeDESC;
                 }
-                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.LastUpdated)
+                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.VersionDateASC)
                 {
-                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.LastUpdated;
+                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.VersionDateASC;
                 }
-                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.Source)
+                if (enumDcValue.Value == LanguageIndexedSearchOrderParamDataContract.VersionDateDESC)
                 {
-                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Source;
+                    return Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.VersionDateDESC;
                 }
                 // A present but unmapped value throws, just as in the non-nullable overload.
                 throw new NotSupportedException();
@@ -275,29 +273,29 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         public static LanguageIndexedSearchOrderParamDataContract Transform(
             Fenlalio.Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum enumValue)
         {
-            if (enumValue == Entities.Core.LanguageIndexedSearchOrderParamEnum.Unknown)
+            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NameASC)
             {
-                return LanguageIndexedSearchOrderParamDataContract.Unknown;
+                return LanguageIndexedSearchOrderParamDataContract.NameASC;
             }
-            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NaturalKey)
+            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NameDESC)
             {
-                return LanguageIndexedSearchOrderParamDataContract.NaturalKey;
+                return LanguageIndexedSearchOrderParamDataContract.NameDESC;
             }
-            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NaturalKeyTextContent)
+            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.CodeASC)
             {
-                return LanguageIndexedSearchOrderParamDataContract.NaturalKeyTextContent;
+                return LanguageIndexedSearchOrderParamDataContract.CodeASC;
             }
-            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Created)
+            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.CodeDESC)
             {
-                return LanguageIndexedSearchOrderParamDataContract.Created;
+                return LanguageIndexedSearchOrderParamDataContract.CodeDESC;
             }
-            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.LastUpdated)
+            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.VersionDateASC)
             {
-                return LanguageIndexedSearchOrderParamDataContract.LastUpdated;
+                return LanguageIndexedSearchOrderParamDataContract.VersionDateASC;
             }
-            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Source)
+            if (enumValue == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.VersionDateDESC)
             {
-                return LanguageIndexedSearchOrderParamDataContract.Source;
+                return LanguageIndexedSearchOrderParamDataContract.VersionDateDESC;
             }
             // Reached only for a value that has no branch above.
             throw new NotSupportedException();
@@ -313,29 +311,29 @@ namespace Fenlalio.Translator.Services.Implementation.Core
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Unknown)
+                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NameASC)
                 {
-                    return LanguageIndexedSearchOrderParamDataContract.Unknown;
+                    return LanguageIndexedSearchOrderParamDataContract.NameASC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NaturalKey)
+                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NameDESC)
                 {
-                    return LanguageIndexedSearchOrderParamDataContract.NaturalKey;
+                    return LanguageIndexedSearchOrderParamDataContract.NameDESC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.NaturalKeyTextContent)
+                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.CodeASC)
                 {
-                    return LanguageIndexedSearchOrderParamDataContract.NaturalKeyTextContent;
+                    return LanguageIndexedSearchOrderParamDataContract.CodeASC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Created)
+                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.CodeDESC)
                 {
-                    return LanguageIndexedSearchOrderParamDataContract.Created;
+                    return LanguageIndexedSearchOrderParamDataContract.CodeDESC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.LastUpdated)
+                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.VersionDateASC)
                 {
-                    return LanguageIndexedSearchOrderParamDataContract.LastUpdated;
+                    return LanguageIndexedSearchOrderParamDataContract.VersionDateASC;
                 }
-                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.Source)
+                if (enumValue.Value == Translator.Entities.Core.LanguageIndexedSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return LanguageIndexedSearchOrderParamDataContract.Source;
+                    return LanguageIndexedSearchOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }

@@ -100,7 +100,13 @@ namespace Fenlalio.CommonLibrary.Common
     [EnumMember]
     XMLCore,
     [EnumMember]
-    DispatcherAgent
+    DispatcherAgent,
+    [EnumMember]
+    CommunicationDispatcher,
+    [EnumMember]
+    Scheduler,
+    [EnumMember]
+    SystemWebApp
   }
 
   /// <summary>

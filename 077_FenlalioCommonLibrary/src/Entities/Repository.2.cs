@@ -845,8 +845,9 @@ namespace Fenlalio.CommonLibrary.Entities
 
         private bool columnExists(IDataReader reader, string columnName)
         {
-            reader.GetSchemaTable().DefaultView.RowFilter = "ColumnName= '" + columnName + "'";
-            return (reader.GetSchemaTable().DefaultView.Count > 0);
+            DataTable schema = reader.GetSchemaTable();
+            schema.DefaultView.RowFilter = "ColumnName= '" + columnName + "'";
+            return (schema.DefaultView.Count > 0);
         }
         #region Privaciai
 

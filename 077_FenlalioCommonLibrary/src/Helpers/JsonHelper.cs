@@ -13,6 +13,11 @@ namespace Fenlalio.CommonLibrary.Helpers
             return JsonConvert.SerializeObject(value);
         }
 
+        public static string JsonConvertSerialize<T>(T value)
+        {
+            return JsonConvert.SerializeObject(value);
+        }
+
         /// <summary>
         /// The JSON text encoded for use as the value of an HTML attribute.
         /// </summary>

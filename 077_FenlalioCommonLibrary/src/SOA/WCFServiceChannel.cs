@@ -100,7 +100,7 @@ namespace Fenlalio.CommonLibrary.SOA
         reqMsg.Info.FrontEndAddress = CommonSettings.IpAddress;
 
         // ensure channel is opened
-        if (!_openIsCalled)
+        if (!_openIsCalled && State == CommunicationState.Created)
         {
           // The flag is set before Open, so if Open throws, later calls do not try to open again.
           _openIsCalled = true;
@@ -129,7 +129,7 @@ namespace Fenlalio.CommonLibrary.SOA
         reqMsg.Info.FrontEndAddress = CommonSettings.IpAddress;
 
         // ensure channel is opened
-        if (!_openIsCalled)
+        if (!_openIsCalled && State == CommunicationState.Created)
         {
           _openIsCalled = true;
           Open();

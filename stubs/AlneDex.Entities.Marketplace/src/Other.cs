@@ -13,7 +13,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         }
     }
 
-    public class ProcedureProfileInstance
+    public partial class ProcedureProfileInstance
     {
         private static readonly ProcedureProfileInstanceRepository _repository = new ProcedureProfileInstanceRepository();
 

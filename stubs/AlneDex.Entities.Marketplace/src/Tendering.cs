@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public Categorization Category { get; set; }
     }
 
-    public class RequestData
+    public partial class RequestData
     {
         public RequestData()
         {
@@ -91,7 +91,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         NormalProposal
     }
 
-    public class ProcedureRequestRepository
+    public partial class ProcedureRequestRepository
     {
         public ProcedureRequest GetProcedureRequestByUniqueIdentifierWithNoLock(string uniqueIdentifier)
         {
@@ -114,7 +114,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
     }
 
-    public class ProcedureRequest : ProcedureRequestGenerated, IProcedureDocument
+    public partial class ProcedureRequest : ProcedureRequestGenerated, IProcedureDocument
     {
         public ProcedureRequest()
         {

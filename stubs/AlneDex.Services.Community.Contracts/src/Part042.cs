@@ -21,7 +21,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         }
     }
 
-    public class CompanyDataContract
+    public partial class CompanyDataContract
     {
         public string Code { get; set; }
         public string Name { get; set; }

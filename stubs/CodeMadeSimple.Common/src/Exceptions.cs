@@ -40,7 +40,7 @@ namespace CodeMadeSimple.Common.Exceptions
         }
     }
 
-    public static class ExceptionsHelper
+    public static partial class ExceptionsHelper
     {
         /// <summary>
         /// The exception for a string argument that is null (ArgumentNullException) or empty

@@ -140,7 +140,7 @@ namespace NAnt.Core
     /// <summary>
     /// A build: its base directory, its properties, its targets (named actions) and its listeners.
     /// </summary>
-    public class Project
+    public partial class Project
     {
         private readonly Dictionary<string, Action> _targets = new Dictionary<string, Action>();
 

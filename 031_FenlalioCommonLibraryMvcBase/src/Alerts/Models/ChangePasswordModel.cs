@@ -19,4 +19,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models
     {
         Default,
     }
+
+    /// <summary>
+    /// Model of the change password page; all state lives in the generated base.
+    /// </summary>
+    [System.Serializable]
+    public partial class ChangePasswordModel : Generated.ChangePasswordModelGenerated
+    {
+        public ChangePasswordModel(ChangePasswordInitActionEnum? initAction, ChangePasswordPerspectiveEnum? initPerspective)
+            : base(initAction, initPerspective)
+        {
+        }
+    }
 }

@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
     using System;
     using System.Collections.Generic;
     using System.Linq;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
     /// <summary>
     /// Static class for the safe generating associated model objects from service contract objects and vice versa.

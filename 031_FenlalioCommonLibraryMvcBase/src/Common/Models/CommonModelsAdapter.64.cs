@@ -12,6 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     using System.ComponentModel.DataAnnotations;
 
     using SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     /// <summary>
     /// Represents a class with methods for transforming the Data Contracts to the domain models and vice-versa.

@@ -83,14 +83,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Transform method groups are resolved by their signatures for the create and update
         /// contract types.
         /// </summary>
-        public static TreeModel.NodeBase<FolderModelValueNode> Transform(TreeModel.NodeBase<FolderModelValueNode> list, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderCUDListDataContract dc) {
+        public static NodeBase<FolderModelValueNode> Transform(NodeBase<FolderModelValueNode> list, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderCUDListDataContract dc) {
 
 
             // The type arguments must stay in the order contract, create item, update item, form
             // node, form model. The Transform method groups passed below are resolved against
             // them.
             return MvcLib.Helpers.ModelsAdapterHelper.TransformLists<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderCUDListDataContract, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderCreateDataContract,
-                Fenlalio.CommonLibrary.Services.Contracts.Common.FolderUpdateDataContract, FolderModelValueNode, FolderModel>(dc, list, new TreeModel.NodeBase<FolderModelValueNode>(),
+                Fenlalio.CommonLibrary.Services.Contracts.Common.FolderUpdateDataContract, FolderModelValueNode, FolderModel>(dc, list, new NodeBase<FolderModelValueNode>(),
                 Transform, Transform);
 
         }
@@ -147,11 +147,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Merges the key/value pair service result back into the form list through the shared
         /// helper. Each call works on a new empty node rather than on the input list.
         /// </summary>
-        public static TreeModel.NodeBase<LongValuePairModelValueNode> Transform(TreeModel.NodeBase<LongValuePairModelValueNode> list, Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairCUDListDataContract dc) {
+        public static NodeBase<LongValuePairModelValueNode> Transform(NodeBase<LongValuePairModelValueNode> list, Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairCUDListDataContract dc) {
 
 
             return MvcLib.Helpers.ModelsAdapterHelper.TransformLists<Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairCUDListDataContract, Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairCreateDataContract,
-                Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairUpdateDataContract, LongValuePairModelValueNode, LongValuePairModel>(dc, list, new TreeModel.NodeBase<LongValuePairModelValueNode>(),
+                Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairUpdateDataContract, LongValuePairModelValueNode, LongValuePairModel>(dc, list, new NodeBase<LongValuePairModelValueNode>(),
                 Transform, Transform);
 
         }
@@ -207,11 +207,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         /// Merges the key-to-list pair service result back into the form list, using the same
         /// helper and argument order as the other Transform methods.
         /// </summary>
-        public static TreeModel.NodeBase<KeyListValuePairModelValueNode> Transform(TreeModel.NodeBase<KeyListValuePairModelValueNode> list, Fenlalio.CommonLibrary.Services.Contracts.Common.KeyListValuePairCUDListDataContract dc) {
+        public static NodeBase<KeyListValuePairModelValueNode> Transform(NodeBase<KeyListValuePairModelValueNode> list, Fenlalio.CommonLibrary.Services.Contracts.Common.KeyListValuePairCUDListDataContract dc) {
 
 
             return MvcLib.Helpers.ModelsAdapterHelper.TransformLists<Fenlalio.CommonLibrary.Services.Contracts.Common.KeyListValuePairCUDListDataContract, Fenlalio.CommonLibrary.Services.Contracts.Common.KeyListValuePairCreateDataContract,
-                Fenlalio.CommonLibrary.Services.Contracts.Common.KeyListValuePairUpdateDataContract, KeyListValuePairModelValueNode, KeyListValuePairModel>(dc, list, new TreeModel.NodeBase<KeyListValuePairModelValueNode>(),
+                Fenlalio.CommonLibrary.Services.Contracts.Common.KeyListValuePairUpdateDataContract, KeyListValuePairModelValueNode, KeyListValuePairModel>(dc, list, new NodeBase<KeyListValuePairModelValueNode>(),
                 Transform, Transform);
 
         }

@@ -22,11 +22,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
     /// </summary>
     public partial class DocumentAlternateUploadController : DocumentAlternateUploadControllerGenerated
     {
-        /// <summary>
-        /// Static field, so it is shared by every request and instance; it is reassigned each time
-        /// the uploader div is initialized.
-        /// </summary>
-        public static Dictionary<string, string> translatorValues = null;
 
         #region PUBLIC METHODS
 

@@ -40,7 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             fileModel.Storage.Value = documentModel.KeyLocation.Value;
             string s;
 
-            if (!DocumentAlternateUploadController.IsInStorageRoot(documentModel.FileId.Value))
+            if (!IsInStorageRoot(Path.Combine(StorageRoot, documentModel.FileId.Value)))
             {
                 return false;
             }
@@ -229,18 +229,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             return !filename.ToLower().EndsWith(".xml");
         }
 
-        private static bool IsInStorageRoot(string fileName)
-        {
-            string root = Path.GetFullPath(string.IsNullOrEmpty(DocumentAlternateUploadController.StorageRoot) ? "." : DocumentAlternateUploadController.StorageRoot);
-            string fullPath = Path.GetFullPath(Path.Combine(DocumentAlternateUploadController.StorageRoot, fileName));
-
-            if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
-            {
-                root += Path.DirectorySeparatorChar;
-            }
-
-            return fullPath.StartsWith(root, StringComparison.OrdinalIgnoreCase);
-        }
 
         private string GetHash(string filename, string hashType, string path)
         {

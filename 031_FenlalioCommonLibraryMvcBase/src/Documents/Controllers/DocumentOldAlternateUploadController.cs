@@ -305,7 +305,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                             catch (Exception e)
                             {
                                 LogHelper.Instance.Error(e);
-                                AddMessageToPanel(Messages.MessageType.Error, DocumentsMessages.DocumentAlternateUploadUploadFileError.Value);
+                                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, DocumentsMessages.DocumentAlternateUploadUploadFileError.Value);
                                 return new EmptyResult();
                             }
                         }
@@ -347,7 +347,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                             catch (Exception e)
                             {
                                 LogHelper.Instance.Error(e);
-                                AddMessageToPanel(Messages.MessageType.Error, DocumentsMessages.DocumentAlternateUploadUploadFileError.Value);
+                                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, DocumentsMessages.DocumentAlternateUploadUploadFileError.Value);
                                 return new EmptyResult();
                             }
 
@@ -369,7 +369,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                             else
                             {
 
-                                return GetErrorResultAction(Messages.MessageType.Warning, DocumentsMessages.DocumentAlternateUploadFileSignatureError.Value);
+                                return GetErrorResultAction(Fenlalio.CommonLibrary.Messages.MessageType.Warning, DocumentsMessages.DocumentAlternateUploadFileSignatureError.Value);
                             }
                         }
                     }
@@ -401,7 +401,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 {
                     Model.Document.Value = doc;
 
-                    AddMessageToPanel(Messages.MessageType.Success, DocumentsMessages.DocumentUploadFileSuccess.Value);
+                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, DocumentsMessages.DocumentUploadFileSuccess.Value);
                     if (Model.DisplayViewAsPopup.Value ?? false)
                     {
                         if (Model.CallBackUrl != null && Model.CallBackUrl.HasValue)
@@ -419,7 +419,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 }
                 else
                 {
-                    AddMessageToPanel(Messages.MessageType.Error, DocumentsMessages.DocumentAlternateUploadUploadFileError.Value);
+                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, DocumentsMessages.DocumentAlternateUploadUploadFileError.Value);
                 }
             }
 
@@ -471,7 +471,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         /// <param name="messageType">Type of message</param>
         /// <param name="message">Message to output</param>
         /// <returns>An action result redirection</returns>
-        private ActionResult GetErrorResultAction(Messages.MessageType messageType, string message)
+        private ActionResult GetErrorResultAction(Fenlalio.CommonLibrary.Messages.MessageType messageType, string message)
         {
             AddMessageToPanel(messageType, message);
 

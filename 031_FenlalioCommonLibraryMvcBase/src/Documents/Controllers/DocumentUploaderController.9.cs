@@ -27,7 +27,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {
     public partial class DocumentUploaderController : DocumentUploaderControllerGenerated
     {
-        private static DirectoryInfo repository;
 
         /// <summary>
         /// Resolves a client-supplied file id to a file under the repository folder. The base path

@@ -214,7 +214,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
                 this.Model.SystemObjectsSelectionToRemove.Value.ClearChildNodes();
         }
 
-        private void RefreshMessagePanel(Messages.MessageType msgType, String msgText)
+        private void RefreshMessagePanel(Fenlalio.CommonLibrary.Messages.MessageType msgType, String msgText)
         {
             this.Messages.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage() { MessageType = msgType, Text = msgText });
         }

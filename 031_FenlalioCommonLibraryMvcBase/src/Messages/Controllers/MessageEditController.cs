@@ -140,11 +140,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
             }
         }
 
-        /// <summary>
-        /// This field is static, so every request overwrites the same dictionary and all controller
-        /// instances share the last loaded translations.
-        /// </summary>
-        public static Dictionary<string, string> translatorValues;
 
 		public override void InitializeElements()
 		{

@@ -2,6 +2,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models {
 	#region Usings
 
 	using SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 	#endregion
 	public static partial class MessagesModelsAdapter {
 		/// <summary>

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.PageConstructor.Managements
     /// <summary>
     /// Abstract base for the menu entry management controller, bound to the PageConstructor area.
     /// </summary>
-    public abstract class PortalMenuEntryModelManagementControllerGenerated : AlneDexMVCManagementControllerBase<PortalMenuEntryModelPortalMenuEntryModelModel>
+    public abstract class PortalMenuEntryModelManagementControllerGenerated : AlneDexMVCManagementControllerBase<PortalMenuEntryModel>
     {
         #region Fields
 

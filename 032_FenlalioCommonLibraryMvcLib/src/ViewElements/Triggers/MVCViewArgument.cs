@@ -28,5 +28,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             : base(list)
         {
         }
+
+        public MVCViewArgumentCollection(params MVCViewArgument[] list)
+            : base(list)
+        {
+        }
     }
 }

@@ -1314,6 +1314,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
             // page bounds go straight to the internal handler.
             return SelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
+
+        /// <summary>
+        /// Implemented by the concrete controller: shows the requested page of the SelectResults grid.
+        /// </summary>
+        protected abstract ActionResult SelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
         #endregion
 
         #region SelectResultsOrderBy

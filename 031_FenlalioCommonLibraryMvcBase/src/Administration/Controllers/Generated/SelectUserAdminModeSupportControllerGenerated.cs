@@ -1113,6 +1113,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
             return SelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
+        /// <summary>
+        /// Implemented by the concrete controller: shows the requested page of the SelectResults grid.
+        /// </summary>
+        protected abstract ActionResult SelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
+
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult SelectResultsOrderBy(string columnId, string sort)
         {

@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Alerts;
 using Fenlalio.CommonLibrary.MvcBase.Alerts.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated
 {

@@ -78,7 +78,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 		/// A node with IsDirty true represents a signal for features that act such as commit, copy to,
 		/// rollback, undo, redo, etc. should work with this node.
 		/// </summary>
-		public override bool IsDirty { get { return  base.IsDirty ||  _name.IsDirty || _type.IsDirty || _isMandatory.IsDirty || _activationState.IsDirty || _dynamicItemParametersId.IsDirty; } }
+		public override bool IsDirty { get { return  base.IsDirty ||  _name.IsDirty || _type.IsDirty || _isMandatory.IsDirty || _value.IsDirty || _activationState.IsDirty || _dynamicItemParametersId.IsDirty; } }
 		#endregion
 		#region ctors
 
@@ -95,6 +95,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 			this.AddChildNode(Type);
 			IsMandatory = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
 			this.AddChildNode(IsMandatory);
+			Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+			this.AddChildNode(Value);
 			ActivationState = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode();
 			this.AddChildNode(ActivationState);
 			// DynamicItemParametersId is an Int64 node that holds a reference to another record;
@@ -135,6 +137,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 			clone.Name.Value = Name.Value;
 			clone.Type.Value = Type.Value;
 			clone.IsMandatory.Value = IsMandatory.Value;
+			clone.Value.Value = Value.Value;
 			clone.ActivationState.Value = ActivationState.Value;
 			// The reference Id is copied even for a new record, so a new copy stays linked to the
 			// same parent.

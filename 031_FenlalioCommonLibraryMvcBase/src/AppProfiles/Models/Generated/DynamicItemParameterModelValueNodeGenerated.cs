@@ -16,17 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
     /// </summary>
     public abstract partial class DynamicItemParameterModelValueNodeGenerated : MVCEntityModelValueNodeBase<DynamicItemParameterModel>
     {
-        /// <summary>
-        /// Empty default constructor, just to make serialization happy...
-        /// </summary>
-        public DynamicItemParameterModelValueNodeGenerated() : base() { }
-
-
-        /// <summary>
-        /// Construct a Value Node for given value.
-        /// </summary>
-        /// <param name="value">The value that should be held by the new instance.</param>
-        public DynamicItemParameterModelValueNodeGenerated(DynamicItemParameterModel value) : base(value) { }
 
     } //Class_End
 } //Namespace_End

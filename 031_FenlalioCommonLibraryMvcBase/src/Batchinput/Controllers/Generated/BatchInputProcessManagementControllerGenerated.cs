@@ -37,15 +37,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 			get { return "CommonLibrary"; }
 		}
 		
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
 
-		public override string ControllerName
-		{
-			get { return CONTROLLER_NAME; }
-		}
 	
 		public override string ViewName
 		{
@@ -91,9 +83,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtDescription;
 		protected MVCViewButton _btnGoButton;
 		protected MVCViewButton _btnSearchButton;
 		protected MVCViewLink _lnkCollapseFields;
@@ -116,8 +105,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
 		protected MVCViewTableRow _tblMainTableTrRowBottom;

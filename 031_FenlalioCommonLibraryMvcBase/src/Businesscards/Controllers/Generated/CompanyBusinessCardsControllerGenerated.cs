@@ -70,10 +70,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage _imgCompanydefaultlogoWall;
 
-        /// <summary>
-        /// _tblCardsTableTrCardTdCompanyData - (TableCell)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblCardsTableTrCardTdCompanyData;
 
         /// <summary>
         /// _divBusinessCardame - (Div)
@@ -95,55 +91,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _divBusinessCardameBrkbr1;
 
-        /// <summary>
-        /// _divBusinessCardInability - (Div)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divBusinessCardInability;
 
-        /// <summary>
-        /// _lblSupplierInabilityLbl - (Label)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblSupplierInabilityLbl;
 
-        /// <summary>
-        /// _spnSupplierInabilityEmptySpn - (Span)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnSupplierInabilityEmptySpn;
 
-        /// <summary>
-        /// _lnkInabilityLink - (Link)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkInabilityLink;
 
-        /// <summary>
-        /// _divBusinessCardInabilityBrkbr1 - (Breakline)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _divBusinessCardInabilityBrkbr1;
 
-        /// <summary>
-        /// _divBusinessCardCountryAndCategory - (Div)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divBusinessCardCountryAndCategory;
 
-        /// <summary>
-        /// _spnCountry - (Span)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnCountry;
 
-        /// <summary>
-        /// _spnCountryAndDivision - (Span)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnCountryAndDivision;
 
-        /// <summary>
-        /// _spnCategory - (Span)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnCategory;
 
-        /// <summary>
-        /// _divBusinessCardCountryAndCategoryBrkbr1 - (Breakline)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _divBusinessCardCountryAndCategoryBrkbr1;
 
         /// <summary>
         /// _divBusinessCardVAT - (Div)
@@ -433,28 +389,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
             get { return @"CommonLibrary"; }
         }
 
-        /// <summary>
-        /// Gets the name of the area.
-        /// </summary>
-        /// <value>
-        /// The name of the area.
-        /// </value>
-        public override string AreaName
-        {
-            // AREA_NAME, CONTROLLER_NAME and VIEW_NAME are returned through these overrides.
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        /// <value>
-        /// The name of the controller.
-        /// </value>
-        public override string ControllerName
-        {
-            get { return CONTROLLER_NAME; }
-        }
 
         /// <summary>
         /// Gets the name of the view.

@@ -20,10 +20,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     public abstract partial class ContentItemEditControllerGenerated: AlneDexMVCControllerBase<ContentItemEditModel>
     {
         #region Properties
-        public override String ScreenCode
-        {
-            get { return "Common"; }
-        }
         #endregion Properties
         protected override void InitModelInternal()
         {
@@ -98,7 +94,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
         Save = 1,
         UpdateAndBack = 2,
         SaveAsNew = 3,
-        ClosePopUp = 4
+        ClosePopUp = 4,
+        Update = 5
     }
 
 

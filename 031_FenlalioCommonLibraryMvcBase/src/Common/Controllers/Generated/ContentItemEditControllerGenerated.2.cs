@@ -33,10 +33,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 		#endregion //ReleaseName
 	
 		#region AreaName
-		public override string AreaName
-		{
-		    get { return "MvcBase"; }
-		}
 		#endregion //AreaName
 		#region ControllerName
 		public override string ControllerName

@@ -25,10 +25,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
     public abstract partial class ContentItemEditControllerGenerated : AlneDexMVCControllerBase<ContentItemEditModel>
     {
         /// <summary>
-        /// Constant holding current type's release name.
-        /// </summary>
-        public override String ReleaseName => "CommonLibrary";
-        /// <summary>
         /// Standard area name for all controllers.
         /// </summary>
         public override String AreaName => AREA_NAME;
@@ -38,10 +34,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
         /// where those links lead.
         /// </summary>
         private const String AREA_NAME = "Common";
-        /// <summary>
-        /// Constant holding default controller's name.
-        /// </summary>
-        public override String ControllerName => CONTROLLER_NAME;
 
         private const String CONTROLLER_NAME = "ContentItemEdit";
         /// <summary>
@@ -182,16 +174,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
         #endregion
         #region WidgetEnumDefinitions
 
-        /// <summary>
-        /// This enumeration defines the possible value of variable toolBarSelectorItem:
-        /// </summary>
-        public enum ToolBarEnum
-        {
-            /// <summary>
-            /// Null - When ToolBar Widget is loaded, the selected item is 'null';
-            /// </summary>
-            MypNull
-        }
 
         #endregion
         #region BreadCrumbGeneratedCode

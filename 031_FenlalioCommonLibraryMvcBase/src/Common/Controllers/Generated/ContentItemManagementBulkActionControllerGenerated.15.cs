@@ -56,13 +56,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 
         private string _advancedSearchAjaxCode;
 
-        /// <summary>
-        /// Gets the screen code.
-        /// </summary>
-        public override string ScreenCode {
-            // This screen code is also used to look up the page label.
-            get { return "ContentItemManagementBulkAction"; }
-        }
 
         /// <summary>
         /// Gets the model storage enabled.

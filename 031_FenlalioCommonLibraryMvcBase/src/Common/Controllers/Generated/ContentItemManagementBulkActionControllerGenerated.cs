@@ -175,16 +175,6 @@ public abstract partial class ContentItemManagementBulkActionControllerGenerated
     get { return "CommonLibrary.Common.ContentItemManagementBulkAction"; }
   }
 
-  /// <summary>
-  /// Returning false disables model storage for this screen.
-  /// </summary>
-  public override bool ModelStorageEnabled
-  {
-    get
-    {
-      return false;
-    }
-  }
 
   private MVCViewArgumentCollection GetAllMvcViewArguments()
   {

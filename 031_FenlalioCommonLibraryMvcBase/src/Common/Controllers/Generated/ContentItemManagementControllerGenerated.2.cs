@@ -50,33 +50,7 @@ namespace  Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// Gets the name of the area.
-        /// </summary>
-        /// <value>
-        /// The name of the area.
-        /// </value>
-        public override string AreaName
-        {
-            get
-            {
-                return "Common";
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        /// <value>
-        /// The name of the controller.
-        /// </value>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ContentItemManagement";
-            }
-        }
 
         public virtual void InitializeMainFormElement()
         {

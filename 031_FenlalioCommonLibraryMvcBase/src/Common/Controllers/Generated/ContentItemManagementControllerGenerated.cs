@@ -30,11 +30,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 	{
         #region Identifiers
 
-        /// <summary>
-        /// Area, controller and view names are reused in routing and in ScreenCode, so changing one
-        /// means changing the others to match.
-        /// </summary>
-        private const string AREA_NAME = "Common";
         private const string CONTROLLER_NAME = "ContentItemManagement";
         private const string VIEW_NAME = "ContentItemManagement";
 
@@ -43,20 +38,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 
         #region Screen Codes
 
-        /// <summary>
-        /// Returning the release name
-        /// </summary>
-        public override string ReleaseName { get { return "CommonLibrary"; } }
 
-        /// <summary>
-        /// Returning the area name
-        /// </summary>
-        public override string AreaName { get { return AREA_NAME; } }
 
-        /// <summary>
-        /// Returning the controller name
-        /// </summary>
-        public override string ControllerName { get { return CONTROLLER_NAME; } }
 
         /// <summary>
         /// Returning the view name
@@ -88,14 +71,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 
         #region View elements
 
-        protected MVCViewTable _tblMainTable;
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtDescription;
-        protected MVCViewTextBox _txtCode;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
@@ -114,24 +89,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-        protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
-        protected MVCViewTable _tblMainTableTrRowBottomTdCell1TblForm;
-        protected MVCViewTableRow _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCell;
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCellBoxBoxOptions;
-        protected MVCViewLink _lnkCreateBoxLink;
-        protected MVCViewLink _lnkDeleteBoxLink;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;
         protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
         protected MVCViewLink _lnkAllPerspectiveBoxLink;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell;
         protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools;
 
         #endregion

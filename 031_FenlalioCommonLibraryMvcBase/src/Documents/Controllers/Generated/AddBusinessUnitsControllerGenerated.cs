@@ -1812,6 +1812,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             }
             return ResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
+
+		/// <summary>
+		/// Implemented by the concrete controller: shows the requested page of the Results grid.
+		/// </summary>
+		protected abstract ActionResult ResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 	
         #endregion ResultsGoToPage Event
 

@@ -2002,6 +2002,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 		return GridAddDocumentGoToPageInternal(startIdx, endIdx, pageNumber);
 	}
+
+	/// <summary>
+	/// Implemented by the concrete controller: shows the requested page of the GridAddDocument grid.
+	/// </summary>
+	protected abstract ActionResult GridAddDocumentGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 	#endregion //GridAddDocumentGoToPage
 
 	#region GridAddDocumentOrderBy (AJAX)

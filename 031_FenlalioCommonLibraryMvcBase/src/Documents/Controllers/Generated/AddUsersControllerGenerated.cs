@@ -1321,6 +1321,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             }
             return ResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
+
+        /// <summary>
+        /// Implemented by the concrete controller: shows the requested page of the Results grid.
+        /// </summary>
+        protected abstract ActionResult ResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
         
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult ResultsOrderBy(string columnId, string sort, string grdResultsSelection)

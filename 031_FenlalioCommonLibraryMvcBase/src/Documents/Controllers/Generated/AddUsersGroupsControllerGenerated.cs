@@ -1739,6 +1739,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		}
 
 		/// <summary>
+		/// Implemented by the concrete controller: shows the requested page of the Results grid.
+		/// </summary>
+		protected abstract ActionResult ResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
+
+		/// <summary>
 		/// 
 		/// </summary>
         /// <param name="columnId"></param>

@@ -1872,6 +1872,11 @@ ClosePopUp        }
 
 			return ContractDocumentsGridGoToPageInternal(startIdx, endIdx, pageNumber);
         }
+
+        /// <summary>
+        /// Implemented by the concrete controller: shows the requested page of the ContractDocumentsGrid grid.
+        /// </summary>
+        protected abstract ActionResult ContractDocumentsGridGoToPageInternal(int startIdx, int endIdx, int pageNumber);
     
         /// <summary>
         /// AcceptVerbs process call for ContractDocumentsGridOrderBy action

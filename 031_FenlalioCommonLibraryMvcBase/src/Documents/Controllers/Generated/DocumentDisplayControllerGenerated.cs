@@ -146,10 +146,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// </summary>
         protected MVCViewTableRow _trCTR1;
 
-        /// <summary>
-        /// Controlfield holding the element _tdCTC1.
-        /// </summary>
-        protected MVCViewTableCell _tdCTC1;
 
         /// <summary>
         /// Controlfield holding the element _tdCTC1FdsDocumentIdentificationFieldSet.

@@ -60,12 +60,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
         #endregion
 
-        public override String ViewName { get { return "CommonLibrary/MvcBase/Documents/DocumentEdit/Index"; } }
 
-        /// <summary>
-        /// Also the prefix of every credit key, for example "77000622.DocumentEdit.Index".
-        /// </summary>
-        public override String ScreenCode { get { return "77000622"; } }
 
 		#region Actions
 		

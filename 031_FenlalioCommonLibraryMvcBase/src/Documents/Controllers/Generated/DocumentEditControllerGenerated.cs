@@ -38,7 +38,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		protected MVCViewTableCell _tdMTC3;
 		protected MVCViewTable _tblContentTable;
 		protected MVCViewTableRow _trCTR1;
-		protected MVCViewTableCell _tdCTC1;
 		protected MVCViewFieldSet _tdCTC1FdsDocumentInformationFieldSet;
 		protected MVCViewTableRow _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow0;
 		protected MVCViewTableCell _tdCTC1FdsDocumentInformationFieldSetTblDocumentInformationTableTrRow0TdCell1;

@@ -427,32 +427,5 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
         #endregion
 
-        /// <summary>
-        /// Builds the delete view. It shares the initialization path with the other screens and
-        /// fixes the perspective to Delete.
-        /// </summary>
-        protected virtual ActionResult DeleteInternal()
-        {
-            InitModel();
-
-            // A redirect set up during InitModel ends the request here, before any elements are
-            // built or a view is rendered.
-            if (IsRequestBeingRedirected) return new EmptyResult();
-            
-            // Subclasses can set AvoidInitializingElements to skip this step, for example when
-            // they have already built the elements themselves.
-            if (!this.AvoidInitializingElements)
-            {
-                this.InitializeElements();
-            }
-
-            this.SetUpGridTitle();
-
-            // The perspective is assigned last, so Delete is the value the view sees, whatever
-            // InitModel or InitializeElements left there.
-            Model.CurrentPerspective = DocumentManagementBulkActionPerspectiveEnum.Delete;
-           
-            return View(ViewName, Model);
-        }
     }
 }

@@ -233,25 +233,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
             }
         }
         
-        /// <summary>
-        /// Returns the shared constant, so the area name stays identical to the value used
-        /// elsewhere in this class.
-        /// </summary>
-        public override string AreaName {
-            get {
-                return AREA_NAME;
-            }
-        }
         
-        /// <summary>
-        /// Returns a literal equal to CONTROLLER_NAME; if one is changed the other must follow, or
-        /// routing and view lookup disagree.
-        /// </summary>
-        public override string ControllerName {
-            get {
-                return "DocumentManagementBulkAction";
-            }
-        }
         
         /// <summary>
         /// Returns a literal equal to VIEW_NAME; keep the two in step when renaming the view.

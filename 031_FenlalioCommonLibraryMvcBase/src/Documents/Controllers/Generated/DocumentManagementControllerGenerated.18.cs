@@ -43,15 +43,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         }
 
 
-        public override String AreaName
-        { 
-            get { return "Documents"; } 
-        }
 
-        public override String ControllerName
-        { 
-            get { return "DocumentManagement"; } 
-        }
         #endregion
 
         #region Element Initialization Methods

@@ -28,9 +28,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     {
         #region Properties
 
-        public string FolderFolderName { get; set; }
-        public string DeleteFolderFolderName { get; set; }
-        public string DeleteFolderFolderCode { get; set; }
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
 
         #endregion

@@ -20,35 +20,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 	{
 		#region Variables
 
-		/// <summary>
-		/// The generated default view element for
-		/// <see cref="Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated.DocumentManagementControllerGenerated.txtDescription"/>.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtDescription = null;
 
-		/// <summary>
-		/// The generated default view element for
-		/// <see cref="Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated.DocumentManagementControllerGenerated.txtName"/>.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtName = null;
 
-		/// <summary>
-		/// The generated default view element for
-		/// <see cref="Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated.DocumentManagementControllerGenerated.rdbgIsSigned"/>.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgIsSigned = null;
 
-		/// <summary>
-		/// The generated default view element for
-		/// <see cref="Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated.DocumentManagementControllerGenerated.txtUserCode"/>.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtUserCode = null;
 
-		/// <summary>
-		/// The generated default view element for
-		/// <see cref="Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated.DocumentManagementControllerGenerated.txtOwnerCode"/>.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtOwnerCode = null;
 		#endregion Variables
 
 		#region MVCViewElement Initializers

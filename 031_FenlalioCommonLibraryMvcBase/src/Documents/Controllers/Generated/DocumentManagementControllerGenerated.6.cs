@@ -22,25 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
 	public abstract partial class DocumentManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<DocumentManagementModel>
 	{
-        private const string AREA_NAME = "Documents";
-        protected MVCViewTextBox _txtOwnerType;
         protected MVCViewButton _btnGoButton;
 
-        public override string AreaName 
-        { 
-		    get
-		    {
-				return AREA_NAME;
-		    }
-        }
 
-        public override string ControllerName 
-        { 
-		    get
-		    {
-				return "DocumentManagement";
-		    }
-        }
 
 		public virtual void InitializeOwnerTypeElement()
 		{

@@ -3,12 +3,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
     
     public abstract partial class DocumentManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentManagementModel> {
         
-        /// <summary>
-        /// These three constants back the AreaName, ControllerName and ViewName overrides below.
-        /// Changing one changes what those properties return, so it must still match the Area
-        /// folder, the controller name and the view folder.
-        /// </summary>
-        private const string AREA_NAME = "Documents";
         
         private const string CONTROLLER_NAME = "DocumentManagement";
         
@@ -50,17 +44,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
         
-        /// <summary>
-        /// The words box comes twice, once for quick search and once for advanced search. Each
-        /// search action reads its own words value into its own field group.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtFileId;
         
         /// <summary>
         /// The classification lookup is built from the hidden field, the text box and the button
@@ -69,29 +55,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpDocClassificationUI;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnDocClassificationUIHidden;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtDocClassificationUIText;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnDocClassificationUIButton;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnDocClassifSpan;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtDescription;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtName;
         
-        /// <summary>
-        /// IsSigned is a radio group, but each action stores it as Nullable&lt;bool&gt;. A null
-        /// there is a third state beside true and false.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgIsSigned;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtUserCode;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtOwnerCode;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtOwnerType;
         
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSearchButton;
@@ -139,7 +113,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         
         
         /// <summary>
@@ -430,44 +403,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
             return null;
         }
         
-        /// <summary>
-        /// Always make sure ReleaseName is the name of the MVC folder where your Controller lies.
-        /// 
-        /// The current value is: CommonLibrary
-        /// </summary>
-        public override string ReleaseName {
-            get {
-                // This literal has to be the name of the MVC folder the controller sits in. It is
-                // also the first part of ScreenCode.
-                return "CommonLibrary";
-            }
-        }
         
-        /// <summary>
-        /// Always make sure AreaName is the name of the folder (and therefore Mvc Area) where your Controller lies in!
-        /// 
-        /// The current result depends on the controller file's location, so the current value is : Documents
-        /// </summary>
-        public override string AreaName {
-            get {
-                // This returns AREA_NAME, "Documents", which has to match the folder and MVC Area
-                // of this controller.
-                return AREA_NAME;
-            }
-        }
         
-        /// <summary>
-        /// Always make sure ControllerName is name of your Controller.
-        /// 
-        /// The current result depends on the controller file's name, so the current value is: 'DocumentManagement'
-        /// </summary>
-        public override string ControllerName {
-            get {
-                // This returns CONTROLLER_NAME, "DocumentManagement", which has to match the
-                // controller's name.
-                return CONTROLLER_NAME;
-            }
-        }
         
         /// <summary>
         /// Always make sure ViewName is the name of the folder(above the controller) where your Controller lies in!

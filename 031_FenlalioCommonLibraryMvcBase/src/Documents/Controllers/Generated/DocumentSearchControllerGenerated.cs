@@ -1600,6 +1600,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 return DocumentListGoToPageInternal(startIdx, endIdx, pageNumber);
             }			
 
+            /// <summary>
+            /// Implemented by the concrete controller: shows the requested page of the DocumentList grid.
+            /// </summary>
+            protected abstract ActionResult DocumentListGoToPageInternal(int startIdx, int endIdx, int pageNumber);
+
 				[AcceptVerbs (HttpVerbs.Get)]
 			public ActionResult DocumentListOrderBy(string columnId, string sort, string grdDocumentListSelection)
 			{

@@ -23,10 +23,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
         private DocumentUploaderInitActionEnum? _currentInitAction;
         
-        /// <summary>
-        /// Name of the view that is rendered.
-        /// </summary>
-        public override string ViewName { get { return "Index"; } }
 
         private System.Nullable<Boolean> _indexSaveToCompanyDocs;
         private String[] _indexCustomOwnerCodes;
@@ -42,10 +38,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         #endregion
 
         #region Properties
-        /// <summary>
-        /// Prefixes every credit charge key made by this controller.
-        /// </summary>
-        public override string ScreenCode { get { return "DOCUU"; } }
         #endregion
         
         #region Actions

@@ -26,24 +26,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     ///	</remarks>
     public abstract partial class DocumentUploaderControllerGenerated : AlneDexMVCControllerBase <DocumentUploaderModel>
     {
-		/// <summary>
-		/// Shared by AreaName and the download trigger so both use the same area.
-		/// </summary>
-		private const string AREA_NAME = "Documents";
 		
-        public override string AreaName 
-        { 
-        	get { 
-				return AREA_NAME;
-        	} 
-        }
         
-        public override string ControllerName 
-        { 
-        	get { 
-				return "DocumentUploader";
-        	} 
-        }
 	
 	#region Element Initializers - element tree structure
 

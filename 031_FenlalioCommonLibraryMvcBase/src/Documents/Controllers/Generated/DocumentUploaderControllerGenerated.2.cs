@@ -25,23 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             }
         }
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                // The controller name and the view name are the same string, so the view is looked
-                // up under the controller's own name.
-                return "DocumentUploader";
-            }
-        }
 
         public override string ViewName
         {

@@ -8,11 +8,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
     public abstract partial class DocumentUploaderControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel>
     {
         
-        /// <summary>
-        /// Area, controller and view names are private constants, so only the parts of this partial
-        /// class can use them. Renaming one changes every place that builds a name from it.
-        /// </summary>
-        private const string AREA_NAME = "Documents";
 
         private const string CONTROLLER_NAME = "DocumentUploader";
         
@@ -195,7 +190,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
         protected MVCViewTableCell _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblSUTrSUC4TdSUC12;
 
-        protected MVCViewTable _frmMainFormTblMainTableTrMainR1TdMainC1TblMainTTrMainR2TdMainC2FdsUploadTblMultiSignature;
 
 
 

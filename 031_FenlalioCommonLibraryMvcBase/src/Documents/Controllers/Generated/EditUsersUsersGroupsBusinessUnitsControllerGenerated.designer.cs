@@ -9,27 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         
         
         
-        /// <summary>
-        /// The controller area name
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return this.ControllerContext.RouteData.DataTokens.ContainsKey("area") && !string.IsNullOrWhiteSpace(this.ControllerContext.RouteData.DataTokens["area"] as string) ? this.ControllerContext.RouteData.DataTokens["area"] as string : "Documents";
-            }
-        }
         
-        /// <summary>
-        /// The controller name.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "EditUsersUsersGroupsBusinessUnits";
-            }
-        }
         
         /// <summary>
         /// Initializes the RenderElement->Row1->Cell1->MainTable->UsersRow->Cell1->UsersTable->UsersRow2 element.

@@ -27,11 +27,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// </summary>
         private const string AREA_NAME = "Documents";
         /// <summary>
-        /// This field is not set by the initializers here. It must be assigned before the search
-        /// summary row is built, because the row takes it as its parent.
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        /// <summary>
         /// This field must be set before the closing title marker is built, because the marker
         /// takes it as its parent at creation.
         /// </summary>

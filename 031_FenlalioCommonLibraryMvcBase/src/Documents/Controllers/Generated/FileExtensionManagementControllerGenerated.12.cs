@@ -52,21 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
 		private string _indexIcon = null;
 		private bool? _indexRestricted = null;
 		
-		public override string ViewName {
-			get {
-				return "Documents/FileExtensionManagement/Index";
-			}
-		}
 		
-		/// <summary>
-		/// Gets the current screen code.
-		/// </summary>
-		/// <value>The screen code.</value>
-		public override string ScreenCode {
-			get {
-				return "0000007f2H";
-			}
-		}
 		
 		/// <summary>
 		/// With storage off, the model is rebuilt on every request, so Index and PrintPDF each

@@ -23,6 +23,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {

@@ -33,11 +33,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         private const String CONTROLLER_NAME = "FileExtensionManagement";
         private const String VIEW_NAME = "FileExtensionManagement";
         
-        /// <summary>
-        /// Holds the perspective resolved for this request. Null means it has not been set yet.
-        /// </summary>
-        private FileExtensionManagementPerspectiveEnum? 
-			_currentPerspective;
 
 		/// <summary>
 		/// View element fields. Each long name spells out the element's path in the layout, for
@@ -137,21 +132,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             }
         }
         
-        public override String AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        public override String ControllerName
-        {
-            get
-            {
-                return CONTROLLER_NAME;
-            }
-        }
 
         public override String ViewName
         {
@@ -173,18 +154,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             }
         }
         
-        /// <summary>
-        /// Returns false, so this screen's model is not kept through the base class's model
-        /// storage. Any state that must survive between requests has to travel in the arguments
-        /// built by GetAllMvcViewArguments.
-        /// </summary>
-        public override Boolean ModelStorageEnabled
-        {
-            get
-            {
-                return false;
-            }
-        }
 
         /// <summary>
         /// Builds the arguments sent with the form's actions. Each one is either a value taken from
@@ -371,54 +340,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         
         #region Generated expressions
 		
-		/// <summary>
-		/// The fields below hold route parameters, one group for each action: index, change paging
-		/// style, go to page, save search, quick search, advanced search, folder and delete folder.
-		/// Each group repeats the same set of search and paging values, and every field starts as
-		/// null, or default for reference types. The quick-search group only carries the free text
-		/// and the advanced-parameters flag, because that action needs nothing else.
-		/// </summary>
-		private Nullable<FileExtensionManagementPerspectiveEnum>	_givenPerspective
-        = default(Nullable<FileExtensionManagementPerspectiveEnum>);
 		
-			/// <summary>
-			/// Index-action parameters. A null value means the request did not supply it.
-			/// </summary>
-			private string						_indexAllWords2Search 
-			= default(string);
 			
-			private Nullable<int>				_indexPageNumber 
-			= default(Nullable<int>);
 			
-			private Nullable<long>				_indexStartIdx 
-			= default(Nullable<long>);
 			
-			private Nullable<long>				_indexEndIdx 
-			= default(Nullable<long>);
 			
-			private Nullable<int>				_indexCurrentPagingStyle 
-			= default(Nullable<int>);
 			
-			private Nullable<bool>				_indexDisplayAdvancedParams 
-			= default(Nullable<bool>);
 			
-			private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Documents.FileExtensionSearchOrderParamDataContract>				_indexOrderParam 
-			= default(Nullable<Fenlalio.CommonLibrary.Services.Contracts.Documents.FileExtensionSearchOrderParamDataContract>);
 			
-			private Nullable<bool>				_indexSearchExecuted 
-			= default(Nullable<bool>);
 			
-			private string						_indexName 
-			= default(string);
 			
-			private string						_indexExtension 
-			= default(string);
 			
-			private string						_indexIcon 
-			= default(string);
 			
-			private Nullable<bool>				_indexRestricted 
-			= default(Nullable<bool>);
 		
 			/// <summary>
 			/// Change-paging-style parameters. They mirror the index group so that the current

@@ -1541,6 +1541,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 , endIdx
                 , pageNumber);
         }
+
+        /// <summary>
+        /// Implemented by the concrete controller: shows the requested page of the ProcedureDocumentsGrid grid.
+        /// </summary>
+        protected abstract ActionResult ProcedureDocumentsGridGoToPageInternal(int startIdx, int endIdx, int pageNumber);
         
         /// <summary>
         /// Method which stands for the ProcedureDocumentsGridOrderBy.

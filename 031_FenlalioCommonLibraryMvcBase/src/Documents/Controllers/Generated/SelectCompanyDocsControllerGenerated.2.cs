@@ -25,25 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		#endregion
 
 		#region Controller
-		/// <summary>
-		/// Gets the name of the area
-		/// </summary> 
-		public override string AreaName
-		{
-			// Must equal AREA_NAME, which the triggers and URLs use. Changing only one of them
-			// splits the routes.
-			get { return "Documents"; }
-		}
 
-		/// <summary>
-		/// Gets controller name
-		/// </summary> 
-		public override string ControllerName
-		{
-			// Must match the "SelectCompanyDocs" literals used in the callback URL, the trigger
-			// and the action keys.
-			get { return "SelectCompanyDocs"; }
-		}
 
 		#endregion
 

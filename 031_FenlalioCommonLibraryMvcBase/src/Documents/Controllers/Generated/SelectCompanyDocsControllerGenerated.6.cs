@@ -614,6 +614,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         }
 
         /// <summary>
+        /// Implemented by the concrete controller: shows the requested page of the GridAddCompanyDocuments grid.
+        /// </summary>
+        protected abstract ActionResult GridAddCompanyDocumentsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
+
+        /// <summary>
         /// JsonResult that modifies the client side view by refreshing the body.
         /// </summary>
         [AcceptVerbs(HttpVerbs.Get)]

@@ -1281,6 +1281,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		    return DocClassificationEntriesGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 
+		/// <summary>
+		/// Implemented by the concrete controller: shows the requested page of the DocClassificationEntries grid.
+		/// </summary>
+		protected abstract ActionResult DocClassificationEntriesGoToPageInternal(int startIdx, int endIdx, int pageNumber);
+
 		[AcceptVerbs(HttpVerbs.Get)]
 		public ActionResult DocClassificationEntriesOrderBy(string columnId, string sort)
 		{

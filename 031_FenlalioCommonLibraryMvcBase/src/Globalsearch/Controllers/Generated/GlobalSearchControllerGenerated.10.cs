@@ -716,6 +716,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers.Generated
 			return this.MatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 
+		/// <summary>
+		/// Implemented by the concrete controller: shows the requested page of the MatchingResults grid.
+		/// </summary>
+		protected abstract ActionResult MatchingResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
+
 
 
 		/// <summary>

@@ -43,10 +43,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             get { return "ImpExpConfigDisplay"; }
         }
 
-        public override string ScreenCode
-        {
-            get { return "importexport._ControllerScreenCode_"; }
-        }
 
         /// <summary>
 

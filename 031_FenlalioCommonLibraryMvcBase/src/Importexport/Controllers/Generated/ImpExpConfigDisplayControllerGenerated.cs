@@ -110,11 +110,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
       }
     }
 
-    public override string ViewName {
-      get {
-        return "ImpExpConfigDisplay";
-      }
-    }
 
     /// <summary>
     /// This is the screen code used as the prefix for element resource keys, such as the back

@@ -484,6 +484,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 			}
 			return MappingsGridGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
+
+		/// <summary>
+		/// Implemented by the concrete controller: shows the requested page of the MappingsGrid grid.
+		/// </summary>
+		protected abstract ActionResult MappingsGridGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 		
 		/// <summary>
 		/// Grid order by Action of grid MappingsGrid of ImpExpConfigEditController

@@ -26,13 +26,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
 	public abstract partial class ImpExpConfigManagementBulkActionControllerGenerated : AlneDexMVCManagementControllerBase<ImpExpConfigManagementBulkActionModel> {
 
 
-		public override string ScreenCode {
-			get {
-				// Screen code used to identify this screen; changing it changes which screen the
-				// controller reports.
-				return "ImpExpConfigManagementBulkAction.Index";
-			}
-		}
 
 		/// <summary>
 		/// Builds the object-name span for one result row; the row index suffix keeps Ids unique

@@ -207,12 +207,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
         public override string ReleaseName => "CommonLibrary";
         
         #region Construction
-        /// <summary>
-        /// The area, controller and view names are constants, so routes and view lookup for this
-        /// screen stay fixed, whatever derived classes add.
-        /// </summary>
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return CONTROLLER_NAME; } }
         public override string ViewName { get { return VIEW_NAME;} }
         /// <summary>
         /// Default screen code: ImpExpConfigManagement.

@@ -1971,6 +1971,11 @@ if (Model.CompanyDocuments.Value != null)
             return GridAddCompanyDocumentsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
+        /// <summary>
+        /// Implemented by the concrete controller: shows the requested page of the GridAddCompanyDocuments grid.
+        /// </summary>
+        protected abstract ActionResult GridAddCompanyDocumentsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
+
     [AcceptVerbs(HttpVerbs.Get)]
     public ActionResult GridAddCompanyDocumentsOrderBy(string columnId, string sort, string grdGridAddCompanyDocumentsSelection)
     {

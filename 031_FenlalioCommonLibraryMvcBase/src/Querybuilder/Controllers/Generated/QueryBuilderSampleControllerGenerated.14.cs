@@ -381,6 +381,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
         {
             return QueryResultGridGoToPageInternal(startIdx, endIdx, pageNumber);
         }
+
+        /// <summary>
+        /// Implemented by the concrete controller: shows the requested page of the QueryResultGrid grid.
+        /// </summary>
+        protected abstract ActionResult QueryResultGridGoToPageInternal(int startIdx, int endIdx, int pageNumber);
         [HttpGet]
         public ActionResult QueryResultGridOrderBy(string columnId, string sort)
         {

@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
-using LanlaTec.Common.Tests;
-using LanlaTec.PropertiesManagement.NAnt.Tasks;
+using CodeMadeSimple.Common.Tests;
+using CodeMadeSimple.PropertiesManagement.NAnt.Tasks;
 using NUnit.Framework;
 using Fenlalio.CommonLibrary.Interop;
 using Fenlalio.Practices.ConfigurationManagement.BuildTasks;

@@ -3,7 +3,7 @@ using NAnt.Core.Types;
 using NUnit.Framework;
 using Fenlalio.CommonLibrary.Interop;
 using Fenlalio.Practices.ConfigurationManagement.BuildTasks;
-using LanlaTec.Common.Tests;
+using CodeMadeSimple.Common.Tests;
 
 namespace Fenlalio.Practices.ConfigurationManagement.Tests
 {

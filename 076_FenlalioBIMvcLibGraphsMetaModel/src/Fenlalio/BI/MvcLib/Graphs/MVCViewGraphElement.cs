@@ -24,6 +24,7 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Translator.Services.Contracts.Core;
+using CommonMessages = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages;
 #endregion
 namespace Fenlalio.BI.MvcLib.Graphs
 {
@@ -34,7 +35,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
         MVCViewDiv _graphDiv;
         MVCViewGraphElementData _elemData;
         Graph _graphDefinition = null;
-        Smartpage _smartPageDefinition = null;
+        MetaModel.Smartpage _smartPageDefinition = null;
 
         private Dictionary<string, Object> _arguments = null;
 
@@ -116,7 +117,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                 _graphDefinition = value;
             }
         }
-        public Smartpage SmartPageDefinition
+        public MetaModel.Smartpage SmartPageDefinition
         {
             get
             {
@@ -224,7 +225,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
 
             fileSetTabFilter.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
-            string moreOptionsLabel = getTranslatorValue("Dynamic.SmartPages.MoreOptions","More Options", SentenceTypeDataContract.UNSPECIFIED);
+            string moreOptionsLabel = getTranslatorValue("Dynamic.SmartPages.MoreOptions","More Options", SentenceTypeDataContract.SmartPagesElement);
             fileSetTabFilter.Legend = new StringValueWrapper(moreOptionsLabel);
 
             fileSetTabFilter.ChildElements.Add(tabMgr);
@@ -282,7 +283,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                             SPMessageLog.WriteEntry("MVCViewGraphElement" + "\r\nError Getting Filter '" + item.Name + "' from DataSource '" + item.FilterDataSourceName + "' on Graph '" + _graphDefinition.DataSources.FirstOrDefault().Name + "'\r\n" + ex, EventLogEntryType.Error);
 
 
-                            string graphDefinitionLabel = getTranslatorValue("Dynamic.SmartPages.MoreOpetionsUnavailable", "Unavailable at the moment", SentenceTypeDataContract.UNSPECIFIED);
+                            string graphDefinitionLabel = getTranslatorValue("Dynamic.SmartPages.MoreOpetionsUnavailable", "Unavailable at the moment", SentenceTypeDataContract.SmartPagesElement);
                             fileSetTabFilter.Legend = new StringValueWrapper(graphDefinitionLabel);
                             fileSetTabFilter.ChildElements.Clear();
                             return fileSetTabFilter;
@@ -297,7 +298,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                         }
 
                         MVCViewSpan labelSpan = new MVCViewSpan(null);
-                        string labelText = getTranslatorValue("Dynamic.SmartPages.ParameterLabels." + item.Name,item.Label, SentenceTypeDataContract.UNSPECIFIED);
+                        string labelText = getTranslatorValue("Dynamic.SmartPages.ParameterLabels." + item.Name,item.Label, SentenceTypeDataContract.SmartPagesElement);
                         labelSpan.Text = new StringValueWrapper(labelText + ":");
 
                         row.Cells.Add(new MVCViewTableCell(null) { CssClass = "SmartPagesFilterLabelCell", ChildElements = new MVCViewElementCollection<MVCViewElement>() { labelSpan } });
@@ -309,7 +310,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                         // AllVal
                         if (item.SelectAllOption)
                         {
-                            string allText = getTranslatorValue("Dynamic.SmartPages.Filters.All","--All--",SentenceTypeDataContract.UNSPECIFIED);
+                            string allText = getTranslatorValue("Dynamic.SmartPages.Filters.All","--All--",SentenceTypeDataContract.SmartPagesElement);
                             // The "All" option has an empty value.
                             combo.AddValue("", allText);
                         }
@@ -339,7 +340,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                         }
 
                         MVCViewTableCell labelCell = new MVCViewTableCell(null) { CssClass = "SmartPagesFilterLabelCell" };
-                        string labelText = getTranslatorValue("Dynamic.SmartPages.ParameterLabels." + item.Name, item.Label, SentenceTypeDataContract.UNSPECIFIED);
+                        string labelText = getTranslatorValue("Dynamic.SmartPages.ParameterLabels." + item.Name, item.Label, SentenceTypeDataContract.SmartPagesElement);
                         MVCViewSpan labelSpan = new MVCViewSpan(null)
                         {
                             Text = new StringValueWrapper(labelText + ":")
@@ -367,7 +368,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                         }
 
                         MVCViewTableCell labelCell = new MVCViewTableCell(null) { CssClass = "SmartPagesFilterLabelCell" };
-                        string labelText = getTranslatorValue("Dynamic.SmartPages.ParameterLabels." + item.Name, item.Label, SentenceTypeDataContract.UNSPECIFIED);
+                        string labelText = getTranslatorValue("Dynamic.SmartPages.ParameterLabels." + item.Name, item.Label, SentenceTypeDataContract.SmartPagesElement);
                         MVCViewSpan labelSpan = new MVCViewSpan(null)
                         {
                             Text = new StringValueWrapper(labelText + ":")
@@ -629,13 +630,13 @@ namespace Fenlalio.BI.MvcLib.Graphs
                 foreach (ReportPath item in GraphDefinition.ReportPaths)
                 {
                     MVCViewOption option = new MVCViewOption(null);
-                    string reportPathHeaderText = getTranslatorValue("Dynamic.SmartPages.Reports." + item.Name, item.Label, SentenceTypeDataContract.UNSPECIFIED);
+                    string reportPathHeaderText = getTranslatorValue("Dynamic.SmartPages.Reports." + item.Name, item.Label, SentenceTypeDataContract.SmartPagesElement);
                     option.Text = new StringValueWrapper(reportPathHeaderText);
                     option.Value = new StringValueWrapper(item.Path);
                     selector.Options.Add(option);
 
                     //Get Descriptions
-                    string reportDescription = getTranslatorValue("Dynamic.SmartPages.Reports.Description." + item.Name, item.Description, SentenceTypeDataContract.UNSPECIFIED);
+                    string reportDescription = getTranslatorValue("Dynamic.SmartPages.Reports.Description." + item.Name, item.Description, SentenceTypeDataContract.SmartPagesElement);
 
                     // Descriptions are packed as "path|Desc|text;" entries. The client change
                     // handler splits them on ';' and on "|Desc|", choosing the entry whose text
@@ -893,7 +894,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
         private void DictionaryEmptyValueToUnspecified(Dictionary<string, string> dic)
         {
 
-            string unspecifiedString = getTranslatorValue("Dynamic.SmartPages.Filter.UNSPECIFIED","UNSPECIFIED", SentenceTypeDataContract.UNSPECIFIED);
+            string unspecifiedString = getTranslatorValue("Dynamic.SmartPages.Filter.UNSPECIFIED","UNSPECIFIED", SentenceTypeDataContract.SmartPagesElement);
 
             // Only values are changed while iterating over indices, because changing values during
             // a foreach over Keys would throw.
@@ -926,7 +927,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                 MVCViewTableRow titleRow = new MVCViewTableRow(null);
                 MVCViewTableCell titleCell = new MVCViewTableCell(null) { CssClass = "Title" };
                 MVCViewSpan spn = new MVCViewSpan(null);
-                string lbl = getTranslatorValue("Dynamic.SmartPages."+_smartPageDefinition.Name+"."+_graphDefinition.Name, _graphDefinition.Label, SentenceTypeDataContract.UNSPECIFIED);
+                string lbl = getTranslatorValue("Dynamic.SmartPages."+_smartPageDefinition.Name+"."+_graphDefinition.Name, _graphDefinition.Label, SentenceTypeDataContract.SmartPagesElement);
                 spn.Text = new StringValueWrapper(lbl);
 
                 List<string> DataSourceNames = new List<string>();
@@ -966,7 +967,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                         Id = string.Format("{0}HeaderFilterButton", Id),
                     };
 
-                    string moreOptionsText = getTranslatorValue("Dynamic.SmartPages.MoreOptions","More Options" , SentenceTypeDataContract.UNSPECIFIED);
+                    string moreOptionsText = getTranslatorValue("Dynamic.SmartPages.MoreOptions","More Options" , SentenceTypeDataContract.SmartPagesElement);
                     headerFilterButton.Text = new StringValueWrapper(moreOptionsText);
 
                     headerFilterButton.Controller = Controller;
@@ -1036,7 +1037,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                 // On any data failure, the exception message goes into an HTML comment and a
                 // translated placeholder is shown, and no script is written.
                 writer.Write("<!--" + ex.Message + "-->");
-                string chartUnavailable = getTranslatorValue("Dynamic.SmartPages.unavailablechart","Chart unavailable at the moment.", SentenceTypeDataContract.UNSPECIFIED);
+                string chartUnavailable = getTranslatorValue("Dynamic.SmartPages.unavailablechart","Chart unavailable at the moment.", SentenceTypeDataContract.SmartPagesElement);
                 writer.Write(chartUnavailable);
                 return;
             }
@@ -1305,7 +1306,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                             writer.Write("}");
                             writer.Write("},");
 
-                            string label = getTranslatorValue("Dynamic.SmartPages."+_graphDefinition.Name+"."+yaxisItem.Name, yaxisItem.Label, SentenceTypeDataContract.UNSPECIFIED);
+                            string label = getTranslatorValue("Dynamic.SmartPages."+_graphDefinition.Name+"."+yaxisItem.Name, yaxisItem.Label, SentenceTypeDataContract.SmartPagesElement);
 
                             writer.Write("title: {");
                             writer.Write("text: '{0}',", HttpUtility.JavaScriptStringEncode(label));
@@ -1439,7 +1440,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                         {
                             writer.Write("yAxis: {0},", GraphDefinition.YAxes.IndexOf(_graphDefinition.GetYAxe(graphDataSourceSerieConfig.YAxe)));
                         }
-                        string serieLabel = getTranslatorValue("Dynamic.SmartPages." + _graphDefinition.Name + "." + serie.Definition.Name, serie.Definition.Label, SentenceTypeDataContract.UNSPECIFIED);
+                        string serieLabel = getTranslatorValue("Dynamic.SmartPages." + _graphDefinition.Name + "." + serie.Definition.Name, serie.Definition.Label, SentenceTypeDataContract.SmartPagesElement);
                         // DynamicLabel series take their name from the data (AlternateLabel)
                         // rather than from the translated label.
                         writer.Write("name: '{0}',", HttpUtility.JavaScriptStringEncode(serie.Definition.DynamicLabel ? serie.AlternateLabel : serieLabel));
@@ -1520,11 +1521,11 @@ namespace Fenlalio.BI.MvcLib.Graphs
         public String GetFormatedValue(String value, bool allowDecimals = true)
         {
             decimal val;
-            NumberFormatOptions opts = NumberFormatOptions.RegionalSetting | NumberFormatOptions.DefaultLocale;
+            NumberFormatOptions opts = NumberFormatOptions.UseThousandsSeparator | NumberFormatOptions.FixedDecimalDigits;
             string returnValue = "";
             if (Decimal.TryParse(value.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.CreateSpecificCulture("en-US"), out val))
             {
-                returnValue = DataFormatServiceBase.Instance.FormatNumber(val, UserContext.CurrentUserContext.CultureCode, allowDecimals ? 2 : 0, NumberDataMask.TwoDecimalSpacesWithOperator, opts);
+                returnValue = DataFormatServiceBase.Instance.FormatNumber(val, UserContext.CurrentUserContext.CultureCode, allowDecimals ? 2 : 0, Fenlalio.CommonLibrary.Common.NumberDataMask.DECIMAL, opts);
             }
             return returnValue;
         }

@@ -29,7 +29,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
         /// Cache da definição da tab
         /// </summary>
         [NonSerialized]
-        private Smartpage _smartpageDefinition;
+        private MetaModel.Smartpage _smartpageDefinition;
         /// <summary>
         /// Id do gráfico
         /// </summary>
@@ -108,7 +108,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
         /// <summary>
         /// Definição da tab
         /// </summary>
-        public Smartpage SmartpageDefinition
+        public MetaModel.Smartpage SmartpageDefinition
         {
             get
             {
@@ -116,7 +116,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                 // file at FilePath again.
                 if (_smartpageDefinition == null)
                 {
-                    _smartpageDefinition = Smartpage.Deserialize(FilePath);
+                    _smartpageDefinition = MetaModel.Smartpage.Deserialize(FilePath);
                 }
                 return _smartpageDefinition;
             }
@@ -132,7 +132,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
         /// </summary>
         /// <param name="graphDefinition">Definição do gráfico</param>
         /// <param name="smartPageDefinition">Definição da tab</param>
-        public MVCViewGraphElementData(Graph graphDefinition, Smartpage smartPageDefinition)
+        public MVCViewGraphElementData(Graph graphDefinition, MetaModel.Smartpage smartPageDefinition)
         {
             this._definition = graphDefinition;
             this._smartpageDefinition = smartPageDefinition;
@@ -171,7 +171,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
         {
             if (this.SmartpageDefinition == null)
             {
-                this._smartpageDefinition = Smartpage.Deserialize(this.FilePath);
+                this._smartpageDefinition = MetaModel.Smartpage.Deserialize(this.FilePath);
             }
             if (this.Definition == null)
             {
@@ -205,7 +205,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
         {
             if (this.SmartpageDefinition == null)
             {
-                this._smartpageDefinition = Smartpage.Deserialize(this.FilePath);
+                this._smartpageDefinition = MetaModel.Smartpage.Deserialize(this.FilePath);
             }
             if (this.Definition == null)
             {
@@ -253,7 +253,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
             isBlocked = CheckForBlockingArgument(xValue);
             if (this.SmartpageDefinition == null)
             {
-                this._smartpageDefinition = Smartpage.Deserialize(this.FilePath);
+                this._smartpageDefinition = MetaModel.Smartpage.Deserialize(this.FilePath);
             }
             if (this.Definition == null)
             {
@@ -309,7 +309,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
         {
             if (this.SmartpageDefinition == null)
             {
-                this._smartpageDefinition = Smartpage.Deserialize(this.FilePath);
+                this._smartpageDefinition = MetaModel.Smartpage.Deserialize(this.FilePath);
             } 
              if (this.Definition == null)
             {

@@ -85,7 +85,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
             TranslatorValueWrapper translator = new TranslatorValueWrapper
             {
                 ScreenCode = "Dynamic.SmartPages.Sales.EvaluationScale",
-                ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ScreenControlLabel,
+                ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.SmartPagesElement,
                 DefaultValue = new StringValueWrapper("Evaluation Scale")
             };
             // The sheet and file name come from the translated label, or "Evaluation Scale" when
@@ -176,7 +176,7 @@ namespace Fenlalio.BI.MvcLib.Graphs
                 sheet.AutoFitColumns();
                 using (MemoryStream stream = new MemoryStream())
                 {
-                    book.Save(stream, ctrl.CurrentUserContext.ExportFormat == ExportFormatDataContract.Excel ? SaveFormat.Xlsx : SaveFormat.Ods);
+                    book.Save(stream, ctrl.CurrentUserContext.ExportFormat == ExportFormatDataContract.Xlsx ? SaveFormat.Xlsx : SaveFormat.Ods);
                     byte[] fileContents = stream.ToArray();
                     // The content type is always the xlsx type, even when the workbook is saved as
                     // ODS.

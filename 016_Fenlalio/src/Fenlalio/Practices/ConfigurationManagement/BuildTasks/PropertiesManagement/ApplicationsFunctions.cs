@@ -6,7 +6,6 @@ using NAnt.Core.Attributes;
 using Fenlalio.Practices.ConfigurationManagement.BuildTasks;
 
 using CodeMadeSimple.Common.Exceptions;
-using CodeMadeSimple.Common.Exceptions.ResourceLocation;
 using CodeMadeSimple.PropertiesManagement;
 using CodeMadeSimple.PropertiesManagement.NAnt.Tasks;
 

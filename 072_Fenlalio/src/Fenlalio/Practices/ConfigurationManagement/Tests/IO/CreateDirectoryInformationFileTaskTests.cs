@@ -11,7 +11,7 @@ using TestFixture = NUnit.Framework.TestFixtureAttribute;
 
 namespace Fenlalio.Practices.ConfigurationManagement.Tests.IO
 {
-	[TestFixture]
+	[TestFixtureAttribute]
 	public class CreateDirectoryInformationFileTaskTests
 	{
 		/// <summary>

@@ -1,8 +1,8 @@
 using System.IO;
 using System.Xml.XPath;
-using LanlaTec.Common.Tests;
-using LanlaTec.PropertiesManagement;
-using LanlaTec.PropertiesManagement.NAnt.Tasks;
+using CodeMadeSimple.Common.Tests;
+using CodeMadeSimple.PropertiesManagement;
+using CodeMadeSimple.PropertiesManagement.NAnt.Tasks;
 using NUnit.Framework;
 using Moq;
 

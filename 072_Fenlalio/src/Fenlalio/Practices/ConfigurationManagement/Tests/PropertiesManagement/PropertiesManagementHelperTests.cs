@@ -18,15 +18,15 @@ namespace Fenlalio.Practices.ConfigurationManagement.Tests.PropertiesManagement
         /// </summary>
         public static void AssertEnvironmentsPropCtxFolderNotDefined(Project proj, TestDelegate actionToExecute)
         {
-            ExceptionAssert.AssertEmptyStringException(string.Format("environments PropertyContext files folder property({0})", BuildPropMgmtHelper.ENVIRONMENTS_CTX_FOLDER_PROPERTY_NAME), actionToExecute);
+            ExceptionAssert.AssertEmptyStringException(string.Format("environments PropertyContext files folder property({0})", BuildPropMgmtHelper.ENVIRONMENTS_CTX_FOLDER_PROPERTY_NAME), () => actionToExecute());
         }
         public static void AssertProjectsPropCtxFolderNotDefined(Project proj, TestDelegate actionToExecute)
         {
-            ExceptionAssert.AssertEmptyStringException(string.Format("projects PropertyContext files folder property({0})", BuildPropMgmtHelper.PROJECTS_CTX_FOLDER_PROPERTY_NAME), actionToExecute);
+            ExceptionAssert.AssertEmptyStringException(string.Format("projects PropertyContext files folder property({0})", BuildPropMgmtHelper.PROJECTS_CTX_FOLDER_PROPERTY_NAME), () => actionToExecute());
         }
         public static void AssertApplicationsPropCtxFolderNotDefined(Project proj, TestDelegate actionToExecute)
         {
-            ExceptionAssert.AssertEmptyStringException(string.Format("applications PropertyContext files folder property({0})", BuildPropMgmtHelper.APPLICATIONS_CTX_FOLDER_PROPERTY_NAME), actionToExecute);
+            ExceptionAssert.AssertEmptyStringException(string.Format("applications PropertyContext files folder property({0})", BuildPropMgmtHelper.APPLICATIONS_CTX_FOLDER_PROPERTY_NAME), () => actionToExecute());
         }
 
         [Test]

@@ -132,7 +132,7 @@ namespace Ixrora.Practices.ConfigurationManagement.UnitTests.FileChangeMarker
                     // CheckForCreate set watches *.change, so the assertions below depend on these
                     // exact mode and pattern pairs.
                     BaseDir = TEST_FOLDER_PATH,
-                    Mode = FileChangeMarkerFileSetMode.CheckForUpdate,
+                    Mode = FileChangeMarkerFileSetMode.Change,
                     Entries = new SimpleFileSetEntryCollection
                     {
                         new SimpleFileSetEntry
@@ -145,7 +145,7 @@ namespace Ixrora.Practices.ConfigurationManagement.UnitTests.FileChangeMarker
                 new FileChangeMarkerFileSet
                 {
                     BaseDir = TEST_FOLDER_PATH,
-                    Mode = FileChangeMarkerFileSetMode.CheckForCreate,
+                    Mode = FileChangeMarkerFileSetMode.Create,
                     Entries = new SimpleFileSetEntryCollection
                     {
                         new SimpleFileSetEntry
@@ -158,7 +158,7 @@ namespace Ixrora.Practices.ConfigurationManagement.UnitTests.FileChangeMarker
                 new FileChangeMarkerFileSet
                 {
                     BaseDir = TEST_FOLDER_PATH,
-                    Mode = FileChangeMarkerFileSetMode.CheckForDelete,
+                    Mode = FileChangeMarkerFileSetMode.Delete,
                     Entries = new SimpleFileSetEntryCollection
                     {
                         new SimpleFileSetEntry

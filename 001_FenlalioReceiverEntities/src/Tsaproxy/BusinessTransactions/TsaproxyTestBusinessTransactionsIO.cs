@@ -1,4 +1,3 @@
-// Types that belong in 001 Fenlalio.Receiver.Entities, src/Tsaproxy/BusinessTransactions (written here for part 025; the lead moves them).
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.Receiver.Entities.Core;
 
