@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -365,7 +366,7 @@ namespace Fenlalio.Communication.Library.PritaNex
 													withdrawDate = new DateTime(entity.SubmissionDateTime.Value.Ticks, DateTimeKind.Utc);
 												}
 
-												ProcedureReplyWithdrawBusinessTransactionInput input = new ProcedureReplyWithdrawBusinessTransactionInput()
+												ProcedureReplyWithdrawBusinessTransactionInput withdrawInput = new ProcedureReplyWithdrawBusinessTransactionInput()
 												{
 													ProcedureReplyReference = entity.DocumentReference,
 													RequestUniqueIdentifier = entity.DeliverTo.ProcedureDocumentId,
@@ -373,7 +374,7 @@ namespace Fenlalio.Communication.Library.PritaNex
 													WithdrawDate = withdrawDate
 												};
 
-												bt.Input = input;
+												bt.Input = withdrawInput;
 												bt.Execute();
 											}
 										}	
@@ -427,12 +428,12 @@ namespace Fenlalio.Communication.Library.PritaNex
 					fenlalioReceiverSig.BusinessCertificate.BinaryData = sig.BusinessCertificate.BinaryData;
 					fenlalioReceiverSig.BusinessCertificate.CertificateProfile = sig.BusinessCertificate.CertificateProfile;
 
-					// The two libraries use separate enums; only ERQ and QRC map across, and any
+					// The two libraries use separate enums; only Normal and Qualified map across, and any
 					// other value becomes Unknown.
-					if (sig.BusinessCertificate.CertificateQualificationType == Fenlalio.CommonLibrary.Entities.Certificatekb.CertificateQualificationTypeEnum.ERQ)
-						fenlalioReceiverSig.BusinessCertificate.CertificateQualificationType = Fenlalio.Receiver.Entities.Certificatekb.CertificateQualificationTypeEnum.ERQ;
-					else if (sig.BusinessCertificate.CertificateQualificationType == Fenlalio.CommonLibrary.Entities.Certificatekb.CertificateQualificationTypeEnum.QRC)
-						fenlalioReceiverSig.BusinessCertificate.CertificateQualificationType = Fenlalio.Receiver.Entities.Certificatekb.CertificateQualificationTypeEnum.QRC;
+					if (sig.BusinessCertificate.CertificateQualificationType == Fenlalio.CommonLibrary.Entities.Certificatekb.CertificateQualificationTypeEnum.Normal)
+						fenlalioReceiverSig.BusinessCertificate.CertificateQualificationType = Fenlalio.Receiver.Entities.Certificatekb.CertificateQualificationTypeEnum.Normal;
+					else if (sig.BusinessCertificate.CertificateQualificationType == Fenlalio.CommonLibrary.Entities.Certificatekb.CertificateQualificationTypeEnum.Qualified)
+						fenlalioReceiverSig.BusinessCertificate.CertificateQualificationType = Fenlalio.Receiver.Entities.Certificatekb.CertificateQualificationTypeEnum.Qualified;
 					else
 						fenlalioReceiverSig.BusinessCertificate.CertificateQualificationType = Fenlalio.Receiver.Entities.Certificatekb.CertificateQualificationTypeEnum.Unknown;
 
@@ -486,10 +487,10 @@ namespace Fenlalio.Communication.Library.PritaNex
 					fenlalioReceiverSig.BusinessCertificate.UserState = sig.BusinessCertificate.UserState;
 					fenlalioReceiverSig.BusinessCertificate.ValidFrom = sig.BusinessCertificate.ValidFrom;
 
-					// Only ClosedToValidity, Expired and Valid map across; any other value becomes
+					// Only Revoked, Expired and Valid map across; any other value becomes
 					// Unknown.
-					if (sig.BusinessCertificate.Validity == CommonLibrary.Entities.Certificatekb.ValidityEnum.ClosedToValidity)
-						fenlalioReceiverSig.BusinessCertificate.Validity = Fenlalio.Receiver.Entities.Certificatekb.ValidityEnum.ClosedToValidity;
+					if (sig.BusinessCertificate.Validity == CommonLibrary.Entities.Certificatekb.ValidityEnum.Revoked)
+						fenlalioReceiverSig.BusinessCertificate.Validity = Fenlalio.Receiver.Entities.Certificatekb.ValidityEnum.Revoked;
 					else if (sig.BusinessCertificate.Validity == CommonLibrary.Entities.Certificatekb.ValidityEnum.Expired)
 						fenlalioReceiverSig.BusinessCertificate.Validity = Fenlalio.Receiver.Entities.Certificatekb.ValidityEnum.Expired;
 					else if (sig.BusinessCertificate.Validity == CommonLibrary.Entities.Certificatekb.ValidityEnum.Valid)
@@ -558,18 +559,18 @@ namespace Fenlalio.Communication.Library.PritaNex
             {
                 // DocumentType is read with .Value, so a receipt without a document type throws
                 // here.
-                if (entity.Receipt.DocumentType.Value == DocumentTypeEnum.ProcedureApplication)// TYPE OF DOCUMENT: Application
+                if (entity.Receipt.DocumentType.Value == DocumentTypeEnum.Application)// TYPE OF DOCUMENT: Application
                     strBtName = "CommonLibrary.Events.ProcessReceiptEvent.SubmitApplication";
-                else if (entity.Receipt.DocumentType.Value == DocumentTypeEnum.ProcedureReply) // TYPE OF DOCUMENT: Solution
+                else if (entity.Receipt.DocumentType.Value == DocumentTypeEnum.Solution) // TYPE OF DOCUMENT: Solution
                     strBtName = "CommonLibrary.Events.ProcessReceiptEvent.SubmitSolution";
                 else // TYPE OF DOCUMENT: Proposal
                     strBtName = "CommonLibrary.Events.ProcessReceiptEvent.SubmitProposal";
             }
             else // Operation is Withdraw
             {
-                if (entity.Receipt.DocumentType.Value == DocumentTypeEnum.ProcedureApplication) // TYPE OF DOCUMENT: Application
+                if (entity.Receipt.DocumentType.Value == DocumentTypeEnum.Application) // TYPE OF DOCUMENT: Application
                     strBtName = "CommonLibrary.Events.ProcessReceiptEvent.WithdrawApplication";
-                else if (entity.Receipt.DocumentType.Value == DocumentTypeEnum.ProcedureReply) // TYPE OF DOCUMENT: Solution
+                else if (entity.Receipt.DocumentType.Value == DocumentTypeEnum.Solution) // TYPE OF DOCUMENT: Solution
                     strBtName = "CommonLibrary.Events.ProcessReceiptEvent.WithdrawSolution";
                 else // TYPE OF DOCUMENT: Proposal
                     strBtName = "CommonLibrary.Events.ProcessReceiptEvent.WithdrawProposal";
@@ -635,13 +636,13 @@ namespace Fenlalio.Communication.Library.PritaNex
             }
 
             // With no documents at all, totaldocs and signed are both 0, so the receipt is marked
-            // All rather than None.
+            // Yes rather than No.
             if (totaldocs == signed)
-                entity.Receipt.IsSigned = IsSignedEnum.All;
+                entity.Receipt.IsSigned = IsSignedEnum.Yes;
             else if (signed == 0)
-                entity.Receipt.IsSigned = IsSignedEnum.None;
+                entity.Receipt.IsSigned = IsSignedEnum.No;
             else
-                entity.Receipt.IsSigned = IsSignedEnum.Some;
+                entity.Receipt.IsSigned = IsSignedEnum.Partial;
 
             // Counts only the included documents; the ReplyDocuments header attachment is not
             // counted.

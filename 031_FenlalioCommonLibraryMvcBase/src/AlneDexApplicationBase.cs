@@ -13,6 +13,7 @@ using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Users;
+using AlneDex.Services.Community.Contracts.Videotutorial;
 using AlneDex.Services.Marketplace.Contracts.Users;
 
 using Fenlalio.CommonLibrary.Caching;

@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Other,
         ContractModification,
         IPPClass,
-        BASEMode
+        BASEMode,
+        COMMUNITY_CODE,
+        CommunicationPlatformInternalCode,
+        MessageType
     }
 }

@@ -19,7 +19,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         APPWorkflowApproval,
         APPPublish,
         None,
-        BuyerToSupplier
+        BuyerToSupplier,
+        Question
     }
 
     /// <summary>
@@ -55,7 +56,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
     {
         User,
         Procedure,
-        Company
+        Company,
+        Received
     }
 
     /// <summary>

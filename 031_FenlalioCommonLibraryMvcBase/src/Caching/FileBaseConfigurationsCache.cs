@@ -1,5 +1,7 @@
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using System;
 using System.Collections.Generic;
@@ -77,7 +79,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
 
         public override Dictionary<string, string> GetFullInfo()
         {
-            ConcurrentDictionary<string, string> fileFormats = new Dictionary<string, string>();
+            ConcurrentDictionary<string, string> fileFormats = new ConcurrentDictionary<string, string>();
 
             Dictionary<string, FileBaseConfigurationsDataContract> allConfigurations = GetAll();
 

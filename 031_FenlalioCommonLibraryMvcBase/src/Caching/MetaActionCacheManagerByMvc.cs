@@ -76,7 +76,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
 
         public override Dictionary<string, string> GetFullInfo()
         {
-            ConcurrentDictionary<string, string> actions = new Dictionary<string, string>();
+            ConcurrentDictionary<string, string> actions = new ConcurrentDictionary<string, string>();
 
             Dictionary<string, PlatformResourceMetaActionGetByCompanyCodeQueryResultSetDataContract> allActionsInCache = GetAll();
 

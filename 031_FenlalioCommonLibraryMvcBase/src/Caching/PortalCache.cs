@@ -54,7 +54,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
 
         public override Dictionary<string, string> GetFullInfo()
         {
-            ConcurrentDictionary<string, string> portals = new Dictionary<string, string>();
+            ConcurrentDictionary<string, string> portals = new ConcurrentDictionary<string, string>();
 
             Dictionary<string, long?> allPortals = GetAll();
 

@@ -244,11 +244,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
                 //.HeaderContainer { background-color:#something; } where #something is the identified color for that element
                 var backgroundColorProperty = new CSSItemProperty {Property = "background-color"};
                 header.Properties.Add(backgroundColorProperty);
-                if (currentSkin.HeaderStyle == StyleDefinitionDataContract.Dark)
+                if (currentSkin.HeaderStyle == StyleDefinitionDataContract.DarkVersion)
                 {
                     backgroundColorProperty.Value = StandardPropertiesLibrary.HeaderBackgroundColorDarkVersion;
                 }
-                else if (currentSkin.HeaderStyle == StyleDefinitionDataContract.Light)
+                else if (currentSkin.HeaderStyle == StyleDefinitionDataContract.LightVersion)
                 {
                     backgroundColorProperty.Value = StandardPropertiesLibrary.HeaderBackgroundColorLightVersion;
                 }
@@ -319,13 +319,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
                 var colorProperty = new CSSItemProperty { Property = "color" };
                 cellLinksContainer.Properties.Add(colorProperty);
 
-                if (currentSkin.MenuStyle == StyleDefinitionDataContract.Dark)
+                if (currentSkin.MenuStyle == StyleDefinitionDataContract.DarkVersion)
                 {
                     borderColorProperty.Value = StandardPropertiesLibrary.MenuBarBackgroundColorDarkVersion;
                     backgroundColorProperty.Value = StandardPropertiesLibrary.MenuBarBackgroundColorDarkVersion;
                     colorProperty.Value = StandardPropertiesLibrary.MenuBarLinksColorDarkVersion;
                 }
-                else if (currentSkin.MenuStyle == StyleDefinitionDataContract.Light)
+                else if (currentSkin.MenuStyle == StyleDefinitionDataContract.LightVersion)
                 {
                     borderColorProperty.Value = StandardPropertiesLibrary.MenuBarBackgroundColorLightVersion;
                     backgroundColorProperty.Value = StandardPropertiesLibrary.MenuBarBackgroundColorLightVersion;
@@ -412,7 +412,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
                 var overallCompanySelectorColor = new CSSItemProperty { Property = "color" };
                 borderProperty.Properties.Add(overallCompanySelectorColor);
 
-                if (currentSkin.HeaderStyle == StyleDefinitionDataContract.Dark)
+                if (currentSkin.HeaderStyle == StyleDefinitionDataContract.DarkVersion)
                 {
                     backgroundColorProperty.Value = StandardPropertiesLibrary.HeaderBackgroundColorDarkVersion;
                     mainColorPropertyText.Value = StandardPropertiesLibrary.HeaderColorCompanyNameDarkVersion;
@@ -424,7 +424,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
 
                     overallCompanySelectorColor.Value = StandardPropertiesLibrary.HeaderColorCompanyNameDarkVersion + " !important";
                 }
-                else if (currentSkin.HeaderStyle == StyleDefinitionDataContract.Light)
+                else if (currentSkin.HeaderStyle == StyleDefinitionDataContract.LightVersion)
                 {
                     backgroundColorProperty.Value = StandardPropertiesLibrary.HeaderBackgroundColorLightVersion;
                     mainColorPropertyText.Value = StandardPropertiesLibrary.HeaderColorCompanyNameLightVersion;
@@ -547,7 +547,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
 
                 // Dark and Light take fixed drop-down arrow images. Custom picks one from the
                 // brightness of MenuItemsColor.
-                if (currentSkin.MenuStyle == StyleDefinitionDataContract.Dark)
+                if (currentSkin.MenuStyle == StyleDefinitionDataContract.DarkVersion)
                 {
                     borderColorProperty.Value = StandardPropertiesLibrary.MenuBarBackgroundColorDarkVersion;
                     backgroundColorProperty.Value = StandardPropertiesLibrary.MenuBarBackgroundColorDarkVersion;
@@ -555,7 +555,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
 
                     dropDownPanelColor.Value = "transparent url(\"" + GenerateContentUrl(StandardPropertiesLibrary.MenuIconsStylePathDarkVersion) + "\") no-repeat scroll right center";
                 }
-                else if (currentSkin.MenuStyle == StyleDefinitionDataContract.Light)
+                else if (currentSkin.MenuStyle == StyleDefinitionDataContract.LightVersion)
                 {
                     borderColorProperty.Value = StandardPropertiesLibrary.MenuBarBackgroundColorLightVersion;
                     backgroundColorProperty.Value = StandardPropertiesLibrary.MenuBarBackgroundColorLightVersion;
@@ -576,11 +576,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
                 // are emitted only when MenuStyle is set, since they sit inside that block.
                 iWantToMenuBackground.Value = currentSkin.IWantToBackgroundColor;
                 iWantToMenuColor.Value = currentSkin.IWantToColor;
-                if (currentSkin.IWantToStyle == StyleDefinitionDataContract.Dark)
+                if (currentSkin.IWantToStyle == StyleDefinitionDataContract.DarkVersion)
                 {
                     iWantToMenuBackground.Value += " url(\"" + GenerateContentUrl(StandardPropertiesLibrary.IWantToBackgroundPathDarkVersion) + "\") no-repeat scroll right center !important";
                 }
-                else if (currentSkin.IWantToStyle == StyleDefinitionDataContract.Light)
+                else if (currentSkin.IWantToStyle == StyleDefinitionDataContract.LightVersion)
                 {
                     iWantToMenuBackground.Value += " url(\"" + GenerateContentUrl(StandardPropertiesLibrary.IWantToBackgroundPathLightVersion) + "\") no-repeat scroll right center !important";
                 }

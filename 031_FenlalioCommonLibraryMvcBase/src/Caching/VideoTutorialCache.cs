@@ -5,6 +5,7 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Videotutorial;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Caching
 {
@@ -158,7 +159,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
         /// </summary>
         public override Dictionary<string, string> GetFullInfo()
         {
-            ConcurrentDictionary<string, string> info = new Dictionary<string, string>();
+            ConcurrentDictionary<string, string> info = new ConcurrentDictionary<string, string>();
 
             Dictionary<string, VideoTutorialDataContract> cachedValues = GetAll();
             foreach (string key in cachedValues.Keys)

@@ -1,3 +1,5 @@
+using System;
+using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -37,6 +39,71 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         /// </summary>
         public override void ExecuteAfterActionMetaAction(string actionName)
         {
+        }
+
+        /// <summary>
+        /// Tells the user that the before-action check stopped the named action.
+        /// </summary>
+        protected void AddExecuteBeforeActionFailedMessage(string actionName)
+        {
+            AddMessageToPanel(MessageType.Error, string.Format("Execute Before Action {0} Failed.", actionName));
+        }
+
+        /// <summary>
+        /// Tells the user that the action was not run for lack of credits.
+        /// </summary>
+        protected void AddCreditsInsufficientMessage()
+        {
+            AddMessageToPanel(MessageType.Error, "You do not have enough credits to perform this action.");
+        }
+
+        /// <summary>
+        /// Success text of an action on entities, e.g. "Document Deleted successfully.". The
+        /// entity code names the entity; the label is the text shown.
+        /// </summary>
+        protected string BuildEntitiesSuccessMessages(string entityCode, string entityLabel, SuccessMessageActionType actionType)
+        {
+            return string.Format("{0} {1} successfully.", entityLabel, actionType);
+        }
+
+        /// <summary>
+        /// Warning text of a bulk action run with nothing selected, e.g. "Select at least one
+        /// Document to be Deleted.".
+        /// </summary>
+        protected string BuildBulkActionsWarningMessage(string entityCode, string entityLabel, SuccessMessageActionType actionType)
+        {
+            return string.Format("Select at least one {0} to be {1}.", entityLabel, actionType);
+        }
+
+        /// <summary>
+        /// Suffix of the next sort key for a column: "DESC" when the current order is ascending,
+        /// "ASC" otherwise (also when there is no order yet).
+        /// </summary>
+        protected string SwapSortOrder(object currentOrder)
+        {
+            return currentOrder != null && currentOrder.ToString().EndsWith("ASC", StringComparison.Ordinal) ? "DESC" : "ASC";
+        }
+
+        /// <summary>
+        /// Same as SwapSortOrder(object), for callers that name the order enum.
+        /// </summary>
+        protected string SwapSortOrder<TOrder>(TOrder? currentOrder) where TOrder : struct
+        {
+            return SwapSortOrder((object)currentOrder);
+        }
+
+        /// <summary>
+        /// Reads a sort key posted by a grid header ("column" plus "ASC"/"DESC") as the search's
+        /// order parameter; null when the key is empty or not one of the enum's members.
+        /// </summary>
+        protected TOrder? GetSortOrder<TOrder>(string sort) where TOrder : struct
+        {
+            TOrder order;
+            if (!string.IsNullOrEmpty(sort) && Enum.TryParse<TOrder>(sort, out order) && Enum.IsDefined(typeof(TOrder), order))
+            {
+                return order;
+            }
+            return null;
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                     String.IsNullOrEmpty(param.ExactPhrase2Search) &&
                     String.IsNullOrEmpty(param.AllWords2Search))
                 {
-                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.WARNING, CommonLibrarySentences.CommonMessages.ErrorImpossibleToPerformSearch.Value);
+                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, CommonLibrarySentences.CommonMessages.ErrorImpossibleToPerformSearch.Value);
                     return false;
                 }
             }

@@ -106,7 +106,17 @@ namespace Fenlalio.CommonLibrary.Common
     [EnumMember]
     Scheduler,
     [EnumMember]
-    SystemWebApp
+    SystemWebApp,
+    [EnumMember]
+    FakeDocumentsProcessor,
+    [EnumMember]
+    SyveTia,
+    [EnumMember]
+    INTERNAL_DEFAULT_DOCUMENTS_ALGORITHM_ENGINE,
+    [EnumMember]
+    WebApplication,
+    [EnumMember]
+    IntegrationSystem
   }
 
   /// <summary>

@@ -36,7 +36,7 @@ namespace AlneDex.Entities.Marketplace.References
         }
     }
 
-    public class CompanyRef
+    public partial class CompanyRef
     {
         private static readonly CompanyRefRepository _repository = new CompanyRefRepository();
 

@@ -174,7 +174,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     }
 
     /// <summary>The buyer's view of a reply to a procedure.</summary>
-    public class ReplyAnalysis
+    public partial class ReplyAnalysis
     {
         private static readonly ReplyAnalysisRepository _repository = new ReplyAnalysisRepository();
 

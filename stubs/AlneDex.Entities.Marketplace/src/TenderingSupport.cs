@@ -25,7 +25,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     }
 
     /// <summary>An item of a data sheet; Question is the question it holds, if any.</summary>
-    public class BusinessItem
+    public partial class BusinessItem
     {
         public string LineIdentifier { get; set; }
         public IQuestion Question { get; set; }

@@ -684,10 +684,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
                     {
                         switch((MembershipStateDataContract)membership.MembershipState)
                         {
-                            case MembershipStateDataContract.Authorize:
+                            case MembershipStateDataContract.Cancelled:
                                 WriteRequestMembershipButton(writer,resp);
                                 break;
-                            case MembershipStateDataContract.Active:
+                            case MembershipStateDataContract.Member:
                                 WriteMemberMessage(writer, resp);
                                 break;
                             case MembershipStateDataContract.Pending:
@@ -696,7 +696,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
                                 // which record to remove.
                                 WriteWaitingMembershipApprovalButton(writer,resp,membership);
                                 break;
-                            case MembershipStateDataContract.Reject:
+                            case MembershipStateDataContract.Rejected:
                                 WriteRejectMembershipMessage(writer,resp);
                                 break;
                             default:

@@ -1,5 +1,6 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {
+    using DocumentsMessages = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.DocumentsMessages;
     using System;
     using System.Collections.Generic;
     using System.IO;

@@ -520,7 +520,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
                 if (resp.Success)
                 {
-                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.INFORMATION, CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentSuccess.Value);
+                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Information, CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentSuccess.Value);
                     // The writer wraps the response output directly. Redirects are written
                     // straight to the response, and the EmptyResult at the end adds nothing more.
                     using (HtmlTextWriter writer = new HtmlTextWriter(this.ControllerContext.HttpContext.Response.Output))
@@ -554,7 +554,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 }
                 else
                 {
-                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.ERROR, CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentError.Value);
+                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentError.Value);
                 }
             }
 
@@ -563,7 +563,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
         protected override ActionResult DownloadInternal()
         {
-            MessageType msgType = MessageType.INFORMATION;
+            MessageType msgType = MessageType.Information;
             string msgOut = null;
             // Treated as false when InCommunity or its inner value is unset.
             bool communityLocalized = Model.InCommunity.HasValue ? (Model.InCommunity.Value.HasValue ? Model.InCommunity.Value.Value : false) : false;

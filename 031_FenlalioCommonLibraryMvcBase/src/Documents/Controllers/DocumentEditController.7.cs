@@ -179,7 +179,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         /// <returns>An instance of an ActionResult usually an EmptyResult</returns>
         protected override ActionResult DownloadInternal()
         {
-            MessageType type = MessageType.ERROR;
+            MessageType type = MessageType.Error;
             string message = null;
             
              // A missing InCommunity value is treated as false; the same flag decides the download

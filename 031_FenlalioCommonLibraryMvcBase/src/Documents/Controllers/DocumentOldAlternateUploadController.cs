@@ -1,3 +1,4 @@
+using DocumentsMessages = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.DocumentsMessages;
 using System;
 using System.Collections.Generic;
 using System.IO;

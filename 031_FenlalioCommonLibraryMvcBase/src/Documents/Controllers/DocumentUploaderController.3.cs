@@ -1,3 +1,4 @@
+using DocumentsMessages = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.DocumentsMessages;
 using System;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;

@@ -177,7 +177,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         /// <returns></returns>
         private bool CheckDocuments()
         {
-            MessageType messageType = Fenlalio.CommonLibrary.Messages.MessageType.Ok;
+            MessageType messageType = Fenlalio.CommonLibrary.Messages.MessageType.Success;
             string messageText = CommonLibrarySentences.MessagesMessages.AddCompanyDocumentSupportConfirmSelectionValidation.Value;
 
             // With nothing selected, no service check is made and the default validation message

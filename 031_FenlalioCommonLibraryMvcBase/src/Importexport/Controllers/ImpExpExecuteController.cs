@@ -1,3 +1,4 @@
+using ImportExportMessages = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.ImportExportMessages;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
@@ -83,7 +84,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                 }
                 else
                 {
-                    AddMessageToPanel(MessageType.ERROR, ImportExportMessages.ImpExpExecuteInvalidFileValidation.Value);
+                    AddMessageToPanel(MessageType.Error, ImportExportMessages.ImpExpExecuteInvalidFileValidation.Value);
                 } 
             }
             else
@@ -116,7 +117,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                 }
                 else
                 {
-                    AddMessageToPanel(MessageType.ERROR, ImportExportMessages.ImpExpExecuteInvalidFileValidation.Value);
+                    AddMessageToPanel(MessageType.Error, ImportExportMessages.ImpExpExecuteInvalidFileValidation.Value);
                 }
             }
 
@@ -188,7 +189,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                                         Model.ErrorList.Value.AddChildNode(new StringValueNode(e));
                                     }
 
-                                    AddMessageToPanel(MessageType.ERROR, ImportExportMessages.ImpExpExecuteImportError.Value);
+                                    AddMessageToPanel(MessageType.Error, ImportExportMessages.ImpExpExecuteImportError.Value);
                                 }
                                 else
                                 {
@@ -201,7 +202,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                         }
                         else
                         {
-                            AddMessageToPanel(MessageType.ERROR, ImportExportMessages.ImpExpExecuteFileValidation.Value); 
+                            AddMessageToPanel(MessageType.Error, ImportExportMessages.ImpExpExecuteFileValidation.Value); 
                         }
                     }
                     else
@@ -238,7 +239,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                                         Model.ErrorList.Value.AddChildNode(new StringValueNode(e));
                                     }
 
-                                    AddMessageToPanel(MessageType.ERROR, ImportExportMessages.ImpExpExecuteImportError.Value);
+                                    AddMessageToPanel(MessageType.Error, ImportExportMessages.ImpExpExecuteImportError.Value);
                                 }
                                 else
                                 {                                    
@@ -248,7 +249,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                         }
                         else
                         {
-                            AddMessageToPanel(MessageType.ERROR, ImportExportMessages.ImpExpExecuteFileValidation.Value); 
+                            AddMessageToPanel(MessageType.Error, ImportExportMessages.ImpExpExecuteFileValidation.Value); 
                         }
                     }
                 }
@@ -275,11 +276,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                                 Model.ErrorList.Value.AddChildNode(new StringValueNode(e));
                             }
 
-                            AddMessageToPanel(MessageType.ERROR, ImportExportMessages.ImpExpExecuteExportError.Value);
+                            AddMessageToPanel(MessageType.Error, ImportExportMessages.ImpExpExecuteExportError.Value);
                         }
                         else
                         {
-                            AddMessageToPanel(MessageType.INFO, ImportExportMessages.ImpExpExecuteExportSuccess.Value);
+                            AddMessageToPanel(MessageType.Info, ImportExportMessages.ImpExpExecuteExportSuccess.Value);
                         }
 
                         // The download link is set whenever a document id is returned, even if
@@ -298,7 +299,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
             }
             else
             {
-                AddMessageToPanel(MessageType.ERROR, ImportExportMessages.ImpExpExecuteConfigValidation.Value);
+                AddMessageToPanel(MessageType.Error, ImportExportMessages.ImpExpExecuteConfigValidation.Value);
             }
 
             return new EmptyResult();

@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Logging.Controllers
 {

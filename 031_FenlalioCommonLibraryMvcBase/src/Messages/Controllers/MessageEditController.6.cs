@@ -79,7 +79,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                 {
                     Messages.Add(new MVCViewMessage()
                     {
-                        MessageType = MessageType.ERROR,
+                        MessageType = MessageType.Error,
                         Text = translatorValues["MustSelectCertificate"]
                     });
                 }

@@ -1,5 +1,6 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.PageConstructor.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Collections.Generic;
 using System.Linq;
+using AlneDex.QueryBuilder.Client.NieServices;
 using DataType = AlneDex.QueryBuilder.Client.NieServices.DataType;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
@@ -81,7 +82,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                     attributeDeclarationNode.Value.DataType.Value = GetDataType(attribute.type);
                     // The association block is read only for these two types; for any other type
                     // it is not touched.
-                    if (attribute.type == DataType.ASSOCIATION || attribute.type == DataType.BRIDGE)
+                    if (attribute.type == DataType.Aggregation || attribute.type == DataType.Composition)
                     {
                         attributeDeclarationNode.Value.RelatedBomName.Value = attribute.association.relatedBomName;
                         attributeDeclarationNode.Value.KeyName.Value = attribute.association.keyName;
@@ -99,7 +100,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                     // Association and bridge attributes go only into Attributes; every other type
                     // goes into both Attributes and AttributesWithoutAssociations, sharing the
                     // same node instance.
-                    if (attribute.type != DataType.ASSOCIATION && attribute.type != DataType.BRIDGE)
+                    if (attribute.type != DataType.Aggregation && attribute.type != DataType.Composition)
                     {
                         // AttributesWithoutAssociations is created on the first plain attribute,
                         // so a descriptor with only associations or bridges leaves it without a

@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using AlneDex.QueryBuilder.Client.NieServices;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 {
@@ -154,12 +155,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
         {
             switch (columnType)
             {
-                case AlneDex.QueryBuilder.Client.NieServices.ColumnType.BuiltIn:
-                    return ColumnTypeDataContract.BuiltIn;
-                case AlneDex.QueryBuilder.Client.NieServices.ColumnType.Computed:
-                    return ColumnTypeDataContract.Computed;
+                case AlneDex.QueryBuilder.Client.NieServices.ColumnType.Data:
+                    return ColumnTypeDataContract.Data;
+                case AlneDex.QueryBuilder.Client.NieServices.ColumnType.DetailLink:
+                    return ColumnTypeDataContract.DetailLink;
                 default:
-                    return ColumnTypeDataContract.BuiltIn; // this should never happen, but is added to avoid warnings
+                    return ColumnTypeDataContract.Data; // this should never happen, but is added to avoid warnings
             }
         }
 
@@ -167,40 +168,40 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
         {
             switch (dataType)
             {
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.textptr:
-                    return DataTypeDataContract.textptr;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.tinyint:
-                    return DataTypeDataContract.tinyint;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.varbinary:
-                    return DataTypeDataContract.varbinary;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.varchar:
-                    return DataTypeDataContract.varchar;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.sql_variant:
-                    return DataTypeDataContract.sql_variant;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.nvarchar:
-                    return DataTypeDataContract.nvarchar;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.bit:
-                    return DataTypeDataContract.bit;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.smalliny:
-                    return DataTypeDataContract.smalliny;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.decimalt:
-                    return DataTypeDataContract.decimalt;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.String:
+                    return DataTypeDataContract.String;
                 case AlneDex.QueryBuilder.Client.NieServices.DataType.Int:
                     return DataTypeDataContract.Int;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.money:
-                    return DataTypeDataContract.money;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.text:
-                    return DataTypeDataContract.text;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.datetime:
-                    return DataTypeDataContract.datetime;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.sysname:
-                    return DataTypeDataContract.sysname;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.bigint:
-                    return DataTypeDataContract.bigint;
-                case AlneDex.QueryBuilder.Client.NieServices.DataType.none:
-                    return DataTypeDataContract.none;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Double:
+                    return DataTypeDataContract.Double;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.DateTime:
+                    return DataTypeDataContract.DateTime;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.NieId:
+                    return DataTypeDataContract.NieId;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Boolean:
+                    return DataTypeDataContract.Boolean;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Char:
+                    return DataTypeDataContract.Char;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.ByteArray:
+                    return DataTypeDataContract.ByteArray;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Short:
+                    return DataTypeDataContract.Short;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Int64:
+                    return DataTypeDataContract.Int64;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Float:
+                    return DataTypeDataContract.Float;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Guid:
+                    return DataTypeDataContract.Guid;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Decimal:
+                    return DataTypeDataContract.Decimal;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Enum:
+                    return DataTypeDataContract.Enum;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Aggregation:
+                    return DataTypeDataContract.Aggregation;
+                case AlneDex.QueryBuilder.Client.NieServices.DataType.Composition:
+                    return DataTypeDataContract.Composition;
                 default:
-                    return DataTypeDataContract.none;
+                    return null;
             }
         }
 

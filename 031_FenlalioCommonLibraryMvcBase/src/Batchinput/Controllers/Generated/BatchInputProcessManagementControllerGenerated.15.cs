@@ -178,7 +178,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
                     Model.ExtraFolders.Remove(Model.SelectedFolder.Value);
                     Model.SelectedFolder.Value.Delete();
                     Model.SelectedFolder.Value = null;
-                    AddMessageToPanel(MessageType.INFO, string.Format(GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), DeleteFolderFolderName));
+                    AddMessageToPanel(MessageType.Info, string.Format(GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), DeleteFolderFolderName));
                     // After a delete, the view falls back to the LastModified perspective, the
                     // same value used as the default everywhere else here.
                     FolderFolderName = BatchInputProcessManagementPerspectiveEnum.LastModified.ToString();
@@ -192,7 +192,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
                 } 
                 else 
                 {
-                     AddMessageToPanel(MessageType.ERROR, string.Format(GetGlobalSentenceValue("Global.Messages.NotDeletedFolder", "Folder {0} not deleted!"), DeleteFolderFolderName));
+                     AddMessageToPanel(MessageType.Error, string.Format(GetGlobalSentenceValue("Global.Messages.NotDeletedFolder", "Folder {0} not deleted!"), DeleteFolderFolderName));
                 }
             }
                 

@@ -1,3 +1,4 @@
+using CommonMessages = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;

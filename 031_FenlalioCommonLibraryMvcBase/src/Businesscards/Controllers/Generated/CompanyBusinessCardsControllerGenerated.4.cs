@@ -90,7 +90,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                     Id = "btnMembershipRequestButton",
                     CssClass = "btn btn-main",
                     IsVisible = new DelegateValueWrapper<Boolean?>(() =>
-                        Object.Equals(Model.Card.Value.MembershipState.Value, Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.None)),
+                        Object.Equals(Model.Card.Value.MembershipState.Value, Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Cancelled)),
                     Alt = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.MembershipStatusNone.DefaultValue,
                     ParentElement = _divBusinessCardMembership,
                 };

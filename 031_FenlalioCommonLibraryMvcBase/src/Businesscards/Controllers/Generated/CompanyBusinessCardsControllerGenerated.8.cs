@@ -99,12 +99,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 		/// </summary>
 		private System.Nullable<bool>  IsMembershipActive()
 		{
-			return new System.Nullable<bool>(object.Equals(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.BusinessCardModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)this.Model.Card).Value.MembershipState).Value,Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Active));
+			return new System.Nullable<bool>(object.Equals(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.BusinessCardModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)this.Model.Card).Value.MembershipState).Value,Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member));
 		}
 
 		private System.Nullable<bool>  IsMembershipInAdmission()
 		{
-			return new System.Nullable<bool>(object.Equals(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.BusinessCardModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)this.Model.Card).Value.MembershipState).Value,Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Admission));
+			return new System.Nullable<bool>(object.Equals(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.BusinessCardModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)this.Model.Card).Value.MembershipState).Value,Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending));
 		}
 		
 

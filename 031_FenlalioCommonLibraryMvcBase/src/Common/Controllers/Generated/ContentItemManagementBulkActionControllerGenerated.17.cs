@@ -81,11 +81,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 this.PerformSearch(false);
                 int pageNumber = 0;
                 RefreshMatchingResultsGrid(pageNumber);
-                RefreshMessagePanel(Fenlalio.CommonLibrary.Messages.MessageType.SUCCESS, successMsg);
+                RefreshMessagePanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, successMsg);
             }
             else
             {
-                RefreshMessagePanel(Fenlalio.CommonLibrary.Messages.MessageType.WARNING, warningMsg);
+                RefreshMessagePanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, warningMsg);
             }
 
             // Output has already been written to the response or added to Messages, so no view is

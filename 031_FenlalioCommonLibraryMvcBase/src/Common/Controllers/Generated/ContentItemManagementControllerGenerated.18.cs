@@ -99,7 +99,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
                     // The selection is cleared so that ResetManagement neither titles the grid
                     // with the deleted folder nor treats it as selected.
                     Model.SelectedFolder.Value = null;
-                    AddMessageToPanel(MessageType.INFO, String.Format(GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), DeleteFolderFolderName));
+                    AddMessageToPanel(MessageType.Info, String.Format(GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), DeleteFolderFolderName));
                     // Falling back to the current perspective's name makes the reset and the
                     // toolbar redraw target that perspective instead of the deleted folder.
                     FolderFolderName = GetCurrentPerspective(String.Empty).ToString();
@@ -108,7 +108,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
                         _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders.Render(hw);
                     }
                 } else {
-                    AddMessageToPanel(MessageType.ERROR, String.Format(GetGlobalSentenceValue("Global.Messages.NotDeletedFolder", "Folder {0} not deleted!"), DeleteFolderFolderName));
+                    AddMessageToPanel(MessageType.Error, String.Format(GetGlobalSentenceValue("Global.Messages.NotDeletedFolder", "Folder {0} not deleted!"), DeleteFolderFolderName));
                 }
             }
             return new EmptyResult();

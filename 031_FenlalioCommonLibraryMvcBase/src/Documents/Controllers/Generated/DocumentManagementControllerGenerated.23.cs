@@ -150,7 +150,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             // only after it has been stored.
             folder.Persist();
 
-            AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Ok, string.Format(GetGlobalSentenceValue("Global.Messages.CreatedFolder", "Folder {0} created."), folder.Name.Value));
+            AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, string.Format(GetGlobalSentenceValue("Global.Messages.CreatedFolder", "Folder {0} created."), folder.Name.Value));
 
             // The widgets are rebuilt before the extra folders are added again, so each saved
             // folder is listed once instead of being appended to an old list.

@@ -40,7 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     // arguments of a folder that no longer exists.
                     this.Model.SelectedFolder.Value = null;
                     
-                    this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Ok, string.Format(GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), this.DeleteFolderFolderName));
+                    this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, string.Format(GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), this.DeleteFolderFolderName));
                     // With no folder selected, the folder name falls back to the current
                     // perspective resolved from an empty name.
                     this.FolderFolderName = this.GetCurrentPerspective(string.Empty).ToString();

@@ -381,7 +381,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             {
                 // The configured minimum length is inserted into the localised message. For
                 // example, a minimum of 3 tells the user that at least 3 characters are needed.
-                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.ERROR, string.Format(CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
+                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, string.Format(CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
                 return new EmptyResult();
             }
             // The search must run before the fields and the grid are refreshed, because both read

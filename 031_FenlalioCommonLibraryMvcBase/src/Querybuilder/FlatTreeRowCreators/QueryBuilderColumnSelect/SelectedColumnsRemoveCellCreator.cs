@@ -1,3 +1,4 @@
+using QueryBuilderMessages = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.QueryBuilderMessages;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,3 +1,4 @@
+using QueryBuilderMessages = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.QueryBuilderMessages;
 using System;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
