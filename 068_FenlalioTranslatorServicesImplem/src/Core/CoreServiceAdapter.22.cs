@@ -313,6 +313,30 @@ namespace Fenlalio.Translator.Services.Implementation.Core {
                     return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.ProcedureProfileElement;
                 case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.SmartPagesElement:
                     return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.SmartPagesElement;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.CommonLibrary:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.CommonLibrary;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Description:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Description;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Js:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Js;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Label;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Message:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Message;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.MessageText_EmptyValue:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.MessageText_EmptyValue;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.MessageText_MessagesMessages:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.MessageText_MessagesMessages;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ORIGINAL_LANG:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.ORIGINAL_LANG;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Product:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Product;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.SystemDictionary:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.SystemDictionary;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Title:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Title;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Wording:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Wording;
                 // Reached for any number outside the named members, including values sent by a
                 // caller whose contract has members this switch does not list.
                 default: 
@@ -372,6 +396,30 @@ namespace Fenlalio.Translator.Services.Implementation.Core {
                         return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.ProcedureProfileElement;
                     case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.SmartPagesElement:
                         return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.SmartPagesElement;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.CommonLibrary:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.CommonLibrary;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Description:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Description;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Js:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Js;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Label;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Message:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Message;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.MessageText_EmptyValue:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.MessageText_EmptyValue;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.MessageText_MessagesMessages:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.MessageText_MessagesMessages;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ORIGINAL_LANG:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.ORIGINAL_LANG;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Product:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Product;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.SystemDictionary:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.SystemDictionary;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Title:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Title;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Wording:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Wording;
                     default: 
                         throw new System.NotSupportedException(); 
                 } 

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
     /// Static access to message boxes. Most address parsing and building is forwarded to
     /// MessageHelper.
     /// </summary>
-    public class MessageBoxHelper
+    public static class MessageBoxHelper
     {
         /// <summary>
         /// Only the address is used for the lookup; type and readType are ignored.
@@ -177,7 +177,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         /// Same as GetMessageBoxsFromAddresses, but the lookup also receives the message
         /// identifier; the repository decides how it is used.
         /// </summary>
-        public static IEnumerable<MessageBox> GetMessageBoxesInfoFromAddressesToInsertMessage(IEnumerable<string> addresses, string messageUniqueIdentifier, bool createMissing = false)
+        public static IEnumerable<MessageBox> GetMessageBoxesInfoFromAddressesToInsertMessage(this IEnumerable<string> addresses, string messageUniqueIdentifier, bool createMissing = false)
         {
             List<MessageBox> messageBoxs = new List<MessageBox>();
 
