@@ -51,6 +51,22 @@ namespace Fenlalio.BI.HighChartsDataSources
         }
 
         /// <summary>
+        /// A filter passed by name only: no query field, value treated as a String.
+        /// </summary>
+        public static FilterFieldInfo NewFilterFieldInfoSQL(string filterName)
+        {
+            return new FilterFieldInfo(filterName, null, SQLTreatment.String, MDXTreatment.NONE);
+        }
+
+        /// <summary>
+        /// An MDX filter whose values are member keys used as they are.
+        /// </summary>
+        public static FilterFieldInfo NewFilterFieldInfoMDX(string filterName, string queryFieldName)
+        {
+            return new FilterFieldInfo(filterName, queryFieldName, SQLTreatment.NONE, MDXTreatment.NONE);
+        }
+
+        /// <summary>
         /// MDX-only filters get SQLTreatment.NONE.
         /// </summary>
         public static FilterFieldInfo NewFilterFieldInfoMDX(string filterName, string queryFieldName, MDXTreatment MDXTreatment)

@@ -8,9 +8,7 @@ using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Companies.Generated;
 using AlneDex.FenlalioStore.Services.Contracts.Store;
-using AlneDex.FenlalioStore.Services.Contracts.Store.Generated;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -282,13 +280,13 @@ namespace Fenlalio.Communication.Library.CreateCompanyGroupDispatcherAgent
             // 2. Persist owner membership
             // ---------------------------------------------------------------
             membership = new Membership();
-            membership.AdministrativeUser = Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum.NotAdministrative;
+            membership.AdministrativeUser = Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum.NONE;
             membership.CompanyId = newGroupCompany.Id;
             membership.UserId = responsibleUser != null ? responsibleUser.Id : (long?)null;
-            membership.State = MembershipStateEnum.Active;
+            membership.State = MembershipStateEnum.Member;
             // The state was set to Active just above and CAT has not been set on this new object
             // yet, so the condition shown here always holds when this line runs.
-            if (membership.State == MembershipStateEnum.Active && string.IsNullOrEmpty(membership.CAT))
+            if (membership.State == MembershipStateEnum.Member && string.IsNullOrEmpty(membership.CAT))
             {
                membership.CAT = membership.GenerateCAT();
             }
@@ -512,7 +510,7 @@ namespace Fenlalio.Communication.Library.CreateCompanyGroupDispatcherAgent
 
             var notifyAppInfo = new Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo
             {
-               ClientApplicationName = Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Administration,
+               ClientApplicationName = Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Community,
                ClientApplicationDateTime = DateTime.UtcNow
             };
 
@@ -578,7 +576,7 @@ namespace Fenlalio.Communication.Library.CreateCompanyGroupDispatcherAgent
          var applicationInfo = new Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo
          {
             ClientApplicationDateTime = DateTime.UtcNow,
-            ClientApplicationName = Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Administration
+            ClientApplicationName = Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Community
          };
          var requestedBusinessTransactionCode = "CreateCompanyGroup";
          // The final false is passed through to BusinessTransaction unchanged. A missing user or
@@ -750,13 +748,13 @@ namespace Fenlalio.Communication.Library.CreateCompanyGroupDispatcherAgent
          switch (want)
          {
             case 0:
-               return WantToDODataContract.None;
+               return WantToDODataContract.CreateNewLead;
 
             case 1:
-               return WantToDODataContract.Buy;
+               return WantToDODataContract.JustExpandLicences;
 
             case 2:
-               return WantToDODataContract.Sell;
+               return WantToDODataContract.MigrateDossiers;
          }
 
          return null;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using AlneDex.Archive.Client;
+using AlneDex.Entities.Marketplace.Contest;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
@@ -47,7 +48,7 @@ namespace Fenlalio.Communication.Library.PublishRequestDispatcherAgent
             var appInfo = new ApplicationInfo()
             {
                 ClientApplicationDateTime = DateTime.UtcNow,
-                ClientApplicationName = ApplicationNamesEnum.ELECTRONIC_PROCUREMENT_INTERFACE
+                ClientApplicationName = ApplicationNamesEnum.CommunicationDispatcher
             };
             var sessionInfo = new SessionInfo()
             {
@@ -88,7 +89,7 @@ namespace Fenlalio.Communication.Library.PublishRequestDispatcherAgent
                     foreach (var container in negotiationRequest.NegotiationData.DataSheetDivisions)
                     {
                         // The root container is skipped, so its items are never pruned.
-                        if (container.Type != BusinessItemOutlineContainerTypeEnum.ROOT)
+                        if (container.Type != BusinessItemOutlineContainerTypeEnum.DataSheet)
                         {
                             DataSheetSelection.RemoveNonSelectedItemsFromContainer(container, selectedItems);
                             // Ids are read back from the container after pruning, so this step

@@ -14,19 +14,13 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Entities.Security;
-using AlneDex.Entities.Marketplace.Businessline;
-using AlneDex.Entities.Marketplace.Catalog;
-using AlneDex.Entities.Marketplace.Company;
 using Fenlalio.Communication.Library.DispatcherAgent;
-using AlneDex.ProcurementProcedureProfile.Common;
-using AlneDex.ProcurementProcedureProfile.Bean.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Archive.Client;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using AlneDex.Services.Community.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 
 namespace Fenlalio.Communication.Library.PublishRequestDispatcherAgent
 {
@@ -91,7 +85,7 @@ namespace Fenlalio.Communication.Library.PublishRequestDispatcherAgent
                 new ApplicationInfo
                 {
                     ClientApplicationDateTime = DateTime.UtcNow,
-                    ClientApplicationName = ApplicationNamesEnum.FenlalioCommunicationDispatcher
+                    ClientApplicationName = ApplicationNamesEnum.CommunicationDispatcher
                 };
 
             SessionInfo sessionInfo =
@@ -242,7 +236,7 @@ namespace Fenlalio.Communication.Library.PublishRequestDispatcherAgent
                                                 context.CompanyCode = customerCompanyCode;
 
                                                 BTResultDataContract result;
-                                                if (taskOK) result = BTResultDataContract.OK;
+                                                if (taskOK) result = BTResultDataContract.Success;
                                                 else result = BTResultDataContract.Failure;
 
                                                 LogEvent(CommonSettings.ApplicationName.ToString(),
@@ -284,7 +278,7 @@ namespace Fenlalio.Communication.Library.PublishRequestDispatcherAgent
                         if (procedureRequest.Invitation != null && procedureRequest.Invitation.InvitedParties != null)
                         {
                             publishRequest.RemovedInvitationCompanyCodes = new CustomListDataContract<String>();
-                            publishRequest.RemovedInvitationCompanyCodes.AddRange(((CustomList<InvitedParties>)procedureRequest.Invitation.InvitedParties).FindAll(invitedParty => invitedParty.IsRemoved())
+                            publishRequest.RemovedInvitationCompanyCodes.AddRange(((List<InvitedParties>)procedureRequest.Invitation.InvitedParties).FindAll(invitedParty => invitedParty.IsRemoved())
                                                                                                                                                           .Select(p => p.CompanyCode));
                         }
 

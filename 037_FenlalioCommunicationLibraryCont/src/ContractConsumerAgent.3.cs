@@ -7,15 +7,11 @@ using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using System.Diagnostics.Contracts;
-using AlneDex.Entities.Marketplace.Administration;
-using AlneDex.Entities.Marketplace.ExecutionPhase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Entities.Marketplace.Planning;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
-using AlneDex.BLTemplate.Entities.ExecutionPhase.BusinessTransactions;
 
 namespace Fenlalio.Communication.Library.ContractConsumerAgent
 {
@@ -147,7 +143,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
         /// Builds step metadata for doc under a system user business transaction and records the
         /// action name on it. Returns null when doc is null.
         /// </summary>
-        private AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData ExecuteDocumentAction(AlneDex.Entities.Marketplace.ProcedureProfile.IProcedureDocument doc, ActionTypeName action)
+        private AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData ExecuteDocumentAction(AlneDex.Entities.Marketplace.Tendering.IProcedureDocument doc, ActionTypeName action)
         {
             AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData metaInfo = null;
             if (doc != null)

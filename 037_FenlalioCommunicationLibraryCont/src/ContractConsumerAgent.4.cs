@@ -68,7 +68,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                     var details = new EntityList<ProcurementContractModificationDetail>(
                     ((ProcurementContractModification)targetContract).Details.Where(
                           detail =>
-                              detail.TargetFieldName != null && detail.TargetFieldName.Value.Equals(ContractDetailModificationDetailFieldTypeEnum.AttachedContractAdvancePaymentTableOtherDocumentId) &&
+                              detail.TargetFieldName != null && detail.TargetFieldName.Value.Equals(ContractDetailModificationDetailFieldTypeEnum.AdvancePaymentOtherDocument) &&
                               (detail.ChangeType.Equals(ProcurementContractModificationDetailChangeTypeEnum.Added) || detail.ChangeType.Equals(ProcurementContractModificationDetailChangeTypeEnum.Edited))));
 
                     //Update the Modification Targets to be ALWAYS the same document
@@ -116,7 +116,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                     var details = new EntityList<ProcurementContractModificationDetail>(
                     ((ProcurementContractModification)targetContract).Details.Where(
                           detail =>
-                              detail.TargetFieldName != null && detail.TargetFieldName.Value.Equals(ContractDetailModificationDetailFieldTypeEnum.AttachedContractAdvancePaymentTableFiduciaryPersonDocumentId) &&
+                              detail.TargetFieldName != null && detail.TargetFieldName.Value.Equals(ContractDetailModificationDetailFieldTypeEnum.FiduciaryEntityAttachment) &&
                               (detail.ChangeType.Equals(ProcurementContractModificationDetailChangeTypeEnum.Added) || detail.ChangeType.Equals(ProcurementContractModificationDetailChangeTypeEnum.Edited))));
 
                     //Update the Modification Targets to be ALWAYS the same document

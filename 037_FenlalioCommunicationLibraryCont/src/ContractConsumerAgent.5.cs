@@ -15,20 +15,12 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.BLTemplate.Entities.DocumentsMetadata;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Track;
-using AlneDex.Entities.Marketplace.UnitsManagement;
 using AlneDex.ContractsManagement.Entities;
-using DocumentFormat.OpenXml.Drawing.Diagrams;
-using AlneDex.ContractsManagement.Entities.BusinessTransaction;
 using System.Transactions;
-using AlneDex.Entities.Marketplace.Potentials;
 
 namespace Fenlalio.Communication.Library.ContractConsumerAgent
 {
-    public partial class ContractConsumerAgent : ConsumerAgent.ConsumerAgentBase
+    public partial class ContractConsumerAgent : ConsumerAgentBase
     {
         #region Procurement:ReplyEachEntityAndItemManagement and set TargetMessageId to ReplyEnvelopeItem and ReplyEnvelope objects.
 
@@ -161,9 +153,9 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
         #endregion
         #endregion
 
-        private static bool FilterContractSignerIdentityNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Email);
-        private static bool FilterFaxNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Fax);
-        private static bool FilterJMBGNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.PersonIdentificationNumber);
+        private static bool FilterContractSignerIdentityNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Mail);
+        private static bool FilterFaxNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Phone);
+        private static bool FilterJMBGNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Identifier);
         /// <summary>
         /// Equals is called on Reference, so an envelope with a null Reference throws here instead
         /// of returning false.
@@ -172,12 +164,12 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
         private static bool FilterRequestEnvelopeItemRFPContract(ReplyEnvelopeItem o) => o.Type == ProcedureRequestEnvelopeContentTypeEnum.RequestForPayment;
         private static bool FilterProcurementContractModificationEnvelope(ReplyEnvelope envelope) => envelope.Reference.Equals("ProcurementContractModification");
         private static bool FilterRequestEnvelopeItemProcurementForm(ReplyEnvelopeItem envelopeItem) => envelopeItem.Type.Equals(ProcedureRequestEnvelopeContentTypeEnum.ProcedureForm);
-        private static bool FilterCommunicationFieldEmailAddress(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Fax);
-        private static bool FilterCommunicationFieldPersonIden(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Email);
-        private static bool FilterCompanyIdentifNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Fax);
-        private static bool FilterCommunicationFieldEmail(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Email);
-        private static bool FilterCommunicationFieldMol(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.RegNumberAsInPIOMVRGenerated);
-        private static bool FilterCommunicationFieldSignerIdentificationNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.SignerIdentificationNumber);
+        private static bool FilterCommunicationFieldEmailAddress(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Phone);
+        private static bool FilterCommunicationFieldPersonIden(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Mail);
+        private static bool FilterCompanyIdentifNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Phone);
+        private static bool FilterCommunicationFieldEmail(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Mail);
+        private static bool FilterCommunicationFieldMol(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Code);
+        private static bool FilterCommunicationFieldSignerIdentificationNumber(CommunicationAddressField fld) => (fld.Name == AddressFieldNameEnum.Identifier);
         private static bool FilterProcurementContractArchiveEnvelope(ReplyEnvelope envelope) => envelope.Reference.Equals("ProcurementContract");
         private static bool FilterConfidentialAttestationDocumentTag(Tag t) => t.Name == "ConfidentialAttestationDocument";
         /// <summary>

@@ -26,13 +26,13 @@ using ActionTypeName = AlneDex.ProcurementProcedureDocuments.MetaModel.ActionTyp
 
 namespace Fenlalio.Communication.Library.ContractConsumerAgent
 {
-    public partial class ContractConsumerAgent : Communication.Library.ConsumerAgent.ConsumerAgentBase
+    public partial class ContractConsumerAgent : ConsumerAgentBase
     {
         #region Methods
-        public override IEnumerable<Communication.Library.ConsumerAgent.ProcessReport> ProcessItem(InboxItem item, IEnumerable<CommunicationAddress> targetRecipients)
+        public override IEnumerable<ProcessReport> ProcessItem(InboxItem item, IEnumerable<CommunicationAddress> targetRecipients)
         {
             string applicationDateTime = CommonSettings.SystemUserCode;
-            List<Communication.Library.ConsumerAgent.ProcessReport> processReportList = new List<Communication.Library.ConsumerAgent.ProcessReport>();
+            List<ProcessReport> processReportList = new List<ProcessReport>();
             if (item.ContentClassName == (typeof(ProcurementContract).FullName))
             {
                 EntityList<ContractInvoice> invoices = null;
@@ -51,7 +51,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                 // Earlier sales contracts for this procurement contract are removed before the
                 // lookup below. The lookup therefore sees only what survived that cleanup.
                 DeletePastSalesContracts(procurementContract);
-                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.UniqueIdentifier));
+                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.Code));
 
                 SalesContract salesContract = SalesContractGenerated.Repository.GetSalesContractForProcurementContract(procurementContract.UniqueIdentifier, procContractField.Value);
                 // A sales contract is only canceled when it already exists and the buyer contract
@@ -107,8 +107,8 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
             }
             else if (item.ContentClassName == (typeof(ReplyEnvelope).FullName))
             {
-                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.ProcurementContractId));
-                CommunicationAddressField procContractModificationField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.ProcurementContractModificationId));
+                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.Contract));
+                CommunicationAddressField procContractModificationField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.ContractModification));
                 ReplyEnvelope contractReplyEnvelope = BaseEntityDeserializer.DeserializeFromXml<ReplyEnvelope>(item.ContentData);
                 ProcurementContract procurementContract = null;
                 ReplyEnvelope procurementContractReplyEnvelope = null;
@@ -255,7 +255,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
             else if (item.ContentClassName == (typeof(Document).FullName))
             {
                 Document replyDocument = BaseEntityDeserializer.DeserializeFromXml<Document>(item.ContentData);
-                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.ProcurementContractId));
+                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.Contract));
                 ProcurementContract procurementContract = ProcurementContractGenerated.Repository.GetProcurementContractByUniqueIdentifier(procContractField.Value);
 
                 // The branch needs a deserialized document, an existing contract and at least one
@@ -281,7 +281,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
             }
             else if (item.ContentClassName == (typeof(SalesContractModification).FullName))
             {
-                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.UniqueIdentifier));
+                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.Code));
                 CreateOrUpdateSalesContractModification(item, applicationDateTime, item.ContentData, false, procContractField.Value);
             }
             else if (item.ContentClassName.Equals("ChangeStateOnSalesContractFromBuyerSide"))
@@ -302,7 +302,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                 using (AlneDex.Entities.Marketplace.Tendering.BusinessTransactions.ChangeSalesContractStateAccordingToBuyerActionBusinessTransaction changeSalesContractStateBusinessTransaction = new AlneDex.Entities.Marketplace.Tendering.BusinessTransactions.ChangeSalesContractStateAccordingToBuyerActionBusinessTransaction(
                     new ApplicationInfo()
                     {
-                        ClientApplicationName = ApplicationNamesEnum.BACKOFFICE,
+                        ClientApplicationName = ApplicationNamesEnum.BackOffice,
                         ClientApplicationDateTime = DateTime.UtcNow
                     }, new SessionInfo()
                     {
@@ -399,7 +399,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                 using (AlneDex.Entities.Marketplace.Tendering.BusinessTransactions.ChangeSalesContractStateToInExecutionBusinessTransaction changeSalesContractStateBusinessTransaction = new AlneDex.Entities.Marketplace.Tendering.BusinessTransactions.ChangeSalesContractStateToInExecutionBusinessTransaction(
                     new ApplicationInfo()
                     {
-                        ClientApplicationName = ApplicationNamesEnum.BACKOFFICE,
+                        ClientApplicationName = ApplicationNamesEnum.BackOffice,
                         ClientApplicationDateTime = DateTime.UtcNow
                     }, new SessionInfo()
                     {
@@ -446,13 +446,13 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                 }
                     
             }
-            else if (item.ContentClassName == typeof(ActionTypeName).FullName && item.ContentType == ContentTypeEnum.InternalData)
+            else if (item.ContentClassName == typeof(ActionTypeName).FullName && item.ContentType == ContentTypeEnum.Raw)
             {
                 IProcedureDocument contractDoc = null;
                 StepMetaData step = null;
-                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.ProcurementContractId));
-                CommunicationAddressField salesContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.UniqueIdentifier));
-                CommunicationAddressField negotiationReplyField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.NegotiationReplyId));
+                CommunicationAddressField procContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.Contract));
+                CommunicationAddressField salesContractField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.Code));
+                CommunicationAddressField negotiationReplyField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name.Equals(AddressFieldNameEnum.Identifier));
                 // Action content uses a two-bar "||" separator, unlike the four-bar separator used
                 // for contract content. Part 0 is the action name. Part 1, where present, holds a
                 // serialized modification, serialized supplier data or a user code, depending on

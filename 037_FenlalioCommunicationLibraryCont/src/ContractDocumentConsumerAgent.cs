@@ -13,14 +13,10 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Common;
 
-using AlneDex.ContractsManagement.Entities.Enumerations;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessRules;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Administration;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessRules.QueryLists;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 
 namespace Fenlalio.Communication.Library.ContractConsumerAgent
@@ -135,7 +131,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                 {
                     // First() throws when there are no recipients. FirstOrDefault gives null when
                     // the address has no contract identifier field, and then field.Value throws.
-                    CommunicationAddressField field = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name == AddressFieldNameEnum.ContractUniqueIdentifier);
+                    CommunicationAddressField field = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name == AddressFieldNameEnum.Code);
 
                     // The sales contract is looked up by the procurement contract identifier
                     // together with the identifier from the recipient address. When none is found

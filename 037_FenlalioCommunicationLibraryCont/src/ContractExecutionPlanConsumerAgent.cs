@@ -13,14 +13,10 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Common;
 
-using AlneDex.ContractsManagement.Entities.Enumerations;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessRules;
 using AlneDex.ContractsManagement.Entities.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
-using AlneDex.Entities.Marketplace.Administration;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
-using AlneDex.ContractsManagement.Entities.Tendering.BusinessRules.QueryLists;
 
 namespace Fenlalio.Communication.Library.ContractConsumerAgent
 {
@@ -38,7 +34,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
             // This runs before the content class is checked, so an item with no recipients throws
             // even when its class would be ignored. A missing field only fails later, at
             // field.Value.
-            CommunicationAddressField field = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name == AddressFieldNameEnum.ContractUniqueIdentifier);
+            CommunicationAddressField field = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name == AddressFieldNameEnum.Code);
 
 
             // Matches the full type name. Any other class is reported as successful without being
@@ -49,7 +45,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                 EntityList<AlneDex.Entities.Marketplace.TenderingSupport.ContractExecutionPlan> buyerUpdatedPlans = new EntityList<AlneDex.Entities.Marketplace.TenderingSupport.ContractExecutionPlan>();
                 // The helper fills these by reference. The initial values are kept unless the
                 // deserialized content overrides them.
-                ContractExecutionTypeEnum buyerUpdatedType = ContractExecutionTypeEnum.ContractObject;
+                ContractExecutionTypeEnum buyerUpdatedType = ContractExecutionTypeEnum.Percentage;
 
                 EntityList<BusinessItemLine> executionLines =
                     ContractExecutionPlanHelper.DeserializeLines(item.ContentData, ref contractIdentifier, ref buyerUpdatedPlans, ref buyerUpdatedType);

@@ -22,7 +22,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
 
             // First() throws on an empty recipient list. FirstOrDefault leaves the field null when
             // the address has no separate recipient, which only the buyer-side branch reads.
-            var supplierCompanyCodeField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name == AddressFieldNameEnum.SeparateRecipientAddress);
+            var supplierCompanyCodeField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name == AddressFieldNameEnum.Code);
 
             // Items of any other content class are not processed, yet still reported as successful
             // below.

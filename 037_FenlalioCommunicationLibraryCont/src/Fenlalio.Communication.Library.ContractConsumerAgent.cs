@@ -25,7 +25,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
         /// </summary>
         private void DeletePastSalesContracts(ProcurementContract procurementContract)
         {
-            if (procurementContract.BaseState == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.New && procurementContract.State == "WorkflowApproved")
+            if (procurementContract.BaseState == Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum.Draft && procurementContract.State == "WorkflowApproved")
             {
                 EntityList<SalesContract> salesContracts = SalesContract.Repository.GetSalesContractsByProcurementContractUniqueIdentifier(procurementContract.UniqueIdentifier);
 
@@ -257,7 +257,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
         {
             ProcurementContractNonCompliance procurementContractNonCompliance = null;
 
-            var modification = ProcurementContractModificationHelper.DeserializeProcurementContractModification(contentData, out procurementContractNonCompliance);
+            var modification = ProcurementContractModificationHelper.DeserializeProcurementContractModification(contentData, ref procurementContractNonCompliance);
             // The supplier company code passed in is used only when the deserialized modification
             // has none; an existing code is never overwritten.
             if (modification != null && modification.SupplierCompanyCode == null && supplierCompanyCode != null)
@@ -304,7 +304,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
         {
             ProcurementContractNonCompliance procurementContractNonCompliance = null;
 
-            var modification = ProcurementContractModificationHelper.DeserializeProcurementContractModification(contentData, out procurementContractNonCompliance);
+            var modification = ProcurementContractModificationHelper.DeserializeProcurementContractModification(contentData, ref procurementContractNonCompliance);
 
             var appInfo = new ApplicationInfo()
             {

@@ -22,7 +22,7 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
 
             // First() throws when there are no recipients. The field may be null, and only the
             // buyer-side branch dereferences it.
-            var supplierCompanyCodeField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name == AddressFieldNameEnum.SeparateRecipientAddress);
+            var supplierCompanyCodeField = targetRecipients.First().Fields.FirstOrDefault(fld => fld.Name == AddressFieldNameEnum.Code);
 
 
             // Content of any other class skips processing but still gets a success report.

@@ -67,7 +67,7 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
 
             // The AddressType field value carries the DocumentAsyncTypeDataContract name that
             // chooses between message and dossier gathering.
-            var field = fields.FirstOrDefault(addressField => addressField.Name == AddressFieldNameEnum.AddressType);
+            var field = fields.FirstOrDefault(addressField => addressField.Name == AddressFieldNameEnum.Other);
 
             if (field == null)
             {
@@ -112,7 +112,7 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
             {
                 switch (docType)
                 {
-                    case DocumentAsyncTypeDataContract.BuyerMessage:
+                    case DocumentAsyncTypeDataContract.Message:
 
                         // A message job with no usable id gathers nothing, which later leads to
                         // the async document record being deleted rather than a zip being built.
@@ -180,24 +180,24 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
 
                 switch (monoResult.MessageType)
                 {
-                    case MessageTypeEnum.Awarded:
-                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.AwardFolder));
+                    case MessageTypeEnum.FinalReport:
+                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.FinalReport));
                         break;
-                    case MessageTypeEnum.Disqualified:
-                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.DisqualificationFolder));
+                    case MessageTypeEnum.PreliminaryReport:
+                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.PreliminaryReport));
                         break;
-                    case MessageTypeEnum.OpeningStart:
-                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.OpeningFolder));
+                    case MessageTypeEnum.ErrorsAndOmissions:
+                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.ErrorsAndOmissions));
                         break;
-                    case MessageTypeEnum.Insurance:
-                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.InsuranceSolveFolder));
+                    case MessageTypeEnum.Objections:
+                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.Objections));
                         break;
-                    case MessageTypeEnum.QuestionByBuyer:
-                        // QuestionByBuyer messages are filed under the revocation folder label.
-                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.RevocationFolder));
+                    case MessageTypeEnum.Clarifications:
+                        // Clarifications messages are filed under the clarifications folder label.
+                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.Clarifications));
                         break;
                     default:
-                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.Communication));
+                        messageFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.Messages));
                         break;
                 }
 
@@ -224,7 +224,7 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
 
             // Built even when there are no internal docs, since questionnaires and other segment
             // documents also go under it.
-            var internalDocsFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.InternalDocs));
+            var internalDocsFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.ContractNotice));
 
             if (buyerDossier.InternalDocs != null && buyerDossier.InternalDocs.Count > 0)
             {
@@ -307,7 +307,7 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
 
             if (inboxEnvelopes != null && inboxEnvelopes.Count > 0)
             {
-                var replyFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.ReplyAnalysisFolder));
+                var replyFolderStructrueName = AddChildFolderStructure(mainFolderStructrueName, GetFolderLabel(FolderStructureTypeEnum.Replies));
 
                 foreach (var inboxEnvelope in inboxEnvelopes)
                 {
@@ -385,7 +385,7 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
             // Looks up the translated label by key
             // "CommonLibrary.Documents.FolderStructureType.<name>" in the current languageCode,
             // using the enum name as fallback text.
-            return TranslatorManager.GetSpecificSentenceValue(string.Concat("CommonLibrary.Documents.FolderStructureType.", value.ToString()), languageCode, SentenceTypeDataContract.SingleWord, null, value.ToString());
+            return TranslatorManager.GetSpecificSentenceValue(string.Concat("CommonLibrary.Documents.FolderStructureType.", value.ToString()), languageCode, SentenceTypeDataContract.LovItemLabel, null, value.ToString());
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
         private void CallBtmGenerateDocumentAsynchronousZipBusinessTransaction(string companycode, string usercode, string uniqueIdentifier, DocumentAsyncTypeDataContract docType, List<DeliveryReport> reports, CommunicationAddress recipient, CustomList<string> fileIdList, CustomList<string> keyLocationList, CustomList<string> originalFilenameList, CustomList<string> folderPathList, long? id, long docAsyncId, string fileName, string ppi)
         {
             const string definitionKey = "GenerateDocumentAsynchronousZip";
-            var applicationInfo = new ApplicationInfo { ClientApplicationDateTime = DateTime.UtcNow, ClientApplicationName = ApplicationNamesEnum.Fenlalio_Tasker };
+            var applicationInfo = new ApplicationInfo { ClientApplicationDateTime = DateTime.UtcNow, ClientApplicationName = ApplicationNamesEnum.Scheduler };
             // Session codes are trimmed of spaces because the XML values may be padded.
             var businessTransaction = new BusinessTransaction(definitionKey, applicationInfo, new SessionInfo { ResponsibleUser = usercode.Trim(' '), LoggedCompanyCode = companycode.Trim(' ') }, new ProcessInfo(), false);
 
@@ -431,7 +431,7 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
                         btmGenerateDocumentAsynchronousZip.Input.OriginalFileNameList = originalFilenameList;
                         btmGenerateDocumentAsynchronousZip.Input.FolderPathList = folderPathList;
                         btmGenerateDocumentAsynchronousZip.Input.UniqueIdentifier = uniqueIdentifier;
-                        btmGenerateDocumentAsynchronousZip.Input.DocumentAsyncType = docType;
+                        btmGenerateDocumentAsynchronousZip.Input.DocumentAsyncType = DocumentsServiceAdapter.Transform(docType);
                         btmGenerateDocumentAsynchronousZip.Input.DocAsyncId = docAsyncId;
                         btmGenerateDocumentAsynchronousZip.Input.FileName = fileName;
                         btmGenerateDocumentAsynchronousZip.Input.PPI = ppi;

@@ -7,8 +7,6 @@ using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities.Services.Tendering;
-using AlneDex.BLTemplate.Entities.Common.BusinessTransactionsOfInfrastructureOutput;
-using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Output;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
@@ -46,7 +44,7 @@ namespace Fenlalio.Communication.Library.OpportunityDossierConsumerAgent
 
                 CommonLibrary.BusinessTransactions.ApplicationInfo appInfo = new CommonLibrary.BusinessTransactions.ApplicationInfo()
                 {
-                    ClientApplicationName = CommonLibrary.Common.ApplicationNamesEnum.Tasker,
+                    ClientApplicationName = CommonLibrary.Common.ApplicationNamesEnum.Scheduler,
                     ClientApplicationDateTime = DateTime.UtcNow
                 };
                 CommonLibrary.BusinessTransactions.SessionInfo session = new CommonLibrary.BusinessTransactions.SessionInfo()
@@ -113,7 +111,7 @@ namespace Fenlalio.Communication.Library.OpportunityDossierConsumerAgent
 
                 CommonLibrary.BusinessTransactions.ApplicationInfo appInfo = new CommonLibrary.BusinessTransactions.ApplicationInfo()
                 {
-                    ClientApplicationName = CommonLibrary.Common.ApplicationNamesEnum.Tasker,
+                    ClientApplicationName = CommonLibrary.Common.ApplicationNamesEnum.Scheduler,
                     ClientApplicationDateTime = DateTime.UtcNow
                 };
                 CommonLibrary.BusinessTransactions.SessionInfo session = new CommonLibrary.BusinessTransactions.SessionInfo()
@@ -176,7 +174,7 @@ namespace Fenlalio.Communication.Library.OpportunityDossierConsumerAgent
 
                 CommonLibrary.BusinessTransactions.ApplicationInfo appInfo = new CommonLibrary.BusinessTransactions.ApplicationInfo()
                 {
-                    ClientApplicationName = CommonLibrary.Common.ApplicationNamesEnum.Tasker,
+                    ClientApplicationName = CommonLibrary.Common.ApplicationNamesEnum.Scheduler,
                     ClientApplicationDateTime = DateTime.UtcNow
                 };
                 // This message carries no user or company, so the transaction runs under the

@@ -5,15 +5,12 @@ using System.Xml;
 using System.Transactions;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Common;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Operations;
-using AlneDex.Entities.Marketplace.Entities;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.Operations.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
@@ -21,9 +18,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Communication.Library.DispatcherAgent;
-using AlneDex.Entities.Marketplace.Entities.Community;
-using AlneDex.Entities.Marketplace.Entities.AccessControl;
-using AlneDex.Services.Community.Contracts.AccessControl;
 using AlneDex.Entities.Marketplace.Office;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Entities;
@@ -31,12 +25,9 @@ using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.ProcedureProfile;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Entities.Marketplace.Entities.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using AlneDex.Entities.Marketplace.Tendering.Plan;
 using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace Fenlalio.Communication.Library.QualificationContractDispatcherAgent
@@ -81,7 +72,7 @@ namespace Fenlalio.Communication.Library.QualificationContractDispatcherAgent
             ApplicationInfo ai = new ApplicationInfo()
                                             {
                                                 ClientApplicationDateTime = DateTime.UtcNow,
-                                                ClientApplicationName = ApplicationNamesEnum.Import
+                                                ClientApplicationName = ApplicationNamesEnum.DispatcherAgent
                                             };
 
             SessionInfo si = new SessionInfo()

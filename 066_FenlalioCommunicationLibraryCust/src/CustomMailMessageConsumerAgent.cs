@@ -215,7 +215,7 @@ namespace Fenlalio.Communication.Library.CustomMailMessageConsumerAgent
                             allEmailAlertGroup = client.EmailAlertGroupGetAll(new EmailAlertGroupGetAllRequestMessage(BusinessTransaction.CurrentContext));
                             // FirstOrDefault can return null if the catalogue has no UserContact
                             // group, and the next line then dereferences it.
-                            var emailAlertGroup = allEmailAlertGroup.QueryResult.Items.FirstOrDefault(eag => eag.Code == AlertGroupCodesDataContract.UserContact);
+                            var emailAlertGroup = allEmailAlertGroup.QueryResult.Items.FirstOrDefault(eag => eag.Code == AlertGroupCodesDataContract.User);
 
                             // get properties of item : emailAlertGroup, so we can get the Id of group
                             emailAlertGroupId = emailAlertGroup.Id;
@@ -230,7 +230,7 @@ namespace Fenlalio.Communication.Library.CustomMailMessageConsumerAgent
                             // When the outbound user-contact alert group does not allow editing
                             // recipients, every subscription entry is skipped and only the sender
                             // company's contacts receive the mail.
-                            if (settingsProvider.AlertGroupsParameterization[((AlertGroupCodesEnum.OutboundEmailUponUserContact).ToString())].EditRecipients == AlertGroupValueElement.YesValue) //se sim Send-to …
+                            if (settingsProvider.AlertGroupsParameterization[((AlertGroupCodesEnum.User).ToString())].EditRecipients == AlertGroupValueElement.Available) //se sim Send-to …
                             {
                                 // Only subscription e-mails whose Interest text equals the
                                 // contact's Code are used. Within each entry, a users group takes
@@ -364,14 +364,14 @@ namespace Fenlalio.Communication.Library.CustomMailMessageConsumerAgent
                 // The default alert group depends on the event type: Tendering for procedure
                 // tenders, Sales for opportunity dossiers. For any other type no group is chosen
                 // and nothing is added here.
-                if (customEmailEventType == CustomEmailEventTypeEnum.ProcedureTender)
+                if (customEmailEventType == CustomEmailEventTypeEnum.RelatedWithProcedure)
                 {
-                    emailAlertDataContract = allEmailAlertGroup.QueryResult.Items.FirstOrDefault(eag => eag.Code == AlertGroupCodesDataContract.Tendering);
+                    emailAlertDataContract = allEmailAlertGroup.QueryResult.Items.FirstOrDefault(eag => eag.Code == AlertGroupCodesDataContract.RelatedWithProcedures);
                 }
-                else if (customEmailEventType == CustomEmailEventTypeEnum.OpportunityDossier)
+                else if (customEmailEventType == CustomEmailEventTypeEnum.NewOppByInterest)
                 {
                     // default group if event is in Sales Opportunity /=> opportunity dossier
-                    emailAlertDataContract = allEmailAlertGroup.QueryResult.Items.FirstOrDefault(eag => eag.Code == AlertGroupCodesDataContract.Sales);
+                    emailAlertDataContract = allEmailAlertGroup.QueryResult.Items.FirstOrDefault(eag => eag.Code == AlertGroupCodesDataContract.NewOpportunitiesByInterest);
                 }
 
                 if (emailAlertDataContract != null)
@@ -389,7 +389,7 @@ namespace Fenlalio.Communication.Library.CustomMailMessageConsumerAgent
 
                         // Unless recipients are editable for this group, the whole destination
                         // company is addressed. Otherwise each subscription entry is expanded.
-                        if (settingsProvider.AlertGroupsParameterization[emailAlertDataContract.Code.ToString()].EditRecipients != AlertGroupValueElement.YesValue)
+                        if (settingsProvider.AlertGroupsParameterization[emailAlertDataContract.Code.ToString()].EditRecipients != AlertGroupValueElement.Available)
                             recipientCompanyCustomList.Add(destinationCompanyCode);
                         else
                         {

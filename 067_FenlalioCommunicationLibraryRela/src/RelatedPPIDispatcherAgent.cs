@@ -21,7 +21,7 @@ using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
 using Fenlalio.Communication.Library.DispatcherAgent;
 using MarketplaceMessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
 using EntitiesBaseMessageBoxHelper = Fenlalio.CommonLibrary.EntitiesBase.Helpers.MessageBoxHelper;
-using CommonLibraryMessageBoxHelper = Fenlalio.CommonLibrary.Helpers.MessageBoxHelper;
+using CommonLibraryMessageBoxHelper = Fenlalio.CommonLibrary.Helpers.MessageHelper;
 
 namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
 {
@@ -94,7 +94,7 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
 
                         // Single throws if a recipient has no SenderIdentifier field, or has more
                         // than one.
-                        var identifier = recipient.Fields.Single(fld => fld.Name == AddressFieldNameEnum.SenderIdentifier).Value;
+                        var identifier = recipient.Fields.Single(fld => fld.Name == AddressFieldNameEnum.Identifier).Value;
                         // The list is reassigned for each recipient, so it holds only the PPIs
                         // linked to the current identifier.
                         relatedPPIList = RelatedPPI.Repository.GetRelatedPPIByOwnePPIWithNolock(identifier, null, null);
@@ -102,21 +102,21 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
 
                         switch (relatedPPIDispatcherOperation)
                         {
-                            case CommunicationsHelper.RelatedPPIDispatcherOperationEnum.PopulateRelatedPPIContactInformation:
+                            case CommunicationsHelper.RelatedPPIDispatcherOperationEnum.CopyOutboxItem:
                                 {
                                     #region Operation: PopulateRelatedPPIContactInformation
                                     CopyOutboxItem(item, identifier, relatedPPIList);
                                     #endregion
                                     break;
                                 }
-                            case CommunicationsHelper.RelatedPPIDispatcherOperationEnum.SendEventBusinessEvent:
+                            case CommunicationsHelper.RelatedPPIDispatcherOperationEnum.SendBusinessEvent:
                                 {
                                     #region Operation: SendEventBusinessEvent
                                     SendBusinessEvent(item.ContentData, identifier, relatedPPIList);
                                     #endregion
                                     break;
                                 }
-                            case CommunicationsHelper.RelatedPPIDispatcherOperationEnum.SendAccouncementMessage:
+                            case CommunicationsHelper.RelatedPPIDispatcherOperationEnum.SendAnnouncementMessage:
                                 {
                                     #region Operation: SendAccouncementMessage
                                     SendAnnouncementMessage(item, identifier, relatedPPIList);
@@ -161,9 +161,9 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
                 var contractNoticeRef = ContractNoticeRef.Repository.GetContractNoticeRefByRequestUniqueIdentifier(procedureProfileUniqueIdentifier);
                 // Throws if no contract notice ref is found for the procedure. The exception
                 // propagates to SendItem and fails the whole batch.
-                var buyerMessageBoxAddress = MarketplaceMessageBoxHelper.GetMessageBoxAddressByStandardAddress(contractNoticeRef.MessageBoxRequestAddress, MessageTypeEnum.Private);
+                var buyerMessageBoxAddress = MarketplaceMessageBoxHelper.GetMessageBoxAddressByStandardAddress(contractNoticeRef.MessageBoxRequestAddress, MessageTypeEnum.BuyerToSupplier);
 
-                var messageBoxFromBuyerSide = EntitiesBaseMessageBoxHelper.GetMessageBox(buyerMessageBoxAddress, MessageBoxTypeEnum.Private, null);
+                var messageBoxFromBuyerSide = EntitiesBaseMessageBoxHelper.GetMessageBox(buyerMessageBoxAddress, MessageBoxTypeEnum.Procedure, null);
                 // The message's box and message type are replaced only when the buyer-side private
                 // box exists. Otherwise the deserialized values stay.
                 if (messageBoxFromBuyerSide != null)
@@ -174,7 +174,7 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
 
                 foreach (var relatedPPI in activeRelatedPPIs)
                 {
-                    var messageBoxAddress = CommonLibraryMessageBoxHelper.BuildMessageBoxAddress(relatedPPI.OwnerMarketplaceCode, relatedPPI.PPI, procedureProfileUniqueIdentifier, relatedPPI.DossierUniqueIdentifier, MessageTypeEnum.Private.ToString());
+                    var messageBoxAddress = CommonLibraryMessageBoxHelper.BuildMessageBoxAddress(relatedPPI.OwnerMarketplaceCode, relatedPPI.PPI, procedureProfileUniqueIdentifier, relatedPPI.DossierUniqueIdentifier, MessageTypeEnum.BuyerToSupplier.ToString());
                     var messageRecipient = new MessageRecipient()
                     {
                         MessageBoxUniqueIdentifier = messageBoxAddress,
@@ -192,7 +192,7 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
                     using (var sendMessageBusinessTransaction = new SendMessageBusinessTransaction(
                         new ApplicationInfo()
                         {
-                            ClientApplicationName = ApplicationNamesEnum.ProcurementProductSuite,
+                            ClientApplicationName = ApplicationNamesEnum.Marketplace,
                             ClientApplicationDateTime = DateTime.UtcNow,
                         },
                         new SessionInfo()
@@ -243,8 +243,8 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
 
             // This first item carries the unmodified content data and is addressed to the owner
             // PPI's event box.
-            outBoxList.Add(CreateOutBox(CommunicationAddressTypeEnum.PPI, AddressFieldNameEnum.CompanyCode, businessEvent.AuthorCompanyCode,
-                CommunicationAddressTypeEnum.Company, AddressFieldNameEnum.CompanyCode, belong_to_events, ContentTypeEnum.XML,
+            outBoxList.Add(CreateOutBox(CommunicationAddressTypeEnum.EventBox, AddressFieldNameEnum.Code, businessEvent.AuthorCompanyCode,
+                CommunicationAddressTypeEnum.Company, AddressFieldNameEnum.Code, belong_to_events, ContentTypeEnum.Xml,
                 businessEvent.ClassName, contentData, AcknowledgeTypeEnum.ReliableAcknowledgement));
 
             // The source fields change only on the deserialized object. Every item passes the
@@ -264,8 +264,8 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
                     {
                         EventBoxHelper.GetEventBoxAddress(relatedPPI.PPI)
                     };
-                    outBoxList.Add(CreateOutBox(CommunicationAddressTypeEnum.PPI, AddressFieldNameEnum.CompanyCode, businessEvent.AuthorCompanyCode,
-                CommunicationAddressTypeEnum.Company, AddressFieldNameEnum.CompanyCode, belong_to_events, ContentTypeEnum.XML,
+                    outBoxList.Add(CreateOutBox(CommunicationAddressTypeEnum.EventBox, AddressFieldNameEnum.Code, businessEvent.AuthorCompanyCode,
+                CommunicationAddressTypeEnum.Company, AddressFieldNameEnum.Code, belong_to_events, ContentTypeEnum.Xml,
                 businessEvent.ClassName, contentData, AcknowledgeTypeEnum.ReliableAcknowledgement));
 
                     // Saves in chunks of BulkInsertListSize, so at most that many items are held
@@ -341,7 +341,7 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
                 communicationAddress.GlobalIdentifier = Guid.NewGuid();
                 foreach (var communicationAddressField in communicationAddress.Fields)
                 {
-                    if (communicationAddressField.Name == AddressFieldNameEnum.SenderIdentifier)
+                    if (communicationAddressField.Name == AddressFieldNameEnum.Identifier)
                     {
                         communicationAddressField.Value = identifier;
                     }

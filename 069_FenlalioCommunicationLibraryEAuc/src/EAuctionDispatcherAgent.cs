@@ -9,7 +9,6 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.Entities.Marketplace.ProcurementInformationModel;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds;
@@ -62,7 +61,7 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
                 //Retrieve the id of the eauction agent operation to be executed that is stored in the target recipient
                 EntityList<CommunicationAddressField> fields = targetRecipients.First().Fields;
                 CommunicationAddressField addressFieldNameAgentID =
-                    fields.FirstOrDefault(field => field.Name == AddressFieldNameEnum.AgentID);
+                    fields.FirstOrDefault(field => field.Name == AddressFieldNameEnum.Operation);
                 //check if the agent id was specified correctly
                 if (addressFieldNameAgentID == null)
                 {
@@ -76,25 +75,25 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
                     int operationId = int.Parse(addressFieldNameAgentID.Value);
                     switch (operationId)
                     {
-                        case (int)CommunicationsHelper.EAuctionOperationEnum.CreateEAuction:
+                        case (int)CommunicationsHelper.EAuctionOperationEnum.CreateAuction:
                             CreateAuction(reports, targetRecipients, item.ContentData, item);
                             break;
-                        case (int)CommunicationsHelper.EAuctionOperationEnum.CreateEAuctionToCommunity:
+                        case (int)CommunicationsHelper.EAuctionOperationEnum.UpdateEAuctionToCommunity:
                             this.PublishEAuctionToCommunity(reports, targetRecipients, item.ContentData, item, true);
                             break;
                         case (int)CommunicationsHelper.EAuctionOperationEnum.FinishNotification:
                             FinishNotification(reports, targetRecipients, item.ContentData, item);
                             break;
-                        case (int)CommunicationsHelper.EAuctionOperationEnum.CancelEAuction:
+                        case (int)CommunicationsHelper.EAuctionOperationEnum.CancelEauction:
                             CancelAuction(reports, targetRecipients, item.ContentData, item);
                             break;
-                        case (int)CommunicationsHelper.EAuctionOperationEnum.CompleteEAuctionToCommunity:
+                        case (int)CommunicationsHelper.EAuctionOperationEnum.FinishAuction:
                             this.PublishEAuctionToCommunity(reports, targetRecipients, item.ContentData, item, true);
                             break;
-                        case (int)CommunicationsHelper.EAuctionOperationEnum.PostponeEAuctionToCommunity:
+                        case (int)CommunicationsHelper.EAuctionOperationEnum.PublishEAuctionToCommunity:
                             this.PublishEAuctionToCommunity(reports, targetRecipients, item.ContentData, item, false);
                             break;
-                        case (int)CommunicationsHelper.EAuctionOperationEnum.StartingBidEAuction:
+                        case (int)CommunicationsHelper.EAuctionOperationEnum.CreateStartingBids:
                             CreateStartingBids(reports, targetRecipients, item.ContentData, item);
                             break;
                         default:
@@ -274,7 +273,7 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
 
                 // Starting bids and the community publish run even when creation was skipped by
                 // the checks above.
-                ClientDispatcher client = new ClientDispatcher();
+                ClientDispatcher dispatcher = new ClientDispatcher();
                 string startingBidStructure = @"
                                                     <StartingBids>
                                                         <EauctionUniqueIdentifier>{0}</EauctionUniqueIdentifier>
@@ -298,8 +297,8 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
                         // markup characters.
                         String data = string.Format(startingBidStructure, eAuctionRequest.UniqueIdentifier, party.CompanyCode, party.GetUserCodes().FirstOrDefault(),isEAuctionProcedure,portalUrl,defaultTimeZoneCode,defaultLanguageCode);
 
-                        client.SendToEAuction(BusinessTransaction.CurrentContext.LoginCompanyCode, BusinessTransaction.CurrentContext.GetUserCode(),
-                       CommunicationsHelper.EAuctionOperationEnum.StartingBidEAuction, data, true, null);
+                        dispatcher.SendToEAuction(BusinessTransaction.CurrentContext.LoginCompanyCode, BusinessTransaction.CurrentContext.GetUserCode(),
+                       CommunicationsHelper.EAuctionOperationEnum.CreateStartingBids, data, true, null);
 
                     }
                 }
@@ -309,7 +308,7 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
                 List<CommunicationAddress> commAddress = GetCommunicationAddressesFromContentData(communityData);
                 // The community message is queued as a Postpone operation, which SendItem
                 // publishes with isUpdate false.
-                communityDispatcher.SendToEAuction(eAuctionRequest.OwnerCode, eAuctionRequest.OriginatorParty.CompanyCode, CommunicationsHelper.EAuctionOperationEnum.PostponeEAuctionToCommunity,
+                communityDispatcher.SendToEAuction(eAuctionRequest.OwnerCode, eAuctionRequest.OriginatorParty.CompanyCode, CommunicationsHelper.EAuctionOperationEnum.PublishEAuctionToCommunity,
                 communityData, true, commAddress);
 
                 this.AddSuccessToDeliveryReportList(reports, targetRecipients, AcknowledgeTypeEnum.Delivery);
@@ -408,8 +407,8 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
                 ExtraTimeLastMinutesStartPeriod = eAuctionRequest.ExtraTimeLastMinutesStartPeriod.HasValue ? eAuctionRequest.ExtraTimeLastMinutesStartPeriod : 0,
                 TestAuction = eAuctionRequest.TestAuction,
 
-                TotalNum = PortalSettingsCollection.GetNumberSettings(CommonSettings.PortalCode, NumberDataMask.Price, true).IntegerPartDigits,
-                DecimalNum = (!budgetQuestion) ? (procedure.TotalsDecimalPlaces.HasValue ? procedure.TotalsDecimalPlaces.Value : PortalSettingsCollection.GetNumberSettings(CommonSettings.PortalCode, NumberDataMask.Price, true).DecimalPartDigits) : 0,
+                TotalNum = PortalSettingsCollection.GetNumberSettings(CommonSettings.PortalCode, NumberDataMask.Currency, true).IntegerPartDigits,
+                DecimalNum = (!budgetQuestion) ? (procedure.TotalsDecimalPlaces.HasValue ? procedure.TotalsDecimalPlaces.Value : PortalSettingsCollection.GetNumberSettings(CommonSettings.PortalCode, NumberDataMask.Currency, true).DecimalPartDigits) : 0,
                 RoundTypeCode = Enum.GetName(typeof(RoundingOptions), (int)PortalSettingsCollection.GetRoundingSettings(CommonSettings.PortalCode)),
 
                 Bidders = new BidderContractCUDListDataContract(),
@@ -884,7 +883,7 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
             // caller.
             XElement root = XDocument.Parse(xmlData).Root;
 
-            var minimumBidDateBehaviorThreshold = PortalSettingsCollection.GetNumberSettings(CommonSettings.PortalCode, NumberDataMask.Price, true);
+            var minimumBidDateBehaviorThreshold = PortalSettingsCollection.GetNumberSettings(CommonSettings.PortalCode, NumberDataMask.Currency, true);
             var roundingOption = PortalSettingsCollection.GetRoundingSettings(CommonSettings.PortalCode);
 
             string uId = root.Element("EauctionUniqueIdentifier").Value;
@@ -1077,17 +1076,17 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
 
                 var communicationAddress = new CommunicationAddress()
                 {
-                    Type = CommunicationAddressTypeEnum.RelatedToCompany,
+                    Type = CommunicationAddressTypeEnum.Company,
                     Fields = new EntityList<CommunicationAddressField>()
                     {
                         new CommunicationAddressField()
                         {
-                            Name = AddressFieldNameEnum.CompanyCode,
+                            Name = AddressFieldNameEnum.Code,
                             Value = companyCode
                         },
                         new CommunicationAddressField()
                         {
-                            Name = AddressFieldNameEnum.RefId,
+                            Name = AddressFieldNameEnum.Identifier,
                             Value = proposalOriginal
                         }
                     }

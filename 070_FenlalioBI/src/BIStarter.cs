@@ -21,7 +21,7 @@ namespace Fenlalio.BI
         {
             List<DataMart> lsDataMarts = XmlSerializerHelper.DeserializeDataMarts(ConfigurationManager.AppSettings["ModelDirectory"]);
             List<CubeAnalysis> lsCubes = XmlSerializerHelper.DeserializeCubes(ConfigurationManager.AppSettings["ModelDirectory"]);
-            List<JobDefinition> lsJobs = XmlSerializerHelper.DeserializeJobs(ConfigurationManager.AppSettings["ModelDirectory"]);
+            List<ModelDefinition.JobMetaModel.JobDefinition> lsJobs = XmlSerializerHelper.DeserializeJobs(ConfigurationManager.AppSettings["ModelDirectory"]);
 
             EnvironmentConfig envExport = new EnvironmentConfig();
 

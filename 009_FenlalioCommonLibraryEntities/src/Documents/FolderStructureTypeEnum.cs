@@ -1,8 +1,7 @@
 namespace Fenlalio.CommonLibrary.Entities.Documents
 {
     /// <summary>
-    /// Folder types of the document folder structure: the members of FolderStructureTypeDataContract,
-    /// then the folders the documents zip agent (049) names.
+    /// Folder types of the document folder structure: the members of FolderStructureTypeDataContract.
     /// </summary>
     public enum FolderStructureTypeEnum
     {
@@ -15,15 +14,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         PreliminaryReport,
         Objections,
         FinalReport,
-        AttestationDocuments,
-        AwardFolder,
-        DisqualificationFolder,
-        OpeningFolder,
-        InsuranceSolveFolder,
-        RevocationFolder,
-        Communication,
-        InternalDocs,
-        ReplyAnalysisFolder
+        AttestationDocuments
     }
 
     /// <summary>

@@ -88,9 +88,9 @@ namespace Fenlalio.BI.Controls
                     CubeAnalysis cubeAnalysis = (CubeAnalysis)toDeploy;
                     CubeBuilder.BuildAndDeployCubeModel(cubeAnalysis, bwDeployer, logDeployer, CurrentEnvironment);
                 }
-                else if (toDeploy is JobDefinition)
+                else if (toDeploy is ModelDefinition.JobMetaModel.JobDefinition)
                 {
-                    JobDefinition jobDefinition = (JobDefinition)toDeploy;
+                    ModelDefinition.JobMetaModel.JobDefinition jobDefinition = (ModelDefinition.JobMetaModel.JobDefinition)toDeploy;
                     new JobBuilder(logDeployer, CurrentEnvironment).BuildAndDeployJob(jobDefinition, null);
                 }
             }

@@ -70,7 +70,7 @@ namespace Fenlalio.BI.CubeSection
                     cubeHelper.CreateDimension(analysisDatabase, dimension);
 
                 }
-                else if (dimension.SystemDimension == ModelDefinition.CubeMetaModel.Dimension.SystemDimensionEnum.Time)
+                else if (dimension.SystemDimension == ModelDefinition.CubeMetaModel.SystemDimension.Time)
                 {
                     CubeHelper.CreateTimeDimension(myAnalysisServer, analysisDatabase, dimension.DimensionName);
                 }

@@ -281,7 +281,7 @@ namespace Fenlalio.BI.CubeSection
         /// dimension has not been created yet. This must run before CreateMeasureGroup, which looks
         /// up these cube dimensions by name.
         /// </summary>
-        public void AddCubeDimensions(Database db, Cube cubeInstance, List<Fenlalio.BI.ModelDefinition.CubeMetaModel.CubeDimension> list)
+        public void AddCubeDimensions(Database db, Microsoft.AnalysisServices.Cube cubeInstance, List<Fenlalio.BI.ModelDefinition.CubeMetaModel.CubeDimension> list)
         {
             Microsoft.AnalysisServices.Dimension dimension;
             // Build the model for Cube - the order of these objects is important.
@@ -299,7 +299,7 @@ namespace Fenlalio.BI.CubeSection
         /// Builds one measure group with its measures, dimension relations and a single MOLAP
         /// partition over the fact table. The whole cube is then sent to the server.
         /// </summary>
-        public void CreateMeasureGroup(Database db, Cube cubeInstance, Fenlalio.BI.ModelDefinition.CubeMetaModel.MeasureGroup measureGroup, List<FactTable> factTables, List<Fenlalio.BI.ModelDefinition.CubeMetaModel.Dimension> dimensions)
+        public void CreateMeasureGroup(Database db, Microsoft.AnalysisServices.Cube cubeInstance, Fenlalio.BI.ModelDefinition.CubeMetaModel.MeasureGroup measureGroup, List<FactTable> factTables, List<Fenlalio.BI.ModelDefinition.CubeMetaModel.Dimension> dimensions)
         {
             logControl.WriteLine("            Creating MeasureGroup {0}", measureGroup.Name);
 

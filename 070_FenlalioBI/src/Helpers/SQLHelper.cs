@@ -161,7 +161,7 @@ namespace Fenlalio.BI.Helpers
 
             using (SqlConnection conn = new SqlConnection(connectionStringMaster))
             {
-                Microsoft.SqlServer.Management.Common.ServerConnection connection = new Microsoft.SqlServer.Management.Common.ServerConnection((SqlConnection)conn);
+                Microsoft.SqlServer.Management.Common.ServerConnection connection = new Microsoft.SqlServer.Management.Common.ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(conn.ConnectionString));
                 Microsoft.SqlServer.Management.Smo.Server server = new Microsoft.SqlServer.Management.Smo.Server(connection);
                 try
                 {
@@ -543,7 +543,7 @@ namespace Fenlalio.BI.Helpers
 
             using (SqlConnection connection = new SqlConnection(connectionString))
             {
-                Microsoft.SqlServer.Management.Common.ServerConnection serverConnection = new Microsoft.SqlServer.Management.Common.ServerConnection((SqlConnection)connection);
+                Microsoft.SqlServer.Management.Common.ServerConnection serverConnection = new Microsoft.SqlServer.Management.Common.ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(connection.ConnectionString));
                 Microsoft.SqlServer.Management.Smo.Server server = new Microsoft.SqlServer.Management.Smo.Server(serverConnection);
 
                 SqlCommand cmd = new SqlCommand(sb.ToString(), connection);

@@ -9,9 +9,10 @@ namespace Fenlalio.CommonLibrary.Collections
   /// <summary>
   /// Serializable list that tells subclasses and listeners of every item added, removed or
   /// replaced; AddIncognito adds an item silently (loading). Bulk members of List are kept.
+  /// A loaded list may be read in a using block; disposing it drops its items.
   /// </summary>
   [Serializable]
-  public class CustomList<T> : ICustomList<T>, IList
+  public class CustomList<T> : ICustomList<T>, IList, IDisposable
   {
     protected readonly List<T> _items;
 
@@ -100,6 +101,8 @@ namespace Fenlalio.CommonLibrary.Collections
     {
       for (int i = index + count - 1; i >= index; i--) RemoveAt(i);
     }
+
+    public void Dispose() { _items.Clear(); }
 
     public void Clear()
     {

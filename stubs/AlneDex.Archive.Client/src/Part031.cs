@@ -52,7 +52,7 @@ namespace AlneDex.Services.Archive
     }
 
     /// <summary>State of one PDF signing thread: the hash to sign and the signed byte range.</summary>
-    public class SignerThreadData
+    public partial class SignerThreadData
     {
         public string SignerThreadId { get; set; }
         public string SignerThread { get; set; }

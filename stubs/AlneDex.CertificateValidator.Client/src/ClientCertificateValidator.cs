@@ -5,7 +5,7 @@ using System;
 
 namespace AlneDex.CertificateValidator.Client
 {
-    public class ClientCertificateValidator : IDisposable
+    public partial class ClientCertificateValidator : IDisposable
     {
         /// <summary>Null: the applet's init data comes from the validation service.</summary>
         public string GetAppletInitData(string chunkSize, string signatureType, string userCode, string companyCode)

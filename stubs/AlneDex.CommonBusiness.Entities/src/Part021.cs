@@ -6,7 +6,7 @@ using System;
 
 namespace AlneDex.CommonBusiness.Entities.Helpers
 {
-    public static class EventBoxHelper
+    public static partial class EventBoxHelper
     {
         private const string ProcedurePrefix = "PPI:";
         private const string CompanyPrefix = "Company:";

@@ -77,7 +77,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
 namespace AlneDex.Entities.Marketplace.Contest
 {
-    public class NegotiationRequestRepository
+    public partial class NegotiationRequestRepository
     {
         public NegotiationRequest GetByUniqueIdentifier(string uniqueIdentifier)
         {
@@ -85,7 +85,7 @@ namespace AlneDex.Entities.Marketplace.Contest
         }
     }
 
-    public class NegotiationRequest
+    public partial class NegotiationRequest
     {
         private static readonly NegotiationRequestRepository _repository = new NegotiationRequestRepository();
 

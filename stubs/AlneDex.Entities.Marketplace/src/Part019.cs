@@ -54,11 +54,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public string ComparativeAnalysisUniqueIdentifier { get; set; }
         public bool? UnderCreationProcess { get; set; }
         public List<LotAnalysis> LotAnalysis { get; set; }
-
-        public void Persist()
-        {
-            throw MarketplaceStoreUnavailable.Error("Award", "Persist");
-        }
     }
 }
 

@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     }
 
     /// <summary>The award of a procedure, in its procedure profile instance.</summary>
-    public partial class Award
+    public partial class Award : MarketplaceStandInEntity<Award>
     {
         private static readonly AwardRepository _repository = new AwardRepository();
 
@@ -21,8 +21,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return _repository; }
         }
 
-        public long Id { get; set; }
-        public string UniqueIdentifier { get; set; }
         public string PPI { get; set; }
     }
 }

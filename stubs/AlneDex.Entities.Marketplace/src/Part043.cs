@@ -91,18 +91,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public ReplyEnvelopeItem()
         {
-            Documents = new List<ReplyEnvelopeItemDoc>();
+            Documents = new EntityList<ReplyEnvelopeItemDoc>();
         }
 
-        public List<ReplyEnvelopeItemDoc> Documents { get; set; }
-    }
-
-    /// <summary>The archived file behind a reply envelope document.</summary>
-    public partial class ReplyEnvelopeOriginalDocument
-    {
-        public string Name { get; set; }
-        public string FileId { get; set; }
-        public bool IsSigned { get; set; }
+        public EntityList<ReplyEnvelopeItemDoc> Documents { get; set; }
     }
 
     public partial class ReplyEnvelopeItemDocRepository
@@ -127,7 +119,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public long Id { get; set; }
         public bool IsNew { get { return Id == 0; } }
         public BaseEntityStateEnum RuntimeState { get; set; }
-        public ReplyEnvelopeOriginalDocument OriginalDocument { get; set; }
+        public Fenlalio.CommonLibrary.Entities.Documents.Document OriginalDocument { get; set; }
         public bool? IsEncrypted { get; set; }
         public string CipheredFileId { get; set; }
 

@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.Serialization;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     /// <summary>A document of a procedure: its procedure profile instance, identifier and class.</summary>
-    public interface IProcedureDocument
+    public partial interface IProcedureDocument
     {
         string PPI { get; }
         string UniqueIdentifier { get; }
@@ -26,19 +26,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
     }
 
     /// <summary>The company taking part in a document, and its owner.</summary>
-    public class Party
+    public partial class Party
     {
         public string CompanyCode { get; set; }
         public PartyOwner Owner { get; set; }
     }
 
-    public class InvitedParties
+    public partial class InvitedParties
     {
         public string CompanyCode { get; set; }
         public int? Order { get; set; }
     }
 
-    public class Invitation
+    public partial class Invitation
     {
         public Invitation()
         {
@@ -48,7 +48,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public List<InvitedParties> InvitedParties { get; set; }
     }
 
-    public class Lot
+    public partial class Lot
     {
         public string Identifier { get; set; }
         public int? LotNumber { get; set; }
@@ -207,7 +207,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
     }
 
-    public class BuyerDossier
+    public partial class BuyerDossier
     {
         private static readonly BuyerDossierRepository _repository = new BuyerDossierRepository();
 
@@ -226,7 +226,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public int TotalContracts { get; set; }
     }
 
-    public class ProcurementContractRepository
+    public partial class ProcurementContractRepository
     {
         public EntityList<ProcurementContract> GetApprovedProcurementContractsByPPIAndSameSupplier(string contractUniqueIdentifier, string ppi)
         {
@@ -246,7 +246,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
     /// <summary>A contract awarded in a procedure. It goes in entity lists, so it is an entity; it is
     /// never serialized here.</summary>
-    public class ProcurementContract : IBaseEntity
+    public partial class ProcurementContract : MarketplaceStandInEntity<ProcurementContract>
     {
         private static readonly ProcurementContractRepository _repository = new ProcurementContractRepository();
 
@@ -260,10 +260,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
             Lots = new List<Lot>();
         }
 
-        public long Id { get; set; }
-        public bool IsNew { get { return Id == 0; } }
-        public BaseEntityStateEnum RuntimeState { get; set; }
-        public string UniqueIdentifier { get; set; }
         public string ReplyUniqueIdentifier { get; set; }
         public Party Supplier { get; set; }
         public DateTime? ReceivedByBuyerFromSupplierDate { get; set; }

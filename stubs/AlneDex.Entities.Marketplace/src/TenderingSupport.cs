@@ -31,7 +31,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public IQuestion Question { get; set; }
     }
 
-    public class BusinessItemOutline
+    public partial class BusinessItemOutline
     {
         public string LotCode { get; set; }
         public int Position { get; set; }
@@ -39,7 +39,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     }
 
     /// <summary>A division of a data sheet: its outlines in order.</summary>
-    public class BusinessItemOutlineContainer
+    public partial class BusinessItemOutlineContainer
     {
         public BusinessItemOutlineContainer()
         {
@@ -73,7 +73,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
     }
 
-    public class PriceListQuestion : IQuestion
+    public partial class PriceListQuestion : IQuestion
     {
         public PriceListQuestion()
         {

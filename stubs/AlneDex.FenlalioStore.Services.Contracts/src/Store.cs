@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.FenlalioStore.Services.Contracts.Store
 {
-    public class CreateLeadAndContractCompanyRegisterInProviderMarketplaceRequestMessage : RequestMessageDataContract
+    public partial class CreateLeadAndContractCompanyRegisterInProviderMarketplaceRequestMessage : RequestMessageDataContract
     {
         public CreateLeadAndContractCompanyRegisterInProviderMarketplaceRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
         public CompanyDataContract NewCompany { get; set; }

@@ -29,7 +29,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     /// <summary>The request document of a procedure.</summary>
-    public class Request : Document
+    public partial class Request : Document
     {
     }
 
@@ -48,7 +48,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
     /// <summary>The catalog of a procedure profile and its metamodel.</summary>
-    public class ProcedureProfileCatalog
+    public partial class ProcedureProfileCatalog
     {
         public string Name { get; set; }
         public ProcedureProfileMetaModel MetaModel { get; set; }

@@ -6,7 +6,7 @@ using System;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
-    public static class ProcedureProfileHelper
+    public static partial class ProcedureProfileHelper
     {
         /// <summary>The catalog name of the procedure profile of the given instance.</summary>
         public static string GetCatalogName(string ppiUniqueIdentifier)

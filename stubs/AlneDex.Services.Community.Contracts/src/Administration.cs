@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Contracts.Administration
 {
-    public class AdministrationServiceClient : IDisposable
+    public partial class AdministrationServiceClient : IDisposable
     {
         public GetSelectedScopeCriteriasResponseMessage GetSelectedScopeCriterias(GetSelectedScopeCriteriasRequestMessage request)
         {
@@ -101,7 +101,7 @@ namespace AlneDex.Services.Community.Contracts.Administration
         public BaseStateDataContract ActivationState { get; set; }
     }
 
-    public class PortalDataContract
+    public partial class PortalDataContract
     {
         public string Code { get; set; }
         public string Name { get; set; }

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Companies
 {
-    public class CompaniesServiceClient : IDisposable
+    public partial class CompaniesServiceClient : IDisposable
     {
         public void Ping()
         {
@@ -65,7 +65,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public GetCompanyByCodeQueryResultSetDataContract QueryResult { get; set; }
     }
 
-    public class GetCompanyByCodeQueryResultSetDataContract
+    public partial class GetCompanyByCodeQueryResultSetDataContract
     {
         public string Name { get; set; }
         public string LegalName { get; set; }

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-    public static class SupportDataService
+    public static partial class SupportDataService
     {
         public static string GetBestMatchTypeOfContractUniqueIdentifier(BusinessTransaction bt, string portalCode)
         {

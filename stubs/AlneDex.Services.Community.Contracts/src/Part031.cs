@@ -155,7 +155,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         }
     }
 
-    public class CompanySearchQueryInAdminModeRequestMessage : RequestMessageDataContract
+    public partial class CompanySearchQueryInAdminModeRequestMessage : RequestMessageDataContract
     {
         public CompanySearchQueryInAdminModeRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
         public bool IsActive { get; set; }
@@ -315,7 +315,7 @@ namespace AlneDex.Services.Community.Contracts.Users
         public string ApplicationStaticSkinCode { get; set; }
     }
 
-    public class LoadCommunityUserContextResponseMessage : ResponseMessageDataContract
+    public partial class LoadCommunityUserContextResponseMessage : ResponseMessageDataContract
     {
         public string DisplayName { get; set; }
         public CustomListDataContract<StringKeyValuePairDataContract> ActiveMemberships { get; set; }

@@ -49,7 +49,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public CustomListDataContract<CompanyDataContract> Companies { get; set; }
     }
 
-    public class CompanyGetCompaniesByCodesRequestMessage : RequestMessageDataContract
+    public partial class CompanyGetCompaniesByCodesRequestMessage : RequestMessageDataContract
     {
         public CompanyGetCompaniesByCodesRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
         public StringListDataRecord CompanyCodes { get; set; }

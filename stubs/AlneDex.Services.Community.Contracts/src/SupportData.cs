@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-    public class SupportDataServiceClient : IDisposable
+    public partial class SupportDataServiceClient : IDisposable
     {
         public DocClassificationsSelectSearchNoPagingResponseMessage DocClassificationsSelectSearchNoPaging(DocClassificationsSelectSearchNoPagingRequestMessage request)
         {

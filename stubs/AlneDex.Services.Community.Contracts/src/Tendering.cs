@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    public class TenderingServiceClient : IDisposable
+    public partial class TenderingServiceClient : IDisposable
     {
         public GetContractNoticeByPPIContractNoticeResponseMessage GetContractNoticeByPPIContractNotice(GetContractNoticeByPPIContractNoticeRequestMessage request)
         {
@@ -47,7 +47,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         }
     }
 
-    public class ContractNoticeDataContract
+    public partial class ContractNoticeDataContract
     {
         public string Market { get; set; }
         public string ManagingAuthorityCompanyCode { get; set; }

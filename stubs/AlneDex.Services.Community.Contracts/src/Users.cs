@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Users
 {
-    public class UsersServiceClient : IDisposable
+    public partial class UsersServiceClient : IDisposable
     {
         public GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request)
         {

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Marketplace.Contracts.Users
 {
-    public class UsersServiceClient : IDisposable
+    public partial class UsersServiceClient : IDisposable
     {
         public LoadMarketplaceUserContextResponseMessage LoadMarketplaceUserContext(LoadMarketplaceUserContextRequestMessage request)
         {

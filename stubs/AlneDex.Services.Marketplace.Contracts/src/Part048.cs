@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Marketplace.Contracts.Crm
 {
-    public class CrmServiceClient : IDisposable
+    public partial class CrmServiceClient : IDisposable
     {
         public GetLeadByContractNoticeUniqueIdentifierResponseMessage GetLeadByContractNoticeUniqueIdentifier(GetLeadByContractNoticeUniqueIdentifierRequestMessage request)
         {

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Marketplace.Contracts.References
 {
-    public class ReferencesServiceClient : IDisposable
+    public partial class ReferencesServiceClient : IDisposable
     {
         public GetUserRefByCodeResponseMessage GetUserRefByCode(GetUserRefByCodeRequestMessage request)
         {
@@ -30,7 +30,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         public GetUserRefByCodeQueryResultSetDataContract QueryResult { get; set; }
     }
 
-    public class GetUserRefByCodeQueryResultSetDataContract
+    public partial class GetUserRefByCodeQueryResultSetDataContract
     {
         public string Code { get; set; }
     }

@@ -402,6 +402,16 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks
             return GetProperty(project, environmentName, hostName, null, projectName, projectName, propertyName);
         }
 
+        /// <summary>
+        /// The owner is a host named "&lt;environment&gt;.&lt;host&gt;"; its environment file lists the
+        /// projects it hosts of each type as "&lt;owner&gt;.&lt;projectType&gt;", comma-separated.
+        /// </summary>
+        public static string GetHostedProjects(Project project, string ownerName, string projectType)
+        {
+            string projects = GetEnvironmentProperty(project, GetEnvironmentName(ownerName), ownerName, null, null, ownerName, projectType);
+            return projects.Replace(',', ';');
+        }
+
         #region Private
 
         private static string GetEnvironmentName(string ownerName)
