@@ -1,10 +1,11 @@
 #!/bin/bash
 # Starts (start), checks (check) or stops (stop) the Receiver WCF services (025) as the GUIDE hosts services:
 # a web root with Web.config, Core/CoreService.svc, Documents/DocumentsService.svc,
-# Certificatekb/CertificatekbService.svc, Signaturedetail/SignaturedetailService.svc, Tests/TestsService.svc
-# and bin/ (the dlls of 025's bin/Debug), served by fastcgi-mono-server4 behind nginx on 127.0.0.1; the
+# Certificatekb/CertificatekbService.svc, Signaturedetail/SignaturedetailService.svc, Tests/TestsService.svc,
+# Tsaproxy/TsaproxyService.svc and bin/ (the dlls of 025's bin/Debug), served by fastcgi-mono-server4 behind nginx on 127.0.0.1; the
 # receiver's XML files go under data/ of the run folder. `start` also runs the check through 073's
-# CoreServiceClient: SubmitCountryXML + InitProposalEditModel, SubmitProcedureRules read back, Ping.
+# CoreServiceClient: SubmitCountryXML + InitProposalEditModel, SubmitProcedureRules read back, Ping; and
+# through 073's TsaproxyServiceClient: ValidateRFC3161TimeStamp of a response that is no time stamp, Ping.
 # Needs: dotnet build of 025 done, Debian packages nginx-light and mono-fastcgi-server4, the database of
 # database/setup.sh (BT logs; the checked operations read no tables).
 # Settings: RECEIVER_WEB_PORT (default 8025), RECEIVER_FCGI_PORT (default 9025),
@@ -44,7 +45,7 @@ start() {
   cp "$WEB/EventTypeMapping.xml" "$RUN/root/"
   sed "s|Port=5432;|Port=$PG_PORT;|g" "$WEB/Web.config" > "$RUN/root/Web.config"
   local d
-  for d in Core Documents Certificatekb Signaturedetail Tests; do mkdir -p "$RUN/root/$d"; cp "$WEB/$d"/*.svc "$RUN/root/$d/"; done
+  for d in Core Documents Certificatekb Signaturedetail Tests Tsaproxy; do mkdir -p "$RUN/root/$d"; cp "$WEB/$d"/*.svc "$RUN/root/$d/"; done
   sed -e "s|@RUN@|$RUN|g" -e "s|@WEB_PORT@|$WEB_PORT|g" -e "s|@FCGI_PORT@|$FCGI_PORT|g" \
     "$WEB/nginx.conf.template" > "$RUN/nginx.conf"
   # The host runs in the web root: EventTypeMappingFile, LatePersistFolder and the FenlalioReceiver* folders
@@ -58,7 +59,7 @@ start() {
     if curl -fsS -o /dev/null "${BASE_URL}Core/CoreService.svc?wsdl" 2>/dev/null; then break; fi
     sleep 2
   done
-  echo "start.sh: Receiver services up: ${BASE_URL}Core/CoreService.svc, Documents/DocumentsService.svc, Certificatekb/CertificatekbService.svc, Signaturedetail/SignaturedetailService.svc, Tests/TestsService.svc"
+  echo "start.sh: Receiver services up: ${BASE_URL}Core/CoreService.svc, Documents/DocumentsService.svc, Certificatekb/CertificatekbService.svc, Signaturedetail/SignaturedetailService.svc, Tests/TestsService.svc, Tsaproxy/TsaproxyService.svc"
   check
 }
 

@@ -515,7 +515,75 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         [System.Runtime.Serialization.EnumMember]
         Title,
         [System.Runtime.Serialization.EnumMember]
-        Wording
+        Wording,
+        [System.Runtime.Serialization.EnumMember]
+        Screen,
+        [System.Runtime.Serialization.EnumMember]
+        Messages,
+        [System.Runtime.Serialization.EnumMember]
+        SOURCE_ENTITY,
+        [System.Runtime.Serialization.EnumMember]
+        Excel,
+        [System.Runtime.Serialization.EnumMember]
+        Common,
+        [System.Runtime.Serialization.EnumMember]
+        Default,
+        [System.Runtime.Serialization.EnumMember]
+        USER_INTERACTION,
+        [System.Runtime.Serialization.EnumMember]
+        Text,
+        [System.Runtime.Serialization.EnumMember]
+        MvcViewConfiguration,
+        [System.Runtime.Serialization.EnumMember]
+        PlainSentence,
+        [System.Runtime.Serialization.EnumMember]
+        Universal,
+        [System.Runtime.Serialization.EnumMember]
+        FlowMetaExternal,
+        [System.Runtime.Serialization.EnumMember]
+        Global,
+        [System.Runtime.Serialization.EnumMember]
+        Pages,
+        [System.Runtime.Serialization.EnumMember]
+        AxIndication,
+        [System.Runtime.Serialization.EnumMember]
+        Businesscards,
+        [System.Runtime.Serialization.EnumMember]
+        Component,
+        [System.Runtime.Serialization.EnumMember]
+        ConfirmationMessage,
+        [System.Runtime.Serialization.EnumMember]
+        MVC,
+        [System.Runtime.Serialization.EnumMember]
+        ScreenAction,
+        [System.Runtime.Serialization.EnumMember]
+        SentenceTypeMessage,
+        [System.Runtime.Serialization.EnumMember]
+        WebSentence,
+        [System.Runtime.Serialization.EnumMember]
+        BACKEND_COMMONLIBBACK,
+        [System.Runtime.Serialization.EnumMember]
+        Collective,
+        [System.Runtime.Serialization.EnumMember]
+        GRID,
+        [System.Runtime.Serialization.EnumMember]
+        General_SystemMessages,
+        [System.Runtime.Serialization.EnumMember]
+        Gui,
+        [System.Runtime.Serialization.EnumMember]
+        LocaleSpecific,
+        [System.Runtime.Serialization.EnumMember]
+        METHOD_ACTION,
+        [System.Runtime.Serialization.EnumMember]
+        MenuItem,
+        [System.Runtime.Serialization.EnumMember]
+        PROPERTY_VALUES,
+        [System.Runtime.Serialization.EnumMember]
+        ResourceArea,
+        [System.Runtime.Serialization.EnumMember]
+        Sentence,
+        [System.Runtime.Serialization.EnumMember]
+        UiViewElement
     }
 
     #endregion

@@ -29,6 +29,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 						return EventLevelDataContract.Object;
 					case EventLevelEnum.Attribute:
 						return EventLevelDataContract.Attribute;
+					case EventLevelEnum.All:
+						return EventLevelDataContract.All;
 
 					default:
 						// Only Info and Warning are mapped. Any other EventLevelEnum value,

@@ -621,6 +621,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             {
                 return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Attribute;
             }
+            if (enumDcValue == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.All)
+            {
+                return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.All;
+            }
             // Unknown or undefined contract levels are rejected.
             throw new NotSupportedException();
         }
@@ -641,6 +645,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                 if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Attribute)
                 {
                     return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Attribute;
+                }
+                if (enumDcValue.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.All)
+                {
+                    return Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.All;
                 }
                 // A non-null level that is neither Warning nor Error throws.
                 throw new NotSupportedException();
@@ -689,6 +697,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             if (enumValue == Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.Attribute)
             {
                 return Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.Attribute;
+            }
+            if (enumValue == Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum.All)
+            {
+                return Fenlalio.CommonLibrary.Services.Contracts.Common.EventLevelDataContract.All;
             }
             // Rejects any business level that has no contract member.
             throw new NotSupportedException();

@@ -22,6 +22,9 @@ public static class CommonLibraryServicesCheck
         failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.ISelfmonitoringService>("Selfmonitoring");
         failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Tests.ITestsService>("Tests");
         failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.IVortalreceiverService>("Vortalreceiver");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.IAppProfilesService>("AppProfiles");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Documents.IDocumentsService>("Documents");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Messages.IMessagesService>("Messages");
         failed += SaveAndSearch();
         Console.WriteLine(failed == 0 ? "check: all answered" : "check: " + failed + " failed");
         return failed == 0 ? 0 : 1;

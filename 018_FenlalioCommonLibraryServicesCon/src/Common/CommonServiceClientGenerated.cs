@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common {
 /// breakpoint in it.
 /// </summary>
 [DebuggerStepThrough()]
-public abstract class CommonServiceClientGenerated : ServiceClientBase<ICommonService>, ICommonService {
+public abstract partial class CommonServiceClientGenerated : ServiceClientBase<ICommonService>, ICommonService {
     /// <summary>
     /// Each constructor only forwards to the matching ServiceClientBase constructor. How the
     /// endpoint and channel are chosen is left to that base.

@@ -12,5 +12,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     {
         [EnumMember] Object = 0,
         [EnumMember] Attribute = 1,
+        [EnumMember] All = 2,
     }
 }

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     /// Fenlalio.CommonLibrary.Services Service Interface
     /// </summary>
     [ServiceContractAttribute(Namespace = "http://www.alnedex.pt/commonlibrary/Common")]
-    public interface ICommonService: SOA.IService
+    public partial interface ICommonService: SOA.IService
     {
         /// <summary>
         /// Fenlalio.CommonLibrary.Services.Common.Message.LastStarredObjectsRequestMessage - Fenlalio.CommonLibrary.Services.Common.Message.LastStarredObjectsResponseMessage

@@ -1,14 +1,17 @@
 // Check of the hosted Receiver services (web/start.sh check), through the project's own CoreServiceClient
 // (endpoint "ReceiverCore" of the .exe.config that start.sh writes): SubmitCountryXML stores two countries
 // and InitProposalEditModel reads them back; SubmitProcedureRules stores the rules of one contract notice,
-// which 001's FileFactory then reads back from the same configuration folder; then Ping. Prints what
-// answered; exit code 0 when all answered as expected. None of these operations goes to the database.
+// which 001's FileFactory then reads back from the same configuration folder; then Ping. Through
+// TsaproxyServiceClient (endpoint "ReceiverTsaproxy"): ValidateRFC3161TimeStamp of a response that is no
+// RFC 3161 time stamp must answer false; then Ping. Prints what answered; exit code 0 when all answered as
+// expected. None of these operations goes to the database.
 using System;
 using System.Text;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Receiver.Entities.Core;
 using Fenlalio.Receiver.Entities.Helpers;
 using Fenlalio.Receiver.Services.Contracts.Core;
+using Fenlalio.Receiver.Services.Contracts.Tsaproxy;
 
 public static class ReceiverServicesCheck
 {
@@ -57,7 +60,21 @@ public static class ReceiverServicesCheck
                 // the same channel would call Open again (WCFServiceChannel.BeforeRequest).
                 client.Ping(new PingRequestMessage());
                 Console.WriteLine("Ping: answered");
-                return countries == 2 && saved.BuyerName == rules.BuyerName ? 0 : 1;
+                bool coreOk = countries == 2 && saved.BuyerName == rules.BuyerName;
+
+                bool validated;
+                using (var tsaproxy = new TsaproxyServiceClient("ReceiverTsaproxy"))
+                {
+                    var validate = new ValidateRFC3161TimeStampRequestMessage(RequestMessageInfoFactory.GetDefaultRequestMessageInfo());
+                    validate.TimeStampObject = Convert.ToBase64String(Encoding.UTF8.GetBytes("not a time-stamp response"));
+                    validate.Data = "check data";
+                    validate.DataType = TsaDataTypeDataContract.Data;
+                    validated = tsaproxy.ValidateRFC3161TimeStamp(validate).Result;
+                    Console.WriteLine("Tsaproxy ValidateRFC3161TimeStamp (no time stamp): Result={0}", validated);
+                    tsaproxy.Ping(new PingRequestMessage());
+                    Console.WriteLine("Tsaproxy Ping: answered");
+                }
+                return coreOk && !validated ? 0 : 1;
             }
         }
         catch (Exception ex)

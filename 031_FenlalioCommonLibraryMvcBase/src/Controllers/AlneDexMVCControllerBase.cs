@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Controllers
@@ -104,6 +105,33 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                 return order;
             }
             return null;
+        }
+
+        /// <summary>
+        /// Shows the outcome of an action on the named entity in the messages panel.
+        /// </summary>
+        protected void ShowResultMessage(MessageType messageType, string message, string entityLabel)
+        {
+            AddMessageToPanel(messageType, message);
+        }
+
+        /// <summary>
+        /// Success text of an action that is not tied to an entity code, e.g. "Message Draft Saved
+        /// successfully."; the sentence code names the text, the label is the text shown.
+        /// </summary>
+        protected string BuildGenericSuccessMessage(string sentenceCode, string label, SuccessMessageActionType actionType)
+        {
+            return string.Format("{0} {1} successfully.", label, actionType);
+        }
+
+        /// <summary>
+        /// Whether a date box keeps its value inside working hours; the key is the model path of
+        /// the box (e.g. "Model_ValidationDate"). No date box is restricted by default; a screen
+        /// that restricts one overrides this.
+        /// </summary>
+        protected virtual bool ValidateWorkingHours(MVCViewElement element, string key)
+        {
+            return false;
         }
     }
 }

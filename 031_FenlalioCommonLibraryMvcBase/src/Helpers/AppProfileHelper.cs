@@ -256,9 +256,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     }
                     CurrentUserContext.SetPageConfigurations(new PageConfigurations(pageConfigurationList), CurrentUserContext.ApplicationProfileId);
                     if (isMergedProfile)
-                        CurrentUserContext.SetMenuItems(appProfile.Mode == ProfileModeDataContract.Application, appProfile.TopMenuItems.NewEntities.Items, appProfile.ExcludedMenuItems.NewEntities.Items, appProfile.IncludedMenuItems.NewEntities.Items);
+                        CurrentUserContext.SetMenuItems(appProfile.Mode == ProfileModeDataContract.Included, appProfile.TopMenuItems.NewEntities.Items, appProfile.ExcludedMenuItems.NewEntities.Items, appProfile.IncludedMenuItems.NewEntities.Items);
                     else
-                        CurrentUserContext.SetMenuItems(appProfile.Mode == ProfileModeDataContract.Application, appProfile.TopMenuItems.ExistingEntities.Items, appProfile.ExcludedMenuItems.ExistingEntities.Items, appProfile.IncludedMenuItems.ExistingEntities.Items);
+                        CurrentUserContext.SetMenuItems(appProfile.Mode == ProfileModeDataContract.Included, appProfile.TopMenuItems.ExistingEntities.Items, appProfile.ExcludedMenuItems.ExistingEntities.Items, appProfile.IncludedMenuItems.ExistingEntities.Items);
                     // The profile is marked as loaded last, after every session setter has run.
                     CurrentUserContext.SearchFiltersList = response.GlobalSearchFilters.Items.ToList<string>();
                     CurrentUserContext.IsApplicationProfileLoaded = true;
@@ -355,7 +355,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             mergedProfile.Description.Value = "Merged application profile";
             // The merged profile is marked as System mode, so the caller's SetMenuItems receives
             // false for the Application mode flag.
-            mergedProfile.Mode.Value = new ProfileModeDataContract?(ProfileModeDataContract.System);
+            mergedProfile.Mode.Value = new ProfileModeDataContract?(ProfileModeDataContract.Excluded);
             mergedProfile.IncludedMenuItems.Value = AppProfilesModelsAdapter.Transform(mergedProfile.IncludedMenuItems.Value, ReturnedMenuItems);
             // Exclusions were already applied while building ReturnedMenuItems, so the merged
             // profile carries an empty exclude list.
@@ -436,7 +436,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                             Name = name,
                             ScreenCode = screenCode,
                             FallBackLabel = menuGroup.FallbackLabel,
-                            Type = MenuItemTypeDataContract.System
+                            Type = MenuItemTypeDataContract.Group
                         });
                     foreach (ItemElement item in menuGroup.Items)
                     {
@@ -446,7 +446,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                                 Name = item.Name,
                                 ScreenCode = item.View.Name,
                                 FallBackLabel = item.FallbackLabel,
-                                Type = MenuItemTypeDataContract.Default
+                                Type = MenuItemTypeDataContract.MenuItem
                             });
                     }
                 }
@@ -628,7 +628,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 onlyExclude = false;
                 foreach (ApplicationUserProfileDataContract item in appProfiles)
                 {
-                    if (item.Mode == ProfileModeDataContract.System)
+                    if (item.Mode == ProfileModeDataContract.Excluded)
                     {
                         onlyExclude = false;
                         appProfileName = "Master";
@@ -752,7 +752,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     matchingTopItem = sessionResourceProvider.MenuItems.FirstOrDefault<MenuItemDataContract>(inList =>
              {
                  if (inList.Name == menuItem.Name && inList.ScreenCode == menuItem.ScreenCode)
-                     return inList.Type == MenuItemTypeDataContract.System;
+                     return inList.Type == MenuItemTypeDataContract.Group;
                  return false;
              });
                     if (matchingTopItem != null)

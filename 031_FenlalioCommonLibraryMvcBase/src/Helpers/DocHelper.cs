@@ -1,3 +1,4 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering;
 using log4net;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
@@ -57,7 +58,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             documentModel.IsCompressed.Value = false;
             documentModel.KeyLocation.Value = masterFileKeyLocation;
             // Every document built here starts in Draft, whatever the signature state.
-            documentModel.State.Value = DocumentStateDataContract.Draft;
+            documentModel.State.Value = DocumentStateDataContract.Pending;
             SignatureModelValueNode signatureModelValueNode = new SignatureModelValueNode();
             if (signatureFiles != null && signatureFiles.Count > 0)
                 for (int i = 0; i < signatureFiles.Count; i++)
@@ -86,7 +87,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             fileModel.Hash.Value = fileHash;
             fileModel.HashSha1.Value = fileHashSha1;
             fileModel.Storage.Value = fileKeyLocation;
-            fileModel.State.Value = FileStateDataContract.Normal;
+            fileModel.State.Value = FileStateDataContract.Available;
             return fileModel;
         }
 
@@ -363,7 +364,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             {
                 // Only a Corrupt document state gets its own message. Every other unavailable
                 // state is reported as "unavailable", with the file name the service returned.
-                if (documentState == DocumentStateDataContract.Corrupt)
+                if (documentState == DocumentStateDataContract.Error)
                 {
                     messageType = MessageType.Error;
                     errorMessage = string.Format(CommonLibrarySentences.DocumentsMessages.DocumentCorrupt.Value, unavailableFileName);

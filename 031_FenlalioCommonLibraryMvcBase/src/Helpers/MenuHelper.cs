@@ -66,21 +66,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             {
                 additionalMenuItems = new List<MenuBarItem>();
 
-                foreach (Services.Contracts.AppProfiles.MenuItemDataContract menuItem in UserContext.CurrentUserContext.TopMenuItems)
+                foreach (CommonLibrary.Services.Contracts.AppProfiles.MenuItemDataContract menuItem in UserContext.CurrentUserContext.TopMenuItems)
                 {
                     MenuBarItemTypeEnum type;
                     switch (menuItem.Type)
                     {
-                        case Services.Contracts.AppProfiles.MenuItemTypeDataContract.ExternalLink:
-                            type = MenuBarItemTypeEnum.ExternalLink;
+                        case CommonLibrary.Services.Contracts.AppProfiles.MenuItemTypeDataContract.Entry:
+                            type = MenuBarItemTypeEnum.Standard;
                             break;
-                        case Services.Contracts.AppProfiles.MenuItemTypeDataContract.InternalLink:
-                            type = MenuBarItemTypeEnum.Default;
+                        case CommonLibrary.Services.Contracts.AppProfiles.MenuItemTypeDataContract.MenuItem:
+                            type = MenuBarItemTypeEnum.Standard;
                             break;
-                        case Services.Contracts.AppProfiles.MenuItemTypeDataContract.Home:
+                        case CommonLibrary.Services.Contracts.AppProfiles.MenuItemTypeDataContract.Home:
                             type = MenuBarItemTypeEnum.Home;
                             break;
-                        case Services.Contracts.AppProfiles.MenuItemTypeDataContract.MoreOptions:
+                        case CommonLibrary.Services.Contracts.AppProfiles.MenuItemTypeDataContract.MoreOptions:
                             type = MenuBarItemTypeEnum.MoreOptions;
                             break;
                         default:
@@ -106,7 +106,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     {
                         menu.Parameters = new Dictionary<string, string>();
 
-                        foreach (Services.Contracts.AppProfiles.MenuItemParameterUpdateDataContract parameter in menuItem.Parameters.ExistingEntities.Items)
+                        foreach (CommonLibrary.Services.Contracts.AppProfiles.MenuItemParameterUpdateDataContract parameter in menuItem.Parameters.ExistingEntities.Items)
                         {
                             // Dictionary.Add throws on a duplicate key, so two parameters with the
                             // same key abort the menu build.
@@ -148,7 +148,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     switch(item.Name)
                     {
                         case "menuItem":
-                            type = MenuBarItemTypeEnum.Default;
+                            type = MenuBarItemTypeEnum.Standard;
                             break;
                         case "homeItem":
                             type = MenuBarItemTypeEnum.Home;
@@ -185,7 +185,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private static string GetConfigurationtPath(ControllerType controllerType)
         {
-            if (controllerType == ControllerType.Public || controllerType == ControllerType.Authentication)
+            if (controllerType == ControllerType.Public || controllerType == ControllerType.STS)
             {
                 return String.Format("{0}\\Skins\\MenuPublic{1}.xml", ConfigurationManager.AppSettings["ResourcesFolder"], GetPortalCodeForStandarMenu());
             }

@@ -350,67 +350,67 @@ using Fenlalio.CommonLibrary.Entities.Common;
             // All linking helpers share this form: the base path for the owning application plus a
             // fixed path, then the common query parameters. A helper changes only when its page
             // moves.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Configurator) + "/AppProfiles/ApplicationUserProfileEdit/Detail";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommonConfiguration) + "/AppProfiles/ApplicationUserProfileEdit/Detail";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetFenlalio_CommonLibrary_Entities_Batchinput_BatchInputProcessURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // The BatchInputProcess type lives in the "Batchinput" namespace, but its URL area is
             // cased "BatchInput". Keep the route casing separate from the namespace casing.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Configurator) + "/BatchInput/BatchInputProcessDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommonConfiguration) + "/BatchInput/BatchInputProcessDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetFenlalio_CommonLibrary_Entities_Common_MetaObjectContextURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // The meta object context is the only type routed to ModelManager. The controller name
             // drops the "Meta" prefix of the type name.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.ModelManager) + "/Common/ObjectContextDetail/Detail";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommonConfiguration) + "/Common/ObjectContextDetail/Detail";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetFenlalio_CommonLibrary_Entities_Common_ContentItemURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Configurator) + "/Common/ContentItemView/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommonConfiguration) + "/Common/ContentItemView/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetFenlalio_CommonLibrary_Entities_Documents_FileExtensionURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Configurator) + "/Documents/FileExtensionDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommonConfiguration) + "/Documents/FileExtensionDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetFenlalio_CommonLibrary_Entities_Documents_DocumentURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Configurator) + "/Documents/DocumentDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommonConfiguration) + "/Documents/DocumentDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetFenlalio_CommonLibrary_Entities_Importexport_ImpExpConfigURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Configurator) + "/Importexport/ImpExpConfigDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommonConfiguration) + "/Importexport/ImpExpConfigDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetFenlalio_CommonLibrary_Entities_Messages_MessageTemplateURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Message templates open in MarketplaceManager, while the other core library types
             // here mostly use Configurator.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Messages/MessageTemplateEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Messages/MessageTemplateEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetFenlalio_CommonLibrary_Entities_Vortalreceiver_FenlalioReceiptURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // The receipt type links to a Tendering screen in the Receiver application, though its
             // namespace area is named differently.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ReceiptDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ReceiptDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_CommonBusiness_Entities_Events_EmailTemplateURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Both event email types open Portal pages through a "View" action on detail
             // controllers.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Events/EmailTemplateDetail/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Events/EmailTemplateDetail/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_CommonBusiness_Entities_Events_EmailContentURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Events/EmailContentDetail/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Events/EmailContentDetail/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_CommonBusiness_Entities_Events_EventSubscriptionURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -436,97 +436,97 @@ using Fenlalio.CommonLibrary.Entities.Common;
         {
             // Reference data opens in the Portal application through an edit controller's View
             // action.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/ReferenceData/ReferenceDataEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/ReferenceData/ReferenceDataEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Administration_PortalURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Portal and Market records are managed in CommunityManager. The other administration
             // types below use the Portal application.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommunityManager) + "/Administration/PortalEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Administration/PortalEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Administration_MarketURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommunityManager) + "/Administration/MarketEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Administration/MarketEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Administration_TermsOfUseURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Terms of use and skins go to the Portal application, unlike the two administration
             // types above.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Administration/TermsOfUseDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Administration/TermsOfUseDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Administration_SkinURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Administration/SkinEdition/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Administration/SkinEdition/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Administrativedocuments_AdministrativeDocumentTemplateURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Administrativedocuments/AdministrativeDocumentTemplateDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Administrativedocuments/AdministrativeDocumentTemplateDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Administrativedocuments_AdministrativeDossierTemplateURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Administrativedocuments/AdministrativeDossierTemplateDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Administrativedocuments/AdministrativeDossierTemplateDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Advertising_AdCampaignURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Advertising/AdCampaignDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Advertising/AdCampaignDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Advertising_AdZoneURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Advertising/AdZoneDetail/Detail";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Advertising/AdZoneDetail/Detail";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Advertising_AdTypeURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Advertising/AdTypeDetail/Detail";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Advertising/AdTypeDetail/Detail";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Advertising_SmartyTipURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Advertising/SmartyTipEdit/Display";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Advertising/SmartyTipEdit/Display";
             // This route uses a "Display" action, not "Index" or "View".
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Advertising_AdInstanceURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Advertising/AdInstanceDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Advertising/AdInstanceDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Categories_CategoriesGroupURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Categories/CategoriesGroupEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Categories/CategoriesGroupEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Certificatekb_RecognizedCertificateURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Certificatekb/RecognizedCertificateDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Certificatekb/RecognizedCertificateDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Companies_CompanyTypeURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Companies/CompanyTypeDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Companies/CompanyTypeDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Companies_CompanyRegistryConfigURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Companies/CompanyRegistryConfigEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Companies/CompanyRegistryConfigEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Companies_CompanyTypeProfileURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Companies/CompanyTypeProfileEdit/Detail";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Companies/CompanyTypeProfileEdit/Detail";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Companies_CompanyRegistrationConfirmationURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Companies/CompanyRegistrationConfirmationEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Companies/CompanyRegistrationConfirmationEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Directory_CompanyFeedbackURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -536,19 +536,19 @@ using Fenlalio.CommonLibrary.Entities.Common;
         }
         private string GetAlneDex_Entities_Community_Help_HelpManagerURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Help/HelpManagerEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Help/HelpManagerEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Interests_InterestURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // A community-namespace type whose page is served by MarketplaceManager under the
             // "/Companies" area, not under "/Interests".
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Companies/InterestDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Companies/InterestDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Operations_OperationTypeURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Operations/OperationTypeDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Operations/OperationTypeDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_SimpleQuestionnaire_CompanyEvaluationInstanceURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -562,52 +562,52 @@ using Fenlalio.CommonLibrary.Entities.Common;
         }
         private string GetAlneDex_Entities_Community_SupportData_DocumentsTypeClassURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/SupportData/DocumentsTypeClassEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/SupportData/DocumentsTypeClassEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_SupportData_SupportDataManagerURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/SupportData/SupportDataEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/SupportData/SupportDataEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Tendering_HolidayURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Tendering/HolidayEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Tendering/HolidayEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Tendering_OpportunitiesWidgetConfigURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // This route targets an "Edit" action on a configuration controller, so the link opens
             // the configuration editor.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Tendering/OpportunitiesWidgetConfiguration/Edit";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Tendering/OpportunitiesWidgetConfiguration/Edit";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Tendering_PublicityAmendmentURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Tendering/PublicityAmendmentDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Tendering/PublicityAmendmentDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Tendering_ContractNoticeURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // A community-namespace type that links into the Receiver application rather than the
             // Portal. Moving the notice screen needs a change here, not in the Portal routes.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ContractNoticeView/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ContractNoticeView/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Tendering_PageRedirectionURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Page redirections use an "Index" action on a detail controller.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Tendering/PageRedirectionDetail/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Tendering/PageRedirectionDetail/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Tsaproxy_TSARuleURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Tsaproxy/TSARuleDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Tsaproxy/TSARuleDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Tsaproxy_TSAProviderURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Tsaproxy/TSAProviderDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Tsaproxy/TSAProviderDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Users_UserURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -619,84 +619,84 @@ using Fenlalio.CommonLibrary.Entities.Common;
         private string GetAlneDex_Entities_Community_Users_MembershipURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Membership records open an administrative-user display screen.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Users/MembershipAdministrativeUserDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Users/MembershipAdministrativeUserDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Users_BlockingPolicyURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Users/BlockingPolicyDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Users/BlockingPolicyDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Users_PasswordPolicyURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Users/PasswordPolicyDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Users/PasswordPolicyDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Community_Videotutorial_VideoTutorialURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Video tutorials open a "Detail" action on an edit controller.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Videotutorial/VideoTutorialEdit/Detail";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Videotutorial/VideoTutorialEdit/Detail";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Administrativedocuments_AdministrativeDocumentURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Administrativedocuments/AdministrativeDocumentEdit/Display";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Administrativedocuments/AdministrativeDocumentEdit/Display";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Businessunits_BusinessUnitURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // The route uses "BusinessUnits" with a capital U, while the namespace segment is
             // "Businessunits".
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/BusinessUnits/BusinessUnitDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/BusinessUnits/BusinessUnitDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Catalogs_PriceListURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Catalogs/PriceListDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Catalogs/PriceListDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Catalogs_TrainingScopeURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Catalogs/TrainingScopeDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Catalogs/TrainingScopeDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Catalogs_ShoppingCartURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // The shopping cart page belongs to the Store application. Its path begins with
             // "/Store", and that segment is added after the Store base path.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Store) + "/Store/ShoppingCartDetail/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioStore) + "/Store/ShoppingCartDetail/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Catalogs_OfferURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Catalogs/OfferDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Catalogs/OfferDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Catalogs_TrainingLocationURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Catalogs/TrainingLocationDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Catalogs/TrainingLocationDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Catalogs_CatalogURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Catalogs/CatalogDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Catalogs/CatalogDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Catalogs_TrainingSessionURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Catalogs/TrainingSessionDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Catalogs/TrainingSessionDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Common_MarketplaceContentItemURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // The marketplace content item is shown in the Store application. The core ContentItem
             // type uses the Configurator instead.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Store) + "/Store/StoreContentItemView/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioStore) + "/Store/StoreContentItemView/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Crm_LeadURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Crm/LeadDetail/Detail";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Crm/LeadDetail/Detail";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Crm_AccountURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -707,13 +707,13 @@ using Fenlalio.CommonLibrary.Entities.Common;
         }
         private string GetAlneDex_Entities_Marketplace_Crm_TicketURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Crm/TicketDetail/Detail";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Crm/TicketDetail/Detail";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_DataSheet_DataSheetTemplateURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Data sheet templates open in the Receiver application, not MarketplaceManager.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/DataSheet/DataSheetTemplateEdit/Display";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/DataSheet/DataSheetTemplateEdit/Display";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Eauctions_EAuctionInvitationURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -721,14 +721,14 @@ using Fenlalio.CommonLibrary.Entities.Common;
             // The target action redirects into an embedded e-auction frame rather than showing a
             // local detail view. The id and return context are passed the same way as for ordinary
             // detail pages.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Eauctions/EauctionInvitationManagement/RedirectToEAuctionIFrame";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Eauctions/EauctionInvitationManagement/RedirectToEAuctionIFrame";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Eauctions_EAuctionRequestURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // This is the request counterpart of the invitation route above and uses the same
             // redirect-to-frame action on a different controller.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Eauctions/EauctionManagement/RedirectToEAuctionIFrame";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Eauctions/EauctionManagement/RedirectToEAuctionIFrame";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Guaranting_PaymentMapURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -740,48 +740,48 @@ using Fenlalio.CommonLibrary.Entities.Common;
         {
             // Buyer guaranteeing contracts are the only type routed to GuaranteesManager. The path
             // area is "/Contracts", not "/Guaranting".
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.GuaranteesManager) + "/Contracts/BuyerGuarantingContractEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Guaranting) + "/Contracts/BuyerGuarantingContractEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Office_PDocPrintTemplateURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Office/PDocPrintTemplateEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Office/PDocPrintTemplateEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Operations_OperationURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Operations/OperationEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Operations/OperationEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_PlatformAlerts_PlatformAlertURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/PlatformAlerts/PlatformAlertDetail/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/PlatformAlerts/PlatformAlertDetail/Index";
             // Both platform alert types open MarketplaceManager detail screens. The user-trace
             // variant uses a controller named "PlatformAlertUserDetail".
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_PlatformAlerts_PlatformAlertUserTraceURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/PlatformAlerts/PlatformAlertUserDetail/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/PlatformAlerts/PlatformAlertUserDetail/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureTypeValidationCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // All three procedure-profile types route to the Receiver application.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureTypeValidationCatalogEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureTypeValidationCatalogEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureDocumentsCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // This action and several routes below open an "Update" action, so the link may land
             // on an editable form rather than a read-only view.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureDocumentsCatalogEdit/Update";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureDocumentsCatalogEdit/Update";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureProfileCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // This route opens a team-management screen for the catalog, not a plain display page.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureProfileCatalogTeamManagement/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureProfileCatalogTeamManagement/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_ProcedureTeams_ProcedureTeamURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -792,69 +792,69 @@ using Fenlalio.CommonLibrary.Entities.Common;
         }
         private string GetAlneDex_Entities_Marketplace_ProcedureTeams_UsersGroupURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/ProcedureTeams/UsersGroupDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/ProcedureTeams/UsersGroupDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Reporting_ReportBrandingURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // The branding type opens a controller named for basic reporting, so searching for
             // "ReportBranding" will not find the target screen.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Reporting/BasicReportingEdit/Update";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Reporting/BasicReportingEdit/Update";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Reporting_ReportCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Reporting/ReportCatalogEdit/Update";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Reporting/ReportCatalogEdit/Update";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_WeightingModelURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManager) + "/Evaluation/WeightingModelEdit/Update";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManagement) + "/Evaluation/WeightingModelEdit/Update";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_MathFunctionURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManager) + "/Evaluation/MathFunctionEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManagement) + "/Evaluation/MathFunctionEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_RelativeEvaluationScaleURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // The relative evaluation scale opens the "/EvaluationScale" area, not "/Evaluation"
             // like its sibling types.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManager) + "/EvaluationScale/EvaluationScaleEdit/Update";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManagement) + "/EvaluationScale/EvaluationScaleEdit/Update";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_EvaluationTeamURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Evaluation teams use the "/Teams" area of EvaluationManager.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManager) + "/Teams/EvaluationTeamEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManagement) + "/Teams/EvaluationTeamEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_EvaluationMatrixURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManager) + "/Evaluation/EvaluationMatrixEdit/Update";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManagement) + "/Evaluation/EvaluationMatrixEdit/Update";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_EvaluationSystemURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManager) + "/Evaluation/EvaluationSystemEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.EvaluationManagement) + "/Evaluation/EvaluationSystemEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_BuyerCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/BuyerCatalogEdit/Update";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/BuyerCatalogEdit/Update";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ProcedureRequestURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Procedure requests open a controller named "ProcedureEdit" without "Request", so the
             // name does not match the type.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ProcedureEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ProcedureEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_BuyerDossierURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/BuyerDossierEdit/Update";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/BuyerDossierEdit/Update";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_FinancialDocumentURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -866,28 +866,28 @@ using Fenlalio.CommonLibrary.Entities.Common;
         {
             // User tasks open in MarketplaceManager. The other Tendering marketplace types mostly
             // use Receiver.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Tendering/UserTaskEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/UserTaskEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_SupplierEvaluationQuestURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/SupplierEvaluationQuestEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/SupplierEvaluationQuestEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ReplyAnalysisURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ReplyAnalysisEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ReplyAnalysisEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_EvaluationSheetURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/EvaluationSheetEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/EvaluationSheetEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_RequestAmendmentURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Request amendments open a view controller, not an edit controller.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/RequestAmendmentView/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/RequestAmendmentView/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_FinancialDossierURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -896,47 +896,47 @@ using Fenlalio.CommonLibrary.Entities.Common;
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_AwardURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/AwardEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/AwardEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ComparativeAnalysisURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ComparativeAnalysisEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ComparativeAnalysisEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ProcedureReplyURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ProcedureReplyEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ProcedureReplyEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_OpportunityDossierURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Opportunity dossiers open a work-area screen rather than an edit or display view.
             // The id is still passed as "Id".
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/OpportunityWorkArea/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/OpportunityWorkArea/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_SupplierEvaluationURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/SupplierEvaluationEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/SupplierEvaluationEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_SalesContractURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Sales contracts open in the ContractManager application, unlike the other tendering
             // types, which mostly use Receiver.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.ContractManager) + "/Tendering/StandaloneSalesContractEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.ContractsManagement) + "/Tendering/StandaloneSalesContractEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ComparativeEvaluationURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ComparativeEvaluationEdit/View";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ComparativeEvaluationEdit/View";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_Entities_Marketplace_Workflow_ApprovalWorkflowURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Approval workflows open a "Display" action in MarketplaceManager.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.MarketplaceManager) + "/Workflow/ApprovalWorkflowEdit/Display";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Workflow/ApprovalWorkflowEdit/Display";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         private string GetAlneDex_PaymentGateway_Entities_Core_AccountURL(long p_id, string p_prevURL, string p_prevLabel)
@@ -947,7 +947,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
         private string GetAlneDex_PaymentGateway_Entities_Core_PaymentNoteURL(long p_id, string p_prevURL, string p_prevLabel)
         {
             // Payment notes are the only type routed to the Gateway application.
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Gateway) + "/Core/PaymentNoteDetail/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.PaymentGateway) + "/Core/PaymentNoteDetail/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         /// <summary>
@@ -956,7 +956,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
         /// </summary>
         private string GetFenlalio_Receiver_Entities_Certificatekb_RecognizedCertificateURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Certificatekb/RecognizedCertificateDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Certificatekb/RecognizedCertificateDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
         /// <summary>
@@ -965,7 +965,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
         /// </summary>
         private string GetFenlalio_Receiver_Entities_Tsaproxy_TSAProviderURL(long p_id, string p_prevURL, string p_prevLabel)
         {
-            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Portal) + "/Tsaproxy/TSAProviderDisplay/Index";
+            string URL = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Tsaproxy/TSAProviderDisplay/Index";
             return GetURLWithParameters(URL, p_id, p_prevURL, p_prevLabel);
         }
     }

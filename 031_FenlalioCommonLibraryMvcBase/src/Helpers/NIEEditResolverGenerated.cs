@@ -479,7 +479,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 	    {
 			// This entity lives in the CommonLibrary namespace, but its screen is hosted under the
 			// MetaModels application base path.
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MetaModels) + "/Common/ObjectContextDetail/Detail", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.CommonConfiguration) + "/Common/ObjectContextDetail/Detail", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -511,14 +511,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 	    {
 			// The screen is hosted under MarketplaceFront even though the entity belongs to
 			// CommonLibrary.
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Messages/MessageTemplateEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Messages/MessageTemplateEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetFenlalio_CommonLibrary_Entities_Vortalreceiver_FenlalioReceiptURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
 			// The Receiver application hosts this screen under its Tendering area.
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/ReceiptDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ReceiptDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -563,13 +563,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Community_Administration_PortalURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Administration) + "/Administration/PortalEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Community) + "/Administration/PortalEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Community_Administration_MarketURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Administration) + "/Administration/MarketEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Community) + "/Administration/MarketEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -679,7 +679,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 	    {
 			// The Interest screen sits in the Companies area of MarketplaceFront, not in an
 			// Interests area.
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Companies/InterestDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Companies/InterestDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -735,7 +735,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 	    {
 			// The contract notice is shown by the Receiver application, unlike the other Community
 			// Tendering entities, which use CommonBusiness.
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/ContractNoticeView/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ContractNoticeView/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -789,25 +789,25 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Administrativedocuments_AdministrativeDocumentURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Administrativedocuments/AdministrativeDocumentEdit/Display", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Administrativedocuments/AdministrativeDocumentEdit/Display", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Businessunits_BusinessUnitURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/BusinessUnits/BusinessUnitDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/BusinessUnits/BusinessUnitDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Catalogs_PriceListURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Catalogs/PriceListDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Catalogs/PriceListDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Catalogs_TrainingScopeURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Catalogs/TrainingScopeDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Catalogs/TrainingScopeDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -821,25 +821,25 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Catalogs_OfferURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Catalogs/OfferDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Catalogs/OfferDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Catalogs_TrainingLocationURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Catalogs/TrainingLocationDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Catalogs/TrainingLocationDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Catalogs_CatalogURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Catalogs/CatalogDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Catalogs/CatalogDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Catalogs_TrainingSessionURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Catalogs/TrainingSessionDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Catalogs/TrainingSessionDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -851,7 +851,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Crm_LeadURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Crm/LeadDetail/Detail", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Crm/LeadDetail/Detail", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -863,13 +863,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Crm_TicketURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Crm/TicketDetail/Detail", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Crm/TicketDetail/Detail", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_DataSheet_DataSheetTemplateURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/DataSheet/DataSheetTemplateEdit/Display", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/DataSheet/DataSheetTemplateEdit/Display", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -877,13 +877,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 	    {
 			// This action's name indicates a redirect rather than a page, so the back-link
 			// parameters may not be shown by the target.
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Eauctions/EauctionInvitationManagement/RedirectToEAuctionIFrame", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Eauctions/EauctionInvitationManagement/RedirectToEAuctionIFrame", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Eauctions_EAuctionRequestURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Eauctions/EauctionManagement/RedirectToEAuctionIFrame", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Eauctions/EauctionManagement/RedirectToEAuctionIFrame", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -896,49 +896,49 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 		private string GetAlneDex_Entities_Marketplace_Guaranting_BuyerGuarantingContractURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
 			// This is the only type resolved against the MarketplaceBuyer application base path.
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceBuyer) + "/Contracts/BuyerGuarantingContractEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Guaranting) + "/Contracts/BuyerGuarantingContractEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Office_PDocPrintTemplateURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Office/PDocPrintTemplateEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Office/PDocPrintTemplateEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Operations_OperationURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Operations/OperationEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Operations/OperationEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_PlatformAlerts_PlatformAlertURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/PlatformAlerts/PlatformAlertDetail/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/PlatformAlerts/PlatformAlertDetail/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_PlatformAlerts_PlatformAlertUserTraceURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/PlatformAlerts/PlatformAlertUserDetail/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/PlatformAlerts/PlatformAlertUserDetail/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureTypeValidationCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureTypeValidationCatalogEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureTypeValidationCatalogEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureDocumentsCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureDocumentsCatalogEdit/Update", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureDocumentsCatalogEdit/Update", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureProfileCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureProfileCatalogTeamManagement/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureProfileCatalogTeamManagement/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -950,19 +950,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_ProcedureTeams_UsersGroupURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/ProcedureTeams/UsersGroupDisplay/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/ProcedureTeams/UsersGroupDisplay/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Reporting_ReportBrandingURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Reporting/BasicReportingEdit/Update", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Reporting/BasicReportingEdit/Update", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Reporting_ReportCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Reporting/ReportCatalogEdit/Update", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Reporting/ReportCatalogEdit/Update", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -970,55 +970,55 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 	    {
 			// The TenderingSupport types resolve to BuyerDashboard and use several different
 			// areas: Evaluation, EvaluationScale and Teams.
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.BuyerDashboard) + "/Evaluation/WeightingModelEdit/Update", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Evaluation/WeightingModelEdit/Update", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_TenderingSupport_MathFunctionURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.BuyerDashboard) + "/Evaluation/MathFunctionEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Evaluation/MathFunctionEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_TenderingSupport_RelativeEvaluationScaleURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.BuyerDashboard) + "/EvaluationScale/EvaluationScaleEdit/Update", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/EvaluationScale/EvaluationScaleEdit/Update", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_TenderingSupport_EvaluationTeamURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.BuyerDashboard) + "/Teams/EvaluationTeamEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Teams/EvaluationTeamEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_TenderingSupport_EvaluationMatrixURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.BuyerDashboard) + "/Evaluation/EvaluationMatrixEdit/Update", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Evaluation/EvaluationMatrixEdit/Update", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_TenderingSupport_EvaluationSystemURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.BuyerDashboard) + "/Evaluation/EvaluationSystemEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Evaluation/EvaluationSystemEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_BuyerCatalogURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/BuyerCatalogEdit/Update", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/BuyerCatalogEdit/Update", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_ProcedureRequestURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/ProcedureEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ProcedureEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_BuyerDossierURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/BuyerDossierEdit/Update", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/BuyerDossierEdit/Update", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -1030,31 +1030,31 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_UserTaskURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Tendering/UserTaskEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Tendering/UserTaskEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_SupplierEvaluationQuestURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/SupplierEvaluationQuestEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/SupplierEvaluationQuestEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_ReplyAnalysisURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/ReplyAnalysisEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ReplyAnalysisEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_EvaluationSheetURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/EvaluationSheetEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/EvaluationSheetEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_RequestAmendmentURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/RequestAmendmentView/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/RequestAmendmentView/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -1066,31 +1066,31 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_AwardURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/AwardEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/AwardEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_ComparativeAnalysisURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/ComparativeAnalysisEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ComparativeAnalysisEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_ProcedureReplyURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/ProcedureReplyEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ProcedureReplyEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_OpportunityDossierURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/OpportunityWorkArea/Index", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/OpportunityWorkArea/Index", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_SupplierEvaluationURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/SupplierEvaluationEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/SupplierEvaluationEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
@@ -1098,19 +1098,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 	    {
 			// This type is resolved against its own SalesContract application base path rather
 			// than Receiver.
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.SalesContract) + "/Tendering/StandaloneSalesContractEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.ContractsManagement) + "/Tendering/StandaloneSalesContractEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Tendering_ComparativeEvaluationURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Receiver) + "/Tendering/ComparativeEvaluationEdit/View", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ComparativeEvaluationEdit/View", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN
 		private string GetAlneDex_Entities_Marketplace_Workflow_ApprovalWorkflowURL(long p_id, string p_prevURL, string p_prevLabel)
 	    {
-			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.MarketplaceFront) + "/Workflow/ApprovalWorkflowEdit/Display", p_id, p_prevURL, p_prevLabel);
+			return GetURLWithParameters(Fenlalio.CommonLibrary.MvcBase.Helpers.ScreenResolver.GetApplicationBasePath(Fenlalio.CommonLibrary.Common.ApplicationNamesEnum.Marketplace) + "/Workflow/ApprovalWorkflowEdit/Display", p_id, p_prevURL, p_prevLabel);
         }
 		
 		//ENTITYSCREEN

@@ -434,7 +434,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetFenlalio_CommonLibrary_Entities_Selfmonitoring_JobReportURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Administration) + "/Jobs/JobManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Jobs/JobManagement/Index";
         }
         /// <summary>
         /// This entity is pinned to the Receiver application. The screen is ReceiptManagement,
@@ -442,7 +442,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetFenlalio_CommonLibrary_Entities_Vortalreceiver_FenlalioReceiptURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ReceiptManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ReceiptManagement/Index";
         }
         private string GetAlneDex_CommonBusiness_Entities_Events_EmailTemplateURL()
         {
@@ -493,11 +493,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Community_Administration_PortalURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Administration) + "/Administration/PortalManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Administration/PortalManagement/Index";
         }
         private string GetAlneDex_Entities_Community_Administration_MarketURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Administration) + "/Administration/MarketManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Administration/MarketManagement/Index";
         }
         /// <summary>
         /// This entity is under the same Administration namespace as Portal, but its screen is
@@ -564,7 +564,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Community_Common_ErrorMessageURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Administration) + "/AdvancedAdmin/ErrorMessageManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/AdvancedAdmin/ErrorMessageManagement/Index";
         }
         /// <summary>
         /// The controller is the plural CompaniesManagement.
@@ -613,7 +613,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Community_Operations_PublicOperationURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Orders) + "/Operations/PublicOperationManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Operations/PublicOperationManagement/Index";
         }
         private string GetAlneDex_Entities_Community_Operations_OperationTypeURL()
         {
@@ -735,7 +735,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Marketplace_App_AnnualPurchasingPlanURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/App/AnnualPurchasingPlanManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/App/AnnualPurchasingPlanManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Businessunits_BusinessUnitURL()
         {
@@ -755,7 +755,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Marketplace_Catalogs_ShoppingCartURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Locations) + "/Store/ShoppingCartManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioStore) + "/Store/ShoppingCartManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Catalogs_OfferURL()
         {
@@ -781,7 +781,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Marketplace_Common_MarketplaceContentItemURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Locations) + "/Store/StoreContentItemManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioStore) + "/Store/StoreContentItemManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Companies_RecommendationURL()
         {
@@ -807,7 +807,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Marketplace_DataSheet_DataSheetTemplateURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/DataSheet/DataSheetTemplateManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/DataSheet/DataSheetTemplateManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Eauctions_EAuctionInvitationURL()
         {
@@ -858,19 +858,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureTypeValidationCatalogURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureTypeValidationCatalogManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureTypeValidationCatalogManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureDocumentsCatalogURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureDocumentsCatalogManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureDocumentsCatalogManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureProfileInstanceURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureProfileInstanceManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureProfileInstanceManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_ProcedureProfile_ProcedureProfileCatalogURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/ProcedureProfile/ProcedureProfileCatalogManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/ProcedureProfile/ProcedureProfileCatalogManagement/Index";
         }
         /// <summary>
         /// No screen is mapped for this entity, so it returns empty.
@@ -897,19 +897,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_WeightingModelURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.TenderingSupport) + "/Evaluation/WeightingModelManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Evaluation/WeightingModelManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_MathFunctionURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.TenderingSupport) + "/Evaluation/MathFunctionManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Evaluation/MathFunctionManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_RelativeEvaluationScaleURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.TenderingSupport) + "/EvaluationScale/RelativeEvaluationScaleManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/EvaluationScale/RelativeEvaluationScaleManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_EvaluationTeamURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.TenderingSupport) + "/Teams/EvaluationTeamManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Teams/EvaluationTeamManagement/Index";
         }
         /// <summary>
         /// This is the one TenderingSupport entity hosted by the Announcements application; its
@@ -917,15 +917,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_AnnouncementURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Announcements) + "/TenderingSupport/AnnouncementManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/TenderingSupport/AnnouncementManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_EvaluationMatrixURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.TenderingSupport) + "/Evaluation/EvaluationMatrixManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Evaluation/EvaluationMatrixManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_TenderingSupport_EvaluationSystemURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.TenderingSupport) + "/Evaluation/EvaluationSystemManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Evaluation/EvaluationSystemManagement/Index";
         }
         /// <summary>
         /// Most Tendering entities from here on are hosted by the Receiver application. UserTask
@@ -933,15 +933,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Marketplace_Tendering_BuyerCatalogURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/BuyerCatalogManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/BuyerCatalogManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ProcedureRequestURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ProcedureRequestManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ProcedureRequestManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_BuyerDossierURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/BuyerDossierManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/BuyerDossierManagement/Index";
         }
         /// <summary>
         /// No screen is mapped for this entity, so it returns empty.
@@ -962,23 +962,23 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         /// </summary>
         private string GetAlneDex_Entities_Marketplace_Tendering_ProcurementContractURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.SalesContracts) + "/Tendering/ProcurementContractManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.ContractsManagement) + "/Tendering/ProcurementContractManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_SupplierEvaluationQuestURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/SupplierEvaluationQuestManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/SupplierEvaluationQuestManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ReplyAnalysisURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ReplyAnalysisManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ReplyAnalysisManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_EvaluationSheetURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/EvaluationSheetManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/EvaluationSheetManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_RequestAmendmentURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/RequestAmendmentManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/RequestAmendmentManagement/Index";
         }
         /// <summary>
         /// No screen is mapped for this entity, so it returns empty.
@@ -989,23 +989,23 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_AwardURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/AwardManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/AwardManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ComparativeAnalysisURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ComparativeAnalysisManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ComparativeAnalysisManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ProcedureReplyURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ProcedureReplyManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ProcedureReplyManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_OpportunityDossierURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/OpportunityDossierManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/OpportunityDossierManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_SupplierEvaluationURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/SupplierEvaluationManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/SupplierEvaluationManagement/Index";
         }
         /// <summary>
         /// No screen is mapped for SalesContract, even though ProcurementContract resolves into the
@@ -1017,7 +1017,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         }
         private string GetAlneDex_Entities_Marketplace_Tendering_ComparativeEvaluationURL()
         {
-            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Receiver) + "/Tendering/ComparativeEvaluationManagement/Index";
+            return ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.FenlalioReceiver) + "/Tendering/ComparativeEvaluationManagement/Index";
         }
         private string GetAlneDex_Entities_Marketplace_Users_InvitationURL()
         {

@@ -71,7 +71,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     // "Id" argument.
                     MVCViewElementRedirectToUrlTrigger batchInputProcess = new MVCViewElementRedirectToUrlTrigger();
                     batchInputProcess.Url = "Batchinput/BatchInputProcessEdit/Update";
-                    batchInputProcess.ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput);
+                    batchInputProcess.ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput);
                     batchInputProcess.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } });
                     resultLink = batchInputProcess;
                     break;
@@ -79,7 +79,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     // Types in the Fenlalio.CommonLibrary namespace resolve against the Batchinput
                     // base path throughout this class. That holds for this message type and for
                     // the batch input process above.
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Messages/MessageEdit/Edit", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Messages/MessageEdit/Edit", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Community.Advertising.AdCampaign":
                     resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Advertising/AdCampaignEdit/Update", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } }) };
@@ -100,7 +100,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     // A record in the Community namespace can still be served by the Tendering
                     // sub-application. The update target for a contract notice is its view screen,
                     // not an edit screen, and it expects the identifier under the name "Notice".
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/ContractNoticeView/Index", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Notice", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/ContractNoticeView/Index", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Notice", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Marketplace.Businessunits.BusinessUnit":
                     // A business unit has no edit screen here; "update" opens its display page.
@@ -136,7 +136,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     // Buyer and opportunity dossiers open their work area instead of an edit form.
                     // Like the award and procedure reply entries, they are keyed by
                     // "DocUniqueIdentifier", not "Id".
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/BuyerWorkArea/Index", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/BuyerWorkArea/Index", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.UserTask":
                     // The area is Tendering, but the base path is Marketplace. The other
@@ -148,13 +148,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     // Award and procedure reply use the Tendering base path and the
                     // "DocUniqueIdentifier" argument. Their management and detail links use the
                     // same base path, so all three stay consistent.
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/AwardEdit/Update", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/AwardEdit/Update", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.ProcedureReply":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/ProcedureReplyEdit/Update", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/ProcedureReplyEdit/Update", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.OpportunityDossier":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/OpportunityWorkArea/Index", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = "Tendering/OpportunityWorkArea/Index", ApplicationPath = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace), Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
                     break;
             }
             // When nothing matched, this is still the empty trigger created at the start.
@@ -179,12 +179,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     // ApplicationPath unset. For example, a base path of "/bi" gives
                     // "/bi/Batchinput/BatchInputProcessDisplay/Index". A base path that already
                     // ends in "/" would give a doubled slash.
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput) + "/Batchinput/BatchInputProcessDisplay/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput) + "/Batchinput/BatchInputProcessDisplay/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } }) };
                     break;
                 case "Fenlalio.CommonLibrary.Entities.Messages.Message":
                     // The message detail screen is resolved against the Batchinput base path, the
                     // same as its update link.
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput) + "/Messages/MessageDisplay/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput) + "/Messages/MessageDisplay/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Community.Help.HelpManager":
                     // Some record types have no separate display screen and send the user to their
@@ -193,7 +193,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community) + "/Help/HelpManagerEdit/Update", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Community.Tendering.ContractNotice":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/ContractNoticeView/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Notice", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/ContractNoticeView/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Notice", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Community.Users.User":
                     // The user and membership types have detail links here but no update link in
@@ -235,7 +235,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Reporting/ReportCatalogEdit/Update", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "Id", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.BuyerDossier":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/BuyerWorkArea/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/BuyerWorkArea/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.UserTask":
                     // The user task detail uses the edit controller's "View" action, not "Update".
@@ -246,13 +246,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 case "AlneDex.Entities.Marketplace.Tendering.Award":
                     // The path segment is Tendering for both the application and the area. The
                     // argument is "DocUniqueIdentifier".
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/AwardEdit/Update", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/AwardEdit/Update", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.ProcedureReply":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/ProcedureReplyEdit/Update", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/ProcedureReplyEdit/Update", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.OpportunityDossier":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/OpportunityWorkArea/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/OpportunityWorkArea/Index", IsAbsoluteUrl = true, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "DocUniqueIdentifier", Value = argumentValue } }) };
                     break;
             }
             return resultLink;
@@ -313,7 +313,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 case "Fenlalio.CommonLibrary.Entities.AppProfiles.ApplicationUserProfile":
                     // Management screens are list pages, so no record identifier is added here.
                     // Any filtering comes only from the caller's arguments.
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput) + "/AppProfiles/ApplicationProfileManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput) + "/AppProfiles/ApplicationProfileManagement/Index", IsAbsoluteUrl = true };
                     // Arguments are only assigned when the caller supplied some. A null leaves the
                     // trigger's own default Arguments in place rather than overwriting it with
                     // null.
@@ -321,34 +321,34 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                         resultLink.Arguments = arguments;
                     break;
                 case "Fenlalio.CommonLibrary.Entities.Batchinput.BatchInputProcess":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput) + "/Batchinput/BatchInputProcessManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput) + "/Batchinput/BatchInputProcessManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
                 case "Fenlalio.CommonLibrary.Entities.Common.ContentItem":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput) + "/Common/ContentItemManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput) + "/Common/ContentItemManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
                 case "Fenlalio.CommonLibrary.Entities.Documents.FileExtension":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput) + "/Documents/FileExtensionManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput) + "/Documents/FileExtensionManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
                 case "Fenlalio.CommonLibrary.Entities.Documents.Document":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput) + "/Documents/DocumentManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput) + "/Documents/DocumentManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
                 case "Fenlalio.CommonLibrary.Entities.Importexport.ImpExpConfig":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Batchinput) + "/Importexport/ImpExpConfigManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.BatchInput) + "/Importexport/ImpExpConfigManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
                 case "AlneDex.CommonBusiness.Entities.Events.EventSubscription":
                     // Event subscriptions are served by the CommonTranslator application, not by
                     // Translator or Community.
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.CommonTranslator) + "/Events/EventSubscriptionManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Translator) + "/Events/EventSubscriptionManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
@@ -506,7 +506,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                     // Contract notice sits in the Community namespace, but its management screen
                     // lives in the Tendering application. This matches its update and detail
                     // links.
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/ContractNoticeManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/ContractNoticeManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
@@ -677,12 +677,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 case "AlneDex.Entities.Marketplace.Tendering.ProcedureRequest":
                     // Procedure requests, amendments and dossiers in Tendering resolve against the
                     // Tendering base path. The user task below uses Marketplace instead.
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/ProcedureRequestManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/ProcedureRequestManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.BuyerDossier":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/BuyerDossierManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/BuyerDossierManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
@@ -694,22 +694,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                         resultLink.Arguments = arguments;
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.RequestAmendment":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/RequestAmendmentManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/RequestAmendmentManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.Award":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/AwardManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/AwardManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.ProcedureReply":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/ProcedureReplyManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/ProcedureReplyManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;
                 case "AlneDex.Entities.Marketplace.Tendering.OpportunityDossier":
-                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering) + "/Tendering/OpportunityDossierManagement/Index", IsAbsoluteUrl = true };
+                    resultLink = new MVCViewElementRedirectToUrlTrigger() { Url = ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Marketplace) + "/Tendering/OpportunityDossierManagement/Index", IsAbsoluteUrl = true };
                     if (arguments != null)
                         resultLink.Arguments = arguments;
                     break;

@@ -1,3 +1,7 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Crm;
+using AlneDex.Services.Marketplace.Contracts.Businessunits;
+using AlneDex.Services.Community.Contracts.Interests;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     /// </summary>
     public bool ShouldHide()
     {
-      return this.FooterItemType == Fenlalio.CommonLibrary.MvcLib.FooterItemType.CertificationReport && UserContext.CurrentUserContext.UserCode == ConfigurationManager.AppSettings["SystemUserCode"];
+      return this.FooterItemType == Fenlalio.CommonLibrary.MvcLib.FooterItemType.LogMeIn && UserContext.CurrentUserContext.UserCode == ConfigurationManager.AppSettings["SystemUserCode"];
     }
   }
 }

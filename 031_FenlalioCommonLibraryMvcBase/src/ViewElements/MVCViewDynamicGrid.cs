@@ -536,11 +536,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements
             // of the chosen type it becomes null, so the first paginator is used.
             switch (style)
             {
-                case PaginatorStyleType.GradualBind:
+                case PaginatorStyleType.GRADUAL_BIND:
                     this.ActivePaginator = this.Paginators.Find(p => p is MVCViewGradualBindPaginatorGrid);
                     break;
 
-                case PaginatorStyleType.Numbered:
+                case PaginatorStyleType.NUMBERED:
                     this.ActivePaginator = this.Paginators.Find(p => p is MVCViewNumberedPaginatorGrid);
                     break;
             }

@@ -416,6 +416,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers {
         }
 
         /// <summary>
+        /// Initialization with bound arguments only; by default a nested (not top) init action
+        /// without arguments.
+        /// </summary>
+        protected void InitializeModel(bool isTopInitAction = false, Action processBoundArguments = null)
+        {
+            this.InitializeModel(isTopInitAction, processBoundArguments, null, null);
+        }
+
+        /// <summary>
+        /// Initialization whose selection callback takes no argument value (it gets null).
+        /// </summary>
+        protected void InitializeModel(bool isTopInitAction, Action processBoundArguments, Action<string> processSelectionArguments)
+        {
+            this.InitializeModel(isTopInitAction, processBoundArguments, processSelectionArguments, null);
+        }
+
+        /// <summary>
         /// Core initialization. Model creation and argument processing happen only when no model
         /// exists yet; POST binds run every time.
         /// </summary>

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Helpers;
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     [Serializable]
-    public class StringFormatValueWrapper : ValueWrapper<String>
+    public class StringFormatValueWrapper : StringValueWrapper
     {
         public IValueWrapper<String> FormatString { get; set; }
         public CustomList<IValueWrapper<String>> Values { get; set; }

@@ -20,6 +20,36 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
         }
 
+        /// <summary>
+        /// Plain text becomes a wrapper holding it; null stays null.
+        /// </summary>
+        public static implicit operator StringValueWrapper(string value)
+        {
+            return value == null ? null : new StringValueWrapper(value);
+        }
+
+        public static StringValueWrapper Create(string value)
+        {
+            return new StringValueWrapper(value);
+        }
+
+        /// <summary>
+        /// The text the wrapper was built with; the same as Value.
+        /// </summary>
+        public string OriginalValue
+        {
+            get { return this.Value; }
+            set { this.Value = value; }
+        }
+
+        /// <summary>
+        /// This wrapper as a sequence of one.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<StringValueWrapper> Yield()
+        {
+            yield return this;
+        }
+
         public override string ToString()
         {
             // Returns null when no value is set.

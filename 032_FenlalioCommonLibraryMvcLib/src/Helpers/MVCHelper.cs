@@ -30,6 +30,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         private static readonly string AND_ENCODED = HttpUtility.UrlEncode(AND);
 
         /// <summary>
+        /// Sentence code of a screen element: the screen code and the element name joined by a dot.
+        /// </summary>
+        public static string GenerateLanguageSentenceCode(string screenCode, string elementName)
+        {
+            return string.Format("{0}.{1}", screenCode, elementName);
+        }
+
+        /// <summary>
         /// Emits "getAction(&lt;url expression&gt;);". All arguments travel in the query string as
         /// a client-side expression, and no block flag is passed.
         /// </summary>
@@ -115,6 +123,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                        HttpContext.Current.Request.Url.DnsSafeHost,
                        string.IsNullOrEmpty(applicationPath) ? appPath : applicationPath,
                        url);
+        }
+
+        /// <summary>
+        /// Plain (server-side, unquoted) URL of an action with the model key, for Href and
+        /// callback URLs.
+        /// </summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, false);
         }
 
         /// <summary>
@@ -956,7 +973,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             // AvoidEncode lets a value that is already encoded, or one that must stay raw, pass
             // through unchanged.
             string value = arg.AvoidEncode ? argValue : HttpUtility.UrlEncode(argValue);
-            if (isClientSide)
+            if (isClientSide && arg.ValueType != MVCViewArgumentValueType.Number)
             {
                 writer.Write("'{0}'", value);
             }

@@ -12,7 +12,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     public abstract class MVCEntityModelBase : MVCModelBase, IMVCEntityModel
     {
         private bool _markedNew;
-        private Guid _internalUID = Guid.NewGuid();
         private Int64ValueNode _id;
         private Int32ValueNode _versionNumber;
         private MVCEntityModelAuditFieldsValueNode _auditFields;
@@ -56,15 +55,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         public MVCEntityModelAuditFieldsValueNode AuditFields
         {
             get { return _auditFields; }
-        }
-
-        /// <summary>
-        /// Matches the model with the entity data contract of the same record.
-        /// </summary>
-        public Guid InternalUID
-        {
-            get { return _internalUID; }
-            set { _internalUID = value; }
         }
 
         /// <summary>

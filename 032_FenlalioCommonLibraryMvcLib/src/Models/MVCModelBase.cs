@@ -10,8 +10,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     [Serializable]
     public abstract class MVCModelBase : NodeBase, IMVCModel
     {
+        private Guid _internalUID = Guid.NewGuid();
+
         protected MVCModelBase()
         { }
+
+        /// <summary>
+        /// Matches the model with the data contract of the same record (entity or query row).
+        /// </summary>
+        public Guid InternalUID
+        {
+            get { return _internalUID; }
+            set { _internalUID = value; }
+        }
 
         /// <summary>
         /// A shallow copy; generated models override it to copy their field values.

@@ -11,6 +11,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     public static class INodeExtensions
     {
         /// <summary>
+        /// True when the reference (a node or any other object) is null.
+        /// </summary>
+        public static bool IsNull(this object node)
+        {
+            return node == null;
+        }
+
+        /// <summary>
+        /// True when the reference (a node or any other object) is set.
+        /// </summary>
+        public static bool IsNotNull(this object node)
+        {
+            return node != null;
+        }
+
+        /// <summary>
         /// Creates the test element identifier.
         /// </summary>
         /// <param name="node">The node.</param>

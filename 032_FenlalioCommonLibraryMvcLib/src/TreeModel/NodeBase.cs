@@ -195,6 +195,86 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             return _childNodes[idx];
         }
 
+        /// <summary>
+        /// The child at idx.
+        /// </summary>
+        public T this[int idx]
+        {
+            get { return _childNodes[idx]; }
+        }
+
+        /// <summary>
+        /// True when the source that filled this list holds more entries than were loaded (paging).
+        /// </summary>
+        public bool HasMoreChildNodes { get; set; }
+
+        /// <summary>
+        /// Starts the node with an empty child list and no more entries to load; no events are raised.
+        /// </summary>
+        public void InitializeChildNodes()
+        {
+            _childNodes.Clear();
+            HasMoreChildNodes = false;
+        }
+
+        /// <summary>
+        /// Adds the children in order, as AddChildNode does.
+        /// </summary>
+        public void AddRange(IEnumerable<T> childNodes)
+        {
+            AddChildNodes(childNodes);
+        }
+
+        /// <summary>
+        /// Inserts the child at idx, once; a child already present is not inserted again.
+        /// </summary>
+        public void InsertChildNode(int idx, T childNode)
+        {
+            if (childNode == null)
+            {
+                throw new ArgumentNullException("childNode");
+            }
+            if (!_childNodes.Contains(childNode))
+            {
+                _childNodes.Insert(idx, childNode);
+                if (_addedChildNode != null)
+                {
+                    _addedChildNode(childNode);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Removes the child at idx, raising RemovedChildNode.
+        /// </summary>
+        public void RemoveChildNodeAt(int idx)
+        {
+            T child = _childNodes[idx];
+            _childNodes.RemoveAt(idx);
+            if (_removedChildNode != null)
+            {
+                _removedChildNode(child);
+            }
+        }
+
+        /// <summary>
+        /// True when any child matches the predicate.
+        /// </summary>
+        public bool Exists(Predicate<T> match)
+        {
+            return _childNodes.Exists(match);
+        }
+
+        /// <summary>
+        /// Sorts the children in place by the key; children with equal keys keep their order.
+        /// </summary>
+        public void OrderChildNodesBy<TKey>(Func<T, TKey> keySelector)
+        {
+            List<T> ordered = _childNodes.OrderBy(keySelector).ToList();
+            _childNodes.Clear();
+            _childNodes.AddRange(ordered);
+        }
+
         public bool RemoveChildNode(T childNode)
         {
             bool removed = _childNodes.Remove(childNode);

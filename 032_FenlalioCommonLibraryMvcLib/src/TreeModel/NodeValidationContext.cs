@@ -14,6 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         private readonly NodeValidationContext _previous;
         private readonly HashSet<INode> _nodes = new HashSet<INode>();
+        private readonly List<INode> _addedNodes = new List<INode>();
         private bool _disposed;
 
         public NodeValidationContext()
@@ -30,11 +31,28 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             }
             foreach (INode node in nodes)
             {
-                if (node != null)
-                {
-                    _nodes.Add(node);
-                }
+                AddNode(node);
             }
+        }
+
+        /// <summary>
+        /// Adds one node; a node added twice is listed twice in Nodes.
+        /// </summary>
+        public void AddNode(INode node)
+        {
+            if (node != null)
+            {
+                _nodes.Add(node);
+                _addedNodes.Add(node);
+            }
+        }
+
+        /// <summary>
+        /// The nodes added to this context, in the order they were added.
+        /// </summary>
+        public IEnumerable<INode> Nodes
+        {
+            get { return _addedNodes.AsReadOnly(); }
         }
 
         /// <summary>

@@ -333,6 +333,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         }
 
         /// <summary>
+        /// Sets the value as the Value setter does (re-parenting), raising the change event unless
+        /// triggerValueChanged is false.
+        /// </summary>
+        public void SetAttributeValue(T value, bool triggerValueChanged = true)
+        {
+            SetAttributeValue(value, triggerValueChanged, true);
+        }
+
+        /// <summary>
         /// Central setter. changeParent keeps the tree in step with the value; triggerValueChanged
         /// controls the event. Equal values are a no-op, so no event and no re-parenting.
         /// </summary>

@@ -34,6 +34,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         }
 
         /// <summary>
+        /// The children's values as a list; null when the collection has no items.
+        /// </summary>
+        public CustomList<MT> ToValueList()
+        {
+            return ToValueList<MT>();
+        }
+
+        /// <summary>
         /// Checks if the array contains a value node correspondent to the value
         /// </summary>
         /// <param name="value">The item value to be checked if it contains value node</param>

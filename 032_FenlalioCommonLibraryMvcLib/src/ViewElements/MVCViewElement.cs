@@ -29,6 +29,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         private const string SENTENCE_CODE_ATTRIBUTE = "data-sentencecode";
 
+        /// <summary>
+        /// Prefix of the custom data attributes.
+        /// </summary>
+        public const string DATA_ATTRIBUTE_PREFIX = "data-";
+
+        /// <summary>
+        /// Name (after the data- prefix) of the attribute holding the JSON sentence values.
+        /// </summary>
+        public const string SENTENCE_VALUES_ATTRIBUTE_NAME = "sentencevalues";
+
         private string _id;
         private string _clientId;
         private string _cssClass;
@@ -101,6 +111,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public string SentenceCode { get; set; }
 
         #endregion
+
+        /// <summary>
+        /// Sets the code of the sentence that translates the element.
+        /// </summary>
+        public void SetSentenceCode(string sentenceCode)
+        {
+            SentenceCode = sentenceCode;
+        }
 
         #region Context
 
@@ -458,6 +476,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             }
             AddWidthAttribute();
             AddHeightAttribute();
+            AddStyles();
 
             string style = null;
             foreach (KeyValuePair<string, string> attribute in Attributes)
@@ -672,6 +691,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         /// <summary>
         /// Adds the width to the element's style.
         /// </summary>
+        /// <summary>
+        /// Lets an element add its own inline style entries through AddStyle.
+        /// </summary>
+        protected virtual void AddStyles()
+        {
+        }
+
+        /// <summary>
+        /// Adds one inline style entry, e.g. "color:red"; only while attributes are written.
+        /// </summary>
+        protected void AddStyle(string style)
+        {
+            if (_styles != null && !String.IsNullOrEmpty(style))
+            {
+                _styles.Add(style);
+            }
+        }
+
         protected virtual void AddWidthAttribute()
         {
             if (!Width.IsEmpty && _styles != null)
@@ -728,7 +765,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         /// <summary>
         /// The tag that marks the element as valid in an Ajax answer.
         /// </summary>
-        protected string GetSetValidDeclaration(string elementId)
+        public static string GetSetValidDeclaration(string elementId)
         {
             return String.Format("<valid id=\"{0}\"/>", elementId);
         }

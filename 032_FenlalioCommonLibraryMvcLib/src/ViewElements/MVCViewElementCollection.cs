@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     /// The non-generic collection is a shorthand for a list of MVCViewElement.
     /// </summary>
     [System.Serializable]
-    public class MVCViewElementCollection : CustomList<MVCViewElement> { }
+    public class MVCViewElementCollection : MVCViewElementCollection<MVCViewElement> { }
 
     /// <summary>
     /// T must be both an MVCViewElement and an IMVCViewElement.

@@ -86,6 +86,74 @@ namespace Fenlalio.Translator.Services.Implementation.Core
                 return SentenceTypeDataContract.Title;
             if (enumValue == SentenceTypeEnum.Wording)
                 return SentenceTypeDataContract.Wording;
+            if (enumValue == SentenceTypeEnum.Screen)
+                return SentenceTypeDataContract.Screen;
+            if (enumValue == SentenceTypeEnum.Messages)
+                return SentenceTypeDataContract.Messages;
+            if (enumValue == SentenceTypeEnum.SOURCE_ENTITY)
+                return SentenceTypeDataContract.SOURCE_ENTITY;
+            if (enumValue == SentenceTypeEnum.Excel)
+                return SentenceTypeDataContract.Excel;
+            if (enumValue == SentenceTypeEnum.Common)
+                return SentenceTypeDataContract.Common;
+            if (enumValue == SentenceTypeEnum.Default)
+                return SentenceTypeDataContract.Default;
+            if (enumValue == SentenceTypeEnum.USER_INTERACTION)
+                return SentenceTypeDataContract.USER_INTERACTION;
+            if (enumValue == SentenceTypeEnum.Text)
+                return SentenceTypeDataContract.Text;
+            if (enumValue == SentenceTypeEnum.MvcViewConfiguration)
+                return SentenceTypeDataContract.MvcViewConfiguration;
+            if (enumValue == SentenceTypeEnum.PlainSentence)
+                return SentenceTypeDataContract.PlainSentence;
+            if (enumValue == SentenceTypeEnum.Universal)
+                return SentenceTypeDataContract.Universal;
+            if (enumValue == SentenceTypeEnum.FlowMetaExternal)
+                return SentenceTypeDataContract.FlowMetaExternal;
+            if (enumValue == SentenceTypeEnum.Global)
+                return SentenceTypeDataContract.Global;
+            if (enumValue == SentenceTypeEnum.Pages)
+                return SentenceTypeDataContract.Pages;
+            if (enumValue == SentenceTypeEnum.AxIndication)
+                return SentenceTypeDataContract.AxIndication;
+            if (enumValue == SentenceTypeEnum.Businesscards)
+                return SentenceTypeDataContract.Businesscards;
+            if (enumValue == SentenceTypeEnum.Component)
+                return SentenceTypeDataContract.Component;
+            if (enumValue == SentenceTypeEnum.ConfirmationMessage)
+                return SentenceTypeDataContract.ConfirmationMessage;
+            if (enumValue == SentenceTypeEnum.MVC)
+                return SentenceTypeDataContract.MVC;
+            if (enumValue == SentenceTypeEnum.ScreenAction)
+                return SentenceTypeDataContract.ScreenAction;
+            if (enumValue == SentenceTypeEnum.SentenceTypeMessage)
+                return SentenceTypeDataContract.SentenceTypeMessage;
+            if (enumValue == SentenceTypeEnum.WebSentence)
+                return SentenceTypeDataContract.WebSentence;
+            if (enumValue == SentenceTypeEnum.BACKEND_COMMONLIBBACK)
+                return SentenceTypeDataContract.BACKEND_COMMONLIBBACK;
+            if (enumValue == SentenceTypeEnum.Collective)
+                return SentenceTypeDataContract.Collective;
+            if (enumValue == SentenceTypeEnum.GRID)
+                return SentenceTypeDataContract.GRID;
+            if (enumValue == SentenceTypeEnum.General_SystemMessages)
+                return SentenceTypeDataContract.General_SystemMessages;
+            if (enumValue == SentenceTypeEnum.Gui)
+                return SentenceTypeDataContract.Gui;
+            if (enumValue == SentenceTypeEnum.LocaleSpecific)
+                return SentenceTypeDataContract.LocaleSpecific;
+            if (enumValue == SentenceTypeEnum.METHOD_ACTION)
+                return SentenceTypeDataContract.METHOD_ACTION;
+            if (enumValue == SentenceTypeEnum.MenuItem)
+                return SentenceTypeDataContract.MenuItem;
+            if (enumValue == SentenceTypeEnum.PROPERTY_VALUES)
+                return SentenceTypeDataContract.PROPERTY_VALUES;
+            if (enumValue == SentenceTypeEnum.ResourceArea)
+                return SentenceTypeDataContract.ResourceArea;
+            if (enumValue == SentenceTypeEnum.Sentence)
+                return SentenceTypeDataContract.Sentence;
+            if (enumValue == SentenceTypeEnum.UiViewElement)
+                return SentenceTypeDataContract.UiViewElement;
             // This is reached by any value with no branch above, including an integer cast to
             // SentenceTypeEnum that names no member.
             throw new NotSupportedException();
@@ -167,6 +235,74 @@ namespace Fenlalio.Translator.Services.Implementation.Core
                     return SentenceTypeDataContract.Title;
                 if (enumValue == SentenceTypeEnum.Wording)
                     return SentenceTypeDataContract.Wording;
+                if (enumValue == SentenceTypeEnum.Screen)
+                    return SentenceTypeDataContract.Screen;
+                if (enumValue == SentenceTypeEnum.Messages)
+                    return SentenceTypeDataContract.Messages;
+                if (enumValue == SentenceTypeEnum.SOURCE_ENTITY)
+                    return SentenceTypeDataContract.SOURCE_ENTITY;
+                if (enumValue == SentenceTypeEnum.Excel)
+                    return SentenceTypeDataContract.Excel;
+                if (enumValue == SentenceTypeEnum.Common)
+                    return SentenceTypeDataContract.Common;
+                if (enumValue == SentenceTypeEnum.Default)
+                    return SentenceTypeDataContract.Default;
+                if (enumValue == SentenceTypeEnum.USER_INTERACTION)
+                    return SentenceTypeDataContract.USER_INTERACTION;
+                if (enumValue == SentenceTypeEnum.Text)
+                    return SentenceTypeDataContract.Text;
+                if (enumValue == SentenceTypeEnum.MvcViewConfiguration)
+                    return SentenceTypeDataContract.MvcViewConfiguration;
+                if (enumValue == SentenceTypeEnum.PlainSentence)
+                    return SentenceTypeDataContract.PlainSentence;
+                if (enumValue == SentenceTypeEnum.Universal)
+                    return SentenceTypeDataContract.Universal;
+                if (enumValue == SentenceTypeEnum.FlowMetaExternal)
+                    return SentenceTypeDataContract.FlowMetaExternal;
+                if (enumValue == SentenceTypeEnum.Global)
+                    return SentenceTypeDataContract.Global;
+                if (enumValue == SentenceTypeEnum.Pages)
+                    return SentenceTypeDataContract.Pages;
+                if (enumValue == SentenceTypeEnum.AxIndication)
+                    return SentenceTypeDataContract.AxIndication;
+                if (enumValue == SentenceTypeEnum.Businesscards)
+                    return SentenceTypeDataContract.Businesscards;
+                if (enumValue == SentenceTypeEnum.Component)
+                    return SentenceTypeDataContract.Component;
+                if (enumValue == SentenceTypeEnum.ConfirmationMessage)
+                    return SentenceTypeDataContract.ConfirmationMessage;
+                if (enumValue == SentenceTypeEnum.MVC)
+                    return SentenceTypeDataContract.MVC;
+                if (enumValue == SentenceTypeEnum.ScreenAction)
+                    return SentenceTypeDataContract.ScreenAction;
+                if (enumValue == SentenceTypeEnum.SentenceTypeMessage)
+                    return SentenceTypeDataContract.SentenceTypeMessage;
+                if (enumValue == SentenceTypeEnum.WebSentence)
+                    return SentenceTypeDataContract.WebSentence;
+                if (enumValue == SentenceTypeEnum.BACKEND_COMMONLIBBACK)
+                    return SentenceTypeDataContract.BACKEND_COMMONLIBBACK;
+                if (enumValue == SentenceTypeEnum.Collective)
+                    return SentenceTypeDataContract.Collective;
+                if (enumValue == SentenceTypeEnum.GRID)
+                    return SentenceTypeDataContract.GRID;
+                if (enumValue == SentenceTypeEnum.General_SystemMessages)
+                    return SentenceTypeDataContract.General_SystemMessages;
+                if (enumValue == SentenceTypeEnum.Gui)
+                    return SentenceTypeDataContract.Gui;
+                if (enumValue == SentenceTypeEnum.LocaleSpecific)
+                    return SentenceTypeDataContract.LocaleSpecific;
+                if (enumValue == SentenceTypeEnum.METHOD_ACTION)
+                    return SentenceTypeDataContract.METHOD_ACTION;
+                if (enumValue == SentenceTypeEnum.MenuItem)
+                    return SentenceTypeDataContract.MenuItem;
+                if (enumValue == SentenceTypeEnum.PROPERTY_VALUES)
+                    return SentenceTypeDataContract.PROPERTY_VALUES;
+                if (enumValue == SentenceTypeEnum.ResourceArea)
+                    return SentenceTypeDataContract.ResourceArea;
+                if (enumValue == SentenceTypeEnum.Sentence)
+                    return SentenceTypeDataContract.Sentence;
+                if (enumValue == SentenceTypeEnum.UiViewElement)
+                    return SentenceTypeDataContract.UiViewElement;
                 // A value that is present but unmapped throws rather than turning into null, so
                 // callers can tell "not given" from "not supported".
                 throw new NotSupportedException();

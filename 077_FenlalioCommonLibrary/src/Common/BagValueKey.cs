@@ -20,6 +20,7 @@ namespace Fenlalio.CommonLibrary.Common
     ViewName,
     UserContext,
     ControllerType,
-    Language
+    Language,
+    OriginalSkinCode
   }
 }

@@ -224,7 +224,7 @@ namespace Fenlalio.CommonLibrary.Helpers
         /// </remarks>
         /// <param name="str">The STR.</param>
         /// <returns></returns>
-        public static string RemoveSpecialCharactersCCE(string str)
+        public static string RemoveSpecialCharactersCCE(this string str)
         {
             // These are replaced before the pattern runs, so they reach the output as their ASCII
             // forms.
@@ -251,7 +251,7 @@ namespace Fenlalio.CommonLibrary.Helpers
             return str;
         }
 
-        public static string NormalizeStringBreakLines(string str)
+        public static string NormalizeStringBreakLines(this string str)
         {
             // CRLF must be collapsed first, or the second Replace would turn each "\r\n" into
             // "\r\r\n" on Windows. A lone "\r" is left as it is.

@@ -213,7 +213,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers
 
             // The lookup only runs in company administrator mode with a non-blank code; in any
             // other case the current selection is kept.
-            if (!string.IsNullOrWhiteSpace(p_companyCode) && CurrentUserContext.AdministratorMode == Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.Company)
+            if (!string.IsNullOrWhiteSpace(p_companyCode) && CurrentUserContext.AdministratorMode == Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.ROLES)
             {
                 using (var client = new CompaniesServiceClient())
                 {

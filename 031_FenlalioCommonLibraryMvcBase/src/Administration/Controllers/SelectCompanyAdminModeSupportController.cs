@@ -70,7 +70,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers
                     VAT = SearchVatText,
                     CurrentCompanyCode = this.CurrentUserContext.CurrentCompanyCode,
                     CurrentUserCode = this.CurrentUserContext.UserCode,
-                    FilterByMarketCode = Model.FilterCompaniesByMarketCode.HasValue ? Model.FilterCompaniesByMarketCode.Value : false,
+                    FilterByMarketCode = Model.FilterCompaniesByMarketCode.HasValue ? Model.FilterCompaniesByMarketCode.Value.GetValueOrDefault() : false,
                     MarketCode = this.CurrentUserContext.CurrentMarketplaceConfiguration,
                     StartIdx = Model.StartIndex.Value.Value,
                     EndIdx = Model.EndIndex.Value.Value
@@ -198,11 +198,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers
         {
             if (Model.CurrentPagingStyle.Value == 0)
             {
-                _grdSelectResults.SetCurrentPagingStyle(PaginatorStyleType.Slider);
+                _grdSelectResults.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             else
             {
-                _grdSelectResults.SetCurrentPagingStyle(PaginatorStyleType.Table);
+                _grdSelectResults.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
 
             // The page number and page size are applied only when a paginator is active for the

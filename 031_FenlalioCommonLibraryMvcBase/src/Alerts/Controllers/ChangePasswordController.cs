@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.MvcBase.Alerts.Controllers.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 
 namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Controllers
@@ -97,7 +98,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Controllers
 
             using (var tWriter = new System.Web.UI.HtmlTextWriter(ControllerContext.HttpContext.Response.Output))
             {
-                AddMessageToPanel(Messages.MessageType.Success,
+                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success,
                     BuildEntitiesSuccessMessages("Community.Users.UserAccess", "User Access",
                         SuccessMessageActionType.Saved));
                 WriteRedirectToUrl(tWriter, Model.RedirectUrl.Value, true, false, false);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 
 using System.Web.Mvc;
@@ -376,7 +377,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers
                     Messages.Clear();
                     switch(importApplicationUserProfileResp.IdError)
                     {
-                        case IdErrorDataContract.ExcelFileIsEmpty:
+                        case IdErrorDataContract.FileEmpty:
                             Messages.Add(new MVCViewMessage()
                             {
                                 Text = CommonLibrarySentences.AppProfilesMessages.UserProfilesImportExcelFileIsEmpty.Value,
@@ -384,7 +385,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers
                             });
                             break;
 
-                        case IdErrorDataContract.ImportUserProfilesError:
+                        case IdErrorDataContract.GenericError:
                             Messages.Add(new MVCViewMessage()
                             {
                                 Text = CommonLibrarySentences.AppProfilesMessages.UserProfilesImportError.Value,
@@ -392,7 +393,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers
                             });
                             break;
 
-                        case IdErrorDataContract.ExcelTemplateMismatch:
+                        case IdErrorDataContract.TemplateMismatch:
                             Messages.Add(new MVCViewMessage()
                             {
                                 Text = CommonLibrarySentences.AppProfilesMessages.UserProfilesImportExcelTemplateMismatch.Value,

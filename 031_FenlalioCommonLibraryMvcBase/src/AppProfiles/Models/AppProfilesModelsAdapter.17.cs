@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using SOAAdapter = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter;
 
 using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using DataContract = Fenlalio.CommonLibrary.Services.Contracts;

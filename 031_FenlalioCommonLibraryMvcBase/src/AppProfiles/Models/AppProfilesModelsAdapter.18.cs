@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
+using SOAAdapter = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter;
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {
     public static partial class AppProfilesModelsAdapter

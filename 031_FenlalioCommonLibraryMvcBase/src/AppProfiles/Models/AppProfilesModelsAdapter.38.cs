@@ -158,7 +158,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 				}
 
 				// Audit fields are filled last, after all data fields have been copied.
-				model.FillModelAudit(dc);
+				Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc);
 			}
 
 			return model;

@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+using SOAAdapter = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using System.Linq;
+using SOAAdapter = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter;
 
 namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
 {

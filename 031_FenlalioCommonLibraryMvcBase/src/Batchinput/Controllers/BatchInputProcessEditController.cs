@@ -46,7 +46,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers
 
         protected override ActionResult DownloadFileInternal()
         {
-            MessageType type = MessageType.info;
+            MessageType type = MessageType.Info;
 
             string message = null;
             // The download goes ahead only when the document is available; otherwise the helper's
@@ -59,7 +59,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers
                 try
                 {
                     // Redirects the current window to the archive's retrieve URL for the file id.
-                    WriteRedirectToUrl(htmlTextWriter, ArchiveHelper.GetRetrieveFileURL(Model.BatchInputProcess.Value.BatchInputFileId.Value.Value), forceClose: true, newWindow: false);
+                    WriteRedirectToUrl(htmlTextWriter, ArchiveHelper.GetRetrieveFileURL(Model.BatchInputProcess.Value.BatchInputFileId.Value.Value), _newpage: false);
                 }
                 finally
                 {
@@ -136,7 +136,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers
 
                 // The success message goes to the panel before any redirect, so a plain save still
                 // shows a confirmation.
-                AddMessageToPanel(MessageType.info, CommonLibrarySentences.BatchInputMessages.CreateBatchInputProcessSuccess.Value);
+                AddMessageToPanel(MessageType.Info, CommonLibrarySentences.BatchInputMessages.CreateBatchInputProcessSuccess.Value);
                 return true;
             }
 

@@ -190,7 +190,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
                             {
                                 Value = resp.CompanyRating
                             },
-                            Size = MVCViewRatingMeter.SizeEnum.Medium,
+                            Size = MVCViewRatingMeter.SizeEnum.MEDIUM,
                             IsEnabled = false,
                             HelpText = new TranslatorValueWrapper()
                             {
@@ -299,7 +299,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
                             {
                                 Value = resp.CompanyRating
                             },
-                            Size = MVCViewRatingMeter.SizeEnum.Medium,
+                            Size = MVCViewRatingMeter.SizeEnum.MEDIUM,
                             IsEnabled = false,
                             HelpText = new TranslatorValueWrapper()
                             {
@@ -762,8 +762,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
             writer.AddAttribute(HtmlTextWriterAttribute.Value, message);
             writer.AddAttribute(HtmlTextWriterAttribute.Title, message);
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "button");
-            string url = MVCHelper.CreateUrl(areaName: this.AreaName, controllerName: this.ControllerName, actionName: "RequestMembership",
-                customArguments: new MVCViewArgumentCollection()
+            string url = MVCHelper.CreateUrl(modelKey: null, areaName: this.AreaName, controllerName: this.ControllerName, actionName: "RequestMembership",
+                args: new MVCViewArgumentCollection()
                 {
                     new MVCViewArgument() {
                         Name = "companyCode",
@@ -805,8 +805,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
             writer.AddAttribute(HtmlTextWriterAttribute.Value, message);
             writer.AddAttribute(HtmlTextWriterAttribute.Title, message);
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "button");
-            string url = MVCHelper.CreateUrl(areaName: this.AreaName, controllerName: this.ControllerName, actionName: "CancelMembership",
-                customArguments: new MVCViewArgumentCollection()
+            string url = MVCHelper.CreateUrl(modelKey: null, areaName: this.AreaName, controllerName: this.ControllerName, actionName: "CancelMembership",
+                args: new MVCViewArgumentCollection()
                 {
                     new MVCViewArgument() {
                         Name = "id",
@@ -1279,12 +1279,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
                 writer.AddAttribute(HtmlTextWriterAttribute.Class, "BusinessCardIcon");
                 // Only the Standard and Premium services get alt and title text. Other values
                 // still render the icon, without text.
-                if (resp.Service == Fenlalio.CommonLibrary.Services.Contracts.Common.ServiceEnumDataContract.Standard)
+                if (resp.Service == Fenlalio.CommonLibrary.Services.Contracts.Common.ServiceEnumDataContract.Simple)
                 {
                     writer.AddAttribute(HtmlTextWriterAttribute.Alt, CommonLibrarySentences.BusinessCardsMessages.CompanyBusinessCardUniversalSubscriptionSupplier.Value);
                     writer.AddAttribute(HtmlTextWriterAttribute.Title, CommonLibrarySentences.BusinessCardsMessages.CompanyBusinessCardUniversalSubscriptionSupplier.Value);
                 }
-                else if (resp.Service.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ServiceEnumDataContract.Premium)
+                else if (resp.Service.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.ServiceEnumDataContract.Universal)
                 {
                     writer.AddAttribute(HtmlTextWriterAttribute.Alt, CommonLibrarySentences.BusinessCardsMessages.CompanyBusinessCardPremiumSubscriptionSupplier.Value);
                     writer.AddAttribute(HtmlTextWriterAttribute.Title, CommonLibrarySentences.BusinessCardsMessages.CompanyBusinessCardPremiumSubscriptionSupplier.Value);
@@ -1356,8 +1356,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
             // is rendered as a plain image.
             if (resp.FenlalioTrustDocumentId.HasValue)
             {
-                string url = MVCHelper.CreateUrl(areaName: this.AreaName, controllerName: this.ControllerName, actionName: "DownloadFenlalioTrustDocument",
-                    customArguments: new MVCViewArgumentCollection()
+                string url = MVCHelper.CreateUrl(modelKey: null, areaName: this.AreaName, controllerName: this.ControllerName, actionName: "DownloadFenlalioTrustDocument",
+                    args: new MVCViewArgumentCollection()
                 {
                     new MVCViewArgument() {
                         Name = "fileId",

@@ -145,7 +145,7 @@ public class BusinessCertificateModel : Fenlalio.CommonLibrary.MvcBase.Certifica
         // values added to the validator later.
         if (certificate.CertificateQualificationType == AlneDex.CertificateValidator.Client.CertificateQualificationTypeDataContract.Unknown)
         {
-            model.CertificateQualificationType.Value = Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.CertificateQualificationTypeDataContract.Unknown;
+            model.CertificateQualificationType.Value = Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.CertificateQualificationTypeDataContract.Normal;
         }
         else if(certificate.CertificateQualificationType == AlneDex.CertificateValidator.Client.CertificateQualificationTypeDataContract.Qualified)
         {
@@ -153,7 +153,7 @@ public class BusinessCertificateModel : Fenlalio.CommonLibrary.MvcBase.Certifica
         }
         else
         {
-            model.CertificateQualificationType.Value = Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.CertificateQualificationTypeDataContract.Unqualified;
+            model.CertificateQualificationType.Value = Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.CertificateQualificationTypeDataContract.Normal;
         }      
         model.CertificateSerialNumber.Value = certificate.CertificateSerialNumber;
         model.Code.Value = certificate.Code;
@@ -212,7 +212,7 @@ public class BusinessCertificateModel : Fenlalio.CommonLibrary.MvcBase.Certifica
         }
         else if (certificate.Validity == AlneDex.CertificateValidator.Client.ValidityDataContract.Invalid)
         {
-            model.Validity.Value = Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Invalid;
+            model.Validity.Value = Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Revoked;
         }
         else if (certificate.Validity == AlneDex.CertificateValidator.Client.ValidityDataContract.Expired)
         {

@@ -190,7 +190,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
 					// Every attempted lookup records one event, including a missing code or year
 					// and a failure. When a result is not found, the message sent is the
 					// user-facing text.
-					SendEvents(errorMessage, status, PETEventTypeDataContract.PETEventType_1099_BPINConsulted);
+					SendEvents(errorMessage, status, PETEventTypeDataContract.BPINCode);
 
 					// HasError is set before rendering, so the redrawn form and the OK button's
 					// BpinValidated argument both reflect this result.

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
                 CacheInvalidationManager.InvalidateCurrentApplicationSingleCacheInstance(cacheClassName, cacheKey);
             else
             {
-                CustomList<string> cacheKeys = cacheKey.Split(',').ToStringList();
+                CustomList<string> cacheKeys = new CustomList<string>(cacheKey.Split(',').ToStringList());
                 foreach (string key in cacheKeys)
                 {
                     CacheInvalidationManager.InvalidateCurrentApplicationSingleCacheInstance(cacheClassName, key);

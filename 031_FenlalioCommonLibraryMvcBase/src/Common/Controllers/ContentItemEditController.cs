@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using System.Net;
 using System.Threading;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
 {

@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
         {
             get
             {
-                if (CommonSettings.ApplicationName == ApplicationNamesEnum.OAXBM || CommonSettings.ApplicationName == ApplicationNamesEnum.FCP)
+                if (CommonSettings.ApplicationName == ApplicationNamesEnum.Public || CommonSettings.ApplicationName == ApplicationNamesEnum.MarketplacePublic)
                 {
                     return "Public";
                 }
@@ -107,7 +107,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
             if (!string.IsNullOrEmpty(Model.ErrorMessageDetails.Value))
             {
                 _messagesPanel.Messages.Clear();
-                _messagesPanel.Messages.Add(new MVCViewMessage() { MessageType = Messages.MessageType.Error, Text = Model.ErrorMessageDetails.Value });
+                _messagesPanel.Messages.Add(new MVCViewMessage() { MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error, Text = Model.ErrorMessageDetails.Value });
             }
         }
 

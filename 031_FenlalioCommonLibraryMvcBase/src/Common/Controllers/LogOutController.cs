@@ -56,7 +56,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers {
 		protected override ActionResult LogOutInternal() {
 			/* CAS Cookie Unique Login GUID: Remove the Session (exactly as expected) and the established cookie */
 			
-			Session.AbandonAndClearCookie(Response);
+			System.Web.HttpContext.Current.Session.AbandonAndClearCookie(System.Web.HttpContext.Current.Response);
 			// The session is abandoned before this check, so CurrentUserContext must not depend on
 			// session values that have just been cleared. When no one is logged in, only the
 			// cookie is cleared and the redirect still happens.

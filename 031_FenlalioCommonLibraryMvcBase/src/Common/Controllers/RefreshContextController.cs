@@ -66,7 +66,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
                     if (!company.HasAccessToApplication(CommonSettings.ApplicationName.ToString()))
                     {
                         //Abandons the Session.
-                        Session.AbandonAndClearCookie(Response);
+                        System.Web.HttpContext.Current.Session.AbandonAndClearCookie(System.Web.HttpContext.Current.Response);
                         return new EmptyResult();
                     }
 

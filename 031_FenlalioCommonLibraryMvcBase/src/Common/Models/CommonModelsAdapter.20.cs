@@ -95,7 +95,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 				}
                 // Audit data is copied only into the read record; the create and update records
                 // built below carry none.
-                dc.FillAuditData(model);
+                Fenlalio.CommonLibrary.MvcBase.Helpers.ModelHelper.FillAuditData(dc, model);
             }
 			return dc;
 		}
@@ -294,7 +294,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 				}
 				// Audit fields are filled only from read records; the create-record overload below
 				// has no such step.
-				model.FillModelAudit(dc);
+				Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc);
             }
             return model;
         }

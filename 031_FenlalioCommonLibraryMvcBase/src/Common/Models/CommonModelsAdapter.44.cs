@@ -49,7 +49,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 model.ErrorValue.OriginalValue = model.ErrorValue.Value;
 
                 // Only this overload copies the audit data from the contract.
-                model.FillModelAudit(dc);
+                Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc);
             }
 
             return model;
@@ -337,7 +337,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 }
 
                 // Audit data is copied last, after all the field values.
-                folderDataContract.FillAuditData(model);
+                Fenlalio.CommonLibrary.MvcBase.Helpers.ModelHelper.FillAuditData(folderDataContract, model);
             }
             return folderDataContract;
         }

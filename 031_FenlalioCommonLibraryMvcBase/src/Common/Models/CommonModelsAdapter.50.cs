@@ -242,7 +242,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 if (model.Value != null && model.Value.HasValue) dc.Value = model.Value.Value;
                 if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;
                 // Audit data is filled only here. TransformToCreate leaves it unset.
-                dc.FillAuditData(model);
+                Fenlalio.CommonLibrary.MvcBase.Helpers.ModelHelper.FillAuditData(dc, model);
             }
             return dc;
         }

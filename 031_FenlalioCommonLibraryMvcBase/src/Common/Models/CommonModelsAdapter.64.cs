@@ -251,7 +251,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
             // The merge of new, existing and deleted entries is left to the shared helper. The
             // fresh node is passed for the case where no list is supplied, and the two Transform
             // delegates map the create and update contracts.
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<ErrorsImportCUDListDataContract, ErrorsImportCreateDataContract, ErrorsImportUpdateDataContract, ErrorsImportModelValueNode, ErrorsImportModel>(
                 dc,
                 list,
                 new NodeBase<ErrorsImportModelValueNode>(),
@@ -352,7 +352,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
         {
             // The shared helper does the list merge. The new node is used when the caller passes
             // no list, and the two Transform delegates map the create and update contracts.
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<MetaUserAttributeCUDListDataContract, MetaUserAttributeCreateDataContract, MetaUserAttributeUpdateDataContract, MetaUserAttributeModelValueNode, MetaUserAttributeModel>(
                 dc,
                 list,
                 new NodeBase<MetaUserAttributeModelValueNode>(),

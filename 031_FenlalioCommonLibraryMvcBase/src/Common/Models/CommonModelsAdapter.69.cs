@@ -28,11 +28,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                             // lists.
                             if (dc == null) dc = new SelectOptionModelCUDListDataContract();
                             if (dc.NewEntities == null) {
-                                dc.NewEntities = new CustomListDataContract<Services.Contracts.Common.SelectOptionModelCreateDataContract>();
+                                dc.NewEntities = new CustomListDataContract<CommonLibrary.Services.Contracts.Common.SelectOptionModelCreateDataContract>();
                                 // Items is set right after the wrapper is created because each Add
                                 // below goes through this wrapper. Both must exist before the
                                 // first entry is added.
-                                dc.NewEntities.Items = new Collections.CustomList<Services.Contracts.Common.SelectOptionModelCreateDataContract>();
+                                dc.NewEntities.Items = new Collections.CustomList<CommonLibrary.Services.Contracts.Common.SelectOptionModelCreateDataContract>();
 
                             }
                             dc.NewEntities.Add(TransformToCreate(item.Value));
@@ -40,8 +40,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                         else {
                             if (dc == null) dc = new SelectOptionModelCUDListDataContract();
                             if(dc.ExistingEntities == null) {
-                                dc.ExistingEntities = new CustomListDataContract<Services.Contracts.Common.SelectOptionModelUpdateDataContract>();
-                                dc.ExistingEntities.Items = new Collections.CustomList<Services.Contracts.Common.SelectOptionModelUpdateDataContract>();
+                                dc.ExistingEntities = new CustomListDataContract<CommonLibrary.Services.Contracts.Common.SelectOptionModelUpdateDataContract>();
+                                dc.ExistingEntities.Items = new Collections.CustomList<CommonLibrary.Services.Contracts.Common.SelectOptionModelUpdateDataContract>();
                             }
                             dc.ExistingEntities.Add(TransformToUpdate(item.Value));
                         }
@@ -95,8 +95,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                         {
                             if (dc == null) dc = new ContentItemCUDListDataContract();
                             if (dc.NewEntities == null) {
-                                dc.NewEntities = new CustomListDataContract<Services.Contracts.Common.ContentItemCreateDataContract>();
-                                dc.NewEntities.Items = new Collections.CustomList<Services.Contracts.Common.ContentItemCreateDataContract>();
+                                dc.NewEntities = new CustomListDataContract<CommonLibrary.Services.Contracts.Common.ContentItemCreateDataContract>();
+                                dc.NewEntities.Items = new Collections.CustomList<CommonLibrary.Services.Contracts.Common.ContentItemCreateDataContract>();
 
                             }
                             dc.NewEntities.Add(TransformToCreate(item.Value));
@@ -104,8 +104,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                         else {
                             if (dc == null) dc = new ContentItemCUDListDataContract();
                             if(dc.ExistingEntities == null) {
-                                dc.ExistingEntities = new CustomListDataContract<Services.Contracts.Common.ContentItemUpdateDataContract>();
-                                dc.ExistingEntities.Items = new Collections.CustomList<Services.Contracts.Common.ContentItemUpdateDataContract>();
+                                dc.ExistingEntities = new CustomListDataContract<CommonLibrary.Services.Contracts.Common.ContentItemUpdateDataContract>();
+                                dc.ExistingEntities.Items = new Collections.CustomList<CommonLibrary.Services.Contracts.Common.ContentItemUpdateDataContract>();
                             }
                             dc.ExistingEntities.Add(TransformToUpdate(item.Value));
                         }
@@ -150,8 +150,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                         {
                             if (dc == null) dc = new CompanyCounterCUDListDataContract();
                             if (dc.NewEntities == null) {
-                                dc.NewEntities = new CustomListDataContract<Services.Contracts.Common.CompanyCounterCreateDataContract>();
-                                dc.NewEntities.Items = new Collections.CustomList<Services.Contracts.Common.CompanyCounterCreateDataContract>();
+                                dc.NewEntities = new CustomListDataContract<CommonLibrary.Services.Contracts.Common.CompanyCounterCreateDataContract>();
+                                dc.NewEntities.Items = new Collections.CustomList<CommonLibrary.Services.Contracts.Common.CompanyCounterCreateDataContract>();
 
                             }
                             dc.NewEntities.Add(TransformToCreate(item.Value));
@@ -159,8 +159,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                         else {
                             if (dc == null) dc = new CompanyCounterCUDListDataContract();
                             if(dc.ExistingEntities == null) {
-                                dc.ExistingEntities = new CustomListDataContract<Services.Contracts.Common.CompanyCounterUpdateDataContract>();
-                                dc.ExistingEntities.Items = new Collections.CustomList<Services.Contracts.Common.CompanyCounterUpdateDataContract>();
+                                dc.ExistingEntities = new CustomListDataContract<CommonLibrary.Services.Contracts.Common.CompanyCounterUpdateDataContract>();
+                                dc.ExistingEntities.Items = new Collections.CustomList<CommonLibrary.Services.Contracts.Common.CompanyCounterUpdateDataContract>();
                             }
                             dc.ExistingEntities.Add(TransformToUpdate(item.Value));
                         }

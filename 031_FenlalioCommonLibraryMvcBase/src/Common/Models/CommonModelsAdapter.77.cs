@@ -4,6 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
+	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

@@ -45,7 +45,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 	        CUDContentItemResponseMessage responseMessage;
 	        // The client is disposed as soon as the call returns. The response is handled outside
 	        // the block and does not depend on the open channel.
-	        using (var serviceInstance = new Services.Contracts.Common.CommonServiceClient())
+	        using (var serviceInstance = new CommonLibrary.Services.Contracts.Common.CommonServiceClient())
 	        {
 	            responseMessage = serviceInstance.CUDContentItem(requestMessage);
 	        }
@@ -73,7 +73,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             requestMessage.EntitiesToDelete.Items = new CustomList<long>();
             requestMessage.EntitiesToDelete.Items.Add(Id.Value.Value);
 
-            using (var serviceInstance = new Services.Contracts.Common.CommonServiceClient())
+            using (var serviceInstance = new CommonLibrary.Services.Contracts.Common.CommonServiceClient())
             {
                 serviceInstance.CUDContentItem(requestMessage);
             }
@@ -90,7 +90,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             requestMessage.EntitiesToDelete.Items = new CustomList<long>();
             requestMessage.EntitiesToDelete.Items.AddRange(ids);
 
-            using (var serviceInstance = new Services.Contracts.Common.CommonServiceClient())
+            using (var serviceInstance = new CommonLibrary.Services.Contracts.Common.CommonServiceClient())
             {
                 serviceInstance.CUDContentItem(requestMessage);
             }

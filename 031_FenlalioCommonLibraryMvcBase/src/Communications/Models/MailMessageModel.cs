@@ -50,7 +50,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         {
             // Every request carries the signed-in user's context, so the service acts on that
             // user's behalf.
-            Services.Contracts.Communications.CUDMailMessageRequestMessage request = new Services.Contracts.Communications.CUDMailMessageRequestMessage(UserContext.CurrentUserContext);
+            CommonLibrary.Services.Contracts.Communications.CUDMailMessageRequestMessage request = new CommonLibrary.Services.Contracts.Communications.CUDMailMessageRequestMessage(UserContext.CurrentUserContext);
             // IsNew picks create or update, and it is read again after the call, so the adapter
             // must not change IsNew before the response is applied.
             if (IsNew)
@@ -66,8 +66,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                 request.EntitiesToUpdate.Items.Add(CommunicationsModelsAdapter.TransformToUpdate(this));
             }
 
-            Services.Contracts.Communications.CUDMailMessageResponseMessage response = null;
-            using (Services.Contracts.Communications.CommunicationsServiceClient proxy = new Services.Contracts.Communications.CommunicationsServiceClient())
+            CommonLibrary.Services.Contracts.Communications.CUDMailMessageResponseMessage response = null;
+            using (CommonLibrary.Services.Contracts.Communications.CommunicationsServiceClient proxy = new CommonLibrary.Services.Contracts.Communications.CommunicationsServiceClient())
             {
                 // The proxy is disposed before the response is used; the response must be a full
                 // copy that does not depend on the open channel.
@@ -91,7 +91,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// </summary>
         public void Delete()
         {
-            Services.Contracts.Communications.CUDMailMessageRequestMessage request = new Services.Contracts.Communications.CUDMailMessageRequestMessage(UserContext.CurrentUserContext);
+            CommonLibrary.Services.Contracts.Communications.CUDMailMessageRequestMessage request = new CommonLibrary.Services.Contracts.Communications.CUDMailMessageRequestMessage(UserContext.CurrentUserContext);
 
             request.EntitiesToDelete = new CustomListDataContract<long>();
             request.EntitiesToDelete.Items = new CustomList<long>();
@@ -118,7 +118,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// </summary>
         public static void Delete(IEnumerable<long> ids)
         {
-            Services.Contracts.Communications.CUDMailMessageRequestMessage request = new Services.Contracts.Communications.CUDMailMessageRequestMessage(UserContext.CurrentUserContext);
+            CommonLibrary.Services.Contracts.Communications.CUDMailMessageRequestMessage request = new CommonLibrary.Services.Contracts.Communications.CUDMailMessageRequestMessage(UserContext.CurrentUserContext);
 
             request.EntitiesToDelete = new CustomListDataContract<long>();
             request.EntitiesToDelete.Items = new CustomList<long>();
@@ -137,11 +137,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
         /// </summary>
         public static MailMessageModel GetById(long id)
         {
-            Services.Contracts.Communications.MailMessageGetByIdRequestMessage request = new Services.Contracts.Communications.MailMessageGetByIdRequestMessage(UserContext.CurrentUserContext);
+            CommonLibrary.Services.Contracts.Communications.MailMessageGetByIdRequestMessage request = new CommonLibrary.Services.Contracts.Communications.MailMessageGetByIdRequestMessage(UserContext.CurrentUserContext);
             request.Id = id;
 
-            Services.Contracts.Communications.MailMessageGetByIdResponseMessage result = null;
-            using (Services.Contracts.Communications.CommunicationsServiceClient proxy = new Services.Contracts.Communications.CommunicationsServiceClient())
+            CommonLibrary.Services.Contracts.Communications.MailMessageGetByIdResponseMessage result = null;
+            using (CommonLibrary.Services.Contracts.Communications.CommunicationsServiceClient proxy = new CommonLibrary.Services.Contracts.Communications.CommunicationsServiceClient())
             {
                 result = proxy.MailMessageGetById(request);
             }

@@ -17,14 +17,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
 		{
 			// The request carries the current user context so the service call runs for the
 			// signed-in user; the id is sent as given, with no check for zero or negative values.
-			var request = new Services.Contracts.Communications.PlatformExternalItemGetByIdRequestMessage(UserContext.CurrentUserContext) { Id = id };
+			var request = new CommonLibrary.Services.Contracts.Communications.PlatformExternalItemGetByIdRequestMessage(UserContext.CurrentUserContext) { Id = id };
 
-			Services.Contracts.Communications.PlatformExternalItemGetByIdResponseMessage response;
+			CommonLibrary.Services.Contracts.Communications.PlatformExternalItemGetByIdResponseMessage response;
 
 			// The using block closes the service client once the call returns, and it also closes
 			// the client if the call throws, since the exception passes straight out of this
 			// method.
-			using (Services.Contracts.Communications.CommunicationsServiceClient client = new Services.Contracts.Communications.CommunicationsServiceClient())
+			using (CommonLibrary.Services.Contracts.Communications.CommunicationsServiceClient client = new CommonLibrary.Services.Contracts.Communications.CommunicationsServiceClient())
 			{
 				response = client.PlatformExternalItemGetById(request);
 			}

@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
 				// merging a partial record keeps the previous selection.
 				if (dc.DeployedApplicationInfosIds != null) {
 					// check and fill lookup collection
-				    model.DeployedApplicationInfosIds.Value = dc.DeployedApplicationInfosIds.TransformToNodeCollectionBase();
+				    model.DeployedApplicationInfosIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.DeployedApplicationInfosIds);
 				    model.DeployedApplicationInfosIds.OriginalValue = model.DeployedApplicationInfosIds.Value;
 				    // Marked as saved so the lookup collection just loaded is not reported as an
 				    // edit.
@@ -48,7 +48,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
 				
 			    // Only the read contract carries audit data; the create and update overloads leave
 			    // audit fields as they are.
-			    model.FillModelAudit(dc);
+			    Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc);
 			}
 			return model;
 		}
@@ -106,7 +106,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
 				model.FullName.OriginalValue = model.FullName.Value;
 				if (dc.DeployedApplicationInfosIds != null) {
 					// check and fill lookup collection
-				    model.DeployedApplicationInfosIds.Value = dc.DeployedApplicationInfosIds.TransformToNodeCollectionBase();
+				    model.DeployedApplicationInfosIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.DeployedApplicationInfosIds);
 				    model.DeployedApplicationInfosIds.OriginalValue = model.DeployedApplicationInfosIds.Value;
 				    model.DeployedApplicationInfosIds.MarkAsSaved();
 				}
@@ -160,7 +160,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
 				model.FullName.OriginalValue = model.FullName.Value;
 				if (dc.DeployedApplicationInfosIds != null) {
 					// check and fill lookup collection
-				    model.DeployedApplicationInfosIds.Value = dc.DeployedApplicationInfosIds.TransformToNodeCollectionBase();
+				    model.DeployedApplicationInfosIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.DeployedApplicationInfosIds);
 				    model.DeployedApplicationInfosIds.OriginalValue = model.DeployedApplicationInfosIds.Value;
 				    model.DeployedApplicationInfosIds.MarkAsSaved();
 				}

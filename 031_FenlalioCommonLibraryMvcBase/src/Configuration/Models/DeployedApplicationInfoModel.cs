@@ -33,13 +33,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
             // so it must not change between the two checks.
             if (IsNew)
             {
-                mRequest.EntitiesToCreate = new SOA.CustomListDataContract<Services.Contracts.Configuration.DeployedApplicationInfoCreateDataContract>();
-                mRequest.EntitiesToCreate.Items = new Collections.CustomList<Services.Contracts.Configuration.DeployedApplicationInfoCreateDataContract>() { ConfigurationModelsAdapter.TransformToCreate(this) };
+                mRequest.EntitiesToCreate = new SOA.CustomListDataContract<CommonLibrary.Services.Contracts.Configuration.DeployedApplicationInfoCreateDataContract>();
+                mRequest.EntitiesToCreate.Items = new Collections.CustomList<CommonLibrary.Services.Contracts.Configuration.DeployedApplicationInfoCreateDataContract>() { ConfigurationModelsAdapter.TransformToCreate(this) };
             }
             else
             {
-                mRequest.EntitiesToUpdate = new SOA.CustomListDataContract<Services.Contracts.Configuration.DeployedApplicationInfoUpdateDataContract>();
-                mRequest.EntitiesToUpdate.Items = new Collections.CustomList<Services.Contracts.Configuration.DeployedApplicationInfoUpdateDataContract>() { ConfigurationModelsAdapter.TransformToUpdate(this) };
+                mRequest.EntitiesToUpdate = new SOA.CustomListDataContract<CommonLibrary.Services.Contracts.Configuration.DeployedApplicationInfoUpdateDataContract>();
+                mRequest.EntitiesToUpdate.Items = new Collections.CustomList<CommonLibrary.Services.Contracts.Configuration.DeployedApplicationInfoUpdateDataContract>() { ConfigurationModelsAdapter.TransformToUpdate(this) };
             }
             // Declared outside the using block so the response outlives the disposed client.
             CUDDeployedApplicationInfoResponseMessage mResponse;

@@ -1,3 +1,4 @@
+using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using System;
 using System.Configuration;
 using System.Linq;

@@ -1,3 +1,4 @@
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using System;
 using System.Linq;
 using System.Web.Mvc;

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System;
 using System.Linq;
 using System.Web;

@@ -34,7 +34,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             // One translated sentence feeds the title, help text and dialog title, so all three
             // always show the same text.
             var stringValueWrapper = new MvcLib.Expressions.StringValueWrapper(
-                TranslatorManager.GetSentenceValue("CommonLibrary.Documents.DocumentUploader.mdboxBlackListDialog"));
+                TranslatorManager.GetSentenceValue("CommonLibrary.Documents.DocumentUploader.mdboxBlackListDialog", Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ScreenElementLabel));
             _mdboxBlackListDialog.Title = stringValueWrapper;
             _mdboxBlackListDialog.HelpText = stringValueWrapper;
             _mdboxBlackListDialog.DialogTitle = stringValueWrapper;
@@ -47,7 +47,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             base.InitializeAllowedListDialogElement();
 
             var stringValueWrapper = new MvcLib.Expressions.StringValueWrapper(
-                TranslatorManager.GetSentenceValue("CommonLibrary.Documents.DocumentUploader.mdboxAllowedListDialog"));
+                TranslatorManager.GetSentenceValue("CommonLibrary.Documents.DocumentUploader.mdboxAllowedListDialog", Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ScreenElementLabel));
             _mdboxAllowedListDialog.Title = stringValueWrapper;
             _mdboxAllowedListDialog.HelpText = stringValueWrapper;
             _mdboxAllowedListDialog.DialogTitle = stringValueWrapper;

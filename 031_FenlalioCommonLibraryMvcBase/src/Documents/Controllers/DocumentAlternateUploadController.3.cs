@@ -1,3 +1,4 @@
+using DocHelper = Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper;
 using System;
 using System.Web;
 using System.Web.Mvc;
@@ -152,7 +153,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                             message += listSpecialCharacters[i] + ((i + 1 == listSpecialCharacters.Count) ? ")" : ", ");
                         }
 
-                        AddMessageToPanel(Messages.MessageType.Error, message);
+                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, message);
 
                         return new JsonResult
                         {
@@ -171,7 +172,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 return jsonResult;
             }
 
-            base.AddMessageToPanel(Messages.MessageType.Warning, CommonLibrarySentences.DocumentsMessages.ChunkWithTooManyFragments.Value);
+            base.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, CommonLibrarySentences.DocumentsMessages.ChunkWithTooManyFragments.Value);
             return new EmptyResult();
         }
 
@@ -184,7 +185,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             DocumentModel doc;
             ViewDataUploadFilesResult jsonResult;
             string logText = string.Empty, externalId = string.Empty, logDescription = null;
-            BTResultDataContract logType = BTResultDataContract.Fail;
+            BTResultDataContract logType = BTResultDataContract.Failure;
 
             // ProcessDocumentIsSignature is nullable, so null takes the plain-document branch.
             if (this.ProcessDocumentIsSignature != null && this.ProcessDocumentIsSignature == true)
@@ -212,8 +213,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
                     // Rejected signature files are deleted only when the path stays under the
                     // storage root. If the file is already gone, nothing is deleted.
-                    if (IsInStorageRoot(signatureFilePath) && File.Exists(signatureFilePath))
-                        File.Delete(signatureFilePath);
+                    if (IsInStorageRoot(signatureFilePath) && System.IO.File.Exists(signatureFilePath))
+                        System.IO.File.Delete(signatureFilePath);
                 }
 
                 jsonResult = new ViewDataUploadFilesResult() { name = this.ProcessDocumentFileName, isSignatureFile = "true" };
@@ -237,8 +238,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 {
                     string filePath = Path.Combine(StorageRoot, doc.FileId);
                     // Same guard for a main document whose processing failed.
-                    if (IsInStorageRoot(filePath) && File.Exists(filePath))
-                        File.Delete(filePath);
+                    if (IsInStorageRoot(filePath) && System.IO.File.Exists(filePath))
+                        System.IO.File.Delete(filePath);
                 }
 
                 if (doc.IsSigned.Value != null)

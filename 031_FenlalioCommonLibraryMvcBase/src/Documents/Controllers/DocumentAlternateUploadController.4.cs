@@ -83,7 +83,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             };
 
             EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "Documents.DocumentUpload.UploadFE", FE
-                                , "Fenlalio.CommonLibrary.Entities.Documents.Document", BTResultDataContract.OKResult, startAction
+                                , "Fenlalio.CommonLibrary.Entities.Documents.Document", BTResultDataContract.Success, startAction
                                 , null, null, logDetail);
 
             return this.Json(jsonResult, JsonRequestBehavior.AllowGet);
@@ -169,7 +169,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 {
                     if (hasFilesToUpload)
                     {
-                        this.Messages.Add(new MVCViewMessage() { MessageType = MessageType.Inform, Text = messageValue });
+                        this.Messages.Add(new MVCViewMessage() { MessageType = MessageType.Information, Text = messageValue });
                     }
 
                     // Both uploader perspectives return to the company configuration page, and the

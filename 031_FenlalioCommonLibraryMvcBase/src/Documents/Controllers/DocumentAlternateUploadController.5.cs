@@ -166,7 +166,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             string errorMessage = null;
             string auditOperation = string.Empty;
             bool createLog = false;
-            BTResultDataContract auditResult = BTResultDataContract.Error;
+            BTResultDataContract auditResult = BTResultDataContract.Failure;
 
             HttpPostedFileBase file = request.Files[0];
             if (file != null)
@@ -212,7 +212,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 // A document must have an allowed extension, while a signature is rejected only
                 // when its extension is on the restricted list. The error codes are 1001 for a
                 // signature and 1000 for a document.
-                if ((!isSignature && !this.IsAllowedExtension(file.FileName)) || (isSignature && this.IsRestrictedSignatureExtension(file.FileName)))
+                if ((!isSignature && !this.IsAllowedExtension(file.FileName)) || (isSignature && IsRestrictedSignatureExtension(file.FileName)))
                 {
                     auditMessage = string.Format(
                         "File Uploaded to FE: {0}, FileSize: {2}, FileName: {1}",
@@ -292,7 +292,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                         error = DocumentsMessages.FileAlreadyExists.Value,
                                         errorCode = 1002,
                                     });
-                                    EventsHelper.LogEvent(Common.CommonSettings.ApplicationName.ToString(), auditOperation, fileMessage, "Fenlalio.CommonLibrary.Entities.Documents.Document", auditResult, errorMessage, null, null, auditMessage, string.Empty);
+                                    EventsHelper.LogEvent(CommonLibrary.Common.CommonSettings.ApplicationName.ToString(), auditOperation, fileMessage, "Fenlalio.CommonLibrary.Entities.Documents.Document", auditResult, errorMessage, null, null, auditMessage, string.Empty);
                                     return;
                                 }
                             }
@@ -333,7 +333,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                     error = string.Format(DocumentsMessages.AppletFileSizeMax1.Value, fileSizeAux),
                                     errorCode = 1000,
                                 });
-                                EventsHelper.LogEvent(Common.CommonSettings.ApplicationName.ToString(), auditOperation, fileMessage, "Fenlalio.CommonLibrary.Entities.Documents.Document", auditResult, errorMessage, null, null, auditMessage, string.Empty);
+                                EventsHelper.LogEvent(CommonLibrary.Common.CommonSettings.ApplicationName.ToString(), auditOperation, fileMessage, "Fenlalio.CommonLibrary.Entities.Documents.Document", auditResult, errorMessage, null, null, auditMessage, string.Empty);
                                 return;
                             }
                             else
@@ -420,7 +420,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                     error = string.Format(DocumentsMessages.AppletFileSizeMax1.Value, fileSizeAux),
                                     errorCode = 1000,
                                 });
-                                EventsHelper.LogEvent(Common.CommonSettings.ApplicationName.ToString(), auditOperation, fileMessage, "Fenlalio.CommonLibrary.Entities.Documents.Document", auditResult, errorMessage, null, null, auditMessage, string.Empty);
+                                EventsHelper.LogEvent(CommonLibrary.Common.CommonSettings.ApplicationName.ToString(), auditOperation, fileMessage, "Fenlalio.CommonLibrary.Entities.Documents.Document", auditResult, errorMessage, null, null, auditMessage, string.Empty);
                                 return;
                             }
                         }
@@ -517,7 +517,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         // Any failure during storing or registering deletes whatever was written
                         // at buildPath, so a partial file is not left behind. It then reports
                         // error 999 without a file id.
-                        LogHelper LogHelper = LogHelper.Instance;
+                        Fenlalio.CommonLibrary.Common.Logging.ILogProvider LogHelper = Fenlalio.CommonLibrary.Helpers.LogHelper.Instance;
                         LogHelper.Error(ex);
 
                         if (System.IO.File.Exists(buildPath))
@@ -545,7 +545,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             // set: on a rejected extension, a complete save, or a first chunk.
             if (createLog)
             {
-                EventsHelper.LogEvent(Common.CommonSettings.ApplicationName.ToString(), auditOperation, fileMessage, "Fenlalio.CommonLibrary.Entities.Documents.Document", auditResult, errorMessage, null, null, auditMessage, string.Empty);
+                EventsHelper.LogEvent(CommonLibrary.Common.CommonSettings.ApplicationName.ToString(), auditOperation, fileMessage, "Fenlalio.CommonLibrary.Entities.Documents.Document", auditResult, errorMessage, null, null, auditMessage, string.Empty);
             }
         }
     }

@@ -148,16 +148,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
             FileInfo signatureFile = new FileInfo(Path.Combine(StorageRoot, hashString));
 
-            if (SignatureHelper.GetSignatureTypeFromFile(signatureFile.FullName) != SignatureHelper.SignatureType.Invalid)
+            if (SignatureHelper.GetSignatureTypeFromFile(signatureFile.FullName) != SignatureHelper.SignatureType.NotSignature)
             {
                 using (ClientCertificateValidator validator = new ClientCertificateValidator())
                 {
 
-                    if (SignatureHelper.GetSignatureType(File.ReadAllText(signatureFile.FullName)) != SignatureHelper.SignatureType.Invalid)
+                    if (SignatureHelper.GetSignatureType(System.IO.File.ReadAllText(signatureFile.FullName)) != SignatureHelper.SignatureType.NotSignature)
                     {
                         // This is a standard signature, so prevalidate this certificate. The reason we do this here is we store certificate information
                         // at time of signing.
-                        BusinessCertificate businessCert = validator.PreValidatecertificate(SignatureHelper.GetCertificate(File.ReadAllText(signatureFile.FullName)).GetRawCertData(), userContext.UserCode, userContext.CurrentCompanyCode);
+                        BusinessCertificate businessCert = validator.PreValidatecertificate(SignatureHelper.GetCertificate(System.IO.File.ReadAllText(signatureFile.FullName)).GetRawCertData(), userContext.UserCode, userContext.CurrentCompanyCode);
 
                         //save that in the Signature
                         signatureModelValueNode.Value.BusinessCertificate.Value = BusinessCertificateModel.GetBusinessCertificate(businessCert);

@@ -1,3 +1,4 @@
+using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using System;
 using System.Collections.Generic;
 using System.Linq;

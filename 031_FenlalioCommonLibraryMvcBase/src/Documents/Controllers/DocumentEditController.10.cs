@@ -1,3 +1,4 @@
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using AlneDex.Services.Community.Contracts.Users;
 using System.Linq;
 using System.Web.Mvc;

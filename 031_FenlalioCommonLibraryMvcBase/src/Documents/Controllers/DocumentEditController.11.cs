@@ -1,3 +1,4 @@
+using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Archive;
 using System;

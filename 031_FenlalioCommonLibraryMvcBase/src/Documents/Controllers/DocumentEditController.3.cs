@@ -190,11 +190,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         {
                             result = (int)DigitalSignResult.UnknownCertificate;
                         }
-                        if (bc.Validity == ValidityDataContract.OK)
+                        if (bc.Validity == ValidityDataContract.Valid)
                         {
                             result = (int)DigitalSignResult.ValidCertificate;
                         }
-                        if (bc.Validity == ValidityDataContract.Unset)
+                        if (bc.Validity == ValidityDataContract.Unknown)
                         {
                             // Unset validity is mapped to ValidCertificateAndDataSigned in both
                             // branches.
@@ -213,11 +213,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     {
                         result = (int)DigitalSignResult.UnknownCertificate;
                     }
-                    if (bc.Validity == ValidityDataContract.OK)
+                    if (bc.Validity == ValidityDataContract.Valid)
                     {
                         result = (int)DigitalSignResult.ValidCertificate;
                     }
-                    if (bc.Validity == ValidityDataContract.Unset)
+                    if (bc.Validity == ValidityDataContract.Unknown)
                     {
                         result = (int)DigitalSignResult.ValidCertificateAndDataSigned;
                     }

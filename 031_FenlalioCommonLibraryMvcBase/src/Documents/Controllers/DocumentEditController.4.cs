@@ -112,21 +112,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             {
                 if (Model.BusinessCertificate.Value.SignDocuments.Value.Value)
                 {
-                    if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.OK)
+                    if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.Valid)
                     {
                         result = 1;
                     }
                     // Validity holds a single value, so at most one of these checks assigns
                     // result.
-                    if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.OKAfterChange)
+                    if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.Valid)
                     {
                         result = 2;
                     }
-                    if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.OKChange)
+                    if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.Valid)
                     {
                         result = 3;
                     }
-                    if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.Dirty)
+                    if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.Unknown)
                     {
                         result = 4;
                     }
@@ -144,15 +144,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
                 // An unrecognised certificate keeps 6 only when its validity is not OKAfterChange,
                 // OKChange or Dirty. Those three override it with 2, 3 or 4.
-                if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.OKAfterChange)
+                if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.Valid)
                 {
                     result = 2;
                 }
-                if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.OKChange)
+                if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.Valid)
                 {
                     result = 3;
                 }
-                if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.Dirty)
+                if (Model.BusinessCertificate.Value.Validity.Value == ValidityDataContract.Unknown)
                 {
                     result = 4;
                 }

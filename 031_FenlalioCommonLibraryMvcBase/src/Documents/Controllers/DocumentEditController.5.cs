@@ -63,11 +63,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     fileVn.Value.Description.Value = Model.DocumentToEdit.Value.Description.Value;
                     fileVn.Value.Storage.Value = storage;
                     Model.DocumentToEdit.Value.FileId.Value = physicalFileId;
-                    sigModel.Value.SignatureVersion.Value = SignatureVersionDataContract.byOfflineExtension;
+                    sigModel.Value.SignatureVersion.Value = SignatureVersionDataContract.PAdES;
                 }
                 else
                 {
-                    sigModel.Value.SignatureVersion.Value = SignatureVersionDataContract.byExtension;
+                    sigModel.Value.SignatureVersion.Value = SignatureVersionDataContract.XAdES;
                 }
 
                 docName = getSignatureFilename(Model.DocumentToEdit.Value.Name.Value, 0);

@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Services.Community.Contracts.Tsaproxy;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
@@ -127,11 +128,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                             // NotEnoughTimestamps. Other failure types show only the service
                             // message.
                             string sURLOfferSelection = string.Format("<a href=\"javascript:void(0);\" onclick=\"javascript:window.location.href = '{0}';\">{1}</a>.",
-                                this.HttpContext.Request.ApplicationPath.Replace("BusinessLine", "") + MVCHelper.CreateFullUrl("FenlalioStore", controllerName: "Store", actionName: "OfferSelection", absolute: true).Replace("'", ""),
-                                Resources.MessagesMessages.TimestampsBalanceBuyMessageHere.Value);
+                                this.HttpContext.Request.ApplicationPath.Replace("BusinessLine", "") + MVCHelper.CreateFullUrl("FenlalioStore", null, "Store", "OfferSelection", "Index", null, true, null).Replace("'", ""),
+                                Helpers.CommonLibrarySentences.MessagesMessages.TimestampsBalanceBuyMessageHere.Value);
                             // The text is appended to the message from the service. If oResult was
                             // null, the message keeps whatever value the model already had.
-                            Model.TimestampBalanceMessage.Value = Model.TimestampBalanceMessage.Value + Resources.MessagesMessages.TimestampsBalanceBuyMessage.Value + sURLOfferSelection;
+                            Model.TimestampBalanceMessage.Value = Model.TimestampBalanceMessage.Value + Helpers.CommonLibrarySentences.MessagesMessages.TimestampsBalanceBuyMessage.Value + sURLOfferSelection;
                             break;
                         default:
                             break;

@@ -1,3 +1,5 @@
+using AlneDex.Services.Marketplace.Contracts.Businessunits;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -128,7 +130,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         // Resetting the search also clears the classification text, through the
                         // override below.
                         ResetSearchAjaxInternal();
-                        AddMessageToPanel(MessageType.OK, CommonLibrarySentences.DocumentsMessages.DocumentManagementBulkActionValidateCertificateSuccess.Value);
+                        AddMessageToPanel(MessageType.Success, CommonLibrarySentences.DocumentsMessages.DocumentManagementBulkActionValidateCertificateSuccess.Value);
 
                         
                     }
@@ -153,7 +155,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 GetSelectedDocuments(out idDocList, out DocList);
                 GetDocumentsZIPResponseMessage respMsg = null;
 
-                MessageType messageType = MessageType.OK;
+                MessageType messageType = MessageType.Success;
                 string message = null;
 
                 using (var documentsClient = new DocumentsServiceClient())

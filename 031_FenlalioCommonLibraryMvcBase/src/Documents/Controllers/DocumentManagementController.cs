@@ -1,3 +1,5 @@
+using AlneDex.Services.Marketplace.Contracts.Businessunits;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Users;
 using System;
@@ -137,7 +139,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             /// Method to DownloadFileInternal.
             ///</message>
             string mesg = null;
-            MessageType msgType = MessageType.Unknown;
+            MessageType msgType = MessageType.Info;
             // The availability check runs before any redirect, so a missing or unavailable
             // document only produces a panel message and never a broken download URL.
             if (DocHelper.DocumentAvailableWithMessage(DownloadFileDocumentId, null, out msgType, out mesg, false, false))
@@ -146,7 +148,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 {
                     // The forced non-ajax redirect makes the browser itself navigate to the
                     // retrieve URL. An ajax response could not deliver a file download.
-                    WriteRedirectToUrl(htmlWriter, ArchiveHelper.GetRetrieveFileURL(DownloadFileDocumentId.Value, false, false, null), forceNotAjaxRedirect: true);
+                    WriteRedirectToUrl(htmlWriter, ArchiveHelper.GetRetrieveFileURL(DownloadFileDocumentId.Value, false, false, null));
                 }
             }
             else
@@ -577,7 +579,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             MVCViewElementOpenPageInModalDialogBoxTrigger trigger = (MVCViewElementOpenPageInModalDialogBoxTrigger)_btnDocClassificationUIButton.OnClick.First();
             // Sends the dialog result back to RefreshDocClassifLookupModal, passing the model key,
             // which that action reads to get the selection.
-            trigger.CallBackUrl = MVCHelper.CreateUrl(null, "Documents", "DocumentManagement", "RefreshDocClassifLookupModal", openInNewWindow: false);
+            trigger.CallBackUrl = MVCHelper.CreateUrl(null, "Documents", "DocumentManagement", "RefreshDocClassifLookupModal", false);
             trigger.IncludeModelKeyInCallBackUrl = true;
         }
         #endregion OverridenMethods
@@ -592,7 +594,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             // Assumes the base method has put a popup trigger first. Closing the popup calls
             // UploadCompanyDocsClose.
             MVCViewElementOpenPopupViewTrigger trigger = (MVCViewElementOpenPopupViewTrigger)_lnkUploadBoxLink.OnClick.First();
-            trigger.CallBackUrl = MVCHelper.CreateUrl(null, "Documents", "DocumentManagement", "UploadCompanyDocsClose", openInNewWindow: false);
+            trigger.CallBackUrl = MVCHelper.CreateUrl(null, "Documents", "DocumentManagement", "UploadCompanyDocsClose", false);
             trigger.IncludeModelKeyInCallBackUrl = true;
         }
 
@@ -607,7 +609,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             {
                 // Reloads the current page in full after an upload, so the grid shows the new
                 // documents.
-                WriteRedirectToUrl(htmlWriter, Model.CurrentUrl.Value, forceNotAjaxRedirect: true);
+                WriteRedirectToUrl(htmlWriter, Model.CurrentUrl.Value);
             }
             return new EmptyResult();
         }

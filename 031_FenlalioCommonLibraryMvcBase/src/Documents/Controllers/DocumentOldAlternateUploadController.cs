@@ -25,6 +25,7 @@ using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {
@@ -352,14 +353,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                 return new EmptyResult();
                             }
 
-                            if (SignatureHelper.GetSignatureTypeFromFile(fileInfoSig.FullName) != SignatureHelper.SignatureType.basic)
+                            if (SignatureHelper.GetSignatureTypeFromFile(fileInfoSig.FullName) != SignatureHelper.SignatureType.NotSignature)
                             {
                                 BusinessCertificate bc = null;
                                 using (ClientCertificateValidator documentsClient = new ClientCertificateValidator())
                                 {
-                                    if (SignatureHelper.GetSignatureType(File.ReadAllText(docfipath)) != SignatureHelper.SignatureType.basic)
+                                    if (SignatureHelper.GetSignatureType(System.IO.File.ReadAllText(docfipath)) != SignatureHelper.SignatureType.NotSignature)
                                     {
-                                        bc = documentsClient.PreValidatecertificate(SignatureHelper.GetCertificate(File.ReadAllText(docfipath)).GetRawCertData(), CurrentUserContext.UserCode, CurrentUserContext.CurrentCompanyCode);
+                                        bc = documentsClient.PreValidatecertificate(SignatureHelper.GetCertificate(System.IO.File.ReadAllText(docfipath)).GetRawCertData(), CurrentUserContext.UserCode, CurrentUserContext.CurrentCompanyCode);
                                         signNode.Value.BusinessCertificate.Value = BusinessCertificateModel.GetBusinessCertificate(bc);
                                     }
                                 }
@@ -496,7 +497,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         {
             string hash = null;
             using (HashAlgorithm hashAlgorithm = HashAlgorithm.Create(hashType))
-            using (var fs = File.OpenRead(path + filename))
+            using (var fs = System.IO.File.OpenRead(path + filename))
             {
                 hash = Convert.ToBase64String(hashAlgorithm.ComputeHash(fs));
             }

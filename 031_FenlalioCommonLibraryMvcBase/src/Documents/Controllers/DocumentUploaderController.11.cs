@@ -25,6 +25,8 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web.UI.WebControls;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -68,16 +68,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     {
                         if (!document2.IsExternallyEncrypted.Value.Value)
                         {
-                            signature.SignatureVersion.Value = SignatureVersionDataContract.CMS;
+                            signature.SignatureVersion.Value = SignatureVersionDataContract.PAdES;
                         }
                         else
                         {
-                            signature.SignatureVersion.Value = SignatureVersionDataContract.Generic;
+                            signature.SignatureVersion.Value = SignatureVersionDataContract.XAdES;
                         }
                     }
                     else
                     {
-                        signature.SignatureVersion.Value = SignatureVersionDataContract.Generic;
+                        signature.SignatureVersion.Value = SignatureVersionDataContract.XAdES;
                     }
 
                     signature.OtherValidation.Value = this.Model.BusinessCertificate.Value.OtherValidation.Value.GetValueOrDefault(false);

@@ -35,6 +35,7 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 using System.IO.Compression;
 using Fenlalio.CommonLibrary.MvcBase.Security.Models;
+using Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {
@@ -320,7 +321,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             // perspectives keep the mode set by the base method.
             if (Model.CurrentPerspective != DocumentUploaderPerspectiveEnum.MultipleFileUploader && Model.CurrentPerspective != DocumentUploaderPerspectiveEnum.SingleFileUploader && Model.CurrentPerspective != DocumentUploaderPerspectiveEnum.MultiInclude && Model.CurrentPerspective != DocumentUploaderPerspectiveEnum.SingleInclude)
             {
-                _fdsSCFSP2GenSigSelectCertificate.Mode = SignatureModeEnum.User;
+                _fdsSCFSP2GenSigSelectCertificate.Mode = SignatureModeEnum.File;
             }
 
         }

@@ -1,3 +1,4 @@
+using DocHelper = Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -221,19 +222,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 {
                     if (businessCertificate.SignDocuments)
                     {
-                        if (businessCertificate.Validity == ValidityDataContract.CERTIFICATEOKNOSIGN)
+                        if (businessCertificate.Validity == ValidityDataContract.Valid)
                         {
                             validity = 1;
                         }
-                        if (businessCertificate.Validity == ValidityDataContract.CERTIFICATEDOUBTFUL)
+                        if (businessCertificate.Validity == ValidityDataContract.Unknown)
                         {
                             validity = 2;
                         }
-                        if (businessCertificate.Validity == ValidityDataContract.CERTIFICATEOK)
+                        if (businessCertificate.Validity == ValidityDataContract.Valid)
                         {
                             validity = 3;
                         }
-                        if (businessCertificate.Validity == ValidityDataContract.CERTIFICATENOTVALID)
+                        if (businessCertificate.Validity == ValidityDataContract.Invalid)
                         {
                             validity = 4;
                         }
@@ -246,15 +247,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 else
                 {
                     validity = 6;
-                    if (businessCertificate.Validity == ValidityDataContract.CERTIFICATEDOUBTFUL)
+                    if (businessCertificate.Validity == ValidityDataContract.Unknown)
                     {
                         validity = 2;
                     }
-                    if (businessCertificate.Validity == ValidityDataContract.CERTIFICATEOK)
+                    if (businessCertificate.Validity == ValidityDataContract.Valid)
                     {
                         validity = 3;
                     }
-                    if (businessCertificate.Validity == ValidityDataContract.CERTIFICATENOTVALID)
+                    if (businessCertificate.Validity == ValidityDataContract.Invalid)
                     {
                         validity = 4;
                     }

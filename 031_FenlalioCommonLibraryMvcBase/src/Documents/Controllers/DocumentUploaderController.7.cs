@@ -1,3 +1,4 @@
+using DocHelper = Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper;
 using AlneDex.Archive.Client;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.Services.Archive;
@@ -145,7 +146,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         // content part; removing the name part leaves the hash stored for the
                         // signed file.
                         hash = fn.Replace(DocHelper.ComputeSorthHash(snm), string.Empty);
-                        hashSha1 = pdfCA.GetFileHash(fn, SignatureHelperHashType.Sha1);
+                        hashSha1 = pdfCA.GetFileHash(fn, SignatureHelperHashType.SHA1);
 
                         doc.Value.Name.Value = snm;
                         doc.Value.Hash.Value = hash;
@@ -159,16 +160,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         dm.FileId.Value = fn;
 
                         //This is PDF signature!
-                        sm.Value.SignatureVersion.Value = SignatureVersionDataContract.PDF;
+                        sm.Value.SignatureVersion.Value = SignatureVersionDataContract.PAdES;
                     }
                     else
                     {
-                        sm.Value.SignatureVersion.Value = SignatureVersionDataContract.RawSignature;
+                        sm.Value.SignatureVersion.Value = SignatureVersionDataContract.XAdES;
                     }
                 }
                 else
                 {
-                    sm.Value.SignatureVersion.Value = SignatureVersionDataContract.RawSignature;
+                    sm.Value.SignatureVersion.Value = SignatureVersionDataContract.XAdES;
                 }
 
                 // Past this point every branch stores a separate signature file; only the PDF

@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Services.Community.Contracts.Tsaproxy;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
@@ -102,7 +103,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             }
 
             bool canAction = false;
-            TimestampBalanceResultTypeDataContract resultType = TimestampBalanceResultTypeDataContract.None;
+            TimestampBalanceResultTypeDataContract resultType = TimestampBalanceResultTypeDataContract.Unknown;
             var providerName = string.Empty;
             // The provider name is cleared first so a failed or empty service reply never leaves
             // the name from an earlier check on screen.
@@ -181,9 +182,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 // failure shows just the service message.
                 switch (resultType)
                 {
-                    case TimestampBalanceResultTypeDataContract.NotAvailable:
-                    case TimestampBalanceResultTypeDataContract.NotEnoughCredits:
-                    case TimestampBalanceResultTypeDataContract.NoCredits:
+                    case TimestampBalanceResultTypeDataContract.OutOfService:
+                    case TimestampBalanceResultTypeDataContract.NotEnoughTimestamps:
+                    case TimestampBalanceResultTypeDataContract.KO:
                         // The store URL drops "BusinessLine" from the application path and strips
                         // single quotes, since the URL is placed inside a single-quoted JavaScript
                         // string.

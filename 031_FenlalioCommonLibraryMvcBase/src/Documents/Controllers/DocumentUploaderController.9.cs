@@ -1,3 +1,4 @@
+using DocHelper = Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper;
 using System;
 using System.IO;
 using System.Text;

@@ -1,3 +1,5 @@
+using AlneDex.Services.Marketplace.Contracts.Businessunits;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using System;
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Users;

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using System;
 using System.Linq;
@@ -37,22 +38,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             this.SetModelDefaultValues();
             // The company code and procedure reference come from the selector, after the defaults
             // are set, so the defaults do not overwrite them.
-            _model.AdministrativeModeSelectedCompanyCode.Value = selectorModel.SelectedCompanyCode;
+            Model.AdministrativeModeSelectedCompanyCode.Value = selectorModel.SelectedCompanyCode;
 
-            _model.ProcedureReference.Value = selectorModel.ProcedureReference;
+            Model.ProcedureReference.Value = selectorModel.ProcedureReference;
             // SelectedCompanyName receives the company code, and the lookup below sends it as
             // CompanyCode.
-            _model.SelectedCompanyName.Value = selectorModel.SelectedCompanyCode;
+            Model.SelectedCompanyName.Value = selectorModel.SelectedCompanyCode;
 
             GetProcedureDocumentsConfidentiality();
 
             // Restores the selector key so later requests still find the same selector model.
-            _model.InAdminModeSelectorModelKey.Value = ownerId;
+            Model.InAdminModeSelectorModelKey.Value = ownerId;
 
             RefreshDocumentsGrid();
 
             // A missing or empty document list both lead to the "no data" message.
-            if (!_model.ProcedureDocuments.HasValue || _model.ProcedureDocuments.Value.Count() == 0)
+            if (!Model.ProcedureDocuments.HasValue || Model.ProcedureDocuments.Value.Count() == 0)
             {
                 AddMessageToPanel(MessageType.Info, CommonLibrarySentences.DocumentsMessages.NoDataFound.Value);
             }
@@ -120,8 +121,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 resp = clt.GetProcedureDocumentsConfidentiality(req);
                 if (resp != null && resp.ProcedureDocuments != null)
                 {
-                    _model.ProcedureDocuments.Value = DocumentsModelsAdapter.Transform(null, resp.ProcedureDocuments);
-                    _model.ProcedureDocumentsTags.Value = DocumentsModelsAdapter.Transform(null, resp.ListTags);
+                    Model.ProcedureDocuments.Value = DocumentsModelsAdapter.Transform(null, resp.ProcedureDocuments);
+                    Model.ProcedureDocumentsTags.Value = DocumentsModelsAdapter.Transform(null, resp.ListTags);
                  }
             }
         }
@@ -132,11 +133,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         /// </summary>
         protected override ActionResult ProcedureDocumentsGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
-            int gridEndIndex = _model.BiddersGridListEndIndex.Value.Value;
+            int gridEndIndex = Model.BiddersGridListEndIndex.Value.Value;
 
-            _model.BiddersGridListStartIndex.Value = startIdx + 1;
-            _model.BiddersGridListEndIndex.Value = endIdx + 1;
-            _model.BiddersGridListPageNumber.Value = pageNumber;
+            Model.BiddersGridListStartIndex.Value = startIdx + 1;
+            Model.BiddersGridListEndIndex.Value = endIdx + 1;
+            Model.BiddersGridListPageNumber.Value = pageNumber;
 
             RefreshAssignationHistoryGrid(pageNumber);
 

@@ -1,3 +1,5 @@
+using AlneDex.Services.Marketplace.Contracts.Businessunits;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using System;
 using System.Configuration;
 using System.Linq;

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {

@@ -21,6 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {
@@ -371,8 +372,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 _hdnShowBlockForm.Render(writter);
                 _hdnImportFileLocation.Render(writter);
 
-                Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentStateDataContract fileContract = null;
-                Fenlalio.CommonLibrary.Services.Contracts.Documents.FileStateDataContract fileStateContract = null;
+                Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentStateDataContract fileContract;
+                Fenlalio.CommonLibrary.Services.Contracts.Documents.FileStateDataContract fileStateContract;
                 string messageFromFail;
 
                 // Polls the archive for the uploaded document. InCommunity.Value.Value is read

@@ -51,7 +51,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers {
             // Only the persist step and the success message happen here; the empty result keeps
             // the user on the edit screen.
             Model.FileExtensionToEdit.Value.Persist();
-            AddMessageToPanel(MessageType.Successful
+            AddMessageToPanel(MessageType.Success
               , BuildEntitiesSuccessMessages("Common.Documents.FileExtension", "Document", SuccessMessageActionType.Saved));
             return new EmptyResult();
         }
@@ -66,7 +66,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers {
             // Same persist and message as a plain save, followed by a redirect to the file type
             // list.
             Model.FileExtensionToEdit.Value.Persist();
-            AddMessageToPanel(MessageType.Successful
+            AddMessageToPanel(MessageType.Success
               , BuildEntitiesSuccessMessages("Common.Documents.FileExtension", "Document", SuccessMessageActionType.Saved));
             // The redirect is written straight into the response output rather than returned as a
             // redirect result, so the success message added above goes out in the same response;
@@ -96,8 +96,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers {
             string confirmationMessage = CommonLibrarySentences.CommonMessages.CancelOperationConfirmation.HasValue ? CommonLibrarySentences.CommonMessages.CancelOperationConfirmation.Value : CommonLibrarySentences.CommonMessages.CancelOperationConfirmation.DefaultValue.Value;
             // The list URL is built without the current GUID or any carried messages, so
             // cancelling returns to a fresh list page.
-            string url = MVCHelper.CreateUrl(prefix: null, areaName: "Documents", controllerName: "FileExtensionManagement", actionName: "Index", viewArguments: null,
-              addCurrentGUID: false, messagesToInclude: null);
+            string url = MVCHelper.CreateUrl(modelKey: null, areaName: "Documents", controllerName: "FileExtensionManagement", actionName: "Index", args: (MVCViewArgumentCollection)null,
+              clientSide: false, msgs: null);
             _btnCancelGen.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
             {
                 MethodName = "RedirectToUrl",

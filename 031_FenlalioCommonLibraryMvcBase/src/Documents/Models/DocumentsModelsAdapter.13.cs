@@ -30,9 +30,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 				{
 			        // A non-empty IdList replaces the whole node list, and OriginalValue points at
 			        // that same node instance, so ids added afterwards appear in both.
-			        model.IdList.Value = new NodeBase<ValueNodes.Int64ValueNode>();
+			        model.IdList.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
 			        model.IdList.OriginalValue = model.IdList.Value;
-			        foreach (long value in dc.IdList) { model.IdList.Value.AddChildNode(new ValueNodes.Int64ValueNode(value)); } 
+			        foreach (long value in dc.IdList) { model.IdList.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(value)); } 
 		        }
 				// Null optional fields are skipped, so an existing model keeps its previous values
 				// and originals for them.

@@ -224,9 +224,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
             // The Regular paginator is used only when CurrentPagingStyle is exactly 0. Null and
             // every other value select NumericOnly.
             if ((this.Model.CurrentPagingStyle.Value == 0) && (this.Model.CurrentPagingStyle.Value != null))
-                this._grdMatchingResultsP2Gen.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Regular);
+                this._grdMatchingResultsP2Gen.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND);
             else
-                this._grdMatchingResultsP2Gen.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NumericOnly);
+                this._grdMatchingResultsP2Gen.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED);
 
             // Page number and page size are applied only when both a page number and an active
             // paginator exist. Int32.Parse throws if the DefaultGridPageSize app setting is
@@ -367,7 +367,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
         /// </summary>
         protected virtual SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Globalsearch.GlobalSearchResultItemDataContract> GlobalSearchPerformSearchInternal(Fenlalio.CommonLibrary.Services.Contracts.Globalsearch.GlobalSearchPerformSearchRequestMessage req)
         {
-            return new SOA.CustomListDataContract<Services.Contracts.Globalsearch.GlobalSearchResultItemDataContract>();
+            return new SOA.CustomListDataContract<CommonLibrary.Services.Contracts.Globalsearch.GlobalSearchResultItemDataContract>();
         }
         
 
@@ -598,7 +598,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
             }
             else
             {
-                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Exception, Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.GlobalSearchMessages.GlobalSearchSaveError.Value);
+                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.GlobalSearchMessages.GlobalSearchSaveError.Value);
                 // Ajax callers get only the queued message. A normal request gets the full view
                 // rebuilt around the message.
                 if (!Request.IsAjaxRequest())
@@ -637,7 +637,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
                 // folders apart.
                 folder.FolderCode.Value = "Default";
                 folder.ScreenCode.Value = this.ScreenCode;
-                folder.FolderType.Value = Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.User;
+                folder.FolderType.Value = Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.AdvancedSearch;
                 // If no label was entered, the folder name is used as the label.
                 folder.Label.Value = folder.Label.HasValue ? folder.Label.Value : folder.Name.Value;
 
@@ -730,7 +730,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
             }
             else
             {
-                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Exception, Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.GlobalSearchMessages.GlobalSearchFolderError.Value);
+                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.GlobalSearchMessages.GlobalSearchFolderError.Value);
                 // Ajax callers get only the queued message, while a normal request gets the full
                 // view.
                 if (!Request.IsAjaxRequest())

@@ -18,6 +18,7 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Globalsearch;
 using Fenlalio.CommonLibrary.Threading;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers {
     /// <summary>

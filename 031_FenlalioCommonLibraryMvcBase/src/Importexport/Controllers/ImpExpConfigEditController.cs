@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
 namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
 {
     using System;
@@ -9,6 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
     using MvcLib.TreeModel.ValueNodes;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Messages;
+    using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.STS;
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
 
 			// The adapter fills a fresh model from QueryResult; a null QueryResult is handled by
 			// the adapter, not here.
-			var model = LoggingModelsAdapter.Transform<BTLogModel>(new BTLogModel(), response.QueryResult);
+			var model = LoggingModelsAdapter.Transform(new BTLogModel(), response.QueryResult);
 
 			return model;
 		}

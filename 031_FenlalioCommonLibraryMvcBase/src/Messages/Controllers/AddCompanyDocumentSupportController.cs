@@ -1,3 +1,5 @@
+using AlneDex.Services.Marketplace.Contracts.Businessunits;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated;
@@ -93,7 +95,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers {
 
                         var response = service.AddMessageAttachments(request);
                         if (response.Success == false) {
-                            AddMessageToPanel(MessageType.Danger, response.ErrorMessage);
+                            AddMessageToPanel(MessageType.Error, response.ErrorMessage);
                             return new EmptyResult();
                         }
 
@@ -159,7 +161,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers {
         /// confirm is shown; otherwise the type and text come from the check.
         /// </summary>
         private bool CheckDocuments() {
-            MessageType type = MessageType.Danger;
+            MessageType type = MessageType.Error;
             String message = CommonLibrarySentences.MessagesMessages.AddCompanyDocumentSupportConfirmSelectionValidation.Value;
 
             if (Model.AddDocumentsFileSelection.Value.ChildNodesCount > 0) {

@@ -1,3 +1,6 @@
+using DocHelper = Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Messages;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
 using AlneDex.Services.Community.Contracts.Companies;
@@ -789,7 +792,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                 MessageStateDataContract? oms = Model.OriginalMessageState.Value;
                 // Notification counters are reset only when the message was NEW at the moment it
                 // was opened.
-                if ((oms == MessageStateDataContract.NEW) && oms.HasValue)
+                if ((oms == MessageStateDataContract.New) && oms.HasValue)
                 {
                     ResetNotificationCounters();
                 }
@@ -801,7 +804,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
             // On a contract-notice channel, a supplier sees the sender's user and company only
             // when the supplier sent the message. Otherwise SentByUser and SentByCompany are left
             // unset.
-            if (Model.Message.Value.MessageType.Value != MessageTypeDataContract.ContractNoticeChannel ||
+            if (Model.Message.Value.MessageType.Value != MessageTypeDataContract.Announcements ||
                     (Model.BuyerSide.HasValue && Model.BuyerSide.Value.Value) ||
                     Model.Message.Value.SentByCompanyCode.Value.Equals(CurrentUserContext.CurrentCompanyCode))
             {
@@ -871,13 +874,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
             Guid messageUID = new Guid();
             long newMessageID;
             MessageBoxTypeDataContract newMessageBoxType;
-            using (Services.Contracts.Messages.MessagesServiceClient client = new Services.Contracts.Messages.MessagesServiceClient())
+            using (CommonLibrary.Services.Contracts.Messages.MessagesServiceClient client = new CommonLibrary.Services.Contracts.Messages.MessagesServiceClient())
             {
                 // Creates the reply on the server. Its id and box type decide where the editor
                 // opens.
                 CreateMessageReplyRequestMessage req = new CreateMessageReplyRequestMessage(CurrentUserContext)
                 {
-                    OriginalMessage = Messages.Models.MessagesModelsAdapter.Transform(Model.Message.Value),
+                    OriginalMessage = MvcBase.Messages.Models.MessagesModelsAdapter.Transform(Model.Message.Value),
                     CompanyCode = CurrentUserContext.CurrentCompanyCode,
                     UserCode = CurrentUserContext.UserCode,
                     EnableAttachments = true
@@ -891,7 +894,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
 
             // Buyer dossier work-area replies have their recipients recomputed on the server
             // before the editor opens.
-            if (newMessageBoxType == MessageBoxTypeDataContract.BuyerDossierWorkArea)
+            if (newMessageBoxType == MessageBoxTypeDataContract.Procedure)
             {
                 using (AlneDex.Services.Marketplace.Contracts.Messages.MessagesServiceClient client = new AlneDex.Services.Marketplace.Contracts.Messages.MessagesServiceClient())
                 {
@@ -910,7 +913,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                 string area = null;
                 // Buyer dossier replies open in the procedure message editor. All other replies
                 // open in the generic message editor.
-                if (newMessageBoxType == MessageBoxTypeDataContract.BuyerDossierWorkArea)
+                if (newMessageBoxType == MessageBoxTypeDataContract.Procedure)
                 {
                     contr = "Tendering";
                     act = "ProcedureMessage";
@@ -940,11 +943,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
             Guid messageUID = new Guid();
             long newMessageID;
             MessageBoxTypeDataContract newMessageBoxType;
-            using (Services.Contracts.Messages.MessagesServiceClient client = new Services.Contracts.Messages.MessagesServiceClient())
+            using (CommonLibrary.Services.Contracts.Messages.MessagesServiceClient client = new CommonLibrary.Services.Contracts.Messages.MessagesServiceClient())
             {
                 CreateMessageReplyRequestMessage req = new CreateMessageReplyRequestMessage(CurrentUserContext)
                 {
-                    OriginalMessage = Messages.Models.MessagesModelsAdapter.Transform(Model.Message.Value),
+                    OriginalMessage = MvcBase.Messages.Models.MessagesModelsAdapter.Transform(Model.Message.Value),
                     CompanyCode = CurrentUserContext.CurrentCompanyCode,
                     UserCode = CurrentUserContext.UserCode,
                     EnableAttachments = true,
@@ -957,7 +960,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                     req.MessageRecipients = new CustomListDataContract<MessageRecipientDataContract>();
                     foreach (MessageRecipientModelValueNode item in Model.MessageRecipients.Value)
                     {
-                        MessageRecipientDataContract messageRecipient = Messages.Models.MessagesModelsAdapter.Transform(item.Value);
+                        MessageRecipientDataContract messageRecipient = MvcBase.Messages.Models.MessagesModelsAdapter.Transform(item.Value);
                         req.MessageRecipients.Add(messageRecipient);
                     }
                 }
@@ -966,7 +969,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                 messageUID = resp.MessageUniqueIdentifier;
                 newMessageBoxType = resp.MessageBoxType;
             }
-            if (newMessageBoxType == MessageBoxTypeDataContract.BuyerDossierWorkArea)
+            if (newMessageBoxType == MessageBoxTypeDataContract.Procedure)
             {
                 using (AlneDex.Services.Marketplace.Contracts.Messages.MessagesServiceClient client = new AlneDex.Services.Marketplace.Contracts.Messages.MessagesServiceClient())
                 {
@@ -983,7 +986,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                 string act = null;
                 string area = null;
 
-                if (newMessageBoxType == MessageBoxTypeDataContract.BuyerDossierWorkArea)
+                if (newMessageBoxType == MessageBoxTypeDataContract.Procedure)
                 {
                     contr = "Tendering";
                     act = "ProcedureMessage";
@@ -1123,7 +1126,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                     {
                         SendPublicMessageToContractNoticeRequestMessage req = new SendPublicMessageToContractNoticeRequestMessage(CurrentUserContext)
                         {
-                            PublicMessage = Messages.Models.MessagesModelsAdapter.Transform(Model.Message.Value.Clone(true))
+                            PublicMessage = MvcBase.Messages.Models.MessagesModelsAdapter.Transform(Model.Message.Value.Clone(true))
                         };
                         // The box link is cleared and the copy is flagged public, so that it is
                         // stored as a new public notice message rather than tied to this box.
@@ -1145,7 +1148,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                     }
                     if (resp2 != null && resp2.Success)
                     {
-                        AddMessageToPanel(MessageType.NoMessage, CommonLibrarySentences.CommonMessages.AttachmentsCopiedSuccess.Value);
+                        AddMessageToPanel(MessageType.Success, CommonLibrarySentences.CommonMessages.AttachmentsCopiedSuccess.Value);
                         // After copying, Add Attachment is disabled, and the table and actions are
                         // re-rendered to show that.
                         Model.AddAttachmentEnabled.Value = false;
@@ -1209,7 +1212,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                     else
                     {
                         EnqueueDocumentsAsynchronousZipCreationResponseMessage resp = null;
-                        using (Services.Contracts.Documents.DocumentsServiceClient client = new Services.Contracts.Documents.DocumentsServiceClient())
+                        using (CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient client = new CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient())
                         {
                             EnqueueDocumentsAsynchronousZipCreationRequestMessage req = new EnqueueDocumentsAsynchronousZipCreationRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext)
                             {
@@ -1316,7 +1319,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
 
         protected override ActionResult CheckDownloadProcessInternal()
         {
-            using (Services.Contracts.Documents.DocumentsServiceClient client = new Services.Contracts.Documents.DocumentsServiceClient())
+            using (CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient client = new CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient())
             {
                 GetAsynchronousDocumentByMessageIdRequestMessage req = new GetAsynchronousDocumentByMessageIdRequestMessage(CurrentUserContext);
                 req.MessageId = Model.Message.Value.Id.Value.Value;
@@ -1422,8 +1425,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
 
             // Both the file hash and the stream hash are kept, and CreateDocument takes the stream
             // hash first.
-            string hash = ca.GetFileHash(finalFileName, AlneDex.Services.Archive.SignatureHelperHashType.FILE);
-            string hash2 = ca.GetFileHash(finalFileName, AlneDex.Services.Archive.SignatureHelperHashType.STREAM);
+            string hash = ca.GetFileHash(finalFileName, AlneDex.Services.Archive.SignatureHelperHashType.SHA1);
+            string hash2 = ca.GetFileHash(finalFileName, AlneDex.Services.Archive.SignatureHelperHashType.SHA256);
 
             DocumentModel newDoc = DocHelper.CreateDocument(filename + ".pdf", fileDescription, CurrentUserContext.CurrentAppUserId,
                 CurrentUserContext.UserCode, hash2, hash, fileToSave.Length, "File", 0);
@@ -1463,9 +1466,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
         {
             // Only row 3, the message area, is printed, in printing mode and at full width.
             MVCViewTable _specialMainTable = new MVCViewTable(null);
-            _specialMainTable.ViewMode = MVCViewElementViewMode.Printing;
+            _specialMainTable.ViewMode = MVCViewElementViewMode.Print;
             _specialMainTable.Rows = new MVCViewTableRowCollection();
-            _frmMainFormTblMainTableTrRow3.ViewMode = MVCViewElementViewMode.Printing;
+            _frmMainFormTblMainTableTrRow3.ViewMode = MVCViewElementViewMode.Print;
             _frmMainFormTblMainTableTrRow3.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
 
             // The procedure link is disabled because links do nothing in the PDF. This changes the

@@ -49,7 +49,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                 {
                     // The deadline is checked only for objection messages, so the tendering
                     // service is called only for that message type.
-                    if (Model.Message.Value.MessageType.Value == MessageTypeDataContract.PreliminaryReportObjectionMessageToConcurrent && DueDateToReceiveReportObjectionsExpired())
+                    if (Model.Message.Value.MessageType.Value == MessageTypeDataContract.Objections && DueDateToReceiveReportObjectionsExpired())
                     {
                         AddMessageToPanel(MessageType.Error, CommonLibrarySentences.MessagesMessages.ProcedureMessagePreliminaryReportObjectionsDateExpired.Value);
                         // The draft stays unsent, so an objection rejected after the deadline can
@@ -85,7 +85,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                     // An empty recipient list on a group message is a user-correctable condition
                     // and gets a panel error; a one-to-one message with no valid recipient, or a
                     // null response, falls through to the exception below.
-                    if (responseSendMessage?.NumberValidRecipients == 0 && Model.Message?.Value.MessageRecipientsGroup != null && Model.Message.Value.MessageRecipientsGroup.Value != null && Model.Message.Value.MessageRecipientsGroup.Value != MessageRecipientsGroupDataContract.OneToOne) //SPC-6239
+                    if (responseSendMessage?.NumberValidRecipients == 0 && Model.Message?.Value.MessageRecipientsGroup != null && Model.Message.Value.MessageRecipientsGroup.Value != null && Model.Message.Value.MessageRecipientsGroup.Value != MessageRecipientsGroupDataContract.ManualSelection) //SPC-6239
                     {
                         AddMessageToPanel(MessageType.Error, CommonLibrarySentences.MessagesMessages.MessageHasNoValidRecipients.Value);//SPC-6239
                         return new EmptyResult();
@@ -215,7 +215,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                         base.WriteRedirectToAction(_writer, "Tendering", "BuyerWorkArea", "Index", _parameters, false);
                     }
                 }
-                else if (Model.Message.Value.MessageSide.Value == Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract.ConcurrentSide &&
+                else if (Model.Message.Value.MessageSide.Value == Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract.SupplierSide &&
                     !string.IsNullOrEmpty(Model.OpportunityDossierUniqueIdentifier.Value))
                 {
                     Dictionary<string, object> _parameters = new Dictionary<string, object>();
@@ -260,7 +260,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                         base.WriteRedirectToAction(_writer, "Tendering", "BuyerWorkArea", "Index", _parameters, false);
                     }
                 }
-                else if (Model.Message.Value.MessageSide.Value == Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract.ConcurrentSide &&
+                else if (Model.Message.Value.MessageSide.Value == Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract.SupplierSide &&
                     !string.IsNullOrEmpty(Model.OpportunityDossierUniqueIdentifier.Value))
                 {
                     Dictionary<string, object> _parameters = new Dictionary<string, object>();

@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Services.Community.Contracts.Tsaproxy;
 using System.Linq;
 using System.Text;
 using System.Web;
@@ -244,7 +245,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
             bool showTimestampDialog = false;
             // Starts as Error so that a missing or null service reply falls through to the error
             // dialog and never to signing.
-            TimestampBalanceResultTypeDataContract resultType = TimestampBalanceResultTypeDataContract.Error;
+            TimestampBalanceResultTypeDataContract resultType = TimestampBalanceResultTypeDataContract.Unknown;
             string numTimestampsNecessary = string.Empty;
             string numTimestampsOwned = string.Empty;
 
@@ -266,7 +267,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                 this.Model.TimestampBalanceMessage.Value = result.Message;
             }
 
-            if (resultType == TimestampBalanceResultTypeDataContract.SufficientTimestamps)
+            if (resultType == TimestampBalanceResultTypeDataContract.OK)
             {
                 // signAndSend is set only by CheckTimestampBalanceSignAndSendInternal; with it
                 // set, signing is started in the browser through SASJavaTest, and otherwise the
@@ -331,9 +332,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
 
                     switch (resultType)
                     {
-                        case TimestampBalanceResultTypeDataContract.NoTimestampsPackLeft:
-                        case TimestampBalanceResultTypeDataContract.NotSufficientTimestamps:
-                        case TimestampBalanceResultTypeDataContract.AmountsDoNotMatch:
+                        case TimestampBalanceResultTypeDataContract.KO:
+                        case TimestampBalanceResultTypeDataContract.NotEnoughTimestamps:
+                        case TimestampBalanceResultTypeDataContract.OutOfService:
                             // Builds the store link from the application path with "BusinessLine"
                             // removed, so the store URL resolves outside this area; single quotes
                             // are stripped because the URL is placed inside a single-quoted

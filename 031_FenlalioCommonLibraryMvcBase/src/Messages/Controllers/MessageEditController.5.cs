@@ -132,7 +132,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
 					{
 						// Deleted messages do not count, so a reference can be reused once every
 						// message carrying it is deleted.
-						if (messageBox.MessageState != MessageStateDataContract.WasDeleted)
+						if (messageBox.MessageState != MessageStateDataContract.Draft)
 						{
 							blnMessageWithChosenReferenceAlreadyExists = true;
 						}

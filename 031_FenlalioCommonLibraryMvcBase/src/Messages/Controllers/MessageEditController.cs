@@ -26,6 +26,7 @@ using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using System.ServiceModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers

@@ -8,11 +8,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
 	{
 		public static global::Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionCreateDataContract TransformToCreate(MessageQuestionModel model)
 		{
-			Services.Contracts.Messages.MessageQuestionCreateDataContract dc = null;
+			CommonLibrary.Services.Contracts.Messages.MessageQuestionCreateDataContract dc = null;
 			// A null model yields a null record rather than an empty one.
 			if (model != null)
 			{
-				dc = new Services.Contracts.Messages.MessageQuestionCreateDataContract();
+				dc = new CommonLibrary.Services.Contracts.Messages.MessageQuestionCreateDataContract();
 				if (model != null) dc.InternalUID = model.InternalUID;
 				// Fields without a value are not set, so the record keeps its own defaults for
 				// them.
@@ -38,7 +38,7 @@ TransformToCreate(MvcLib.TreeModel.NodeBase<MessageQuestionModelValueNode> model
 			if (models != null && models.HasChildNodes)
 			{
 				items = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageQuestionCreateDataContract>();
-				items.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Services.Contracts.Messages.MessageQuestionCreateDataContract>();
+				items.Items = new Fenlalio.CommonLibrary.Collections.CustomList<CommonLibrary.Services.Contracts.Messages.MessageQuestionCreateDataContract>();
 				foreach (MessageQuestionModelValueNode node in models.ChildNodes)
 				{
 					// Records follow the order of the child nodes.

@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                 // Only fields that carry a value are copied, so unset fields keep the contract's
                 // defaults.
                 if (model.Type != null && model.Type.HasValue)
-                    dataContract.Type = (Services.Contracts.Common.MessageQueueTypeDataContract)model.Type.Value;
+                    dataContract.Type = (CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract)model.Type.Value;
 
                 if (model.Data != null && model.Data.HasValue)
                     dataContract.Data = model.Data.Value;

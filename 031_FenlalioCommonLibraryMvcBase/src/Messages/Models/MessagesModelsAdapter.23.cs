@@ -38,11 +38,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                 {
                     // The node list is replaced rather than cleared; OriginalValue refers to the
                     // same node object, so the added children appear in both.
-                    model.MessageTypes.Value = new NodeBase<ValueNodes.StringValueNode>();
+                    model.MessageTypes.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
                     model.MessageTypes.OriginalValue = model.MessageTypes.Value;
                     foreach (var item in dc.MessageTypes)
                     {
-                        model.MessageTypes.Value.AddChildNode(new ValueNodes.StringValueNode(item) { });
+                        model.MessageTypes.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(item) { });
                     }
                 }
 

@@ -16,6 +16,7 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Xml.XPath;
 using System.Security;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 {
@@ -36,14 +37,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
             // the escaped input, so they are emitted literally.
             var quotes = attribute.DataType.NeedsQuotes() ? "'" : "";
 
-            if (clause.FilterOperator.Value == FilterOperatorDataContract.EqualTo ||
-                clause.FilterOperator.Value == FilterOperatorDataContract.NotEqualTo ||
-                clause.FilterOperator.Value == FilterOperatorDataContract.GreaterThanOrEqualTo ||
-                clause.FilterOperator.Value == FilterOperatorDataContract.LessThanOrEqualTo ||
+            if (clause.FilterOperator.Value == FilterOperatorDataContract.Equals ||
+                clause.FilterOperator.Value == FilterOperatorDataContract.NotEquals ||
+                clause.FilterOperator.Value == FilterOperatorDataContract.GreaterOrEqualThan ||
+                clause.FilterOperator.Value == FilterOperatorDataContract.LessOrEqualThan ||
                 clause.FilterOperator.Value == FilterOperatorDataContract.LessThan ||
                 clause.FilterOperator.Value == FilterOperatorDataContract.GreaterThan ||
-                clause.FilterOperator.Value == FilterOperatorDataContract.StartWith ||
-                clause.FilterOperator.Value == FilterOperatorDataContract.Contains)
+                clause.FilterOperator.Value == FilterOperatorDataContract.Like ||
+                clause.FilterOperator.Value == FilterOperatorDataContract.NotLike)
             {
                 // Comparison operators carry a right-hand side, either a typed literal or another
                 // column.
@@ -65,12 +66,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
             builder.AppendLine($"{prefix}  <Attribute Name=\"{clause.AttributeName}\" Alias=\"{clause.BomComp.Value.GetBomAlias(clause.BomAttributePath.Value)}\"/>");
             switch (clause.FilterType.Value.Value)
             {
-                case FilterTypeDataContract.InputField:
+                case FilterTypeDataContract.Input:
                     // User input is escaped before it goes into the attribute value, so characters
                     // such as < & and " cannot break the fragment.
                     builder.AppendLine($"{prefix}  <Literal Value=\"{quotes}{EncodeXml(clause.FilterInput.Value)}{quotes}\"/>");
                     break;
-                case FilterTypeDataContract.Column:
+                case FilterTypeDataContract.Field:
                     // FilterAttributeName holds a dotted path whose last segment is the attribute
                     // name, e.g. "Order.Lines.Price" gives path "Order.Lines" and name "Price". A
                     // value without a dot makes LastIndexOf return -1 and Substring throw.
@@ -108,11 +109,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
             // style.
             if (Model.CurrentPagingStyle.Value == 0)
             {
-                _grdQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Google);
+                _grdQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             else if (Model.CurrentPagingStyle.Value == 1)
             {
-                _grdQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.YouTube);
+                _grdQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
 
             // Page state is only applied when a page number is stored and the grid has an active

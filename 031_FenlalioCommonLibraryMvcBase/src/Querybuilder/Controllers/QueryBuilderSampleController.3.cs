@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using System.Configuration;
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -90,13 +91,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
             // in the new style.
             Model.PageNumber.Value = 0;
 
-            if (Model.CurrentPagingStyle.Value == (int)EnumPagingStyles.ClassicPaging)
+            if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NUMBERED)
             {
-                Model.CurrentPagingStyle.Value = (int)EnumPagingStyles.InfinitePaging;
+                Model.CurrentPagingStyle.Value = (int)PaginatorStyleType.GRADUAL_BIND;
             }
             else
             {
-                Model.CurrentPagingStyle.Value = (int)EnumPagingStyles.ClassicPaging;
+                Model.CurrentPagingStyle.Value = (int)PaginatorStyleType.NUMBERED;
             }
 
             RefreshQueryResultGrid(Model.PageNumber.Value.Value);

@@ -27,47 +27,47 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers {
 
 					// Data types with no case here leave the control type as it was.
 					switch (attr.Value.DataType.Value) {
-						case DataTypeDataContract.Integer:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+						case DataTypeDataContract.Int:
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
-						case DataTypeDataContract.Long:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+						case DataTypeDataContract.Int64:
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
 						case DataTypeDataContract.Decimal:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
 						case DataTypeDataContract.Double:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.ShowStart;
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
 						case DataTypeDataContract.Float:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
-						case DataTypeDataContract.Bool:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.BoolSelect;
+						case DataTypeDataContract.Boolean:
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.SelectBoolean;
 							break;
 						case DataTypeDataContract.DateTime:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.DateBox;
 							break;
-						case DataTypeDataContract.Timespan:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+						case DataTypeDataContract.String:
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
 						case DataTypeDataContract.Char:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
-						case DataTypeDataContract.SByte:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+						case DataTypeDataContract.Guid:
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
-						case DataTypeDataContract.Byte:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+						case DataTypeDataContract.ByteArray:
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
 						case DataTypeDataContract.Short:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
-						case DataTypeDataContract.UnsignedInteger:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.Show;
+						case DataTypeDataContract.NieId:
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.TextBox;
 							break;
-						case DataTypeDataContract.Enumeration:
-							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.LovStartSelect;
+						case DataTypeDataContract.Enum:
+							clause.Value.FilterControlType.Value = FilterControlTypeDataContract.SelectEnum;
 
 							lov = null;
 							// The first list whose name matches the enumeration's full name wins,

@@ -48,10 +48,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
             // other owner type keeps the code it already has.
             switch (folder.Owner.Value.OwnerType.Value)
             {
-                case OwnerTypeDataContract.ToolsTeamsMember:
+                case OwnerTypeDataContract.User:
                     folder.Owner.Value.OwnerCode.Value = this.CurrentUserContext.UserCode;
                     break;
-                case OwnerTypeDataContract.CompanyTeamMember:
+                case OwnerTypeDataContract.Company:
                     folder.Owner.Value.OwnerCode.Value = this.CurrentUserContext.CurrentCompanyCode;
                     break;
             }
@@ -65,7 +65,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 
             folder.FolderCode.Value = "TODO";
             folder.ScreenCode.Value = this.Model.CallerScreenCode.Value;
-            folder.FolderType.Value = FolderTypeDataContract.ListView;
+            folder.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
 
             //In order to save selected columns, clauses, order by
             folder.Query.Value = this.Model.CustomQuery.Value;
@@ -81,7 +81,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
             // is returned afterwards.
             using (var output = new HtmlTextWriter(this.ControllerContext.HttpContext.Response.Output))
             {
-                base.WriteRedirectToUrl(output, this.Model.PreviousContextUrl.Value, true, resetMacro: false, forceRedirect: false);
+                base.WriteRedirectToUrl(output, this.Model.PreviousContextUrl.Value, true);
             }
 
             return new EmptyResult();
@@ -207,7 +207,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                 // query and reused on later builds; this assumes OrderBy.Value exists even when
                 // OrderBy.HasValue is false.
                 Model.CustomQuery.Value.OrderBy.Value.Alias.Value = string.Format("{0}_{1}", alias, name);
-                Model.CustomQuery.Value.OrderBy.Value.Direction.Value = OrderByDirectionDataContract.Ascending;
+                Model.CustomQuery.Value.OrderBy.Value.Direction.Value = OrderByDirectionDataContract.ASC;
             }
 
             builder.AppendLine("  <OrderBy>");

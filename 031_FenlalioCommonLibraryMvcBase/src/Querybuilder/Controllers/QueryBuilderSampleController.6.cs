@@ -32,13 +32,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                 else
                 {
                
-                    this.AddMessageToPanel(Messages.MessageType.Warning, CommonLibrarySentences.QueryBuilderMessages.QueryIsEmpty.Value);
+                    this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, CommonLibrarySentences.QueryBuilderMessages.QueryIsEmpty.Value);
                 }
             }
             else
             {
               
-                this.AddMessageToPanel(Messages.MessageType.Warning, CommonLibrarySentences.QueryBuilderMessages.PleaseFillInputFieldsCorrectly.Value);
+                this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, CommonLibrarySentences.QueryBuilderMessages.PleaseFillInputFieldsCorrectly.Value);
             }
         }
 
@@ -64,7 +64,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                     // Single throws if no attribute on the component matches the clause's name, or
                     // if more than one does, so the names on BomComp must be unique.
                     BomAttributeDescriptorModelValueNode bomAttr = clause.Value.BomComp.Value.Attributes.Value.Single(attr => attr.Value.Name.Value == clause.Value.AttributeName.Value);
-                    if (clause.Value.FilterType.Value == FilterTypeDataContract.Equal)
+                    if (clause.Value.FilterType.Value == FilterTypeDataContract.Input)
                     {
                         if (bomAttr.Value.DataType.Value.Value == DataTypeDataContract.DateTime)
                         {
@@ -97,7 +97,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                             }
                         }
 
-                        if (bomAttr.Value.DataType.Value.Value == DataTypeDataContract.LongVocabulary)
+                        if (bomAttr.Value.DataType.Value.Value == DataTypeDataContract.Enum)
                         {
                             if (clause.Value.FilterInputEnum.HasValue)
                             {
@@ -139,13 +139,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                 else
                 {
             
-                    this.AddMessageToPanel(Messages.MessageType.Warning, CommonLibrarySentences.QueryBuilderMessages.PleaseFillInputFieldsCorrectly.Value);
+                    this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, CommonLibrarySentences.QueryBuilderMessages.PleaseFillInputFieldsCorrectly.Value);
                 }
             }
             else
             {
            
-                this.AddMessageToPanel(Messages.MessageType.Warning, CommonLibrarySentences.QueryBuilderMessages.PleaseSelectAtLeastOneField.Value);
+                this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, CommonLibrarySentences.QueryBuilderMessages.PleaseSelectAtLeastOneField.Value);
             }
         }
     }

@@ -27,7 +27,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
             // A mask is chosen only when record type, attribute name and filter type are set, the
             // filter type is NoCriteria and the control type is None; otherwise null is returned.
             if (!clause.BomComp.HasValue || !clause.AttributeName.HasValue || !clause.FilterType.HasValue ||
-                    (clause.FilterType.Value != FilterTypeDataContract.NoCriteria || clause.FilterControlType.Value != FilterControlTypeDataContract.None))
+                    (clause.FilterType.Value != FilterTypeDataContract.Input || clause.FilterControlType.Value != FilterControlTypeDataContract.TextBox))
             {
                 return result;
             }
@@ -42,40 +42,40 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                     result = null;
                     break;
                 case DataTypeDataContract.Double:
-                    result = MVCViewDataFormatEnum.Number;
+                    result = MVCViewDataFormatEnum.DOUBLE;
                     break;
-                case DataTypeDataContract.Long:
-                    result = MVCViewDataFormatEnum.Integer;
+                case DataTypeDataContract.Int64:
+                    result = MVCViewDataFormatEnum.LONG;
                     break;
                 case DataTypeDataContract.DateTime:
-                    result = MVCViewDataFormatEnum.YearMonth;
+                    result = MVCViewDataFormatEnum.DATETIME;
                     break;
-                case DataTypeDataContract.File:
-                    result = MVCViewDataFormatEnum.File;
+                case DataTypeDataContract.ByteArray:
+                    result = MVCViewDataFormatEnum.ALPHANUMERIC;
                     break;
                 case DataTypeDataContract.Boolean:
-                    result = MVCViewDataFormatEnum.Number;
+                    result = MVCViewDataFormatEnum.INTEGER;
                     break;
-                case DataTypeDataContract.Enumeration:
-                case DataTypeDataContract.CompositeAttribute:
+                case DataTypeDataContract.Enum:
+                case DataTypeDataContract.Int:
                     result = null;
                     break;
-                case DataTypeDataContract.None:
-                    result = MVCViewDataFormatEnum.String;
+                case DataTypeDataContract.Char:
+                    result = MVCViewDataFormatEnum.ALPHANUMERIC;
                     break;
-                case DataTypeDataContract.Identifier:
-                    result = MVCViewDataFormatEnum.File;
+                case DataTypeDataContract.NieId:
+                    result = MVCViewDataFormatEnum.ALPHANUMERIC;
                     break;
-                case DataTypeDataContract.LongString:
-                    result = MVCViewDataFormatEnum.Text;
+                case DataTypeDataContract.Short:
+                    result = MVCViewDataFormatEnum.SHORT;
                     break;
-                case DataTypeDataContract.Color:
+                case DataTypeDataContract.Float:
                     result = null;
                     break;
                 case DataTypeDataContract.Decimal:
-                    result = MVCViewDataFormatEnum.Decimal;
+                    result = MVCViewDataFormatEnum.DECIMAL;
                     break;
-                case DataTypeDataContract.ResourceManager:
+                case DataTypeDataContract.Guid:
                     result = null;
                     break;
                 case DataTypeDataContract.Aggregation:

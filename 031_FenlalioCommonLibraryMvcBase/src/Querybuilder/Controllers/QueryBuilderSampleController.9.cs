@@ -46,7 +46,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
             foreach (BomAttributeDescriptorModelValueNode attribute in mainBom.Value.Attributes.Value)
             {
 
-                if (attribute.Value.DataType.Value == DataTypeDataContract.Bom)
+                if (attribute.Value.DataType.Value == DataTypeDataContract.Aggregation)
                 {
                     foreach (BomDescriptorModelValueNode bom in Model.BomDescriptors.Value)
                     {
@@ -57,7 +57,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                         }
                     }
                 }
-                else if (attribute.Value.DataType.Value == DataTypeDataContract.BomCollection)
+                else if (attribute.Value.DataType.Value == DataTypeDataContract.Composition)
                 {
                     foreach (BomDescriptorModelValueNode bom in Model.BomDescriptors.Value)
                     {
@@ -81,7 +81,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                     newLabelPathPrefix = String.Format("{0}.{1}", labelPathPrefix, attribute.Value.Label.Value);
                     var genericPath = String.Format("{0}.{1}", pathPrefix, attribute.Value.Name.Value);
 
-                    if (pathInc == PathIncludes.Conditions)
+                    if (pathInc == PathIncludes.Associations)
                     {
                         SelectedColumnModel wherePath = CreateSelectColumnModel(relatedBom.Value.Label.Value, genericPath, newLabelPathPrefix);
                         Model.WhereClauseBomPaths.Value.AddChildNode(new SelectedColumnModelValueNode(wherePath));

@@ -57,7 +57,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
         {
             if (!CheckFilterInputs())
             {
-                AddMessageToPanel(Messages.MessageType.Danger, CommonLibrarySentences.QueryBuilderMessages.PleaseFillInputFieldsCorrectly.Value);
+                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, CommonLibrarySentences.QueryBuilderMessages.PleaseFillInputFieldsCorrectly.Value);
 
                 return new EmptyResult();
             }

@@ -88,7 +88,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 
                 // The bridge number grows only after a bridged Nie join is written, so each bridge
                 // gets its own alias: bridge0, bridge1, and so on.
-                if (relationAttr.DataType.Value == DataTypeDataContract.Nie && relationAttr.HasBridge.Value.Value)
+                if (relationAttr.DataType.Value == DataTypeDataContract.Aggregation && relationAttr.HasBridge.Value.Value)
                 {
                     bridgeNumber += 1;
                 }
@@ -237,7 +237,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
         private void WriteInnerJoin(string path, BomDescriptorModel leftBom, BomDescriptorModel rightBom, BomAttributeDescriptorModel relationAttr, int currentBridgeNumber, StringBuilder builder)
         {
             // Only Nie and Ntn relations produce joins. For other data types nothing is written.
-            if (relationAttr.DataType.Value == DataTypeDataContract.Nie)
+            if (relationAttr.DataType.Value == DataTypeDataContract.Aggregation)
             {
                 // A bridged relation is written as two joins. The first joins the left bom's
                 // KeyName to the bridge's BridgeKeyName. The second joins the right bom's
@@ -298,7 +298,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                     builder.AppendLine("    </InnerJoin>");
                 }
             }
-            else if (relationAttr.DataType.Value == DataTypeDataContract.Ntn)
+            else if (relationAttr.DataType.Value == DataTypeDataContract.Composition)
             {
                 // Ntn joins on the left bom's Id rather than on the attribute's KeyName.
                 builder.AppendLine("    <InnerJoin>");

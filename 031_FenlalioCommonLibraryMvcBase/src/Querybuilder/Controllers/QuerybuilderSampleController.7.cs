@@ -134,7 +134,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
             {
                 ExecuteQueryRequestMessage request = new ExecuteQueryRequestMessage(CurrentUserContext);
 
-                request.Columns = QuerybuilderModelsAdapter.Transform<QueryResultColumnModelValueNode>(Model.CustomQuery.Value.ResultColumns.Value);
+                request.Columns = QuerybuilderModelsAdapter.Transform(Model.CustomQuery.Value.ResultColumns.Value);
                 request.QueryText = Model.CustomQuery.Value.QuerySQL.Value;
                 request.HasPagingLogic = nqlQueryResult.hasPagination;
                 request.StartIndex = Model.StartIndex.Value.Value;
@@ -142,7 +142,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 
                 ExecuteQueryResponseMessage response = client.ExecuteQuery(request);
 
-                QuerybuilderModelsAdapter.Transform<QueryResultRowModelValueNode>(Model.QueryResult.Value, response.QueryResult);
+                QuerybuilderModelsAdapter.Transform(Model.QueryResult.Value, response.QueryResult);
             }
         }
 

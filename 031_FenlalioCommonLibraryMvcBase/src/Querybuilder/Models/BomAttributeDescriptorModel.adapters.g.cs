@@ -86,7 +86,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
                 model.EnumFullName.OriginalValue = model.EnumFullName.Value;
             }
 
-                model.FillModelAudit(dc);
+                Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc);
             }
             return model;
         }

@@ -105,24 +105,24 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models {
 		    var sourceType = this.Value;
             switch (sourceType.Value)
             {
-                case DataTypeDataContract.DynamicLov:
-                case DataTypeDataContract.DownloadAttachmentAction:
+                case DataTypeDataContract.Char:
+                case DataTypeDataContract.ByteArray:
                 case DataTypeDataContract.String:
-                case DataTypeDataContract.Text:
-                case DataTypeDataContract.BitFlag:
+                case DataTypeDataContract.Guid:
+                case DataTypeDataContract.NieId:
                     needsQuotes = true;
                     break;
                 case DataTypeDataContract.Boolean:
                 case DataTypeDataContract.DateTime:
                 case DataTypeDataContract.Decimal:
-                case DataTypeDataContract.Int32:
+                case DataTypeDataContract.Int:
                 case DataTypeDataContract.Int64:
-                case DataTypeDataContract.StaticLov:
-                case DataTypeDataContract.Decimal72:
-                case DataTypeDataContract.Int16:
-                case DataTypeDataContract.ExportButton:
-                case DataTypeDataContract.Link:
-                case DataTypeDataContract.Money:
+                case DataTypeDataContract.Enum:
+                case DataTypeDataContract.Double:
+                case DataTypeDataContract.Short:
+                case DataTypeDataContract.Aggregation:
+                case DataTypeDataContract.Composition:
+                case DataTypeDataContract.Float:
                     needsQuotes = false;
                     break;
                 default:

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
 {
     using MvcLib.TreeModel;

@@ -40,13 +40,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
             {
                 retVal = false;
             }
-            else if (FilterType.Value == FilterTypeDataContract.ATTRIBUTE && FilterType.HasValue && !FilterAttributeName.HasValue)
+            else if (FilterType.Value == FilterTypeDataContract.Field && FilterType.HasValue && !FilterAttributeName.HasValue)
             {
                 retVal = false;
             }
-            else if (FilterOperator.Value == FilterOperatorDataContract.EQ || FilterOperator.Value == FilterOperatorDataContract.LTE
-                || FilterOperator.Value == FilterOperatorDataContract.LT || FilterOperator.Value == FilterOperatorDataContract.GTE || FilterOperator.Value == FilterOperatorDataContract.GT
-                || FilterOperator.Value == FilterOperatorDataContract.LIKE || FilterOperator.Value == FilterOperatorDataContract.NEQ || FilterOperator.Value == FilterOperatorDataContract.NOTLIKE)
+            else if (FilterOperator.Value == FilterOperatorDataContract.Equals || FilterOperator.Value == FilterOperatorDataContract.LessOrEqualThan
+                || FilterOperator.Value == FilterOperatorDataContract.LessThan || FilterOperator.Value == FilterOperatorDataContract.GreaterOrEqualThan || FilterOperator.Value == FilterOperatorDataContract.GreaterThan
+                || FilterOperator.Value == FilterOperatorDataContract.Like || FilterOperator.Value == FilterOperatorDataContract.NotEquals || FilterOperator.Value == FilterOperatorDataContract.NotLike)
             {
                 // Only the listed comparison and LIKE operators reach this test; any other
                 // operator leaves the clause valid here.

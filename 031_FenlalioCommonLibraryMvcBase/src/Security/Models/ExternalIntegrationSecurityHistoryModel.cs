@@ -113,7 +113,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Security.Models
                 getResponse = client.ExternalIntegrationSecurityHistoryGetById(getRequest);
             }
 
-            return Generated.SecurityModelsAdapter.Transform(new ExternalIntegrationSecurityHistoryModel(), getResponse.QueryResult);
+            return SecurityModelsAdapter.Transform(new ExternalIntegrationSecurityHistoryModel(), getResponse.QueryResult);
         }
     }
 }

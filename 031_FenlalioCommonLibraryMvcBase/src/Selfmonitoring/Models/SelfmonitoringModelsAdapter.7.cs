@@ -34,7 +34,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models
 						
 		                if (model != null)
 		                {
-		                    target.InternalUID = (string)model.InternalUID;
+		                    target.InternalUID = model.InternalUID.ToString();
 		                }
                 
 						// Each field needs both checks: the wrapper object may be absent, and a

@@ -182,7 +182,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
             {
                 //Write action log if Logging is enabled
                 Helpers.EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "Common.CommonLibrary.Signaturedetail.SignatureDetail", this.Model.SignatureUniqueIdentifier.Value, "Fenlalio.CommonLibrary.Entities.Documents.Signature",
-                    success ? BTResultDataContract.Success : BTResultDataContract.Error, err, this.CurrentUserContext.CurrentProcessCodeBuyerSide, this.CurrentUserContext.CurrentProcessCodeSupplierSide,
+                    success ? BTResultDataContract.Success : BTResultDataContract.Failure, err, this.CurrentUserContext.CurrentProcessCodeBuyerSide, this.CurrentUserContext.CurrentProcessCodeSupplierSide,
                     null, "");
             }
             return new EmptyResult();
@@ -214,7 +214,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                 {
                     //Write action log if Logging is enabled
                     Helpers.EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "Common.CommonLibrary.Signaturedetail.SignatureDetail.ValidateSignature", this.Model.SignatureUniqueIdentifier.Value, "Fenlalio.CommonLibrary.Entities.Documents.Signature",
-                    success ? BTResultDataContract.Success : BTResultDataContract.Error, err, this.CurrentUserContext.CurrentProcessCodeBuyerSide, this.CurrentUserContext.CurrentProcessCodeSupplierSide,
+                    success ? BTResultDataContract.Success : BTResultDataContract.Failure, err, this.CurrentUserContext.CurrentProcessCodeBuyerSide, this.CurrentUserContext.CurrentProcessCodeSupplierSide,
                         null, "");
                 }
             }
@@ -356,7 +356,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                     this.Model.ResumeSignatureTimestamp.IsVisible = false;
                 }
 
-                if (this.signatureData.QueryResult.BusinessCertificate.CertificateQualificationType == CertificateQualificationTypeDataContract.CC)
+                if (this.signatureData.QueryResult.BusinessCertificate.CertificateQualificationType == CertificateQualificationTypeDataContract.Qualified)
                 {
                     this.Model.Representative.Value = true;
                     this.Model.SignatureRepresentative.Value = new TranslatorValueWrapper()
@@ -616,7 +616,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                 {
                     //Write action log if Logging is enabled
                     Helpers.EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "Common.CommonLibrary.Signaturedetail.SignatureDetail.ValidateCertificate", this.Model.SignatureUniqueIdentifier.Value, "Fenlalio.CommonLibrary.Entities.Documents.Signature",
-                    success ? BTResultDataContract.Success : BTResultDataContract.Error, err, this.CurrentUserContext.CurrentProcessCodeBuyerSide, this.CurrentUserContext.CurrentProcessCodeSupplierSide,
+                    success ? BTResultDataContract.Success : BTResultDataContract.Failure, err, this.CurrentUserContext.CurrentProcessCodeBuyerSide, this.CurrentUserContext.CurrentProcessCodeSupplierSide,
                         null, "");
                 }
             }
@@ -780,7 +780,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                 SignatureDetail detail = archive.GetSignatureDetail(signatureId.Value, false);
                 if (detail != null && detail.SignatureData == null)
                 {
-                    detail.SignatureDate = detail.SignatureValidationDate;
+                    detail.SignatureDate = detail.SignatureValidationDate.GetValueOrDefault();
                 }
 
                 if (detail != null)
@@ -962,14 +962,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                         case ValidityDataContract.Valid:
                             certValidity = string.Format(" ({0})", ValidityDataContract.Valid);
                             break;
-                        case ValidityDataContract.NotYetValid:
-                            certValidity = string.Format(" ({0})", ValidityDataContract.NotYetValid);
+                        case ValidityDataContract.Unknown:
+                            certValidity = string.Format(" ({0})", ValidityDataContract.Unknown);
                             break;
                         case ValidityDataContract.Expired:
                             certValidity = string.Format(" ({0})", ValidityDataContract.Expired);
                             break;
-                        case ValidityDataContract.Invalid:
-                            certValidity = string.Format(" ({0})", ValidityDataContract.Invalid);
+                        case ValidityDataContract.Revoked:
+                            certValidity = string.Format(" ({0})", ValidityDataContract.Revoked);
                             break;
                     }
                 }

@@ -131,8 +131,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
 
                     // Unlike the list used in WriteChildren, this controller-type list has no
                     // Marketplace, Vendor or Community.
-                    var isManagementAndCCC = (Controller.ControllerType == ControllerType.Management || Controller.ControllerType == ControllerType.Analytics
-                     || Controller.ControllerType == ControllerType.Configuration || Controller.ControllerType == ControllerType.Funnel);
+                    var isManagementAndCCC = (Controller.ControllerType == ControllerType.ManagementConsole || Controller.ControllerType == ControllerType.BusinessLine
+                     || Controller.ControllerType == ControllerType.Translator || Controller.ControllerType == ControllerType.POT);
 
                 if (IS_CHANGING_LANGUAGE_ALLOWED && isManagementAndCCC)
                 {
@@ -214,10 +214,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 case FooterItemType.PrivacyPolicy:
                     this.InsertLink(li, footerBarItem);
                     break;
-                case FooterItemType.RemoteAccess:
+                case FooterItemType.LogMeIn:
                     this.InsertLink(li, footerBarItem);
                     break;
-                case FooterItemType.LanguageSelector:
+                case FooterItemType.LanguageSelection:
                     if (Controller.RunTranslator)
                     {
                         this.GenerateLanguageSelection(li);
@@ -230,10 +230,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                     }
 
                     break;
-                case FooterItemType.SystemRequirements:
+                case FooterItemType.SystemRequirementsValidatorItem:
                     this.InsertLink(li, footerBarItem);
                     break;
-                case FooterItemType.Legislation:
+                case FooterItemType.LegislationItem:
                     this.InsertLink(li, footerBarItem);
                     break;
                 default:
@@ -385,7 +385,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 // outside CCE.
                 if (!isCCE)
                 {
-                    var ticketItemLink = this.GetListItem(GetFooterBarItem(FooterItemType.SystemRequirements, isCCE), null);
+                    var ticketItemLink = this.GetListItem(GetFooterBarItem(FooterItemType.SystemRequirementsValidatorItem, isCCE), null);
                     AddLinkToUnorderedList(ul, ticketItemLink);
                 }
 
@@ -393,10 +393,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 {
                     // The language selector is shown only for these controller types, and only
                     // when the translator runs.
-                    if (this.Controller.ControllerType == ControllerType.Management || this.Controller.ControllerType == ControllerType.Analytics
-                     || this.Controller.ControllerType == ControllerType.Configuration || this.Controller.ControllerType == ControllerType.Marketplace || this.Controller.ControllerType == ControllerType.Vendor || this.Controller.ControllerType == ControllerType.Funnel || this.Controller.ControllerType == ControllerType.Community)
+                    if (this.Controller.ControllerType == ControllerType.ManagementConsole || this.Controller.ControllerType == ControllerType.BusinessLine
+                     || this.Controller.ControllerType == ControllerType.Translator || this.Controller.ControllerType == ControllerType.Marketplace || this.Controller.ControllerType == ControllerType.FenlalioStore || this.Controller.ControllerType == ControllerType.POT || this.Controller.ControllerType == ControllerType.Community)
                     {
-                        ul.ChildElements.Add(this.GetListItemByType(FooterItemType.LanguageSelector));
+                        ul.ChildElements.Add(this.GetListItemByType(FooterItemType.LanguageSelection));
                     }
                 }
 
@@ -450,14 +450,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                         Href = string.Format("{0}/index.php/Data_Privacy_Policy/{1}",
                             ConfigurationManager.AppSettings["FenlalioHelpPublicBaseURL"], GetCurrentLanguage())
                     };
-                case FooterItemType.RemoteAccess:
+                case FooterItemType.LogMeIn:
                     if (UserContext.CurrentUserContext.UserCode != ConfigurationManager.AppSettings["SystemUserCode"])
                     {
                         return new FooterBarItem
                         {
                             TranslatorSentenceCode = "Global.Widgets.RemoteAccess",
                             TranslatorFallBackLabel = "Remote Access",
-                            FooterItemType = FooterItemType.RemoteAccess,
+                            FooterItemType = FooterItemType.LogMeIn,
                             Href = MVCControllerBase.IsCCE() ? string.Format("{0}/index.php/FAQs_General/{1}", ConfigurationManager.AppSettings["FenlalioHelpPublicBaseURL"], GetCurrentLanguage()) : "https://secure.logmeinrescue.com/Customer/Code.aspx"
                         };
                     }
@@ -465,32 +465,32 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                     {
                         return null;
                     }
-                case FooterItemType.HelpCenter:
+                case FooterItemType.PublicHelp:
                     return new FooterBarItem
                     {
                         TranslatorSentenceCode = "Global.Widgets.PublicHelp",
                         TranslatorFallBackLabel = "Public",
-                        FooterItemType = FooterItemType.HelpCenter,
+                        FooterItemType = FooterItemType.PublicHelp,
                         Href = $"{ConfigurationManager.AppSettings["FenlalioHelpPublicServer"]}/{lang}"
                     };
-                case FooterItemType.SystemRequirements:
+                case FooterItemType.SystemRequirementsValidatorItem:
                     var isAuthenticatedSysReq = SessionHelper.IsAuthenticated();
                     return new FooterBarItem
                     {
                         TranslatorSentenceCode = "Global.Widgets.SystemRequirementsValidator",
                         TranslatorFallBackLabel = "System Validation",
-                        FooterItemType = FooterItemType.SystemRequirements,
+                        FooterItemType = FooterItemType.SystemRequirementsValidatorItem,
                         ScreenCode = isAuthenticatedSysReq ? "CommonLibrary.Common.SystemRequirementsValidatorCommon" : null,
                         Action = isAuthenticatedSysReq ? "Index" : null,
                         ReleaseName = null,
                         Href = isAuthenticatedSysReq ? null : ConfigurationManager.AppSettings["SystemRequirementsValidatorUrl"]
                     };
-                case FooterItemType.Legislation:
+                case FooterItemType.LegislationItem:
                     return new FooterBarItem
                     {
                         TranslatorSentenceCode = "Global.Widgets.Legislation",
                         TranslatorFallBackLabel = isCCE ? "Legislation" : "Normativa",
-                        FooterItemType = FooterItemType.Legislation,
+                        FooterItemType = FooterItemType.LegislationItem,
                         ReleaseName = null,
                         Href = isCCE ? ConfigurationManager.AppSettings["CCEHelpPublicBaseURL"] : string.Format("{0}/index.php/Legislation/{1}", ConfigurationManager.AppSettings["FenlalioHelpPublicBaseURL"], GetCurrentLanguage())
                     };
@@ -512,14 +512,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
 
             if (!isCCE)
             {
-                itemsToReturn.Add(GetFooterBarItem(FooterItemType.RemoteAccess, isCCE));
-                itemsToReturn.Add(GetFooterBarItem(FooterItemType.HelpCenter, isCCE, GetCurrentLanguage()));
+                itemsToReturn.Add(GetFooterBarItem(FooterItemType.LogMeIn, isCCE));
+                itemsToReturn.Add(GetFooterBarItem(FooterItemType.PublicHelp, isCCE, GetCurrentLanguage()));
             }
             else
             {
-                itemsToReturn.Add(GetFooterBarItem(FooterItemType.Legislation, isCCE));
+                itemsToReturn.Add(GetFooterBarItem(FooterItemType.LegislationItem, isCCE));
                 // CCE always links the help center in es-CO, whatever the user's language.
-                itemsToReturn.Add(GetFooterBarItem(FooterItemType.HelpCenter, isCCE, "es-CO"));
+                itemsToReturn.Add(GetFooterBarItem(FooterItemType.PublicHelp, isCCE, "es-CO"));
             }
 
             itemsToReturn.RemoveAll(item => item == null);

@@ -93,7 +93,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 // The URL is built from scheme and host with the port left out, followed by the
                 // Environment setting joined directly to the PUBLIC application name with no
                 // separator.
-                message = uri.Scheme + "://" + uri.Host + "/" + ConfigurationManager.AppSettings["Environment"] + ApplicationNamesEnum.PUBLIC + "/" + strSkin + "/Login.aspx";
+                message = uri.Scheme + "://" + uri.Host + "/" + ConfigurationManager.AppSettings["Environment"] + ApplicationNamesEnum.Public + "/" + strSkin + "/Login.aspx";
             }
 
             return message;
@@ -228,7 +228,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
             {
                 // When nothing matched the route, the custom list entry is marked as selected.
                 // This is null if there is no such entry.
-                selected = _items.FirstOrDefault(inList => inList.MenuItemType == MenuBarItemTypeEnum.CUSTOM_LIST);
+                selected = _items.FirstOrDefault(inList => inList.MenuItemType == MenuBarItemTypeEnum.MoreOptions);
             }
 
             return selected;
@@ -249,7 +249,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 elements = viewElements,
                 OnMouseOut = onMouseOut,
                 OnMouseOver = onMouseOver,
-                IsPublicApplication = this.Controller != null && this.Controller.ControllerType == ControllerType.PublicController ? true : false,
+                IsPublicApplication = this.Controller != null && this.Controller.ControllerType == ControllerType.Public ? true : false,
             };
             menuItemBar.Controller = this.Controller;
             return menuItemBar;
@@ -266,12 +266,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
         private void InitializeCenterArea(MenuBarItem selected)
         {
             _menuItems = new List<MVCViewMainMenuItem>();
-            List<MenuBarItem> playlist = _items.FindAll(i => i.MenuItemType == MenuBarItemTypeEnum.LIST);
+            List<MenuBarItem> playlist = _items.FindAll(i => i.MenuItemType == MenuBarItemTypeEnum.Standard);
             // On public and themed public sites HOME is shown too, placed first in the list. Its
             // Position still decides its place, because the loop below orders by Position.
-            if (this.Controller.ControllerType == ControllerType.PublicController || this.Controller.ControllerType == ControllerType.PublicThemedController)
+            if (this.Controller.ControllerType == ControllerType.Public || this.Controller.ControllerType == ControllerType.MarketplacePublic)
             {
-                MenuBarItem home_aux = _items.Find(i => i.MenuItemType == MenuBarItemTypeEnum.HOME);
+                MenuBarItem home_aux = _items.Find(i => i.MenuItemType == MenuBarItemTypeEnum.Home);
                 if (home_aux != null)
                 {
                     playlist.Insert(0, home_aux);
@@ -310,13 +310,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
 
                 // if the current controller is MVCPublicController or MVCPublicThemedController, the link must be changed dynamically to the new skin in order to allow it
                 // to keep the same page upon selection
-                if (this.Controller.ControllerType == ControllerType.PublicController || this.Controller.ControllerType == ControllerType.PublicThemedController)
+                if (this.Controller.ControllerType == ControllerType.Public || this.Controller.ControllerType == ControllerType.MarketplacePublic)
                 {
                     string link = menuLink.Href.Value;
                     var skinCode = this.Controller.CurrentUserContext.OriginalSkinCode;
 
                     // the home item points to the login page of the current skin
-                    if (menuItem.MenuItemType == MenuBarItemTypeEnum.HOME)
+                    if (menuItem.MenuItemType == MenuBarItemTypeEnum.Home)
                     {
                         link = SessionHelper.GetLoginUrl(skinCode);
                     }
@@ -534,22 +534,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 // link.
                 if (mvcContextMenu != null)
                 {
-                    menuItemBar = CreateMenuItem(menuItem, selected, true, MenuItemPosition.Center, MenuItemCellType.MainItems, null, null, new List<MVCViewElement>() { contextContainer });
+                    menuItemBar = CreateMenuItem(menuItem, selected, true, MenuItemPosition.Center, MenuItemCellType.Standard, null, null, new List<MVCViewElement>() { contextContainer });
                 }
                 else if (containerSpan != null)
                 {
-                    menuItemBar = CreateMenuItem(menuItem, selected, true, MenuItemPosition.Center, MenuItemCellType.MainItems, null, null, new List<MVCViewElement>() { optionsContainer });
+                    menuItemBar = CreateMenuItem(menuItem, selected, true, MenuItemPosition.Center, MenuItemCellType.Standard, null, null, new List<MVCViewElement>() { optionsContainer });
                 }
                 else
                 {
-                    menuItemBar = CreateMenuItem(menuItem, selected, true, MenuItemPosition.Center, MenuItemCellType.MainItems, null, null, new List<MVCViewElement>() { menuLink });
+                    menuItemBar = CreateMenuItem(menuItem, selected, true, MenuItemPosition.Center, MenuItemCellType.Standard, null, null, new List<MVCViewElement>() { menuLink });
                 }
 
                 menuItemBar.Attributes.Add("style", "float:left");
                 _menuItems.Add(menuItemBar);
             }
 
-            MenuBarItem customSubmenu = _items.Find(i => i.MenuItemType == MenuBarItemTypeEnum.CUSTOM_LIST);
+            MenuBarItem customSubmenu = _items.Find(i => i.MenuItemType == MenuBarItemTypeEnum.MoreOptions);
             if (customSubmenu != null)
             {
                 container = new MVCViewDiv()
@@ -617,12 +617,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 containerMainMenuDiv.ChildElements.Add(container);
                 optionsContainer.ChildElements.Add(containerSpan);
                 optionsContainer.ChildElements.Add(divMainMenuBackground);
-                _moreOptions = CreateMenuItem(customSubmenu, selected, true, MenuItemPosition.LeftEdge, MenuItemCellType.MainItems, null, null, new List<MVCViewElement>() { optionsContainer });
+                _moreOptions = CreateMenuItem(customSubmenu, selected, true, MenuItemPosition.LeftEdge, MenuItemCellType.Standard, null, null, new List<MVCViewElement>() { optionsContainer });
                 _moreOptions.Attributes.Add("style", "float:left");
 
 
                 // The admin entry is built only when a CUSTOM_LIST entry also exists.
-                MenuBarItem adminMode = _items.Find(i => i.MenuItemType == MenuBarItemTypeEnum.ADMIN_MODE);
+                MenuBarItem adminMode = _items.Find(i => i.MenuItemType == MenuBarItemTypeEnum.AdminMode);
                 if (adminMode != null)
                 {
                     container = new MVCViewDiv()
@@ -696,7 +696,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
 
                     container.ChildElements.Add(moreOptions2);
                     containerMainMenuDiv.ChildElements.Add(container);
-                    _adminMode = CreateMenuItem(adminMode, selected, true, MenuItemPosition.LeftEdge, MenuItemCellType.MainItems, null, null, new List<MVCViewElement>() { optionsContainer });
+                    _adminMode = CreateMenuItem(adminMode, selected, true, MenuItemPosition.LeftEdge, MenuItemCellType.Standard, null, null, new List<MVCViewElement>() { optionsContainer });
                     _adminMode.Attributes.Add("style", "float:left");
                 }
             }
@@ -713,7 +713,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 Title = new StringValueWrapper(GetGlobalSentenceValue("Global.Widgets.IWantTo", "I Want To ...")),
             };
 
-            _quickAccessLinks = CreateMenuItem(iWantTo, selected, true, MenuItemPosition.LeftEdge, MenuItemCellType.MainItems, null, null, new List<MVCViewElement>() { quickAccessLinks });
+            _quickAccessLinks = CreateMenuItem(iWantTo, selected, true, MenuItemPosition.LeftEdge, MenuItemCellType.Standard, null, null, new List<MVCViewElement>() { quickAccessLinks });
             _quickAccessLinks.Attributes.Add("style", "float:left");
             _quickAccessLinks.CssClass = "MenuItemQuickAccessLinks";
         }
@@ -864,7 +864,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
 
                     // Entries that are themselves areas are skipped, so only group-like
                     // configurations are gathered here.
-                    if (item.Type == MenuItemTypeDataContract.Area)
+                    if (item.Type == MenuItemTypeDataContract.AreaMenu)
                     {
                         continue;
                     }
@@ -933,7 +933,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
             {
                 MVCViewGlobalSearchWidget globalSearch = new MVCViewGlobalSearchWidget();
                 globalSearch.Controller = this.Controller;
-                _globalSearch = CreateMenuItem(null, null, false, MenuItemPosition.RightEdge, MenuItemCellType.StaticItems, null, null,
+                _globalSearch = CreateMenuItem(null, null, false, MenuItemPosition.RightEdge, MenuItemCellType.GlobalSearch, null, null,
                     new List<MVCViewElement>() { globalSearch });
             }
             else {
@@ -945,7 +945,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 globalSearch.Attributes.Add("style", "visibility:hidden;cursor:default");
                 globalSearch.Attributes.Add("width", "150");
                 globalSearch.Attributes.Add("height", "0");
-                _globalSearch = CreateMenuItem(null, null, false, MenuItemPosition.RightEdge, MenuItemCellType.MainItems, null, null,
+                _globalSearch = CreateMenuItem(null, null, false, MenuItemPosition.RightEdge, MenuItemCellType.Standard, null, null,
                     new List<MVCViewElement>() { globalSearch });
             }
         }
@@ -998,7 +998,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
             // Labels come from _items filtered by LIST alone, while _menuItems was built from LIST
             // items ordered by Position, plus HOME first on public controllers. The two sequences
             // line up only when _items is already in Position order and HOME was not inserted.
-            var itemsToRenderNames = _items.Where(item => item.MenuItemType == MenuBarItemTypeEnum.LIST).Skip(ITEMS_THRESHOLD);
+            var itemsToRenderNames = _items.Where(item => item.MenuItemType == MenuBarItemTypeEnum.Standard).Skip(ITEMS_THRESHOLD);
 
             StringValueNodeCollection stringValueNodes = new StringValueNodeCollection();
             stringValueNodes.AddChildValueNode(itemsToRenderNames.Select(item => item.Label.Value).ToArray());

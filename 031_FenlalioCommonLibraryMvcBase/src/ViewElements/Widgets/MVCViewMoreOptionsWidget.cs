@@ -863,11 +863,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
             };
 
 
-            moreOptionsMainGroupItemsCell.ChildElements.AddRange(CreateGrouplistItems(ProcedureProfileScopeDataContract.Main, availableItems));
+            moreOptionsMainGroupItemsCell.ChildElements.AddRange(CreateGrouplistItems(ProcedureProfileScopeDataContract.Public, availableItems));
 
-            moreOptionsPOsGroupItemsCell.ChildElements.AddRange(CreateGrouplistItems(ProcedureProfileScopeDataContract.POs, availableItems));
+            moreOptionsPOsGroupItemsCell.ChildElements.AddRange(CreateGrouplistItems(ProcedureProfileScopeDataContract.Restrict, availableItems));
 
-            moreOptionsCLsGroupItemsCell.ChildElements.AddRange(CreateGrouplistItems(ProcedureProfileScopeDataContract.Lots, availableItems));
+            moreOptionsCLsGroupItemsCell.ChildElements.AddRange(CreateGrouplistItems(ProcedureProfileScopeDataContract.Private, availableItems));
 
             // Empty scope sections are left out, so only Main, POs and Lots sections that have
             // profiles appear, in that order.

@@ -260,7 +260,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
             {
                 Controller = this.Controller,
                 ChildElements = new MVCViewElementCollection<MVCViewElement>(),
-                Href = new StringValueWrapper(MVCHelper.CreateFullUrl(ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Offer), null, "Users", "UserSettings", "Index", argumentsPath, false))
+                Href = new StringValueWrapper(MVCHelper.CreateFullUrl(ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community), null, "Users", "UserSettings", "Index", argumentsPath, false))
             };
 
             profileSettingsMenu.ChildElements.Add(inputImage);
@@ -342,7 +342,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
             {
                 Controller = this.Controller,
                 ChildElements = new MVCViewElementCollection<MVCViewElement>(),
-                Href = new StringValueWrapper(MVCHelper.CreateFullUrl(ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Offer), null, "Companies", "CompanyConfiguration", "Index", argumentsPath, false))
+                Href = new StringValueWrapper(MVCHelper.CreateFullUrl(ScreenResolver.GetApplicationBasePath(ApplicationNamesEnum.Community), null, "Companies", "CompanyConfiguration", "Index", argumentsPath, false))
             };
 
             camMenu.ChildElements.Add(inputImage);

@@ -100,7 +100,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
 	
 				// Audit fields are filled only from read contracts; the create and update
 				// overloads leave them unchanged.
-				model.FillModelAudit(dc as EntityDataContract);
+				Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc as EntityDataContract);
 			}
 			return model;
 		}

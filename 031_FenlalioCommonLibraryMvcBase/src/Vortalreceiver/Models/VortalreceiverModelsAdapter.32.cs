@@ -206,7 +206,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
                 // Signatures are sent as create, update and delete lists rather than a plain list,
                 // so the service can apply each change.
                 if (model.Signatures != null)
-                    dc.Signatures = model.Signatures.TransformToCUDList();
+                    dc.Signatures = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.TransformToCUDList(model.Signatures);
                 if (model.Id != null && model.Id.HasValue)
                     dc.Id = model.Id.Value.Value;
                 if (model.FenlalioReceiptAttachmentsId != null && model.FenlalioReceiptAttachmentsId.HasValue)

@@ -120,7 +120,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
                 // Signatures has no HasValue check. Any non-null collection is converted to a
                 // create/update/delete list, so an empty collection is still sent.
                 if(model.Signatures != null)
-                    dataContract.Signatures = model.Signatures.TransformToCUDList();
+                    dataContract.Signatures = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.TransformToCUDList(model.Signatures);
                 if(model.Id != null)
                 {
                     if(model.Id.HasValue)
@@ -243,7 +243,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
                         dataContract.SubmissionType = model.SubmissionType.Value.Value;
                 }
                 if(model.Signatures != null)
-                    dataContract.Signatures = model.Signatures.TransformToCUDList();
+                    dataContract.Signatures = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.TransformToCUDList(model.Signatures);
 
                 if(model.Id != null)
                 {

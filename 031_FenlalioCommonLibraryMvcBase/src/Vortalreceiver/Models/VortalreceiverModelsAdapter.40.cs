@@ -110,12 +110,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
         /// </summary>
         public static NodeBase<FenlalioPackageSenderModelValueNode> Transform(NodeBase<FenlalioPackageSenderModelValueNode> list, FenlalioPackageSenderCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<FenlalioPackageSenderCUDListDataContract, FenlalioPackageSenderCreateDataContract, FenlalioPackageSenderUpdateDataContract, FenlalioPackageSenderModelValueNode, FenlalioPackageSenderModel>(
                 dc: dc, 
-                list: list,
+                oldList: list,
                 newList: new NodeBase<FenlalioPackageSenderModelValueNode>(),
-                createMethod: Transform,
-                updateMethod: Transform
+                transformerC: Transform,
+                transformerU: Transform
             );
         }
 
@@ -211,12 +211,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
         /// </summary>
         public static NodeBase<DocumentReceiverModelValueNode> Transform(NodeBase<DocumentReceiverModelValueNode> list, DocumentReceiverCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(
+            return ModelsAdapterHelper.TransformLists<DocumentReceiverCUDListDataContract, DocumentReceiverCreateDataContract, DocumentReceiverUpdateDataContract, DocumentReceiverModelValueNode, DocumentReceiverModel>(
                 dc: dc, 
-                list: list,
+                oldList: list,
                 newList: new NodeBase<DocumentReceiverModelValueNode>(),
-                createMethod: Transform,
-                updateMethod: Transform
+                transformerC: Transform,
+                transformerU: Transform
             );
         }
 

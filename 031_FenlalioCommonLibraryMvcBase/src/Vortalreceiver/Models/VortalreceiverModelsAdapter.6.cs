@@ -159,7 +159,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models
 
 				// Only contracts read back from the service carry audit data, so the create and
 				// update overloads below fill no audit details.
-				model.FillModelAudit(dc);
+				Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc);
 			}
 			return model;
 		}

@@ -28,6 +28,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             set { _addedIds = value; }
         }
 
+        /// <summary>
+        /// The added, current and removed ids as the data contract sent to the services.
+        /// </summary>
+        public Fenlalio.CommonLibrary.SOA.AggregationListDataContract Transform()
+        {
+            return Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(this);
+        }
+
         public override NodeBase<Int64ValueNode> Value
         {
             get

@@ -31,6 +31,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         {
         }
 
+        /// <summary>
+        /// The node's value; null for a null node.
+        /// </summary>
+        public static explicit operator T?(NullableValueNode<T> node)
+        {
+            return node == null ? null : node.Value;
+        }
+
         public NullableValueNode(T? value)
             : base(value)
         {

@@ -26,6 +26,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 		}
 
 		/// <summary>
+		/// Replaces the value with one node per key of a grid selection.
+		/// </summary>
+		public void SetValueFromSelectionList(string[] selection)
+		{
+			NodeBase<StringValueNode> nodes = new NodeBase<StringValueNode>();
+			if (selection != null)
+			{
+				foreach (string key in selection)
+				{
+					nodes.AddChildNode(new StringValueNode(key));
+				}
+			}
+			this.Value = nodes;
+		}
+
+		/// <summary>
 		/// Comma-separated text becomes one child per part, with no trimming; "a, b" yields "a" and
 		/// " b".
 		/// </summary>

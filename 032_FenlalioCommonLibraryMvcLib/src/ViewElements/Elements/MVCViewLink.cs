@@ -51,6 +51,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// </summary>
         public IValueWrapper<bool> OpenInNewWindow { get; set; }
 
+        /// <summary>
+        /// Release (application) whose screens the link points to.
+        /// </summary>
+        public string ReleaseName { get; set; }
+
+        /// <summary>
+        /// The form the link belongs to.
+        /// </summary>
+        public MVCViewForm ParentForm { get; set; }
+
         #endregion
 
 		public MVCViewLink(string sentenceCode = null)
@@ -60,6 +70,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 		}
 
         #region Methods
+
+        /// <summary>
+        /// Server-side URL of an action, for Href.
+        /// </summary>
+        public string CreateUrl(string modelKey, string area, string controller, string action, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments = null)
+        {
+            return MVCHelper.CreateUrl(modelKey, area, controller, action, arguments, false);
+        }
 
         protected override void WriteAttributes(HtmlTextWriter writer)
         {

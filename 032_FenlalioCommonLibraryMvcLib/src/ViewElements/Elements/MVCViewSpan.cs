@@ -60,6 +60,29 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
         public bool Draggable { get; set; }
 
+        /// <summary>
+        /// Text colour, written as an inline color style (a name or #rrggbb).
+        /// </summary>
+        public string FontColor { get; set; }
+
+        /// <summary>
+        /// Left padding, written as an inline padding-left style.
+        /// </summary>
+        public Unit PaddingLeft { get; set; }
+
+        protected override void AddStyles()
+        {
+            base.AddStyles();
+            if (!string.IsNullOrEmpty(FontColor))
+            {
+                AddStyle("color:" + FontColor);
+            }
+            if (!PaddingLeft.IsEmpty)
+            {
+                AddStyle("padding-left:" + PaddingLeft.ToString());
+            }
+        }
+
         public RenderValueMode TextMode { get { return _textMode; } set { _textMode = value; } }
 
         #region Methods

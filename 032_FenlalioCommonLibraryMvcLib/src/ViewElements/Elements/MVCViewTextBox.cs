@@ -58,6 +58,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        /// <summary>
+        /// Format the typed text must follow; null for free text.
+        /// </summary>
+        public MVCViewDataFormatEnum? DataFormat { get; set; }
+
         protected override string DefaultCssClass
         {
             get { return "FenlalioTextBox"; }

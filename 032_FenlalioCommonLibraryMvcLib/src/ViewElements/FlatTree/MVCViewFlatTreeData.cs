@@ -349,6 +349,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         }
 
         /// <summary>
+        /// Adds the creator at the end of the root rows.
+        /// </summary>
+        public void AddItem(IMVCViewFlatTreeRowCreator rowCreator)
+        {
+            AddItem(rowCreator, null);
+        }
+
+        /// <summary>
         /// A creator may appear only once among the root rows. A given index is passed to Insert,
         /// so it must lie between 0 and the current count.
         /// </summary>

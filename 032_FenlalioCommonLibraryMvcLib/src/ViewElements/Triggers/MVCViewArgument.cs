@@ -16,6 +16,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         /// Lets a value be written without encoding.
         /// </summary>
         public bool AvoidEncode { get; set; }
+        /// <summary>
+        /// A Number value is written without quotes in client-side script.
+        /// </summary>
+        public MVCViewArgumentValueType ValueType { get; set; }
+    }
+
+    /// <summary>
+    /// How an argument value is written in client-side script.
+    /// </summary>
+    public enum MVCViewArgumentValueType
+    {
+        String,
+        Number
     }
 
     public class MVCViewArgumentCollection : CustomList<MVCViewArgument>

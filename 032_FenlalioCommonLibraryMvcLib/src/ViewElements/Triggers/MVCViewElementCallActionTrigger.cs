@@ -39,6 +39,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public string AjaxWaitActions { get; set; }
 
         /// <summary>
+        /// Controller whose model key the call carries; when null, the element's controller.
+        /// </summary>
+        public Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase Controller { get; set; }
+
+        /// <summary>
         /// Gets or sets a boolean value indicating whether to use ajax when calling the action.
         /// </summary>
         public bool UseAjax { get; set; }
@@ -83,10 +88,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         protected override void RenderInternal(MVCViewElement elem, HtmlTextWriter writer, string eventName)
         {
             var modelKey = default(string);
+            var controller = Controller ?? elem.Controller;
 
-            if (IncludeModelKey && elem.Controller.ModelKey != null)
+            if (IncludeModelKey && controller.ModelKey != null)
             {
-                modelKey = elem.Controller.ModelKey.Value;
+                modelKey = controller.ModelKey.Value;
             }
             else if (IncludeSpecifiedModelKey)
             {

@@ -16,6 +16,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         protected MVCViewElementTrigger() { }
 
         /// <summary>
+        /// Name that tells this trigger apart among an element's triggers.
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
         /// Render method.
         /// </summary>
         /// <param name="writer">The writer.</param>
@@ -35,6 +40,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public MVCViewElementTrigger ConfirmationCancelTrigger {
             get;
             set;
+        }
+
+        /// <summary>
+        /// Renders the trigger outside any element event (e.g. as a script of its own).
+        /// </summary>
+        public void Render(MVCViewElement elem, HtmlTextWriter writer)
+        {
+            Render(elem, writer, null);
         }
 
         /// <summary>

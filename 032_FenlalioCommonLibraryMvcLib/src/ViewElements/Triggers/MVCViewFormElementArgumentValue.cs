@@ -51,6 +51,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public MVCViewFormElementArgumentValue() { }
 
+        public MVCViewFormElementArgumentValue(Func<MVCViewElement> element)
+        {
+            Element = element;
+        }
+
         public MVCViewFormElementArgumentValue(string elementClientId, string elemGetFormValueJQueryMethod)
         {
             _elementClientId = elementClientId;

@@ -29,6 +29,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public object Value { get; set; }
 
         /// <summary>
+        /// The value as literal text (a selector or a script expression).
+        /// </summary>
+        public string Literal
+        {
+            get { return Value as string; }
+            set { Value = value; }
+        }
+
+        /// <summary>
         /// When set, the value is written as if for server side, which turns off the client-side
         /// form of the value.
         /// </summary>

@@ -17,7 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
     public enum ContextMenuPosition
     {
         Bottom,
-        Top
+        Top,
+        Right
     }
 
     /// <summary>

@@ -29,6 +29,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         public T DefaultSelected { get; set; }
         public Func<T?> Selected { get; set; }
 
+        /// <summary>
+        /// The item Selected gives; null when Selected is not set or gives none.
+        /// </summary>
+        public T? SelectedItem
+        {
+            get { return Selected == null ? null : Selected(); }
+        }
+
         protected override string DefaultCssClass
         {
             get

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Models;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
@@ -319,7 +320,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
             if ( ModelStorageEnabled ){
                 this.BeforeModelInstanciation();
                 // A missing perspective falls back to the enum value 0.
-                this.Model = new InAdminModeSelectorModel( InAdminModeSelectorInitActionEnum.Index, (InAdminModeSelectorPerspectiveEnum)(CurrentPerspective.HasValue?(int)CurrentPerspective.Value:0));
+                this.Model = new InAdminModeSelectorModel( InAdminModeSelectorInitActionEnum.Index, (InAdminModeSelectorPerspectiveEnum)(_currentPerspective.HasValue?(int)_currentPerspective.Value:0));
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.SetModelDefaultValues();
@@ -407,7 +408,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
             string pageId = null;
             if (this.Model != null)
             {
-                if(this.Model.CurrentPerspective == InAdminModeSelectorPerspectiveEnum.ActionModeDefaultPerspective)
+                if(this.Model.CurrentPerspective == InAdminModeSelectorPerspectiveEnum.Default)
                 {
                     pageId = "77000400";
                 }
@@ -423,7 +424,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
         protected override string GetPackageId()
         {
             string packageId = null;
-            if (this.Model != null && this.Model.CurrentPerspective == InAdminModeSelectorPerspectiveEnum.ActionModeDefaultPerspective)
+            if (this.Model != null && this.Model.CurrentPerspective == InAdminModeSelectorPerspectiveEnum.Default)
             {
               packageId = "administration.77000400";
             }

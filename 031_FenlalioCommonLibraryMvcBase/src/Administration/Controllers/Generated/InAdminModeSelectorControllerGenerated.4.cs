@@ -283,7 +283,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
                 HelpText = sentenceHelpText1GenerationService,
                 Title = sentenceHelpText1GenerationService,
                 Value = this.Model.ContractReference,
-                ValueMode = RenderValueMode.KeepOriginalValue};
+                ValueMode = RenderValueMode.None};
                 // The label must already be built; the label cell is initialized before this field
                 // cell in the row, so the field is set by the time this runs.
                 _txtContractReferenceFieldGen.AssociatedLabel = _lblContractReferenceLabelGen;

@@ -241,7 +241,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
                     HelpText = _sentence1,
                     Title = _sentence1,
                     Value = this.Model.ProcedureReference,
-                    ValueMode = RenderValueMode.ByNodeDescription
+                    ValueMode = RenderValueMode.None
                 };
                 _txtProcedureReferenceFieldGen.AssociatedLabel = _lblProcedureReferenceLabelGen;
                 

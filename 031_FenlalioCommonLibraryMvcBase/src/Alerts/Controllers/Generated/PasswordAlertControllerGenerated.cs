@@ -1247,7 +1247,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Controllers.Generated
                 // from an earlier request never leak into this one; a missing perspective falls
                 // back to Main, which is the only perspective the page and package ids below
                 // recognise.
-                Model = new PasswordAlertModel(PasswordAlertInitActionEnum.Index, _currentPerspective ?? PasswordAlertPerspectiveEnum.Main);
+                Model = new PasswordAlertModel(PasswordAlertInitActionEnum.Index, _currentPerspective ?? PasswordAlertPerspectiveEnum.Default);
                 this.AfterModelInstanciation();
                 InitializeModelAttributes();
                 // Bound arguments are applied before SetModelDefaultValues, so any default set
@@ -1437,7 +1437,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Controllers.Generated
                 // falls back to the same id as Main.
                 switch (Model.CurrentPerspective)
                 {
-                    case PasswordAlertPerspectiveEnum.Main:
+                    case PasswordAlertPerspectiveEnum.Default:
                         retId = "77000419";
                         break;
                 }
@@ -1464,7 +1464,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Controllers.Generated
 
                 switch (Model.CurrentPerspective)
                 {
-                    case PasswordAlertPerspectiveEnum.Main:
+                    case PasswordAlertPerspectiveEnum.Default:
                         retId = "alerts.77000419"; // package id for LookAndFeel purposes
                         break;
                     /*PROTECTED REGION - START: GET-PACKAGE-ID-BY-PERSPECTIVE*/

@@ -155,12 +155,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 				// descending arrow, and any other order shows the neutral button.
 				switch (Model.SearchCriteria.Value.OrderParam.Value)
 				{
-					case (ApplicationUserProfileSearchOrderParamDataContract.NameAsc):
+					case (ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC):
 						{
 							descriptionColHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
 							break;
 						}
-					case (ApplicationUserProfileSearchOrderParamDataContract.NameDesc):
+					case (ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC):
 						{
 							descriptionColHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
 							break;
@@ -179,12 +179,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 						});
 				switch (Model.SearchCriteria.Value.OrderParam.Value)
 				{
-					case (ApplicationUserProfileSearchOrderParamDataContract.NameAsc):
+					case (ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC):
 						{
 							mainTemplateNameHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
 							break;
 						}
-					case (ApplicationUserProfileSearchOrderParamDataContract.NameDesc):
+					case (ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC):
 						{
 							mainTemplateNameHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
 							break;

@@ -116,7 +116,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
         protected override string GetHyperLink()
         {
             string result = null;
-            if (Model != null && Model.InitAction == ApplicationProfileManagementBulkActionInitActionEnum.None)
+            if (Model != null && Model.InitAction == ApplicationProfileManagementBulkActionInitActionEnum.DeleteApplicationUserProfile)
             {
                 result = GetDeleteApplicationUserProfileHyperLink();
             }
@@ -132,7 +132,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
             string result = null;
 			if (Model != null)
 			{
-                if (Model.CurrentPerspective == ApplicationProfileManagementBulkActionPerspectiveEnum.ApplicationProfileManagementBulkAction)
+                if (Model.CurrentPerspective == ApplicationProfileManagementBulkActionPerspectiveEnum.Default)
                 {
                     result = "77000464";
                 }
@@ -157,7 +157,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
             string result = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == ApplicationProfileManagementBulkActionPerspectiveEnum.ApplicationProfileManagementBulkAction)
+                if (Model.CurrentPerspective == ApplicationProfileManagementBulkActionPerspectiveEnum.Default)
                 {
                     // The package id is the page id with the "app.profiles." prefix. Keep the two
                     // methods in step when adding a perspective.

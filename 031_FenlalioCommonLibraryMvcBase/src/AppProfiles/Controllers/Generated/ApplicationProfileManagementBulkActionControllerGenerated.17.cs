@@ -198,7 +198,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 return new EmptyResult();
             }
 
-            PerformSearch();
+            PerformSearch(false);
             InitializeFieldsPartial();
             RefreshMatchingResultsGrid(0);
 
@@ -227,7 +227,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 return new EmptyResult();
             }
 
-            PerformSearch();
+            PerformSearch(false);
             InitializeFieldsPartial();
             RefreshMatchingResultsGrid(0);
 
@@ -292,7 +292,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
             }
 
             // After a reset, results are sorted by name ascending.
-            Model.SearchCriteria.Value.OrderParam.Value = ApplicationUserProfileSearchOrderParamDataContract.ByNameAsc;
+            Model.SearchCriteria.Value.OrderParam.Value = ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC;
 
             // apply pagination
             Model.PageNumber.Value = 0;
@@ -305,7 +305,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 return new EmptyResult();
             }
 
-            PerformSearch();
+            PerformSearch(false);
             // The search runs to fill the grid, but SearchExecuted is set back to false so the
             // screen still looks as if no user search was made.
             Model.SearchExecuted.Value = false;
@@ -408,7 +408,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 Model.SearchCriteria.Value.OrderParam.Value = GetSortOrder<ApplicationUserProfileSearchOrderParamDataContract>(sort);
             }
 
-            PerformSearch();
+            PerformSearch(false);
             InitializeFieldsPartial();
             // A missing page number is treated as page 0.
             RefreshMatchingResultsGrid(Model.PageNumber.Value.GetValueOrDefault(0));

@@ -317,7 +317,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 						// administrator mode takes effect without rebuilding the element. Only
 						// ProjectAdmin and Root show the selector; every other mode hides it. The
 						// include below is built in every case.
-						return (CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.ProjectAdmin || CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.Root);
+						return (CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.OPERATIONS || CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.ADVANCED);
 					}),
 					ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCell,
 					ChildElements = new MVCViewElementCollection<MVCViewElement>()

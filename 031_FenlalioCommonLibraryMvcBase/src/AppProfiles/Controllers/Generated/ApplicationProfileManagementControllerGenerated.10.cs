@@ -329,13 +329,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 orderByOnClickActionTrigger.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {Name = "sort", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue() {Value = "Description" + this.SwapSortOrder(base.Model.SearchCriteria.Value.OrderParam.Value)}});
                 // The button class shows the current sort state. ASC and DESC match the two
                 // Description orders, and any other order gets the neutral OrderByButton class.
-                if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionCol_Asc))
+                if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionASC))
                 {
                     hColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionCol_Desc))
+                    if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionDESC))
                     {
                         hColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
@@ -349,13 +349,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 orderByOnClickActionTrigger6.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {Name = "sort", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue() {Value = "Description" + this.SwapSortOrder(base.Model.SearchCriteria.Value.OrderParam.Value)}});
                 // The style of the Main Template button is chosen from the order values compared
                 // here. Any other order leaves it neutral.
-                if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionCol_Asc))
+                if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionASC))
                 {
                     hColumn3.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionCol_Desc))
+                    if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionDESC))
                     {
                         hColumn3.OrderByButton.CssClass = "OrderByButtonDESC";
                     }

@@ -446,7 +446,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 			{
 				// Each perspective maps to its own page id. For example, LastModified gives
 				// "77000446". A perspective not listed here leaves the id null.
-				if(Model.CurrentPerspective == ApplicationProfileManagementPerspectiveEnum.GeneralDataTabPerspective)
+				if(Model.CurrentPerspective == ApplicationProfileManagementPerspectiveEnum.Default)
 				{
 					pageId = "77000437";
 				}
@@ -475,7 +475,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 			// "app.profiles." followed by the page id of the same perspective.
 			if (Model != null)
 			{				
-				if(Model.CurrentPerspective == ApplicationProfileManagementPerspectiveEnum.GeneralDataTabPerspective)
+				if(Model.CurrentPerspective == ApplicationProfileManagementPerspectiveEnum.Default)
 				{
 					packageId = "app.profiles.77000437";
 				}

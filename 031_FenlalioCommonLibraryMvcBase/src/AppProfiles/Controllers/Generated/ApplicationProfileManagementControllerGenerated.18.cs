@@ -152,7 +152,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
             // a name.
             folderModel.FolderCode.Value = System.Guid.NewGuid().ToString();
             folderModel.ScreenCode.Value = this.ScreenCode;
-            folderModel.FolderType.Value = FolderTypeDataContract.ControllerAction;
+            folderModel.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
             // When no label was entered, the folder name is used as the label.
             folderModel.Label.Value = folderModel.Label.HasValue ? folderModel.Label.Value : folderModel.Name.Value;
 
@@ -200,7 +200,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 				bool useFilters = true;
 				foreach (var folderModel in Model.ExtraFolders.Value)
 				{
-					var folderArguments = folderModel.Value.Arguments.HasValue ? folderModel.Value.Arguments.TransformToCUDList() : null;
+					var folderArguments = folderModel.Value.Arguments.HasValue ? Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.TransformToCUDList(folderModel.Value.Arguments) : null;
 					// Filters are used for personal folders, and for company folders created by
 					// the current user. Other company folders are linked without filters.
 					if(folderModel.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.User 
@@ -242,12 +242,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
         {
             switch (folderName)
             {
-				case "LastModified": return ApplicationUserProfileSearchOrderParamDataContract.UpdatedDateDesc;
-				case "All": return ApplicationUserProfileSearchOrderParamDataContract.NameAsc;
+				case "LastModified": return ApplicationUserProfileSearchOrderParamDataContract.VersionDateDESC;
+				case "All": return ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC;
             }
 			// Unknown folder names fall back to ordering by updated date, newest first, which
 			// matches the LastModified default.
-			return ApplicationUserProfileSearchOrderParamDataContract.UpdatedDateDesc;
+			return ApplicationUserProfileSearchOrderParamDataContract.VersionDateDESC;
         }
         private void InitializeFolderWidgets()
         {

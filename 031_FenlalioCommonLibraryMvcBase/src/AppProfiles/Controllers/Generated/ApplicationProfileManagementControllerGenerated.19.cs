@@ -37,12 +37,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 
             // A missing selection or a plain folder both take the full reset; only a custom folder
             // takes the custom path. Any other folder type leaves the screen untouched.
-            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Folder)
+            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.AdvancedSearch)
             {
                 //reset management
                 ResetManagement(true);
             }
-            else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomFolder)
+            else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch)
             {
                 ResetCustomFolderManagement();
             }

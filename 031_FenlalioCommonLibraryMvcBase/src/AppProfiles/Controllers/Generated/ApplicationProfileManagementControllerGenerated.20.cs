@@ -146,6 +146,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
             return CustomQueryResultGridOrderByInternal(columnId, sort);
         }
 
+        /// <summary>
+        /// This method needs to be implemented by the developer in order to implement the action CustomQueryResultGridOrderBy.
+        /// </summary>
+        protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
+
         protected override void InitModelInternal()
         {
             // When set, no service call is made and the model keeps whatever it already holds.

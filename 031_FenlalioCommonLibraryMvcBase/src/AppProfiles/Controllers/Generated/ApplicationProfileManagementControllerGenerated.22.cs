@@ -55,11 +55,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated {
 		public virtual void SetGridState() {
 			// Only numeric and alphabetic styles are handled; any other value leaves the grid's
 			// paging style unchanged.
-			if(Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.Numeric){
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Numeric);
+			if(Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NUMBERED){
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 			}
-			else if(Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.Alphabetic){
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Alphabetic);
+			else if(Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.GRADUAL_BIND){
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
 			}
 			// Both the page number and an active paginator are needed; if either is missing, the
 			// paginator keeps its current page.
@@ -80,11 +80,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated {
 		}
 
 		public virtual void SetCustomSearchGridState() {
-			if(Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.Numeric){
-				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Numeric);
+			if(Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NUMBERED){
+				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 			}
-			else if(Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.Alphabetic){
-				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Alphabetic);
+			else if(Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.GRADUAL_BIND){
+				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
 			}
 			// Same rule as the main grid: the page and page size are set only when both a page
 			// number and an active paginator exist.

@@ -301,7 +301,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_divAdminModeDiv",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => this.CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.Admin || this.CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.Superadmin),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => this.CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.ROLES || this.CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.ADVANCED),
                     ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCell
                     
                 }

@@ -1440,7 +1440,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
             {
                 // Only the Normal perspective maps to a page id. Any other perspective yields
                 // null. When no model exists yet, the id is returned unconditionally.
-                if (Model.CurrentPerspective == BatchInputProcessDisplayPerspectiveEnum.Normal)
+                if (Model.CurrentPerspective == BatchInputProcessDisplayPerspectiveEnum.Default)
                 {
                     pageId = "77000738";
                 }
@@ -1456,7 +1456,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
         {
             String pageId = null;
             // Unlike GetPageId, this returns null whenever the model is missing.
-            if (Model != null && Model.CurrentPerspective == BatchInputProcessDisplayPerspectiveEnum.Normal)
+            if (Model != null && Model.CurrentPerspective == BatchInputProcessDisplayPerspectiveEnum.Default)
             {
                 pageId = "batchinput.77000738";
             }

@@ -450,7 +450,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
             string result = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == BatchInputProcessEditPerspectiveEnum.MainForm)
+                if (Model.CurrentPerspective == BatchInputProcessEditPerspectiveEnum.Default)
                 {
                     result = "77000756";
                 }
@@ -478,7 +478,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
             string result = null;
             if (Model != null)
             {
-                if (Model.CurrentPerspective == BatchInputProcessEditPerspectiveEnum.MainForm)
+                if (Model.CurrentPerspective == BatchInputProcessEditPerspectiveEnum.Default)
                 {
                     result = "batchinput.77000756";
                 }

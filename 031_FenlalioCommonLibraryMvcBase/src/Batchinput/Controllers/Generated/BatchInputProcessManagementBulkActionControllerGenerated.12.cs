@@ -106,7 +106,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 
             // A link is offered only when the model was set up by a request for the generated
             // view. Otherwise the result is null.
-            if (Model != null && Model.InitAction == BatchInputProcessManagementBulkActionInitActionEnum.RequestGeneratedView)
+            if (Model != null && Model.InitAction == BatchInputProcessManagementBulkActionInitActionEnum.Delete)
             {
                 Result = GetDeleteHyperLink();
             }

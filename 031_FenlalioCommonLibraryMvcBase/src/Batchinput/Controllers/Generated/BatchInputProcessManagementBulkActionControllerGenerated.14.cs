@@ -119,7 +119,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
                     this.Model.SearchCriteria.Value = new Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.BatchInputProcessIndexedSearchQueryParametersModel();
                 }
                 // After a reset the result list is always ordered by relevance.
-                this.Model.SearchCriteria.Value.OrderParam.Value = Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.Relevance;
+                this.Model.SearchCriteria.Value.OrderParam.Value = Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateDESC;
                 this.Model.PageNumber.Value = 0;
                 this.Model.StartIndex.Value = 1;
                 this.Model.EndIndex.Value = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
@@ -171,7 +171,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
                 };
                 // Both the success text and the warning text are built up front from the same
                 // entity keys and the Deleted action type. The invoker picks which one to show.
-                return this.InvokeMultipleBatchInputProcessService(deleteService, this.BuildEntitiesSuccessMessages("CommonLibrary.Batchinput.BatchInputProcess", "BatchInputProcess", Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.BatchInputProcessManagementBulkActionModel>.SuccessMessageActionType.Deleted), this.BuildBulkActionsWarningMessage("CommonLibrary.Batchinput.BatchInputProcess", "BatchInputProcess", Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCControllerBase<Fenlalio.CommonLibrary.MvcBase.Batchinput.Models.BatchInputProcessManagementBulkActionModel>.SuccessMessageActionType.Deleted));
+                return this.InvokeMultipleBatchInputProcessService(deleteService, this.BuildEntitiesSuccessMessages("CommonLibrary.Batchinput.BatchInputProcess", "BatchInputProcess", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deleted), this.BuildBulkActionsWarningMessage("CommonLibrary.Batchinput.BatchInputProcess", "BatchInputProcess", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deleted));
             }
         }
         

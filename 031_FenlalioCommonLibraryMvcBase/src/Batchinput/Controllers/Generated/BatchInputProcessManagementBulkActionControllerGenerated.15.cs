@@ -96,7 +96,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated {
             // over criteria from an earlier request. FillQueryParameters fills it from the current
             // model.
             req.InitialSearchParameters = new BatchInputProcessIndexedSearchQueryParametersDataContract();
-            string perspective = Model.CurrentPerspective;
+            string perspective = Model.CurrentPerspective.ToString();
             FillQueryParameters(req.InitialSearchParameters);
         }
         protected void SetUpGridTitle()
@@ -115,10 +115,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated {
             // already has. Only 0 (bookmark) and 1 (numeric) are mapped; any other value is
             // ignored the same way.
             if(Model.CurrentPagingStyle.Value == 0 && Model.CurrentPagingStyle.Value != null) {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.BOOKMARK_PAGINATOR);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             else if(Model.CurrentPagingStyle.Value == 1 && Model.CurrentPagingStyle.Value != null) {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMERIC_PAGINATOR);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
             // Both the stored page number and an active paginator are required. If the style above
             // was never set, ActivePaginator may be null and the page is left untouched.

@@ -46,7 +46,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
                         // Each format value gets one entry with an empty first part, and a value
                         // with nothing set becomes an empty string, so the list keeps one entry
                         // per value in the same order.
-                        sentenceValues.Add(new l<string, string>(string.Empty, formatValue.HasValue ? formatValue.Value : string.Empty));
+                        sentenceValues.Add(new KeyValuePair<string, string>(string.Empty, formatValue.HasValue ? formatValue.Value : string.Empty));
                     }
                     // Setting through the indexer replaces any earlier value of this attribute.
                     _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
@@ -234,7 +234,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
                     {
                         // One entry per format value, and a value with nothing set becomes an
                         // empty string.
-                        sentenceValues.Add(new l<string, string>(string.Empty, formatValue.HasValue ? formatValue.Value : string.Empty));
+                        sentenceValues.Add(new KeyValuePair<string, string>(string.Empty, formatValue.HasValue ? formatValue.Value : string.Empty));
                     }
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
                 }

@@ -87,11 +87,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 				// The arrow on the Name header reflects the current order: ascending or descending
 				// class when the order is on Name, and the neutral class for any other order,
 				// including an order on Description.
-				if (Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.NAME_ASC)
+				if (Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.NameASC)
 				{
 					LOC_1051145677Col2.OrderByButton.CssClass = @"OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.NAME_DESC)
+				else if (Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.NameDESC)
 				{
 					LOC_1051145677Col2.OrderByButton.CssClass = @"OrderByButtonDESC";
 				}
@@ -102,11 +102,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 				descriptionOrderByTrigger.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument { Name = "sort", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue { Value = ("Description" + SwapSortOrder<Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract>(Model.SearchCriteria.Value.OrderParam.Value) ) } });
 				// Same rule for the Description header, so at most one header shows a direction
 				// arrow at a time.
-				if (Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.DESCRIPTION_ASC)
+				if (Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionASC)
 				{
 					LOC_1051145677Col3.OrderByButton.CssClass = @"OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.DESCRIPTION_DESC)
+				else if (Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.Batchinput.BatchInputProcessIndexedSearchOrderParamDataContract.DescriptionDESC)
 				{
 					LOC_1051145677Col3.OrderByButton.CssClass = @"OrderByButtonDESC";
 				}

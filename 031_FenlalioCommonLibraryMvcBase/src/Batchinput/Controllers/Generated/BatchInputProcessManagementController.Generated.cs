@@ -81,14 +81,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 			using(var proxy = new QuerybuilderServiceClient())
 			{		
 	            var request = new ExecuteQueryRequestMessage(CurrentUserContext);
-	            request.Columns = Model.CustomQueryColumns.Value.Transform();
+	            request.Columns = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryColumns.Value);
 	            request.QueryText = Model.SelectedFolder.Value.Query.Value.QuerySQL.Value;
 	            request.HasPagingLogic = true;
 	            request.StartIndex = Model.StartIndex.Value.Value;
 				request.EndIndex = Model.EndIndex.Value.Value;
 					
 	            var result = proxy.ExecuteQuery(request);	            
-				Model.CustomQueryResult.Value.Transform(result.QueryResult);
+				Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, result.QueryResult);
 			}		
 		}		
 		#endregion

@@ -103,7 +103,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
             {
               // A return link is built only when the model was opened through the Init action.
               // Otherwise null is returned.
-              if(Model.InitAction == ActionType.Init)
+              if(Model.InitAction == BatchInputProcessManagementInitActionEnum.Index)
                 {
                     result = GetIndexHyperLink();
                 }

@@ -386,7 +386,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
             newFolder.FolderCode.Value = Guid.NewGuid().ToString();
 
             newFolder.ScreenCode.Value = ScreenCode;
-            newFolder.FolderType.Value = FolderTypeDataContract.Instance;
+            newFolder.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
 
             // When no label is given, the name is used as the label.
             newFolder.Label.Value = newFolder.Label.HasValue ? newFolder.Label.Value : newFolder.Name.Value;

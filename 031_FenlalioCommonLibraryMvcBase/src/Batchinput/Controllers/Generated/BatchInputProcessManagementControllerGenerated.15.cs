@@ -38,7 +38,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
                     // is never read. The flag is true for private folders, and for public folders
                     // only when the current user created them. AddFolderLink receives it,
                     // presumably to offer owner-only actions such as delete.
-                    isFirstFolder = modelFolder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.PRIVATE || (modelFolder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.PUBLIC && modelFolder.Value.Owner.Value.CreatedByUserCode.Value == CurrentUserContext.UserCode);
+                    isFirstFolder = modelFolder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.User || (modelFolder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Company && modelFolder.Value.Owner.Value.CreatedByUserCode.Value == CurrentUserContext.UserCode);
                     this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.AddFolder(modelFolder.Value.Name.Value, modelFolder.Value.FolderCode.Value, arguments);
                     this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders.AddFolderLink(modelFolder.Value.Name.Value, modelFolder.Value.FolderCode.Value, isFirstFolder);
                 }
@@ -95,11 +95,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
             switch (folderName)
             {
                 case "LastModified":
-                  return BatchInputProcessIndexedSearchOrderParamDataContract.sortByDateModifiedDesc;
+                  return BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateDESC;
                 case "All":
-                  return BatchInputProcessIndexedSearchOrderParamDataContract.sortByCreationDateDesc;    
+                  return BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateDESC;    
                 default:
-                  return BatchInputProcessIndexedSearchOrderParamDataContract.sortByDateModifiedDesc;
+                  return BatchInputProcessIndexedSearchOrderParamDataContract.VersionDateDESC;
             }
         }
 
@@ -145,11 +145,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
             this.SetSelectedFolderAdvancedSearchParameters();
             // A missing folder is treated like a system folder and resets the whole management
             // view. Only CUSTOM folders take the custom-folder reset path.
-            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.SYSTEM)
+            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.AdvancedSearch)
             {
                 ResetManagement(true);
             }
-            if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CUSTOM)
+            if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch)
             {
                 ResetCustomFolderManagement();
             }

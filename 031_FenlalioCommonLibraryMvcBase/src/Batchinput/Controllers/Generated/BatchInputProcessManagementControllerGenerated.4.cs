@@ -34,22 +34,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 new MVCViewTextBox("CommonLibrary.Batchinput.BatchInputProcessManagement.txtName")
 {
 Controller = this, Id = "txtName", Name = "txtName",
-ValueNode = () => this.Model.SearchCriteria.GetValue().Name
+ValueNode = () => this.Model.SearchCriteria.Value.Name
 };
 
 element.HelpText = hintLabel;
 element.Title = hintLabel;
 // Value is set once here as well, so the box shows the criteria held by the model at build time.
-element.Value = this.Model.SearchCriteria.GetValue().Name;
+element.Value = this.Model.SearchCriteria.Value.Name;
 // Entries longer than 100 characters are limited by the text box.
 element.MaxLength = 100;
 this._txtName = element;
 
 var modelElementNodeIdentifier = null as MVCViewElementNodeIdentifier;
-modelElementNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.GetValue().Name){Name = "txtName"};
+modelElementNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Name){Name = "txtName"};
 // Points the model node back to this element so anything holding the node can locate the field
 // named "txtName".
-this.Model.SearchCriteria.GetValue().Name.NodeId = modelElementNodeIdentifier;
+this.Model.SearchCriteria.Value.Name.NodeId = modelElementNodeIdentifier;
 modelElementNodeIdentifier.Label = new StringValueWrapper("Name");
 // The label shares the same wrapper instance as the node identifier, so changing one label text
 // changes both.
@@ -72,21 +72,21 @@ this._txtName.AssociatedLabel = label;
 new MVCViewTextBox("CommonLibrary.Batchinput.BatchInputProcessManagement.txtDescription")
 {
 Controller = this, Id = "txtDescription", Name = "txtDescription",
-ValueNode = () => this.Model.SearchCriteria.GetValue().Description
+ValueNode = () => this.Model.SearchCriteria.Value.Description
 };
 
 element.HelpText = hintLabel;
 element.Title = hintLabel;
 // Same pattern as the name field: a live ValueNode plus a snapshot Value, limited to 100
 // characters.
-element.Value = this.Model.SearchCriteria.GetValue().Description;
+element.Value = this.Model.SearchCriteria.Value.Description;
 element.MaxLength = 100;
 this._txtDescription = element;
 
 var modelElementNodeIdentifier = null as MVCViewElementNodeIdentifier;
-modelElementNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.GetValue().Description){Name = "txtDescription"};
+modelElementNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Description){Name = "txtDescription"};
 // Links the Description node to "txtDescription" in the same way as the name field.
-this.Model.SearchCriteria.GetValue().Description.NodeId = modelElementNodeIdentifier;
+this.Model.SearchCriteria.Value.Description.NodeId = modelElementNodeIdentifier;
 modelElementNodeIdentifier.Label = new StringValueWrapper("Description");
 var label = new MVCViewLabel("CommonLibrary.Batchinput.BatchInputProcessManagement.txtDescription"){Id ="DescriptionLabel", Controller = this, Text = modelElementNodeIdentifier.Label};
 
@@ -153,7 +153,7 @@ this._btnSearchButton.OnClick.Add(new MVCViewElementCallActionTrigger
 {
 UseAjax = true,
 AreaName = AREA_NAME, ControllerName = "BatchInputProcessManagement", ActionName = "AdvancedSearchAjax", BlockForm = true, Method = HttpVerbs.Get,
-Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{new MVCViewArgument{ Name = "perspective", Value = new StringValueWrapper(this.Model.CurrentPerspective.ToString())}, new MVCViewArgument{ Name = "initAction", Value = new StringValueWrapper(this.Model.InitAction.ToString())}, new MVCViewArgument{ Name = "allWords2Search", Value = new MVCViewFormElementArgumentValue{ Element = () => this._txtAllWords2SearchAdvanced, AddEncodeUri = true } }, new MVCViewArgument{ Name = "pageNumber", Value = new StringValueWrapper(this.Model.PageNumber.ToString())}, new MVCViewArgument{ Name = "startIndex", Value = new StringValueWrapper(this.Model.StartIndex.ToString())}, new MVCViewArgument{ Name = "endIndex", Value = new StringValueWrapper(this.Model.EndIndex.ToString())}, new MVCViewArgument{ Name = "currentPagingStyle", Value = new StringValueWrapper(this.Model.CurrentPagingStyle.ToString())}, new MVCViewArgument{ Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')"){AvoidCommas = true}, AvoidEncode = true }, new MVCViewArgument{ Name = "orderParam", Value = new StringValueWrapper(this.Model.SearchCriteria.GetValue().OrderParam.ToString())}, new MVCViewArgument{ Name = "searchExecuted", Value = new StringValueWrapper(this.Model.SearchExecuted.ToString())}, new MVCViewArgument{ Name = "name", Value = new MVCViewFormElementArgumentValue{ Element = () => this._txtName, AddEncodeUri = true } }, new MVCViewArgument{ Name = "description", Value = new MVCViewFormElementArgumentValue{ Element = () => this._txtDescription, AddEncodeUri = true } } })
+Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{new MVCViewArgument{ Name = "perspective", Value = new StringValueWrapper(this.Model.CurrentPerspective.ToString())}, new MVCViewArgument{ Name = "initAction", Value = new StringValueWrapper(this.Model.InitAction.ToString())}, new MVCViewArgument{ Name = "allWords2Search", Value = new MVCViewFormElementArgumentValue{ Element = () => this._txtAllWords2SearchAdvanced, AddEncodeUri = true } }, new MVCViewArgument{ Name = "pageNumber", Value = new StringValueWrapper(this.Model.PageNumber.ToString())}, new MVCViewArgument{ Name = "startIndex", Value = new StringValueWrapper(this.Model.StartIndex.ToString())}, new MVCViewArgument{ Name = "endIndex", Value = new StringValueWrapper(this.Model.EndIndex.ToString())}, new MVCViewArgument{ Name = "currentPagingStyle", Value = new StringValueWrapper(this.Model.CurrentPagingStyle.ToString())}, new MVCViewArgument{ Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')"){AvoidCommas = true}, AvoidEncode = true }, new MVCViewArgument{ Name = "orderParam", Value = new StringValueWrapper(this.Model.SearchCriteria.Value.OrderParam.ToString())}, new MVCViewArgument{ Name = "searchExecuted", Value = new StringValueWrapper(this.Model.SearchExecuted.ToString())}, new MVCViewArgument{ Name = "name", Value = new MVCViewFormElementArgumentValue{ Element = () => this._txtName, AddEncodeUri = true } }, new MVCViewArgument{ Name = "description", Value = new MVCViewFormElementArgumentValue{ Element = () => this._txtDescription, AddEncodeUri = true } } })
 });
                 this.ViewData["btnSearchButton"] = this._btnSearchButton;
                 this.GetServiceActionConfiguration(new List<string>{"BatchInputProcessManagement.AdvancedSearchAjax"}, this._btnSearchButton);

@@ -33,7 +33,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 				// One wrapper instance backs the help text, title and text, so all three always
 				// show the same string.
 				StringValueWrapper textWrapper = new StringValueWrapper("(Back to simple search)");
-            	this._lnkCollapseFields = new MVCViewLink(extension: "CommonLibrary.Batchinput.BatchInputProcessManagement.lnkCollapseFields")
+            	this._lnkCollapseFields = new MVCViewLink(sentenceCode: "CommonLibrary.Batchinput.BatchInputProcessManagement.lnkCollapseFields")
                 {
 					Controller 		= this,
 					Id 				= "lnkCollapseFields",
@@ -103,7 +103,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 			if (this._lnkAdvancedSearch == null)
 			{
 				StringValueWrapper textWrapper = new StringValueWrapper("(Advanced search)");
-            	this._lnkAdvancedSearch = new MVCViewLink(extension: "CommonLibrary.Batchinput.BatchInputProcessManagement.lnkAdvancedSearch")
+            	this._lnkAdvancedSearch = new MVCViewLink(sentenceCode: "CommonLibrary.Batchinput.BatchInputProcessManagement.lnkAdvancedSearch")
                 {
 					Controller 		= this,
 					Id 				= "lnkAdvancedSearch",
@@ -276,7 +276,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 			if (this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle == null)
 			{
 				StringValueWrapper textWrapper = new StringValueWrapper("SEARCH RESULTS (");
-            	this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle = new MVCViewSpan(extension: "CommonLibrary.Batchinput.BatchInputProcessManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle")
+            	this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle = new MVCViewSpan(sentenceCode: "CommonLibrary.Batchinput.BatchInputProcessManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle")
                 {
 					Controller 		= this,
 					Id 				= "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle",
@@ -310,7 +310,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 			if (this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle == null)
 			{
 				StringValueWrapper textWrapper = new StringValueWrapper("SEARCH RESULTS FOR");
-            	this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle = new MVCViewSpan(extension: "CommonLibrary.Batchinput.BatchInputProcessManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle")
+            	this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle = new MVCViewSpan(sentenceCode: "CommonLibrary.Batchinput.BatchInputProcessManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle")
                 {
 					Controller 		= this,
 					Id 				= "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle",

@@ -75,8 +75,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 						HelpText = InitializePerspectivePlaceholderHelpText("GridTitle"),
 						Title = InitializePerspectivePlaceholderToolTip("GridTitle")
 					};
-					_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Text = InitializePerspectivePlaceholderValue<StringValueWrapper>("GridTitle", _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
-					InitializePerspectivePlaceholderValue<StringValueWrapper>("GridTitle", _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
+					_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Text = InitializePerspectivePlaceholderValue("GridTitle", _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
+					InitializePerspectivePlaceholderValue("GridTitle", _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
 				}
 				
 			}

@@ -116,7 +116,7 @@ public override string ControllerName {
 					foreach (var v in svw.Values) {
 						stringValues.Add(new { InnerText = string.Empty, InnerHtml = v.HasValue ? v.Value : string.Empty });
 					}
-					_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(stringValues);
+					_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(stringValues);
 				}
 				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.OnClick.Add(new MVCViewElementCallActionTrigger() {
 					AreaName = AREA_NAME, 

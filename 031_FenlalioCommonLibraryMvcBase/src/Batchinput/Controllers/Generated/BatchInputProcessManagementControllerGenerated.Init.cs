@@ -151,12 +151,12 @@ FillQueryParameters(req.InitialSearchParameters);
 			// same mapping.
 			if(base.Model.CurrentPagingStyle.Value == 0)
 			{
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Extended);
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
 			}
 			else
 			if(base.Model.CurrentPagingStyle.Value == 1)
 			{
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Standard);
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 			}
 			  
 			// Paging is applied only when both a page number was stored and the grid has an active
@@ -190,12 +190,12 @@ FillQueryParameters(req.InitialSearchParameters);
         {
 			if(base.Model.CurrentPagingStyle.Value == 0)
 			{
-				_grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Extended);
+				_grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
 			}
 			else
 			if(base.Model.CurrentPagingStyle.Value == 1)
 			{
-				_grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Standard);
+				_grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 			}
 			
 			// Unlike SetGridState, there is no perspective rule here, so the custom query grid

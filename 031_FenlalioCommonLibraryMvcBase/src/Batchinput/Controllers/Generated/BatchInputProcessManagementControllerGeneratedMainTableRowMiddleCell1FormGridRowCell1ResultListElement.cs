@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.MvcBase.Batchinput.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 {

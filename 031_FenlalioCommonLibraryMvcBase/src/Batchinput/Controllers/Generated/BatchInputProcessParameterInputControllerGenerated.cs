@@ -642,7 +642,7 @@ public abstract class BatchInputProcessParameterInputControllerGenerated : AlneD
 			// The postback trigger and service action configuration are added only while the
 			// screen configuration keeps the button; a removed button is still created but does
 			// nothing when clicked.
-			if (!ScreenElementHelper.ElementIsRemovable(this.Controller, "BatchInputProcessParameterInput.btnRunButton"))
+			if (!ScreenElementHelper.ElementIsRemovable(this, "BatchInputProcessParameterInput.btnRunButton"))
 			{
 				// elements creation...
 				
@@ -995,7 +995,7 @@ public abstract class BatchInputProcessParameterInputControllerGenerated : AlneD
         {         
 			// The page id is set only for this perspective; with any other perspective it stays
 			// null, while with no model the same page id is used.
-			if((BatchInputProcessParameterInputPerspectiveEnum)this.Model.CurrentPerspective == BatchInputProcessParameterInputPerspectiveEnum._77000747)
+			if((BatchInputProcessParameterInputPerspectiveEnum)this.Model.CurrentPerspective == BatchInputProcessParameterInputPerspectiveEnum.Default)
 			{
 				
 				pageId = "77000747";
@@ -1022,7 +1022,7 @@ public abstract class BatchInputProcessParameterInputControllerGenerated : AlneD
       	if(this.Model != null)
         {         
 			// Unlike the page id, the package id stays null when there is no model.
-			if((BatchInputProcessParameterInputPerspectiveEnum)this.Model.CurrentPerspective == BatchInputProcessParameterInputPerspectiveEnum._77000747)
+			if((BatchInputProcessParameterInputPerspectiveEnum)this.Model.CurrentPerspective == BatchInputProcessParameterInputPerspectiveEnum.Default)
 			{
 				packageId = "batchinput.77000747";
 			}

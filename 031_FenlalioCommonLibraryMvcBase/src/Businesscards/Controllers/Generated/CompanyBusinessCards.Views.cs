@@ -77,7 +77,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 				{
 					Controller = this,
 					Id = "divBusinessCardRating",
-					IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.CompanyRating.HasValue && Equals((CardTypeDataContract?)Model.CardType.Value, CardTypeDataContract.Contact) ),
+					IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.CompanyRating.HasValue && Equals((CardTypeDataContract?)Model.CardType.Value, CardTypeDataContract.Simple) ),
 					ParentElement = _tblCardsTableTrCardTdCompanyData,
 				};
 				_divBusinessCardRating.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -109,7 +109,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 					Alt = CommonLibrarySentences.BusinessCardsMessages.RatingMeterDisabled.DefaultValue,
 					ParentElement = _divBusinessCardRating,
 				};
-				_divBusinessCardRatingRmCompanyStars.Size = MVCViewRatingMeter.SizeEnum.Large;						
+				_divBusinessCardRatingRmCompanyStars.Size = MVCViewRatingMeter.SizeEnum.LARGE;						
 				
          				
 				// Model.Card is checked here because this method may run without a card. The
@@ -159,7 +159,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 					Controller = this,
 					Id = "tblCardsTable_trCard_tdFenlalioTrust",
 					CssClass = "BusinessCardFenlalioTrustContentCell",
-					IsVisible = new DelegateValueWrapper<bool?>(() => Equals((bool?)Model.Card.Value.FenlalioTrust.Value, true) && Equals((CardTypeDataContract?)Model.CardType.Value, CardTypeDataContract.Contact) ),
+					IsVisible = new DelegateValueWrapper<bool?>(() => Equals((bool?)Model.Card.Value.FenlalioTrust.Value, true) && Equals((CardTypeDataContract?)Model.CardType.Value, CardTypeDataContract.Simple) ),
 					ParentElement = _tblCardsTableTrCard,
 				};
 				_tblCardsTableTrCardTdFenlalioTrust.ChildElements = new MVCViewElementCollection<MVCViewElement>();

@@ -166,8 +166,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                         // other card type that has a VAT value. The rule is evaluated at
                         // visibility time.
                         return Model.Card.Value.VAT.HasValue &&
-                            !Model.CardType.Value.Equals(CardTypeDataContract.Customer) &&
-                            !Model.CardType.Value.Equals(CardTypeDataContract.Partner);
+                            !Model.CardType.Value.Equals(CardTypeDataContract.RequestViewBusinessCard) &&
+                            !Model.CardType.Value.Equals(CardTypeDataContract.RequestCompanyMembership);
                     }),
                     ParentElement = _tblCardsTableTrCardTdCompanyData,
                     ChildElements = new MVCViewElementCollection<MVCViewElement>()
@@ -279,7 +279,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                     {
                         // DUNS appears only on CorporateSupplier cards and only when a value is
                         // present. This is narrower than the VAT rule.
-                        return Model.Card.Value.DUNS.HasValue && Model.CardType.Value.Equals(CardTypeDataContract.CorporateSupplier);
+                        return Model.Card.Value.DUNS.HasValue && Model.CardType.Value.Equals(CardTypeDataContract.ANCP);
                     }),
                     ParentElement = _tblCardsTableTrCardTdCompanyData,
                     HelpText = _spnDUNSHelpTextSentence,

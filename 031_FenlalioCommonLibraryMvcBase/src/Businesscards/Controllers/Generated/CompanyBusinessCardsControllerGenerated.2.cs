@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                     Controller  = this,
                     Id          = "imgCompanydefaultlogoWall",
                     IsVisible = new DelegateValueWrapper<bool?>(() => !Model.Card.Value.LogoURL.HasValue
-                            && object.Equals(Model.CardLocation.Value, CardLocationDataContract.CardLocationMyBusinessCardsPage)),
+                            && object.Equals(Model.CardLocation.Value, CardLocationDataContract.Default)),
                     Alt               = Model.Card.Value.CompanyName,
                     ParentElement    = _tblCardsTableTrCardTdCompanyLogo,
                     Source            = new StringValueWrapper(GenerateContentUrl("Images\\default_logo_wall.png")) 

@@ -85,7 +85,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                     Controller = this,
                     Id = "divBusinessCardInability",
                     CssClass = "BusinessCardInability",
-                    IsVisible = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => this.Model.Card.Value.ShouldDisplayInability.HasValue && this.Model.Card.Value.ShouldDisplayInability.Value.Equals(true) && !this.Model.CardType.Value.Equals(CardTypeDataContract.Customer) && !this.Model.CardType.Value.Equals(CardTypeDataContract.Supplier)),
+                    IsVisible = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => this.Model.Card.Value.ShouldDisplayInability.HasValue && this.Model.Card.Value.ShouldDisplayInability.Value.Equals(true) && !this.Model.CardType.Value.Equals(CardTypeDataContract.RequestViewBusinessCard) && !this.Model.CardType.Value.Equals(CardTypeDataContract.RequestCompanyMembership)),
                     ParentElement = this._tblCardsTableTrCardTdCompanyData
                 };
                 
@@ -288,7 +288,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                 {
                     Controller = this,
                     Id = "divBusinessCardCountryAndCategory",
-                    IsVisible = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => !this.Model.CardType.Value.Equals(CardTypeDataContract.Customer)),
+                    IsVisible = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => !this.Model.CardType.Value.Equals(CardTypeDataContract.RequestViewBusinessCard)),
                     ParentElement = this._tblCardsTableTrCardTdCompanyData
                 };
                 

@@ -42,7 +42,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                     Controller = this,
                     Id = "divBusinessCardMembership",
                     IsVisible = new DelegateValueWrapper<Boolean?>(() =>
-                        Object.Equals(Model.CardType.Value, Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Unknown)
+                        Object.Equals(Model.CardType.Value, Fenlalio.CommonLibrary.Services.Contracts.Businesscards.CardTypeDataContract.Standard)
                         && Model.Card.Value.MembershipId.HasValue),
                     ParentElement = _tblCardsTableTrCardTdCompanyData,
                 };

@@ -36,7 +36,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 				
 				// Visibility is evaluated later through the delegate and needs both a
 				// recommendations value and a Full card; Model.Card must have a value by then.
-				_tblCardsTableTrCardTdExtraSpnRecommentations = new MVCViewSpan(null) { Controller = this, Id = "tblCardsTable_trCard_tdExtra_spnRecommentations", ValueNode = () => Model.Card.Value.Recommendations, CssClass = "BusinessRecommendations", IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.Recommendations.HasValue && Model.CardType.Value == CardTypeDataContract.Full), ParentElement = _tblCardsTableTrCardTdExtra };
+				_tblCardsTableTrCardTdExtraSpnRecommentations = new MVCViewSpan(null) { Controller = this, Id = "tblCardsTable_trCard_tdExtra_spnRecommentations", ValueNode = () => Model.Card.Value.Recommendations, CssClass = "BusinessRecommendations", IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.Recommendations.HasValue && Model.CardType.Value == CardTypeDataContract.Standard), ParentElement = _tblCardsTableTrCardTdExtra };
 				// Text stays null when there is no card or no recommendations value, so the span
 				// renders empty.
 				_tblCardsTableTrCardTdExtraSpnRecommentations.Text = (Model.Card.HasValue && Model.Card.Value.Recommendations.HasValue ? Model.Card.Value.Recommendations : null);
@@ -80,7 +80,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 				
 				// Visibility matches the recommendations span so the label and the count appear
 				// together.
-				_spnRecommendationsAuxText = new MVCViewSpan("CommonLibrary.Businesscards.CompanyBusinessCards.spnRecommendationsAuxText") { Controller = this, Id = "spnRecommendationsAuxText", CssClass = "BusinessCardText", IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.Recommendations.HasValue && Model.CardType.Value == CardTypeDataContract.Full), ParentElement = _tblCardsTableTrCardTdExtra, HelpText = cachedDefaultValue, Title = cachedDefaultValue, Text = cachedDefaultValue };
+				_spnRecommendationsAuxText = new MVCViewSpan("CommonLibrary.Businesscards.CompanyBusinessCards.spnRecommendationsAuxText") { Controller = this, Id = "spnRecommendationsAuxText", CssClass = "BusinessCardText", IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.Recommendations.HasValue && Model.CardType.Value == CardTypeDataContract.Standard), ParentElement = _tblCardsTableTrCardTdExtra, HelpText = cachedDefaultValue, Title = cachedDefaultValue, Text = cachedDefaultValue };
 				if (_spnRecommendationsAuxText.Text is StringFormatValueWrapper)
 				{
 					var senValuesList = new List<object>();
@@ -117,7 +117,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 				
 				// Revenue shows on Full, Medium and Compact cards, but only when FiscalYearRevenue
 				// has a value.
-				_spnFiscalYearRevenue = new MVCViewSpan("CommonLibrary.Businesscards.CompanyBusinessCards.spnFiscalYearRevenue") { Controller = this, Id = "spnFiscalYearRevenue", CssClass = "BusinessCardRevenueText", IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.FiscalYearRevenue.HasValue && (Model.CardType.Value == CardTypeDataContract.Full || Model.CardType.Value == CardTypeDataContract.Medium || Model.CardType.Value == CardTypeDataContract.Compact)), ParentElement = _tblCardsTableTrCardTdExtra, HelpText = cachedDefaultValue, Title = cachedDefaultValue, Text = new StringFormatValueWrapper()
+				_spnFiscalYearRevenue = new MVCViewSpan("CommonLibrary.Businesscards.CompanyBusinessCards.spnFiscalYearRevenue") { Controller = this, Id = "spnFiscalYearRevenue", CssClass = "BusinessCardRevenueText", IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.FiscalYearRevenue.HasValue && (Model.CardType.Value == CardTypeDataContract.Standard || Model.CardType.Value == CardTypeDataContract.Gov || Model.CardType.Value == CardTypeDataContract.Simple)), ParentElement = _tblCardsTableTrCardTdExtra, HelpText = cachedDefaultValue, Title = cachedDefaultValue, Text = new StringFormatValueWrapper()
 				{
 					FormatString = new StringValueWrapper("{0} {1}"),
 					Values = new CustomList<IValueWrapper<string>>
@@ -156,7 +156,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 				// The icon path is built at creation time from Service.Value, so this throws when
 				// Service has no value even though the visibility delegate checks HasValue; the
 				// file name depends on the enum's hash code.
-				_imgexUniversalCompanyIcon = new MVCViewImage(null) { Controller = this, Id = "imgexUniversalCompanyIcon", CssClass = "BusinessCardIcon", IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.Service.HasValue && Model.Card.Value.Service.Value == ServiceEnumDataContract.Universal && Model.CardType.Value == CardTypeDataContract.Full), Alt = CommonLibrarySentences.BusinessCardsMessages.CompanyBusinessCardUniversalSubscriptionSupplier.DefaultValue, ParentElement = _tblCardsTableTrCardTdExtra, Source = new StringValueWrapper(GenerateContentUrl("Images\\business_card_service" + Model.Card.Value.Service.Value.GetHashCode() + ".png")), Title = CommonLibrarySentences.BusinessCardsMessages.CompanyBusinessCardUniversalSubscriptionSupplier.DefaultValue };
+				_imgexUniversalCompanyIcon = new MVCViewImage(null) { Controller = this, Id = "imgexUniversalCompanyIcon", CssClass = "BusinessCardIcon", IsVisible = new DelegateValueWrapper<bool?>(() => Model.Card.Value.Service.HasValue && Model.Card.Value.Service.Value == ServiceEnumDataContract.Universal && Model.CardType.Value == CardTypeDataContract.Standard), Alt = CommonLibrarySentences.BusinessCardsMessages.CompanyBusinessCardUniversalSubscriptionSupplier.DefaultValue, ParentElement = _tblCardsTableTrCardTdExtra, Source = new StringValueWrapper(GenerateContentUrl("Images\\business_card_service" + Model.Card.Value.Service.Value.GetHashCode() + ".png")), Title = CommonLibrarySentences.BusinessCardsMessages.CompanyBusinessCardUniversalSubscriptionSupplier.DefaultValue };
 			}
 		}
 	}

@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 		        var spnFaxNumberPlaceholder=new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper()
 		        		{
 		        		    FormatString= new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0} {1}"),
-		        		    Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.Fax.DefaultValue, Model.Card.Value.FaxNumber)
+		        		    Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>[] { Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.Fax.DefaultValue, Model.Card.Value.FaxNumber })
 		        		    		    
 		        		};
 			 	_spnFaxNumber = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Businesscards.CompanyBusinessCards.spnFaxNumber")
@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 							Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper()
 		        		{
 		        		    FormatString= new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0} {1}"),
-		        		    Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.Fax.DefaultValue, Model.Card.Value.FaxNumber)
+		        		    Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>[] { Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.Fax.DefaultValue, Model.Card.Value.FaxNumber })
 		        		    		    
 		        		}
 					};
@@ -95,7 +95,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 	        var spnEmailAdressPlaceholder=new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper()
 		        		{
 		        		    FormatString= new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0} {1}"),
-		        		    Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.Email.DefaultValue, Model.Card.Value.EmailAddress)
+		        		    Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>[] { Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.Email.DefaultValue, Model.Card.Value.EmailAddress })
 		        		    		    
 		        		};
 			 	_spnEmailAdress = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Businesscards.CompanyBusinessCards.spnEmailAdress")
@@ -108,7 +108,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 							Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper()
 		        		{
 		        		    FormatString= new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0} {1}"),
-		        		    Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.Email.DefaultValue, Model.Card.Value.EmailAddress)
+		        		    Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>[] { Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.Email.DefaultValue, Model.Card.Value.EmailAddress })
 		        		    		    
 		        		},		        
 						IsVisible= new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(()=>Model.Card.Value.EmailAddress.HasValue)
@@ -387,7 +387,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
             // perspective; with a model on any other perspective it is null.
             if (Model != null)
             {
-                if (Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.CompanyBusinessCardsPerspectiveEnum.BasicViewPerspectiveID)
+                if (Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.CompanyBusinessCardsPerspectiveEnum.Default)
                 {
                     result = "77001250";
                 }
@@ -406,7 +406,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
             // Unlike GetPageId, a missing model yields null here rather than the basic package id.
             if (Model != null)
             {
-                if (Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.CompanyBusinessCardsPerspectiveEnum.BasicViewPerspectiveID)
+                if (Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.CompanyBusinessCardsPerspectiveEnum.Default)
                 {
                     result = "businesscards.77001250";
                 }

@@ -596,7 +596,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                     Controller = this,
                     Id = "tblCardsTable_trCard_tdCompanyLogo",
                     CssClass = "BusinessCardLogoCell",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => { return !(this.Model.CardType.Value == CardTypeDataContract.CompanyWall); }),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => { return !(this.Model.CardType.Value == CardTypeDataContract.Standard); }),
                     ParentElement = this._tblCardsTableTrCard
                 };
                 this._tblCardsTableTrCardTdCompanyLogo.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -665,7 +665,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                 {
                     Controller = this,
                     Id = "imgCompanydefaultlogo",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => { return !(this.Model.Card.Value.LogoURL.HasValue) && this.Model.CardLocation.Value.Equals(CardLocationDataContract.None); }),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => { return !(this.Model.Card.Value.LogoURL.HasValue) && this.Model.CardLocation.Value.Equals(CardLocationDataContract.Default); }),
                     Alt = this.Model.Card.Value.CompanyName,
                     ParentElement = this._tblCardsTableTrCardTdCompanyLogo,
                     Source = new StringValueWrapper(GenerateContentUrl(@"Images\default_logo.png"))

@@ -44,7 +44,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 					Controller = this,
 					Id = "imgexPremiumCompanyIcon",
 					CssClass = "BusinessCardIcon",
-					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.Card.Value.Service.HasValue && Model.Card.Value.Service.Value == ServiceEnumDataContract.Other && Model.CardType.Value == CardTypeDataContract.Other; })
+					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.Card.Value.Service.HasValue && Model.Card.Value.Service.Value == ServiceEnumDataContract.Simple && Model.CardType.Value == CardTypeDataContract.Standard; })
 					,
 					Alt = CommonLibrarySentences.BusinessCardsMessages.CompanyBusinessCardPremiumSubscriptionSupplier.DefaultValue,
 					ParentElement = _tblCardsTableTrCardTdExtra,
@@ -69,7 +69,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 					Controller = this,
 					Id = "imgexHabitualCompanyIcon",
 					CssClass = "BusinessCardIcon",
-					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.CardType.Value == CardTypeDataContract.Other && Model.Card.Value.Habitual.HasValue && Model.Card.Value.Habitual.Value.Value; })
+					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.CardType.Value == CardTypeDataContract.Standard && Model.Card.Value.Habitual.HasValue && Model.Card.Value.Habitual.Value.Value; })
 					,
 					Alt = CommonLibrarySentences.CommonMessages.Habitual.DefaultValue,
 					ParentElement = _tblCardsTableTrCardTdExtra,
@@ -94,7 +94,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 					Controller = this,
 					Id = "imgexFavouriteCompanyIcon",
 					CssClass = "BusinessCardIcon",
-					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.CardType.Value == CardTypeDataContract.Other && Model.Card.Value.Favourite.HasValue; })
+					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.CardType.Value == CardTypeDataContract.Standard && Model.Card.Value.Favourite.HasValue; })
 					,
 					Alt = CommonLibrarySentences.CommonMessages.Favourite.DefaultValue,
 					ParentElement = _tblCardsTableTrCardTdExtra,
@@ -169,7 +169,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 					Controller = this,
 					Id = "divBusinessCardInability2",
 					CssClass = "BusinessCardInability",
-					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.Card.Value.ShouldDisplayInability.HasValue && Model.Card.Value.ShouldDisplayInability.Value.Value == true && Model.CardType.Value == CardTypeDataContract.InabilityRequest; })
+					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.Card.Value.ShouldDisplayInability.HasValue && Model.Card.Value.ShouldDisplayInability.Value.Value == true && Model.CardType.Value == CardTypeDataContract.RequestViewBusinessCard; })
 					,
 					ParentElement = _tblCardsTableTrCard2TdCard2
 				}

@@ -1087,7 +1087,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			{
 				switch (this.Model.CurrentPerspective)
 				{
-					case AccessErrorPagePerspectiveEnum.DefaultPerspective:
+					case AccessErrorPagePerspectiveEnum.Default:
 						
 						returnValue = "77000914";
 						break;
@@ -1111,7 +1111,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			{
 				switch (this.Model.CurrentPerspective)
 				{
-					case AccessErrorPagePerspectiveEnum.DefaultPerspective:
+					case AccessErrorPagePerspectiveEnum.Default:
 						
 						returnValue = "common.77000914";
 						break;

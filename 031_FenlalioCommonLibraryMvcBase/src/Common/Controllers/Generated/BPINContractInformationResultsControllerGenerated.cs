@@ -1568,7 +1568,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			string pageId = null;
 			if(base.Model != null)
 			{
-				if((Models.BPINContractInformationResultsPerspectiveEnum)base.Model.CurrentPerspective == Models.BPINContractInformationResultsPerspectiveEnum.GetBPINInformation)
+				if((Models.BPINContractInformationResultsPerspectiveEnum)base.Model.CurrentPerspective == Models.BPINContractInformationResultsPerspectiveEnum.Default)
 				{
 					pageId = "77001320";
 				}
@@ -1589,7 +1589,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			string packageId = null;
 			if(base.Model != null)
 			{
-				if((Models.BPINContractInformationResultsPerspectiveEnum)base.Model.CurrentPerspective == Models.BPINContractInformationResultsPerspectiveEnum.GetBPINInformation)
+				if((Models.BPINContractInformationResultsPerspectiveEnum)base.Model.CurrentPerspective == Models.BPINContractInformationResultsPerspectiveEnum.Default)
 				{
 					packageId = "common.77001320";
 				}

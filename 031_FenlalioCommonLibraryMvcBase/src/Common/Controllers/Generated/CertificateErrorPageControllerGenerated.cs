@@ -989,7 +989,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 BeforeModelInstanciation();
                 // A missing perspective falls back to Main. GetPageId and GetPackageId produce an
                 // id only for Main, so this fallback keeps them non-null on this path.
-                Model = new CertificateErrorPageModel(CertificateErrorPageInitActionEnum.Index, _currentPerspective.HasValue ? _currentPerspective.Value : CertificateErrorPagePerspectiveEnum.Main);
+                Model = new CertificateErrorPageModel(CertificateErrorPageInitActionEnum.Index, _currentPerspective.HasValue ? _currentPerspective.Value : CertificateErrorPagePerspectiveEnum.Default);
                 AfterModelInstanciation();
                 // The order matters. Attributes are set first, then the bound arguments overwrite
                 // ReturnPage, then defaults are applied. The context URL is updated last so it
@@ -1142,7 +1142,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 { 
                     // The same literal id appears in the null-model branch below. Both must change
                     // together.
-                    case CertificateErrorPagePerspectiveEnum.Main:
+                    case CertificateErrorPagePerspectiveEnum.Default:
                         pageId = @"77000905";
                         break;
                 }
@@ -1165,7 +1165,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             {
                 switch (Model.CurrentPerspective)
                 {
-                    case CertificateErrorPagePerspectiveEnum.Main:
+                    case CertificateErrorPagePerspectiveEnum.Default:
                         // The package id is the page id prefixed with "common.".
                         packageId = @"common.77000905";
                         break;

@@ -1145,7 +1145,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				this.BeforeModelInstanciation();
 				// When no perspective has been chosen, the model falls back to Current. That is
 				// the only perspective GetPageId and GetPackageId map to an id.
-				this.Model = new ConcurrentUpdateErrorPageModel(ConcurrentUpdateErrorPageInitActionEnum.Index, _currentPerspective.HasValue ? (ConcurrentUpdateErrorPagePerspectiveEnum) _currentPerspective.Value : ConcurrentUpdateErrorPagePerspectiveEnum.Current);
+				this.Model = new ConcurrentUpdateErrorPageModel(ConcurrentUpdateErrorPageInitActionEnum.Index, _currentPerspective.HasValue ? (ConcurrentUpdateErrorPagePerspectiveEnum) _currentPerspective.Value : ConcurrentUpdateErrorPagePerspectiveEnum.Default);
 				this.AfterModelInstanciation();
 				InitializeModelAttributes();
 				// Bound arguments are copied into the model after the model attributes are
@@ -1312,7 +1312,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			{
 				switch (this.Model.CurrentPerspective)
 				{
-					case Fenlalio.CommonLibrary.MvcBase.Common.Models.ConcurrentUpdateErrorPagePerspectiveEnum.Current:
+					case Fenlalio.CommonLibrary.MvcBase.Common.Models.ConcurrentUpdateErrorPagePerspectiveEnum.Default:
 					{
 						// Current is the only perspective with a page id. Any other perspective
 						// gives null.
@@ -1338,7 +1338,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			{
 				switch (this.Model.CurrentPerspective)
 				{
-					case Fenlalio.CommonLibrary.MvcBase.Common.Models.ConcurrentUpdateErrorPagePerspectiveEnum.Current:
+					case Fenlalio.CommonLibrary.MvcBase.Common.Models.ConcurrentUpdateErrorPagePerspectiveEnum.Default:
 					{
 						// Unlike GetPageId, this gives null when no model exists.
 						toReturn = "common.77001074";

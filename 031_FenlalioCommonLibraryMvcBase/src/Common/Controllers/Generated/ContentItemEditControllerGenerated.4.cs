@@ -52,7 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     HelpText = helpTextAndTitle,
                     Title = helpTextAndTitle,
                     LoadMSDropdownScript = false,
-                    DropDownOrientation = MVCViewEnumDropDownOrientation.Default,
+                    DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
                     AddDefaultOption = false,
 
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<StringValueNode, string>( this.Model.MultiLanguages, itemMultiLanguageSelect =>

@@ -88,7 +88,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				Title = htmlCodeTitle,
 				Value = new StringValueWrapper(this.Model.ContentItemtoSave.Value.HTMLCode.GetValueFromCulture(true)),
 				MaxLength = 10000,
-				Mode = MVCViewRichTextAreaModeEnum.Enterprise
+				Mode = MVCViewRichTextAreaModeEnum.Complete
 			};
 			this._rtxaHTMLCode = htmlCodeArea;
 			// A node identifier is attached only when the item has a value, its HTMLCode is not

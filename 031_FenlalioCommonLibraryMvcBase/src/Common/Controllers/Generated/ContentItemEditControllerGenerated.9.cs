@@ -775,7 +775,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 			{
 				switch (Model.CurrentPerspective)
 				{
-					case ContentItemEditPerspectiveEnum.Read:
+					case ContentItemEditPerspectiveEnum.Default:
                        pageId = "77000862";
 						break;
 					case ContentItemEditPerspectiveEnum.Create:
@@ -807,7 +807,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 			{
 				switch (Model.CurrentPerspective)
 				{
-					case ContentItemEditPerspectiveEnum.Read:
+					case ContentItemEditPerspectiveEnum.Default:
                        packageId = "common.77000862";
 						break;
 					case ContentItemEditPerspectiveEnum.Create:

@@ -75,7 +75,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             // before this method.
             if ((base.Model.SearchCriteria.Value.OrderParam.HasValue == false))
             {
-                base.Model.SearchCriteria.Value.OrderParam.Value = Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.CreationDate;
+                base.Model.SearchCriteria.Value.OrderParam.Value = Fenlalio.CommonLibrary.Services.Contracts.Common.ContentItemSearchOrderParamDataContract.CreateDateDESC;
             }
         }
         

@@ -114,7 +114,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             string result = null;
 			if (this.Model != null)
 			{
-				if (this.Model.InitAction == Fenlalio.CommonLibrary.MvcBase.Common.Models.ContentItemManagementBulkActionInitActionEnum.View)
+				if (this.Model.InitAction == Fenlalio.CommonLibrary.MvcBase.Common.Models.ContentItemManagementBulkActionInitActionEnum.Delete)
 				{
 					result = this.GetDeleteHyperLink();
 				}
@@ -131,7 +131,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             string result = null;
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Common.Models.ContentItemManagementBulkActionPerspectiveEnum.View)
+				if (this.Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Common.Models.ContentItemManagementBulkActionPerspectiveEnum.Default)
 				{
 					result = "77000817";
 				}
@@ -155,7 +155,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             string result = null;
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Common.Models.ContentItemManagementBulkActionPerspectiveEnum.View)
+				if (this.Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Common.Models.ContentItemManagementBulkActionPerspectiveEnum.Default)
 				{
 					result = "common.77000817";
 				}

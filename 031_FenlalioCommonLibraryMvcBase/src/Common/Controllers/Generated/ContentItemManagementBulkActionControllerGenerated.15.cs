@@ -187,7 +187,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
             }
 
             // After a reset, results are ordered by IdReverse.
-            Model.SearchCriteria.Value.OrderParam.Value = ContentItemSearchOrderParamDataContract.IdReverse;
+            Model.SearchCriteria.Value.OrderParam.Value = ContentItemSearchOrderParamDataContract.VersionDateDESC;
             Model.PageNumber.Value = 0;
             Model.StartIndex.Value = 1;
             Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);

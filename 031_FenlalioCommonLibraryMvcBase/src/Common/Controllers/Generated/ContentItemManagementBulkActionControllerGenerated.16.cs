@@ -189,11 +189,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			// value, or null, leaves the grid's current style as it is.
 			if (base.Model.CurrentPagingStyle.Value == 0 && base.Model.CurrentPagingStyle.Value != null)
 			{
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.PageBased);
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
 			}
 			else if (base.Model.CurrentPagingStyle.Value == 1 && base.Model.CurrentPagingStyle.Value != null)
 			{
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.ElementBased);
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 			}
 			// The page is restored only when the grid has an active paginator, so this must run
 			// after the paging style above has been set.

@@ -44,7 +44,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 // The label reuses the wrapper on the node identifier instead of copying it, so
                 // both show the same text.
                 _txtAllWords2SearchAdvanced.AssociatedLabel = new MVCViewLabel("CommonLibrary.Common.ContentItemManagementBulkAction.txtAllWords2SearchAdvanced")
-                { Id = "AllWords2SearchAdvancedLabel", Controller = this, Text = this.Model.SearchCriteria.Value.AllWords2Search.NodeId.Label };                
+                { Id = "AllWords2SearchAdvancedLabel", Controller = this, Text = new StringValueWrapper(this.Model.SearchCriteria.Value.AllWords2Search.NodeId.Label) };                
                 // Views look up the element by this key, which matches its Id and Name.
                 ViewData["txtAllWords2SearchAdvanced"] = _txtAllWords2SearchAdvanced;
             }
@@ -65,7 +65,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 // to this criteria value.
                 this.Model.SearchCriteria.Value.Name.NodeId = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Name) { Name = _txtName.Name, Label = new StringValueWrapper("Name")} ;
                 _txtName.AssociatedLabel = new MVCViewLabel("CommonLibrary.Common.ContentItemManagementBulkAction.txtName")
-                { Id = "NameLabel", Controller = this, Text = this.Model.SearchCriteria.Value.Name.NodeId.Label };                
+                { Id = "NameLabel", Controller = this, Text = new StringValueWrapper(this.Model.SearchCriteria.Value.Name.NodeId.Label) };                
                 ViewData["txtName"] = _txtName;
             }
         }
@@ -82,7 +82,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 // Same binding rule as for name: the identifier Name follows the textbox Name.
                 this.Model.SearchCriteria.Value.Description.NodeId = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Description) { Name = _txtDescription.Name, Label = new StringValueWrapper("Description")} ;
                 _txtDescription.AssociatedLabel = new MVCViewLabel("CommonLibrary.Common.ContentItemManagementBulkAction.txtDescription")
-                { Id = "DescriptionLabel", Controller = this, Text = this.Model.SearchCriteria.Value.Description.NodeId.Label };                
+                { Id = "DescriptionLabel", Controller = this, Text = new StringValueWrapper(this.Model.SearchCriteria.Value.Description.NodeId.Label) };                
                 ViewData["txtDescription"] = _txtDescription;
             }
         }
@@ -99,7 +99,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 // Same binding rule as for name: the identifier Name follows the textbox Name.
                 this.Model.SearchCriteria.Value.Code.NodeId = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Code) { Name = _txtCode.Name, Label = new StringValueWrapper("Code")} ;
                 _txtCode.AssociatedLabel = new MVCViewLabel("CommonLibrary.Common.ContentItemManagementBulkAction.txtCode")
-                { Id = "CodeLabel", Controller = this, Text = this.Model.SearchCriteria.Value.Code.NodeId.Label };                
+                { Id = "CodeLabel", Controller = this, Text = new StringValueWrapper(this.Model.SearchCriteria.Value.Code.NodeId.Label) };                
                 ViewData["txtCode"] = _txtCode;
             }
         }

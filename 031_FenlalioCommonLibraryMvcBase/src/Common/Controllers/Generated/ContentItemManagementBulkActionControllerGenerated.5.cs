@@ -21,6 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Archive.Client;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 {

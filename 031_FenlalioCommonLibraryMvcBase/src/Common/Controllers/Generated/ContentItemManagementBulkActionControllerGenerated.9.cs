@@ -229,12 +229,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 
             // appendDefaultArguments is false, so the URL holds only the three arguments built
             // above and nothing else is added on top of them.
-            _lnkDetailColLink.Href = new StringValueWrapper(MVCHelper.CreateUrl(area: AREA_NAME, controller: "ContentItemView", action: "View", args: detailColLinkDefaultArguments, appendDefaultArguments: false));
+            _lnkDetailColLink.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, AREA_NAME, "ContentItemView", "View", detailColLinkDefaultArguments, false));
 
             // The link is handed to the service action configuration under the id
             // "ContentItemView.View", the same controller and action its URL points to; keep the
             // two in step if the target changes.
-            GetServiceActionConfiguration(serviceActionId: new [] { "ContentItemView.View" }, viewElement: _lnkDetailColLink);
+            GetServiceActionConfiguration(new [] { "ContentItemView.View" }, _lnkDetailColLink);
 
 
             return _lnkDetailColLink;

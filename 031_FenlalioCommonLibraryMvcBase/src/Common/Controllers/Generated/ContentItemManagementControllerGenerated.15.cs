@@ -148,7 +148,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             string link = null;
             if ((object)this.Model != null)
             {
-                if ((this.Model.@InitAction == ModelInitializationHandlingEnum.UseCurrentContext))
+                if ((this.Model.@InitAction == ContentItemManagementInitActionEnum.Index))
                 {
                     link = this.GetIndexHyperLink();
                 }

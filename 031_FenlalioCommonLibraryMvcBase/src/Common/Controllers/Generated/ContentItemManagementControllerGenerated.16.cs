@@ -121,7 +121,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
   
                 // The bound arguments are applied inside the init callback, so they are in place
                 // while the model initializes rather than after it.
-                this.InitializeModel(init: () =>
+                this.InitializeModel(false, () =>
                 {
                     this.ProcessSaveSearchAjaxBoundArguments();
                 });
@@ -214,7 +214,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     this._currentPerspective = perspective;
                 }
   
-                this.InitializeModel(init: () =>
+                this.InitializeModel(false, () =>
                 {
                     this.ProcessQuickSearchAjaxBoundArguments();
                 });
@@ -294,7 +294,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     this._currentPerspective = perspective;
                 }
   
-                this.InitializeModel(init: () =>
+                this.InitializeModel(false, () =>
                 {
                     this.ProcessAdvancedSearchAjaxBoundArguments();
                 });
@@ -375,7 +375,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     this._currentPerspective = perspective;
                 }
   
-                this.InitializeModel(init: () =>
+                this.InitializeModel(false, () =>
                 {
                     this.ProcessFolderBoundArguments();
                 });

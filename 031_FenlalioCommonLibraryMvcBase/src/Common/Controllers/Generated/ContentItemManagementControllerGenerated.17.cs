@@ -317,11 +317,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             // code the popup already supplied. A null owner type throws at .Value.
             switch (newFolder.Owner.Value.OwnerType.Value.Value)
             {
-                case OwnerTypeDataContract.USER:
+                case OwnerTypeDataContract.User:
                     newFolder.Owner.Value.OwnerCode.Value = this.CurrentUserContext.UserCode;
                     break;
 
-                case OwnerTypeDataContract.COMPANY:
+                case OwnerTypeDataContract.Company:
                     newFolder.Owner.Value.OwnerCode.Value = this.CurrentUserContext.CurrentCompanyCode;
                     break;
 
@@ -331,7 +331,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             newFolder.FolderCode.Value = Guid.NewGuid().ToString();
             // Tying the folder to ScreenCode means the saved search only shows up on this screen.
             newFolder.ScreenCode.Value = this.ScreenCode;
-            newFolder.FolderType.Value = FolderTypeDataContract.SEARCH;
+            newFolder.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
             // When no label is given, the folder name is used, so the label is never left empty
             // after save.
             newFolder.Label.Value = newFolder.Label.HasValue?newFolder.Label.Value : newFolder.Name.Value;
@@ -411,8 +411,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     // Edit and delete links are offered only for user-owned folders, or for
                     // company folders created by the current user. Other company folders are
                     // listed without links.
-                    if (folderModelValueNode.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.USER ||
-                        (folderModelValueNode.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.COMPANY && folderModelValueNode.Value.Owner.Value.CreatedByUserCode.Value == this.CurrentUserContext.UserCode))
+                    if (folderModelValueNode.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.User ||
+                        (folderModelValueNode.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Company && folderModelValueNode.Value.Owner.Value.CreatedByUserCode.Value == this.CurrentUserContext.UserCode))
                     {
                         boolAddLinks = true;
                     }
@@ -468,9 +468,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 
             switch (folderName)
             {
-                case "All": return ContentItemSearchOrderParamDataContract.CreatedDate;
+                case "All": return ContentItemSearchOrderParamDataContract.CreateDateDESC;
 
-                default: return ContentItemSearchOrderParamDataContract.CreatedDate;
+                default: return ContentItemSearchOrderParamDataContract.CreateDateDESC;
             }
         }
 

@@ -68,9 +68,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
             SetSelectedFolderAdvancedSearchParameters();
             // Only Custom and Dynamic folders refresh the page. For any other type, or when no
             // folder matched, the saved settings are applied but nothing is rendered.
-            if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Custom) {
+            if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch) {
                 ResetManagement(true);
-            } else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Dynamic) {
+            } else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.AdvancedSearch) {
                 ResetCustomFolderManagement();
             }
             return new EmptyResult();

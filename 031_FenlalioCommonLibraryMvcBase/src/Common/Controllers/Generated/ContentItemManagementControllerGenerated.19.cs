@@ -121,6 +121,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 		public ActionResult CustomQueryResultGridOrderBy(string columnId, string sort) {
 			return CustomQueryResultGridOrderByInternal(columnId, sort);
 		}
+
+		/// <summary>
+		/// This method needs to be implemented by the developer in order to implement the action CustomQueryResultGridOrderBy.
+		/// </summary>
+		protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+		{
+		    return new System.Web.Mvc.EmptyResult();
+		}
 		#endregion
 
 		/// <summary>

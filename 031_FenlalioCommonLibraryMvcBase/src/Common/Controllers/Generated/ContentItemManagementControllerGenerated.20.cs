@@ -102,10 +102,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
           // Style code 0 selects numbered paging and 1 progressive; a null or any other value
           // leaves the grid's current style unchanged.
           if(((int?)Model.CurrentPagingStyle.Value) == 0){
-            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Numbered);
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND);
           }
           else if(((int?)Model.CurrentPagingStyle.Value) == 1){
-            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Progressive);
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED);
           }
           if(Model.PageNumber.Value != null){
             // Paging is applied only when a page number is known and the grid already has an
@@ -125,10 +125,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
         /// </summary>
         public virtual void SetCustomSearchGridState(){
           if(((int?)Model.CurrentPagingStyle.Value) == 0){
-            _grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Numbered);
+            _grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND);
           }
           else if(((int?)Model.CurrentPagingStyle.Value) == 1){
-            _grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Progressive);
+            _grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED);
           }
           if(Model.PageNumber.Value != null){
             if(_grdCustomQueryResultGrid.ActivePaginator != null){

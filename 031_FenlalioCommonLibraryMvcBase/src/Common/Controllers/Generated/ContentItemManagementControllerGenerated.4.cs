@@ -38,7 +38,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				Model.SearchCriteria.Value.Name.NodeId = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.Name)
 				{
 					Name = "txtName",
-					Label = "Name"
+					Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Name")
 				};
 
 				var internalAssociatedLabel = new MVCViewLabel("CommonLibrary.Common.ContentItemManagementBulkAction.txtName")
@@ -75,7 +75,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				Model.SearchCriteria.Value.Description.NodeId = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.Description)
 				{
 					Name = "txtDescription",
-					Label = "Description"
+					Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Description")
 				};
 
 				var internalAssociatedLabel = new MVCViewLabel("CommonLibrary.Common.ContentItemManagementBulkAction.txtDescription")
@@ -110,7 +110,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				Model.SearchCriteria.Value.Code.NodeId = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.Code)
 				{
 					Name = "txtCode",
-					Label = "Code"
+					Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Code")
 				};
 
 				var internalAssociatedLabel = new MVCViewLabel("CommonLibrary.Common.ContentItemManagementBulkAction.txtCode")

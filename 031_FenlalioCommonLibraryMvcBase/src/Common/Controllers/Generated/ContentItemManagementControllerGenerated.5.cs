@@ -68,11 +68,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                         // button instance is reused. SearchCriteria.Value must be non-null at this
                         // point, or reading OrderParam throws.
                         Name = "perspective",
-                        Value = new MvcLib.ViewElements.Triggers.MVCViewArgumentValue(new MvcLib.Expressions.StringValueWrapper(this.Model.CurrentPerspective.ToString()))
+                        Value = new MvcLib.Expressions.StringValueWrapper(this.Model.CurrentPerspective.ToString())
                     },
                     new MvcLib.ViewElements.Triggers.MVCViewArgument {
                         Name = "initAction",
-                        Value = new MvcLib.ViewElements.Triggers.MVCViewArgumentValue(new MvcLib.Expressions.StringValueWrapper(this.Model.InitAction.ToString()))
+                        Value = new MvcLib.Expressions.StringValueWrapper(this.Model.InitAction.ToString())
                     },
                     new MvcLib.ViewElements.Triggers.MVCViewArgument {
                         Name = "allWords2Search",
@@ -84,19 +84,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     },
                     new MvcLib.ViewElements.Triggers.MVCViewArgument {
                         Name = "pageNumber",
-                        Value = new MvcLib.ViewElements.Triggers.MVCViewArgumentValue(new MvcLib.Expressions.StringValueWrapper(this.Model.PageNumber.ToString()))
+                        Value = new MvcLib.Expressions.StringValueWrapper(this.Model.PageNumber.ToString())
                     },
                     new MvcLib.ViewElements.Triggers.MVCViewArgument {
                         Name = "startIndex",
-                        Value = new MvcLib.ViewElements.Triggers.MVCViewArgumentValue(new MvcLib.Expressions.StringValueWrapper(this.Model.StartIndex.ToString()))
+                        Value = new MvcLib.Expressions.StringValueWrapper(this.Model.StartIndex.ToString())
                     },
                     new MvcLib.ViewElements.Triggers.MVCViewArgument {
                         Name = "endIndex",
-                        Value = new MvcLib.ViewElements.Triggers.MVCViewArgumentValue(new MvcLib.Expressions.StringValueWrapper(this.Model.EndIndex.ToString()))
+                        Value = new MvcLib.Expressions.StringValueWrapper(this.Model.EndIndex.ToString())
                     },
                     new MvcLib.ViewElements.Triggers.MVCViewArgument {
                         Name = "currentPagingStyle",
-                        Value = new MvcLib.ViewElements.Triggers.MVCViewArgumentValue(new MvcLib.Expressions.StringValueWrapper(this.Model.CurrentPagingStyle.ToString()))
+                        Value = new MvcLib.Expressions.StringValueWrapper(this.Model.CurrentPagingStyle.ToString())
                     },
                     new MvcLib.ViewElements.Triggers.MVCViewArgument
                     {
@@ -107,12 +107,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     new MvcLib.ViewElements.Triggers.MVCViewArgument
                     {
                         Name = "orderParam",
-                        Value = new MvcLib.ViewElements.Triggers.MVCViewArgumentValue(new MvcLib.Expressions.StringValueWrapper(this.Model.SearchCriteria.Value.OrderParam.ToString()))
+                        Value = new MvcLib.Expressions.StringValueWrapper(this.Model.SearchCriteria.Value.OrderParam.ToString())
                     },
                     new MvcLib.ViewElements.Triggers.MVCViewArgument
                     {
                         Name = "searchExecuted",
-                        Value = new MvcLib.ViewElements.Triggers.MVCViewArgumentValue(new MvcLib.Expressions.StringValueWrapper(this.Model.SearchExecuted.ToString()))
+                        Value = new MvcLib.Expressions.StringValueWrapper(this.Model.SearchExecuted.ToString())
                     },
                     new MvcLib.ViewElements.Triggers.MVCViewArgument {
                         Name = "name",

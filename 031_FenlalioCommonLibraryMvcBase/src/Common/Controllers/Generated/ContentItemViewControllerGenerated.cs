@@ -747,7 +747,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     HelpText = __tmp,
                     Title = __tmp,
                     LoadMSDropdownScript = false,
-                    DropDownOrientation = MVCViewEnumDropDownOrientation.AutoDetect,
+                    DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
                     AddDefaultOption = false,
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<StringValueNode, string>(
                         this.Model.MultiLanguages,
@@ -1247,7 +1247,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     HelpText = __tmp,
                     Title = __tmp,
                     Value = new StringValueWrapper(this.Model.ContentItemtoView.Value.HTMLCode.GetValueFromCulture(true)),
-                    ValueMode = RenderValueMode.DisplayModeOnly
+                    ValueMode = RenderValueMode.None
                 };
                 // The HTMLCode property was already dereferenced in the Value initializer above,
                 // so this HasValue check does not guard that earlier read.
@@ -1826,7 +1826,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             {
                 switch (this.Model.CurrentPerspective)
                 {
-                    case ContentItemViewPerspectiveEnum.ContactItemDefinitionPerspective:
+                    case ContentItemViewPerspectiveEnum.Default:
                         retVal = "77000853";
                         break;
 
@@ -1852,7 +1852,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             {
                 switch (this.Model.CurrentPerspective)
                 {
-                    case ContentItemViewPerspectiveEnum.ContactItemDefinitionPerspective:
+                    case ContentItemViewPerspectiveEnum.Default:
                         retVal = "common.77000853";
                         break;
                     default:

@@ -732,7 +732,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 					// SetModelDefaultValues, which write into it. When no perspective was set,
 					// IndexTabEnum is the default, which is the only perspective GetPageId and
 					// GetPackageId map.
-					Model = new ErrorsImportViewAppProfileModel(ErrorsImportViewAppProfileInitActionEnum.Index, _currentPerspective.HasValue?_currentPerspective.Value:ErrorsImportViewAppProfilePerspectiveEnum.IndexTabEnum);
+					Model = new ErrorsImportViewAppProfileModel(ErrorsImportViewAppProfileInitActionEnum.Index, _currentPerspective.HasValue?_currentPerspective.Value:ErrorsImportViewAppProfilePerspectiveEnum.Default);
 					this.AfterModelInstanciation();
 				InitializeModelAttributes();
 			    ProcessIndexBoundArguments();
@@ -847,7 +847,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 			if (ModelStorageEnabled)
 			{
 				  	this.BeforeModelInstanciation();
-					Model = new ErrorsImportViewAppProfileModel(ErrorsImportViewAppProfileInitActionEnum.Close, _currentPerspective.HasValue?_currentPerspective.Value:ErrorsImportViewAppProfilePerspectiveEnum.IndexTabEnum);
+					Model = new ErrorsImportViewAppProfileModel(ErrorsImportViewAppProfileInitActionEnum.Close, _currentPerspective.HasValue?_currentPerspective.Value:ErrorsImportViewAppProfilePerspectiveEnum.Default);
 					this.AfterModelInstanciation();
 				InitializeModelAttributes();
 				SetModelDefaultValues();
@@ -954,7 +954,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 				// model, the same id is used anyway.
 				switch (Model.CurrentPerspective)
 				{
-										case ErrorsImportViewAppProfilePerspectiveEnum.IndexTabEnum:
+										case ErrorsImportViewAppProfilePerspectiveEnum.Default:
 						pageId = "77001232";
 						break;
 									}
@@ -975,7 +975,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 				// Unlike GetPageId, this returns null when there is no model.
 				switch (Model.CurrentPerspective)
 				{
-										case ErrorsImportViewAppProfilePerspectiveEnum.IndexTabEnum:
+										case ErrorsImportViewAppProfilePerspectiveEnum.Default:
 						packageId = "common.77001232";
 						break;
 									}

@@ -647,7 +647,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			
 			if (!this.Model.NewFolder.Value.Owner.Value.OwnerType.HasValue)
 			{
-				this.Model.NewFolder.Value.Owner.Value.OwnerType.Value = OwnerTypeDataContract.PERSON;
+				this.Model.NewFolder.Value.Owner.Value.OwnerType.Value = OwnerTypeDataContract.User;
 			}
 		}
 
@@ -779,7 +779,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				BeforeModelInstanciation();
 				// An unset perspective falls back to DEFAULT. CreateModel passes
 				// _currentPerspective through unchanged.
-				this.Model = new FolderEditModel(FolderEditInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : FolderEditPerspectiveEnum.DEFAULT);
+				this.Model = new FolderEditModel(FolderEditInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : FolderEditPerspectiveEnum.Default);
 				AfterModelInstanciation();
 				// Creates empty Folder and Owner models. Any value set on them before this call is
 				// replaced.
@@ -878,7 +878,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			string pageId = null;
 			if (this.Model != null)
 			{
-				if (this.Model.CurrentPerspective == FolderEditPerspectiveEnum.DEFAULT)
+				if (this.Model.CurrentPerspective == FolderEditPerspectiveEnum.Default)
 				{
 					pageId = "77000002";
 				}
@@ -895,7 +895,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 		protected override string GetPackageId()
 		{
 			string packageId = null;
-			if ((this.Model != null) && (this.Model.CurrentPerspective == FolderEditPerspectiveEnum.DEFAULT))
+			if ((this.Model != null) && (this.Model.CurrentPerspective == FolderEditPerspectiveEnum.Default))
 			{
 				packageId = "common.77000002";
 			}				

@@ -265,7 +265,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 			sb.Append ("Common/LogOut/LogOut");
 			// Example: with the Default perspective this yields "Common/LogOut/LogOut?{attribute
 			// name}=Default".
-			sb.AppendFormat ("?{0}={1}", CurrentPerspectiveAttributeName, this.Model.CurrentPerspective);
+			sb.AppendFormat ("?{0}={1}", PERSPECTIVE_QUERY_STRING_KEY, this.Model.CurrentPerspective);
 			return sb.ToString ();
 		}
 

@@ -385,7 +385,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 		protected virtual string GetIndexHyperLink () {
 			StringBuilder sb = new StringBuilder ();
 			sb.Append ("Common/Options/Index");
-			sb.AppendFormat ("?{0}={1}", CurrentPerspectiveAttributeName, this.Model.CurrentPerspective);
+			sb.AppendFormat ("?{0}={1}", PERSPECTIVE_QUERY_STRING_KEY, this.Model.CurrentPerspective);
 			return sb.ToString ();
 		}
 

@@ -204,7 +204,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 // The panel is rendered collapsed, so the details stay folded until the user opens
                 // them.
                 this._sumPopupsCollapsibleWidget.ContentStartsClosed = new BooleanValueWrapper(true);
-                this._sumPopupsCollapsibleWidget.OpenContentPosition = SummaryWidgetOpenContentPosition.Below;
+                this._sumPopupsCollapsibleWidget.OpenContentPosition = SummaryWidgetOpenContentPosition.Right;
                 // The content container takes this widget as its parent, so the widget field must
                 // be set first.
                 this.InitializePopupsCollapsibleContentContainerElement();

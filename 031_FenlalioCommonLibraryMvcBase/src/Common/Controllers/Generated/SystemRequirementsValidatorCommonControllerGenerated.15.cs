@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 	public abstract partial class SystemRequirementsValidatorCommonControllerGenerated : AlneDexMVCControllerBase<SystemRequirementsValidatorCommonModel> {
@@ -45,7 +46,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 				_sumJavaCollapsibleWidget.UseElevator = BooleanValueWrapper.TRUE;
 				_sumJavaCollapsibleWidget.ShowTitle = BooleanValueWrapper.TRUE;
 				_sumJavaCollapsibleWidget.ContentStartsClosed = new BooleanValueWrapper(true);
-				_sumJavaCollapsibleWidget.OpenContentPosition = SummaryWidgetOpenContentPosition.Down;
+				_sumJavaCollapsibleWidget.OpenContentPosition = SummaryWidgetOpenContentPosition.Right;
 				// The container is initialized only after the widget exists, because the
 				// container's ParentElement is read from _sumJavaCollapsibleWidget.
 				InitializeJavaCollapsibleContentContainerElement();

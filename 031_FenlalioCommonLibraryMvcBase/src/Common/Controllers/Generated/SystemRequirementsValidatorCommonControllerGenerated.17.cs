@@ -187,7 +187,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 _sumPDFCollapsibleWidget.UseElevator = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;
                 _sumPDFCollapsibleWidget.ShowTitle = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;
                 _sumPDFCollapsibleWidget.ContentStartsClosed = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true);
-                _sumPDFCollapsibleWidget.OpenContentPosition = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SummaryWidgetOpenContentPosition.BelowTitle;
+                _sumPDFCollapsibleWidget.OpenContentPosition = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SummaryWidgetOpenContentPosition.Right;
                 this.InitializePDFCollapsibleContentContainerElement();
                 _sumPDFCollapsibleWidget.ChildElements.Add(_divPDFCollapsibleContentContainer);
             }

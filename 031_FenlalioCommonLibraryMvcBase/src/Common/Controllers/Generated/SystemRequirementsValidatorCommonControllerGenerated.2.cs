@@ -278,7 +278,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 this._sumJavascriptCollapsibleWidget.UseElevator = BooleanValueWrapper.TRUE;
                 this._sumJavascriptCollapsibleWidget.ShowTitle = BooleanValueWrapper.TRUE;
                 this._sumJavascriptCollapsibleWidget.ContentStartsClosed = new BooleanValueWrapper(true);
-                this._sumJavascriptCollapsibleWidget.OpenContentPosition = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SummaryWidgetOpenContentPosition.OpenOnRight;
+                this._sumJavascriptCollapsibleWidget.OpenContentPosition = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SummaryWidgetOpenContentPosition.Right;
 
                 this.InitializeJavascriptCollapsibleContentContainerElement()
 ;

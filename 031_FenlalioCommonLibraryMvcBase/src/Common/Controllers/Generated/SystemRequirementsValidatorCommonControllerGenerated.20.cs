@@ -138,7 +138,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 
             if (Model != null)
             {
-                if ((Model.CurrentPerspective == SystemRequirementsValidatorCommonPerspectiveEnum.OSValidationResult))
+                if ((Model.CurrentPerspective == SystemRequirementsValidatorCommonPerspectiveEnum.Default))
                 {
 								pageId = "77001250";
 							}
@@ -165,7 +165,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
          
             if (Model != null)
             {
-                if ((Model.CurrentPerspective == SystemRequirementsValidatorCommonPerspectiveEnum.OSValidationResult))
+                if ((Model.CurrentPerspective == SystemRequirementsValidatorCommonPerspectiveEnum.Default))
                 {
                     // Each package id is the page id of the same perspective with a "common."
                     // prefix; keep both methods in step when adding perspectives.

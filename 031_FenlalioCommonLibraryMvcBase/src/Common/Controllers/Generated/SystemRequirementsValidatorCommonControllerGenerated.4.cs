@@ -86,7 +86,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
                     // An argument without a value is written as an empty string so the list keeps
                     // one entry per format argument; with two arguments where the second has no
                     // value, the list holds two entries and the second is empty.
-                    lnkJavascriptCompatibleVersionDownloadLinkValuesForSentenceObject.Add(new l<string, string>(string.Empty, (argument.HasValue ? argument.Value : string.Empty)));
+                    lnkJavascriptCompatibleVersionDownloadLinkValuesForSentenceObject.Add(new KeyValuePair<string, string>(string.Empty, (argument.HasValue ? argument.Value : string.Empty)));
                 }
                 lnkJavascriptCompatibleVersionDownloadLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(lnkJavascriptCompatibleVersionDownloadLinkValuesForSentenceObject);
             }
@@ -216,7 +216,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
                     List<object> lnkJavascriptUpgradeLinkValuesForSentenceObject = new List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatValueWrapperOfLnkJavascriptUpgradeLinkValuesForSentenceObject = (this._lnkJavascriptUpgradeLink.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> argument in stringFormatValueWrapperOfLnkJavascriptUpgradeLinkValuesForSentenceObject.Values) {
-                        lnkJavascriptUpgradeLinkValuesForSentenceObject.Add(new l<string, string>(string.Empty, (argument.HasValue ? argument.Value : string.Empty)));
+                        lnkJavascriptUpgradeLinkValuesForSentenceObject.Add(new KeyValuePair<string, string>(string.Empty, (argument.HasValue ? argument.Value : string.Empty)));
                     }
                     this._lnkJavascriptUpgradeLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(lnkJavascriptUpgradeLinkValuesForSentenceObject);
                 }
@@ -315,7 +315,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
                     List<object> lblOSTitleLabelValuesForSentenceObject = new List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatValueWrapperOfLblOSTitleLabelValuesForSentenceObject = (this._lblOSTitleLabel.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> argument in stringFormatValueWrapperOfLblOSTitleLabelValuesForSentenceObject.Values) {
-                        lblOSTitleLabelValuesForSentenceObject.Add(new l<string, string>(string.Empty, (argument.HasValue ? argument.Value : string.Empty)));
+                        lblOSTitleLabelValuesForSentenceObject.Add(new KeyValuePair<string, string>(string.Empty, (argument.HasValue ? argument.Value : string.Empty)));
                     }
                     this._lblOSTitleLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(lblOSTitleLabelValuesForSentenceObject);
                 }
@@ -347,7 +347,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
                     List<object> lblOSValueLabelValuesForSentenceObject = new List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatValueWrapperOfLblOSValueLabelValuesForSentenceObject = (this._lblOSValueLabel.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> argument in stringFormatValueWrapperOfLblOSValueLabelValuesForSentenceObject.Values) {
-                        lblOSValueLabelValuesForSentenceObject.Add(new l<string, string>(string.Empty, (argument.HasValue ? argument.Value : string.Empty)));
+                        lblOSValueLabelValuesForSentenceObject.Add(new KeyValuePair<string, string>(string.Empty, (argument.HasValue ? argument.Value : string.Empty)));
                     }
                     this._lblOSValueLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(lblOSValueLabelValuesForSentenceObject);
                 }

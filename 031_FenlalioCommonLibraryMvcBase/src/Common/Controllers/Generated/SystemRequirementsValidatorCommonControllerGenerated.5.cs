@@ -60,7 +60,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     // only after the user expands it.
                     _sumOSCollapsibleWidget.ContentStartsClosed = new BooleanValueWrapper(true);
 
-                    _sumOSCollapsibleWidget.OpenContentPosition = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SummaryWidgetOpenContentPosition.VISIBLE;
+                    _sumOSCollapsibleWidget.OpenContentPosition = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SummaryWidgetOpenContentPosition.Right;
 
 	            
 		// The content container is built after the widget exists, so the ParentElement it takes

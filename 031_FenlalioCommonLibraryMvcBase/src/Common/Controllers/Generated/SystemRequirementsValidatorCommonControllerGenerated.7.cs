@@ -59,7 +59,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				HelpText = moreInfoText,
 				Id = "sumBrowserCollapsibleWidget",
 				CssClass = "HealthCheckCollapsible Hidden",
-				OpenContentPosition = SummaryWidgetOpenContentPosition.After,
+				OpenContentPosition = SummaryWidgetOpenContentPosition.Right,
 				IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() =>
 				{
 					// Shown when any of description, upgrade link or a non-empty
@@ -137,7 +137,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				List<object> _attributes = new List<object>();
 				Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper _sentenceTexts = this._lblBrowserDescriptionLabel.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
 				foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> item in _sentenceTexts.Values)
-					_attributes.Add(new DictionaryLinkedValueWrapper<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+					_attributes.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
 
 				// JsonHelper.SerializeToHtmlAttribute is used so the JSON can sit inside an HTML
 				// attribute value.
@@ -206,7 +206,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				List<object> _attributes = new List<object>();
 				Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper _sentenceTexts = this._lblBrowserCompatibleVersionsLabel.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
 				foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> item in _sentenceTexts.Values)
-					_attributes.Add(new DictionaryLinkedValueWrapper<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+					_attributes.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
 
 				this._lblBrowserCompatibleVersionsLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_attributes);
 			}

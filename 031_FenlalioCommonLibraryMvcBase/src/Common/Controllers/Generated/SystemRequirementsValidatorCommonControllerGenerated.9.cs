@@ -244,7 +244,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
             _sumCookiesCollapsibleWidget.UseElevator = BooleanValueWrapper.TRUE;
             _sumCookiesCollapsibleWidget.ShowTitle = BooleanValueWrapper.TRUE;
             _sumCookiesCollapsibleWidget.ContentStartsClosed = new BooleanValueWrapper(true);
-            _sumCookiesCollapsibleWidget.OpenContentPosition = SummaryWidgetOpenContentPosition.Bottom;
+            _sumCookiesCollapsibleWidget.OpenContentPosition = SummaryWidgetOpenContentPosition.Right;
             // The content container is built after the widget is assigned, because it takes this
             // widget as its parent.
             InitializeCookiesCollapsibleContentContainerElement();

@@ -1326,7 +1326,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				BeforeModelInstanciation();
 				// When no perspective has been set, XadesUnableToValidateCertificate is used as
 				// the default.
-				Model = new XadesUnableToValidateCertificateModel(XadesUnableToValidateCertificateInitActionEnum.Index, _currentPerspective.HasValue ? (XadesUnableToValidateCertificatePerspectiveEnum)_currentPerspective.Value : XadesUnableToValidateCertificatePerspectiveEnum.XadesUnableToValidateCertificate);
+				Model = new XadesUnableToValidateCertificateModel(XadesUnableToValidateCertificateInitActionEnum.Index, _currentPerspective.HasValue ? (XadesUnableToValidateCertificatePerspectiveEnum)_currentPerspective.Value : XadesUnableToValidateCertificatePerspectiveEnum.Default);
 				AfterModelInstanciation();
 				
 				//Initialize the Model Attributes
@@ -1482,7 +1482,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				// returned.
 				switch (Model.CurrentPerspective)
 				{
-				case XadesUnableToValidateCertificatePerspectiveEnum.XadesUnableToValidateCertificate:
+				case XadesUnableToValidateCertificatePerspectiveEnum.Default:
 						pageId = "77001117";
 						break;
 				}
@@ -1507,7 +1507,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				// perspective that is not listed.
 				switch (Model.CurrentPerspective)
 				{
-					case XadesUnableToValidateCertificatePerspectiveEnum.XadesUnableToValidateCertificate:
+					case XadesUnableToValidateCertificatePerspectiveEnum.Default:
 						packageId = "common.77001117";
 						break;
 				}

@@ -25,7 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
                     List<object> tempValues = new List<object>();
                     if (expression is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                         (expression as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values.ForEach((v) => {
-                            tempValues.Add(new AnonymousClass<string, string>(string.Empty, v.Value));
+                            tempValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, v.Value));
                         });
                     }
                     // The message text goes in as both message arguments; the resource key lets a
@@ -42,7 +42,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
                     List<object> tempValues = new List<object>();
                     if (expression is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                         (expression as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values.ForEach((v) => {
-                            tempValues.Add(new AnonymousClass<string, string>(string.Empty, v.Value));
+                            tempValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, v.Value));
                         });
                     }
                     ValidationHelper.AddValidationErrorMessage(node.FieldName, ValidationMessagesTypeEnum.RequiredValidationRule, expression.Value, expression.Value, null, null, "CommonLibrary.Common.MetaObjectContext.ValidationMessages.FieldName.requiredFieldName", tempValues);
@@ -57,7 +57,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
                     List<object> tempValues = new List<object>();
                     if (expression is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                         (expression as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values.ForEach((v) => {
-                            tempValues.Add(new AnonymousClass<string, string>(string.Empty, v.Value));
+                            tempValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, v.Value));
                         });
                     }
                     ValidationHelper.AddValidationErrorMessage(node.Value, ValidationMessagesTypeEnum.RequiredValidationRule, expression.Value, expression.Value, null, null, "CommonLibrary.Common.MetaObjectContext.ValidationMessages.Value.requiredFieldValue", tempValues);
@@ -71,7 +71,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
                     List<object> tempValues = new List<object>();
                     if (expression is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                         (expression as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values.ForEach((v) => {
-                            tempValues.Add(new AnonymousClass<string, string>(string.Empty, v.Value));
+                            tempValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, v.Value));
                         });
                     }
                     ValidationHelper.AddValidationErrorMessage(node.ObjectClassName, ValidationMessagesTypeEnum.RequiredValidationRule, expression.Value, expression.Value, null, null, "CommonLibrary.Common.MetaObjectContext.ValidationMessages.ObjectClassName.requiredObjectClassName", tempValues);
@@ -85,7 +85,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
                     List<object> tempValues = new List<object>();
                     if (expression is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                         (expression as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values.ForEach((v) => {
-                            tempValues.Add(new AnonymousClass<string, string>(string.Empty, v.Value));
+                            tempValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, v.Value));
                         });
                     }
                     ValidationHelper.AddValidationErrorMessage(node.MetaObjectContextOption, ValidationMessagesTypeEnum.RequiredValidationRule, expression.Value, expression.Value, null, null, "CommonLibrary.Common.MetaObjectContext.ValidationMessages.MetaObjectContextOption.requiredMetaObjectContextOption", tempValues);
@@ -102,7 +102,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
                         List<object> tempValues = new List<object>();
                         if (expression is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                             (expression as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values.ForEach((v) => {
-                                tempValues.Add(new AnonymousClass<string, string>(string.Empty, v.Value));
+                                tempValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, v.Value));
                             });
                         }
                         ValidationHelper.AddValidationErrorMessage(node.PageIdentification, ValidationMessagesTypeEnum.RequiredValidationRule, expression.Value, expression.Value, null, null, "CommonLibrary.Common.MetaObjectContext.ValidationMessages.PageIdentification.requiredPageIdentification", tempValues);
@@ -121,7 +121,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
                         List<object> tempValues = new List<object>();
                         if (expression is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                             (expression as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values.ForEach((v) => {
-                                tempValues.Add(new AnonymousClass<string, string>(string.Empty, v.Value));
+                                tempValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, v.Value));
                             });
                         }
                         ValidationHelper.AddValidationErrorMessage(node.PageIdentification, ValidationMessagesTypeEnum.ExpressionValidationRule, expression.Value, expression.Value, null, null, "CommonLibrary.Common.MetaObjectContext.ValidationMessages.PageIdentification.requiredAtLeastOnePageIdentification", tempValues);
@@ -138,7 +138,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
                         List<object> tempValues = new List<object>();
                         if (expression is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                             (expression as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values.ForEach((v) => {
-                                tempValues.Add(new AnonymousClass<string, string>(string.Empty, v.Value));
+                                tempValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, v.Value));
                             });
                         }
                         ValidationHelper.AddValidationErrorMessage(node.MetaUserAttribute, ValidationMessagesTypeEnum.RequiredValidationRule, expression.Value, expression.Value, null, null, "CommonLibrary.Common.MetaObjectContext.ValidationMessages.MetaUserAttribute.requiredMetaUserAttribute", tempValues);
@@ -153,7 +153,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
                         List<object> tempValues = new List<object>();
                         if (expression is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                             (expression as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values.ForEach((v) => {
-                                tempValues.Add(new AnonymousClass<string, string>(string.Empty, v.Value));
+                                tempValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, v.Value));
                             });
                         }
                         ValidationHelper.AddValidationErrorMessage(node.MetaUserAttribute, ValidationMessagesTypeEnum.ExpressionValidationRule, expression.Value, expression.Value, null, null, "CommonLibrary.Common.MetaObjectContext.ValidationMessages.MetaUserAttribute.requiredAtLeastOneMetaUserAttribute", tempValues);

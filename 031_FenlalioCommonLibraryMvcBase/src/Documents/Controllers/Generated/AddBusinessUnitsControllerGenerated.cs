@@ -1430,7 +1430,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             if (ModelStorageEnabled)
             {
                 BeforeModelInstanciation();
-                this.Model = new AddBusinessUnitsModel(AddBusinessUnitsInitActionEnum.Index, this._currentPerspective.HasValue ? (AddBusinessUnitsPerspectiveEnum)this._currentPerspective.Value : AddBusinessUnitsPerspectiveEnum.AddBusinessUnits);
+                this.Model = new AddBusinessUnitsModel(AddBusinessUnitsInitActionEnum.Index, this._currentPerspective.HasValue ? (AddBusinessUnitsPerspectiveEnum)this._currentPerspective.Value : AddBusinessUnitsPerspectiveEnum.Default);
                 AfterModelInstanciation();
                 InitializeModelAttributes();
 
@@ -1559,7 +1559,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             string pageId = null;
             if (this.Model != null)
             {
- if (this.Model.CurrentPerspective == AddBusinessUnitsPerspectiveEnum.AddBusinessUnits)
+ if (this.Model.CurrentPerspective == AddBusinessUnitsPerspectiveEnum.Default)
                 {
                     pageId = "77001311";
                 }
@@ -1580,7 +1580,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             string packageId = null;
             if (this.Model != null)
             {
- if (this.Model.CurrentPerspective == AddBusinessUnitsPerspectiveEnum.AddBusinessUnits)
+ if (this.Model.CurrentPerspective == AddBusinessUnitsPerspectiveEnum.Default)
                 {
                     packageId = "documents.77001311";
                 }

@@ -945,7 +945,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
  				
 
 			// Set the text to the element
-			spnDocumentName_1.Text = item.HasValue && item.Value.Name.HasValue ? item.Value.Name.Value : null;
+			spnDocumentName_1.Text = new StringValueWrapper(item.HasValue && item.Value.Name.HasValue ? item.Value.Name.Value : null);
             
             if(spnDocumentName_1.Text is StringFormatValueWrapper)
             {
@@ -997,7 +997,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
  				
 
 			// Set the text to the element
-			spnDocumentDescription_1.Text = item.HasValue && item.Value.Description.HasValue ? item.Value.Description.Value : null;
+			spnDocumentDescription_1.Text = new StringValueWrapper(item.HasValue && item.Value.Description.HasValue ? item.Value.Description.Value : null);
             
             if(spnDocumentDescription_1.Text is StringFormatValueWrapper)
             {
@@ -1701,7 +1701,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         {
             switch(this.Model.CurrentPerspective)
             {
-                case AddSingleDocumentPerspectiveEnum.CompanyDocuments_Create_P2: 
+                case AddSingleDocumentPerspectiveEnum.Default: 
                     retVal = "77000668";
                     break;
                 default:
@@ -1724,7 +1724,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         {
             switch(this.Model.CurrentPerspective)
             {
-                case AddSingleDocumentPerspectiveEnum.CompanyDocuments_Create_P2: 
+                case AddSingleDocumentPerspectiveEnum.Default: 
                     retVal = "documents.77000668";
                     break;
                 default:

@@ -1005,7 +1005,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 BeforeModelInstanciation();
                 // When no perspective is set, the model falls back to Normal. GetPageId and
                 // GetPackageId return an id only for Normal.
-                Model = new AddUsersModel(AddUsersInitActionEnum.Index, _currentPerspective.HasValue ? (AddUsersPerspectiveEnum?)_currentPerspective : AddUsersPerspectiveEnum.Normal);
+                Model = new AddUsersModel(AddUsersInitActionEnum.Index, _currentPerspective.HasValue ? (AddUsersPerspectiveEnum?)_currentPerspective : AddUsersPerspectiveEnum.Default);
                 AfterModelInstanciation();
                 // The order matters here. Attributes are created before the bound arguments are
                 // copied, and defaults fill only what is still empty afterwards.
@@ -1116,7 +1116,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 // same id is used.
                 switch (Model.CurrentPerspective)
                 {
-                    case AddUsersPerspectiveEnum.Normal:
+                    case AddUsersPerspectiveEnum.Default:
                         {
                             pageId = "77001302";
                             break;
@@ -1136,7 +1136,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             // A package id is returned only for a model in the Normal perspective. Otherwise the
             // result is null.
             if (((this.Model != null) 
-                        && (this.Model.CurrentPerspective == AddUsersPerspectiveEnum.Normal)))
+                        && (this.Model.CurrentPerspective == AddUsersPerspectiveEnum.Default)))
             {
                 package = "documents.77001302";
             }

@@ -550,7 +550,7 @@ ClosePopUp        }
 
 					 Controller= this,
 					 Id = @"frmMainForm_tblHeaderTable_trAdministrativeModeRow",
-					IsVisible = new DelegateValueWrapper<bool?>(() => (CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.ContractAdministration)),
+					IsVisible = new DelegateValueWrapper<bool?>(() => (CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.HIDEDOCUMENTS)),
 					ParentElement = _frmMainFormTblHeaderTable,
 				};
 
@@ -1646,7 +1646,7 @@ ClosePopUp        }
                 // When model storage is on, every GET of Index starts from a fresh model. An unset
                 // perspective falls back to Generic here, while CreateModel passes
                 // _currentPerspective through unchanged.
-                this.Model = new ContractDocumentsConfidentialityManagementModel(ContractDocumentsConfidentialityManagementInitActionEnum.Index, (this._currentPerspective.HasValue ? (ContractDocumentsConfidentialityManagementPerspectiveEnum) this._currentPerspective.Value : ContractDocumentsConfidentialityManagementPerspectiveEnum.Generic));
+                this.Model = new ContractDocumentsConfidentialityManagementModel(ContractDocumentsConfidentialityManagementInitActionEnum.Index, (this._currentPerspective.HasValue ? (ContractDocumentsConfidentialityManagementPerspectiveEnum) this._currentPerspective.Value : ContractDocumentsConfidentialityManagementPerspectiveEnum.Default));
                 this.AfterModelInstanciation();
 
                 this.InitializeModelAttributes();
@@ -1753,7 +1753,7 @@ ClosePopUp        }
                 // returns null. With no model at all, the Generic id is returned.
                 switch (this.Model.CurrentPerspective)
                 {
-                    case ContractDocumentsConfidentialityManagementPerspectiveEnum.Generic:
+                    case ContractDocumentsConfidentialityManagementPerspectiveEnum.Default:
                         result = "77001375";
                         break;
                     default:
@@ -1778,7 +1778,7 @@ ClosePopUp        }
                 // Unlike GetPageId, a null model gives a null package id here.
                 switch (this.Model.CurrentPerspective)
                 {
-                    case ContractDocumentsConfidentialityManagementPerspectiveEnum.Generic:
+                    case ContractDocumentsConfidentialityManagementPerspectiveEnum.Default:
                         result = "documents.77001375";
                         break;
                     default:

@@ -285,7 +285,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 // The multi-file page falls back to the Portal perspective when none is set, while
                 // SingleFileUploader below falls back to Invitation, so the same model type opens
                 // in a different perspective depending on which entry action built it.
-                Model = new DocumentAlternateUploadModel(DocumentAlternateUploadInitActionEnum.Index, (_currentPerspective.HasValue ? _currentPerspective.Value : DocumentAlternateUploadPerspectiveEnum.Portal));
+                Model = new DocumentAlternateUploadModel(DocumentAlternateUploadInitActionEnum.Index, (_currentPerspective.HasValue ? _currentPerspective.Value : DocumentAlternateUploadPerspectiveEnum.Default));
                 AfterModelInstanciation();
                 // Order matters here. Attributes are created first, query arguments are copied
                 // over them, and only then are defaults applied, so a default fills a field only
@@ -431,7 +431,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 BeforeModelInstanciation();
                 // Unlike Index, this entry defaults to the Invitation perspective when none is
                 // set.
-                Model = new DocumentAlternateUploadModel(DocumentAlternateUploadInitActionEnum.SingleFileUploader, (_currentPerspective.HasValue ? _currentPerspective.Value : DocumentAlternateUploadPerspectiveEnum.Invitation));
+                Model = new DocumentAlternateUploadModel(DocumentAlternateUploadInitActionEnum.SingleFileUploader, (_currentPerspective.HasValue ? _currentPerspective.Value : DocumentAlternateUploadPerspectiveEnum.SingleFileUploader));
                 AfterModelInstanciation();
                 // Same order as Index: attributes, then query arguments, then defaults, then the
                 // context URL, so the stored URL reflects the final model values.

@@ -348,7 +348,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             
             if (Model != null)
             {
-                if (Model.InitAction == DocumentAlternateUploadInitActionEnum.None)
+                if (Model.InitAction == DocumentAlternateUploadInitActionEnum.Index)
                 {
                     result = this.GetIndexHyperLink();
                 }
@@ -379,7 +379,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             
             if (Model != null)
             {
-                if (Model.CurrentPerspective == DocumentAlternateUploadPerspectiveEnum.Index)
+                if (Model.CurrentPerspective == DocumentAlternateUploadPerspectiveEnum.Default)
                 {
                     result = "77000482";
                 }
@@ -414,7 +414,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             
             if (Model != null)
             {
-                if (Model.CurrentPerspective == DocumentAlternateUploadPerspectiveEnum.Index)
+                if (Model.CurrentPerspective == DocumentAlternateUploadPerspectiveEnum.Default)
                 {
                     result = "documents.77000482";
                 }

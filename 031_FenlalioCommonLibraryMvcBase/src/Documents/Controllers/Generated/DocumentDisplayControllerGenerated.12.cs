@@ -197,7 +197,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			Id = string.Format("grdSignaturesGrid_tdFileDetail_tblTableSignature_{0}_trRow1_tdCell1_ctzSignature", rowIdxSignaturesGrid), 
 			IsVisible = new DelegateValueWrapper<bool?>(() => !Model.InCommunity.HasValue || Model.InCommunity.Value.Value == false), 
 			ParentElement = parent, 
-			Mode = ContentZoneModeEnum.Lazy, 
+			Mode = ContentZoneModeEnum.Action, 
 			MVCInstance = "CommonLibrary.Signaturedetail.SignatureDetail", 
 			ActionName = "GetSignatureDetailFull", 
 			Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument() { Name = "signatureId", Value = item.Value.Id }, new MVCViewArgument() { Name = "is4Community", Value = new BooleanValueWrapper(default(bool)) }, new MVCViewArgument() { Name = "processCodeBuyer", Value = Model.ProcessCodeBuyer }, new MVCViewArgument() { Name = "processCodeSupplier", Value = Model.ProcessCodeSupplier }, new MVCViewArgument() { Name = "currentLanguage", Value = new StringValueWrapper(UserContext.CurrentUserContext.CurrentLanguage) }, new MVCViewArgument() { Name = "currentCulture", Value = new StringValueWrapper(UserContext.CurrentUserContext.CultureCode) } })};GetServiceActionConfiguration(new List<string>{"SignatureDetail.GetSignatureDetailFull"}, element);

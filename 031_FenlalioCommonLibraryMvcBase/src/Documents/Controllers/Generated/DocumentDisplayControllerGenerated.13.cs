@@ -50,7 +50,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				Id = string.Format("grdSignaturesGrid_tdFileDetail_tblTableSignature_{0}_trRow1_tdCell1_ctzSignatureCommunity", rowIdxSignaturesGrid),
 				IsVisible = new DelegateValueWrapper<Boolean?>(() =>{ return Model.InCommunity.HasValue && Equals(Model.InCommunity.Value.Value, true); }),
 				ParentElement = parent,
-				Mode = ContentZoneModeEnum.AutoLoadOnScreenLoad,
+				Mode = ContentZoneModeEnum.Action,
 				MVCInstance = "CommonLibrary.Signaturedetail.SignatureDetail",
 				ActionName = "GetSignatureDetailFullForCommunity",
 				Arguments = new MVCViewArgumentCollection(

@@ -38,7 +38,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 		// The group is always disabled, so it only displays the stored choice. The same empty
 		// wrapper serves as both help text and title.
-		_rdbgRadioAllUsersHaveAccess =	new MVCViewRadioButtonGroup(screenCode:"CommonLibrary.Documents.DocumentDisplay.rdbgRadioAllUsersHaveAccessFalseText"){Controller =  this, Id = "rdbgRadioAllUsersHaveAccess", Name="rdbgRadioAllUsersHaveAccess", ValueNode = ()=>{return Model.AllUsersHaveAccess;}, IsEnabled = false, ParentElement = _divDivRadioAllUsersHaveAccess, HelpText = staticStringValueWrapperItem1, Title = staticStringValueWrapperItem1};
+		_rdbgRadioAllUsersHaveAccess =	new MVCViewRadioButtonGroup(sentenceCode:"CommonLibrary.Documents.DocumentDisplay.rdbgRadioAllUsersHaveAccessFalseText"){Controller =  this, Id = "rdbgRadioAllUsersHaveAccess", Name="rdbgRadioAllUsersHaveAccess", ValueNode = ()=>{return Model.AllUsersHaveAccess;}, IsEnabled = false, ParentElement = _divDivRadioAllUsersHaveAccess, HelpText = staticStringValueWrapperItem1, Title = staticStringValueWrapperItem1};
                 // The boolean creator produces the two items, each with its own screen code for
                 // translating "Yes" and "No".
                 _rdbgRadioAllUsersHaveAccess.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgRadioAllUsersHaveAccess, Model.AllUsersHaveAccess, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "CommonLibrary.Documents.DocumentDisplay.rdbgRadioAllUsersHaveAccessTrueText", "CommonLibrary.Documents.DocumentDisplay.rdbgRadioAllUsersHaveAccessFalseText");
@@ -62,7 +62,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		{
 		if(_tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2 == null)
 			{
-		_tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2 =	new MVCViewTableRow(screenCode: null){Controller =  this,  Id="tdCTC1_fdsDocAccessSettingsFieldSet_tblDocAccessSettingsTable_trRow2", ParentElement = _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTable};
+		_tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2 =	new MVCViewTableRow(sentenceCode: null){Controller =  this,  Id="tdCTC1_fdsDocAccessSettingsFieldSet_tblDocAccessSettingsTable_trRow2", ParentElement = _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTable};
                 _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2.Cells= new MVCViewTableCellCollection();
 				InitializeCTC1DocAccessSettingsFieldSetDocAccessSettingsTableRow2Cell1Element();
 _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2.Cells.Add(_tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2TdCell1);
@@ -75,7 +75,7 @@ _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2.Cells.Add(_td
 			{
 		// The single cell spans three columns, so the user list takes the whole width of the
 		// access-settings table.
-		_tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2TdCell1 =	new MVCViewTableCell(screenCode: null){Controller =  this,  Id="tdCTC1_fdsDocAccessSettingsFieldSet_tblDocAccessSettingsTable_trRow2_tdCell1", ParentElement = _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2, ColumnSpan = new IntValueWrapper(3)};
+		_tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2TdCell1 =	new MVCViewTableCell(sentenceCode: null){Controller =  this,  Id="tdCTC1_fdsDocAccessSettingsFieldSet_tblDocAccessSettingsTable_trRow2_tdCell1", ParentElement = _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2, ColumnSpan = new IntValueWrapper(3)};
             _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2TdCell1.ChildElements = new MVCViewElementCollection();
                     InitializeDivUsersAccessStringElement();		_tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2TdCell1.ChildElements.Add(_divDivUsersAccessString);
                     // This sets again the same span of 3 already given in the initializer.
@@ -91,7 +91,7 @@ _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2.Cells.Add(_td
 		// hides whenever AllUsersHaveAccess is true. The delegate reads
 		// Model.AllUsersHaveAccess.Value.Value directly, so it requires that wrapper and its value
 		// to be non-null at render time.
-		_divDivUsersAccessString =	new MVCViewDiv(screenCode: null){Controller =  this,  Id="divDivUsersAccessString", ParentElement = _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2TdCell1, CssClass = "PaddingBottom10", IsVisible = new DelegateValueWrapper<bool?>(()=>{return !Model.AllUsersHaveAccess.Value.Value;})};
+		_divDivUsersAccessString =	new MVCViewDiv(sentenceCode: null){Controller =  this,  Id="divDivUsersAccessString", ParentElement = _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2TdCell1, CssClass = "PaddingBottom10", IsVisible = new DelegateValueWrapper<bool?>(()=>{return !Model.AllUsersHaveAccess.Value.Value;})};
             _divDivUsersAccessString.ChildElements = new MVCViewElementCollection();
                     InitializeLabelUsersAccessStringElement();		_divDivUsersAccessString.ChildElements.Add(_lblLabelUsersAccessString);
 		}
@@ -103,7 +103,7 @@ _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2.Cells.Add(_td
 			{
 		// The label text is the model wrapper itself when UsersAccessString has a value, and null
 		// otherwise; a null Text also skips the sentence-values block below.
-		_lblLabelUsersAccessString =	new MVCViewLabel(screenCode: null){Controller =  this,  Id="lblLabelUsersAccessString", CssClass = "Blue1", ParentElement = _divDivUsersAccessString, Text =  Model.UsersAccessString.HasValue? Model.UsersAccessString: null};;
+		_lblLabelUsersAccessString =	new MVCViewLabel(sentenceCode: null){Controller =  this,  Id="lblLabelUsersAccessString", CssClass = "Blue1", ParentElement = _divDivUsersAccessString, Text =  Model.UsersAccessString.HasValue? Model.UsersAccessString: null};;
                 // Only format-style text carries placeholder values. Each value is written to the
                 // data-sentencevalues attribute with an empty screen code, and a value without
                 // content becomes an empty string, so the attribute's list keeps one entry per
@@ -128,7 +128,7 @@ _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2.Cells.Add(_td
 		{
 		if(_frmMainFormTblMainTableTrMTR4 == null)
 			{
-		_frmMainFormTblMainTableTrMTR4 =	new MVCViewTableRow(screenCode: null){Controller =  this,  Id="frmMainForm_tblMainTable_trMTR4", ParentElement = _frmMainFormTblMainTable};
+		_frmMainFormTblMainTableTrMTR4 =	new MVCViewTableRow(sentenceCode: null){Controller =  this,  Id="frmMainForm_tblMainTable_trMTR4", ParentElement = _frmMainFormTblMainTable};
                 _frmMainFormTblMainTableTrMTR4.Cells= new MVCViewTableCellCollection();
 				InitializeMainFormMainTableMTR4MTC4Element();
 _frmMainFormTblMainTableTrMTR4.Cells.Add(_frmMainFormTblMainTableTrMTR4TdMTC4);
@@ -139,7 +139,7 @@ _frmMainFormTblMainTableTrMTR4.Cells.Add(_frmMainFormTblMainTableTrMTR4TdMTC4);
 		{
 		if(_frmMainFormTblMainTableTrMTR4TdMTC4 == null)
 			{
-		_frmMainFormTblMainTableTrMTR4TdMTC4 =	new MVCViewTableCell(screenCode: null){Controller =  this,  Id="frmMainForm_tblMainTable_trMTR4_tdMTC4", ParentElement = _frmMainFormTblMainTableTrMTR4};
+		_frmMainFormTblMainTableTrMTR4TdMTC4 =	new MVCViewTableCell(sentenceCode: null){Controller =  this,  Id="frmMainForm_tblMainTable_trMTR4_tdMTC4", ParentElement = _frmMainFormTblMainTableTrMTR4};
             _frmMainFormTblMainTableTrMTR4TdMTC4.ChildElements = new MVCViewElementCollection();
                     InitializeMainFormMainTableMTR4MTC4ToolBarPlaceHolderElement();		_frmMainFormTblMainTableTrMTR4TdMTC4.ChildElements.Add(_frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolder);
 		}
@@ -149,7 +149,7 @@ _frmMainFormTblMainTableTrMTR4.Cells.Add(_frmMainFormTblMainTableTrMTR4TdMTC4);
 		{
 		if(_frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolder == null)
 			{
-		_frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolder =	new MVCViewToolBarWidget<ToolBarEnum>(screenCode: ""){Controller =  this,  Id="frmMainForm_tblMainTable_trMTR4_tdMTC4_tbToolBarPlaceHolder", ParentElement = _frmMainFormTblMainTableTrMTR4TdMTC4, CssClass = "ToolBarPlaceHolder"};;
+		_frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolder =	new MVCViewToolBarWidget<ToolBarEnum>(sentenceCode: ""){Controller =  this,  Id="frmMainForm_tblMainTable_trMTR4_tdMTC4_tbToolBarPlaceHolder", ParentElement = _frmMainFormTblMainTableTrMTR4TdMTC4, CssClass = "ToolBarPlaceHolder"};;
             // The placeholder copies the selection state of _tdMTC1TbToolBar, so that toolbar must
             // already be built before this runs, or this line dereferences null.
             _frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolder.DefaultSelected = _tdMTC1TbToolBar.DefaultSelected;
@@ -185,7 +185,7 @@ InitializeMainFormMainTableMTR4MTC4ToolBarPlaceHolderClosePopUpElement();		_frmM
 		// Delete is hidden when the view is shown as a popup. GetValueOrDefault makes an unset
 		// flag count as false, so the button shows, but DisplayViewAsPopup itself must not be
 		// null.
-		_frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolderBtnDeleteDocument =	new MVCViewButton(screenCode:"CommonLibrary.Documents.DocumentDisplay.btnDeleteDocument"){Controller =  this, Id="frmMainForm_tblMainTable_trMTR4_tdMTC4_tbToolBarPlaceHolder_btnDeleteDocument", ParentElement = _frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolder, CssClass = "btn btn-secondary btn-sm", IsVisible = new DelegateValueWrapper<bool?>(()=>{return !Model.DisplayViewAsPopup.Value.GetValueOrDefault();}), HelpText = staticStringValueWrapperItem2, Text = staticStringValueWrapperItem2};;
+		_frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolderBtnDeleteDocument =	new MVCViewButton(sentenceCode:"CommonLibrary.Documents.DocumentDisplay.btnDeleteDocument"){Controller =  this, Id="frmMainForm_tblMainTable_trMTR4_tdMTC4_tbToolBarPlaceHolder_btnDeleteDocument", ParentElement = _frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolder, CssClass = "btn btn-secondary btn-sm", IsVisible = new DelegateValueWrapper<bool?>(()=>{return !Model.DisplayViewAsPopup.Value.GetValueOrDefault();}), HelpText = staticStringValueWrapperItem2, Text = staticStringValueWrapperItem2};;
                 if(_frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolderBtnDeleteDocument.Text is StringFormatValueWrapper)
 				{
 				var valuesObject = new List<object>();

@@ -209,7 +209,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
                     , Title = defaultHelpTextAndTitle
                     , Value = Model.DocumentToEdit.Value.UploadedDateTime};
                 this._dtmbUploadDate.AssociatedLabel = this._lblUploadDateLabel;
-                this._dtmbUploadDate.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBase)_dtmbUploadDate, "Model_DocumentToEdit_UploadedDateTime"));
+                this._dtmbUploadDate.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbUploadDate, "Model_DocumentToEdit_UploadedDateTime"));
                 if (Model.DocumentToEdit.HasValue && !Object.ReferenceEquals(Model.DocumentToEdit.Value.UploadedDateTime, null) && Model.DocumentToEdit.Value.UploadedDateTime.IsEnabled)
                 {
                     MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(Model.DocumentToEdit.Value.UploadedDateTime)

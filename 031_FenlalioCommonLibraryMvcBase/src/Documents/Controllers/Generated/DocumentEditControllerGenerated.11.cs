@@ -167,8 +167,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     , Id = "sigSelectCertificate"
                     , ParentElement = _divSCCSWD
                     , IsPopUp = false
-                    , Mode = SignatureModeEnum.LoadCertificates
-                    ,Action = SignatureActionEnum.CallBack
+                    , Mode = SignatureModeEnum.File
+                    ,Action = SignatureActionEnum.Sign
                 };
                 _sigSelectCertificate.TranslatorValues = SelectCertificateHelper.TranslateMCVSignatureViewElementInternalValues();
 

@@ -238,7 +238,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 Id = string.Format("grdSignaturesGrid_tdFileDetail_tblTableSignature_{0}_trRow1_tdCell1_ctzSignature", rowIdxSignaturesGrid),
                 IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.InCommunity == null || Equals(Model.InCommunity.Value.Value, false); }),
                 ParentElement = parent,
-                Mode = ContentZoneModeEnum.Passive,
+                Mode = ContentZoneModeEnum.Action,
                 MVCInstance = "CommonLibrary.Signaturedetail.SignatureDetail",
                 ActionName = "GetSignatureDetailFull",
                 Arguments = new MVCViewArgumentCollection(new[] { 

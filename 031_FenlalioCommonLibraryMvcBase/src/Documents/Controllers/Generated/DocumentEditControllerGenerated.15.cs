@@ -23,7 +23,7 @@ public virtual MVCViewContentZone InitializeSignaturesGridFileDetailTableSignatu
 		Id = string.Format("grdSignaturesGrid_tdFileDetail_tblTableSignature_{0}_trRow1_tdCell1_ctzSignatureCommunity", rowIdxSignaturesGrid),
 		IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.InCommunity.HasValue && Object.Equals(Model.InCommunity.Value.Value, true); }),
 		ParentElement = parent,
-		Mode = ContentZoneModeEnum.Submit,
+		Mode = ContentZoneModeEnum.Action,
 		MVCInstance = "CommonLibrary.Signaturedetail.SignatureDetail",
 		ActionName = "GetSignatureDetailFullForCommunity",
 		Arguments = new MVCViewArgumentCollection( 

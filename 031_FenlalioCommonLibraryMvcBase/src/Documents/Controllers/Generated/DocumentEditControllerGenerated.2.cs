@@ -206,7 +206,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             if (_btnDeleteDocument == null)
             {
                 var __DeleteDocument = new StringValueWrapper("Delete");
-                _btnDeleteDocument = new MVCViewButton(screenCode: $"{ScreenCode}.btnDeleteDocument")
+                _btnDeleteDocument = new MVCViewButton(sentenceCode: $"{ScreenCode}.btnDeleteDocument")
                 {
                     Controller= this, Id = "btnDeleteDocument", CssClass = "btn btn-secondary btn-sm" , 
                     IsVisible = new DelegateValueWrapper<bool?>(() => Model.DisplayViewAsPopup.Value != true),
@@ -258,7 +258,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             if (_tdMTC1TbToolBarBtnDownloadDocument == null)
             {
                 var __DownloadDocument = new StringValueWrapper("Download File");
-                _tdMTC1TbToolBarBtnDownloadDocument = new MVCViewButton(screenCode: $"{ScreenCode}.tdMTC1_tbToolBar_btnDownloadDocument")
+                _tdMTC1TbToolBarBtnDownloadDocument = new MVCViewButton(sentenceCode: $"{ScreenCode}.tdMTC1_tbToolBar_btnDownloadDocument")
                 {
                     Controller= this, Id = "tdMTC1_tbToolBar_btnDownloadDocument" , ParentElement = _tdMTC1TbToolBar ,
                     HelpText = __DownloadDocument ,

@@ -439,11 +439,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				// Only the column whose ASC or DESC constant equals the current OrderParam gets a
 				// direction class. Every other sortable column falls back to the neutral
 				// "OrderByButton" class, so at most one column shows an arrow.
-				if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.BY_DESCRIPTION_ASC)
+				if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.DescriptionASC)
 				{
 					descriptionHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.BY_DESCRIPTION_DESC)
+				else if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.DescriptionDESC)
 				{
 					descriptionHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
 				}
@@ -454,11 +454,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				var nameArguments = nameOrderByTrigger.Arguments;
 				nameArguments.Add(new MVCViewArgument() { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "Name" + SwapSortOrder(this.Model.SearchCriteria.Value.OrderParam.Value) } });
 				// Same marking rule for the name column, driven by the BY_NAME constants.
-				if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.BY_NAME_ASC)
+				if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.NameASC)
 				{
 					nameHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.BY_NAME_DESC)
+				else if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.NameDESC)
 				{
 					nameHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
 				}
@@ -469,11 +469,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				var userCodeArguments = userCodeOrderByTrigger.Arguments;
 				userCodeArguments.Add(new MVCViewArgument() { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "UserCode" + SwapSortOrder(this.Model.SearchCriteria.Value.OrderParam.Value) } });
 				// Same marking rule for the uploader column, driven by the BY_USERCODE constants.
-				if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.BY_USERCODE_ASC)
+				if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.UserCodeASC)
 				{
 					userCodeHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.BY_USERCODE_DESC)
+				else if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.UserCodeDESC)
 				{
 					userCodeHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
 				}
@@ -488,11 +488,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				uploadDateArguments.Add(new MVCViewArgument() { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "UploadedDateTime" + SwapSortOrder(this.Model.SearchCriteria.Value.OrderParam.Value) } });
 				// Same marking rule for the upload date column, driven by the BY_UPLOADEDDATETIME
 				// constants.
-				if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.BY_UPLOADEDDATETIME_ASC)
+				if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeASC)
 				{
 					uploadDateHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.BY_UPLOADEDDATETIME_DESC)
+				else if (this.Model.SearchCriteria.Value.OrderParam.Value == DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeDESC)
 				{
 					uploadDateHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
 				}

@@ -323,7 +323,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             // guarantees.
             if (!this.Model.SearchCriteria.Value.OrderParam.HasValue)
             {
-                this.Model.SearchCriteria.Value.OrderParam.Value = DocumentIndexedSearchOrderParamDataContract.CreationDateDesc;
+                this.Model.SearchCriteria.Value.OrderParam.Value = DocumentIndexedSearchOrderParamDataContract.IdDESC;
             }
         }
 

@@ -230,7 +230,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				// DownloadMultipleDocuments whatever currentInitAction was passed.
 				Model = new DocumentManagementBulkActionModel(
 					currentInitAction: DocumentManagementBulkActionInitActionEnum.DownloadMultipleDocuments,
-					currentPerspective: (DocumentManagementBulkActionPerspectiveEnum) (_currentPerspective.HasValue ? _currentPerspective.Value : DocumentManagementBulkActionPerspectiveEnum.GeneralView)
+					currentPerspective: (DocumentManagementBulkActionPerspectiveEnum) (_currentPerspective.HasValue ? _currentPerspective.Value : DocumentManagementBulkActionPerspectiveEnum.Default)
 				);
 				AfterModelInstanciation();
 				InitializeModelAttributes();

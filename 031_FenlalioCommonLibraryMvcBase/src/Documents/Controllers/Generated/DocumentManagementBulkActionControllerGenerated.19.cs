@@ -174,7 +174,7 @@
                 {
                     // The Default init action maps to the delete link. Any init action not named
                     // here leaves the link null.
-                    if (Model.InitAction == Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentManagementBulkActionInitActionEnum.Default)
+                    if (Model.InitAction == Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentManagementBulkActionInitActionEnum.Delete)
                     {
                         _hyperLink = GetDeleteHyperLink();
                     }

@@ -179,7 +179,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				{ 
 					this.Model.SearchCriteria.Value = new DocumentIndexedSearchQueryParametersModel();
 				}
-				this.Model.SearchCriteria.Value.OrderParam.Value = DocumentIndexedSearchOrderParamDataContract.ScoreDescending;
+				this.Model.SearchCriteria.Value.OrderParam.Value = DocumentIndexedSearchOrderParamDataContract.VersionDateDESC;
 				this.Model.PageNumber.Value = 0;
 				this.Model.StartIndex.Value = 1;
 				this.Model.EndIndex.Value = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);

@@ -51,13 +51,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		/// </summary>
 		public virtual void SetGridState()
 		{
-			if (Model.CurrentPagingStyle.Value == (int?)PaginatorStyleType.LinksPagerDetailed)
+			if (Model.CurrentPagingStyle.Value == (int?)PaginatorStyleType.NUMBERED)
 			{
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.LinksPagerDetailed);
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 			}
-			else if (Model.CurrentPagingStyle.Value == (int?)PaginatorStyleType.LinksPagerSimple)
+			else if (Model.CurrentPagingStyle.Value == (int?)PaginatorStyleType.GRADUAL_BIND)
 			{
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.LinksPagerSimple);
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
 			}
 
 			// The page is restored only when the model carries a page number and the grid has an

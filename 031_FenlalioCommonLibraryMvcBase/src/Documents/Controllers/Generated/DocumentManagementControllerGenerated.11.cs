@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
@@ -213,13 +214,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     // The button class reflects the current order. The ascending class is used
                     // only for DESCRIPTION_ASC and the descending class only for DESCRIPTION_DESC.
                     // Any other order, including no order at all, gets the neutral class.
-                    DocumentIndexedSearchOrderParamDataContract? temp48876 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp48876 == DocumentIndexedSearchOrderParamDataContract.DESCRIPTION_ASC && temp48876 != null)
+                    DocumentIndexedSearchOrderParamDataContract? temp48876 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp48876 == DocumentIndexedSearchOrderParamDataContract.DescriptionASC && temp48876 != null)
                     {
                         thDescriptionCol33.OrderByButton.CssClass = "OrderByButtonASC";
                     }
                     else
                     {
-                        temp48876 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp48876 == DocumentIndexedSearchOrderParamDataContract.DESCRIPTION_DESC && temp48876 != null)
+                        temp48876 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp48876 == DocumentIndexedSearchOrderParamDataContract.DescriptionDESC && temp48876 != null)
                         {
                             thDescriptionCol33.OrderByButton.CssClass = "OrderByButtonDESC";
                         }
@@ -234,13 +235,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 {
                     // The button class is ascending only for NAME_ASC, descending only for
                     // NAME_DESC, and neutral for anything else.
-                    DocumentIndexedSearchOrderParamDataContract? temp49176 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49176 == DocumentIndexedSearchOrderParamDataContract.NAME_ASC && temp49176 != null)
+                    DocumentIndexedSearchOrderParamDataContract? temp49176 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49176 == DocumentIndexedSearchOrderParamDataContract.NameASC && temp49176 != null)
                     {
                         thNameCol35.OrderByButton.CssClass = "OrderByButtonASC";
                     }
                     else
                     {
-                        temp49176 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49176 == DocumentIndexedSearchOrderParamDataContract.NAME_DESC && temp49176 != null)
+                        temp49176 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49176 == DocumentIndexedSearchOrderParamDataContract.NameDESC && temp49176 != null)
                         {
                             thNameCol35.OrderByButton.CssClass = "OrderByButtonDESC";
                         }
@@ -255,13 +256,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 {
                     // The button class is ascending only for USERCODE_ASC, descending only for
                     // USERCODE_DESC, and neutral for anything else.
-                    DocumentIndexedSearchOrderParamDataContract? temp49476 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49476 == DocumentIndexedSearchOrderParamDataContract.USERCODE_ASC && temp49476 != null)
+                    DocumentIndexedSearchOrderParamDataContract? temp49476 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49476 == DocumentIndexedSearchOrderParamDataContract.UserCodeASC && temp49476 != null)
                     {
                         thUserCodeCol37.OrderByButton.CssClass = "OrderByButtonASC";
                     }
                     else
                     {
-                        temp49476 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49476 == DocumentIndexedSearchOrderParamDataContract.USERCODE_DESC && temp49476 != null)
+                        temp49476 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49476 == DocumentIndexedSearchOrderParamDataContract.UserCodeDESC && temp49476 != null)
                         {
                             thUserCodeCol37.OrderByButton.CssClass = "OrderByButtonDESC";
                         }
@@ -277,13 +278,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 {
                     // The button class is ascending only for UPLOADEDDATETIME_ASC, descending only
                     // for UPLOADEDDATETIME_DESC, and neutral for anything else.
-                    DocumentIndexedSearchOrderParamDataContract? temp49776 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49776 == DocumentIndexedSearchOrderParamDataContract.UPLOADEDDATETIME_ASC && temp49776 != null)
+                    DocumentIndexedSearchOrderParamDataContract? temp49776 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49776 == DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeASC && temp49776 != null)
                     {
                         thUploadDateCol39.OrderByButton.CssClass = "OrderByButtonASC";
                     }
                     else
                     {
-                        temp49776 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49776 == DocumentIndexedSearchOrderParamDataContract.UPLOADEDDATETIME_DESC && temp49776 != null)
+                        temp49776 = base.Model.SearchCriteria.Value.OrderParam.Value; if (temp49776 == DocumentIndexedSearchOrderParamDataContract.UploadedDateTimeDESC && temp49776 != null)
                         {
                             thUploadDateCol39.OrderByButton.CssClass = "OrderByButtonDESC";
                         }

@@ -169,7 +169,7 @@ protected virtual string GetIndexHyperLink()
             string controllerHyperLink = null;
             // The null check on Model comes first because the InitAction read would throw without
             // a model.
-            if(this.Model != null && this.Model.InitAction == DocumentManagementInitActionEnum.Default)
+            if(this.Model != null && this.Model.InitAction == DocumentManagementInitActionEnum.Index)
             {
                 controllerHyperLink = GetIndexHyperLink();
             }

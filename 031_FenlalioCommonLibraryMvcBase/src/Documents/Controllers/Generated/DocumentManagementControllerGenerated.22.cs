@@ -571,17 +571,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			// and no search runs. The empty result leaves the current grid as it was.
 			if (!ValidateSearchModel())
 			{
-				AddMessageToPanel(Messages.MessageType.Error, string.Format(Helpers.CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
+				AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, string.Format(Helpers.CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
 				return new EmptyResult();
 			}
 
 			// firstExecution is false because this runs from a user-submitted quick search.
-			PerformSearch(firstExecution: false);
+			PerformSearch(mantainPreviousValues: false);
 
 			// The partial fields are initialised after the search so they reflect the new results.
 			InitializeFieldsPartial();
 
-			RefreshMatchingResultsGrid();
+			RefreshMatchingResultsGrid(0);
 
 			// The advanced search title is blanked so that only the quick search title shows.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text = new StringValueWrapper();

@@ -119,7 +119,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             // folders rather than overwriting one.
             folder.FolderCode.Value = Guid.NewGuid().ToString();
             folder.ScreenCode.Value = this.ScreenCode;
-            folder.FolderType.Value = FolderTypeDataContract.Quick;
+            folder.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
             // Falls back to the folder name when no label was entered, so the label is never left
             // empty by this path.
             folder.Label.Value = folder.Label.HasValue ? folder.Label.Value : folder.Name.Value;
@@ -242,15 +242,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             switch (folderName)
             {
                 case "LastModified":
-                    return DocumentIndexedSearchOrderParamDataContract.RelevanceDescending;
+                    return DocumentIndexedSearchOrderParamDataContract.VersionDateDESC;
                 case "All":
-                return DocumentIndexedSearchOrderParamDataContract.CreationTimeDescending;
+                return DocumentIndexedSearchOrderParamDataContract.IdDESC;
                 default:
                     break;
             }
 
             // Unknown folder names sort by relevance, the same order used for LastModified.
-            return DocumentIndexedSearchOrderParamDataContract.RelevanceDescending;
+            return DocumentIndexedSearchOrderParamDataContract.VersionDateDESC;
         }
         
         private void InitializeFolderWidgets()
@@ -287,13 +287,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
             // A missing folder or a Quick folder gets the standard reset; Custom folders use their
             // own reset, and any other type leaves the screen unchanged.
-            if (!this.Model.SelectedFolder.HasValue || this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Quick)
+            if (!this.Model.SelectedFolder.HasValue || this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.AdvancedSearch)
             {
                 ResetManagement(true);
             }
             else
             {
-                if (this.Model.SelectedFolder.HasValue && this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Custom)
+                if (this.Model.SelectedFolder.HasValue && this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch)
                 {
                     ResetCustomFolderManagement();
                 }

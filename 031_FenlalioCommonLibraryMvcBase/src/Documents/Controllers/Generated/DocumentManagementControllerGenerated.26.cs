@@ -170,11 +170,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			{
 				// Style 0 maps to LetterAlphabetical and style 1 to SimpleAlphabetical; any other
 				// value leaves the paging style unchanged.
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle((Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType)((int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.LetterAlphabetical));
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle((Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType)((int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND));
 			}
 			else if(this.Model.CurrentPagingStyle.Value == 1 && this.Model.CurrentPagingStyle.Value != null) 
 			{
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle((Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType)((int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.SimpleAlphabetical));
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle((Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType)((int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED));
 			}
 			
 			// Page restoring happens after the style is set, so it applies to the paginator that

@@ -35,10 +35,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		public virtual void SetCustomSearchGridState() {
 			// Only the Paginator and ShowAll styles are mapped. Any other value leaves the grid in
 			// its default paging style.
-			if (this.Model.CurrentPagingStyle.Value == ((int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Paginator)) {
-				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Paginator);
-			}else if (this.Model.CurrentPagingStyle.Value == ((int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.ShowAll)) {
-				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.ShowAll);
+			if (this.Model.CurrentPagingStyle.Value == ((int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED)) {
+				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED);
+			}else if (this.Model.CurrentPagingStyle.Value == ((int)Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND)) {
+				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND);
 			}
 			// The page is restored only when the model holds a page number and the grid has an
 			// active paginator. The page size then comes from DefaultGridPageSize rather than the

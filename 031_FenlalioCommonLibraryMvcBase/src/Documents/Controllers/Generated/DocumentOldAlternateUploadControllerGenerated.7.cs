@@ -303,7 +303,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // A missing perspective falls back to none, which is the only perspective that
                 // gets page and package ids.
-                this.Model = new DocumentOldAlternateUploadModel(DocumentOldAlternateUploadInitActionEnum.Index, ((this._currentPerspective ?? DocumentOldAlternateUploadPerspectiveEnum.none)));
+                this.Model = new DocumentOldAlternateUploadModel(DocumentOldAlternateUploadInitActionEnum.Index, ((this._currentPerspective ?? DocumentOldAlternateUploadPerspectiveEnum.Default)));
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.ProcessIndexBoundArguments();
@@ -399,7 +399,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 // A page id is produced only for the none perspective; any other perspective on a
                 // loaded model yields null.
                 if ((this.Model.CurrentPerspective
-                            == Models.DocumentOldAlternateUploadPerspectiveEnum.none))
+                            == Models.DocumentOldAlternateUploadPerspectiveEnum.Default))
                 {
                     result = "77001223";
                 }
@@ -420,7 +420,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             // the none perspective gets one.
             if (((this.Model != null) 
                         && (this.Model.CurrentPerspective
-                        == Models.DocumentOldAlternateUploadPerspectiveEnum.none)))
+                        == Models.DocumentOldAlternateUploadPerspectiveEnum.Default)))
             {
                 result = "documents.77001223";
             }
@@ -433,12 +433,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             // its current contents.
             if ((!this.AvoidCallingInitTransaction))
             {
-                Services.Contracts.Documents.InitDocumentOldAlternateUploadModelResponseMessage initResponseMessage = null;
+                CommonLibrary.Services.Contracts.Documents.InitDocumentOldAlternateUploadModelResponseMessage initResponseMessage = null;
                 // The client is disposed right after the call, before FillModel runs, so filling
                 // never depends on an open channel.
-                using (Services.Contracts.Documents.DocumentsServiceClient client = new Services.Contracts.Documents.DocumentsServiceClient())
+                using (CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient client = new CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient())
                 {
-                    Services.Contracts.Documents.InitDocumentOldAlternateUploadModelRequestMessage initRequestMessage = new Services.Contracts.Documents.InitDocumentOldAlternateUploadModelRequestMessage(this.CurrentUserContext);
+                    CommonLibrary.Services.Contracts.Documents.InitDocumentOldAlternateUploadModelRequestMessage initRequestMessage = new CommonLibrary.Services.Contracts.Documents.InitDocumentOldAlternateUploadModelRequestMessage(this.CurrentUserContext);
                     this.FillInitModelRequestMessage(initRequestMessage);
                     initResponseMessage = client.InitDocumentOldAlternateUploadModel(initRequestMessage);
                 }

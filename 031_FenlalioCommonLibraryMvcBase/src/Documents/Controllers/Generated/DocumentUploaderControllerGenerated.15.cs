@@ -329,7 +329,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				Controller = this, 
 				Id = string.Format("ctzReplySignature_{0}_{1}", rowIdxMultipleSFilesGrid, rowIdxSignatures),
 				ParentElement = parent,
-				Mode = ContentZoneModeEnum.GetContent,
+				Mode = ContentZoneModeEnum.Action,
 				MVCInstance = "CommonLibrary.Signaturedetail.SignatureDetail",
 				ActionName = "GetSignatureDetailSimple",
 				Arguments = new MVCViewArgumentCollection() 

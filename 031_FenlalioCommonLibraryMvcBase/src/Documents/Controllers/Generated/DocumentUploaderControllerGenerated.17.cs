@@ -348,8 +348,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 					,Id = "fdsSCFSP2Gen_sigSelectCertificate"
 					,ParentElement = this._fdsSCFSP2Gen
 					,IsPopUp = false
-					,Mode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SignatureModeEnum.Simple
-					,Action = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SignatureActionEnum.PerformSignature
+					,Mode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SignatureModeEnum.File
+					,Action = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SignatureActionEnum.Sign
 				 };
 				// The signature element's internal labels come from a shared helper rather than
 				// from per-form sentence codes.

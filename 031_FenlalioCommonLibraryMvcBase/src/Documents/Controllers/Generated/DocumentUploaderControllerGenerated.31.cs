@@ -254,7 +254,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			// With no model there is nothing to rebuild from, so null is returned.
 			if (Model is object)
 			{
-				if (Model.InitAction == DocumentUploaderInitActionEnum.Undefined)
+				if (Model.InitAction == DocumentUploaderInitActionEnum.Index)
 				{
 					returnValue = GetIndexHyperLink();
 				}
@@ -318,7 +318,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 			if (Model is object)
 			{
-				if (Model.CurrentPerspective == DocumentUploaderPerspectiveEnum.Undefined)
+				if (Model.CurrentPerspective == DocumentUploaderPerspectiveEnum.Default)
 				{
 					returnValue = "77000066";
 				}
@@ -385,7 +385,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 			if (Model is object)
 			{
-				if (Model.CurrentPerspective == DocumentUploaderPerspectiveEnum.Undefined)
+				if (Model.CurrentPerspective == DocumentUploaderPerspectiveEnum.Default)
 				{
 					returnValue = "documents.77000066";
 				}

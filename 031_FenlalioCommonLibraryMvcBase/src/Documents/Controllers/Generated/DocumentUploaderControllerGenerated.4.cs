@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 var lblAlternateUpload2V = new StringValueWrapper("use the alternative page here");
                 // it is assigned but not read in this method.
                 var it = this;
-                _lnkAlternateUpload2 = new MVCViewLink(Id: "CommonLibrary.Documents.DocumentUploader.lnkAlternateUpload2")
+                _lnkAlternateUpload2 = new MVCViewLink(sentenceCode: "CommonLibrary.Documents.DocumentUploader.lnkAlternateUpload2")
                 {
                     Controller = this ,
                     Id = "lnkAlternateUpload2" ,
@@ -115,7 +115,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             {
                 var lblAlternateUpload3V = new StringValueWrapper("use the alternative page here");
                 var it = this;
-                _lnkAlternateUpload3 = new MVCViewLink(Id: "CommonLibrary.Documents.DocumentUploader.lnkAlternateUpload3")
+                _lnkAlternateUpload3 = new MVCViewLink(sentenceCode: "CommonLibrary.Documents.DocumentUploader.lnkAlternateUpload3")
                 {
                     Controller = this ,
                     Id = "lnkAlternateUpload3" ,
@@ -187,7 +187,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             {
                 var lblAlternateUpload4V = new StringValueWrapper("use the alternative page here");
                 var it = this;
-                _lnkAlternateUpload4 = new MVCViewLink(Id: "CommonLibrary.Documents.DocumentUploader.lnkAlternateUpload4")
+                _lnkAlternateUpload4 = new MVCViewLink(sentenceCode: "CommonLibrary.Documents.DocumentUploader.lnkAlternateUpload4")
                 {
                     Controller = this ,
                     Id = "lnkAlternateUpload4" ,

@@ -25,6 +25,7 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 {
@@ -62,7 +63,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
           StringFormatValueWrapper _spnMessageBText_StringFormatValueWrapper_0 = this._spnMessageB.Text as StringFormatValueWrapper;
           foreach(IValueWrapper<string>  _Value_Enumerable_0 in _spnMessageBText_StringFormatValueWrapper_0.Values)
           {
-            _sencentenceFormatArguments_List_0.Add(new BindPair<string, string>(string.Empty, _Value_Enumerable_0.HasValue ? _Value_Enumerable_0.Value : string.Empty));
+            _sencentenceFormatArguments_List_0.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, _Value_Enumerable_0.HasValue ? _Value_Enumerable_0.Value : string.Empty));
           }
           
           // Client script reads data-sentencevalues to fill in the sentence. The JSON is encoded
@@ -100,7 +101,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
           StringFormatValueWrapper _spnMessageBSText_StringFormatValueWrapper_0 = this._spnMessageBS.Text as StringFormatValueWrapper;
           foreach(IValueWrapper<string>  _Value_Enumerable_0 in _spnMessageBSText_StringFormatValueWrapper_0.Values)
           {
-            _sencentenceFormatArguments_List_0.Add(new BindPair<string, string>(string.Empty, _Value_Enumerable_0.HasValue ? _Value_Enumerable_0.Value : string.Empty));
+            _sencentenceFormatArguments_List_0.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, _Value_Enumerable_0.HasValue ? _Value_Enumerable_0.Value : string.Empty));
           }
           
           this._spnMessageBS.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(_sencentenceFormatArguments_List_0);
@@ -134,7 +135,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
           StringFormatValueWrapper _lnkAlternateUpdloadEndText_StringFormatValueWrapper_0 = this._lnkAlternateUpdloadEnd.Text as StringFormatValueWrapper;
           foreach(IValueWrapper<string>  _Value_Enumerable_0 in _lnkAlternateUpdloadEndText_StringFormatValueWrapper_0.Values)
           {
-            _sencentenceFormatArguments_List_0.Add(new BindPair<string, string>(string.Empty, _Value_Enumerable_0.HasValue ? _Value_Enumerable_0.Value : string.Empty));
+            _sencentenceFormatArguments_List_0.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, _Value_Enumerable_0.HasValue ? _Value_Enumerable_0.Value : string.Empty));
           }
           
           this._lnkAlternateUpdloadEnd.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(_sencentenceFormatArguments_List_0);
@@ -172,7 +173,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
           StringFormatValueWrapper _spnMessageCText_StringFormatValueWrapper_0 = this._spnMessageC.Text as StringFormatValueWrapper;
           foreach(IValueWrapper<string>  _Value_Enumerable_0 in _spnMessageCText_StringFormatValueWrapper_0.Values)
           {
-            _sencentenceFormatArguments_List_0.Add(new BindPair<string, string>(string.Empty, _Value_Enumerable_0.HasValue ? _Value_Enumerable_0.Value : string.Empty));
+            _sencentenceFormatArguments_List_0.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, _Value_Enumerable_0.HasValue ? _Value_Enumerable_0.Value : string.Empty));
           }
           
           this._spnMessageC.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(_sencentenceFormatArguments_List_0);

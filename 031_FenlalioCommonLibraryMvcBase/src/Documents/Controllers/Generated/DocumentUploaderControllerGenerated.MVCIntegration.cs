@@ -135,7 +135,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     // The list is serialized for an HTML attribute; for two values "a" and an
                     // unset one, the attribute carries
                     // [{Format:"",Value:"a"},{Format:"",Value:""}].
-                    _lblSelectFile1Gen.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(list);
+                    _lblSelectFile1Gen.Attributes["data-sentencevalues"] = CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
                 }
             }
         }
@@ -280,7 +280,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                         list.Add(new { Format = "", Value = item.HasValue ? item.Value : "" });
                     }
                 
-                    _lblDescription1Gen.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(list);
+                    _lblDescription1Gen.Attributes["data-sentencevalues"] = CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
                 }
             }
         }

@@ -115,7 +115,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             {
                 StringValueWrapper lnkCancelText = new StringValueWrapper ("Cancel");
                 
-                _lnkCancel = new MVCViewLink(Fenlalio.CommonLibrary.MvcLib.Configurations.MetamodelFileLookup.GetValue("CommonLibrary.Documents.EditUsersUsersGroupsBusinessUnits.lnkCancel"))
+                _lnkCancel = new MVCViewLink("CommonLibrary.Documents.EditUsersUsersGroupsBusinessUnits.lnkCancel")
                 {
                     Controller = this,
                     Id = "lnkCancel",
@@ -167,7 +167,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             {
                 StringValueWrapper btnConfirmText = new StringValueWrapper ("Confirm");
                 
-                _btnConfirm = new MVCViewButton(Fenlalio.CommonLibrary.MvcLib.Configurations.MetamodelFileLookup.GetValue("CommonLibrary.Documents.EditUsersUsersGroupsBusinessUnits.btnConfirm"))
+                _btnConfirm = new MVCViewButton("CommonLibrary.Documents.EditUsersUsersGroupsBusinessUnits.btnConfirm")
                 {
                     Controller = this,
                     Id = "btnConfirm",

@@ -1961,7 +1961,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				// When no perspective was resolved the model falls back to
 				// FileExtensionMngDocsJSFW, the only perspective for which GetPageId and
 				// GetPackageId return an id.
-				Model = new FileExtensionDisplayModel(FileExtensionDisplayInitActionEnum.Index, this._currentPerspective.HasValue ? this._currentPerspective.Value : FileExtensionDisplayPerspectiveEnum.FileExtensionMngDocsJSFW);
+				Model = new FileExtensionDisplayModel(FileExtensionDisplayInitActionEnum.Index, this._currentPerspective.HasValue ? this._currentPerspective.Value : FileExtensionDisplayPerspectiveEnum.Default);
 				this.AfterModelInstanciation();
 			// Attribute initialization, bound-argument processing and default values run in this
 			// order on the fresh model, so defaults can override anything the earlier steps set.
@@ -2096,7 +2096,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			// null page id; with no model the id is returned anyway.
 			if (Model != null)
 			{
-				if (Model.CurrentPerspective == FileExtensionDisplayPerspectiveEnum.FileExtensionMngDocsJSFW)
+				if (Model.CurrentPerspective == FileExtensionDisplayPerspectiveEnum.Default)
 				{
 					pageId = "77000525";
 				}
@@ -2121,7 +2121,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			if (Model != null)
 			{
 				// Unlike GetPageId, a missing model yields a null package id here.
-				if (Model.CurrentPerspective == FileExtensionDisplayPerspectiveEnum.FileExtensionMngDocsJSFW)
+				if (Model.CurrentPerspective == FileExtensionDisplayPerspectiveEnum.Default)
 				packageId = "documents.77000525";
 			}
 

@@ -1056,7 +1056,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     Title = _txtNameValueGenTextValue,
                     Name = "txtNameValueGen",
                     ValueNode = () => Model.FileExtensionToEdit.Value.Name,
-                    Value = (StringValueWrapper) Model.FileExtensionToEdit.Value.Name,
+                    Value = Model.FileExtensionToEdit.Value.Name,
                     MaxLength = 50,
                     
                     
@@ -1219,7 +1219,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     Title = _txtExtensionValueGenTextValue,
                     Name = "txtExtensionValueGen",
                     ValueNode = () => Model.FileExtensionToEdit.Value.Extension,
-                    Value = (StringValueWrapper) Model.FileExtensionToEdit.Value.Extension,
+                    Value = Model.FileExtensionToEdit.Value.Extension,
                     MaxLength = 100,
                     
                     
@@ -1382,7 +1382,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     Title = _txtIconValueGenTextValue,
                     Name = "txtIconValueGen",
                     ValueNode = () => Model.FileExtensionToEdit.Value.Icon,
-                    Value = (StringValueWrapper) Model.FileExtensionToEdit.Value.Icon,
+                    Value = Model.FileExtensionToEdit.Value.Icon,
                     MaxLength = 100,
                     
                     

@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 Model.PageNumber.Value = 0;
             // The default sort is by extension when the request gives no order parameter.
             if (!Model.SearchCriteria.Value.OrderParam.HasValue)
-                Model.SearchCriteria.Value.OrderParam.Value = Fenlalio.CommonLibrary.Services.Contracts.Documents.FileExtensionSearchOrderParamDataContract.Extension;
+                Model.SearchCriteria.Value.OrderParam.Value = Fenlalio.CommonLibrary.Services.Contracts.Documents.FileExtensionSearchOrderParamDataContract.ExtensionASC;
         }
 
         /// <summary>

@@ -130,7 +130,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             string hyperLink = null;
             // A link is produced only for the InitSpecific init action; every other case,
             // including a null Model, returns null rather than an empty string.
-            if (Model != null && Model.InitAction == InitPageActionEnum.InitSpecific)
+            if (Model != null && Model.InitAction == FileExtensionManagementBulkActionInitActionEnum.Delete)
             {
                 hyperLink = GetDeleteHyperLink();
             }

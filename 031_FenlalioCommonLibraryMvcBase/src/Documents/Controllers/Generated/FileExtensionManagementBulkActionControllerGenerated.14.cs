@@ -128,7 +128,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 // Without stored state the model is built fresh, and the callback applies the
                 // bound arguments as part of that build, so they land on the new model rather than
                 // being lost when Model is created.
-                InitializeModel(modelInitCallback: ProcessSaveSearchAjaxBoundArguments);
+                InitializeModel(false, ProcessSaveSearchAjaxBoundArguments);
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "File Extension Bulk Action"));
 			}
 			//next call will declare variable result
@@ -216,7 +216,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				{
 				    _currentPerspective = perspective;
 				}
-                InitializeModel(modelInitCallback: ProcessQuickSearchAjaxBoundArguments);
+                InitializeModel(false, ProcessQuickSearchAjaxBoundArguments);
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "File Extension Bulk Action"));
 			}
 			//next call will declare variable result
@@ -293,7 +293,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				    _currentPerspective = perspective;
 				}
                 // The callback binds the arguments while the fresh model is being built.
-                InitializeModel(modelInitCallback: ProcessAdvancedSearchAjaxBoundArguments);
+                InitializeModel(false, ProcessAdvancedSearchAjaxBoundArguments);
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "File Extension Bulk Action"));
 			}
 			//next call will declare variable result

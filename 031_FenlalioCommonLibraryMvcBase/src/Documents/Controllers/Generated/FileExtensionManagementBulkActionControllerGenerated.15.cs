@@ -168,7 +168,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 			if (ValidateSearchModel())
 			{
-				PerformSearch ( searchCriteriaSection:false
+				PerformSearch ( mantainPreviousValues:false
 				);
 				InitializeFieldsPartial();
 				// The grid is redrawn from page 0 because the search restarts at the first page.
@@ -209,7 +209,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 			if (ValidateSearchModel())
 			{
-				PerformSearch ( searchCriteriaSection:false
+				PerformSearch ( mantainPreviousValues:false
 				);
 				InitializeFieldsPartial();
 				RefreshMatchingResultsGrid(0);
@@ -288,14 +288,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				Model.SearchCriteria.Value = new FileExtensionSearchQueryParametersModel();
 			}
 			// After a reset, results are ordered by GuidDESC.
-			Model.SearchCriteria.Value.OrderParam.Value = FileExtensionSearchOrderParamDataContract.GuidDESC;
+			Model.SearchCriteria.Value.OrderParam.Value = FileExtensionSearchOrderParamDataContract.VersionDateDESC;
 			Model.PageNumber.Value = 0;
 			Model.StartIndex.Value = 1;
 			Model.EndIndex.Value = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
 			if (ValidateSearchModel())
 			{
-				PerformSearch ( searchCriteriaSection:false
+				PerformSearch ( mantainPreviousValues:false
 				);
 				// SearchExecuted is kept false after the search runs, whatever PerformSearch left
 				// in it, so the reset list is not shown as a user-run search.
@@ -351,10 +351,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			return InvokeMultipleFileExtensionService(operationInvoker, 
 													  BuildEntitiesSuccessMessages("CommonLibrary.Documents.FileExtension", 
 																					"FileExtension",
-																					AlneDexMVCControllerBase<FileExtensionManagementBulkActionModel>.SuccessMessageActionType.Deleted),
+																					SuccessMessageActionType.Deleted),
 													  BuildBulkActionsWarningMessage("CommonLibrary.Documents.FileExtension", 
 																					"FileExtension", 
-																					AlneDexMVCControllerBase<FileExtensionManagementBulkActionModel>.SuccessMessageActionType.Deleted));
+																					SuccessMessageActionType.Deleted));
 		}
 
 		#endregion
@@ -386,7 +386,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				Model.EndIndex.Value = (int)endId + 1;
 				// Search criteria are read back from the request only when model storage is
 				// enabled.
-				PerformSearch ( searchCriteriaSection:ModelStorageEnabled
+				PerformSearch ( mantainPreviousValues:ModelStorageEnabled
 
 				);	
 			}

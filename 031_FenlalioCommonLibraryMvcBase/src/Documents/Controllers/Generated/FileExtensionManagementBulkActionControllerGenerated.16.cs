@@ -85,7 +85,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
             // State is not reset, so the arguments, selection and sort order set above all take
             // part in this search.
-            PerformSearch(resetStateBeforeSearch: false);
+            PerformSearch(mantainPreviousValues: false);
 
             InitializeFieldsPartial();
 

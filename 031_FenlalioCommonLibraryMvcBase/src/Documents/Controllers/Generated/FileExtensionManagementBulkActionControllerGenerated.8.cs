@@ -516,11 +516,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 // At most one column is marked, because OrderParam holds a single value. The plain
                 // value marks the column ascending, the Inv value marks it descending, and every
                 // other column gets the neutral class.
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.IconCol)) {
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.IconASC)) {
                     headerColumn_ResultListIconColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else {
-                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.IconColInv)) {
+                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.IconDESC)) {
                         headerColumn_ResultListIconColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
                     else {
@@ -535,11 +535,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                         }});
                 // NameCol means ascending and NameColInv descending; any other value leaves the
                 // name column neutral.
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.NameCol)) {
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.NameASC)) {
                     headerColumn_ResultListNameColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else {
-                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.NameColInv)) {
+                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.NameDESC)) {
                         headerColumn_ResultListNameColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
                     else {
@@ -554,11 +554,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                         }});
                 // ExtensionCol means ascending and ExtensionColInv descending; otherwise the
                 // column stays neutral.
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.ExtensionCol)) {
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.ExtensionASC)) {
                     headerColumn_ResultListExtensionColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else {
-                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.ExtensionColInv)) {
+                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.ExtensionDESC)) {
                         headerColumn_ResultListExtensionColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
                     else {
@@ -573,11 +573,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                         }});
                 // RestrictedCol means ascending and RestrictedColInv descending; otherwise the
                 // column stays neutral.
-                if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.RestrictedCol)) {
+                if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.RestrictedASC)) {
                     headerColumn_ResultListRestrictedColumn.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else {
-                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.RestrictedColInv)) {
+                    if ((this.Model.SearchCriteria.Value.OrderParam.Value == FileExtensionSearchOrderParamDataContract.RestrictedDESC)) {
                         headerColumn_ResultListRestrictedColumn.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
                     else {

@@ -287,17 +287,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                             // item.Value is read without a HasValue check, so this link assumes
                             // the row has a value.
                             Name = "id",
-                            Value = (MVCViewValueArgument)item.Value.Id
+                            Value = item.Value.Id
                         },
                         new MVCViewArgument
                         {
                             Name = "prevCtxLbl",
-                            Value = (MVCViewValueArgument)Model.CurrentPageName
+                            Value = Model.CurrentPageName
                         },
                         new MVCViewArgument
                         {
                             Name = "prevCtxUrl",
-                            Value = (MVCViewValueArgument)Model.CurrentUrl
+                            Value = Model.CurrentUrl
                         }
                     }
             );

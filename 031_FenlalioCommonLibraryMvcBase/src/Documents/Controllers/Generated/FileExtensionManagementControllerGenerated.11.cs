@@ -208,7 +208,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
                 // The controller and action given here must match the redirect trigger above,
                 // "FileExtensionEdit" and "Create". If the trigger's target changes and this call
                 // does not, the two will point at different actions.
-                GetServiceActionConfiguration(_lnkCreateFileExtensionBoxLink, "FileExtensionEdit", "Create");
+                GetServiceActionConfiguration(new [] { "FileExtensionEdit.Create" }, _lnkCreateFileExtensionBoxLink);
             }
         }
 
@@ -247,7 +247,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
                 ViewData["lnkDeleteBoxLink"] = _lnkDeleteBoxLink;
                 // The controller and action given here must stay in step with the trigger above,
                 // "FileExtensionManagementBulkAction" and "Delete".
-                GetServiceActionConfiguration(_lnkDeleteBoxLink, "FileExtensionManagementBulkAction", "Delete");
+                GetServiceActionConfiguration(new [] { "FileExtensionManagementBulkAction.Delete" }, _lnkDeleteBoxLink);
             }
         }
 

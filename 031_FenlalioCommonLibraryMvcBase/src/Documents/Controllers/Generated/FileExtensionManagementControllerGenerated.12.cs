@@ -381,7 +381,7 @@ result = View(this.ViewName, this.Model);
 		protected override string GetPageId() {
 			string result = null;
 			if (this.Model != null) {
-				if (this.Model.CurrentPerspective == FileExtensionManagementPerspectiveEnum.Normal) {
+				if (this.Model.CurrentPerspective == FileExtensionManagementPerspectiveEnum.Default) {
 					result = "77000598";
 				} else if (this.Model.CurrentPerspective == FileExtensionManagementPerspectiveEnum.LastModified) {
 					result = "77000604";
@@ -401,7 +401,7 @@ result = View(this.ViewName, this.Model);
 		protected override string GetPackageId() {
 			string result = null;
 			if (this.Model != null) {
-				if (this.Model.CurrentPerspective == FileExtensionManagementPerspectiveEnum.Normal) {
+				if (this.Model.CurrentPerspective == FileExtensionManagementPerspectiveEnum.Default) {
 					result = "documents.77000598";
 				} else if (this.Model.CurrentPerspective == FileExtensionManagementPerspectiveEnum.LastModified) {
 					result = "documents.77000604";

@@ -136,7 +136,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             // creates two distinct folders.
             saveFolderModel.FolderCode.Value = Guid.NewGuid().ToString(); 
             saveFolderModel.ScreenCode.Value = this.ScreenCode; 
-            saveFolderModel.FolderType.Value = Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.Query; 
+            saveFolderModel.FolderType.Value = Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.AdvancedSearch; 
             // A missing label falls back to the folder name, so every saved folder has a label.
             saveFolderModel.Label.Value = saveFolderModel.Label.HasValue ? saveFolderModel.Label.Value : saveFolderModel.Name.Value; 
 
@@ -243,13 +243,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             switch (folderName)
             {
                 case "LastModified":  
-                    return FileExtensionSearchOrderParamDataContract.StartDateReverse;
+                    return FileExtensionSearchOrderParamDataContract.VersionDateDESC;
                 case "All":  
-                    return FileExtensionSearchOrderParamDataContract.EntityName;
+                    return FileExtensionSearchOrderParamDataContract.NameASC;
             } 
             // Unknown folder names use the newest-start-date-first order, the same default as
             // LastModified.
-            return FileExtensionSearchOrderParamDataContract.StartDateReverse;
+            return FileExtensionSearchOrderParamDataContract.VersionDateDESC;
         }
 
         private void InitializeFolderWidgets() 
@@ -285,12 +285,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             SetSelectedFolderAdvancedSearchParameters(); 
 
             // Reset management
-            if (!this.Model.SelectedFolder.HasValue || this.Model.SelectedFolder.Value.FolderType.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.Query) 
+            if (!this.Model.SelectedFolder.HasValue || this.Model.SelectedFolder.Value.FolderType.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.AdvancedSearch) 
             {
                 ResetManagement(true); 
             } 
             // Reset custom folder managemente (e.g. Pipeline)
-            else if (this.Model.SelectedFolder.HasValue && this.Model.SelectedFolder.Value.FolderType.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.Custom) 
+            else if (this.Model.SelectedFolder.HasValue && this.Model.SelectedFolder.Value.FolderType.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.CustomSearch) 
             {
                 ResetCustomFolderManagement(); 
             } 

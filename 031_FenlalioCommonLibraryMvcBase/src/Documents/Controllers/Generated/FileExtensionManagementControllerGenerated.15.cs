@@ -144,6 +144,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         {
             return CustomQueryResultGridOrderByInternal(columnId, sort);
         }
+
+        /// <summary>
+        /// This method needs to be implemented by the developer in order to implement the action CustomQueryResultGridOrderBy.
+        /// </summary>
+        protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
         #endregion
 
         #region InitModelInternal

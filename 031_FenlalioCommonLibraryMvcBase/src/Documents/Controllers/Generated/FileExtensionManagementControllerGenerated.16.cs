@@ -129,11 +129,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             // other value leaves the grid's current paging style as it is.
             if ((base.Model.CurrentPagingStyle.Value == 0) && base.Model.CurrentPagingStyle.Value != null)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.PageButtons);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND);
             }
             else if ((base.Model.CurrentPagingStyle.Value == 1) && base.Model.CurrentPagingStyle.Value != null)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.PositionSlider);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED);
             }
             // The page is applied only when the model holds a page number and the grid has an
             // active paginator, which is why the paging style is set first.
@@ -166,11 +166,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             // slider, anything else or null leaves the style unchanged.
             if ((base.Model.CurrentPagingStyle.Value == 0) && base.Model.CurrentPagingStyle.Value != null)
             {
-                _grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.PageButtons);
+                _grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND);
             }
             else if ((base.Model.CurrentPagingStyle.Value == 1) && base.Model.CurrentPagingStyle.Value != null)
             {
-                _grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.PositionSlider);
+                _grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED);
             }
             // As in SetGridState, page number and configured page size are applied only when both
             // a page number and an active paginator exist.

@@ -42,7 +42,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             {
                 CustomListDataContract<FileExtensionSearchQueryResultSetDataContract> dataResult = null;
                 FileExtensionSearchRequestMessage request =
-                    new FileExtensionSearchRequestMessage(STS.UserContext.CurrentUserContext);
+                    new FileExtensionSearchRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
 
                 request.QueryParameters = new FileExtensionSearchQueryParametersDataContract();
                 FillQueryParameters(request.QueryParameters);
@@ -187,7 +187,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             switch (Model.CurrentPerspective)
             {
                 case FileExtensionManagementPerspectiveEnum.LastModified:
-                    queryPrms.OrderParam = FileExtensionSearchOrderParamDataContract.LastModifiedDesc;
+                    queryPrms.OrderParam = FileExtensionSearchOrderParamDataContract.VersionDateDESC;
                     break;
             }
 

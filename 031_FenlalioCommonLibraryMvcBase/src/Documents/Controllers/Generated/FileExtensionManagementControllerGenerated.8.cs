@@ -190,11 +190,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				// The button class shows the current order: ASC when sorted ascending on this
 				// column, DESC when descending, and the neutral class when another column sets the
 				// order.
-				if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.Icon)
+				if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.IconASC)
 				{
 					headerIconCol.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.IconDesc)
+				else if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.IconDESC)
 				{
 					headerIconCol.OrderByButton.CssClass = "OrderByButtonDESC";
 				}
@@ -308,11 +308,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 						}
 				);
 				headerNameCol.OrderByButton.OnClick.Add(orderbynameCol);
-				if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.Name)
+				if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.NameASC)
 				{
 					headerNameCol.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.NameDesc)
+				else if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.NameDESC)
 				{
 					headerNameCol.OrderByButton.CssClass = "OrderByButtonDESC";
 				}
@@ -423,11 +423,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 						}
 				);
 				headerExtensionCol.OrderByButton.OnClick.Add(orderbyextensionCol);
-				if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.Extension)
+				if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.ExtensionASC)
 				{
 					headerExtensionCol.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.ExtensionDesc)
+				else if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.ExtensionDESC)
 				{
 					headerExtensionCol.OrderByButton.CssClass = "OrderByButtonDESC";
 				}
@@ -538,11 +538,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 						}
 				);
 				headerRestrictedCol.OrderByButton.OnClick.Add(orderbyrestrictedCol);
-				if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.Restricted)
+				if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.RestrictedASC)
 				{
 					headerRestrictedCol.OrderByButton.CssClass = "OrderByButtonASC";
 				}
-				else if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.RestrictedDesc)
+				else if (Model.SearchCriteria.Value.OrderParam.Value==FileExtensionSearchOrderParamDataContract.RestrictedDESC)
 				{
 					headerRestrictedCol.OrderByButton.CssClass = "OrderByButtonDESC";
 				}

@@ -475,7 +475,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             {
                 // The company selector row is visible only when the user acts as administrator.
                 // The include inside it is still built for every user.
-                return (this.CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.AsAdministrator) ;
+                return (this.CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.HIDEDOCUMENTS) ;
             }),
                     ParentElement = this._frmMainFormTblHeaderTable
                 };
@@ -1342,7 +1342,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // When the model is kept in storage it is rebuilt on every Index request, using
                 // the Generated perspective unless one has been set for this instance.
-                this.Model = new ProcedureDocumentsConfidentialityManagementModel(ProcedureDocumentsConfidentialityManagementInitActionEnum.Index, this._currentPerspective.HasValue ? ((ProcedureDocumentsConfidentialityManagementPerspectiveEnum)this._currentPerspective) : ProcedureDocumentsConfidentialityManagementPerspectiveEnum.Generated);
+                this.Model = new ProcedureDocumentsConfidentialityManagementModel(ProcedureDocumentsConfidentialityManagementInitActionEnum.Index, this._currentPerspective.HasValue ? ((ProcedureDocumentsConfidentialityManagementPerspectiveEnum)this._currentPerspective) : ProcedureDocumentsConfidentialityManagementPerspectiveEnum.Default);
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 // Defaults are applied last, after the attributes step, so they only fill the
@@ -1437,7 +1437,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
                 // A model in a perspective other than Generated gets a null page id. Only a
                 // missing model falls back to the fixed id.
-                if (this.Model.CurrentPerspective == ProcedureDocumentsConfidentialityManagementPerspectiveEnum.Generated)
+                if (this.Model.CurrentPerspective == ProcedureDocumentsConfidentialityManagementPerspectiveEnum.Default)
                 {
                     {
                         pageId = "77001366";
@@ -1457,7 +1457,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             string result = null;
             // The package id exists only for the Generated perspective; when there is no model,
             // the result is null.
-            if (this.Model != null && this.Model.CurrentPerspective == ProcedureDocumentsConfidentialityManagementPerspectiveEnum.Generated)
+            if (this.Model != null && this.Model.CurrentPerspective == ProcedureDocumentsConfidentialityManagementPerspectiveEnum.Default)
             {
                 {
                     result = "documents.77001366";

@@ -247,7 +247,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // A missing perspective falls back to None, which is the only perspective
                 // GetPageId and GetPackageId map to an id.
-                this.Model = new SelectCompanyDocsModel(SelectCompanyDocsInitActionEnum.Index, this._currentPerspective.HasValue ? this._currentPerspective.Value : SelectCompanyDocsPerspectiveEnum.None);
+                this.Model = new SelectCompanyDocsModel(SelectCompanyDocsInitActionEnum.Index, this._currentPerspective.HasValue ? this._currentPerspective.Value : SelectCompanyDocsPerspectiveEnum.Default);
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.ProcessIndexBoundArguments();
@@ -373,7 +373,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 // perspective gives null. Without a model the None page id is used.
                 switch(this.Model.CurrentPerspective)
                 {
-                    case SelectCompanyDocsPerspectiveEnum.None:
+                    case SelectCompanyDocsPerspectiveEnum.Default:
                         nw_page = @"77001171";
                         break;
                 }
@@ -396,7 +396,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 // Unlike GetPageId, this returns null when there is no model.
                 switch(this.Model.CurrentPerspective)
                 {
-                    case SelectCompanyDocsPerspectiveEnum.None:
+                    case SelectCompanyDocsPerspectiveEnum.Default:
                         nw_package = @"documents.77001171";
                         break;
                 }

@@ -42,7 +42,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     var jsonData = new List<object>();
                     var tmpText = _lblSearchForGen.Text as StringFormatValueWrapper;
                     foreach (var item in tmpText.Values) jsonData.Add(new { Key = "", Value = item.HasValue ? item.Value : "" });
-                    _lblSearchForGen.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(jsonData);
+                    _lblSearchForGen.Attributes["data-sentencevalues"] = CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(jsonData);
                 }
             }
         }
@@ -141,7 +141,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     var jsonData = new List<object>();
                     var tmpText = _lblLabelDC.Text as StringFormatValueWrapper;
                     foreach (var item in tmpText.Values) jsonData.Add(new { Key = "", Value = item.HasValue ? item.Value : "" });
-                    _lblLabelDC.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(jsonData);
+                    _lblLabelDC.Attributes["data-sentencevalues"] = CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(jsonData);
                 }
             }
         }

@@ -894,7 +894,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			    BeforeModelInstanciation();
 			    // A missing perspective falls back to NoPerspective. That is the only perspective
 			    // GetPageId and GetPackageId map to an id.
-			    Model = new SelectDocClassificationModel(SelectDocClassificationInitActionEnum.Index, _currentPerspective.HasValue ? _currentPerspective.Value : SelectDocClassificationPerspectiveEnum.NoPerspective);
+			    Model = new SelectDocClassificationModel(SelectDocClassificationInitActionEnum.Index, _currentPerspective.HasValue ? _currentPerspective.Value : SelectDocClassificationPerspectiveEnum.Default);
 			    AfterModelInstanciation();
 				// Attributes are set first, then bound arguments, then defaults. This lets a
 				// posted onlyActive survive, and lets defaults fill only the gaps.
@@ -1034,7 +1034,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			{
 			switch (Model.CurrentPerspective)
 				{
-					case SelectDocClassificationPerspectiveEnum.NoPerspective:
+					case SelectDocClassificationPerspectiveEnum.Default:
 						pageId = "77001278";
 						break;
 				}
@@ -1056,7 +1056,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			{
 			switch (Model.CurrentPerspective)
 				{
-					case SelectDocClassificationPerspectiveEnum.NoPerspective:
+					case SelectDocClassificationPerspectiveEnum.Default:
 						packageId = "documents.77001278";
 						break;
 				}
@@ -1290,6 +1290,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		public ActionResult DocClassificationEntriesOrderBy(string columnId, string sort)
 		{
 			return DocClassificationEntriesOrderByInternal(columnId, sort);
+		}
+
+		/// <summary>
+		/// This method needs to be implemented by the developer in order to implement the action DocClassificationEntriesOrderBy.
+		/// </summary>
+		protected virtual System.Web.Mvc.ActionResult DocClassificationEntriesOrderByInternal(string columnId, string sort)
+		{
+		    return new System.Web.Mvc.EmptyResult();
 		}
 		#endregion
 

@@ -328,7 +328,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers.Generated
                 BeforeModelInstanciation();
                 // The perspective is converted through its integer value. When no perspective is
                 // set, GenericFormNorm is used.
-                this.Model = new GlobalSearchModel(GlobalSearchInitActionEnum.Index, _currentPerspective.HasValue ? (GlobalSearchPerspectiveEnum)((int)_currentPerspective.Value) : GlobalSearchPerspectiveEnum.GenericFormNorm);
+                this.Model = new GlobalSearchModel(GlobalSearchInitActionEnum.Index, _currentPerspective.HasValue ? (GlobalSearchPerspectiveEnum)((int)_currentPerspective.Value) : GlobalSearchPerspectiveEnum.Default);
                 AfterModelInstanciation();
                 // The order matters. Attributes are created, then bound arguments are applied,
                 // then defaults fill the remaining gaps, and only then is the context URL updated
@@ -456,7 +456,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers.Generated
             {
                 // With a model, the id is given only for the GenericFormNorm perspective, and any
                 // other perspective yields null. Without a model, the same id is returned.
-                if (this.Model.CurrentPerspective.Equals(GlobalSearchPerspectiveEnum.GenericFormNorm))
+                if (this.Model.CurrentPerspective.Equals(GlobalSearchPerspectiveEnum.Default))
                 {
                     rta = "77000163";
                 }
@@ -474,7 +474,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers.Generated
             // Unlike the page id, a missing model yields null here.
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective.Equals(GlobalSearchPerspectiveEnum.GenericFormNorm))
+                if (this.Model.CurrentPerspective.Equals(GlobalSearchPerspectiveEnum.Default))
                 {
                     rta = "globalsearch.77000163";
                 }

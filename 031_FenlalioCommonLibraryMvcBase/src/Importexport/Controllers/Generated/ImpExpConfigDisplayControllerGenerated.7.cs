@@ -65,7 +65,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                 // steps set.
                 BeforeModelInstanciation();
                 // Load model before transaction
-                Model = new Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayModel(Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayInitActionEnum.Index, _currentPerspective ?? Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayPerspectiveEnum.Initial);
+                Model = new Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayModel(Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayInitActionEnum.Index, _currentPerspective ?? Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayPerspectiveEnum.Default);
                 AfterModelInstanciation();
                 InitializeModelAttributes();
                 ProcessIndexBoundArguments();
@@ -202,7 +202,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             if(Model != null)
             {
                 
-                if(Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayPerspectiveEnum.Initial)
+                if(Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayPerspectiveEnum.Default)
                 {
                     pageId = "77000190";
                 }
@@ -232,7 +232,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             if(Model != null)
             {
                 
-                if(Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayPerspectiveEnum.Initial)
+                if(Model.CurrentPerspective == Fenlalio.CommonLibrary.MvcBase.Importexport.Models.ImpExpConfigDisplayPerspectiveEnum.Default)
                 {
                     packageId = "importexport.77000190";
                 }

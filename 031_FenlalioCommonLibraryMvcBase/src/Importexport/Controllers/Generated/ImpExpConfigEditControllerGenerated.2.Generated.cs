@@ -236,7 +236,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 			// no-model case falls back to the TargetImpExpConfig page id.
 			if(this.Model != null)
 			{    
-				if(Model.CurrentPerspective == ImpExpConfigEditPerspectiveEnum.TargetImpExpConfig) { result = "77000242"; }
+				if(Model.CurrentPerspective == ImpExpConfigEditPerspectiveEnum.Default) { result = "77000242"; }
 				else if(Model.CurrentPerspective == ImpExpConfigEditPerspectiveEnum.CreateImpExpConfig) { result = "77000251"; }
 				else if(Model.CurrentPerspective == ImpExpConfigEditPerspectiveEnum.UpdateImpExpConfig) { result = "77000260"; }
 			}
@@ -257,7 +257,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 			
 			if(this.Model != null)
 			{
-				if(Model.CurrentPerspective == ImpExpConfigEditPerspectiveEnum.TargetImpExpConfig) { result = "importexport.77000242"; }
+				if(Model.CurrentPerspective == ImpExpConfigEditPerspectiveEnum.Default) { result = "importexport.77000242"; }
 				else if(Model.CurrentPerspective == ImpExpConfigEditPerspectiveEnum.CreateImpExpConfig) { result = "importexport.77000251"; }
 				else if(Model.CurrentPerspective == ImpExpConfigEditPerspectiveEnum.UpdateImpExpConfig) { result = "importexport.77000260"; }
 			}

@@ -66,7 +66,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             // or the line throws a NullReferenceException.
             if (!this.Model.SearchCriteria.Value.OrderParam.HasValue)
             {
-                this.Model.SearchCriteria.Value.OrderParam.Value = ImpExpConfigSearchOrderParamDataContract.CreatedDateDesc;
+                this.Model.SearchCriteria.Value.OrderParam.Value = ImpExpConfigSearchOrderParamDataContract.VersionDateDESC;
             }
             #endregion
         }

@@ -114,7 +114,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
         {
             switch (this.Model.InitAction)
             {
-                case ImpExpConfigManagementBulkActionInitParamEnum.Delete: toReturn = this.GetDeleteHyperLink(); break;
+                case ImpExpConfigManagementBulkActionInitActionEnum.Delete: toReturn = this.GetDeleteHyperLink(); break;
             }
         }
         return toReturn;
@@ -131,7 +131,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
         {
             switch (this.Model.CurrentPerspective)
             {
-                case ImpExpConfigManagementBulkActionPerspectiveEnum.CorePerspective: toReturn = "77000172"; break;
+                case ImpExpConfigManagementBulkActionPerspectiveEnum.Default: toReturn = "77000172"; break;
                 case ImpExpConfigManagementBulkActionPerspectiveEnum.Delete: toReturn = "77000181"; break;
             }
         }
@@ -152,7 +152,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
         {
             switch (this.Model.CurrentPerspective)
             {
-                case ImpExpConfigManagementBulkActionPerspectiveEnum.CorePerspective: toReturn = "importexport.77000172"; break;
+                case ImpExpConfigManagementBulkActionPerspectiveEnum.Default: toReturn = "importexport.77000172"; break;
                 case ImpExpConfigManagementBulkActionPerspectiveEnum.Delete: toReturn = "importexport.77000181"; break;
             }
         }

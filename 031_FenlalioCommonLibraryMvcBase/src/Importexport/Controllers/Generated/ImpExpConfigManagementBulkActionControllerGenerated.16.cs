@@ -159,14 +159,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             if (((base.Model.CurrentPagingStyle.Value == 0) 
                         && base.Model.CurrentPagingStyle.Value.HasValue))
             {
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.None);
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             else
             {
                 if (((base.Model.CurrentPagingStyle.Value == 1) 
                             && base.Model.CurrentPagingStyle.Value.HasValue))
                 {
-                    this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Horizontal);
+                    this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
                 }
             }
             // The page is applied only when a page number is stored and the grid has an active

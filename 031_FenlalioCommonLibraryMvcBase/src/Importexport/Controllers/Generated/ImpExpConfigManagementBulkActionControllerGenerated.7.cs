@@ -75,7 +75,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                     AreaName = "Common",
                     ControllerName = "FolderEdit",
                     ActionName = "Create",
-                    CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value, AREA_NAME, "ImpExpConfigManagementBulkAction", "SaveSearchAjax", useIdAsParameter: false),
+                    CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value, AREA_NAME, "ImpExpConfigManagementBulkAction", "SaveSearchAjax", clientSide: false),
                     CallBackArguments = new MVCViewArgumentCollection(new MVCViewArgument[]
                                 {
                                     new MVCViewArgument()

@@ -513,11 +513,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                 // Only a column whose own ascending or descending value matches OrderParam shows a
                 // direction arrow. Every other column falls back to the neutral OrderByButton
                 // class, so at most one column shows a direction at a time.
-                if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.OBJECT_NAME_ASC)
+                if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.ObjectNameASC)
                 {
                     column2.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.OBJECT_NAME_DESC)
+                else if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.ObjectNameDESC)
                 {
                     column2.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -535,11 +535,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                         Value = "KeyOwner" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value)
                     }
                 });
-                if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.KEY_OWNER_ASC)
+                if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.KeyOwnerASC)
                 {
                     column3.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.KEY_OWNER_DESC)
+                else if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.KeyOwnerDESC)
                 {
                     column3.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -557,11 +557,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                         Value = "IsPublic" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value)
                     }
                 });
-                if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.IS_PUBLIC_ASC)
+                if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.IsPublicASC)
                 {
                     column4.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.IS_PUBLIC_DESC)
+                else if (Model.SearchCriteria.Value.OrderParam.Value == ImpExpConfigSearchOrderParamDataContract.IsPublicDESC)
                 {
                     column4.OrderByButton.CssClass = "OrderByButtonDESC";
                 }

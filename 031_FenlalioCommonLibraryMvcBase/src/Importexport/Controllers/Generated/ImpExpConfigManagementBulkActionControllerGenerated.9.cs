@@ -177,7 +177,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
 						Value = Model.CurrentUrl
 					}
 				});
-				MVCViewLinkInstance.Href = new StringValueWrapper(MVCHelper.CreateUrl(area: AREA_NAME, controller: "ImpExpConfigDisplay", action: "Index", arguments: args));
+				MVCViewLinkInstance.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, AREA_NAME, "ImpExpConfigDisplay", "Index", args, false));
 				// Applies the service-action configuration for ImpExpConfigDisplay.Index to the
 				// link after Href is set.
 				this.GetServiceActionConfiguration(new[] { "ImpExpConfigDisplay.Index" }, MVCViewLinkInstance);

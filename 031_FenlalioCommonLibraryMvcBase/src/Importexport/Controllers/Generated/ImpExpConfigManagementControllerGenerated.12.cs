@@ -72,7 +72,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                 // must already be set when this method runs.
                 _lnkCreateBoxLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger()
                 {
-                    Controller = this, AreaName = "Importexport", ControllerName = "ImpExpConfigEdit", ActionName = "Create", Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "prevCtxUrl", Value = Model.CurrentUrl }, new MVCViewArgument { Name = "prevCtxLbl", Value = Model.CurrentPageName }), UseFilter = false
+                    Controller = this, AreaName = "Importexport", ControllerName = "ImpExpConfigEdit", ActionName = "Create", Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "prevCtxUrl", Value = Model.CurrentUrl }, new MVCViewArgument { Name = "prevCtxLbl", Value = Model.CurrentPageName })
                 });
 
 
@@ -138,7 +138,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                 // the argument values.
                 _lnkDeleteBoxLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger()
                 {
-                    Controller = this, AreaName = "Importexport", ControllerName = "ImpExpConfigManagementBulkAction", ActionName = "Delete", Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "prevCtxUrl", Value = Model.CurrentUrl }, new MVCViewArgument { Name = "prevCtxLbl", Value = Model.CurrentPageName }, new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) }, new MVCViewArgument { Name = "initAction", Value = new StringValueWrapper(Model.InitAction.ToString()) }), UseFilter = false
+                    Controller = this, AreaName = "Importexport", ControllerName = "ImpExpConfigManagementBulkAction", ActionName = "Delete", Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "prevCtxUrl", Value = Model.CurrentUrl }, new MVCViewArgument { Name = "prevCtxLbl", Value = Model.CurrentPageName }, new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) }, new MVCViewArgument { Name = "initAction", Value = new StringValueWrapper(Model.InitAction.ToString()) })
                 });
 
 
@@ -317,7 +317,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                 // fixed when the link is built, not when it is clicked.
                 _lnkLastModifiedImpExpConfigsPerspectiveBoxLink.OnClick.Add(new MVCViewElementCallActionTrigger()
                 {
-                    AreaName = "Importexport", ControllerName = "ImpExpConfigManagement", ActionName = "Folder", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) }, new MVCViewArgument { Name = "initAction", Value = new StringValueWrapper(Model.InitAction.ToString()) }, new MVCViewArgument { Name = "folderName", Value = new StringValueWrapper("LastModifiedImpExpConfigs") }), UseFilter = false
+                    AreaName = "Importexport", ControllerName = "ImpExpConfigManagement", ActionName = "Folder", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) }, new MVCViewArgument { Name = "initAction", Value = new StringValueWrapper(Model.InitAction.ToString()) }, new MVCViewArgument { Name = "folderName", Value = new StringValueWrapper("LastModifiedImpExpConfigs") })
                 });
 
 
@@ -377,7 +377,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                 // "AllImpExpConfigs".
                 _lnkAllImpExpConfigsPerspectiveBoxLink.OnClick.Add(new MVCViewElementCallActionTrigger()
                 {
-                    AreaName = "Importexport", ControllerName = "ImpExpConfigManagement", ActionName = "Folder", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) }, new MVCViewArgument { Name = "initAction", Value = new StringValueWrapper(Model.InitAction.ToString()) }, new MVCViewArgument { Name = "folderName", Value = new StringValueWrapper("AllImpExpConfigs") }), UseFilter = false
+                    AreaName = "Importexport", ControllerName = "ImpExpConfigManagement", ActionName = "Folder", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) }, new MVCViewArgument { Name = "initAction", Value = new StringValueWrapper(Model.InitAction.ToString()) }, new MVCViewArgument { Name = "folderName", Value = new StringValueWrapper("AllImpExpConfigs") })
                 });
 
 

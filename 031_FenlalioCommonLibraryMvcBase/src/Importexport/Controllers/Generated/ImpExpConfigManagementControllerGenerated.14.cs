@@ -151,7 +151,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             string hyperLink = null;
             if ((Model != null))
             {
-                if ((Model.InitAction != InitializationActionsEnum.Index))
+                if ((Model.InitAction != ImpExpConfigManagementInitActionEnum.Index))
                 {
                     hyperLink = null;
                 }

@@ -333,7 +333,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             // folders instead of overwriting one.
             folder.FolderCode.Value = System.Guid.NewGuid().ToString();
             folder.ScreenCode.Value = ScreenCode;
-            folder.FolderType.Value = FolderTypeDataContract.ScreenFolder;
+            folder.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
             // When no label is given the folder name is used, for example name "Pending" gives
             // label "Pending".
             folder.Label.Value = folder.Label.HasValue ? folder.Label.Value : folder.Name.Value;

@@ -36,7 +36,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                     // Recomputed for each folder. It is true only for public folders or for user
                     // folders created by the current user, and it is passed per link to the
                     // folders box.
-                    containsDefaultFolder = ownerTypeValue == OwnerTypeDataContract.Public || (ownerTypeValue == OwnerTypeDataContract.User && folder.Value.Owner.Value.CreatedByUserCode.Value == this.CurrentUserContext.UserCode);
+                    containsDefaultFolder = ownerTypeValue == OwnerTypeDataContract.Company || (ownerTypeValue == OwnerTypeDataContract.User && folder.Value.Owner.Value.CreatedByUserCode.Value == this.CurrentUserContext.UserCode);
                     this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.AddFolder(folder.Value.Name.Value, folder.Value.FolderCode.Value, arguments);
                     this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders.AddFolderLink(folder.Value.Name.Value, folder.Value.FolderCode.Value, containsDefaultFolder);
                 }
@@ -84,11 +84,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             switch (folderName)
             {
                 case "LastModifiedImpExpConfigs":
-                    return ImpExpConfigSearchOrderParamDataContract.LastModifiedDesc;
+                    return ImpExpConfigSearchOrderParamDataContract.VersionDateDESC;
                 case "AllImpExpConfigs":
-                    return ImpExpConfigSearchOrderParamDataContract.None;
+                    return ImpExpConfigSearchOrderParamDataContract.ObjectNameASC;
                 default:
-                    return ImpExpConfigSearchOrderParamDataContract.LastModifiedDesc;
+                    return ImpExpConfigSearchOrderParamDataContract.VersionDateDESC;
             }
         }
 
@@ -128,11 +128,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             this.SetSelectedFolderAdvancedSearchParameters();
             // A missing selection is treated like a default folder and fully resets the management
             // view.
-            if (!this.Model.SelectedFolder.HasValue || this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Default)
+            if (!this.Model.SelectedFolder.HasValue || this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.AdvancedSearch)
             {
                 ResetManagement(true);
             }
-            else if (this.Model.SelectedFolder.HasValue && this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Custom)
+            else if (this.Model.SelectedFolder.HasValue && this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch)
             {
                 ResetCustomFolderManagement();
             }

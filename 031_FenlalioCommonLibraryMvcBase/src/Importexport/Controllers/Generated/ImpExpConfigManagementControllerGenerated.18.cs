@@ -205,6 +205,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             return CustomQueryResultGridOrderByInternal(columnId,  sort);
         }
 
+        /// <summary>
+        /// This method needs to be implemented by the developer in order to implement the action CustomQueryResultGridOrderBy.
+        /// </summary>
+        protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
+
         protected override void InitModelInternal()
         {
             // When AvoidCallingInitTransaction is set, the service is not called and the model is

@@ -144,13 +144,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
         {
             // Only the NumberPager and ScrollableGrid styles are applied. Any other stored value,
             // or none, leaves the grid's current style unchanged.
-            if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NumberPager)
+            if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NUMBERED)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NumberPager);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
-            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.ScrollableGrid)
+            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.GRADUAL_BIND)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.ScrollableGrid);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             //Setup the Paginator
             if (Model.PageNumber.Value.HasValue && _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.ActivePaginator != null)
@@ -168,13 +168,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
         /// </summary>
         public virtual void SetCustomSearchGridState()
         {
-            if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NumberPager)
+            if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NUMBERED)
             {
-                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NumberPager);
+                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
-            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.ScrollableGrid)
+            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.GRADUAL_BIND)
             {
-                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.ScrollableGrid);
+                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             //Setup the Paginator
             if (Model.PageNumber.Value.HasValue && _grdCustomQueryResultGrid.ActivePaginator != null)

@@ -172,7 +172,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
                     List<object> lst = new List<object>();
                     StringFormatValueWrapper sfValue4 = _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> item in sfValue4.Values) {
-                        lst.Add(new Label<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                        lst.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
                     }
                     _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(lst);
                 }
@@ -225,7 +225,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
                     List<object> lst = new List<object>();
                     StringFormatValueWrapper sfValue4 = _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> item in sfValue4.Values) {
-                        lst.Add(new Label<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                        lst.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
                     }
                     _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(lst);
                 }
@@ -268,7 +268,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
                     List<object> lst = new List<object>();
                     StringFormatValueWrapper sfValue7 = _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> item in sfValue7.Values) {
-                        lst.Add(new Label<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                        lst.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
                     }
                     _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(lst);
                 }

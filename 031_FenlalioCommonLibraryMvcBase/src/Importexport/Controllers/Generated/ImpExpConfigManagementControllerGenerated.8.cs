@@ -178,9 +178,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
 				vxVaravxVMMVxtblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTdObjectNameColHdOrderByClickUrlCallActionTrigger.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument(){ Name="sort", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue() { Value = "ObjectName" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value)}});
 				// The button style shows the current order. It is ASC or DESC only when the active
 				// order is this column's own key; any other order gives the neutral style.
-				if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.OBJECT_NAME_ASC) {
+				if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.ObjectNameASC) {
 					tdObjectNameColhd.OrderByButton.CssClass = "OrderByButtonASC";
-				} else if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.OBJECT_NAME_DESC) {
+				} else if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.ObjectNameDESC) {
 					tdObjectNameColhd.OrderByButton.CssClass = "OrderByButtonDESC";
 				} else {
 					tdObjectNameColhd.OrderByButton.CssClass = "OrderByButton";
@@ -188,18 +188,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
 				// Same pattern as the object name column, with the KeyOwner key and its ASC and
 				// DESC constants.
 				vxVaravxVMMVxtblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTdKeyOwnerColHdOrderByClickUrlCallActionTrigger.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument(){ Name="sort", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue() { Value = "KeyOwner" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value)}});
-				if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.KEY_OWNER_ASC) {
+				if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.KeyOwnerASC) {
 					tdKeyOwnerColhd.OrderByButton.CssClass = "OrderByButtonASC";
-				} else if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.KEY_OWNER_DESC) {
+				} else if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.KeyOwnerDESC) {
 					tdKeyOwnerColhd.OrderByButton.CssClass = "OrderByButtonDESC";
 				} else {
 					tdKeyOwnerColhd.OrderByButton.CssClass = "OrderByButton";
 				}
 				// Same pattern again, for IsPublic.
 				vxVaravxVMMVxtblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTdIsPublicColHdOrderByClickUrlCallActionTrigger.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument(){ Name="sort", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue() { Value = "IsPublic" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value)}});
-				if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.IS_PUBLIC_ASC) {
+				if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.IsPublicASC) {
 					tdIsPublicColhd.OrderByButton.CssClass = "OrderByButtonASC";
-				} else if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.IS_PUBLIC_DESC) {
+				} else if(Model.SearchCriteria.Value.OrderParam.Value == global::Fenlalio.CommonLibrary.Services.Contracts.Importexport.ImpExpConfigSearchOrderParamDataContract.IsPublicDESC) {
 					tdIsPublicColhd.OrderByButton.CssClass = "OrderByButtonDESC";
 				} else {
 					tdIsPublicColhd.OrderByButton.CssClass = "OrderByButton";

@@ -568,7 +568,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     								CssClass="TextAlignCenter",
     								ParentElement = _tblFormTableTrRow2
     							,  
-    								ColumnSpan=(3)}; 
+    								ColumnSpan=new IntValueWrapper(3)}; 
     						
     						_tblFormTableTrRow2TdCell2.ChildElements = new MVCViewElementCollection();
     						InitializeWrongFileWantToUploadOtherFileGenElement();
@@ -576,7 +576,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     						InitializeUploadOtherFileLabelLinkP3GenElement();
     							_tblFormTableTrRow2TdCell2.ChildElements.Add(_lnkUploadOtherFileLabelLinkP3Gen);
     						
-    						  _tblFormTableTrRow2TdCell2.ColumnSpan=(3);
+    						  _tblFormTableTrRow2TdCell2.ColumnSpan=new IntValueWrapper(3);
     					}	
     				}
     				
@@ -660,9 +660,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     							 	UseAjax=true,
     							 	 
     	 							BlockForm = true,  
-    	 							Method=System.Web.Mvc.HttpVerbs.Post, 
-    								ServiceActions =   GetServiceActionConfiguration(new [] {"ImpExpExecute.ChangeUploadedFile" })
+    	 							Method=System.Web.Mvc.HttpVerbs.Post
     								});
+    								GetServiceActionConfiguration(new [] {"ImpExpExecute.ChangeUploadedFile" }, _lnkUploadOtherFileLabelLinkP3Gen);
     					}
     				}
     				 
@@ -698,9 +698,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     								CssClass="Field",
     								ParentElement = _tblFormTableTrSpacer1
     							,  
-    								ColumnSpan=(3)}; 
+    								ColumnSpan=new IntValueWrapper(3)}; 
     						
-    						  _tblFormTableTrSpacer1TdCell2.ColumnSpan=(3);
+    						  _tblFormTableTrSpacer1TdCell2.ColumnSpan=new IntValueWrapper(3);
     					}	
     				}
     				 
@@ -818,7 +818,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     							   Title=_selConfigurationSelectP2GenValue
     							}; 
     							_selConfigurationSelectP2Gen.LoadMSDropdownScript=false;
-    							_selConfigurationSelectP2Gen.DropDownOrientation=Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.Normal;
+    							_selConfigurationSelectP2Gen.DropDownOrientation=Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DOWN;
     							
     							var _selConfigurationSelectP2GenCollection = Model.ConfigurationList;
     				_selConfigurationSelectP2Gen.ItemCreator = new MVCViewOptionValueNodeCollectionCreator<ImpExpConfigModelValueNode, ImpExpConfigModel>(_selConfigurationSelectP2GenCollection, 
@@ -1112,7 +1112,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     							   Title=_selWorkSheetListValue
     							}; 
     							_selWorkSheetList.LoadMSDropdownScript=false;
-    							_selWorkSheetList.DropDownOrientation=Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.Normal;
+    							_selWorkSheetList.DropDownOrientation=Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DOWN;
     							
     							var _selWorkSheetListCollection = Model.WorksheetList2import;
     				_selWorkSheetList.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<StringValueNode, String>(_selWorkSheetListCollection, 
@@ -1182,13 +1182,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     								CssClass="Field",
     								ParentElement = _tblFormTableTrRow7
     							,  
-    								ColumnSpan=(3)}; 
+    								ColumnSpan=new IntValueWrapper(3)}; 
     						
     						_tblFormTableTrRow7TdCell2.ChildElements = new MVCViewElementCollection();
     						InitializeUploaderElement();
     							_tblFormTableTrRow7TdCell2.ChildElements.Add(_incUploader);
     						
-    						  _tblFormTableTrRow7TdCell2.ColumnSpan=(3);
+    						  _tblFormTableTrRow7TdCell2.ColumnSpan=new IntValueWrapper(3);
     					}	
     				}
     				
@@ -1449,7 +1449,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     							 
     								});
     							
-    								_btnExecuteButton.ServiceActions = GetServiceActionConfiguration(new [] {"ImpExpExecute.Execute" }); 
+    								GetServiceActionConfiguration(new [] {"ImpExpExecute.Execute" }, _btnExecuteButton); 
     					}
     				}
     				
@@ -1498,7 +1498,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
     							 
     								});
     							
-    								_btnCloseGen.ServiceActions = GetServiceActionConfiguration(new [] {"ImpExpExecute.Close" }); 
+    								GetServiceActionConfiguration(new [] {"ImpExpExecute.Close" }, _btnCloseGen); 
     							
     							
     					}

@@ -429,7 +429,7 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMa
                                                     {
                                                         // Each placeholder goes out as a pair with an empty
                                                         // key, and a missing value becomes an empty string.
-                                                        sentenceValuesList.Add(new KeyValueStruct<string, string>("",value.HasValue? value.Value:""));
+                                                        sentenceValuesList.Add(new System.Collections.Generic.KeyValuePair<string, string>("",value.HasValue? value.Value:""));
                                                     }
                                                     _spnAlertGen.Attributes["data-sentencevalues"] =JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
                                                 }
@@ -482,7 +482,7 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMa
                                                     StringFormatValueWrapper sentenceValueswrapper = _btnHomeGen.Text as StringFormatValueWrapper;
                                                     foreach(IValueWrapper<string> value in sentenceValueswrapper.Values)
                                                     {
-                                                        sentenceValuesList.Add(new KeyValueStruct<string, string>("",value.HasValue? value.Value:""));
+                                                        sentenceValuesList.Add(new System.Collections.Generic.KeyValuePair<string, string>("",value.HasValue? value.Value:""));
                                                     }
                                                     _btnHomeGen.Attributes["data-sentencevalues"] =JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
                                                 }
@@ -663,7 +663,7 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMa
                                                                 StringFormatValueWrapper sentenceValueswrapper = _spnSorryGen.Text as StringFormatValueWrapper;
                                                                 foreach(IValueWrapper<string> value in sentenceValueswrapper.Values)
                                                                 {
-                                                                    sentenceValuesList.Add(new KeyValueStruct<string, string>("",value.HasValue? value.Value:""));
+                                                                    sentenceValuesList.Add(new System.Collections.Generic.KeyValuePair<string, string>("",value.HasValue? value.Value:""));
                                                                 }
                                                                 _spnSorryGen.Attributes["data-sentencevalues"] =JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
                                                             }
@@ -739,7 +739,7 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMa
                                                                     StringFormatValueWrapper sentenceValueswrapper = _spnAccessDeniedGen.Text as StringFormatValueWrapper;
                                                                     foreach(IValueWrapper<string> value in sentenceValueswrapper.Values)
                                                                     {
-                                                                        sentenceValuesList.Add(new KeyValueStruct<string, string>("",value.HasValue? value.Value:""));
+                                                                        sentenceValuesList.Add(new System.Collections.Generic.KeyValuePair<string, string>("",value.HasValue? value.Value:""));
                                                                     }
                                                                     _spnAccessDeniedGen.Attributes["data-sentencevalues"] =JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
                                                                 }
@@ -818,7 +818,7 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMa
                                                                         // when MaxResults has no value the placeholder is
                                                                         // sent as an empty string, so the page reads "more
                                                                         // that  results".
-                                                                        var sentenceValuesList = new List<object>() { new KeyValueStruct<string, string>("",Model.MaxResults.HasValue? Model.MaxResults.Value.ToString():"") };
+                                                                        var sentenceValuesList = new List<object>() { new System.Collections.Generic.KeyValuePair<string, string>("",Model.MaxResults.HasValue? Model.MaxResults.Value.ToString():"") };
                                                                         _spnYouDontHavePermissionsToAccessGen.Attributes["data-sentencevalues"] =JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
                                                                     }
 
@@ -891,7 +891,7 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMa
                                                                             StringFormatValueWrapper sentenceValueswrapper = _spnPleaseContactTheUserResponsiblGen.Text as StringFormatValueWrapper;
                                                                             foreach(IValueWrapper<string> value in sentenceValueswrapper.Values)
                                                                             {
-                                                                                sentenceValuesList.Add(new KeyValueStruct<string, string>("",value.HasValue? value.Value:""));
+                                                                                sentenceValuesList.Add(new System.Collections.Generic.KeyValuePair<string, string>("",value.HasValue? value.Value:""));
                                                                             }
                                                                             _spnPleaseContactTheUserResponsiblGen.Attributes["data-sentencevalues"] =JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
                                                                         }
@@ -963,7 +963,7 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMa
                                                                             StringFormatValueWrapper sentenceValueswrapper = _spnThankYou.Text as StringFormatValueWrapper;
                                                                             foreach(IValueWrapper<string> value in sentenceValueswrapper.Values)
                                                                             {
-                                                                                sentenceValuesList.Add(new KeyValueStruct<string, string>("",value.HasValue? value.Value:""));
+                                                                                sentenceValuesList.Add(new System.Collections.Generic.KeyValuePair<string, string>("",value.HasValue? value.Value:""));
                                                                             }
                                                                             _spnThankYou.Attributes["data-sentencevalues"] =JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
                                                                         }
@@ -1216,7 +1216,7 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMa
             {
                 // Only the Default1 perspective has a page id; any other perspective with a model
                 // yields null, while a missing model falls back to the same id.
-                if (Model.CurrentPerspective == POTWarningPagePerspectiveEnum.Default1)
+                if (Model.CurrentPerspective == POTWarningPagePerspectiveEnum.Default)
                 {
                     result = "77001083";
                 }
@@ -1234,7 +1234,7 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMa
             if (Model != null)
             {
                 // Unlike the page id, the package id is null when there is no model.
-                if (Model.CurrentPerspective == POTWarningPagePerspectiveEnum.Default1)
+                if (Model.CurrentPerspective == POTWarningPagePerspectiveEnum.Default)
                 {
                     result = "logging.77001083";
                 }

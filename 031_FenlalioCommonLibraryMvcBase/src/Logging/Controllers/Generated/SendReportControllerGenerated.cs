@@ -1871,7 +1871,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Controllers.Generated
             {
 // Only the DEFAULT perspective maps to a page id. Any other perspective returns null, while a null
 // model falls back to the same id.
-if (Model.CurrentPerspective == SendReportPerspectiveEnum.DEFAULT)
+if (Model.CurrentPerspective == SendReportPerspectiveEnum.Default)
                 {
                     pageId = "77000303";
                 }
@@ -1896,7 +1896,7 @@ if (Model.CurrentPerspective == SendReportPerspectiveEnum.DEFAULT)
             if (Model != null)
             {
 // Unlike GetPageId, a null model yields no package id here.
-if (Model.CurrentPerspective == SendReportPerspectiveEnum.DEFAULT)
+if (Model.CurrentPerspective == SendReportPerspectiveEnum.Default)
                 {
                     packageId = "logging.77000303";
                 }

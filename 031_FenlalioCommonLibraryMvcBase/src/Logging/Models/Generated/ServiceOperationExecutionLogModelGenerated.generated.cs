@@ -227,13 +227,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
             {
                 request.EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Logging.ServiceOperationExecutionLogCreateDataContract>();
                 request.EntitiesToCreate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Logging.ServiceOperationExecutionLogCreateDataContract>();
-                request.EntitiesToCreate.Items.Add(Fenlalio.CommonLibrary.MvcBase.Logging.LoggingModelsAdapter.TransformToCreate(this));
+                request.EntitiesToCreate.Items.Add(Fenlalio.CommonLibrary.MvcBase.Logging.Models.LoggingModelsAdapter.TransformToCreate(this));
             }
             else
             {
                 request.EntitiesToUpdate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Logging.ServiceOperationExecutionLogUpdateDataContract>();
                 request.EntitiesToUpdate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Logging.ServiceOperationExecutionLogUpdateDataContract>();
-                request.EntitiesToUpdate.Items.Add(Fenlalio.CommonLibrary.MvcBase.Logging.LoggingModelsAdapter.TransformToUpdate(this));
+                request.EntitiesToUpdate.Items.Add(Fenlalio.CommonLibrary.MvcBase.Logging.Models.LoggingModelsAdapter.TransformToUpdate(this));
 
             }
             Fenlalio.CommonLibrary.Services.Contracts.Logging.CUDServiceOperationExecutionLogResponseMessage result = null;
@@ -253,11 +253,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
                 // Only the first returned item is read, because exactly one entity was put in the
                 // request. An empty CreatedEntities list makes First throw, and a null result or
                 // Items list throws too.
-                Fenlalio.CommonLibrary.MvcBase.Logging.LoggingModelsAdapter.Transform(this, result.CreatedEntities.Items.First());
+                Fenlalio.CommonLibrary.MvcBase.Logging.Models.LoggingModelsAdapter.Transform(this, result.CreatedEntities.Items.First());
             }
             else 
             {
-                Fenlalio.CommonLibrary.MvcBase.Logging.LoggingModelsAdapter.Transform(this, result.UpdatedEntities.Items.First());
+                Fenlalio.CommonLibrary.MvcBase.Logging.Models.LoggingModelsAdapter.Transform(this, result.UpdatedEntities.Items.First());
             }
         }
 
@@ -315,7 +315,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
                 result = client.ServiceOperationExecutionLogGetById(request);
             }
 
-            return Fenlalio.CommonLibrary.MvcBase.Logging.LoggingModelsAdapter.Transform(new Fenlalio.CommonLibrary.MvcBase.Logging.Models.ServiceOperationExecutionLogModel(), result.QueryResult);
+            return Fenlalio.CommonLibrary.MvcBase.Logging.Models.LoggingModelsAdapter.Transform(new Fenlalio.CommonLibrary.MvcBase.Logging.Models.ServiceOperationExecutionLogModel(), result.QueryResult);
 
         }
     }

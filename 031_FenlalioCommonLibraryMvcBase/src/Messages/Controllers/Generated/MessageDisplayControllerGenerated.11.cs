@@ -41,7 +41,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 				Id = "fdsMessageAreaDetails_tblMessage_trRow1_tdCellSignature_ctzSignature",
 				IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.SignedMessage.HasValue && object.Equals(this.Model.SignedMessage.Value.IsSigned.Value, true) && !this.Model.FromCommunity.HasValue),
 				ParentElement = _fdsMessageAreaDetailsTblMessageTrRow1TdCellSignature,
-				Mode = ContentZoneModeEnum.Delayed,
+				Mode = ContentZoneModeEnum.Action,
 				MVCInstance = "CommonLibrary.Signaturedetail.SignatureDetail",
 				ActionName = "GetSignatureDetailFull"
 				,

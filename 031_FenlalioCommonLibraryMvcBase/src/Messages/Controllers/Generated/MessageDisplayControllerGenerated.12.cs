@@ -27,7 +27,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
         {
             if (this._tblAttachmentTable == null)
             {
-                this._tblAttachmentTable = new MVCViewTable(elementName: null)
+                this._tblAttachmentTable = new MVCViewTable(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblAttachmentTable",
@@ -52,7 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
         {
             if (this._tblAttachmentTableTrTitleRow == null)
             {
-                this._tblAttachmentTableTrTitleRow = new MVCViewTableRow(elementName: null)
+                this._tblAttachmentTableTrTitleRow = new MVCViewTableRow(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblAttachmentTable_trTitleRow",
@@ -77,7 +77,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
         {
             if (this._tblAttachmentTableTrTitleRowTdDocumentDescriptionCell == null)
             {
-                this._tblAttachmentTableTrTitleRowTdDocumentDescriptionCell = new MVCViewTableCell(elementName: null)
+                this._tblAttachmentTableTrTitleRowTdDocumentDescriptionCell = new MVCViewTableCell(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblAttachmentTable_trTitleRow_tdDocumentDescriptionCell",
@@ -98,7 +98,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
             if (this._spnDocumentGen == null)
             {
                 var textContent = new StringValueWrapper("Document");
-                this._spnDocumentGen = new MVCViewSpan(elementName: "CommonLibrary.Messages.MessageDisplay.spnDocumentGen")
+                this._spnDocumentGen = new MVCViewSpan(sentenceCode: "CommonLibrary.Messages.MessageDisplay.spnDocumentGen")
                 {
                     Controller = this,
                     Id = "spnDocumentGen",
@@ -128,7 +128,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
         {
             if (this._tblAttachmentTableTrTitleRowTdDocumentNameCell == null)
             {
-                this._tblAttachmentTableTrTitleRowTdDocumentNameCell = new MVCViewTableCell(elementName: null)
+                this._tblAttachmentTableTrTitleRowTdDocumentNameCell = new MVCViewTableCell(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblAttachmentTable_trTitleRow_tdDocumentNameCell",
@@ -145,7 +145,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
             if (this._spnDocumentNameGen == null)
             {
                 var textContent = new StringValueWrapper("Document Name");
-                this._spnDocumentNameGen = new MVCViewSpan(elementName: "CommonLibrary.Messages.MessageDisplay.spnDocumentNameGen")
+                this._spnDocumentNameGen = new MVCViewSpan(sentenceCode: "CommonLibrary.Messages.MessageDisplay.spnDocumentNameGen")
                 {
                     Controller = this,
                     Id = "spnDocumentNameGen",
@@ -170,7 +170,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
         {
             if (this._tblAttachmentTableTrTitleRowTdDocumentSignatureInfoCell == null)
             {
-                this._tblAttachmentTableTrTitleRowTdDocumentSignatureInfoCell = new MVCViewTableCell(elementName: null)
+                this._tblAttachmentTableTrTitleRowTdDocumentSignatureInfoCell = new MVCViewTableCell(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblAttachmentTable_trTitleRow_tdDocumentSignatureInfoCell",
@@ -187,7 +187,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
             if (this._spnSignatureInfoGen == null)
             {
                 var textContent = new StringValueWrapper("Signature Info");
-                this._spnSignatureInfoGen = new MVCViewSpan(elementName: "CommonLibrary.Messages.MessageDisplay.spnSignatureInfoGen")
+                this._spnSignatureInfoGen = new MVCViewSpan(sentenceCode: "CommonLibrary.Messages.MessageDisplay.spnSignatureInfoGen")
                 {
                     Controller = this,
                     Id = "spnSignatureInfoGen",
@@ -212,7 +212,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
         {
             if (this._tblAttachmentTableTrTitleRowTdDocumentDetailLinkCell == null)
             {
-                this._tblAttachmentTableTrTitleRowTdDocumentDetailLinkCell = new MVCViewTableCell(elementName: null)
+                this._tblAttachmentTableTrTitleRowTdDocumentDetailLinkCell = new MVCViewTableCell(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblAttachmentTable_trTitleRow_tdDocumentDetailLinkCell",
@@ -231,7 +231,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
                 // The detail-link column has no caption, so a non-breaking space keeps the header
                 // cell from collapsing.
                 var textContent = new StringValueWrapper("&nbsp;");
-                this._spnDocumentDetailLinkGen = new MVCViewSpan(elementName: "CommonLibrary.Messages.MessageDisplay.spnDocumentDetailLinkGen")
+                this._spnDocumentDetailLinkGen = new MVCViewSpan(sentenceCode: "CommonLibrary.Messages.MessageDisplay.spnDocumentDetailLinkGen")
                 {
                     Controller = this,
                     Id = "spnDocumentDetailLinkGen",
@@ -258,7 +258,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
             {
                 // The repeater reads MessageAttachments through a lambda each time it needs the
                 // data, so it sees whichever node the model holds at that time.
-                this._tblAttachmentTableRptAttachmentRepeater = new MVCViewRepeater(elementName: null)
+                this._tblAttachmentTableRptAttachmentRepeater = new MVCViewRepeater(sentenceCode: null)
                 {
                     Controller = this,
                     Id = "tblAttachmentTable_rptAttachmentRepeater",
@@ -307,7 +307,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
             // Row ids carry the zero-based or one-based repeater index as given, so row 3 becomes
             // "tblAttachmentTable_rptAttachmentRepeater_rpteAttachment_trRow_3"; ids stay unique
             // only while each index is used once per render.
-            var resultAttachmentTableAttachmentRepeaterAttachmentRowElement = new MVCViewTableRow(elementName: null)
+            var resultAttachmentTableAttachmentRepeaterAttachmentRowElement = new MVCViewTableRow(sentenceCode: null)
             {
                 Controller = this,
                 Id = $"tblAttachmentTable_rptAttachmentRepeater_rpteAttachment_trRow_{rowIdxAttachmentRepeater}",
@@ -331,7 +331,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
         /// </summary>
         public virtual MVCViewTableCell InitializeAttachmentTableAttachmentRepeaterAttachmentRowCell1Element(MVCViewElement parent, DocumentModelValueNode item, int rowIdxAttachmentRepeater)
         {
-            var resultAttachmentTableAttachmentRepeaterAttachmentRowCell1Element = new MVCViewTableCell(elementName: null)
+            var resultAttachmentTableAttachmentRepeaterAttachmentRowCell1Element = new MVCViewTableCell(sentenceCode: null)
             {
                 Controller = this,
                 Id = $"tblAttachmentTable_rptAttachmentRepeater_rpteAttachment_trRow_{rowIdxAttachmentRepeater}_tdCell1",

@@ -36,7 +36,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
                     rowIdxSignatures),
                 IsVisible = new DelegateValueWrapper<bool?>(() => !this.Model.FromCommunity.HasValue),
                 ParentElement = parent,
-                Mode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ContentZoneModeEnum.OnDocumentReady,
+                Mode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ContentZoneModeEnum.Action,
                 MVCInstance = @"CommonLibrary.Signaturedetail.SignatureDetail",
                 ActionName = @"GetSignatureDetailFull",
                 Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new MVCViewArgument[] {
@@ -83,7 +83,7 @@ new MVCViewArgument() {
                     rowIdxSignatures),
                 IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.FromCommunity.HasValue && this.Model.FromCommunity.Value.Value),
                 ParentElement = parent,
-                Mode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ContentZoneModeEnum.OnDocumentReady,
+                Mode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ContentZoneModeEnum.Action,
                 MVCInstance = @"CommonLibrary.Signaturedetail.SignatureDetail",
                 ActionName = @"GetSignatureDetailFullForCommunity",
                 Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new MVCViewArgument[] {

@@ -96,7 +96,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
                     HelpText = blankString,
                     Title =  blankString,
                     Value = base.Model.Message.Value.MessageBody,
-                    ValueMode = RenderValueMode.Encode,
+                    ValueMode = RenderValueMode.HtmlEncode,
                     AllowHtmlContent = true
                 };
                 

@@ -267,7 +267,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
                 HelpText = _wrapper_50b58e42b10a4ebcbda88fc6bd4fedf1,
                 Title = _wrapper_50b58e42b10a4ebcbda88fc6bd4fedf1,
                 LoadMSDropdownScript = false,
-                DropDownOrientation = MVCViewEnumDropDownOrientation.Down,
+                DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
                 ItemCreator = new MVCViewOptionValueNodeCollectionCreator<StringValuePairModelValueNode, StringValuePairModel>(
                     base.Model.QuestionsType, 
                     new MVCViewOptionValueNodeCreator<StringValuePairModelValueNode, StringValuePairModel>(

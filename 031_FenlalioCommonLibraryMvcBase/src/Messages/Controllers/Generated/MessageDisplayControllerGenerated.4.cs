@@ -89,13 +89,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
         {
           Controller = (MVCControllerBase) this,
           Arguments = arguments,
-          ActionName = (IValueWrapper<string>) new StringValueWrapper("CheckDownloadProcess"),
-          AreaName = (IValueWrapper<string>) new StringValueWrapper(AreaName),
-          ControllerName = (IValueWrapper<string>) new StringValueWrapper(ControllerName),
+          ActionName = new StringValueWrapper("CheckDownloadProcess"),
+          AreaName = new StringValueWrapper(AreaName),
+          ControllerName = new StringValueWrapper(ControllerName),
           ModelKey = Model.ModelKey,
-          Interval = new int?(5000),
+          Interval = 5000,
           AutoRefreshElement = _arfCheckDownloadAutoRefresh,
-          JSMethodName = (IValueWrapper<string>) new StringValueWrapper("CheckDownloadProcess_" + _arfCheckDownloadAutoRefresh.Id)
+          JSMethodName = new StringValueWrapper("CheckDownloadProcess_" + _arfCheckDownloadAutoRefresh.Id)
         };
         // InitialElements holds the warning table and SuccessElements holds only the empty
         // spnSpace span.

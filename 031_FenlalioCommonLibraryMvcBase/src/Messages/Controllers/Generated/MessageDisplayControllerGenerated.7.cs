@@ -10,6 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     
     
     public abstract partial class MessageDisplayControllerGenerated : AlneDexMVCControllerBase<MessageDisplayModel>

@@ -164,7 +164,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 		            {
 		                // A value wrapper without a value becomes an empty string, so the
 		                // serialized list keeps one entry per format value in order.
-		                sentenceValues.Add(new l<string,string>(string.Empty, item.HasValue? item.Value : string.Empty));
+		                sentenceValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.HasValue? item.Value : string.Empty));
 		            }
 		            _btnSaveDraft.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 		        }
@@ -213,7 +213,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 		            var formatWrapper = _btnSend.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
 		            foreach(Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> item in formatWrapper.Values)
 		            {
-		                sentenceValues.Add(new l<string,string>(string.Empty, item.HasValue? item.Value : string.Empty));
+		                sentenceValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.HasValue? item.Value : string.Empty));
 		            }
 		            _btnSend.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 		        }
@@ -260,7 +260,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 		            var formatWrapper = _btnSignAndSend.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
 		            foreach(Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> item in formatWrapper.Values)
 		            {
-		                sentenceValues.Add(new l<string,string>(string.Empty, item.HasValue? item.Value : string.Empty));
+		                sentenceValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.HasValue? item.Value : string.Empty));
 		            }
 		            _btnSignAndSend.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 		        }

@@ -35,7 +35,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 					HelpText = vwTitle,
 					Title = vwTitle,
 					LoadMSDropdownScript = false,
-					DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DropDown,
+					DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DOWN,
 					ItemCreator = new MVCViewOptionValueNodeCollectionCreator<Fenlalio.CommonLibrary.MvcBase.Messages.Models.MessageTemplateModelValueNode, Fenlalio.CommonLibrary.MvcBase.Messages.Models.MessageTemplateModel>(this.Model.MessageTemplates, new MVCViewOptionValueNodeCreator<Fenlalio.CommonLibrary.MvcBase.Messages.Models.MessageTemplateModelValueNode, Fenlalio.CommonLibrary.MvcBase.Messages.Models.MessageTemplateModel>((item) => new MVCViewOption()
 					{
 						Text = item.Value.Name,
@@ -133,7 +133,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 					Title = vwTitle,
 					Value = this.Model.Message.Value.MessageBody,
 					MaxLength = new System.Int32?(3000),
-					Mode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRichTextAreaModeEnum.SafeText
+					Mode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRichTextAreaModeEnum.Minimal
 				};
 				if ((this.Model.Message.HasValue && (this.Model.Message.Value.MessageBody != null)))
 				{

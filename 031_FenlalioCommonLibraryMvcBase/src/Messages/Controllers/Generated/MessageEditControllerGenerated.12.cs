@@ -33,7 +33,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
 				HelpText = resources,
 				Title = resources,
 				LoadMSDropdownScript = false,
-				DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.AUTO,
+				DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DOWN,
 				ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionValueNodeCollectionCreator<StringValuePairModelValueNode, StringValuePairModel>(base.Model.QuestionsType, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionValueNodeCreator<StringValuePairModelValueNode, StringValuePairModel>((StringValuePairModelValueNode questionTypeComboItem) => { return new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption(null){Text = questionTypeComboItem.Value.Value, Value = questionTypeComboItem.Value.Key, Selected = (item.Value.QuestionTypeUniqueIdentifier.HasValue && item.Value.QuestionTypeUniqueIdentifier.Value.Equals(questionTypeComboItem.Value.Key.Value)), }; }))
 			};
 			// Only a present, enabled QuestionTypeUniqueIdentifier node is bound to the field

@@ -423,7 +423,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
             {
                 BeforeModelInstanciation();
                 // Falls back to the MessageQuestions perspective when none was requested.
-                Model = new MessageEditModel(MessageEditInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : MessageEditPerspectiveEnum.MessageQuestions);
+                Model = new MessageEditModel(MessageEditInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : MessageEditPerspectiveEnum.CreateMessage);
                 AfterModelInstanciation();
             // Attributes are set up before default values so the defaults apply to initialised
             // nodes.
@@ -514,7 +514,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
             {
                 BeforeModelInstanciation();
                 // Edit falls back to the Details perspective, unlike Create.
-                Model = new MessageEditModel(MessageEditInitActionEnum.Edit, _currentPerspective.HasValue ? _currentPerspective.Value : MessageEditPerspectiveEnum.Details);
+                Model = new MessageEditModel(MessageEditInitActionEnum.Edit, _currentPerspective.HasValue ? _currentPerspective.Value : MessageEditPerspectiveEnum.EditMessage);
                 AfterModelInstanciation();
             InitializeModelAttributes();
                 // Bound arguments are copied before SetModelDefaultValues runs, so defaults can

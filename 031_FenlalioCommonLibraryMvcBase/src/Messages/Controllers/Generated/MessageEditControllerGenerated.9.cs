@@ -32,7 +32,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
                 Id = string.Format("tblAttachmentTable_rptAttachmentRepeater_rpteAttachment_trRow_{0}_tdCell3_tblTableSignatures_rptSignatures_rpteSignatureElements_trSignatureRow_{1}_tdSignatureCell_ctzSignature", rowIdxAttachmentRepeater, rowIdxSignatures),
 #pragma warning restore 0618
                 ParentElement = parent,
-                Mode = ContentZoneModeEnum.Static,
+                Mode = ContentZoneModeEnum.Action,
                 MVCInstance = "CommonLibrary.Signaturedetail.SignatureDetail",
                 ActionName = "GetSignatureDetailFull",
                 Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{

@@ -41,7 +41,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
                     HelpText = tooltipText,
                     Title = tooltipText,
                     LoadMSDropdownScript = false,
-            DropDownOrientation = MVCViewEnumDropDownOrientation.Left,
+            DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
                     ItemCreator = new MVCViewOptionValueNodeCollectionCreator<BomDescriptorModelValueNode, BomDescriptorModel>(Model.BomDescriptors, (item) => new MVCViewOption
                     {
                         Text = item.Value.Label,

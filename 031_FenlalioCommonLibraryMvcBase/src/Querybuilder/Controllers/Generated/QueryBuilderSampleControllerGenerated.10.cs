@@ -187,7 +187,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
                 this._spnBottomLinkSeparator = element;
                 // The separator's padding spaces are part of the text, so trimming them would make
                 // the two links touch.
-                this._spnBottomLinkSeparator.Text = "  |  ";
+                this._spnBottomLinkSeparator.Text = new StringValueWrapper("  |  ");
                 if (this._spnBottomLinkSeparator.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
                 {
                     var sentenceValues = new System.Collections.Generic.List<object>();

@@ -141,7 +141,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 
                 // The click calls ChangePagingStyle by AJAX POST and blocks the form while the
                 // call runs, so the user cannot post the form again until it returns.
-                _grdQueryResultGridLnkLinkChangePagingStyle.OnClick.Add(new MVCViewElementCallActionTrigger() { AreaName = this.AREA_NAME, ControllerName = "QueryBuilderSample", ActionName = "ChangePagingStyle", UseAjax = true, BlockForm = true, Method = System.Web.Mvc.HttpVerbs.Post });
+                _grdQueryResultGridLnkLinkChangePagingStyle.OnClick.Add(new MVCViewElementCallActionTrigger() { AreaName = AREA_NAME, ControllerName = "QueryBuilderSample", ActionName = "ChangePagingStyle", UseAjax = true, BlockForm = true, Method = System.Web.Mvc.HttpVerbs.Post });
 
                 //Saves the trigger configuration to restore when a postback is made.
                 this.GetServiceActionConfiguration(new string[]{
@@ -299,7 +299,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 
             // PreSelectedBom defaults to false when loading from a table and to true when
             // searching a BOM; for any other InitAction it is left unset.
-            if (Model.InitAction == QueryBuilderSampleInitActionEnum.LoadFromTable)
+            if (Model.InitAction == QueryBuilderSampleInitActionEnum.Index)
             {
                 if (!this.Model.PreSelectedBom.HasValue)
                 {

@@ -513,7 +513,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated {
 			if(this.ModelStorageEnabled) {
 				BeforeModelInstanciation();
 				Model = new QueryBuilderSampleModel(QueryBuilderSampleInitActionEnum.Index,
-											  (_currentPerspective.HasValue ? _currentPerspective.Value : QueryBuilderSamplePerspectiveEnum.Generic));
+											  (_currentPerspective.HasValue ? _currentPerspective.Value : QueryBuilderSamplePerspectiveEnum.Default));
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessIndexBoundArguments();
@@ -605,7 +605,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated {
 			if(this.ModelStorageEnabled) {
 				BeforeModelInstanciation();
 				Model = new QueryBuilderSampleModel(QueryBuilderSampleInitActionEnum.SearchBom,
-											  (_currentPerspective.HasValue ? _currentPerspective.Value : QueryBuilderSamplePerspectiveEnum.Generic));
+											  (_currentPerspective.HasValue ? _currentPerspective.Value : QueryBuilderSamplePerspectiveEnum.Default));
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessSearchBomBoundArguments();
@@ -711,7 +711,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated {
 		protected override string GetPageId() {
 			string pageId = null;
 			if (this.Model != null) {
-				if (Model.CurrentPerspective == QueryBuilderSamplePerspectiveEnum.Generic) {
+				if (Model.CurrentPerspective == QueryBuilderSamplePerspectiveEnum.Default) {
 					pageId = "77000020";
 				}
 			} else {
@@ -726,7 +726,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated {
 		/// </summary>
 		protected override string GetPackageId() {
 			string packageId = null;
-			if (Model != null && Model.CurrentPerspective == QueryBuilderSamplePerspectiveEnum.Generic) {
+			if (Model != null && Model.CurrentPerspective == QueryBuilderSamplePerspectiveEnum.Default) {
 				packageId = "querybuilder.77000020";
 			}
 			return packageId;

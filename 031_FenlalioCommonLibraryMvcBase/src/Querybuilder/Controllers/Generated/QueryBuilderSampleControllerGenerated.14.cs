@@ -391,6 +391,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
         {
             return QueryResultGridOrderByInternal(columnId, sort);
         }
+
+        /// <summary>
+        /// This method needs to be implemented by the developer in order to implement the action QueryResultGridOrderBy.
+        /// </summary>
+        protected virtual System.Web.Mvc.ActionResult QueryResultGridOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
         /// <summary>
         /// The service is called only when AvoidCallingInitTransaction is false; otherwise the
         /// model is left as it is and the page name is not set.

@@ -1,6 +1,7 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 {
     using System;
+    using System.Collections.Generic;
     using System.Web;
     using System.Web.Routing;
     using System.Web.Mvc;
@@ -43,7 +44,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
             result.HelpText = helpText;
             result.Title = helpText;
             result.LoadMSDropdownScript = false;
-            result.DropDownOrientation = MVCViewEnumDropDownOrientation.Bottom;
+            result.DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN;
             // Options come from the model's operator list; each value is the operator's integer,
             // and a row with no operator selects none.
             result.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<Models.FilterOperatorValueNode, FilterOperatorDataContract?>(Model.FilterOperators, itemOperatorSelect => new MVCViewOption("CommonLibrary.Querybuilder.FilterOperator." + itemOperatorSelect.Value.ToString()) { Text = new StringValueWrapper(itemOperatorSelect.Value.ToString()), Value = new StringValueWrapper(((int)itemOperatorSelect.Value.Value).ToString()), Selected = item.Value.FilterOperator.HasValue && item.Value.FilterOperator.Value.Equals(itemOperatorSelect.Value) });
@@ -105,7 +106,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
             result.HelpText = helpText;
             result.Title = helpText;
             result.LoadMSDropdownScript = false;
-            result.DropDownOrientation = MVCViewEnumDropDownOrientation.Bottom;
+            result.DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN;
             // Each option's value is the integer of the filter type, not its name, and an option
             // is selected only when the row already has a filter type equal to it.
             result.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<Models.FilterTypeValueNode, FilterTypeDataContract?>(Model.FilterTypes, itemFilterTypeSelect => new MVCViewOption("CommonLibrary.Querybuilder.FilterType." + itemFilterTypeSelect.Value.ToString()) { Text = new StringValueWrapper(itemFilterTypeSelect.Value.ToString()), Value = new StringValueWrapper(((int)itemFilterTypeSelect.Value.Value).ToString()), Selected = item.Value.FilterType.HasValue && item.Value.FilterType.Value.Equals(itemFilterTypeSelect.Value) });

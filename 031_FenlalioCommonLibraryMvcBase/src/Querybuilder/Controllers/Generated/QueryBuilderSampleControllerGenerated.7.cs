@@ -25,14 +25,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
             selFilterAttributeSelect.Id = string.Format("selFilterAttributeSelect_{0}", rowIdxRulesRepeater);
             selFilterAttributeSelect.Name = string.Format("selFilterAttributeSelect_{0}", rowIdxRulesRepeater);
             selFilterAttributeSelect.ValueNode = () => item.Value.FilterAttributeName;
-            selFilterAttributeSelect.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.DropDown) && item.Value.BomComp.HasValue && item.Value.AttributeName.HasValue);
+            selFilterAttributeSelect.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.Field) && item.Value.BomComp.HasValue && item.Value.AttributeName.HasValue);
             selFilterAttributeSelect.ParentElement = parent;
             selFilterAttributeSelect.HelpText = stringValueWrapperFactory;
             selFilterAttributeSelect.Title = stringValueWrapperFactory;
             /* Boolean properties */
             {
                 selFilterAttributeSelect.LoadMSDropdownScript = false;
-                selFilterAttributeSelect.DropDownOrientation = MVCViewEnumDropDownOrientation.Down;
+                selFilterAttributeSelect.DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN;
                 selFilterAttributeSelect.ItemCreator = new MVCViewOptionValueNodeCollectionCreator<SelectedColumnModelValueNode, SelectedColumnModel>(Model.AllAvailableFields, new MVCViewOptionValueNodeCreator<SelectedColumnModelValueNode, SelectedColumnModel>(filterAttributeSelectItem => new MVCViewOption(null) { Text = filterAttributeSelectItem.Value.LabelPath, Value = filterAttributeSelectItem.Value.Path, Selected = item.Value.FilterAttributeName.HasValue && item.Value.FilterAttributeName.Value.Equals(filterAttributeSelectItem.Value.Path.Value) }));
             }
             /* Binding */
@@ -53,7 +53,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
             txtFilterInputTextBox.Id = string.Format("txtFilterInputTextBox_{0}", rowIdxRulesRepeater);
             txtFilterInputTextBox.Name = string.Format("txtFilterInputTextBox_{0}", rowIdxRulesRepeater);
             txtFilterInputTextBox.ValueNode = () => item.Value.FilterInput;
-            txtFilterInputTextBox.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.Input) && item.Value.BomComp.HasValue && item.Value.AttributeName.HasValue && object.Equals(item.Value.FilterControlType.Value, FilterControlTypeDataContract.TEXT_BOX));
+            txtFilterInputTextBox.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.Input) && item.Value.BomComp.HasValue && item.Value.AttributeName.HasValue && object.Equals(item.Value.FilterControlType.Value, FilterControlTypeDataContract.TextBox));
             txtFilterInputTextBox.ParentElement = parent;
             txtFilterInputTextBox.HelpText = stringValueWrapperFactory;
             txtFilterInputTextBox.Title = stringValueWrapperFactory;
@@ -78,7 +78,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
             dtmbFilterInputDateBox.Id = string.Format("dtmbFilterInputDateBox_{0}", rowIdxRulesRepeater);
             dtmbFilterInputDateBox.Name = string.Format("dtmbFilterInputDateBox_{0}", rowIdxRulesRepeater);
             dtmbFilterInputDateBox.ValueNode = () => item.Value.FilterInputDate;
-            dtmbFilterInputDateBox.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.Input) && item.Value.BomComp.HasValue && item.Value.AttributeName.HasValue && object.Equals(item.Value.FilterControlType.Value, FilterControlTypeDataContract.DATE_BOX));
+            dtmbFilterInputDateBox.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.Input) && item.Value.BomComp.HasValue && item.Value.AttributeName.HasValue && object.Equals(item.Value.FilterControlType.Value, FilterControlTypeDataContract.DateBox));
             dtmbFilterInputDateBox.ParentElement = parent;
             dtmbFilterInputDateBox.HelpText = stringValueWrapperFactory;
             dtmbFilterInputDateBox.Title = stringValueWrapperFactory;

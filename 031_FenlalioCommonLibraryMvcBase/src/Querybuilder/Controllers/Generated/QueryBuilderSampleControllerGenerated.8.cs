@@ -45,16 +45,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 					Name = string.Format("selFilterInputBoolean_{0}", rowIdxRulesRepeater),
 					ValueNode = () => item.Value.FilterInputBool,
 					IsVisible =
-						new DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.BOM_ATTRIBUTE) &&
+						new DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.Field) &&
 															  item.Value.BomComp.HasValue &&
 															  item.Value.AttributeName.HasValue &&
-															  object.Equals(item.Value.FilterControlType.Value, FilterControlTypeDataContract.BOOLLIST)),
+															  object.Equals(item.Value.FilterControlType.Value, FilterControlTypeDataContract.SelectBoolean)),
 					ParentElement = parent,
 					HelpText = emptyStr,
 					Title = emptyStr,
 
 					LoadMSDropdownScript = false,
-					DropDownOrientation = MVCViewEnumDropDownOrientation.None,
+					DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
 					ItemCreator =
 						new MVCViewOptionValueNodeCollectionCreator<NieLovItemModelValueNode, NieLovItemModel>(
 							base.Model.BoolValues,
@@ -100,16 +100,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 					Name = string.Format("selFilterInputEnum_{0}", rowIdxRulesRepeater),
 					ValueNode = () => item.Value.FilterInputEnum,
 					IsVisible =
-						new DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.BOM_ATTRIBUTE) &&
+						new DelegateValueWrapper<bool?>(() => object.Equals(item.Value.FilterType.Value, FilterTypeDataContract.Field) &&
 															  item.Value.BomComp.HasValue &&
 															  item.Value.AttributeName.HasValue &&
-															  object.Equals(item.Value.FilterControlType.Value, FilterControlTypeDataContract.COMBOBOX)),
+															  object.Equals(item.Value.FilterControlType.Value, FilterControlTypeDataContract.SelectEnum)),
 					ParentElement = parent,
 					HelpText = emptyStr,
 					Title = emptyStr,
 
 					LoadMSDropdownScript = false,
-					DropDownOrientation = MVCViewEnumDropDownOrientation.None,
+					DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
 					ItemCreator =
 						new MVCViewOptionValueNodeCollectionCreator<NieLovItemModelValueNode, NieLovItemModel>(
 							item.Value.LovItems,

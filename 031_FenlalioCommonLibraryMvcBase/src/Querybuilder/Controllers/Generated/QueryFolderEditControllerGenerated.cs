@@ -1087,7 +1087,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated {
                 // With a model, only the QueryFolderEdit perspective maps to a page id and any
                 // other perspective gives null. Without a model the same id is returned anyway.
                 switch (Model.CurrentPerspective){
-                    case QueryFolderEditPerspectiveEnum.QueryFolderEdit:
+                    case QueryFolderEditPerspectiveEnum.Default:
                         pageId = "77000011";
                         break;
                 }
@@ -1104,7 +1104,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated {
             if(Model != null) {
                 // Unlike the page id, the package id is null when there is no model.
                 switch (Model.CurrentPerspective){
-                    case QueryFolderEditPerspectiveEnum.QueryFolderEdit:
+                    case QueryFolderEditPerspectiveEnum.Default:
                         packageId = "querybuilder.77000011";
                         break;
                 }

@@ -41,8 +41,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.FlatTreeRowCreators.QueryB
             BomDescriptorModel relatedBom = null;
             // Single throws if there is no BOM, or more than one, whose name matches
             // RelatedBomName; the OrderBy does not change which item is found.
-            if (Tag.Value.DataType.Value == DataTypeDataContract.List || 
-                Tag.Value.DataType.Value == DataTypeDataContract.Bag)
+            if (Tag.Value.DataType.Value == DataTypeDataContract.Aggregation || 
+                Tag.Value.DataType.Value == DataTypeDataContract.Composition)
                 relatedBom = Boms.OrderBy(b => b.Value.Name.Value).Single(bom => bom.Value.Name.Value == Tag.Value.RelatedBomName.Value).Value;
             return relatedBom;
         }

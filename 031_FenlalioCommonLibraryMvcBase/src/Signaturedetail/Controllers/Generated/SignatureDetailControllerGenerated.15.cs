@@ -428,7 +428,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated
 					ParentElement = _divUserBusinessCardContent
 					
 					#region ElementMember initializations
-					,Mode = ContentZoneModeEnum.Display
+					,Mode = ContentZoneModeEnum.Action
 					,MVCInstance = "CommonLibrary.Businesscards.UserBusinessCard"
 					,ActionName = "UserFullName"
 					,Arguments = new MVCViewArgumentCollection( 

@@ -252,7 +252,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated {
         protected override string GetPageId() {
             string pageID = null;
             if ((this.Model != null)) {
-                if ((this.Model.CurrentPerspective == SignatureDetailPerspectiveEnum.Execution)) {
+                if ((this.Model.CurrentPerspective == SignatureDetailPerspectiveEnum.Default)) {
                     pageID = "77000376";
                 }
                 else {
@@ -279,7 +279,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers.Generated {
         protected override string GetPackageId() {
             string packageId = null;
             if ((this.Model != null)) {
-                if ((this.Model.CurrentPerspective == SignatureDetailPerspectiveEnum.Execution)) {
+                if ((this.Model.CurrentPerspective == SignatureDetailPerspectiveEnum.Default)) {
                     packageId = "signaturedetail.77000376";
                 }
                 else {
