@@ -225,7 +225,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
                 }
 
                 // Audit data is filled last from the model, after all field values are set.
-                dc.FillAuditData(model);
+                ModelHelper.FillAuditData(dc, model);
             }
 
             return dc;

@@ -5,8 +5,6 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
     using CommonLibrary.MvcBase.Helpers;
     using CommonLibrary.MvcLib.Models;
     using CommonLibrary.MvcLib.TreeModel;
-    using CommonLibrary.MvcLib.ViewModel;
-    using CommonLibrary.MvcLib.ViewModels.Client;
     using CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Services.Contracts.Core;
 

@@ -11,7 +11,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
     /// Converts the edited commercial-term form models into service contracts, one record or a
     /// whole list at a time.
     /// </summary>
-    public static class CoreModelsAdapter
+    public static partial class CoreModelsAdapter
     {
         public static Fenlalio.ReferenceData.Services.Contracts.Core.CommercialTermRefDataDataContract Transform(CommercialTermRefDataModel model)
         {

@@ -131,7 +131,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 				model.DefaultLanguage.Value = dc.DefaultLanguage;
 				model.DefaultLanguage.OriginalValue = model.DefaultLanguage.Value;
 				// Copies audit details from the contract after all field values are set.
-				model.FillModelAudit(dc);
+				ModelAdapterHelper.FillModelAudit(model, dc);
 			}
 
 			return model;

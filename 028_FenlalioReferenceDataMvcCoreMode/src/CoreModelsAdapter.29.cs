@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
-    public static class CoreModelsAdapter
+    public static partial class CoreModelsAdapter
     {
         /// <summary>
         /// Copies a contract onto a form model, creating the model when none is given, and sets

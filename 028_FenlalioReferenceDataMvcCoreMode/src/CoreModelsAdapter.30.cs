@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
-    public static class CoreModelsAdapter
+    public static partial class CoreModelsAdapter
     {
         /// <summary>
         /// Copies a service record into a web model, creating the model when none is given. A null

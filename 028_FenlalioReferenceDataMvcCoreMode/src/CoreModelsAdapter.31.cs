@@ -9,7 +9,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
     {
         public static NodeBase<CategoryRefDataModelValueNode> Transform(NodeBase<CategoryRefDataModelValueNode> list, CategoryRefDataCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<CategoryRefDataModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<CategoryRefDataCUDListDataContract, CategoryRefDataCreateDataContract, CategoryRefDataUpdateDataContract, CategoryRefDataModelValueNode, CategoryRefDataModel>(dc, list, new NodeBase<CategoryRefDataModelValueNode>(), Transform, Transform);
         }
         
         #region Language
@@ -100,7 +100,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         public static NodeBase<CultureRefDataModelValueNode> Transform(NodeBase<CultureRefDataModelValueNode> list, CultureRefDataCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<CultureRefDataModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<CultureRefDataCUDListDataContract, CultureRefDataCreateDataContract, CultureRefDataUpdateDataContract, CultureRefDataModelValueNode, CultureRefDataModel>(dc, list, new NodeBase<CultureRefDataModelValueNode>(), Transform, Transform);
         }
         /// <summary>
         /// Dispatches on the runtime type of the contract and casts the model to the matching type,
@@ -309,7 +309,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         public static NodeBase<IndustrialClassificationRefDataModelValueNode> Transform(NodeBase<IndustrialClassificationRefDataModelValueNode> list, IndustrialClassificationRefDataCUDListDataContract dc)
         {
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<IndustrialClassificationRefDataModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<IndustrialClassificationRefDataCUDListDataContract, IndustrialClassificationRefDataCreateDataContract, IndustrialClassificationRefDataUpdateDataContract, IndustrialClassificationRefDataModelValueNode, IndustrialClassificationRefDataModel>(dc, list, new NodeBase<IndustrialClassificationRefDataModelValueNode>(), Transform, Transform);
         }
         #endregion
     }

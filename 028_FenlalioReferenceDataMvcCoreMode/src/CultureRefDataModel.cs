@@ -32,13 +32,13 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             {
                 request.EntitiesToCreate = new CustomListDataContract<CultureRefDataCreateDataContract>();
                 request.EntitiesToCreate.Items = new CustomList<CultureRefDataCreateDataContract>();
-                request.EntitiesToCreate.Items.Add(this.TransformToCreate());
+                request.EntitiesToCreate.Items.Add(CoreModelsAdapter.TransformToCreate(this));
             }
             else
             {
                 request.EntitiesToUpdate = new CustomListDataContract<CultureRefDataUpdateDataContract>();
                 request.EntitiesToUpdate.Items = new CustomList<CultureRefDataUpdateDataContract>();
-                request.EntitiesToUpdate.Items.Add(this.TransformToUpdate());
+                request.EntitiesToUpdate.Items.Add(CoreModelsAdapter.TransformToUpdate(this));
             }
 
             CUDCultureRefDataResponseMessage response = null;
@@ -53,11 +53,11 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             {
                 // Only the first returned entity is applied; an empty result list makes First
                 // throw.
-                this.Transform(response.CreatedEntities.Items.First());
+                CoreModelsAdapter.Transform(this, response.CreatedEntities.Items.First());
             }
             else
             {
-                this.Transform(response.UpdatedEntities.Items.First());
+                CoreModelsAdapter.Transform(this, response.UpdatedEntities.Items.First());
             }
 		}
 
@@ -107,7 +107,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 				response = caller.CultureRefDataGetById(request);
 			}
 
-			return new CultureRefDataModel().Transform(response.QueryResult);
+			return CoreModelsAdapter.Transform(new CultureRefDataModel(), response.QueryResult);
 		}
 	}
 

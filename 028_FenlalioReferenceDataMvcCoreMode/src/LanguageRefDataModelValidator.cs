@@ -2,7 +2,6 @@ using System;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using ModelList = Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomNodeBase<Fenlalio.ReferenceData.Mvc.Core.Models.LanguageRefDataModel>;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 

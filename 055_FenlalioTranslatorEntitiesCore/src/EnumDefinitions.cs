@@ -165,5 +165,16 @@ namespace Fenlalio.Translator.Entities.Core
         ResourceArea,
         Sentence,
         UiViewElement,
+        Actions,
+        ErrorMessage,
+        TranslatorSentence,
+        WIDGETS,
+        Value,
+        LabelStandardText,
+        aspx,
+        All,
+        Frontend,
+        Core,
+        Unclassified,
     }
 }

@@ -190,7 +190,7 @@ namespace Fenlalio.Communication.Library.ArchiveDispatcherAgent
             var btLogeventData = string.Format("File Uploaded: {0}, FileSize: {2}, FileName: {1}", fileHashName, fileName, fileSize);
             // A positive fileObjectId tags the event as a Document. An id of 0 or -1 (absent or
             // unparsable) tags it as a Signature.
-            EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "Documents.DocumentUpload.Upload", documentUID, fileObjectId > 0 ? "Fenlalio.CommonLibrary.Entities.Documents.Document" : "Fenlalio.CommonLibrary.Entities.Documents.Signature", result ? BTResultDataContract.Success : BTResultDataContract.Failure, eventData: btLogeventData , messageInfo: userContext );
+            EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "Documents.DocumentUpload.Upload", documentUID, fileObjectId > 0 ? "Fenlalio.CommonLibrary.Entities.Documents.Document" : "Fenlalio.CommonLibrary.Entities.Documents.Signature", result ? BTResultDataContract.Success : BTResultDataContract.Failure, null, null, null, btLogeventData, userContext, string.Empty);
         }
     }
 }

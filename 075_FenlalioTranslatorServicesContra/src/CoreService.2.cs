@@ -583,7 +583,29 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         [System.Runtime.Serialization.EnumMember]
         Sentence,
         [System.Runtime.Serialization.EnumMember]
-        UiViewElement
+        UiViewElement,
+        [System.Runtime.Serialization.EnumMember]
+        Actions,
+        [System.Runtime.Serialization.EnumMember]
+        ErrorMessage,
+        [System.Runtime.Serialization.EnumMember]
+        TranslatorSentence,
+        [System.Runtime.Serialization.EnumMember]
+        WIDGETS,
+        [System.Runtime.Serialization.EnumMember]
+        Value,
+        [System.Runtime.Serialization.EnumMember]
+        LabelStandardText,
+        [System.Runtime.Serialization.EnumMember]
+        aspx,
+        [System.Runtime.Serialization.EnumMember]
+        All,
+        [System.Runtime.Serialization.EnumMember]
+        Frontend,
+        [System.Runtime.Serialization.EnumMember]
+        Core,
+        [System.Runtime.Serialization.EnumMember]
+        Unclassified
     }
 
     #endregion

@@ -21,6 +21,14 @@ namespace Fenlalio.Receiver.Mvc {
     /// that pings every backend service this front end depends on.
     /// </summary>
     public abstract class FenlalioReceiverControllerBase<T> : AlneDexMVCControllerBase<T> where T : MVCInstanceModelBase, INode {
+        /// <summary>
+        /// Charges the view credit of an action, as the generated actions do through
+        /// CreditManagementHelper, with this controller's name and release as transaction name and reference.
+        /// </summary>
+        protected void CreditViewAction(string actionName) {
+            Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, actionName, ControllerName, ReleaseName);
+        }
+
         #region IntegrationTestInternal Method
 
         /// <summary>

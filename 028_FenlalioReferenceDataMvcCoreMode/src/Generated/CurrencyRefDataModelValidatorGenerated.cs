@@ -27,7 +27,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 				)
 			{ 
 				retVal = false; 
-				ValidationHelper.AddValidationErrorMessage(node.Code, context: "Fix this node.Code");  
+				ValidationHelper.AddValidationErrorMessage(node.Code, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.Code");  
 			}
 
 			if(NodeValidationContext.ShouldValidateNode(node.NumericCode)
@@ -36,7 +36,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 				)
 			{ 
 				retVal = false; 
-				ValidationHelper.AddValidationErrorMessage(node.NumericCode, context: "Fix this node.NumericCode");  
+				ValidationHelper.AddValidationErrorMessage(node.NumericCode, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.NumericCode");  
 			}
 
 			if(NodeValidationContext.ShouldValidateNode(node.NumberOfDecimalDigits)
@@ -45,7 +45,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 				)
 			{ 
 				retVal = false; 
-				ValidationHelper.AddValidationErrorMessage(node.NumberOfDecimalDigits, context: "Fix this node.NumberOfDecimalDigits");  
+				ValidationHelper.AddValidationErrorMessage(node.NumberOfDecimalDigits, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.NumberOfDecimalDigits");  
 			}
 
 			if(NodeValidationContext.ShouldValidateNode(node.Description)
@@ -54,7 +54,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 				)
 			{ 
 				retVal = false; 
-				ValidationHelper.AddValidationErrorMessage(node.Description, context: "Fix this node.Description");  
+				ValidationHelper.AddValidationErrorMessage(node.Description, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.Description");  
 			}
 
 			if(NodeValidationContext.ShouldValidateNode(node.HtmlCode)
@@ -63,7 +63,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 				)
 			{ 
 				retVal = false; 
-				ValidationHelper.AddValidationErrorMessage(node.HtmlCode, context: "Fix this node.HtmlCode");  
+				ValidationHelper.AddValidationErrorMessage(node.HtmlCode, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.HtmlCode");  
 			}
 
 			#endregion

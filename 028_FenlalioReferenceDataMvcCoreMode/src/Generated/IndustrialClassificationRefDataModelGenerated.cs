@@ -11,7 +11,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated {
     /// and persistence on top of it.
     /// </summary>
     [System.Serializable()]
-    public abstract class IndustrialClassificationRefDataModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase, Fenlalio.ReferenceData.Mvc.Core.Models.IVersionedReferenceData {
+    public abstract class IndustrialClassificationRefDataModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase, Fenlalio.ReferenceData.Mvc.IVersionedReferenceData {
         
         /// <summary>
         /// Every field is a node that is created in the constructor and registered as a child, so

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using ValueNodeList = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ListValueNodeBase;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using ModelList = Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomNodeBase<Fenlalio.ReferenceData.Mvc.Core.Models.LanguageRefDataModel>;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 

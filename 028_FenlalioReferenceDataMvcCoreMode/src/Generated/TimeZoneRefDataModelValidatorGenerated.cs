@@ -26,17 +26,17 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 			if (NodeValidationContext.ShouldValidateNode(node.Code) && NodeValidationContext.ShouldValidateNodeRule(node.Code, "requiredCode") && !node.Code.HasValue)
 			{
 				isValid = false;
-				ValidationHelper.AddValidationErrorMessage(node.Code, ValidationMessagesTypeEnum.Error, "Fix this node.Code");
+				ValidationHelper.AddValidationErrorMessage(node.Code, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.Code");
 			}
 			if (NodeValidationContext.ShouldValidateNode(node.Description) && NodeValidationContext.ShouldValidateNodeRule(node.Description, "requiredDescription") && !node.Description.HasValue)
 			{
 				isValid = false;
-				ValidationHelper.AddValidationErrorMessage(node.Description, ValidationMessagesTypeEnum.Error, "Fix this node.Description");
+				ValidationHelper.AddValidationErrorMessage(node.Description, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.Description");
 			}
 			if (NodeValidationContext.ShouldValidateNode(node.HtmlCode) && NodeValidationContext.ShouldValidateNodeRule(node.HtmlCode, "requiredHtmlCode") && !node.HtmlCode.HasValue)
 			{
 				isValid = false;
-				ValidationHelper.AddValidationErrorMessage(node.HtmlCode, ValidationMessagesTypeEnum.Error, "Fix this node.HtmlCode");
+				ValidationHelper.AddValidationErrorMessage(node.HtmlCode, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.HtmlCode");
 			}
             return isValid;
         }

@@ -1,8 +1,5 @@
 using System;
 using System.Web.Mvc;
-using BLToolkit.Mapping;
-using BLToolkit.Reflection;
-using BLToolkit.Reflection.Extension;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

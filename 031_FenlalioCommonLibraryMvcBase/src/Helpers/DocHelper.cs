@@ -188,7 +188,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 // owners must not be null, because it is enumerated directly.
                 foreach (OwnerModel owner in owners)
                 {
-                    persistDocumentListRequestMessage.Owners.Items.Add(owner.Transform());
+                    persistDocumentListRequestMessage.Owners.Items.Add(CommonModelsAdapter.Transform(owner));
                 }
                 PersistDocumentListResponseMessage persistDocumentListResponseMessage = documentsServiceClient.PersistDocumentList(persistDocumentListRequestMessage);
                 // Null signals that the service did not persist the documents. The returned model

@@ -412,7 +412,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements
 
                     // Each cell takes its text from the value at the same position as its column
                     // definition.
-                    sValueNode = new StringValueNode(item.Values[i].Value.Value.Value);
+                    sValueNode = new StringValueNode(item.Values.Value[i].Value.Value.Value);
                     column.Elements.Add(CreateCellSpan(ColumnDefinitions[i], column, sValueNode));
                 }
 

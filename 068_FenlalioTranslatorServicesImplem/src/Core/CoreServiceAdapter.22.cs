@@ -405,6 +405,28 @@ namespace Fenlalio.Translator.Services.Implementation.Core {
                     return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Sentence;
                 case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.UiViewElement:
                     return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.UiViewElement;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Actions:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Actions;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ErrorMessage:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.ErrorMessage;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.TranslatorSentence:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.TranslatorSentence;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.WIDGETS:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.WIDGETS;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Value:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Value;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.LabelStandardText:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.LabelStandardText;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.aspx:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.aspx;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.All:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.All;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Frontend:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Frontend;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Core:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Core;
+                case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Unclassified:
+                    return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Unclassified;
                 // Reached for any number outside the named members, including values sent by a
                 // caller whose contract has members this switch does not list.
                 default: 
@@ -556,6 +578,28 @@ namespace Fenlalio.Translator.Services.Implementation.Core {
                         return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Sentence;
                     case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.UiViewElement:
                         return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.UiViewElement;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Actions:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Actions;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ErrorMessage:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.ErrorMessage;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.TranslatorSentence:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.TranslatorSentence;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.WIDGETS:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.WIDGETS;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Value:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Value;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.LabelStandardText:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.LabelStandardText;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.aspx:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.aspx;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.All:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.All;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Frontend:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Frontend;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Core:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Core;
+                    case Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Unclassified:
+                        return Fenlalio.Translator.Entities.Core.SentenceTypeEnum.Unclassified;
                     default: 
                         throw new System.NotSupportedException(); 
                 } 

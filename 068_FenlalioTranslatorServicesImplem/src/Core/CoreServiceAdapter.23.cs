@@ -154,6 +154,28 @@ namespace Fenlalio.Translator.Services.Implementation.Core
                 return SentenceTypeDataContract.Sentence;
             if (enumValue == SentenceTypeEnum.UiViewElement)
                 return SentenceTypeDataContract.UiViewElement;
+            if (enumValue == SentenceTypeEnum.Actions)
+                return SentenceTypeDataContract.Actions;
+            if (enumValue == SentenceTypeEnum.ErrorMessage)
+                return SentenceTypeDataContract.ErrorMessage;
+            if (enumValue == SentenceTypeEnum.TranslatorSentence)
+                return SentenceTypeDataContract.TranslatorSentence;
+            if (enumValue == SentenceTypeEnum.WIDGETS)
+                return SentenceTypeDataContract.WIDGETS;
+            if (enumValue == SentenceTypeEnum.Value)
+                return SentenceTypeDataContract.Value;
+            if (enumValue == SentenceTypeEnum.LabelStandardText)
+                return SentenceTypeDataContract.LabelStandardText;
+            if (enumValue == SentenceTypeEnum.aspx)
+                return SentenceTypeDataContract.aspx;
+            if (enumValue == SentenceTypeEnum.All)
+                return SentenceTypeDataContract.All;
+            if (enumValue == SentenceTypeEnum.Frontend)
+                return SentenceTypeDataContract.Frontend;
+            if (enumValue == SentenceTypeEnum.Core)
+                return SentenceTypeDataContract.Core;
+            if (enumValue == SentenceTypeEnum.Unclassified)
+                return SentenceTypeDataContract.Unclassified;
             // This is reached by any value with no branch above, including an integer cast to
             // SentenceTypeEnum that names no member.
             throw new NotSupportedException();
@@ -303,6 +325,28 @@ namespace Fenlalio.Translator.Services.Implementation.Core
                     return SentenceTypeDataContract.Sentence;
                 if (enumValue == SentenceTypeEnum.UiViewElement)
                     return SentenceTypeDataContract.UiViewElement;
+                if (enumValue == SentenceTypeEnum.Actions)
+                    return SentenceTypeDataContract.Actions;
+                if (enumValue == SentenceTypeEnum.ErrorMessage)
+                    return SentenceTypeDataContract.ErrorMessage;
+                if (enumValue == SentenceTypeEnum.TranslatorSentence)
+                    return SentenceTypeDataContract.TranslatorSentence;
+                if (enumValue == SentenceTypeEnum.WIDGETS)
+                    return SentenceTypeDataContract.WIDGETS;
+                if (enumValue == SentenceTypeEnum.Value)
+                    return SentenceTypeDataContract.Value;
+                if (enumValue == SentenceTypeEnum.LabelStandardText)
+                    return SentenceTypeDataContract.LabelStandardText;
+                if (enumValue == SentenceTypeEnum.aspx)
+                    return SentenceTypeDataContract.aspx;
+                if (enumValue == SentenceTypeEnum.All)
+                    return SentenceTypeDataContract.All;
+                if (enumValue == SentenceTypeEnum.Frontend)
+                    return SentenceTypeDataContract.Frontend;
+                if (enumValue == SentenceTypeEnum.Core)
+                    return SentenceTypeDataContract.Core;
+                if (enumValue == SentenceTypeEnum.Unclassified)
+                    return SentenceTypeDataContract.Unclassified;
                 // A value that is present but unmapped throws rather than turning into null, so
                 // callers can tell "not given" from "not supported".
                 throw new NotSupportedException();

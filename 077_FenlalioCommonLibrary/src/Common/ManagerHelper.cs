@@ -25,6 +25,7 @@ namespace Fenlalio.CommonLibrary.Common
     string GetCountryRefDataDescriptionByCode(IRequestCaller ctx, string code);
     string GetCategoryRefDataDescriptionByCode(string code, string language);
     string GetCategoryRefDataDescriptionByCode(IRequestCaller ctx, string categoryCode, string categoryTypeCode);
+    string GetCategoryRefDataDescriptionByCode(IRequestCaller ctx, string categoryCode, string categoryVersion, string categoryTypeCode);
     string GetTimeZoneRefDataDescriptionByCode(string timeZoneCode, string languageCode);
     string GetValidationMessageTranslatated(string sentenceCode, string languageCode);
   }

@@ -11,13 +11,13 @@ namespace AlneDex.Services.Archive
         public bool OtherValidation { get; set; }
         public string SignatureUniqueIdentifier { get; set; }
         public string OCSPAddress { get; set; }
-        public string OCSPRequest { get; set; }
+        public byte[] OCSPRequest { get; set; }
         public string CertificateIssuer { get; set; }
         public string CertificateIssuedTo { get; set; }
         public string CertificateSerialNumber { get; set; }
         public DateTime CertificateValidFrom { get; set; }
         public DateTime CertificateValidUntil { get; set; }
-        public string CertificateData { get; set; }
+        public byte[] CertificateData { get; set; }
         public SignatureHelperSignatureType SignatureType { get; set; }
         public bool? TimestampIsValid { get; set; }
         public string DocumentDescription { get; set; }

@@ -170,7 +170,7 @@ namespace AlneDex.Services.Community.Contracts.Users
     public partial class UserAccessDataContract
     {
         public long Id { get; set; }
-        public string Password { get; set; }
+        public byte[] Password { get; set; }
         public DateTime? PasswordDate { get; set; }
 
         /// <summary>The update form of this record, carrying the same values.</summary>
@@ -183,7 +183,7 @@ namespace AlneDex.Services.Community.Contracts.Users
     public partial class UserAccessUpdateDataContract
     {
         public long Id { get; set; }
-        public string Password { get; set; }
+        public byte[] Password { get; set; }
         public DateTime? PasswordDate { get; set; }
     }
 
@@ -199,7 +199,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
     public partial class PasswordCreateDataContract
     {
-        public string PasswordValue { get; set; }
+        public byte[] PasswordValue { get; set; }
         public long UserAccessId { get; set; }
     }
 
@@ -656,8 +656,8 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
         public string ProviderName { get; set; }
         public string TSAProviderName { get; set; }
         public TimestampBalanceResultTypeDataContract ResultType { get; set; }
-        public int TimestampsNecessary { get; set; }
-        public int TimestampsOwned { get; set; }
+        public string TimestampsNecessary { get; set; }
+        public string TimestampsOwned { get; set; }
         public string Message { get; set; }
     }
 }

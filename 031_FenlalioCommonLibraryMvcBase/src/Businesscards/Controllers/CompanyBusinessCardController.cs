@@ -927,13 +927,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
                 // which is logged to the document history. Otherwise the service's message is
                 // shown in the message panel.
                 if (DocHelper.DocumentAvailableWithMessage(DownloadFenlalioTrustDocumentFileId.Value, null, out msgType,
-                    out message, persistentDocument: true))
+                    out message))
                 {
                     using (HtmlTextWriter writer = CreateHtmlTextWriter())
                     {
-                        writer.WriteRedirectToUrl(
-                            this.
-                                GetRetrieveFileURL(DownloadFenlalioTrustDocumentFileId.Value, logDocumentHistory: true));
+                        WriteRedirectToUrl(writer,
+                            ArchiveHelper.GetRetrieveFileURL(DownloadFenlalioTrustDocumentFileId.Value));
                     }
                 }
                 else
@@ -1123,6 +1122,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
         private void WriteCompanyWebAddress(GetCompanyBusinessCardQueryResultSetDataContract resp, HtmlTextWriter writer)
         {
             writer.Write(HttpUtility.HtmlEncode(resp.WebAddress));
+        }
+
+        private string GetCategoryRefDataDescriptionByCode(string categoryCode, string categoryVersion, string categoryTypeCode)
+        {
+            return Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>().GetCategoryRefDataDescriptionByCode(this.CurrentUserContext, categoryCode, categoryVersion, categoryTypeCode);
+        }
+
+        private string GetCountryRefDataDescriptionByCode(string countryCode)
+        {
+            return Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>().GetCountryRefDataDescriptionByCode(this.CurrentUserContext, countryCode);
         }
 
         private void WriteCompanyCategory(GetCompanyBusinessCardQueryResultSetDataContract resp, HtmlTextWriter writer)

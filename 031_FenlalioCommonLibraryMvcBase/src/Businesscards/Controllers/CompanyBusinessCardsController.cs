@@ -10,21 +10,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
         {
             // With no file id set, nothing is written and no message is shown; the empty result is
             // returned silently.
-            if (Model.DownloadFenlalioTrustDocumentFileId != null)
+            if (DownloadFenlalioTrustDocumentFileId != null)
             {
                 Fenlalio.CommonLibrary.Messages.MessageType messageType = Fenlalio.CommonLibrary.Messages.MessageType.Info;
                 string errorMessageWithDetails = null;
 
                 // The check fills messageType and errorMessageWithDetails, which are shown only
                 // when it returns false. Info and null are only their starting values.
-                if (Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper.DocumentAvailableWithMessage(Model.DownloadFenlalioTrustDocumentFileId.Value, out messageType, out errorMessageWithDetails))
+                if (Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper.DocumentAvailableWithMessage(DownloadFenlalioTrustDocumentFileId.Value, null, out messageType, out errorMessageWithDetails))
                 {
                     // The redirect goes through a writer this method creates, not through the
                     // returned result, which is why the method still returns EmptyResult.
                     using (System.Web.UI.HtmlTextWriter writer = CreateHtmlTextWriter())
                         WriteRedirectToUrl(
                             writer,
-                            Fenlalio.CommonLibrary.MvcLib.Helpers.ArchiveHelper.GetRetrieveFileURL(Model.DownloadFenlalioTrustDocumentFileId.Value));
+                            Fenlalio.CommonLibrary.MvcLib.Helpers.ArchiveHelper.GetRetrieveFileURL(DownloadFenlalioTrustDocumentFileId.Value));
                 }
                 else
                 {

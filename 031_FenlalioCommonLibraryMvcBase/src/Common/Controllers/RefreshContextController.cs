@@ -82,7 +82,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
                         this.CurrentUserContext.CurrentCompanyCode = ReloadSessionCompanyCode;
                         this.CurrentUserContext.CurrentCompanyName = responseChangeCompany.CompanyName;
                         this.CurrentUserContext.CurrentMarket = responseChangeCompany.MarketCode;
-                        SkinObjectItem = SkinHelperMvcBase.Get(
+                        var SkinObjectItem = SkinHelperMvcBase.Get(
                             this.CurrentUserContext.LoginSkinCode,
                             this.CurrentUserContext.ApplicationStaticSkinCode,
                             false, 

@@ -205,7 +205,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             else
             {
                 Model.DocumentsToAdd.Value.AddChildNode(
-                    TransformItem(_alternativeDocUploaderModel.Documents.Value.First().Value));
+                    TransformItem(_alternativeDocUploaderModel.Documents.Value.First()));
             }
             return RefreshDocuments(Model.PageNumber.Value.Value);
 

@@ -84,7 +84,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
             EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "Documents.DocumentUpload.UploadFE", FE
                                 , "Fenlalio.CommonLibrary.Entities.Documents.Document", BTResultDataContract.Success, startAction
-                                , null, null, logDetail);
+                                , null, null, logDetail, string.Empty);
 
             return this.Json(jsonResult, JsonRequestBehavior.AllowGet);
         }

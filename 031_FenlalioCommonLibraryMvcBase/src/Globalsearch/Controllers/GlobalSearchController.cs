@@ -535,7 +535,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
         protected override System.String DefineDetailLink(object item)
         {
             Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.GlobalSearchResultItemModelValueNode itemValueNode = (Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.GlobalSearchResultItemModelValueNode)item;
-            string url = NIEDetailResolver.GetURL(itemValueNode.Value.NieId.Value, itemValueNode.Value.NieClassName.Value, Model.CurrentUrl.Value);
+            string url = new Fenlalio.CommonLibrary.MvcBase.Helpers.NIEDetailResolver().GetURL(itemValueNode.Value.NieId.Value, itemValueNode.Value.NieClassName.Value, Model.CurrentUrl.Value, null);
 
             // Blank resolver URLs become null, so the caller sees one "no link" value.
             if (!string.IsNullOrWhiteSpace(url))
@@ -568,7 +568,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
         protected override System.String DefineTypeManagerLink(object item)
         {
             Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.GlobalSearchResultItemModelValueNode itemValueNode = (Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.GlobalSearchResultItemModelValueNode)item;
-            string url = NIEManagementResolver.GetURL(itemValueNode.Value.NieId.Value, itemValueNode.Value.NieClassName.Value);
+            string url = new Fenlalio.CommonLibrary.MvcBase.Helpers.NIEManagementResolver().GetURL(itemValueNode.Value.NieId.Value, itemValueNode.Value.NieClassName.Value);
 
             // Blank resolver URLs become null, as in DefineDetailLink.
             if (!string.IsNullOrWhiteSpace(url))

@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Logging.Models
             }
             // Maps the service result onto a fresh model; a missing QueryResult goes straight into
             // Transform.
-            return new FenlalioLostSessionModel().Transform(responseMessage.QueryResult);
+            return LoggingModelsAdapter.Transform(new FenlalioLostSessionModel(), responseMessage.QueryResult);
         }
     }
 

@@ -794,7 +794,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                 // was opened.
                 if ((oms == MessageStateDataContract.New) && oms.HasValue)
                 {
-                    ResetNotificationCounters();
+                    CurrentUserContext.lastRefreshCounter = null;
                 }
             }
         }

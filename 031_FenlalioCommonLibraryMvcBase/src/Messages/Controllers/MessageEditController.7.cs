@@ -113,7 +113,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                                 // The uploaded file goes to temporary storage, which
                                 // CheckImportFileInternal later checks with TempFileExists.
                                 Name = "StorageType", 
-                                Value = new StringValueWrapper(DocumentUploaderController.StorageType.Temp.ToString())
+                                Value = new StringValueWrapper("Temp")
                             }
                         }),
                     CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value, "Messages", "MessageEdit", "ImportQuestions")

@@ -34,7 +34,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models
 						
 		                if (model != null)
 		                {
-		                    target.InternalUID = model.InternalUID.ToString();
+		                    target.InternalUID = model.InternalUID;
 		                }
                 
 						// Each field needs both checks: the wrapper object may be absent, and a

@@ -226,7 +226,7 @@ namespace Fenlalio.Receiver.Mvc.Certificatekb.Models
 		/// </summary>
 		public static NodeBase<CertificateDriversModelValueNode> Transform(NodeBase<CertificateDriversModelValueNode> list, CertificateDriversCUDListDataContract dc)
 		{
-			return ModelsAdapterHelper.TransformLists(
+			return ModelsAdapterHelper.TransformLists<CertificateDriversCUDListDataContract, CertificateDriversCreateDataContract, CertificateDriversUpdateDataContract, CertificateDriversModelValueNode, CertificateDriversModel>(
 				dc, 
 				list,
 				new NodeBase<CertificateDriversModelValueNode>(),

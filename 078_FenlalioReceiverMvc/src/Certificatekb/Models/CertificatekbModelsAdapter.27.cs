@@ -7,7 +7,7 @@ namespace Fenlalio.Receiver.Mvc.Certificatekb.Models
     /// <summary>
     /// Used to transform the contracts models for the certificatekb module.
     /// </summary>
-    public static class CertificatekbModelsAdapter
+    public static partial class CertificatekbModelsAdapter
     {
         /// <summary>
         /// Builds a node list from a service list. Never returns null: a null input gives an empty

@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Interfaces;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;

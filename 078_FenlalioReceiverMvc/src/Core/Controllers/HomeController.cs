@@ -22,6 +22,13 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers
 		}
 
 		/// <summary>
+		/// The home page loads no data from the services, so there is nothing to fill here.
+		/// </summary>
+		protected override void InitModelInternal()
+		{
+		}
+
+		/// <summary>
 		/// Both Default and the base class take the view name from here.
 		/// </summary>
 		public override string ViewName

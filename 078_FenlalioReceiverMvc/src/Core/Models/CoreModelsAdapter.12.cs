@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Identity.Core;
 using System;
 using System.Collections.Generic;
 using System.Linq;

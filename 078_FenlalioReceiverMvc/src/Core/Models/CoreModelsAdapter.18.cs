@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Receiver.Services.Contracts.Core;
 using Fenlalio.Receiver.Services.Contracts.Core.Generated;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.User;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models
 {

@@ -4,7 +4,6 @@ using Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Entities = Fenlalio.Receiver.Entities.Models.Core;
 using Models = Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 

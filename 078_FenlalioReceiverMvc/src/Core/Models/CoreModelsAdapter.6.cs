@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Receiver.Services.Contracts.Core.Generated;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.Community;
 
 namespace Fenlalio.Receiver.Mvc.Core.Models
 {

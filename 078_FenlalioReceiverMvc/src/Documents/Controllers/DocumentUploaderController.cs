@@ -110,7 +110,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers
                 using (HtmlTextWriter responseWriter = this.CreateHtmlTextWriter())
                 {
                     _grdSignatureList.Render(responseWriter);
-                    this.WriteCallFunctionInstruction(responseWriter, "RemoveSignatureToUpload", index);
+                    this.WriteCallFunctionInstruction(responseWriter, "RemoveSignatureToUpload", new object[] { index });
                 }
             }
 
@@ -129,7 +129,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers
                 using (HtmlTextWriter responseWriter = this.CreateHtmlTextWriter())
                 {
                     _grdFileList.Render(responseWriter);
-                    this.WriteCallFunctionInstruction(responseWriter, "RemoveDocumentToUpload", index);
+                    this.WriteCallFunctionInstruction(responseWriter, "RemoveDocumentToUpload", new object[] { index });
                 }
             }
 

@@ -9,7 +9,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Models
 	/// Tree node that wraps one signature model, so signature lists can be held and merged as child
 	/// nodes of a NodeBase.
 	/// </summary>
-	public class FenlalioReceiverSignatureModelValueNode : ValueNodeBase<FenlalioReceiverSignatureModel>
+	public class FenlalioReceiverSignatureModelValueNode : Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelValueNodeBase<FenlalioReceiverSignatureModel>
 	{
 		public FenlalioReceiverSignatureModelValueNode() : base()
  		{

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Managers.Users;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.Receiver.Services.Contracts.Tests;

@@ -8,7 +8,6 @@ using Fenlalio.Receiver.Services.Contracts.Tsaproxy;
 using Fenlalio.Receiver.Mvc.Tsaproxy.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Communication;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.SOA;

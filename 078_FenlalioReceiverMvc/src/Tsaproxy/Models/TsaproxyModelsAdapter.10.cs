@@ -18,7 +18,7 @@ namespace Fenlalio.Receiver.Mvc.Tsaproxy.Models
     /// lost if the code is regenerated.
     /// --------------------------------------------------------------------
     /// </summary>
-    public static class TsaproxyModelsAdapter
+    public static partial class TsaproxyModelsAdapter
     {
         /// <summary>
         /// Flattens the direct children of a time-stamp mode tree node into a list contract for the

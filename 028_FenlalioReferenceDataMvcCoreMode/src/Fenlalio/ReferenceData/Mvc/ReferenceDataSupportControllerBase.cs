@@ -1,5 +1,4 @@
 using System.Web.Mvc;
-using BLToolkit.Mapping;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -37,7 +37,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 var _text76 = new StringValueWrapper("Back");
                 // The text list is built from its own wrapper rather than from _text76, so the
                 // link text and the title/help text are separate objects with equal content.
-                var _texts78 = (from text in new StringValueWrapper("Back").Yield() select (IValueWrapper<string>)text).ToCustomList();
+                var _texts78 = new CustomList<IValueWrapper<string>>((from text in new StringValueWrapper("Back").Yield() select (IValueWrapper<string>)text));
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack = new MVCViewLink("CommonLibrary.AppProfiles.ApplicationProfileManagement.nullBrowser")
                 {
                     Controller = this,

@@ -143,7 +143,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 			new MVCViewArgument
 			{
 				Name = "orderParam",
-				Value = new StringValueWrapper(((ApplicationUserProfileSearchQueryParametersModel)Model.SearchCriteria).Value.OrderParam.ToString())
+				Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())
 			},
 			new MVCViewArgument
 			{

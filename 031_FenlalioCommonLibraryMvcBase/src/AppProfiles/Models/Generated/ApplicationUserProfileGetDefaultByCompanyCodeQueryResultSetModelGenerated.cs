@@ -70,7 +70,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated {
                 // of the five nodes is null. The constructor fills all five; a subclass that uses
                 // a protected setter to store null breaks this getter. Any one dirty child marks
                 // the whole model dirty.
-                return this._isDirty || this._id.IsDirty || this._description.IsDirty || this._isDefaultProfile.IsDirty || this._isDefaultProfileText.IsDirty || this._mainApplicationProfileName.IsDirty;
+                return base.IsDirty || this._id.IsDirty || this._description.IsDirty || this._isDefaultProfile.IsDirty || this._isDefaultProfileText.IsDirty || this._mainApplicationProfileName.IsDirty;
             }
         }
         #endregion

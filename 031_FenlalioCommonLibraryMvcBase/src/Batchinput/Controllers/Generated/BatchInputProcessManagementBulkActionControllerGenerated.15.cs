@@ -101,13 +101,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated {
         }
         protected void SetUpGridTitle()
         {
-            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Text = new StringValueWrapper(AlneDexResourceManager.GetString("Grid_FilteringOver"));
+            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Text = new StringValueWrapper("Filtering over");
             // The quick and advanced search titles, and the grid title end, all begin with the
             // expanded name of the selected folder. They therefore reflect whatever folder
             // FillModel loaded.
-            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text = new StringValueWrapper(CommonModelsAdapter.TransformExpand(Model.SelectedFolder.Value) + " / " + AlneDexResourceManager.GetString("Grid_AdvancedSearch"));
-            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(CommonModelsAdapter.TransformExpand(Model.SelectedFolder.Value) + " / " + AlneDexResourceManager.GetString("Grid_QuickSearch"));
-            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Text = new StringValueWrapper(CommonModelsAdapter.TransformExpand(Model.SelectedFolder.Value));
+            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text = new StringValueWrapper(Model.SelectedFolder.Value.Label.Value + " / " + "Advanced search");
+            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(Model.SelectedFolder.Value.Label.Value + " / " + "Quick search");
+            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Text = new StringValueWrapper(Model.SelectedFolder.Value.Label.Value);
         }
         public virtual void SetGridState()
         {

@@ -290,7 +290,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
                 selectedIds.Add(Model.BatchInputProcesssSelected.Value[i].Value.Value);
 				// FirstOrDefault returns null for a selected id that is not in the current
 				// results, and that null is passed to RemoveChildNode.
-				remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(c => c.BatchInputProcessId.Value == Model.BatchInputProcesssSelected.Value[i].Value.Value));
+				remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(c => c.Value.Id.Value == Model.BatchInputProcesssSelected.Value[i].Value.Value));
      		}
 		}
 		#endregion

@@ -271,7 +271,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 		public virtual void InitializeInabilityLink2Element()
 		{
 			if(_lnkInabilityLink2 == null) {
-				_lnkInabilityLink2 = new MVCViewLink(CommonLibrarySentences.BusinessCardsMessages.DisqualifiedSupplierReason)
+				_lnkInabilityLink2 = new MVCViewLink("CommonLibrary.Businesscards.CompanyBusinessCards.lnkInabilityLink2")
 				{
 					Controller = this,
 					Id = "lnkInabilityLink2",

@@ -541,13 +541,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
                 // A bound argument can ask for a redirect. Elements are initialized and then
                 // cleared so no element references are kept, and the browser is sent to a new
                 // track URL without checking credits or running hooks.
-                if (Model.IsRequestBeingRedirected) 
+                if (IsRequestBeingRedirected) 
                 {
 					// we need to clear out all elements since they were previously initialized
 					InitializeElements();
 					CleanElements();
 
-                    return Redirect(TrackHelper.GetNewTrackActionUrl());
+                    return new EmptyResult();
                 }
 
                 // Defaults and the context URL are set only when no redirect is going to happen.
@@ -654,13 +654,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
                 
                 // The redirect check works the same way as in Create: clear the elements and leave
                 // before credits or hooks are used.
-                if (Model.IsRequestBeingRedirected) 
+                if (IsRequestBeingRedirected) 
                 {
 					// we need to clear out all elements since they were previously initialized
 					InitializeElements();
 					CleanElements();
 
-                    return Redirect(TrackHelper.GetNewTrackActionUrl());
+                    return new EmptyResult();
                 }
 
                 SetModelDefaultValues();

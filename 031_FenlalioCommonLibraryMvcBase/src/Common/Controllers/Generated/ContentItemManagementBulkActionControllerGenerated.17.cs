@@ -246,7 +246,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 // collected, so the loop reads the selection by index and must not change the
                 // selection list itself. An id with no match passes the FirstOrDefault default to
                 // RemoveChildNode.
-                remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(r => r.Value.ContentItemId == this.Model.ContentItemsSelected.Value[i].Value.Value));
+                remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(r => r.Value.Id.Value == this.Model.ContentItemsSelected.Value[i].Value.Value));
             }
         }
 	

@@ -114,10 +114,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             // call.
             if (_btnGoButton == null)
             {
-                MVCResLabels mvcResLabels = this.GetMVCResLabels();
+                StringValueWrapper searchLabel = new StringValueWrapper("Search");
                 // Help text, title and text all use one localized search label, so a format
                 // wrapper on it also carries the values read below.
-                _btnGoButton = new MVCViewButton("CommonLibrary.Common.ContentItemManagementBulkAction.btnGoButton") { Controller = this, Id = "btnGoButton", CssClass = "btn btn-main btn-sm", HelpText = mvcResLabels.Label_Search_Value, Title = mvcResLabels.Label_Search_Value, Text = mvcResLabels.Label_Search_Value };
+                _btnGoButton = new MVCViewButton("CommonLibrary.Common.ContentItemManagementBulkAction.btnGoButton") { Controller = this, Id = "btnGoButton", CssClass = "btn btn-main btn-sm", HelpText = searchLabel, Title = searchLabel, Text = searchLabel };
                 // Only a format wrapper has sentence values. A plain label gets no
                 // data-sentencevalues attribute.
                 if (_btnGoButton.Text is StringFormatValueWrapper)

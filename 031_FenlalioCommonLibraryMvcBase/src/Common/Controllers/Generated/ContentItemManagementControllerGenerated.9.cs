@@ -173,10 +173,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
                 // here comes after the node was already used above, so it does not protect the
                 // earlier lines.
                 if (((Model.MatchingResult != null) && Model.MatchingResult.IsEnabled)) {
-                    this.Model.MatchingResult.NodeId = new MVCViewElementNodeIdentifier(Model.MatchingResult);
+                    MVCViewElementNodeIdentifier gridNodeId = new MVCViewElementNodeIdentifier(Model.MatchingResult);
                     // The node name equals the grid Id set above, which links posted data back to
                     // this grid.
-                    this.Model.MatchingResult.NodeId.Name = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList";
+                    gridNodeId.Name = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList";
+                    this.Model.MatchingResult.NodeId = gridNodeId;
                 }
             }
         }

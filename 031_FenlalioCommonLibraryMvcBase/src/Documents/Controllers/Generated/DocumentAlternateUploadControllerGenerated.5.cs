@@ -218,7 +218,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			    }
 				
 				// The inline margin separates this button from the close button that follows it.
-				this._btnUploadFilesButtonBottom.AddAttributes.Add("Style", "margin-right:10px;");
+				this._btnUploadFilesButtonBottom.AddAttributes.Add(new StringValueWrapper("Style"), new StringValueWrapper("margin-right:10px;"));
 				// Clicking posts the #frmFileUpload form to UploadFiles as a full request, not
 				// Ajax. BypassFormSubmit and BlockForm are set on the trigger.
 				this._btnUploadFilesButtonBottom.OnClick.Add(new MVCViewElementPostBackTrigger{AreaName=this.AreaName , ControllerName=this.ControllerName, FormOverride="#frmFileUpload", BypassFormSubmit=true, ActionName="UploadFiles", UseAjax=false, BlockForm=true});

@@ -68,9 +68,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				// is still pending.
 				_frmMainFormTblMainTableTrMTR4TdMTC4TbToolBarPlaceHolderBtnDownloadDocument.OnClick.Add(
 				//Trigger call to action: Action: [Download] Controller: [DocumentDisplayController]
-				new MVCViewElementCallActionTrigger(
-						AREA_NAME, "DocumentDisplay", "Download")
+				new MVCViewElementCallActionTrigger()
                 {
+					AreaName = AREA_NAME, ControllerName = "DocumentDisplay", ActionName = "Download",
 					UseAjax = true,
 					BlockForm = true,
                     Method = HttpVerbs.Post
@@ -265,7 +265,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     Text = new StringBuilderValueWrapper()
 					{
                         Values = new CustomList<IValueWrapper<string>>(
-						new StringValueWrapper("Back")
+						new IValueWrapper<string>[] { new StringValueWrapper("Back") }
                         )
                     },
                     OpenInNewWindow = new DelegateValueWrapper<bool>(() =>

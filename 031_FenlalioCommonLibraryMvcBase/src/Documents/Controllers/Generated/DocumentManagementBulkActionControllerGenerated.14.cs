@@ -217,7 +217,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			// The timestamp is converted to a time-zone-adjusted string wrapper. If that wrapper
 			// is a StringFormatValueWrapper, its values are sent to the client the same way as in
 			// the other cells.
-			element.Text = item.Value.UploadedDateTime.Value.ConvertToTimeZoneToStringValueWrapper();
+			element.Text = Fenlalio.CommonLibrary.MvcLib.Helpers.DateHelper.ConvertToTimeZoneToStringValueWrapper(item.Value.UploadedDateTime.Value);
 			if (element.Text is StringFormatValueWrapper)
 			{
 				var listofFormatValues = new List<object>();

@@ -229,8 +229,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				// A missing perspective falls back to GeneralView. The init action is fixed to
 				// DownloadMultipleDocuments whatever currentInitAction was passed.
 				Model = new DocumentManagementBulkActionModel(
-					currentInitAction: DocumentManagementBulkActionInitActionEnum.DownloadMultipleDocuments,
-					currentPerspective: (DocumentManagementBulkActionPerspectiveEnum) (_currentPerspective.HasValue ? _currentPerspective.Value : DocumentManagementBulkActionPerspectiveEnum.Default)
+					initAction: DocumentManagementBulkActionInitActionEnum.DownloadMultipleDocuments,
+					initPerspective: (DocumentManagementBulkActionPerspectiveEnum) (_currentPerspective.HasValue ? _currentPerspective.Value : DocumentManagementBulkActionPerspectiveEnum.Default)
 				);
 				AfterModelInstanciation();
 				InitializeModelAttributes();

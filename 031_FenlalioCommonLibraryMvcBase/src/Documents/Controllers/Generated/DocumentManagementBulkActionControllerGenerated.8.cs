@@ -30,7 +30,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		///<summary>AreaName: Documents, ControllerName: DocumentManagementBulkAction</summary>
 		public virtual void InitializeSearchButtonElement()
 		{
-			this.RegisterViewElement("btnSearchButton", () =>
 			{
 				if(this._btnSearchButton == null)
 				{
@@ -171,12 +170,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 					ViewData["btnSearchButton"] = this._btnSearchButton;
 					GetServiceActionConfiguration(new string[] {"DocumentManagementBulkAction.AdvancedSearchAjax"}, _btnSearchButton);;
 				}
-			});
+			}
 		}
 		///<summary>AreaName: Documents, ControllerName: DocumentManagementBulkAction</summary>
 		public virtual void InitializeCollapseFieldsElement()
 		{
-			this.RegisterViewElement("lnkCollapseFields", () =>
 			{
 				if(this._lnkCollapseFields == null)
 				{
@@ -234,7 +232,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 					GetServiceActionConfiguration(new string[] {"toggleadvancedsearch"}, _lnkCollapseFields);;
 						ViewData["lnkCollapseFields"] = this._lnkCollapseFields;
 				}
-			});
+			}
 		}
 	}
 }

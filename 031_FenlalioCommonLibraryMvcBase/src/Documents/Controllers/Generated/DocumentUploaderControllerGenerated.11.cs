@@ -172,8 +172,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     rDocClassifLookupACC.Elements.Add(cDocClassifLookupSP);
                     
                     return rDocClassifLookupAC;
-                },
-                () => Model.FilteredDocClassificationEntries);
+                });
 
                 // Unlike the lambda above, this argument reads FilteredDocClassificationEntries
                 // once, at initialization time.

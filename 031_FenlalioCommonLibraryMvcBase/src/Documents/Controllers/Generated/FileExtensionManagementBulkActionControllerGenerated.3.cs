@@ -142,15 +142,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trPageTitleRow_tdCell1_spnPageTitle",
                     CssClass = "PageTitle",
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1,
-                    HelpText = base.InitializePerspectivePlaceholderHelpText("Title"),
-                    Title = base.InitializePerspectivePlaceholderToolTip("Title")
+                    HelpText = this.InitializePerspectivePlaceholderHelpText("Title"),
+                    Title = this.InitializePerspectivePlaceholderToolTip("Title")
                 };
 
                 // The placeholder value for "Title" is resolved and stored as the span text. The
                 // call on the next line repeats the same lookup without using its result. Any
                 // effect it has is internal to the base class.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle.Text = base.InitializePerspectivePlaceholderValue("Title", _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle);
-                base.InitializePerspectivePlaceholderValue("Title", _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle.Text = this.InitializePerspectivePlaceholderValue("Title", _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle);
+                this.InitializePerspectivePlaceholderValue("Title", _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle);
             }
         }
 

@@ -303,7 +303,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             );
             // The link points at the FileExtensionDisplay Index action in this controller's area,
             // with the three arguments as its query context.
-            detailColLink.Href = new StringValueWrapper(AlneDexMVCHelper.CreateUrl(null,
+            detailColLink.Href = new StringValueWrapper(MVCHelper.CreateUrl(null,
                 AREA_NAME, "FileExtensionDisplay", "Index", detailColLinkContext));
 			// The link is configured from the service action "FileExtensionDisplay.Index" after
 			// its href is set, so that configuration sees the finished link.

@@ -194,7 +194,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
 
 
                 // Click Trigger
-                _lnkCreateFileExtensionBoxLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger() { Controller = this, AreaName = AREA_NAME, ControllerName = "FileExtensionEdit", ActionName = Model.FixActionForRoute("Create", out string viewName), Arguments = new MVCViewArgumentCollection(new[] {
+                _lnkCreateFileExtensionBoxLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger() { Controller = this, AreaName = AREA_NAME, ControllerName = "FileExtensionEdit", ActionName = "Create", Arguments = new MVCViewArgumentCollection(new[] {
                     new MVCViewArgument { Name = "prevCtxUrl", Value = Model.CurrentUrl },
                     new MVCViewArgument { Name = "prevCtxLbl", Value = Model.CurrentPageName },
                     new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) },
@@ -237,7 +237,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
 
 
                 // Click Trigger
-                _lnkDeleteBoxLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger() { Controller = this, AreaName = AREA_NAME, ControllerName = "FileExtensionManagementBulkAction", ActionName = Model.FixActionForRoute("Delete", out string viewName), Arguments = new MVCViewArgumentCollection(new[] {
+                _lnkDeleteBoxLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger() { Controller = this, AreaName = AREA_NAME, ControllerName = "FileExtensionManagementBulkAction", ActionName = "Delete", Arguments = new MVCViewArgumentCollection(new[] {
                     new MVCViewArgument { Name = "prevCtxUrl", Value = Model.CurrentUrl },
                     new MVCViewArgument { Name = "prevCtxLbl", Value = Model.CurrentPageName },
                     new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(Model.CurrentPerspective.ToString()) },

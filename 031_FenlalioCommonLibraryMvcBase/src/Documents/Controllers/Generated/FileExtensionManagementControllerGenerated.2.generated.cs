@@ -41,7 +41,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			if(ModelStorageEnabled)
 			{
 				ProcessQuickSearchAjaxBoundArguments();
-				(this as Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.FileExtensionManagementModel>).UpdateCurrentContextUrl();
+				this.UpdateCurrentContextUrl();
 			}
 			// With storage off, arguments reach the model only when it is built here. The Process
 			// method is passed to InitializeModel to apply them. If a model already exists with
@@ -135,7 +135,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			if(ModelStorageEnabled)
 			{
 				ProcessAdvancedSearchAjaxBoundArguments();
-				(this as Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.FileExtensionManagementModel>).UpdateCurrentContextUrl();
+				this.UpdateCurrentContextUrl();
 			}
 			if(!(ModelStorageEnabled) && this.Model == null)
 			{
@@ -219,7 +219,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			if(ModelStorageEnabled)
 			{
 				ProcessFolderBoundArguments();
-				(this as Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.FileExtensionManagementModel>).UpdateCurrentContextUrl();
+				this.UpdateCurrentContextUrl();
 			}
 			if(!(ModelStorageEnabled) && this.Model == null)
 			{
@@ -287,7 +287,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 			if(ModelStorageEnabled)
 			{
 				ProcessDeleteFolderBoundArguments();
-				(this as Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCManagementControllerBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.FileExtensionManagementModel>).UpdateCurrentContextUrl();
+				this.UpdateCurrentContextUrl();
 			}
 			if(!(ModelStorageEnabled) && this.Model == null)
 			{

@@ -204,7 +204,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             }
             //------------------------------------
             //Get Order By column.
-            ImpExpConfigSearchPerspective _currentPerspective0 = Model.CurrentPerspective;
+            ImpExpConfigManagementBulkActionPerspectiveEnum _currentPerspective0 = Model.CurrentPerspective;
             queryPrms.OrderParam = Model.SearchCriteria.Value.OrderParam.Value;
             //------------------------------------
             //Index Parameters
@@ -371,7 +371,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                 // Each selected row is taken out of the current matching results while its id is
                 // collected, so the rows acted on no longer appear in the model before the service
                 // is called.
-                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(new Func<ImpExpConfigSearchQueryResultSetModelValueNode, Boolean>(r => r.ImpExpConfig.ID.Value == Model.ImpExpConfigsSelected.Value[_i0].Value.Value)));
+                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(new Func<ImpExpConfigSearchQueryResultSetModelValueNode, Boolean>(r => r.Value.Id.Value == Model.ImpExpConfigsSelected.Value[_i0].Value.Value)));
                 _i0 = (_i0 + 1);
             }
         }

@@ -42,12 +42,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
                     Title = tooltipText,
                     LoadMSDropdownScript = false,
             DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
-                    ItemCreator = new MVCViewOptionValueNodeCollectionCreator<BomDescriptorModelValueNode, BomDescriptorModel>(Model.BomDescriptors, (item) => new MVCViewOption
+                    ItemCreator = new MVCViewOptionValueNodeCollectionCreator<BomDescriptorModelValueNode, BomDescriptorModel>(Model.BomDescriptors, new MVCViewOptionValueNodeCreator<BomDescriptorModelValueNode, BomDescriptorModel>((item) => new MVCViewOption
                     {
                         Text = item.Value.Label,
                         Value = item.Value.Name,
                         Selected = Model.CustomQuery.Value.MainBomName.HasValue && Model.CustomQuery.Value.MainBomName.Value.Equals(item.Value.Name.Value)
-                    })
+                    }))
                 };
                 controller._selMainBomSelect = _selMainBomSelect;
                 // Changing the selection posts to MainBomSelected over Ajax and blocks the form

@@ -41,7 +41,7 @@ namespace Fenlalio.Receiver.Web
                     "Core2", "Core/{controller}/{action}/{objectid}/{args}",
                     new { Controller = "Home", action = "Default", ObjectId = UrlParameter.Optional }, new string[] { "Fenlalio.Receiver.Mvc.Core.Controllers" }).DataTokens["area"] = "Core";//Preapred for replaced controllers
             route = routes.MapRoute("SignatureDetail1", "SignatureDetail/{controller}/{action}/{objectid}",
-                new { Controller = "Home", action = "Default", ObjectId = UrlParameter.Optional }, namespaces);
+                new { Controller = "Home", action = "Default", ObjectId = UrlParameter.Optional }, new string[] { "Fenlalio.Receiver.Mvc.Signaturedetail.Controllers" });
             route.DataTokens["area"] = "SignatureDetail";//Preapred for replaced controllers
             //The default behaviour
 

@@ -10,7 +10,7 @@ namespace Fenlalio.Receiver.Mvc.Certificatekb.Models.Generated
     ///  автоматически сгенерированный Node базового класса для BusinessCertificateReceiverModel 
     /// </summary>
     [Serializable]
-    public abstract class BusinessCertificateReceiverModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase
+    public abstract partial class BusinessCertificateReceiverModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase
     {
         #region Fields
 
@@ -76,7 +76,8 @@ namespace Fenlalio.Receiver.Mvc.Certificatekb.Models.Generated
                 // check, so the node must be assigned before IsDirty is read.
                 return base.IsDirty ||
                     _message.IsDirty ||
-                    _businessCertificateId.IsDirty
+                    _businessCertificateId.IsDirty ||
+                    IsCertificateDirty
                     ;
 
             }
@@ -103,6 +104,7 @@ namespace Fenlalio.Receiver.Mvc.Certificatekb.Models.Generated
             // because AddChildNode receives the property value and would get null if the
             // assignment came later.
             this.AddChildNode(BusinessCertificateId);
+            InitializeCertificateNodes();
 
             // The validator is created here, so every instance, including clones, carries one
             // without extra setup.
@@ -135,6 +137,7 @@ namespace Fenlalio.Receiver.Mvc.Certificatekb.Models.Generated
             // changing the clone's nodes leaves this model's nodes as they are.
             clone.Message.Value = this.Message.Value;
             clone.BusinessCertificateId.Value = this.BusinessCertificateId.Value;
+            CopyCertificateValuesTo(clone);
             // The Id is copied for both flag values; when markAsNew is true it is replaced just
             // below.
             clone.Id.Value = this.Id.Value;

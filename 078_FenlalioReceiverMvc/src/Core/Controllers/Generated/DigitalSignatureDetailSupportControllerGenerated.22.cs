@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Services.Implementation;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.Interfaces;
-using CommonLibrary.MvcLib.Utils;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;

@@ -4,8 +4,6 @@ using System.Net.Http;
 using System.Web.Mvc;
 using System.Web.Routing;
 using System.Collections.Generic;
-using System.Web.Http;
-using Microsoft.Practices.Unity;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -26,7 +24,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {
-    public abstract partial class DigitalSignatureDetailSupportControllerGenerated : Fenlalio.Receiver.Mvc.Core.Controllers.FenlalioReceiverSupportControllerBase<Fenlalio.Receiver.Mvc.Core.Models.FenlalioReceiverReceiptGeneralInfoDisplayModel>
+    public abstract partial class DigitalSignatureDetailSupportControllerGenerated : Fenlalio.Receiver.Mvc.FenlalioReceiverSupportControllerBase<Fenlalio.Receiver.Mvc.Core.Models.FenlalioReceiverReceiptGeneralInfoDisplayModel>
     {     
         #region Element initialization methods
         /// <summary>

@@ -18,7 +18,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     /// <summary>
     /// Support controller for handling DigitalSignatureDetail page generated code.
     /// </summary>
-    public abstract partial class DigitalSignatureDetailSupportControllerGenerated : Fenlalio.Receiver.Mvc.Core.Controllers.FenlalioReceiverSupportControllerBase<Fenlalio.Receiver.Mvc.Core.Models.FenlalioReceiverReceiptGeneralInfoDisplayModel>
+    public abstract partial class DigitalSignatureDetailSupportControllerGenerated : Fenlalio.Receiver.Mvc.FenlalioReceiverSupportControllerBase<Fenlalio.Receiver.Mvc.Core.Models.FenlalioReceiverReceiptGeneralInfoDisplayModel>
     {
         /// <summary>
         /// Builds the label cell in the second row of the signature field-set table, and only once.

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.Receiver.Mvc.Core;
 using Fenlalio.Receiver.Mvc.Core.Models;
-using AlneDex.Services.Community.Contracts.ServiceContracts;
 
 
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
 using Fenlalio.Receiver.Mvc.Core.Models;
-using Fenlalio.Receiver.WebContracts.Facets;using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using System.Web;
 
 

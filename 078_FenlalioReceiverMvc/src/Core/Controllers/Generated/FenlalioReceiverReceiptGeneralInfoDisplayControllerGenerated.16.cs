@@ -13,7 +13,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     /// <summary>
     /// Generated class for the <see cref="FenlalioReceiverReceiptGeneralInfoDisplayController"/>.
     /// </summary>
-    public abstract class FenlalioReceiverReceiptGeneralInfoDisplayControllerGenerated : FenlalioReceiverControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel>
+    public abstract partial class FenlalioReceiverReceiptGeneralInfoDisplayControllerGenerated : FenlalioReceiverControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel>
     {
         /// <summary>
         /// InitializeGeneralMainFormTabsManagerTabGeneralInfoMainTableMainTableRow3MainTableRow3Cell1FieldSetTimeStampInformationTableFieldSetTimeStampInformationTableMasterTableFieldSetTimeStampInformationTableMasterRow1TableFieldSetTimeStampInformationTableMasterRow1Cell1TableFieldSetTimeStampInformation

@@ -100,7 +100,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 				ParentElement = _frmGeneralMainForm,
 				CurrentTabId = Model.TabsManagerTabId,
 				AllTabsIds = Model.TabsManagerAllTabIds,
-				LinkStyle = MVCViewTabManager.LinkStyleEnum.CloseOpenedAndOpenReadOnly
+				LinkStyle = MVCViewTabManager.LinkStyleEnum.TAB_LIKE
 			};
 
 			//Create Tab

@@ -9,7 +9,6 @@ using Fenlalio.Receiver.Mvc.Core.Controllers;
 using Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.Services.Community.Contracts.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Receiver.Mvc.Core.Controllers.Generated;

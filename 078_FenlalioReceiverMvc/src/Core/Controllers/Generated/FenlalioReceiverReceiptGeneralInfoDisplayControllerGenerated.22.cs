@@ -33,7 +33,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                 // The grid reads its collection through a lambda rather than a captured value, so
                 // it sees whatever Model.Documents holds at the time it is evaluated, not only at
                 // construction.
-                _frmGeneralMainFormTabmTabsManagerTabTabAttachmentsInformationTblContentTableTrContentTableRow2TdContentTableRow2Cell1FdsBasicDataContainerTblHeaderTableTrRow1TdBasicDataContainerHeaderTableRow1Cell1GrdDocumentsGrId = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid()
+                _frmGeneralMainFormTabmTabsManagerTabTabAttachmentsInformationTblContentTableTrContentTableRow2TdContentTableRow2Cell1FdsBasicDataContainerTblHeaderTableTrRow1TdBasicDataContainerHeaderTableRow1Cell1GrdDocumentsGrId = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid()
                                                                                                                                                     {
                                                                                                                                                         Controller = this,
                                                                                                                                                         Id = @"frmGeneralMainForm_tabmTabsManager_tabTabAttachmentsInformation_tblContentTable_trContentTableRow2_tdContentTableRow2Cell1_fdsBasicDataContainer_tblHeaderTable_trRow1_tdBasicDataContainerHeaderTableRow1Cell1_grdDocumentsGrId",
@@ -49,7 +49,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                 var fileNameHeaderColumn = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn()
                                            {
                                                Id = @"frmGeneralMainForm_tabmTabsManager_tabTabAttachmentsInformation_tblContentTable_trContentTableRow2_tdContentTableRow2Cell1_fdsBasicDataContainer_tblHeaderTable_trRow1_tdBasicDataContainerHeaderTableRow1Cell1_grdDocumentsGrId_thFileName",
-                                               Text = @"File Name", DisplayOrderBy = false,
+                                               Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"File Name"), DisplayOrderBy = false,
                                            };
 
                 // Header columns are matched to cells by position as well as by HeaderId; adding
@@ -60,7 +60,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                 var fileDescriptionHeaderColumn = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn()
                                                   {
                                                       Id = @"frmGeneralMainForm_tabmTabsManager_tabTabAttachmentsInformation_tblContentTable_trContentTableRow2_tdContentTableRow2Cell1_fdsBasicDataContainer_tblHeaderTable_trRow1_tdBasicDataContainerHeaderTableRow1Cell1_grdDocumentsGrId_thFileDescription",
-                                                      Text = @"File Description", DisplayOrderBy = false,
+                                                      Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"File Description"), DisplayOrderBy = false,
                                                   };
 
                 _frmGeneralMainFormTabmTabsManagerTabTabAttachmentsInformationTblContentTableTrContentTableRow2TdContentTableRow2Cell1FdsBasicDataContainerTblHeaderTableTrRow1TdBasicDataContainerHeaderTableRow1Cell1GrdDocumentsGrId.HeaderColumns.Add(fileDescriptionHeaderColumn);
@@ -68,7 +68,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                 var fileIsSignedHeaderColumn = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn()
                                                {
                                                    Id = @"frmGeneralMainForm_tabmTabsManager_tabTabAttachmentsInformation_tblContentTable_trContentTableRow2_tdContentTableRow2Cell1_fdsBasicDataContainer_tblHeaderTable_trRow1_tdBasicDataContainerHeaderTableRow1Cell1_grdDocumentsGrId_thFileIsSigned",
-                                                   Text = @"Signature", DisplayOrderBy = false,
+                                                   Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Signature"), DisplayOrderBy = false,
                                                };
 
                 _frmGeneralMainFormTabmTabsManagerTabTabAttachmentsInformationTblContentTableTrContentTableRow2TdContentTableRow2Cell1FdsBasicDataContainerTblHeaderTableTrRow1TdBasicDataContainerHeaderTableRow1Cell1GrdDocumentsGrId.HeaderColumns.Add(fileIsSignedHeaderColumn);

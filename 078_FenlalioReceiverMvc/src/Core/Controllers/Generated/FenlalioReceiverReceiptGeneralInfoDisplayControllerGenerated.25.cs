@@ -222,7 +222,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
             // in another perspective, it is null.
             if (Model != null)
             {
-                if (Model.CurrentPerspective == FenlalioReceiverReceiptGeneralInfoDisplayPerspectiveEnum.GeneralInfoTab)
+                if (Model.CurrentPerspective == FenlalioReceiverReceiptGeneralInfoDisplayPerspectiveEnum.Default)
                 {
                     
                     pageId = "15000004"; // General info tab screen code
@@ -242,7 +242,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
         {
             String valueToReturn = null;
             // Unlike the page id, the package id is null when there is no model.
-            if (Model != null && Model.CurrentPerspective == FenlalioReceiverReceiptGeneralInfoDisplayPerspectiveEnum.GeneralInfoTab)
+            if (Model != null && Model.CurrentPerspective == FenlalioReceiverReceiptGeneralInfoDisplayPerspectiveEnum.Default)
             {
                 valueToReturn = "core.15000004";
             }

@@ -16,12 +16,11 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated {
     /// <summary>
     /// Base class for GeneralMainFormController.
     /// </summary>
-    public abstract partial class FenlalioReceiverReceiptGeneralInfoDisplayControllerGenerated : Fenlalio.Receiver.Mvc.Core.Controllers.FenlalioReceiverControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel> {
+    public abstract partial class FenlalioReceiverReceiptGeneralInfoDisplayControllerGenerated : Fenlalio.Receiver.Mvc.FenlalioReceiverControllerBase<FenlalioReceiverReceiptGeneralInfoDisplayModel> {
         /// <summary>
         /// Form table holding the ten action and document information rows. It stays null until its
         /// Initialize method runs.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformation;
 
         /// <summary>
         /// Builds the ten-row form table, with CSS class "Form", for action and document
@@ -70,7 +69,6 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated {
         /// <summary>
         /// Row 1 of the form table. It stays null until its Initialize method runs.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow1;
 
         /// <summary>
         /// Builds row 1 from two cells: the receipt reference label cell first, then cell 2. The
@@ -95,7 +93,6 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated {
         /// <summary>
         /// Label cell of row 1. It stays null until its Initialize method runs.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow1TdTableActionAndDocumentInformationRow1Cell1;
 
         /// <summary>
         /// Builds the label cell of row 1, with CSS class "Label", holding only the receipt
@@ -117,7 +114,6 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated {
         /// Unlike the container fields, the label is public, so code outside the controller
         /// hierarchy can reach it directly.
         /// </summary>
-        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow1TdTableActionAndDocumentInformationRow1Cell1LblRefeiptRefLabel;
 
         /// <summary>
         /// Builds the "Receipt Ref :" label once. Its text is a fixed sentence, and any format

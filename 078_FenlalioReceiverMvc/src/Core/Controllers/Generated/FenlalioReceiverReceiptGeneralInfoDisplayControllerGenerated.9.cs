@@ -13,7 +13,6 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
-    using global::Fenlalio.Receiver.Mvc.Core.Controllers.Actions;
     using global::Fenlalio.Receiver.Mvc.Core.Models;
     
     

@@ -1,6 +1,6 @@
 namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 {
-    public abstract partial class FenlalioReceiverReceiptGeneralInfoDisplayControllerGenerated : Fenlalio.Receiver.Mvc.Core.Controllers.FenlalioReceiverControllerBase<Fenlalio.Receiver.Mvc.Core.Models.FenlalioReceiverReceiptGeneralInfoDisplayModel>
+    public abstract partial class FenlalioReceiverReceiptGeneralInfoDisplayControllerGenerated : Fenlalio.Receiver.Mvc.FenlalioReceiverControllerBase<Fenlalio.Receiver.Mvc.Core.Models.FenlalioReceiverReceiptGeneralInfoDisplayModel>
     {
         /// <summary>
         /// Being const, this value is fixed at compile time and is visible only inside this class.
@@ -253,7 +253,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
         /// The documents grid is the only grid on the screen. It is the deepest element under the
         /// attachments tab.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _frmGeneralMainFormTabmTabsManagerTabTabAttachmentsInformationTblContentTableTrContentTableRow2TdContentTableRow2Cell1FdsBasicDataContainerTblHeaderTableTrRow1TdBasicDataContainerHeaderTableRow1Cell1GrdDocumentsGrId;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _frmGeneralMainFormTabmTabsManagerTabTabAttachmentsInformationTblContentTableTrContentTableRow2TdContentTableRow2Cell1FdsBasicDataContainerTblHeaderTableTrRow1TdBasicDataContainerHeaderTableRow1Cell1GrdDocumentsGrId;
         /// <summary>
         /// This key is null until assigned. Any lookup that uses it must handle the unassigned
         /// case, because a null key cannot be used for a dictionary lookup.

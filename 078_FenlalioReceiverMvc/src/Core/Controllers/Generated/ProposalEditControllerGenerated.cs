@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Receiver.Entities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Services.Community.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Receiver.Mvc.Core.Models;
 using Fenlalio.Receiver.Services.Contracts.Core;
@@ -124,7 +123,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                     ValueNode = () => Model.Country,
                     Name = "selCountry",
                     LoadMSDropdownScript = false,
-                    DropDownOrientation = MVCViewEnumDropDownOrientation.Down,
+                    DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
                 };
                 // An option is marked selected only when Country has a value equal to that item's
                 // code. With no country set, the dropdown shows no preselected option.

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Receiver.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts;
-using Community.Contracts.Core;
 namespace Fenlalio.Receiver.Mvc.Core.Models.Generated
 {
     [Serializable]

@@ -17,14 +17,10 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Helpers;
-    using AlneDex.Services.Community.Objects;
-    using AlneDex.Services.Community.MvcProjectObjects;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.Receiver.Mvc;
     using Fenlalio.Receiver.Mvc.Documents;
     using Fenlalio.Receiver.Mvc.Documents.Models;
-    using Arguments = Fenlalio.Receiver.Services.Contracts.DataContracts.DocumentUploaderArgumentsDataContract;
 
     public abstract partial class DocumentUploaderControllerGenerated : FenlalioReceiverControllerBase<Fenlalio.Receiver.Mvc.Documents.Models.DocumentUploaderModel>
     {
@@ -44,7 +40,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
             // Shows the translated "Yes" only when IsSigned has a value and it is true, and "No"
             // only when it has a value and it is false. When the row has no value, or IsSigned has
             // no value, Text is null, so the span shows no text rather than defaulting to "No".
-            element.Text = (item.HasValue && item.Value.IsSigned.HasValue && item.Value.IsSigned.Value.Value) ? (IValueWrapper<String>)new TranslatorValueWrapper() { ScreenCode = "Global.Actions.Yes", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = new StringValueWrapper("Yes") } : (item.HasValue && item.Value.IsSigned.HasValue && !item.Value.IsSigned.Value.Value) ? (IValueWrapper<String>)new TranslatorValueWrapper() { ScreenCode = "Global.Actions.No", ScopeCode = SentenceTypeDataContract.Action, DefaultValue = new StringValueWrapper("No") } : null;
+            element.Text = (item.HasValue && item.Value.IsSigned.HasValue && item.Value.IsSigned.Value.Value) ? (IValueWrapper<String>)new TranslatorValueWrapper() { ScreenCode = "Global.Actions.Yes", ScopeCode = SentenceTypeDataContract.ScreenAction, DefaultValue = new StringValueWrapper("Yes") } : (item.HasValue && item.Value.IsSigned.HasValue && !item.Value.IsSigned.Value.Value) ? (IValueWrapper<String>)new TranslatorValueWrapper() { ScreenCode = "Global.Actions.No", ScopeCode = SentenceTypeDataContract.ScreenAction, DefaultValue = new StringValueWrapper("No") } : null;
             // This branch runs only when Text is a StringFormatValueWrapper. The branch then
             // serializes each format argument's current text, or an empty string when it has none,
             // into data-sentencevalues. Arguments keep their order, so the first value fills the

@@ -1,11 +1,7 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.Receiver.Mvc.Documents.Models;
-using CommonLibrary.Mvc.Controllers.Attribute;
-using CommonLibrary.Services.Contracts.Communication;
-using AlneDex.Services.Community.Contracts.Documents;
 using Fenlalio.Receiver.Services.Contracts.Documents;
-using Common.Enums;
 namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
 {    /// <summary>
     /// Classe base para o controller!

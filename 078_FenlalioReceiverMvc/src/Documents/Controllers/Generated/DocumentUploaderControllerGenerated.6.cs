@@ -361,8 +361,8 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
                     Controller = this,
                     Id = @"sigSelectCertificate",
                     IsPopUp = true,
-                    Mode = SignatureModeEnum.AutomaticSign,
-                    Action = SignatureActionEnum.DoPost,
+                    Mode = SignatureModeEnum.File,
+                    Action = SignatureActionEnum.Sign,
                 };
                 // This supplies the picker's built-in texts in the current translation.
                 _sigSelectCertificate.TranslatorValues = SelectCertificateHelper.TranslateMCVSignatureViewElementInternalValues();

@@ -39,7 +39,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
                 BeforeModelInstanciation();
                 // The perspective falls back to MainPerspective when none was set, which keeps
                 // GetPageId and GetPackageId returning values for this screen.
-                this.Model = new DocumentUploaderModel(DocumentUploaderInitActionEnum.Index, (_currentPerspective ?? DocumentUploaderPerspectiveEnum.MainPerspective));
+                this.Model = new DocumentUploaderModel(DocumentUploaderInitActionEnum.Index, (_currentPerspective ?? DocumentUploaderPerspectiveEnum.Default));
                 AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.SetModelDefaultValues();
@@ -149,7 +149,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
             // other perspective gives null.
             if (Model != null)
             {
-                if (Model.CurrentPerspective == Fenlalio.Receiver.Mvc.Documents.Models.DocumentUploaderPerspectiveEnum.MainPerspective)
+                if (Model.CurrentPerspective == Fenlalio.Receiver.Mvc.Documents.Models.DocumentUploaderPerspectiveEnum.Default)
                 {
                     retVal = "15000040";
                 }
@@ -165,7 +165,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
         {
             // Unlike GetPageId, a missing model gives null here.
             string retVal = null;
-            if (Model != null && Model.CurrentPerspective == Fenlalio.Receiver.Mvc.Documents.Models.DocumentUploaderPerspectiveEnum.MainPerspective)
+            if (Model != null && Model.CurrentPerspective == Fenlalio.Receiver.Mvc.Documents.Models.DocumentUploaderPerspectiveEnum.Default)
             {
                 retVal = "documents.15000040";
             }

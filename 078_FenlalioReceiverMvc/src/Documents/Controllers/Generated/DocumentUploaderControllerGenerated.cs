@@ -123,12 +123,12 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers.Generated
         /// <summary>
         /// Defines the _grdSignatureList
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdSignatureList;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdSignatureList;
         
         /// <summary>
         /// Defines the _grdFileList
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdFileList;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdFileList;
         
         /// <summary>
         /// Defines the _divBigProgress

@@ -104,23 +104,16 @@ using AlneDex;
 
 using AlneDex.Services.Community.Contracts;
 
-using AlneDex.Services.Community.Contracts.Community;
-
-using AlneDex.Services.Community.Contracts.Community.Generated;
-
-using AlneDex.Services.Community.Contracts.Generated;
-
-using AlneDex.Services.Community.Contracts.Members;
-
-using AlneDex.Services.Community.Contracts.Members.Generated;
-
-using AlneDex.Services.Community.Contracts.Notifications;
-
-using AlneDex.Services.Community.Contracts.Notifications.Generated;
 
 
 
-using System.Configuration; using System.Net.Sockets; using System.ServiceModel; using System.Threading.Tasks; using System.Linq; using System.Web.Configuration; using Fenlalio.CommonLibrary.MvcBase.Helpers; using Fenlalio.Receiver.Services.Contracts.Tsaproxy; using Fenlalio.Receiver.Services.Contracts.Generated; using Fenlalio.Translator.Services.Contracts.Account; using Fenlalio.Translator.Services.Contracts.Account.Generated; using AlneDex.Services.Community.Contracts; using AlneDex.Services.Community.Contracts.Community; using AlneDex.Services.Community.Contracts.Community.Generated; using AlneDex.Services.Community.Contracts.Generated; using AlneDex.Services.Community.Contracts.Members; using System.Collections.Generic; using AlneDex.Services.Community.Contracts.Members.Generated; using AlneDex.Services.Community.Contracts.Notifications; using AlneDex.Services.Community.Contracts.Notifications.Generated;
+
+
+
+
+
+
+using System.Configuration; using System.Net.Sockets; using System.ServiceModel; using System.Threading.Tasks; using System.Linq; using System.Web.Configuration; using Fenlalio.CommonLibrary.MvcBase.Helpers; using Fenlalio.Receiver.Services.Contracts.Tsaproxy; using AlneDex.Services.Community.Contracts; using System.Collections.Generic;
 using System.Text;
 using System.Web.Mvc;
 using System.Web.UI;
@@ -343,7 +336,7 @@ namespace Fenlalio.Receiver.Mvc.Tsaproxy.Controllers.Generated {
 
                 _tabmTabsManager.AllTabsIds = Model.TabsManagerAllTabIds;
 
-                _tabmTabsManager.LinkStyle = MVCViewTabManager.LinkStyleEnum.LinkReload;
+                _tabmTabsManager.LinkStyle = MVCViewTabManager.LinkStyleEnum.TAB_LIKE;
 
                 // Each child is built before it is added. The build method assigns the field, and
                 // adding it before that would add null.
@@ -1129,7 +1122,7 @@ namespace Fenlalio.Receiver.Mvc.Tsaproxy.Controllers.Generated {
                 // default.
                 switch (Model.CurrentPerspective) {
 
-                case Test_TabPerspectiveEnum.Initial:
+                case Test_TabPerspectiveEnum.Default:
 
                     result = "15000068";
 
@@ -1168,7 +1161,7 @@ namespace Fenlalio.Receiver.Mvc.Tsaproxy.Controllers.Generated {
                 // null.
                 switch (Model.CurrentPerspective) {
 
-                case Test_TabPerspectiveEnum.Initial:
+                case Test_TabPerspectiveEnum.Default:
 
                     result = "tsaproxy.15000068";
 
