@@ -230,6 +230,32 @@ namespace Fenlalio.Receiver.Entities.Helpers
         }
 
         /// <summary>
+        /// The hex MD5 of the file contents followed by the hex MD5 of the UTF-8 name, no dashes:
+        /// the name an uploaded file is kept under.
+        /// </summary>
+        public static string GetMd5HashFromFileAndName(FileInfo file, string name)
+        {
+            using (FileStream fs = file.OpenRead())
+            {
+                return BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(fs)).Replace("-", string.Empty) + GetMd5HashFromName(name);
+            }
+        }
+
+        public static string GetMd5HashFromName(string name)
+        {
+            return BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(name))).Replace("-", string.Empty);
+        }
+
+        /// <summary>
+        /// Moves an uploaded file from the "MagicBucket" folder to the "Repository" folder (both
+        /// application settings), keeping its name.
+        /// </summary>
+        public static void MoveFileFromBucketToRepository(string path)
+        {
+            System.IO.File.Move(Path.Combine(ConfigurationManager.AppSettings["MagicBucket"], path), Path.Combine(ConfigurationManager.AppSettings["Repository"], path));
+        }
+
+        /// <summary>
         /// Every element of the given entity name in the XML, in document order.
         /// </summary>
         private static List<T> ReadEntities<T>(string xml, string elementName) where T : BaseEntity, new()

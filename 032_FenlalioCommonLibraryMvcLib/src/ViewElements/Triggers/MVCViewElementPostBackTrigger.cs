@@ -66,6 +66,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         /// <summary>Gets or sets the id of the form that should be updated when the action is called.</summary>
         public string FormOverride { get; set; }
 
+        /// <summary>Names of further elements for the post; not written to the page (its callers name none).</summary>
+        public System.Collections.Generic.List<string> IncludedElements { get; } = new System.Collections.Generic.List<string>();
+
         /// <summary>Gets or sets a boolean value indicating whether to use ajax when performing the updates.</summary>
         public bool UseAjax { get; set; }
 

@@ -10,12 +10,14 @@ namespace Spring.Context.Support
 {
     /// <summary>
     /// A context built from &lt;objects&gt; resources: each &lt;object id="..." type="Type, Assembly"
-    /// singleton="true|false"/&gt; is made with its default constructor. Singletons (the default)
-    /// are made once, when the context is built; the others on every GetObject.
+    /// singleton="true|false"/&gt; is made with the constructor that takes its &lt;constructor-arg&gt;
+    /// children in order (each a nested &lt;object type="..."/&gt;, ref="id" or value="text"); with
+    /// none, the default constructor. Singletons (the default) are made once, when the context is
+    /// built; the others on every GetObject.
     /// </summary>
     public class XmlApplicationContext : IApplicationContext
     {
-        readonly Dictionary<string, Type> _types = new Dictionary<string, Type>();
+        readonly Dictionary<string, Func<object>> _factories = new Dictionary<string, Func<object>>();
         readonly Dictionary<string, object> _singletons = new Dictionary<string, object>();
 
         public XmlApplicationContext(string[] configurationLocations)
@@ -43,7 +45,7 @@ namespace Spring.Context.Support
 
         public bool ContainsObject(string name)
         {
-            return _types.ContainsKey(name);
+            return _factories.ContainsKey(name);
         }
 
         public object GetObject(string name)
@@ -51,10 +53,29 @@ namespace Spring.Context.Support
             object instance;
             if (_singletons.TryGetValue(name, out instance))
                 return instance;
-            Type type;
-            if (!_types.TryGetValue(name, out type))
+            Func<object> factory;
+            if (!_factories.TryGetValue(name, out factory))
                 throw new NoSuchObjectDefinitionException(name);
-            return Activator.CreateInstance(type);
+            return factory();
+        }
+
+        Func<object> Factory(XElement definition)
+        {
+            Type type = Type.GetType((string)definition.Attribute("type"), true);
+            List<Func<object>> arguments = definition.Elements().Where(e => e.Name.LocalName == "constructor-arg").Select(Argument).ToList();
+            return () => Activator.CreateInstance(type, arguments.Select(a => a()).ToArray());
+        }
+
+        Func<object> Argument(XElement argument)
+        {
+            XElement nested = argument.Elements().FirstOrDefault(e => e.Name.LocalName == "object");
+            if (nested != null)
+                return Factory(nested);
+            string reference = (string)argument.Attribute("ref");
+            if (reference != null)
+                return () => GetObject(reference);
+            string value = (string)argument.Attribute("value");
+            return () => value;
         }
 
         void Load(XElement objects)
@@ -62,11 +83,10 @@ namespace Spring.Context.Support
             foreach (XElement definition in objects.Elements().Where(e => e.Name.LocalName == "object"))
             {
                 string id = (string)definition.Attribute("id");
-                Type type = Type.GetType((string)definition.Attribute("type"), true);
-                _types[id] = type;
+                _factories[id] = Factory(definition);
                 _singletons.Remove(id);
                 if (!string.Equals((string)definition.Attribute("singleton"), "false", StringComparison.OrdinalIgnoreCase))
-                    _singletons[id] = Activator.CreateInstance(type);
+                    _singletons[id] = _factories[id]();
             }
         }
     }
