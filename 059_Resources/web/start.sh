@@ -41,7 +41,7 @@ start() {
   mkdir -p "$RUN/root/bin" "$RUN/logs" "$RUN/tmp" "$RUN/data/MagicBucket" "$RUN/data/Repository"
   cp "$PART"/bin/Debug/*.dll "$RUN/root/bin/"
   cp "$WEB/Global.asax" "$RUN/root/"
-  cp -r "$WEB/Areas" "$WEB/App_Data" "$RUN/root/"
+  cp -r "$WEB/Areas" "$WEB/App_Data" "$WEB/Skins" "$RUN/root/"
   sed -e "s|@SERVICES_URL@|$SERVICES_URL|g" -e "s|@BASE_URL@|$BASE_URL|g" -e "s|@ROOT@|$RUN/root|g" \
     "$WEB/Web.config" > "$RUN/root/Web.config"
   sed -e "s|@RUN@|$RUN|g" -e "s|@WEB_PORT@|$WEB_PORT|g" -e "s|@FCGI_PORT@|$FCGI_PORT|g" \
