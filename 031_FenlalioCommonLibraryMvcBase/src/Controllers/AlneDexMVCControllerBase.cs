@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Controllers
@@ -24,6 +25,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         /// Builds the breadcrumb trail; screens that show one override it. None by default.
         /// </summary>
         public virtual void InitializeBreadCrumbElement()
+        {
+        }
+
+        /// <summary>
+        /// The header span showing the user's local time, handed to the view through
+        /// ViewData["legalTime"] (CommonControllerBaseWidgetViewDataKeys.LEGAL_TIME_VIEW_DATA_KEY).
+        /// </summary>
+        protected MVCViewSpan _legalTime;
+
+        /// <summary>
+        /// Builds the legal-time span; applications that show one override it. None by default.
+        /// </summary>
+        public virtual void InitializeLegalTimeSection()
         {
         }
 

@@ -835,8 +835,8 @@ _hdnCallImportFile);
                     // its result, even when it reports an error.
                     ThreadPool.QueueUserWorkItem(delegate
                     {
-                        CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", null);
-                        CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.VerticalLanguageCache, Fenlalio.Translator.Services.Contracts", null);
+                        CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", (string)null);
+                        CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.VerticalLanguageCache, Fenlalio.Translator.Services.Contracts", (string)null);
                     });
 
                     // Only a null ErrorMessage counts as success, so an empty error string takes
@@ -899,8 +899,8 @@ _hdnCallImportFile);
                     // whether or not it reported an error.
                     ThreadPool.QueueUserWorkItem(delegate
                     {
-                        CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", null);
-                        CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.VerticalLanguageCache, Fenlalio.Translator.Services.Contracts", null);
+                        CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", (string)null);
+                        CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.VerticalLanguageCache, Fenlalio.Translator.Services.Contracts", (string)null);
                     });
 
                     if (response.ErrorMessage == null)

@@ -10,13 +10,11 @@ using System.Net.Mail;
     using MVCViewTable = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable;
     using MVCViewSpan = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan;
     using MVCViewSelect = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect;
-    using MVCViewGrid = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid;
     using MVCViewCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell;
     using MVCViewImage = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage;
     using MVCViewRadioButton = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox;
     using MVCViewDynamicGrid = Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid;
     using MVCViewSearchWidget = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget;
-    using MVCViewPopup = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewPopup;
     using TreeNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase;
 
 

@@ -127,7 +127,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
                             {
                                 CacheInvalidationManager.InvalidateAllCacheInstances(
                                     "Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts",
-                                    null);
+                                    (string)null);
                             });
 
                         var viewRet = this.RedirectToAction("Core", "LanguageManagement", "Index", null);

@@ -23,7 +23,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
             // Caches are invalidated on a pool thread after the service call, so the response is
             // not held up and callers may briefly read stale translations. An exception thrown
             // there is not observed by this request.
-            System.Threading.ThreadPool.QueueUserWorkItem((o => Fenlalio.CommonLibrary.Caching.CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", null)));
+            System.Threading.ThreadPool.QueueUserWorkItem((o => Fenlalio.CommonLibrary.Caching.CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", (string)null)));
             return result;
         }
 
@@ -38,8 +38,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
                 ChangeActivateState(new Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.Int64>(selectedIds), "Inactive");
                 client.LanguageDeactivate(languageDeactivateMessage);
             });
-            System.Web.Mvc.ActionResult result = InvokeMultipleLanguageService(multipleLanguageDeactivate, BuildEntitiesSuccessMessages("Translator.Core.Language", "Language", 3), BuildBulkActionsWarningMessage("Translator", "Core", 3));
-            System.Threading.ThreadPool.QueueUserWorkItem((o => Fenlalio.CommonLibrary.Caching.CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", null)));
+            System.Web.Mvc.ActionResult result = InvokeMultipleLanguageService(multipleLanguageDeactivate, BuildEntitiesSuccessMessages("Translator.Core.Language", "Language", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deactivated), BuildBulkActionsWarningMessage("Translator", "Core", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deactivated));
+            System.Threading.ThreadPool.QueueUserWorkItem((o => Fenlalio.CommonLibrary.Caching.CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", (string)null)));
             return result;
         }
 

@@ -94,13 +94,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
         {
             // Toggles between the two paging styles; any other stored value, including none,
             // switches to alphabetical.
-            if(((int)PaginatorStyleType.AlphabeticalAndRecords) == Model.CurrentPagingStyle.Value)
+            if(((int)PaginatorStyleType.GRADUAL_BIND) == Model.CurrentPagingStyle.Value)
             {
-                Model.CurrentPagingStyle.Value = (int) PaginatorStyleType.NumbersAndRecords;
+                Model.CurrentPagingStyle.Value = (int) PaginatorStyleType.NUMBERED;
             }
             else
             {
-                Model.CurrentPagingStyle.Value = (int) PaginatorStyleType.AlphabeticalAndRecords;
+                Model.CurrentPagingStyle.Value = (int) PaginatorStyleType.GRADUAL_BIND;
             }
 
             // Paging style changes reset the grid to page 0 because page positions differ between

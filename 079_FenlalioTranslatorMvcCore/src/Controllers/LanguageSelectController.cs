@@ -5,7 +5,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -105,7 +104,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
 
                                     // refresh translator caches
                                     System.Threading.ThreadPool.QueueUserWorkItem(p =>
-                                    CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", null));
+                                    CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.Translator.Services.Contracts.Core.TranslatorManager, Fenlalio.Translator.Services.Contracts", (string)null));
 
 
                                     // A null ErrorMessage is the only success signal; any non-null
@@ -116,23 +115,23 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
                                     }
                                     else
                                     {
-                                        AddMessageToPanel(CommonLibrary.Messages.MessageType.Danger, res.ErrorMessage);
+                                        AddMessageToPanel(CommonLibrary.Messages.MessageType.Error, res.ErrorMessage);
                                     }
 
                         }
                     }
                     else
                     {
-                        AddMessageToPanel(CommonLibrary.Messages.MessageType.Danger, TranslatorSentences.CoreMessages.LanguageEditImportFileValidation.Value);
+                        AddMessageToPanel(CommonLibrary.Messages.MessageType.Error, TranslatorSentences.CoreMessages.LanguageEditImportFileValidation.Value);
                     }
                 }
                 catch
                 {
-                        AddMessageToPanel(CommonLibrary.Messages.MessageType.Danger, TranslatorSentences.CoreMessages.LanguageEditImportError.Value);
+                        AddMessageToPanel(CommonLibrary.Messages.MessageType.Error, TranslatorSentences.CoreMessages.LanguageEditImportError.Value);
                     throw;
                 }
             }
-            else { AddMessageToPanel(CommonLibrary.Messages.MessageType.Danger, TranslatorSentences.CoreMessages.LanguageEditImportSelectionValidation.Value); }
+            else { AddMessageToPanel(CommonLibrary.Messages.MessageType.Error, TranslatorSentences.CoreMessages.LanguageEditImportSelectionValidation.Value); }
         
             // Reached on success, on a failed import and on every validation failure, so the base
             // result always follows the added message.

@@ -154,11 +154,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
     {
       if (this.Model.CurrentPagingStyle.Value == 0)
       {
-        _grdSentences.SetCurrentPagingStyle(PaginatorStyleType.Standard);
+        _grdSentences.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
       }
       else
       {
-        _grdSentences.SetCurrentPagingStyle(PaginatorStyleType.Pager);
+        _grdSentences.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
       }
 
       if (this.Model.PageNumber.Value.HasValue)

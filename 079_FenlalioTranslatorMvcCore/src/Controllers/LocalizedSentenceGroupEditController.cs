@@ -165,7 +165,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
                         SentenceValueGetByIdRequestMessage reqSentenceValueGetById = new SentenceValueGetByIdRequestMessage(UserContext.CurrentUserContext);
                         reqSentenceValueGetById.Id = resultSetNode.Value.SentenceValueId.Value.Value;
                         SentenceValueGetByIdResponseMessage respSentenceValueGetById = client.SentenceValueGetById(reqSentenceValueGetById);
-                        value = CoreModelsAdapter.Transform<SentenceValueModel>(null,respSentenceValueGetById.QueryResult);
+                        value = CoreModelsAdapter.Transform((SentenceValueModel)null, respSentenceValueGetById.QueryResult);
                         value.Value.Value = resultSetNode.Value.SentenceValueText.Value;
 
                         // This branch adds a new pending node on every pass without looking for an

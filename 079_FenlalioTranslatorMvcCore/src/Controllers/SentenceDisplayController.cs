@@ -281,8 +281,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
             // Style 0 maps to FirstLastPrev, and anything else, including null, maps to Slider.
             // This matches the toggle in ChangePagingStyleInternal.
             if (Model.CurrentPagingStyle.Value == 0 && Model.CurrentPagingStyle.Value != null)
-                _grdSentences.SetCurrentPagingStyle(PaginatorStyleType.FirstLastPrev);
-            else _grdSentences.SetCurrentPagingStyle(PaginatorStyleType.Slider);
+                _grdSentences.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
+            else _grdSentences.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 
             // The page is pushed only when both a page number and an active paginator exist. This
             // happens after the style is set, so it lands on the paginator for the chosen style.

@@ -1,3 +1,4 @@
+using static Fenlalio.Translator.Mvc.Helpers.TranslatorSentences;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -582,11 +583,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
         {
             if (Model.CurrentPagingStyle.Value == 0 && Model.CurrentPagingStyle.Value != null)
             {
-                _grdSentences.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.First_Back_Page_Forward_Last);
+                _grdSentences.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND);
             }
             else
             {
-                _grdSentences.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Paging);
+                _grdSentences.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED);
             }
 
             if (Model.PageNumber.Value != null && _grdSentences.ActivePaginator != null)

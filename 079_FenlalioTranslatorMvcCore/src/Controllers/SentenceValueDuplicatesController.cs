@@ -3,8 +3,6 @@ using System.Web.Mvc;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Mvc.Core.Models;
 using System.Web.UI;
-using Fenlalio.ReferenceData.Mvc;
-using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

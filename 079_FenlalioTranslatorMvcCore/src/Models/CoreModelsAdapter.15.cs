@@ -4,13 +4,11 @@ namespace Fenlalio.Translator.Mvc.Core.Models
     using Fenlalio.Translator.Services.Contracts.Core;
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using NodeValueValidationResult = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueValidationResult<LanguageModel>;
     using Fenlalio.CommonLibrary.SOA;
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.Translator.Services.Contracts.Core.Generated;
-    using AlneDex.Services.Community.Contracts.Core;
 
     public static partial class CoreModelsAdapter
     {

@@ -2,7 +2,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Mvc.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace Fenlalio.Translator.Mvc.Core.Models

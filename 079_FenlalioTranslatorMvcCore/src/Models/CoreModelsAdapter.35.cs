@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.SOA;
-using Microsoft.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Mvc.Core;
-using AlneDex.Services.Mvc.Client;
-using AlneDex.Services.Community.Contracts.Community;
 using Fenlalio.CommonLibrary.Extensions;
 
 namespace Fenlalio.Translator.Mvc.Core.Models

@@ -5,7 +5,6 @@ namespace Fenlalio.Translator.Mvc.Core.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using CommonExceptions;
     
     public static partial class CoreModelsAdapter
     {

@@ -6,7 +6,6 @@ namespace Fenlalio.Translator.Mvc.Core.Models
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.Translator.Mvc.Core.Models.Generated;
-	using AlneDex.Services.Community.Contracts.Core;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.Translator.Services.Contracts.Core;
 

@@ -26,13 +26,13 @@ namespace Fenlalio.Translator.Mvc.Core.Models
 			{
 				request.EntitiesToCreate = new CustomListDataContract<HorizontalLanguageCreateDataContract>();
 				request.EntitiesToCreate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<HorizontalLanguageCreateDataContract>();
-				request.EntitiesToCreate.Items.Add(this.TransformToCreate());
+				request.EntitiesToCreate.Items.Add(CoreModelsAdapter.TransformToCreate(this));
 			}
 			else
 			{
 				request.EntitiesToUpdate = new CustomListDataContract<HorizontalLanguageUpdateDataContract>();
 				request.EntitiesToUpdate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<HorizontalLanguageUpdateDataContract>();
-				request.EntitiesToUpdate.Items.Add(this.TransformToUpdate());
+				request.EntitiesToUpdate.Items.Add(CoreModelsAdapter.TransformToUpdate(this));
 			}
 			CUDHorizontalLanguageResponseMessage response = null;
             using (var client = new CoreServiceClient())
@@ -43,12 +43,12 @@ namespace Fenlalio.Translator.Mvc.Core.Models
 			{
 				// First() throws if the response holds no created entity, so a create that returns
 				// nothing surfaces as an exception here.
-				this.Transform(response.CreatedEntities.Items.First());
+				CoreModelsAdapter.Transform(this, response.CreatedEntities.Items.First());
 			}
 			else
 			{
 				// First() throws if the response holds no updated entity.
-				this.Transform(response.UpdatedEntities.Items.First());
+				CoreModelsAdapter.Transform(this, response.UpdatedEntities.Items.First());
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Fenlalio.Translator.Mvc.Core.Models
             {
                 response = client.HorizontalLanguageGetById(request);
             }
-            return new HorizontalLanguageModel().Transform(response.QueryResult);
+            return CoreModelsAdapter.Transform(new HorizontalLanguageModel(), response.QueryResult);
 		}
 	}
 }

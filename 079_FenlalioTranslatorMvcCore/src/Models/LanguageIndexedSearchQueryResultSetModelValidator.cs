@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.ReferenceData.Mvc;
 
 namespace Fenlalio.Translator.Mvc.Core.Models
 {

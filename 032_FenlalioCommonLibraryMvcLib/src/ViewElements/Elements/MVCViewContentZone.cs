@@ -30,6 +30,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewArgumentCollection Arguments { get; set; }
 
+        /// <summary>
+        /// Content written inside the zone before it is loaded from MVCInstance/ActionName.
+        /// </summary>
+        public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
+
         protected override string TagName
         {
             get { return "div"; }
@@ -50,6 +55,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// After the div, a script loads the action's answer into it; the action is called with
         /// the zone's arguments and isContentZone=true, so it answers with the content only.
         /// </summary>
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            base.WriteChildren(writer);
+            if (ChildElements == null)
+            {
+                return;
+            }
+            foreach (MVCViewElement child in ChildElements)
+            {
+                if (child != null)
+                {
+                    if (child.Controller == null)
+                    {
+                        child.Controller = Controller;
+                    }
+                    child.ViewMode = ViewMode;
+                    child.Render(writer);
+                }
+            }
+        }
+
         protected override void RenderInternal(HtmlTextWriter writer)
         {
             base.RenderInternal(writer);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     /// <summary>

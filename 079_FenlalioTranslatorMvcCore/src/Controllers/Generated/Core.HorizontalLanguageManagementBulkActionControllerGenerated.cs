@@ -80,7 +80,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 Model.SearchCriteria.Value = new HorizontalLanguageIndexedSearchQueryParametersModel();
             }
 
-            Model.SearchCriteria.Value.OrderParam.Value = HorizontalLanguageIndexedSearchOrderParamDataContract.Id_ASC;
+            Model.SearchCriteria.Value.OrderParam.Value = HorizontalLanguageIndexedSearchOrderParamDataContract.NameASC;
             Model.PageNumber.Value = 0;
             Model.StartIndex.Value = 1;
             // Throws if DefaultGridPageSize is missing or not an integer. With a page size of 20,
@@ -150,8 +150,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // warning messages are left to InvokeMultipleHorizontalLanguageService, with the
             // message texts chosen by the Search perspective.
             return InvokeMultipleHorizontalLanguageService(service,
-                BuildEntitiesSuccessMessages("Translator.Core.HorizontalLanguage", "HorizontalLanguage", (int)Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionPerspectiveEnum.Search),
-                BuildBulkActionsWarningMessage("Translator.Core.HorizontalLanguage", "HorizontalLanguage", (int)Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionPerspectiveEnum.Search));
+                BuildEntitiesSuccessMessages("Translator.Core.HorizontalLanguage", "HorizontalLanguage", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Activated),
+                BuildBulkActionsWarningMessage("Translator.Core.HorizontalLanguage", "HorizontalLanguage", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Activated));
             //#InvokeService activity Handlers #customcode BEGIN END
         }
         /// <summary>
@@ -172,8 +172,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // The messages for deactivation are built with the RealDelete perspective, not a
             // deactivate-specific one.
             return InvokeMultipleHorizontalLanguageService(service,
-                BuildEntitiesSuccessMessages("Translator.Core.HorizontalLanguage", "HorizontalLanguage", (int)Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionPerspectiveEnum.RealDelete),
-                BuildBulkActionsWarningMessage("Translator.Core.HorizontalLanguage", "HorizontalLanguage", (int)Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionPerspectiveEnum.RealDelete));
+                BuildEntitiesSuccessMessages("Translator.Core.HorizontalLanguage", "HorizontalLanguage", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deactivated),
+                BuildBulkActionsWarningMessage("Translator.Core.HorizontalLanguage", "HorizontalLanguage", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deactivated));
             //#InvokeService activity Handlers #customcode BEGIN END
         }
         /// <summary>
@@ -195,8 +195,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             
             // The messages for deletion use the Delete perspective.
             return InvokeMultipleHorizontalLanguageService(service,
-                BuildEntitiesSuccessMessages("Translator.Core.HorizontalLanguage", "HorizontalLanguage", (int)Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionPerspectiveEnum.Delete),
-                BuildBulkActionsWarningMessage("Translator.Core.HorizontalLanguage", "HorizontalLanguage", (int)Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionPerspectiveEnum.Delete));
+                BuildEntitiesSuccessMessages("Translator.Core.HorizontalLanguage", "HorizontalLanguage", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deleted),
+                BuildBulkActionsWarningMessage("Translator.Core.HorizontalLanguage", "HorizontalLanguage", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deleted));
             //#InvokeService activity Handlers #customcode BEGIN END
         }
          /// <summary>

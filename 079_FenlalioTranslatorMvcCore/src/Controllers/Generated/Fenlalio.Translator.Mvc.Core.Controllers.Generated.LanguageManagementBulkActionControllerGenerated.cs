@@ -198,9 +198,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 							Name = "displayAdvancedParams",
 							Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')")
 							{
-								AvoidCommas = true,
-								AvoidEncode = true
-							}
+								AvoidCommas = true
+							},
+							AvoidEncode = true
 						},
 						new MVCViewArgument
 						{

@@ -27,7 +27,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 // USER RELATED
-using AlneDex.Services.Contracts.Directories;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
 
@@ -38,7 +37,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	/// Any changes made to this file will be overwritten on the next generation process.
 	/// Extend the GarbageManagerController class instead!
 	/// </summary>
-	public abstract class GarbageManagerControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorControllerBase<Fenlalio.Translator.Mvc.Core.Models.GarbageManagerModel>
+	public abstract class GarbageManagerControllerGenerated : Fenlalio.Translator.Mvc.TranslatorControllerBase<Fenlalio.Translator.Mvc.Core.Models.GarbageManagerModel>
 	{
 
 		/// <summary>
@@ -382,7 +381,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// Each Initialize method builds its element only once. CleanElements nulls the fields
 			// so that the whole tree is rebuilt on the next call.
 			if (this._frmMainForm == null) {
-				this._frmMainForm = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm(screenElementRootId: null);
+				this._frmMainForm = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm(sentenceCode: null);
 				this._frmMainForm.Controller = this;
 				this._frmMainForm.Id = "frmMainForm";
 				this._frmMainForm.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -403,7 +402,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeMainFormMainTableElement()
 		{
 			if (this._frmMainFormTblMainTable == null) {
-				this._frmMainFormTblMainTable = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(screenElementRootId: null);
+				this._frmMainFormTblMainTable = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(sentenceCode: null);
 				this._frmMainFormTblMainTable.Controller = this;
 				this._frmMainFormTblMainTable.Id = "frmMainForm_tblMainTable";
 				this._frmMainFormTblMainTable.CssClass = "FormContainer";
@@ -428,7 +427,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeMainFormMainTableRow1Element()
 		{
 			if (this._frmMainFormTblMainTableTrRow1 == null) {
-				this._frmMainFormTblMainTableTrRow1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(screenElementRootId: null);
+				this._frmMainFormTblMainTableTrRow1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null);
 				this._frmMainFormTblMainTableTrRow1.Controller = this;
 				this._frmMainFormTblMainTableTrRow1.Id = "frmMainForm_tblMainTable_trRow1";
 				this._frmMainFormTblMainTableTrRow1.ParentElement = this._frmMainFormTblMainTable;
@@ -446,7 +445,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeMainFormMainTableRow1Cell1Element()
 		{
 			if (this._frmMainFormTblMainTableTrRow1TdCell1 == null) {
-				this._frmMainFormTblMainTableTrRow1TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._frmMainFormTblMainTableTrRow1TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._frmMainFormTblMainTableTrRow1TdCell1.Controller = this;
 				this._frmMainFormTblMainTableTrRow1TdCell1.Id = "frmMainForm_tblMainTable_trRow1_tdCell1";
 				this._frmMainFormTblMainTableTrRow1TdCell1.ParentElement = this._frmMainFormTblMainTableTrRow1;
@@ -503,7 +502,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Close");
-				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(screenElementRootId: "Translator.Core.GarbageManager.frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_btnClosePopUp");
+				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(sentenceCode: "Translator.Core.GarbageManager.frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_btnClosePopUp");
 				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp.Controller = this;
 				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp.Id = "frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_btnClosePopUp";
 				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp.IsVisible = new DelegateValueWrapper<bool?>(() =>
@@ -545,7 +544,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarLnkBack == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Back");
-				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarLnkBack = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink(screenElementRootId: "Translator.Core.GarbageManager.nullBrowser");
+				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarLnkBack = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink(sentenceCode: "Translator.Core.GarbageManager.nullBrowser");
 				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarLnkBack.Controller = this;
 				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarLnkBack.Id = "frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_lnkBack";
 				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarLnkBack.CssClass = "LinkBack";
@@ -589,7 +588,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeMainFormMainTableRow2Element()
 		{
 			if (this._frmMainFormTblMainTableTrRow2 == null) {
-				this._frmMainFormTblMainTableTrRow2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(screenElementRootId: null);
+				this._frmMainFormTblMainTableTrRow2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null);
 				this._frmMainFormTblMainTableTrRow2.Controller = this;
 				this._frmMainFormTblMainTableTrRow2.Id = "frmMainForm_tblMainTable_trRow2";
 				this._frmMainFormTblMainTableTrRow2.ParentElement = this._frmMainFormTblMainTable;
@@ -607,7 +606,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeMainFormMainTableRow2Cell1Element()
 		{
 			if (this._frmMainFormTblMainTableTrRow2TdCell1 == null) {
-				this._frmMainFormTblMainTableTrRow2TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._frmMainFormTblMainTableTrRow2TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._frmMainFormTblMainTableTrRow2TdCell1.Controller = this;
 				this._frmMainFormTblMainTableTrRow2TdCell1.Id = "frmMainForm_tblMainTable_trRow2_tdCell1";
 				this._frmMainFormTblMainTableTrRow2TdCell1.ParentElement = this._frmMainFormTblMainTableTrRow2;
@@ -627,7 +626,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._spnLanguageSelectionP2Gen == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Language Selection");
-				this._spnLanguageSelectionP2Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewPageTitle(screenElementRootId: "Translator.Core.GarbageManager.spnLanguageSelectionP2Gen");
+				this._spnLanguageSelectionP2Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewPageTitle(sentenceCode: "Translator.Core.GarbageManager.spnLanguageSelectionP2Gen");
 				this._spnLanguageSelectionP2Gen.Controller = this;
 				this._spnLanguageSelectionP2Gen.Id = "spnLanguageSelectionP2Gen";
 				this._spnLanguageSelectionP2Gen.ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1;
@@ -654,7 +653,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeMainFormMainTableRow3Element()
 		{
 			if (this._frmMainFormTblMainTableTrRow3 == null) {
-				this._frmMainFormTblMainTableTrRow3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(screenElementRootId: null);
+				this._frmMainFormTblMainTableTrRow3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null);
 				this._frmMainFormTblMainTableTrRow3.Controller = this;
 				this._frmMainFormTblMainTableTrRow3.Id = "frmMainForm_tblMainTable_trRow3";
 				this._frmMainFormTblMainTableTrRow3.ParentElement = this._frmMainFormTblMainTable;
@@ -672,7 +671,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeMainFormMainTableRow3Cell1Element()
 		{
 			if (this._frmMainFormTblMainTableTrRow3TdCell1 == null) {
-				this._frmMainFormTblMainTableTrRow3TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._frmMainFormTblMainTableTrRow3TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._frmMainFormTblMainTableTrRow3TdCell1.Controller = this;
 				this._frmMainFormTblMainTableTrRow3TdCell1.Id = "frmMainForm_tblMainTable_trRow3_tdCell1";
 				this._frmMainFormTblMainTableTrRow3TdCell1.ParentElement = this._frmMainFormTblMainTableTrRow3;
@@ -692,7 +691,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._fdsLanguageSection == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Garbage Manager");
-				this._fdsLanguageSection = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet(screenElementRootId: "Translator.Core.GarbageManager.fdsLanguageSection");
+				this._fdsLanguageSection = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet(sentenceCode: "Translator.Core.GarbageManager.fdsLanguageSection");
 				this._fdsLanguageSection.Controller = this;
 				this._fdsLanguageSection.Id = "fdsLanguageSection";
 				this._fdsLanguageSection.ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1;
@@ -714,7 +713,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Element()
 		{
 			if (this._fdsLanguageSectionTblTable1 == null) {
-				this._fdsLanguageSectionTblTable1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1.Controller = this;
 				this._fdsLanguageSectionTblTable1.Id = "fdsLanguageSection_tblTable1";
 				this._fdsLanguageSectionTblTable1.CssClass = "Form";
@@ -739,7 +738,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Row1Element()
 		{
 			if (this._fdsLanguageSectionTblTable1TrRow1 == null) {
-				this._fdsLanguageSectionTblTable1TrRow1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1TrRow1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1TrRow1.Controller = this;
 				this._fdsLanguageSectionTblTable1TrRow1.Id = "fdsLanguageSection_tblTable1_trRow1";
 				this._fdsLanguageSectionTblTable1TrRow1.ParentElement = this._fdsLanguageSectionTblTable1;
@@ -760,7 +759,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Row1Cell1Element()
 		{
 			if (this._fdsLanguageSectionTblTable1TrRow1TdCell1 == null) {
-				this._fdsLanguageSectionTblTable1TrRow1TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1TrRow1TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1TrRow1TdCell1.Controller = this;
 				this._fdsLanguageSectionTblTable1TrRow1TdCell1.Id = "fdsLanguageSection_tblTable1_trRow1_tdCell1";
 				this._fdsLanguageSectionTblTable1TrRow1TdCell1.CssClass = "Label";
@@ -781,7 +780,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._spnLanguageGen == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Language:");
-				this._spnLanguageGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(screenElementRootId: "Translator.Core.GarbageManager.spnLanguageGen");
+				this._spnLanguageGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(sentenceCode: "Translator.Core.GarbageManager.spnLanguageGen");
 				this._spnLanguageGen.Controller = this;
 				this._spnLanguageGen.Id = "spnLanguageGen";
 				this._spnLanguageGen.ParentElement = this._fdsLanguageSectionTblTable1TrRow1TdCell1;
@@ -808,7 +807,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Row1Cell2Element()
 		{
 			if (this._fdsLanguageSectionTblTable1TrRow1TdCell2 == null) {
-				this._fdsLanguageSectionTblTable1TrRow1TdCell2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1TrRow1TdCell2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1TrRow1TdCell2.Controller = this;
 				this._fdsLanguageSectionTblTable1TrRow1TdCell2.Id = "fdsLanguageSection_tblTable1_trRow1_tdCell2";
 				this._fdsLanguageSectionTblTable1TrRow1TdCell2.CssClass = "Field";
@@ -829,7 +828,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._selLanguage == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("");
-				this._selLanguage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect(screenElementRootId: "Translator.Core.GarbageManager.selLanguage");
+				this._selLanguage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect(sentenceCode: "Translator.Core.GarbageManager.selLanguage");
 				this._selLanguage.Controller = this;
 				this._selLanguage.Id = "selLanguage";
 				this._selLanguage.Name = "selLanguage";
@@ -838,7 +837,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				this._selLanguage.HelpText = sentenceText;
 				this._selLanguage.Title = sentenceText;
 				this._selLanguage.LoadMSDropdownScript = false;
-				this._selLanguage.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DownRight;
+				this._selLanguage.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DOWN;
 
 				this._selLanguage.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionValueNodeCollectionCreator<GetVerticalLanguagesQueryResultSetModelValueNode, GetVerticalLanguagesQueryResultSetModel>(this.Model.Languages,
 				new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionValueNodeCreator<GetVerticalLanguagesQueryResultSetModelValueNode, GetVerticalLanguagesQueryResultSetModel>(
@@ -856,7 +855,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				// label resolve to the same node.
 				this.Model.SelectedLanguageId.NodeId = selLanguageNodeId;
 				selLanguageNodeId.Label = new StringValueWrapper("Language:");
-				var selLanguageLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(screenElementRootId: "Translator.Core.GarbageManager.selLanguage") { Id = "LanguageLabel", Controller = this,  Text = selLanguageNodeId.Label};
+				var selLanguageLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(sentenceCode: "Translator.Core.GarbageManager.selLanguage") { Id = "LanguageLabel", Controller = this,  Text = selLanguageNodeId.Label};
 				this._selLanguage.AssociatedLabel = selLanguageLabel;
 			}
 		}
@@ -866,7 +865,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Row2Element()
 		{
 			if (this._fdsLanguageSectionTblTable1TrRow2 == null) {
-				this._fdsLanguageSectionTblTable1TrRow2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1TrRow2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1TrRow2.Controller = this;
 				this._fdsLanguageSectionTblTable1TrRow2.Id = "fdsLanguageSection_tblTable1_trRow2";
 				this._fdsLanguageSectionTblTable1TrRow2.ParentElement = this._fdsLanguageSectionTblTable1;
@@ -890,7 +889,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Row2Cell1Element()
 		{
 			if (this._fdsLanguageSectionTblTable1TrRow2TdCell1 == null) {
-				this._fdsLanguageSectionTblTable1TrRow2TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1TrRow2TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1TrRow2TdCell1.Controller = this;
 				this._fdsLanguageSectionTblTable1TrRow2TdCell1.Id = "fdsLanguageSection_tblTable1_trRow2_tdCell1";
 				this._fdsLanguageSectionTblTable1TrRow2TdCell1.CssClass = "Label";
@@ -911,7 +910,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._spnScopeGen == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Scope:");
-				this._spnScopeGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(screenElementRootId: "Translator.Core.GarbageManager.spnScopeGen");
+				this._spnScopeGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(sentenceCode: "Translator.Core.GarbageManager.spnScopeGen");
 				this._spnScopeGen.Controller = this;
 				this._spnScopeGen.Id = "spnScopeGen";
 				this._spnScopeGen.ParentElement = this._fdsLanguageSectionTblTable1TrRow2TdCell1;
@@ -938,7 +937,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Row2Cell2Element()
 		{
 			if (this._fdsLanguageSectionTblTable1TrRow2TdCell2 == null) {
-				this._fdsLanguageSectionTblTable1TrRow2TdCell2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1TrRow2TdCell2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1TrRow2TdCell2.Controller = this;
 				this._fdsLanguageSectionTblTable1TrRow2TdCell2.Id = "fdsLanguageSection_tblTable1_trRow2_tdCell2";
 				this._fdsLanguageSectionTblTable1TrRow2TdCell2.CssClass = "Field";
@@ -959,7 +958,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._selScope == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("");
-				this._selScope = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect(screenElementRootId: "Translator.Core.GarbageManager.selScope");
+				this._selScope = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect(sentenceCode: "Translator.Core.GarbageManager.selScope");
 				this._selScope.Controller = this;
 				this._selScope.Id = "selScope";
 				this._selScope.Name = "selScope";
@@ -968,7 +967,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				this._selScope.HelpText = sentenceText;
 				this._selScope.Title = sentenceText;
 				this._selScope.LoadMSDropdownScript = false;
-				this._selScope.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DownRight;
+				this._selScope.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DOWN;
 
 				this._selScope.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionValueNodeCollectionCreator<HorizontalLanguageSearchQueryResultSetModelValueNode, HorizontalLanguageSearchQueryResultSetModel>(this.Model.Scopes,
 				new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionValueNodeCreator<HorizontalLanguageSearchQueryResultSetModelValueNode, HorizontalLanguageSearchQueryResultSetModel>(
@@ -984,7 +983,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				selScopeNodeId.Name = "selScope";
 				this.Model.SelectedScopeId.NodeId = selScopeNodeId;
 				selScopeNodeId.Label = new StringValueWrapper("Scope:");
-				var selScopeLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(screenElementRootId: "Translator.Core.GarbageManager.selScope") { Id = "ScopeLabel", Controller = this,  Text = selScopeNodeId.Label};
+				var selScopeLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(sentenceCode: "Translator.Core.GarbageManager.selScope") { Id = "ScopeLabel", Controller = this,  Text = selScopeNodeId.Label};
 				this._selScope.AssociatedLabel = selScopeLabel;
 			}
 		}
@@ -994,7 +993,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Row2Cell3Element()
 		{
 			if (this._fdsLanguageSectionTblTable1TrRow2TdCell3 == null) {
-				this._fdsLanguageSectionTblTable1TrRow2TdCell3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1TrRow2TdCell3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1TrRow2TdCell3.Controller = this;
 				this._fdsLanguageSectionTblTable1TrRow2TdCell3.Id = "fdsLanguageSection_tblTable1_trRow2_tdCell3";
 				this._fdsLanguageSectionTblTable1TrRow2TdCell3.CssClass = "Validation";
@@ -1008,7 +1007,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Row3Element()
 		{
 			if (this._fdsLanguageSectionTblTable1TrRow3 == null) {
-				this._fdsLanguageSectionTblTable1TrRow3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1TrRow3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1TrRow3.Controller = this;
 				this._fdsLanguageSectionTblTable1TrRow3.Id = "fdsLanguageSection_tblTable1_trRow3";
 				this._fdsLanguageSectionTblTable1TrRow3.ParentElement = this._fdsLanguageSectionTblTable1;
@@ -1026,7 +1025,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeLanguageSectionTable1Row3Cell1Element()
 		{
 			if (this._fdsLanguageSectionTblTable1TrRow3TdCell1 == null) {
-				this._fdsLanguageSectionTblTable1TrRow3TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._fdsLanguageSectionTblTable1TrRow3TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._fdsLanguageSectionTblTable1TrRow3TdCell1.Controller = this;
 				this._fdsLanguageSectionTblTable1TrRow3TdCell1.Id = "fdsLanguageSection_tblTable1_trRow3_tdCell1";
 				this._fdsLanguageSectionTblTable1TrRow3TdCell1.CssClass = "Validation";
@@ -1050,7 +1049,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._btnDownload == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Download");
-				this._btnDownload = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(screenElementRootId: "Translator.Core.GarbageManager.btnDownload");
+				this._btnDownload = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(sentenceCode: "Translator.Core.GarbageManager.btnDownload");
 				this._btnDownload.Controller = this;
 				this._btnDownload.Id = "btnDownload";
 				this._btnDownload.ParentElement = this._fdsLanguageSectionTblTable1TrRow3TdCell1;
@@ -1089,7 +1088,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._btnUpload == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Upload ");
-				this._btnUpload = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(screenElementRootId: "Translator.Core.GarbageManager.btnUpload");
+				this._btnUpload = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(sentenceCode: "Translator.Core.GarbageManager.btnUpload");
 				this._btnUpload.Controller = this;
 				this._btnUpload.Id = "btnUpload";
 				this._btnUpload.ParentElement = this._fdsLanguageSectionTblTable1TrRow3TdCell1;
@@ -1130,7 +1129,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._mdboxConfirmationDeleteSentences == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("");
-				this._mdboxConfirmationDeleteSentences = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewModalDialog(screenElementRootId: "Translator.Core.GarbageManager.mdboxConfirmationDeleteSentences");
+				this._mdboxConfirmationDeleteSentences = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewModalDialog(sentenceCode: "Translator.Core.GarbageManager.mdboxConfirmationDeleteSentences");
 				this._mdboxConfirmationDeleteSentences.Controller = this;
 				this._mdboxConfirmationDeleteSentences.Id = "mdboxConfirmationDeleteSentences";
 				this._mdboxConfirmationDeleteSentences.CssClass = "bModal FenlalioModalDialogBox";
@@ -1169,7 +1168,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeConfirmationDeleteSentencesmodalContentTableElement()
 		{
 			if (this._mdboxConfirmationDeleteSentencesTblmodalContentTable == null) {
-				this._mdboxConfirmationDeleteSentencesTblmodalContentTable = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(screenElementRootId: null);
+				this._mdboxConfirmationDeleteSentencesTblmodalContentTable = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(sentenceCode: null);
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTable.Controller = this;
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTable.Id = "mdboxConfirmationDeleteSentences_tblmodalContentTable";
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTable.Width = new Unit("100%");
@@ -1191,7 +1190,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeConfirmationDeleteSentencesmodalContentTablerow1Element()
 		{
 			if (this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1 == null) {
-				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(screenElementRootId: null);
+				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null);
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1.Controller = this;
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1.Id = "mdboxConfirmationDeleteSentences_tblmodalContentTable_trrow1";
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1.ParentElement = this._mdboxConfirmationDeleteSentencesTblmodalContentTable;
@@ -1209,7 +1208,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeConfirmationDeleteSentencesmodalContentTablerow1cell1Element()
 		{
 			if (this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1Tdcell1 == null) {
-				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1Tdcell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1Tdcell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1Tdcell1.Controller = this;
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1Tdcell1.Id = "mdboxConfirmationDeleteSentences_tblmodalContentTable_trrow1_tdcell1";
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1Tdcell1.ParentElement = this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1;
@@ -1232,7 +1231,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._imgSmartyWarningP2Gen == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Warning");
-				this._imgSmartyWarningP2Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(screenElementRootId: "Translator.Core.GarbageManager.imgSmartyWarningP2GenAlt");
+				this._imgSmartyWarningP2Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(sentenceCode: "Translator.Core.GarbageManager.imgSmartyWarningP2GenAlt");
 				this._imgSmartyWarningP2Gen.Controller = this;
 				this._imgSmartyWarningP2Gen.Id = "imgSmartyWarningP2Gen";
 				this._imgSmartyWarningP2Gen.Alt = new StringValueWrapper("Warning");
@@ -1252,7 +1251,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				// The warning text takes NumberSentecesToDelete at build time. For example, a
 				// value of 12 gives "Are you sure you want to delete these 12  sentences?".
 				StringFormatValueWrapper sentenceText = new StringFormatValueWrapper(){FormatString = new StringValueWrapper("Are you sure you want to delete these {0}  sentences?"),Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]{Model.NumberSentecesToDelete})};
-				this._spnSpanTextMensageWarning = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(screenElementRootId: "Translator.Core.GarbageManager.spnSpanTextMensageWarning");
+				this._spnSpanTextMensageWarning = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(sentenceCode: "Translator.Core.GarbageManager.spnSpanTextMensageWarning");
 				this._spnSpanTextMensageWarning.Controller = this;
 				this._spnSpanTextMensageWarning.Id = "spnSpanTextMensageWarning";
 				this._spnSpanTextMensageWarning.ParentElement = this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow1Tdcell1;
@@ -1279,7 +1278,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeConfirmationDeleteSentencesmodalContentTablerow2Element()
 		{
 			if (this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2 == null) {
-				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(screenElementRootId: null);
+				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null);
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2.Controller = this;
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2.Id = "mdboxConfirmationDeleteSentences_tblmodalContentTable_trrow2";
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2.ParentElement = this._mdboxConfirmationDeleteSentencesTblmodalContentTable;
@@ -1297,7 +1296,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeConfirmationDeleteSentencesmodalContentTablerow2cell2Element()
 		{
 			if (this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2Tdcell2 == null) {
-				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2Tdcell2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(screenElementRootId: null);
+				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2Tdcell2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null);
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2Tdcell2.Controller = this;
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2Tdcell2.Id = "mdboxConfirmationDeleteSentences_tblmodalContentTable_trrow2_tdcell2";
 				this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2Tdcell2.ParentElement = this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2;
@@ -1315,7 +1314,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void InitializeButtonsConfirmCancelDeleteSentencesElement()
 		{
 			if (this._divButtonsConfirmCancelDeleteSentences == null) {
-				this._divButtonsConfirmCancelDeleteSentences = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv(screenElementRootId: null);
+				this._divButtonsConfirmCancelDeleteSentences = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv(sentenceCode: null);
 				this._divButtonsConfirmCancelDeleteSentences.Controller = this;
 				this._divButtonsConfirmCancelDeleteSentences.Id = "divButtonsConfirmCancelDeleteSentences";
 				this._divButtonsConfirmCancelDeleteSentences.ParentElement = this._mdboxConfirmationDeleteSentencesTblmodalContentTableTrrow2Tdcell2;
@@ -1337,7 +1336,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._btnButtonConfirm == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Confirm");
-				this._btnButtonConfirm = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(screenElementRootId: "Translator.Core.GarbageManager.btnButtonConfirm");
+				this._btnButtonConfirm = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(sentenceCode: "Translator.Core.GarbageManager.btnButtonConfirm");
 				this._btnButtonConfirm.Controller = this;
 				this._btnButtonConfirm.Id = "btnButtonConfirm";
 				this._btnButtonConfirm.ParentElement = this._divButtonsConfirmCancelDeleteSentences;
@@ -1376,7 +1375,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			if (this._btnButtonCancel == null) {
 				StringValueWrapper sentenceText = new StringValueWrapper("Cancel");
-				this._btnButtonCancel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(screenElementRootId: "Translator.Core.GarbageManager.btnButtonCancel");
+				this._btnButtonCancel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(sentenceCode: "Translator.Core.GarbageManager.btnButtonCancel");
 				this._btnButtonCancel.Controller = this;
 				this._btnButtonCancel.Id = "btnButtonCancel";
 				this._btnButtonCancel.ParentElement = this._divButtonsConfirmCancelDeleteSentences;
@@ -1717,7 +1716,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				// while a null model gives the fixed id.
 				switch (Model.CurrentPerspective)
 				{
-					case GarbageManagerPerspectiveEnum.GarbageManager_GarbageManager:
+					case GarbageManagerPerspectiveEnum.Default:
 					result = "18000485";
 					break;
 					default:
@@ -1745,7 +1744,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				// A null model or any other perspective gives a null package id.
 				switch (Model.CurrentPerspective)
 				{
-					case GarbageManagerPerspectiveEnum.GarbageManager_GarbageManager:
+					case GarbageManagerPerspectiveEnum.Default:
 					result = "core.18000485";
 					break;
 					default:

@@ -1,17 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AlneDex.Services.Community.Contracts.Utility.General;
-using AlneDex.Services.Community.Contracts.Data.PagingAndSorting;
-using AlneDex.Services.Community.Contracts.Data;
-using AlneDex.Services.Community.Contracts.ServiceInterfaces;
-using AlneDex.Services.Community.Contracts.Utility.Security;
-using AlneDex.Services.Community.Contracts.Utility.SystemParameters;
-using AlneDex.Services.Community.Contracts.Data.Querybuilder;
-using AlneDex.Services.Community.Contracts.Data.SearchTemplates;
-using AlneDex.Services.Community.Contracts.Data.Querybuilder.QuerySpec;
-using AlneDex.Services.Community.Contracts.Data.Querybuilder.QueryResult;
-using AlneDex.Services.Community.Contracts.Data.Querybuilder.QueryRestriction;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Caching;
@@ -20,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using AlneDex.ReferenceData.Mvc.Client.Models.Logic.Search;
 using global::Fenlalio.Translator.Mvc.Core.Models;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
@@ -28,7 +16,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	/// <summary>
 	/// GroupLanguageManagementControllerGenerated class.
 	/// </summary>
-	public abstract partial class GroupLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.GroupLanguageManagementModel>
+	public abstract partial class GroupLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.GroupLanguageManagementModel>
 	{
 		/// <summary>
 		/// Method for initializing grdCustomQueryResultGrid element.
@@ -123,7 +111,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 						containers.Add(new
 						{
 							SentenceName = string.Empty,
-							SentenceValue = (item0.IsValueAssigned ? item0.Value : string.Empty)
+							SentenceValue = (item0.HasValue ? item0.Value : string.Empty)
 						});
 					}
 					_grdCustomQueryResultGridLnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(containers);

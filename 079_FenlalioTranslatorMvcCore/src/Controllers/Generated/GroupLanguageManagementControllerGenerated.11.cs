@@ -19,11 +19,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.DataContracts.Basic;
-using AlneDex.Services.Community.Contracts.DataContracts.Submissions;
-using AlneDex.Services.Community.Contracts.DataContracts.UserModels;
-using AlneDex.Services.Community.Contracts.Models;
 using Fenlalio.Translator.Services.Contracts.Common;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -293,7 +288,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 						// Each format value becomes an entry with an empty key. A value that has
 						// none is written as an empty string, so the serialized list keeps one
 						// entry per placeholder, in order.
-						values.Add(new RouteValueStringValue<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+						values.Add(new HtmlModelValue<string>(string.Empty, value.HasValue ? value.Value : string.Empty));
 					}
 					// The values go into a data attribute for the client side.
 					// SerializeToHtmlAttribute is used rather than raw JSON so the text can sit

@@ -69,7 +69,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			ActionName = "Folder",
 			UseAjax = true,
 			BlockForm = true,
-			Method = (HttpVerbs)MvcFormMethod.Post,
+			Method = HttpVerbs.Post,
 			Arguments = new MVCViewArgumentCollection(new MVCViewArgument() { Name = "perspective", Value = new StringValueWrapper(this.Model.CurrentPerspective.ToString()) },
 				new MVCViewArgument() { Name = "initAction", Value = new StringValueWrapper(this.Model.InitAction.ToString()) },
 				new MVCViewArgument() { Name = "languageId", Value = this.Model.LanguageId },
@@ -204,7 +204,7 @@ public virtual void InitializeExportDataAsExcelBoxLinkElement()
 			ActionName = "Export",
 			UseAjax = true,
 			BlockForm = true,
-			Method = (HttpVerbs)MvcFormMethod.Post,
+			Method = HttpVerbs.Post,
 			Arguments = new MVCViewArgumentCollection(new MVCViewArgument() { Name = "languageId", Value = this.Model.LanguageId },
 				new MVCViewArgument() { Name = "scopeId", Value = this.Model.ScopeId },
 				new MVCViewArgument() { Name = "format", Value = new StringValueWrapper("Excel") })

@@ -6,16 +6,6 @@ using System.Web.UI;
 using System.Configuration;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using ControllerHelper = Fenlalio.CommonLibrary.MvcLib.Helpers.ControllerHelper;
-using ServicesHelper = Fenlalio.CommonLibrary.MvcLib.Helpers.ServicesHelper;
-using ServicesWrapper = Fenlalio.CommonLibrary.MvcLib.Services.ServicesWrapper;
-using StatsHelper = Fenlalio.CommonLibrary.MvcLib.Helpers.StatsHelper;
-using ReferenceDataMvcConstants = Fenlalio.ReferenceData.Mvc.ReferenceDataMvcConstants;
-using ReferenceDataMvcHelper = Fenlalio.ReferenceData.Mvc.Helpers.ReferenceDataMvcHelper;
-using ArchiveItemRequestModel = AlneDex.Archive.MvcClient.Models.ArchiveItemRequestModel;
-using ArchiveItemResponseModel = AlneDex.Archive.MvcClient.Models.ArchiveItemResponseModel;
-using ArchiveRequestModel = AlneDex.Archive.MvcClient.Models.ArchiveRequestModel;
-using ArchiveResponseModel = AlneDex.Archive.MvcClient.Models.ArchiveResponseModel;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -23,7 +13,6 @@ using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
-using ReferenceDataIntegrationHelper = Fenlalio.Translator.Mvc.Helpers.ReferenceDataIntegrationHelper;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -139,7 +139,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     {
       string hyperlink = null;
 
-      if( Model != null && Model.InitAction == TransfereStateEnum.Index )
+      if( Model != null && Model.InitAction == GroupLanguageManagementInitActionEnum.Index )
       {
         hyperlink = GetIndexHyperLink();
       }

@@ -38,12 +38,12 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// OwnerCode as the popup supplied it.
 			switch (newFolder.Owner.Value.OwnerType.Value.Value)
 			{
-				case OwnerTypeDataContract.Person:
+				case OwnerTypeDataContract.User:
 					
 					newFolder.Owner.Value.OwnerCode.Value = CurrentUserContext.UserCode;
 					
 					break;
-				case OwnerTypeDataContract.Organization:
+				case OwnerTypeDataContract.Company:
 					
 					newFolder.Owner.Value.OwnerCode.Value = CurrentUserContext.CurrentCompanyCode;
 					
@@ -54,7 +54,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// name twice creates two folders.
 			newFolder.FolderCode.Value = Guid.NewGuid().ToString();
 			newFolder.ScreenCode.Value = ScreenCode;
-			newFolder.FolderType.Value = FolderTypeDataContract.Folder;
+			newFolder.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
 			// When no label was entered, the folder name doubles as its label.
 			newFolder.Label.Value = newFolder.Label.HasValue ? newFolder.Label.Value : newFolder.Name.Value;
 
@@ -131,11 +131,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
 					// Personal folders are always editable; company folders only by the user who
 					// created them; any other owner type is read-only.
-					if (customFolder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Person)
+					if (customFolder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.User)
 					{
 						editable = true;
 					}
-					else if (customFolder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Organization &&
+					else if (customFolder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Company &&
 						customFolder.Value.Owner.Value.CreatedByUserCode.Value == CurrentUserContext.UserCode)
 					{
 						editable = true;
@@ -186,14 +186,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             switch (folderName)
             {
 				case "LastModifiedSentenceGroups":
-                    return SentenceGroupIndexedSearchOrderParamDataContract.SortOrderLastModifiedCacheStampDescThenCreatedCacheStampDesc;
+                    return SentenceGroupIndexedSearchOrderParamDataContract.VersionDateDESC;
 				case "AllSentenceGroups":
-                    return SentenceGroupIndexedSearchOrderParamDataContract.SortOrderNoFilter;
+                    return SentenceGroupIndexedSearchOrderParamDataContract.CodeASC;
 			}
 			
 			// Unknown names get the same order as LastModifiedSentenceGroups, newest change first,
 			// then newest creation.
-			return SentenceGroupIndexedSearchOrderParamDataContract.SortOrderLastModifiedCacheStampDescThenCreatedCacheStampDesc;
+			return SentenceGroupIndexedSearchOrderParamDataContract.VersionDateDESC;
         }
 
 		/// Initialize Folder Widget
@@ -235,11 +235,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			
 			// A missing folder or a plain saved-search folder resets the standard listing; Custom
 			// folders use their own reset, and any other type resets nothing.
-			if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Folder)
+			if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.AdvancedSearch)
             {
                 ResetManagement(true);
             }
-            else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Custom)
+            else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch)
             {
                 ResetCustomFolderManagement();
             }

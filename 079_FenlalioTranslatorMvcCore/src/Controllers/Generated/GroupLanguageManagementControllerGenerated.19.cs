@@ -1,4 +1,4 @@
-using Fenlalio.Translator.Services.Contracts.Core;using Fenlalio.Translator.Mvc.Core.Models;using System;using System.Collections.Generic;using System.Text.RegularExpressions;using System.Linq;using System.Collections.ObjectModel;using System.ComponentModel;using System.Configuration;using System.Web.Mvc;using Fenlalio.CommonLibrary.MvcLib;using Fenlalio.CommonLibrary.MvcLib.ClientActions;using Fenlalio.CommonLibrary.MvcLib.Controllers;using Fenlalio.CommonLibrary.MvcLib.Exceptions;using Fenlalio.CommonLibrary.MvcLib.Expressions;using Fenlalio.CommonLibrary.MvcLib.Factories;using Fenlalio.CommonLibrary.MvcLib.Helpers;using Fenlalio.CommonLibrary.MvcLib.Internals;using Fenlalio.CommonLibrary.MvcLib.TreeModel;using Fenlalio.CommonLibrary.MvcLib.Providers;using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.Translator.Services.Contracts.Core;using Fenlalio.Translator.Mvc.Core.Models;using System;using System.Collections.Generic;using System.Text.RegularExpressions;using System.Linq;using System.Collections.ObjectModel;using System.ComponentModel;using System.Configuration;using System.Web.Mvc;using Fenlalio.CommonLibrary.MvcLib;using Fenlalio.CommonLibrary.MvcLib.Controllers;using Fenlalio.CommonLibrary.MvcLib.Expressions;using Fenlalio.CommonLibrary.MvcLib.Helpers;using Fenlalio.CommonLibrary.MvcLib.TreeModel;using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
@@ -82,7 +82,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             }
             
             //  Execute standard logic
-            PerformSearch();
+            PerformSearch(false);
             InitializeFieldsPartial();
             // A missing page number falls back to page 0.
             RefreshMatchingResultsGrid(Model.PageNumber.Value.GetValueOrDefault(0));
@@ -140,6 +140,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         public ActionResult CustomQueryResultGridOrderBy(string columnId, string sort)
         {
             return CustomQueryResultGridOrderByInternal(columnId, sort);
+        }
+
+        /// <summary>
+        /// Implemented by the developer for the action CustomQueryResultGridOrderBy; the base does nothing.
+        /// </summary>
+        protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
         }
         #endregion
         #region Standard Actions

@@ -42,13 +42,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		public virtual void SetGridState()
         {
             // set the paging style of the grid GrdResultList
-            if ((Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.Numeric))
+            if ((Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NUMBERED))
             {
-			    _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Numeric);
+			    _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
-            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.DropDown)
+            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.GRADUAL_BIND)
             {
-			    _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.DropDown);
+			    _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             
             // set the current page and the active page size
@@ -68,13 +68,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         public virtual void SetCustomSearchGridState()
         {
             // set the paging style of the grid GrdResultList
-            if ((Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.Numeric))
+            if ((Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NUMBERED))
             {
-			    _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Numeric);
+			    _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
-            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.DropDown)
+            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.GRADUAL_BIND)
             {
-			    _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.DropDown);
+			    _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             
             // set the current page and the active page size

@@ -18,10 +18,8 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.Translator.Mvc.Core.Models;
-using AlneDex.Services.Community.Contracts.DTO.References;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Client;
 
 #endregion
 
@@ -31,17 +29,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// Abstract base for the language group screen; the fixed flags below make it read-only: no
     /// insert, update or inline edit in the form or the listing.
     /// </summary>
-    public abstract class GroupLanguageManagementControllerGenerated : TranslatorManagementControllerBase<GroupLanguageManagementModel>
+    public abstract partial class GroupLanguageManagementControllerGenerated : TranslatorManagementControllerBase<GroupLanguageManagementModel>
     {
-        /// <summary>
-        /// These four fields are shared: every RefData accessor below returns one of these same
-        /// instances, so replacing a field changes what the dictionary, view and column chooser
-        /// lookups all see.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtCode;
-        protected MVCViewSelect _selGroupType;
 
         /// <summary>
         /// Back and ClosePopUp are the only perspective folders this screen declares.

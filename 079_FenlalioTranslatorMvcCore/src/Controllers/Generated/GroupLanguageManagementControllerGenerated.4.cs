@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+using System.Collections.Generic;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
 	
@@ -7,7 +8,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	/// <summary>
 	/// Controller GroupLanguageManagementControllerGenerated for the View GroupLanguageManagement
 	/// </summary>
-	public abstract partial class GroupLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.GroupLanguageManagementModel>
+	public abstract partial class GroupLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.GroupLanguageManagementModel>
 	{
 		
 		public virtual void InitializeAllWords2SearchElement()
@@ -156,7 +157,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				selGroupTypeNotInitializedVariable.Title = _selGroupTypeSpecialselGroupTypeWrapper4;
 				// The select is rendered without the dropdown script and with no orientation.
 				selGroupTypeNotInitializedVariable.LoadMSDropdownScript = false;
-				selGroupTypeNotInitializedVariable.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.NA;
+				selGroupTypeNotInitializedVariable.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DOWN;
 				// Each option's submitted value is the enum's integer, while its text and screen
 				// code use the enum name. For a member named X with value 2, the screen code is
 				// "Translator.Core.SentenceGroupType.X", the text is "X" and the value is "2".

@@ -5,7 +5,6 @@
  
  using AlneDex.Services.Community.Contracts;
  
- using AlneDex.Archive.Client.Attributes;
  
  
  using Fenlalio.CommonLibrary.Collections;

@@ -13,9 +13,7 @@ using Element = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using MvcBase = Fenlalio.CommonLibrary.MvcLib.Controllers;
-using NTaggingAttributes = Fenlalio.CommonLibrary.MvcLib.Grid.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
-using NPersistenceAttributes = Fenlalio.CommonLibrary.Persistence.Attributes;
 using NClass = System.Type;
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
@@ -105,8 +103,7 @@ public abstract partial class GroupLanguageManagementControllerGenerated: Transl
             // The link's configuration comes from the "toggleadvancedsearch" service action.
             // Renaming that action here without renaming it where it is defined would break the
             // lookup.
-            _lnkAdvancedSearch.Configuration =
-              GetServiceActionConfiguration(new List<string>() { "toggleadvancedsearch" },_lnkAdvancedSearch);        
+            GetServiceActionConfiguration(new List<string>() { "toggleadvancedsearch" },_lnkAdvancedSearch);        
             // Views find the link under this ViewData key. It is set only on first build, so a
             // later call on the same controller instance does not publish it again.
             this.ViewData["lnkAdvancedSearch"] = _lnkAdvancedSearch;

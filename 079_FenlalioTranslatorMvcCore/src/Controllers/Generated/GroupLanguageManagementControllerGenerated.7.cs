@@ -33,58 +33,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	/// </summary>
     public abstract partial class GroupLanguageManagementControllerGenerated : TranslatorManagementControllerBase<GroupLanguageManagementModel>
     {
-		/// <summary>
-        /// Represents the one to Main Table Form as TBL element.
-        /// </summary>		  
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		/// <summary>
-        /// Represents the one to Form Title Row Cell 1 as TD element.
-        /// </summary>		  
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		/// <summary>
-        /// Represents the one to Grid Title as SPAN element.
-        /// </summary>		  
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-		/// <summary>
-        /// Represents the one to Grid Title End as SPAN element.
-        /// </summary>		  
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		/// <summary>
-        /// Represents the one to Form Search Friendly Text as TR element.
-        /// </summary>		  
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-		/// <summary>
-        /// Represents the one to Search Friendly Text Cell 1 as TD element.
-        /// </summary>		  
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
-		/// <summary>
-        /// Represents the one to Cell 1 friendly search table as TABLE element.
-        /// </summary>		  
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
-		/// <summary>
-        /// Represents the one to friendly search table row 1 as TR element.
-        /// </summary>		  
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
-		/// <summary>
-        /// Represents the one to Search Friendly Text as TD element.
-        /// </summary>		  
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
-		/// <summary>
-        /// Represents the one to Search Result Text as SPAN element.
-        /// </summary>		  
-        protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-		/// <summary>
-        /// Represents the one to Buttons as TD element.
-        /// </summary>		  
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-		/// <summary>
-        /// Represents the one to Reset Search as A element.
-        /// </summary>		  
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-		/// <summary>
-        /// Represents the one to Save Search as A element.
-        /// </summary>		  
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 
 		/// <summary>
         /// The main overridable method for initializing the Grid Title element instance.

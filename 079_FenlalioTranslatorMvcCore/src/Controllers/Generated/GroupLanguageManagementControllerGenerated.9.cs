@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -23,6 +23,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 
@@ -51,27 +52,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     /// Abstract base for the sentence-group screen of one language and scope. It holds the view
     /// elements and the per-action parameter fields, and concrete subclasses supply the behaviour.
     /// </summary>
-    public abstract class GroupLanguageManagementControllerGenerated : TranslatorManagementControllerBase<GroupLanguageManagementModel> {
+    public abstract partial class GroupLanguageManagementControllerGenerated : TranslatorManagementControllerBase<GroupLanguageManagementModel> {
 
 
 
-        /// <summary>
-        /// Folder choices shown in the perspective toolbar. Undefined is the value to use when no
-        /// folder applies, so keep it as the last member when adding entries.
-        /// </summary>
-        protected enum PerpectiveFoldersEnum {
-
-
-
-            Title, 
-
-            LastModified, 
-
-            All, 
-
-            Undefined
-
-        }
 
         #region ControllerGenerationArea
 

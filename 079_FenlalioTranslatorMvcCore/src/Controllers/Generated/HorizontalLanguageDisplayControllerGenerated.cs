@@ -22,7 +22,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Mvc.Core.Controllers;
     using Fenlalio.Translator.Services.Contracts.Core;
-    using AlneDex.Services.Community.Contracts.ExtensibilityTool;
     using Fenlalio.ReferenceData.Services.Contracts;
     using System.Text;
 

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,8 +33,6 @@ using CoreModelsAdapter=Fenlalio.Translator.Mvc.Core.Models.CoreModelsAdapter;
  using System.Web ; 
  using Fenlalio.ReferenceData.Services.Contracts ; 
  using AlneDex.Archive.Client ; 
- using AlneDex.Archive.Client.Models ; 
- using AlneDex.Services.Community.Contracts.Generated ; 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
  public abstract class HorizontalLanguageEditControllerGenerated : TranslatorControllerBase<HorizontalLanguageEditModel>
@@ -472,7 +471,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	        HelpText = staticHelpText,
 	        Title = staticHelpText,
 	        LoadMSDropdownScript = false,
-	        DropDownOrientation = MVCViewEnumDropDownOrientation.Bottom,
+	        DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
 	    };
 	        MVCViewElementNodeIdentifier nodeId = null;
 	        {
@@ -515,7 +514,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	        HelpText = staticHelpText,
 	        Title = staticHelpText,
 	        LoadMSDropdownScript = false,
-	        DropDownOrientation = MVCViewEnumDropDownOrientation.Bottom,
+	        DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
 	    };
 	        MVCViewElementNodeIdentifier nodeId = null;
 	        {

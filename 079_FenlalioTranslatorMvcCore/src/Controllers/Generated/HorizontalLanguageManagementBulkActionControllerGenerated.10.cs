@@ -11,25 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Validation;
-using CommonHelper = Fenlalio.CommonLibrary.MvcLib.Helpers.CommonHelper;
-using MVC = Fenlalio.CommonLibrary.Enums.MVC;
-using OptionElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.Html.Option;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
-	using Core.ReferenceDataServiceProxy.Models;
-	using Core.TranslatorServiceProxy.Models;
-	using Translator.Mvc.Base.Adapters;
 	using Translator.Mvc.Core.Models;
     
-    public abstract class HorizontalLanguageManagementBulkActionControllerGenerated: TranslatorManagementControllerBase<HorizontalLanguageManagementBulkActionModel>
+    public abstract partial class HorizontalLanguageManagementBulkActionControllerGenerated: TranslatorManagementControllerBase<HorizontalLanguageManagementBulkActionModel>
     {
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
-		const string AREA_NAME = "Core";
-
-        public override string AreaName { get { return "Core"; } }
-        public override string ControllerName { get { return "HorizontalLanguageManagementBulkAction"; } }
 
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1LinkChangePagingStyleElement()
         {

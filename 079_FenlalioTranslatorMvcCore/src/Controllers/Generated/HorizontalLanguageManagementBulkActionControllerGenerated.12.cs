@@ -9,7 +9,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     
     
-    public abstract partial class HorizontalLanguageManagementBulkActionControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionModel>
+    public abstract partial class HorizontalLanguageManagementBulkActionControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionModel>
     {
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListNameColMatchingResultNameElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement nameColColumn, Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageIndexedSearchQueryResultSetModelValueNode item, int rowIdxResultList)
         {

@@ -17,8 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Common;
-using BRM=Fenlalio.CommonLibrary.MvcLib.Constants.BRMMVCLibConstants;
-using AiR=Fenlalio.CommonLibrary.MvcLib.Constants.AzureIntegrationRelatedMVCLibConstants;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,3 +1,4 @@
+using Fenlalio.Translator.Mvc.Core.Models;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -15,7 +16,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 
-using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.Services.Community.Contracts;
@@ -29,7 +29,7 @@ using AlneDex.Archive.Client;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     public abstract partial class HorizontalLanguageManagementBulkActionControllerGenerated
-    : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionModel>
+    : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionModel>
     {
         /// <summary>
         /// Initializes the "tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnClosePopUp" MVCViewElement.
@@ -99,7 +99,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // Typed as AreaGenerated, which the controller must derive from for this
                 // assignment to compile. The same reference is passed to both redirect triggers
                 // below.
-                AreaGenerated controllerBase = this;
+                HorizontalLanguageManagementBulkActionControllerGenerated controllerBase = this;
                 MVCViewLink currentElement;
             
                 currentElement = new MVCViewLink("Translator.Core.HorizontalLanguageManagementBulkAction.nullCancel");
@@ -110,7 +110,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 currentElement.Text = new StringValueWrapper("Cancel");
                 // Read lazily, so the link opens in a new window whenever the controller is in
                 // pop-up mode at render time.
-                currentElement.OpenInNewWindow = new DelegateValueWrapper<bool>(delegate() { return this.IsPopUp; });
+                currentElement.OpenInNewWindow = new DelegateValueWrapper<bool>(delegate() { return this.Model.DisplayViewAsPopup.Value.Value; });
                 _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = currentElement;
                 
                 if(_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack.Text is StringFormatValueWrapper)
@@ -518,7 +518,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // here.
             if(Model.SearchCriteria.Value.OrderParam.HasValue==false)
             {
-            Model.SearchCriteria.Value.OrderParam.Value = HorizontalLanguageIndexedSearchOrderParamDataContract.DefaultOrder;
+            Model.SearchCriteria.Value.OrderParam.Value = HorizontalLanguageIndexedSearchOrderParamDataContract.NameASC;
             }
         }
         

@@ -18,55 +18,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     
     public abstract partial class HorizontalLanguageManagementBulkActionControllerGenerated : TranslatorManagementControllerBase<HorizontalLanguageManagementBulkActionModel>
     {
-        /// <summary>
-        /// Perspective and init action are kept between the action call and model creation, because
-        /// CreateModel has no parameters.
-        /// </summary>
-        private Nullable<HorizontalLanguageManagementBulkActionPerspectiveEnum> _currentPerspective;
-
-        private Nullable<HorizontalLanguageManagementBulkActionInitActionEnum> _currentInitAction;
 
         #region Fields Declaration
-        
-        private string _activateAllWords2Search;
-        
-        private Nullable<int> _activatePageNumber;
-        
-        private Nullable<long> _activateStartIdx;
-        
-        private Nullable<long> _activateEndIdx;
-        
-        private Nullable<int> _activateCurrentPagingStyle;
-        
-        private Nullable<bool> _activateDisplayAdvancedParams;
-        
-        private Nullable<HorizontalLanguageIndexedSearchOrderParamDataContract> _activateOrderParam;
-        
-        private Nullable<bool> _activateSearchExecuted;
-        
-        private string _activateName;
-        
-        private string _activateCode;
-        
-        private Nullable<BaseStateDataContract> _activateState;
         #endregion
-        
-        public override string ViewName
-        {
-            get { return "~/Views/Core/Plugins/Translator/HorizontalLanguageManagementBulkAction.cshtml"; }
-        }
-        
-        public override string ScreenCode
-        {
-            // Returns an empty string until a perspective is set. Without a perspective, the
-            // credit keys built from it lose their screen prefix.
-            get { return _currentPerspective.HasValue ? ( _currentPerspective.Value == HorizontalLanguageManagementBulkActionPerspectiveEnum.Activate) ? "TRL.001.015.004" : "TRL.001.015.004" : ""; }
-        }
-        
-        public override bool ModelStorageEnabled
-        {
-            get{ return true; }
-        }
         
         /// <summary>
         /// Creates empty trees for the query results, columns and selected language ids. A fresh

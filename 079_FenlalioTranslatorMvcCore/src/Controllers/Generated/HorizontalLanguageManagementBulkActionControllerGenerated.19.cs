@@ -1,6 +1,5 @@
 using System;
 using System.Web.Mvc;
-using AlneDex.CommonProject.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -11,17 +10,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using util = Fenlalio.CommonLibrary.Common;
-using ecl = AlneDex.ReferenceData.Mvc;
 using cl = Fenlalio.CommonLibrary.MvcLib;
 using rcl = Fenlalio.ReferenceData.Services.Contracts;
-using ncl = AlneDex.ReferenceData.Services.Contracts;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -28,11 +28,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
 			// Values other than 0 and 1 leave the grid's current paging style unchanged.
 			if (Model.CurrentPagingStyle.Value == 0)
 			{
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Arrows_years);
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
 			}
 			else if (Model.CurrentPagingStyle.Value == 1)
 			{
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Dropdown_year_month);
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 			}
 			// The page and page size are only applied when a paginator exists; the page size
 			// always comes from DefaultGridPageSize and throws if that setting is missing or not

@@ -1,8 +1,5 @@
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Core;
-using Fenlalio.ReferenceData.Mvc.Core.Controllers;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

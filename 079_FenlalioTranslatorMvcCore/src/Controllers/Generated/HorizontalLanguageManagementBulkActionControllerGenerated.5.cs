@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Common;
@@ -10,7 +11,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Services.Contracts;
     
@@ -19,15 +19,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// Each initializer binds one SearchCriteria node to a view element and a label, then publishes
     /// the element in ViewData.
     /// </summary>
-    public abstract class HorizontalLanguageManagementBulkActionControllerGenerated : TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionModel>
+    public abstract partial class HorizontalLanguageManagementBulkActionControllerGenerated : TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementBulkActionModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtName;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtCode;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selState;
         
         public virtual void InitializeAllWords2SearchAdvancedElement()
         {
@@ -166,7 +159,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // The dropdown script is not loaded for this select, and the list opens oriented
                 // to the left.
                 tempViewElement.LoadMSDropdownScript = false;
-                tempViewElement.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.Left;
+                tempViewElement.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DOWN;
                 // The select shows one option for each entry in Model.BaseStates, so an empty
                 // collection gives an empty drop-down. An option is marked selected only when the
                 // criteria State has a value equal to that entry, so a null State leaves nothing

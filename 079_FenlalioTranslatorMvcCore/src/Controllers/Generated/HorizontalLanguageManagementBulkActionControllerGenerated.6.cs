@@ -54,7 +54,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     {                        
                         values.Add(new {element = string.Empty, text = v.HasValue ? v.Value : string.Empty});
                     }
-                    _btnGoButton.Attributes[MVCViewElement.ValuesAttrName] = JsonHelper.SerializeToHtmlAttribute<List<object>>(values);
+                    _btnGoButton.Attributes[MVCViewElement.DATA_ATTRIBUTE_PREFIX + MVCViewElement.SENTENCE_VALUES_ATTRIBUTE_NAME] = JsonHelper.SerializeToHtmlAttribute<List<object>>(values);
                 }
 
                 // The perspective and init action are turned into strings now, from the model as
@@ -78,7 +78,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 });
 
                 // Views look up the button under this prefixed key, so it must match the Id.
-                ViewData[MVCViewElement.AddPrefix("btnGoButton")] = _btnGoButton;
+                ViewData["btnGoButton"] = _btnGoButton;
                 // The key is built from the controller and action of the trigger above. Keep them
                 // in step if the action is renamed.
                 GetServiceActionConfiguration(new List<string> { "HorizontalLanguageManagementBulkAction.QuickSearchAjax" }, _btnGoButton);
@@ -113,7 +113,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     {                        
                         values.Add(new {element = string.Empty, text = v.HasValue ? v.Value : string.Empty});
                     }
-                    _btnSearchButton.Attributes[MVCViewElement.ValuesAttrName] = JsonHelper.SerializeToHtmlAttribute<List<object>>(values);
+                    _btnSearchButton.Attributes[MVCViewElement.DATA_ATTRIBUTE_PREFIX + MVCViewElement.SENTENCE_VALUES_ATTRIBUTE_NAME] = JsonHelper.SerializeToHtmlAttribute<List<object>>(values);
                 }
 
                 // Model.SearchCriteria must hold a value before this runs, because OrderParam is
@@ -146,7 +146,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     })
                 });
 
-                ViewData[MVCViewElement.AddPrefix("btnSearchButton")] = _btnSearchButton;
+                ViewData["btnSearchButton"] = _btnSearchButton;
                 // The key must name the same action as the trigger, AdvancedSearchAjax.
                 GetServiceActionConfiguration(new List<string> { "HorizontalLanguageManagementBulkAction.AdvancedSearchAjax" }, _btnSearchButton);
             }
@@ -179,7 +179,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     {                        
                         values.Add(new {element = string.Empty, text = v.HasValue ? v.Value : string.Empty});
                     }
-                    _lnkCollapseFields.Attributes[MVCViewElement.ValuesAttrName] = JsonHelper.SerializeToHtmlAttribute<List<object>>(values);
+                    _lnkCollapseFields.Attributes[MVCViewElement.DATA_ATTRIBUTE_PREFIX + MVCViewElement.SENTENCE_VALUES_ATTRIBUTE_NAME] = JsonHelper.SerializeToHtmlAttribute<List<object>>(values);
                 }
 
                 // One click fires both triggers, one for the quick search row and one for the
@@ -191,7 +191,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // This key is not a controller action name, unlike the keys used for the two
                 // buttons.
                 GetServiceActionConfiguration(new List<string> { "toggleadvancedsearch" }, _lnkCollapseFields);
-                ViewData[MVCViewElement.AddPrefix("lnkCollapseFields")] = _lnkCollapseFields;
+                ViewData["lnkCollapseFields"] = _lnkCollapseFields;
             }
         }
         

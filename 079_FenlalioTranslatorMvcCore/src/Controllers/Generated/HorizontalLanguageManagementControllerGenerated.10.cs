@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Linq;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -235,8 +236,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 });
                 // The button style shows this column's current direction: ascending, descending,
                 // or neutral when the search is ordered by another column.
-                if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.NameOrderAscending) { grdResultListHeaderColumnNameCol.OrderByButton.CssClass = "OrderByButtonASC"; }
-                else if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.NameOrderDescending) { grdResultListHeaderColumnNameCol.OrderByButton.CssClass = "OrderByButtonDESC"; }
+                if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.NameASC) { grdResultListHeaderColumnNameCol.OrderByButton.CssClass = "OrderByButtonASC"; }
+                else if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.NameDESC) { grdResultListHeaderColumnNameCol.OrderByButton.CssClass = "OrderByButtonDESC"; }
                 else { grdResultListHeaderColumnNameCol.OrderByButton.CssClass = "OrderByButton"; }
                 grdResultListHeaderColumnCodeCol.OrderByButton.OnClick.OfType<MVCViewActionBaseTrigger>().Last().Arguments.Add(new MVCViewArgument()
                 {
@@ -247,8 +248,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 });
                 // Same rule for Code. Only CodeOrderAscending and CodeOrderDescending give a
                 // directional style.
-                if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.CodeOrderAscending) { grdResultListHeaderColumnCodeCol.OrderByButton.CssClass = "OrderByButtonASC"; }
-                else if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.CodeOrderDescending) { grdResultListHeaderColumnCodeCol.OrderByButton.CssClass = "OrderByButtonDESC"; }
+                if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.CodeASC) { grdResultListHeaderColumnCodeCol.OrderByButton.CssClass = "OrderByButtonASC"; }
+                else if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.CodeDESC) { grdResultListHeaderColumnCodeCol.OrderByButton.CssClass = "OrderByButtonDESC"; }
                 else { grdResultListHeaderColumnCodeCol.OrderByButton.CssClass = "OrderByButton"; }
                 grdResultListHeaderColumnDescriptionCol.OrderByButton.OnClick.OfType<MVCViewActionBaseTrigger>().Last().Arguments.Add(new MVCViewArgument()
                 {
@@ -258,8 +259,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     { Value = "Description" + SwapSortOrder<Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract>(Model.SearchCriteria.Value.OrderParam.Value) }
                 });
                 // Same rule for Description.
-                if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionOrderAscending) { grdResultListHeaderColumnDescriptionCol.OrderByButton.CssClass = "OrderByButtonASC"; }
-                else if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionOrderDescending) { grdResultListHeaderColumnDescriptionCol.OrderByButton.CssClass = "OrderByButtonDESC"; }
+                if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionASC) { grdResultListHeaderColumnDescriptionCol.OrderByButton.CssClass = "OrderByButtonASC"; }
+                else if (Model.SearchCriteria.Value.OrderParam.Value == Translator.Services.Contracts.Core.HorizontalLanguageIndexedSearchOrderParamDataContract.DescriptionDESC) { grdResultListHeaderColumnDescriptionCol.OrderByButton.CssClass = "OrderByButtonDESC"; }
                 else { grdResultListHeaderColumnDescriptionCol.OrderByButton.CssClass = "OrderByButton"; }
                 // Rows are created per item of MatchingResult by this callback. Each gets the item
                 // and its row index, which are passed on to every cell element.

@@ -35,8 +35,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
              };
             // The lambda is invoked at once. Text becomes null when the row or its Name has no
             // value, and the span is then left without text.
-            viewElementInstance.Text = new Func<StringValueWrapper>(() => {
-                return item.HasValue && item.Value.Name.HasValue ? (StringValueWrapper)item.Value.Name : null;
+            viewElementInstance.Text = new Func<IValueWrapper<string>>(() => {
+                return item.HasValue && item.Value.Name.HasValue ? (IValueWrapper<string>)item.Value.Name : null;
             })();
             // Only a format wrapper has placeholder values. A plain string wrapper gets no
             // data-sentencevalues attribute.
@@ -79,8 +79,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     ParentElement = codeColColumn, 
              };
             // Same rule as the name cell: null text when the row or Code has no value.
-            viewElementInstance.Text = new Func<StringValueWrapper>(() => {
-                return item.HasValue && item.Value.Code.HasValue ? (StringValueWrapper)item.Value.Code : null;
+            viewElementInstance.Text = new Func<IValueWrapper<string>>(() => {
+                return item.HasValue && item.Value.Code.HasValue ? (IValueWrapper<string>)item.Value.Code : null;
             })();
             // Placeholder values are exported only for format wrappers. Missing ones become empty
             // strings.
@@ -117,8 +117,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     ParentElement = descriptionColColumn, 
              };
             // Null text when the row or Description has no value.
-            viewElementInstance.Text = new Func<StringValueWrapper>(() => {
-                return item.HasValue && item.Value.Description.HasValue ? (StringValueWrapper)item.Value.Description : null;
+            viewElementInstance.Text = new Func<IValueWrapper<string>>(() => {
+                return item.HasValue && item.Value.Description.HasValue ? (IValueWrapper<string>)item.Value.Description : null;
             })();
             // Only a format wrapper gets the data-sentencevalues attribute. Each missing value
             // becomes an empty string.
@@ -160,8 +160,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     ParentElement = stateColColumn, 
              };
             // Text holds the state wrapper itself, or null when the row or State has no value.
-            viewElementInstance.Text = new Func<BaseStateDataContractValueWrapper>(() => {
-                return item.HasValue && item.Value.State.HasValue ? (BaseStateDataContractValueWrapper)item.Value.State : null;
+            viewElementInstance.Text = new Func<IValueWrapper<string>>(() => {
+                return item.HasValue && item.Value.State.HasValue ? item.Value.State : null;
             })();
             // This branch runs only if the state wrapper is also a format wrapper. Otherwise no
             // attribute is added.

@@ -26,7 +26,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// <summary>
     ///		Controller for managing languages in a HORIZONTAL way
     /// </summary>
-    public abstract partial class HorizontalLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<HorizontalLanguageManagementModel>
+    public abstract partial class HorizontalLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<HorizontalLanguageManagementModel>
     {
         #region Construction Methods
         

@@ -7,62 +7,15 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		
 		
 		#region Constants
-		/// <summary>
-		/// This must stay equal to the AreaName property. The triggers use this constant, while
-		/// routing code reads the property.
-		/// </summary>
-		private const string AREA_NAME = "Core";
 		#endregion Constants
 
 		
                 
 		#region Fields
-		/// <summary>
-		/// All view elements start as null and are built lazily by their Initialize methods. A null
-		/// field means the element has not been built yet.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;    
-                     
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkDeactivateBoxLink;    
-                     
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkDeleteBoxLink;    
-                     
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1;    
-                     
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;    
-                     
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;    
-                     
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkLastModifiedHorizontalLanguagesPerspectiveBoxLink;    
-                     
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAllHorizontalLanguagesPerspectiveBoxLink;    
         #endregion Fields
       
        
         #region Properties
-        public override string ReleaseName
-        {
-            get
-            {
-                return @"Translator";
-            }
-        }
-
-        public override string AreaName
-        {
-            get
-            {
-                return @"Core";
-            }
-        }
-
-        public override string ControllerName
-        {
-            get
-            {
-                return @"HorizontalLanguageManagement";
-            }
-        }
         #endregion Properties
         
        

@@ -1,4 +1,3 @@
-using AlneDex.ReferenceData.Mvc.Client;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq.Expressions;

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -22,57 +21,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	/// </summary>
 	public abstract partial class HorizontalLanguageManagementControllerGenerated : TranslatorManagementControllerBase<HorizontalLanguageManagementModel>
 	{
-		HorizontalLanguageManagementPerspectiveEnum? _currentPerspective;
-		
-		HorizontalLanguageManagementPerspectiveEnum? _givenPerspective;
 		
 		#region Index bound arguments
-		
-		string _indexAllWords2Search;
-		int? _indexPageNumber;
-		long? _indexStartIdx;
-		long? _indexEndIdx;
-		int? _indexCurrentPagingStyle;
-		bool? _indexDisplayAdvancedParams;
-		HorizontalLanguageIndexedSearchOrderParamDataContract? _indexOrderParam;
-		bool? _indexSearchExecuted;
-		string _indexName;
-		string _indexCode;
-		BaseStateDataContract? _indexState;
 		
 		#endregion
 		
 		#region ChangePagingStyle bound arguments
 		
-		string _changePagingStyleAllWords2Search;
-		int? _changePagingStylePageNumber;
-		long? _changePagingStyleStartIdx;
-		long? _changePagingStyleEndIdx;
-		int? _changePagingStyleCurrentPagingStyle;
-		bool? _changePagingStyleDisplayAdvancedParams;
-		HorizontalLanguageIndexedSearchOrderParamDataContract? _changePagingStyleOrderParam;
-		bool? _changePagingStyleSearchExecuted;
-		string _changePagingStyleName;
-		string _changePagingStyleCode;
-		BaseStateDataContract? _changePagingStyleState;
-		
 		#endregion
-		
-		/// <summary>
-		/// Override to get view name.
-		/// </summary>
-		/// <value>View name value.</value>
-		public override string ViewName { get; }
-		/// <summary>
-		/// Override to get screen identifier.
-		/// </summary>
-		/// <value>The Screen identifier.</value>
-		public override string ScreenCode { get; }
-		/// <summary>
-		/// Override to get model storage  configuration.
-		/// </summary>
-		/// <value><see langword="false">false</see> if disabled.</value>
-		public override bool ModelStorageEnabled { get; }
 		
 		/// <summary>
 		/// Action controller to handle action PrintPDF of page.

@@ -14,7 +14,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
   /// <summary>
   /// Controller class handling events of <see cref="HorizontalLanguageManagementController" />.
   /// </summary>
-  public abstract partial class HorizontalLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementModel>
+  public abstract partial class HorizontalLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementModel>
   {
     /// <summary>
     /// This copies the fields captured for the paging-style change into the model, in the same
@@ -80,7 +80,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
           // are applied through the callback during initialization rather than afterwards.
           // ProcessResultListGoToPageBoundArguments dereferences Model, so it can only run once
           // the model exists.
-          InitializeModel(initPackageContext:false, initActionArgumentsCallback:ProcessResultListGoToPageBoundArguments);
+          InitializeModel(isTopInitAction:false, processBoundArguments:ProcessResultListGoToPageBoundArguments);
           Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Scope Management")); 
       }
       
@@ -185,7 +185,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
           }
           // This passes no initActionArgumentsCallback, because there are no request criteria to
           // apply to a new model.
-          InitializeModel(initPackageContext:false);
+          InitializeModel(isTopInitAction:false);
           Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Scope Management")); 
       }
       
@@ -276,7 +276,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
               _currentPerspective = perspective;
           }
           // When the model is freshly built, the criteria reach it only through this callback.
-          InitializeModel(initPackageContext:false, initActionArgumentsCallback:ProcessSaveSearchAjaxBoundArguments);
+          InitializeModel(isTopInitAction:false, processBoundArguments:ProcessSaveSearchAjaxBoundArguments);
           Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Scope Management")); 
       }
       
@@ -373,7 +373,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
           }
           // On a freshly built model, only the two quick-search values are applied. Every other
           // criterion keeps whatever InitializeModel sets.
-          InitializeModel(initPackageContext:false, initActionArgumentsCallback:ProcessQuickSearchAjaxBoundArguments);
+          InitializeModel(isTopInitAction:false, processBoundArguments:ProcessQuickSearchAjaxBoundArguments);
           Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Scope Management")); 
       }
       

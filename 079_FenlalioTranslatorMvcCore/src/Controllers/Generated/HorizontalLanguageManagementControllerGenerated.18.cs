@@ -21,51 +21,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// </summary>
     public abstract partial class HorizontalLanguageManagementControllerGenerated : TranslatorManagementControllerBase<HorizontalLanguageManagementModel>
     {
-        private HorizontalLanguageManagementPerspectiveEnum? _currentPerspective;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget = null;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle = null;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle = null;
-        private String _quickSearchAjaxAllWords2Search;
-        private Boolean? _quickSearchAjaxDisplayAdvancedParams;
-        private String _advancedSearchAjaxAllWords2Search;
-        private Int32? _advancedSearchAjaxPageNumber;
-        private Int64? _advancedSearchAjaxStartIdx;
-        private Int64? _advancedSearchAjaxEndIdx;
-        private Int32? _advancedSearchAjaxCurrentPagingStyle;
-        private Boolean? _advancedSearchAjaxDisplayAdvancedParams;
-        private HorizontalLanguageIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-        private Boolean? _advancedSearchAjaxSearchExecuted;
-        private String _advancedSearchAjaxName;
-        private String _advancedSearchAjaxCode;
-        private BaseStateDataContract? _advancedSearchAjaxState;
-        private String _folderFolderName;
-        private String _folderFolderCode;
-        private String _deleteFolderFolderName;
-        private String _deleteFolderFolderCode;
-
-        public override string ViewName
-        {
-            get
-            {
-                return "HorizontalLanguageManagement";
-            }
-        }
-
-        public override String ScreenCode
-        {
-            get
-            {
-                return "398";
-            }
-        }
-
-        public override Boolean ModelStorageEnabled
-        {
-            get
-            {
-                return true;
-            }
-        }
 
         /// <summary>
         /// QuickSearchAjax.

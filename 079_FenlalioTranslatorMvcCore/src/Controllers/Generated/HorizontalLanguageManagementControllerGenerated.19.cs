@@ -53,7 +53,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // two separate folders.
             tmpFolder.FolderCode.Value = Guid.NewGuid().ToString();
             tmpFolder.ScreenCode.Value = ScreenCode;
-            tmpFolder.FolderType.Value = FolderTypeDataContract.Default;
+            tmpFolder.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
             // A blank label falls back to the folder name, so the label is always set before
             // persisting.
             tmpFolder.Label.Value = tmpFolder.Label.HasValue ? tmpFolder.Label.Value : tmpFolder.Name.Value;
@@ -187,11 +187,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             switch (folderName)
             {
                 case "LastModifiedHorizontalLanguages":
-                    return HorizontalLanguageIndexedSearchOrderParamDataContract.LastModified;
+                    return HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateDESC;
                 case "AllHorizontalLanguages":
-                    return HorizontalLanguageIndexedSearchOrderParamDataContract.Default;
+                    return HorizontalLanguageIndexedSearchOrderParamDataContract.NameASC;
             }
-            return HorizontalLanguageIndexedSearchOrderParamDataContract.LastModified;
+            return HorizontalLanguageIndexedSearchOrderParamDataContract.VersionDateDESC;
         }
 
         private void InitializeFolderWidgets()
@@ -234,9 +234,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
             // A missing folder is treated like a Default one and triggers the full reset; other
             // folder types do neither reset.
-            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Default)
+            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.AdvancedSearch)
                 ResetManagement(true);
-            else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Manual)
+            else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch)
                 ResetCustomFolderManagement();
             return new EmptyResult();
         }

@@ -25,31 +25,22 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated;
 
-    using Translator.Service.Contracts.Core.DataContracts;
-    using Translator.Service.Contracts.Functions.DataContracts;
 
     
     
     using AlneDex.Services.Community.Contracts.Common;
-    using AlneDex.Services.Community.Contracts.Core.DataContracts;
     
-    using AlneDex.Services.Community.Contracts.File.DataContracts;
     
 
     
-    using AlneDex.Services.Community.Contracts.Security.DataContracts;
     
-    using AlneDex.Services.Community.Contracts.Core;
     using Fenlalio.Translator.Mvc.Core.Models;
     
-    using AlneDex.ReferenceData.Mvc.Core.Models;
-    using AlneDex.ReferenceData.Mvc.Core.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-    using AlneDex.ReferenceData.Mvc.Core.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
     
 

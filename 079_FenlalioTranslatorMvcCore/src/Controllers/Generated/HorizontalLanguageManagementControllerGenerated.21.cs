@@ -6,7 +6,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
 	/// Class that represents an abstract HorizontalLanguageManagement controller for screen 'HorizontalLanguageManagement'.
 	/// <para>In order to customize this class, create a new controller and inherit from this class.</para>
 	/// </summary>
-	public abstract partial class HorizontalLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementModel> {
+	public abstract partial class HorizontalLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementModel> {
 		
 		/// <summary>
 		/// Result list go to page.
@@ -162,6 +162,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
 		public System.Web.Mvc.ActionResult CustomQueryResultGridOrderBy(string columnId, string sort) {
 			// Post-only; the internal method is declared elsewhere in this partial class.
 			return CustomQueryResultGridOrderByInternal(columnId, sort);
+		}
+
+		/// <summary>
+		/// Implemented by the developer for the action CustomQueryResultGridOrderBy; the base does nothing.
+		/// </summary>
+		protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+		{
+		    return new System.Web.Mvc.EmptyResult();
 		}
 		
 		/// <summary>

@@ -142,11 +142,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         {
             if (Model.CurrentPagingStyle.Value == 0)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Numbered);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             else if (Model.CurrentPagingStyle.Value == 1)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.Simple);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
             // Page and size are set only when a page number exists and the grid has an active
             // paginator, so a null page leaves the paginator as it was.
@@ -167,11 +167,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         {
             if (Model.CurrentPagingStyle.Value == 0)
             {
-                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Numbered);
+                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
             else if (Model.CurrentPagingStyle.Value == 1)
             {
-                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.Simple);
+                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
             if (Model.PageNumber.Value != null && _grdCustomQueryResultGrid.ActivePaginator != null)
             {

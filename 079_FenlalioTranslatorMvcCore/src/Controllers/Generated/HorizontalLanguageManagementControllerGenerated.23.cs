@@ -12,17 +12,15 @@ using System.Configuration;
     using MVCViewTable = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable;
     using MVCViewSpan = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan;
     using MVCViewSelect = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect;
-    using MVCViewGrid = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid;
     using MVCViewCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell;
     using MVCViewImage = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage;
     using MVCViewRadioButton = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox;
     using MVCViewDynamicGrid = Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid;
     using MVCViewSearchWidget = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget;
-    using MVCViewPopup = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewPopup;
     using TreeNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
-         public abstract partial class HorizontalLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementModel>
+         public abstract partial class HorizontalLanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageManagementModel>
         {
     	      protected enum PerpectiveFoldersEnum
               {

@@ -1,7 +1,7 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System;
 using System.Collections.Generic;
 using System.Web;
-using AlneDex.ReferenceData.Mvc.Core.Models;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
@@ -52,7 +53,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     HelpText = helpText2Show,
                     Title = helpText2Show,
                     LoadMSDropdownScript = false,
-                    DropDownOrientation = MVCViewEnumDropDownOrientation.Default,
+                    DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN,
 
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<BaseStateValueNode, BaseStateDataContract?>(Model.BaseStates,
                                     itemState =>
@@ -74,7 +75,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
                 // The node identifier links the State criteria node to the select name, so the
                 // value posted as "selState" maps back onto Model.SearchCriteria.Value.State.
-                INodeIdentifier theNodeId = null;
+                MVCViewElementNodeIdentifier theNodeId = null;
                 
                 theNodeId = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.State)
                 {
@@ -95,7 +96,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 var labelelementselState = new MVCViewLabel("Translator.Core.HorizontalLanguageManagement.selState");
                 labelelementselState.Id = "StateLabel";
                 labelelementselState.Controller = this;
-                labelelementselState.For = _selState;
+                labelelementselState.AssociatedElementId = _selState.Id;
 #pragma warning disable 612, 618
                 labelelementselState.Text = (theNodeId as MVCViewElementNodeIdentifier).Label;
 #pragma warning restore 612, 618

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Messages;
-using AlneDex.Services.Community.Contracts.Model;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -1660,7 +1661,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // A null perspective falls back to Input, the only perspective that GetPageId and
                 // GetPackageId map to an id.
                 Model = new Fenlalio.Translator.Mvc.Core.Models.LanguageDisplayModel(Fenlalio.Translator.Mvc.Core.Models.LanguageDisplayInitActionEnum.Index,
-                    _currentPerspective == null ? Fenlalio.Translator.Mvc.Core.Models.LanguageDisplayPerspectiveEnum.Input : (Fenlalio.Translator.Mvc.Core.Models.LanguageDisplayPerspectiveEnum)_currentPerspective);
+                    _currentPerspective == null ? Fenlalio.Translator.Mvc.Core.Models.LanguageDisplayPerspectiveEnum.Default : (Fenlalio.Translator.Mvc.Core.Models.LanguageDisplayPerspectiveEnum)_currentPerspective);
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 ProcessIndexBoundArguments();
@@ -1763,7 +1764,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             {
               // A page id is returned only for the Input perspective; any other perspective yields
               // null. With no model, the same page id is returned.
-              if (Model.CurrentPerspective == LanguageDisplayPerspectiveEnum.Input)
+              if (Model.CurrentPerspective == LanguageDisplayPerspectiveEnum.Default)
               {
                 result = "18000102";
               }
@@ -1779,7 +1780,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (Model != null)
             {
               // Unlike GetPageId, this returns null when there is no model.
-              if (Model.CurrentPerspective == LanguageDisplayPerspectiveEnum.Input)
+              if (Model.CurrentPerspective == LanguageDisplayPerspectiveEnum.Default)
               {
                 result = "core.18000102";
               }

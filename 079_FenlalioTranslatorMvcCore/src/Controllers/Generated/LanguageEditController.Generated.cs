@@ -27,58 +27,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
 	/// </summary>
 	public abstract partial class LanguageEditControllerGenerated : TranslatorControllerBase<LanguageEditModel> {
 	#region ViewElementsDeclaration
-		/// <summary>
-		/// View element fields stay null until their Initialize methods run. Each initializer
-		/// creates its element only once and links it to its parent through ParentElement.
-		/// </summary>
-		protected MVCViewTable _frmMainFormTblMainTable;
-		protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblMainTableTrTopButtonRowTdCell1TbToolBar;
-		protected MVCViewButton _btnUpdateButton;
-		protected MVCViewButton _btnUpdateAndBackButton;
-		protected MVCViewButton _frmMainFormTblMainTableTrTopButtonRowTdCell1TbToolBarBtnClosePopUp;
-		protected MVCViewLink _frmMainFormTblMainTableTrTopButtonRowTdCell1TbToolBarLnkBack;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrContentRow;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrContentRowTdCell1;
-		protected MVCViewFieldSet _frmMainFormTblMainTableTrContentRowTdCell1FdsMainFieldSet;
-		protected MVCViewTable _frmMainFormTblMainTableTrContentRowTdCell1FdsMainFieldSetTblMainTable;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrContentRowTdCell1FdsMainFieldSetTblMainTableTrRow0;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrContentRowTdCell1FdsMainFieldSetTblMainTableTrRow1;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrContentRowTdCell1FdsMainFieldSetTblMainTableTrRow2;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrContentRowTdCell1FdsMainFieldSetTblMainTableTrRow3;
 	#endregion
 	#region Public Methods
-
-		/// <summary>
-		/// Gets the name of the area.
-		/// </summary>
-		/// <value>
-		/// The name of the area.
-		/// </value>
-		public override string AreaName
-		{
-			// This value feeds every postback trigger on the page, so changing it redirects the
-			// Save and SaveAndReturn posts to another area.
-			get
-			{
-				return "Translator";
-			}
-		}
-
-		/// <summary>
-		/// Gets the name of the controller.
-		/// </summary>
-		/// <value>
-		/// The name of the controller.
-		/// </value>
-		public override string ControllerName
-		{
-			// This value is used both by the postback triggers and in the service action keys, so
-			// any rename must change all of them together.
-			get
-			{
-				return "LanguageEdit";
-			}
-		}
 	#endregion
 	#region ViewElementMehtod
 

@@ -69,7 +69,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 this._selFallBackLanguage.HelpText = sentenceCodeHelp4ecbe0c0;
                 this._selFallBackLanguage.Title = sentenceCodeHelp4ecbe0c0;
                 this._selFallBackLanguage.LoadMSDropdownScript = false;
-                this._selFallBackLanguage.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.Up;
+                this._selFallBackLanguage.DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.UP;
                 // Options come from Model.Languages, one per language, showing its Name and
                 // posting its Id. An option is marked selected only when the edited language has a
                 // fallback id equal to that language's id, so a null fallback leaves every option

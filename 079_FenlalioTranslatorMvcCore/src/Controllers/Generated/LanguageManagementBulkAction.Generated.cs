@@ -27,7 +27,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
-	using AlneDex.Services.Community.Contracts.ServiceContracts;
 	using System.ServiceModel;
 	using System.Net.Security;
 
@@ -59,8 +58,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					CssClass = "LinkBack",
 					ParentElement = _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv,
 				};
-				_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack.Text = GetStringValueWrapperFromExpression(() => "Cancel");
-				_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack.OpenInNewWindow = GetBool(() => false);
+				_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack.Text = new StringValueWrapper("Cancel");
+				_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack.OpenInNewWindow = new DelegateValueWrapper<bool>(() => false);
 
 				// Extra data is only emitted when the text is a format wrapper. A plain string
 				// needs no substitution values on the client.
@@ -427,7 +426,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			if (!Model.SearchCriteria.Value.OrderParam.HasValue)
 			{
 				// When no order is given, results are sorted by name.
-				Model.SearchCriteria.Value.OrderParam.Value = LanguageIndexedSearchOrderParamDataContract.Name;
+				Model.SearchCriteria.Value.OrderParam.Value = LanguageIndexedSearchOrderParamDataContract.NameASC;
 			}
 		}
 

@@ -25,12 +25,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// detail link. Each takes the column element, the row's result node and the zero-based row
     /// index.
     /// </summary>
-    public abstract class LanguageManagementBulkActionControllerGenerated : TranslatorManagementControllerBase<LanguageManagementBulkActionModel>
+    public abstract partial class LanguageManagementBulkActionControllerGenerated : TranslatorManagementControllerBase<LanguageManagementBulkActionModel>
     {
-		/// <summary>
-		/// This is the MVC area used when building the detail link URL.
-		/// </summary>
-		private const string AREA_NAME = "Core";
         
         /// <summary>
         /// The flag image is fixed at 16 units wide. Its id ends with the row index, so row 3 gets
@@ -225,17 +221,17 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                             new MVCViewArgument()
                                 {
                                     Name = "id",
-                                    Value = new MVCViewArgumentValueNodeBinding(item.Value.Id)
+                                    Value = item.Value.Id
                                 },
                             new MVCViewArgument()
                                 {
                                     Name = "prevCtxLbl",
-                                    Value = new MVCViewArgumentValueNodeBinding(this.Model.CurrentPageName)
+                                    Value = this.Model.CurrentPageName
                                 },
                             new MVCViewArgument()
                                 {
                                     Name = "prevCtxUrl",
-                                    Value = new MVCViewArgumentValueNodeBinding(this.Model.CurrentUrl)
+                                    Value = this.Model.CurrentUrl
                                 },
 						});
             // The link always targets LanguageDisplay/Index in the Core area. The false flag and

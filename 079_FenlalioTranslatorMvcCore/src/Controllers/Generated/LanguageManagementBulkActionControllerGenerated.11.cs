@@ -13,7 +13,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// <summary>
     /// LanguageManagementBulkAction managment controller generated class
     /// </summary>    
-	public abstract partial class LanguageManagementBulkActionControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<LanguageManagementBulkActionModel>
+	public abstract partial class LanguageManagementBulkActionControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<LanguageManagementBulkActionModel>
 	{	
         #region Declaration
 

@@ -171,10 +171,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			{
 				// A model whose perspective matches none of the four branches yields null here,
 				// even though a missing model falls back to the search page.
-				if(Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.SearchLanguage)
+				if(Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Default)
 				{
 					pageId = "18000023";
-				} // End of the 'LanguageManagementBulkActionPerspectiveEnum.SearchLanguage' perspective test
+				} // End of the 'LanguageManagementBulkActionPerspectiveEnum.Default' perspective test
 				else if(Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Activate)
 				{
 					pageId = "18000032";
@@ -206,10 +206,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			string packageId = null;
 			if (Model != null)
 			{
-				if(Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.SearchLanguage)
+				if(Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Default)
 				{
 					packageId = "core.18000023";
-				} // End of the 'LanguageManagementBulkActionPerspectiveEnum.SearchLanguage' perspective test
+				} // End of the 'LanguageManagementBulkActionPerspectiveEnum.Default' perspective test
 				else if(Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Activate)
 				{
 					packageId = "core.18000032";
@@ -297,8 +297,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				// that action.
 				_currentInitAction = currentInitAction;
 				
-				InitializeModel(unique: false, 
-				                bindArgumentsToModel: ProcessChangePagingStyleBoundArguments);
+				InitializeModel(isTopInitAction: false, 
+				                processBoundArguments: ProcessChangePagingStyleBoundArguments);
 				// The page name is set after initialization, because Model is only guaranteed to
 				// exist at this point.
 				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Language Bulk Action"));
@@ -326,10 +326,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 						// The credit type code is prefixed with ScreenCode, so the same action is
 						// counted separately per screen.
 						CreditManagementHelper.CreditViewAction(
-							controller: this,
-							creditTypeSymbolicCode: ScreenCode + ".LanguageManagementBulkAction.ChangePagingStyle", 
-							viewCreditTypeFriendlyName: "LanguageManagementBulkAction",
-							applicationName:"Translator");
+							ctr: this,
+							actionName: ScreenCode + ".LanguageManagementBulkAction.ChangePagingStyle", 
+							transactionName: "LanguageManagementBulkAction",
+							transactionReference:"Translator");
 					} // End of the 'IsActionSuccesful' test
 				} // End of the 'ExecuteBeforeActionMetaAction' test
 				else
@@ -454,8 +454,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				// Only this action sets AvoidCallingInitTransaction before initializing the model.
 				// ChangePagingStyle leaves it unchanged, so the two initializations can differ.
 				AvoidCallingInitTransaction = true;
-				InitializeModel(unique: false, 
-				                bindArgumentsToModel: ProcessResultListGoToPageBoundArguments);
+				InitializeModel(isTopInitAction: false, 
+				                processBoundArguments: ProcessResultListGoToPageBoundArguments);
 				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Language Bulk Action"));
 			} // End of the '<c>if</c>' statement
 			
@@ -477,10 +477,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 						// Credit is recorded under a ResultListGoToPage code, separate from
 						// ChangePagingStyle.
 						CreditManagementHelper.CreditViewAction(
-							controller: this,
-							creditTypeSymbolicCode: ScreenCode + ".LanguageManagementBulkAction.ResultListGoToPage", 
-							viewCreditTypeFriendlyName: "LanguageManagementBulkAction",
-							applicationName:"Translator");
+							ctr: this,
+							actionName: ScreenCode + ".LanguageManagementBulkAction.ResultListGoToPage", 
+							transactionName: "LanguageManagementBulkAction",
+							transactionReference:"Translator");
 					} // End of the 'IsActionSuccesful' test
 				} // End of the 'ExecuteBeforeActionMetaAction' test
 				else

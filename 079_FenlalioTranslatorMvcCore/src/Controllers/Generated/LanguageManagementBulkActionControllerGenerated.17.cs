@@ -3,7 +3,6 @@ using System.Configuration;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
@@ -306,7 +305,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				Model.SearchCriteria.Value = new LanguageIndexedSearchQueryParametersModel();
 			}
 
-			Model.SearchCriteria.Value.OrderParam.Value = LanguageIndexedSearchOrderParamDataContract.Name_DSC;
+			Model.SearchCriteria.Value.OrderParam.Value = LanguageIndexedSearchOrderParamDataContract.NameDESC;
 
 			Model.PageNumber.Value = 0;
 			Model.StartIndex.Value = 1;
@@ -344,7 +343,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				return;
             };
             
-            return InvokeMultipleLanguageService(invoker, BuildEntitiesSuccessMessages("Translator.Core.Language", "Language", LanguageActionType.ACTIVATE), BuildBulkActionsWarningMessage("Translator.Core.Language", "Language", LanguageActionType.ACTIVATE));
+            return InvokeMultipleLanguageService(invoker, BuildEntitiesSuccessMessages("Translator.Core.Language", "Language", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Activated), BuildBulkActionsWarningMessage("Translator.Core.Language", "Language", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Activated));
 		}
 		
 		
@@ -359,7 +358,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				return;
             };
             
-            return InvokeMultipleLanguageService(invoker, BuildEntitiesSuccessMessages("Translator.Core.Language", "Language", LanguageActionType.DEACTIVATE), BuildBulkActionsWarningMessage("Translator.Core.Language", "Language", LanguageActionType.DEACTIVATE));
+            return InvokeMultipleLanguageService(invoker, BuildEntitiesSuccessMessages("Translator.Core.Language", "Language", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deactivated), BuildBulkActionsWarningMessage("Translator.Core.Language", "Language", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deactivated));
 		}
 		
 		
@@ -374,7 +373,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				return;
             };
             
-            return InvokeMultipleLanguageService(invoker, BuildEntitiesSuccessMessages("Translator.Core.Language", "Language", LanguageActionType.DELETE), BuildBulkActionsWarningMessage("Translator.Core.Language", "Language", LanguageActionType.DELETE));
+            return InvokeMultipleLanguageService(invoker, BuildEntitiesSuccessMessages("Translator.Core.Language", "Language", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deleted), BuildBulkActionsWarningMessage("Translator.Core.Language", "Language", Fenlalio.CommonLibrary.MvcBase.Controllers.SuccessMessageActionType.Deleted));
 		}
 		
 		

@@ -22,40 +22,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
 	using Fenlalio.Translator.Services.Contracts.Core;
 
-	public abstract class LanguageManagementBulkActionControllerGenerated : TranslatorManagementControllerBase<LanguageManagementBulkActionModel>
+	public abstract partial class LanguageManagementBulkActionControllerGenerated : TranslatorManagementControllerBase<LanguageManagementBulkActionModel>
 	{
-		private LanguageManagementBulkActionPerspectiveEnum? _currentPerspective;
-		private LanguageManagementBulkActionInitActionEnum? _currentInitAction;
-		private string _advancedSearchAjaxAllWords2Search;
-		private int? _advancedSearchAjaxPageNumber;
-		private long? _advancedSearchAjaxStartIdx;
-		private long? _advancedSearchAjaxEndIdx;
-		private int? _advancedSearchAjaxCurrentPagingStyle;
-		private bool? _advancedSearchAjaxDisplayAdvancedParams;
-		private LanguageIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-		private bool? _advancedSearchAjaxSearchExecuted;
-		private string _advancedSearchAjaxName;
-		private string _advancedSearchAjaxCode;
-		private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _advancedSearchAjaxState;
 
 		#region ScreenCode
-
-		public override string ScreenCode
-		{
-			get { return "LanguageBulkAction"; }
-		}
 
 		#endregion // ScreenCode
 
 		#region ModelStorageEnabled
-		
-		public override bool ModelStorageEnabled 
-		{ 
-			get 
-			{
-				return false;
-			} 
-		}
 		
 		#endregion //ModelStorageEnabled
 

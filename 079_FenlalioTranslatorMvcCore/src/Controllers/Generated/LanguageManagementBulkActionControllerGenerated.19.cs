@@ -125,15 +125,15 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // parameters object.
             if (Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Activate)
             {
-                req.InitialSearchParameters.State = (BaseStateDataContract?)BaseStateDataContract.Unused;
+                req.InitialSearchParameters.State = (BaseStateDataContract?)BaseStateDataContract.Inactive;
             }
             else if (Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Deactivate)
             {
-                req.InitialSearchParameters.State = (BaseStateDataContract?)BaseStateDataContract.Used;
+                req.InitialSearchParameters.State = (BaseStateDataContract?)BaseStateDataContract.Active;
             }
             else if (Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Delete)
             {
-                req.InitialSearchParameters.State = (BaseStateDataContract?)BaseStateDataContract.Unused;
+                req.InitialSearchParameters.State = (BaseStateDataContract?)BaseStateDataContract.Inactive;
             }
             // Called after State is chosen for the perspective.
             FillQueryParameters(req.InitialSearchParameters);

@@ -32,15 +32,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// </summary>
     public abstract partial class LanguageManagementBulkActionControllerGenerated : TranslatorManagementControllerBase<LanguageManagementBulkActionModel>{
         #region '   Control Declarations   '
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         #endregion
         #region '   Methods   '        
 
@@ -52,11 +43,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // Values other than 0 and 1 leave the grid's current paging style as it is.
             if (Model.CurrentPagingStyle.Value == 0)
             {
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle( Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.RenderAllResults );
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle( Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.GRADUAL_BIND );
             }
             else if (Model.CurrentPagingStyle.Value == 1)
             {
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle( Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.Paginator ) ;
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle( Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NUMBERED ) ;
             }
 
             // Page number and size are only applied when a paginator is active. If the
@@ -181,7 +172,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             }
             else
             {
-                RefreshMessagePanel( MessageType.Alert, warningMsg );                
+                RefreshMessagePanel( MessageType.Warning, warningMsg );                
             }
 
             // Each part of the output is written straight into the response by the render calls,
@@ -344,7 +335,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             using ( CoreServiceClient proxy = new CoreServiceClient() )
             {
                 CustomListDataContract<LanguageIndexedSearchQueryResultSetDataContract> rs = null;
-                LanguageIndexedSearchRequestMessage req = new LanguageIndexedSearchRequestMessage( STS.UserContext.CurrentUserContext )
+                LanguageIndexedSearchRequestMessage req = new LanguageIndexedSearchRequestMessage( Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext )
                                                                     {
                                                                         QueryParameters = new LanguageIndexedSearchQueryParametersDataContract() 
                     

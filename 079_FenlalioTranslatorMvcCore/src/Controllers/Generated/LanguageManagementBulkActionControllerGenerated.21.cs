@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
-    public abstract partial class LanguageManagementBulkActionControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.LanguageManagementBulkActionModel>
+    public abstract partial class LanguageManagementBulkActionControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.LanguageManagementBulkActionModel>
     {
         /// <summary>
         /// Collects the selected language ids and removes each matching node from the matching

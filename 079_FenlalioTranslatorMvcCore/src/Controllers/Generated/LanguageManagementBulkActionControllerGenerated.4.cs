@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using System.Web;
@@ -13,7 +14,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.Translator.Mvc.Core.Controllers;
     using Fenlalio.Translator.Mvc.Core.Models;
 
-    public abstract partial class LanguageManagementBulkActionControllerGenerated : global::Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.LanguageManagementBulkActionModel>
+    public abstract partial class LanguageManagementBulkActionControllerGenerated : global::Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.LanguageManagementBulkActionModel>
     {
 
 

@@ -1,4 +1,5 @@
 #region Fenlalio.CommonLibrary.Codegen.Regions.MainRegion
+using System.Collections.Generic;
 using System;
 using System.Web;
 using System.Web.Security;
@@ -36,21 +37,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     {
 
         #region Fenlalio.CommonLibrary.Codegen.Regions.ControllerRegion
-        /// <summary>
-        /// Global elements 
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        /// <summary>
-        /// Each field stays null until its Initialize method runs, and the null check there makes
-        /// later calls in the same request do nothing.
-        /// </summary>
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtCode;
-        /// <summary>
-        /// This is the drop-down over the state enum. Its options come from Model.BaseStates, not
-        /// from the enum itself.
-        /// </summary>
-        protected MVCViewSelect _selState;
         #endregion
 
 
@@ -238,7 +224,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
                     Title = _stateSharedHelpText,
                     LoadMSDropdownScript = false,
-                    DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.Down,
+                    DropDownOrientation = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEnumDropDownOrientation.DOWN,
 
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<BaseStateValueNode, BaseStateDataContract?>(
                         this.Model.BaseStates,

@@ -27,7 +27,7 @@ using Fenlalio.Translator.Mvc.Core.Models;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
-    public abstract partial class LanguageManagementBulkActionControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<global::Fenlalio.Translator.Mvc.Core.Models.LanguageManagementBulkActionModel>
+    public abstract partial class LanguageManagementBulkActionControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<global::Fenlalio.Translator.Mvc.Core.Models.LanguageManagementBulkActionModel>
     {
         #region [ 07. Standard MVC View Elements Code ]
 

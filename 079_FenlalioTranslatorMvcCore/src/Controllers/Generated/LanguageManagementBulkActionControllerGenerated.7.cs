@@ -13,11 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using DelegateValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper;
-using ValueBase = Fenlalio.CommonLibrary.MvcLib.Expressions.ValueBase;
-using ValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper;
-using MVCViewElementInjectObjectAsJsonTrigger = Fenlalio.Translator.Mvc.Core.Triggers.MVCViewElementInjectObjectAsJsonTrigger;
-using MVCViewElementInjectScriptTrigger = Fenlalio.Translator.Mvc.Core.Triggers.MVCViewElementInjectScriptTrigger;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

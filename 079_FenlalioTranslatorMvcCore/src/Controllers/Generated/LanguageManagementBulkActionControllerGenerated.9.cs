@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System; 
 using System.Linq; 
 using Fenlalio.CommonLibrary.Common; 
@@ -10,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers; 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging; 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements; 
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
  
@@ -209,11 +209,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // Only a name-based order marks this button as ascending or descending. When the
                 // list is sorted by code, the Name button falls back to the neutral OrderByButton
                 // class.
-                if((Model.SearchCriteria.Value.OrderParam.Value == LanguageIndexedSearchOrderParamDataContract.NameAsc))
+                if((Model.SearchCriteria.Value.OrderParam.Value == LanguageIndexedSearchOrderParamDataContract.NameASC))
                 {
                     _tdNameCol.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if((Model.SearchCriteria.Value.OrderParam.Value == LanguageIndexedSearchOrderParamDataContract.NameDesc))
+                else if((Model.SearchCriteria.Value.OrderParam.Value == LanguageIndexedSearchOrderParamDataContract.NameDESC))
                 {
                     _tdNameCol.OrderByButton.CssClass = "OrderByButtonDESC";
                 }
@@ -226,11 +226,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 _mvcViewElementCallActionTrigger1.Arguments.Add(new MVCViewArgument() { Name="sort", Value=new MVCViewLiteralArgumentValue() { Value = "Code" + SwapSortOrder<LanguageIndexedSearchOrderParamDataContract>(Model.SearchCriteria.Value.OrderParam.Value)}});
                 // Only CodeAsc or CodeDesc highlight the Code button. Any name order leaves it
                 // neutral, so at most one header shows a direction.
-                if((Model.SearchCriteria.Value.OrderParam.Value == LanguageIndexedSearchOrderParamDataContract.CodeAsc))
+                if((Model.SearchCriteria.Value.OrderParam.Value == LanguageIndexedSearchOrderParamDataContract.CodeASC))
                 {
                     _tdCodeCol.OrderByButton.CssClass = "OrderByButtonASC";
                 }
-                else if((Model.SearchCriteria.Value.OrderParam.Value == LanguageIndexedSearchOrderParamDataContract.CodeDesc))
+                else if((Model.SearchCriteria.Value.OrderParam.Value == LanguageIndexedSearchOrderParamDataContract.CodeDESC))
                 {
                     _tdCodeCol.OrderByButton.CssClass = "OrderByButtonDESC";
                 }

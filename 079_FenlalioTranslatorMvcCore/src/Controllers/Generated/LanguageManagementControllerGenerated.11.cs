@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reactive.Linq;
 using System.Web.Mvc;
 using System.Web.SessionState;
 

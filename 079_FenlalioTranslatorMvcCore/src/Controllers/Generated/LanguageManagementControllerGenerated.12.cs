@@ -21,47 +21,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// Builds the grid, paging-style link and separator row for the language management screen.
     /// Each initializer fills its field only if it is still null.
     /// </summary>
-    public abstract class LanguageManagementControllerGenerated : TranslatorManagementControllerBase< LanguageManagementModel >
+    public abstract partial class LanguageManagementControllerGenerated : TranslatorManagementControllerBase< LanguageManagementModel >
     {
-        
-        
-        private const string AREA_NAME = "Core";
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        
-        protected MVCViewTextBox _txtName;
-        
-        protected MVCViewTextBox _txtCode;
-        
-        protected MVCViewSelect _selState;
-        
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-        
-        protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-        
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
-        
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        
-
-        public override string ControllerName
-        {
-            get
-            {
-                return "LanguageManagement";
-            }
-        }
 
               public virtual void InitializeCustomQueryResultGridElement()
         {

@@ -1,9 +1,6 @@
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
-    using Areas.Core.Controllers;
     using CommonLibrary.Common;
-    using CommonLibrary.Mvc.Common;
-    using CommonLibrary.MvcLib.Common;
     using CommonLibrary.MvcLib.Controllers;
     using CommonLibrary.MvcLib.Expressions;
     using CommonLibrary.MvcLib.ViewElements;

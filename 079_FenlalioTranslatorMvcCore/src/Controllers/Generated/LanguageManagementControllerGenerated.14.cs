@@ -18,7 +18,6 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Client;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

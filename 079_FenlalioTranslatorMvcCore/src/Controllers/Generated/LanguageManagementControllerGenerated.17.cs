@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+using System.Web.Mvc;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     
@@ -7,7 +8,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// <summary>
     /// Controller Fenlalio.Translator.Mvc.Core.Controllers.Generated.LanguageManagementControllerGenerated
     /// </summary>
-    public abstract partial class LanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.LanguageManagementModel>
+    public abstract partial class LanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.LanguageManagementModel>
     {
         
         #region Helper Methods

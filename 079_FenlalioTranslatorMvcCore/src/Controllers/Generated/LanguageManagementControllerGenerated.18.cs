@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.ReferenceData.Mvc.Client;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
@@ -415,7 +414,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         /// </summary>
         public ActionResult AdvancedSearchAjax()
         {
-            return AdvancedSearchAjax(LanguageManagementPerspectiveEnum.Default, null, null, null, null, null, null, null, null, null, null, null, null);
+            return AdvancedSearchAjax(LanguageManagementPerspectiveEnum.Default, null, null, null, null, null, null, null, null, null, null, null);
         }
         #endregion
     }

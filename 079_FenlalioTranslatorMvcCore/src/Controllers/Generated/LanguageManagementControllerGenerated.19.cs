@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.ReferenceData.Client.Enums;
-using AlneDex.ReferenceData.Serializer;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
@@ -24,61 +22,17 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     {
         #region Properties
 
-        public override String ViewName => "LanguageManagement";
-
-        public override String ScreenCode => "ctmLang";
-
-        public override Boolean ModelStorageEnabled => true;
-
         #endregion Properties
 
         #region Fields
-
-        private LanguageManagementPerspectiveEnum? _currentPerspective;
         #region elements declaration
-
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
         #endregion elements declaration
         #region search parameters declaration
 
-        private String _advancedSearchAjaxAllWords2Search;
-
-        private Int32? _advancedSearchAjaxPageNumber;
-
-        private Int64? _advancedSearchAjaxStartIdx;
-
-        private Int64? _advancedSearchAjaxEndIdx;
-
-        private Int32? _advancedSearchAjaxCurrentPagingStyle;
-
-        private Boolean? _advancedSearchAjaxDisplayAdvancedParams;
-
-        private LanguageIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-
-        private Boolean? _advancedSearchAjaxSearchExecuted;
-
-        private String _advancedSearchAjaxName;
-
-        private String _advancedSearchAjaxCode;
-
-        private BaseStateDataContract? _advancedSearchAjaxState;
-
         #endregion search parameters declaration
 
         #region parameters declaration
-
-        private String _folderFolderName;
-
-        private String _folderFolderCode;
-
-        private String _deleteFolderFolderName;
-
-        private String _deleteFolderFolderCode;
 
         #endregion parameters declaration
 
@@ -271,7 +225,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // number of characters.
             if (!ValidateSearchModel())
             {
-                AddMessageToPanel(MessageType.ATTENTION, String.Format(CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
+                AddMessageToPanel(MessageType.Warning, String.Format(CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
                 return new EmptyResult();
             }
 
@@ -303,7 +257,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             Model.EndIndex.Value = Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             if (!ValidateSearchModel())
             {
-                AddMessageToPanel(MessageType.ATTENTION, String.Format(CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
+                AddMessageToPanel(MessageType.Warning, String.Format(CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
                 return new EmptyResult();
             }
 

@@ -48,7 +48,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // when names repeat.
             newFolder.FolderCode.Value = Guid.NewGuid().ToString();
             newFolder.ScreenCode.Value = ScreenCode;
-            newFolder.FolderType.Value = FolderTypeDataContract.SavedSearch;
+            newFolder.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
             // When no label was entered the folder name is used, so a saved search always has a
             // label to show.
             newFolder.Label.Value = newFolder.Label.HasValue ? newFolder.Label.Value : newFolder.Name.Value;
@@ -173,15 +173,15 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             switch (folderName)
             {
                 case "LastModifiedLanguages":
-                    return LanguageIndexedSearchOrderParamDataContract.ModificationDateReverse;
+                    return LanguageIndexedSearchOrderParamDataContract.VersionDateDESC;
                 case "AllLanguages":
-                    return LanguageIndexedSearchOrderParamDataContract.LanguageNameAsc;
+                    return LanguageIndexedSearchOrderParamDataContract.NameASC;
                 case "ActiveLanguages":
-                    return LanguageIndexedSearchOrderParamDataContract.LanguageNameAsc;
+                    return LanguageIndexedSearchOrderParamDataContract.NameASC;
                 case "InactiveLanguages":
-                    return LanguageIndexedSearchOrderParamDataContract.LanguageNameAsc;
+                    return LanguageIndexedSearchOrderParamDataContract.NameASC;
                 default:
-                    return LanguageIndexedSearchOrderParamDataContract.ModificationDateReverse;
+                    return LanguageIndexedSearchOrderParamDataContract.VersionDateDESC;
             }
         }
         private void InitializeFolderWidgets()
@@ -215,11 +215,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             SetSelectedFolderAdvancedSearchParameters();
             // A missing folder is handled like a saved search and resets the full management view;
             // only custom folders take the custom reset.
-            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.SavedSearch)
+            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.AdvancedSearch)
             {
                 ResetManagement(true);
             }
-            else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Custom)
+            else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch)
             {
                 ResetCustomFolderManagement();
             }

@@ -46,7 +46,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     Model.ExtraFolders.Remove(Model.SelectedFolder.Value);
                     Model.SelectedFolder.Value.Delete();
                     Model.SelectedFolder.Value = null;
-                    AddMessageToPanel(MessageType.OK, string.Format(GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), DeleteFolderFolderName));
+                    AddMessageToPanel(MessageType.Success, string.Format(GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), DeleteFolderFolderName));
                     // Falls back to the perspective returned for an empty name, so the reset below
                     // reloads ordering, perspective and folder widget for that one.
                     FolderFolderName = GetCurrentPerspective(string.Empty).ToString();

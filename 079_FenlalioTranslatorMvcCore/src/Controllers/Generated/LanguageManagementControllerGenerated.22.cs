@@ -136,6 +136,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         }
 
         /// <summary>
+        /// Implemented by the developer for the action CustomQueryResultGridOrderBy; the base does nothing.
+        /// </summary>
+        protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
+
+        /// <summary>
         /// Loads the initial model from the core service under the current user; when
         /// AvoidCallingInitTransaction is set, the model and page name are left untouched.
         /// </summary>

@@ -178,11 +178,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 // the grid's current paging style unchanged.
 if(Model.CurrentPagingStyle.Value == 0)
         {
-            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NumericPaging);
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
         }
         if(Model.CurrentPagingStyle.Value == 1)
         {
-            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NextPreviousPaging);
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
         }
 
 
@@ -210,11 +210,11 @@ if(Model.CurrentPagingStyle.Value == 0)
 // one paging state in the model.
 if(Model.CurrentPagingStyle.Value == 0)
         {
-            _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NumericPaging);
+            _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
         }
         if(Model.CurrentPagingStyle.Value == 1)
         {
-            _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NextPreviousPaging);
+            _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
         }
 
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -96,7 +97,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				var emptyStringValueWrapper = new StringValueWrapper("");
 				// Each option's Value is the enum's integer, while its Text and screen code use
 				// the enum name, so posted values must parse back as integers, not names.
-				this._selState = new MVCViewSelect("Translator.Core.LanguageManagement.selState") { Controller = this, Id = "selState", Name = "selState", ValueNode = (() => this.Model.SearchCriteria.Value.State), HelpText = emptyStringValueWrapper, Title = emptyStringValueWrapper, LoadMSDropdownScript = false, DropDownOrientation = MVCViewEnumDropDownOrientation.Down, ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<BaseStateValueNode, BaseStateDataContract?>(this.Model.BaseStates, (itemState => new MVCViewOption("CommonLibrary.Common.BaseState." + (itemState.Value.ToString())) { Text = new StringValueWrapper(itemState.Value.ToString()), Value = new StringValueWrapper(((int)itemState.Value).ToString()), Selected = (this.Model.SearchCriteria.Value.State.HasValue && this.Model.SearchCriteria.Value.State.Value.Equals(itemState.Value)) })) };
+				this._selState = new MVCViewSelect("Translator.Core.LanguageManagement.selState") { Controller = this, Id = "selState", Name = "selState", ValueNode = (() => this.Model.SearchCriteria.Value.State), HelpText = emptyStringValueWrapper, Title = emptyStringValueWrapper, LoadMSDropdownScript = false, DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN, ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<BaseStateValueNode, BaseStateDataContract?>(this.Model.BaseStates, (itemState => new MVCViewOption("CommonLibrary.Common.BaseState." + (itemState.Value.ToString())) { Text = new StringValueWrapper(itemState.Value.ToString()), Value = new StringValueWrapper(((int)itemState.Value).ToString()), Selected = (this.Model.SearchCriteria.Value.State.HasValue && this.Model.SearchCriteria.Value.State.Value.Equals(itemState.Value)) })) };
 				// AddIfNew keeps the BaseState screen code from being listed twice when several
 				// selects use it.
 				this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");

@@ -7,7 +7,7 @@ using System.Web.Script.Serialization;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
-	public abstract partial class LanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase< Fenlalio.Translator.Mvc.Core.Models.LanguageManagementModel>
+	public abstract partial class LanguageManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase< Fenlalio.Translator.Mvc.Core.Models.LanguageManagementModel>
 	{
 		#region View Elements Initializing
 		#region Grid: grdResultList
@@ -32,7 +32,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn cell1_6;
 				wrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
 				LanguageManagementControllerGenerated controller			= this;
-				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid elem	= new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("Translator.Core.LanguageManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList");
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid elem	= new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("Translator.Core.LanguageManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList");
 				elem.Controller					= this;
 				elem.Id							= "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList";
 				elem.ValueNode					= () =>{ return this.Model.MatchingResult; };
@@ -59,7 +59,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					// Numbered paging posts back to ResultListGoToPage with every current view
 					// argument, so the page change keeps the search criteria and display settings.
 					paging1.PostBackTrigger							= new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
-					paging1.PostBackTrigger.AreaName				= this.AREA_NAME;
+					paging1.PostBackTrigger.AreaName				= AREA_NAME;
 					paging1.PostBackTrigger.ActionName				= "ResultListGoToPage";
 					paging1.PostBackTrigger.ControllerName			= "LanguageManagement";
 					paging1.PostBackTrigger.Arguments				= GetAllMvcViewArguments();
@@ -68,7 +68,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					// action as numbered paging; only the way pages are presented differs.
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid paging2	=  new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
 					paging2.PostBackTrigger							= new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
-					paging2.PostBackTrigger.AreaName				= this.AREA_NAME;
+					paging2.PostBackTrigger.AreaName				= AREA_NAME;
 					paging2.PostBackTrigger.ActionName				= "ResultListGoToPage";
 					paging2.PostBackTrigger.ControllerName			= "LanguageManagement";
 					paging2.PostBackTrigger.Arguments				= GetAllMvcViewArguments();
@@ -103,7 +103,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				cell1_2.OrderByButton.Text			= new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("&nbsp;");
 				{
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger trigger	= new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger();
-					trigger.AreaName					= this.AREA_NAME;
+					trigger.AreaName					= AREA_NAME;
 					trigger.ControllerName				= "LanguageManagement";
 					trigger.ActionName					= "ResultListOrderBy";
 					trigger.UseAjax						= true;
@@ -188,7 +188,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				cell1_3.OrderByButton.Text			= new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("&nbsp;");
 				{
 					Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger trigger	= new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger();
-					trigger.AreaName					= this.AREA_NAME;
+					trigger.AreaName					= AREA_NAME;
 					trigger.ControllerName				= "LanguageManagement";
 					trigger.ActionName					= "ResultListOrderBy";
 					trigger.UseAjax						= true;
@@ -290,11 +290,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					// The header button class reflects the current order only when this column is
 					// the one sorted on; any other order, including a sort on Code, shows the
 					// neutral button.
-					if (this.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.Translator.Services.Contracts.Core.LanguageIndexedSearchOrderParamDataContract.NameCol_Asc)
+					if (this.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.Translator.Services.Contracts.Core.LanguageIndexedSearchOrderParamDataContract.NameASC)
 					{
 						cell1_2.OrderByButton.CssClass = "OrderByButtonASC";
 					}
-					else if (this.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.Translator.Services.Contracts.Core.LanguageIndexedSearchOrderParamDataContract.NameCol_Desc)
+					else if (this.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.Translator.Services.Contracts.Core.LanguageIndexedSearchOrderParamDataContract.NameDESC)
 					{
 						cell1_2.OrderByButton.CssClass = "OrderByButtonDESC";
 					}
@@ -302,11 +302,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 						cell1_2.OrderByButton.CssClass = "OrderByButton";
 					((Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger)cell1_3.OrderByButton.OnClick[0]).Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() { Name = "sort" , Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue(){ Value	= "Code" + this.SwapSortOrder<Fenlalio.Translator.Services.Contracts.Core.LanguageIndexedSearchOrderParamDataContract>(this.Model.SearchCriteria.Value.OrderParam.Value) }});
 					// Only CodeCol orders mark this header; a sort on Name leaves it neutral.
-					if (this.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.Translator.Services.Contracts.Core.LanguageIndexedSearchOrderParamDataContract.CodeCol_Asc)
+					if (this.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.Translator.Services.Contracts.Core.LanguageIndexedSearchOrderParamDataContract.CodeASC)
 					{
 						cell1_3.OrderByButton.CssClass = "OrderByButtonASC";
 					}
-					else if (this.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.Translator.Services.Contracts.Core.LanguageIndexedSearchOrderParamDataContract.CodeCol_Desc)
+					else if (this.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.Translator.Services.Contracts.Core.LanguageIndexedSearchOrderParamDataContract.CodeDESC)
 					{
 						cell1_3.OrderByButton.CssClass = "OrderByButtonDESC";
 					}

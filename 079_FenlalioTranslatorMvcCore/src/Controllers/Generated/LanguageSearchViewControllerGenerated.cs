@@ -1699,6 +1699,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
 			return SingleSelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
+
+		protected abstract ActionResult SingleSelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 		
 
 
@@ -1737,6 +1739,8 @@ this.Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdMultipl
 
 			return MultipleSelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
+
+		protected abstract ActionResult MultipleSelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 		
 
 

@@ -767,7 +767,7 @@ ParentElement = _fdsLanguageSectionTblTable1TrRow1
 	                
 					,LoadMSDropdownScript = false
 					
-					,DropDownOrientation = MVCViewEnumDropDownOrientation.Auto
+					,DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN
 					,ItemCreator = new MVCViewOptionValueNodeCollectionCreator<GetVerticalLanguagesQueryResultSetModelValueNode,GetVerticalLanguagesQueryResultSetModel>(this.Model.Languages, new MVCViewOptionValueNodeCreator<GetVerticalLanguagesQueryResultSetModelValueNode,GetVerticalLanguagesQueryResultSetModel>((item) =>
 						{
 							return new MVCViewOption()
@@ -992,7 +992,7 @@ ParentElement = _fdsLanguageSectionTblTable1TrRow2
 	                
 					,LoadMSDropdownScript = false
 					
-					,DropDownOrientation = MVCViewEnumDropDownOrientation.Auto
+					,DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN
 					,ItemCreator = new MVCViewOptionValueNodeCollectionCreator<HorizontalLanguageSearchQueryResultSetModelValueNode,HorizontalLanguageSearchQueryResultSetModel>(this.Model.Scopes, new MVCViewOptionValueNodeCreator<HorizontalLanguageSearchQueryResultSetModelValueNode,HorizontalLanguageSearchQueryResultSetModel>((item) =>
 						{
 							return new MVCViewOption()

@@ -83,7 +83,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtSentenceGroupCode;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtSentenceGroupType;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selScope;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdSentences;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdSentences;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkLinkChangePagingStyle;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnEdit;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnCancel;
@@ -231,7 +231,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			{
 				StringValueWrapper txtTextBoxValue1 = new StringValueWrapper("");
 				this._txtLanguageName = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Translator.Core.LocalizedSentenceGroupDisplay.txtLanguageName") { Controller = this, Id = "txtLanguageName", Name = "txtLanguageName", ValueNode = () => { return this.Model.CurrentLanguage.Value.Name ; }, HelpText = txtTextBoxValue1, Title = txtTextBoxValue1, Value = this.Model.CurrentLanguage.Value.Name , MaxLength = 100} ;
-				LabelValueNodeIdentifier valTxtLanguageNameIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentLanguage.Value.Name);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier valTxtLanguageNameIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentLanguage.Value.Name);
     		     valTxtLanguageNameIdentifier.Name = "txtLanguageName";
     	    	 this.Model.CurrentLanguage.Value.Name.NodeId = valTxtLanguageNameIdentifier;
 				valTxtLanguageNameIdentifier.Label = new StringValueWrapper("Language:");
@@ -246,7 +246,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			{
 				StringValueWrapper txtTextBoxValue1 = new StringValueWrapper("");
 				this._txtLanguageCode = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Translator.Core.LocalizedSentenceGroupDisplay.txtLanguageCode") { Controller = this, Id = "txtLanguageCode", Name = "txtLanguageCode", ValueNode = () => { return this.Model.CurrentLanguage.Value.Code ; }, HelpText = txtTextBoxValue1, Title = txtTextBoxValue1, Value = this.Model.CurrentLanguage.Value.Code , MaxLength = 200} ;
-				LabelValueNodeIdentifier valTxtLanguageCodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentLanguage.Value.Code);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier valTxtLanguageCodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentLanguage.Value.Code);
     		     valTxtLanguageCodeIdentifier.Name = "txtLanguageCode";
     	    	 this.Model.CurrentLanguage.Value.Code.NodeId = valTxtLanguageCodeIdentifier;
 				valTxtLanguageCodeIdentifier.Label = new StringValueWrapper("Code:");
@@ -261,7 +261,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			{
 				StringValueWrapper txtTextBoxValue1 = new StringValueWrapper("");
 				this._txtSentenceGroupCode = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Translator.Core.LocalizedSentenceGroupDisplay.txtSentenceGroupCode") { Controller = this, Id = "txtSentenceGroupCode", Name = "txtSentenceGroupCode", ValueNode = () => { return this.Model.CurrentGroup.Value.Code ; }, HelpText = txtTextBoxValue1, Title = txtTextBoxValue1, Value = this.Model.CurrentGroup.Value.Code , MaxLength = 400} ;
-				LabelValueNodeIdentifier valTxtSentenceGroupCodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentGroup.Value.Code);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier valTxtSentenceGroupCodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentGroup.Value.Code);
     		     valTxtSentenceGroupCodeIdentifier.Name = "txtSentenceGroupCode";
     	    	 this.Model.CurrentGroup.Value.Code.NodeId = valTxtSentenceGroupCodeIdentifier;
 				valTxtSentenceGroupCodeIdentifier.Label = new StringValueWrapper("Group Code:");
@@ -276,7 +276,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			{
 				StringValueWrapper txtTextBoxValue1 = new StringValueWrapper("");
 				this._txtSentenceGroupType = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Translator.Core.LocalizedSentenceGroupDisplay.txtSentenceGroupType") { Controller = this, Id = "txtSentenceGroupType", Name = "txtSentenceGroupType", ValueNode = () => { return this.Model.CurrentGroup.Value.GroupType ; }, HelpText = txtTextBoxValue1, Title = txtTextBoxValue1, Value = this.Model.CurrentGroup.Value.GroupType } ;
-				LabelValueNodeIdentifier valTxtSentenceGroupTypeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentGroup.Value.GroupType);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier valTxtSentenceGroupTypeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentGroup.Value.GroupType);
     		     valTxtSentenceGroupTypeIdentifier.Name = "txtSentenceGroupType";
     	    	 this.Model.CurrentGroup.Value.GroupType.NodeId = valTxtSentenceGroupTypeIdentifier;
 				valTxtSentenceGroupTypeIdentifier.Label = new StringValueWrapper("Group Type:");
@@ -292,10 +292,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				StringValueWrapper selSelectValue1 = new StringValueWrapper("");
 				// An option is marked selected only when a selected id exists and equals the
 				// item's id, so with no selection every option starts unselected.
-				this._selScope = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect("Translator.Core.LocalizedSentenceGroupDisplay.selScope") { Controller = this, Id = "selScope", Name = "selScope", ValueNode = () => { return this.Model.SelectedHorizontalLanguageId; }, HelpText = selSelectValue1, Title = selSelectValue1, LoadMSDropdownScript = false, DropDownOrientation = MVCViewEnumDropDownOrientation.DownRight, ItemCreator = new MVCViewOptionValueNodeCollectionCreator<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageModelValueNode, Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageModel>(this.Model.HorizontalLanguages, new MVCViewOptionValueNodeCreator<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageModelValueNode, Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageModel>( item => new MVCViewOption { Text = item.Value.Name, Value = item.Value.Id, Selected = (this.Model.SelectedHorizontalLanguageId.HasValue && this.Model.SelectedHorizontalLanguageId.Value.Equals(item.Value.Id.Value)) } )) } ;
+				this._selScope = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect("Translator.Core.LocalizedSentenceGroupDisplay.selScope") { Controller = this, Id = "selScope", Name = "selScope", ValueNode = () => { return this.Model.SelectedHorizontalLanguageId; }, HelpText = selSelectValue1, Title = selSelectValue1, LoadMSDropdownScript = false, DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN, ItemCreator = new MVCViewOptionValueNodeCollectionCreator<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageModelValueNode, Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageModel>(this.Model.HorizontalLanguages, new MVCViewOptionValueNodeCreator<Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageModelValueNode, Fenlalio.Translator.Mvc.Core.Models.HorizontalLanguageModel>( item => new MVCViewOption { Text = item.Value.Name, Value = item.Value.Id, Selected = (this.Model.SelectedHorizontalLanguageId.HasValue && this.Model.SelectedHorizontalLanguageId.Value.Equals(item.Value.Id.Value)) } )) } ;
 				// CommandArguments captures the value node object itself, not its current value.
 				this._selScope.OnChange.Add(new MVCViewElementPostBackTrigger { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "SelectHorizontalLanguage", UseAjax = true, BlockForm = true, CommandArguments = this.Model.SelectedHorizontalLanguageId }); 
-				LabelValueNodeIdentifier valSelScopeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SelectedHorizontalLanguageId);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier valSelScopeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SelectedHorizontalLanguageId);
     		     valSelScopeIdentifier.Name = "selScope";
     	    	 this.Model.SelectedHorizontalLanguageId.NodeId = valSelScopeIdentifier;
 				valSelScopeIdentifier.Label = new StringValueWrapper("Scope:");
@@ -310,7 +310,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			if (this._grdSentences == null)
 			{
 				StringValueWrapper grdGridValue1 = new StringValueWrapper("");
-				this._grdSentences = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("Translator.Core.LocalizedSentenceGroupDisplay.grdSentences") { Controller = this, Id = "grdSentences", ValueNode = () => { return this.Model.MatchingResults ; }, HelpText = grdGridValue1, Title = grdGridValue1 , TableCssClass = "FenlalioGrid", IsSelectable = false } ;
+				this._grdSentences = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("Translator.Core.LocalizedSentenceGroupDisplay.grdSentences") { Controller = this, Id = "grdSentences", ValueNode = () => { return this.Model.MatchingResults ; }, HelpText = grdGridValue1, Title = grdGridValue1 , TableCssClass = "FenlalioGrid", IsSelectable = false } ;
 				// Paginators are attached only when results exist; an empty grid has none and no
 				// change-style button.
 				if (this.Model.MatchingResults.Value != null)
@@ -371,7 +371,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		 				return gridRow;
 		 			});
 		 			this._grdSentences.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.Translator.Mvc.Core.Models.SentenceGetAllByLanguageAndGroupQueryResultSetModelValueNode, Fenlalio.Translator.Mvc.Core.Models.SentenceGetAllByLanguageAndGroupQueryResultSetModel>(this.Model.MatchingResults, rowCreator);
-					LabelValueNodeIdentifier valGrdSentencesIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.MatchingResults);
+					Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier valGrdSentencesIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.MatchingResults);
     		     valGrdSentencesIdentifier.Name = "grdSentences";
     	    	 this.Model.MatchingResults.NodeId = valGrdSentencesIdentifier;
 				this._grdSentences.AssociatedLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Translator.Core.LocalizedSentenceGroupDisplay.grdSentences"){ Id = "SentencesLabel", Controller = this, Text = valGrdSentencesIdentifier.Label };
@@ -397,7 +397,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// The node identifier is attached only to values that are present and enabled, so
 			// disabled cells are left out of name-based lookup.
 			if (item.HasValue && item.Value.SentenceCode != null && item.Value.SentenceCode.IsEnabled)
-				{				    LabelValueNodeIdentifier spnSentenceCodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.SentenceCode);
+				{				    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier spnSentenceCodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.SentenceCode);
     		     spnSentenceCodeIdentifier.Name = string.Format("grdSentences_tdSentenceCode_spnSentenceCode_{0}", rowIdxSentences);
     	    	 item.Value.SentenceCode.NodeId = spnSentenceCodeIdentifier;
 				}
@@ -426,7 +426,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				spnSpanElement.Attributes["data-sentencevalues"] =  JsonHelper.SerializeToHtmlAttribute(dataSentenceValue1);
 			}
 			if (item.HasValue && item.Value.SentenceType != null && item.Value.SentenceType.IsEnabled)
-				{				    LabelValueNodeIdentifier spnSentenceTypeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.SentenceType);
+				{				    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier spnSentenceTypeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.SentenceType);
     		     spnSentenceTypeIdentifier.Name = string.Format("grdSentences_tdSentenceType_spnSentenceType_{0}", rowIdxSentences);
     	    	 item.Value.SentenceType.NodeId = spnSentenceTypeIdentifier;
 				}
@@ -449,7 +449,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				spnSpanElement.Attributes["data-sentencevalues"] =  JsonHelper.SerializeToHtmlAttribute(dataSentenceValue1);
 			}
 			if (item.HasValue && item.Value.MasterValueText != null && item.Value.MasterValueText.IsEnabled)
-				{				    LabelValueNodeIdentifier spnOriginalValueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.MasterValueText);
+				{				    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier spnOriginalValueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.MasterValueText);
     		     spnOriginalValueIdentifier.Name = string.Format("grdSentences_tdOriginalValue_spnOriginalValue_{0}", rowIdxSentences);
     	    	 item.Value.MasterValueText.NodeId = spnOriginalValueIdentifier;
 				}
@@ -472,7 +472,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				spnSpanElement.Attributes["data-sentencevalues"] =  JsonHelper.SerializeToHtmlAttribute(dataSentenceValue1);
 			}
 			if (item.HasValue && item.Value.FallbackValueText != null && item.Value.FallbackValueText.IsEnabled)
-				{				    LabelValueNodeIdentifier spnFallbackValueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.FallbackValueText);
+				{				    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier spnFallbackValueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.FallbackValueText);
     		     spnFallbackValueIdentifier.Name = string.Format("grdSentences_tdFallbackValue_spnFallbackValue_{0}", rowIdxSentences);
     	    	 item.Value.FallbackValueText.NodeId = spnFallbackValueIdentifier;
 				}
@@ -495,7 +495,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				spnSpanElement.Attributes["data-sentencevalues"] =  JsonHelper.SerializeToHtmlAttribute(dataSentenceValue1);
 			}
 			if (item.HasValue && item.Value.SentenceValueText != null && item.Value.SentenceValueText.IsEnabled)
-				{				    LabelValueNodeIdentifier spnValueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.SentenceValueText);
+				{				    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier spnValueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.SentenceValueText);
     		     spnValueIdentifier.Name = string.Format("grdSentences_tdValue_spnValue_{0}", rowIdxSentences);
     	    	 item.Value.SentenceValueText.NodeId = spnValueIdentifier;
 				}
@@ -1091,6 +1091,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			}
 			return this.SentencesGoToPageInternal(startIdx, endIdx, pageNumber);	
 		}
+
+		protected abstract ActionResult SentencesGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 
 		/// <summary>
 		/// Action executed when a Sentences datasource is sorting its columns

@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.NWMvc.Common.Core.Models;
-using AlneDex.NWMvc.Common.Core.CustomTypes;
-using AlneDex.Archive.Client.Common.Proxies;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts;
 

@@ -138,7 +138,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             {
                 // With a model, a page id is given only for this perspective. Without a model it
                 // falls back to the same id, so early calls still have one.
-                if ((Model.CurrentPerspective == LocalizedSentenceGroupEditPerspectiveEnum.B18000005_LocalizedSentenceGroupEdit))
+                if ((Model.CurrentPerspective == LocalizedSentenceGroupEditPerspectiveEnum.Default))
                 {
                     pageID = "18000005";
                 }
@@ -155,7 +155,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             String packageId = null;
             // Unlike the page id, the package id stays null when there is no model.
             if (((Model != null) 
-                        && (Model.CurrentPerspective == LocalizedSentenceGroupEditPerspectiveEnum.B18000005_LocalizedSentenceGroupEdit)))
+                        && (Model.CurrentPerspective == LocalizedSentenceGroupEditPerspectiveEnum.Default)))
             {
                 packageId = "core.18000005";
             }

@@ -12,7 +12,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.Translator.Mvc.Core.Controllers;
-	using System.Web.Mvc.Filters;
 
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Services.Contracts;

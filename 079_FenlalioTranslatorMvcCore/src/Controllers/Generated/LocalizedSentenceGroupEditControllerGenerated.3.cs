@@ -1,7 +1,6 @@
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
 	using Models;
-	using Services.Contracts.Contract;
 	using System.Collections.Generic;
 	using System.Web;
 	using System.Web.Mvc;
@@ -26,31 +25,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
 	public abstract partial class LocalizedSentenceGroupEditControllerGenerated : TranslatorControllerBase<Fenlalio.Translator.Mvc.Core.Models.LocalizedSentenceGroupEditModel>
 	{
-		protected MVCViewTable _fdsLanguageInformationAreaP2GenTblLanguageInformation;
-
-		protected MVCViewTableRow _fdsLanguageInformationAreaP2GenTblLanguageInformationTrLanguageNameRow;
-
-		protected MVCViewTableCell _fdsLanguageInformationAreaP2GenTblLanguageInformationTrLanguageNameRowTdLanguageNameLabelCell;
-
-		protected MVCViewSpan _spnLanguageNameLabel;
-
-		protected MVCViewTableCell _fdsLanguageInformationAreaP2GenTblLanguageInformationTrLanguageNameRowTdLanguageNameCell;
-
-		protected MVCViewTextBox _txtLanguageName;
-
-		protected MVCViewTableCell _fdsLanguageInformationAreaP2GenTblLanguageInformationTrLanguageNameRowTdValidation;
-
-		protected MVCViewTableRow _fdsLanguageInformationAreaP2GenTblLanguageInformationTrLanguageCodeRow;
-
-		protected MVCViewTableCell _fdsLanguageInformationAreaP2GenTblLanguageInformationTrLanguageCodeRowTdLanguageCodeLabelCell;
-
-		protected MVCViewSpan _spnLanguageCodeLabel;
-
-		protected MVCViewTableCell _fdsLanguageInformationAreaP2GenTblLanguageInformationTrLanguageCodeRowTdLanguageCodeCell;
-
-		protected MVCViewTextBox _txtLanguageCode;
-
-		protected MVCViewTableCell _fdsLanguageInformationAreaP2GenTblLanguageInformationTrLanguageCodeRowTdValidation;
 
 		public virtual void InitializeLanguageInformationAreaP2GenLanguageInformationLanguageNameRowElement()
 		{

@@ -319,7 +319,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					// Object property initialization
 					
 					_selScope_325036864.LoadMSDropdownScript = false;
-					_selScope_325036864.DropDownOrientation = MVCViewEnumDropDownOrientation.Right;
+					_selScope_325036864.DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN;
 				// ItemCreator, OnChange and NodeId below refer to this field, so it is assigned
 				// first.
 				this._selScope = _selScope_325036864;

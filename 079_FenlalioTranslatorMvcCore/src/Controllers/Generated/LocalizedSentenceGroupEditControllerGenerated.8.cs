@@ -126,6 +126,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             return span;
         }
 
+        protected abstract IValueWrapper<string> HandleSentenceCode(object arg0);
+
         public virtual MVCViewTableCell InitializeSentencesRepelemRow1Cell2Element(MVCViewElement parent, SentenceGetAllByLanguageAndGroupQueryResultSetModelValueNode item, int rowIdxSentencesRep)
         {
             MVCViewSpan span1;

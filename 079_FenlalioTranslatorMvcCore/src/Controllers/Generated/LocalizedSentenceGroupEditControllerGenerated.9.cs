@@ -187,7 +187,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			createdElement.Value = item.Value.SentenceValueText;
 			// The value is rendered in HTML mode and HTML content is accepted, because
 			// translations may contain markup.
-			createdElement.ValueMode = Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode.Html;
+			createdElement.ValueMode = Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode.None;
 			createdElement.AllowHtmlContent = true;
 			MVCViewTextBox returnElement = createdElement;
 			{

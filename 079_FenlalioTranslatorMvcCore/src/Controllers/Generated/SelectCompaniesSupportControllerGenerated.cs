@@ -75,7 +75,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         /// <summary>
         ///  Element grdCompaniesList
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdCompaniesList;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdCompaniesList;
         /// <summary>
         ///  Backing field
         /// </summary>
@@ -421,7 +421,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			{
 				var labelText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
 
-				_grdCompaniesList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("Translator.Core.SelectCompanies.grdCompaniesList")
+				_grdCompaniesList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid("Translator.Core.SelectCompanies.grdCompaniesList")
 				{
 			        Controller = this,
 					Id = "grdCompaniesList",

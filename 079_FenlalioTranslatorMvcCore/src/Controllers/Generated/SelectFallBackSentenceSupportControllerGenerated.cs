@@ -261,7 +261,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 
                 , Value = this.Model.SearchCriteria.Value.Code
             };
-            MVCViewNamedElementIdentifier codeLabelIdentifier = null;
+            Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier codeLabelIdentifier = null;
                 codeLabelIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Code);
                 codeLabelIdentifier.Name = "txtCode";
                 // Linking the node to the text box's identifier lets messages about Code point at
@@ -495,7 +495,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     Fenlalio.Translator.Mvc.Core.Models.GetSentenceListByCodeQueryResultSetModelValueNode,
                     Fenlalio.Translator.Mvc.Core.Models.GetSentenceListByCodeQueryResultSetModel
                 >(this.Model.FoundSentences, rowCreator);
-            MVCViewNamedElementIdentifier FoundSentencesIdentifier = null;
+            Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier FoundSentencesIdentifier = null;
                 FoundSentencesIdentifier = new MVCViewElementNodeIdentifier(this.Model.FoundSentences);
                 FoundSentencesIdentifier.Name = "grdFoundSentences";
                 // The grid's label text is read from this identifier, which is given no Label
@@ -554,7 +554,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                             && item.Value.Code.IsEnabled)
             {
             
-                MVCViewNamedElementIdentifier InitializeCodeElementElementIdentifier = null;
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier InitializeCodeElementElementIdentifier = null;
                 InitializeCodeElementElementIdentifier = new MVCViewElementNodeIdentifier(item.Value.Code);
                 InitializeCodeElementElementIdentifier.Name = string.Format("grdFoundSentences_tdCode_spnCode_{0}", rowIdxFoundSentences);
     
@@ -1006,6 +1006,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             }
             return FoundSentencesGoToPageInternal(startIdx, endIdx, pageNumber);
         } 
+
+        protected abstract ActionResult FoundSentencesGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 
         /// <summary>
         /// FoundSentencesOrderBy   method

@@ -99,7 +99,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				_selScope.HelpText = helpTextWrapper;
 				_selScope.Title = helpTextWrapper;
 				_selScope.LoadMSDropdownScript = false;
-				_selScope.DropDownOrientation = MVCViewEnumDropDownOrientation.NotSet;
+				_selScope.DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN;
 				// Options are built from the model's language list at build time, one per
 				// language, with the name as text and the id as value.
 				_selScope.ItemCreator = new MVCViewOptionValueNodeCollectionCreator<HorizontalLanguageModelValueNode,HorizontalLanguageModel>( base.Model.HorizontalLanguages, new MVCViewOptionValueNodeCreator<HorizontalLanguageModelValueNode,HorizontalLanguageModel>( item =>

@@ -11,15 +11,12 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using Fenlalio.ReferenceData.Mvc.Core.Models;
 	using Fenlalio.Translator.Mvc.Core.Models;
 	using System.Collections.Generic;
 	using System.Web;
 	using System.Web.Mvc;
 	using System.Web.UI;
 	using System.Web.UI.WebControls;
-	using AlneDex.ReferenceData.Mvc.Client.Helpers;
-	using AlneDex.ReferenceData.Mvc.Core.Models;
 
 	public abstract partial class SentenceDisplayControllerGenerated : TranslatorControllerBase<SentenceDisplayModel>
 	{

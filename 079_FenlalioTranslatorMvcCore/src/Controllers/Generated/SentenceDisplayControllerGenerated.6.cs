@@ -92,7 +92,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // The service-action configuration is looked up under the same "Controller.Action"
                 // name that the click trigger redirects to, so the button's settings match its
                 // target.
-                GetServiceActionConfiguration("SentenceEdit.UpdateGroup", _btnEditGroup);
+                GetServiceActionConfiguration(new[] { "SentenceEdit.UpdateGroup" }, _btnEditGroup);
             }
             #endregion Element Initialization
         }
@@ -229,7 +229,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 );
 
                 ViewData["lnkHelp"] = _lnkHelp;
-                GetServiceActionConfiguration("Help.Index", _lnkHelp);
+                GetServiceActionConfiguration(new[] { "Help.Index" }, _lnkHelp);
             }
             #endregion Element Initialization
         }
@@ -484,7 +484,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         {
             // The model is built from the init action and perspective held by the controller.
             // Index and IndexGroup set their own values instead when model storage is enabled.
-            return new SentenceDisplayModel(initAction: _currentInitAction, perspective: _currentPerspective);
+            return new SentenceDisplayModel(initAction: _currentInitAction, initPerspective: _currentPerspective);
         }
         #endregion Model Initialization
 
@@ -506,7 +506,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // When no perspective was chosen, the plain Index action falls back to Display,
                 // while IndexGroup falls back to DisplayGroup. The same controller can then show
                 // either a single sentence or a group.
-                this.Model = new SentenceDisplayModel(initAction: SentenceDisplayInitActionEnum.Index, perspective: _currentPerspective.HasValue ? _currentPerspective.Value : SentenceDisplayPerspectiveEnum.Display);
+                this.Model = new SentenceDisplayModel(initAction: SentenceDisplayInitActionEnum.Index, initPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : SentenceDisplayPerspectiveEnum.Display);
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.ProcessIndexBoundArguments();
@@ -614,7 +614,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (this.ModelStorageEnabled)
             {
                 this.BeforeModelInstanciation();
-                this.Model = new SentenceDisplayModel(initAction: SentenceDisplayInitActionEnum.IndexGroup, perspective: _currentPerspective.HasValue ? _currentPerspective.Value : SentenceDisplayPerspectiveEnum.DisplayGroup);
+                this.Model = new SentenceDisplayModel(initAction: SentenceDisplayInitActionEnum.IndexGroup, initPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : SentenceDisplayPerspectiveEnum.DisplayGroup);
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.ProcessIndexGroupBoundArguments();

@@ -17,9 +17,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.Translator.Mvc.Core.Models;
 	using Fenlalio.Translator.Mvc.Core.Controllers;
-	using AlneDex.ReferenceData.Mvc.Client.Core.ViewControllers;
-	using AlneDex.Services.Community.Contracts.Core.DataContracts;
-	using AlneDex.Services.Community.Contracts.Core.OperationContracts;
     using Fenlalio.Translator.Services.Contracts.Core;
 
 	/// <summary>
@@ -339,6 +336,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// SentencesGoToPageInternal.
 			return SentencesGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
+
+		protected abstract ActionResult SentencesGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 
 
 

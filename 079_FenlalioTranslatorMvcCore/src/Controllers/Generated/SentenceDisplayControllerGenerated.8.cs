@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.Translator.Mvc.Core.Models;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

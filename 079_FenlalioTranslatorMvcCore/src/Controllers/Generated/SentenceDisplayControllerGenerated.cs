@@ -12,7 +12,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     using AlneDex.Services.Community.Contracts;
     using Fenlalio.Translator.Mvc.Core.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using AlneDex.ReferenceData.Mvc.Client;
     using Fenlalio.Translator.Mvc.Core.Models;
 
     #endregion

@@ -2,11 +2,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using Models = Fenlalio.Translator.Mvc.Core.Models;
     using Views = Fenlalio.Translator.Mvc.Core.Views;
-    using Resources = Fenlalio.Translator.Mvc.Resources;
-    using Session = Fenlalio.CommonLibrary.BaseDTO.Session;
-    using SecurityConfiguration = Fenlalio.CommonLibrary.BaseDTO.SecurityConfiguration;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -16,7 +14,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using System.Web.UI.WebControls;
     
-    public abstract partial class SentenceEditControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorControllerBase<Models.SentenceEditModel>
+    public abstract partial class SentenceEditControllerGenerated : Fenlalio.Translator.Mvc.TranslatorControllerBase<Models.SentenceEditModel>
     {
         public virtual void InitializeSentenceGroupTypeElement()
         {

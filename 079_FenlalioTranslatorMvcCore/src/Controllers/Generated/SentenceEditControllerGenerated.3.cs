@@ -16,7 +16,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Consts = global::Fenlalio.Translator.Mvc.Core;
-    using MVCConsts = global::Fenlalio.CommonLibrary.MvcLib.Consts;
     // MODULE USE
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;

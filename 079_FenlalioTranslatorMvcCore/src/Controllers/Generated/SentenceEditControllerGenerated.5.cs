@@ -95,7 +95,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			_selScope.HelpText = emptyValue;
 			_selScope.Title = emptyValue;
 			_selScope.LoadMSDropdownScript = false;
-			_selScope.DropDownOrientation = MVCViewEnumDropDownOrientation.Auto;
+			_selScope.DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN;
 			// An option is preselected only when a horizontal language is selected and its id
 			// equals the option's id. With no selection, no option is marked selected.
 			_selScope.ItemCreator = new MVCViewOptionValueNodeCollectionCreator<HorizontalLanguageSearchQueryResultSetModelValueNode, HorizontalLanguageSearchQueryResultSetModel>(Model.HorizontalLanguages, new MVCViewOptionValueNodeCreator<HorizontalLanguageSearchQueryResultSetModelValueNode, HorizontalLanguageSearchQueryResultSetModel>((item) => new MVCViewOption(null) {Text = item.Value.Name, Value = item.Value.Id, Selected = Model.SelectedHorizontalLanguageId.HasValue && Model.SelectedHorizontalLanguageId.Value.Equals(item.Value.Id.Value) }));

@@ -76,7 +76,7 @@ public virtual MVCViewTextBox InitializeTranslationElement( MVCViewElement trans
         HelpText = helpText,
         Title = helpText,
         Value = item.Value.SentenceValueText,
-        ValueMode = Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode.View,
+        ValueMode = Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode.None,
         AllowHtmlContent = true,
     };
 	// Same rule as the language cell: only an enabled translation node is linked back to this cell

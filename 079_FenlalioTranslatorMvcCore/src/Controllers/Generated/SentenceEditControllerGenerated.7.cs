@@ -658,6 +658,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             return SentencesGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
+        protected abstract ActionResult SentencesGoToPageInternal(int startIdx, int endIdx, int pageNumber);
+
         /// <summary>
         /// Sorting performs no credit check and no meta actions. By default it returns an empty
         /// result until it is overridden.

@@ -11,15 +11,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     {
         #region Properties
 
-
-        /// <summary>
-        /// This fixed code identifies the screen, for example when looking up its label texts.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get { return "{CF6E9E9E-49E6-4F81-A630-4D63BC04AAEC}"; }
-        }
-
         #endregion
 
         #region Methods

@@ -1,7 +1,7 @@
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     using Fenlalio.Translator.Mvc.Core.Models;
 
-    public abstract partial class SentenceEditControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorControllerBase<SentenceEditModel>{
+    public abstract partial class SentenceEditControllerGenerated : Fenlalio.Translator.Mvc.TranslatorControllerBase<SentenceEditModel>{
 
         /// <summary>
         ///  Builds the view option for a horizontal language, selected when it matches the model's selected language

@@ -13,11 +13,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Mvc.Core.Models;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Archive.Client.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 
 

@@ -33,7 +33,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			{
 				// One wrapper is shared by HelpText, Title and Text, so the tooltip, help and
 				// label always show the same resource text.
-				var lnkLinkChangePagingStyleText = new StringValueWrapper(Resources.TranslatorMvcResources.C001.ToHtml());
+				var lnkLinkChangePagingStyleText = new StringValueWrapper(System.Web.HttpUtility.HtmlEncode(Resources.TranslatorMvcResources.C001));
 				_grdCustomQueryResultGridLnkLinkChangePagingStyle = new MVCViewLink("Translator.Core.SentenceGroupManagement.grdCustomQueryResultGrid_lnkLinkChangePagingStyle")
 				{
 					Controller = this,
@@ -56,7 +56,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					{
 						// A value without content becomes an empty string, so the list keeps one
 						// entry per format value and the positions still line up.
-						sentenceValuesWrp.Add(new SentenceValueWrapper((item.HasValue) ? item.Value : string.Empty));
+						sentenceValuesWrp.Add(new HtmlModelValue<string>(string.Empty, (item.HasValue) ? item.Value : string.Empty));
 					}
 					// The list goes out as JSON in an HTML attribute, for the client to read when
 					// it renders the sentence.
@@ -133,7 +133,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 						new MVCViewArgument
 						{
 							Name = "orderParam",
-							Value = new StringValueWrapper(((int)Model.SearchCriteria.Value.OrderParam).ToString())
+							Value = new StringValueWrapper(((int)Model.SearchCriteria.Value.OrderParam.Value).ToString())
 						},
 						new MVCViewArgument
 						{

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Mvc.Core.Models;
-using AlneDex.Services.Community.Contracts.Models;
 using AlneDex.Services.Community.Contracts;
 using System.Web.UI;
 
@@ -23,7 +22,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// <summary>
     /// class that contains generated methods for SentenceGroupManagementController
     /// </summary>
-    public abstract partial class SentenceGroupManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.SentenceGroupManagementModel>
+    public abstract partial class SentenceGroupManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.SentenceGroupManagementModel>
     {
 	#region Element initializations
 
@@ -97,7 +96,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				List<object> parameters = new List<object>();
 				StringFormatValueWrapper formattedParameters = _lnkLastModifiedSentenceGroupsPerspectiveBoxLink.Text as StringFormatValueWrapper;
 				foreach (IValueWrapper<string> parameter in formattedParameters.Values)
-					parameters.Add(new Pair<string, string>(string.Empty, parameter.HasValue ? parameter.Value : string.Empty));
+					parameters.Add(new HtmlModelValue<string>(string.Empty, parameter.HasValue ? parameter.Value : string.Empty));
 				_lnkLastModifiedSentenceGroupsPerspectiveBoxLink.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(parameters);
 			}
 			// The click reloads the list through an ajax GET to the Folder action and blocks the
@@ -133,7 +132,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				List<object> parameters = new List<object>();
 				StringFormatValueWrapper formattedParameters = _lnkAllSentenceGroupsPerspectiveBoxLink.Text as StringFormatValueWrapper;
 				foreach (IValueWrapper<string> parameter in formattedParameters.Values)
-					parameters.Add(new Pair<string, string>(string.Empty, parameter.HasValue ? parameter.Value : string.Empty));
+					parameters.Add(new HtmlModelValue<string>(string.Empty, parameter.HasValue ? parameter.Value : string.Empty));
 				_lnkAllSentenceGroupsPerspectiveBoxLink.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(parameters);
 			}
 			_lnkAllSentenceGroupsPerspectiveBoxLink.OnClick.Add(new MVCViewElementCallActionTrigger()

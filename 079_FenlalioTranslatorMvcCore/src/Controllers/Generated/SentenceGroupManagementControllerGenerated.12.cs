@@ -13,7 +13,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Archive.Client;
-using AlneDex.ReferenceData.Mvc.Client;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     public abstract partial class SentenceGroupManagementControllerGenerated : TranslatorManagementControllerBase<SentenceGroupManagementModel> {

@@ -274,7 +274,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			{
 				if(!_currentPerspective.HasValue)
 				_currentPerspective = perspective;
-				InitializeModel(isPost : false, processPostActions : ProcessChangePagingStyleBoundArguments);
+				InitializeModel(isTopInitAction: false, processBoundArguments: ProcessChangePagingStyleBoundArguments);
 				this.Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Sentence Group Management"));
     		}
 			// If neither branch below assigns a view, an AJAX request gets an empty response.
@@ -449,7 +449,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				// Unlike ChangePagingStyle, this sets AvoidCallingInitTransaction before the model
 				// is initialized.
 				AvoidCallingInitTransaction = true;
-				InitializeModel(isPost : false, processPostActions : ProcessResultListGoToPageBoundArguments);
+				InitializeModel(isTopInitAction: false, processBoundArguments: ProcessResultListGoToPageBoundArguments);
 				this.Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Sentence Group Management"));
     		}
 			ActionResult actionResult = new EmptyResult();

@@ -2,7 +2,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using System;
     using System.Configuration;
-    using System.DirectoryServices.AccountManagement;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
@@ -25,35 +24,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.Translator.Mvc.Core;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using MVCViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
-    using MVCViewElementType = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementType;
-    using MVCViewElementCount = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCount;
-    using MVCViewCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells.MVCViewCell;
-    using MVCViewComboCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells.MVCViewComboCell;
-    using MVCViewLabelCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells.MVCViewLabelCell;
-    using MVCViewLinkCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells.MVCViewLinkCell;
-    using MVCViewMemoTextBoxCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells.MVCViewMemoTextBoxCell;
-    using MVCViewTextBoxCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells.MVCViewTextBoxCell;
-    using MVCViewFormatException = Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions.MVCViewFormatException;
-    using MVCViewElementReferenceException = Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions.MVCViewElementReferenceException;
-    using MVCViewFolder = Fenlalio.CommonLibrary.MvcLib.ViewElements.Folders.MVCViewFolder;
-    using MVCViewFolderBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Folders.MVCViewFolderBox;
-    using MVCViewFolderButton = Fenlalio.CommonLibrary.MvcLib.ViewElements.Folders.MVCViewFolderButton;
-    using MVCViewFolderButtonColorPairsEnum = Fenlalio.CommonLibrary.MvcLib.ViewElements.Folders.MVCViewFolderButtonColorPairsEnum;
-    using MVCViewFolders = Fenlalio.CommonLibrary.MvcLib.ViewElements.Folders.MVCViewFolders;
-    using MVCViewConfirmationOptionTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewConfirmationOptionTrigger;
-    using MVCViewConfirmationTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewConfirmationTrigger;
-    using MVCViewFrameworkTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFrameworkTrigger;
-    using MVCViewLinkTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLinkTrigger;
-    using MVCViewPageTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewPageTrigger;
-    using MVCViewTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewTrigger;
-    using MVCViewTriggerAction = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewTriggerAction;
     using MVCViewArgument = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument;
-    using MVCViewIndexedLink = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewIndexedLink;
-    using MVCViewOutputCache = CommonLibrary.MvcBase.ViewElements.Cache.MVCViewOutputCache;
-    using MVCViewToRenderOutputCacheBehaviorEnum = CommonLibrary.MvcBase.ViewElements.Cache.MVCViewToRenderOutputCacheBehaviorEnum;
-    using MVCViewToRenderOutputCacheDurationEnum = CommonLibrary.MvcBase.ViewElements.Cache.MVCViewToRenderOutputCacheDurationEnum;
     
-    public abstract partial class SentenceGroupManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<SentenceGroupManagementModel>
+    public abstract partial class SentenceGroupManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<SentenceGroupManagementModel>
     {
         
         #region Public Actions
@@ -302,10 +275,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // unset OwnerType throws here.
             switch(folder.Owner.Value.OwnerType.Value.Value)
             {
-                case OwnerTypeDataContract.user:
+                case OwnerTypeDataContract.User:
                     folder.Owner.Value.OwnerCode.Value = CurrentUserContext.UserCode;
                     break;
-                case OwnerTypeDataContract.company:
+                case OwnerTypeDataContract.Company:
                     folder.Owner.Value.OwnerCode.Value = CurrentUserContext.CurrentCompanyCode;
                     break;
             }
@@ -314,7 +287,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // separate folders.
             folder.FolderCode.Value = Guid.NewGuid().ToString();
             folder.ScreenCode.Value = this.ScreenCode;
-            folder.FolderType.Value = FolderTypeDataContract.TransaltionsSearch;
+            folder.FolderType.Value = FolderTypeDataContract.AdvancedSearch;
             // When no label is given, the label falls back to the folder name.
             folder.Label.Value = folder.Label.HasValue ? folder.Label.Value : folder.Name.Value;
 

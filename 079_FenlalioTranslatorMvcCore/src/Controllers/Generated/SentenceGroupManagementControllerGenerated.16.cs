@@ -45,10 +45,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				foreach (FolderModelValueNode folder in Model.ExtraFolders.Value)
 				{
 					//extract folder arguments
-					FolderArgumentCUDListDataContract folderArguments = folder.Value.Arguments.HasValue == true ? folder.Value.Arguments.TransformToCUDList() : null;
+					FolderArgumentCUDListDataContract folderArguments = folder.Value.Arguments.HasValue == true ? Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.TransformToCUDList(folder.Value.Arguments) : null;
 
 					//writable if it is a meta folder, or a private folder created by the current user
-					if (folder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Meta || (folder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Private && folder.Value.Owner.Value.CreatedByUserCode.Value == CurrentUserContext.UserCode))
+					if (folder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.User || (folder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Company && folder.Value.Owner.Value.CreatedByUserCode.Value == CurrentUserContext.UserCode))
 						writingPrivilege = true;
 					else
 						writingPrivilege = false;
@@ -118,13 +118,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			switch (folderName)
 			{
 				case "LastModifiedSentenceGroups":
-					return SentenceGroupIndexedSearchOrderParamDataContract.UpdatedAtDesc;
+					return SentenceGroupIndexedSearchOrderParamDataContract.VersionDateDESC;
 				case "AllSentenceGroups":
-					return SentenceGroupIndexedSearchOrderParamDataContract.OriginalTextContentAsc;
+					return SentenceGroupIndexedSearchOrderParamDataContract.CodeASC;
 				default:
 					// The fallback order matches the fallback perspective, which lists the newest
 					// updates first.
-					return SentenceGroupIndexedSearchOrderParamDataContract.UpdatedAtDesc;
+					return SentenceGroupIndexedSearchOrderParamDataContract.VersionDateDESC;
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.DefaultSelectedFolderName = "LastModifiedSentenceGroups";
 			// The current request's query arguments let the toolbar tell apart folders that share
 			// a name.
-			_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.SelectedFolderArguments = this.ControllerContext.HttpContext.Request.Url.ToString().GetUrlArguments();
+			_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.SelectedFolderArguments = MVCHelper.GetUrlArguments(this.ControllerContext.HttpContext.Request.Url.ToString());
 			
 			// Only the toolbar is written straight into the response, which is why the action
 			// returns an empty result.
@@ -178,13 +178,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			SetSelectedFolderAdvancedSearchParameters();
 			
 			//Check and perform actions for specific folders.
-			if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Category)
+			if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.AdvancedSearch)
 			{
 				// With no folder resolved, or with a category folder, the management view goes
 				// back to its default state.
 				ResetManagement(true);
 			}//Perform actions for basic (hardcoded folders)
-			else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Custom)
+			else if (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch)
 			{
 				// Custom folders keep the search criteria that were just loaded from their
 				// arguments.

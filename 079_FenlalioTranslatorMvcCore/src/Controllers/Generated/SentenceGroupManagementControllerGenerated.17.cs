@@ -6,7 +6,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     /// <summary>
     /// Controller Generated SentenceGroupManagementControllerGenerated
     /// </summary>
-    public abstract partial class SentenceGroupManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.SentenceGroupManagementModel> {
+    public abstract partial class SentenceGroupManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.SentenceGroupManagementModel> {
 
         #region Private Methods
         
@@ -262,6 +262,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
         [System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Post)]
         public System.Web.Mvc.ActionResult CustomQueryResultGridOrderBy(string columnId, string sort) {
             return CustomQueryResultGridOrderByInternal(columnId, sort);
+        }
+
+        /// <summary>
+        /// Implemented by the developer for the action CustomQueryResultGridOrderBy; the base does nothing.
+        /// </summary>
+        protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
         }
         #endregion
         

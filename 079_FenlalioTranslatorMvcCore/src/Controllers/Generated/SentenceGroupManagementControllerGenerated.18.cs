@@ -16,29 +16,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// <summary>
     /// Generated class SentenceGroupManagementControllerGenerated.
     /// </summary>
-    public abstract class SentenceGroupManagementControllerGenerated : TranslatorManagementControllerBase<SentenceGroupManagementModel>
+    public abstract partial class SentenceGroupManagementControllerGenerated : TranslatorManagementControllerBase<SentenceGroupManagementModel>
     {
-        // View-Elements declarations
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-
-        /// <summary>
-        /// Gets the screen code.
-        /// </summary>
-        /// <value>
-        /// The screen code.
-        /// </value>
-        public override string ScreenCode
-        {
-            // This code is also sent as ControllerScreenCode in the init request.
-            get { return @"SentenceGroupManagement"; }
-        }
 
         #region Fill Models
 
@@ -176,13 +155,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // CurrentPagingStyle.Value is a nullable int, so a null value compares unequal to both
             // paginator styles. In that case neither branch runs and the grid keeps its current
             // paging style.
-            if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NumberPaginator && Model.CurrentPagingStyle.Value != null)
+            if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NUMBERED && Model.CurrentPagingStyle.Value != null)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NumberPaginator);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
-            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.IndexPaginator)
+            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.GRADUAL_BIND)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.IndexPaginator);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
 
             // The page is restored only when both a page number was kept and the grid has an
@@ -204,13 +183,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         {
             // Same paging rules as SetGridState, applied to the dynamic grid that shows custom
             // query results.
-            if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NumberPaginator && Model.CurrentPagingStyle.Value != null)
+            if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.NUMBERED && Model.CurrentPagingStyle.Value != null)
             {
-                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NumberPaginator);
+                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
             }
-            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.IndexPaginator)
+            else if (Model.CurrentPagingStyle.Value == (int)PaginatorStyleType.GRADUAL_BIND)
             {
-                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.IndexPaginator);
+                _grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
             }
 
             // A null page number or a missing active paginator leaves the custom grid's paging

@@ -50,13 +50,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 MVCViewElementNodeIdentifierupvoy12108_016 = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.Code);
                 MVCViewElementNodeIdentifierupvoy12108_016.Name = "txtCode";
                 Model.SearchCriteria.Value.Code.NodeId = MVCViewElementNodeIdentifierupvoy12108_016;
-                ((INodeIdentifier)(MVCViewElementNodeIdentifierupvoy12108_016)).Label = new StringValueWrapper("Code");
+                MVCViewElementNodeIdentifierupvoy12108_016.Label = new StringValueWrapper("Code");
                 localMVCViewLabelupvoy12108_0112 = new MVCViewLabel("Translator.Core.SentenceGroupManagement.txtCode");
                 localMVCViewLabelupvoy12108_0112.Id = "CodeLabel";
                 localMVCViewLabelupvoy12108_0112.Controller = this;
                 // The label shows the same wrapper that was set as the identifier's label, so both
                 // show the text "Code".
-                localMVCViewLabelupvoy12108_0112.Text = ((INodeIdentifier)(MVCViewElementNodeIdentifierupvoy12108_016)).Label;
+                localMVCViewLabelupvoy12108_0112.Text = MVCViewElementNodeIdentifierupvoy12108_016.Label;
                 localMVCViewLabelupvoy12108_0117 = localMVCViewLabelupvoy12108_0112;
                 ((MVCViewInputBase)(_txtCode)).AssociatedLabel = localMVCViewLabelupvoy12108_0117;
                 // The view looks up the control under this key, so the key must stay equal to the
@@ -87,7 +87,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     HelpText = wrapperupvoy1879_01, 
                     Title = wrapperupvoy1879_01, 
                     LoadMSDropdownScript = false, 
-                    DropDownOrientation = MVCViewEnumDropDownOrientation.Auto, 
+                    DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN, 
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<SentenceGroupTypeValueNode, System.Nullable<SentenceGroupTypeDataContract>>(Model.SentenceGroupTypes, (SentenceGroupTypeValueNode itemGroupType) => new MVCViewOption("Translator.Core.SentenceGroupType." + itemGroupType.Value.ToString()) {
                         Text = new StringValueWrapper(itemGroupType.Value.ToString()), 
                         Value = new StringValueWrapper(((int)(itemGroupType.Value)).ToString()), 
@@ -103,11 +103,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 MVCViewElementNodeIdentifierupvoy1879_016 = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.GroupType);
                 MVCViewElementNodeIdentifierupvoy1879_016.Name = "selGroupType";
                 Model.SearchCriteria.Value.GroupType.NodeId = MVCViewElementNodeIdentifierupvoy1879_016;
-                ((INodeIdentifier)(MVCViewElementNodeIdentifierupvoy1879_016)).Label = new StringValueWrapper("GroupType");
+                MVCViewElementNodeIdentifierupvoy1879_016.Label = new StringValueWrapper("GroupType");
                 localMVCViewLabelupvoy1879_0112 = new MVCViewLabel("Translator.Core.SentenceGroupManagement.selGroupType");
                 localMVCViewLabelupvoy1879_0112.Id = "GroupTypeLabel";
                 localMVCViewLabelupvoy1879_0112.Controller = this;
-                localMVCViewLabelupvoy1879_0112.Text = ((INodeIdentifier)(MVCViewElementNodeIdentifierupvoy1879_016)).Label;
+                localMVCViewLabelupvoy1879_0112.Text = MVCViewElementNodeIdentifierupvoy1879_016.Label;
                 localMVCViewLabelupvoy1879_0117 = localMVCViewLabelupvoy1879_0112;
                 ((MVCViewInputBase)(_selGroupType)).AssociatedLabel = localMVCViewLabelupvoy1879_0117;
                 ViewData["selGroupType"] = _selGroupType;
@@ -134,13 +134,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // The caption is a plain string wrapper here, so this branch only runs if the
                 // caption is a format wrapper.
                 if ((_btnGoButton.Text is StringFormatValueWrapper)) {
-                    var valuesupvoy12108_026 = new List<OptionValueAndLabelBase>();
+                    var valuesupvoy12108_026 = new List<HtmlModelValue<string>>();
                     var wrapperupvoy12108_025 = (_btnGoButton.Text as StringFormatValueWrapper);
                     foreach (var valueupvoy12108_024 in wrapperupvoy12108_025.Values)
                     {
                         // Values with no content are sent as empty strings, so the list keeps one
                         // entry per placeholder.
-                        valuesupvoy12108_026.Add(new OptionValueAndLabelBase(string.Empty, (valueupvoy12108_024.HasValue ? valueupvoy12108_024.Value : string.Empty)));
+                        valuesupvoy12108_026.Add(new HtmlModelValue<string>(string.Empty, (valueupvoy12108_024.HasValue ? valueupvoy12108_024.Value : string.Empty)));
                     }
                     _btnGoButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(valuesupvoy12108_026);
                 }

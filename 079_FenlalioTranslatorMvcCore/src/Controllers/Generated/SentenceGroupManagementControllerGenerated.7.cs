@@ -174,11 +174,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					// Only this column's own ascending and descending values change its arrow
 					// class. Any other active order, including one on the Type column, leaves this
 					// button in the neutral "OrderByButton" style.
-					if(this.Model.SearchCriteria.Value.OrderParam.Value == SentenceGroupIndexedSearchOrderParamDataContract.CodeOrderAsc)
+					if(this.Model.SearchCriteria.Value.OrderParam.Value == SentenceGroupIndexedSearchOrderParamDataContract.CodeASC)
 					{
 						li_GrdResultList11.OrderByButton.CssClass = "OrderByButtonASC";
 					}
-					else if(this.Model.SearchCriteria.Value.OrderParam.Value == SentenceGroupIndexedSearchOrderParamDataContract.CodeOrderDesc)
+					else if(this.Model.SearchCriteria.Value.OrderParam.Value == SentenceGroupIndexedSearchOrderParamDataContract.CodeDESC)
 					{
 						li_GrdResultList11.OrderByButton.CssClass = "OrderByButtonDESC";
 					}
@@ -192,11 +192,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					// sort prefix must match the field name the order parameter is built from.
 					li_GrdResultList14.Arguments.Add(new MVCViewArgument() { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value=@"GroupType"+this.SwapSortOrder<SentenceGroupIndexedSearchOrderParamDataContract>(this.Model.SearchCriteria.Value.OrderParam.Value) } });
 					#region Set CSS class for order by button depending on sorting direction
-					if(this.Model.SearchCriteria.Value.OrderParam.Value == SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeOrderAsc)
+					if(this.Model.SearchCriteria.Value.OrderParam.Value == SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeASC)
 					{
 						li_GrdResultList13.OrderByButton.CssClass = "OrderByButtonASC";
 					}
-					else if(this.Model.SearchCriteria.Value.OrderParam.Value == SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeOrderDesc)
+					else if(this.Model.SearchCriteria.Value.OrderParam.Value == SentenceGroupIndexedSearchOrderParamDataContract.GroupTypeDESC)
 					{
 						li_GrdResultList13.OrderByButton.CssClass = "OrderByButtonDESC";
 					}

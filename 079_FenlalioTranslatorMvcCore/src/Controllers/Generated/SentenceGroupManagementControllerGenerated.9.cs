@@ -24,49 +24,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     {
                 #region ExecutionContext Configuration
 
-        
-        private const string AREA_NAME = "Core";
-
-
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-
-        public override string ControllerName
-        {
-            get { return "SentenceGroupManagement"; }
-        }
-
 
         #endregion
 
         #region Elements references
-
-
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-
-
-        protected MVCViewTextBox _txtCode;
-
-
-        protected MVCViewSelect _selGroupType;
-
-
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-
-
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-
-
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-
-
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-
-
-        protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 
         
         /// <summary>

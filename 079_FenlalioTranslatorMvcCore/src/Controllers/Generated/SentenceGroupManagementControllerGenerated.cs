@@ -30,19 +30,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.Translator.Mvc.Core.Models;
-using LayoutType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.LayoutType;
-using TableLayout = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.Elements.TableLayout;
-using TableRowLayout = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.Elements.TableRowLayout;
-using TableCellLayout = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.Elements.TableCellLayout;
-using UnitTestData = Fenlalio.CommonLibrary.MvcBase.UnitTestData;
-using MVCImageListItemTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.Triggers.MVCImageListItemTrigger;
-using MVCListItemTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.Triggers.MVCListItemTrigger;
-using MVCListItemLinkTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.Triggers.MVCListItemLinkTrigger;
-using MVCMenuItemTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.Triggers.MVCMenuItemTrigger;
-using MVCMenuItemLinkTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.Triggers.MVCMenuItemLinkTrigger;
-using MVCTreeLinkItemTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Deprecated.Triggers.MVCTreeLinkItemTrigger;
 using Fenlalio.Translator.Services.Contracts.Core;
-using ConsType = Fenlalio.Translator.Services.Contracts.Core.Constants;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
     /// <summary>

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
@@ -8,12 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Archive.Client;
-using AlneDex.ReferenceData.Client;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
-using AlneDex.Services.Community.Contracts.SenderContext;
 using Fenlalio.CommonLibrary;
 using Fenlalio.Translator.Mvc.Core.Controllers.Generated;
 

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
@@ -9,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Controllers;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -20,7 +20,7 @@ using System.Web.UI.WebControls;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
 	/// <summary>Controller for Sentence Management page.</summary>
-	public abstract class SentenceManagementControllerGenerated : TranslatorManagementControllerBase<SentenceManagementModel>
+	public abstract partial class SentenceManagementControllerGenerated : TranslatorManagementControllerBase<SentenceManagementModel>
 	{
 
 	    public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
@@ -116,11 +116,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	               	((MVCViewElementCallActionTrigger)(newMVCViewGridCodeCol.OrderByButton.OnClick[0])).Arguments.Add(new MVCViewArgument { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "Code" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value) } });
 	                // The CSS class marks which direction the code column is sorted by now; any
 	                // order on another column leaves the plain button.
-	                if (Model.SearchCriteria.Value.OrderParam.Value == SentenceIndexedSearchOrderParamDataContract.CodeAsc)
+	                if (Model.SearchCriteria.Value.OrderParam.Value == SentenceIndexedSearchOrderParamDataContract.CodeASC)
 	                {
 	                    newMVCViewGridCodeCol.OrderByButton.CssClass = "OrderByButtonASC";
 	                }
-	                else if (Model.SearchCriteria.Value.OrderParam.Value == SentenceIndexedSearchOrderParamDataContract.CodeDesc)
+	                else if (Model.SearchCriteria.Value.OrderParam.Value == SentenceIndexedSearchOrderParamDataContract.CodeDESC)
 	                {
 	                    newMVCViewGridCodeCol.OrderByButton.CssClass = "OrderByButtonDESC";
 	                }
@@ -130,11 +130,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	                }
 					// Add sort order to header/sort trigger
 	               	((MVCViewElementCallActionTrigger)(newMVCViewGridTypeCol.OrderByButton.OnClick[0])).Arguments.Add(new MVCViewArgument { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "SentenceType" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value) } });
-	                if (Model.SearchCriteria.Value.OrderParam.Value == SentenceIndexedSearchOrderParamDataContract.SentenceTypeAsc)
+	                if (Model.SearchCriteria.Value.OrderParam.Value == SentenceIndexedSearchOrderParamDataContract.SentenceTypeASC)
 	                {
 	                    newMVCViewGridTypeCol.OrderByButton.CssClass = "OrderByButtonASC";
 	                }
-	                else if (Model.SearchCriteria.Value.OrderParam.Value == SentenceIndexedSearchOrderParamDataContract.SentenceTypeDesc)
+	                else if (Model.SearchCriteria.Value.OrderParam.Value == SentenceIndexedSearchOrderParamDataContract.SentenceTypeDESC)
 	                {
 	                    newMVCViewGridTypeCol.OrderByButton.CssClass = "OrderByButtonDESC";
 	                }

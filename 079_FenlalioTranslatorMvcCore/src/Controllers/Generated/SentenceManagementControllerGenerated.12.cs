@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
-    public abstract partial class SentenceManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.SentenceManagementModel>
+    public abstract partial class SentenceManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorManagementControllerBase<Fenlalio.Translator.Mvc.Core.Models.SentenceManagementModel>
     {
         /// <summary>
         /// Initializes MainTableRowMiddleCell1FormGridRowCell1ResultListCodeColCodeElement.
@@ -122,7 +122,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             element.ParentElement = availableTranslationsColColumn;
             // AppendAndEvaluate is set before AddAvailableTranslations fills the zone, so the
             // added content is appended and evaluated under that mode.
-            element.Mode = ContentZoneModeEnum.AppendAndEvaluate;
+            element.Mode = ContentZoneModeEnum.AddContent;
             AddAvailableTranslations(element);
             // Unlike the span cells, the identifier here is attached to the whole row item,
             // because this zone's value node is the item itself.

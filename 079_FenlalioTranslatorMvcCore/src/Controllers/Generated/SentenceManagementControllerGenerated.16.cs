@@ -11,76 +11,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     {
 
         /// <summary>
-        /// The current perspective is set from the request. The given perspective is only read by
-        /// ProcessIndexBoundArguments.
-        /// </summary>
-        private System.Nullable<Fenlalio.Translator.Mvc.Core.Models.SentenceManagementPerspectiveEnum> _currentPerspective;
-        private System.Nullable<Fenlalio.Translator.Mvc.Core.Models.SentenceManagementPerspectiveEnum> _givenPerspective;
-
-
-        /// <summary>
-        /// Arguments captured for Index, waiting to be copied onto the model.
-        /// </summary>
-        private string _indexAllWords2Search;
-        private System.Nullable<int> _indexPageNumber;
-        private System.Nullable<long> _indexStartIdx;
-        private System.Nullable<long> _indexEndIdx;
-        private System.Nullable<int> _indexCurrentPagingStyle;
-        private System.Nullable<bool> _indexDisplayAdvancedParams;
-        private System.Nullable<Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract> _indexOrderParam;
-        private System.Nullable<bool> _indexSearchExecuted;
-        private string _indexCode;
-        private System.Nullable<Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract> _indexSentenceType;
-        private string _indexValueToSearch;
-        private string _indexAvailableTranslation;
-        private string _indexAvailableTranslationText;
-
-
-
-        /// <summary>
-        /// Arguments captured by ChangePagingStyle, applied when the model is initialized.
-        /// </summary>
-        private string _changePagingStyleAllWords2Search;
-        private System.Nullable<int> _changePagingStylePageNumber;
-        private System.Nullable<long> _changePagingStyleStartIdx;
-        private System.Nullable<long> _changePagingStyleEndIdx;
-        private System.Nullable<int> _changePagingStyleCurrentPagingStyle;
-        private System.Nullable<bool> _changePagingStyleDisplayAdvancedParams;
-        private System.Nullable<Fenlalio.Translator.Services.Contracts.Core.SentenceIndexedSearchOrderParamDataContract> _changePagingStyleOrderParam;
-        private System.Nullable<bool> _changePagingStyleSearchExecuted;
-        private string _changePagingStyleCode;
-        private System.Nullable<Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract> _changePagingStyleSentenceType;
-        private string _changePagingStyleValueToSearch;
-        private string _changePagingStyleAvailableTranslation;
-        private string _changePagingStyleAvailableTranslationText;
-
-
-        public override string ViewName
-        {
-            get { return "~/Views/Core/SentenceManagement/Index.cshtml"; }
-        }
-
-
-        /// <summary>
-        /// The screen code is used both for the page-name label lookup and as the prefix of the
-        /// credit key.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get { return "core7"; }
-        }
-
-
-        /// <summary>
-        /// Model storage is off, so the model is rebuilt from request arguments on each call
-        /// instead of being kept between requests.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get { return false; }
-        }
-
-        /// <summary>
         /// Copies the arguments captured for Index onto the model. The perspective is overwritten
         /// only when one was given. Every other field is assigned even when null, which clears any
         /// earlier value.
@@ -211,7 +141,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             string hyperLink = null;
             // A link is built only for the Default init action. For every other action, and when
             // there is no model, the result is null.
-            if (this.Model != null && this.Model.InitAction == Fenlalio.CommonLibrary.Common.Enums.IndexActionEnum.Default)
+            if (this.Model != null && this.Model.InitAction == Fenlalio.Translator.Mvc.Core.Models.SentenceManagementInitActionEnum.Index)
             {
                 hyperLink = GetIndexHyperLink();
             }

@@ -12,12 +12,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using System.Net.Mime;
     using System.Web.Mvc.Ajax;
     using System.ComponentModel.DataAnnotations;
-    using Microsoft.Practices.ServiceLocation;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using TreeModelConstants = Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeModelConstants;
     
     
     public abstract partial class SentenceManagementControllerGenerated : TranslatorManagementControllerBase<SentenceManagementModel>

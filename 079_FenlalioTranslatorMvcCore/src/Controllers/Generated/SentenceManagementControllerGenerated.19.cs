@@ -37,7 +37,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// owner code that was posted.
 			switch (newFolder.Owner.Value.OwnerType.Value)
 			{
-				case OwnerTypeDataContract.Self:
+				case OwnerTypeDataContract.User:
 					newFolder.Owner.Value.OwnerCode.Value = this.CurrentUserContext.UserCode;
 					break;
 				case OwnerTypeDataContract.Company:
@@ -67,7 +67,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					var arg = new FolderArgumentModel
 					{
 						Name = {Value = argument.Name},
-						Value = {Value = (string) argument.Value.Value}
+						Value = {Value = ((StringValueWrapper) argument.Value).Value}
 					};
 					var argumentVn = new FolderArgumentModelValueNode(arg);
 					newFolder.Arguments.Value.AddChildNode(argumentVn);
@@ -124,7 +124,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 					// A personal folder can always be deleted. A company folder can be deleted
 					// only by the user who created it, so a colleague's company folder shows
 					// without delete.
-					canBeDeleted = ((folder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Self) ||
+					canBeDeleted = ((folder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.User) ||
 					                ((folder.Value.Owner.Value.OwnerType.Value == OwnerTypeDataContract.Company) &&
 					                 (folder.Value.Owner.Value.CreatedByUserCode.Value == this.CurrentUserContext.UserCode)));
 					_tblMainTableTrRowTopTdCell1TbPerpectiveFolders.AddFolder(folder.Value.Name.Value, folder.Value.FolderCode.Value, arguments);
@@ -162,11 +162,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 			switch (folderName)
 			{
-				case "LastModifiedSentences": return SentenceIndexedSearchOrderParamDataContract.LastModifiedSentences;
+				case "LastModifiedSentences": return SentenceIndexedSearchOrderParamDataContract.VersionDateDESC;
 				// The AllSentences folder sorts alphabetically; every other folder sorts by last
 				// modification.
-				case "AllSentences": return SentenceIndexedSearchOrderParamDataContract.Alphabetic;
-				default: return SentenceIndexedSearchOrderParamDataContract.LastModifiedSentences;
+				case "AllSentences": return SentenceIndexedSearchOrderParamDataContract.CodeASC;
+				default: return SentenceIndexedSearchOrderParamDataContract.VersionDateDESC;
 			}
 		}
 
@@ -215,7 +215,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				ResetManagement(true);
 				#endregion //ResetManagement
 			}
-			else if (Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Custom)
+			else if (Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomSearch)
 			{
 				#region ResetCustomFolderManagement
 				ResetCustomFolderManagement();

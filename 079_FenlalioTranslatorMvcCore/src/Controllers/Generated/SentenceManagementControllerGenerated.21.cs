@@ -220,6 +220,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         {
             return CustomQueryResultGridOrderByInternal(columnId, sort);
         }
+
+        /// <summary>
+        /// Implemented by the developer for the action CustomQueryResultGridOrderBy; the base does nothing.
+        /// </summary>
+        protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridOrderByInternal(string columnId, string sort)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
            
         #endregion Artifact POST Actions
         

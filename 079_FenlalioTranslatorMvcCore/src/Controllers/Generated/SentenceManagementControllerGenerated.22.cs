@@ -8,24 +8,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Mvc.Core.Models;
-using AlneDex.DesignByContract;
 using AlneDex.Archive.Client;
 using Fenlalio.Translator.Mvc.Common.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.Global;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using AlneDex.Services.Community.Contracts.Alerts;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     public abstract partial class SentenceManagementControllerGenerated : TranslatorManagementControllerBase<SentenceManagementModel>
     {
-        public override string ScreenCode
-        {
-            get
-            {
-                return "core/sentences";
-            }
-        }
 
         /// <summary>
         /// Fill the Model's properties with the data from the response

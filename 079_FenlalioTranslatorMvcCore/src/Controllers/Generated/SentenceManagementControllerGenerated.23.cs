@@ -35,11 +35,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// other value leaves the grid's paging style as it was.
 			if ((this.Model.CurrentPagingStyle.Value == 0))
 			{
-				this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.prevNext);
+				this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
 			}
 			else if ((this.Model.CurrentPagingStyle.Value == 1))
 			{
-				this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.pageNum);
+				this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 			}
 
 			// The page number and page size are applied only when a page number is set and the
@@ -63,11 +63,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// numbered pages, other values change nothing.
 			if ((this.Model.CurrentPagingStyle.Value == 0))
 			{
-				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.prevNext);
+				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.GRADUAL_BIND);
 			}
 			else if ((this.Model.CurrentPagingStyle.Value == 1))
 			{
-				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.pageNum);
+				this._grdCustomQueryResultGrid.SetCurrentPagingStyle(PaginatorStyleType.NUMBERED);
 			}
 
 			if (((this.Model.PageNumber.Value.HasValue) 

@@ -14,7 +14,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Services.Contracts;
-    using _ReferenceDataServices = AlneDex.ReferenceData.Mvc.Client._ReferenceDataServices;
 
     #endregion
 

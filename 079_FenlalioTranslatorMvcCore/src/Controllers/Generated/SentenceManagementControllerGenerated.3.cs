@@ -11,8 +11,6 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using ClientEntities = Fenlalio.Translator.Entities;
-    using ClientEntityFunctions = Fenlalio.Translator.EntityFunctions;
-    using ServerEntities = Fenlalio.Translator.Services.Contracts.Entities;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Mvc.Core.Views.Generated;
 

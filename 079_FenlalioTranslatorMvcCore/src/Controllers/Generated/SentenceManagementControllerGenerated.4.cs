@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     using System;
@@ -88,7 +89,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 		Name = "selSentenceType",
                 		ValueNode = () => Model.SearchCriteria.Value.SentenceType,	
 						LoadMSDropdownScript = false,
-						DropDownOrientation = MVCViewEnumDropDownOrientation.up,
+						DropDownOrientation = MVCViewEnumDropDownOrientation.UP,
                 		// Tool Tip Help Text
                 		HelpText =  title,
                 		Title = title,

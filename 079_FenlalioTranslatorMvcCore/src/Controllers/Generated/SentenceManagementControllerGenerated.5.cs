@@ -5,10 +5,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Authentication.Contexts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using System.Web;
 using System.Web.Mvc;
 
@@ -21,23 +19,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// backing field is still null, so an element assigned earlier, for example by a derived class,
     /// is kept as is.
     /// </summary>
-    public abstract class SentenceManagementControllerGenerated : TranslatorManagementControllerBase<SentenceManagementModel>
+    public abstract partial class SentenceManagementControllerGenerated : TranslatorManagementControllerBase<SentenceManagementModel>
     {
-        private const string AREA_NAME = "Core";
-        protected MVCViewLookup _lkpAvailableTranslation;
-        protected MVCViewHidden _hdnAvailableTranslationHidden;
-        protected MVCViewTextBox _txtAvailableTranslationText;
-        protected MVCViewButton _btnAvailableTranslationButton;
-
-        public override string AreaName
-        {
-            get { return "Core"; }
-        }
-
-        public override string ControllerName
-        {
-            get { return "SentenceManagement"; }
-        }
 
         /// <summary>
         /// Builds the lookup and its parts, then publishes it in ViewData under
@@ -178,7 +161,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         /// </summary>
         public virtual void InitializeAvailableTranslationHiddenElement()
         {
-            MVCViewNodeIdentifierBase availableTranslationeNodeIdentifier;
+            MVCViewElementNodeIdentifier availableTranslationeNodeIdentifier;
             if (this._hdnAvailableTranslationHidden == null)
             {
                 this._hdnAvailableTranslationHidden = new MVCViewHidden()
@@ -213,7 +196,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         public virtual void InitializeAvailableTranslationTextElement()
         {
             StringValueWrapper tooltipAndHelpText;
-            MVCViewNodeIdentifierBase availableTranslationeNodeIdentifier;
+            MVCViewElementNodeIdentifier availableTranslationeNodeIdentifier;
             if (this._txtAvailableTranslationText == null)
             {
                 tooltipAndHelpText = new StringValueWrapper(Fenlalio.ReferenceData.Mvc.Core.Models.Generated.ResourceRetriever.GetResource(Fenlalio.ReferenceData.Mvc.Core.Models.Generated.ResourceRetriever.Keys._txtAvailableTranslationText__TranslatorManagement__Core__SentenceManagement, Fenlalio.CommonLibrary.MvcBase.Helpers.ServicesClientHelper.Instance.Culture));
@@ -257,7 +240,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     Controller = this,
                     Id = "btnAvailableTranslationButton",                    
                     ParentElement = this._lkpAvailableTranslation,
-                    Text = new StringFormatValueWrapper(Fenlalio.ReferenceData.Mvc.Core.Models.Generated.ResourceRetriever.GetResource(Fenlalio.ReferenceData.Mvc.Core.Models.Generated.ResourceRetriever.Keys._btnAvailableTranslationButtonTitle__TranslatorManagement__Core__SentenceManagement, Fenlalio.CommonLibrary.MvcBase.Helpers.ServicesClientHelper.Instance.Culture), new MVCViewFormElementArgumentValue() { Element = () => this._lkpAvailableTranslation.TextField })
+                    Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper(Fenlalio.ReferenceData.Mvc.Core.Models.Generated.ResourceRetriever.GetResource(Fenlalio.ReferenceData.Mvc.Core.Models.Generated.ResourceRetriever.Keys._btnAvailableTranslationButtonTitle__TranslatorManagement__Core__SentenceManagement, Fenlalio.CommonLibrary.MvcBase.Helpers.ServicesClientHelper.Instance.Culture)), Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { this.Model.AvailableTranslationText }) }
                 };
 
                 // Serializes each format argument into the "data-sentencevalues" attribute as an

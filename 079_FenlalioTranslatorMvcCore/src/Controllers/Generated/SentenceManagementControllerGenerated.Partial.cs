@@ -1,9 +1,6 @@
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Services.Community.DataTypes;
-using AlneDex.Services.Community.DataTypes.Criteria;
-using AlneDex.ReferenceData.Mvc.Client.Utility;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,8 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using AlneDex.Services.Community.DataTypes.Selectors;
-using AlneDex.Services.Community.DataTypes.Paging;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {

@@ -15,10 +15,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using System.Xml.Serialization;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System.Security;
-using CLML = Fenlalio.CommonLibrary.MvcLib.Layout;
-using ds = Fenlalio.CommonLibrary.ComponentModel.ModelProvider.DS;
-using CLCM = Fenlalio.CommonLibrary.ComponentModel;
-using CLCMMPDS = Fenlalio.CommonLibrary.ComponentModel.ModelProvider.DS;
 using SDC = Fenlalio.Translator.Services.Contracts.Core;
 
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated

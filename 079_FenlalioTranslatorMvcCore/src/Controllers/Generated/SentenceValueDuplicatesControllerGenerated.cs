@@ -24,7 +24,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     
     
-    public abstract class SentenceValueDuplicatesControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorControllerBase<Fenlalio.Translator.Mvc.Core.Models.SentenceValueDuplicatesModel>
+    public abstract class SentenceValueDuplicatesControllerGenerated : Fenlalio.Translator.Mvc.TranslatorControllerBase<Fenlalio.Translator.Mvc.Core.Models.SentenceValueDuplicatesModel>
     {
         #region Readonly Fields
         private const string AREA_NAME = "Core";
@@ -82,7 +82,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDuplicateSentenceValuesAreaDivLanguageAreaTblLanguageTableTrRow1TdCell2;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selLanguageSelect;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsDuplicateSentenceValuesAreaDivLanguageAreaTblLanguageTableTrRow1TdCell3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdDuplicateSentenceValuesGrid;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdDuplicateSentenceValuesGrid;
         #endregion
         
         #region Static Methods
@@ -960,11 +960,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                   
                   _selLanguageSelect.Title = text; 
                    _selLanguageSelect.LoadMSDropdownScript = false;
-                  _selLanguageSelect.DropDownOrientation = MVCViewEnumDropDownOrientation.None;
+                  _selLanguageSelect.DropDownOrientation = MVCViewEnumDropDownOrientation.DOWN;
                   // One option is created per entry in Model.Languages. An option is marked
                   // selected only when Model.LanguageId has a value equal to that language's Id,
                   // so with no LanguageId nothing is preselected.
-                  _selLanguageSelect.ItemCreator = new MVCViewOptionValueNodeCollectionCreator<GetVerticalLanguagesQueryResultSetModelValueNode, GetVerticalLanguagesQueryResultSetModel>(this.Model.Languages, item  => new MVCViewOption(){Text = item.Value.Name, Value= item.Value.Id, Selected = Model.LanguageId.HasValue && Model.LanguageId.Value.Equals(item.Value.Id.Value)}  );
+                  _selLanguageSelect.ItemCreator = new MVCViewOptionValueNodeCollectionCreator<GetVerticalLanguagesQueryResultSetModelValueNode, GetVerticalLanguagesQueryResultSetModel>(this.Model.Languages, new MVCViewOptionValueNodeCreator<GetVerticalLanguagesQueryResultSetModelValueNode, GetVerticalLanguagesQueryResultSetModel>(item  => new MVCViewOption(){Text = item.Value.Name, Value= item.Value.Id, Selected = Model.LanguageId.HasValue && Model.LanguageId.Value.Equals(item.Value.Id.Value)})  );
                  // The ChangedLanguage call is attached to OnClick, not a change event, so it
                  // fires on every click of the select and sends whatever value is selected at that
                  // moment.

@@ -19,7 +19,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Core.Controllers;
-using AlneDex.Services.Community.Contracts.FileService;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 
@@ -290,8 +289,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 								Title = sentenceCode_TopButtonRow_Cell1_ToolBar_Back_LnkBack,
 								Text = new StringBuilderValueWrapper()
 								{
-								Values = new CustomList<IValueWrapper<string>>(
-								new StringValueWrapper("Back")								)
+								Values = new CustomList<IValueWrapper<string>>
+								{ new StringValueWrapper("Back")								}
 								},
 								OpenInNewWindow = new DelegateValueWrapper<bool>(()=>
 								{

@@ -1,3 +1,4 @@
+using System.Web.Mvc;
 namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 {
     
@@ -5,7 +6,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
     /// <summary>
     /// Class that represents the MVC Controller for the View  TranslationManagement
     /// </summary>
-    public abstract class TranslationManagementControllerGenerated : Fenlalio.Translator.Mvc.Core.Controllers.TranslatorControllerBase<Fenlalio.Translator.Mvc.Core.Models.TranslationManagementModel>
+    public abstract class TranslationManagementControllerGenerated : Fenlalio.Translator.Mvc.TranslatorControllerBase<Fenlalio.Translator.Mvc.Core.Models.TranslationManagementModel>
     {
         
         /// <summary>
@@ -1960,7 +1961,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // Without a model, the same fixed id as Gen is returned.
                 switch (Model.CurrentPerspective)
                 {
-                    case Fenlalio.Translator.Mvc.Core.Models.TranslationManagementPerspectiveEnum.Gen:
+                    case Fenlalio.Translator.Mvc.Core.Models.TranslationManagementPerspectiveEnum.Default:
                         result = "18000014";
                         break;
                 }
@@ -1987,7 +1988,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // perspective yields a value.
                 switch (Model.CurrentPerspective)
                 {
-                    case Fenlalio.Translator.Mvc.Core.Models.TranslationManagementPerspectiveEnum.Gen:
+                    case Fenlalio.Translator.Mvc.Core.Models.TranslationManagementPerspectiveEnum.Default:
                         result = "core.18000014";
                         break;
                 }

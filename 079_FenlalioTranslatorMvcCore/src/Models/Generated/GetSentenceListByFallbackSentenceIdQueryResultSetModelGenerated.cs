@@ -8,7 +8,6 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	
 	
-	using AlneDex.Services.Community.Contracts.Core;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.Translator.Services.Contracts.Core;
 	

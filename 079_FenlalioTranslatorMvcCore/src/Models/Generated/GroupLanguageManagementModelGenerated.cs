@@ -436,30 +436,30 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated {
             get {
                 return (
                             (base.IsDirty 
-                            || (((NodeBase<SentenceGroupIndexedSearchQueryResultSetModelValueNode>)(this._matchingResult)).IsDirty 
-                            || (((NodeBase<INode>)(this._searchCriteria)).IsDirty 
-                            || (((NodeBase<INode>)(this._displayAdvancedParams)).IsDirty 
-                            || (((NodeBase<INode>)(this._searchExecuted)).IsDirty 
-                            || (((NodeBase<INode>)(this._pageNumber)).IsDirty 
-                            || (((NodeBase<INode>)(this._startIndex)).IsDirty 
-                            || (((NodeBase<INode>)(this._endIndex)).IsDirty 
-                            || (((NodeBase<INode>)(this._currentPagingStyle)).IsDirty 
-                            || (((NodeBase<INode>)(this._customSearchMode)).IsDirty 
-                            || (((NodeBase<INode>)(this._selectedFolder)).IsDirty 
-                            || (((NodeBase<SentenceGroupTypeValueNode>)(this._sentenceGroupTypes)).IsDirty 
-                            || (((NodeBase<FolderModelValueNode>)(this._extraFolders)).IsDirty 
-                            || (((NodeBase<QueryResultRowModelValueNode>)(this._customQueryResult)).IsDirty 
-                            || (((NodeBase<QueryResultColumnModelValueNode>)(this._customQueryColumns)).IsDirty 
-                            || (((NodeBase<INode>)(this._language)).IsDirty 
-                            || (((NodeBase<INode>)(this._languageCode)).IsDirty 
-                            || (((NodeBase<INode>)(this._languageId)).IsDirty 
-                            || (((NodeBase<INode>)(this._scopeId)).IsDirty 
-                            || (((NodeBase<INode>)(this._fileId)).IsDirty 
-                            || (((NodeBase<INode>)(this._format)).IsDirty 
-                            || (((NodeBase<INode>)(this._importFileName)).IsDirty 
-                            || (((NodeBase<INode>)(this._importFileLocation)).IsDirty 
-                            || (((NodeBase<INode>)(this._importFileFormat)).IsDirty 
-                            || (((NodeBase<INode>)(this._importFileLanguageCode)).IsDirty || ((NodeBase<INode>)(this._importFileLanguageId)).IsDirty))))))))))))))))))))))))));
+                            || (this._matchingResult.IsDirty 
+                            || (this._searchCriteria.IsDirty 
+                            || (this._displayAdvancedParams.IsDirty 
+                            || (this._searchExecuted.IsDirty 
+                            || (this._pageNumber.IsDirty 
+                            || (this._startIndex.IsDirty 
+                            || (this._endIndex.IsDirty 
+                            || (this._currentPagingStyle.IsDirty 
+                            || (this._customSearchMode.IsDirty 
+                            || (this._selectedFolder.IsDirty 
+                            || (this._sentenceGroupTypes.IsDirty 
+                            || (this._extraFolders.IsDirty 
+                            || (this._customQueryResult.IsDirty 
+                            || (this._customQueryColumns.IsDirty 
+                            || (this._language.IsDirty 
+                            || (this._languageCode.IsDirty 
+                            || (this._languageId.IsDirty 
+                            || (this._scopeId.IsDirty 
+                            || (this._fileId.IsDirty 
+                            || (this._format.IsDirty 
+                            || (this._importFileName.IsDirty 
+                            || (this._importFileLocation.IsDirty 
+                            || (this._importFileFormat.IsDirty 
+                            || (this._importFileLanguageCode.IsDirty || this._importFileLanguageId.IsDirty))))))))))))))))))))))))));
             }
         }
 

@@ -23,17 +23,17 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated
             {
                 // Checks do not stop early; every missing field gets its own message in one pass.
                 isValid = false;
-                ValidationHelper.AddValidationErrorMessage(node.Code, ValidationMessagesTypeEnum.Error, "Fix this node.Code");
+                ValidationHelper.AddValidationErrorMessage(node.Code, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.Code");
             }
             if (NodeValidationContext.ShouldValidateNode(node.Name) && NodeValidationContext.ShouldValidateNodeRule(node.Name, "requiredName") && !node.Name.HasValue)
             {
                 isValid = false;
-                ValidationHelper.AddValidationErrorMessage(node.Name, ValidationMessagesTypeEnum.Error, "Fix this node.Name");
+                ValidationHelper.AddValidationErrorMessage(node.Name, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.Name");
             }
             if (NodeValidationContext.ShouldValidateNode(node.Description) && NodeValidationContext.ShouldValidateNodeRule(node.Description, "requiredDescription") && !node.Description.HasValue)
             {
                 isValid = false;
-                ValidationHelper.AddValidationErrorMessage(node.Description, ValidationMessagesTypeEnum.Error, "Fix this node.Description");
+                ValidationHelper.AddValidationErrorMessage(node.Description, ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.Description");
             }
             // False if at least one required field was missing and allowed to be checked.
             return isValid;

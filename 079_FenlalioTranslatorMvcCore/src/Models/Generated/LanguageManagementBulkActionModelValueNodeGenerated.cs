@@ -11,7 +11,6 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.ReferenceData.Mvc;
 
 namespace Fenlalio.Translator.Mvc.Core.Models.Generated
 {

@@ -242,12 +242,12 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated
                 // The method records a message for every failing field instead of stopping at the
                 // first failure, so all errors show at once.
                 retValue = false;
-                Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationHelper.AddValidationErrorMessage(node.Code, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.NotEmpty, "Fix this node.Code", null, null, null, null, null);
+                Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationHelper.AddValidationErrorMessage(node.Code, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.Code", null, null, null, null, null);
             }
             if (Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidationContext.ShouldValidateNode(node.Name) && Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidationContext.ShouldValidateNodeRule(node.Name, "requiredName") && !node.Name.HasValue)
             {
                 retValue = false;
-                Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationHelper.AddValidationErrorMessage(node.Name, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.NotEmpty, "Fix this node.Name", null, null, null, null, null);
+                Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationHelper.AddValidationErrorMessage(node.Name, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this node.Name", null, null, null, null, null);
             }
 
             return retValue;

@@ -385,7 +385,7 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated
             get
             {
                 return base.IsDirty
-                        || (_matchingResult as global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.Translator.Mvc.Core.Models.SentenceIndexedSearchQueryResultSetModelValueNode>).IsDirty
+                        || _matchingResult.IsDirty
                         || _searchCriteria.IsDirty
                         || _displayAdvancedParams.IsDirty
                         || _searchExecuted.IsDirty
@@ -395,13 +395,13 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated
                         || _currentPagingStyle.IsDirty
                         || _customSearchMode.IsDirty
                         || _selectedFolder.IsDirty
-                        || (_sentenceTypes as global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.Translator.Mvc.Core.Models.SentenceTypeValueNode>).IsDirty
+                        || _sentenceTypes.IsDirty
                         || _availableTranslationText.IsDirty
-                        || (_availableTranslationAutoCompleteDatasource as global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode>).IsDirty
-                        || (_extraFolders as global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode>).IsDirty
-                        || (_customQueryResult as global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModelValueNode>).IsDirty
-                        || (_customQueryColumns as global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModelValueNode>).IsDirty
-                        || (_availableTranslations as global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.Translator.Mvc.Core.Models.SentenceGetAvailableTranslationsQueryResultSetModelValueNode>).IsDirty
+                        || _availableTranslationAutoCompleteDatasource.IsDirty
+                        || _extraFolders.IsDirty
+                        || _customQueryResult.IsDirty
+                        || _customQueryColumns.IsDirty
+                        || _availableTranslations.IsDirty
             ;
             }
         }

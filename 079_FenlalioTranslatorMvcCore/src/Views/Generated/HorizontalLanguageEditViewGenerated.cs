@@ -5,7 +5,6 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDexMvcCustomFilters;
     using Fenlalio.Translator.Mvc.Core.Controllers;
 
     using Fenlalio.Translator.Mvc.Core.Models;

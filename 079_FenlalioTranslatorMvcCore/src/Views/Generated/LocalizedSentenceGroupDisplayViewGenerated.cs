@@ -54,7 +54,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
         /// <summary>
         /// Grid of the phrases in the group. The paging-style link below is a separate element.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdSentences ;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdSentences ;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkLinkChangePagingStyle ;
 
@@ -101,7 +101,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
             _selScope                      = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect)  ViewData[ "selScope"                      ] ;
             _lblSentences                  = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)   ViewData[ "lblSentences"                  ] ;
             // The cast requires an MVCViewGrid under "grdSentences".
-            _grdSentences                  = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid)    ViewData[ "grdSentences"                  ] ;
+            _grdSentences                  = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid)    ViewData[ "grdSentences"                  ] ;
             // The key repeats "Link" after the "lnk" prefix. The controller must use the same
             // spelling.
             _lnkLinkChangePagingStyle      = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink)    ViewData[ "lnkLinkChangePagingStyle"      ] ;

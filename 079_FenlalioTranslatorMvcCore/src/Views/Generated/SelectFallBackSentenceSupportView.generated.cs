@@ -51,7 +51,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
         /// <summary>
         /// Field for ViewElement 'Grid' with Name = 'grdFoundSentences'.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdFoundSentences;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdFoundSentences;
         
         /// <summary>
         /// Performs processing that occurs when the view is initialized.
@@ -84,7 +84,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
             this._lblFoundSentences = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)(ViewData["lblFoundSentences"]));
             // Search results are shown in this grid, and its entry must be a MVCViewGrid, or the
             // cast throws.
-            this._grdFoundSentences = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid)(ViewData["grdFoundSentences"]));
+            this._grdFoundSentences = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid)(ViewData["grdFoundSentences"]));
         }
     }
 }

@@ -46,7 +46,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
         /// <summary>
         /// Grid of the phrases in the group. Its key is the same as on the group display page.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdSentences ;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdSentences ;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkLinkChangePagingStyle ;
 
@@ -76,7 +76,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
         /// Second grid on this page, for the phrase's values. It is read from "grdSentenceValues",
         /// separate from "grdSentences".
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdSentenceValues ;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdSentenceValues ;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnEdit ;
 
@@ -118,7 +118,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
             _lblSentenceGroupType          = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)   ViewData[ "lblSentenceGroupType"          ] ;
             _txtSentenceGroupType          = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox) ViewData[ "txtSentenceGroupType"          ] ;
             _lblSentences                  = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)   ViewData[ "lblSentences"                  ] ;
-            _grdSentences                  = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid)    ViewData[ "grdSentences"                  ] ;
+            _grdSentences                  = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid)    ViewData[ "grdSentences"                  ] ;
             // Same key spelling as on the group display page, including the doubled "Link".
             _lnkLinkChangePagingStyle      = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink)    ViewData[ "lnkLinkChangePagingStyle"      ] ;
             _lblCode                       = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)   ViewData[ "lblCode"                       ] ;
@@ -131,7 +131,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
             // The cast requires an MVCViewSelect under "selScope".
             _selScope                      = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect)  ViewData[ "selScope"                      ] ;
             _lblSentenceValues             = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)   ViewData[ "lblSentenceValues"             ] ;
-            _grdSentenceValues             = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid)    ViewData[ "grdSentenceValues"             ] ;
+            _grdSentenceValues             = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid)    ViewData[ "grdSentenceValues"             ] ;
             _btnEdit                       = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton)  ViewData[ "btnEdit"                       ] ;
             _btnEditGroup                  = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton)  ViewData[ "btnEditGroup"                  ] ;
             _btnCancel                     = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton)  ViewData[ "btnCancel"                     ] ;

@@ -76,7 +76,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
         /// <summary>
         /// Field for ViewElement 'Grid' with Name = 'grdSentences'.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdSentences;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdSentences;
         
         /// <summary>
         /// Field for ViewElement 'Link' with Name = 'lnkLinkChangePagingStyle'.
@@ -136,7 +136,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
         /// <summary>
         /// Field for ViewElement 'Grid' with Name = 'grdSentenceValues'.
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdSentenceValues;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid _grdSentenceValues;
         
         /// <summary>
         /// Field for ViewElement 'Button' with Name = 'btnCancel'.
@@ -194,7 +194,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
             this._lblSentenceGroupType = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)(ViewData["lblSentenceGroupType"]));
             this._txtSentenceGroupType = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox)(ViewData["txtSentenceGroupType"]));
             this._lblSentences = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)(ViewData["lblSentences"]));
-            this._grdSentences = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid)(ViewData["grdSentences"]));
+            this._grdSentences = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid)(ViewData["grdSentences"]));
             this._lnkLinkChangePagingStyle = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink)(ViewData["lnkLinkChangePagingStyle"]));
             this._lblCode = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)(ViewData["lblCode"]));
             this._txtCode = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox)(ViewData["txtCode"]));
@@ -212,7 +212,7 @@ namespace Fenlalio.Translator.Mvc.Core.Views.Generated
             this._lblSentenceValues = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)(ViewData["lblSentenceValues"]));
             // The sentence value grid is bound separately from the sentences grid. Each grid needs
             // its own ViewData entry, under its own key.
-            this._grdSentenceValues = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid)(ViewData["grdSentenceValues"]));
+            this._grdSentenceValues = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid)(ViewData["grdSentenceValues"]));
             this._btnCancel = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton)(ViewData["btnCancel"]));
             this._btnSaveAndBack = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton)(ViewData["btnSaveAndBack"]));
             this._spnScreenNumber = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)(ViewData["spnScreenNumber"]));

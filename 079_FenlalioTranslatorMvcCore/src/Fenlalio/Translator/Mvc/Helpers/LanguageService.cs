@@ -28,6 +28,11 @@ namespace Fenlalio.Translator.Mvc.Helpers
 			return null;
 		}
 
+		public string GetCategoryRefDataDescriptionByCode(IRequestCaller ctx, string categoryCode, string categoryVersion, string categoryTypeCode)
+		{
+			return null;
+		}
+
 		public string GetTimeZoneRefDataDescriptionByCode(string timeZoneCode, string languageCode)
 		{
 			// The description is read from the cached time zone entry for the given language, with

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;

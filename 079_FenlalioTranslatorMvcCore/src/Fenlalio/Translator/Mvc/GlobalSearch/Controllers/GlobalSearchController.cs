@@ -16,7 +16,7 @@ namespace Fenlalio.Translator.Mvc.GlobalSearch.Controllers
 
 			Fenlalio.Translator.Services.Contracts.Globalsearch.InitGlobalSearchModelResponseMessage x = null;
 			GlobalSearchParametersDataContract c = new GlobalSearchParametersDataContract();
-			using (GlobalsearchServiceClient sci = new GlobalsearchServiceClient())
+			using (Fenlalio.Translator.Services.Contracts.Globalsearch.GlobalsearchServiceClient sci = new Fenlalio.Translator.Services.Contracts.Globalsearch.GlobalsearchServiceClient())
 			{
 				Fenlalio.Translator.Services.Contracts.Globalsearch.InitGlobalSearchModelRequestMessage request = new Fenlalio.Translator.Services.Contracts.Globalsearch.InitGlobalSearchModelRequestMessage(CurrentUserContext);
 				request.ControllerScreenCode = ScreenCode;
