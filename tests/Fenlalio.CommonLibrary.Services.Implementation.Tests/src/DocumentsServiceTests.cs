@@ -1,0 +1,43 @@
+// Documents service (DocumentsService, IDocumentsService of the contracts) called in-process the way
+// a client calls it: request messages built on RequestMessageInfoFactory.GetDefaultRequestMessageInfo,
+// CUDFileExtension creates a file extension and InitFileExtensionDisplayModel reads it back, against
+// the PostgreSQL database of database/setup.sh (procedures in database/09_documents.sql).
+using System;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.Services.Implementation.Documents;
+using Fenlalio.CommonLibrary.SOA;
+using NUnit.Framework;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
+{
+    [TestFixture]
+    public class DocumentsServiceTests
+    {
+        [Test]
+        public void CreatedFileExtensionIsShownThroughTheContract()
+        {
+            IDocumentsService service = new DocumentsService();
+            string code = "PDF-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+            var create = new CUDFileExtensionRequestMessage(RequestMessageInfoFactory.GetDefaultRequestMessageInfo());
+            create.EntitiesToCreate = new CustomListDataContract<FileExtensionCreateDataContract>();
+            create.EntitiesToCreate.Add(new FileExtensionCreateDataContract { Name = "Portable Document", Extension = ".pdf", Icon = "pdf.png", Restricted = true, Code = code });
+            CUDFileExtensionResponseMessage created = service.CUDFileExtension(create);
+            Assert.AreEqual(1, created.CreatedEntities.Count);
+            long id = created.CreatedEntities[0].Id;
+            Assert.That(id, Is.GreaterThan(0));
+
+            var display = new InitFileExtensionDisplayModelRequestMessage(RequestMessageInfoFactory.GetDefaultRequestMessageInfo()) { Id = id };
+            FileExtensionDataContract shown = service.InitFileExtensionDisplayModel(display).FileExtensionToDisplay;
+
+            Assert.IsNotNull(shown);
+            Assert.AreEqual(id, shown.Id);
+            Assert.AreEqual(1, shown.VersionNumber);
+            Assert.AreEqual("Portable Document", shown.Name);
+            Assert.AreEqual(".pdf", shown.Extension);
+            Assert.AreEqual("pdf.png", shown.Icon);
+            Assert.IsTrue(shown.Restricted);
+            Assert.AreEqual(code, shown.Code);
+        }
+    }
+}
