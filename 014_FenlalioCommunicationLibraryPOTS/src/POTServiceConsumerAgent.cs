@@ -49,7 +49,7 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
             CommunicationAddress recipient = targetRecipients.FirstOrDefault();
 
             //Fix corrupted XML: drop a leading character that is not '<'.
-            if (!item.ContentData.StartsWith("<"))
+            if (!item.ContentData.StartsWith("<", StringComparison.Ordinal))
             {
                item.ContentData = item.ContentData.Remove(0, 1);
             }         

@@ -19,7 +19,7 @@ namespace Fenlalio.Communication.Library.UnusedStorageDispatcherAgent
 
       // Any content not starting with "<" loses exactly one leading character, so only a single
       // stray prefix character is tolerated; anything else still fails in LoadXml.
-      if (!item.ContentData.StartsWith("<"))
+      if (!item.ContentData.StartsWith("<", StringComparison.Ordinal))
         item.ContentData = item.ContentData.Remove(0, 1);
 
       var xml = new XmlDocument();

@@ -74,10 +74,11 @@ namespace Fenlalio.Communication.Library.CreateLeadAndContractDispatcherAgent
             string timeZoneCode = contentDataXml["DataFields"]["TimeZoneCode"].InnerXml;
             try
             {
+                using (BusinessTransaction businessTransaction = CreateBusinessTransaction(timeZoneCode))
                 using (StoreServiceClient storeServiceClient = new StoreServiceClient())
                 {
                     CreateLeadAndContractCompanyRegisterInProviderMarketplaceResponseMessage responseMessage = null;
-                    CreateLeadAndContractCompanyRegisterInProviderMarketplaceRequestMessage requestMessage = new CreateLeadAndContractCompanyRegisterInProviderMarketplaceRequestMessage(CreateBusinessTransaction(timeZoneCode))
+                    CreateLeadAndContractCompanyRegisterInProviderMarketplaceRequestMessage requestMessage = new CreateLeadAndContractCompanyRegisterInProviderMarketplaceRequestMessage(businessTransaction)
                     {
                         NewCompany = new CompanyDataContract()
                             {

@@ -17,7 +17,7 @@ namespace Fenlalio.Communication.Library.ArchiveConsumerAgent
 
 			var recipient = targetRecipients.FirstOrDefault();
 			// Throws if ContentData is null.
-			if (!item.ContentData.StartsWith("<"))
+			if (!item.ContentData.StartsWith("<", StringComparison.Ordinal))
 			{
 				// Content that does not open with "<" has exactly one leading character dropped
 				// before parsing; runs before the recipient check, so the item is changed even

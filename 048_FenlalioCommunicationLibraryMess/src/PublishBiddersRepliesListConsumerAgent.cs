@@ -19,7 +19,7 @@ namespace Fenlalio.Communication.Library.MessageConsumerAgent
 
             // Drops one leading character when the content does not begin with "<", so that
             // LoadXml gets markup; a null or empty ContentData throws here.
-            if (!item.ContentData.StartsWith("<"))
+            if (!item.ContentData.StartsWith("<", StringComparison.Ordinal))
                 item.ContentData = item.ContentData.Remove(0, 1);
 
             string companyCode = item.CompanyCode;

@@ -415,8 +415,7 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
             const string definitionKey = "GenerateDocumentAsynchronousZip";
             var applicationInfo = new ApplicationInfo { ClientApplicationDateTime = DateTime.UtcNow, ClientApplicationName = ApplicationNamesEnum.Scheduler };
             // Session codes are trimmed of spaces because the XML values may be padded.
-            var businessTransaction = new BusinessTransaction(definitionKey, applicationInfo, new SessionInfo { ResponsibleUser = usercode.Trim(' '), LoggedCompanyCode = companycode.Trim(' ') }, new ProcessInfo(), false);
-
+            using (var businessTransaction = new BusinessTransaction(definitionKey, applicationInfo, new SessionInfo { ResponsibleUser = usercode.Trim(' '), LoggedCompanyCode = companycode.Trim(' ') }, new ProcessInfo(), false))
             using (var btmGenerateDocumentAsynchronousZip = new GenerateDocumentAsynchronousZipBusinessTransaction(businessTransaction))
             {
                 try

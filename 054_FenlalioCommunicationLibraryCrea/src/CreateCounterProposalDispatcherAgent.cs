@@ -162,7 +162,9 @@ namespace Fenlalio.Communication.Library.CreateCounterProposalDispatcherAgent
                     // max number of retries has been reached
                     else if (item.RetryCounter >= DispatcherAgentBase.MaxNumberOfRetries)
                     {
-                        InsertOutboxErrorMaxRetry(item);
+                        // Written outside the scope, which is rolled back since it is not completed.
+                        using (new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress))
+                            InsertOutboxErrorMaxRetry(item);
                         SendSystemNotification(operation);
                     }
                 }

@@ -24,8 +24,7 @@ namespace Fenlalio.Communication.Library.SyveTia
 	public class ProcedureMessageEventsConsumerAgent : ConsumerAgentBase
 	{
 		/// <summary>
-		/// Reports collect on the instance and are never cleared, so each call returns every report
-		/// recorded by this agent so far, not just the current item's.
+		/// Reports of the item being processed; ProcessItem starts a new list for each item.
 		/// </summary>
 		List<ProcessReport> reports = new List<ProcessReport>();
 
@@ -43,10 +42,11 @@ namespace Fenlalio.Communication.Library.SyveTia
 
 		public override IEnumerable<ProcessReport> ProcessItem(InboxItem item, IEnumerable<CommunicationAddress> targetRecipients)
 		{
+			reports = new List<ProcessReport>();
 			// Content that does not open with '<' is taken to carry exactly one leading character
 			// before the XML, which is dropped. Only one character is removed, so longer prefixes
 			// still reach the deserializer.
-			if (!item.ContentData.StartsWith("<"))
+			if (!item.ContentData.StartsWith("<", StringComparison.Ordinal))
 			{
 				item.ContentData = item.ContentData.Remove(0, 1);
 			}

@@ -41,7 +41,7 @@ namespace Fenlalio.Communication.Library.SyveTia
             // Content that does not begin with '<' is assumed to have exactly one leading
             // character before the XML, which is removed; any other prefix length will fail to
             // deserialize.
-            if (!item.ContentData.StartsWith("<"))
+            if (!item.ContentData.StartsWith("<", System.StringComparison.Ordinal))
             {
                 item.ContentData = item.ContentData.Remove(0, 1);
             }

@@ -34,7 +34,7 @@ namespace Fenlalio.Communication.Library.ArchiveDispatcherAgent
             var targetRecipient = targetRecipients.FirstOrDefault();
 
             //temporary to solve xml problem
-            if (!item.ContentData.StartsWith("<"))
+            if (!item.ContentData.StartsWith("<", StringComparison.Ordinal))
             {
                 // Drops exactly one leading character when the content does not begin with "<", so
                 // that LoadXml sees the root element first. This runs before the recipient check.

@@ -54,7 +54,7 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
             if (!targetRecipients.Any())
             {
                 const string noRecipientError = "No recipient specified.";
-                this.AddErrorsToDeliveryReportList(reports, targetRecipients, noRecipientError); 
+                this.AddErrorsToDeliveryReportList(reports, (CommunicationAddress)null, noRecipientError);
             }
             else
             {

@@ -14,8 +14,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 	[System.Xml.Serialization.XmlInclude(typeof(CSharpTestsProject))]
 	[System.Xml.Serialization.XmlInclude(typeof(CSharpAnyTesterClassLibraryProject))]
 	[System.Xml.Serialization.XmlInclude(typeof(ViewControllerCSharpClassLibrary))]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
 	public partial class CSharpClassLibrary : CSharpClassLibraryGenerated
 	{ 
 	} 

@@ -6,8 +6,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     using System.Xml.Serialization;
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/common")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/common", IsNullable = false)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/common")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/common", IsNullable = false)]
     public class GlobalSentenceGroupGenerated
     {
         private GlobalSentenceProjectOverrides targetProjectsOverridesField;
@@ -46,9 +46,9 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/common", IsNullable = false)]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/common", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/common")]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/common")]
     public class GlobalSentenceGroup : GlobalSentenceGroupGenerated
     {
         public GlobalSentenceGroup()
@@ -57,8 +57,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/common")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/common", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/common")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/common", IsNullable = true)]
     public class GlobalSentenceProjectOverridesGenerated
     {
         private string bEProjectNameField;
@@ -83,8 +83,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/common", IsNullable = true)]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/common")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/common", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/common")]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class GlobalSentenceProjectOverrides : GlobalSentenceProjectOverridesGenerated
     {
@@ -93,8 +93,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/common", IsNullable = true)]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/common")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/common", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/common")]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class GlobalSentenceSettingsGenerated
     {
@@ -133,8 +133,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/common")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/common", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/common")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/common", IsNullable = true)]
     public class GlobalSentenceSettings : GlobalSentenceSettingsGenerated
     {
         public GlobalSentenceSettings()
@@ -142,9 +142,9 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/common", IsNullable = true)]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/common", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/common")]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/common")]
     public class GlobalSentenceGenerated
     {
         private string codeField;
@@ -179,9 +179,9 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/common", IsNullable = true)]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/common", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/common")]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/common")]
     public class GlobalSentence : GlobalSentenceGenerated
     {
         public GlobalSentence()

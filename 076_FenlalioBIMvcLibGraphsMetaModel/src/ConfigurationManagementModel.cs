@@ -5,9 +5,9 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     [XmlInclude(typeof(Application))]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/configurationManagementModel")]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
     [XmlInclude(typeof(Environment))]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/configurationManagementModel", IsNullable = true)]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable = true)]
     [XmlInclude(typeof(MDACSharpApplication))]
     public class ConfigurationManagementObjectGenerated
     {
@@ -19,8 +19,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     [XmlInclude(typeof(MDACSharpApplication))]
     [XmlInclude(typeof(Environment))]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/configurationManagementModel")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/configurationManagementModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable = true)]
     [XmlInclude(typeof(Application))]
     public abstract class ConfigurationManagementObject : ConfigurationManagementObjectGenerated
     {

@@ -3,15 +3,15 @@ using System.Web.UI;
 
 namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 {
-    [System.Xml.Serialization.XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class GraphDatasourceDonutSerieRenderOptionGenerated : GraphDatasourceSerieRenderOption
     {
     }
 
-    [System.Xml.Serialization.XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class GraphDatasourceDonutSerieRenderOption : GraphDatasourceDonutSerieRenderOptionGenerated
     {

@@ -4,8 +4,8 @@ using System.Web.UI;
 namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     public class GraphDatasourcePieSerieRenderOptionGenerated : GraphDatasourceSerieRenderOption
     {
         private bool showPercentageField;
@@ -31,8 +31,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     }
 
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     public class GraphDatasourcePieSerieRenderOption : GraphDatasourcePieSerieRenderOptionGenerated
     {
         public override void WriteData(MVCViewGraphElement element, Data data, Serie serie, HtmlTextWriter writer)

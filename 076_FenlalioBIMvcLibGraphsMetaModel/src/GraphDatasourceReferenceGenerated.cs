@@ -2,9 +2,9 @@ using System.Collections.Generic;
 
 namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 {
-    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
     public class GraphDatasourceReferenceGenerated
     {
         private List<GraphDatasourceSerieConfiguration> seriesField;

@@ -5,8 +5,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourcePieSerieRenderOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourceColumnSerieRenderOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDatasourceCurveLineSerieRenderOption))]

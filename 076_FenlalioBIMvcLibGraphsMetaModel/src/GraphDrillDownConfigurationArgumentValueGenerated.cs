@@ -7,8 +7,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDrillDownConfigurationSelectedXPointIndexArgumentValue))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDrillDownConfigurationSelectedYPointArgumentValue))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(GraphDrillDownConfigurationSelectedXPointValueArgumentValue))]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/graphsModel")]
-	[System.Xml.Serialization.XmlRootAttribute("GraphDrillDownConfigurationArgumentValue", Namespace="http://www.indracompany.com/mdastudio/models/graphsModel", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/graphsModel")]
+	[System.Xml.Serialization.XmlRootAttribute("GraphDrillDownConfigurationArgumentValue", Namespace="http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable=true)]
 	public class GraphDrillDownConfigurationArgumentValueGenerated {
 	}
 }

@@ -12,8 +12,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class AxeGenerated
     {
@@ -95,9 +95,9 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
     public class Axe : AxeGenerated
     {
         public Axe()
@@ -105,8 +105,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = false)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class SmartpageGenerated
     {
@@ -157,8 +157,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 
     [Serializable]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = false)]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = false)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
     public class Smartpage : SmartpageGenerated
     {
         public string FilePath { get; set; }
@@ -199,8 +199,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class SmartpageLayoutGenerated
     {
@@ -220,8 +220,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
     public class SmartpageLayout : SmartpageLayoutGenerated
     {
         public SmartpageLayout()
@@ -232,8 +232,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     [XmlInclude(typeof(SmartpageLayoutSingleCellRow))]
     [XmlInclude(typeof(SmartpageLayoutDoubleCellRow))]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
     public class SmartpageLayoutRowGenerated
     {
         public SmartpageLayoutRowGenerated()
@@ -241,8 +241,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [XmlInclude(typeof(SmartpageLayoutDoubleCellRow))]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     [XmlInclude(typeof(SmartpageLayoutSingleCellRow))]
@@ -267,8 +267,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     public class SmartpageLayoutDoubleCellRowGenerated : SmartpageLayoutRow
     {
         private Placeholder leftPlaceholderField;
@@ -291,8 +291,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class SmartpageLayoutDoubleCellRow : SmartpageLayoutDoubleCellRowGenerated
     {
@@ -331,9 +331,9 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
     public class PlaceholderGenerated
     {
         private string nameField;
@@ -358,8 +358,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class Placeholder : PlaceholderGenerated
     {
@@ -382,8 +382,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class SmartpageLayoutSingleCellRowGenerated : SmartpageLayoutRow
     {
@@ -400,8 +400,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
         }
     }
 
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/graphsModel")]
-    [XmlRoot(Namespace = "http://www.models.example/mdastudio/models/graphsModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/graphsModel", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class SmartpageLayoutSingleCellRow : SmartpageLayoutSingleCellRowGenerated
     {

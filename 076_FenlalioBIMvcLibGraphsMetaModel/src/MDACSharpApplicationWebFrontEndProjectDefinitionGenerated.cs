@@ -4,8 +4,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelsuite.example/mdastudio/models/configurationManagementModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelsuite.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
     public class MDACSharpApplicationWebFrontEndProjectDefinitionGenerated : MDACSharpApplicationWebProjectDefinition {
         
         private System.Collections.Generic.List<MVCInstanceReference> referencedMVCsField;
@@ -20,7 +20,7 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
             this.copyWebLibraryFoldersField = true;
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("MVCInstance", Namespace="http://www.modelsuite.example/mdastudio/models/common", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("MVCInstance", Namespace="http://www.modelstudio.example/mdastudio/models/common", IsNullable=false)]
         public virtual System.Collections.Generic.List<MVCInstanceReference> ReferencedMVCs {
             get {
                 return this.referencedMVCsField;

@@ -9,8 +9,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationDataBaseSchemaProjectDefinition))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationWebFrontEndProjectDefinition))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
     public class MDACSharpApplicationProjectDefinitionGenerated {
         
         private System.Collections.Generic.List<CSharpProjectFileInclude> filesField;
@@ -183,8 +183,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationDataBaseLoaderProjectDefinition))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationDataBaseSchemaProjectDefinition))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationWebFrontEndProjectDefinition))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
     public class MDACSharpApplicationProjectDefinition : MDACSharpApplicationProjectDefinitionGenerated {
     }
     
@@ -193,8 +193,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationDataBaseLoaderProjectDefinition))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationDataBaseSchemaProjectDefinition))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationWebFrontEndProjectDefinition))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
     public class MDACSharpApplicationCSharpProjectDefinitionGenerated : MDACSharpApplicationProjectDefinition {
         
         private CSharpProjectTestProjectDefinition testsProjectField;
@@ -262,8 +262,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationDataBaseLoaderProjectDefinition))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationDataBaseSchemaProjectDefinition))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MDACSharpApplicationWebFrontEndProjectDefinition))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
     public class MDACSharpApplicationCSharpProjectDefinition : MDACSharpApplicationCSharpProjectDefinitionGenerated {
     }
 }

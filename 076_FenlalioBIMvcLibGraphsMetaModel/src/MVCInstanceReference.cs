@@ -2,8 +2,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelsuite.example/mdastudio/models/common")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelsuite.example/mdastudio/models/common", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/common")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/common", IsNullable=true)]
     public class MVCInstanceReference : MVCInstanceReferenceGenerated {
     }
 }

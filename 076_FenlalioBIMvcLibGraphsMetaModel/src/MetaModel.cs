@@ -2,8 +2,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute("Formula", Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute("Formula", Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=false)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CountCollectionExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TransformExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AvgOfAllExpression))]
@@ -135,9 +135,9 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbsExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(IsTrueExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CountCollectionExpression))]
-    [System.Xml.Serialization.XmlRootAttribute("Formula", Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("Formula", Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=false)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SingleArgumentExpression))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SumExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(IsLockedExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MaxOfAllExpression))]
@@ -156,8 +156,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AndExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrExpression))]
     public class BooleanExpressionCollectionGenerated : Expression {
@@ -199,28 +199,28 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     [System.Xml.Serialization.XmlInclude(typeof(AndExpression))]
     [System.Xml.Serialization.XmlInclude(typeof(OrExpression))]
     public class BooleanExpressionCollection : BooleanExpressionCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     public class AndExpressionGenerated : BooleanExpressionCollection {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     public class AndExpression : AndExpressionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LikeExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ModExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddExpression))]
@@ -264,11 +264,11 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LikeExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ModExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddExpression))]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LowerThanExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GreaterOrEqualThanExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GreaterThanExpression))]
@@ -287,20 +287,20 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     public class ContainsValueExpressionGenerated : DoubleArgumentsExpression {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     public class ContainsValueExpression : ContainsValueExpressionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     public class MessageExpressionGenerated : Expression {
         
         private Expression itemField;
@@ -319,14 +319,14 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     public class MessageExpression : MessageExpressionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     public class LiteralExpressionGenerated : Expression {
         
         private string valueField;
@@ -343,14 +343,14 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     public class LiteralExpression : LiteralExpressionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCHtmlElementExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCViewModelJSONExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCViewModelsJSONExpression))]
@@ -365,11 +365,11 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCViewCheckBoxListExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCHtmlElementExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StaticContentExpression))]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCViewModelsJSONExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCViewExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCViewPerspectivePlaceholderExpression))]
@@ -381,8 +381,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCHtmlElementExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCViewPerspectivePlaceholderExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StaticContentExpression))]
@@ -394,8 +394,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCViewElementExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCViewPerspectivePlaceholderExpression))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MVCHtmlElementExpression))]

@@ -4,8 +4,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/common")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/common", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/common")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/common", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateTimePrimitiveType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatePrimitiveType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LongPrimitiveType))]

@@ -13,8 +13,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(SpecificProjectRelease))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(SourceProjectRelease))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(ApplicationModeProjectRelease))]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
 	public partial class ProjectReleaseGenerated
 	{ 
 	} 

@@ -4,7 +4,7 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://codemadesimple.codeplex.com/propertiesManagement")]
-    [System.Xml.Serialization.XmlRootAttribute("PropertyContext", Namespace="http://www.indracompany.com/mdastudio/models/configurationManagementModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("PropertyContext", Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=false)]
     public class PropertyContextDefinitionGenerated {
         
         private System.Collections.Generic.List<PropertyDefinition> propertiesField;

@@ -8,8 +8,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LibraryReference))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceReference))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectReferenceDeploySource))]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/configurationManagementModel", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/configurationManagementModel", IsNullable=true)]
 	public partial class Reference : ReferenceGenerated
 	{ 
 	} 

@@ -3,8 +3,8 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolvendor.example/mdastudio/models/expressionsModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolvendor.example/mdastudio/models/expressionsModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/expressionsModel", IsNullable=true)]
     public class ScreenCodeExpressionGenerated : Expression {
     }
 }

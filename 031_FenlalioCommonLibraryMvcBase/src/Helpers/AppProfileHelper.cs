@@ -429,7 +429,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 foreach (MenuElement menuGroup in menuArea.MenuGroups)
                 {
                     name = string.Format("{0}.{1}", (object)menuArea.Name, (object)menuGroup.Name);
-                    screenCode = menuGroup.Items != null && menuGroup.Items.Count == 0 ? menuGroup.Items.FirstOrDefault<ItemElement>().Name : "CommonLibrary.Common.Options";
+                    screenCode = menuGroup.Items != null && menuGroup.Items.Count > 0 ? menuGroup.Items.FirstOrDefault<ItemElement>().Name : "CommonLibrary.Common.Options";
                     if (!mergedList.Exists(list => list.Name == name && list.FallBackLabel == screenCode && list.FallBackLabel == menuGroup.FallbackLabel))
                         mergedList.Add(new MenuItemUpdateDataContract()
                         {

@@ -3,8 +3,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum AlertGroupValueElement
     {
@@ -12,8 +12,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         Blocked
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum ApplicatioName
     {
@@ -38,8 +38,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         EAuctions
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum ApplicationType
     {
@@ -52,8 +52,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         MDAUnitTests
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum AreaSideType
     {
@@ -62,8 +62,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         TopContainer
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum AreaType
     {
@@ -74,8 +74,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         MarketplaceGetstartedGetStarted
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum CountryType
     {
@@ -89,8 +89,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         AT
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum CreditQueuePlafondType
     {
@@ -98,8 +98,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         Unlimited
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum MarketTypeList
     {
@@ -117,8 +117,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         GovAT
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum PeriodicityNameElement
     {
@@ -129,8 +129,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         Monthly
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/AvailableEvents")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/AvailableEvents", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/AvailableEvents")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/AvailableEvents", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum PlatformAvailableEvents
     {
@@ -146,8 +146,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         ServiceTests
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/AvailableEvents")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/AvailableEvents", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/AvailableEvents")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/AvailableEvents", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum ProcedureAvailableEvents
     {
@@ -158,8 +158,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         SaveDossier
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum ProcedureProfileRoleType
     {
@@ -169,8 +169,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         All
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum ProcedureProfileScope
     {
@@ -179,8 +179,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         Private
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum RecipientsDefinitionValueElement
     {
@@ -188,8 +188,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         ByInterest
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum RegionType
     {
@@ -420,8 +420,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         UKZZZ
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum ResourceType
     {
@@ -430,8 +430,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         SoldAppart
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum ServiceType
     {
@@ -440,8 +440,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         None
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum StepType
     {
@@ -449,8 +449,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         After
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum SupplierIconType
     {
@@ -459,8 +459,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         Premium
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum WidgetType
     {

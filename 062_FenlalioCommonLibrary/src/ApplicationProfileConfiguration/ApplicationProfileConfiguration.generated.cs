@@ -3,8 +3,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class PeriodicityElementGenerated {
         
         private PeriodicityNameElement nameField;
@@ -104,16 +104,16 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class PeriodicityElement : PeriodicityElementGenerated {
         
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class UseCreditQueueWithParametersElementCollectionGenerated {
         
         private System.Collections.Generic.List<UseCreditQueueElement> creditQueueConfigField;
@@ -129,16 +129,16 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class UseCreditQueueWithParametersElementCollection : UseCreditQueueWithParametersElementCollectionGenerated {
         
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class AttributeConfigElementGenerated {
         
         private string nameField;
@@ -166,16 +166,16 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class AttributeConfigElement : AttributeConfigElementGenerated {
         
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class AttributeConfigElementCollectionGenerated {
         
         private System.Collections.Generic.List<AttributeConfigElement> attributeField;
@@ -192,14 +192,14 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class AttributeConfigElementCollection : AttributeConfigElementCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ValueElementGenerated {
         
         private int valueField;
@@ -215,15 +215,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ValueElement : ValueElementGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class LimitElementGenerated {
         
         private ValueElement monthPeriodField;
@@ -289,15 +289,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class LimitElement : LimitElementGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class FallbackCreditQueueElementGenerated {
         
         private string nameField;
@@ -313,16 +313,16 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class FallbackCreditQueueElement : FallbackCreditQueueElementGenerated {
         
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class CreditQueuePlafondElementGenerated {
         
         private int preLoadField;
@@ -350,15 +350,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class CreditQueuePlafondElement : CreditQueuePlafondElementGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class CreditQueueElementGenerated {
         
         private CreditQueuePlafondElement plafondField;
@@ -436,15 +436,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class CreditQueueElement : CreditQueueElementGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class CreditQueueCollectionGenerated {
         
         private System.Collections.Generic.List<CreditQueueElement> creditQueueField;
@@ -460,15 +460,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class CreditQueueCollection : CreditQueueCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ItemCollectionGenerated {
         
         private System.Collections.Generic.List<ItemElement> itemField;
@@ -484,15 +484,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ItemCollection : ItemCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class MenuCollectionGenerated {
         
         private System.Collections.Generic.List<MenuElement> menuGroupField;
@@ -508,15 +508,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class MenuCollection : MenuCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class MenuAreaCollectionGenerated {
         
         private System.Collections.Generic.List<MenuAreaElement> menuAreaField;
@@ -532,15 +532,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class MenuAreaCollection : MenuAreaCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ActionsInnerCollectionGenerated {
         
         private System.Collections.Generic.List<ActionsElement> actionField;
@@ -556,15 +556,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ActionsInnerCollection : ActionsInnerCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ElementsInnerCollectionGenerated {
         
         private System.Collections.Generic.List<ElementsElement> elementField;
@@ -580,15 +580,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ElementsInnerCollection : ElementsInnerCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ViewCollectionGenerated {
         
         private System.Collections.Generic.List<ViewElement> viewField;
@@ -604,15 +604,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ViewCollection : ViewCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class QuickAccessAreaCollectionGenerated {
         
         private System.Collections.Generic.List<QuickAccessAreaElement> quickAccessAreaField;
@@ -628,15 +628,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class QuickAccessAreaCollection : QuickAccessAreaCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ParameterCollectionGenerated {
         
         private System.Collections.Generic.List<ParameterElement> parameterField;
@@ -652,15 +652,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ParameterCollection : ParameterCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class QuickAccessLinkCollectionGenerated {
         
         private System.Collections.Generic.List<QuickAccessLinkElement> quickAccessLinkField;
@@ -676,15 +676,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class QuickAccessLinkCollection : QuickAccessLinkCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class WidgetCollectionGenerated {
         
         private System.Collections.Generic.List<WidgetElement> widgetField;
@@ -700,15 +700,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class WidgetCollection : WidgetCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class EventCollectionGenerated {
         
         private System.Collections.Generic.List<EventElement> eventField;
@@ -724,15 +724,15 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
         }
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class EventCollection : EventCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ProcedureEventCollectionGenerated {
         
         private System.Collections.Generic.List<ProcedureEventElement> procedureEventField;
@@ -749,8 +749,8 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ProcedureEventCollection : ProcedureEventCollectionGenerated {
     }
 }

@@ -5,9 +5,9 @@ using System.Xml.Serialization;
 namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
 {
     [Serializable()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ApplicationProfileModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ApplicationProfileModel", IsNullable = false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.indracompany.com/mdastudio/models/ApplicationProfileModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.modelstudio.example/mdastudio/models/ApplicationProfileModel")]
     public class ApplicationProfileDefinition : ApplicationProfileDefinitionGenerated
     {
         /// <summary>

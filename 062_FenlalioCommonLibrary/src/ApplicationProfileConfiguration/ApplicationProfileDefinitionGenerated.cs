@@ -1,9 +1,9 @@
 namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration {
     
     
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.indracompany.com/mdastudio/models/ApplicationProfileModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/ApplicationProfileModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/ApplicationProfileModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ApplicationProfileModel", IsNullable=false)]
     public class ApplicationProfileDefinitionGenerated {
         
         private ApplicationProfileItems applicationProfileItemsField;

@@ -2,9 +2,9 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
 {
     using System.Xml.Serialization;
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/ApplicationProfileModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ApplicationProfileModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/ApplicationProfileModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ApplicationProfileModel", IsNullable=true)]
     public class ApplicationProfileItemsGenerated {
         
         private System.Collections.Generic.List<MenuAreaElement> menuAreasField;
@@ -23,7 +23,7 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
         
         private System.Collections.Generic.List<EventElement> eventsField;
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("MenuArea", Namespace="http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("MenuArea", Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
         public virtual System.Collections.Generic.List<MenuAreaElement> MenuAreas {
             get {
                 return this.menuAreasField;
@@ -33,7 +33,7 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("View", Namespace="http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("View", Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
         public virtual System.Collections.Generic.List<ViewElement> Views {
             get {
                 return this.viewsField;
@@ -43,7 +43,7 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("QuickAccessArea", Namespace="http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("QuickAccessArea", Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
         public virtual System.Collections.Generic.List<QuickAccessAreaElement> QuickAcessAreas {
             get {
                 return this.quickAcessAreasField;
@@ -53,7 +53,7 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("QuickAccessLink", Namespace="http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("QuickAccessLink", Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
         public virtual System.Collections.Generic.List<QuickAccessLinkElement> QuickAcessLinks {
             get {
                 return this.quickAcessLinksField;
@@ -63,7 +63,7 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("Widget", Namespace="http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Widget", Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
         public virtual System.Collections.Generic.List<WidgetElement> Widgets {
             get {
                 return this.widgetsField;
@@ -82,7 +82,7 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("ProcedureEvent", Namespace="http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ProcedureEvent", Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
         public virtual System.Collections.Generic.List<ProcedureEventElement> ProcedureEvents {
             get {
                 return this.procedureEventsField;
@@ -92,7 +92,7 @@ namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("Event", Namespace="http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Event", Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
         public virtual System.Collections.Generic.List<EventElement> Events {
             get {
                 return this.eventsField;

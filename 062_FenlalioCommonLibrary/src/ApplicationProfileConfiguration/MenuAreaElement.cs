@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 namespace Fenlalio.CommonLibrary.ApplicationProfileConfiguration
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = true)]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     public class MenuAreaElement : MenuAreaElementGenerated
     {
 

@@ -37,8 +37,8 @@ namespace Fenlalio.CommonLibrary.CatalogEvents
     using System;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.vendor.example/mdastudio/models/CatalogEvents")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/CatalogEvents", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents", IsNullable=false)]
     public class CatalogEventsGenerated {
         
         private System.Collections.Generic.List<CatalogEventsProcedureEvent> procedureEventsField;
@@ -68,8 +68,8 @@ namespace Fenlalio.CommonLibrary.CatalogEvents
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.vendor.example/mdastudio/models/CatalogEvents")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/CatalogEvents", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents", IsNullable=false)]
     public class CatalogEvents : CatalogEventsGenerated {
 
         public static CatalogEvents Deserialize(string filePath)
@@ -89,7 +89,7 @@ namespace Fenlalio.CommonLibrary.CatalogEvents
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.vendor.example/mdastudio/models/CatalogEvents")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents")]
     public class CatalogEventsProcedureEventGenerated {
         
         private ProcedureEventType nameField;
@@ -118,12 +118,12 @@ namespace Fenlalio.CommonLibrary.CatalogEvents
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.vendor.example/mdastudio/models/CatalogEvents")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents")]
     public class CatalogEventsProcedureEvent : CatalogEventsProcedureEventGenerated {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.vendor.example/mdastudio/models/CatalogEvents")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents")]
     public class CatalogEventsTaskEventGenerated {
         
         private PlatformEventType nameField;
@@ -188,7 +188,7 @@ namespace Fenlalio.CommonLibrary.CatalogEvents
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.vendor.example/mdastudio/models/CatalogEvents")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents")]
     public class CatalogEventsTaskEvent : CatalogEventsTaskEventGenerated {
     }
 }

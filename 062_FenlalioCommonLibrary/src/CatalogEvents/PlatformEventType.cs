@@ -4,8 +4,8 @@ namespace Fenlalio.CommonLibrary.CatalogEvents {
     /// configurations can call (PlatformAvailableEvents), named the same way.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/CatalogEvents")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/CatalogEvents", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/CatalogEvents", IsNullable=false)]
     public enum PlatformEventType {
         
         BuyAccessToContractNotice,

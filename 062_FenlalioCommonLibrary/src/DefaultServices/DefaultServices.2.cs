@@ -1,7 +1,7 @@
 namespace Fenlalio.CommonLibrary.DefaultServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/DefaultServicesSchema")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/DefaultServicesSchema", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/DefaultServicesSchema")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/DefaultServicesSchema", IsNullable=false)]
     public enum CountryCodeType {
         
         Any,
@@ -20,8 +20,8 @@ namespace Fenlalio.CommonLibrary.DefaultServices {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/DefaultServicesSchema")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/DefaultServicesSchema", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/DefaultServicesSchema")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/DefaultServicesSchema", IsNullable=false)]
     public enum MarketCodeType {
         
         Any,
@@ -46,8 +46,8 @@ namespace Fenlalio.CommonLibrary.DefaultServices {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/DefaultServicesSchema")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/DefaultServicesSchema", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/DefaultServicesSchema")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/DefaultServicesSchema", IsNullable=false)]
     public enum WantToDoType {
         
         Any,

@@ -2,9 +2,9 @@ using System.Xml.Serialization;
 
 namespace Fenlalio.CommonLibrary.ResourceConfiguration
 {
-    [XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel")]
+    [XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/ResourceModel", IsNullable = true)]
+    [XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = true)]
     public class ElementsCollection : ElementsCollectionGenerated
 	{
 	}

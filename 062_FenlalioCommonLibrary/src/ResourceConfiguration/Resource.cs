@@ -8,8 +8,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public class ResourceGenerated : object {
         
         private ResourceItemsElement resourceItemsField;
@@ -187,8 +187,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
 
     [Serializable]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.modeltools.example/mdastudio/models/ResourceModel", IsNullable = false)]
-    [XmlType(AnonymousType = true, Namespace = "http://www.modeltools.example/mdastudio/models/ResourceModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable = false)]
+    [XmlType(AnonymousType = true, Namespace = "http://www.modelstudio.example/mdastudio/models/ResourceModel")]
     public class Resource : ResourceGenerated
     {
         /// <summary>

@@ -6,8 +6,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=true)]
     public class CountryElementGenerated : object {
         
         private RegionsCollection regionsField;
@@ -37,8 +37,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modeltools.example/mdastudio/models/ResourceModel", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class CountryElement : CountryElementGenerated
     {

@@ -6,8 +6,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum AlertGroupValueElement {
         
         Available,
@@ -16,8 +16,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum ApplicatioName {
         
         Community,
@@ -60,8 +60,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum ApplicationType {
         
         All,
@@ -80,8 +80,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum AreaSideType {
         
         LeftContainer,
@@ -92,8 +92,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum AreaType {
         
         [System.Xml.Serialization.XmlEnumAttribute("Marketplace.Common.WorkArea")]
@@ -104,8 +104,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum CountryType {
         
         PT,
@@ -126,8 +126,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
         
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum CreditQueuePlafondType {
         
         Limited,
@@ -144,8 +144,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum MarketTypeList {
         
         Eco,
@@ -174,8 +174,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum PeriodicityNameElement {
         
         Never,
@@ -190,8 +190,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/AvailableEvents")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/AvailableEvents", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/AvailableEvents")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/AvailableEvents", IsNullable=false)]
     public enum PlatformAvailableEvents {
         
         [System.Xml.Serialization.XmlEnumAttribute("Buy Access To Contract Notice")]
@@ -207,8 +207,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/AvailableEvents")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/AvailableEvents", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/AvailableEvents")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/AvailableEvents", IsNullable=false)]
     public enum ProcedureAvailableEvents {
         
         [System.Xml.Serialization.XmlEnumAttribute("First View")]
@@ -219,8 +219,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum ProcedureProfileRoleType {
         
         BuyerSide,
@@ -233,8 +233,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum ProcedureProfileScope {
         
         Public,
@@ -245,8 +245,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/ResourceModel", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ResourceModel", IsNullable=false)]
     public enum RecipientsDefinitionValueElement {
         
         Global,

@@ -11,8 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 {
     #region CompanyBoxGenerated
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class CompanyBoxGenerated : ViewElementBase
     {
         public CompanyBoxGenerated() { }
@@ -21,8 +21,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 
     #region CompanyBox
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class CompanyBox : CompanyBoxGenerated
     {
         /// <summary>

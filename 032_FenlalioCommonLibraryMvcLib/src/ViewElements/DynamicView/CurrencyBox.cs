@@ -12,8 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 {
     #region CurrencyBoxGenerated
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class CurrencyBoxGenerated : ViewElementBase
     {
         public CurrencyBoxGenerated() { }
@@ -22,8 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 
     #region CurrencyBox
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class CurrencyBox : CurrencyBoxGenerated
     {
         /// <summary>

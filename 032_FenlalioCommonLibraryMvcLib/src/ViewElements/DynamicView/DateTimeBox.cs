@@ -13,9 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 {
-    [XmlType(Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel")]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class DateTimeBox : DateTimeBoxGenerated
     {
         public new IValueWrapper<string> Value

@@ -25,8 +25,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel", IsNullable = false)]
-    [XmlType(AnonymousType = true, Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = false)]
+    [XmlType(AnonymousType = true, Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
     public class DynamicViewGenerated
     {
 
@@ -55,8 +55,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = false)]
     public class DynamicView : DynamicViewGenerated
     {
         public static DynamicView Deserialize(string filePath)

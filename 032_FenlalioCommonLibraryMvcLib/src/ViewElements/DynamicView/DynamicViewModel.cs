@@ -15,8 +15,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class NumericBox : NumericBoxGenerated
     {
         private NumberDataMask _numericMaskType;
@@ -209,8 +209,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class TextBoxGenerated : ViewElementBase
     {
         public TextBoxGenerated()
@@ -219,8 +219,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class TextBox : TextBoxGenerated
     {
         public new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Value
@@ -402,8 +402,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class TableGenerated : ViewElementBase
     {
 
@@ -424,8 +424,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class Table : TableGenerated
     {
         public override MVCViewElement GetElement(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string metActionName, string ContextKey,
@@ -449,8 +449,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class RowGenerated : ViewElementBase
     {
 
@@ -471,8 +471,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class Row : RowGenerated
     {
         public override MVCViewElement GetElement(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string metActionName, string ContextKey,
@@ -495,8 +495,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class RowCollectionGenerated
     {
 
@@ -517,15 +517,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class RowCollection : RowCollectionGenerated
     {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class CellCollectionGenerated
     {
 
@@ -546,15 +546,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class CellCollection : CellCollectionGenerated
     {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", TypeName = "ElementCollection")]
-    [System.Xml.Serialization.XmlRootAttribute("ElementCollection", Namespace = "http://www.indracompany.com/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", TypeName = "ElementCollection")]
+    [System.Xml.Serialization.XmlRootAttribute("ElementCollection", Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     public class ElementCollection1Generated
     {
 

@@ -11,16 +11,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
 {
-    [XmlType(Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel")]
-    [XmlRoot(Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class URLBoxGenerated : ViewElementBase
     {
 
     }
 
-    [XmlType(Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel")]
-    [XmlRoot(Namespace = "http://www.dynamicviews.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
+    [XmlType(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel")]
+    [XmlRoot(Namespace = "http://www.modelstudio.example/mdastudio/models/DynamicViewModel", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class URLBox : Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView.URLBoxGenerated
     {

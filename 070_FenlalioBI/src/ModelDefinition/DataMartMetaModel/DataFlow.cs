@@ -3,7 +3,7 @@ namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mdastudio.example/models/DataMartModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/DataMartModel")]
     public partial class DataFlowGenerated
     {
         
@@ -125,7 +125,7 @@ namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mdastudio.example/models/DataMartModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/DataMartModel")]
     public partial class DataFlow : DataFlowGenerated
     {
     }

@@ -9,8 +9,8 @@ using System.Linq;
 namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mdastudio.example/models/DataMartModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.mdastudio.example/models/DataMartModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.modelstudio.example/mdastudio/models/DataMartModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DataMartModel", IsNullable = false)]
     public class DataMart : DataMartGenerated
     {
         public void GetSourceTables(System.Windows.Forms.TreeNodeCollection steps)

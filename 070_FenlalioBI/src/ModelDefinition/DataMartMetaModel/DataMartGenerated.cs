@@ -5,8 +5,8 @@ using System.ComponentModel;
 namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mdastudio.example/models/DataMartModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.mdastudio.example/models/DataMartModel", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.modelstudio.example/mdastudio/models/DataMartModel")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/DataMartModel", IsNullable = false)]
     public class DataMartGenerated
     {
 

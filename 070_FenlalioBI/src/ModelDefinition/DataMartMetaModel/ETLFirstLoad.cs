@@ -3,7 +3,7 @@ using Fenlalio.BI.Helpers;
 
 namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel {
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlType(AnonymousType = true, Namespace = "http://www.indracompany.com/mdastudio/models/DataMartModel")]
+    [System.Xml.Serialization.XmlType(AnonymousType = true, Namespace = "http://www.modelstudio.example/mdastudio/models/DataMartModel")]
     public class ETLFirstLoad : ETLFirstLoadGenerated {
         public void GetETLItems(TreeNodeCollection steps)
         {

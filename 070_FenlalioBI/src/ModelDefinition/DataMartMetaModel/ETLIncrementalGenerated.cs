@@ -3,7 +3,7 @@ namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.indracompany.com/mdastudio/models/DataMartModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/DataMartModel")]
     public class ETLIncrementalGenerated {
         
         private List<DimensionTable> forDimensionTablesField;

@@ -2,7 +2,7 @@ namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel
 {
     
     
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mdastudio.example/models/DataMartModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/DataMartModel")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public partial class OutputDatasetGenerated
     {
@@ -54,7 +54,7 @@ namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mdastudio.example/models/DataMartModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.modelstudio.example/mdastudio/models/DataMartModel")]
     public partial class OutputDataset : OutputDatasetGenerated
     {
     }

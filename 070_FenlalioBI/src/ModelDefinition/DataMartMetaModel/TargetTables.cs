@@ -6,7 +6,7 @@ using Fenlalio.BI.Helpers;
 namespace Fenlalio.BI.ModelDefinition.DataMartMetaModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mdastudio.example/models/DataMartModel")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.modelstudio.example/mdastudio/models/DataMartModel")]
     public class TargetTables : TargetTablesGenerated
     {
         public void GetTargetTables(System.Windows.Forms.TreeNodeCollection steps)

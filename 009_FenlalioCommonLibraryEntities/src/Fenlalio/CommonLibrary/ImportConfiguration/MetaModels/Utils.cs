@@ -5,8 +5,8 @@ namespace Fenlalio.CommonLibrary.ImportConfiguration.MetaModels
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/ImportConfiguration")]
-    [System.Xml.Serialization.XmlRootAttribute("ImportConfigurations", Namespace="http://www.modelvendor.example/mdastudio/models/ImportConfiguration", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ImportConfiguration")]
+    [System.Xml.Serialization.XmlRootAttribute("ImportConfigurations", Namespace="http://www.modelstudio.example/mdastudio/models/ImportConfiguration", IsNullable=false)]
     public class ImportConfigurationGenerated {
         private System.Collections.Generic.List<FieldMapElement> fieldMapField;
 
@@ -34,8 +34,8 @@ namespace Fenlalio.CommonLibrary.ImportConfiguration.MetaModels
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/ImportConfiguration")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/ImportConfiguration", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ImportConfiguration")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ImportConfiguration", IsNullable=true)]
     public class FieldMapElementGenerated {
         private System.Collections.Generic.List<FieldMapElement> fieldMapField;
 
@@ -124,16 +124,16 @@ namespace Fenlalio.CommonLibrary.ImportConfiguration.MetaModels
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/ImportConfiguration")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/ImportConfiguration", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ImportConfiguration")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ImportConfiguration", IsNullable=true)]
     public class FieldMapElement : FieldMapElementGenerated {
     }
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/ImportConfiguration")]
-    [System.Xml.Serialization.XmlRootAttribute("ImportConfigurations", Namespace="http://www.modelvendor.example/mdastudio/models/ImportConfiguration", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/ImportConfiguration")]
+    [System.Xml.Serialization.XmlRootAttribute("ImportConfigurations", Namespace="http://www.modelstudio.example/mdastudio/models/ImportConfiguration", IsNullable=false)]
     public class ImportConfiguration : ImportConfigurationGenerated {
 
         public static ImportConfiguration Deserialize(byte[] data)

@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+using Fenlalio.Communication.Library.DispatcherAgent;
+using NUnit.Framework;
+using Agent = Fenlalio.Communication.Library.ProcessCopyOfAnnualPurchasingPlanDispatcherAgent.ProcessCopyOfAnnualPurchasingPlanDispatcherAgent;
+
+namespace Fenlalio.Communication.Library.DispatcherAgents.Tests.ProcessCopyOfAnnualPurchasingPlan
+{
+    [TestFixture]
+    public class ProcessCopyOfAnnualPurchasingPlanDispatcherAgentTests
+    {
+        [Test]
+        public void SendItem_CopyFailsBeforeLastRetry_ReportsErrorForFirstRecipient()
+        {
+            // The Marketplace store behind the copy transaction is down here.
+            var first = Outbox.Address();
+            var item = Outbox.Item("<DataFields><appId>7</appId><originalAppId>3</originalAppId><userCode>u1</userCode><companyCode>C1</companyCode></DataFields>");
+            item.RetryCounter = (short)(DispatcherAgentBase.MaxNumberOfRetries - 1);
+
+            var reports = new Agent().SendItem(item, new[] { first, Outbox.Address() }, false).ToList();
+
+            Assert.AreEqual(1, reports.Count);
+            Assert.IsTrue(reports[0].HasErrors);
+            Assert.AreEqual(first.GlobalIdentifier, reports[0].RecipientIdentifier);
+            StringAssert.StartsWith("Error Processing Copy from App 7", reports[0].ErrorMessage);
+        }
+
+        [Test]
+        public void SendItem_NoRecipient_ReportsError()
+        {
+            var reports = new Agent().SendItem(Outbox.Item("not parsed"), new Fenlalio.CommonLibrary.Entities.Communications.CommunicationAddress[0], false).ToList();
+
+            Assert.AreEqual(1, reports.Count);
+            Assert.IsTrue(reports[0].HasErrors);
+            Assert.AreEqual(Guid.Empty, reports[0].RecipientIdentifier);
+            Assert.AreEqual("No recipient specified.", reports[0].ErrorMessage);
+        }
+    }
+}
