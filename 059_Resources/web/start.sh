@@ -47,7 +47,8 @@ start() {
   sed -e "s|@RUN@|$RUN|g" -e "s|@WEB_PORT@|$WEB_PORT|g" -e "s|@FCGI_PORT@|$FCGI_PORT|g" \
     "$WEB/nginx.conf.template" > "$RUN/nginx.conf"
   # The host runs in the web root: MagicBucket and Repository (../data/...) are taken relative to it.
-  (cd "$RUN/root" && exec setsid fastcgi-mono-server4 /applications=/:"$RUN/root" /socket=tcp:127.0.0.1:"$FCGI_PORT" \
+  # MONO_IOMAP lets the upload screens' '\\'-joined paths resolve.
+  (cd "$RUN/root" && MONO_IOMAP=all exec setsid fastcgi-mono-server4 /applications=/:"$RUN/root" /socket=tcp:127.0.0.1:"$FCGI_PORT" \
      /logfile="$RUN/logs/fastcgi.log" </dev/null >"$RUN/logs/fastcgi.out" 2>&1) &
   echo $! > "$RUN/fastcgi.pid"
   nginx -p "$RUN" -c "$RUN/nginx.conf"

@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             AddChildNode(_id);
             _versionNumber = new Int32ValueNode();
             AddChildNode(_versionNumber);
+            // A new model has empty audit details, which screens fill (e.g. the uploader's role).
+            InitializeAuditFields();
+            _auditFields.Value = new MVCEntityModelAuditFields();
         }
 
         public Int64ValueNode Id
@@ -50,7 +53,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         }
 
         /// <summary>
-        /// Null until InitializeAuditFields is called.
+        /// Audit details; a loaded model holds the stored entity's (ModelAdapterHelper).
         /// </summary>
         public MVCEntityModelAuditFieldsValueNode AuditFields
         {

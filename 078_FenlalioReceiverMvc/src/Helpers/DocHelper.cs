@@ -43,8 +43,10 @@ namespace Fenlalio.Receiver.Mvc.Helpers
 
             if (signatureFiles!=null && signatureFiles.Count > 0)
             {
+                doc.Signatures.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<FenlalioReceiverSignatureModelValueNode>();
                 for (int i = 0; i < signatureFiles.Count; i++)
                 {
+                    signatureNode = new FenlalioReceiverSignatureModelValueNode();
                     signatureNode.Value = signatureFiles[i];
 
                     doc.Signatures.Value.AddChildNode(signatureNode);

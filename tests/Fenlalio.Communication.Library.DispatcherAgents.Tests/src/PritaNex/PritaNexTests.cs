@@ -5,6 +5,7 @@ using System.Security.Cryptography;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using System.Text;
+using System.Threading;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.Communication.Library.PritaNex;
@@ -27,13 +28,23 @@ namespace Fenlalio.Communication.Library.DispatcherAgents.Tests.PritaNex
             _receiver = new FakeReceiver();
             _host = new ServiceHost(_receiver, clients.Endpoints[0].Address);
             _host.AddServiceEndpoint(typeof(ISvcPckDeliveryFileTrans), new BasicHttpBinding(), "");
-            _host.Open();
+            OnOwnThread(_host.Open);
         }
 
         [TestFixtureTearDown]
         public void StopReceiver()
         {
-            _host.Close();
+            OnOwnThread(_host.Close);
+        }
+
+        // Mono's transaction channel listener opens a TransactionScope on the thread that opens the
+        // host and only completes it on close, never disposing it; on a thread of its own it cannot
+        // stay the ambient transaction of the tests that follow.
+        private static void OnOwnThread(Action action)
+        {
+            var thread = new Thread(() => action());
+            thread.Start();
+            thread.Join();
         }
 
         [TestCase(true, false, AcknowledgeTypeEnum.FullAcknowledge)]

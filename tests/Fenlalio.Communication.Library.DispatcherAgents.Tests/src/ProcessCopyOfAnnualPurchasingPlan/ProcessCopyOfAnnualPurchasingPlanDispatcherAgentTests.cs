@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.Communication.Library.DispatcherAgent;
 using NUnit.Framework;
 using Agent = Fenlalio.Communication.Library.ProcessCopyOfAnnualPurchasingPlanDispatcherAgent.ProcessCopyOfAnnualPurchasingPlanDispatcherAgent;
@@ -23,6 +24,20 @@ namespace Fenlalio.Communication.Library.DispatcherAgents.Tests.ProcessCopyOfAnn
             Assert.IsTrue(reports[0].HasErrors);
             Assert.AreEqual(first.GlobalIdentifier, reports[0].RecipientIdentifier);
             StringAssert.StartsWith("Error Processing Copy from App 7", reports[0].ErrorMessage);
+        }
+
+        [Test]
+        public void SendItem_CopyFailsAtLastRetry_RecordsTheItemFailed()
+        {
+            var item = Outbox.Item("<DataFields><appId>7</appId><originalAppId>3</originalAppId><userCode>u1</userCode><companyCode>C1</companyCode></DataFields>");
+            item.Id = Convert.ToInt64(CommonDb.Scalar("SELECT coalesce(max(\"IdOutboxItem\"), 0) + 1 FROM dbo.OutboxItemError"));
+            item.RetryCounter = (short)DispatcherAgentBase.MaxNumberOfRetries;
+
+            var reports = new Agent().SendItem(item, new[] { Outbox.Address() }, false).ToList();
+
+            Assert.IsTrue(reports.Single().HasErrors);
+            Assert.AreEqual(1L, CommonDb.Scalar("SELECT count(*) FROM dbo.OutboxItemError WHERE \"IdOutboxItem\" = @p0 AND \"State\" = @p1",
+                item.Id, (int)ItemErrorStateEnum.Failed), "failed OutboxItemError rows");
         }
 
         [Test]

@@ -26,5 +26,30 @@ namespace Fenlalio.Communication.Library.DispatcherAgents.Tests.RepublishNotice
             var ex = Assert.Throws<InvalidOperationException>(() => new Agent().SendItem(item, new[] { Outbox.Address() }, false).ToList());
             StringAssert.Contains("ProcedureRequest.GetById", ex.Message);
         }
+
+        [Test]
+        public void SendItem_NewRequestInSameProcedureWithMarketplaceDown_ReportsError()
+        {
+            // The recipient's code names a marketplace node of dbo.NodeConfiguration (NodeType 5, Marketplace).
+            string code = "MKT-" + Guid.NewGuid();
+            long node = (long)CommonDb.Scalar("INSERT INTO dbo.NodeConfiguration (\"VersionNumber\", \"NodeUniqueId\", \"NodeType\", \"ReceiverServiceEndpointName\")"
+                + " VALUES (1, @p0, 5, @p1) RETURNING \"Id\"", code, "MarketplaceReceiverEndpoint");
+            try
+            {
+                var target = Outbox.Address(code);
+                var item = Outbox.Item("<NewRequest />", target);
+                item.ContentClassName = "NewRequestInSameProcedure";
+
+                var report = new Agent().SendItem(item, new[] { target }, false).Single();
+
+                Assert.AreEqual(target.GlobalIdentifier, report.RecipientIdentifier);
+                Assert.IsTrue(report.HasErrors);
+                StringAssert.Contains("MarketplaceReceiverEndpoint", report.ErrorMessage);
+            }
+            finally
+            {
+                CommonDb.Scalar("DELETE FROM dbo.NodeConfiguration WHERE \"Id\" = @p0", node);
+            }
+        }
     }
 }

@@ -1,14 +1,9 @@
 // Part 054: creating or updating a counter proposal from a comparative analysis. The Marketplace
 // store is not there, so the work fails and is reported; once the item's retries run out the agent
-// records it as failed (an OutboxItemError). The repository below stands in for that table, which
-// the database scripts do not create: like a database row, an insert is kept only if the
-// transaction it was written in commits.
-using System.Collections.Generic;
-using System.Configuration;
-using System.Transactions;
+// records it as failed: an OutboxItemError row (dbo.OutboxItemError, database/09_communications_agents.sql).
+using System;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using CreateCounterProposalDispatcherAgentType = Fenlalio.Communication.Library.CreateCounterProposalDispatcherAgent.CreateCounterProposalDispatcherAgent;
-using Fenlalio.Communication.Library.DispatcherAgent;
 using NUnit.Framework;
 
 namespace Fenlalio.Communication.Library.ProcedureDispatcherAgents.Tests
@@ -16,41 +11,6 @@ namespace Fenlalio.Communication.Library.ProcedureDispatcherAgents.Tests
     [TestFixture]
     public class CreateCounterProposalDispatcherAgentTests : DispatcherAgentTestBase
     {
-        private sealed class OutboxItemErrorTable : OutboxItemErrorRepository, IEnlistmentNotification
-        {
-            private readonly List<OutboxItemError> pending = new List<OutboxItemError>();
-            public readonly List<OutboxItemError> Committed = new List<OutboxItemError>();
-
-            public OutboxItemErrorTable() : base(ConfigurationManager.AppSettings["CommonDataBaseName"]) { }
-
-            public override void Insert(OutboxItemError entity)
-            {
-                if (Transaction.Current == null) { Committed.Add(entity); return; }
-                pending.Add(entity);
-                Transaction.Current.EnlistVolatile(this, EnlistmentOptions.None);
-            }
-
-            public void Prepare(PreparingEnlistment enlistment) { enlistment.Prepared(); }
-            public void Commit(Enlistment enlistment) { Committed.AddRange(pending); pending.Clear(); enlistment.Done(); }
-            public void Rollback(Enlistment enlistment) { pending.Clear(); enlistment.Done(); }
-            public void InDoubt(Enlistment enlistment) { pending.Clear(); enlistment.Done(); }
-        }
-
-        private OutboxItemErrorTable errors;
-
-        [SetUp]
-        public void UseErrorTable()
-        {
-            errors = new OutboxItemErrorTable();
-            OutboxItemError.Repository = errors;
-        }
-
-        [TearDown]
-        public void RestoreRepository()
-        {
-            OutboxItemError.Repository = null;
-        }
-
         private static string CounterProposalContent()
         {
             return Content("CreateCounterProposal", "CreatorUserCode", "ana", "CreatorCompanyCode", "BUYER", "SupplierCode", "SUP",
@@ -64,18 +24,14 @@ namespace Fenlalio.Communication.Library.ProcedureDispatcherAgents.Tests
         {
             var target = Recipient(Field(AddressFieldNameEnum.Operation, "0"));
             var item = Item(CounterProposalContent(), target);
-            item.Id = 41;
+            item.Id = Convert.ToInt64(CommonDb.Scalar("SELECT coalesce(max(\"IdOutboxItem\"), 0) + 1 FROM dbo.OutboxItemError"));
             item.RetryCounter = (short)retryCounter;
 
             var reports = Send(new CreateCounterProposalDispatcherAgentType(), item, target);
 
             AssertSingleError(reports, target, "CreateCounterProposalReply");
-            Assert.AreEqual(failedRecords, errors.Committed.Count, "committed OutboxItemError rows");
-            if (failedRecords > 0)
-            {
-                Assert.AreEqual(41, errors.Committed[0].IdOutboxItem);
-                Assert.AreEqual(ItemErrorStateEnum.Failed, errors.Committed[0].State);
-            }
+            Assert.AreEqual((long)failedRecords, CommonDb.Scalar("SELECT count(*) FROM dbo.OutboxItemError WHERE \"IdOutboxItem\" = @p0 AND \"State\" = @p1",
+                item.Id, (int)ItemErrorStateEnum.Failed), "failed OutboxItemError rows");
         }
 
         [TestCase(false, null, "No recipient specified.")]
