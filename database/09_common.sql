@@ -64,3 +64,39 @@ RETURNS SETOF dbo.AsyncRequestWithoutAuditFields LANGUAGE sql STABLE AS $$
            t."ContentData", t."FeedbackData", t."UserCode", t."CompanyCode", t."State"
       FROM dbo.AsyncRequest AS t WHERE t."Id" = AsyncRequestGetByIdWithoutAuditFields."Id";
 $$;
+
+-- FileBaseConfigurations: the upload size limit the document controllers (031) read through the
+-- Common service's FileBaseConfigurationsGetAll.
+CREATE TABLE dbo.FileBaseConfigurations (
+    "Id" bigserial PRIMARY KEY,
+    "MaxAllowedFileSizeInMegaBytes" numeric(18, 2) NOT NULL
+);
+
+-- One configuration row: 4 MB, the request size ASP.NET accepts by default, which is also the
+-- fallback 031's DocumentAlternateUpload uses when the site sets no httpRuntime limit.
+INSERT INTO dbo.FileBaseConfigurations ("MaxAllowedFileSizeInMegaBytes") VALUES (4);
+
+CREATE FUNCTION dbo.FileBaseConfigurationsGetAll()
+RETURNS TABLE ("MaxAllowedFileSizeInMegaBytes" numeric) LANGUAGE sql STABLE AS $$
+    SELECT t."MaxAllowedFileSizeInMegaBytes" FROM dbo.FileBaseConfigurations AS t ORDER BY t."Id";
+$$;
+
+-- ErrorMessage: the error reports the report page (031 SendReport) sends through CUDErrorMessage.
+CREATE TABLE dbo.ErrorMessage (
+    "Id" bigserial PRIMARY KEY,
+    "Title" text,
+    "Detail" text,
+    "StackTrace" text,
+    "PageId" text,
+    "CurrentUrl" text,
+    "MarketplaceName" text,
+    "ErrorDateTime" timestamp
+);
+
+CREATE FUNCTION dbo.ErrorMessageInsert("Title" text, "Detail" text, "StackTrace" text, "PageId" text,
+    "CurrentUrl" text, "MarketplaceName" text, "ErrorDateTime" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.ErrorMessage ("Title", "Detail", "StackTrace", "PageId", "CurrentUrl", "MarketplaceName", "ErrorDateTime")
+    VALUES ("Title", "Detail", "StackTrace", "PageId", "CurrentUrl", "MarketplaceName", "ErrorDateTime")
+    RETURNING "Id";
+$$;

@@ -1,12 +1,13 @@
 #!/bin/bash
 # Starts (start), checks (check) or stops (stop) the common WCF services (010) as the GUIDE hosts services:
 # a web root with Web.config, <Module>/<Module>Service.svc for Administration, AppProfiles, Batchinput,
-# Communications, Configuration, Documents, Importexport, Logging, Messages, Security, Selfmonitoring, Tests and
+# Common, Communications, Configuration, Documents, Importexport, Logging, Messages, Security, Selfmonitoring, Tests and
 # Vortalreceiver, and bin/ (the dlls
 # of 010's bin/Debug), served by fastcgi-mono-server4 behind nginx on 127.0.0.1. `start` also runs the check:
-# Ping on every service, then ImpExpConfigSave and ImpExpConfigSearch through ImportexportServiceClient.
+# Ping on every service, then ImpExpConfigSave and ImpExpConfigSearch through ImportexportServiceClient and
+# FileBaseConfigurationsGetAll through CommonServiceClient.
 # Needs: dotnet build of 010 done, Debian packages nginx-light and mono-fastcgi-server4, the database of
-# database/setup.sh (schema 09_importexport.sql).
+# database/setup.sh (schemas 09_importexport.sql, 09_common.sql).
 # Settings: COMMONLIBRARY_WEB_PORT (default 8010), COMMONLIBRARY_FCGI_PORT (default 9010),
 # COMMONLIBRARY_RUN_DIR (default /tmp/fenlalio-commonlibrary-services), FENLALIO_PG_PORT (default 5432).
 set -euo pipefail
@@ -17,7 +18,7 @@ WEB_PORT=${COMMONLIBRARY_WEB_PORT:-8010}
 FCGI_PORT=${COMMONLIBRARY_FCGI_PORT:-9010}
 PG_PORT=${FENLALIO_PG_PORT:-5432}
 BASE_URL="http://127.0.0.1:$WEB_PORT/"
-SERVICES="Administration AppProfiles Batchinput Communications Configuration Documents Importexport Logging Messages Security Selfmonitoring Tests Vortalreceiver"
+SERVICES="Administration AppProfiles Batchinput Common Communications Configuration Documents Importexport Logging Messages Security Selfmonitoring Tests Vortalreceiver"
 
 stop() {
   if [ -f "$RUN/nginx.pid" ]; then nginx -p "$RUN" -c "$RUN/nginx.conf" -s stop 2>/dev/null || true; fi

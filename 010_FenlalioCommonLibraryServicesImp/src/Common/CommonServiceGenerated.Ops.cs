@@ -1,15 +1,85 @@
 // ICommonService operations that the generated partials did not carry yet; each one runs its
-// business transaction from 009/077 the same way as the operations beside it.
+// business transaction from 009/077 the same way as the operations beside it. With them the
+// class implements the whole contract, so the concrete CommonService can be hosted.
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
-    public abstract partial class CommonServiceGenerated : ServiceImplementationBase
+    public abstract partial class CommonServiceGenerated : ServiceImplementationBase, ICommonService
     {
+        public virtual FileBaseConfigurationsGetAllResponseMessage FileBaseConfigurationsGetAll(FileBaseConfigurationsGetAllRequestMessage request)
+        {
+            return Execute<FileBaseConfigurationsGetAllRequestMessage, FileBaseConfigurationsGetAllResponseMessage>(request, FileBaseConfigurationsGetAllImplementation);
+        }
+
+        protected virtual FileBaseConfigurationsGetAllResponseMessage FileBaseConfigurationsGetAllImplementation(FileBaseConfigurationsGetAllRequestMessage request)
+        {
+            FileBaseConfigurationsGetAllResponseMessage response = new FileBaseConfigurationsGetAllResponseMessage();
+            using (RepositoryContext context = new RepositoryContext())
+            using (FileBaseConfigurationsGetAllBusinessTransaction businessTransaction = new FileBaseConfigurationsGetAllBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                businessTransaction.Execute();
+                response.QueryResult = new CustomListDataContract<FileBaseConfigurationsDataContract>(businessTransaction.Output.QueryResult);
+            }
+            return response;
+        }
+
+        public virtual CUDErrorMessageResponseMessage CUDErrorMessage(CUDErrorMessageRequestMessage request)
+        {
+            return Execute<CUDErrorMessageRequestMessage, CUDErrorMessageResponseMessage>(request, CUDErrorMessageImplementation);
+        }
+
+        protected virtual CUDErrorMessageResponseMessage CUDErrorMessageImplementation(CUDErrorMessageRequestMessage request)
+        {
+            using (RepositoryContext context = new RepositoryContext())
+            using (CUDErrorMessageBusinessTransaction businessTransaction = new CUDErrorMessageBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                businessTransaction.EntitiesToCreate = request.EntitiesToCreate == null ? null : new CustomList<ErrorMessageCreateDataContract>(request.EntitiesToCreate.Items);
+                businessTransaction.Execute();
+            }
+            return new CUDErrorMessageResponseMessage();
+        }
+
+        public virtual UpdateContractDocumentsConfidentialityResponseMessage UpdateContractDocumentsConfidentiality(UpdateContractDocumentsConfidentialityRequestMessage request)
+        {
+            return Execute<UpdateContractDocumentsConfidentialityRequestMessage, UpdateContractDocumentsConfidentialityResponseMessage>(request, UpdateContractDocumentsConfidentialityImplementation);
+        }
+
+        protected virtual UpdateContractDocumentsConfidentialityResponseMessage UpdateContractDocumentsConfidentialityImplementation(UpdateContractDocumentsConfidentialityRequestMessage request)
+        {
+            return new UpdateContractDocumentsConfidentialityResponseMessage { Success = UpdateDocumentsConfidentiality("CommonLibrary.Common.UpdateContractDocumentsConfidentiality", request, request.ContractDocuments, request.ListTags) };
+        }
+
+        public virtual UpdateProcedureDocumentsConfidentialityResponseMessage UpdateProcedureDocumentsConfidentiality(UpdateProcedureDocumentsConfidentialityRequestMessage request)
+        {
+            return Execute<UpdateProcedureDocumentsConfidentialityRequestMessage, UpdateProcedureDocumentsConfidentialityResponseMessage>(request, UpdateProcedureDocumentsConfidentialityImplementation);
+        }
+
+        protected virtual UpdateProcedureDocumentsConfidentialityResponseMessage UpdateProcedureDocumentsConfidentialityImplementation(UpdateProcedureDocumentsConfidentialityRequestMessage request)
+        {
+            return new UpdateProcedureDocumentsConfidentialityResponseMessage { Success = UpdateDocumentsConfidentiality("CommonLibrary.Common.UpdateProcedureDocumentsConfidentiality", request, request.ProcedureDocuments, request.ListTags) };
+        }
+
+        private static bool UpdateDocumentsConfidentiality(string btName, RequestMessageDataContract request, CustomListDataContract<DocumentSimpleViewDataContract> documents, CustomListDataContract<TagDataContract> tags)
+        {
+            using (RepositoryContext context = new RepositoryContext())
+            using (UpdateDocumentsConfidentialityBusinessTransaction businessTransaction = new UpdateDocumentsConfidentialityBusinessTransaction(btName, new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                businessTransaction.Documents = documents == null ? null : new CustomList<DocumentSimpleViewDataContract>(documents.Items);
+                businessTransaction.Tags = DocumentsServiceAdapter.Transform(tags);
+                businessTransaction.Execute();
+                return businessTransaction.Success;
+            }
+        }
+
         public virtual ApplicationEndResponseMessage ApplicationEnd(ApplicationEndRequestMessage request)
         {
             return Execute<ApplicationEndRequestMessage, ApplicationEndResponseMessage>(request, ApplicationEndImplementation);

@@ -1,8 +1,10 @@
 // Check of the hosted common services (web/start.sh check): Ping on every service (a
 // ServiceClientBase<I...Service> on the endpoint of the same name in the .exe.config that start.sh
 // writes), then ImpExpConfigSave and ImpExpConfigSearch of Importexport/ImportexportService.svc through
-// the project's own ImportexportServiceClient (tables of database/09_importexport.sql). Prints what
-// answered; exit code 0 when all answered and the search found the saved configuration.
+// the project's own ImportexportServiceClient (tables of database/09_importexport.sql), and
+// FileBaseConfigurationsGetAll of Common/CommonService.svc through CommonServiceClient. Prints what
+// answered; exit code 0 when all answered, the search found the saved configuration and the
+// file-base configuration was read.
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Importexport;
@@ -25,7 +27,9 @@ public static class CommonLibraryServicesCheck
         failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.IAppProfilesService>("AppProfiles");
         failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Documents.IDocumentsService>("Documents");
         failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Messages.IMessagesService>("Messages");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Common.ICommonService>("Common");
         failed += SaveAndSearch();
+        failed += FileBaseConfigurations();
         Console.WriteLine(failed == 0 ? "check: all answered" : "check: " + failed + " failed");
         return failed == 0 ? 0 : 1;
     }
@@ -80,6 +84,26 @@ public static class CommonLibraryServicesCheck
         catch (Exception ex)
         {
             Console.WriteLine("ImpExpConfigSave/ImpExpConfigSearch: FAILED: " + ex);
+            return 1;
+        }
+    }
+
+    private static int FileBaseConfigurations()
+    {
+        try
+        {
+            using (var client = new Fenlalio.CommonLibrary.Services.Contracts.Common.CommonServiceClient("Common"))
+            {
+                var request = new Fenlalio.CommonLibrary.Services.Contracts.Common.FileBaseConfigurationsGetAllRequestMessage(RequestMessageInfoFactory.GetDefaultRequestMessageInfo());
+                var result = client.FileBaseConfigurationsGetAll(request).QueryResult;
+                int count = result == null ? 0 : result.Count;
+                Console.WriteLine("FileBaseConfigurationsGetAll: {0} configuration(s){1}", count, count > 0 ? ", " + result[0].MaxAllowedFileSizeInMegaBytes + " MB" : "");
+                return count > 0 ? 0 : 1;
+            }
+        }
+        catch (Exception ex)
+        {
+            Console.WriteLine("FileBaseConfigurationsGetAll: FAILED: " + ex);
             return 1;
         }
     }
