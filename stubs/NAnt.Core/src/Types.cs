@@ -19,10 +19,63 @@ namespace NAnt.Core.Types
         private StringCollection _fileNames;
         private StringCollection _directoryNames;
 
+        /// <summary>
+        /// NAnt's default excludes: editor backups and version-control folders.
+        /// </summary>
+        private static readonly string[] DefaultExcludePatterns =
+        {
+            "**/*~", "**/#*#", "**/.#*", "**/%*%", "**/CVS", "**/CVS/**", "**/.cvsignore", "**/.svn",
+            "**/.svn/**", "**/_svn", "**/_svn/**", "**/SCCS", "**/SCCS/**", "**/vssver.scc",
+            "**/vssver2.scc", "**/_vti_cnf/**"
+        };
+
         public FileSet()
         {
             Includes = new StringCollection();
             Excludes = new StringCollection();
+            DefaultExcludes = true;
+        }
+
+        /// <summary>
+        /// Whether NAnt's default exclude patterns apply (true unless set otherwise).
+        /// </summary>
+        public bool DefaultExcludes { get; set; }
+
+        /// <summary>
+        /// The &lt;include name=".."/&gt; elements: each pattern is added to Includes.
+        /// </summary>
+        public Include[] IncludeElements
+        {
+            set
+            {
+                foreach (Include include in value)
+                {
+                    Includes.Add(include.Pattern);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The &lt;exclude name=".."/&gt; elements: each pattern is added to Excludes.
+        /// </summary>
+        public Exclude[] ExcludeElements
+        {
+            set
+            {
+                foreach (Exclude exclude in value)
+                {
+                    Excludes.Add(exclude.Pattern);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Forgets the last scan, so that FileNames and DirectoryNames scan again.
+        /// </summary>
+        public void Reset()
+        {
+            _fileNames = null;
+            _directoryNames = null;
         }
 
         public virtual DirectoryInfo BaseDirectory { get; set; }
@@ -92,7 +145,7 @@ namespace NAnt.Core.Types
                 return;
             }
             List<Regex> includeRegexes = includes.Select(ToRegex).ToList();
-            List<Regex> excludeRegexes = Excludes.Cast<string>().Select(ToRegex).ToList();
+            List<Regex> excludeRegexes = Excludes.Cast<string>().Concat(DefaultExcludes ? DefaultExcludePatterns : new string[0]).Select(ToRegex).ToList();
             Func<string, bool> matches = relative =>
                 includeRegexes.Any(r => r.IsMatch(relative)) && !excludeRegexes.Any(r => r.IsMatch(relative));
             foreach (string dir in Directory.GetDirectories(baseDir, "*", SearchOption.AllDirectories))
@@ -159,6 +212,22 @@ namespace NAnt.Core.Types
             }
             sb.Append("$");
             return new Regex(sb.ToString(), RegexOptions.IgnoreCase);
+        }
+
+        /// <summary>
+        /// One &lt;include name=".."/&gt; pattern.
+        /// </summary>
+        public class Include : Element
+        {
+            public string Pattern { get; set; }
+        }
+
+        /// <summary>
+        /// One &lt;exclude name=".."/&gt; pattern.
+        /// </summary>
+        public class Exclude : Element
+        {
+            public string Pattern { get; set; }
         }
 
         /// <summary>

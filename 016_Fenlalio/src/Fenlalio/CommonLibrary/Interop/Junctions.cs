@@ -31,13 +31,14 @@ namespace Fenlalio.CommonLibrary.Interop
 
         /// <summary>
         /// Creates at linkPath a symbolic link to the full path of targetPath; false when the
-        /// link could not be made.
+        /// link could not be made. Both paths are taken as System.IO reads them (Mono.Unix alone
+        /// would keep a '\' of a Windows-style path in the file name).
         /// </summary>
         public static bool CreateSymbolicLink(string linkPath, string targetPath, bool isDirectory)
         {
             try
             {
-                new UnixSymbolicLinkInfo(linkPath).CreateSymbolicLinkTo(Path.GetFullPath(targetPath));
+                new UnixSymbolicLinkInfo(Path.GetFullPath(linkPath)).CreateSymbolicLinkTo(Path.GetFullPath(targetPath));
                 return true;
             }
             catch (Exception)
@@ -94,7 +95,7 @@ namespace Fenlalio.CommonLibrary.Interop
 
         private static bool IsSymbolicLink(string path)
         {
-            UnixSymbolicLinkInfo info = new UnixSymbolicLinkInfo(path);
+            UnixSymbolicLinkInfo info = new UnixSymbolicLinkInfo(Path.GetFullPath(path));
             return info.Exists && info.IsSymbolicLink;
         }
 
