@@ -108,3 +108,42 @@ CREATE FUNCTION dbo.Ping("Sleep" text)
 RETURNS void LANGUAGE sql AS $$
     SELECT pg_sleep(extract(epoch FROM "Sleep"::interval));
 $$;
+
+-- Entity Entities/Common/Counter: one row per counter name, holding the last number handed out.
+-- CounterManager reserves blocks through CounterRepository.GetNextValue -> CounterNextValue.
+CREATE TABLE dbo.Counter (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL,
+    "Name" text NOT NULL UNIQUE,
+    "Value" bigint NOT NULL DEFAULT 0,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+-- The counters of the entities the communication agents create (Document's DocUid, OutboxItem's Outbox,
+-- InboxItem's InboxItem); a counter without a row starts at 0 on its first use.
+INSERT INTO dbo.Counter ("VersionNumber", "Name", "Value") VALUES (1, 'DocUid', 0), (1, 'Outbox', 0), (1, 'InboxItem', 0);
+
+-- Reserves the next Chunk numbers of the counter Name and returns the last of them (the block is
+-- returned value - Chunk + 1 ... returned value). The repository calls it without a schema, so it sits
+-- in public, where an unqualified name is found.
+CREATE FUNCTION public.CounterNextValue("Name" text, "Chunk" bigint)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.Counter AS t ("VersionNumber", "Name", "Value")
+    VALUES (1, CounterNextValue."Name", CounterNextValue."Chunk")
+    ON CONFLICT ("Name") DO UPDATE SET "Value" = t."Value" + EXCLUDED."Value", "VersionNumber" = t."VersionNumber" + 1
+    RETURNING t."Value";
+$$;

@@ -104,7 +104,8 @@ RETURNS SETOF bigint LANGUAGE sql AS $$
     DELETE FROM dbo.DocumentAsync AS t WHERE t."Id" = DocumentAsyncDelete."Id" RETURNING t."Id";
 $$;
 
--- Documents, read here only for the document a DocumentAsync generated ("DocumentAsyncDocumentGenerated").
+-- Documents, read here for the document a DocumentAsync generated ("DocumentAsyncDocumentGenerated"); their
+-- insert and the other reads are in 09_communications_agents_documents.sql.
 CREATE TABLE dbo.Document (
     "Id" bigserial PRIMARY KEY,
     "VersionNumber" integer NOT NULL,
@@ -132,6 +133,7 @@ CREATE TABLE dbo.Document (
     "State" integer,
     "Type" text,
     "UploadedDateTime" timestamp,
+    "UniqueIdentifier" text,
     "AuditIsVisible" boolean NOT NULL DEFAULT true,
     "CreateAuthor" text,
     "CreateCompanyCode" text,
