@@ -56,7 +56,8 @@ RETURNS SETOF dbo.ReferenceDataVersionWithoutAuditFields LANGUAGE sql STABLE AS 
 $$;
 
 -- Category classification systems, keyed by Code. The text columns hold the default-language value;
--- the translations are rows of CategoryTypeRefData_Resources. Reference data: no audit fields.
+-- the translations are rows of CategoryTypeRefData_Resources, a name kept exact (quoted): the repository
+-- names it in T-SQL text, [CategoryTypeRefData_Resources]. Reference data: no audit fields.
 CREATE TABLE dbo.CategoryTypeRefData (
     "Code" text PRIMARY KEY,
     "Name" text,
@@ -67,7 +68,7 @@ CREATE TABLE dbo.CategoryTypeRefData (
     "DefaultLanguage" text
 );
 
-CREATE TABLE dbo.CategoryTypeRefData_Resources (
+CREATE TABLE dbo."CategoryTypeRefData_Resources" (
     "InstanceCode" text NOT NULL,
     "ColumnName" text NOT NULL,
     "ColumnLanguage" text NOT NULL,
@@ -90,7 +91,7 @@ RETURNS SETOF dbo.CategoryTypeRefData LANGUAGE sql STABLE AS $$
 $$;
 
 -- Sets one translation of one column of a reference-data row (the repositories' RefreshResources):
--- the row of dbo.<Entity>_Resources (unquoted, so folded to lower case like the tables above) for
+-- the row of dbo."<Entity>_Resources" (the exact name, as the repositories' T-SQL names it) for
 -- (Code, Name, Culture) takes Value. The repositories call it
 -- without a schema, so it sits in public, where an unqualified name is found.
 CREATE FUNCTION public.usp_RefreshEntityResourcesRefDataCode("Entity" text, "Code" text, "Name" text,
@@ -99,7 +100,7 @@ RETURNS void LANGUAGE plpgsql AS $$
 BEGIN
     EXECUTE format('INSERT INTO dbo.%I ("InstanceCode", "ColumnName", "ColumnLanguage", "ColumnValue") VALUES ($1, $2, $3, $4)
                     ON CONFLICT ("InstanceCode", "ColumnName", "ColumnLanguage") DO UPDATE SET "ColumnValue" = EXCLUDED."ColumnValue"',
-                   lower("Entity" || '_Resources'))
+                   "Entity" || '_Resources')
         USING "Code", "Name", "Culture", "Value";
 END
 $$;

@@ -60,6 +60,10 @@ namespace Fenlalio.CommonLibrary.DBLoaderBase
             RunStaticData = string.IsNullOrEmpty(runStaticDataStr) || bool.Parse(runStaticDataStr);
             RunTestData = string.IsNullOrEmpty(runTestDataStr) || bool.Parse(runTestDataStr);
             RunEvolutiveData = string.IsNullOrEmpty(runEvolutiveDataStr) || bool.Parse(runEvolutiveDataStr);
+
+            // The portal whose hooks run, from the PortalCode setting the web roots use; none means Public.
+            var portalCodeStr = ConfigurationManager.AppSettings["PortalCode"];
+            _currentPortalCode = string.IsNullOrEmpty(portalCodeStr) ? PortalCode.Public : (PortalCode)Enum.Parse(typeof(PortalCode), portalCodeStr);
         }
 
         public abstract void LoadStaticData();

@@ -35,8 +35,8 @@ namespace Fenlalio.BI.Controls
             InitializeComponent();
 
             // A console window exists only when the process owns one; IntPtr.Zero means there is
-            // nothing to hide.
-            IntPtr consoleHandle = GetConsoleWindow();
+            // nothing to hide. kernel32 is there on Windows only.
+            IntPtr consoleHandle = Environment.OSVersion.Platform == PlatformID.Win32NT ? GetConsoleWindow() : IntPtr.Zero;
             if (IntPtr.Zero != consoleHandle)
             {
                 ShowWindow(consoleHandle, SW_HIDE);

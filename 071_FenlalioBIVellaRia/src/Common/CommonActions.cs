@@ -16,10 +16,15 @@ namespace Fenlalio.BI.VellaRia.Common
             // The name always gets ".txt" appended, so callers pass a bare name; an existing file
             // is overwritten, not appended to.
             string fileToCreate = $@"{ workingDirectory }\{ fileName }" + ".txt";
+            // Each write reaches the file at once: the program ends through Environment.Exit or an
+            // error as well, and never closes the writer.
+            StreamWriter writer;
             if (!File.Exists(fileToCreate))
-                return (File.CreateText(fileToCreate));
+                writer = File.CreateText(fileToCreate);
             else
-                return (new StreamWriter(fileToCreate, false));
+                writer = new StreamWriter(fileToCreate, false);
+            writer.AutoFlush = true;
+            return writer;
         }
 
         public static String GetDirectory(String workingDirectory)

@@ -7,6 +7,7 @@
 using System;
 using System.IO;
 using Fenlalio.BI.VellaRia;
+using Fenlalio.BI.VellaRia.Common;
 using NUnit.Framework;
 
 namespace Fenlalio.BI.VellaRia.Tests
@@ -33,6 +34,20 @@ namespace Fenlalio.BI.VellaRia.Tests
         {
             Environment.CurrentDirectory = _previousDirectory;
             Directory.Delete(_workDirectory, true);
+        }
+
+        // Main's output: the console and the log file, which the program never closes (it ends through
+        // Environment.Exit or an error as well); the file holds every line written so far.
+        [Test]
+        public void TheLogFileHoldsEveryLineWrittenBeforeTheProgramEnds()
+        {
+            TextWriter tw = new CustomTextWriter(_console, CommonActions.CreateWriterInWorkingDirectory("Base Injector Log"));
+            tw.WriteLine("Initialize Injector");
+            new GenerateReportsData().CreateProcedureXML(tw, "GetProceduresCreationXMLToBase", new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), 1);
+
+            using (var log = new StreamReader(new FileStream(@"logs/\Base Injector Log.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                Assert.AreEqual(_console.ToString(), log.ReadToEnd());
+            tw.Close();
         }
 
         [Test]

@@ -1,5 +1,5 @@
 // AlneDexDBLoaderBase (002) as a loader program runs it: a derived loader, Execute inside a using.
-// App.config switches the static set on, the evolutive set off and leaves RunDBTestData out.
+// App.config switches the static set on, the evolutive set off, leaves RunDBTestData out and names the Colombia portal.
 // The test loader enlists a resource in the ambient transaction to see whether the run commits.
 using System;
 using System.Collections.Generic;
@@ -19,7 +19,7 @@ namespace Fenlalio.CommonLibrary.DBLoaderBase.Tests
             using (loader)
                 loader.Execute();
 
-            Assert.AreEqual(new[] { "Static", "StaticSpecific", "Test", "TestSpecific" }, loader.Calls.ToArray());
+            Assert.AreEqual(new[] { "Static", "StaticSpecific:Colombia", "Test", "TestSpecific:Colombia" }, loader.Calls.ToArray());
             Assert.AreEqual("Committed", loader.Outcome);
         }
 
@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.DBLoaderBase.Tests
             using (loader)
                 Assert.Throws<InvalidOperationException>(loader.Execute);
 
-            Assert.AreEqual(new[] { "Static", "StaticSpecific", "Test" }, loader.Calls.ToArray());
+            Assert.AreEqual(new[] { "Static", "StaticSpecific:Colombia", "Test" }, loader.Calls.ToArray());
             Assert.AreEqual("RolledBack", loader.Outcome);
         }
 
@@ -46,9 +46,9 @@ namespace Fenlalio.CommonLibrary.DBLoaderBase.Tests
             public override void LoadStaticData() { Transaction.Current.EnlistVolatile(this, EnlistmentOptions.None); Call("Static"); }
             public override void LoadTestData() { Call("Test"); }
             public override void LoadEvolutiveData() { Call("Evolutive"); }
-            public override void LoadStaticSpecificData(PortalCode portalCode) { Call("StaticSpecific"); }
-            public override void LoadTestSpecificData(PortalCode portalCode) { Call("TestSpecific"); }
-            public override void LoadEvolutiveSpecificData(PortalCode portalCode) { Call("EvolutiveSpecific"); }
+            public override void LoadStaticSpecificData(PortalCode portalCode) { Call("StaticSpecific:" + portalCode); }
+            public override void LoadTestSpecificData(PortalCode portalCode) { Call("TestSpecific:" + portalCode); }
+            public override void LoadEvolutiveSpecificData(PortalCode portalCode) { Call("EvolutiveSpecific:" + portalCode); }
 
             private void Call(string set)
             {

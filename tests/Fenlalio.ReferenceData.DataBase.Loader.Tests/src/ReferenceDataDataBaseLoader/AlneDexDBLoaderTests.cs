@@ -1,8 +1,7 @@
 // The ReferenceData database loader (047) as its Main runs it: new AlneDexDBLoader(), Execute, Dispose,
 // against dbo.ReferenceDataVersion and dbo.CategoryTypeRefData (database/22_referencedata_loader.sql).
-// The sets imported with SQL Server's bcp and the VORCAT category record (its translations are written
-// with SQL Server text) are seeded here as an earlier run on SQL Server leaves them, so the run reaches
-// only what works on PostgreSQL: the version rows.
+// The sets imported with bcp and the VORCAT category record are seeded here as an earlier run leaves
+// them, so the run reaches only the version rows (AlneDexDBLoaderCleanRunTests runs on a clean database).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
