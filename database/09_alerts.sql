@@ -92,3 +92,204 @@ BEGIN
      ORDER BY s.rn;
 END
 $$;
+
+-- Entities HomePageAlert and HomePageAlertDismiss: their tables and the inserts of CUDHomePageAlert and
+-- CUDHomePageAlertDismiss (HomePageAlertRepositoryGenerated, HomePageAlertDismissRepositoryGenerated).
+-- A dismissal names its alert in "HomePageAlert" (the alert's Id).
+CREATE TABLE dbo.HomePageAlert (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL,
+    "Owner" text,
+    "Body" text,
+    "Title" text,
+    "HasTranslatorPlaceHolders" boolean,
+    "When" timestamp,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.HomePageAlertInsert("Owner" text, "Body" text, "Title" text, "HasTranslatorPlaceHolders" boolean,
+    "When" timestamp, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.HomePageAlert ("VersionNumber", "Owner", "Body", "Title", "HasTranslatorPlaceHolders", "When",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "Owner", "Body", "Title", "HasTranslatorPlaceHolders", "When",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE TABLE dbo.HomePageAlertDismiss (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL,
+    "HomePageAlert" bigint REFERENCES dbo.HomePageAlert ("Id"),
+    "UserCode" text,
+    "CompanyCode" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.HomePageAlertDismissInsert("HomePageAlert" bigint, "UserCode" text, "CompanyCode" text,
+    "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.HomePageAlertDismiss ("VersionNumber", "HomePageAlert", "UserCode", "CompanyCode",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "HomePageAlert", "UserCode", "CompanyCode",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+-- Entity Common/Owner (the owners of alert groups, home-page alerts, documents, receipts and packages,
+-- one column per owning relation): the table, its insert and the reads of an alert group's and a
+-- home-page alert's owners, which saving one of them reads back (OwnerRepository). Owner is the Common
+-- module's entity; it is created here, the first script that needs it, for the others to use.
+CREATE TABLE dbo.Owner (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL,
+    "Code" text,
+    "OwnerType" text,
+    "Description" text,
+    "HomePageAlertOwners" bigint,
+    "AlertGroupOwners" bigint,
+    "DocumentOwners" bigint,
+    "FenlalioReceiptReceiptOwners" bigint,
+    "FenlalioPackagePackageOwners" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.OwnerInsert("Code" text, "OwnerType" text, "Description" text, "HomePageAlertOwners" bigint,
+    "AlertGroupOwners" bigint, "DocumentOwners" bigint, "FenlalioReceiptReceiptOwners" bigint,
+    "FenlalioPackagePackageOwners" bigint, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.Owner ("VersionNumber", "Code", "OwnerType", "Description", "HomePageAlertOwners",
+        "AlertGroupOwners", "DocumentOwners", "FenlalioReceiptReceiptOwners", "FenlalioPackagePackageOwners",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "Code", "OwnerType", "Description", "HomePageAlertOwners",
+        "AlertGroupOwners", "DocumentOwners", "FenlalioReceiptReceiptOwners", "FenlalioPackagePackageOwners",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.OwnerByAlertGroupOwners("AlertGroupId" bigint)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Owner AS t WHERE t."AlertGroupOwners" = OwnerByAlertGroupOwners."AlertGroupId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.OwnerByAlertGroupOwnersWithoutAuditFields("AlertGroupId" bigint)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OwnerByAlertGroupOwners(OwnerByAlertGroupOwnersWithoutAuditFields."AlertGroupId");
+$$;
+
+CREATE FUNCTION dbo.OwnerByHomePageAlertOwners("HomePageAlertId" bigint)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Owner AS t WHERE t."HomePageAlertOwners" = OwnerByHomePageAlertOwners."HomePageAlertId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.OwnerByHomePageAlertOwnersWithoutAuditFields("HomePageAlertId" bigint)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OwnerByHomePageAlertOwners(OwnerByHomePageAlertOwnersWithoutAuditFields."HomePageAlertId");
+$$;
+
+-- Entity AlertGroupRecipient: the e-mail, SMS and home-page recipients of an alert group (one column
+-- per relation), read back when a group is saved (AlertGroupRecipientRepositoryGenerated).
+CREATE TABLE dbo.AlertGroupRecipient (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL,
+    "Name" text,
+    "EmailAddress" text,
+    "SecuritySMSNumber" text,
+    "SendToMe" boolean,
+    "SendToMyCompanies" boolean,
+    "SendToMyGroups" boolean,
+    "TargetBusinessUnitCode" text,
+    "TargetUserCode" text,
+    "AlertGroupEmailRecipients" bigint,
+    "AlertGroupSmsRecipients" bigint,
+    "AlertGroupHomePageRecipients" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.AlertGroupRecipientByAlertGroupEmailRecipients("AlertGroupId" bigint)
+RETURNS SETOF dbo.AlertGroupRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroupRecipient AS t WHERE t."AlertGroupEmailRecipients" = AlertGroupRecipientByAlertGroupEmailRecipients."AlertGroupId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.AlertGroupRecipientByAlertGroupEmailRecipientsWithoutAuditFields("AlertGroupId" bigint)
+RETURNS SETOF dbo.AlertGroupRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroupRecipientByAlertGroupEmailRecipients(AlertGroupRecipientByAlertGroupEmailRecipientsWithoutAuditFields."AlertGroupId");
+$$;
+
+CREATE FUNCTION dbo.AlertGroupRecipientByAlertGroupSmsRecipients("AlertGroupId" bigint)
+RETURNS SETOF dbo.AlertGroupRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroupRecipient AS t WHERE t."AlertGroupSmsRecipients" = AlertGroupRecipientByAlertGroupSmsRecipients."AlertGroupId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.AlertGroupRecipientByAlertGroupSmsRecipientsWithoutAuditFields("AlertGroupId" bigint)
+RETURNS SETOF dbo.AlertGroupRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroupRecipientByAlertGroupSmsRecipients(AlertGroupRecipientByAlertGroupSmsRecipientsWithoutAuditFields."AlertGroupId");
+$$;

@@ -146,3 +146,38 @@ RETURNS SETOF dbo.BusinessCertificate LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.BusinessCertificate AS t
      WHERE t."ThumbPrint" = BusinessCertificateGetByThumbprint."Thumbprint" ORDER BY t."Id";
 $$;
+
+-- The reads of GetByThumbprint (without audit fields), BusinessCertificateGetById and
+-- BusinessCertificateGetByUserCode. BaseEntity.Fill reads columns by name, so every column may come back.
+CREATE FUNCTION dbo.BusinessCertificateGetByThumbprintWithoutAuditFields("Thumbprint" text)
+RETURNS SETOF dbo.BusinessCertificate LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BusinessCertificateGetByThumbprint(BusinessCertificateGetByThumbprintWithoutAuditFields."Thumbprint");
+$$;
+
+CREATE FUNCTION dbo.BusinessCertificateGetById("Id" bigint)
+RETURNS SETOF dbo.BusinessCertificate LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BusinessCertificate AS t WHERE t."Id" = BusinessCertificateGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.BusinessCertificateGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.BusinessCertificate LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BusinessCertificate AS t WHERE t."Id" = BusinessCertificateGetByIdWithoutAuditFields."Id";
+$$;
+
+-- The certificates registered under the user code UserCode (their "Code"), rows StartIdx..EndIdx
+-- (1-based) in the order they were stored. PostgreSQL cuts the names to 63 characters, as it does the
+-- names the repository calls.
+CREATE FUNCTION dbo.BusinessCertificateBusinessCertificateGetByUserCode("UserCode" text, "StartIdx" bigint, "EndIdx" bigint)
+RETURNS SETOF dbo.BusinessCertificate LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BusinessCertificate AS t WHERE t."Code" = BusinessCertificateBusinessCertificateGetByUserCode."UserCode"
+     ORDER BY t."Id"
+    OFFSET coalesce(BusinessCertificateBusinessCertificateGetByUserCode."StartIdx", 1) - 1
+     LIMIT coalesce(BusinessCertificateBusinessCertificateGetByUserCode."EndIdx", 2147483647)
+           - coalesce(BusinessCertificateBusinessCertificateGetByUserCode."StartIdx", 1) + 1;
+$$;
+
+CREATE FUNCTION dbo.BusinessCertificateBusinessCertificateGetByUserCodeWithoutAuditFields("UserCode" text, "StartIdx" bigint, "EndIdx" bigint)
+RETURNS SETOF dbo.BusinessCertificate LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BusinessCertificate AS t WHERE t."Code" = "UserCode"
+     ORDER BY t."Id" OFFSET coalesce("StartIdx", 1) - 1 LIMIT coalesce("EndIdx", 2147483647) - coalesce("StartIdx", 1) + 1;
+$$;

@@ -58,3 +58,31 @@ RETURNS SETOF dbo.SystemObjectWithoutAuditFields LANGUAGE sql STABLE AS $$
     SELECT "Id", "VersionNumber", "Name", "ShowInManagement", "ShowInGlobal", "SentenceCode"
       FROM dbo.SystemObject ORDER BY "Id";
 $$;
+
+-- SystemObjectSearch: the objects whose name is like QuickSearchText (the repository may put its %
+-- jokers around it); a null text keeps every object.
+CREATE FUNCTION dbo.SystemObjectSystemObjectSearch("QuickSearchText" text)
+RETURNS SETOF dbo.SystemObject LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SystemObject AS t
+     WHERE SystemObjectSystemObjectSearch."QuickSearchText" IS NULL OR t."Name" LIKE SystemObjectSystemObjectSearch."QuickSearchText"
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SystemObjectSystemObjectSearchWithoutAuditFields("QuickSearchText" text)
+RETURNS SETOF dbo.SystemObjectWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT "Id", "VersionNumber", "Name", "ShowInManagement", "ShowInGlobal", "SentenceCode"
+      FROM dbo.SystemObjectSystemObjectSearch(SystemObjectSystemObjectSearchWithoutAuditFields."QuickSearchText");
+$$;
+
+-- The row of GetSystemObjectsThatAreVisibleIn (GetSystemObjectsThatAreVisibleInQueryResultSet).
+CREATE TYPE dbo.GetSystemObjectsThatAreVisibleInRow AS ("Name" text, "SentenceCode" text);
+
+-- The objects shown in the global search (InGlobal) and/or in the management console (InManagement);
+-- a null flag does not filter.
+CREATE FUNCTION dbo.SystemObjectGetSystemObjectsThatAreVisibleIn("InGlobal" boolean, "InManagement" boolean)
+RETURNS SETOF dbo.GetSystemObjectsThatAreVisibleInRow LANGUAGE sql STABLE AS $$
+    SELECT t."Name", t."SentenceCode" FROM dbo.SystemObject AS t
+     WHERE (SystemObjectGetSystemObjectsThatAreVisibleIn."InGlobal" IS NULL OR t."ShowInGlobal" = SystemObjectGetSystemObjectsThatAreVisibleIn."InGlobal")
+       AND (SystemObjectGetSystemObjectsThatAreVisibleIn."InManagement" IS NULL OR t."ShowInManagement" = SystemObjectGetSystemObjectsThatAreVisibleIn."InManagement")
+     ORDER BY t."Id";
+$$;

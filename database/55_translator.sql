@@ -1,14 +1,15 @@
--- Fenlalio.Translator.Entities.Core (055): the Language table and the procedures that
--- GetAllLanguagesBusinessTransaction calls through LanguageRepositoryGenerated.GetAll
--- (LanguageGetAll, LanguageGetAllWithoutAuditFields), as PostgreSQL functions.
--- Column names are the ones BaseEntity.Fill and LanguageGenerated.FillInternal read.
+-- Fenlalio.Translator.Entities.Core (055): the tables of languages, sentence groups, sentences and
+-- their values, and the procedures the Translator services (068: Core, Globalsearch) reach through
+-- 055's repositories, as PostgreSQL functions called SELECT * FROM dbo.Proc("Name" := @Name, ...).
+-- Column names are the ones BaseEntity.Fill and the entities' FillInternal read; parameter names
+-- are the repositories'.
 CREATE SCHEMA IF NOT EXISTS dbo;
 
 CREATE TABLE dbo.Language (
     "Id" bigserial PRIMARY KEY,
     "VersionNumber" integer NOT NULL DEFAULT 1,
     "ActivationState" integer,
-    "Code" text,
+    "Code" text NOT NULL UNIQUE CHECK ("Code" <> ''),
     "Description" text,
     "FallBackLanguage" bigint REFERENCES dbo.Language ("Id"),
     "FlagImageHash" text,
@@ -47,4 +48,1188 @@ RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
     SELECT "Id", "VersionNumber", "ActivationState", "Code", "Description", "FallBackLanguage", "FlagImageHash",
         "IsHorizontal", "Name", "ParentLanguage"
       FROM dbo.Language ORDER BY "Id";
+$$;
+
+-- Language: insert, update, delete and read by id (EntityRepository<Language>, LanguageRepositoryGenerated).
+CREATE FUNCTION dbo.LanguageInsert("ActivationState" integer, "Code" text, "Description" text, "FallBackLanguage" bigint, "FlagImageHash" text, "IsHorizontal" boolean, "Name" text, "ParentLanguage" bigint, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.Language ("VersionNumber", "ActivationState", "Code", "Description", "FallBackLanguage", "FlagImageHash", "IsHorizontal", "Name", "ParentLanguage", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, LanguageInsert."ActivationState", LanguageInsert."Code", LanguageInsert."Description", LanguageInsert."FallBackLanguage", LanguageInsert."FlagImageHash", LanguageInsert."IsHorizontal", LanguageInsert."Name", LanguageInsert."ParentLanguage", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageUpdate("Id" bigint, "ActivationState" integer, "Code" text, "Description" text, "FallBackLanguage" bigint, "FlagImageHash" text, "IsHorizontal" boolean, "Name" text, "ParentLanguage" bigint, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.Language AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "ActivationState" = LanguageUpdate."ActivationState",
+           "Code" = LanguageUpdate."Code",
+           "Description" = LanguageUpdate."Description",
+           "FallBackLanguage" = LanguageUpdate."FallBackLanguage",
+           "FlagImageHash" = LanguageUpdate."FlagImageHash",
+           "IsHorizontal" = LanguageUpdate."IsHorizontal",
+           "Name" = LanguageUpdate."Name",
+           "ParentLanguage" = LanguageUpdate."ParentLanguage",
+           "AuditIsVisible" = LanguageUpdate."AuditIsVisible",
+           "VersionAuthor" = LanguageUpdate."VersionAuthor",
+           "VersionCompanyCode" = LanguageUpdate."VersionCompanyCode",
+           "VersionDate" = LanguageUpdate."VersionDate",
+           "VersionSubstitute" = LanguageUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = LanguageUpdate."VersionSubstituteRole",
+           "VersionAppName" = LanguageUpdate."VersionAppName",
+           "VersionTransactionId" = LanguageUpdate."VersionTransactionId"
+     WHERE t."Id" = LanguageUpdate."Id" AND t."VersionNumber" = LanguageUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 Language % version % was changed or deleted since it was read',
+            LanguageUpdate."Id", LanguageUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.LanguageDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.Language AS t WHERE t."Id" = LanguageDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetById("Id" bigint)
+RETURNS SETOF dbo.Language LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Language AS t WHERE t."Id" = LanguageGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."FallBackLanguage", t."FlagImageHash", t."IsHorizontal", t."Name", t."ParentLanguage" FROM dbo.Language AS t WHERE t."Id" = LanguageGetByIdWithoutAuditFields."Id";
+$$;
+
+-- HorizontalLanguage (HorizontalLanguageRepository): the languages a new language is combined with
+-- (SaveLanguage, HorizontalLanguageHelper).
+CREATE TABLE dbo.HorizontalLanguage (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "ActivationState" integer,
+    "Code" text NOT NULL UNIQUE,
+    "Description" text,
+    "Name" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE TYPE dbo.HorizontalLanguageWithoutAuditFields AS ("Id" bigint, "VersionNumber" integer, "ActivationState" integer, "Code" text, "Description" text, "Name" text);
+
+CREATE FUNCTION dbo.HorizontalLanguageInsert("ActivationState" integer, "Code" text, "Description" text, "Name" text, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.HorizontalLanguage ("VersionNumber", "ActivationState", "Code", "Description", "Name", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, HorizontalLanguageInsert."ActivationState", HorizontalLanguageInsert."Code", HorizontalLanguageInsert."Description", HorizontalLanguageInsert."Name", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageUpdate("Id" bigint, "ActivationState" integer, "Code" text, "Description" text, "Name" text, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.HorizontalLanguage AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "ActivationState" = HorizontalLanguageUpdate."ActivationState",
+           "Code" = HorizontalLanguageUpdate."Code",
+           "Description" = HorizontalLanguageUpdate."Description",
+           "Name" = HorizontalLanguageUpdate."Name",
+           "AuditIsVisible" = HorizontalLanguageUpdate."AuditIsVisible",
+           "VersionAuthor" = HorizontalLanguageUpdate."VersionAuthor",
+           "VersionCompanyCode" = HorizontalLanguageUpdate."VersionCompanyCode",
+           "VersionDate" = HorizontalLanguageUpdate."VersionDate",
+           "VersionSubstitute" = HorizontalLanguageUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = HorizontalLanguageUpdate."VersionSubstituteRole",
+           "VersionAppName" = HorizontalLanguageUpdate."VersionAppName",
+           "VersionTransactionId" = HorizontalLanguageUpdate."VersionTransactionId"
+     WHERE t."Id" = HorizontalLanguageUpdate."Id" AND t."VersionNumber" = HorizontalLanguageUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 HorizontalLanguage % version % was changed or deleted since it was read',
+            HorizontalLanguageUpdate."Id", HorizontalLanguageUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.HorizontalLanguage AS t WHERE t."Id" = HorizontalLanguageDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageGetById("Id" bigint)
+RETURNS SETOF dbo.HorizontalLanguage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HorizontalLanguage AS t WHERE t."Id" = HorizontalLanguageGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.HorizontalLanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."Name" FROM dbo.HorizontalLanguage AS t WHERE t."Id" = HorizontalLanguageGetByIdWithoutAuditFields."Id";
+$$;
+
+-- SentenceGroup (SentenceGroup.autogen.cs): groups of sentences, found by Code.
+CREATE TABLE dbo.SentenceGroup (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Code" text NOT NULL,
+    "CreatedFromImport" boolean NOT NULL DEFAULT false,
+    "Description" text,
+    "GroupType" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE TYPE dbo.SentenceGroupWithoutAuditFields AS ("Id" bigint, "VersionNumber" integer, "Code" text, "CreatedFromImport" boolean, "Description" text, "GroupType" integer);
+
+CREATE FUNCTION dbo.SentenceGroupInsert("Code" text, "CreatedFromImport" boolean, "Description" text, "GroupType" integer, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.SentenceGroup ("VersionNumber", "Code", "CreatedFromImport", "Description", "GroupType", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, SentenceGroupInsert."Code", SentenceGroupInsert."CreatedFromImport", SentenceGroupInsert."Description", SentenceGroupInsert."GroupType", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGroupUpdate("Id" bigint, "Code" text, "CreatedFromImport" boolean, "Description" text, "GroupType" integer, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.SentenceGroup AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Code" = SentenceGroupUpdate."Code",
+           "CreatedFromImport" = SentenceGroupUpdate."CreatedFromImport",
+           "Description" = SentenceGroupUpdate."Description",
+           "GroupType" = SentenceGroupUpdate."GroupType",
+           "AuditIsVisible" = SentenceGroupUpdate."AuditIsVisible",
+           "VersionAuthor" = SentenceGroupUpdate."VersionAuthor",
+           "VersionCompanyCode" = SentenceGroupUpdate."VersionCompanyCode",
+           "VersionDate" = SentenceGroupUpdate."VersionDate",
+           "VersionSubstitute" = SentenceGroupUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = SentenceGroupUpdate."VersionSubstituteRole",
+           "VersionAppName" = SentenceGroupUpdate."VersionAppName",
+           "VersionTransactionId" = SentenceGroupUpdate."VersionTransactionId"
+     WHERE t."Id" = SentenceGroupUpdate."Id" AND t."VersionNumber" = SentenceGroupUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 SentenceGroup % version % was changed or deleted since it was read',
+            SentenceGroupUpdate."Id", SentenceGroupUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.SentenceGroupDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.SentenceGroup AS t WHERE t."Id" = SentenceGroupDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGroupGetById("Id" bigint)
+RETURNS SETOF dbo.SentenceGroup LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceGroup AS t WHERE t."Id" = SentenceGroupGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGroupGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.SentenceGroupWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."Code", t."CreatedFromImport", t."Description", t."GroupType" FROM dbo.SentenceGroup AS t WHERE t."Id" = SentenceGroupGetByIdWithoutAuditFields."Id";
+$$;
+
+-- Sentence (SentenceRepositoryGenerated): a translatable text, keyed by Code and SentenceType, in a group.
+CREATE TABLE dbo.Sentence (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Code" text NOT NULL,
+    "CreatedFromImport" boolean NOT NULL DEFAULT false,
+    "DeployPackageVersion" text,
+    "Description" text,
+    "FallBackSentence" bigint REFERENCES dbo.Sentence ("Id"),
+    "Group" bigint REFERENCES dbo.SentenceGroup ("Id"),
+    "MigAdditionalInfo" text,
+    "MigFriendlyId" text,
+    "MigMvcFilePath" text,
+    "MigNewCode" text,
+    "MigOldCode" text,
+    "MigRealFullPath" text,
+    "MvcValue" text,
+    "SentenceType" integer,
+    "State" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid,
+    UNIQUE ("Code", "SentenceType")
+);
+
+CREATE TYPE dbo.SentenceWithoutAuditFields AS ("Id" bigint, "VersionNumber" integer, "Code" text, "CreatedFromImport" boolean, "DeployPackageVersion" text, "Description" text, "FallBackSentence" bigint, "Group" bigint, "MigAdditionalInfo" text, "MigFriendlyId" text, "MigMvcFilePath" text, "MigNewCode" text, "MigOldCode" text, "MigRealFullPath" text, "MvcValue" text, "SentenceType" integer, "State" integer);
+
+CREATE FUNCTION dbo.SentenceInsert("Code" text, "CreatedFromImport" boolean, "DeployPackageVersion" text, "Description" text, "FallBackSentence" bigint, "Group" bigint, "MigAdditionalInfo" text, "MigFriendlyId" text, "MigMvcFilePath" text, "MigNewCode" text, "MigOldCode" text, "MigRealFullPath" text, "MvcValue" text, "SentenceType" integer, "State" integer, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.Sentence ("VersionNumber", "Code", "CreatedFromImport", "DeployPackageVersion", "Description", "FallBackSentence", "Group", "MigAdditionalInfo", "MigFriendlyId", "MigMvcFilePath", "MigNewCode", "MigOldCode", "MigRealFullPath", "MvcValue", "SentenceType", "State", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, SentenceInsert."Code", SentenceInsert."CreatedFromImport", SentenceInsert."DeployPackageVersion", SentenceInsert."Description", SentenceInsert."FallBackSentence", SentenceInsert."Group", SentenceInsert."MigAdditionalInfo", SentenceInsert."MigFriendlyId", SentenceInsert."MigMvcFilePath", SentenceInsert."MigNewCode", SentenceInsert."MigOldCode", SentenceInsert."MigRealFullPath", SentenceInsert."MvcValue", SentenceInsert."SentenceType", SentenceInsert."State", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceUpdate("Id" bigint, "Code" text, "CreatedFromImport" boolean, "DeployPackageVersion" text, "Description" text, "FallBackSentence" bigint, "Group" bigint, "MigAdditionalInfo" text, "MigFriendlyId" text, "MigMvcFilePath" text, "MigNewCode" text, "MigOldCode" text, "MigRealFullPath" text, "MvcValue" text, "SentenceType" integer, "State" integer, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.Sentence AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Code" = SentenceUpdate."Code",
+           "CreatedFromImport" = SentenceUpdate."CreatedFromImport",
+           "DeployPackageVersion" = SentenceUpdate."DeployPackageVersion",
+           "Description" = SentenceUpdate."Description",
+           "FallBackSentence" = SentenceUpdate."FallBackSentence",
+           "Group" = SentenceUpdate."Group",
+           "MigAdditionalInfo" = SentenceUpdate."MigAdditionalInfo",
+           "MigFriendlyId" = SentenceUpdate."MigFriendlyId",
+           "MigMvcFilePath" = SentenceUpdate."MigMvcFilePath",
+           "MigNewCode" = SentenceUpdate."MigNewCode",
+           "MigOldCode" = SentenceUpdate."MigOldCode",
+           "MigRealFullPath" = SentenceUpdate."MigRealFullPath",
+           "MvcValue" = SentenceUpdate."MvcValue",
+           "SentenceType" = SentenceUpdate."SentenceType",
+           "State" = SentenceUpdate."State",
+           "AuditIsVisible" = SentenceUpdate."AuditIsVisible",
+           "VersionAuthor" = SentenceUpdate."VersionAuthor",
+           "VersionCompanyCode" = SentenceUpdate."VersionCompanyCode",
+           "VersionDate" = SentenceUpdate."VersionDate",
+           "VersionSubstitute" = SentenceUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = SentenceUpdate."VersionSubstituteRole",
+           "VersionAppName" = SentenceUpdate."VersionAppName",
+           "VersionTransactionId" = SentenceUpdate."VersionTransactionId"
+     WHERE t."Id" = SentenceUpdate."Id" AND t."VersionNumber" = SentenceUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 Sentence % version % was changed or deleted since it was read',
+            SentenceUpdate."Id", SentenceUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.SentenceDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.Sentence AS t WHERE t."Id" = SentenceDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGetById("Id" bigint)
+RETURNS SETOF dbo.Sentence LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Sentence AS t WHERE t."Id" = SentenceGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."Code", t."CreatedFromImport", t."DeployPackageVersion", t."Description", t."FallBackSentence", t."Group", t."MigAdditionalInfo", t."MigFriendlyId", t."MigMvcFilePath", t."MigNewCode", t."MigOldCode", t."MigRealFullPath", t."MvcValue", t."SentenceType", t."State" FROM dbo.Sentence AS t WHERE t."Id" = SentenceGetByIdWithoutAuditFields."Id";
+$$;
+
+-- SentenceValue (SentenceValue.Repository.Generated.cs): the text of one sentence in one language.
+CREATE TABLE dbo.SentenceValue (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "CreatedFromImport" boolean NOT NULL DEFAULT false,
+    "Language" bigint NOT NULL REFERENCES dbo.Language ("Id"),
+    "Sentence" bigint NOT NULL REFERENCES dbo.Sentence ("Id"),
+    "Value" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid,
+    UNIQUE ("Sentence", "Language")
+);
+
+CREATE TYPE dbo.SentenceValueWithoutAuditFields AS ("Id" bigint, "VersionNumber" integer, "CreatedFromImport" boolean, "Language" bigint, "Sentence" bigint, "Value" text);
+
+CREATE FUNCTION dbo.SentenceValueInsert("CreatedFromImport" boolean, "Language" bigint, "Sentence" bigint, "Value" text, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.SentenceValue ("VersionNumber", "CreatedFromImport", "Language", "Sentence", "Value", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, SentenceValueInsert."CreatedFromImport", SentenceValueInsert."Language", SentenceValueInsert."Sentence", SentenceValueInsert."Value", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceValueUpdate("Id" bigint, "CreatedFromImport" boolean, "Language" bigint, "Sentence" bigint, "Value" text, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.SentenceValue AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CreatedFromImport" = SentenceValueUpdate."CreatedFromImport",
+           "Language" = SentenceValueUpdate."Language",
+           "Sentence" = SentenceValueUpdate."Sentence",
+           "Value" = SentenceValueUpdate."Value",
+           "AuditIsVisible" = SentenceValueUpdate."AuditIsVisible",
+           "VersionAuthor" = SentenceValueUpdate."VersionAuthor",
+           "VersionCompanyCode" = SentenceValueUpdate."VersionCompanyCode",
+           "VersionDate" = SentenceValueUpdate."VersionDate",
+           "VersionSubstitute" = SentenceValueUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = SentenceValueUpdate."VersionSubstituteRole",
+           "VersionAppName" = SentenceValueUpdate."VersionAppName",
+           "VersionTransactionId" = SentenceValueUpdate."VersionTransactionId"
+     WHERE t."Id" = SentenceValueUpdate."Id" AND t."VersionNumber" = SentenceValueUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 SentenceValue % version % was changed or deleted since it was read',
+            SentenceValueUpdate."Id", SentenceValueUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.SentenceValueDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.SentenceValue AS t WHERE t."Id" = SentenceValueDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceValueGetById("Id" bigint)
+RETURNS SETOF dbo.SentenceValue LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceValue AS t WHERE t."Id" = SentenceValueGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceValueGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.SentenceValueWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."CreatedFromImport", t."Language", t."Sentence", t."Value" FROM dbo.SentenceValue AS t WHERE t."Id" = SentenceValueGetByIdWithoutAuditFields."Id";
+$$;
+
+-- Language by code (GetLanguageByCode, GetSentenceValue, InsertSentence, GetMasterLanguage: "en-us").
+CREATE FUNCTION dbo.LanguageGetByCode("Code" text)
+RETURNS SETOF dbo.Language LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Language AS t WHERE t."Code" = LanguageGetByCode."Code";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetByCodeWithoutAuditFields("Code" text)
+RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."FallBackLanguage",
+           t."FlagImageHash", t."IsHorizontal", t."Name", t."ParentLanguage"
+      FROM dbo.Language AS t WHERE t."Code" = LanguageGetByCodeWithoutAuditFields."Code";
+$$;
+
+-- The languages that fall back to, or descend from, a language (CUDLanguage's delete).
+CREATE FUNCTION dbo.LanguageGetByFallBackLanguage("FallBackLanguageId" bigint)
+RETURNS SETOF dbo.Language LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Language AS t WHERE t."FallBackLanguage" = LanguageGetByFallBackLanguage."FallBackLanguageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetByFallBackLanguageWithoutAuditFields("FallBackLanguageId" bigint)
+RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."FallBackLanguage",
+           t."FlagImageHash", t."IsHorizontal", t."Name", t."ParentLanguage"
+      FROM dbo.Language AS t WHERE t."FallBackLanguage" = LanguageGetByFallBackLanguageWithoutAuditFields."FallBackLanguageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetByParentLanguage("ParentLanguageId" bigint)
+RETURNS SETOF dbo.Language LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Language AS t WHERE t."ParentLanguage" = LanguageGetByParentLanguage."ParentLanguageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetByParentLanguageWithoutAuditFields("ParentLanguageId" bigint)
+RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."FallBackLanguage",
+           t."FlagImageHash", t."IsHorizontal", t."Name", t."ParentLanguage"
+      FROM dbo.Language AS t WHERE t."ParentLanguage" = LanguageGetByParentLanguageWithoutAuditFields."ParentLanguageId" ORDER BY t."Id";
+$$;
+
+-- LanguageSearch: every text filter given matches as a part of the code or name (a filter the
+-- repository already wrapped in % matches the same); WordsToExclude2Search drops rows holding it.
+-- Rows StartIdx..EndIdx (from 1) in Id order.
+CREATE FUNCTION dbo.LanguageLanguageSearch("AllWords2Search" text, "ExactPhrase2Search" text,
+    "OneOrMoreWords2Search" text, "WordsToExclude2Search" text, "Name" text, "Code" text, "State" integer,
+    "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "State" integer, "FlagImageHash" text, "FlagImageURI" text)
+LANGUAGE sql STABLE AS $$
+    SELECT s."Id", s."Code", s."Name", s."State", s."FlagImageHash", s."FlagImageURI" FROM (
+        SELECT t."Id", t."Code", t."Name", t."ActivationState" AS "State", t."FlagImageHash", NULL::text AS "FlagImageURI",
+               row_number() OVER (ORDER BY t."Id") AS n
+          FROM dbo.Language AS t
+         WHERE (LanguageLanguageSearch."Name" IS NULL OR t."Name" ILIKE '%' || LanguageLanguageSearch."Name" || '%')
+           AND (LanguageLanguageSearch."Code" IS NULL OR t."Code" ILIKE '%' || LanguageLanguageSearch."Code" || '%')
+           AND (LanguageLanguageSearch."State" IS NULL OR t."ActivationState" = LanguageLanguageSearch."State")
+           AND (LanguageLanguageSearch."AllWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Name") ILIKE '%' || LanguageLanguageSearch."AllWords2Search" || '%')
+           AND (LanguageLanguageSearch."ExactPhrase2Search" IS NULL OR concat_ws(' ', t."Code", t."Name") ILIKE '%' || LanguageLanguageSearch."ExactPhrase2Search" || '%')
+           AND (LanguageLanguageSearch."OneOrMoreWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Name") ILIKE '%' || LanguageLanguageSearch."OneOrMoreWords2Search" || '%')
+           AND (LanguageLanguageSearch."WordsToExclude2Search" IS NULL OR concat_ws(' ', t."Code", t."Name") NOT ILIKE '%' || LanguageLanguageSearch."WordsToExclude2Search" || '%')
+    ) AS s
+     WHERE s.n BETWEEN LanguageLanguageSearch."StartIdx" AND LanguageLanguageSearch."EndIdx"
+     ORDER BY s.n;
+$$;
+
+-- The statistics (CountTranslations, the Translator web application's Stats): per language, the
+-- sentences that have a non-empty value in it.
+CREATE FUNCTION dbo.LanguageCountTranslations("Dummy" text)
+RETURNS TABLE ("LanguageName" text, "LanguageCode" text, "CountTranslations" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT l."Name", l."Code", count(v."Id")::integer
+      FROM dbo.Language AS l
+      LEFT JOIN dbo.SentenceValue AS v ON v."Language" = l."Id" AND coalesce(v."Value", '') <> ''
+     GROUP BY l."Id", l."Name", l."Code"
+     ORDER BY l."Id";
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageGetAll()
+RETURNS SETOF dbo.HorizontalLanguage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HorizontalLanguage ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageGetAllWithoutAuditFields()
+RETURNS SETOF dbo.HorizontalLanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."Name"
+      FROM dbo.HorizontalLanguage AS t ORDER BY t."Id";
+$$;
+
+-- Groups by code (InsertSentence's group; a GroupType given keeps only groups of that type).
+CREATE FUNCTION dbo.SentenceGroupSentenceGroupGetByCode("Code" text, "GroupType" integer)
+RETURNS SETOF dbo.SentenceGroup LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceGroup AS t
+     WHERE t."Code" = SentenceGroupSentenceGroupGetByCode."Code"
+       AND (SentenceGroupSentenceGroupGetByCode."GroupType" IS NULL OR t."GroupType" = SentenceGroupSentenceGroupGetByCode."GroupType")
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGroupSentenceGroupGetByCodeWithoutAuditFields("Code" text, "GroupType" integer)
+RETURNS SETOF dbo.SentenceGroupWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."Code", t."CreatedFromImport", t."Description", t."GroupType"
+      FROM dbo.SentenceGroupSentenceGroupGetByCode("Code", "GroupType") AS t;
+$$;
+
+CREATE FUNCTION dbo.SentenceGroupGetAll()
+RETURNS SETOF dbo.SentenceGroup LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceGroup ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGroupGetAllWithoutAuditFields()
+RETURNS SETOF dbo.SentenceGroupWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."Code", t."CreatedFromImport", t."Description", t."GroupType"
+      FROM dbo.SentenceGroup AS t ORDER BY t."Id";
+$$;
+
+-- SentenceGroupSearch: the text filters match a part of the code or description, as in LanguageSearch.
+CREATE FUNCTION dbo.SentenceGroupSentenceGroupSearch("AllWords2Search" text, "ExactPhrase2Search" text,
+    "OneOrMoreWords2Search" text, "WordsToExclude2Search" text, "Code" text, "GroupType" integer,
+    "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
+RETURNS TABLE ("Id" bigint, "Code" text, "GroupType" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT s."Id", s."Code", s."GroupType" FROM (
+        SELECT t."Id", t."Code", t."GroupType", row_number() OVER (ORDER BY t."Id") AS n
+          FROM dbo.SentenceGroup AS t
+         WHERE (SentenceGroupSentenceGroupSearch."Code" IS NULL OR t."Code" ILIKE '%' || SentenceGroupSentenceGroupSearch."Code" || '%')
+           AND (SentenceGroupSentenceGroupSearch."GroupType" IS NULL OR t."GroupType" = SentenceGroupSentenceGroupSearch."GroupType")
+           AND (SentenceGroupSentenceGroupSearch."AllWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceGroupSentenceGroupSearch."AllWords2Search" || '%')
+           AND (SentenceGroupSentenceGroupSearch."ExactPhrase2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceGroupSentenceGroupSearch."ExactPhrase2Search" || '%')
+           AND (SentenceGroupSentenceGroupSearch."OneOrMoreWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceGroupSentenceGroupSearch."OneOrMoreWords2Search" || '%')
+           AND (SentenceGroupSentenceGroupSearch."WordsToExclude2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") NOT ILIKE '%' || SentenceGroupSentenceGroupSearch."WordsToExclude2Search" || '%')
+    ) AS s
+     WHERE s.n BETWEEN SentenceGroupSentenceGroupSearch."StartIdx" AND SentenceGroupSentenceGroupSearch."EndIdx"
+     ORDER BY s.n;
+$$;
+
+-- Sentence by code and type (SentenceGetByCode; GetByCode of GetSentenceValue and InsertSentence).
+CREATE FUNCTION dbo.SentenceSentenceGetByCode("Code" text, "SentenceType" integer)
+RETURNS SETOF dbo.Sentence LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Sentence AS t
+     WHERE t."Code" = SentenceSentenceGetByCode."Code" AND t."SentenceType" IS NOT DISTINCT FROM SentenceSentenceGetByCode."SentenceType";
+$$;
+
+CREATE FUNCTION dbo.SentenceSentenceGetByCodeWithoutAuditFields("Code" text, "SentenceType" integer)
+RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."Code", t."CreatedFromImport", t."DeployPackageVersion", t."Description",
+           t."FallBackSentence", t."Group", t."MigAdditionalInfo", t."MigFriendlyId", t."MigMvcFilePath", t."MigNewCode",
+           t."MigOldCode", t."MigRealFullPath", t."MvcValue", t."SentenceType", t."State"
+      FROM dbo.Sentence AS t
+     WHERE t."Code" = SentenceSentenceGetByCodeWithoutAuditFields."Code"
+       AND t."SentenceType" IS NOT DISTINCT FROM SentenceSentenceGetByCodeWithoutAuditFields."SentenceType";
+$$;
+
+CREATE FUNCTION dbo.SentenceGetByCode("SentenceCode" text, "SentenceType" integer)
+RETURNS SETOF dbo.Sentence LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceSentenceGetByCode("SentenceCode", "SentenceType");
+$$;
+
+CREATE FUNCTION dbo.SentenceGetByCodeWithoutAuditFields("SentenceCode" text, "SentenceType" integer)
+RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceSentenceGetByCodeWithoutAuditFields("SentenceCode", "SentenceType");
+$$;
+
+-- SentenceSearch: _1 filters the sentences, _2 (ValueToSearch given) also keeps only those with a
+-- value holding ValueToSearch in some language. Text filters match a part of the code or description.
+CREATE FUNCTION dbo.SentenceSentenceSearch_1("AllWords2Search" text, "ExactPhrase2Search" text,
+    "OneOrMoreWords2Search" text, "WordsToExclude2Search" text, "Code" text, "SentenceType" integer,
+    "ValueToSearch" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
+RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT s."Id", s."Code", s."SentenceType" FROM (
+        SELECT t."Id", t."Code", t."SentenceType", row_number() OVER (ORDER BY t."Id") AS n
+          FROM dbo.Sentence AS t
+         WHERE (SentenceSentenceSearch_1."Code" IS NULL OR t."Code" ILIKE '%' || SentenceSentenceSearch_1."Code" || '%')
+           AND (SentenceSentenceSearch_1."SentenceType" IS NULL OR t."SentenceType" = SentenceSentenceSearch_1."SentenceType")
+           AND (SentenceSentenceSearch_1."ValueToSearch" IS NULL OR EXISTS (SELECT 1 FROM dbo.SentenceValue AS v
+                 WHERE v."Sentence" = t."Id" AND v."Value" ILIKE '%' || SentenceSentenceSearch_1."ValueToSearch" || '%'))
+           AND (SentenceSentenceSearch_1."AllWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceSentenceSearch_1."AllWords2Search" || '%')
+           AND (SentenceSentenceSearch_1."ExactPhrase2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceSentenceSearch_1."ExactPhrase2Search" || '%')
+           AND (SentenceSentenceSearch_1."OneOrMoreWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceSentenceSearch_1."OneOrMoreWords2Search" || '%')
+           AND (SentenceSentenceSearch_1."WordsToExclude2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") NOT ILIKE '%' || SentenceSentenceSearch_1."WordsToExclude2Search" || '%')
+    ) AS s
+     WHERE s.n BETWEEN SentenceSentenceSearch_1."StartIdx" AND SentenceSentenceSearch_1."EndIdx"
+     ORDER BY s.n;
+$$;
+
+CREATE FUNCTION dbo.SentenceSentenceSearch_2("AllWords2Search" text, "ExactPhrase2Search" text,
+    "OneOrMoreWords2Search" text, "WordsToExclude2Search" text, "Code" text, "SentenceType" integer,
+    "ValueToSearch" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
+RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceSentenceSearch_1("AllWords2Search", "ExactPhrase2Search", "OneOrMoreWords2Search",
+        "WordsToExclude2Search", "Code", "SentenceType", "ValueToSearch", "StartIdx", "EndIdx", "OrderParam");
+$$;
+
+-- The value of a sentence (code and type) in a language (code): GetSentenceValue.
+CREATE FUNCTION dbo.SentenceValueGetValue("SentenceCode" text, "SentenceType" integer, "LanguageCode" text)
+RETURNS SETOF dbo.SentenceValue LANGUAGE sql STABLE AS $$
+    SELECT v.* FROM dbo.SentenceValue AS v
+      JOIN dbo.Sentence AS s ON s."Id" = v."Sentence"
+      JOIN dbo.Language AS l ON l."Id" = v."Language"
+     WHERE s."Code" = SentenceValueGetValue."SentenceCode" AND s."SentenceType" IS NOT DISTINCT FROM SentenceValueGetValue."SentenceType" AND l."Code" = SentenceValueGetValue."LanguageCode";
+$$;
+
+CREATE FUNCTION dbo.SentenceValueGetValueWithoutAuditFields("SentenceCode" text, "SentenceType" integer, "LanguageCode" text)
+RETURNS SETOF dbo.SentenceValueWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT v."Id", v."VersionNumber", v."CreatedFromImport", v."Language", v."Sentence", v."Value"
+      FROM dbo.SentenceValueGetValue("SentenceCode", "SentenceType", "LanguageCode") AS v;
+$$;
+
+-- The values of a sentence, or of a language (their Values child lists).
+CREATE FUNCTION dbo.SentenceValueBySentenceValues("SentenceId" bigint)
+RETURNS SETOF dbo.SentenceValue LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceValue AS t WHERE t."Sentence" = "SentenceId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceValueBySentenceValuesWithoutAuditFields("SentenceId" bigint)
+RETURNS SETOF dbo.SentenceValueWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."CreatedFromImport", t."Language", t."Sentence", t."Value"
+      FROM dbo.SentenceValue AS t WHERE t."Sentence" = "SentenceId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceValueByLanguageValues("LanguageId" bigint)
+RETURNS SETOF dbo.SentenceValue LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceValue AS t WHERE t."Language" = "LanguageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceValueByLanguageValuesWithoutAuditFields("LanguageId" bigint)
+RETURNS SETOF dbo.SentenceValueWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."CreatedFromImport", t."Language", t."Sentence", t."Value"
+      FROM dbo.SentenceValue AS t WHERE t."Language" = "LanguageId" ORDER BY t."Id";
+$$;
+
+-- Folder (009 FolderRepositoryGenerated), the saved folders that the Globalsearch service's
+-- InitGlobalSearchModel lists, with their owners (FolderOwner: OwnerType 0 a user, 1 a company, by
+-- OwnerCode) and arguments (FolderArgument), the child lists the folder's data contract reads.
+CREATE TABLE dbo.Folder (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "FolderCode" text,
+    "FolderType" integer,
+    "Icon" text,
+    "Label" text,
+    "Name" text,
+    "ScreenCode" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE TYPE dbo.FolderWithoutAuditFields AS ("Id" bigint, "VersionNumber" integer, "FolderCode" text, "FolderType" integer, "Icon" text, "Label" text, "Name" text, "ScreenCode" text);
+
+CREATE TABLE dbo.FolderOwner (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "CreatedByUserCode" text,
+    "FolderId" bigint NOT NULL REFERENCES dbo.Folder ("Id") ON DELETE CASCADE,
+    "OwnerCode" text,
+    "OwnerType" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE TYPE dbo.FolderOwnerWithoutAuditFields AS ("Id" bigint, "VersionNumber" integer, "CreatedByUserCode" text, "FolderId" bigint, "OwnerCode" text, "OwnerType" integer);
+
+CREATE TABLE dbo.FolderArgument (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "FolderId" bigint NOT NULL REFERENCES dbo.Folder ("Id") ON DELETE CASCADE,
+    "Name" text,
+    "Value" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE TYPE dbo.FolderArgumentWithoutAuditFields AS ("Id" bigint, "VersionNumber" integer, "FolderId" bigint, "Name" text, "Value" text);
+
+CREATE FUNCTION dbo.FolderOwnerByFolderOwner("FolderId" bigint)
+RETURNS SETOF dbo.FolderOwner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FolderOwner AS t WHERE t."FolderId" = FolderOwnerByFolderOwner."FolderId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderOwnerByFolderOwnerWithoutAuditFields("FolderId" bigint)
+RETURNS SETOF dbo.FolderOwnerWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."CreatedByUserCode", t."FolderId", t."OwnerCode", t."OwnerType" FROM dbo.FolderOwner AS t WHERE t."FolderId" = FolderOwnerByFolderOwnerWithoutAuditFields."FolderId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderArgumentByFolderArguments("FolderId" bigint)
+RETURNS SETOF dbo.FolderArgument LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FolderArgument AS t WHERE t."FolderId" = FolderArgumentByFolderArguments."FolderId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderArgumentByFolderArgumentsWithoutAuditFields("FolderId" bigint)
+RETURNS SETOF dbo.FolderArgumentWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."FolderId", t."Name", t."Value" FROM dbo.FolderArgument AS t WHERE t."FolderId" = FolderArgumentByFolderArgumentsWithoutAuditFields."FolderId" ORDER BY t."Id";
+$$;
+
+-- The folders a user owns, or the user's company owns, for one screen (all screens when none is given).
+CREATE FUNCTION dbo.FolderGetFoldersByUserCode("UserCode" text, "CompanyCode" text, "ScreenCode" text)
+RETURNS SETOF dbo.Folder LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Folder AS t
+     WHERE (FolderGetFoldersByUserCode."ScreenCode" IS NULL OR t."ScreenCode" = FolderGetFoldersByUserCode."ScreenCode")
+       AND EXISTS (SELECT 1 FROM dbo.FolderOwner AS o
+                    WHERE o."FolderId" = t."Id"
+                      AND ((o."OwnerType" = 0 AND o."OwnerCode" = FolderGetFoldersByUserCode."UserCode")
+                        OR (o."OwnerType" = 1 AND o."OwnerCode" = FolderGetFoldersByUserCode."CompanyCode")))
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderGetFoldersByUserCodeWithoutAuditFields("UserCode" text, "CompanyCode" text, "ScreenCode" text)
+RETURNS SETOF dbo.FolderWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."FolderCode", t."FolderType", t."Icon", t."Label", t."Name", t."ScreenCode" FROM dbo.FolderGetFoldersByUserCode("UserCode", "CompanyCode", "ScreenCode") AS t;
+$$;
+
+-- A folder's query (009 Querybuilder CustomQuery, FolderQuery = the folder's Id), the other child the
+-- folder's data contract reads. The query builder's own scripts may hold the table already.
+CREATE TABLE IF NOT EXISTS dbo.CustomQuery (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Description" text,
+    "FolderQuery" bigint REFERENCES dbo.Folder ("Id") ON DELETE CASCADE,
+    "MainBomName" text,
+    "Name" text,
+    "QueryNQL" text,
+    "QuerySQL" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE OR REPLACE FUNCTION dbo.CustomQueryByFolderQuery("FolderId" bigint)
+RETURNS SETOF dbo.CustomQuery LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CustomQuery AS t WHERE t."FolderQuery" = CustomQueryByFolderQuery."FolderId" ORDER BY t."Id";
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.CustomQueryByFolderQueryWithoutAuditFields("FolderId" bigint)
+RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Description" text, "FolderQuery" bigint, "MainBomName" text,
+    "Name" text, "QueryNQL" text, "QuerySQL" text)
+LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."Description", t."FolderQuery", t."MainBomName", t."Name", t."QueryNQL", t."QuerySQL"
+      FROM dbo.CustomQuery AS t WHERE t."FolderQuery" = CustomQueryByFolderQueryWithoutAuditFields."FolderId" ORDER BY t."Id";
+$$;
+
+-- Vertical languages are the languages that are not horizontal; active ones have ActivationState 1
+-- (BaseStateEnum.Active). Code lists of GetActiveLanguages, GetAllActiveVerticalLanguages,
+-- GetVerticalLanguages (a BaseState or Code given keeps those) and GetVerticalCodesByLanguageIds.
+CREATE FUNCTION dbo.LanguageGetActiveLanguages()
+RETURNS TABLE ("Code" text) LANGUAGE sql STABLE AS $$
+    SELECT t."Code" FROM dbo.Language AS t WHERE t."ActivationState" = 1 ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetAllActiveVerticalLanguages()
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Code", t."Name" FROM dbo.Language AS t WHERE t."ActivationState" = 1 AND NOT t."IsHorizontal" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetVerticalLanguages("BaseState" integer, "Code" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "BaseState" integer) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Code", t."Name", t."ActivationState" FROM dbo.Language AS t
+     WHERE NOT t."IsHorizontal" AND ($1 IS NULL OR t."ActivationState" = $1) AND ($2 IS NULL OR t."Code" = $2)
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetVerticalCodesByLanguageIds("IdList" bigint[])
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "BaseState" integer) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Code", t."Name", t."ActivationState" FROM dbo.Language AS t
+     WHERE NOT t."IsHorizontal" AND t."Id" = ANY ($1) ORDER BY t."Id";
+$$;
+
+-- Deletes the languages whose parent is one of Ids (with their values) and returns them.
+CREATE FUNCTION dbo.LanguageDeleteLanguagesByParentLanguageIds("Ids" bigint[])
+RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql AS $$
+    DELETE FROM dbo.SentenceValue AS v USING dbo.Language AS l WHERE v."Language" = l."Id" AND l."ParentLanguage" = ANY ($1);
+    DELETE FROM dbo.Language AS t WHERE t."ParentLanguage" = ANY ($1)
+    RETURNING t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."FallBackLanguage",
+              t."FlagImageHash", t."IsHorizontal", t."Name", t."ParentLanguage";
+$$;
+
+-- LanguageIndexedSearch: the full-text form of LanguageSearch; here the same part-of-text match
+-- (AllWords2Search arrives as "word*", which is taken without its quotes and star).
+CREATE FUNCTION dbo.LanguageLanguageIndexedSearch_1("Name" text, "Code" text, "State" integer, "StartIdx" bigint,
+    "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "State" integer, "FlagImageHash" text, "FlagImageURI" text)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.LanguageLanguageSearch(trim(both '"*' from $7), NULL, NULL, NULL, $1, $2, $3, $4, $5, $6);
+$$;
+
+CREATE FUNCTION dbo.LanguageLanguageIndexedSearch_2("Name" text, "Code" text, "State" integer, "StartIdx" bigint,
+    "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "State" integer, "FlagImageHash" text, "FlagImageURI" text)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.LanguageLanguageSearch(trim(both '"*' from $7), NULL, NULL, NULL, $1, $2, $3, $4, $5, $6);
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageGetByCode("Code" text)
+RETURNS SETOF dbo.HorizontalLanguage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HorizontalLanguage AS t WHERE t."Code" = $1;
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageGetByCodeWithoutAuditFields("Code" text)
+RETURNS SETOF dbo.HorizontalLanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."Name"
+      FROM dbo.HorizontalLanguage AS t WHERE t."Code" = $1;
+$$;
+
+-- HorizontalLanguageSearch (_1; _2 when AllWords2Search is given) and its indexed form: name and code
+-- match a part of the text, State the activation state; WithoutSentencesOnly is not narrowed here.
+CREATE FUNCTION dbo.HorizontalLanguageHorizontalLanguageSearch_1("Name" text, "Code" text, "State" integer,
+    "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "Description" text, "State" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT s."Id", s."Code", s."Name", s."Description", s."State" FROM (
+        SELECT t."Id", t."Code", t."Name", t."Description", t."ActivationState" AS "State", row_number() OVER (ORDER BY t."Id") AS n
+          FROM dbo.HorizontalLanguage AS t
+         WHERE ($1 IS NULL OR t."Name" ILIKE '%' || $1 || '%') AND ($2 IS NULL OR t."Code" ILIKE '%' || $2 || '%')
+           AND ($3 IS NULL OR t."ActivationState" = $3)
+           AND ($7 IS NULL OR concat_ws(' ', t."Code", t."Name", t."Description") ILIKE '%' || trim(both '"*' from $7) || '%')
+    ) AS s
+     WHERE s.n BETWEEN $4 AND $5 ORDER BY s.n;
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageHorizontalLanguageSearch_2("Name" text, "Code" text, "State" integer,
+    "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "Description" text, "State" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HorizontalLanguageHorizontalLanguageSearch_1($1, $2, $3, $4, $5, $6, $7);
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageHorizontalLanguageIndexedSearch_1("Name" text, "Code" text, "State" integer,
+    "WithoutSentencesOnly" boolean, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "Description" text, "State" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HorizontalLanguageHorizontalLanguageSearch_1($1, $2, $3, $5, $6, $7, $8);
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageHorizontalLanguageIndexedSearch_2("Name" text, "Code" text, "State" integer,
+    "WithoutSentencesOnly" boolean, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "Description" text, "State" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HorizontalLanguageHorizontalLanguageSearch_1($1, $2, $3, $5, $6, $7, $8);
+$$;
+
+-- SentenceGroupIndexedSearch, the full-text form of SentenceGroupSearch.
+CREATE FUNCTION dbo.SentenceGroupSentenceGroupIndexedSearch_1("Code" text, "GroupType" integer, "StartIdx" bigint,
+    "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "GroupType" integer) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceGroupSentenceGroupSearch(trim(both '"*' from $6), NULL, NULL, NULL, $1, $2, $3, $4, $5);
+$$;
+
+CREATE FUNCTION dbo.SentenceGroupSentenceGroupIndexedSearch_2("Code" text, "GroupType" integer, "StartIdx" bigint,
+    "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "GroupType" integer) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceGroupSentenceGroupSearch(trim(both '"*' from $6), NULL, NULL, NULL, $1, $2, $3, $4, $5);
+$$;
+
+-- The values of a group's sentences in a language (GetValuesByGroup).
+CREATE FUNCTION dbo.SentenceGroupGetValuesByGroup("GroupCode" text, "LanguageCode" text)
+RETURNS TABLE ("Code" text, "SentenceType" integer, "Value" text) LANGUAGE sql STABLE AS $$
+    SELECT s."Code", s."SentenceType", v."Value"
+      FROM dbo.SentenceGroup AS g
+      JOIN dbo.Sentence AS s ON s."Group" = g."Id"
+      JOIN dbo.SentenceValue AS v ON v."Sentence" = s."Id"
+      JOIN dbo.Language AS l ON l."Id" = v."Language"
+     WHERE g."Code" = $1 AND l."Code" = $2
+     ORDER BY s."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGetAll()
+RETURNS SETOF dbo.Sentence LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Sentence ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGetAllWithoutAuditFields()
+RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."Code", t."CreatedFromImport", t."DeployPackageVersion", t."Description",
+           t."FallBackSentence", t."Group", t."MigAdditionalInfo", t."MigFriendlyId", t."MigMvcFilePath", t."MigNewCode",
+           t."MigOldCode", t."MigRealFullPath", t."MvcValue", t."SentenceType", t."State"
+      FROM dbo.Sentence AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceSentenceGetByTypeWithoutAuditFields("SentenceType" integer)
+RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceGetAllWithoutAuditFields() AS t WHERE t."SentenceType" = $1;
+$$;
+
+CREATE FUNCTION dbo.SentenceSentenceGetByType("SentenceType" integer)
+RETURNS SETOF dbo.Sentence LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Sentence AS t WHERE t."SentenceType" = $1 ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGetSentenceListByCodesWithoutAuditFields("Codes" text[], "SentenceType" integer)
+RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceGetAllWithoutAuditFields() AS t
+     WHERE t."Code" = ANY ($1) AND ($2 IS NULL OR t."SentenceType" = $2);
+$$;
+
+-- The code, type and deploy package of every sentence (GetAllSentenceCodes, read as
+-- SentenceGarbageDeployGroup entities; Empty is not used).
+CREATE FUNCTION dbo.SentenceGetAllSentenceCodes("Empty" text)
+RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Code" text, "SentenceType" integer, "DeployPackageVersion" text)
+LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."Code", t."SentenceType", t."DeployPackageVersion" FROM dbo.Sentence AS t ORDER BY t."Id";
+$$;
+
+-- The sentences and their fallbacks for the translator caches (GetSentenceDataForCache).
+CREATE FUNCTION dbo.SentenceGetSentenceDataForCache("StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
+RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer, "FallBackSentence" bigint) LANGUAGE sql STABLE AS $$
+    SELECT s."Id", s."Code", s."SentenceType", s."FallBackSentence" FROM (
+        SELECT t.*, row_number() OVER (ORDER BY t."Id") AS n FROM dbo.Sentence AS t) AS s
+     WHERE s.n BETWEEN $1 AND $2 ORDER BY s.n;
+$$;
+
+CREATE FUNCTION dbo.SentenceValueGetAll()
+RETURNS SETOF dbo.SentenceValue LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceValue ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceValueGetAllWithoutAuditFields()
+RETURNS SETOF dbo.SentenceValueWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."CreatedFromImport", t."Language", t."Sentence", t."Value"
+      FROM dbo.SentenceValue AS t ORDER BY t."Id";
+$$;
+
+-- Values with their sentence and language, the rows of the value lists below.
+CREATE FUNCTION dbo.SentenceValueRows()
+RETURNS TABLE ("Id" bigint, "SentenceId" bigint, "Code" text, "SentenceType" integer, "LanguageId" bigint,
+    "LanguageCode" text, "Value" text, "NumDuplicates" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT v."Id", s."Id", s."Code", s."SentenceType", l."Id", l."Code", v."Value",
+           (count(*) OVER (PARTITION BY l."Id", v."Value"))::integer - 1
+      FROM dbo.SentenceValue AS v
+      JOIN dbo.Sentence AS s ON s."Id" = v."Sentence"
+      JOIN dbo.Language AS l ON l."Id" = v."Language"
+     ORDER BY v."Id";
+$$;
+
+-- The values of a language that other sentences of the language hold too (FindDuplicates).
+CREATE FUNCTION dbo.SentenceValueFindDuplicates("LanguageId" bigint)
+RETURNS TABLE ("Id" bigint, "SentenceId" bigint, "Code" text, "SentenceType" integer, "LanguageId" bigint,
+    "LanguageCode" text, "Value" text, "NumDuplicates" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceValueRows() AS r WHERE r."LanguageId" = $1 AND r."NumDuplicates" > 0;
+$$;
+
+-- DeleteDuplicates: of the values a language holds more than once, every one but the first is deleted
+-- and returned.
+CREATE FUNCTION dbo.SentenceValueDeleteDuplicates("LanguageId" bigint)
+RETURNS SETOF dbo.SentenceValueWithoutAuditFields LANGUAGE sql AS $$
+    DELETE FROM dbo.SentenceValue AS t
+     WHERE t."Language" = $1
+       AND EXISTS (SELECT 1 FROM dbo.SentenceValue AS f WHERE f."Language" = t."Language" AND f."Value" = t."Value" AND f."Id" < t."Id")
+    RETURNING t."Id", t."VersionNumber", t."CreatedFromImport", t."Language", t."Sentence", t."Value";
+$$;
+
+CREATE FUNCTION dbo.SentenceValueGetSentenceValueDataForCache("StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
+RETURNS TABLE ("Id" bigint, "SentenceId" bigint, "Code" text, "SentenceType" integer, "LanguageId" bigint,
+    "LanguageCode" text, "Value" text, "NumDuplicates" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT r."Id", r."SentenceId", r."Code", r."SentenceType", r."LanguageId", r."LanguageCode", r."Value", r."NumDuplicates"
+      FROM (SELECT v.*, row_number() OVER (ORDER BY v."Id") AS n FROM dbo.SentenceValueRows() AS v) AS r
+     WHERE r.n BETWEEN $1 AND $2 ORDER BY r.n;
+$$;
+
+-- GetValuesByApplication: the values of a language (all languages when none is given), rows
+-- StartIndex..EndIndex (from 1); Application, FilterUnusualTypes and Marketplace are not narrowed here.
+CREATE FUNCTION dbo.SentenceValueGetValuesByApplication("Application" text, "LanguageCode" text, "StartIndex" integer,
+    "EndIndex" integer, "FilterUnusualTypes" boolean, "Marketplace" text)
+RETURNS TABLE ("Id" bigint, "SentenceId" bigint, "Code" text, "SentenceType" integer, "LanguageId" bigint,
+    "LanguageCode" text, "Value" text, "NumDuplicates" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT r."Id", r."SentenceId", r."Code", r."SentenceType", r."LanguageId", r."LanguageCode", r."Value", r."NumDuplicates"
+      FROM (SELECT v.*, row_number() OVER (ORDER BY v."Id") AS n FROM dbo.SentenceValueRows() AS v
+             WHERE $2 IS NULL OR v."LanguageCode" = $2) AS r
+     WHERE r.n BETWEEN coalesce($3, 1) AND coalesce($4, 2147483647) ORDER BY r.n;
+$$;
+
+-- The sentences of a language for export (GetSentencesByLanguageCode): each sentence's code with its
+-- value in the language as the label; the screen-element texts have no columns here and stay empty.
+-- LastExportDate keeps the values changed since then.
+CREATE FUNCTION dbo.SentenceGetSentencesByLanguageCode("LanguageCode" text, "LastExportDate" timestamp)
+RETURNS TABLE ("SentenceCode" text, "LanguageCode" text, "ElementLabel" text, "HelpText" text, "LovHelpText" text,
+    "LovItemHelpText" text, "LovItemLabel" text, "LovLabel" text, "PerspectivePlaceholderHelpText" text,
+    "PerspectivePlaceholderLabel" text, "ProcedureProfileElement" text, "ScreenCode" text, "ToolTip" text,
+    "ValidationMessages" text)
+LANGUAGE sql STABLE AS $$
+    SELECT s."Code", l."Code", v."Value", NULL::text, NULL::text, NULL::text, NULL::text, NULL::text, NULL::text,
+           NULL::text, NULL::text, NULL::text, NULL::text, NULL::text
+      FROM dbo.SentenceValue AS v
+      JOIN dbo.Sentence AS s ON s."Id" = v."Sentence"
+      JOIN dbo.Language AS l ON l."Id" = v."Language"
+     WHERE l."Code" = $1 AND ($2 IS NULL OR coalesce(v."VersionDate", v."CreateDate") > $2)
+     ORDER BY s."Id";
+$$;
+
+-- LanguageSearchQuery: QuickSearch matches a part of the code or name, Name a part of the name.
+CREATE FUNCTION dbo.LanguageLanguageSearchQuery("QuickSearch" text, "Name" text, "StartIdx" bigint, "EndIdx" bigint,
+    "OrderParam" integer)
+RETURNS TABLE ("LanguageId" bigint, "Code" text, "Name" text) LANGUAGE sql STABLE AS $$
+    SELECT s."Id", s."Code", s."Name" FROM (
+        SELECT t."Id", t."Code", t."Name", row_number() OVER (ORDER BY t."Id") AS n FROM dbo.Language AS t
+         WHERE ($1 IS NULL OR concat_ws(' ', t."Code", t."Name") ILIKE '%' || $1 || '%')
+           AND ($2 IS NULL OR t."Name" ILIKE '%' || $2 || '%')) AS s
+     WHERE s.n BETWEEN $3 AND $4 ORDER BY s.n;
+$$;
+
+-- Sentences by code (a part of it) and by the sentence they fall back to.
+CREATE FUNCTION dbo.SentenceGetSentenceListByCode("Code" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
+RETURNS TABLE ("Id" bigint, "Code" text) LANGUAGE sql STABLE AS $$
+    SELECT s."Id", s."Code" FROM (
+        SELECT t."Id", t."Code", row_number() OVER (ORDER BY t."Id") AS n FROM dbo.Sentence AS t
+         WHERE $1 IS NULL OR t."Code" ILIKE '%' || $1 || '%') AS s
+     WHERE s.n BETWEEN $2 AND $3 ORDER BY s.n;
+$$;
+
+CREATE FUNCTION dbo.SentenceGetSentenceListByFallbackSentenceId("FallBackSentenceId" bigint)
+RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Code", t."SentenceType" FROM dbo.Sentence AS t WHERE t."FallBackSentence" = $1 ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceGetAllSentencesByFallbackSentenceIdWithoutAuditFields("SentenceId" bigint)
+RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceGetAllWithoutAuditFields() AS t WHERE t."FallBackSentence" = $1;
+$$;
+
+CREATE FUNCTION dbo.SentenceGetAllSentencesByFallbackSentenceId("SentenceId" bigint)
+RETURNS SETOF dbo.Sentence LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Sentence AS t WHERE t."FallBackSentence" = $1 ORDER BY t."Id";
+$$;
+
+-- The sentences of a group (all groups when none is given) with their value in a language, in the
+-- master language and in the language's fallback language (SentenceGetAllByLanguageAndGroup).
+CREATE FUNCTION dbo.SentenceSentenceGetAllByLanguageAndGroup("MasterLanguageId" bigint, "LanguageId" bigint,
+    "SentenceGroupId" bigint, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
+RETURNS TABLE ("SentenceId" bigint, "SentenceCode" text, "SentenceType" integer, "LanguageId" bigint,
+    "SentenceValueId" bigint, "SentenceValueText" text, "MasterValueText" text, "FallbackValueText" text)
+LANGUAGE sql STABLE AS $$
+    SELECT r."SentenceId", r."SentenceCode", r."SentenceType", r."LanguageId", r."SentenceValueId", r."SentenceValueText",
+           r."MasterValueText", r."FallbackValueText" FROM (
+        SELECT s."Id" AS "SentenceId", s."Code" AS "SentenceCode", s."SentenceType", $2 AS "LanguageId",
+               v."Id" AS "SentenceValueId", v."Value" AS "SentenceValueText", m."Value" AS "MasterValueText",
+               f."Value" AS "FallbackValueText", row_number() OVER (ORDER BY s."Id") AS n
+          FROM dbo.Sentence AS s
+          LEFT JOIN dbo.SentenceValue AS v ON v."Sentence" = s."Id" AND v."Language" = $2
+          LEFT JOIN dbo.SentenceValue AS m ON m."Sentence" = s."Id" AND m."Language" = $1
+          LEFT JOIN dbo.Language AS l ON l."Id" = $2
+          LEFT JOIN dbo.SentenceValue AS f ON f."Sentence" = s."Id" AND f."Language" = l."FallBackLanguage"
+         WHERE $3 IS NULL OR s."Group" = $3) AS r
+     WHERE r.n BETWEEN $4 AND $5 ORDER BY r.n;
+$$;
+
+-- The languages each of the sentences has a value in (SentenceGetAvailableTranslations).
+CREATE FUNCTION dbo.SentenceSentenceGetAvailableTranslations("SentenceIds" bigint[])
+RETURNS TABLE ("SentenceId" bigint, "LanguageId" bigint, "LanguageCode" text, "FlagImageHash" text, "FlagImageURI" text)
+LANGUAGE sql STABLE AS $$
+    SELECT v."Sentence", l."Id", l."Code", l."FlagImageHash", NULL::text
+      FROM dbo.SentenceValue AS v JOIN dbo.Language AS l ON l."Id" = v."Language"
+     WHERE v."Sentence" = ANY ($1) AND coalesce(v."Value", '') <> ''
+     ORDER BY v."Sentence", l."Id";
+$$;
+
+-- A sentence's value in every language (only active ones when ActiveLanguages is true); _2 is the
+-- form with a horizontal language code, which is not narrowed here.
+CREATE FUNCTION dbo.SentenceSentenceGetSentenceValuesAllLanguages_1("SentenceId" bigint, "HorizontalLanguageCode" text,
+    "ActiveLanguages" boolean)
+RETURNS TABLE ("LanguageId" bigint, "LanguageName" text, "SentenceValueId" bigint, "SentenceValueText" text)
+LANGUAGE sql STABLE AS $$
+    SELECT l."Id", l."Name", v."Id", v."Value"
+      FROM dbo.Language AS l
+      LEFT JOIN dbo.SentenceValue AS v ON v."Language" = l."Id" AND v."Sentence" = $1
+     WHERE NOT coalesce($3, false) OR l."ActivationState" = 1
+     ORDER BY l."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceSentenceGetSentenceValuesAllLanguages_2("SentenceId" bigint, "HorizontalLanguageCode" text,
+    "ActiveLanguages" boolean)
+RETURNS TABLE ("LanguageId" bigint, "LanguageName" text, "SentenceValueId" bigint, "SentenceValueText" text)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceSentenceGetSentenceValuesAllLanguages_1($1, $2, $3);
+$$;
+
+-- SentenceIndexedSearch, the full-text form of SentenceSearch (_1 to _4 by which of AvailableTranslation,
+-- a language code the sentence has a value in, and AllWords2Search are given).
+CREATE FUNCTION dbo.SentenceSentenceIndexedSearch_1("Code" text, "SentenceType" integer, "ValueToSearch" text,
+    "AvailableTranslation" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer) LANGUAGE sql STABLE AS $$
+    SELECT s."Id", s."Code", s."SentenceType" FROM (
+        SELECT f."Id", f."Code", f."SentenceType", row_number() OVER (ORDER BY f."Id") AS n
+          FROM dbo.SentenceSentenceSearch_1(trim(both '"*' from $8), NULL, NULL, NULL, $1, $2, $3, 1, 9223372036854775807, $7) AS f
+         WHERE $4 IS NULL OR EXISTS (SELECT 1 FROM dbo.SentenceValue AS v JOIN dbo.Language AS l ON l."Id" = v."Language"
+                                      WHERE v."Sentence" = f."Id" AND l."Code" = $4 AND coalesce(v."Value", '') <> '')) AS s
+     WHERE s.n BETWEEN $5 AND $6 ORDER BY s.n;
+$$;
+
+CREATE FUNCTION dbo.SentenceSentenceIndexedSearch_2("Code" text, "SentenceType" integer, "ValueToSearch" text,
+    "AvailableTranslation" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceSentenceIndexedSearch_1($1, $2, $3, $4, $5, $6, $7, $8);
+$$;
+
+CREATE FUNCTION dbo.SentenceSentenceIndexedSearch_3("Code" text, "SentenceType" integer, "ValueToSearch" text,
+    "AvailableTranslation" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceSentenceIndexedSearch_1($1, $2, $3, $4, $5, $6, $7, $8);
+$$;
+
+CREATE FUNCTION dbo.SentenceSentenceIndexedSearch_4("Code" text, "SentenceType" integer, "ValueToSearch" text,
+    "AvailableTranslation" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceSentenceIndexedSearch_1($1, $2, $3, $4, $5, $6, $7, $8);
 $$;

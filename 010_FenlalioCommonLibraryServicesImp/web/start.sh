@@ -1,8 +1,9 @@
 #!/bin/bash
 # Starts (start), checks (check) or stops (stop) the common WCF services (010) as the GUIDE hosts services:
 # a web root with Web.config, <Module>/<Module>Service.svc for Administration, AppProfiles, Batchinput,
-# Common, Communications, Configuration, Documents, Importexport, Logging, Messages, Security, Selfmonitoring, Tests and
-# Vortalreceiver, and bin/ (the dlls
+# Common, Communications, Configuration, Documents, Importexport, Logging, Messages, Security, Selfmonitoring, Tests,
+# Vortalreceiver, Alerts, Archive, Businesscards, Certificatekb, Events, Globalsearch, Indexing, Querybuilder,
+# Signaturedetail and Taskscheduler, and bin/ (the dlls
 # of 010's bin/Debug), served by fastcgi-mono-server4 behind nginx on 127.0.0.1. `start` also runs the check:
 # Ping on every service, then ImpExpConfigSave and ImpExpConfigSearch through ImportexportServiceClient and
 # FileBaseConfigurationsGetAll through CommonServiceClient.
@@ -18,7 +19,7 @@ WEB_PORT=${COMMONLIBRARY_WEB_PORT:-8010}
 FCGI_PORT=${COMMONLIBRARY_FCGI_PORT:-9010}
 PG_PORT=${FENLALIO_PG_PORT:-5432}
 BASE_URL="http://127.0.0.1:$WEB_PORT/"
-SERVICES="Administration AppProfiles Batchinput Common Communications Configuration Documents Importexport Logging Messages Security Selfmonitoring Tests Vortalreceiver"
+SERVICES="Administration AppProfiles Batchinput Common Communications Configuration Documents Importexport Logging Messages Security Selfmonitoring Tests Vortalreceiver Alerts Archive Businesscards Certificatekb Events Globalsearch Indexing Querybuilder Signaturedetail Taskscheduler"
 
 stop() {
   if [ -f "$RUN/nginx.pid" ]; then nginx -p "$RUN" -c "$RUN/nginx.conf" -s stop 2>/dev/null || true; fi
@@ -43,6 +44,7 @@ start() {
   mkdir -p "$RUN/root/bin" "$RUN/logs" "$RUN/tmp"
   cp "$PART"/bin/Debug/*.dll "$RUN/root/bin/"
   cp "$WEB/EventTypeMapping.xml" "$RUN/root/"
+  cp -r "$WEB/Resources" "$RUN/root/"
   sed "s|Port=5432;|Port=$PG_PORT;|g" "$WEB/Web.config" > "$RUN/root/Web.config"
   local d
   for d in $SERVICES; do mkdir -p "$RUN/root/$d"; cp "$WEB/$d"/*.svc "$RUN/root/$d/"; done

@@ -1,8 +1,9 @@
 #!/bin/bash
 # Starts (start), checks (check) or stops (stop) the ReferenceData WCF services (012) as the GUIDE hosts
-# services: a web root with Web.config, Core/CoreService.svc and bin/ (the dlls of 012's bin/Debug), served
+# services: a web root with Web.config, Core/CoreService.svc, Tests/TestsService.svc and bin/ (the dlls of 012's bin/Debug), served
 # by fastcgi-mono-server4 behind nginx on 127.0.0.1. `start` also runs the check: GetReferenceDataVersion
-# and Ping through 074's CoreServiceClient (`check NAME` asks for the versions of reference set NAME).
+# and Ping through 074's CoreServiceClient (`check NAME` asks for the versions of reference set NAME), then
+# Ping through 074's TestsServiceClient.
 # Needs: dotnet build of 012 done, Debian packages nginx-light and mono-fastcgi-server4, the database of
 # database/setup.sh (schema 12_referencedata_services.sql, 22_referencedata_loader.sql).
 # Settings: REFERENCEDATA_WEB_PORT (default 8012), REFERENCEDATA_FCGI_PORT (default 9012),
@@ -41,7 +42,7 @@ start() {
   cp "$WEB/EventTypeMapping.xml" "$RUN/root/"
   sed "s|Port=5432;|Port=$PG_PORT;|g" "$WEB/Web.config" > "$RUN/root/Web.config"
   local d
-  for d in Core; do mkdir -p "$RUN/root/$d"; cp "$WEB/$d"/*.svc "$RUN/root/$d/"; done
+  for d in Core Tests; do mkdir -p "$RUN/root/$d"; cp "$WEB/$d"/*.svc "$RUN/root/$d/"; done
   sed -e "s|@RUN@|$RUN|g" -e "s|@WEB_PORT@|$WEB_PORT|g" -e "s|@FCGI_PORT@|$FCGI_PORT|g" \
     "$WEB/nginx.conf.template" > "$RUN/nginx.conf"
   # The host runs in the web root: EventTypeMappingFile and LatePersistFolder are taken relative to it.
@@ -54,7 +55,7 @@ start() {
     if curl -fsS -o /dev/null "${BASE_URL}Core/CoreService.svc?wsdl" 2>/dev/null; then break; fi
     sleep 2
   done
-  echo "start.sh: ReferenceData services up: ${BASE_URL}Core/CoreService.svc"
+  echo "start.sh: ReferenceData services up: ${BASE_URL}Core/CoreService.svc, Tests/TestsService.svc"
   check
 }
 

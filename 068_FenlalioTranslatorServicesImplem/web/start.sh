@@ -1,8 +1,9 @@
 #!/bin/bash
 # Starts (start), checks (check) or stops (stop) the Translator WCF services (068) as the GUIDE hosts
-# services: a web root with Web.config, Core/CoreService.svc, Globalsearch/GlobalsearchService.svc,
+# services: a web root with Web.config, Core/CoreService.svc, Common/CommonService.svc, Globalsearch/GlobalsearchService.svc,
 # Tests/TestsService.svc and bin/ (the dlls of 068's bin/Debug), served by fastcgi-mono-server4 behind
-# nginx on 127.0.0.1. `start` also runs the check: Ping and GetAllLanguages through CoreServiceClient.
+# nginx on 127.0.0.1. `start` also runs the check: Ping and GetAllLanguages through CoreServiceClient, Ping
+# through the Common service's CommonServiceClient.
 # Needs: dotnet build of 068 done, Debian packages nginx-light and mono-fastcgi-server4, the database of
 # database/setup.sh (schema 55_translator.sql).
 # Settings: TRANSLATOR_WEB_PORT (default 8068), TRANSLATOR_FCGI_PORT (default 9068),
@@ -41,7 +42,7 @@ start() {
   cp "$WEB/EventTypeMapping.xml" "$RUN/root/"
   sed "s|Port=5432;|Port=$PG_PORT;|g" "$WEB/Web.config" > "$RUN/root/Web.config"
   local d
-  for d in Core Globalsearch Tests; do mkdir -p "$RUN/root/$d"; cp "$WEB/$d"/*.svc "$RUN/root/$d/"; done
+  for d in Core Common Globalsearch Tests; do mkdir -p "$RUN/root/$d"; cp "$WEB/$d"/*.svc "$RUN/root/$d/"; done
   sed -e "s|@RUN@|$RUN|g" -e "s|@WEB_PORT@|$WEB_PORT|g" -e "s|@FCGI_PORT@|$FCGI_PORT|g" \
     "$WEB/nginx.conf.template" > "$RUN/nginx.conf"
   # The host runs in the web root: EventTypeMappingFile and LatePersistFolder are taken relative to it.
@@ -54,7 +55,7 @@ start() {
     if curl -fsS -o /dev/null "${BASE_URL}Core/CoreService.svc?wsdl" 2>/dev/null; then break; fi
     sleep 2
   done
-  echo "start.sh: Translator services up: ${BASE_URL}Core/CoreService.svc, Globalsearch/GlobalsearchService.svc, Tests/TestsService.svc"
+  echo "start.sh: Translator services up: ${BASE_URL}Core/CoreService.svc, Common/CommonService.svc, Globalsearch/GlobalsearchService.svc, Tests/TestsService.svc"
   check
 }
 

@@ -315,6 +315,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
                 // Only ENTER and EXIT are mapped. Any other value is refused with
                 // NotSupportedException rather than guessed.
+                if (enumDcValue == Services.Contracts.Common.EventActionDataContract.OnChange)
+                    return Entities.Common.EventActionEnum.OnChange;
+                if (enumDcValue == Services.Contracts.Common.EventActionDataContract.OnClick)
+                    return Entities.Common.EventActionEnum.OnClick;
                 throw new NotSupportedException();
             }
 
@@ -334,6 +338,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
                     // Thrown only for a present value without a case; a null input never reaches
                     // this point.
+                    if (enumDcValue == Services.Contracts.Common.EventActionDataContract.OnChange)
+                        return Entities.Common.EventActionEnum.OnChange;
+                    if (enumDcValue == Services.Contracts.Common.EventActionDataContract.OnClick)
+                        return Entities.Common.EventActionEnum.OnClick;
                     throw new NotSupportedException();
                 }
 
@@ -379,6 +387,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
                 }
 
+                if (enumValue == Entities.Common.EventActionEnum.OnChange)
+                    return Services.Contracts.Common.EventActionDataContract.OnChange;
+                if (enumValue == Entities.Common.EventActionEnum.OnClick)
+                    return Services.Contracts.Common.EventActionDataContract.OnClick;
                 throw new NotSupportedException();
             }
 
@@ -396,6 +408,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
                     }
 
+                    if (enumValue == Entities.Common.EventActionEnum.OnChange)
+                        return Services.Contracts.Common.EventActionDataContract.OnChange;
+                    if (enumValue == Entities.Common.EventActionEnum.OnClick)
+                        return Services.Contracts.Common.EventActionDataContract.OnClick;
                     throw new NotSupportedException();
                 }
 

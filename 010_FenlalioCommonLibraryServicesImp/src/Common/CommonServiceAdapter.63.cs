@@ -254,6 +254,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
                return OwnerTypeEnum.User;
              if(enumDcValue == OwnerTypeDataContract.Company)
                return OwnerTypeEnum.Company;
+             if(enumDcValue == OwnerTypeDataContract.Message)
+               return OwnerTypeEnum.Message;
             // Any owner type other than Organization or Supplier is rejected, including a number
             // cast into the enum that matches no named member. A member added to
             // OwnerTypeDataContract needs its own branch here.

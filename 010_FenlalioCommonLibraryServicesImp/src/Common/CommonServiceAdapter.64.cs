@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 				    return Fenlalio.CommonLibrary.Entities.Common.OwnerTypeEnum.User;
 				case OwnerTypeDataContract.Company:
 				    return Fenlalio.CommonLibrary.Entities.Common.OwnerTypeEnum.Company;
+				case OwnerTypeDataContract.Message:
+				    return Fenlalio.CommonLibrary.Entities.Common.OwnerTypeEnum.Message;
 				// Also reached by a value cast from an integer that names no member. It is
 				// rejected rather than passed on as a raw number.
 				default:
@@ -74,6 +76,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.User;
 				case OwnerTypeEnum.Company:
 				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.Company;
+				case OwnerTypeEnum.Message:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.Message;
 				default:
 				    throw new System.NotSupportedException();
 			}
@@ -96,6 +100,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.User;
 				case OwnerTypeEnum.Company:
 				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.Company;
+				case OwnerTypeEnum.Message:
+				    return Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract.Message;
 				default:
 				    throw new System.NotSupportedException();
 			}

@@ -2791,6 +2791,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
             // Any value not listed, including an undefined numeric cast, throws
             // NotSupportedException. A new NodeType member needs a case here and in the reverse
             // switch.
+            if (enumDcValue == NodeTypeDataContract.Community)
+                return NodeTypeEnum.Community;
+            if (enumDcValue == NodeTypeDataContract.BusinessLine)
+                return NodeTypeEnum.BusinessLine;
+            if (enumDcValue == NodeTypeDataContract.ManagementConsole)
+                return NodeTypeEnum.ManagementConsole;
+            if (enumDcValue == NodeTypeDataContract.MDATests)
+                return NodeTypeEnum.MDATests;
             throw new NotSupportedException();
         }
 
@@ -2808,6 +2816,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
                 }
 
                 // A present but unmapped value throws rather than returning null.
+                if (enumDcValue.Value == NodeTypeDataContract.Community)
+                    return NodeTypeEnum.Community;
+                if (enumDcValue.Value == NodeTypeDataContract.BusinessLine)
+                    return NodeTypeEnum.BusinessLine;
+                if (enumDcValue.Value == NodeTypeDataContract.ManagementConsole)
+                    return NodeTypeEnum.ManagementConsole;
+                if (enumDcValue.Value == NodeTypeDataContract.MDATests)
+                    return NodeTypeEnum.MDATests;
                 throw new NotSupportedException();
             }
 
@@ -2850,6 +2866,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
             }
 
             // An unmapped domain value throws NotSupportedException.
+            if (enumValue == NodeTypeEnum.Community)
+                return NodeTypeDataContract.Community;
+            if (enumValue == NodeTypeEnum.BusinessLine)
+                return NodeTypeDataContract.BusinessLine;
+            if (enumValue == NodeTypeEnum.ManagementConsole)
+                return NodeTypeDataContract.ManagementConsole;
+            if (enumValue == NodeTypeEnum.MDATests)
+                return NodeTypeDataContract.MDATests;
             throw new NotSupportedException();
         }
 
@@ -2867,6 +2891,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
                 }
 
                 // A present but unmapped value throws.
+                if (enumValue.Value == NodeTypeEnum.Community)
+                    return NodeTypeDataContract.Community;
+                if (enumValue.Value == NodeTypeEnum.BusinessLine)
+                    return NodeTypeDataContract.BusinessLine;
+                if (enumValue.Value == NodeTypeEnum.ManagementConsole)
+                    return NodeTypeDataContract.ManagementConsole;
+                if (enumValue.Value == NodeTypeEnum.MDATests)
+                    return NodeTypeDataContract.MDATests;
                 throw new NotSupportedException();
             }
 

@@ -175,6 +175,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             }
             // Rejects values outside the three known results, since an enum-typed parameter can
             // still carry any integer.
+            if (enumDcValue == BTResultDataContract.Try)
+                return BTResultEnum.Try;
             throw new NotSupportedException();
         }
 
@@ -195,6 +197,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                 {
                     return BTResultEnum.Failure;
                 }
+                if (enumDcValue.Value == BTResultDataContract.Try)
+                    return BTResultEnum.Try;
                 throw new NotSupportedException();
             }
             else
@@ -241,6 +245,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             {
                 return BTResultDataContract.Success;
             }
+            if (enumValue == BTResultEnum.Try)
+                return BTResultDataContract.Try;
             throw new NotSupportedException();
         }
         /// <summary>
@@ -258,6 +264,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                 {
                     return BTResultDataContract.Success;
                 }
+                if (enumValue.Value == BTResultEnum.Try)
+                    return BTResultDataContract.Try;
                 throw new NotSupportedException();
             }
             else

@@ -27,6 +27,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             {
                 case Svc.BTBillingStateDataContract.Skipped:
                     return Ent.BTBillingStateEnum.Skipped;
+                case Svc.BTBillingStateDataContract.Waiting:
+                    return Ent.BTBillingStateEnum.Waiting;
+                case Svc.BTBillingStateDataContract.InProgress:
+                    return Ent.BTBillingStateEnum.InProgress;
+                case Svc.BTBillingStateDataContract.Done:
+                    return Ent.BTBillingStateEnum.Done;
+                case Svc.BTBillingStateDataContract.NotBilled:
+                    return Ent.BTBillingStateEnum.NotBilled;
                 default:
                     throw new NotSupportedException();
             }
@@ -44,6 +52,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                 {
                     case Svc.BTBillingStateDataContract.Skipped:
                         return Ent.BTBillingStateEnum.Skipped;
+                    case Svc.BTBillingStateDataContract.Waiting:
+                        return Ent.BTBillingStateEnum.Waiting;
+                    case Svc.BTBillingStateDataContract.InProgress:
+                        return Ent.BTBillingStateEnum.InProgress;
+                    case Svc.BTBillingStateDataContract.Done:
+                        return Ent.BTBillingStateEnum.Done;
+                    case Svc.BTBillingStateDataContract.NotBilled:
+                        return Ent.BTBillingStateEnum.NotBilled;
                     default:
                         throw new NotSupportedException();
                 }
@@ -88,6 +104,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             {
                 case Ent.BTBillingStateEnum.Skipped:
                     return Svc.BTBillingStateDataContract.Skipped;
+                case Ent.BTBillingStateEnum.Waiting:
+                    return Svc.BTBillingStateDataContract.Waiting;
+                case Ent.BTBillingStateEnum.InProgress:
+                    return Svc.BTBillingStateDataContract.InProgress;
+                case Ent.BTBillingStateEnum.Done:
+                    return Svc.BTBillingStateDataContract.Done;
+                case Ent.BTBillingStateEnum.NotBilled:
+                    return Svc.BTBillingStateDataContract.NotBilled;
                 default:
                     throw new NotSupportedException();
             }
@@ -102,6 +126,14 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                 {
                     case Ent.BTBillingStateEnum.Skipped:
                         return Svc.BTBillingStateDataContract.Skipped;
+                    case Ent.BTBillingStateEnum.Waiting:
+                        return Svc.BTBillingStateDataContract.Waiting;
+                    case Ent.BTBillingStateEnum.InProgress:
+                        return Svc.BTBillingStateDataContract.InProgress;
+                    case Ent.BTBillingStateEnum.Done:
+                        return Svc.BTBillingStateDataContract.Done;
+                    case Ent.BTBillingStateEnum.NotBilled:
+                        return Svc.BTBillingStateDataContract.NotBilled;
                     default:
                         throw new NotSupportedException();
                 }
@@ -148,6 +180,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                     return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Done;
                 case Svc.NIELogIndexStateDataContract.Skipped:
                     return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Skipped;
+                case Svc.NIELogIndexStateDataContract.Waiting:
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Waiting;
+                case Svc.NIELogIndexStateDataContract.InProgress:
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.InProgress;
+                case Svc.NIELogIndexStateDataContract.SkippedWithError:
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedWithError;
+                case Svc.NIELogIndexStateDataContract.SkippedDuplicate:
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedDuplicate;
+                case Svc.NIELogIndexStateDataContract.SkippedNotFound:
+                    return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedNotFound;
                 default:
                     throw new NotSupportedException();
             }
@@ -164,6 +206,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                         return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Done;
                     case Svc.NIELogIndexStateDataContract.Skipped:
                         return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Skipped;
+                    case Svc.NIELogIndexStateDataContract.Waiting:
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Waiting;
+                    case Svc.NIELogIndexStateDataContract.InProgress:
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.InProgress;
+                    case Svc.NIELogIndexStateDataContract.SkippedWithError:
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedWithError;
+                    case Svc.NIELogIndexStateDataContract.SkippedDuplicate:
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedDuplicate;
+                    case Svc.NIELogIndexStateDataContract.SkippedNotFound:
+                        return Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedNotFound;
                     default:
                         throw new NotSupportedException();
                 }
@@ -201,6 +253,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                     return Svc.NIELogIndexStateDataContract.Done;
                 case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Skipped:
                     return Svc.NIELogIndexStateDataContract.Skipped;
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Waiting:
+                    return Svc.NIELogIndexStateDataContract.Waiting;
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.InProgress:
+                    return Svc.NIELogIndexStateDataContract.InProgress;
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedWithError:
+                    return Svc.NIELogIndexStateDataContract.SkippedWithError;
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedDuplicate:
+                    return Svc.NIELogIndexStateDataContract.SkippedDuplicate;
+                case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedNotFound:
+                    return Svc.NIELogIndexStateDataContract.SkippedNotFound;
                 default:
                     throw new NotSupportedException();
             }
@@ -217,6 +279,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                         return Svc.NIELogIndexStateDataContract.Done;
                     case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Skipped:
                         return Svc.NIELogIndexStateDataContract.Skipped;
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.Waiting:
+                        return Svc.NIELogIndexStateDataContract.Waiting;
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.InProgress:
+                        return Svc.NIELogIndexStateDataContract.InProgress;
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedWithError:
+                        return Svc.NIELogIndexStateDataContract.SkippedWithError;
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedDuplicate:
+                        return Svc.NIELogIndexStateDataContract.SkippedDuplicate;
+                    case Fenlalio.CommonLibrary.Entities.NIELogIndexStateEnum.SkippedNotFound:
+                        return Svc.NIELogIndexStateDataContract.SkippedNotFound;
                     default:
                         throw new NotSupportedException();
                 }
@@ -260,6 +332,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                     return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Update;
                 case Svc.NIEActionDataContract.Delete:
                     return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Delete;
+                case Svc.NIEActionDataContract.Read:
+                    return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Read;
                 default:
                     throw new NotSupportedException();
             }
@@ -278,6 +352,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                         return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Update;
                     case Svc.NIEActionDataContract.Delete:
                         return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Delete;
+                    case Svc.NIEActionDataContract.Read:
+                        return Fenlalio.CommonLibrary.Entities.NIEActionEnum.Read;
                     default:
                         throw new NotSupportedException();
                 }
@@ -317,6 +393,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                     return Svc.NIEActionDataContract.Delete;
                 case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Update:
                     return Svc.NIEActionDataContract.Update;
+                case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Read:
+                    return Svc.NIEActionDataContract.Read;
                 default:
                     throw new NotSupportedException();
             }
@@ -335,6 +413,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
                         return Svc.NIEActionDataContract.Delete;
                     case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Update:
                         return Svc.NIEActionDataContract.Update;
+                    case Fenlalio.CommonLibrary.Entities.NIEActionEnum.Read:
+                        return Svc.NIEActionDataContract.Read;
                     default:
                         throw new NotSupportedException();
                 }

@@ -28,6 +28,16 @@ public static class CommonLibraryServicesCheck
         failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Documents.IDocumentsService>("Documents");
         failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Messages.IMessagesService>("Messages");
         failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Common.ICommonService>("Common");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Alerts.IAlertsService>("Alerts");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Archive.IArchiveService>("Archive");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Businesscards.IBusinesscardsService>("Businesscards");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ICertificatekbService>("Certificatekb");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Events.IEventsService>("Events");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Globalsearch.IGlobalsearchService>("Globalsearch");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Indexing.IIndexingService>("Indexing");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.IQuerybuilderService>("Querybuilder");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Signaturedetail.ISignaturedetailService>("Signaturedetail");
+        failed += Ping<Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler.ITaskschedulerService>("Taskscheduler");
         failed += SaveAndSearch();
         failed += FileBaseConfigurations();
         Console.WriteLine(failed == 0 ? "check: all answered" : "check: " + failed + " failed");

@@ -1,7 +1,8 @@
 // Check of the hosted ReferenceData services (web/start.sh check): calls GetReferenceDataVersion and Ping of
 // Core/CoreService.svc through the project's own CoreServiceClient (endpoint "ReferenceDataCore" of the
 // .exe.config that start.sh writes) and prints what answered. The reference set asked for is the first
-// argument (default LocationRefData; the loader 047 writes the versions). Exit code 0 when both answered.
+// argument (default LocationRefData; the loader 047 writes the versions). Then Ping of Tests/TestsService.svc
+// through the project's TestsServiceClient (endpoint "ReferenceDataTests"). Exit code 0 when all answered.
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
@@ -33,6 +34,11 @@ public static class ReferenceDataServicesCheck
                 // the same channel would call Open again (WCFServiceChannel.BeforeRequest).
                 client.Ping(new PingRequestMessage());
                 Console.WriteLine("Ping: answered");
+            }
+            using (var client = new Fenlalio.ReferenceData.Services.Contracts.Tests.TestsServiceClient("ReferenceDataTests"))
+            {
+                client.Ping(new PingRequestMessage());
+                Console.WriteLine("Ping Tests: answered");
             }
             return 0;
         }

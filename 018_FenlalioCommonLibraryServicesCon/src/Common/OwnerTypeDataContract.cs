@@ -14,5 +14,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         User,
         [EnumMember]
         Company,
+        [EnumMember]
+        Message,
     }
 }

@@ -1,6 +1,7 @@
 // Check of the hosted Translator services (web/start.sh check): calls GetAllLanguages and Ping of
 // Core/CoreService.svc through the project's own CoreServiceClient (endpoint "TranslatorCore" of
-// the .exe.config that start.sh writes) and prints what answered. Exit code 0 when both answered.
+// the .exe.config that start.sh writes), then Ping of Common/CommonService.svc through the project's
+// CommonServiceClient (endpoint "TranslatorCommon"), and prints what answered. Exit code 0 when all answered.
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
@@ -28,6 +29,11 @@ public static class TranslatorServicesCheck
                 // the same channel would call Open again (WCFServiceChannel.BeforeRequest).
                 client.Ping(new PingRequestMessage());
                 Console.WriteLine("Ping: answered");
+            }
+            using (var client = new Fenlalio.Translator.Services.Contracts.Common.CommonServiceClient("TranslatorCommon"))
+            {
+                client.Ping(new PingRequestMessage());
+                Console.WriteLine("Ping Common: answered");
             }
             return 0;
         }

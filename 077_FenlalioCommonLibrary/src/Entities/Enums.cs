@@ -72,7 +72,8 @@ namespace Fenlalio.CommonLibrary.Entities
         StateChange,
         Undefined,
         Update,
-        Updated
+        Updated,
+        Read
     }
 
     /// <summary>
@@ -92,7 +93,12 @@ namespace Fenlalio.CommonLibrary.Entities
         Pending,
         Ready,
         Skipped,
-        Undefined
+        Undefined,
+        Waiting,
+        InProgress,
+        SkippedWithError,
+        SkippedDuplicate,
+        SkippedNotFound
     }
 
     /// <summary>

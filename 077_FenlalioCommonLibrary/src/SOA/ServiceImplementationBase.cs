@@ -52,6 +52,10 @@ namespace Fenlalio.CommonLibrary.SOA
             {
                 throw new NullReferenceException("The request message Info property is null!");
             }
+            // A host can leave an ambient transaction on its threads (Mono's WCF opens the listener of a
+            // service's metadata endpoint, a WSHttpBinding with transaction flow, inside a TransactionScope
+            // it never disposes): an operation called outside any business transaction runs outside it.
+            using (Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext == null ? new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress) : null)
             using (ExecutionContext context = new ExecutionContext(request.Info.ExecutionContextId != null ? request.Info.ExecutionContextId.Value : Guid.NewGuid()))
             {
                 System.Diagnostics.Stopwatch sw = null;
@@ -125,6 +129,10 @@ namespace Fenlalio.CommonLibrary.SOA
             {
                 throw new NullReferenceException("The request message Info property is null!");
             }
+            // A host can leave an ambient transaction on its threads (Mono's WCF opens the listener of a
+            // service's metadata endpoint, a WSHttpBinding with transaction flow, inside a TransactionScope
+            // it never disposes): an operation called outside any business transaction runs outside it.
+            using (Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext == null ? new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress) : null)
             using (ExecutionContext context = new ExecutionContext(request.Info.ExecutionContextId != null ? request.Info.ExecutionContextId.Value : Guid.NewGuid()))
             {
                 System.Diagnostics.Stopwatch sw = null;

@@ -148,6 +148,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// <summary>When the command's connection is not open, the reader closes it as it closes itself.</summary>
         public virtual IDataReader ExecuteReader(DbCommand command)
         {
+            TransactionConnection shared = Shared(command);
+            if (shared != null)
+            {
+                // The reader leaves the shared connection open; it closes when the transaction ends.
+                try { return command.ExecuteReader(); }
+                catch (Exception ex) { shared.Failed(ex); throw; }
+            }
             if (command.Connection == null) command.Connection = CreateConnection();
             bool opened = false;
             try
@@ -162,10 +169,29 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             }
         }
 
-        // Opens and closes the connection when it is not open (a connection opened inside a
-        // TransactionScope enlists in it).
+        // The shared connection of the ambient transaction, set on a command that has no connection of its own.
+        private TransactionConnection Shared(DbCommand command)
+        {
+            System.Transactions.Transaction ambient = System.Transactions.Transaction.Current;
+            if (ambient == null || command.Connection != null) return null;
+            TransactionConnection shared = TransactionConnection.For(ambient, dbProviderFactory, connectionString);
+            command.Connection = shared.Connection;
+            command.Transaction = shared.Transaction;
+            return shared;
+        }
+
+        // Inside an ambient transaction (a TransactionScope), a command without a connection runs on
+        // the transaction's shared connection (TransactionConnection); otherwise the connection is
+        // opened and closed when it is not open.
         private T Run<T>(DbCommand command, Func<T> execute)
         {
+            TransactionConnection shared = Shared(command);
+            if (shared != null)
+            {
+                try { return execute(); }
+                catch (Exception ex) { shared.Failed(ex); throw; }
+                finally { command.Connection = null; command.Transaction = null; }
+            }
             bool created = command.Connection == null;
             if (created) command.Connection = CreateConnection();
             bool opened = false;

@@ -4,6 +4,7 @@
 // (name, DbType, value, direction, size), and a stored procedure runs as a function call,
 // SELECT * FROM dbo.Proc("Id" := @Id, ...), whose first row fills the output parameters. So it works
 // the same run by a Database or directly (cmd.Connection = conn; conn.Open(); cmd.ExecuteReader()).
+// Text commands (T-SQL sent through GetSqlStringCommand) have their [Name] quoting read as "Name".
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,6 +12,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Text;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
 {
@@ -113,7 +115,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             foreach (DbParameter parameter in parameters)
                 inner.Parameters.Add(ProviderParameter(parameter));
             inner.CommandType = CommandType == CommandType.StoredProcedure ? CommandType.Text : CommandType;
-            inner.CommandText = CommandText;
+            inner.CommandText = CommandType == CommandType.Text ? QuotedIdentifiers(CommandText) : CommandText;
             if (CommandType == CommandType.StoredProcedure)
             {
                 var arguments = parameters.Cast<DbParameter>()
@@ -125,10 +127,54 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             return inner;
         }
 
+        // T-SQL text reads [Name] as a quoted identifier: here it becomes "Name" (case kept, as a PostgreSQL
+        // quoted identifier; ]] inside stands for ]). String literals and "quoted" identifiers are passed over;
+        // nothing else in the text is changed. Unqualified names resolve through the database's search_path,
+        // as T-SQL's resolve through the user's default schema.
+        internal static string QuotedIdentifiers(string text)
+        {
+            if (text == null || text.IndexOf('[') < 0) return text;
+            var result = new StringBuilder(text.Length);
+            for (int i = 0; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (c == '\'' || c == '"')
+                {
+                    int end = i + 1;
+                    while (end < text.Length)
+                    {
+                        if (text[end] != c) end++;
+                        else if (end + 1 < text.Length && text[end + 1] == c) end += 2;
+                        else break;
+                    }
+                    result.Append(text, i, Math.Min(end + 1, text.Length) - i);
+                    i = end;
+                }
+                else if (c == '[')
+                {
+                    var name = new StringBuilder();
+                    int end = i + 1;
+                    for (; end < text.Length; end++)
+                    {
+                        if (text[end] != ']') name.Append(text[end]);
+                        else if (end + 1 < text.Length && text[end + 1] == ']') name.Append(text[++end]);
+                        else break;
+                    }
+                    if (end >= text.Length) { result.Append(text, i, text.Length - i); break; }
+                    result.Append('"').Append(name.ToString().Replace("\"", "\"\"")).Append('"');
+                    i = end;
+                }
+                else result.Append(c);
+            }
+            return result.ToString();
+        }
+
         private DbParameter ProviderParameter(DbParameter parameter)
         {
             if (providerParameterType.IsInstanceOfType(parameter)) return parameter;
             SqlParameter sqlParameter = parameter as SqlParameter;
+            if (sqlParameter != null && sqlParameter.SqlDbType == SqlDbType.Structured && IsSingleColumn(sqlParameter.Value))
+                return ArrayParameter(sqlParameter);
             if (sqlParameter != null && sqlParameter.SqlDbType == SqlDbType.Structured)
                 throw new NotSupportedException("Parameter '" + parameter.ParameterName + "' is table-valued (SqlDbType.Structured): table-valued parameters need SQL Server.");
             DbParameter copy = inner.CreateParameter();
@@ -137,6 +183,27 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             copy.Direction = parameter.Direction;
             copy.Size = parameter.Size;
             copy.Value = parameter.Value ?? DBNull.Value;
+            return copy;
+        }
+
+        // A table-valued parameter of one column (a list of ids, as EntityIdListDataRecord) or none at all.
+        private static bool IsSingleColumn(object value)
+        {
+            var records = value as IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>;
+            return value == null || value == DBNull.Value || (records != null && records.All(record => record.FieldCount == 1));
+        }
+
+        // Such a parameter goes as an array of its values (a function parameter such as "ItemIds" bigint[]);
+        // no list, or an empty one, as NULL.
+        private DbParameter ArrayParameter(SqlParameter parameter)
+        {
+            var records = parameter.Value as IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>;
+            List<object> values = records == null ? new List<object>() : records.Select(record => record.GetValue(0)).ToList();
+            Array array = values.Count == 0 ? null : Array.CreateInstance(values[0].GetType(), values.Count);
+            for (int i = 0; i < values.Count; i++) array.SetValue(values[i], i);
+            DbParameter copy = inner.CreateParameter();
+            copy.ParameterName = parameter.ParameterName;
+            copy.Value = (object)array ?? DBNull.Value;
             return copy;
         }
 

@@ -12,6 +12,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         DateSelected,
         changed,
         ENTER,
-        EXIT
+        EXIT,
+        OnChange,
+        OnClick
     }
 }

@@ -10,6 +10,10 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
         CommonLoggingNode,
         CommonNode,
         FrontEndNode,
-        Marketplace
+        Marketplace,
+        Community,
+        BusinessLine,
+        ManagementConsole,
+        MDATests
     }
 }

@@ -12,7 +12,8 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         SUCCEEDED,
         Success,
         Warning,
-        Without_Errors
+        Without_Errors,
+        Try
     }
 
     /// <summary>
@@ -27,7 +28,11 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         ReadyToBill,
         Skipped,
         Success,
-        Undefined
+        Undefined,
+        Waiting,
+        InProgress,
+        Done,
+        NotBilled
     }
 
     /// <summary>

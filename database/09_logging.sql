@@ -1,0 +1,371 @@
+-- Fenlalio.CommonLibrary (077) / Entities (009), module Logging: the tables of BTLog (RaiseBTLogEvent, BTLogGetById and the business-transaction logs that BusinessTransaction.Dispose hands to the late persister), ServiceOperationCallLog (CUDServiceOperationCallLog, ...GetById, ...GetAll) and FenlalioLostSession (SaveFenlalioLostSession, sent by 039's session module; FenlalioLostSessionGetById), as PostgreSQL functions
+-- called SELECT * FROM dbo.Proc("Name" := @Name, ...). Parameter names are the repositories' (their
+-- AddCommonParameters, by-id, get-all and child-collection reads), columns the ones BaseEntity.Fill and the
+-- entities' FillInternal read; every parameter of an insert or update may be left out (DEFAULT NULL), as an
+-- entity without audit fields sends none of them.
+CREATE SCHEMA IF NOT EXISTS dbo;
+
+CREATE TABLE dbo.BTLog (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "ResponsibleUserName" text,
+    "RepresentativeUserName" text,
+    "AuthenticationMethod" text,
+    "TimeZoneCode" text,
+    "CultureCode" text,
+    "CompanyCode" text,
+    "ClientApplicationName" text,
+    "FailureReason" text,
+    "DetailedFailureReason" text,
+    "ClientApplicationDateTime" timestamp,
+    "Result" integer,
+    "BillingState" integer,
+    "CreatedObjects" integer,
+    "ProcessCodeBuyerSide" text,
+    "ProcessCodeSupplierSide" text,
+    "DocumentIdentifier" text,
+    "DocumentType" text,
+    "RelatedInitTransaction" text,
+    "SessionID" text,
+    "RemoteHostAddress" text,
+    "FrontEndAddress" text,
+    "BackEndAddress" text,
+    "EventType" text,
+    "EventDescription" text,
+    "EventNumber" integer,
+    "ParentUniqueIdentifier" text,
+    "TSUniqueReference" text,
+    "ContentFilename" text,
+    "Updated" boolean,
+    "UniqueId" uuid,
+    "ExecutionUniqueId" uuid,
+    "ExecutionTime" integer,
+    "ParentTransaction" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.BTLogInsert("Name" text DEFAULT NULL, "ResponsibleUserName" text DEFAULT NULL, "RepresentativeUserName" text DEFAULT NULL, "AuthenticationMethod" text DEFAULT NULL, "TimeZoneCode" text DEFAULT NULL, "CultureCode" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "ClientApplicationName" text DEFAULT NULL, "FailureReason" text DEFAULT NULL, "DetailedFailureReason" text DEFAULT NULL, "ClientApplicationDateTime" timestamp DEFAULT NULL, "Result" integer DEFAULT NULL, "BillingState" integer DEFAULT NULL, "CreatedObjects" integer DEFAULT NULL, "ProcessCodeBuyerSide" text DEFAULT NULL, "ProcessCodeSupplierSide" text DEFAULT NULL, "DocumentIdentifier" text DEFAULT NULL, "DocumentType" text DEFAULT NULL, "RelatedInitTransaction" text DEFAULT NULL, "SessionID" text DEFAULT NULL, "RemoteHostAddress" text DEFAULT NULL, "FrontEndAddress" text DEFAULT NULL, "BackEndAddress" text DEFAULT NULL, "EventType" text DEFAULT NULL, "EventDescription" text DEFAULT NULL, "EventNumber" integer DEFAULT NULL, "ParentUniqueIdentifier" text DEFAULT NULL, "TSUniqueReference" text DEFAULT NULL, "ContentFilename" text DEFAULT NULL, "Updated" boolean DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "ParentTransaction" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL,
+    "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL,
+    "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.BTLog ("VersionNumber", "Name", "ResponsibleUserName", "RepresentativeUserName", "AuthenticationMethod", "TimeZoneCode", "CultureCode", "CompanyCode", "ClientApplicationName", "FailureReason", "DetailedFailureReason", "ClientApplicationDateTime", "Result", "BillingState", "CreatedObjects", "ProcessCodeBuyerSide", "ProcessCodeSupplierSide", "DocumentIdentifier", "DocumentType", "RelatedInitTransaction", "SessionID", "RemoteHostAddress", "FrontEndAddress", "BackEndAddress", "EventType", "EventDescription", "EventNumber", "ParentUniqueIdentifier", "TSUniqueReference", "ContentFilename", "Updated", "UniqueId", "ExecutionUniqueId", "ExecutionTime", "ParentTransaction",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "Name", "ResponsibleUserName", "RepresentativeUserName", "AuthenticationMethod", "TimeZoneCode", "CultureCode", "CompanyCode", "ClientApplicationName", "FailureReason", "DetailedFailureReason", "ClientApplicationDateTime", "Result", "BillingState", "CreatedObjects", "ProcessCodeBuyerSide", "ProcessCodeSupplierSide", "DocumentIdentifier", "DocumentType", "RelatedInitTransaction", "SessionID", "RemoteHostAddress", "FrontEndAddress", "BackEndAddress", "EventType", "EventDescription", "EventNumber", "ParentUniqueIdentifier", "TSUniqueReference", "ContentFilename", "Updated", "UniqueId", "ExecutionUniqueId", "ExecutionTime", "ParentTransaction",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.BTLogUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "ResponsibleUserName" text DEFAULT NULL, "RepresentativeUserName" text DEFAULT NULL, "AuthenticationMethod" text DEFAULT NULL, "TimeZoneCode" text DEFAULT NULL, "CultureCode" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "ClientApplicationName" text DEFAULT NULL, "FailureReason" text DEFAULT NULL, "DetailedFailureReason" text DEFAULT NULL, "ClientApplicationDateTime" timestamp DEFAULT NULL, "Result" integer DEFAULT NULL, "BillingState" integer DEFAULT NULL, "CreatedObjects" integer DEFAULT NULL, "ProcessCodeBuyerSide" text DEFAULT NULL, "ProcessCodeSupplierSide" text DEFAULT NULL, "DocumentIdentifier" text DEFAULT NULL, "DocumentType" text DEFAULT NULL, "RelatedInitTransaction" text DEFAULT NULL, "SessionID" text DEFAULT NULL, "RemoteHostAddress" text DEFAULT NULL, "FrontEndAddress" text DEFAULT NULL, "BackEndAddress" text DEFAULT NULL, "EventType" text DEFAULT NULL, "EventDescription" text DEFAULT NULL, "EventNumber" integer DEFAULT NULL, "ParentUniqueIdentifier" text DEFAULT NULL, "TSUniqueReference" text DEFAULT NULL, "ContentFilename" text DEFAULT NULL, "Updated" boolean DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "ParentTransaction" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL,
+    "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL,
+    "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL,
+    "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.BTLog AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = BTLogUpdate."Name",
+           "ResponsibleUserName" = BTLogUpdate."ResponsibleUserName",
+           "RepresentativeUserName" = BTLogUpdate."RepresentativeUserName",
+           "AuthenticationMethod" = BTLogUpdate."AuthenticationMethod",
+           "TimeZoneCode" = BTLogUpdate."TimeZoneCode",
+           "CultureCode" = BTLogUpdate."CultureCode",
+           "CompanyCode" = BTLogUpdate."CompanyCode",
+           "ClientApplicationName" = BTLogUpdate."ClientApplicationName",
+           "FailureReason" = BTLogUpdate."FailureReason",
+           "DetailedFailureReason" = BTLogUpdate."DetailedFailureReason",
+           "ClientApplicationDateTime" = BTLogUpdate."ClientApplicationDateTime",
+           "Result" = BTLogUpdate."Result",
+           "BillingState" = BTLogUpdate."BillingState",
+           "CreatedObjects" = BTLogUpdate."CreatedObjects",
+           "ProcessCodeBuyerSide" = BTLogUpdate."ProcessCodeBuyerSide",
+           "ProcessCodeSupplierSide" = BTLogUpdate."ProcessCodeSupplierSide",
+           "DocumentIdentifier" = BTLogUpdate."DocumentIdentifier",
+           "DocumentType" = BTLogUpdate."DocumentType",
+           "RelatedInitTransaction" = BTLogUpdate."RelatedInitTransaction",
+           "SessionID" = BTLogUpdate."SessionID",
+           "RemoteHostAddress" = BTLogUpdate."RemoteHostAddress",
+           "FrontEndAddress" = BTLogUpdate."FrontEndAddress",
+           "BackEndAddress" = BTLogUpdate."BackEndAddress",
+           "EventType" = BTLogUpdate."EventType",
+           "EventDescription" = BTLogUpdate."EventDescription",
+           "EventNumber" = BTLogUpdate."EventNumber",
+           "ParentUniqueIdentifier" = BTLogUpdate."ParentUniqueIdentifier",
+           "TSUniqueReference" = BTLogUpdate."TSUniqueReference",
+           "ContentFilename" = BTLogUpdate."ContentFilename",
+           "Updated" = BTLogUpdate."Updated",
+           "UniqueId" = BTLogUpdate."UniqueId",
+           "ExecutionUniqueId" = BTLogUpdate."ExecutionUniqueId",
+           "ExecutionTime" = BTLogUpdate."ExecutionTime",
+           "ParentTransaction" = BTLogUpdate."ParentTransaction",
+           "AuditIsVisible" = BTLogUpdate."AuditIsVisible",
+           "VersionAuthor" = BTLogUpdate."VersionAuthor",
+           "VersionCompanyCode" = BTLogUpdate."VersionCompanyCode",
+           "VersionDate" = BTLogUpdate."VersionDate",
+           "VersionSubstitute" = BTLogUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = BTLogUpdate."VersionSubstituteRole",
+           "VersionAppName" = BTLogUpdate."VersionAppName",
+           "VersionTransactionId" = BTLogUpdate."VersionTransactionId"
+     WHERE t."Id" = BTLogUpdate."Id" AND t."VersionNumber" = BTLogUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 BTLog % version % was changed or deleted since it was read',
+            BTLogUpdate."Id", BTLogUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.BTLogDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.BTLog AS t WHERE t."Id" = BTLogDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.BTLogGetById("Id" bigint)
+RETURNS SETOF dbo.BTLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BTLog AS t WHERE t."Id" = BTLogGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.BTLogGetAll()
+RETURNS SETOF dbo.BTLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BTLog ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.BTLogGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.BTLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BTLog AS t WHERE t."Id" = BTLogGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.BTLogGetAllWithoutAuditFields()
+RETURNS SETOF dbo.BTLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BTLog ORDER BY "Id";
+$$;
+
+
+CREATE TABLE dbo.ServiceOperationCallLog (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "Input" text,
+    "Output" text,
+    "CompanyCode" text,
+    "UserCode" text,
+    "UniqueId" uuid,
+    "ExecutionUniqueId" uuid,
+    "ExecutionTime" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.ServiceOperationCallLogInsert("Name" text DEFAULT NULL, "Input" text DEFAULT NULL, "Output" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL,
+    "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL,
+    "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.ServiceOperationCallLog ("VersionNumber", "Name", "Input", "Output", "CompanyCode", "UserCode", "UniqueId", "ExecutionUniqueId", "ExecutionTime",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "Name", "Input", "Output", "CompanyCode", "UserCode", "UniqueId", "ExecutionUniqueId", "ExecutionTime",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationCallLogUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "Input" text DEFAULT NULL, "Output" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL,
+    "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL,
+    "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL,
+    "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.ServiceOperationCallLog AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = ServiceOperationCallLogUpdate."Name",
+           "Input" = ServiceOperationCallLogUpdate."Input",
+           "Output" = ServiceOperationCallLogUpdate."Output",
+           "CompanyCode" = ServiceOperationCallLogUpdate."CompanyCode",
+           "UserCode" = ServiceOperationCallLogUpdate."UserCode",
+           "UniqueId" = ServiceOperationCallLogUpdate."UniqueId",
+           "ExecutionUniqueId" = ServiceOperationCallLogUpdate."ExecutionUniqueId",
+           "ExecutionTime" = ServiceOperationCallLogUpdate."ExecutionTime",
+           "AuditIsVisible" = ServiceOperationCallLogUpdate."AuditIsVisible",
+           "VersionAuthor" = ServiceOperationCallLogUpdate."VersionAuthor",
+           "VersionCompanyCode" = ServiceOperationCallLogUpdate."VersionCompanyCode",
+           "VersionDate" = ServiceOperationCallLogUpdate."VersionDate",
+           "VersionSubstitute" = ServiceOperationCallLogUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = ServiceOperationCallLogUpdate."VersionSubstituteRole",
+           "VersionAppName" = ServiceOperationCallLogUpdate."VersionAppName",
+           "VersionTransactionId" = ServiceOperationCallLogUpdate."VersionTransactionId"
+     WHERE t."Id" = ServiceOperationCallLogUpdate."Id" AND t."VersionNumber" = ServiceOperationCallLogUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 ServiceOperationCallLog % version % was changed or deleted since it was read',
+            ServiceOperationCallLogUpdate."Id", ServiceOperationCallLogUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationCallLogDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ServiceOperationCallLog AS t WHERE t."Id" = ServiceOperationCallLogDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationCallLogGetById("Id" bigint)
+RETURNS SETOF dbo.ServiceOperationCallLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceOperationCallLog AS t WHERE t."Id" = ServiceOperationCallLogGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationCallLogGetAll()
+RETURNS SETOF dbo.ServiceOperationCallLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceOperationCallLog ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationCallLogGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.ServiceOperationCallLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceOperationCallLog AS t WHERE t."Id" = ServiceOperationCallLogGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationCallLogGetAllWithoutAuditFields()
+RETURNS SETOF dbo.ServiceOperationCallLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceOperationCallLog ORDER BY "Id";
+$$;
+
+
+CREATE TABLE dbo.FenlalioLostSession (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "ResponsibleUserName" text,
+    "CompanyCode" text,
+    "ClientApplicationName" text,
+    "DetailedFailureReason" text,
+    "ClientApplicationDateTime" timestamp,
+    "SessionID" text,
+    "RemoteHostAddress" text,
+    "URL" text,
+    "UserAgent" text,
+    "UrlReferrer" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.FenlalioLostSessionInsert("ResponsibleUserName" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "ClientApplicationName" text DEFAULT NULL, "DetailedFailureReason" text DEFAULT NULL, "ClientApplicationDateTime" timestamp DEFAULT NULL, "SessionID" text DEFAULT NULL, "RemoteHostAddress" text DEFAULT NULL, "URL" text DEFAULT NULL, "UserAgent" text DEFAULT NULL, "UrlReferrer" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL,
+    "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL,
+    "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.FenlalioLostSession ("VersionNumber", "ResponsibleUserName", "CompanyCode", "ClientApplicationName", "DetailedFailureReason", "ClientApplicationDateTime", "SessionID", "RemoteHostAddress", "URL", "UserAgent", "UrlReferrer",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "ResponsibleUserName", "CompanyCode", "ClientApplicationName", "DetailedFailureReason", "ClientApplicationDateTime", "SessionID", "RemoteHostAddress", "URL", "UserAgent", "UrlReferrer",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioLostSessionUpdate("Id" bigint DEFAULT NULL, "ResponsibleUserName" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "ClientApplicationName" text DEFAULT NULL, "DetailedFailureReason" text DEFAULT NULL, "ClientApplicationDateTime" timestamp DEFAULT NULL, "SessionID" text DEFAULT NULL, "RemoteHostAddress" text DEFAULT NULL, "URL" text DEFAULT NULL, "UserAgent" text DEFAULT NULL, "UrlReferrer" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL,
+    "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL,
+    "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL,
+    "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FenlalioLostSession AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "ResponsibleUserName" = FenlalioLostSessionUpdate."ResponsibleUserName",
+           "CompanyCode" = FenlalioLostSessionUpdate."CompanyCode",
+           "ClientApplicationName" = FenlalioLostSessionUpdate."ClientApplicationName",
+           "DetailedFailureReason" = FenlalioLostSessionUpdate."DetailedFailureReason",
+           "ClientApplicationDateTime" = FenlalioLostSessionUpdate."ClientApplicationDateTime",
+           "SessionID" = FenlalioLostSessionUpdate."SessionID",
+           "RemoteHostAddress" = FenlalioLostSessionUpdate."RemoteHostAddress",
+           "URL" = FenlalioLostSessionUpdate."URL",
+           "UserAgent" = FenlalioLostSessionUpdate."UserAgent",
+           "UrlReferrer" = FenlalioLostSessionUpdate."UrlReferrer",
+           "AuditIsVisible" = FenlalioLostSessionUpdate."AuditIsVisible",
+           "VersionAuthor" = FenlalioLostSessionUpdate."VersionAuthor",
+           "VersionCompanyCode" = FenlalioLostSessionUpdate."VersionCompanyCode",
+           "VersionDate" = FenlalioLostSessionUpdate."VersionDate",
+           "VersionSubstitute" = FenlalioLostSessionUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FenlalioLostSessionUpdate."VersionSubstituteRole",
+           "VersionAppName" = FenlalioLostSessionUpdate."VersionAppName",
+           "VersionTransactionId" = FenlalioLostSessionUpdate."VersionTransactionId"
+     WHERE t."Id" = FenlalioLostSessionUpdate."Id" AND t."VersionNumber" = FenlalioLostSessionUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FenlalioLostSession % version % was changed or deleted since it was read',
+            FenlalioLostSessionUpdate."Id", FenlalioLostSessionUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.FenlalioLostSessionDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FenlalioLostSession AS t WHERE t."Id" = FenlalioLostSessionDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioLostSessionGetById("Id" bigint)
+RETURNS SETOF dbo.FenlalioLostSession LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioLostSession AS t WHERE t."Id" = FenlalioLostSessionGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioLostSessionGetAll()
+RETURNS SETOF dbo.FenlalioLostSession LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioLostSession ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioLostSessionGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.FenlalioLostSession LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioLostSession AS t WHERE t."Id" = FenlalioLostSessionGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioLostSessionGetAllWithoutAuditFields()
+RETURNS SETOF dbo.FenlalioLostSession LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioLostSession ORDER BY "Id";
+$$;
+

@@ -1,0 +1,217 @@
+// The common services (010) called in-process, one write and one read per module through the service
+// implementation, against the PostgreSQL database of database/setup.sh (09_appprofiles.sql, 09_security.sql, 09_logging.sql,
+// 09_configuration.sql, 09_batchinput.sql, 09_communications.sql, 09_messages.sql); and a call that fails on a duplicate
+// key followed by one whose write is committed.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.SOA;
+using NUnit.Framework;
+using App = Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+using Bat = Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
+using Cfg = Fenlalio.CommonLibrary.Services.Contracts.Configuration;
+using Com = Fenlalio.CommonLibrary.Services.Contracts.Communications;
+using Log = Fenlalio.CommonLibrary.Services.Contracts.Logging;
+using Msg = Fenlalio.CommonLibrary.Services.Contracts.Messages;
+using Sec = Fenlalio.CommonLibrary.Services.Contracts.Security;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
+{
+    [TestFixture]
+    public class ModuleDataTests
+    {
+        private static RequestMessageInfo Info
+        {
+            get { return RequestMessageInfoFactory.GetDefaultRequestMessageInfo(); }
+        }
+
+        private static string NewTag()
+        {
+            return Guid.NewGuid().ToString("N");
+        }
+
+        [Test]
+        public void ApplicationUserProfileIsStoredAndFoundByItsOwner()
+        {
+            App.IAppProfilesService service = new AppProfiles.AppProfilesService();
+            string owner = NewTag();
+            var profile = new App.ApplicationUserProfileCreateDataContract { Description = "Profile " + owner, MainApplicationProfileName = "Main", CompanyCode = "C1", IsDefaultProfile = false };
+            profile.Owners = new App.ApplicationProfileOwnerCUDListDataContract();
+            profile.Owners.NewEntities = new CustomListDataContract<App.ApplicationProfileOwnerCreateDataContract>();
+            profile.Owners.NewEntities.Add(new App.ApplicationProfileOwnerCreateDataContract { CompanyCode = "C1", OwnerCode = owner, OwnerType = App.ApplicationProfileOwnerTypeDataContract.User });
+            var request = new App.CUDApplicationUserProfileRequestMessage(Info);
+            request.EntitiesToCreate = new CustomListDataContract<App.ApplicationUserProfileCreateDataContract>();
+            request.EntitiesToCreate.Add(profile);
+            service.CUDApplicationUserProfile(request);
+
+            var read = new App.GetApplicationUserProfilesByOwnerRequestMessage(Info) { OwnerCode = owner, OwnerType = App.ApplicationProfileOwnerTypeDataContract.User };
+            var found = service.GetApplicationUserProfilesByOwner(read).QueryResult;
+            Assert.AreEqual(1, found.Count);
+            Assert.AreEqual("Profile " + owner, found[0].Description);
+        }
+
+        [Test]
+        public void SavedMessageIsReadBackById()
+        {
+            Msg.IMessagesService service = new Messages.MessagesService();
+            string subject = NewTag();
+            var request = new Msg.SaveMessageRequestMessage(Info);
+            request.Message = new Msg.MessageDataContract { UniqueIdentifier = Guid.NewGuid(), ObjectReference = "MSG-" + subject, Subject = subject, MessageBody = "body", SentByCompanyCode = "C1", SentByUserCode = "u", MessageDate = DateTime.UtcNow };
+            long id = service.SaveMessage(request).Message.Id;
+
+            var read = new Msg.MessageGetByIdRequestMessage(Info) { Id = id };
+            var message = service.MessageGetById(read).QueryResult;
+            Assert.AreEqual(subject, message.Subject);
+            Assert.AreEqual("body", message.MessageBody);
+        }
+
+        [Test]
+        public void SecurityHistoryIsStoredAndReadBack()
+        {
+            Sec.ISecurityService service = new Security.SecurityService();
+            string user = NewTag();
+            var request = new Sec.CUDExternalIntegrationSecurityHistoryRequestMessage(Info);
+            request.EntitiesToCreate = new CustomListDataContract<Sec.ExternalIntegrationSecurityHistoryCreateDataContract>();
+            request.EntitiesToCreate.Add(new Sec.ExternalIntegrationSecurityHistoryCreateDataContract { CompanyCode = "C1", UserCode = user, OperationName = "Op", Counter = 3, LastMessageTime = DateTime.UtcNow });
+            service.CUDExternalIntegrationSecurityHistory(request);
+
+            var all = service.ExternalIntegrationSecurityHistoryGetAll(new Sec.ExternalIntegrationSecurityHistoryGetAllRequestMessage(Info)).QueryResult;
+            var found = all.Items.Find(x => x.UserCode == user);
+            Assert.IsNotNull(found);
+            Assert.AreEqual("Op", found.OperationName);
+            Assert.AreEqual(3, found.Counter);
+        }
+
+        [Test]
+        public void ServiceOperationCallLogIsStoredAndReadBack()
+        {
+            Log.ILoggingService service = new Logging.LoggingService();
+            string name = NewTag();
+            var request = new Log.CUDServiceOperationCallLogRequestMessage(Info);
+            request.EntitiesToCreate = new CustomListDataContract<Log.ServiceOperationCallLogCreateDataContract>();
+            request.EntitiesToCreate.Add(new Log.ServiceOperationCallLogCreateDataContract { Name = name, Input = "in", Output = "out", CompanyCode = "C1", UserCode = "u", UniqueId = Guid.NewGuid(), ExecutionTime = 5 });
+            service.CUDServiceOperationCallLog(request);
+
+            var all = service.ServiceOperationCallLogGetAll(new Log.ServiceOperationCallLogGetAllRequestMessage(Info)).QueryResult;
+            var found = all.Items.Find(x => x.Name == name);
+            Assert.IsNotNull(found);
+            Assert.AreEqual("out", found.Output);
+        }
+
+        [Test]
+        public void LostSessionLandsInItsTable()
+        {
+            Log.ILoggingService service = new Logging.LoggingService();
+            string session = NewTag();
+            var request = new Log.SaveFenlalioLostSessionRequestMessage(Info);
+            request.ListOfSaveFenlalioLostSessionLogs = new CustomListDataContract<Log.FenlalioLostSessionDataContract>();
+            request.ListOfSaveFenlalioLostSessionLogs.Add(new Log.FenlalioLostSessionDataContract { SessionID = session, CompanyCode = "C1", ResponsibleUserName = "u", ClientApplicationName = "039", ClientApplicationDateTime = DateTime.UtcNow, URL = "/Core/Home" });
+            service.SaveFenlalioLostSession(request);
+
+            var rows = Rows("SELECT \"Id\", \"URL\" FROM dbo.FenlalioLostSession WHERE \"SessionID\" = @Value", session);
+            Assert.AreEqual(1, rows.Count);
+            var read = new Log.FenlalioLostSessionGetByIdRequestMessage(Info) { Id = (long)rows[0][0] };
+            Assert.AreEqual("/Core/Home", service.FenlalioLostSessionGetById(read).QueryResult.URL);
+        }
+
+        [Test]
+        public void WaitingBusinessTransactionLogIsStored()
+        {
+            Log.ILoggingService service = new Logging.LoggingService();
+            string name = NewTag();
+            var request = new Log.RaiseBTLogEventRequestMessage(Info);
+            request.ListOfBTLogs = new CustomListDataContract<Log.BTLogDataContract>();
+            request.ListOfBTLogs.Add(new Log.BTLogDataContract { Name = name, CompanyCode = "C1", ResponsibleUserName = "u", ClientApplicationName = "031", ClientApplicationDateTime = DateTime.UtcNow, Result = Log.BTResultDataContract.Success, BillingState = Log.BTBillingStateDataContract.Waiting, UniqueId = Guid.NewGuid() });
+            service.RaiseBTLogEvent(request);
+
+            var rows = Rows("SELECT \"BillingState\" FROM dbo.BTLog WHERE \"Name\" = @Value", name);
+            Assert.AreEqual(1, rows.Count);
+            Assert.AreEqual((int)Fenlalio.CommonLibrary.Entities.Logging.BTBillingStateEnum.Waiting, rows[0][0]);
+        }
+
+        [Test]
+        public void DeployedApplicationInfoIsStoredAndReadBack()
+        {
+            Cfg.IConfigurationService service = new Configuration.ConfigurationService();
+            string portal = NewTag();
+            var request = new Cfg.CUDDeployedApplicationInfoRequestMessage(Info);
+            request.EntitiesToCreate = new CustomListDataContract<Cfg.DeployedApplicationInfoCreateDataContract>();
+            request.EntitiesToCreate.Add(new Cfg.DeployedApplicationInfoCreateDataContract { PortalId = portal, ClusterId = "cl", NodeId = "n1", ApplicationUrl = "http://127.0.0.1/app", IsFrontEndApplication = true });
+            service.CUDDeployedApplicationInfo(request);
+
+            var all = service.DeployedApplicationInfoGetAll(new Cfg.DeployedApplicationInfoGetAllRequestMessage(Info)).QueryResult;
+            var found = all.Items.Find(x => x.PortalId == portal);
+            Assert.IsNotNull(found);
+            Assert.AreEqual("http://127.0.0.1/app", found.ApplicationUrl);
+        }
+
+        [Test]
+        public void MailMessageWithASenderIsStoredAndReadBackById()
+        {
+            Com.ICommunicationsService service = new Communications.CommunicationsService();
+            string subject = NewTag();
+            var request = new Com.CUDMailMessageRequestMessage(Info);
+            request.EntitiesToCreate = new CustomListDataContract<Com.MailMessageCreateDataContract>();
+            request.EntitiesToCreate.Add(new Com.MailMessageCreateDataContract { Subject = subject, Body = "b", Sender = new Com.MailContactDataContract { EmailAddress = "a@example.org", DisplayName = "A" } });
+            long id = service.CUDMailMessage(request).CreatedEntities[0].Id;
+
+            var read = new Com.MailMessageGetByIdRequestMessage(Info) { Id = id };
+            var message = service.MailMessageGetById(read).QueryResult;
+            Assert.AreEqual(subject, message.Subject);
+            Assert.AreEqual("a@example.org", message.Sender.EmailAddress);
+        }
+
+        [Test]
+        public void BatchInputProcessIsStoredAndReadBackByUniqueIdentifier()
+        {
+            Bat.IBatchinputService service = new Batchinput.BatchinputService();
+            string unique = NewTag();
+            service.CUDBatchInputProcess(BatchInputProcess(unique));
+
+            var read = new Bat.BatchInputProcessGetByUniqueIdentifierRequestMessage(Info) { UniqueIdentifier = unique };
+            Assert.AreEqual("Process " + unique, service.BatchInputProcessGetByUniqueIdentifier(read).QueryResult.Name);
+        }
+
+        [Test]
+        public void AFailedCallLeavesNothingBehindForTheNextOne()
+        {
+            Bat.IBatchinputService service = new Batchinput.BatchinputService();
+            string duplicate = NewTag();
+            service.CUDBatchInputProcess(BatchInputProcess(duplicate));
+            Assert.Catch(() => service.CUDBatchInputProcess(BatchInputProcess(duplicate)));
+
+            string next = NewTag();
+            service.CUDBatchInputProcess(BatchInputProcess(next));
+
+            Assert.AreEqual(1, Rows("SELECT \"Id\" FROM dbo.BatchInputProcess WHERE \"UniqueIdentifier\" = @Value", next).Count);
+            Assert.AreEqual(1, Rows("SELECT \"Id\" FROM dbo.BatchInputProcess WHERE \"UniqueIdentifier\" = @Value", duplicate).Count);
+        }
+
+        private static Bat.CUDBatchInputProcessRequestMessage BatchInputProcess(string uniqueIdentifier)
+        {
+            var request = new Bat.CUDBatchInputProcessRequestMessage(Info);
+            request.EntitiesToCreate = new CustomListDataContract<Bat.BatchInputProcessCreateDataContract>();
+            request.EntitiesToCreate.Add(new Bat.BatchInputProcessCreateDataContract { Name = "Process " + uniqueIdentifier, Description = "d", UniqueIdentifier = uniqueIdentifier });
+            return request;
+        }
+
+        private static List<object[]> Rows(string query, string value)
+        {
+            var parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Value", DbType.String, value);
+            var rows = new List<object[]>();
+            Repository.ExecuteQueryReader(CommonSettings.CommonDataBaseName, query, parameters, dr =>
+            {
+                while (dr.Read())
+                {
+                    var row = new object[dr.FieldCount];
+                    dr.GetValues(row);
+                    rows.Add(row);
+                }
+            });
+            return rows;
+        }
+    }
+}
