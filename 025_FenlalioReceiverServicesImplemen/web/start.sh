@@ -6,8 +6,11 @@
 # receiver's XML files go under data/ of the run folder. `start` also runs the check through 073's
 # CoreServiceClient: SubmitCountryXML + InitProposalEditModel, SubmitProcedureRules read back, Ping; and
 # through 073's TsaproxyServiceClient: ValidateRFC3161TimeStamp of a response that is no time stamp, Ping.
-# Needs: dotnet build of 025 done, Debian packages nginx-light and mono-fastcgi-server4, the database of
-# database/setup.sh (BT logs; the checked operations read no tables).
+# Needs: dotnet build of 025 done, Debian packages nginx-light, mono-fastcgi-server4 and rabbitmq-server, the
+# database of database/setup.sh (BT logs; the checked operations read no tables).
+# A submission sends its receipt's reference to the queue FenlalioMessageQueuePath through System.Messaging, which
+# Mono hands to RabbitMQ (Mono.Messaging.RabbitMQ, Mono's default messaging provider) on 127.0.0.1:5672: `start`
+# starts a broker there (its files under the run folder, `stop` stops it) unless one already answers.
 # Settings: RECEIVER_WEB_PORT (default 8025), RECEIVER_FCGI_PORT (default 9025),
 # RECEIVER_RUN_DIR (default /tmp/fenlalio-receiver-services), FENLALIO_PG_PORT (default 5432).
 set -euo pipefail
@@ -22,8 +25,27 @@ BASE_URL="http://127.0.0.1:$WEB_PORT/"
 stop() {
   if [ -f "$RUN/nginx.pid" ]; then nginx -p "$RUN" -c "$RUN/nginx.conf" -s stop 2>/dev/null || true; fi
   if [ -f "$RUN/fastcgi.pid" ]; then kill "$(cat "$RUN/fastcgi.pid")" 2>/dev/null || true; fi
+  if [ -f "$RUN/rabbitmq/pid" ] && kill "$(cat "$RUN/rabbitmq/pid")" 2>/dev/null; then
+    local i; for i in $(seq 1 30); do (exec 3<>/dev/tcp/127.0.0.1/5672) 2>/dev/null || break; sleep 1; done
+  fi
   sleep 1
   rm -rf "$RUN"
+}
+
+start_broker() {
+  if (exec 3<>/dev/tcp/127.0.0.1/5672) 2>/dev/null; then echo "start.sh: a message broker already answers on 127.0.0.1:5672"; return; fi
+  [ -x /usr/lib/rabbitmq/bin/rabbitmq-server ] || { echo "start.sh: install rabbitmq-server (apt-get install rabbitmq-server)" >&2; exit 1; }
+  local mq="$RUN/rabbitmq" i
+  mkdir -p "$mq"
+  (export HOME="$mq" RABBITMQ_NODENAME="receiver$WEB_PORT@localhost" RABBITMQ_NODE_IP_ADDRESS=127.0.0.1 RABBITMQ_NODE_PORT=5672 \
+     RABBITMQ_DIST_PORT=$((WEB_PORT + 20000)) RABBITMQ_MNESIA_BASE="$mq/mnesia" RABBITMQ_LOG_BASE="$mq/log" \
+     RABBITMQ_PID_FILE="$mq/pid" RABBITMQ_ENABLED_PLUGINS_FILE="$mq/enabled_plugins" RABBITMQ_CONFIG_FILE="$mq/rabbitmq"
+   exec setsid /usr/lib/rabbitmq/bin/rabbitmq-server </dev/null >"$RUN/logs/rabbitmq.out" 2>&1) &
+  for i in $(seq 1 60); do
+    if (exec 3<>/dev/tcp/127.0.0.1/5672) 2>/dev/null; then echo "start.sh: message broker up on 127.0.0.1:5672"; return; fi
+    sleep 1
+  done
+  echo "start.sh: the message broker did not start: $(tail -n 5 "$RUN/logs/rabbitmq.out")" >&2; exit 1
 }
 
 check() {
@@ -48,9 +70,10 @@ start() {
   for d in Core Documents Certificatekb Signaturedetail Tests Tsaproxy; do mkdir -p "$RUN/root/$d"; cp "$WEB/$d"/*.svc "$RUN/root/$d/"; done
   sed -e "s|@RUN@|$RUN|g" -e "s|@WEB_PORT@|$WEB_PORT|g" -e "s|@FCGI_PORT@|$FCGI_PORT|g" \
     "$WEB/nginx.conf.template" > "$RUN/nginx.conf"
+  start_broker
   # The host runs in the web root: EventTypeMappingFile, LatePersistFolder and the FenlalioReceiver* folders
-  # (../data/...) are taken relative to it.
-  (cd "$RUN/root" && exec setsid fastcgi-mono-server4 /applications=/:"$RUN/root" /socket=tcp:127.0.0.1:"$FCGI_PORT" \
+  # (../data/...) are taken relative to it. MONO_IOMAP lets the '\\'-joined Repository paths of 001 resolve.
+  (cd "$RUN/root" && MONO_IOMAP=all exec setsid fastcgi-mono-server4 /applications=/:"$RUN/root" /socket=tcp:127.0.0.1:"$FCGI_PORT" \
      /logfile="$RUN/logs/fastcgi.log" </dev/null >"$RUN/logs/fastcgi.out" 2>&1) &
   echo $! > "$RUN/fastcgi.pid"
   nginx -p "$RUN" -c "$RUN/nginx.conf"

@@ -58,6 +58,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         private IValueWrapper<int?> _disabledElemNumOfCharsToDisplay = new PrimitiveValueWrapper<int>();
         private List<string> _styles;
 
+        public MVCViewElement()
+            : this(null)
+        {
+        }
+
         public MVCViewElement(string sentenceCode = null)
         {
             SentenceCode = sentenceCode;
@@ -194,9 +199,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         }
 
         /// <summary>
-        /// Null means visible.
+        /// Visible until set otherwise (the grid columns and steps read IsVisible.Value.Value); null
+        /// also means visible.
         /// </summary>
-        public virtual IValueWrapper<bool?> IsVisible { get; set; }
+        public virtual IValueWrapper<bool?> IsVisible { get; set; } = BooleanValueWrapper.TRUE;
 
         /// <summary>
         /// None hides the element with display:none (and leaves it out of print views).

@@ -1,7 +1,8 @@
 // Stand-in for the AlneDex Community TSA client's event timestamps and lookups: the time-stamping
-// service and the Community data behind it are not available here, so no timestamp, provider or
-// name is ever found (null), and an event timestamp cannot be generated. Only the members this
-// project calls.
+// service and the Community data behind it are not available here, so no provider or name is ever
+// found (null) and an event timestamp cannot be generated; GetTimestamp alone is answered, by the
+// small time-stamping authority of TimeStampAuthority.cs (an RFC 3161 token for the hash). Only the
+// members this project calls.
 using System;
 using AlneDex.Community.TSA;
 
@@ -54,10 +55,15 @@ namespace AlneDex.Community.TSA.Client
             throw new NotSupportedException("The AlneDex Community TSA time-stamping service is not available in this deployment; no timestamp was generated.");
         }
 
-        /// <summary>Null: no timestamp can be had without the service.</summary>
+        /// <summary>An RFC 3161 time-stamp token for the Base64 hash (null for no digest); the provider named stays, none names the local TSA.</summary>
         public static TSATimestamp GetTimestamp(string hash, ref string providerName, ApplicationNamesEnum application, string currentCompanyCode, string currentUserCode, string documentReference, string documentType, string buyerProcessCode, string supplierProcessCode)
         {
-            return null;
+            TSATimestamp timestamp = TimeStampAuthority.Stamp(hash);
+            if (timestamp != null && string.IsNullOrEmpty(providerName))
+            {
+                providerName = TimeStampAuthority.ProviderName;
+            }
+            return timestamp;
         }
 
         /// <summary>Null: no TSA provider is known without the service.</summary>

@@ -1,7 +1,7 @@
 // The proposal submission of the Receiver services (025) as the upload confirmation calls it:
 // CoreService.SubmitFenlalioEnvelope, 001's EntitiesHelper.SubmitProcedure (time stamp, receipt and
 // submitted envelope files of FileFactory) and 077's MessageQueueHelper, whose queue (System.Messaging)
-// Mono keeps in RabbitMQ (.ci/run starts the broker and sets MONO_MESSAGING_PROVIDER).
+// Mono keeps in RabbitMQ (.ci/run starts the broker on 127.0.0.1:5672).
 using System;
 using System.Configuration;
 using System.IO;

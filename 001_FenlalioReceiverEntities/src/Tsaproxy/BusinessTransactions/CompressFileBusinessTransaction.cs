@@ -36,9 +36,10 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions
         /// </summary>
         protected override void ExecuteInternal()
         {
-            // Both paths are fixed absolute paths, so the source XML must exist at that location
-            // on the host.
-            Fenlalio.CommonLibrary.Helpers.FileHelper.ZipFiles(@"C:\@Work\IJP053-AlneDex\2_Src\FenlalioReceiver\XmlFiles\Providers\TsaProviderList.xml", @"C:\@Work\IJP053-AlneDex\2_Src\FenlalioReceiver\XmlFiles\TsaProviderList.zip", null);
+            // The list is the one SerializeObject writes under the receiver's configuration folder
+            // (the "FenlalioReceiverConfiguration" setting); the zip is written beside the folder's files.
+            string folder = System.IO.Path.GetFullPath(System.Configuration.ConfigurationManager.AppSettings["FenlalioReceiverConfiguration"]);
+            Fenlalio.CommonLibrary.Helpers.FileHelper.ZipFiles(System.IO.Path.Combine(folder, "Providers", "TsaProviderList.xml"), System.IO.Path.Combine(folder, "TsaProviderList.zip"), null);
         }
     }
 }

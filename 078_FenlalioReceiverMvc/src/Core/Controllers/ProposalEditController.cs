@@ -48,6 +48,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers
             FenlalioReceiverEnvelope env = new FenlalioReceiverEnvelope();
             // Reads the values already bound into the model, not from frmData.
             env.Country = base.Model.Country.Value;
+            env.CompanyCode = base.Model.VatNumber.Value;
             env.Username = base.Model.Username.Value;
             env.ProcedureReference = base.Model.ProcedureReference.Value;
             

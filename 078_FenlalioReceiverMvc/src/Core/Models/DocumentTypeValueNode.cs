@@ -41,7 +41,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Models
         {
             // Comparing against text parses v2 as an enum name or number. Enum.Parse throws for
             // text that matches no member.
-            if (v1 != null)
+            if (!ReferenceEquals(v1, null))
             {
                 if (v1.Value != null)
                 {
@@ -70,7 +70,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Models
         public static bool operator !=(DocumentTypeValueNode v1, string v2)
         {
             // This mirrors ==, so for any input exactly one of == and != returns true.
-            if (v1 != null)
+            if (!ReferenceEquals(v1, null))
             {
                 if (v1.Value != null)
                 {

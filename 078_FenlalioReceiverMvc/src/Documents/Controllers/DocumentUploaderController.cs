@@ -281,7 +281,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers
                 Model.DocumentToAddBatch.Value.AuditFields.Value.CreateSubstitute.Value = Model.CurrentRole.Value;
                 Model.DocumentToAddBatch.Value.Signatures.Value = new NodeBase<FenlalioReceiverSignatureModelValueNode>();
 
-                Model.DocumentToAddBatch.Value.File.Value.AddChildNode(new FileReceiverModelValueNode(Model.CurrentMasterFile.Value));
+                Model.DocumentToAddBatch.Value.File.Value = Model.CurrentMasterFile.Value;
 
                 if (Model.ExternalSignatures.Value.ChildNodesCount > 0)
                 {

@@ -72,6 +72,38 @@ namespace Fenlalio.Receiver.Mvc.Tests
             Assert.IsFalse(File.Exists(Path.Combine("data/MagicBucket", stored)));
         }
 
+        // Add (AddDocument) makes the transferred file a document of the batch, in the role chosen, and
+        // answers the file list that shows it; Remove (RemoveDocument) takes it off the list again.
+        [Test]
+        public void AddDocumentThenRemoveDocument_ListsTheFileThenNoLonger()
+        {
+            var model = new DocumentUploaderModel(DocumentUploaderInitActionEnum.Index, DocumentUploaderPerspectiveEnum.Default);
+            // As the screen's first request (FillModel) leaves them.
+            model.DocumentToAddBatch.Value = new FenlalioReceiverDocumentModel();
+            model.CurrentMasterFile.Value = new FileReceiverModel();
+            model.CurrentSignatureFile.Value = new FileReceiverModel();
+            model.DocumentsToUpload.Value = new NodeBase<FenlalioReceiverDocumentModelValueNode>();
+            model.ExternalSignatures.Value = new NodeBase<FileReceiverModelValueNode>();
+            // The transferred file, as the file name, hash and role fields post it.
+            model.CurrentMasterFile.Value.Name.Value = "proposal.pdf";
+            model.CurrentMasterFile.Value.Hash.Value = Md5(Encoding.UTF8.GetBytes("the proposal")) + Md5(Encoding.UTF8.GetBytes("proposal.pdf"));
+            model.CurrentRole.Value = "proposal";
+
+            string added = Request("AddDocument", model);
+
+            FenlalioReceiverDocumentModel document = model.DocumentsToUpload.Value.Single().Value;
+            Assert.AreEqual("proposal.pdf", document.Name.Value);
+            Assert.AreEqual("proposal.pdf", document.File.Value.Name.Value);
+            Assert.AreEqual("proposal", document.AuditFields.Value.CreateSubstitute.Value);
+            StringAssert.Contains(">proposal.pdf<", added);
+            StringAssert.Contains("<CallFunction name=\"AddDocumentToBatch\">", added);
+
+            string removed = Request("RemoveDocument", model, "GET");
+
+            Assert.AreEqual(0, model.DocumentsToUpload.Value.ChildNodesCount);
+            StringAssert.DoesNotContain(">proposal.pdf<", removed);
+        }
+
         // CanUpload lets the applet upload ("Upload" instruction) only when the batch holds a document
         // for every mandatory role of the procedure's rules.
         [TestCase(new string[0], "Doesn't existe any Document to upload.")]

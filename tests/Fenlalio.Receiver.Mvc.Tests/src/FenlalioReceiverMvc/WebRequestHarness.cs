@@ -8,8 +8,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Caching;
 using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
 using Fenlalio.CommonLibrary.MvcLib.StaticContent;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -52,13 +50,12 @@ namespace Fenlalio.Receiver.Mvc.Tests
             locator.Setup(l => l.GetService<IThreadManager>()).Returns(new Mock<IThreadManager>().Object);
             locator.Setup(l => l.GetService<IStaticContentHelper>()).Returns(new Mock<IStaticContentHelper>().Object);
             ServiceLocator.Instance = locator.Object;
-            // Global.asax's Session_Start gives each session a user context with the site's skin; the
-            // user's resources (credit settings of the actions: none, so every action may run) are
-            // what sign-in loads.
-            var user = new UserContext("127.0.0.1", "session1", "", "");
+            // Global.asax's Session_Start gives each session a visitor's user context (empty user code)
+            // with the site's skin; the visitor's resources come from the site's resource folder
+            // (credit settings of the actions: none, so every action may run).
+            var user = new UserContext("127.0.0.1", "session1", "", "", "");
             user.OriginalSkinCode = "FenlalioGov";
             Session["UserContext"] = user;
-            RequestHelper.SetData("VORTALUSERSESSIONRESOURCEPROVIDER", new UserSessionResourceProvider(""));
         }
 
         /// <summary>

@@ -2,8 +2,11 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
+using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Theming;
 
@@ -11,9 +14,10 @@ namespace Fenlalio.Receiver.Web
 {
     /// <summary>
     /// Application entry point: registers areas and routes once at startup, swaps in the themed
-    /// view engine, and seeds each new session with a user context.
+    /// view engine, and seeds each new session with a user context. MVCApplicationBase tells the
+    /// model storage of the application's start and of each request and session.
     /// </summary>
-    public class MvcApplication : System.Web.HttpApplication
+    public class MvcApplication : MVCApplicationBase
     {
 
         public static void RegisterRoutes(RouteCollection routes)
@@ -77,8 +81,9 @@ namespace Fenlalio.Receiver.Web
                 new { Controller = "Home", action = "Default", TreeName = "Dummy", TreeAction = "OPEN_NODE", argument = "0" });
         }
 
-        protected void Application_Start()
+        protected override void Application_Start()
         {
+            base.Application_Start();
             // Areas are registered before the routes below, so their own routes come first in the
             // table and win on any overlap.
             AreaRegistration.RegisterAllAreas();
@@ -89,16 +94,27 @@ namespace Fenlalio.Receiver.Web
             ViewEngines.Engines.Add(new FenlalioThemeViewEngine());
         }
 
-        protected void Session_Start(object sender, EventArgs e)
+        protected override void Session_Start(object sender, EventArgs e)
         {
             var httpContext = new HttpSessionStateWrapper(Session);
-            // The session id and user address are captured when the session starts; the two
-            // remaining fields start empty.
-            var context = new UserContext(Request.UserHostAddress, Session.SessionID, "", "");
+            // The session id and user address are captured when the session starts; the
+            // remaining fields start empty. The empty user code is the visitor's: the user
+            // context takes the visitor's resources (ResourcesFolder) under it.
+            var context = new UserContext(Request.UserHostAddress, Session.SessionID, "", "", "");
             context.OriginalSkinCode = "FenlalioGov";
             // The context is stored in the session bag under UserContext, where later requests
             // look it up.
             SessionHelper.SetValueOnBag(httpContext, BagValueKey.UserContext, context);
+            base.Session_Start(sender, e);
+            // Nobody signs in here: the screens' models are kept under the session id (the login
+            // GUID of a session without one), so the model storage is told of it as of a sign-in.
+            ServiceLocator.GetService<IModelStorage>().OnSignIn(Session.SessionID, Session.SessionID, context.UserName, context.UserCode);
+        }
+
+        protected override void Session_End(object sender, EventArgs e)
+        {
+            base.Session_End(sender, e);
+            ServiceLocator.GetService<IModelStorage>().OnSignOut(Session.SessionID, Session.SessionID);
         }
     }
 }
