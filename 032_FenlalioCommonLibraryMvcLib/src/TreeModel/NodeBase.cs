@@ -307,8 +307,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         }
 
         /// <summary>
-        /// Validates this node and then its visible, enabled children. Nodes already in
-        /// visitedNodes are not validated again.
+        /// Validates the visible, enabled children of this node and then the node itself. Nodes
+        /// already in visitedNodes are not validated again.
         /// </summary>
         public bool Validate(HashSet<string> visitedNodes = default(HashSet<string>))
         {
@@ -322,7 +322,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             }
 
             ResetValidation();
-            bool isValid = OnValidate();
+            // The children are validated first: each starts by resetting its own state, so the
+            // messages this node's validator puts on a child (a required field) must come after.
+            bool isValid = true;
             foreach (T child in _childNodes.ToList())
             {
                 if (child != null && child.ShouldValidate())
@@ -330,6 +332,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                     isValid &= child.Validate(visitedNodes);
                 }
             }
+            isValid &= OnValidate();
             _isValid = _isValid && isValid;
             return _isValid;
         }
@@ -345,6 +348,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 _validationMessages = new List<IMessage>();
             }
             _validationMessages.Add(msg);
+            // An error makes the node invalid, so the validation summary shows it.
+            if (msg.MessageType == MessageType.Error)
+            {
+                _isValid = false;
+            }
         }
 
         /// <summary>

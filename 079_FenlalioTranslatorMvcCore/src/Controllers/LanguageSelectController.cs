@@ -35,8 +35,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
             base.FillModel(resp);
 
             // The "Standard" entry with Id 0 is prepended only when the service returned at least
-            // one scope, so an empty scope list stays empty.
-            if (Model.Scopes.Value.ChildNodesCount > 0)
+            // one scope, so an empty scope list stays empty (the base leaves no list then).
+            if (Model.Scopes.Value != null && Model.Scopes.Value.ChildNodesCount > 0)
             {
                 var scopeFull = new HorizontalLanguageSearchQueryResultSetModelValueNode(new HorizontalLanguageSearchQueryResultSetModel());
                 scopeFull.Value.Id.Value = 0;

@@ -1,7 +1,8 @@
 // Stand-in for the AlneDex Community services, members called by part 031 (MvcBase: skins, business
 // cards, admin-mode company/user selection, community user context, platform alerts): the services
-// are not available here, so every call throws EndpointNotFoundException. The client classes are not
-// partial, so the calls are extension methods.
+// are not available here, so every call throws EndpointNotFoundException, except the community user
+// context of the user the stand-in sign-in signs in (StandInSignedInUser.cs). The client classes are
+// not partial, so the calls are extension methods.
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -249,7 +250,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         public static LoadCommunityUserContextResponseMessage LoadCommunityUserContext(this UsersServiceClient client, LoadCommunityUserContextRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("users", "LoadCommunityUserContext");
+            return StandInSignedInUser.LoadCommunityUserContext(request);
         }
 
         public static MembershipDetailGetByUserAndCompanyResponseMessage MembershipDetailGetByUserAndCompany(this UsersServiceClient client, MembershipDetailGetByUserAndCompanyRequestMessage request)

@@ -1,7 +1,8 @@
 // Stand-in for the AlneDex Community services, more members called by part 031 (MvcBase: user
 // settings and passwords, support-data classifications, page redirections, timestamp balance,
 // public contract-notice messages, help links): the services are not available here, so every
-// call throws EndpointNotFoundException, as a WCF client does when its service is down.
+// call throws EndpointNotFoundException, as a WCF client does when its service is down; the current
+// scope answers none (StandInSignedInUser.cs).
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
@@ -308,7 +309,7 @@ namespace AlneDex.Services.Community.Contracts.Administration
     {
         public GetCurrentScopeResponseMessage GetCurrentScope(GetCurrentScopeRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("administration", "GetCurrentScope");
+            return StandInSignedInUser.GetCurrentScope(request);
         }
 
         public GetSkinByWaterfallStepsResponseMessage GetSkinByWaterfallSteps(GetSkinByWaterfallStepsRequestMessage request)

@@ -106,6 +106,7 @@ namespace Microsoft.IdentityModel.Claims
     /// <summary>
     /// The identities of one principal.
     /// </summary>
+    [Serializable]
     public class ClaimsIdentityCollection : Collection<IClaimsIdentity>
     {
     }
@@ -121,6 +122,7 @@ namespace Microsoft.IdentityModel.Claims
     /// <summary>
     /// Principal over one or more claims identities; its Identity is the first of them.
     /// </summary>
+    [Serializable]
     public class ClaimsPrincipal : IClaimsPrincipal
     {
         /// <summary>

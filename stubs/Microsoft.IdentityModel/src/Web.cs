@@ -1,9 +1,12 @@
 // Stand-in for Windows Identity Foundation's web modules and session token handling
 // (Microsoft.IdentityModel.Web, .Web.Configuration, .Configuration, .Tokens): plain stand-ins
-// holding what they are given; only the members this project calls.
+// holding what they are given; only the members this project calls. The session module is an HTTP
+// module that a web root's Web.config registers.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading;
 using System.Security.Cryptography.X509Certificates;
 using System.Web;
 using Microsoft.IdentityModel.Configuration;
@@ -49,11 +52,57 @@ namespace Microsoft.IdentityModel.Web
     }
 
     /// <summary>
-    /// Keeps the signed-in session in a cookie.
+    /// Keeps the signed-in session in a cookie. Registered as an HTTP module, it reads the cookie
+    /// on each request and makes the session's claims principal the request's user. The stand-in
+    /// keeps the session tokens in this process, the cookie naming one of them.
     /// </summary>
-    public class SessionAuthenticationModule
+    public class SessionAuthenticationModule : IHttpModule
     {
         private const string SessionCookieName = "FedAuth";
+
+        private static readonly ConcurrentDictionary<string, SessionSecurityToken> _sessionTokens = new ConcurrentDictionary<string, SessionSecurityToken>();
+
+        public void Init(HttpApplication context)
+        {
+            context.AuthenticateRequest += OnAuthenticateRequest;
+        }
+
+        public void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// A request bringing the cookie of a session token still valid is signed in as its principal.
+        /// </summary>
+        protected virtual void OnAuthenticateRequest(object sender, EventArgs e)
+        {
+            HttpContext context = HttpContext.Current;
+            HttpCookie cookie = context.Request.Cookies[SessionCookieName];
+            SessionSecurityToken token;
+            if (cookie == null || string.IsNullOrEmpty(cookie.Value) || !_sessionTokens.TryGetValue(cookie.Value, out token))
+            {
+                return;
+            }
+            OnSessionSecurityTokenReceived(new SessionSecurityTokenReceivedEventArgs { SessionToken = token });
+            if (token.ValidTo >= DateTime.UtcNow)
+            {
+                context.User = token.ClaimsPrincipal;
+                Thread.CurrentPrincipal = token.ClaimsPrincipal;
+            }
+        }
+
+        /// <summary>
+        /// Signs the current request in as the token's principal and sends the cookie naming the token.
+        /// </summary>
+        public void WriteSessionTokenToCookie(SessionSecurityToken sessionToken)
+        {
+            string key = Guid.NewGuid().ToString("N");
+            _sessionTokens[key] = sessionToken;
+            HttpContext context = HttpContext.Current;
+            context.Response.Cookies.Set(new HttpCookie(SessionCookieName, key) { HttpOnly = true });
+            context.User = sessionToken.ClaimsPrincipal;
+            Thread.CurrentPrincipal = sessionToken.ClaimsPrincipal;
+        }
 
         /// <summary>
         /// Expires the session cookie in the current response, so the browser drops it.
@@ -64,6 +113,12 @@ namespace Microsoft.IdentityModel.Web
             if (context == null)
             {
                 return;
+            }
+            HttpCookie current = context.Request.Cookies[SessionCookieName];
+            SessionSecurityToken removed;
+            if (current != null && !string.IsNullOrEmpty(current.Value))
+            {
+                _sessionTokens.TryRemove(current.Value, out removed);
             }
             HttpCookie cookie = new HttpCookie(SessionCookieName, String.Empty)
             {

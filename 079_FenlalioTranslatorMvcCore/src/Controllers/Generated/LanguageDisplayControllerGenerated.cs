@@ -902,20 +902,20 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 // ValueNode is a delegate read later, while Value below is copied now. Both read
                 // Model.LanguageToDisplay.Value, so the model must be filled before this element
                 // is built.
-                _txtName.ValueNode = () => Model.LanguageToDisplay.Value.Description;
+                _txtName.ValueNode = () => Model.LanguageToDisplay.Value.Name;
                 _txtName.ParentElement = _frmMainFormTblMainTableTrContentRowTdCell1FdsMainFieldSetTblMainTableTrRow0TdCell2;
                 _txtName.HelpText = tooltip;
                 _txtName.Title = tooltip;
-                _txtName.Value = Model.LanguageToDisplay.Value.Description;
+                _txtName.Value = Model.LanguageToDisplay.Value.Name;
                 _txtName.AssociatedLabel = _lblNameLabel;
-                // A node identifier is attached only when the description exists and is enabled.
+                // A node identifier is attached only when the name exists and is enabled.
                 // It links the field value to this textbox's name, label and sentence code.
-                if(Model.LanguageToDisplay.HasValue && Model.LanguageToDisplay.Value.Description != null && Model.LanguageToDisplay.Value.Description.IsEnabled){
-                    MVCViewElementNodeIdentifier nameNodeIdentifier = new MVCViewElementNodeIdentifier(Model.LanguageToDisplay.Value.Description);
+                if(Model.LanguageToDisplay.HasValue && Model.LanguageToDisplay.Value.Name != null && Model.LanguageToDisplay.Value.Name.IsEnabled){
+                    MVCViewElementNodeIdentifier nameNodeIdentifier = new MVCViewElementNodeIdentifier(Model.LanguageToDisplay.Value.Name);
                     nameNodeIdentifier.Name = "txtName";
                     nameNodeIdentifier.Label =  new StringValueWrapper("Language Name:");
                     nameNodeIdentifier.SentenceCode =  new StringValueWrapper("Translator.Core.LanguageDisplay.txtName");
-                    Model.LanguageToDisplay.Value.Description.NodeId = nameNodeIdentifier;
+                    Model.LanguageToDisplay.Value.Name.NodeId = nameNodeIdentifier;
                 }
             }
         }

@@ -150,31 +150,31 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                      Controller = (MVCControllerBase)this,
                      Id = "txtName",
                      Name = "txtName",
-                     ValueNode = () => Model.LanguageToEdit.Value.Description,
+                     ValueNode = () => Model.LanguageToEdit.Value.Name,
                      ParentElement = _frmMainFormTblMainTableTrContentRowTdCell1FdsMainFieldSetTblMainTableTrRow0TdCell2,
                      HelpText = emptyLabel,
                      Title = emptyLabel,
                  };
                 // Value is read eagerly here, so Model.LanguageToEdit must already be populated
                 // before this runs; ValueNode above stays a deferred read of the same node.
-                _txtName.Value = Model.LanguageToEdit.Value.Description;
+                _txtName.Value = Model.LanguageToEdit.Value.Name;
                 // The label must be built first, since the row builds cell 1 (label) before cell 2
                 // (text box); built alone, this assigns null.
                 _txtName.AssociatedLabel = _lblNameLabel;
                 // The node identifier is only attached when the edited language exists, its
-                // Description node is not null and is enabled; a disabled or absent field gets no
+                // Name node is not null and is enabled; a disabled or absent field gets no
                 // identifier.
                 if(Model.LanguageToEdit.HasValue
-                && object.ReferenceEquals(Model.LanguageToEdit.Value.Description, null) == false
-                && Model.LanguageToEdit.Value.Description.IsEnabled)
+                && object.ReferenceEquals(Model.LanguageToEdit.Value.Name, null) == false
+                && Model.LanguageToEdit.Value.Name.IsEnabled)
                 {
-                     MVCViewElementNodeIdentifier idForNameNode = new MVCViewElementNodeIdentifier(Model.LanguageToEdit.Value.Description);
+                     MVCViewElementNodeIdentifier idForNameNode = new MVCViewElementNodeIdentifier(Model.LanguageToEdit.Value.Name);
                      idForNameNode.Name = "txtName";
                      idForNameNode.Label = new StringValueWrapper("Language Name:");
                      idForNameNode.SentenceCode = new StringValueWrapper("Translator.Core.LanguageEdit.txtName");
                      // The identifier ties the data node back to the "txtName" control and its
                      // sentence code, so the node can be matched to its caption.
-                     Model.LanguageToEdit.Value.Description.NodeId = idForNameNode;
+                     Model.LanguageToEdit.Value.Name.NodeId = idForNameNode;
                 }
             }
         }

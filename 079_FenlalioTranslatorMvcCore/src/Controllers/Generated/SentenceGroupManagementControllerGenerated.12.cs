@@ -341,7 +341,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
                 // ProcessIndexBoundArguments is passed as a callback so the request values are
                 // applied while the model is being initialized.
                 InitializeModel(true, this.ProcessIndexBoundArguments, null, null);
-                Model.CurrentPageName.Value = GetScreenLabelSentenceValue(ScreenCode, "Sentence Group Management");
+                Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Sentence Group Management"));
             }
             ActionResult actionReturn = new EmptyResult();
             // Same credit, meta action and archive order as PrintPDF, charged under the Index

@@ -101,6 +101,9 @@ namespace Fenlalio.Translator.Mvc.Core.Tests
             values.Add(Form);
             ((Controller)controller).ValueProvider = new NameValueCollectionValueProvider(values, CultureInfo.InvariantCulture);
             ((Controller)controller).ActionInvoker = new KeepResultInvoker(this);
+            // An action's FormCollection is the posted form (MVC reads it past request validation,
+            // through the HTTP runtime that is not running here).
+            ModelBinders.Binders[typeof(FormCollection)] = new PostedFormBinder(Form);
             controller.Execute(new RequestContext(context.Object, routeData));
             return Result;
         }
@@ -124,6 +127,21 @@ namespace Fenlalio.Translator.Mvc.Core.Tests
             file.SetupGet(f => f.ContentLength).Returns(content.Length);
             file.SetupGet(f => f.InputStream).Returns(new MemoryStream(content));
             Files.Setup(f => f[field]).Returns(file.Object);
+        }
+
+        private class PostedFormBinder : IModelBinder
+        {
+            private readonly NameValueCollection _form;
+
+            public PostedFormBinder(NameValueCollection form)
+            {
+                _form = form;
+            }
+
+            public object BindModel(ControllerContext controllerContext, ModelBindingContext bindingContext)
+            {
+                return new FormCollection(_form);
+            }
         }
 
         private class KeepResultInvoker : ControllerActionInvoker
