@@ -1,7 +1,7 @@
 // Stand-in for the AlneDex Community TSA client's event timestamps and lookups: the time-stamping
 // service and the Community data behind it are not available here, so no provider or name is ever
-// found (null) and an event timestamp cannot be generated; GetTimestamp alone is answered, by the
-// small time-stamping authority of TimeStampAuthority.cs (an RFC 3161 token for the hash). Only the
+// found (null) and an event timestamp cannot be generated; GetTimestamp (and GenerateTSA through it) is
+// answered by the small time-stamping authority of TimeStampAuthority.cs (an RFC 3161 token for the hash). Only the
 // members this project calls.
 using System;
 using AlneDex.Community.TSA;

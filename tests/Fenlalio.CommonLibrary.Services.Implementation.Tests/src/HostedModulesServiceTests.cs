@@ -94,6 +94,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
         }
 
         [Test]
+        public void CompanyBusinessCardsModelAnswers()
+        {
+            Biz.IBusinesscardsService service = new Businesscards.BusinesscardsService();
+            var response = service.InitCompanyBusinessCardsModel(new Biz.InitCompanyBusinessCardsModelRequestMessage(Info));
+
+            Assert.IsNotNull(response);
+            Assert.IsNull(response.Card);
+        }
+
+        [Test]
         public void BusinessCertificateIsFoundByThumbprintIdAndUserCode()
         {
             Cer.ICertificatekbService service = new Certificatekb.CertificatekbService();
@@ -128,6 +138,52 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
             Assert.AreEqual(2, rows.Count);
             Assert.AreEqual(new object[] { "Company", "SYSTEM" }, rows[0]);
             Assert.AreEqual(new object[] { "User", "tester" }, rows[1]);
+        }
+
+        [Test]
+        public void ReceiptEventIsTimeStampedForItsHash()
+        {
+            Evt.IEventsService service = new Events.EventsService();
+            string hash = Convert.ToBase64String(System.Security.Cryptography.SHA256.Create().ComputeHash(Guid.NewGuid().ToByteArray()));
+            var request = new Evt.ProcessReceiptEventRequestMessage(Info)
+            {
+                TSAEvent = "TSAEV.1", CompanyCode = "SYSTEM", ProcedureReference = NewTag(), DocumentReference = "DOC-1",
+                Hash = hash, DocumentType = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract.Proposal
+            };
+            var receipt = service.ProcessReceiptEvent(request).Receipt;
+
+            Assert.IsNotNull(Fenlalio.CommonLibrary.Helpers.TSAHelper.GetTimestampCertificate(receipt.TimeStampToken));
+            Assert.That(receipt.GeneratedTime, Is.GreaterThan(DateTime.UtcNow.AddMinutes(-5)));
+            Assert.AreEqual(hash, receipt.HashData);
+        }
+
+        [Test]
+        public void GlobalSearchCountsTheLoggedEntitiesOfVisibleTypesThatMatch()
+        {
+            Gls.IGlobalsearchService service = new Globalsearch.GlobalsearchService();
+            string type = "Type" + NewTag();
+            string word = NewTag();
+            Execute("INSERT INTO dbo.SystemObject (\"VersionNumber\", \"Name\", \"ShowInManagement\", \"ShowInGlobal\") VALUES (1, @Value, true, true)", type);
+            // Entity 1 is logged and matches; entity 2 matches but its latest entry deletes it; entity 3
+            // matches but its type is not visible.
+            Execute("INSERT INTO dbo.NIELog (\"VersionNumber\", \"NIEClassName\", \"NIEId\", \"NIENickname\", \"Action\", \"IndexState\") VALUES (1, '" + type + "', 1, 'Road works ' || @Value, 2, 3), (1, '" + type + "', 2, 'Road lighting ' || @Value, 2, 3), (1, '" + type + "', 2, 'Road lighting ' || @Value, 4, 3), (1, 'Hidden" + word + "', 3, 'Road ' || @Value, 2, 3)", word);
+
+            var request = new Gls.GlobalSearchPerformSearchRequestMessage(Info) { Parameters = new Gls.GlobalSearchParametersDataContract { AllWords2Search = "road " + word, StartIdx = 1, EndIdx = 10 } };
+            Assert.AreEqual(1, service.GlobalSearchPerformSearch(request).MatchingResults.TotalResults);
+            request.Parameters.WordsToExclude2Search = "works";
+            Assert.AreEqual(0, service.GlobalSearchPerformSearch(request).MatchingResults.TotalResults);
+        }
+
+        [Test]
+        public void GlobalSearchModelOffersTheVisibleSystemObjects()
+        {
+            Gls.IGlobalsearchService service = new Globalsearch.GlobalsearchService();
+            string name = "Object-" + NewTag();
+            Execute("INSERT INTO dbo.SystemObject (\"VersionNumber\", \"Name\", \"ShowInManagement\", \"ShowInGlobal\") VALUES (1, @Value, true, true)", name);
+
+            var response = service.InitGlobalSearchModel(new Gls.InitGlobalSearchModelRequestMessage(Info) { ControllerScreenCode = "Common.Globalsearch.GlobalSearch" });
+
+            Assert.IsTrue(response.SystemObjects.Items.Any(o => o.Key == name && o.Value == name));
         }
 
         [Test]

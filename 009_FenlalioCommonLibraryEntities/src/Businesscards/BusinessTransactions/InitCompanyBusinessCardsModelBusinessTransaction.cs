@@ -6,8 +6,8 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards.BusinessTransactions
 {
     /// <summary>
     /// Base for the operation registered as
-    /// "CommonLibrary.Businesscards.InitCompanyBusinessCardsModel". Unlike its sibling operations,
-    /// it declares no ExecuteInternal override here.
+    /// "CommonLibrary.Businesscards.InitCompanyBusinessCardsModel". Like its sibling operations,
+    /// it starts the screen's output empty.
     /// </summary>
     public abstract class InitCompanyBusinessCardsModelBusinessTransactionGenerated : BusinessTransaction
 	{
@@ -28,6 +28,12 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards.BusinessTransactions
 		public InitCompanyBusinessCardsModelBusinessTransactionInput Input { get; set; }
 
 		public InitCompanyBusinessCardsModelBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+            // The output always starts empty, as in InitCompanyBusinessCardModel.
+            Output = new InitCompanyBusinessCardsModelBusinessTransactionOuput();
+        }
 
         protected override void CreditQueueManagement()
         {

@@ -12,8 +12,8 @@ using Fenlalio.CommonLibrary.Exceptions;
 namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
 {
 	/// <summary>
-	/// Base for the transaction carrying the search-screen model. It declares Input and Output but
-	/// does not override ExecuteInternal.
+	/// Base for the transaction carrying the search-screen model. It declares Input and Output; the
+	/// class below fills them.
 	/// </summary>
 	public abstract class InitGlobalSearchModelBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
 	{
@@ -65,6 +65,26 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch.BusinessTransactions
 			this.SetEventInfo();
 		}
 		#endregion
+
+        /// <summary>
+        /// Fills the output with the system objects visible in the global search (the search's
+        /// default scope) and the user's extra folders for the screen given in the input.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            Output = new InitGlobalSearchModelBusinessTransactionOuput();
+            Output.SystemObjects = new CustomList<KeyValuePair>();
+            var visibleObjects = SystemObjectGenerated.Repository.GetSystemObjectsThatAreVisibleIn(true, null);
+            if (null != visibleObjects)
+            {
+                // Key and Value are both the object's name, the name a search scope carries.
+                foreach (var systemObject in visibleObjects)
+                {
+                    Output.SystemObjects.Add(new KeyValuePair() { Key = systemObject.Name, Value = systemObject.Name });
+                }
+            }
+            Output.ExtraFolders = Folder.Repository.GetFoldersByUserCode(CurrentContext.GetUserCode(), CurrentContext.LoginCompanyCode, Input.ControllerScreenCode);
+        }
     }
 	
 	#region INPUT, OUTPUT AND PROPERTIES
