@@ -479,16 +479,17 @@ RETURNS SETOF dbo.SentenceValueWithoutAuditFields LANGUAGE sql STABLE AS $$
 $$;
 
 -- Language by code (GetLanguageByCode, GetSentenceValue, InsertSentence, GetMasterLanguage: "en-us").
+-- Codes are compared without case here and in the other by-code reads, as under SQL Server's default collation.
 CREATE FUNCTION dbo.LanguageGetByCode("Code" text)
 RETURNS SETOF dbo.Language LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.Language AS t WHERE t."Code" = LanguageGetByCode."Code";
+    SELECT * FROM dbo.Language AS t WHERE lower(t."Code") = lower(LanguageGetByCode."Code");
 $$;
 
 CREATE FUNCTION dbo.LanguageGetByCodeWithoutAuditFields("Code" text)
 RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
     SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."FallBackLanguage",
            t."FlagImageHash", t."IsHorizontal", t."Name", t."ParentLanguage"
-      FROM dbo.Language AS t WHERE t."Code" = LanguageGetByCodeWithoutAuditFields."Code";
+      FROM dbo.Language AS t WHERE lower(t."Code") = lower(LanguageGetByCodeWithoutAuditFields."Code");
 $$;
 
 -- The languages that fall back to, or descend from, a language (CUDLanguage's delete).
@@ -567,7 +568,7 @@ $$;
 CREATE FUNCTION dbo.SentenceGroupSentenceGroupGetByCode("Code" text, "GroupType" integer)
 RETURNS SETOF dbo.SentenceGroup LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.SentenceGroup AS t
-     WHERE t."Code" = SentenceGroupSentenceGroupGetByCode."Code"
+     WHERE lower(t."Code") = lower(SentenceGroupSentenceGroupGetByCode."Code")
        AND (SentenceGroupSentenceGroupGetByCode."GroupType" IS NULL OR t."GroupType" = SentenceGroupSentenceGroupGetByCode."GroupType")
      ORDER BY t."Id";
 $$;
@@ -613,7 +614,7 @@ $$;
 CREATE FUNCTION dbo.SentenceSentenceGetByCode("Code" text, "SentenceType" integer)
 RETURNS SETOF dbo.Sentence LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.Sentence AS t
-     WHERE t."Code" = SentenceSentenceGetByCode."Code" AND t."SentenceType" IS NOT DISTINCT FROM SentenceSentenceGetByCode."SentenceType";
+     WHERE lower(t."Code") = lower(SentenceSentenceGetByCode."Code") AND t."SentenceType" IS NOT DISTINCT FROM SentenceSentenceGetByCode."SentenceType";
 $$;
 
 CREATE FUNCTION dbo.SentenceSentenceGetByCodeWithoutAuditFields("Code" text, "SentenceType" integer)
@@ -622,7 +623,7 @@ RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
            t."FallBackSentence", t."Group", t."MigAdditionalInfo", t."MigFriendlyId", t."MigMvcFilePath", t."MigNewCode",
            t."MigOldCode", t."MigRealFullPath", t."MvcValue", t."SentenceType", t."State"
       FROM dbo.Sentence AS t
-     WHERE t."Code" = SentenceSentenceGetByCodeWithoutAuditFields."Code"
+     WHERE lower(t."Code") = lower(SentenceSentenceGetByCodeWithoutAuditFields."Code")
        AND t."SentenceType" IS NOT DISTINCT FROM SentenceSentenceGetByCodeWithoutAuditFields."SentenceType";
 $$;
 
@@ -674,7 +675,7 @@ RETURNS SETOF dbo.SentenceValue LANGUAGE sql STABLE AS $$
     SELECT v.* FROM dbo.SentenceValue AS v
       JOIN dbo.Sentence AS s ON s."Id" = v."Sentence"
       JOIN dbo.Language AS l ON l."Id" = v."Language"
-     WHERE s."Code" = SentenceValueGetValue."SentenceCode" AND s."SentenceType" IS NOT DISTINCT FROM SentenceValueGetValue."SentenceType" AND l."Code" = SentenceValueGetValue."LanguageCode";
+     WHERE lower(s."Code") = lower(SentenceValueGetValue."SentenceCode") AND s."SentenceType" IS NOT DISTINCT FROM SentenceValueGetValue."SentenceType" AND lower(l."Code") = lower(SentenceValueGetValue."LanguageCode");
 $$;
 
 CREATE FUNCTION dbo.SentenceValueGetValueWithoutAuditFields("SentenceCode" text, "SentenceType" integer, "LanguageCode" text)
@@ -882,7 +883,7 @@ $$;
 CREATE FUNCTION dbo.LanguageGetVerticalLanguages("BaseState" integer, "Code" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "BaseState" integer) LANGUAGE sql STABLE AS $$
     SELECT t."Id", t."Code", t."Name", t."ActivationState" FROM dbo.Language AS t
-     WHERE NOT t."IsHorizontal" AND ($1 IS NULL OR t."ActivationState" = $1) AND ($2 IS NULL OR t."Code" = $2)
+     WHERE NOT t."IsHorizontal" AND ($1 IS NULL OR t."ActivationState" = $1) AND ($2 IS NULL OR lower(t."Code") = lower($2))
      ORDER BY t."Id";
 $$;
 
@@ -919,13 +920,13 @@ $$;
 
 CREATE FUNCTION dbo.HorizontalLanguageGetByCode("Code" text)
 RETURNS SETOF dbo.HorizontalLanguage LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.HorizontalLanguage AS t WHERE t."Code" = $1;
+    SELECT * FROM dbo.HorizontalLanguage AS t WHERE lower(t."Code") = lower($1);
 $$;
 
 CREATE FUNCTION dbo.HorizontalLanguageGetByCodeWithoutAuditFields("Code" text)
 RETURNS SETOF dbo.HorizontalLanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
     SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."Name"
-      FROM dbo.HorizontalLanguage AS t WHERE t."Code" = $1;
+      FROM dbo.HorizontalLanguage AS t WHERE lower(t."Code") = lower($1);
 $$;
 
 -- HorizontalLanguageSearch (_1; _2 when AllWords2Search is given) and its indexed form: name and code
@@ -986,7 +987,7 @@ RETURNS TABLE ("Code" text, "SentenceType" integer, "Value" text) LANGUAGE sql S
       JOIN dbo.Sentence AS s ON s."Group" = g."Id"
       JOIN dbo.SentenceValue AS v ON v."Sentence" = s."Id"
       JOIN dbo.Language AS l ON l."Id" = v."Language"
-     WHERE g."Code" = $1 AND l."Code" = $2
+     WHERE lower(g."Code") = lower($1) AND lower(l."Code") = lower($2)
      ORDER BY s."Id";
 $$;
 
@@ -1016,7 +1017,7 @@ $$;
 CREATE FUNCTION dbo.SentenceGetSentenceListByCodesWithoutAuditFields("Codes" text[], "SentenceType" integer)
 RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.SentenceGetAllWithoutAuditFields() AS t
-     WHERE t."Code" = ANY ($1) AND ($2 IS NULL OR t."SentenceType" = $2);
+     WHERE lower(t."Code") = ANY (SELECT lower(c) FROM unnest($1) AS c) AND ($2 IS NULL OR t."SentenceType" = $2);
 $$;
 
 -- The code, type and deploy package of every sentence (GetAllSentenceCodes, read as
@@ -1113,7 +1114,7 @@ LANGUAGE sql STABLE AS $$
       FROM dbo.SentenceValue AS v
       JOIN dbo.Sentence AS s ON s."Id" = v."Sentence"
       JOIN dbo.Language AS l ON l."Id" = v."Language"
-     WHERE l."Code" = $1 AND ($2 IS NULL OR coalesce(v."VersionDate", v."CreateDate") > $2)
+     WHERE lower(l."Code") = lower($1) AND ($2 IS NULL OR coalesce(v."VersionDate", v."CreateDate") > $2)
      ORDER BY s."Id";
 $$;
 
@@ -1212,7 +1213,7 @@ RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer) LANGUAGE sql ST
         SELECT f."Id", f."Code", f."SentenceType", row_number() OVER (ORDER BY f."Id") AS n
           FROM dbo.SentenceSentenceSearch_1(trim(both '"*' from $8), NULL, NULL, NULL, $1, $2, $3, 1, 9223372036854775807, $7) AS f
          WHERE $4 IS NULL OR EXISTS (SELECT 1 FROM dbo.SentenceValue AS v JOIN dbo.Language AS l ON l."Id" = v."Language"
-                                      WHERE v."Sentence" = f."Id" AND l."Code" = $4 AND coalesce(v."Value", '') <> '')) AS s
+                                      WHERE v."Sentence" = f."Id" AND lower(l."Code") = lower($4) AND coalesce(v."Value", '') <> '')) AS s
      WHERE s.n BETWEEN $5 AND $6 ORDER BY s.n;
 $$;
 
@@ -1232,4 +1233,117 @@ CREATE FUNCTION dbo.SentenceSentenceIndexedSearch_4("Code" text, "SentenceType" 
     "AvailableTranslation" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer) LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.SentenceSentenceIndexedSearch_1($1, $2, $3, $4, $5, $6, $7, $8);
+$$;
+
+-- The sentences of a group (BySentenceGroupSentences: the sentence display and edit screens' group list).
+CREATE FUNCTION dbo.SentenceBySentenceGroupSentences("SentenceGroupId" bigint)
+RETURNS SETOF dbo.Sentence LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Sentence AS t WHERE t."Group" = $1 ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SentenceBySentenceGroupSentencesWithoutAuditFields("SentenceGroupId" bigint)
+RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SentenceGetAllWithoutAuditFields() AS t WHERE t."Group" = $1;
+$$;
+
+-- Horizontal languages by a list of ids (GetByIds; the id list arrives as an array) and their activation
+-- state set for a list of ids (BulkUpdateActivationState), returned.
+CREATE FUNCTION dbo.HorizontalLanguageGetByIds("HorizontalLanguageIds" bigint[])
+RETURNS SETOF dbo.HorizontalLanguage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HorizontalLanguage AS t WHERE t."Id" = ANY ($1) ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageGetByIdsWithoutAuditFields("HorizontalLanguageIds" bigint[])
+RETURNS SETOF dbo.HorizontalLanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."Name"
+      FROM dbo.HorizontalLanguage AS t WHERE t."Id" = ANY ($1) ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.HorizontalLanguageBulkUpdateActivationState("HorizontalLanguageIds" bigint[],
+    "ActivationState" integer, "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text,
+    "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text,
+    "VersionTransactionId" uuid)
+RETURNS SETOF dbo.HorizontalLanguage LANGUAGE sql AS $$
+    UPDATE dbo.HorizontalLanguage AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = $2, "AuditIsVisible" = $3,
+           "VersionAuthor" = $4, "VersionCompanyCode" = $5, "VersionDate" = $6, "VersionSubstitute" = $7,
+           "VersionSubstituteRole" = $8, "VersionAppName" = $9, "VersionTransactionId" = $10
+     WHERE t."Id" = ANY ($1)
+    RETURNING t.*;
+$$;
+
+-- Languages by a list of ids and their activation state set for a list of ids (LanguageActivate,
+-- LanguageDeactivate), as for the horizontal languages above.
+CREATE FUNCTION dbo.LanguageGetByIds("LanguageIds" bigint[])
+RETURNS SETOF dbo.Language LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Language AS t WHERE t."Id" = ANY ($1) ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageGetByIdsWithoutAuditFields("LanguageIds" bigint[])
+RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."VersionNumber", t."ActivationState", t."Code", t."Description", t."FallBackLanguage",
+           t."FlagImageHash", t."IsHorizontal", t."Name", t."ParentLanguage"
+      FROM dbo.Language AS t WHERE t."Id" = ANY ($1) ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.LanguageBulkUpdateActivationState("LanguageIds" bigint[],
+    "ActivationState" integer, "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text,
+    "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text,
+    "VersionTransactionId" uuid)
+RETURNS SETOF dbo.Language LANGUAGE sql AS $$
+    UPDATE dbo.Language AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = $2, "AuditIsVisible" = $3,
+           "VersionAuthor" = $4, "VersionCompanyCode" = $5, "VersionDate" = $6, "VersionSubstitute" = $7,
+           "VersionSubstituteRole" = $8, "VersionAppName" = $9, "VersionTransactionId" = $10
+     WHERE t."Id" = ANY ($1)
+    RETURNING t.*;
+$$;
+
+-- The garbage manager (GarbageManager: SentenceGroupExport with ReturnPotentialGarbageOnly, then
+-- GarbageRemovalFromImportedFile). The sentences of a group (of all groups when none is given) with
+-- their group and fallback sentence; a CurrentDeployPackageVersion given keeps only the sentences not
+-- deployed with that package, the potentially unused ones (SentenceGetInfoByGroup).
+CREATE FUNCTION dbo.SentenceSentenceGetInfoByGroup("SentenceGroupId" bigint, "CurrentDeployPackageVersion" text)
+RETURNS TABLE ("SentenceId" bigint, "GroupId" bigint, "SentenceGroupCode" text, "SentenceGroupType" integer,
+    "SentenceCode" text, "MvcValue" text, "SentenceType" integer, "FallbackSentenceCode" text,
+    "FallbackSentenceType" integer, "CreatedFromImport" boolean, "DeployPackageVersion" text)
+LANGUAGE sql STABLE AS $$
+    SELECT s."Id", g."Id", g."Code", g."GroupType", s."Code", s."MvcValue", s."SentenceType", f."Code", f."SentenceType",
+           s."CreatedFromImport", s."DeployPackageVersion"
+      FROM dbo.Sentence AS s
+      JOIN dbo.SentenceGroup AS g ON g."Id" = s."Group"
+      LEFT JOIN dbo.Sentence AS f ON f."Id" = s."FallBackSentence"
+     WHERE ($1 IS NULL OR s."Group" = $1) AND ($2 IS NULL OR s."DeployPackageVersion" IS DISTINCT FROM $2)
+     ORDER BY g."Id", s."Id";
+$$;
+
+-- The values in a language and in its scopes (the horizontal languages made from it), each with the
+-- code of the language it is in (SentenceGetValuesAndScopesByLanguage).
+CREATE FUNCTION dbo.SentenceSentenceGetValuesAndScopesByLanguage("LanguageId" bigint)
+RETURNS TABLE ("ValueId" bigint, "SentenceId" bigint, "LanguageCode" text, "SentenceValue" text)
+LANGUAGE sql STABLE AS $$
+    SELECT v."Id", v."Sentence", l."Code", v."Value"
+      FROM dbo.SentenceValue AS v JOIN dbo.Language AS l ON l."Id" = v."Language"
+     WHERE l."Id" = $1 OR l."ParentLanguage" = $1
+     ORDER BY v."Sentence", l."Id";
+$$;
+
+-- A vertical language by code with its scopes (GetVerticalLanguageAndScopesByCode); JustActive keeps the
+-- active scopes only.
+CREATE FUNCTION dbo.LanguageGetVerticalLanguageAndScopesByCode("Code" text, "JustActive" boolean)
+RETURNS TABLE ("LanguageId" bigint, "LanguageCode" text) LANGUAGE sql STABLE AS $$
+    SELECT l."Id", l."Code" FROM dbo.Language AS l
+      JOIN dbo.Language AS v ON v."Id" = coalesce(l."ParentLanguage", l."Id")
+     WHERE lower(v."Code") = lower($1) AND NOT v."IsHorizontal"
+       AND (l."Id" = v."Id" OR NOT coalesce($2, false) OR l."ActivationState" = 1)
+     ORDER BY l."Id";
+$$;
+
+-- Removes the sentences of the list with their values; the sentences falling back to them lose the
+-- fallback (PerformanceDelete).
+CREATE FUNCTION dbo.SentenceSentencePerformanceDelete("SentenceIds2Remove" bigint[])
+RETURNS void LANGUAGE sql AS $$
+    DELETE FROM dbo.SentenceValue AS v WHERE v."Sentence" = ANY ($1);
+    UPDATE dbo.Sentence AS t SET "FallBackSentence" = NULL WHERE t."FallBackSentence" = ANY ($1);
+    DELETE FROM dbo.Sentence AS t WHERE t."Id" = ANY ($1);
 $$;

@@ -1,5 +1,7 @@
 // Stand-in for the AlneDex Community administration service contract and client (scopes, markets,
-// portals): the service is not available here, so every call throws EndpointNotFoundException.
+// portals): the service is not available here. It knows no markets or portals (the lists are empty,
+// a code finds none) and keeps the scope criteria a user selected in this process
+// (StandInScopeCriterias).
 // Only the members this project calls.
 using System;
 using Fenlalio.CommonLibrary.SOA;
@@ -11,27 +13,27 @@ namespace AlneDex.Services.Community.Contracts.Administration
     {
         public GetSelectedScopeCriteriasResponseMessage GetSelectedScopeCriterias(GetSelectedScopeCriteriasRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("administration", "GetSelectedScopeCriterias");
+            return StandInScopeCriterias.GetSelected(request);
         }
 
         public MarketGetByCodeResponseMessage MarketGetByCode(MarketGetByCodeRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("administration", "MarketGetByCode");
+            return new MarketGetByCodeResponseMessage();
         }
 
         public PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("administration", "PortalGetByCode");
+            return new PortalGetByCodeResponseMessage();
         }
 
         public MarketGetAllResponseMessage MarketGetAll(MarketGetAllRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("administration", "MarketGetAll");
+            return new MarketGetAllResponseMessage { QueryResult = new CustomListDataContract<MarketDataContract>() };
         }
 
         public PortalGetAllResponseMessage PortalGetAll(PortalGetAllRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("administration", "PortalGetAll");
+            return new PortalGetAllResponseMessage { QueryResult = new CustomListDataContract<PortalDataContract>() };
         }
 
         public void Dispose()

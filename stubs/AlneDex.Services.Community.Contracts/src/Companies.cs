@@ -1,5 +1,6 @@
 // Stand-in for the AlneDex Community companies service contract and client: the service is not
-// available here, so every call throws EndpointNotFoundException. Only the members this project calls.
+// available here, so every call throws EndpointNotFoundException (but GetCompanyByCode of an empty code,
+// which finds no company). Only the members this project calls.
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
@@ -20,6 +21,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         public GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request)
         {
+            // No company has an empty code (a scope saved without a company asks for one).
+            if (string.IsNullOrEmpty(request.Code))
+            {
+                return new GetCompanyByCodeResponseMessage();
+            }
             throw CommunityServiceUnavailable.Error("companies", "GetCompanyByCode");
         }
 

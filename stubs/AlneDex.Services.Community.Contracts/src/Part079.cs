@@ -1,7 +1,8 @@
 // Stand-in for the AlneDex Community services, members called by part 079 (Translator web: the
 // services ping, the active-companies lookup, the scope criteria of a horizontal language): the
 // services are not available here, so every call throws EndpointNotFoundException, as a WCF client
-// does when its service is down. Only the members this project calls.
+// does when its service is down; the scope criteria are kept in this process (StandInScopeCriterias).
+// Only the members this project calls.
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Users
@@ -51,7 +52,7 @@ namespace AlneDex.Services.Community.Contracts.Administration
     {
         public void SaveSelectedScopeCriterias(SaveSelectedScopeCriteriasRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("administration", "SaveSelectedScopeCriterias");
+            StandInScopeCriterias.Save(request);
         }
     }
 

@@ -1,7 +1,8 @@
 // Stand-in for what the Community users and administration services know of the user the stand-in
 // sign-in signs in (Microsoft.IdentityModel's StandInIdentityProvider, settings StandInSignIn.*):
 // that user's context at session start, made from the web root's settings (the company it signs in
-// to, the master language, culture and time zone, the default skin), and no translator scope. Any
+// to, the master language, culture and time zone, the default skin), and the translator scope whose
+// saved criteria match (StandInScopeCriterias). Any
 // other user is unknown here, so the call fails as when the service is down.
 using System.Configuration;
 using AlneDex.Services.Community.Contracts.Administration;
@@ -37,7 +38,7 @@ namespace AlneDex.Services.Community.Contracts
 
         internal static GetCurrentScopeResponseMessage GetCurrentScope(GetCurrentScopeRequestMessage request)
         {
-            return new GetCurrentScopeResponseMessage();
+            return StandInScopeCriterias.GetCurrent(request);
         }
     }
 }

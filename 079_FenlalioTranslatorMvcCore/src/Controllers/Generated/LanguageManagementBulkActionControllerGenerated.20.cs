@@ -238,14 +238,16 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 queryPrms.State = this.Model.SearchCriteria.Value.State.Value;
             }
 
-            // Fills the filter State criteria bases on the current perspectives.
+            // Fills the filter State criteria bases on the current perspectives: the languages that can
+            // be activated are the inactive ones and the reverse, as the screen's initial search
+            // (InitLanguageManagementBulkActionModel) takes them.
             if ( this.Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Activate )
             {
-                queryPrms.State = BaseStateDataContract.Active;
+                queryPrms.State = BaseStateDataContract.Inactive;
             }
             else if ( this.Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Deactivate )
             {
-                queryPrms.State = BaseStateDataContract.Inactive;
+                queryPrms.State = BaseStateDataContract.Active;
             }
             else if ( this.Model.CurrentPerspective == LanguageManagementBulkActionPerspectiveEnum.Delete )
             {
