@@ -500,3 +500,1166 @@ RETURNS SETOF dbo.MenuItem LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.MenuItem AS t WHERE t."ApplicationUserProfileTopMenuItems" = MenuItemByApplicationUserProfileTopMenuItemsWithoutAuditFields."ApplicationUserProfileId" ORDER BY t."Id";
 $$;
 
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- BalancePoint (BalancePointRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.BalancePoint (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "CompanyCode" text,
+    "UserCode" text,
+    "CreditQueue" bigint,
+    "CreditPoints" integer,
+    "DebitPoints" integer,
+    "Balance" integer,
+    "PreviousBalance" integer,
+    "NotChargedPoints" integer,
+    "FirstMovement" timestamp,
+    "LastMovement" timestamp,
+    "IsVisible" boolean,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+-- CompanyPlatformApplicationProfile (CompanyPlatformApplicationProfileRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.CompanyPlatformApplicationProfile (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "CompanyCode" text,
+    "ApplicationProfileName" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.CompanyPlatformApplicationProfileGetAppProfileByCompanyCode("CompanyCode" text DEFAULT NULL)
+RETURNS SETOF dbo.CompanyPlatformApplicationProfile LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.CompanyPlatformApplicationProfile AS t WHERE (CompanyPlatformApplicationProfileGetAppProfileByCompanyCode."CompanyCode" IS NULL OR t."CompanyCode" ILIKE CompanyPlatformApplicationProfileGetAppProfileByCompanyCode."CompanyCode") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformApplicationProfileGetAppProfileByCompanyCodeWithoutAuditFields("CompanyCode" text DEFAULT NULL)
+RETURNS SETOF dbo.CompanyPlatformApplicationProfile LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.CompanyPlatformApplicationProfile AS t WHERE (CompanyPlatformApplicationProfileGetAppProfileByCompanyCodeWithoutAuditFields."CompanyCode" IS NULL OR t."CompanyCode" ILIKE CompanyPlatformApplicationProfileGetAppProfileByCompanyCodeWithoutAuditFields."CompanyCode") ORDER BY t."Id";
+$$;
+
+-- CreditQueue (CreditQueueRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.CreditQueue (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "QueueSentenceCode" text,
+    "State" integer,
+    "Type" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.CreditQueueGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CreditQueue LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CreditQueue AS t WHERE t."Id" = CreditQueueGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.CreditQueueGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CreditQueue LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CreditQueue AS t WHERE t."Id" = CreditQueueGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.CreditQueueGetCreditQueueByName("Name" text DEFAULT NULL)
+RETURNS SETOF dbo.CreditQueue LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.CreditQueue AS t WHERE (CreditQueueGetCreditQueueByName."Name" IS NULL OR t."Name" ILIKE CreditQueueGetCreditQueueByName."Name") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.CreditQueueGetCreditQueueByNameWithoutAuditFields("Name" text DEFAULT NULL)
+RETURNS SETOF dbo.CreditQueue LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.CreditQueue AS t WHERE (CreditQueueGetCreditQueueByNameWithoutAuditFields."Name" IS NULL OR t."Name" ILIKE CreditQueueGetCreditQueueByNameWithoutAuditFields."Name") ORDER BY t."Id";
+$$;
+
+-- CreditQueueResourceConfiguration (CreditQueueResourceConfigurationRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.CreditQueueResourceConfiguration (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "CreditQueue" bigint,
+    "MonthPeriod" integer,
+    "CreditsToAdd" integer,
+    "PreLoad" integer,
+    "ExpirationPeriod" integer,
+    "ResourceName" text,
+    "FallBackCreditQueueName" text,
+    "UnLimited" boolean,
+    "CanGoNegative" boolean,
+    "IsVisible" boolean,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.CreditQueueResourceConfigurationCreditQueueResourceConfigurationByCreditQueueAndResource("ResourceName" text DEFAULT NULL)
+RETURNS SETOF dbo.CreditQueueResourceConfiguration LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.CreditQueueResourceConfiguration AS t WHERE (CreditQueueResourceConfigurationCreditQueueResourceConfigurationByCreditQueueAndResource."ResourceName" IS NULL OR t."ResourceName" ILIKE CreditQueueResourceConfigurationCreditQueueResourceConfigurationByCreditQueueAndResource."ResourceName") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.CreditQueueResourceConfigurationDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.CreditQueueResourceConfiguration AS t WHERE t."Id" = CreditQueueResourceConfigurationDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.CreditQueueResourceConfigurationInsert("CreditQueue" bigint DEFAULT NULL, "MonthPeriod" integer DEFAULT NULL, "CreditsToAdd" integer DEFAULT NULL, "PreLoad" integer DEFAULT NULL, "ExpirationPeriod" integer DEFAULT NULL, "ResourceName" text DEFAULT NULL, "FallBackCreditQueueName" text DEFAULT NULL, "UnLimited" boolean DEFAULT NULL, "CanGoNegative" boolean DEFAULT NULL, "IsVisible" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.CreditQueueResourceConfiguration ("VersionNumber", "CreditQueue", "MonthPeriod", "CreditsToAdd", "PreLoad", "ExpirationPeriod", "ResourceName", "FallBackCreditQueueName", "UnLimited", "CanGoNegative", "IsVisible", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, CreditQueueResourceConfigurationInsert."CreditQueue", CreditQueueResourceConfigurationInsert."MonthPeriod", CreditQueueResourceConfigurationInsert."CreditsToAdd", CreditQueueResourceConfigurationInsert."PreLoad", CreditQueueResourceConfigurationInsert."ExpirationPeriod", CreditQueueResourceConfigurationInsert."ResourceName", CreditQueueResourceConfigurationInsert."FallBackCreditQueueName", CreditQueueResourceConfigurationInsert."UnLimited", CreditQueueResourceConfigurationInsert."CanGoNegative", CreditQueueResourceConfigurationInsert."IsVisible", CreditQueueResourceConfigurationInsert."CreateAuthor", CreditQueueResourceConfigurationInsert."CreateSubstitute", CreditQueueResourceConfigurationInsert."CreateCompanyCode", CreditQueueResourceConfigurationInsert."CreateSubstituteRole", CreditQueueResourceConfigurationInsert."CreateAppName", CreditQueueResourceConfigurationInsert."CreateTransactionId", CreditQueueResourceConfigurationInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.CreditQueueResourceConfigurationUpdate("Id" bigint DEFAULT NULL, "CreditQueue" bigint DEFAULT NULL, "MonthPeriod" integer DEFAULT NULL, "CreditsToAdd" integer DEFAULT NULL, "PreLoad" integer DEFAULT NULL, "ExpirationPeriod" integer DEFAULT NULL, "ResourceName" text DEFAULT NULL, "FallBackCreditQueueName" text DEFAULT NULL, "UnLimited" boolean DEFAULT NULL, "CanGoNegative" boolean DEFAULT NULL, "IsVisible" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.CreditQueueResourceConfiguration AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CreditQueue" = CreditQueueResourceConfigurationUpdate."CreditQueue",
+           "MonthPeriod" = CreditQueueResourceConfigurationUpdate."MonthPeriod",
+           "CreditsToAdd" = CreditQueueResourceConfigurationUpdate."CreditsToAdd",
+           "PreLoad" = CreditQueueResourceConfigurationUpdate."PreLoad",
+           "ExpirationPeriod" = CreditQueueResourceConfigurationUpdate."ExpirationPeriod",
+           "ResourceName" = CreditQueueResourceConfigurationUpdate."ResourceName",
+           "FallBackCreditQueueName" = CreditQueueResourceConfigurationUpdate."FallBackCreditQueueName",
+           "UnLimited" = CreditQueueResourceConfigurationUpdate."UnLimited",
+           "CanGoNegative" = CreditQueueResourceConfigurationUpdate."CanGoNegative",
+           "IsVisible" = CreditQueueResourceConfigurationUpdate."IsVisible",
+           "AuditIsVisible" = CreditQueueResourceConfigurationUpdate."AuditIsVisible",
+           "VersionAuthor" = CreditQueueResourceConfigurationUpdate."VersionAuthor",
+           "VersionCompanyCode" = CreditQueueResourceConfigurationUpdate."VersionCompanyCode",
+           "VersionDate" = CreditQueueResourceConfigurationUpdate."VersionDate",
+           "VersionSubstitute" = CreditQueueResourceConfigurationUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = CreditQueueResourceConfigurationUpdate."VersionSubstituteRole",
+           "VersionAppName" = CreditQueueResourceConfigurationUpdate."VersionAppName",
+           "VersionTransactionId" = CreditQueueResourceConfigurationUpdate."VersionTransactionId"
+     WHERE t."Id" = CreditQueueResourceConfigurationUpdate."Id" AND t."VersionNumber" = CreditQueueResourceConfigurationUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 CreditQueueResourceConfiguration % version % was changed or deleted since it was read',
+            CreditQueueResourceConfigurationUpdate."Id", CreditQueueResourceConfigurationUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- DynamicItem (DynamicItemRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.DynamicItem (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "Description" text,
+    "ScreenCode" text,
+    "Order" integer,
+    "ActivationState" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.DynamicItemBulkUpdateActivationState("DynamicItemIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItem LANGUAGE sql AS $$
+    UPDATE dbo.DynamicItem AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = DynamicItemBulkUpdateActivationState."ActivationState", "AuditIsVisible" = DynamicItemBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = DynamicItemBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = DynamicItemBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = DynamicItemBulkUpdateActivationState."VersionDate", "VersionSubstitute" = DynamicItemBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = DynamicItemBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = DynamicItemBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = DynamicItemBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(DynamicItemBulkUpdateActivationState."DynamicItemIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.DynamicItemGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicItem AS t WHERE t."Id" = DynamicItemGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicItem AS t WHERE t."Id" = DynamicItemGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemGetByIds("DynamicItemIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicItem AS t WHERE t."Id" = ANY(DynamicItemGetByIds."DynamicItemIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemGetByIdsWithoutAuditFields("DynamicItemIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicItem AS t WHERE t."Id" = ANY(DynamicItemGetByIdsWithoutAuditFields."DynamicItemIds") ORDER BY t."Id";
+$$;
+
+-- DynamicItemParameter (DynamicItemParameterRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.DynamicItemParameter (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "Type" integer,
+    "IsMandatory" boolean,
+    "ActivationState" integer,
+    "DynamicItemParameters" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.DynamicItemParameterBulkUpdateActivationState("DynamicItemParameterIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItemParameter LANGUAGE sql AS $$
+    UPDATE dbo.DynamicItemParameter AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = DynamicItemParameterBulkUpdateActivationState."ActivationState", "AuditIsVisible" = DynamicItemParameterBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = DynamicItemParameterBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = DynamicItemParameterBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = DynamicItemParameterBulkUpdateActivationState."VersionDate", "VersionSubstitute" = DynamicItemParameterBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = DynamicItemParameterBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = DynamicItemParameterBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = DynamicItemParameterBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(DynamicItemParameterBulkUpdateActivationState."DynamicItemParameterIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.DynamicItemParameterByDynamicItemParameters("DynamicItemId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItemParameter LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.DynamicItemParameter AS t WHERE t."DynamicItemParameters" = DynamicItemParameterByDynamicItemParameters."DynamicItemId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemParameterByDynamicItemParametersWithoutAuditFields("DynamicItemId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItemParameter LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.DynamicItemParameter AS t WHERE t."DynamicItemParameters" = DynamicItemParameterByDynamicItemParametersWithoutAuditFields."DynamicItemId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemParameterGetByIds("DynamicItemParameterIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItemParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicItemParameter AS t WHERE t."Id" = ANY(DynamicItemParameterGetByIds."DynamicItemParameterIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemParameterGetByIdsWithoutAuditFields("DynamicItemParameterIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.DynamicItemParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicItemParameter AS t WHERE t."Id" = ANY(DynamicItemParameterGetByIdsWithoutAuditFields."DynamicItemParameterIds") ORDER BY t."Id";
+$$;
+
+-- DynamicPageArea (DynamicPageAreaRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.DynamicPageArea (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "Area" integer,
+    "Orientation" integer,
+    "MaxItemCount" smallint,
+    "ActivationState" integer,
+    "DynamicPageAreas" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.DynamicPageAreaBulkUpdateActivationState("DynamicPageAreaIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPageArea LANGUAGE sql AS $$
+    UPDATE dbo.DynamicPageArea AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = DynamicPageAreaBulkUpdateActivationState."ActivationState", "AuditIsVisible" = DynamicPageAreaBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = DynamicPageAreaBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = DynamicPageAreaBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = DynamicPageAreaBulkUpdateActivationState."VersionDate", "VersionSubstitute" = DynamicPageAreaBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = DynamicPageAreaBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = DynamicPageAreaBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = DynamicPageAreaBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(DynamicPageAreaBulkUpdateActivationState."DynamicPageAreaIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaByDynamicPageAreas("DynamicPageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPageArea LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.DynamicPageArea AS t WHERE t."DynamicPageAreas" = DynamicPageAreaByDynamicPageAreas."DynamicPageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaByDynamicPageAreasWithoutAuditFields("DynamicPageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPageArea LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.DynamicPageArea AS t WHERE t."DynamicPageAreas" = DynamicPageAreaByDynamicPageAreasWithoutAuditFields."DynamicPageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPageArea LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicPageArea AS t WHERE t."Id" = DynamicPageAreaGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPageArea LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicPageArea AS t WHERE t."Id" = DynamicPageAreaGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaGetByIds("DynamicPageAreaIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPageArea LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicPageArea AS t WHERE t."Id" = ANY(DynamicPageAreaGetByIds."DynamicPageAreaIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaGetByIdsWithoutAuditFields("DynamicPageAreaIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPageArea LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicPageArea AS t WHERE t."Id" = ANY(DynamicPageAreaGetByIdsWithoutAuditFields."DynamicPageAreaIds") ORDER BY t."Id";
+$$;
+
+-- DynamicPage (DynamicPageRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.DynamicPage (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "Description" text,
+    "PageName" integer,
+    "ScreenCode" text,
+    "ActivationState" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.DynamicPageBulkUpdateActivationState("DynamicPageIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPage LANGUAGE sql AS $$
+    UPDATE dbo.DynamicPage AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = DynamicPageBulkUpdateActivationState."ActivationState", "AuditIsVisible" = DynamicPageBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = DynamicPageBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = DynamicPageBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = DynamicPageBulkUpdateActivationState."VersionDate", "VersionSubstitute" = DynamicPageBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = DynamicPageBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = DynamicPageBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = DynamicPageBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(DynamicPageBulkUpdateActivationState."DynamicPageIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.DynamicPageGetByIds("DynamicPageIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicPage AS t WHERE t."Id" = ANY(DynamicPageGetByIds."DynamicPageIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageGetByIdsWithoutAuditFields("DynamicPageIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.DynamicPage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicPage AS t WHERE t."Id" = ANY(DynamicPageGetByIdsWithoutAuditFields."DynamicPageIds") ORDER BY t."Id";
+$$;
+
+-- MenuConfiguration (MenuConfigurationRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.MenuConfiguration (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "Description" text,
+    "UniqueIdentifier" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.MenuConfigurationDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.MenuConfiguration AS t WHERE t."Id" = MenuConfigurationDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.MenuConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuConfiguration AS t WHERE t."Id" = MenuConfigurationGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.MenuConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuConfiguration AS t WHERE t."Id" = MenuConfigurationGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationGetByUniqueIdentifier("UniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.MenuConfiguration LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MenuConfiguration AS t WHERE (MenuConfigurationGetByUniqueIdentifier."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE MenuConfigurationGetByUniqueIdentifier."UniqueIdentifier") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationGetByUniqueIdentifierWithoutAuditFields("UniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.MenuConfiguration LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MenuConfiguration AS t WHERE (MenuConfigurationGetByUniqueIdentifierWithoutAuditFields."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE MenuConfigurationGetByUniqueIdentifierWithoutAuditFields."UniqueIdentifier") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationInsert("Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.MenuConfiguration ("VersionNumber", "Name", "Description", "UniqueIdentifier", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, MenuConfigurationInsert."Name", MenuConfigurationInsert."Description", MenuConfigurationInsert."UniqueIdentifier", MenuConfigurationInsert."CreateAuthor", MenuConfigurationInsert."CreateSubstitute", MenuConfigurationInsert."CreateCompanyCode", MenuConfigurationInsert."CreateSubstituteRole", MenuConfigurationInsert."CreateAppName", MenuConfigurationInsert."CreateTransactionId", MenuConfigurationInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.MenuConfiguration AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = MenuConfigurationUpdate."Name",
+           "Description" = MenuConfigurationUpdate."Description",
+           "UniqueIdentifier" = MenuConfigurationUpdate."UniqueIdentifier",
+           "AuditIsVisible" = MenuConfigurationUpdate."AuditIsVisible",
+           "VersionAuthor" = MenuConfigurationUpdate."VersionAuthor",
+           "VersionCompanyCode" = MenuConfigurationUpdate."VersionCompanyCode",
+           "VersionDate" = MenuConfigurationUpdate."VersionDate",
+           "VersionSubstitute" = MenuConfigurationUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = MenuConfigurationUpdate."VersionSubstituteRole",
+           "VersionAppName" = MenuConfigurationUpdate."VersionAppName",
+           "VersionTransactionId" = MenuConfigurationUpdate."VersionTransactionId"
+     WHERE t."Id" = MenuConfigurationUpdate."Id" AND t."VersionNumber" = MenuConfigurationUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 MenuConfiguration % version % was changed or deleted since it was read',
+            MenuConfigurationUpdate."Id", MenuConfigurationUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- MenuConfigurationOwner (MenuConfigurationOwnerRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.MenuConfigurationOwner (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Code" text,
+    "Type" integer,
+    "Configuration" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.MenuConfigurationOwnerDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.MenuConfigurationOwner AS t WHERE t."Id" = MenuConfigurationOwnerDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationOwnerInsert("Code" text DEFAULT NULL, "Type" integer DEFAULT NULL, "Configuration" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.MenuConfigurationOwner ("VersionNumber", "Code", "Type", "Configuration", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, MenuConfigurationOwnerInsert."Code", MenuConfigurationOwnerInsert."Type", MenuConfigurationOwnerInsert."Configuration", MenuConfigurationOwnerInsert."CreateAuthor", MenuConfigurationOwnerInsert."CreateSubstitute", MenuConfigurationOwnerInsert."CreateCompanyCode", MenuConfigurationOwnerInsert."CreateSubstituteRole", MenuConfigurationOwnerInsert."CreateAppName", MenuConfigurationOwnerInsert."CreateTransactionId", MenuConfigurationOwnerInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationOwnerUpdate("Id" bigint DEFAULT NULL, "Code" text DEFAULT NULL, "Type" integer DEFAULT NULL, "Configuration" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.MenuConfigurationOwner AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Code" = MenuConfigurationOwnerUpdate."Code",
+           "Type" = MenuConfigurationOwnerUpdate."Type",
+           "Configuration" = MenuConfigurationOwnerUpdate."Configuration",
+           "AuditIsVisible" = MenuConfigurationOwnerUpdate."AuditIsVisible",
+           "VersionAuthor" = MenuConfigurationOwnerUpdate."VersionAuthor",
+           "VersionCompanyCode" = MenuConfigurationOwnerUpdate."VersionCompanyCode",
+           "VersionDate" = MenuConfigurationOwnerUpdate."VersionDate",
+           "VersionSubstitute" = MenuConfigurationOwnerUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = MenuConfigurationOwnerUpdate."VersionSubstituteRole",
+           "VersionAppName" = MenuConfigurationOwnerUpdate."VersionAppName",
+           "VersionTransactionId" = MenuConfigurationOwnerUpdate."VersionTransactionId"
+     WHERE t."Id" = MenuConfigurationOwnerUpdate."Id" AND t."VersionNumber" = MenuConfigurationOwnerUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 MenuConfigurationOwner % version % was changed or deleted since it was read',
+            MenuConfigurationOwnerUpdate."Id", MenuConfigurationOwnerUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- PageConfigurationElement (PageConfigurationElementRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.PageConfigurationElement (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Order" integer,
+    "DynamicPageArea" bigint,
+    "DynamicItem" bigint,
+    "ActivationState" integer,
+    "PageConfigurationElements" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.PageConfigurationElementBulkUpdateActivationState("PageConfigurationElementIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.PageConfigurationElement LANGUAGE sql AS $$
+    UPDATE dbo.PageConfigurationElement AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = PageConfigurationElementBulkUpdateActivationState."ActivationState", "AuditIsVisible" = PageConfigurationElementBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = PageConfigurationElementBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = PageConfigurationElementBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = PageConfigurationElementBulkUpdateActivationState."VersionDate", "VersionSubstitute" = PageConfigurationElementBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = PageConfigurationElementBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = PageConfigurationElementBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = PageConfigurationElementBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(PageConfigurationElementBulkUpdateActivationState."PageConfigurationElementIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementByPageConfigurationElements("PageConfigurationId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.PageConfigurationElement LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.PageConfigurationElement AS t WHERE t."PageConfigurationElements" = PageConfigurationElementByPageConfigurationElements."PageConfigurationId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementByPageConfigurationElementsWithoutAuditFields("PageConfigurationId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.PageConfigurationElement LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.PageConfigurationElement AS t WHERE t."PageConfigurationElements" = PageConfigurationElementByPageConfigurationElementsWithoutAuditFields."PageConfigurationId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.PageConfigurationElement AS t WHERE t."Id" = PageConfigurationElementDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementGetByIds("PageConfigurationElementIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.PageConfigurationElement LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfigurationElement AS t WHERE t."Id" = ANY(PageConfigurationElementGetByIds."PageConfigurationElementIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementGetByIdsWithoutAuditFields("PageConfigurationElementIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.PageConfigurationElement LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfigurationElement AS t WHERE t."Id" = ANY(PageConfigurationElementGetByIdsWithoutAuditFields."PageConfigurationElementIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementInsert("Order" integer DEFAULT NULL, "DynamicPageArea" bigint DEFAULT NULL, "DynamicItem" bigint DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "PageConfigurationElements" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.PageConfigurationElement ("VersionNumber", "Order", "DynamicPageArea", "DynamicItem", "ActivationState", "PageConfigurationElements", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, PageConfigurationElementInsert."Order", PageConfigurationElementInsert."DynamicPageArea", PageConfigurationElementInsert."DynamicItem", PageConfigurationElementInsert."ActivationState", PageConfigurationElementInsert."PageConfigurationElements", PageConfigurationElementInsert."CreateAuthor", PageConfigurationElementInsert."CreateSubstitute", PageConfigurationElementInsert."CreateCompanyCode", PageConfigurationElementInsert."CreateSubstituteRole", PageConfigurationElementInsert."CreateAppName", PageConfigurationElementInsert."CreateTransactionId", PageConfigurationElementInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementUpdate("Id" bigint DEFAULT NULL, "Order" integer DEFAULT NULL, "DynamicPageArea" bigint DEFAULT NULL, "DynamicItem" bigint DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "PageConfigurationElements" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.PageConfigurationElement AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Order" = PageConfigurationElementUpdate."Order",
+           "DynamicPageArea" = PageConfigurationElementUpdate."DynamicPageArea",
+           "DynamicItem" = PageConfigurationElementUpdate."DynamicItem",
+           "ActivationState" = PageConfigurationElementUpdate."ActivationState",
+           "PageConfigurationElements" = PageConfigurationElementUpdate."PageConfigurationElements",
+           "AuditIsVisible" = PageConfigurationElementUpdate."AuditIsVisible",
+           "VersionAuthor" = PageConfigurationElementUpdate."VersionAuthor",
+           "VersionCompanyCode" = PageConfigurationElementUpdate."VersionCompanyCode",
+           "VersionDate" = PageConfigurationElementUpdate."VersionDate",
+           "VersionSubstitute" = PageConfigurationElementUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = PageConfigurationElementUpdate."VersionSubstituteRole",
+           "VersionAppName" = PageConfigurationElementUpdate."VersionAppName",
+           "VersionTransactionId" = PageConfigurationElementUpdate."VersionTransactionId"
+     WHERE t."Id" = PageConfigurationElementUpdate."Id" AND t."VersionNumber" = PageConfigurationElementUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 PageConfigurationElement % version % was changed or deleted since it was read',
+            PageConfigurationElementUpdate."Id", PageConfigurationElementUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- PageConfigurationElementParameter (PageConfigurationElementParameterRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.PageConfigurationElementParameter (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "DynamicItemParameter" bigint,
+    "Type" integer,
+    "Value" text,
+    "ActivationState" integer,
+    "PageConfigurationElementParameters" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.PageConfigurationElementParameterBulkUpdateActivationState("PageConfigurationElementParameterIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.PageConfigurationElementParameter LANGUAGE sql AS $$
+    UPDATE dbo.PageConfigurationElementParameter AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = PageConfigurationElementParameterBulkUpdateActivationState."ActivationState", "AuditIsVisible" = PageConfigurationElementParameterBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = PageConfigurationElementParameterBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = PageConfigurationElementParameterBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = PageConfigurationElementParameterBulkUpdateActivationState."VersionDate", "VersionSubstitute" = PageConfigurationElementParameterBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = PageConfigurationElementParameterBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = PageConfigurationElementParameterBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = PageConfigurationElementParameterBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(PageConfigurationElementParameterBulkUpdateActivationState."PageConfigurationElementParameterIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementParameterByPageConfigurationElementParameters("PageConfigurationElementId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.PageConfigurationElementParameter LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.PageConfigurationElementParameter AS t WHERE t."PageConfigurationElementParameters" = PageConfigurationElementParameterByPageConfigurationElementParameters."PageConfigurationElementId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementParameterDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.PageConfigurationElementParameter AS t WHERE t."Id" = PageConfigurationElementParameterDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementParameterGetByIds("PageConfigurationElementParameterIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.PageConfigurationElementParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfigurationElementParameter AS t WHERE t."Id" = ANY(PageConfigurationElementParameterGetByIds."PageConfigurationElementParameterIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementParameterGetByIdsWithoutAuditFields("PageConfigurationElementParameterIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.PageConfigurationElementParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfigurationElementParameter AS t WHERE t."Id" = ANY(PageConfigurationElementParameterGetByIdsWithoutAuditFields."PageConfigurationElementParameterIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementParameterInsert("DynamicItemParameter" bigint DEFAULT NULL, "Type" integer DEFAULT NULL, "Value" text DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "PageConfigurationElementParameters" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.PageConfigurationElementParameter ("VersionNumber", "DynamicItemParameter", "Type", "Value", "ActivationState", "PageConfigurationElementParameters", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, PageConfigurationElementParameterInsert."DynamicItemParameter", PageConfigurationElementParameterInsert."Type", PageConfigurationElementParameterInsert."Value", PageConfigurationElementParameterInsert."ActivationState", PageConfigurationElementParameterInsert."PageConfigurationElementParameters", PageConfigurationElementParameterInsert."CreateAuthor", PageConfigurationElementParameterInsert."CreateSubstitute", PageConfigurationElementParameterInsert."CreateCompanyCode", PageConfigurationElementParameterInsert."CreateSubstituteRole", PageConfigurationElementParameterInsert."CreateAppName", PageConfigurationElementParameterInsert."CreateTransactionId", PageConfigurationElementParameterInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementParameterUpdate("Id" bigint DEFAULT NULL, "DynamicItemParameter" bigint DEFAULT NULL, "Type" integer DEFAULT NULL, "Value" text DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "PageConfigurationElementParameters" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.PageConfigurationElementParameter AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "DynamicItemParameter" = PageConfigurationElementParameterUpdate."DynamicItemParameter",
+           "Type" = PageConfigurationElementParameterUpdate."Type",
+           "Value" = PageConfigurationElementParameterUpdate."Value",
+           "ActivationState" = PageConfigurationElementParameterUpdate."ActivationState",
+           "PageConfigurationElementParameters" = PageConfigurationElementParameterUpdate."PageConfigurationElementParameters",
+           "AuditIsVisible" = PageConfigurationElementParameterUpdate."AuditIsVisible",
+           "VersionAuthor" = PageConfigurationElementParameterUpdate."VersionAuthor",
+           "VersionCompanyCode" = PageConfigurationElementParameterUpdate."VersionCompanyCode",
+           "VersionDate" = PageConfigurationElementParameterUpdate."VersionDate",
+           "VersionSubstitute" = PageConfigurationElementParameterUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = PageConfigurationElementParameterUpdate."VersionSubstituteRole",
+           "VersionAppName" = PageConfigurationElementParameterUpdate."VersionAppName",
+           "VersionTransactionId" = PageConfigurationElementParameterUpdate."VersionTransactionId"
+     WHERE t."Id" = PageConfigurationElementParameterUpdate."Id" AND t."VersionNumber" = PageConfigurationElementParameterUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 PageConfigurationElementParameter % version % was changed or deleted since it was read',
+            PageConfigurationElementParameterUpdate."Id", PageConfigurationElementParameterUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- PlatformResourceMetaAction (PlatformResourceMetaActionRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.PlatformResourceMetaAction (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "ResourceName" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+-- ServiceDirectInvitationConfiguration (ServiceDirectInvitationConfigurationRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.ServiceDirectInvitationConfiguration (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "CompanyCode" text,
+    "MarketCode" text,
+    "CountryCode" text,
+    "RegionCode" text,
+    "ProcedureProfileName" text,
+    "AccessToContractNotice" boolean,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.ServiceDirectInvitationConfigurationGetServiceDirectInvitationConfigurationByCompanyCode("CompanyCode" text DEFAULT NULL)
+RETURNS SETOF dbo.ServiceDirectInvitationConfiguration LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ServiceDirectInvitationConfiguration AS t WHERE (ServiceDirectInvitationConfigurationGetServiceDirectInvitationConfigurationByCompanyCode."CompanyCode" IS NULL OR t."CompanyCode" ILIKE ServiceDirectInvitationConfigurationGetServiceDirectInvitationConfigurationByCompanyCode."CompanyCode") ORDER BY t."Id";
+$$;
+
+-- ServiceProvisionItem (ServiceProvisionItemRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.ServiceProvisionItem (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Reference" text,
+    "CompanyCode" text,
+    "UserCode" text,
+    "ResponsibleCompanyCode" text,
+    "ResponsibleUserCode" text,
+    "HasExternalIntegration" boolean,
+    "Action" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.ServiceProvisionItemDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ServiceProvisionItem AS t WHERE t."Id" = ServiceProvisionItemDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceProvisionItemInsert("Reference" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ResponsibleCompanyCode" text DEFAULT NULL, "ResponsibleUserCode" text DEFAULT NULL, "HasExternalIntegration" boolean DEFAULT NULL, "Action" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.ServiceProvisionItem ("VersionNumber", "Reference", "CompanyCode", "UserCode", "ResponsibleCompanyCode", "ResponsibleUserCode", "HasExternalIntegration", "Action", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, ServiceProvisionItemInsert."Reference", ServiceProvisionItemInsert."CompanyCode", ServiceProvisionItemInsert."UserCode", ServiceProvisionItemInsert."ResponsibleCompanyCode", ServiceProvisionItemInsert."ResponsibleUserCode", ServiceProvisionItemInsert."HasExternalIntegration", ServiceProvisionItemInsert."Action", ServiceProvisionItemInsert."CreateAuthor", ServiceProvisionItemInsert."CreateSubstitute", ServiceProvisionItemInsert."CreateCompanyCode", ServiceProvisionItemInsert."CreateSubstituteRole", ServiceProvisionItemInsert."CreateAppName", ServiceProvisionItemInsert."CreateTransactionId", ServiceProvisionItemInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceProvisionItemUpdate("Id" bigint DEFAULT NULL, "Reference" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ResponsibleCompanyCode" text DEFAULT NULL, "ResponsibleUserCode" text DEFAULT NULL, "HasExternalIntegration" boolean DEFAULT NULL, "Action" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.ServiceProvisionItem AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Reference" = ServiceProvisionItemUpdate."Reference",
+           "CompanyCode" = ServiceProvisionItemUpdate."CompanyCode",
+           "UserCode" = ServiceProvisionItemUpdate."UserCode",
+           "ResponsibleCompanyCode" = ServiceProvisionItemUpdate."ResponsibleCompanyCode",
+           "ResponsibleUserCode" = ServiceProvisionItemUpdate."ResponsibleUserCode",
+           "HasExternalIntegration" = ServiceProvisionItemUpdate."HasExternalIntegration",
+           "Action" = ServiceProvisionItemUpdate."Action",
+           "AuditIsVisible" = ServiceProvisionItemUpdate."AuditIsVisible",
+           "VersionAuthor" = ServiceProvisionItemUpdate."VersionAuthor",
+           "VersionCompanyCode" = ServiceProvisionItemUpdate."VersionCompanyCode",
+           "VersionDate" = ServiceProvisionItemUpdate."VersionDate",
+           "VersionSubstitute" = ServiceProvisionItemUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = ServiceProvisionItemUpdate."VersionSubstituteRole",
+           "VersionAppName" = ServiceProvisionItemUpdate."VersionAppName",
+           "VersionTransactionId" = ServiceProvisionItemUpdate."VersionTransactionId"
+     WHERE t."Id" = ServiceProvisionItemUpdate."Id" AND t."VersionNumber" = ServiceProvisionItemUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 ServiceProvisionItem % version % was changed or deleted since it was read',
+            ServiceProvisionItemUpdate."Id", ServiceProvisionItemUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- ServiceProvisionOfferItem (ServiceProvisionOfferItemRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.ServiceProvisionOfferItem (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "OfferReference" text,
+    "ResourceName" text,
+    "Quantity" integer,
+    "StartDate" timestamp,
+    "ExpireDate" timestamp,
+    "ServiceItems" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.ServiceProvisionOfferItemDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ServiceProvisionOfferItem AS t WHERE t."Id" = ServiceProvisionOfferItemDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceProvisionOfferItemInsert("OfferReference" text DEFAULT NULL, "ResourceName" text DEFAULT NULL, "Quantity" integer DEFAULT NULL, "StartDate" timestamp DEFAULT NULL, "ExpireDate" timestamp DEFAULT NULL, "ServiceItems" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.ServiceProvisionOfferItem ("VersionNumber", "OfferReference", "ResourceName", "Quantity", "StartDate", "ExpireDate", "ServiceItems", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, ServiceProvisionOfferItemInsert."OfferReference", ServiceProvisionOfferItemInsert."ResourceName", ServiceProvisionOfferItemInsert."Quantity", ServiceProvisionOfferItemInsert."StartDate", ServiceProvisionOfferItemInsert."ExpireDate", ServiceProvisionOfferItemInsert."ServiceItems", ServiceProvisionOfferItemInsert."CreateAuthor", ServiceProvisionOfferItemInsert."CreateSubstitute", ServiceProvisionOfferItemInsert."CreateCompanyCode", ServiceProvisionOfferItemInsert."CreateSubstituteRole", ServiceProvisionOfferItemInsert."CreateAppName", ServiceProvisionOfferItemInsert."CreateTransactionId", ServiceProvisionOfferItemInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceProvisionOfferItemUpdate("Id" bigint DEFAULT NULL, "OfferReference" text DEFAULT NULL, "ResourceName" text DEFAULT NULL, "Quantity" integer DEFAULT NULL, "StartDate" timestamp DEFAULT NULL, "ExpireDate" timestamp DEFAULT NULL, "ServiceItems" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.ServiceProvisionOfferItem AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "OfferReference" = ServiceProvisionOfferItemUpdate."OfferReference",
+           "ResourceName" = ServiceProvisionOfferItemUpdate."ResourceName",
+           "Quantity" = ServiceProvisionOfferItemUpdate."Quantity",
+           "StartDate" = ServiceProvisionOfferItemUpdate."StartDate",
+           "ExpireDate" = ServiceProvisionOfferItemUpdate."ExpireDate",
+           "ServiceItems" = ServiceProvisionOfferItemUpdate."ServiceItems",
+           "AuditIsVisible" = ServiceProvisionOfferItemUpdate."AuditIsVisible",
+           "VersionAuthor" = ServiceProvisionOfferItemUpdate."VersionAuthor",
+           "VersionCompanyCode" = ServiceProvisionOfferItemUpdate."VersionCompanyCode",
+           "VersionDate" = ServiceProvisionOfferItemUpdate."VersionDate",
+           "VersionSubstitute" = ServiceProvisionOfferItemUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = ServiceProvisionOfferItemUpdate."VersionSubstituteRole",
+           "VersionAppName" = ServiceProvisionOfferItemUpdate."VersionAppName",
+           "VersionTransactionId" = ServiceProvisionOfferItemUpdate."VersionTransactionId"
+     WHERE t."Id" = ServiceProvisionOfferItemUpdate."Id" AND t."VersionNumber" = ServiceProvisionOfferItemUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 ServiceProvisionOfferItem % version % was changed or deleted since it was read',
+            ServiceProvisionOfferItemUpdate."Id", ServiceProvisionOfferItemUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- ApplicationProfileOwner (ApplicationProfileOwnerRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.ApplicationProfileOwnerByApplicationUserProfileOwners("ApplicationUserProfileId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationProfileOwner LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ApplicationProfileOwner AS t WHERE t."ApplicationUserProfileOwners" = ApplicationProfileOwnerByApplicationUserProfileOwners."ApplicationUserProfileId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationProfileOwnerByApplicationUserProfileOwnersWithoutAuditFields("ApplicationUserProfileId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationProfileOwner LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ApplicationProfileOwner AS t WHERE t."ApplicationUserProfileOwners" = ApplicationProfileOwnerByApplicationUserProfileOwnersWithoutAuditFields."ApplicationUserProfileId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationProfileOwnerDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ApplicationProfileOwner AS t WHERE t."Id" = ApplicationProfileOwnerDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationProfileOwnerUpdate("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" integer DEFAULT NULL, "IsCustomized" boolean DEFAULT NULL, "ApplicationUserProfileOwners" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.ApplicationProfileOwner AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CompanyCode" = ApplicationProfileOwnerUpdate."CompanyCode",
+           "OwnerCode" = ApplicationProfileOwnerUpdate."OwnerCode",
+           "OwnerType" = ApplicationProfileOwnerUpdate."OwnerType",
+           "IsCustomized" = ApplicationProfileOwnerUpdate."IsCustomized",
+           "ApplicationUserProfileOwners" = ApplicationProfileOwnerUpdate."ApplicationUserProfileOwners",
+           "AuditIsVisible" = ApplicationProfileOwnerUpdate."AuditIsVisible",
+           "VersionAuthor" = ApplicationProfileOwnerUpdate."VersionAuthor",
+           "VersionCompanyCode" = ApplicationProfileOwnerUpdate."VersionCompanyCode",
+           "VersionDate" = ApplicationProfileOwnerUpdate."VersionDate",
+           "VersionSubstitute" = ApplicationProfileOwnerUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = ApplicationProfileOwnerUpdate."VersionSubstituteRole",
+           "VersionAppName" = ApplicationProfileOwnerUpdate."VersionAppName",
+           "VersionTransactionId" = ApplicationProfileOwnerUpdate."VersionTransactionId"
+     WHERE t."Id" = ApplicationProfileOwnerUpdate."Id" AND t."VersionNumber" = ApplicationProfileOwnerUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 ApplicationProfileOwner % version % was changed or deleted since it was read',
+            ApplicationProfileOwnerUpdate."Id", ApplicationProfileOwnerUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- ApplicationUserProfile (ApplicationUserProfileRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.ApplicationUserProfileApplicationProfileSearch("AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL, "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "Description" text DEFAULT NULL, "MainApplicationProfileName" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationProfileSearch."Description" IS NULL OR t."Description" ILIKE ApplicationUserProfileApplicationProfileSearch."Description") AND (ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName" IS NULL OR t."MainApplicationProfileName" ILIKE ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName") ORDER BY t."Id" OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationProfileSearch."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileApplicationProfileSearchByDescription("Description" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationProfileSearchByDescription."Description" IS NULL OR t."Description" ILIKE ApplicationUserProfileApplicationProfileSearchByDescription."Description") AND (ApplicationUserProfileApplicationProfileSearchByDescription."CompanyCode" IS NULL OR t."CompanyCode" ILIKE ApplicationUserProfileApplicationProfileSearchByDescription."CompanyCode") ORDER BY t."Id" OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationProfileSearchByDescription."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationProfileSearchByDescription."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationProfileSearchByDescription."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode("CompanyCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Description" text, "MainApplicationProfileName" text, "Mode" integer, "CompanyCode" text, "IsDefaultProfile" boolean, "ActivationState" integer, "AuditIsVisible" boolean, "CreateAuthor" text, "CreateCompanyCode" text, "CreateSubstitute" text, "CreateSubstituteRole" smallint, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text, "VersionTransactionId" uuid, "IsDefaultProfileText" text) LANGUAGE sql STABLE AS $$
+    SELECT t.*, t."IsDefaultProfile"::text AS "IsDefaultProfileText" FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."CompanyCode" IS NULL OR t."CompanyCode" ILIKE ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."CompanyCode") ORDER BY t."Id" OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileBulkUpdateActivationState("ApplicationUserProfileIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql AS $$
+    UPDATE dbo.ApplicationUserProfile AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = ApplicationUserProfileBulkUpdateActivationState."ActivationState", "AuditIsVisible" = ApplicationUserProfileBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = ApplicationUserProfileBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = ApplicationUserProfileBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = ApplicationUserProfileBulkUpdateActivationState."VersionDate", "VersionSubstitute" = ApplicationUserProfileBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = ApplicationUserProfileBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = ApplicationUserProfileBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = ApplicationUserProfileBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(ApplicationUserProfileBulkUpdateActivationState."ApplicationUserProfileIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ApplicationUserProfile AS t WHERE t."Id" = ApplicationUserProfileDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileGetApplicationUserProfilesFilteredByUserCompanyCode("CompanyCode" text DEFAULT NULL, "Description" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileGetApplicationUserProfilesFilteredByUserCompanyCode."CompanyCode" IS NULL OR t."CompanyCode" ILIKE ApplicationUserProfileGetApplicationUserProfilesFilteredByUserCompanyCode."CompanyCode") AND (ApplicationUserProfileGetApplicationUserProfilesFilteredByUserCompanyCode."Description" IS NULL OR t."Description" ILIKE ApplicationUserProfileGetApplicationUserProfilesFilteredByUserCompanyCode."Description") ORDER BY t."Id" OFFSET GREATEST(coalesce(ApplicationUserProfileGetApplicationUserProfilesFilteredByUserCompanyCode."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileGetApplicationUserProfilesFilteredByUserCompanyCode."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileGetApplicationUserProfilesFilteredByUserCompanyCode."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationUserProfile AS t WHERE t."Id" = ApplicationUserProfileGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationUserProfile AS t WHERE t."Id" = ApplicationUserProfileGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileGetByIds("ApplicationUserProfileIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationUserProfile AS t WHERE t."Id" = ANY(ApplicationUserProfileGetByIds."ApplicationUserProfileIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileGetByIdsWithoutAuditFields("ApplicationUserProfileIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationUserProfile AS t WHERE t."Id" = ANY(ApplicationUserProfileGetByIdsWithoutAuditFields."ApplicationUserProfileIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileUpdate("Id" bigint DEFAULT NULL, "Description" text DEFAULT NULL, "MainApplicationProfileName" text DEFAULT NULL, "Mode" integer DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "IsDefaultProfile" boolean DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.ApplicationUserProfile AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Description" = ApplicationUserProfileUpdate."Description",
+           "MainApplicationProfileName" = ApplicationUserProfileUpdate."MainApplicationProfileName",
+           "Mode" = ApplicationUserProfileUpdate."Mode",
+           "CompanyCode" = ApplicationUserProfileUpdate."CompanyCode",
+           "IsDefaultProfile" = ApplicationUserProfileUpdate."IsDefaultProfile",
+           "ActivationState" = ApplicationUserProfileUpdate."ActivationState",
+           "AuditIsVisible" = ApplicationUserProfileUpdate."AuditIsVisible",
+           "VersionAuthor" = ApplicationUserProfileUpdate."VersionAuthor",
+           "VersionCompanyCode" = ApplicationUserProfileUpdate."VersionCompanyCode",
+           "VersionDate" = ApplicationUserProfileUpdate."VersionDate",
+           "VersionSubstitute" = ApplicationUserProfileUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = ApplicationUserProfileUpdate."VersionSubstituteRole",
+           "VersionAppName" = ApplicationUserProfileUpdate."VersionAppName",
+           "VersionTransactionId" = ApplicationUserProfileUpdate."VersionTransactionId"
+     WHERE t."Id" = ApplicationUserProfileUpdate."Id" AND t."VersionNumber" = ApplicationUserProfileUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 ApplicationUserProfile % version % was changed or deleted since it was read',
+            ApplicationUserProfileUpdate."Id", ApplicationUserProfileUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- CompanyPlatformResource (CompanyPlatformResourceRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.CompanyPlatformResourceDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+BEGIN
+    RETURN QUERY DELETE FROM dbo.CompanyPlatformResource AS t WHERE t."Id" = CompanyPlatformResourceDelete."Id" RETURNING t."Id";
+END
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformResourceInsert("CompanyCode" text DEFAULT NULL, "Marketplace" text DEFAULT NULL, "ResourceName" text DEFAULT NULL, "IsActive" boolean DEFAULT NULL, "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    newId bigint;
+BEGIN
+    INSERT INTO dbo.CompanyPlatformResource ("VersionNumber", "CompanyCode", "Marketplace", "ResourceName", "IsActive", "StartDate", "EndDate", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, CompanyPlatformResourceInsert."CompanyCode", CompanyPlatformResourceInsert."Marketplace", CompanyPlatformResourceInsert."ResourceName", CompanyPlatformResourceInsert."IsActive", CompanyPlatformResourceInsert."StartDate", CompanyPlatformResourceInsert."EndDate", CompanyPlatformResourceInsert."CreateAuthor", CompanyPlatformResourceInsert."CreateSubstitute", CompanyPlatformResourceInsert."CreateCompanyCode", CompanyPlatformResourceInsert."CreateSubstituteRole", CompanyPlatformResourceInsert."CreateAppName", CompanyPlatformResourceInsert."CreateTransactionId", CompanyPlatformResourceInsert."CreateDate")
+    RETURNING "Id" INTO newId;
+    RETURN newId;
+END
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformResourceUpdate("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "Marketplace" text DEFAULT NULL, "ResourceName" text DEFAULT NULL, "IsActive" boolean DEFAULT NULL, "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.CompanyPlatformResource AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CompanyCode" = CompanyPlatformResourceUpdate."CompanyCode",
+           "Marketplace" = CompanyPlatformResourceUpdate."Marketplace",
+           "ResourceName" = CompanyPlatformResourceUpdate."ResourceName",
+           "IsActive" = CompanyPlatformResourceUpdate."IsActive",
+           "StartDate" = CompanyPlatformResourceUpdate."StartDate",
+           "EndDate" = CompanyPlatformResourceUpdate."EndDate",
+           "AuditIsVisible" = CompanyPlatformResourceUpdate."AuditIsVisible",
+           "VersionAuthor" = CompanyPlatformResourceUpdate."VersionAuthor",
+           "VersionCompanyCode" = CompanyPlatformResourceUpdate."VersionCompanyCode",
+           "VersionDate" = CompanyPlatformResourceUpdate."VersionDate",
+           "VersionSubstitute" = CompanyPlatformResourceUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = CompanyPlatformResourceUpdate."VersionSubstituteRole",
+           "VersionAppName" = CompanyPlatformResourceUpdate."VersionAppName",
+           "VersionTransactionId" = CompanyPlatformResourceUpdate."VersionTransactionId"
+     WHERE t."Id" = CompanyPlatformResourceUpdate."Id" AND t."VersionNumber" = CompanyPlatformResourceUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 CompanyPlatformResource % version % was changed or deleted since it was read',
+            CompanyPlatformResourceUpdate."Id", CompanyPlatformResourceUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- PageConfiguration (PageConfigurationRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.PageConfigurationBulkUpdateActivationState("PageConfigurationIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.PageConfiguration LANGUAGE sql AS $$
+    UPDATE dbo.PageConfiguration AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = PageConfigurationBulkUpdateActivationState."ActivationState", "AuditIsVisible" = PageConfigurationBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = PageConfigurationBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = PageConfigurationBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = PageConfigurationBulkUpdateActivationState."VersionDate", "VersionSubstitute" = PageConfigurationBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = PageConfigurationBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = PageConfigurationBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = PageConfigurationBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(PageConfigurationBulkUpdateActivationState."PageConfigurationIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationGetByIds("PageConfigurationIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.PageConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfiguration AS t WHERE t."Id" = ANY(PageConfigurationGetByIds."PageConfigurationIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationGetByIdsWithoutAuditFields("PageConfigurationIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.PageConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfiguration AS t WHERE t."Id" = ANY(PageConfigurationGetByIdsWithoutAuditFields."PageConfigurationIds") ORDER BY t."Id";
+$$;
+

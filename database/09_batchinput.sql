@@ -166,3 +166,141 @@ RETURNS SETOF dbo.BatchInputProcessParameter LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.BatchInputProcessParameter AS t WHERE t."BatchInputProcessParameters" = BatchInputProcessParameterByBatchInputProcessParametersWithoutAuditFields."BatchInputProcessId" ORDER BY t."Id";
 $$;
 
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- BatchInputProcessResult (BatchInputProcessResultRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.BatchInputProcessResult (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "ExecutedDate" timestamp,
+    "ZipFile" bigint,
+    "BatchInputProcessResults" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.BatchInputProcessResultDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.BatchInputProcessResult AS t WHERE t."Id" = BatchInputProcessResultDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessResultInsert("ExecutedDate" timestamp DEFAULT NULL, "ZipFile" bigint DEFAULT NULL, "BatchInputProcessResults" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.BatchInputProcessResult ("VersionNumber", "ExecutedDate", "ZipFile", "BatchInputProcessResults", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, BatchInputProcessResultInsert."ExecutedDate", BatchInputProcessResultInsert."ZipFile", BatchInputProcessResultInsert."BatchInputProcessResults", BatchInputProcessResultInsert."CreateAuthor", BatchInputProcessResultInsert."CreateSubstitute", BatchInputProcessResultInsert."CreateCompanyCode", BatchInputProcessResultInsert."CreateSubstituteRole", BatchInputProcessResultInsert."CreateAppName", BatchInputProcessResultInsert."CreateTransactionId", BatchInputProcessResultInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessResultUpdate("Id" bigint DEFAULT NULL, "ExecutedDate" timestamp DEFAULT NULL, "ZipFile" bigint DEFAULT NULL, "BatchInputProcessResults" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.BatchInputProcessResult AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "ExecutedDate" = BatchInputProcessResultUpdate."ExecutedDate",
+           "ZipFile" = BatchInputProcessResultUpdate."ZipFile",
+           "BatchInputProcessResults" = BatchInputProcessResultUpdate."BatchInputProcessResults",
+           "AuditIsVisible" = BatchInputProcessResultUpdate."AuditIsVisible",
+           "VersionAuthor" = BatchInputProcessResultUpdate."VersionAuthor",
+           "VersionCompanyCode" = BatchInputProcessResultUpdate."VersionCompanyCode",
+           "VersionDate" = BatchInputProcessResultUpdate."VersionDate",
+           "VersionSubstitute" = BatchInputProcessResultUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = BatchInputProcessResultUpdate."VersionSubstituteRole",
+           "VersionAppName" = BatchInputProcessResultUpdate."VersionAppName",
+           "VersionTransactionId" = BatchInputProcessResultUpdate."VersionTransactionId"
+     WHERE t."Id" = BatchInputProcessResultUpdate."Id" AND t."VersionNumber" = BatchInputProcessResultUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 BatchInputProcessResult % version % was changed or deleted since it was read',
+            BatchInputProcessResultUpdate."Id", BatchInputProcessResultUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- BatchInputProcess (BatchInputProcessRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.BatchInputProcessBatchInputProcessIndexedSearch_1("Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Name" text, "Description" text, "BatchInputFile" bigint, "UniqueIdentifier" text, "AuditIsVisible" boolean, "CreateAuthor" text, "CreateCompanyCode" text, "CreateSubstitute" text, "CreateSubstituteRole" smallint, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text, "VersionTransactionId" uuid, "RunCount" integer) LANGUAGE sql STABLE AS $$
+    SELECT t.*, (SELECT count(*) FROM dbo.BatchInputProcessResult AS r WHERE r."BatchInputProcessResults" = t."Id")::integer AS "RunCount" FROM dbo.BatchInputProcess AS t WHERE (BatchInputProcessBatchInputProcessIndexedSearch_1."Name" IS NULL OR t."Name" ILIKE BatchInputProcessBatchInputProcessIndexedSearch_1."Name") AND (BatchInputProcessBatchInputProcessIndexedSearch_1."Description" IS NULL OR t."Description" ILIKE BatchInputProcessBatchInputProcessIndexedSearch_1."Description") ORDER BY t."Id" OFFSET GREATEST(coalesce(BatchInputProcessBatchInputProcessIndexedSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(BatchInputProcessBatchInputProcessIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(BatchInputProcessBatchInputProcessIndexedSearch_1."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessBatchInputProcessIndexedSearch_2("Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Name" text, "Description" text, "BatchInputFile" bigint, "UniqueIdentifier" text, "AuditIsVisible" boolean, "CreateAuthor" text, "CreateCompanyCode" text, "CreateSubstitute" text, "CreateSubstituteRole" smallint, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text, "VersionTransactionId" uuid, "RunCount" integer) LANGUAGE sql STABLE AS $$
+    SELECT t.*, (SELECT count(*) FROM dbo.BatchInputProcessResult AS r WHERE r."BatchInputProcessResults" = t."Id")::integer AS "RunCount" FROM dbo.BatchInputProcess AS t WHERE (BatchInputProcessBatchInputProcessIndexedSearch_2."Name" IS NULL OR t."Name" ILIKE BatchInputProcessBatchInputProcessIndexedSearch_2."Name") AND (BatchInputProcessBatchInputProcessIndexedSearch_2."Description" IS NULL OR t."Description" ILIKE BatchInputProcessBatchInputProcessIndexedSearch_2."Description") ORDER BY t."Id" OFFSET GREATEST(coalesce(BatchInputProcessBatchInputProcessIndexedSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(BatchInputProcessBatchInputProcessIndexedSearch_2."EndIdx", 9223372036854775807) - coalesce(BatchInputProcessBatchInputProcessIndexedSearch_2."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessBatchInputProcessSearch_1("Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Name" text, "Description" text, "BatchInputFile" bigint, "UniqueIdentifier" text, "AuditIsVisible" boolean, "CreateAuthor" text, "CreateCompanyCode" text, "CreateSubstitute" text, "CreateSubstituteRole" smallint, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text, "VersionTransactionId" uuid, "RunCount" integer) LANGUAGE sql STABLE AS $$
+    SELECT t.*, (SELECT count(*) FROM dbo.BatchInputProcessResult AS r WHERE r."BatchInputProcessResults" = t."Id")::integer AS "RunCount" FROM dbo.BatchInputProcess AS t WHERE (BatchInputProcessBatchInputProcessSearch_1."Name" IS NULL OR t."Name" ILIKE BatchInputProcessBatchInputProcessSearch_1."Name") AND (BatchInputProcessBatchInputProcessSearch_1."Description" IS NULL OR t."Description" ILIKE BatchInputProcessBatchInputProcessSearch_1."Description") ORDER BY t."Id" OFFSET GREATEST(coalesce(BatchInputProcessBatchInputProcessSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(BatchInputProcessBatchInputProcessSearch_1."EndIdx", 9223372036854775807) - coalesce(BatchInputProcessBatchInputProcessSearch_1."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessBatchInputProcessSearch_2("Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Name" text, "Description" text, "BatchInputFile" bigint, "UniqueIdentifier" text, "AuditIsVisible" boolean, "CreateAuthor" text, "CreateCompanyCode" text, "CreateSubstitute" text, "CreateSubstituteRole" smallint, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text, "VersionTransactionId" uuid, "RunCount" integer) LANGUAGE sql STABLE AS $$
+    SELECT t.*, (SELECT count(*) FROM dbo.BatchInputProcessResult AS r WHERE r."BatchInputProcessResults" = t."Id")::integer AS "RunCount" FROM dbo.BatchInputProcess AS t WHERE (BatchInputProcessBatchInputProcessSearch_2."Name" IS NULL OR t."Name" ILIKE BatchInputProcessBatchInputProcessSearch_2."Name") AND (BatchInputProcessBatchInputProcessSearch_2."Description" IS NULL OR t."Description" ILIKE BatchInputProcessBatchInputProcessSearch_2."Description") ORDER BY t."Id" OFFSET GREATEST(coalesce(BatchInputProcessBatchInputProcessSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(BatchInputProcessBatchInputProcessSearch_2."EndIdx", 9223372036854775807) - coalesce(BatchInputProcessBatchInputProcessSearch_2."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.BatchInputProcess AS t WHERE t."Id" = BatchInputProcessDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.BatchInputProcess LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BatchInputProcess AS t WHERE t."Id" = BatchInputProcessGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.BatchInputProcess LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BatchInputProcess AS t WHERE t."Id" = BatchInputProcessGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "BatchInputFile" bigint DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.BatchInputProcess AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = BatchInputProcessUpdate."Name",
+           "Description" = BatchInputProcessUpdate."Description",
+           "BatchInputFile" = BatchInputProcessUpdate."BatchInputFile",
+           "UniqueIdentifier" = BatchInputProcessUpdate."UniqueIdentifier",
+           "AuditIsVisible" = BatchInputProcessUpdate."AuditIsVisible",
+           "VersionAuthor" = BatchInputProcessUpdate."VersionAuthor",
+           "VersionCompanyCode" = BatchInputProcessUpdate."VersionCompanyCode",
+           "VersionDate" = BatchInputProcessUpdate."VersionDate",
+           "VersionSubstitute" = BatchInputProcessUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = BatchInputProcessUpdate."VersionSubstituteRole",
+           "VersionAppName" = BatchInputProcessUpdate."VersionAppName",
+           "VersionTransactionId" = BatchInputProcessUpdate."VersionTransactionId"
+     WHERE t."Id" = BatchInputProcessUpdate."Id" AND t."VersionNumber" = BatchInputProcessUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 BatchInputProcess % version % was changed or deleted since it was read',
+            BatchInputProcessUpdate."Id", BatchInputProcessUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+

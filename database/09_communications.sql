@@ -179,3 +179,374 @@ RETURNS SETOF dbo.MailContact LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.MailContact AS t WHERE t."MailMessageSender" = MailContactByMailMessageSenderWithoutAuditFields."MailMessageId" ORDER BY t."Id";
 $$;
 
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- DigestNotificationItem (DigestNotificationItemRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.DigestNotificationItem (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "State" integer,
+    "Timestamp" timestamp,
+    "RetryCounter" smallint,
+    "ErrorMessage" text,
+    "CompanyCode" text,
+    "UserEmail" text,
+    "ContentClassName" text,
+    "InterestTitle" text,
+    "ContentData" text,
+    "EventDescription" text,
+    "Periciodity" integer,
+    "AlertGroupId" bigint,
+    "ResumeDigestOnly" boolean,
+    "AlertGroupCode" integer,
+    "UniqueIdentifier" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.DigestNotificationItemDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.DigestNotificationItem AS t WHERE t."Id" = DigestNotificationItemDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.DigestNotificationItemGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DigestNotificationItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DigestNotificationItem AS t WHERE t."Id" = DigestNotificationItemGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.DigestNotificationItemGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DigestNotificationItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DigestNotificationItem AS t WHERE t."Id" = DigestNotificationItemGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.DigestNotificationItemGetUnprocessedDigestNotificationItemByPeriodicity("Periciodity" integer DEFAULT NULL, "ResumeDigestOnly" boolean DEFAULT NULL)
+RETURNS SETOF dbo.DigestNotificationItem LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.DigestNotificationItem AS t WHERE (DigestNotificationItemGetUnprocessedDigestNotificationItemByPeriodicity."Periciodity" IS NULL OR t."Periciodity" = DigestNotificationItemGetUnprocessedDigestNotificationItemByPeriodicity."Periciodity") AND (DigestNotificationItemGetUnprocessedDigestNotificationItemByPeriodicity."ResumeDigestOnly" IS NULL OR t."ResumeDigestOnly" = DigestNotificationItemGetUnprocessedDigestNotificationItemByPeriodicity."ResumeDigestOnly") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DigestNotificationItemGetUnprocessedDigestNotificationItemsByCompanyCode("CompanyCode" text DEFAULT NULL)
+RETURNS SETOF dbo.DigestNotificationItem LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.DigestNotificationItem AS t WHERE (DigestNotificationItemGetUnprocessedDigestNotificationItemsByCompanyCode."CompanyCode" IS NULL OR t."CompanyCode" ILIKE DigestNotificationItemGetUnprocessedDigestNotificationItemsByCompanyCode."CompanyCode") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DigestNotificationItemInsert("State" integer DEFAULT NULL, "Timestamp" timestamp DEFAULT NULL, "RetryCounter" integer DEFAULT NULL, "ErrorMessage" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserEmail" text DEFAULT NULL, "ContentClassName" text DEFAULT NULL, "InterestTitle" text DEFAULT NULL, "ContentData" text DEFAULT NULL, "EventDescription" text DEFAULT NULL, "Periciodity" integer DEFAULT NULL, "AlertGroupId" bigint DEFAULT NULL, "ResumeDigestOnly" boolean DEFAULT NULL, "AlertGroupCode" integer DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.DigestNotificationItem ("VersionNumber", "State", "Timestamp", "RetryCounter", "ErrorMessage", "CompanyCode", "UserEmail", "ContentClassName", "InterestTitle", "ContentData", "EventDescription", "Periciodity", "AlertGroupId", "ResumeDigestOnly", "AlertGroupCode", "UniqueIdentifier", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, DigestNotificationItemInsert."State", DigestNotificationItemInsert."Timestamp", DigestNotificationItemInsert."RetryCounter", DigestNotificationItemInsert."ErrorMessage", DigestNotificationItemInsert."CompanyCode", DigestNotificationItemInsert."UserEmail", DigestNotificationItemInsert."ContentClassName", DigestNotificationItemInsert."InterestTitle", DigestNotificationItemInsert."ContentData", DigestNotificationItemInsert."EventDescription", DigestNotificationItemInsert."Periciodity", DigestNotificationItemInsert."AlertGroupId", DigestNotificationItemInsert."ResumeDigestOnly", DigestNotificationItemInsert."AlertGroupCode", DigestNotificationItemInsert."UniqueIdentifier", DigestNotificationItemInsert."CreateAuthor", DigestNotificationItemInsert."CreateSubstitute", DigestNotificationItemInsert."CreateCompanyCode", DigestNotificationItemInsert."CreateSubstituteRole", DigestNotificationItemInsert."CreateAppName", DigestNotificationItemInsert."CreateTransactionId", DigestNotificationItemInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.DigestNotificationItemUpdate("Id" bigint DEFAULT NULL, "State" integer DEFAULT NULL, "Timestamp" timestamp DEFAULT NULL, "RetryCounter" integer DEFAULT NULL, "ErrorMessage" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserEmail" text DEFAULT NULL, "ContentClassName" text DEFAULT NULL, "InterestTitle" text DEFAULT NULL, "ContentData" text DEFAULT NULL, "EventDescription" text DEFAULT NULL, "Periciodity" integer DEFAULT NULL, "AlertGroupId" bigint DEFAULT NULL, "ResumeDigestOnly" boolean DEFAULT NULL, "AlertGroupCode" integer DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.DigestNotificationItem AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "State" = DigestNotificationItemUpdate."State",
+           "Timestamp" = DigestNotificationItemUpdate."Timestamp",
+           "RetryCounter" = DigestNotificationItemUpdate."RetryCounter",
+           "ErrorMessage" = DigestNotificationItemUpdate."ErrorMessage",
+           "CompanyCode" = DigestNotificationItemUpdate."CompanyCode",
+           "UserEmail" = DigestNotificationItemUpdate."UserEmail",
+           "ContentClassName" = DigestNotificationItemUpdate."ContentClassName",
+           "InterestTitle" = DigestNotificationItemUpdate."InterestTitle",
+           "ContentData" = DigestNotificationItemUpdate."ContentData",
+           "EventDescription" = DigestNotificationItemUpdate."EventDescription",
+           "Periciodity" = DigestNotificationItemUpdate."Periciodity",
+           "AlertGroupId" = DigestNotificationItemUpdate."AlertGroupId",
+           "ResumeDigestOnly" = DigestNotificationItemUpdate."ResumeDigestOnly",
+           "AlertGroupCode" = DigestNotificationItemUpdate."AlertGroupCode",
+           "UniqueIdentifier" = DigestNotificationItemUpdate."UniqueIdentifier",
+           "AuditIsVisible" = DigestNotificationItemUpdate."AuditIsVisible",
+           "VersionAuthor" = DigestNotificationItemUpdate."VersionAuthor",
+           "VersionCompanyCode" = DigestNotificationItemUpdate."VersionCompanyCode",
+           "VersionDate" = DigestNotificationItemUpdate."VersionDate",
+           "VersionSubstitute" = DigestNotificationItemUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = DigestNotificationItemUpdate."VersionSubstituteRole",
+           "VersionAppName" = DigestNotificationItemUpdate."VersionAppName",
+           "VersionTransactionId" = DigestNotificationItemUpdate."VersionTransactionId"
+     WHERE t."Id" = DigestNotificationItemUpdate."Id" AND t."VersionNumber" = DigestNotificationItemUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 DigestNotificationItem % version % was changed or deleted since it was read',
+            DigestNotificationItemUpdate."Id", DigestNotificationItemUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- MailAttachment (MailAttachmentRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.MailAttachment (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "FileId" text,
+    "OwnerCode" text,
+    "OwnerType" text,
+    "TempFile" boolean,
+    "UserCode" text,
+    "CompanyCode" text,
+    "MailMessageAttachments" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.MailAttachmentDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.MailAttachment AS t WHERE t."Id" = MailAttachmentDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.MailAttachmentInsert("Name" text DEFAULT NULL, "FileId" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL, "TempFile" boolean DEFAULT NULL, "UserCode" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "MailMessageAttachments" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.MailAttachment ("VersionNumber", "Name", "FileId", "OwnerCode", "OwnerType", "TempFile", "UserCode", "CompanyCode", "MailMessageAttachments", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, MailAttachmentInsert."Name", MailAttachmentInsert."FileId", MailAttachmentInsert."OwnerCode", MailAttachmentInsert."OwnerType", MailAttachmentInsert."TempFile", MailAttachmentInsert."UserCode", MailAttachmentInsert."CompanyCode", MailAttachmentInsert."MailMessageAttachments", MailAttachmentInsert."CreateAuthor", MailAttachmentInsert."CreateSubstitute", MailAttachmentInsert."CreateCompanyCode", MailAttachmentInsert."CreateSubstituteRole", MailAttachmentInsert."CreateAppName", MailAttachmentInsert."CreateTransactionId", MailAttachmentInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.MailAttachmentUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "FileId" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL, "TempFile" boolean DEFAULT NULL, "UserCode" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "MailMessageAttachments" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.MailAttachment AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = MailAttachmentUpdate."Name",
+           "FileId" = MailAttachmentUpdate."FileId",
+           "OwnerCode" = MailAttachmentUpdate."OwnerCode",
+           "OwnerType" = MailAttachmentUpdate."OwnerType",
+           "TempFile" = MailAttachmentUpdate."TempFile",
+           "UserCode" = MailAttachmentUpdate."UserCode",
+           "CompanyCode" = MailAttachmentUpdate."CompanyCode",
+           "MailMessageAttachments" = MailAttachmentUpdate."MailMessageAttachments",
+           "AuditIsVisible" = MailAttachmentUpdate."AuditIsVisible",
+           "VersionAuthor" = MailAttachmentUpdate."VersionAuthor",
+           "VersionCompanyCode" = MailAttachmentUpdate."VersionCompanyCode",
+           "VersionDate" = MailAttachmentUpdate."VersionDate",
+           "VersionSubstitute" = MailAttachmentUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = MailAttachmentUpdate."VersionSubstituteRole",
+           "VersionAppName" = MailAttachmentUpdate."VersionAppName",
+           "VersionTransactionId" = MailAttachmentUpdate."VersionTransactionId"
+     WHERE t."Id" = MailAttachmentUpdate."Id" AND t."VersionNumber" = MailAttachmentUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 MailAttachment % version % was changed or deleted since it was read',
+            MailAttachmentUpdate."Id", MailAttachmentUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- PlatformExternalItem (PlatformExternalItemRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.PlatformExternalItem (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "InternalIdentifier" text,
+    "ExternalIdentifier" text,
+    "IntegrationName" text,
+    "OperationUniqueName" text,
+    "State" integer,
+    "From" text,
+    "SentDate" timestamp,
+    "InternalData" text,
+    "ExternalIntegrationSetting" bigint,
+    "ContextData" text,
+    "Message" text,
+    "To" text,
+    "ResponseDate" timestamp,
+    "Response" text,
+    "CompanyCode" text,
+    "UserCode" text,
+    "RetryCounter" smallint,
+    "ErrorMessage" text,
+    "RetryDate" timestamp,
+    "ExecutedBy" text,
+    "CatalogName" text,
+    "CatalogVersion" integer,
+    "PPI" text,
+    "IntegrationRequestDate" timestamp,
+    "VisibleInManager" boolean,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.PlatformExternalItemGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.PlatformExternalItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformExternalItem AS t WHERE t."Id" = PlatformExternalItemGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.PlatformExternalItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformExternalItem AS t WHERE t."Id" = PlatformExternalItemGetByIdWithoutAuditFields."Id";
+$$;
+
+-- PlatformExternalItemIntegrationErrors (PlatformExternalItemIntegrationErrorsRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.PlatformExternalItemIntegrationErrors (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "PlatformExternalItemId" bigint,
+    "ErrorSentenceCode" text,
+    "ErrorMessage" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.PlatformExternalItemIntegrationErrorsDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.PlatformExternalItemIntegrationErrors AS t WHERE t."Id" = PlatformExternalItemIntegrationErrorsDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemIntegrationErrorsGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.PlatformExternalItemIntegrationErrors LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformExternalItemIntegrationErrors AS t WHERE t."Id" = PlatformExternalItemIntegrationErrorsGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemIntegrationErrorsGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.PlatformExternalItemIntegrationErrors LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformExternalItemIntegrationErrors AS t WHERE t."Id" = PlatformExternalItemIntegrationErrorsGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemIntegrationErrorsInsert("PlatformExternalItemId" bigint DEFAULT NULL, "ErrorSentenceCode" text DEFAULT NULL, "ErrorMessage" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.PlatformExternalItemIntegrationErrors ("VersionNumber", "PlatformExternalItemId", "ErrorSentenceCode", "ErrorMessage", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, PlatformExternalItemIntegrationErrorsInsert."PlatformExternalItemId", PlatformExternalItemIntegrationErrorsInsert."ErrorSentenceCode", PlatformExternalItemIntegrationErrorsInsert."ErrorMessage", PlatformExternalItemIntegrationErrorsInsert."CreateAuthor", PlatformExternalItemIntegrationErrorsInsert."CreateSubstitute", PlatformExternalItemIntegrationErrorsInsert."CreateCompanyCode", PlatformExternalItemIntegrationErrorsInsert."CreateSubstituteRole", PlatformExternalItemIntegrationErrorsInsert."CreateAppName", PlatformExternalItemIntegrationErrorsInsert."CreateTransactionId", PlatformExternalItemIntegrationErrorsInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemIntegrationErrorsUpdate("Id" bigint DEFAULT NULL, "PlatformExternalItemId" bigint DEFAULT NULL, "ErrorSentenceCode" text DEFAULT NULL, "ErrorMessage" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.PlatformExternalItemIntegrationErrors AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "PlatformExternalItemId" = PlatformExternalItemIntegrationErrorsUpdate."PlatformExternalItemId",
+           "ErrorSentenceCode" = PlatformExternalItemIntegrationErrorsUpdate."ErrorSentenceCode",
+           "ErrorMessage" = PlatformExternalItemIntegrationErrorsUpdate."ErrorMessage",
+           "AuditIsVisible" = PlatformExternalItemIntegrationErrorsUpdate."AuditIsVisible",
+           "VersionAuthor" = PlatformExternalItemIntegrationErrorsUpdate."VersionAuthor",
+           "VersionCompanyCode" = PlatformExternalItemIntegrationErrorsUpdate."VersionCompanyCode",
+           "VersionDate" = PlatformExternalItemIntegrationErrorsUpdate."VersionDate",
+           "VersionSubstitute" = PlatformExternalItemIntegrationErrorsUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = PlatformExternalItemIntegrationErrorsUpdate."VersionSubstituteRole",
+           "VersionAppName" = PlatformExternalItemIntegrationErrorsUpdate."VersionAppName",
+           "VersionTransactionId" = PlatformExternalItemIntegrationErrorsUpdate."VersionTransactionId"
+     WHERE t."Id" = PlatformExternalItemIntegrationErrorsUpdate."Id" AND t."VersionNumber" = PlatformExternalItemIntegrationErrorsUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 PlatformExternalItemIntegrationErrors % version % was changed or deleted since it was read',
+            PlatformExternalItemIntegrationErrorsUpdate."Id", PlatformExternalItemIntegrationErrorsUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- MailMessage (MailMessageRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.MailMessageDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.MailMessage AS t WHERE t."Id" = MailMessageDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.MailMessageGetAll()
+RETURNS SETOF dbo.MailMessage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MailMessage AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MailMessageGetAllWithoutAuditFields()
+RETURNS SETOF dbo.MailMessage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MailMessage AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MailMessageUpdate("Id" bigint DEFAULT NULL, "Subject" text DEFAULT NULL, "Body" text DEFAULT NULL, "SignedMessage" boolean DEFAULT NULL, "AddDispositionNotification" boolean DEFAULT NULL, "Priority" integer DEFAULT NULL, "SignatureCertificateThumbprint" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.MailMessage AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Subject" = MailMessageUpdate."Subject",
+           "Body" = MailMessageUpdate."Body",
+           "SignedMessage" = MailMessageUpdate."SignedMessage",
+           "AddDispositionNotification" = MailMessageUpdate."AddDispositionNotification",
+           "Priority" = MailMessageUpdate."Priority",
+           "SignatureCertificateThumbprint" = MailMessageUpdate."SignatureCertificateThumbprint",
+           "AuditIsVisible" = MailMessageUpdate."AuditIsVisible",
+           "VersionAuthor" = MailMessageUpdate."VersionAuthor",
+           "VersionCompanyCode" = MailMessageUpdate."VersionCompanyCode",
+           "VersionDate" = MailMessageUpdate."VersionDate",
+           "VersionSubstitute" = MailMessageUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = MailMessageUpdate."VersionSubstituteRole",
+           "VersionAppName" = MailMessageUpdate."VersionAppName",
+           "VersionTransactionId" = MailMessageUpdate."VersionTransactionId"
+     WHERE t."Id" = MailMessageUpdate."Id" AND t."VersionNumber" = MailMessageUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 MailMessage % version % was changed or deleted since it was read',
+            MailMessageUpdate."Id", MailMessageUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+

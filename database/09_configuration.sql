@@ -107,3 +107,159 @@ CREATE FUNCTION dbo.NodeConfigurationGetAllUniqueIds()
 RETURNS TABLE ("NodeUniqueId" text) LANGUAGE sql STABLE AS $$
     SELECT t."NodeUniqueId" FROM dbo.NodeConfiguration AS t ORDER BY t."Id";
 $$;
+
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- CacheInstance (CacheInstanceRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.CacheInstance (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "FriendlyName" text,
+    "FullName" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.CacheInstanceDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.CacheInstance AS t WHERE t."Id" = CacheInstanceDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.CacheInstanceGetAll()
+RETURNS SETOF dbo.CacheInstance LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CacheInstance AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.CacheInstanceGetAllWithoutAuditFields()
+RETURNS SETOF dbo.CacheInstance LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CacheInstance AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.CacheInstanceGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CacheInstance LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CacheInstance AS t WHERE t."Id" = CacheInstanceGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.CacheInstanceGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CacheInstance LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CacheInstance AS t WHERE t."Id" = CacheInstanceGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.CacheInstanceInsert("FriendlyName" text DEFAULT NULL, "FullName" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.CacheInstance ("VersionNumber", "FriendlyName", "FullName", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, CacheInstanceInsert."FriendlyName", CacheInstanceInsert."FullName", CacheInstanceInsert."CreateAuthor", CacheInstanceInsert."CreateSubstitute", CacheInstanceInsert."CreateCompanyCode", CacheInstanceInsert."CreateSubstituteRole", CacheInstanceInsert."CreateAppName", CacheInstanceInsert."CreateTransactionId", CacheInstanceInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.CacheInstanceUpdate("Id" bigint DEFAULT NULL, "FriendlyName" text DEFAULT NULL, "FullName" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.CacheInstance AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "FriendlyName" = CacheInstanceUpdate."FriendlyName",
+           "FullName" = CacheInstanceUpdate."FullName",
+           "AuditIsVisible" = CacheInstanceUpdate."AuditIsVisible",
+           "VersionAuthor" = CacheInstanceUpdate."VersionAuthor",
+           "VersionCompanyCode" = CacheInstanceUpdate."VersionCompanyCode",
+           "VersionDate" = CacheInstanceUpdate."VersionDate",
+           "VersionSubstitute" = CacheInstanceUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = CacheInstanceUpdate."VersionSubstituteRole",
+           "VersionAppName" = CacheInstanceUpdate."VersionAppName",
+           "VersionTransactionId" = CacheInstanceUpdate."VersionTransactionId"
+     WHERE t."Id" = CacheInstanceUpdate."Id" AND t."VersionNumber" = CacheInstanceUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 CacheInstance % version % was changed or deleted since it was read',
+            CacheInstanceUpdate."Id", CacheInstanceUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- NodeConfiguration (NodeConfigurationRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.NodeConfigurationDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.NodeConfiguration AS t WHERE t."Id" = NodeConfigurationDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.NodeConfigurationGetByUniqueId("NodeUniqueId" text DEFAULT NULL)
+RETURNS SETOF dbo.NodeConfiguration LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.NodeConfiguration AS t WHERE (NodeConfigurationGetByUniqueId."NodeUniqueId" IS NULL OR t."NodeUniqueId" ILIKE NodeConfigurationGetByUniqueId."NodeUniqueId") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.NodeConfigurationGetByUniqueIdWithoutAuditFields("NodeUniqueId" text DEFAULT NULL)
+RETURNS SETOF dbo.NodeConfiguration LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.NodeConfiguration AS t WHERE (NodeConfigurationGetByUniqueIdWithoutAuditFields."NodeUniqueId" IS NULL OR t."NodeUniqueId" ILIKE NodeConfigurationGetByUniqueIdWithoutAuditFields."NodeUniqueId") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.NodeConfigurationInsert("Name" text DEFAULT NULL, "NodeUniqueId" text DEFAULT NULL, "BaseURL" text DEFAULT NULL, "BaseServiceURL" text DEFAULT NULL, "BusinessLineBaseServiceURL" text DEFAULT NULL, "CommonServiceBaseURL" text DEFAULT NULL, "CommonLoggingServiceEndpointName" text DEFAULT NULL, "GlobalSearchServiceEndpointName" text DEFAULT NULL, "CommonCommonServiceEndpointName" text DEFAULT NULL, "CommonCommunicationsServiceEndpointName" text DEFAULT NULL, "CommonQueryBuilderServiceEndpointName" text DEFAULT NULL, "FenlalioReceiverServiceEndpointName" text DEFAULT NULL, "ReceiverServiceEndpointName" text DEFAULT NULL, "NodePrefix" text DEFAULT NULL, "NodeType" integer DEFAULT NULL, "ParentNode" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.NodeConfiguration ("VersionNumber", "Name", "NodeUniqueId", "BaseURL", "BaseServiceURL", "BusinessLineBaseServiceURL", "CommonServiceBaseURL", "CommonLoggingServiceEndpointName", "GlobalSearchServiceEndpointName", "CommonCommonServiceEndpointName", "CommonCommunicationsServiceEndpointName", "CommonQueryBuilderServiceEndpointName", "FenlalioReceiverServiceEndpointName", "ReceiverServiceEndpointName", "NodePrefix", "NodeType", "ParentNode", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, NodeConfigurationInsert."Name", NodeConfigurationInsert."NodeUniqueId", NodeConfigurationInsert."BaseURL", NodeConfigurationInsert."BaseServiceURL", NodeConfigurationInsert."BusinessLineBaseServiceURL", NodeConfigurationInsert."CommonServiceBaseURL", NodeConfigurationInsert."CommonLoggingServiceEndpointName", NodeConfigurationInsert."GlobalSearchServiceEndpointName", NodeConfigurationInsert."CommonCommonServiceEndpointName", NodeConfigurationInsert."CommonCommunicationsServiceEndpointName", NodeConfigurationInsert."CommonQueryBuilderServiceEndpointName", NodeConfigurationInsert."FenlalioReceiverServiceEndpointName", NodeConfigurationInsert."ReceiverServiceEndpointName", NodeConfigurationInsert."NodePrefix", NodeConfigurationInsert."NodeType", NodeConfigurationInsert."ParentNode", NodeConfigurationInsert."CreateAuthor", NodeConfigurationInsert."CreateSubstitute", NodeConfigurationInsert."CreateCompanyCode", NodeConfigurationInsert."CreateSubstituteRole", NodeConfigurationInsert."CreateAppName", NodeConfigurationInsert."CreateTransactionId", NodeConfigurationInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.NodeConfigurationUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "NodeUniqueId" text DEFAULT NULL, "BaseURL" text DEFAULT NULL, "BaseServiceURL" text DEFAULT NULL, "BusinessLineBaseServiceURL" text DEFAULT NULL, "CommonServiceBaseURL" text DEFAULT NULL, "CommonLoggingServiceEndpointName" text DEFAULT NULL, "GlobalSearchServiceEndpointName" text DEFAULT NULL, "CommonCommonServiceEndpointName" text DEFAULT NULL, "CommonCommunicationsServiceEndpointName" text DEFAULT NULL, "CommonQueryBuilderServiceEndpointName" text DEFAULT NULL, "FenlalioReceiverServiceEndpointName" text DEFAULT NULL, "ReceiverServiceEndpointName" text DEFAULT NULL, "NodePrefix" text DEFAULT NULL, "NodeType" integer DEFAULT NULL, "ParentNode" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.NodeConfiguration AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = NodeConfigurationUpdate."Name",
+           "NodeUniqueId" = NodeConfigurationUpdate."NodeUniqueId",
+           "BaseURL" = NodeConfigurationUpdate."BaseURL",
+           "BaseServiceURL" = NodeConfigurationUpdate."BaseServiceURL",
+           "BusinessLineBaseServiceURL" = NodeConfigurationUpdate."BusinessLineBaseServiceURL",
+           "CommonServiceBaseURL" = NodeConfigurationUpdate."CommonServiceBaseURL",
+           "CommonLoggingServiceEndpointName" = NodeConfigurationUpdate."CommonLoggingServiceEndpointName",
+           "GlobalSearchServiceEndpointName" = NodeConfigurationUpdate."GlobalSearchServiceEndpointName",
+           "CommonCommonServiceEndpointName" = NodeConfigurationUpdate."CommonCommonServiceEndpointName",
+           "CommonCommunicationsServiceEndpointName" = NodeConfigurationUpdate."CommonCommunicationsServiceEndpointName",
+           "CommonQueryBuilderServiceEndpointName" = NodeConfigurationUpdate."CommonQueryBuilderServiceEndpointName",
+           "FenlalioReceiverServiceEndpointName" = NodeConfigurationUpdate."FenlalioReceiverServiceEndpointName",
+           "ReceiverServiceEndpointName" = NodeConfigurationUpdate."ReceiverServiceEndpointName",
+           "NodePrefix" = NodeConfigurationUpdate."NodePrefix",
+           "NodeType" = NodeConfigurationUpdate."NodeType",
+           "ParentNode" = NodeConfigurationUpdate."ParentNode",
+           "AuditIsVisible" = NodeConfigurationUpdate."AuditIsVisible",
+           "VersionAuthor" = NodeConfigurationUpdate."VersionAuthor",
+           "VersionCompanyCode" = NodeConfigurationUpdate."VersionCompanyCode",
+           "VersionDate" = NodeConfigurationUpdate."VersionDate",
+           "VersionSubstitute" = NodeConfigurationUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = NodeConfigurationUpdate."VersionSubstituteRole",
+           "VersionAppName" = NodeConfigurationUpdate."VersionAppName",
+           "VersionTransactionId" = NodeConfigurationUpdate."VersionTransactionId"
+     WHERE t."Id" = NodeConfigurationUpdate."Id" AND t."VersionNumber" = NodeConfigurationUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 NodeConfiguration % version % was changed or deleted since it was read',
+            NodeConfigurationUpdate."Id", NodeConfigurationUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+

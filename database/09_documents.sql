@@ -119,3 +119,370 @@ BEGIN
     RETURN newVersion;
 END
 $$;
+
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- Signature (SignatureRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.Signature (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "FileId" text,
+    "Description" text,
+    "SignedOn" timestamp,
+    "SignedBy" text,
+    "Hash" text,
+    "HashSha1" text,
+    "HashSha2" text,
+    "SHA2Type" integer,
+    "HasEmbeddedSignature" boolean,
+    "IsTimeStamp" boolean,
+    "IsFileValid" boolean,
+    "LastValidation" timestamp,
+    "ValidationError" text,
+    "Storage" text,
+    "OCSPAddress" text,
+    "OCSPRequest" bytea,
+    "OtherValidation" boolean,
+    "SignatureHash" text,
+    "SignatureVersion" integer,
+    "SignatureHashType" integer,
+    "UniqueIdentifier" text,
+    "DocumentSignatures" bigint,
+    "FenlalioReceiptAttachmentSignatures" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.SignatureByDocumentSignatures("DocumentId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Signature LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Signature AS t WHERE t."DocumentSignatures" = SignatureByDocumentSignatures."DocumentId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureByDocumentSignaturesWithoutAuditFields("DocumentId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Signature LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Signature AS t WHERE t."DocumentSignatures" = SignatureByDocumentSignaturesWithoutAuditFields."DocumentId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureByFenlalioReceiptAttachmentSignatures("FenlalioReceiptAttachmentId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Signature LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Signature AS t WHERE t."FenlalioReceiptAttachmentSignatures" = SignatureByFenlalioReceiptAttachmentSignatures."FenlalioReceiptAttachmentId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureByFenlalioReceiptAttachmentSignaturesWithoutAuditFields("FenlalioReceiptAttachmentId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Signature LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Signature AS t WHERE t."FenlalioReceiptAttachmentSignatures" = SignatureByFenlalioReceiptAttachmentSignaturesWithoutAuditFields."FenlalioReceiptAttachmentId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.Signature AS t WHERE t."Id" = SignatureDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Signature LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Signature AS t WHERE t."Id" = SignatureGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Signature LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Signature AS t WHERE t."Id" = SignatureGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureGetByUniqueIdentifier("UniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.Signature LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Signature AS t WHERE (SignatureGetByUniqueIdentifier."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE SignatureGetByUniqueIdentifier."UniqueIdentifier") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureGetByUniqueIdentifierWithoutAuditFields("UniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.Signature LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Signature AS t WHERE (SignatureGetByUniqueIdentifierWithoutAuditFields."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE SignatureGetByUniqueIdentifierWithoutAuditFields."UniqueIdentifier") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureInsert("Name" text DEFAULT NULL, "FileId" text DEFAULT NULL, "Description" text DEFAULT NULL, "SignedOn" timestamp DEFAULT NULL, "SignedBy" text DEFAULT NULL, "Hash" text DEFAULT NULL, "HashSha1" text DEFAULT NULL, "HashSha2" text DEFAULT NULL, "SHA2Type" integer DEFAULT NULL, "HasEmbeddedSignature" boolean DEFAULT NULL, "IsTimeStamp" boolean DEFAULT NULL, "IsFileValid" boolean DEFAULT NULL, "LastValidation" timestamp DEFAULT NULL, "ValidationError" text DEFAULT NULL, "Storage" text DEFAULT NULL, "OCSPAddress" text DEFAULT NULL, "OCSPRequest" bytea DEFAULT NULL, "OtherValidation" boolean DEFAULT NULL, "SignatureHash" text DEFAULT NULL, "SignatureVersion" integer DEFAULT NULL, "SignatureHashType" integer DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL, "DocumentSignatures" bigint DEFAULT NULL, "FenlalioReceiptAttachmentSignatures" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.Signature ("VersionNumber", "Name", "FileId", "Description", "SignedOn", "SignedBy", "Hash", "HashSha1", "HashSha2", "SHA2Type", "HasEmbeddedSignature", "IsTimeStamp", "IsFileValid", "LastValidation", "ValidationError", "Storage", "OCSPAddress", "OCSPRequest", "OtherValidation", "SignatureHash", "SignatureVersion", "SignatureHashType", "UniqueIdentifier", "DocumentSignatures", "FenlalioReceiptAttachmentSignatures", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, SignatureInsert."Name", SignatureInsert."FileId", SignatureInsert."Description", SignatureInsert."SignedOn", SignatureInsert."SignedBy", SignatureInsert."Hash", SignatureInsert."HashSha1", SignatureInsert."HashSha2", SignatureInsert."SHA2Type", SignatureInsert."HasEmbeddedSignature", SignatureInsert."IsTimeStamp", SignatureInsert."IsFileValid", SignatureInsert."LastValidation", SignatureInsert."ValidationError", SignatureInsert."Storage", SignatureInsert."OCSPAddress", SignatureInsert."OCSPRequest", SignatureInsert."OtherValidation", SignatureInsert."SignatureHash", SignatureInsert."SignatureVersion", SignatureInsert."SignatureHashType", SignatureInsert."UniqueIdentifier", SignatureInsert."DocumentSignatures", SignatureInsert."FenlalioReceiptAttachmentSignatures", SignatureInsert."CreateAuthor", SignatureInsert."CreateSubstitute", SignatureInsert."CreateCompanyCode", SignatureInsert."CreateSubstituteRole", SignatureInsert."CreateAppName", SignatureInsert."CreateTransactionId", SignatureInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "FileId" text DEFAULT NULL, "Description" text DEFAULT NULL, "SignedOn" timestamp DEFAULT NULL, "SignedBy" text DEFAULT NULL, "Hash" text DEFAULT NULL, "HashSha1" text DEFAULT NULL, "HashSha2" text DEFAULT NULL, "SHA2Type" integer DEFAULT NULL, "HasEmbeddedSignature" boolean DEFAULT NULL, "IsTimeStamp" boolean DEFAULT NULL, "IsFileValid" boolean DEFAULT NULL, "LastValidation" timestamp DEFAULT NULL, "ValidationError" text DEFAULT NULL, "Storage" text DEFAULT NULL, "OCSPAddress" text DEFAULT NULL, "OCSPRequest" bytea DEFAULT NULL, "OtherValidation" boolean DEFAULT NULL, "SignatureHash" text DEFAULT NULL, "SignatureVersion" integer DEFAULT NULL, "SignatureHashType" integer DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL, "DocumentSignatures" bigint DEFAULT NULL, "FenlalioReceiptAttachmentSignatures" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.Signature AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = SignatureUpdate."Name",
+           "FileId" = SignatureUpdate."FileId",
+           "Description" = SignatureUpdate."Description",
+           "SignedOn" = SignatureUpdate."SignedOn",
+           "SignedBy" = SignatureUpdate."SignedBy",
+           "Hash" = SignatureUpdate."Hash",
+           "HashSha1" = SignatureUpdate."HashSha1",
+           "HashSha2" = SignatureUpdate."HashSha2",
+           "SHA2Type" = SignatureUpdate."SHA2Type",
+           "HasEmbeddedSignature" = SignatureUpdate."HasEmbeddedSignature",
+           "IsTimeStamp" = SignatureUpdate."IsTimeStamp",
+           "IsFileValid" = SignatureUpdate."IsFileValid",
+           "LastValidation" = SignatureUpdate."LastValidation",
+           "ValidationError" = SignatureUpdate."ValidationError",
+           "Storage" = SignatureUpdate."Storage",
+           "OCSPAddress" = SignatureUpdate."OCSPAddress",
+           "OCSPRequest" = SignatureUpdate."OCSPRequest",
+           "OtherValidation" = SignatureUpdate."OtherValidation",
+           "SignatureHash" = SignatureUpdate."SignatureHash",
+           "SignatureVersion" = SignatureUpdate."SignatureVersion",
+           "SignatureHashType" = SignatureUpdate."SignatureHashType",
+           "UniqueIdentifier" = SignatureUpdate."UniqueIdentifier",
+           "DocumentSignatures" = SignatureUpdate."DocumentSignatures",
+           "FenlalioReceiptAttachmentSignatures" = SignatureUpdate."FenlalioReceiptAttachmentSignatures",
+           "AuditIsVisible" = SignatureUpdate."AuditIsVisible",
+           "VersionAuthor" = SignatureUpdate."VersionAuthor",
+           "VersionCompanyCode" = SignatureUpdate."VersionCompanyCode",
+           "VersionDate" = SignatureUpdate."VersionDate",
+           "VersionSubstitute" = SignatureUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = SignatureUpdate."VersionSubstituteRole",
+           "VersionAppName" = SignatureUpdate."VersionAppName",
+           "VersionTransactionId" = SignatureUpdate."VersionTransactionId"
+     WHERE t."Id" = SignatureUpdate."Id" AND t."VersionNumber" = SignatureUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 Signature % version % was changed or deleted since it was read',
+            SignatureUpdate."Id", SignatureUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- Document (DocumentRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.DocumentGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Document AS t WHERE t."Id" = DocumentGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentByDocumentAsyncDocumentGenerated("DocumentAsyncId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE t."DocumentAsyncDocumentGenerated" = DocumentByDocumentAsyncDocumentGenerated."DocumentAsyncId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.Document AS t WHERE t."Id" = DocumentDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentDocumentAvailableGetByIds("Ids" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Document AS t WHERE t."Id" = ANY(DocumentDocumentAvailableGetByIds."Ids") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentGetByUniqueIdentifier("UniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE (DocumentGetByUniqueIdentifier."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE DocumentGetByUniqueIdentifier."UniqueIdentifier") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentGetByUniqueIdentifierWithoutAuditFields("UniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE (DocumentGetByUniqueIdentifierWithoutAuditFields."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE DocumentGetByUniqueIdentifierWithoutAuditFields."UniqueIdentifier") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentGetDocumentByFileHashName("FileId" text DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE (DocumentGetDocumentByFileHashName."FileId" IS NULL OR t."FileId" ILIKE DocumentGetDocumentByFileHashName."FileId") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentGetDocumentByFileHashNameWithoutAuditFields("FileId" text DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE (DocumentGetDocumentByFileHashNameWithoutAuditFields."FileId" IS NULL OR t."FileId" ILIKE DocumentGetDocumentByFileHashNameWithoutAuditFields."FileId") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentGetDocumentStateById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE (DocumentGetDocumentStateById."Id" IS NULL OR t."Id" = DocumentGetDocumentStateById."Id") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentGetDocumentsById("IdList" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Document AS t WHERE t."Id" = ANY(DocumentGetDocumentsById."IdList") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentGetDocumentsByIdWithoutAuditFields("IdList" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Document AS t WHERE t."Id" = ANY(DocumentGetDocumentsByIdWithoutAuditFields."IdList") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentByDocumentReceiverDocument("DocumentReceiverId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE t."DocumentReceiverDocument" = DocumentByDocumentReceiverDocument."DocumentReceiverId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentByDocumentReceiverDocumentWithoutAuditFields("DocumentReceiverId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE t."DocumentReceiverDocument" = DocumentByDocumentReceiverDocumentWithoutAuditFields."DocumentReceiverId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentByEnvelopeDocuments("EnvelopeId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE t."EnvelopeDocuments" = DocumentByEnvelopeDocuments."EnvelopeId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentByEnvelopeDocumentsWithoutAuditFields("EnvelopeId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE t."EnvelopeDocuments" = DocumentByEnvelopeDocumentsWithoutAuditFields."EnvelopeId" ORDER BY t."Id";
+$$;
+
+-- Tag (TagRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.TagDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.Tag AS t WHERE t."Id" = TagDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.TagByDocumentTags("DocumentId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Tag LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Tag AS t WHERE t."DocumentTags" = TagByDocumentTags."DocumentId" ORDER BY t."Id";
+$$;
+
+-- DocumentAsync (DocumentAsyncRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.DocumentAsyncGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.DocumentAsync LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DocumentAsync AS t WHERE t."Id" = DocumentAsyncGetById."Id";
+$$;
+
+-- File (FileRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.FileDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.File AS t WHERE t."Id" = FileDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileExistsFileById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.File LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.File AS t WHERE (FileExistsFileById."Id" IS NULL OR t."Id" = FileExistsFileById."Id") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.File LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.File AS t WHERE t."Id" = FileGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FileGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.File LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.File AS t WHERE t."Id" = FileGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.FileGetFileByFileHashName("FileId" text DEFAULT NULL)
+RETURNS SETOF dbo.File LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.File AS t WHERE (FileGetFileByFileHashName."FileId" IS NULL OR t."FileId" ILIKE FileGetFileByFileHashName."FileId") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileGetFileByFileHashNameWithoutAuditFields("FileId" text DEFAULT NULL)
+RETURNS SETOF dbo.File LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.File AS t WHERE (FileGetFileByFileHashNameWithoutAuditFields."FileId" IS NULL OR t."FileId" ILIKE FileGetFileByFileHashNameWithoutAuditFields."FileId") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileSetFileStateWithFileId("FileId" text DEFAULT NULL, "State" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.File LANGUAGE sql AS $$
+    UPDATE dbo.File AS t SET "VersionNumber" = t."VersionNumber" + 1, "State" = FileSetFileStateWithFileId."State", "AuditIsVisible" = FileSetFileStateWithFileId."AuditIsVisible", "VersionAuthor" = FileSetFileStateWithFileId."VersionAuthor", "VersionCompanyCode" = FileSetFileStateWithFileId."VersionCompanyCode", "VersionDate" = FileSetFileStateWithFileId."VersionDate", "VersionSubstitute" = FileSetFileStateWithFileId."VersionSubstitute", "VersionSubstituteRole" = FileSetFileStateWithFileId."VersionSubstituteRole", "VersionAppName" = FileSetFileStateWithFileId."VersionAppName", "VersionTransactionId" = FileSetFileStateWithFileId."VersionTransactionId"
+     WHERE t."FileId" = FileSetFileStateWithFileId."FileId"
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.FileUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "FileId" text DEFAULT NULL, "Description" text DEFAULT NULL, "Hash" text DEFAULT NULL, "HashSha1" text DEFAULT NULL, "HashSha2" text DEFAULT NULL, "SHA2Type" integer DEFAULT NULL, "Storage" text DEFAULT NULL, "State" integer DEFAULT NULL, "DocumentFile" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.File AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = FileUpdate."Name",
+           "FileId" = FileUpdate."FileId",
+           "Description" = FileUpdate."Description",
+           "Hash" = FileUpdate."Hash",
+           "HashSha1" = FileUpdate."HashSha1",
+           "HashSha2" = FileUpdate."HashSha2",
+           "SHA2Type" = FileUpdate."SHA2Type",
+           "Storage" = FileUpdate."Storage",
+           "State" = FileUpdate."State",
+           "DocumentFile" = FileUpdate."DocumentFile",
+           "AuditIsVisible" = FileUpdate."AuditIsVisible",
+           "VersionAuthor" = FileUpdate."VersionAuthor",
+           "VersionCompanyCode" = FileUpdate."VersionCompanyCode",
+           "VersionDate" = FileUpdate."VersionDate",
+           "VersionSubstitute" = FileUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FileUpdate."VersionSubstituteRole",
+           "VersionAppName" = FileUpdate."VersionAppName",
+           "VersionTransactionId" = FileUpdate."VersionTransactionId"
+     WHERE t."Id" = FileUpdate."Id" AND t."VersionNumber" = FileUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 File % version % was changed or deleted since it was read',
+            FileUpdate."Id", FileUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- FileExtension (FileExtensionRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.FileExtensionDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FileExtension AS t WHERE t."Id" = FileExtensionDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileExtensionFileExtensionAllowedList()
+RETURNS SETOF dbo.FileExtension LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FileExtension AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileExtensionFileExtensionAllowedListWithoutAuditFields()
+RETURNS SETOF dbo.FileExtension LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FileExtension AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileExtensionFileExtensionBlackList()
+RETURNS SETOF dbo.FileExtension LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FileExtension AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileExtensionFileExtensionBlackListWithoutAuditFields()
+RETURNS SETOF dbo.FileExtension LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FileExtension AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileExtensionGetAll()
+RETURNS SETOF dbo.FileExtension LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FileExtension AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileExtensionGetAllWithoutAuditFields()
+RETURNS SETOF dbo.FileExtension LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FileExtension AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FileExtensionGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FileExtension LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FileExtension AS t WHERE t."Id" = FileExtensionGetById."Id";
+$$;
+

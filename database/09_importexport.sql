@@ -77,3 +77,74 @@ RETURNS SETOF dbo.ImpExpConfigSearchRow LANGUAGE sql STABLE AS $$
      WHERE s.rn BETWEEN ImpExpConfigImpExpConfigSearch_1."StartIdx" AND ImpExpConfigImpExpConfigSearch_1."EndIdx"
      ORDER BY s.rn;
 $$;
+
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- ImpExpConfig (ImpExpConfigRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.ImpExpConfigDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ImpExpConfig AS t WHERE t."Id" = ImpExpConfigDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.ImpExpConfigGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ImpExpConfig LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ImpExpConfig AS t WHERE t."Id" = ImpExpConfigGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ImpExpConfigGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ImpExpConfig LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ImpExpConfig AS t WHERE t."Id" = ImpExpConfigGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.ImpExpConfigGetImpExpConfigsByObjectName("ObjectName" text DEFAULT NULL)
+RETURNS SETOF dbo.ImpExpConfig LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ImpExpConfig AS t WHERE (ImpExpConfigGetImpExpConfigsByObjectName."ObjectName" IS NULL OR t."ObjectName" ILIKE ImpExpConfigGetImpExpConfigsByObjectName."ObjectName") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ImpExpConfigGetImpExpConfigsByObjectNameWithoutAuditFields("ObjectName" text DEFAULT NULL)
+RETURNS SETOF dbo.ImpExpConfig LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ImpExpConfig AS t WHERE (ImpExpConfigGetImpExpConfigsByObjectNameWithoutAuditFields."ObjectName" IS NULL OR t."ObjectName" ILIKE ImpExpConfigGetImpExpConfigsByObjectNameWithoutAuditFields."ObjectName") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ImpExpConfigImpExpConfigSearch_2("ObjectName" text DEFAULT NULL, "KeyOwner" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS SETOF dbo.ImpExpConfig LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ImpExpConfig AS t WHERE (ImpExpConfigImpExpConfigSearch_2."ObjectName" IS NULL OR t."ObjectName" ILIKE ImpExpConfigImpExpConfigSearch_2."ObjectName") AND (ImpExpConfigImpExpConfigSearch_2."KeyOwner" IS NULL OR t."KeyOwner" ILIKE ImpExpConfigImpExpConfigSearch_2."KeyOwner") ORDER BY t."Id" OFFSET GREATEST(coalesce(ImpExpConfigImpExpConfigSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(ImpExpConfigImpExpConfigSearch_2."EndIdx", 9223372036854775807) - coalesce(ImpExpConfigImpExpConfigSearch_2."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.ImpExpConfigUpdate("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "IsPublic" boolean DEFAULT NULL, "KeyOwner" text DEFAULT NULL, "ObjectName" text DEFAULT NULL, "Description" text DEFAULT NULL, "XmlDefinition" xml DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.ImpExpConfig AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CompanyCode" = ImpExpConfigUpdate."CompanyCode",
+           "IsPublic" = ImpExpConfigUpdate."IsPublic",
+           "KeyOwner" = ImpExpConfigUpdate."KeyOwner",
+           "ObjectName" = ImpExpConfigUpdate."ObjectName",
+           "Description" = ImpExpConfigUpdate."Description",
+           "XmlDefinition" = ImpExpConfigUpdate."XmlDefinition",
+           "AuditIsVisible" = ImpExpConfigUpdate."AuditIsVisible",
+           "VersionAuthor" = ImpExpConfigUpdate."VersionAuthor",
+           "VersionCompanyCode" = ImpExpConfigUpdate."VersionCompanyCode",
+           "VersionDate" = ImpExpConfigUpdate."VersionDate",
+           "VersionSubstitute" = ImpExpConfigUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = ImpExpConfigUpdate."VersionSubstituteRole",
+           "VersionAppName" = ImpExpConfigUpdate."VersionAppName",
+           "VersionTransactionId" = ImpExpConfigUpdate."VersionTransactionId"
+     WHERE t."Id" = ImpExpConfigUpdate."Id" AND t."VersionNumber" = ImpExpConfigUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 ImpExpConfig % version % was changed or deleted since it was read',
+            ImpExpConfigUpdate."Id", ImpExpConfigUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+

@@ -369,3 +369,366 @@ RETURNS SETOF dbo.FenlalioLostSession LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.FenlalioLostSession ORDER BY "Id";
 $$;
 
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- MVCRequestLog (MVCRequestLogRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.MVCRequestLog (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Url" text,
+    "Querystring" text,
+    "UniqueId" uuid,
+    "ExecutionUniqueId" uuid,
+    "ExecutionTime" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.MVCRequestLogDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.MVCRequestLog AS t WHERE t."Id" = MVCRequestLogDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.MVCRequestLogGetAll()
+RETURNS SETOF dbo.MVCRequestLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MVCRequestLog AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MVCRequestLogGetAllWithoutAuditFields()
+RETURNS SETOF dbo.MVCRequestLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MVCRequestLog AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MVCRequestLogGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.MVCRequestLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MVCRequestLog AS t WHERE t."Id" = MVCRequestLogGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.MVCRequestLogGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.MVCRequestLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MVCRequestLog AS t WHERE t."Id" = MVCRequestLogGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.MVCRequestLogInsert("Url" text DEFAULT NULL, "Querystring" text DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.MVCRequestLog ("VersionNumber", "Url", "Querystring", "UniqueId", "ExecutionUniqueId", "ExecutionTime", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, MVCRequestLogInsert."Url", MVCRequestLogInsert."Querystring", MVCRequestLogInsert."UniqueId", MVCRequestLogInsert."ExecutionUniqueId", MVCRequestLogInsert."ExecutionTime", MVCRequestLogInsert."CreateAuthor", MVCRequestLogInsert."CreateSubstitute", MVCRequestLogInsert."CreateCompanyCode", MVCRequestLogInsert."CreateSubstituteRole", MVCRequestLogInsert."CreateAppName", MVCRequestLogInsert."CreateTransactionId", MVCRequestLogInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.MVCRequestLogUpdate("Id" bigint DEFAULT NULL, "Url" text DEFAULT NULL, "Querystring" text DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.MVCRequestLog AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Url" = MVCRequestLogUpdate."Url",
+           "Querystring" = MVCRequestLogUpdate."Querystring",
+           "UniqueId" = MVCRequestLogUpdate."UniqueId",
+           "ExecutionUniqueId" = MVCRequestLogUpdate."ExecutionUniqueId",
+           "ExecutionTime" = MVCRequestLogUpdate."ExecutionTime",
+           "AuditIsVisible" = MVCRequestLogUpdate."AuditIsVisible",
+           "VersionAuthor" = MVCRequestLogUpdate."VersionAuthor",
+           "VersionCompanyCode" = MVCRequestLogUpdate."VersionCompanyCode",
+           "VersionDate" = MVCRequestLogUpdate."VersionDate",
+           "VersionSubstitute" = MVCRequestLogUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = MVCRequestLogUpdate."VersionSubstituteRole",
+           "VersionAppName" = MVCRequestLogUpdate."VersionAppName",
+           "VersionTransactionId" = MVCRequestLogUpdate."VersionTransactionId"
+     WHERE t."Id" = MVCRequestLogUpdate."Id" AND t."VersionNumber" = MVCRequestLogUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 MVCRequestLog % version % was changed or deleted since it was read',
+            MVCRequestLogUpdate."Id", MVCRequestLogUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- ServiceOperationExecutionLog (ServiceOperationExecutionLogRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.ServiceOperationExecutionLog (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "Url" text,
+    "Input" text,
+    "Output" text,
+    "CompanyCode" text,
+    "UserCode" text,
+    "UniqueId" uuid,
+    "ExecutionUniqueId" uuid,
+    "ExecutionTime" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.ServiceOperationExecutionLogDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ServiceOperationExecutionLog AS t WHERE t."Id" = ServiceOperationExecutionLogDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationExecutionLogGetAll()
+RETURNS SETOF dbo.ServiceOperationExecutionLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceOperationExecutionLog AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationExecutionLogGetAllWithoutAuditFields()
+RETURNS SETOF dbo.ServiceOperationExecutionLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceOperationExecutionLog AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationExecutionLogGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ServiceOperationExecutionLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceOperationExecutionLog AS t WHERE t."Id" = ServiceOperationExecutionLogGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationExecutionLogGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ServiceOperationExecutionLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceOperationExecutionLog AS t WHERE t."Id" = ServiceOperationExecutionLogGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationExecutionLogInsert("Name" text DEFAULT NULL, "Url" text DEFAULT NULL, "Input" text DEFAULT NULL, "Output" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.ServiceOperationExecutionLog ("VersionNumber", "Name", "Url", "Input", "Output", "CompanyCode", "UserCode", "UniqueId", "ExecutionUniqueId", "ExecutionTime", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, ServiceOperationExecutionLogInsert."Name", ServiceOperationExecutionLogInsert."Url", ServiceOperationExecutionLogInsert."Input", ServiceOperationExecutionLogInsert."Output", ServiceOperationExecutionLogInsert."CompanyCode", ServiceOperationExecutionLogInsert."UserCode", ServiceOperationExecutionLogInsert."UniqueId", ServiceOperationExecutionLogInsert."ExecutionUniqueId", ServiceOperationExecutionLogInsert."ExecutionTime", ServiceOperationExecutionLogInsert."CreateAuthor", ServiceOperationExecutionLogInsert."CreateSubstitute", ServiceOperationExecutionLogInsert."CreateCompanyCode", ServiceOperationExecutionLogInsert."CreateSubstituteRole", ServiceOperationExecutionLogInsert."CreateAppName", ServiceOperationExecutionLogInsert."CreateTransactionId", ServiceOperationExecutionLogInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceOperationExecutionLogUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "Url" text DEFAULT NULL, "Input" text DEFAULT NULL, "Output" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.ServiceOperationExecutionLog AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = ServiceOperationExecutionLogUpdate."Name",
+           "Url" = ServiceOperationExecutionLogUpdate."Url",
+           "Input" = ServiceOperationExecutionLogUpdate."Input",
+           "Output" = ServiceOperationExecutionLogUpdate."Output",
+           "CompanyCode" = ServiceOperationExecutionLogUpdate."CompanyCode",
+           "UserCode" = ServiceOperationExecutionLogUpdate."UserCode",
+           "UniqueId" = ServiceOperationExecutionLogUpdate."UniqueId",
+           "ExecutionUniqueId" = ServiceOperationExecutionLogUpdate."ExecutionUniqueId",
+           "ExecutionTime" = ServiceOperationExecutionLogUpdate."ExecutionTime",
+           "AuditIsVisible" = ServiceOperationExecutionLogUpdate."AuditIsVisible",
+           "VersionAuthor" = ServiceOperationExecutionLogUpdate."VersionAuthor",
+           "VersionCompanyCode" = ServiceOperationExecutionLogUpdate."VersionCompanyCode",
+           "VersionDate" = ServiceOperationExecutionLogUpdate."VersionDate",
+           "VersionSubstitute" = ServiceOperationExecutionLogUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = ServiceOperationExecutionLogUpdate."VersionSubstituteRole",
+           "VersionAppName" = ServiceOperationExecutionLogUpdate."VersionAppName",
+           "VersionTransactionId" = ServiceOperationExecutionLogUpdate."VersionTransactionId"
+     WHERE t."Id" = ServiceOperationExecutionLogUpdate."Id" AND t."VersionNumber" = ServiceOperationExecutionLogUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 ServiceOperationExecutionLog % version % was changed or deleted since it was read',
+            ServiceOperationExecutionLogUpdate."Id", ServiceOperationExecutionLogUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- StoredProcedureLog (StoredProcedureLogRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.StoredProcedureLog (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "CompanyCode" text,
+    "UserCode" text,
+    "UniqueId" uuid,
+    "ExecutionUniqueId" uuid,
+    "ExecutionTime" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.StoredProcedureLogDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.StoredProcedureLog AS t WHERE t."Id" = StoredProcedureLogDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.StoredProcedureLogGetAll()
+RETURNS SETOF dbo.StoredProcedureLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.StoredProcedureLog AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.StoredProcedureLogGetAllWithoutAuditFields()
+RETURNS SETOF dbo.StoredProcedureLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.StoredProcedureLog AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.StoredProcedureLogGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.StoredProcedureLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.StoredProcedureLog AS t WHERE t."Id" = StoredProcedureLogGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.StoredProcedureLogGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.StoredProcedureLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.StoredProcedureLog AS t WHERE t."Id" = StoredProcedureLogGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.StoredProcedureLogInsert("Name" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.StoredProcedureLog ("VersionNumber", "Name", "CompanyCode", "UserCode", "UniqueId", "ExecutionUniqueId", "ExecutionTime", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, StoredProcedureLogInsert."Name", StoredProcedureLogInsert."CompanyCode", StoredProcedureLogInsert."UserCode", StoredProcedureLogInsert."UniqueId", StoredProcedureLogInsert."ExecutionUniqueId", StoredProcedureLogInsert."ExecutionTime", StoredProcedureLogInsert."CreateAuthor", StoredProcedureLogInsert."CreateSubstitute", StoredProcedureLogInsert."CreateCompanyCode", StoredProcedureLogInsert."CreateSubstituteRole", StoredProcedureLogInsert."CreateAppName", StoredProcedureLogInsert."CreateTransactionId", StoredProcedureLogInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.StoredProcedureLogUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "UniqueId" uuid DEFAULT NULL, "ExecutionUniqueId" uuid DEFAULT NULL, "ExecutionTime" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.StoredProcedureLog AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = StoredProcedureLogUpdate."Name",
+           "CompanyCode" = StoredProcedureLogUpdate."CompanyCode",
+           "UserCode" = StoredProcedureLogUpdate."UserCode",
+           "UniqueId" = StoredProcedureLogUpdate."UniqueId",
+           "ExecutionUniqueId" = StoredProcedureLogUpdate."ExecutionUniqueId",
+           "ExecutionTime" = StoredProcedureLogUpdate."ExecutionTime",
+           "AuditIsVisible" = StoredProcedureLogUpdate."AuditIsVisible",
+           "VersionAuthor" = StoredProcedureLogUpdate."VersionAuthor",
+           "VersionCompanyCode" = StoredProcedureLogUpdate."VersionCompanyCode",
+           "VersionDate" = StoredProcedureLogUpdate."VersionDate",
+           "VersionSubstitute" = StoredProcedureLogUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = StoredProcedureLogUpdate."VersionSubstituteRole",
+           "VersionAppName" = StoredProcedureLogUpdate."VersionAppName",
+           "VersionTransactionId" = StoredProcedureLogUpdate."VersionTransactionId"
+     WHERE t."Id" = StoredProcedureLogUpdate."Id" AND t."VersionNumber" = StoredProcedureLogUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 StoredProcedureLog % version % was changed or deleted since it was read',
+            StoredProcedureLogUpdate."Id", StoredProcedureLogUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- StoredProcedureResultSetLog (StoredProcedureResultSetLogRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.StoredProcedureResultSetLog (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "RowsReturned" integer,
+    "ColumnsReturned" integer,
+    "StoredProcedure" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.StoredProcedureResultSetLogDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.StoredProcedureResultSetLog AS t WHERE t."Id" = StoredProcedureResultSetLogDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.StoredProcedureResultSetLogInsert("RowsReturned" integer DEFAULT NULL, "ColumnsReturned" integer DEFAULT NULL, "StoredProcedure" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.StoredProcedureResultSetLog ("VersionNumber", "RowsReturned", "ColumnsReturned", "StoredProcedure", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, StoredProcedureResultSetLogInsert."RowsReturned", StoredProcedureResultSetLogInsert."ColumnsReturned", StoredProcedureResultSetLogInsert."StoredProcedure", StoredProcedureResultSetLogInsert."CreateAuthor", StoredProcedureResultSetLogInsert."CreateSubstitute", StoredProcedureResultSetLogInsert."CreateCompanyCode", StoredProcedureResultSetLogInsert."CreateSubstituteRole", StoredProcedureResultSetLogInsert."CreateAppName", StoredProcedureResultSetLogInsert."CreateTransactionId", StoredProcedureResultSetLogInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.StoredProcedureResultSetLogUpdate("Id" bigint DEFAULT NULL, "RowsReturned" integer DEFAULT NULL, "ColumnsReturned" integer DEFAULT NULL, "StoredProcedure" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.StoredProcedureResultSetLog AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "RowsReturned" = StoredProcedureResultSetLogUpdate."RowsReturned",
+           "ColumnsReturned" = StoredProcedureResultSetLogUpdate."ColumnsReturned",
+           "StoredProcedure" = StoredProcedureResultSetLogUpdate."StoredProcedure",
+           "AuditIsVisible" = StoredProcedureResultSetLogUpdate."AuditIsVisible",
+           "VersionAuthor" = StoredProcedureResultSetLogUpdate."VersionAuthor",
+           "VersionCompanyCode" = StoredProcedureResultSetLogUpdate."VersionCompanyCode",
+           "VersionDate" = StoredProcedureResultSetLogUpdate."VersionDate",
+           "VersionSubstitute" = StoredProcedureResultSetLogUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = StoredProcedureResultSetLogUpdate."VersionSubstituteRole",
+           "VersionAppName" = StoredProcedureResultSetLogUpdate."VersionAppName",
+           "VersionTransactionId" = StoredProcedureResultSetLogUpdate."VersionTransactionId"
+     WHERE t."Id" = StoredProcedureResultSetLogUpdate."Id" AND t."VersionNumber" = StoredProcedureResultSetLogUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 StoredProcedureResultSetLog % version % was changed or deleted since it was read',
+            StoredProcedureResultSetLogUpdate."Id", StoredProcedureResultSetLogUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- BTLog (BTLogRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.BTLogEventTypesFromBTLog()
+RETURNS SETOF dbo.BTLog LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.BTLog AS t ORDER BY t."Id";
+$$;
+
+-- NIELog (NIELogRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.NIELogDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.NIELog AS t WHERE t."Id" = NIELogDelete."Id" RETURNING t."Id";
+$$;
+

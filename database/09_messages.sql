@@ -540,3 +540,207 @@ CREATE FUNCTION dbo.DocumentAsyncByMessageAsynchronousDocumentWithoutAuditFields
 RETURNS SETOF dbo.DocumentAsync LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.DocumentAsync AS t WHERE t."MessageAsynchronousDocument" = DocumentAsyncByMessageAsynchronousDocumentWithoutAuditFields."MessageId" ORDER BY t."Id";
 $$;
+
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- MessageReader (MessageReaderRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.MessageReader (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "CompanyCode" text,
+    "UserCode" text,
+    "ReadDate" timestamp,
+    "MessageState" integer,
+    "MessageReaders" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.MessageReaderDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.MessageReader AS t WHERE t."Id" = MessageReaderDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageReaderInsert("CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ReadDate" timestamp DEFAULT NULL, "MessageState" integer DEFAULT NULL, "MessageReaders" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.MessageReader ("VersionNumber", "CompanyCode", "UserCode", "ReadDate", "MessageState", "MessageReaders", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, MessageReaderInsert."CompanyCode", MessageReaderInsert."UserCode", MessageReaderInsert."ReadDate", MessageReaderInsert."MessageState", MessageReaderInsert."MessageReaders", MessageReaderInsert."CreateAuthor", MessageReaderInsert."CreateSubstitute", MessageReaderInsert."CreateCompanyCode", MessageReaderInsert."CreateSubstituteRole", MessageReaderInsert."CreateAppName", MessageReaderInsert."CreateTransactionId", MessageReaderInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.MessageReaderUpdate("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ReadDate" timestamp DEFAULT NULL, "MessageState" integer DEFAULT NULL, "MessageReaders" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.MessageReader AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CompanyCode" = MessageReaderUpdate."CompanyCode",
+           "UserCode" = MessageReaderUpdate."UserCode",
+           "ReadDate" = MessageReaderUpdate."ReadDate",
+           "MessageState" = MessageReaderUpdate."MessageState",
+           "MessageReaders" = MessageReaderUpdate."MessageReaders",
+           "AuditIsVisible" = MessageReaderUpdate."AuditIsVisible",
+           "VersionAuthor" = MessageReaderUpdate."VersionAuthor",
+           "VersionCompanyCode" = MessageReaderUpdate."VersionCompanyCode",
+           "VersionDate" = MessageReaderUpdate."VersionDate",
+           "VersionSubstitute" = MessageReaderUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = MessageReaderUpdate."VersionSubstituteRole",
+           "VersionAppName" = MessageReaderUpdate."VersionAppName",
+           "VersionTransactionId" = MessageReaderUpdate."VersionTransactionId"
+     WHERE t."Id" = MessageReaderUpdate."Id" AND t."VersionNumber" = MessageReaderUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 MessageReader % version % was changed or deleted since it was read',
+            MessageReaderUpdate."Id", MessageReaderUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- MessageBox (MessageBoxRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.MessageBoxGetByAddress("Address" text DEFAULT NULL)
+RETURNS SETOF dbo.MessageBox LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MessageBox AS t WHERE (MessageBoxGetByAddress."Address" IS NULL OR t."Address" ILIKE MessageBoxGetByAddress."Address") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageBoxGetByAddressWithoutAuditFields("Address" text DEFAULT NULL)
+RETURNS SETOF dbo.MessageBox LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MessageBox AS t WHERE (MessageBoxGetByAddressWithoutAuditFields."Address" IS NULL OR t."Address" ILIKE MessageBoxGetByAddressWithoutAuditFields."Address") ORDER BY t."Id";
+$$;
+
+-- Message (MessageRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.MessageGetByIds("MessageIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Message AS t WHERE t."Id" = ANY(MessageGetByIds."MessageIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageGetByIdsWithoutAuditFields("MessageIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Message AS t WHERE t."Id" = ANY(MessageGetByIdsWithoutAuditFields."MessageIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageGetMessageByGuid("UniqueIdentifier" uuid DEFAULT NULL)
+RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Message AS t WHERE (MessageGetMessageByGuid."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" = MessageGetMessageByGuid."UniqueIdentifier") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageGetMessageByGuidWithoutAuditFields("UniqueIdentifier" uuid DEFAULT NULL)
+RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Message AS t WHERE (MessageGetMessageByGuidWithoutAuditFields."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" = MessageGetMessageByGuidWithoutAuditFields."UniqueIdentifier") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageGetMessageInfoByIdQuery("MessageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Message AS t WHERE (MessageGetMessageInfoByIdQuery."MessageId" IS NULL OR t."Id" = MessageGetMessageInfoByIdQuery."MessageId") ORDER BY t."Id";
+$$;
+
+-- MessageTemplate (MessageTemplateRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.MessageTemplateBulkUpdateActivationState("MessageTemplateIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.MessageTemplate LANGUAGE sql AS $$
+    UPDATE dbo.MessageTemplate AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = MessageTemplateBulkUpdateActivationState."ActivationState", "AuditIsVisible" = MessageTemplateBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = MessageTemplateBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = MessageTemplateBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = MessageTemplateBulkUpdateActivationState."VersionDate", "VersionSubstitute" = MessageTemplateBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = MessageTemplateBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = MessageTemplateBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = MessageTemplateBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(MessageTemplateBulkUpdateActivationState."MessageTemplateIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.MessageTemplateGetByIds("MessageTemplateIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.MessageTemplate LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageTemplate AS t WHERE t."Id" = ANY(MessageTemplateGetByIds."MessageTemplateIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageTemplateGetByIdsWithoutAuditFields("MessageTemplateIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.MessageTemplate LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageTemplate AS t WHERE t."Id" = ANY(MessageTemplateGetByIdsWithoutAuditFields."MessageTemplateIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageTemplateMessageTemplateIndexedSearch_1("CompanyCode" text DEFAULT NULL, "OwnedOnly" boolean DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "Type" integer DEFAULT NULL, "State" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS SETOF dbo.MessageTemplate LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MessageTemplate AS t WHERE (MessageTemplateMessageTemplateIndexedSearch_1."CompanyCode" IS NULL OR t."CompanyCode" ILIKE MessageTemplateMessageTemplateIndexedSearch_1."CompanyCode") AND (MessageTemplateMessageTemplateIndexedSearch_1."Name" IS NULL OR t."Name" ILIKE MessageTemplateMessageTemplateIndexedSearch_1."Name") AND (MessageTemplateMessageTemplateIndexedSearch_1."Description" IS NULL OR t."Description" ILIKE MessageTemplateMessageTemplateIndexedSearch_1."Description") AND (MessageTemplateMessageTemplateIndexedSearch_1."Type" IS NULL OR t."Type" = MessageTemplateMessageTemplateIndexedSearch_1."Type") AND (MessageTemplateMessageTemplateIndexedSearch_1."State" IS NULL OR t."ActivationState" = MessageTemplateMessageTemplateIndexedSearch_1."State") ORDER BY t."Id" OFFSET GREATEST(coalesce(MessageTemplateMessageTemplateIndexedSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(MessageTemplateMessageTemplateIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(MessageTemplateMessageTemplateIndexedSearch_1."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.MessageTemplateMessageTemplateIndexedSearch_2("CompanyCode" text DEFAULT NULL, "OwnedOnly" boolean DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "Type" integer DEFAULT NULL, "State" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS SETOF dbo.MessageTemplate LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MessageTemplate AS t WHERE (MessageTemplateMessageTemplateIndexedSearch_2."CompanyCode" IS NULL OR t."CompanyCode" ILIKE MessageTemplateMessageTemplateIndexedSearch_2."CompanyCode") AND (MessageTemplateMessageTemplateIndexedSearch_2."Name" IS NULL OR t."Name" ILIKE MessageTemplateMessageTemplateIndexedSearch_2."Name") AND (MessageTemplateMessageTemplateIndexedSearch_2."Description" IS NULL OR t."Description" ILIKE MessageTemplateMessageTemplateIndexedSearch_2."Description") AND (MessageTemplateMessageTemplateIndexedSearch_2."Type" IS NULL OR t."Type" = MessageTemplateMessageTemplateIndexedSearch_2."Type") AND (MessageTemplateMessageTemplateIndexedSearch_2."State" IS NULL OR t."ActivationState" = MessageTemplateMessageTemplateIndexedSearch_2."State") ORDER BY t."Id" OFFSET GREATEST(coalesce(MessageTemplateMessageTemplateIndexedSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(MessageTemplateMessageTemplateIndexedSearch_2."EndIdx", 9223372036854775807) - coalesce(MessageTemplateMessageTemplateIndexedSearch_2."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.MessageTemplateMessageTemplateSearch("CompanyCode" text DEFAULT NULL, "OwnedOnly" boolean DEFAULT NULL, "AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL, "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "Type" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.MessageTemplate LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MessageTemplate AS t WHERE (MessageTemplateMessageTemplateSearch."CompanyCode" IS NULL OR t."CompanyCode" ILIKE MessageTemplateMessageTemplateSearch."CompanyCode") AND (MessageTemplateMessageTemplateSearch."Name" IS NULL OR t."Name" ILIKE MessageTemplateMessageTemplateSearch."Name") AND (MessageTemplateMessageTemplateSearch."Description" IS NULL OR t."Description" ILIKE MessageTemplateMessageTemplateSearch."Description") AND (MessageTemplateMessageTemplateSearch."Type" IS NULL OR t."Type" = MessageTemplateMessageTemplateSearch."Type") ORDER BY t."Id" OFFSET GREATEST(coalesce(MessageTemplateMessageTemplateSearch."StartIdx", 1) - 1, 0) LIMIT (coalesce(MessageTemplateMessageTemplateSearch."EndIdx", 9223372036854775807) - coalesce(MessageTemplateMessageTemplateSearch."StartIdx", 1) + 1);
+$$;
+
+
+-- Written by hand (their rows are counts and dates, or they check who may read the message): a message's
+-- owners are its sender (SentByCompanyCode/SentByUserCode) and the owner of the message box it lies in
+-- (MessageBoxMessages); a message is received when it is not isSent.
+CREATE FUNCTION dbo.MessageCountMessagesReceivedByBuyerPPI("BuyerPPI" text DEFAULT NULL)
+RETURNS TABLE ("MessagesTotal" integer) LANGUAGE sql STABLE AS $$
+    SELECT count(*)::integer FROM dbo.Message AS t
+     WHERE t."BuyerPPI" = MessageCountMessagesReceivedByBuyerPPI."BuyerPPI" AND NOT t."isSent";
+$$;
+
+CREATE FUNCTION dbo.MessageCountSentOrReceivedMessagesByOwnerCode("OwnerCode" text DEFAULT NULL, "isSent" boolean DEFAULT NULL)
+RETURNS TABLE ("MessagesTotal" integer) LANGUAGE sql STABLE AS $$
+    SELECT count(*)::integer FROM dbo.Message AS t JOIN dbo.MessageBox AS b ON b."Id" = t."MessageBoxMessages"
+     WHERE b."MessageBoxOwnerCode" = MessageCountSentOrReceivedMessagesByOwnerCode."OwnerCode"
+       AND t."isSent" = MessageCountSentOrReceivedMessagesByOwnerCode."isSent";
+$$;
+
+CREATE FUNCTION dbo.MessageGetLastMessageReceivedDateTimeByBuyerPPI("BuyerPPI" text DEFAULT NULL)
+RETURNS TABLE ("LastMessageReceivedDateTime" timestamp) LANGUAGE sql STABLE AS $$
+    SELECT max(t."MessageDate") FROM dbo.Message AS t
+     WHERE t."BuyerPPI" = MessageGetLastMessageReceivedDateTimeByBuyerPPI."BuyerPPI" AND NOT t."isSent";
+$$;
+
+CREATE FUNCTION dbo.MessageGetLastMessageSentDateTimeByBuyerPPI("BuyerPPI" text DEFAULT NULL)
+RETURNS TABLE ("LastMessageSentDateTime" timestamp) LANGUAGE sql STABLE AS $$
+    SELECT max(t."MessageDate") FROM dbo.Message AS t
+     WHERE t."BuyerPPI" = MessageGetLastMessageSentDateTimeByBuyerPPI."BuyerPPI" AND t."isSent";
+$$;
+
+CREATE FUNCTION dbo.MessageGetMessageByIdAndOwner("CurrentCompanyCode" text DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "MessageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Message AS t LEFT JOIN dbo.MessageBox AS b ON b."Id" = t."MessageBoxMessages"
+     WHERE t."Id" = MessageGetMessageByIdAndOwner."MessageId"
+       AND ((t."SentByCompanyCode" = MessageGetMessageByIdAndOwner."CurrentCompanyCode" AND t."SentByUserCode" = MessageGetMessageByIdAndOwner."CurrentUserCode")
+         OR (b."MessageBoxOwnerCompanyCode" = MessageGetMessageByIdAndOwner."CurrentCompanyCode" AND b."MessageBoxOwnerCode" = MessageGetMessageByIdAndOwner."CurrentUserCode"));
+$$;
+
+CREATE FUNCTION dbo.MessageGetMessageByIdAndOwnerWithoutAuditFields("CurrentCompanyCode" text DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "MessageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageGetMessageByIdAndOwner("CurrentCompanyCode", "CurrentUserCode", "MessageId");
+$$;
+
+CREATE FUNCTION dbo.MessageGetMessageByIdAndCompany("CurrentCompanyCode" text DEFAULT NULL, "MessageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Message AS t LEFT JOIN dbo.MessageBox AS b ON b."Id" = t."MessageBoxMessages"
+     WHERE t."Id" = MessageGetMessageByIdAndCompany."MessageId"
+       AND (t."SentByCompanyCode" = MessageGetMessageByIdAndCompany."CurrentCompanyCode"
+         OR b."MessageBoxOwnerCompanyCode" = MessageGetMessageByIdAndCompany."CurrentCompanyCode");
+$$;
+
+CREATE FUNCTION dbo.MessageGetMessageByIdAndCompanyWithoutAuditFields("CurrentCompanyCode" text DEFAULT NULL, "MessageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageGetMessageByIdAndCompany("CurrentCompanyCode", "MessageId");
+$$;

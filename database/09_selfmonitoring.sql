@@ -146,3 +146,45 @@ RETURNS SETOF dbo.JobReportWithoutAuditFields LANGUAGE sql STABLE AS $$
      WHERE t."JobName" = JobReportJobReportGetByNameAndHostWithoutAuditFields."JobName"
        AND t."HostName" = JobReportJobReportGetByNameAndHostWithoutAuditFields."HostName";
 $$;
+
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- JobLog (JobLogRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.JobLogJobLogSearchQuery("StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.JobLog LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.JobLog AS t ORDER BY t."Id" OFFSET GREATEST(coalesce(JobLogJobLogSearchQuery."StartIdx", 1) - 1, 0) LIMIT (coalesce(JobLogJobLogSearchQuery."EndIdx", 9223372036854775807) - coalesce(JobLogJobLogSearchQuery."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.JobLogJobLogSearchQueryWithoutAuditFields("StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.JobLog LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.JobLog AS t ORDER BY t."Id" OFFSET GREATEST(coalesce(JobLogJobLogSearchQueryWithoutAuditFields."StartIdx", 1) - 1, 0) LIMIT (coalesce(JobLogJobLogSearchQueryWithoutAuditFields."EndIdx", 9223372036854775807) - coalesce(JobLogJobLogSearchQueryWithoutAuditFields."StartIdx", 1) + 1);
+$$;
+
+-- JobReport (JobReportRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.JobReportGetAll()
+RETURNS SETOF dbo.JobReport LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.JobReport AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.JobReportGetAllWithoutAuditFields()
+RETURNS SETOF dbo.JobReport LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.JobReport AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.JobReportGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.JobReport LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.JobReport AS t WHERE t."Id" = JobReportGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.JobReportGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.JobReport LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.JobReport AS t WHERE t."Id" = JobReportGetByIdWithoutAuditFields."Id";
+$$;
+

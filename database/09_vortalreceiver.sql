@@ -110,3 +110,204 @@ RETURNS SETOF dbo.FenlalioPackageWithoutAuditFields LANGUAGE sql STABLE AS $$
      WHERE t."RideUniqueIdentifier" = "UniqueIdentifier"
      ORDER BY t."Id";
 $$;
+
+-- The further procedures the operations of this module reach, found by following each operation of its
+-- service (010) through its business transactions (009/077) to the repositories and the procedure names and
+-- parameters they call; each in its plainest form: inserts, updates (version checked), deletes, reads by id,
+-- child collections and searches filtering on the parameters that name a column (text with ILIKE, so the
+-- joker character works), paged by StartIdx/EndIdx. A function over a table that a later script creates is
+-- plpgsql, whose body is checked only when it runs.
+
+-- DocumentReceiver (DocumentReceiverRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.DocumentReceiver (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "UserCode" text,
+    "Country" text,
+    "CompanyCode" text,
+    "Username" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.DocumentReceiverGetAll()
+RETURNS SETOF dbo.DocumentReceiver LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DocumentReceiver AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentReceiverGetAllWithoutAuditFields()
+RETURNS SETOF dbo.DocumentReceiver LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DocumentReceiver AS t ORDER BY t."Id";
+$$;
+
+-- Envelope (EnvelopeRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.Envelope (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Name" text,
+    "Description" text,
+    "FenlalioPackageEnvelopes" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.EnvelopeByFenlalioPackageEnvelopes("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Envelope LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Envelope AS t WHERE t."FenlalioPackageEnvelopes" = EnvelopeByFenlalioPackageEnvelopes."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.EnvelopeByFenlalioPackageEnvelopesWithoutAuditFields("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Envelope LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Envelope AS t WHERE t."FenlalioPackageEnvelopes" = EnvelopeByFenlalioPackageEnvelopesWithoutAuditFields."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+-- FenlalioPackageDestination (FenlalioPackageDestinationRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.FenlalioPackageDestination (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "PartyName" text,
+    "PartyUniqueIdentifier" text,
+    "ProcedureProfileId" text,
+    "ProcedureDocumentId" text,
+    "ProcedureMarket" text,
+    "ProcedurePortal" text,
+    "FenlalioPackageDeliverTo" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+-- FenlalioPackageSender (FenlalioPackageSenderRepositoryGenerated): its table and the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE TABLE dbo.FenlalioPackageSender (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "PartyExternalId" text,
+    "PartyExternalIdType" text,
+    "PartyUniqueIdentifier" text,
+    "PartyName" text,
+    "PartyCountry" text,
+    "ProcedureProfileId" text,
+    "SenderUserCode" text,
+    "SenderCompanyCode" text,
+    "SenderEmail" text,
+    "FenlalioPackageFrom" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.FenlalioPackageSenderByFenlalioPackageFrom("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageSender LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioPackageSender AS t WHERE t."FenlalioPackageFrom" = FenlalioPackageSenderByFenlalioPackageFrom."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageSenderByFenlalioPackageFromWithoutAuditFields("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageSender LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioPackageSender AS t WHERE t."FenlalioPackageFrom" = FenlalioPackageSenderByFenlalioPackageFromWithoutAuditFields."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+-- FenlalioReceiptAttachment (FenlalioReceiptAttachmentRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.FenlalioReceiptAttachmentGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceiptAttachment LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioReceiptAttachment AS t WHERE t."Id" = FenlalioReceiptAttachmentGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptAttachmentGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceiptAttachment LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioReceiptAttachment AS t WHERE t."Id" = FenlalioReceiptAttachmentGetByIdWithoutAuditFields."Id";
+$$;
+
+-- FenlalioPackage (FenlalioPackageRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.FenlalioPackageGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackage AS t WHERE t."Id" = FenlalioPackageGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackage AS t WHERE t."Id" = FenlalioPackageGetByIdWithoutAuditFields."Id";
+$$;
+
+-- FenlalioReceipt (FenlalioReceiptRepositoryGenerated): the procedures this module's operations reach (their business
+-- transactions, the saves of their aggregates, the child collections read), plainest form.
+CREATE FUNCTION dbo.FenlalioReceiptByFenlalioPackageReceipt("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceipt LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioReceipt AS t WHERE t."FenlalioPackageReceipt" = FenlalioReceiptByFenlalioPackageReceipt."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptByFenlalioPackageReceiptWithoutAuditFields("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceipt LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioReceipt AS t WHERE t."FenlalioPackageReceipt" = FenlalioReceiptByFenlalioPackageReceiptWithoutAuditFields."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptFenlalioReceiptByDocumentSearch("DocumentDescription" text DEFAULT NULL, "DocumentReference" text DEFAULT NULL, "HashData" text DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceipt LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioReceipt AS t WHERE (FenlalioReceiptFenlalioReceiptByDocumentSearch."DocumentDescription" IS NULL OR t."DocumentDescription" ILIKE FenlalioReceiptFenlalioReceiptByDocumentSearch."DocumentDescription") AND (FenlalioReceiptFenlalioReceiptByDocumentSearch."DocumentReference" IS NULL OR t."DocumentReference" ILIKE FenlalioReceiptFenlalioReceiptByDocumentSearch."DocumentReference") AND (FenlalioReceiptFenlalioReceiptByDocumentSearch."HashData" IS NULL OR t."HashData" ILIKE FenlalioReceiptFenlalioReceiptByDocumentSearch."HashData") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptGetReceiptByReference("UniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceipt LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioReceipt AS t WHERE (FenlalioReceiptGetReceiptByReference."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE FenlalioReceiptGetReceiptByReference."UniqueIdentifier") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptGetReceiptByReferenceWithoutAuditFields("UniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceipt LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioReceipt AS t WHERE (FenlalioReceiptGetReceiptByReferenceWithoutAuditFields."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE FenlalioReceiptGetReceiptByReferenceWithoutAuditFields."UniqueIdentifier") ORDER BY t."Id";
+$$;
+

@@ -1,7 +1,8 @@
 // The common services (010) called in-process, one write and one read per module through the service
 // implementation, against the PostgreSQL database of database/setup.sh (09_appprofiles.sql, 09_security.sql, 09_logging.sql,
-// 09_configuration.sql, 09_batchinput.sql, 09_communications.sql, 09_messages.sql); and a call that fails on a duplicate
-// key followed by one whose write is committed.
+// 09_configuration.sql, 09_batchinput.sql, 09_communications.sql, 09_messages.sql, 09_importexport.sql,
+// 09_selfmonitoring.sql, 09_vortalreceiver.sql); and a call that fails on a duplicate key followed by one whose write
+// is committed.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,9 +14,13 @@ using App = Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using Bat = Fenlalio.CommonLibrary.Services.Contracts.Batchinput;
 using Cfg = Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 using Com = Fenlalio.CommonLibrary.Services.Contracts.Communications;
+using Evt = Fenlalio.CommonLibrary.Services.Contracts.Events;
+using Imp = Fenlalio.CommonLibrary.Services.Contracts.Importexport;
 using Log = Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Msg = Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Sec = Fenlalio.CommonLibrary.Services.Contracts.Security;
+using Slf = Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
+using Vor = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
 {
@@ -172,6 +177,57 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
 
             var read = new Bat.BatchInputProcessGetByUniqueIdentifierRequestMessage(Info) { UniqueIdentifier = unique };
             Assert.AreEqual("Process " + unique, service.BatchInputProcessGetByUniqueIdentifier(read).QueryResult.Name);
+        }
+
+        [Test]
+        public void ImportExportConfigurationIsSavedAndFoundByItsObjectName()
+        {
+            Imp.IImportexportService service = new Importexport.ImportexportService();
+            string objectName = NewTag();
+            var save = new Imp.ImpExpConfigSaveRequestMessage(Info);
+            save.CurrentImpExpConfig = new Imp.ImpExpConfigDataContract { ObjectName = objectName, KeyOwner = "k", IsPublic = true, CompanyCode = "C1", Description = "d" };
+            long id = service.ImpExpConfigSave(save).SavedImpExpConfig.Id;
+
+            var search = new Imp.ImpExpConfigSearchRequestMessage(Info);
+            search.QueryParameters = new Imp.ImpExpConfigSearchQueryParametersDataContract { ObjectName = objectName };
+            var found = service.ImpExpConfigSearch(search).QueryResult;
+            Assert.AreEqual(1, found.Count);
+            Assert.AreEqual(id, found[0].Id);
+        }
+
+        [Test]
+        public void JobLogEntryIsCreatedAndFoundInTheJobLogSearch()
+        {
+            Slf.ISelfmonitoringService service = new Selfmonitoring.SelfmonitoringService();
+            string job = NewTag();
+            service.JobLogCreateNewEntry(new Slf.JobLogCreateNewEntryRequestMessage(Info) { JobName = job, HostName = "h", LogDateTime = DateTime.UtcNow, LogEvent = Slf.JobEventDataContract.Error, LogMessage = "m" });
+
+            var search = new Slf.JobLogSearchQueryRequestMessage(Info);
+            search.QueryParameters = new Slf.JobLogSearchQueryQueryParametersDataContract();
+            var found = service.JobLogSearchQuery(search).QueryResult.Items.Find(x => x.JobName == job);
+            Assert.IsNotNull(found);
+            Assert.AreEqual(Slf.JobEventDataContract.Error, found.Event);
+            Assert.AreEqual("m", found.Message);
+        }
+
+        // Vortalreceiver's own CUDFenlalioReceipt saves through EntityRepository.BulkSave (SqlClient only); the receipt
+        // here is the one Events' ProcessGenericReceiptEvent persists.
+        [Test]
+        public void PersistedReceiptIsReadBackByItsReference()
+        {
+            Evt.IEventsService events = new Events.EventsService();
+            string procedure = NewTag();
+            var request = new Evt.ProcessGenericReceiptEventRequestMessage(Info)
+            {
+                EventName = "Test", CompanyCode = "SYSTEM", ProcedureReference = procedure, DocumentReference = "DOC-1",
+                Hash = "abc", PersistReceipt = true, DocumentType = Vor.DocumentTypeDataContract.Proposal
+            };
+            string reference = events.ProcessGenericReceiptEvent(request).Receipt.UniqueIdentifier;
+
+            Vor.IVortalreceiverService service = new Vortalreceiver.VortalreceiverService();
+            var found = service.GetReceiptByReference(new Vor.GetReceiptByReferenceRequestMessage(Info) { UniqueIdentifier = reference }).QueryResult;
+            Assert.AreEqual(1, found.Count);
+            Assert.AreEqual(procedure, found[0].ProcedureReference);
         }
 
         [Test]
