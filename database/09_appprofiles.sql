@@ -1663,3 +1663,183 @@ RETURNS SETOF dbo.PageConfiguration LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.PageConfiguration AS t WHERE t."Id" = ANY(PageConfigurationGetByIdsWithoutAuditFields."PageConfigurationIds") ORDER BY t."Id";
 $$;
 
+
+-- The searches and reads that skipped at first because their rows carry joined columns or their
+-- parameters name no column (written by hand).
+-- A profile's owners are its ApplicationProfileOwner rows: OwnerCode/OwnerType, BUOwnerCode and
+-- UserOwnerCode keep the profiles one of whose owners has that code. AllWords2Search (variant 2) finds
+-- its text in the description or the main profile's name (its full-text prefix term "ab*" read as %ab%).
+CREATE FUNCTION dbo.ApplicationUserProfileApplicationUserProfileSearch_1("InAdminMode" boolean DEFAULT NULL, "Description" text DEFAULT NULL,
+    "MainApplicationProfileName" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" integer DEFAULT NULL,
+    "BUOwnerCode" text DEFAULT NULL, "UserOwnerCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
+    "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Description" text, "IsDefaultProfile" boolean, "IsDefaultProfileText" text, "MainApplicationProfileName" text)
+LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Description", coalesce(t."IsDefaultProfile", false), coalesce(t."IsDefaultProfile", false)::text, t."MainApplicationProfileName"
+      FROM dbo.ApplicationUserProfile AS t
+     WHERE (ApplicationUserProfileApplicationUserProfileSearch_1."Description" IS NULL
+            OR t."Description" ILIKE ApplicationUserProfileApplicationUserProfileSearch_1."Description")
+       AND (ApplicationUserProfileApplicationUserProfileSearch_1."MainApplicationProfileName" IS NULL
+            OR t."MainApplicationProfileName" ILIKE ApplicationUserProfileApplicationUserProfileSearch_1."MainApplicationProfileName")
+       AND (ApplicationUserProfileApplicationUserProfileSearch_1."CompanyCode" IS NULL
+            OR t."CompanyCode" ILIKE ApplicationUserProfileApplicationUserProfileSearch_1."CompanyCode")
+       AND (ApplicationUserProfileApplicationUserProfileSearch_1."OwnerCode" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.ApplicationProfileOwner AS o WHERE o."ApplicationUserProfileOwners" = t."Id"
+                          AND o."OwnerCode" = ApplicationUserProfileApplicationUserProfileSearch_1."OwnerCode"
+                          AND (ApplicationUserProfileApplicationUserProfileSearch_1."OwnerType" IS NULL
+                               OR o."OwnerType" = ApplicationUserProfileApplicationUserProfileSearch_1."OwnerType")))
+       AND (ApplicationUserProfileApplicationUserProfileSearch_1."BUOwnerCode" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.ApplicationProfileOwner AS o WHERE o."ApplicationUserProfileOwners" = t."Id"
+                          AND o."OwnerCode" = ApplicationUserProfileApplicationUserProfileSearch_1."BUOwnerCode"))
+       AND (ApplicationUserProfileApplicationUserProfileSearch_1."UserOwnerCode" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.ApplicationProfileOwner AS o WHERE o."ApplicationUserProfileOwners" = t."Id"
+                          AND o."OwnerCode" = ApplicationUserProfileApplicationUserProfileSearch_1."UserOwnerCode"))
+       AND (ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search" IS NULL
+            OR t."Description" ILIKE '%' || replace(replace(regexp_replace(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
+            OR t."MainApplicationProfileName" ILIKE '%' || replace(replace(regexp_replace(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationUserProfileSearch_1."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(ApplicationUserProfileApplicationUserProfileSearch_1."EndIdx", 9223372036854775807)
+            - coalesce(ApplicationUserProfileApplicationUserProfileSearch_1."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileApplicationUserProfileSearch_2("InAdminMode" boolean DEFAULT NULL, "Description" text DEFAULT NULL,
+    "MainApplicationProfileName" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" integer DEFAULT NULL,
+    "BUOwnerCode" text DEFAULT NULL, "UserOwnerCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
+    "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Description" text, "IsDefaultProfile" boolean, "IsDefaultProfileText" text, "MainApplicationProfileName" text)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationUserProfileApplicationUserProfileSearch_1("InAdminMode", "Description", "MainApplicationProfileName", "CompanyCode",
+        "OwnerCode", "OwnerType", "BUOwnerCode", "UserOwnerCode", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+-- The dynamic page, area and item each element of a page configuration places (DP: the configuration's
+-- DynamicPage, DPA: the element's DynamicPageArea, DI: the element's DynamicItem).
+CREATE FUNCTION dbo.PageConfigurationGetPageConfigurationById("Id" bigint DEFAULT NULL)
+RETURNS TABLE ("DPScreenCode" text, "DPAName" text, "DIName" text, "DP_Id" bigint, "DPA_Id" bigint, "DI_Id" bigint, "Order" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT dp."ScreenCode", dpa."Name", di."Name", dp."Id", dpa."Id", di."Id", e."Order"
+      FROM dbo.PageConfiguration AS t
+      JOIN dbo.PageConfigurationElement AS e ON e."PageConfigurationElements" = t."Id"
+      LEFT JOIN dbo.DynamicPage AS dp ON dp."Id" = t."DynamicPage"
+      LEFT JOIN dbo.DynamicPageArea AS dpa ON dpa."Id" = e."DynamicPageArea"
+      LEFT JOIN dbo.DynamicItem AS di ON di."Id" = e."DynamicItem"
+     WHERE t."Id" = PageConfigurationGetPageConfigurationById."Id"
+     ORDER BY dpa."Id", e."Order", e."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationGetPageConfigurationAll()
+RETURNS TABLE ("DPScreenCode" text, "DPAName" text, "DIName" text, "DP_Id" bigint, "DPA_Id" bigint, "DI_Id" bigint)
+LANGUAGE sql STABLE AS $$
+    SELECT DISTINCT dp."ScreenCode", dpa."Name", di."Name", dp."Id", dpa."Id", di."Id"
+      FROM dbo.PageConfiguration AS t
+      JOIN dbo.PageConfigurationElement AS e ON e."PageConfigurationElements" = t."Id"
+      LEFT JOIN dbo.DynamicPage AS dp ON dp."Id" = t."DynamicPage"
+      LEFT JOIN dbo.DynamicPageArea AS dpa ON dpa."Id" = e."DynamicPageArea"
+      LEFT JOIN dbo.DynamicItem AS di ON di."Id" = e."DynamicItem"
+     ORDER BY dp."Id", dpa."Id", di."Id";
+$$;
+
+-- A balance point's queue is its CreditQueue, whose configuration (the first CreditQueueResourceConfiguration
+-- of the queue) tells the fall-back queue and whether it is unlimited, may go negative, is visible.
+-- The default configuration's balance point is the company's own one (no user); a queue is active in state 0.
+CREATE FUNCTION dbo.BalancePointGetBalancePointByCompanyCodeAndName("CompanyCode" text DEFAULT NULL, "QueueName" text DEFAULT NULL,
+    "QueueId" bigint DEFAULT NULL, "UserCode" text DEFAULT NULL, "OnlyVisible" boolean DEFAULT NULL, "OnlyActive" boolean DEFAULT NULL)
+RETURNS TABLE ("CompanyCode" text, "UserCode" text, "CreditPoints" integer, "DebitPoints" integer, "NotChargedPoints" integer,
+    "FirstMovement" timestamp, "LastMovement" timestamp, "BPIsVisible" boolean, "Id" bigint, "Balance" integer, "PreviousBalance" integer,
+    "CreditQueueName" text, "CreditQueueId" bigint, "FallBackCreditQueueName" text, "CanGoNegative" boolean, "UnLimited" boolean,
+    "IsVisible" boolean, "VersionNumber" integer) LANGUAGE sql STABLE AS $$
+    SELECT b."CompanyCode", b."UserCode", b."CreditPoints", b."DebitPoints", b."NotChargedPoints", b."FirstMovement", b."LastMovement",
+           coalesce(b."IsVisible", false), b."Id", b."Balance", b."PreviousBalance", q."Name", q."Id", c."FallBackCreditQueueName",
+           coalesce(c."CanGoNegative", false), coalesce(c."UnLimited", false), coalesce(c."IsVisible", false), b."VersionNumber"
+      FROM dbo.BalancePoint AS b
+      JOIN dbo.CreditQueue AS q ON q."Id" = b."CreditQueue"
+      LEFT JOIN LATERAL (SELECT * FROM dbo.CreditQueueResourceConfiguration AS r WHERE r."CreditQueue" = q."Id" ORDER BY r."Id" LIMIT 1) AS c ON true
+     WHERE b."CompanyCode" = BalancePointGetBalancePointByCompanyCodeAndName."CompanyCode"
+       AND (BalancePointGetBalancePointByCompanyCodeAndName."QueueName" IS NULL OR q."Name" = BalancePointGetBalancePointByCompanyCodeAndName."QueueName")
+       AND (BalancePointGetBalancePointByCompanyCodeAndName."QueueId" IS NULL OR q."Id" = BalancePointGetBalancePointByCompanyCodeAndName."QueueId")
+       AND (BalancePointGetBalancePointByCompanyCodeAndName."UserCode" IS NULL OR b."UserCode" = BalancePointGetBalancePointByCompanyCodeAndName."UserCode")
+       AND (NOT coalesce(BalancePointGetBalancePointByCompanyCodeAndName."OnlyVisible", false) OR coalesce(b."IsVisible", false))
+       AND (NOT coalesce(BalancePointGetBalancePointByCompanyCodeAndName."OnlyActive", false) OR q."State" = 0)
+     ORDER BY b."Id";
+$$;
+
+CREATE FUNCTION dbo.BalancePointGetBalancePointByDefaultConfiguration("CompanyCode" text DEFAULT NULL, "QueueName" text DEFAULT NULL)
+RETURNS TABLE ("CompanyCode" text, "UserCode" text, "CreditPoints" integer, "DebitPoints" integer, "NotChargedPoints" integer,
+    "FirstMovement" timestamp, "LastMovement" timestamp, "BPIsVisible" boolean, "Id" bigint, "Balance" integer, "PreviousBalance" integer,
+    "CreditQueueName" text, "CreditQueueId" bigint, "FallBackCreditQueueName" text, "CanGoNegative" boolean, "UnLimited" boolean,
+    "IsVisible" boolean, "VersionNumber" integer) LANGUAGE sql STABLE AS $$
+    SELECT r.* FROM dbo.BalancePointGetBalancePointByCompanyCodeAndName("CompanyCode", "QueueName", NULL, NULL, NULL, NULL) AS r
+     WHERE r."UserCode" IS NULL;
+$$;
+
+CREATE FUNCTION dbo.BalancePointGetBalancePointProviderByCompanyCode("CompanyCode" text DEFAULT NULL, "QueueId" bigint DEFAULT NULL)
+RETURNS TABLE ("DebitPoints" integer, "UnLimited" boolean, "CreditPoints" integer, "FallBackCreditQueueName" text, "CanGoNegative" boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT r."DebitPoints", r."UnLimited", r."CreditPoints", r."FallBackCreditQueueName", r."CanGoNegative"
+      FROM dbo.BalancePointGetBalancePointByCompanyCodeAndName("CompanyCode", NULL, "QueueId", NULL, NULL, NULL) AS r
+     WHERE r."UserCode" IS NULL;
+$$;
+
+-- The company's platform resources (table of a later script, 79_translator_web.sql, so their
+-- bodies are checked only when they run); with OnlyActive only the active ones.
+-- VSAGetCompanyServices: the company's resources in force between
+-- FromDate and ToDate, at most MaxResults, paged by StartIdx/EndIdx.
+SET check_function_bodies = off;
+
+CREATE FUNCTION dbo.CompanyPlatformResourceGetByCompanyCode("CompanyCode" text DEFAULT NULL, "Marketplace" text DEFAULT NULL, "OnlyActive" boolean DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "CompanyCode" text, "Marketplace" text, "ResourceName" text, "IsActive" boolean,
+    "StartDate" timestamp, "EndDate" timestamp, "AuditIsVisible" boolean, "CreateAuthor" text, "CreateCompanyCode" text,
+    "CreateSubstitute" text, "CreateSubstituteRole" smallint, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp,
+    "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint,
+    "VersionAppName" text, "VersionTransactionId" uuid) LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.CompanyPlatformResource AS t
+     WHERE t."CompanyCode" = CompanyPlatformResourceGetByCompanyCode."CompanyCode"
+       AND (CompanyPlatformResourceGetByCompanyCode."Marketplace" IS NULL OR t."Marketplace" = CompanyPlatformResourceGetByCompanyCode."Marketplace")
+       AND (NOT coalesce(CompanyPlatformResourceGetByCompanyCode."OnlyActive", false) OR t."IsActive")
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformResourceVSAGetCompanyServices("CompanyCode" text DEFAULT NULL, "FromDate" timestamp DEFAULT NULL,
+    "ToDate" timestamp DEFAULT NULL, "MaxResults" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL)
+RETURNS TABLE ("CompanyCode" text, "Marketplace" text, "ResourceName" text, "IsActive" boolean, "StartDate" timestamp, "EndDate" timestamp)
+LANGUAGE sql STABLE AS $$
+    SELECT t."CompanyCode", t."Marketplace", t."ResourceName", t."IsActive", t."StartDate", t."EndDate"
+      FROM dbo.CompanyPlatformResource AS t
+     WHERE (CompanyPlatformResourceVSAGetCompanyServices."CompanyCode" IS NULL OR t."CompanyCode" = CompanyPlatformResourceVSAGetCompanyServices."CompanyCode")
+       AND (CompanyPlatformResourceVSAGetCompanyServices."FromDate" IS NULL OR t."EndDate" IS NULL OR t."EndDate" >= CompanyPlatformResourceVSAGetCompanyServices."FromDate")
+       AND (CompanyPlatformResourceVSAGetCompanyServices."ToDate" IS NULL OR t."StartDate" IS NULL OR t."StartDate" <= CompanyPlatformResourceVSAGetCompanyServices."ToDate")
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(CompanyPlatformResourceVSAGetCompanyServices."StartIdx", 1) - 1, 0)
+     LIMIT LEAST(coalesce(CompanyPlatformResourceVSAGetCompanyServices."EndIdx", 9223372036854775807) - coalesce(CompanyPlatformResourceVSAGetCompanyServices."StartIdx", 1) + 1,
+                 coalesce(CompanyPlatformResourceVSAGetCompanyServices."MaxResults", 2147483647));
+$$;
+
+SET check_function_bodies = on;
+
+-- The meta actions of the platform resources a company holds (its active CompanyPlatformResource rows of
+-- the marketplace, any when none is given): the MetaUserAction rows of those resources' meta actions,
+-- of the event EventType. CompanyPlatformResource comes from a later script, so the body is checked
+-- only when it runs.
+SET check_function_bodies = off;
+
+CREATE FUNCTION dbo.PlatformResourceMetaActionPlatformResourceMetaActionGetByCompanyCode("CompanyCode" text DEFAULT NULL,
+    "Marketplace" text DEFAULT NULL, "EventType" integer DEFAULT NULL)
+RETURNS TABLE ("Event" integer, "EventLevel" integer, "ActionOrder" integer, "MetaUserAttribute" bigint, "MVCViewName" text, "CompanyCode" text,
+    "MVCViewActionName" text, "EventTarget" text, "AssemblyLocation" text, "AssemblyClass" text, "AssemblyMethod" text, "Id" bigint)
+LANGUAGE sql STABLE AS $$
+    SELECT a."Event", a."EventLevel", a."ActionOrder", a."MetaUserAttribute", a."MVCViewName", c."CompanyCode", a."MVCViewActionName",
+           a."EventTarget", a."AssemblyLocation", a."AssemblyClass", a."AssemblyMethod", a."Id"
+      FROM dbo.CompanyPlatformResource AS c
+      JOIN dbo.PlatformResourceMetaAction AS r ON r."ResourceName" = c."ResourceName"
+      JOIN dbo.MetaUserAction AS a ON a."PlatformResourceMetaActionMetaAction" = r."Id"
+     WHERE c."CompanyCode" = PlatformResourceMetaActionPlatformResourceMetaActionGetByCompanyCode."CompanyCode"
+       AND (PlatformResourceMetaActionPlatformResourceMetaActionGetByCompanyCode."Marketplace" IS NULL
+            OR c."Marketplace" = PlatformResourceMetaActionPlatformResourceMetaActionGetByCompanyCode."Marketplace")
+       AND coalesce(c."IsActive", false)
+       AND (PlatformResourceMetaActionPlatformResourceMetaActionGetByCompanyCode."EventType" IS NULL
+            OR a."Event" = PlatformResourceMetaActionPlatformResourceMetaActionGetByCompanyCode."EventType")
+     ORDER BY a."ActionOrder", a."Id";
+$$;
+
+SET check_function_bodies = on;

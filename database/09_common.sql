@@ -1049,3 +1049,106 @@ BEGIN
 END
 $$;
 
+
+-- The reads that skipped at first because their parameters name no column or their rows carry joined
+-- columns (written by hand): the parameter named after its entity (AsyncRequestUniqueIdentifier,
+-- ContentItemCode, OwnerCode) is the entity's own identifier or code column; a starred object's class is
+-- SourceClassName, its key Code and its name Label; a meta attribute's events are the MetaUserAction rows
+-- that point at it.
+CREATE FUNCTION dbo.AsyncRequestGetAsyncRequestByUniqueIdentifier("AsyncRequestUniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.AsyncRequest LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.AsyncRequest AS t
+     WHERE t."EntityUniqueIdentifier" = AsyncRequestGetAsyncRequestByUniqueIdentifier."AsyncRequestUniqueIdentifier" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.AsyncRequestGetAsyncRequestByUniqueIdentifierWithoutAuditFields("AsyncRequestUniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.AsyncRequest LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AsyncRequestGetAsyncRequestByUniqueIdentifier("AsyncRequestUniqueIdentifier");
+$$;
+
+CREATE FUNCTION dbo.ContentItemGetContentItemByCode("ContentItemCode" text DEFAULT NULL)
+RETURNS SETOF dbo.ContentItem LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.ContentItem AS t WHERE t."Code" = ContentItemGetContentItemByCode."ContentItemCode" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ContentItemGetContentItemByCodeWithoutAuditFields("ContentItemCode" text DEFAULT NULL)
+RETURNS SETOF dbo.ContentItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ContentItemGetContentItemByCode("ContentItemCode");
+$$;
+
+CREATE FUNCTION dbo.OwnerGetOwnersByOwnerCode("OwnerCode" text DEFAULT NULL)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Owner AS t WHERE t."Code" = OwnerGetOwnersByOwnerCode."OwnerCode" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.OwnerGetOwnersByOwnerCodeWithoutAuditFields("OwnerCode" text DEFAULT NULL)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OwnerGetOwnersByOwnerCode("OwnerCode");
+$$;
+
+CREATE FUNCTION dbo.MetaUserActionGetMetaUserActionByCompanyCode("EventType" integer DEFAULT NULL, "CompanyCode" text DEFAULT NULL)
+RETURNS SETOF dbo.MetaUserAction LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MetaUserAction AS t
+     WHERE t."CompanyCode" = MetaUserActionGetMetaUserActionByCompanyCode."CompanyCode"
+       AND (MetaUserActionGetMetaUserActionByCompanyCode."EventType" IS NULL OR t."Event" = MetaUserActionGetMetaUserActionByCompanyCode."EventType")
+     ORDER BY t."ActionOrder", t."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaUserActionGetMetaUserActionByCompanyCodeWithoutAuditFields("EventType" integer DEFAULT NULL, "CompanyCode" text DEFAULT NULL)
+RETURNS SETOF dbo.MetaUserAction LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MetaUserActionGetMetaUserActionByCompanyCode("EventType", "CompanyCode");
+$$;
+
+CREATE FUNCTION dbo.MetaUserAttributeGetMetaAttributeByCompanyCodeAndClassName("CompanyCode" text DEFAULT NULL, "ObjectClassName" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Name" text, "Text" text, "Type" text, "LimitedValues" text, "IsMultiSelection" boolean, "IsRequired" boolean,
+    "EventLevel" integer, "Event" integer, "EventTarget" text, "AssemblyLocation" text, "AssemblyMethod" text, "AssemblyClass" text)
+LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Name", t."Text", t."Type", t."LimitedValues", coalesce(t."IsMultiSelection", false), coalesce(t."IsRequired", false),
+           a."EventLevel", a."Event", a."EventTarget", a."AssemblyLocation", a."AssemblyMethod", a."AssemblyClass"
+      FROM dbo.MetaUserAttribute AS t LEFT JOIN dbo.MetaUserAction AS a ON a."MetaUserAttribute" = t."Id"
+     WHERE t."CompanyCode" = MetaUserAttributeGetMetaAttributeByCompanyCodeAndClassName."CompanyCode"
+       AND t."ObjectClassName" = MetaUserAttributeGetMetaAttributeByCompanyCodeAndClassName."ObjectClassName"
+       AND NOT coalesce(t."Deleted", false)
+     ORDER BY t."Id", a."ActionOrder", a."Id";
+$$;
+
+CREATE FUNCTION dbo.StarredObjectStarredObjectSearch("ClassName" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL)
+RETURNS TABLE ("Code" text) LANGUAGE sql STABLE AS $$
+    SELECT t."Code" FROM dbo.StarredObject AS t
+     WHERE (StarredObjectStarredObjectSearch."ClassName" IS NULL OR t."SourceClassName" ILIKE StarredObjectStarredObjectSearch."ClassName")
+       AND (StarredObjectStarredObjectSearch."CompanyCode" IS NULL OR t."CompanyCode" ILIKE StarredObjectStarredObjectSearch."CompanyCode")
+       AND (StarredObjectStarredObjectSearch."UserCode" IS NULL OR t."UserCode" ILIKE StarredObjectStarredObjectSearch."UserCode")
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.StarredObjectLastStarredObjects("CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL)
+RETURNS TABLE ("ClassName" text, "Id" text, "Name" text) LANGUAGE sql STABLE AS $$
+    SELECT t."SourceClassName", t."Code", t."Label" FROM dbo.StarredObject AS t
+     WHERE (StarredObjectLastStarredObjects."CompanyCode" IS NULL OR t."CompanyCode" = StarredObjectLastStarredObjects."CompanyCode")
+       AND (StarredObjectLastStarredObjects."UserCode" IS NULL OR t."UserCode" = StarredObjectLastStarredObjects."UserCode")
+     ORDER BY t."Id" DESC
+    OFFSET GREATEST(coalesce(StarredObjectLastStarredObjects."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(StarredObjectLastStarredObjects."EndIdx", 9223372036854775807) - coalesce(StarredObjectLastStarredObjects."StartIdx", 1) + 1);
+$$;
+
+-- Whether the user starred the opportunity / the procedure of a dossier (a StarredObject of that class
+-- whose code is the dossier's unique identifier).
+CREATE FUNCTION dbo.StarredObjectGetOpportunityStarredObjectByDossierUniqueIdentifier("DossierUniqueIdentifier" text DEFAULT NULL,
+    "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL)
+RETURNS TABLE ("IsStarred" boolean) LANGUAGE sql STABLE AS $$
+    SELECT EXISTS (SELECT 1 FROM dbo.StarredObject AS t
+                    WHERE t."Code" = StarredObjectGetOpportunityStarredObjectByDossierUniqueIdentifier."DossierUniqueIdentifier"
+                      AND t."SourceClassName" ILIKE '%Opportunit%'
+                      AND t."CompanyCode" = StarredObjectGetOpportunityStarredObjectByDossierUniqueIdentifier."CompanyCode"
+                      AND t."UserCode" = StarredObjectGetOpportunityStarredObjectByDossierUniqueIdentifier."UserCode");
+$$;
+
+CREATE FUNCTION dbo.StarredObjectGetProcedureStarredObjectByDossierUniqueIdentifier("DossierUniqueIdentifier" text DEFAULT NULL,
+    "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL)
+RETURNS TABLE ("IsStarred" boolean) LANGUAGE sql STABLE AS $$
+    SELECT EXISTS (SELECT 1 FROM dbo.StarredObject AS t
+                    WHERE t."Code" = StarredObjectGetProcedureStarredObjectByDossierUniqueIdentifier."DossierUniqueIdentifier"
+                      AND t."SourceClassName" ILIKE '%Procedure%'
+                      AND t."CompanyCode" = StarredObjectGetProcedureStarredObjectByDossierUniqueIdentifier."CompanyCode"
+                      AND t."UserCode" = StarredObjectGetProcedureStarredObjectByDossierUniqueIdentifier."UserCode");
+$$;

@@ -550,3 +550,75 @@ BEGIN
 END
 $$;
 
+
+-- Written by hand: the digest items of a company for one periodicity (column "Periciodity"). Its name,
+-- cut to PostgreSQL's 63 characters, is that of ...ByCompanyCode above and of its WithoutAuditFields
+-- form, so this one function, told apart by its two parameters (no defaults), answers both calls.
+CREATE FUNCTION dbo.DigestNotificationItemGetUnprocessedDigestNotificationItemsByCompanyCodeAndPeriodicity("CompanyCode" text, "Periodicity" integer)
+RETURNS SETOF dbo.DigestNotificationItem LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.DigestNotificationItem AS t
+     WHERE (DigestNotificationItemGetUnprocessedDigestNotificationItemsByCompanyCodeAndPeriodicity."CompanyCode" IS NULL
+            OR t."CompanyCode" ILIKE DigestNotificationItemGetUnprocessedDigestNotificationItemsByCompanyCodeAndPeriodicity."CompanyCode")
+       AND (DigestNotificationItemGetUnprocessedDigestNotificationItemsByCompanyCodeAndPeriodicity."Periodicity" IS NULL
+            OR t."Periciodity" = DigestNotificationItemGetUnprocessedDigestNotificationItemsByCompanyCodeAndPeriodicity."Periodicity")
+     ORDER BY t."Id";
+$$;
+
+-- The platform's external transactions (PET), written by hand: the inbox items of external transactions
+-- (IsExternalTransaction; their origin and destination are not kept) and the platform external items
+-- (IsPlatformExternalItem; From/To, sent at SentDate); the result is the item's state; no company or user
+-- register is kept here, so their names are their codes. InboxItem comes from a later script
+-- (09_communications_agents_items.sql), so these bodies are checked only when they run.
+SET check_function_bodies = off;
+
+CREATE FUNCTION dbo.InboxItemPETSearch("UniqueIdentifier" text DEFAULT NULL, "ExternalId" text DEFAULT NULL, "InternalId" text DEFAULT NULL,
+    "EventType" integer DEFAULT NULL, "ResultType" integer DEFAULT NULL, "Origin" text DEFAULT NULL, "Destination" text DEFAULT NULL,
+    "UserCode" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL)
+RETURNS TABLE ("UniqueIdentifier" text, "ExternalId" text, "InternalId" text, "EventType" integer, "Origin" text, "Destination" text,
+    "UserCode" text, "UserName" text, "CompanyCode" text, "CompanyName" text, "EventDate" timestamp, "ResultType" text, "ItemId" bigint,
+    "IsPlatformExternalItem" boolean) LANGUAGE sql STABLE AS $$
+    SELECT r."UniqueIdentifier", r."ExternalId", r."InternalId", r."EventType", r."Origin", r."Destination", r."UserCode", r."UserName",
+           r."CompanyCode", r."CompanyName", r."EventDate", r."ResultType", r."ItemId", r."IsPlatformExternalItem" FROM (
+        SELECT i."UniqueIdentifier", i."ExternalId", i."InternalId", i."EventType", NULL::text AS "Origin", NULL::text AS "Destination",
+               i."UserCode", i."UserCode" AS "UserName", i."CompanyCode", i."CompanyCode" AS "CompanyName", i."Timestamp" AS "EventDate",
+               i."State"::text AS "ResultType", i."Id" AS "ItemId", false AS "IsPlatformExternalItem"
+          FROM dbo.InboxItem AS i WHERE coalesce(i."IsExternalTransaction", false)
+        UNION ALL
+        SELECT NULL::text, p."ExternalIdentifier", p."InternalIdentifier", NULL::integer, p."From", p."To",
+               p."UserCode", p."UserCode", p."CompanyCode", p."CompanyCode", p."SentDate", p."State"::text, p."Id", true
+          FROM dbo.PlatformExternalItem AS p) AS r
+     WHERE (InboxItemPETSearch."UniqueIdentifier" IS NULL OR r."UniqueIdentifier" ILIKE InboxItemPETSearch."UniqueIdentifier")
+       AND (InboxItemPETSearch."ExternalId" IS NULL OR r."ExternalId" ILIKE InboxItemPETSearch."ExternalId")
+       AND (InboxItemPETSearch."InternalId" IS NULL OR r."InternalId" ILIKE InboxItemPETSearch."InternalId")
+       AND (InboxItemPETSearch."EventType" IS NULL OR r."EventType" = InboxItemPETSearch."EventType")
+       AND (InboxItemPETSearch."ResultType" IS NULL OR r."ResultType" = InboxItemPETSearch."ResultType"::text)
+       AND (InboxItemPETSearch."Origin" IS NULL OR r."Origin" ILIKE InboxItemPETSearch."Origin")
+       AND (InboxItemPETSearch."Destination" IS NULL OR r."Destination" ILIKE InboxItemPETSearch."Destination")
+       AND (InboxItemPETSearch."UserCode" IS NULL OR r."UserCode" ILIKE InboxItemPETSearch."UserCode")
+       AND (InboxItemPETSearch."CompanyCode" IS NULL OR r."CompanyCode" ILIKE InboxItemPETSearch."CompanyCode")
+       AND (InboxItemPETSearch."StartDate" IS NULL OR r."EventDate" >= InboxItemPETSearch."StartDate")
+       AND (InboxItemPETSearch."EndDate" IS NULL OR r."EventDate" <= InboxItemPETSearch."EndDate")
+     ORDER BY r."EventDate" DESC NULLS LAST, r."ItemId" DESC
+    OFFSET GREATEST(coalesce(InboxItemPETSearch."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(InboxItemPETSearch."EndIdx", 9223372036854775807) - coalesce(InboxItemPETSearch."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.InboxItemPETFullDetail("UniqueIdentifier" text DEFAULT NULL, "PETId" bigint DEFAULT NULL, "IsPlatformExternalItem" boolean DEFAULT NULL)
+RETURNS TABLE ("UniqueIdentifier" text, "ExternalId" text, "InternalId" text, "EventType" integer, "Origin" text, "Destination" text,
+    "UserCode" text, "UserName" text, "CompanyCode" text, "CompanyName" text, "EventDate" timestamp, "ResultType" text,
+    "EventDescription" text, "ErrorMessage" text, "Content" text, "GlobalIdentifier" uuid) LANGUAGE sql STABLE AS $$
+    SELECT i."UniqueIdentifier", i."ExternalId", i."InternalId", i."EventType", NULL::text, NULL::text, i."UserCode", i."UserCode",
+           i."CompanyCode", i."CompanyCode", i."Timestamp", i."State"::text, i."EventDescription", i."ErrorMessage", i."ContentData", i."GlobalIdentifier"
+      FROM dbo.InboxItem AS i
+     WHERE NOT coalesce(InboxItemPETFullDetail."IsPlatformExternalItem", false)
+       AND (i."Id" = InboxItemPETFullDetail."PETId" OR InboxItemPETFullDetail."PETId" IS NULL AND i."UniqueIdentifier" = InboxItemPETFullDetail."UniqueIdentifier")
+    UNION ALL
+    SELECT NULL::text, p."ExternalIdentifier", p."InternalIdentifier", NULL::integer, p."From", p."To", p."UserCode", p."UserCode",
+           p."CompanyCode", p."CompanyCode", p."SentDate", p."State"::text, p."OperationUniqueName", p."ErrorMessage",
+           coalesce(p."Message", p."InternalData"), NULL::uuid
+      FROM dbo.PlatformExternalItem AS p
+     WHERE coalesce(InboxItemPETFullDetail."IsPlatformExternalItem", false) AND p."Id" = InboxItemPETFullDetail."PETId";
+$$;
+
+SET check_function_bodies = on;

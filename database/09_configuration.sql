@@ -263,3 +263,18 @@ BEGIN
 END
 $$;
 
+
+-- Written by hand. The deployed applications that must drop a cache (Common's InvalidateCache reaches
+-- it): no link between caches and applications is stored here (its bulk write is SqlClient-only), so
+-- every deployed application is answered, whatever CacheClassName (its name cut to 63 characters
+-- is also that of its WithoutAuditFields form, so it answers both). GetDeployedApplicationInfo: the
+-- clusters and nodes deployed (a node's id is its address).
+CREATE FUNCTION dbo.DeployedApplicationInfoGetAllDeployedApplicationInfosToInvalidate("CacheClassName" text DEFAULT NULL)
+RETURNS SETOF dbo.DeployedApplicationInfo LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.DeployedApplicationInfo AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DeployedApplicationInfoGetDeployedApplicationInfo()
+RETURNS TABLE ("ClusterName" text, "IpAddress" text, "IsFrontEndApplication" boolean) LANGUAGE sql STABLE AS $$
+    SELECT DISTINCT t."ClusterId", t."NodeId", coalesce(t."IsFrontEndApplication", false) FROM dbo.DeployedApplicationInfo AS t ORDER BY 1, 2, 3;
+$$;

@@ -486,3 +486,185 @@ RETURNS SETOF dbo.FileExtension LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.FileExtension AS t WHERE t."Id" = FileExtensionGetById."Id";
 $$;
 
+
+-- The searches and reads that skipped at first because their rows carry joined or computed columns,
+-- or their parameters name no column (written by hand). A document's owners are the Owner rows that
+-- point at it (Owner."DocumentOwners"), its signatures the Signature rows (Signature."DocumentSignatures"),
+-- its image the icon of the file extension its name ends with; its user is the one who created it.
+CREATE FUNCTION dbo.FileExtensionFileExtensionSearch_1("Name" text DEFAULT NULL, "Extension" text DEFAULT NULL, "Icon" text DEFAULT NULL,
+    "Restricted" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Name" text, "Extension" text, "Icon" text, "Restricted" boolean) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Name"::text, t."Extension"::text, t."Icon"::text, t."Restricted" FROM dbo.FileExtension AS t
+     WHERE (FileExtensionFileExtensionSearch_1."Name" IS NULL OR t."Name" ILIKE FileExtensionFileExtensionSearch_1."Name")
+       AND (FileExtensionFileExtensionSearch_1."Extension" IS NULL OR t."Extension" ILIKE FileExtensionFileExtensionSearch_1."Extension")
+       AND (FileExtensionFileExtensionSearch_1."Icon" IS NULL OR t."Icon" ILIKE FileExtensionFileExtensionSearch_1."Icon")
+       AND (FileExtensionFileExtensionSearch_1."Restricted" IS NULL OR t."Restricted" = FileExtensionFileExtensionSearch_1."Restricted")
+       AND (FileExtensionFileExtensionSearch_1."AllWords2Search" IS NULL
+            OR t."Name" ILIKE '%' || replace(replace(regexp_replace(FileExtensionFileExtensionSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
+            OR t."Extension" ILIKE '%' || replace(replace(regexp_replace(FileExtensionFileExtensionSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(FileExtensionFileExtensionSearch_1."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(FileExtensionFileExtensionSearch_1."EndIdx", 9223372036854775807) - coalesce(FileExtensionFileExtensionSearch_1."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.FileExtensionFileExtensionSearch_2("Name" text DEFAULT NULL, "Extension" text DEFAULT NULL, "Icon" text DEFAULT NULL,
+    "Restricted" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Name" text, "Extension" text, "Icon" text, "Restricted" boolean) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FileExtensionFileExtensionSearch_1("Name", "Extension", "Icon", "Restricted", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+CREATE FUNCTION dbo.DocumentDocumentSearch("Code" text DEFAULT NULL, "AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL,
+    "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "FileId" text DEFAULT NULL, "Description" text DEFAULT NULL,
+    "Name" text DEFAULT NULL, "IsSigned" boolean DEFAULT NULL, "UserCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL,
+    "OwnerReference" text DEFAULT NULL, "CreateDateFrom" timestamp DEFAULT NULL, "CreateDateTo" timestamp DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "UserCode" text, "UploadedDateTime" timestamp, "IsSigned" boolean,
+    "CountSignature" integer, "ImageType" text, "Type" text) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Description", t."FileId", t."Name", t."CreateAuthor", t."UploadedDateTime", coalesce(t."IsSigned", false),
+           (SELECT count(*) FROM dbo.Signature AS s WHERE s."DocumentSignatures" = t."Id")::integer,
+           (SELECT x."Icon"::text FROM dbo.FileExtension AS x WHERE lower(t."Name") LIKE '%.' || lower(x."Extension") ORDER BY x."Id" LIMIT 1),
+           t."Type"
+      FROM dbo.Document AS t
+     WHERE (DocumentDocumentSearch."Code" IS NULL OR t."UniqueIdentifier" ILIKE DocumentDocumentSearch."Code")
+       AND (DocumentDocumentSearch."FileId" IS NULL OR t."FileId" ILIKE DocumentDocumentSearch."FileId")
+       AND (DocumentDocumentSearch."Description" IS NULL OR t."Description" ILIKE DocumentDocumentSearch."Description")
+       AND (DocumentDocumentSearch."Name" IS NULL OR t."Name" ILIKE DocumentDocumentSearch."Name")
+       AND (DocumentDocumentSearch."IsSigned" IS NULL OR t."IsSigned" = DocumentDocumentSearch."IsSigned")
+       AND (DocumentDocumentSearch."UserCode" IS NULL OR t."CreateAuthor" ILIKE DocumentDocumentSearch."UserCode")
+       AND (DocumentDocumentSearch."CreateDateFrom" IS NULL OR t."CreateDate" >= DocumentDocumentSearch."CreateDateFrom")
+       AND (DocumentDocumentSearch."CreateDateTo" IS NULL OR t."CreateDate" <= DocumentDocumentSearch."CreateDateTo")
+       AND (DocumentDocumentSearch."OwnerType" IS NULL AND DocumentDocumentSearch."OwnerReference" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."DocumentOwners" = t."Id"
+                          AND (DocumentDocumentSearch."OwnerType" IS NULL OR o."OwnerType" ILIKE DocumentDocumentSearch."OwnerType")
+                          AND (DocumentDocumentSearch."OwnerReference" IS NULL OR o."Code" ILIKE DocumentDocumentSearch."OwnerReference")))
+       AND (DocumentDocumentSearch."AllWords2Search" IS NULL
+            OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentSearch."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
+            OR t."Description" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentSearch."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(DocumentDocumentSearch."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(DocumentDocumentSearch."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentSearch."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.DocumentGetDocumentType("DocumentFileId" text DEFAULT NULL)
+RETURNS TABLE ("Type" text) LANGUAGE sql STABLE AS $$
+    SELECT t."Type" FROM dbo.Document AS t WHERE t."FileId" = DocumentGetDocumentType."DocumentFileId" ORDER BY t."Id" LIMIT 1;
+$$;
+
+CREATE FUNCTION dbo.DocumentGetOwnersByFileHashName("FileId" text DEFAULT NULL)
+RETURNS TABLE ("OwnerCode" text, "OwnerType" text) LANGUAGE sql STABLE AS $$
+    SELECT DISTINCT o."Code", o."OwnerType" FROM dbo.Document AS t JOIN dbo.Owner AS o ON o."DocumentOwners" = t."Id"
+     WHERE t."FileId" = DocumentGetOwnersByFileHashName."FileId";
+$$;
+
+CREATE FUNCTION dbo.DocumentGetDocumentByOwnerCode("OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t
+     WHERE EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."DocumentOwners" = t."Id" AND o."Code" = DocumentGetDocumentByOwnerCode."OwnerCode"
+                      AND (DocumentGetDocumentByOwnerCode."OwnerType" IS NULL OR o."OwnerType" = DocumentGetDocumentByOwnerCode."OwnerType"))
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.DocumentGetDocumentByOwnerCodeWithoutAuditFields("OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DocumentGetDocumentByOwnerCode("OwnerCode", "OwnerType");
+$$;
+
+CREATE FUNCTION dbo.DocumentDocumentGetByIdsOwnerModelList("Ids" bigint[] DEFAULT NULL)
+RETURNS TABLE ("DocumentId" bigint, "OwnerId" bigint, "Code" text, "OwnerType" text) LANGUAGE sql STABLE AS $$
+    SELECT o."DocumentOwners", o."Id", o."Code", o."OwnerType" FROM dbo.Owner AS o
+     WHERE o."DocumentOwners" = ANY(DocumentDocumentGetByIdsOwnerModelList."Ids") ORDER BY o."DocumentOwners", o."Id";
+$$;
+
+-- Sets the state of the documents of a file, except of those in StateToAvoid; archives the documents listed.
+CREATE FUNCTION dbo.DocumentSetDocumentStateWithFileId("FileId" text DEFAULT NULL, "State" integer DEFAULT NULL, "StateToAvoid" integer DEFAULT NULL,
+    "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL,
+    "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql AS $$
+    UPDATE dbo.Document AS t SET "VersionNumber" = t."VersionNumber" + 1, "State" = DocumentSetDocumentStateWithFileId."State",
+           "AuditIsVisible" = coalesce(DocumentSetDocumentStateWithFileId."AuditIsVisible", t."AuditIsVisible"),
+           "VersionAuthor" = DocumentSetDocumentStateWithFileId."VersionAuthor", "VersionCompanyCode" = DocumentSetDocumentStateWithFileId."VersionCompanyCode",
+           "VersionDate" = DocumentSetDocumentStateWithFileId."VersionDate", "VersionSubstitute" = DocumentSetDocumentStateWithFileId."VersionSubstitute",
+           "VersionSubstituteRole" = DocumentSetDocumentStateWithFileId."VersionSubstituteRole", "VersionAppName" = DocumentSetDocumentStateWithFileId."VersionAppName",
+           "VersionTransactionId" = DocumentSetDocumentStateWithFileId."VersionTransactionId"
+     WHERE t."FileId" = DocumentSetDocumentStateWithFileId."FileId"
+       AND t."State" IS DISTINCT FROM DocumentSetDocumentStateWithFileId."StateToAvoid"
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.DocumentDocumentSetArchivedState("DocumentIds" bigint[] DEFAULT NULL,
+    "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL,
+    "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql AS $$
+    UPDATE dbo.Document AS t SET "VersionNumber" = t."VersionNumber" + 1, "State" = 2,
+           "AuditIsVisible" = coalesce(DocumentDocumentSetArchivedState."AuditIsVisible", t."AuditIsVisible"),
+           "VersionAuthor" = DocumentDocumentSetArchivedState."VersionAuthor", "VersionCompanyCode" = DocumentDocumentSetArchivedState."VersionCompanyCode",
+           "VersionDate" = DocumentDocumentSetArchivedState."VersionDate", "VersionSubstitute" = DocumentDocumentSetArchivedState."VersionSubstitute",
+           "VersionSubstituteRole" = DocumentDocumentSetArchivedState."VersionSubstituteRole", "VersionAppName" = DocumentDocumentSetArchivedState."VersionAppName",
+           "VersionTransactionId" = DocumentDocumentSetArchivedState."VersionTransactionId"
+     WHERE t."Id" = ANY(DocumentDocumentSetArchivedState."DocumentIds")
+    RETURNING t.*;
+$$;
+
+-- Asynchronous documents: the document generated for one is the Document whose
+-- "DocumentAsyncDocumentGenerated" points at it; its message is "MessageAsynchronousDocument".
+CREATE FUNCTION dbo.DocumentAsyncDocumentAsyncSearch("AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL,
+    "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "Name" text DEFAULT NULL, "UserCode" text DEFAULT NULL,
+    "Reference" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "ProcessingFinished" boolean DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("Reference" text, "Name" text, "DocumentType" integer, "ProcessingFinished" boolean, "Id" bigint, "DocumentUniqueIdentifier" text,
+    "DocumentId" bigint, "MessageAsynchronousDocument" bigint, "GenerateDate" timestamp, "ExpirationDate" timestamp, "VersionDate" timestamp)
+LANGUAGE sql STABLE AS $$
+    SELECT t."Reference", t."Name", t."DocumentType", coalesce(t."ProcessingFinished", false), t."Id", t."DocumentUniqueIdentifier",
+           (SELECT d."Id" FROM dbo.Document AS d WHERE d."DocumentAsyncDocumentGenerated" = t."Id" ORDER BY d."Id" LIMIT 1),
+           t."MessageAsynchronousDocument", t."GenerateDate", t."ExpirationDate", t."VersionDate"
+      FROM dbo.DocumentAsync AS t
+     WHERE (DocumentAsyncDocumentAsyncSearch."Name" IS NULL OR t."Name" ILIKE DocumentAsyncDocumentAsyncSearch."Name")
+       AND (DocumentAsyncDocumentAsyncSearch."UserCode" IS NULL OR t."OwnerUserCode" ILIKE DocumentAsyncDocumentAsyncSearch."UserCode")
+       AND (DocumentAsyncDocumentAsyncSearch."Reference" IS NULL OR t."Reference" ILIKE DocumentAsyncDocumentAsyncSearch."Reference")
+       AND (DocumentAsyncDocumentAsyncSearch."CompanyCode" IS NULL OR t."OwnerCompanyCode" ILIKE DocumentAsyncDocumentAsyncSearch."CompanyCode")
+       AND (DocumentAsyncDocumentAsyncSearch."ProcessingFinished" IS NULL OR t."ProcessingFinished" = DocumentAsyncDocumentAsyncSearch."ProcessingFinished")
+       AND (DocumentAsyncDocumentAsyncSearch."AllWords2Search" IS NULL
+            OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentAsyncDocumentAsyncSearch."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
+            OR t."Reference" ILIKE '%' || replace(replace(regexp_replace(DocumentAsyncDocumentAsyncSearch."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id" DESC
+    OFFSET GREATEST(coalesce(DocumentAsyncDocumentAsyncSearch."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(DocumentAsyncDocumentAsyncSearch."EndIdx", 9223372036854775807) - coalesce(DocumentAsyncDocumentAsyncSearch."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.DocumentAsyncGetAsynchronousDocumentByMessageId("MessageId" bigint DEFAULT NULL)
+RETURNS TABLE ("DocumentId" bigint, "ProcessingFinished" boolean) LANGUAGE sql STABLE AS $$
+    SELECT d."Id", coalesce(t."ProcessingFinished", false)
+      FROM dbo.DocumentAsync AS t LEFT JOIN dbo.Document AS d ON d."DocumentAsyncDocumentGenerated" = t."Id"
+     WHERE t."MessageAsynchronousDocument" = DocumentAsyncGetAsynchronousDocumentByMessageId."MessageId"
+     ORDER BY t."Id", d."Id";
+$$;
+
+-- Expired: past their ExpirationDate; the file may be erased when no other document holds it.
+CREATE FUNCTION dbo.DocumentAsyncGetAllExpiredAsyncDocuments()
+RETURNS TABLE ("Id" bigint, "FileId" text, "DocumentUniqueIdentifier" text, "MessageId" bigint, "DocumentType" integer,
+    "CanErasePhysicalDocument" boolean) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", d."FileId", t."DocumentUniqueIdentifier", t."MessageAsynchronousDocument", t."DocumentType",
+           d."FileId" IS NOT NULL AND NOT EXISTS (SELECT 1 FROM dbo.Document AS o WHERE o."FileId" = d."FileId" AND o."Id" <> d."Id")
+      FROM dbo.DocumentAsync AS t LEFT JOIN dbo.Document AS d ON d."DocumentAsyncDocumentGenerated" = t."Id"
+     WHERE t."ExpirationDate" < now()::timestamp
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SignatureGetSignatureValidityById("Id" bigint DEFAULT NULL)
+RETURNS TABLE ("IsFileValid" boolean, "SignatureFileId" text, "SignatureLocation" text) LANGUAGE sql STABLE AS $$
+    SELECT coalesce(t."IsFileValid", false), t."FileId", t."Storage" FROM dbo.Signature AS t WHERE t."Id" = SignatureGetSignatureValidityById."Id";
+$$;
+
+-- The documents of a contract notice: those owned by it (an Owner whose Code is its unique identifier).
+CREATE FUNCTION dbo.DocumentVSAGetContractNoticeDocuments("ContractNoticeUniqueIdentifier" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL,
+    "EndIdx" bigint DEFAULT NULL)
+RETURNS TABLE ("DocumentName" text, "DocumentDescription" text, "DocumentFileId" text, "DocumentKeyLocation" text) LANGUAGE sql STABLE AS $$
+    SELECT t."Name", t."Description", t."FileId", t."KeyLocation" FROM dbo.Document AS t
+     WHERE EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."DocumentOwners" = t."Id"
+                      AND o."Code" = DocumentVSAGetContractNoticeDocuments."ContractNoticeUniqueIdentifier")
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(DocumentVSAGetContractNoticeDocuments."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(DocumentVSAGetContractNoticeDocuments."EndIdx", 9223372036854775807) - coalesce(DocumentVSAGetContractNoticeDocuments."StartIdx", 1) + 1);
+$$;

@@ -732,3 +732,102 @@ RETURNS SETOF bigint LANGUAGE sql AS $$
     DELETE FROM dbo.NIELog AS t WHERE t."Id" = NIELogDelete."Id" RETURNING t."Id";
 $$;
 
+
+-- The proof-of-transaction (POT) searches over the business-transaction log (written by hand): an event
+-- is a BTLog row (EventId is its Id, its date the client's ClientApplicationDateTime, its user the
+-- responsible user, its addresses RemoteHostAddress/FrontEndAddress/BackEndAddress, its result Result);
+-- ProcessCode matches either side's process code; Succeeded/Failed keep the results of that kind
+-- (BTResultEnum); the event type is kept as text and compared with the number given. Market and
+-- TSProvider are carried by no column and filter nothing; no company or user register is kept here, so
+-- a company's and a user's name are their codes.
+CREATE FUNCTION dbo.BTLogPOTSearch("EventId" bigint DEFAULT NULL, "SessionId" text DEFAULT NULL, "EventDescription" text DEFAULT NULL,
+    "EventType" integer DEFAULT NULL, "Market" text DEFAULT NULL, "ProcessCode" text DEFAULT NULL, "DocumentID" text DEFAULT NULL,
+    "DocumentType" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ClientIP" text DEFAULT NULL,
+    "FrontendIP" text DEFAULT NULL, "BackendIP" text DEFAULT NULL, "TSProvider" text DEFAULT NULL, "StartDate" timestamp DEFAULT NULL,
+    "EndDate" timestamp DEFAULT NULL, "Succeeded" boolean DEFAULT NULL, "Failed" boolean DEFAULT NULL, "WithEventTypeOnly" boolean DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("EventId" bigint, "UniqueId" uuid, "SessionId" text, "EventDescription" text, "EventType" text, "ProcessCodeBuyerSide" text,
+    "ProcessCodeSupplierSide" text, "DocumentIdentifier" text, "DocumentType" text, "CompanyCode" text, "UserCode" text, "ClientIP" text,
+    "FrontendIP" text, "BackendIP" text, "EventDate" timestamp, "FailureReason" text, "ResultType" integer) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."UniqueId", t."SessionID", t."EventDescription", t."EventType", t."ProcessCodeBuyerSide", t."ProcessCodeSupplierSide",
+           t."DocumentIdentifier", t."DocumentType", t."CompanyCode", t."ResponsibleUserName", t."RemoteHostAddress", t."FrontEndAddress",
+           t."BackEndAddress", t."ClientApplicationDateTime", t."FailureReason", t."Result"
+      FROM dbo.BTLog AS t
+     WHERE (BTLogPOTSearch."EventId" IS NULL OR t."Id" = BTLogPOTSearch."EventId")
+       AND (BTLogPOTSearch."SessionId" IS NULL OR t."SessionID" ILIKE BTLogPOTSearch."SessionId")
+       AND (BTLogPOTSearch."EventDescription" IS NULL OR t."EventDescription" ILIKE BTLogPOTSearch."EventDescription")
+       AND (BTLogPOTSearch."EventType" IS NULL OR t."EventType" = BTLogPOTSearch."EventType"::text)
+       AND (BTLogPOTSearch."ProcessCode" IS NULL OR t."ProcessCodeBuyerSide" ILIKE BTLogPOTSearch."ProcessCode" OR t."ProcessCodeSupplierSide" ILIKE BTLogPOTSearch."ProcessCode")
+       AND (BTLogPOTSearch."DocumentID" IS NULL OR t."DocumentIdentifier" ILIKE BTLogPOTSearch."DocumentID")
+       AND (BTLogPOTSearch."DocumentType" IS NULL OR t."DocumentType" ILIKE BTLogPOTSearch."DocumentType")
+       AND (BTLogPOTSearch."CompanyCode" IS NULL OR t."CompanyCode" ILIKE BTLogPOTSearch."CompanyCode")
+       AND (BTLogPOTSearch."UserCode" IS NULL OR t."ResponsibleUserName" ILIKE BTLogPOTSearch."UserCode")
+       AND (BTLogPOTSearch."ClientIP" IS NULL OR t."RemoteHostAddress" ILIKE BTLogPOTSearch."ClientIP")
+       AND (BTLogPOTSearch."FrontendIP" IS NULL OR t."FrontEndAddress" ILIKE BTLogPOTSearch."FrontendIP")
+       AND (BTLogPOTSearch."BackendIP" IS NULL OR t."BackEndAddress" ILIKE BTLogPOTSearch."BackendIP")
+       AND (BTLogPOTSearch."StartDate" IS NULL OR t."ClientApplicationDateTime" >= BTLogPOTSearch."StartDate")
+       AND (BTLogPOTSearch."EndDate" IS NULL OR t."ClientApplicationDateTime" <= BTLogPOTSearch."EndDate")
+       AND (coalesce(BTLogPOTSearch."Succeeded", false) AND t."Result" IN (4, 5, 7)
+            OR coalesce(BTLogPOTSearch."Failed", false) AND t."Result" IN (0, 1, 2, 3)
+            OR NOT coalesce(BTLogPOTSearch."Succeeded", false) AND NOT coalesce(BTLogPOTSearch."Failed", false))
+       AND (NOT coalesce(BTLogPOTSearch."WithEventTypeOnly", false) OR t."EventType" IS NOT NULL)
+     ORDER BY t."ClientApplicationDateTime" DESC, t."Id" DESC
+    OFFSET GREATEST(coalesce(BTLogPOTSearch."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(BTLogPOTSearch."EndIdx", 9223372036854775807) - coalesce(BTLogPOTSearch."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.BTLogPOTCountSearchQuery("EventId" bigint DEFAULT NULL, "SessionId" text DEFAULT NULL, "EventDescription" text DEFAULT NULL,
+    "EventType" integer DEFAULT NULL, "Market" text DEFAULT NULL, "ProcessCode" text DEFAULT NULL, "DocumentID" text DEFAULT NULL,
+    "DocumentType" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ClientIP" text DEFAULT NULL,
+    "FrontendIP" text DEFAULT NULL, "BackendIP" text DEFAULT NULL, "TSProvider" text DEFAULT NULL, "StartDate" timestamp DEFAULT NULL,
+    "EndDate" timestamp DEFAULT NULL, "Succeeded" boolean DEFAULT NULL, "Failed" boolean DEFAULT NULL, "WithEventTypeOnly" boolean DEFAULT NULL)
+RETURNS TABLE ("Count" integer) LANGUAGE sql STABLE AS $$
+    SELECT count(*)::integer FROM dbo.BTLogPOTSearch("EventId", "SessionId", "EventDescription", "EventType", "Market", "ProcessCode", "DocumentID",
+        "DocumentType", "CompanyCode", "UserCode", "ClientIP", "FrontendIP", "BackendIP", "TSProvider", "StartDate", "EndDate", "Succeeded",
+        "Failed", "WithEventTypeOnly", NULL, NULL, NULL);
+$$;
+
+CREATE FUNCTION dbo.BTLogPOTSearchV2("EventTypeCode" integer DEFAULT NULL, "EventDateFrom" timestamp DEFAULT NULL, "EventDateTo" timestamp DEFAULT NULL,
+    "BuyerProcessCode" text DEFAULT NULL, "SupplierProcessCode" text DEFAULT NULL, "DocUID" text DEFAULT NULL, "DocType" text DEFAULT NULL,
+    "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ResultType" integer DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("EventId" bigint, "EventTypeCode" integer, "EventTypeName" text, "EventDescription" text, "EventDate" timestamp,
+    "EventDateLocal" timestamp, "BuyerProcessCode" text, "SupplierProcessCode" text, "DocUID" text, "DocType" text, "CompanyCode" text,
+    "CompanyName" text, "UserCode" text, "UserName" text, "ResultType" integer) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", CASE WHEN t."EventType" ~ '^[0-9]+$' THEN t."EventType"::integer END, t."Name", t."EventDescription",
+           t."ClientApplicationDateTime", t."ClientApplicationDateTime", t."ProcessCodeBuyerSide", t."ProcessCodeSupplierSide",
+           t."DocumentIdentifier", t."DocumentType", t."CompanyCode", t."CompanyCode", t."ResponsibleUserName", t."ResponsibleUserName", t."Result"
+      FROM dbo.BTLog AS t
+     WHERE (BTLogPOTSearchV2."EventTypeCode" IS NULL OR t."EventType" = BTLogPOTSearchV2."EventTypeCode"::text)
+       AND (BTLogPOTSearchV2."EventDateFrom" IS NULL OR t."ClientApplicationDateTime" >= BTLogPOTSearchV2."EventDateFrom")
+       AND (BTLogPOTSearchV2."EventDateTo" IS NULL OR t."ClientApplicationDateTime" <= BTLogPOTSearchV2."EventDateTo")
+       AND (BTLogPOTSearchV2."BuyerProcessCode" IS NULL OR t."ProcessCodeBuyerSide" ILIKE BTLogPOTSearchV2."BuyerProcessCode")
+       AND (BTLogPOTSearchV2."SupplierProcessCode" IS NULL OR t."ProcessCodeSupplierSide" ILIKE BTLogPOTSearchV2."SupplierProcessCode")
+       AND (BTLogPOTSearchV2."DocUID" IS NULL OR t."DocumentIdentifier" ILIKE BTLogPOTSearchV2."DocUID")
+       AND (BTLogPOTSearchV2."DocType" IS NULL OR t."DocumentType" ILIKE BTLogPOTSearchV2."DocType")
+       AND (BTLogPOTSearchV2."CompanyCode" IS NULL OR t."CompanyCode" ILIKE BTLogPOTSearchV2."CompanyCode")
+       AND (BTLogPOTSearchV2."UserCode" IS NULL OR t."ResponsibleUserName" ILIKE BTLogPOTSearchV2."UserCode")
+       AND (BTLogPOTSearchV2."ResultType" IS NULL OR t."Result" = BTLogPOTSearchV2."ResultType")
+     ORDER BY t."ClientApplicationDateTime" DESC, t."Id" DESC
+    OFFSET GREATEST(coalesce(BTLogPOTSearchV2."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(BTLogPOTSearchV2."EndIdx", 9223372036854775807) - coalesce(BTLogPOTSearchV2."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.BTLogPOTSearchV2ForGrid("EventTypeCode" integer DEFAULT NULL, "EventDateFrom" timestamp DEFAULT NULL, "EventDateTo" timestamp DEFAULT NULL,
+    "BuyerProcessCode" text DEFAULT NULL, "SupplierProcessCode" text DEFAULT NULL, "DocUID" text DEFAULT NULL, "DocType" text DEFAULT NULL,
+    "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ResultType" integer DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("EventId" bigint, "EventTypeCode" integer, "EventTypeName" text, "EventDate" timestamp, "EventDateLocal" timestamp,
+    "BuyerProcessCode" text, "SupplierProcessCode" text, "DocUID" text, "DocType" text, "CompanyCode" text, "CompanyName" text,
+    "UserCode" text, "UserName" text, "ResultType" integer) LANGUAGE sql STABLE AS $$
+    SELECT r."EventId", r."EventTypeCode", r."EventTypeName", r."EventDate", r."EventDateLocal", r."BuyerProcessCode", r."SupplierProcessCode",
+           r."DocUID", r."DocType", r."CompanyCode", r."CompanyName", r."UserCode", r."UserName", r."ResultType"
+      FROM dbo.BTLogPOTSearchV2("EventTypeCode", "EventDateFrom", "EventDateTo", "BuyerProcessCode", "SupplierProcessCode", "DocUID", "DocType",
+           "CompanyCode", "UserCode", "ResultType", "StartIdx", "EndIdx", "OrderParam") AS r;
+$$;
+
+-- The kinds of object the indexing log (NIELog) holds.
+CREATE FUNCTION dbo.NIELogObjectTypesFromNIELog()
+RETURNS TABLE ("Name" text) LANGUAGE sql STABLE AS $$
+    SELECT DISTINCT t."NIEClassName" FROM dbo.NIELog AS t WHERE t."NIEClassName" IS NOT NULL ORDER BY 1;
+$$;

@@ -744,3 +744,194 @@ CREATE FUNCTION dbo.MessageGetMessageByIdAndCompanyWithoutAuditFields("CurrentCo
 RETURNS SETOF dbo.Message LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.MessageGetMessageByIdAndCompany("CurrentCompanyCode", "MessageId");
 $$;
+
+-- The searches that skipped at first because their rows carry computed columns (written by hand).
+-- MessageBoxSearch: the messages lying in a message box (Message."MessageBoxMessages"), received
+-- ones dated by ReceivedFrom/ReceivedUntil and sent ones (isSent) by SentFrom/SentUntil; a message is
+-- starred for a user when a StarredObject of class Message holds its unique identifier for that user.
+-- AllWords2Search (variants 2, 4, 6, 8) finds its text in the subject or the body; it comes as the
+-- repository's full-text prefix term ("ab nn12*"), read here as the pattern %ab 12%. Paged by StartIdx/EndIdx.
+CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_1("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
+    "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
+    "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
+    "MessageState" integer DEFAULT NULL, "Starred" boolean DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "CurrentCompanyCode" text DEFAULT NULL,
+    "NotInFavoritesView" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "From" text, "ObjectReference" text, "MessageType" integer,
+    "Subject" text, "MessageDate" timestamp, "MessageState" integer, "ProcedureUniqueIdentifier" text, "Starred" boolean,
+    "StarredInFavoritesView" boolean, "IsReply" boolean) LANGUAGE sql STABLE AS $$
+    SELECT r.* FROM (
+        SELECT m."Id", m."UniqueIdentifier", coalesce(m."HasAttachments", false), m."From", m."ObjectReference", m."MessageType",
+               m."Subject", m."MessageDate", m."MessageState", m."ProcedureUniqueIdentifier",
+               EXISTS (SELECT 1 FROM dbo.StarredObject AS s WHERE s."SourceClassName" = 'Message' AND s."Code" = m."UniqueIdentifier"::text
+                          AND s."UserCode" = MessageBoxMessageBoxSearch_1."CurrentUserCode"
+                          AND s."CompanyCode" = MessageBoxMessageBoxSearch_1."CurrentCompanyCode") AS "Starred",
+               false, coalesce(m."isReply", false)
+          FROM dbo.Message AS m
+         WHERE (MessageBoxMessageBoxSearch_1."MessageBoxId" IS NULL OR m."MessageBoxMessages" = MessageBoxMessageBoxSearch_1."MessageBoxId")
+           AND (MessageBoxMessageBoxSearch_1."MessageType" IS NULL OR m."MessageType" = MessageBoxMessageBoxSearch_1."MessageType")
+           AND (MessageBoxMessageBoxSearch_1."From" IS NULL OR m."From" ILIKE MessageBoxMessageBoxSearch_1."From")
+           AND (MessageBoxMessageBoxSearch_1."FromFriendlyname" IS NULL OR m."FromFriendlyname" ILIKE MessageBoxMessageBoxSearch_1."FromFriendlyname")
+           AND (MessageBoxMessageBoxSearch_1."ObjectReference" IS NULL OR m."ObjectReference" ILIKE MessageBoxMessageBoxSearch_1."ObjectReference")
+           AND (MessageBoxMessageBoxSearch_1."Subject" IS NULL OR m."Subject" ILIKE MessageBoxMessageBoxSearch_1."Subject")
+           AND (MessageBoxMessageBoxSearch_1."MessageState" IS NULL OR m."MessageState" = MessageBoxMessageBoxSearch_1."MessageState")
+           AND (MessageBoxMessageBoxSearch_1."ReceivedFrom" IS NULL OR (NOT coalesce(m."isSent", false) AND m."MessageDate" >= MessageBoxMessageBoxSearch_1."ReceivedFrom"))
+           AND (MessageBoxMessageBoxSearch_1."ReceivedUntil" IS NULL OR (NOT coalesce(m."isSent", false) AND m."MessageDate" <= MessageBoxMessageBoxSearch_1."ReceivedUntil"))
+           AND (MessageBoxMessageBoxSearch_1."SentFrom" IS NULL OR (coalesce(m."isSent", false) AND m."MessageDate" >= MessageBoxMessageBoxSearch_1."SentFrom"))
+           AND (MessageBoxMessageBoxSearch_1."SentUntil" IS NULL OR (coalesce(m."isSent", false) AND m."MessageDate" <= MessageBoxMessageBoxSearch_1."SentUntil"))
+           AND (MessageBoxMessageBoxSearch_1."AllWords2Search" IS NULL
+                OR m."Subject" ILIKE '%' || replace(replace(regexp_replace(MessageBoxMessageBoxSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
+                OR m."MessageBody" ILIKE '%' || replace(replace(regexp_replace(MessageBoxMessageBoxSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')) AS r
+     WHERE MessageBoxMessageBoxSearch_1."Starred" IS NULL OR r."Starred" = MessageBoxMessageBoxSearch_1."Starred"
+     ORDER BY r."MessageDate" DESC, r."Id" DESC
+    OFFSET GREATEST(coalesce(MessageBoxMessageBoxSearch_1."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(MessageBoxMessageBoxSearch_1."EndIdx", 9223372036854775807) - coalesce(MessageBoxMessageBoxSearch_1."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_2("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
+    "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
+    "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
+    "MessageState" integer DEFAULT NULL, "Starred" boolean DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "CurrentCompanyCode" text DEFAULT NULL,
+    "NotInFavoritesView" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "From" text, "ObjectReference" text, "MessageType" integer,
+    "Subject" text, "MessageDate" timestamp, "MessageState" integer, "ProcedureUniqueIdentifier" text, "Starred" boolean,
+    "StarredInFavoritesView" boolean, "IsReply" boolean) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageBoxMessageBoxSearch_1("MessageType", "From", "FromFriendlyname", "ObjectReference", "ReceivedFrom", "ReceivedUntil",
+        "SentFrom", "SentUntil", "Subject", "MessageBoxId", "MessageState", "Starred", "CurrentUserCode", "CurrentCompanyCode",
+        "NotInFavoritesView", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_3("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
+    "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
+    "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
+    "MessageState" integer DEFAULT NULL, "Starred" boolean DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "CurrentCompanyCode" text DEFAULT NULL,
+    "NotInFavoritesView" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "From" text, "ObjectReference" text, "MessageType" integer,
+    "Subject" text, "MessageDate" timestamp, "MessageState" integer, "ProcedureUniqueIdentifier" text, "Starred" boolean,
+    "StarredInFavoritesView" boolean, "IsReply" boolean) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageBoxMessageBoxSearch_1("MessageType", "From", "FromFriendlyname", "ObjectReference", "ReceivedFrom", "ReceivedUntil",
+        "SentFrom", "SentUntil", "Subject", "MessageBoxId", "MessageState", "Starred", "CurrentUserCode", "CurrentCompanyCode",
+        "NotInFavoritesView", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_4("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
+    "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
+    "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
+    "MessageState" integer DEFAULT NULL, "Starred" boolean DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "CurrentCompanyCode" text DEFAULT NULL,
+    "NotInFavoritesView" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "From" text, "ObjectReference" text, "MessageType" integer,
+    "Subject" text, "MessageDate" timestamp, "MessageState" integer, "ProcedureUniqueIdentifier" text, "Starred" boolean,
+    "StarredInFavoritesView" boolean, "IsReply" boolean) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageBoxMessageBoxSearch_1("MessageType", "From", "FromFriendlyname", "ObjectReference", "ReceivedFrom", "ReceivedUntil",
+        "SentFrom", "SentUntil", "Subject", "MessageBoxId", "MessageState", "Starred", "CurrentUserCode", "CurrentCompanyCode",
+        "NotInFavoritesView", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_5("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
+    "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
+    "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
+    "MessageState" integer DEFAULT NULL, "Starred" boolean DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "CurrentCompanyCode" text DEFAULT NULL,
+    "NotInFavoritesView" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "From" text, "ObjectReference" text, "MessageType" integer,
+    "Subject" text, "MessageDate" timestamp, "MessageState" integer, "ProcedureUniqueIdentifier" text, "Starred" boolean,
+    "StarredInFavoritesView" boolean, "IsReply" boolean) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageBoxMessageBoxSearch_1("MessageType", "From", "FromFriendlyname", "ObjectReference", "ReceivedFrom", "ReceivedUntil",
+        "SentFrom", "SentUntil", "Subject", "MessageBoxId", "MessageState", "Starred", "CurrentUserCode", "CurrentCompanyCode",
+        "NotInFavoritesView", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_6("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
+    "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
+    "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
+    "MessageState" integer DEFAULT NULL, "Starred" boolean DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "CurrentCompanyCode" text DEFAULT NULL,
+    "NotInFavoritesView" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "From" text, "ObjectReference" text, "MessageType" integer,
+    "Subject" text, "MessageDate" timestamp, "MessageState" integer, "ProcedureUniqueIdentifier" text, "Starred" boolean,
+    "StarredInFavoritesView" boolean, "IsReply" boolean) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageBoxMessageBoxSearch_1("MessageType", "From", "FromFriendlyname", "ObjectReference", "ReceivedFrom", "ReceivedUntil",
+        "SentFrom", "SentUntil", "Subject", "MessageBoxId", "MessageState", "Starred", "CurrentUserCode", "CurrentCompanyCode",
+        "NotInFavoritesView", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_7("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
+    "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
+    "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
+    "MessageState" integer DEFAULT NULL, "Starred" boolean DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "CurrentCompanyCode" text DEFAULT NULL,
+    "NotInFavoritesView" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "From" text, "ObjectReference" text, "MessageType" integer,
+    "Subject" text, "MessageDate" timestamp, "MessageState" integer, "ProcedureUniqueIdentifier" text, "Starred" boolean,
+    "StarredInFavoritesView" boolean, "IsReply" boolean) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageBoxMessageBoxSearch_1("MessageType", "From", "FromFriendlyname", "ObjectReference", "ReceivedFrom", "ReceivedUntil",
+        "SentFrom", "SentUntil", "Subject", "MessageBoxId", "MessageState", "Starred", "CurrentUserCode", "CurrentCompanyCode",
+        "NotInFavoritesView", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_8("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
+    "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
+    "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
+    "MessageState" integer DEFAULT NULL, "Starred" boolean DEFAULT NULL, "CurrentUserCode" text DEFAULT NULL, "CurrentCompanyCode" text DEFAULT NULL,
+    "NotInFavoritesView" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "From" text, "ObjectReference" text, "MessageType" integer,
+    "Subject" text, "MessageDate" timestamp, "MessageState" integer, "ProcedureUniqueIdentifier" text, "Starred" boolean,
+    "StarredInFavoritesView" boolean, "IsReply" boolean) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageBoxMessageBoxSearch_1("MessageType", "From", "FromFriendlyname", "ObjectReference", "ReceivedFrom", "ReceivedUntil",
+        "SentFrom", "SentUntil", "Subject", "MessageBoxId", "MessageState", "Starred", "CurrentUserCode", "CurrentCompanyCode",
+        "NotInFavoritesView", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+-- The messages of the message box whose address is MessageBoxAddress (of one message type when it is
+-- given), newest first; the sender is SentByUserCode/SentByCompanyCode; no company register is kept
+-- here, so CompanyIsActive is true.
+
+CREATE FUNCTION dbo.MessageGetMessagesByMessageBoxAddress("MessageBoxAddress" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "Subject" text, "MessageDate" timestamp, "MessageState" integer, "MessageType" integer,
+    "ObjectReference" text, "SenderUserCode" text, "SenderCompanyCode" text, "From" text, "CompanyIsActive" boolean, "IsReply" boolean,
+    "MessageBoxMessages" bigint, "DocumentRefID" text) LANGUAGE sql STABLE AS $$
+    SELECT m."Id", m."UniqueIdentifier", m."Subject", m."MessageDate", m."MessageState", m."MessageType", m."ObjectReference",
+           m."SentByUserCode", m."SentByCompanyCode", m."From", true, coalesce(m."isReply", false), m."MessageBoxMessages", m."DocumentRefID"
+      FROM dbo.Message AS m JOIN dbo.MessageBox AS b ON b."Id" = m."MessageBoxMessages"
+     WHERE b."Address" = MessageGetMessagesByMessageBoxAddress."MessageBoxAddress"
+     ORDER BY m."MessageDate" DESC, m."Id" DESC
+    OFFSET GREATEST(coalesce(MessageGetMessagesByMessageBoxAddress."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(MessageGetMessagesByMessageBoxAddress."EndIdx", 9223372036854775807) - coalesce(MessageGetMessagesByMessageBoxAddress."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.MessageGetMessagesByMessageBoxAddressAndMessageType("MessageBoxAddress" text DEFAULT NULL, "MessageType" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "Subject" text, "MessageDate" timestamp, "MessageState" integer, "MessageType" integer,
+    "ObjectReference" text, "SenderUserCode" text, "SenderCompanyCode" text, "From" text, "CompanyIsActive" boolean, "IsReply" boolean,
+    "MessageBoxMessages" bigint, "DocumentRefID" text) LANGUAGE sql STABLE AS $$
+    SELECT m."Id", m."UniqueIdentifier", m."Subject", m."MessageDate", m."MessageState", m."MessageType", m."ObjectReference",
+           m."SentByUserCode", m."SentByCompanyCode", m."From", true, coalesce(m."isReply", false), m."MessageBoxMessages", m."DocumentRefID"
+      FROM dbo.Message AS m JOIN dbo.MessageBox AS b ON b."Id" = m."MessageBoxMessages"
+     WHERE b."Address" = MessageGetMessagesByMessageBoxAddressAndMessageType."MessageBoxAddress"
+       AND (MessageGetMessagesByMessageBoxAddressAndMessageType."MessageType" IS NULL OR m."MessageType" = MessageGetMessagesByMessageBoxAddressAndMessageType."MessageType")
+     ORDER BY m."MessageDate" DESC, m."Id" DESC
+    OFFSET GREATEST(coalesce(MessageGetMessagesByMessageBoxAddressAndMessageType."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(MessageGetMessagesByMessageBoxAddressAndMessageType."EndIdx", 9223372036854775807) - coalesce(MessageGetMessagesByMessageBoxAddressAndMessageType."StartIdx", 1) + 1);
+$$;
+
+-- The message's attachments: the documents listed become attachments of message MessageAttachmentsId.
+CREATE FUNCTION dbo.DocumentMessageAttachmentsDocumentBulkUpdate("MessageAttachmentsId" bigint DEFAULT NULL, "DocIDsToUpdate" bigint[] DEFAULT NULL,
+    "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL,
+    "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql AS $$
+    UPDATE dbo.Document AS t SET "VersionNumber" = t."VersionNumber" + 1,
+           "MessageAttachments" = DocumentMessageAttachmentsDocumentBulkUpdate."MessageAttachmentsId",
+           "AuditIsVisible" = coalesce(DocumentMessageAttachmentsDocumentBulkUpdate."AuditIsVisible", t."AuditIsVisible"),
+           "VersionAuthor" = DocumentMessageAttachmentsDocumentBulkUpdate."VersionAuthor",
+           "VersionCompanyCode" = DocumentMessageAttachmentsDocumentBulkUpdate."VersionCompanyCode",
+           "VersionDate" = DocumentMessageAttachmentsDocumentBulkUpdate."VersionDate",
+           "VersionSubstitute" = DocumentMessageAttachmentsDocumentBulkUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = DocumentMessageAttachmentsDocumentBulkUpdate."VersionSubstituteRole",
+           "VersionAppName" = DocumentMessageAttachmentsDocumentBulkUpdate."VersionAppName",
+           "VersionTransactionId" = DocumentMessageAttachmentsDocumentBulkUpdate."VersionTransactionId"
+     WHERE t."Id" = ANY(DocumentMessageAttachmentsDocumentBulkUpdate."DocIDsToUpdate")
+    RETURNING t.*;
+$$;

@@ -188,3 +188,62 @@ RETURNS SETOF dbo.JobReport LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.JobReport AS t WHERE t."Id" = JobReportGetByIdWithoutAuditFields."Id";
 $$;
 
+
+-- The job report searches (written by hand): Action and the LogEventStatus parameters are job events
+-- (JobEventEnum), matched against the job's last logged event; the LogEventStatus parameters given
+-- together ask for any of them (a running job's last event is Start, KeepAlive or Resume).
+CREATE FUNCTION dbo.JobReportJobReportSearchQuery("Action" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
+    "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.JobReport LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.JobReport AS t
+     WHERE JobReportJobReportSearchQuery."Action" IS NULL OR t."LastLogEvent" = JobReportJobReportSearchQuery."Action"
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(JobReportJobReportSearchQuery."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(JobReportJobReportSearchQuery."EndIdx", 9223372036854775807) - coalesce(JobReportJobReportSearchQuery."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.JobReportJobReportSearchQueryWithoutAuditFields("Action" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL,
+    "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.JobReport LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.JobReportJobReportSearchQuery("Action", "StartIdx", "EndIdx", "OrderParam");
+$$;
+
+CREATE FUNCTION dbo.JobReportJobReportSearch4MVCMAN_1("Action" integer DEFAULT NULL, "JobName" text DEFAULT NULL, "HostName" text DEFAULT NULL,
+    "LastLogEvent" integer DEFAULT NULL, "LastLogMessage" text DEFAULT NULL, "LastLogMessageDateFrom" timestamp DEFAULT NULL,
+    "LastLogMessageDateTo" timestamp DEFAULT NULL, "LogEventStatus" integer DEFAULT NULL, "LogEventStatusRunningStart" integer DEFAULT NULL,
+    "LogEventStatusRunningKeepAlive" integer DEFAULT NULL, "LogEventStatusRunningResume" integer DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("JobName" text, "HostName" text, "LastLogEvent" integer, "LastLogDateTime" timestamp, "LastLogMessage" text, "Id" bigint)
+LANGUAGE sql STABLE AS $$
+    SELECT t."JobName", t."HostName", t."LastLogEvent", t."LastLogDateTime", t."LastLogMessage", t."Id" FROM dbo.JobReport AS t
+     WHERE (JobReportJobReportSearch4MVCMAN_1."Action" IS NULL OR t."LastLogEvent" = JobReportJobReportSearch4MVCMAN_1."Action")
+       AND (JobReportJobReportSearch4MVCMAN_1."JobName" IS NULL OR t."JobName" ILIKE JobReportJobReportSearch4MVCMAN_1."JobName")
+       AND (JobReportJobReportSearch4MVCMAN_1."HostName" IS NULL OR t."HostName" ILIKE JobReportJobReportSearch4MVCMAN_1."HostName")
+       AND (JobReportJobReportSearch4MVCMAN_1."LastLogEvent" IS NULL OR t."LastLogEvent" = JobReportJobReportSearch4MVCMAN_1."LastLogEvent")
+       AND (JobReportJobReportSearch4MVCMAN_1."LastLogMessage" IS NULL OR t."LastLogMessage" ILIKE JobReportJobReportSearch4MVCMAN_1."LastLogMessage")
+       AND (JobReportJobReportSearch4MVCMAN_1."LastLogMessageDateFrom" IS NULL OR t."LastLogDateTime" >= JobReportJobReportSearch4MVCMAN_1."LastLogMessageDateFrom")
+       AND (JobReportJobReportSearch4MVCMAN_1."LastLogMessageDateTo" IS NULL OR t."LastLogDateTime" <= JobReportJobReportSearch4MVCMAN_1."LastLogMessageDateTo")
+       AND (num_nonnulls(JobReportJobReportSearch4MVCMAN_1."LogEventStatus", JobReportJobReportSearch4MVCMAN_1."LogEventStatusRunningStart",
+                         JobReportJobReportSearch4MVCMAN_1."LogEventStatusRunningKeepAlive", JobReportJobReportSearch4MVCMAN_1."LogEventStatusRunningResume") = 0
+            OR t."LastLogEvent" IN (JobReportJobReportSearch4MVCMAN_1."LogEventStatus", JobReportJobReportSearch4MVCMAN_1."LogEventStatusRunningStart",
+                                    JobReportJobReportSearch4MVCMAN_1."LogEventStatusRunningKeepAlive", JobReportJobReportSearch4MVCMAN_1."LogEventStatusRunningResume"))
+       AND (JobReportJobReportSearch4MVCMAN_1."AllWords2Search" IS NULL
+            OR t."JobName" ILIKE '%' || replace(replace(regexp_replace(JobReportJobReportSearch4MVCMAN_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
+            OR t."HostName" ILIKE '%' || replace(replace(regexp_replace(JobReportJobReportSearch4MVCMAN_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
+            OR t."LastLogMessage" ILIKE '%' || replace(replace(regexp_replace(JobReportJobReportSearch4MVCMAN_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(JobReportJobReportSearch4MVCMAN_1."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(JobReportJobReportSearch4MVCMAN_1."EndIdx", 9223372036854775807) - coalesce(JobReportJobReportSearch4MVCMAN_1."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.JobReportJobReportSearch4MVCMAN_2("Action" integer DEFAULT NULL, "JobName" text DEFAULT NULL, "HostName" text DEFAULT NULL,
+    "LastLogEvent" integer DEFAULT NULL, "LastLogMessage" text DEFAULT NULL, "LastLogMessageDateFrom" timestamp DEFAULT NULL,
+    "LastLogMessageDateTo" timestamp DEFAULT NULL, "LogEventStatus" integer DEFAULT NULL, "LogEventStatusRunningStart" integer DEFAULT NULL,
+    "LogEventStatusRunningKeepAlive" integer DEFAULT NULL, "LogEventStatusRunningResume" integer DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("JobName" text, "HostName" text, "LastLogEvent" integer, "LastLogDateTime" timestamp, "LastLogMessage" text, "Id" bigint)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.JobReportJobReportSearch4MVCMAN_1("Action", "JobName", "HostName", "LastLogEvent", "LastLogMessage", "LastLogMessageDateFrom",
+        "LastLogMessageDateTo", "LogEventStatus", "LogEventStatusRunningStart", "LogEventStatusRunningKeepAlive", "LogEventStatusRunningResume",
+        "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;

@@ -311,3 +311,67 @@ RETURNS SETOF dbo.FenlalioReceipt LANGUAGE sql STABLE AS $$
     SELECT t.* FROM dbo.FenlalioReceipt AS t WHERE (FenlalioReceiptGetReceiptByReferenceWithoutAuditFields."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE FenlalioReceiptGetReceiptByReferenceWithoutAuditFields."UniqueIdentifier") ORDER BY t."Id";
 $$;
 
+
+-- The package and receipt searches (written by hand): a package's or receipt's owners are the Owner rows
+-- pointing at it (Owner."FenlalioPackagePackageOwners" / "FenlalioReceiptReceiptOwners"), whose Code is
+-- the OwnerCode (or Code) given; a package's request is its RequestReference; in the simple search the
+-- proposal is the package (reference, name) and the supplier's VAT number the supplier's PPI; a
+-- receipt's creation date is its GeneratedTime and its event its ReceiptEvent.
+CREATE FUNCTION dbo.FenlalioPackageFenlalioPackageSearch("RequestUniqueIdentifier" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL,
+    "PackagePurpose" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackage LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioPackage AS t
+     WHERE (FenlalioPackageFenlalioPackageSearch."RequestUniqueIdentifier" IS NULL
+            OR t."RequestReference" ILIKE FenlalioPackageFenlalioPackageSearch."RequestUniqueIdentifier")
+       AND (FenlalioPackageFenlalioPackageSearch."PackagePurpose" IS NULL OR t."PackagePurpose" = FenlalioPackageFenlalioPackageSearch."PackagePurpose")
+       AND (FenlalioPackageFenlalioPackageSearch."OwnerCode" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."FenlalioPackagePackageOwners" = t."Id"
+                          AND o."Code" ILIKE FenlalioPackageFenlalioPackageSearch."OwnerCode"))
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(FenlalioPackageFenlalioPackageSearch."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(FenlalioPackageFenlalioPackageSearch."EndIdx", 9223372036854775807) - coalesce(FenlalioPackageFenlalioPackageSearch."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageFenlalioPackageSearchWithoutAuditFields("RequestUniqueIdentifier" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL,
+    "PackagePurpose" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageFenlalioPackageSearch("RequestUniqueIdentifier", "OwnerCode", "PackagePurpose", "StartIdx", "EndIdx", "OrderParam");
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageFenlalioPackageSimpleSearch("RequestUniqueIdentifier" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL,
+    "PackagePurpose" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("ProposalReference" text, "SupplierVatNumber" text, "ProposalName" text, "PackageState" integer) LANGUAGE sql STABLE AS $$
+    SELECT t."PackageReference", t."SupplierPPI", t."PackageName", t."PackageState"
+      FROM dbo.FenlalioPackageFenlalioPackageSearch("RequestUniqueIdentifier", "OwnerCode", "PackagePurpose", "StartIdx", "EndIdx", "OrderParam") AS t;
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptFenlalioReceiptSearch("TSProvider" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
+    "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("ProviderName" text) LANGUAGE sql STABLE AS $$
+    SELECT DISTINCT t."ProviderName" FROM dbo.FenlalioReceipt AS t
+     WHERE t."ProviderName" IS NOT NULL
+       AND (FenlalioReceiptFenlalioReceiptSearch."TSProvider" IS NULL OR t."ProviderName" ILIKE FenlalioReceiptFenlalioReceiptSearch."TSProvider")
+     ORDER BY 1
+    OFFSET GREATEST(coalesce(FenlalioReceiptFenlalioReceiptSearch."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(FenlalioReceiptFenlalioReceiptSearch."EndIdx", 9223372036854775807) - coalesce(FenlalioReceiptFenlalioReceiptSearch."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptGetReceiptsByCompanyCodeAndPPI("Code" text DEFAULT NULL, "PPI" text DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceipt LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioReceipt AS t
+     WHERE t."PPI" = FenlalioReceiptGetReceiptsByCompanyCodeAndPPI."PPI"
+       AND EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."FenlalioReceiptReceiptOwners" = t."Id" AND o."Code" = FenlalioReceiptGetReceiptsByCompanyCodeAndPPI."Code")
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptGetReceiptsByCompanyCodeAndPPIWithoutAuditFields("Code" text DEFAULT NULL, "PPI" text DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceipt LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioReceiptGetReceiptsByCompanyCodeAndPPI("Code", "PPI");
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptBuyerReceiptSearch("Code" text DEFAULT NULL, "PPI" text DEFAULT NULL)
+RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescription" text, "CreatedDate" timestamp, "DocumentReference" text,
+    "EventType" integer, "ReceiptId" bigint) LANGUAGE sql STABLE AS $$
+    SELECT t."UniqueIdentifier", t."DocumentType", t."DocumentDescription", t."GeneratedTime", t."DocumentReference", t."ReceiptEvent", t."Id"
+      FROM dbo.FenlalioReceiptGetReceiptsByCompanyCodeAndPPI("Code", "PPI") AS t;
+$$;
