@@ -147,3 +147,53 @@ RETURNS bigint LANGUAGE sql AS $$
     ON CONFLICT ("Name") DO UPDATE SET "Value" = t."Value" + EXCLUDED."Value", "VersionNumber" = t."VersionNumber" + 1
     RETURNING t."Value";
 $$;
+
+-- Second pass: the standard reads, writes and child-collection reads of these tables that the
+-- operations reach through the repositories (updates version-checked, by-owner reads on the owner column).
+
+CREATE FUNCTION dbo.CounterDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.Counter AS t WHERE t."Id" = CounterDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.CounterGetById("Id" bigint)
+RETURNS SETOF dbo.Counter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Counter AS t WHERE t."Id" = CounterGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.CounterGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.Counter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Counter AS t WHERE t."Id" = CounterGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.CounterInsert("CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.Counter ("VersionNumber", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, CounterInsert."CreateAuthor", CounterInsert."CreateSubstitute", CounterInsert."CreateCompanyCode", CounterInsert."CreateSubstituteRole", CounterInsert."CreateAppName", CounterInsert."CreateTransactionId", CounterInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.CounterUpdate("Id" bigint DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.Counter AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "AuditIsVisible" = CounterUpdate."AuditIsVisible",
+           "VersionAuthor" = CounterUpdate."VersionAuthor",
+           "VersionCompanyCode" = CounterUpdate."VersionCompanyCode",
+           "VersionDate" = CounterUpdate."VersionDate",
+           "VersionSubstitute" = CounterUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = CounterUpdate."VersionSubstituteRole",
+           "VersionAppName" = CounterUpdate."VersionAppName",
+           "VersionTransactionId" = CounterUpdate."VersionTransactionId"
+     WHERE t."Id" = CounterUpdate."Id" AND t."VersionNumber" = CounterUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 Counter % version % was changed or deleted since it was read',
+            CounterUpdate."Id", CounterUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;

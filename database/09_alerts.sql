@@ -293,3 +293,15 @@ CREATE FUNCTION dbo.AlertGroupRecipientByAlertGroupSmsRecipientsWithoutAuditFiel
 RETURNS SETOF dbo.AlertGroupRecipient LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.AlertGroupRecipientByAlertGroupSmsRecipients(AlertGroupRecipientByAlertGroupSmsRecipientsWithoutAuditFields."AlertGroupId");
 $$;
+
+-- Second pass: further standard reads and writes of these tables that the operations reach.
+
+CREATE FUNCTION dbo.OwnerGetById("Id" bigint)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Owner AS t WHERE t."Id" = OwnerGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.OwnerGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Owner AS t WHERE t."Id" = OwnerGetByIdWithoutAuditFields."Id";
+$$;

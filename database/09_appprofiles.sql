@@ -1843,3 +1843,868 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 SET check_function_bodies = on;
+
+-- Second pass: the standard reads, writes and child-collection reads of these tables that the
+-- operations reach through the repositories (updates version-checked, by-owner reads on the owner column).
+
+CREATE FUNCTION dbo.ApplicationProfileOwnerGetAll()
+RETURNS SETOF dbo.ApplicationProfileOwner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationProfileOwner ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationProfileOwnerGetAllWithoutAuditFields()
+RETURNS SETOF dbo.ApplicationProfileOwner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationProfileOwner ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationProfileOwnerGetById("Id" bigint)
+RETURNS SETOF dbo.ApplicationProfileOwner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationProfileOwner AS t WHERE t."Id" = ApplicationProfileOwnerGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationProfileOwnerGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.ApplicationProfileOwner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationProfileOwner AS t WHERE t."Id" = ApplicationProfileOwnerGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.BalancePointDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.BalancePoint AS t WHERE t."Id" = BalancePointDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.BalancePointGetById("Id" bigint)
+RETURNS SETOF dbo.BalancePoint LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BalancePoint AS t WHERE t."Id" = BalancePointGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.BalancePointGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.BalancePoint LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BalancePoint AS t WHERE t."Id" = BalancePointGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.BalancePointInsert("CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "CreditQueue" bigint DEFAULT NULL, "CreditPoints" integer DEFAULT NULL, "DebitPoints" integer DEFAULT NULL, "Balance" integer DEFAULT NULL, "PreviousBalance" integer DEFAULT NULL, "NotChargedPoints" integer DEFAULT NULL, "FirstMovement" timestamp DEFAULT NULL, "LastMovement" timestamp DEFAULT NULL, "IsVisible" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.BalancePoint ("VersionNumber", "CompanyCode", "UserCode", "CreditQueue", "CreditPoints", "DebitPoints", "Balance", "PreviousBalance", "NotChargedPoints", "FirstMovement", "LastMovement", "IsVisible", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, BalancePointInsert."CompanyCode", BalancePointInsert."UserCode", BalancePointInsert."CreditQueue", BalancePointInsert."CreditPoints", BalancePointInsert."DebitPoints", BalancePointInsert."Balance", BalancePointInsert."PreviousBalance", BalancePointInsert."NotChargedPoints", BalancePointInsert."FirstMovement", BalancePointInsert."LastMovement", BalancePointInsert."IsVisible", BalancePointInsert."CreateAuthor", BalancePointInsert."CreateSubstitute", BalancePointInsert."CreateCompanyCode", BalancePointInsert."CreateSubstituteRole", BalancePointInsert."CreateAppName", BalancePointInsert."CreateTransactionId", BalancePointInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.BalancePointUpdate("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "CreditQueue" bigint DEFAULT NULL, "CreditPoints" integer DEFAULT NULL, "DebitPoints" integer DEFAULT NULL, "Balance" integer DEFAULT NULL, "PreviousBalance" integer DEFAULT NULL, "NotChargedPoints" integer DEFAULT NULL, "FirstMovement" timestamp DEFAULT NULL, "LastMovement" timestamp DEFAULT NULL, "IsVisible" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.BalancePoint AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CompanyCode" = BalancePointUpdate."CompanyCode",
+           "UserCode" = BalancePointUpdate."UserCode",
+           "CreditQueue" = BalancePointUpdate."CreditQueue",
+           "CreditPoints" = BalancePointUpdate."CreditPoints",
+           "DebitPoints" = BalancePointUpdate."DebitPoints",
+           "Balance" = BalancePointUpdate."Balance",
+           "PreviousBalance" = BalancePointUpdate."PreviousBalance",
+           "NotChargedPoints" = BalancePointUpdate."NotChargedPoints",
+           "FirstMovement" = BalancePointUpdate."FirstMovement",
+           "LastMovement" = BalancePointUpdate."LastMovement",
+           "IsVisible" = BalancePointUpdate."IsVisible",
+           "AuditIsVisible" = BalancePointUpdate."AuditIsVisible",
+           "VersionAuthor" = BalancePointUpdate."VersionAuthor",
+           "VersionCompanyCode" = BalancePointUpdate."VersionCompanyCode",
+           "VersionDate" = BalancePointUpdate."VersionDate",
+           "VersionSubstitute" = BalancePointUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = BalancePointUpdate."VersionSubstituteRole",
+           "VersionAppName" = BalancePointUpdate."VersionAppName",
+           "VersionTransactionId" = BalancePointUpdate."VersionTransactionId"
+     WHERE t."Id" = BalancePointUpdate."Id" AND t."VersionNumber" = BalancePointUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 BalancePoint % version % was changed or deleted since it was read',
+            BalancePointUpdate."Id", BalancePointUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformApplicationProfileDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.CompanyPlatformApplicationProfile AS t WHERE t."Id" = CompanyPlatformApplicationProfileDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformApplicationProfileGetById("Id" bigint)
+RETURNS SETOF dbo.CompanyPlatformApplicationProfile LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyPlatformApplicationProfile AS t WHERE t."Id" = CompanyPlatformApplicationProfileGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformApplicationProfileGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.CompanyPlatformApplicationProfile LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyPlatformApplicationProfile AS t WHERE t."Id" = CompanyPlatformApplicationProfileGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformApplicationProfileInsert("CompanyCode" text DEFAULT NULL, "ApplicationProfileName" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.CompanyPlatformApplicationProfile ("VersionNumber", "CompanyCode", "ApplicationProfileName", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, CompanyPlatformApplicationProfileInsert."CompanyCode", CompanyPlatformApplicationProfileInsert."ApplicationProfileName", CompanyPlatformApplicationProfileInsert."CreateAuthor", CompanyPlatformApplicationProfileInsert."CreateSubstitute", CompanyPlatformApplicationProfileInsert."CreateCompanyCode", CompanyPlatformApplicationProfileInsert."CreateSubstituteRole", CompanyPlatformApplicationProfileInsert."CreateAppName", CompanyPlatformApplicationProfileInsert."CreateTransactionId", CompanyPlatformApplicationProfileInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformApplicationProfileUpdate("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "ApplicationProfileName" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.CompanyPlatformApplicationProfile AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CompanyCode" = CompanyPlatformApplicationProfileUpdate."CompanyCode",
+           "ApplicationProfileName" = CompanyPlatformApplicationProfileUpdate."ApplicationProfileName",
+           "AuditIsVisible" = CompanyPlatformApplicationProfileUpdate."AuditIsVisible",
+           "VersionAuthor" = CompanyPlatformApplicationProfileUpdate."VersionAuthor",
+           "VersionCompanyCode" = CompanyPlatformApplicationProfileUpdate."VersionCompanyCode",
+           "VersionDate" = CompanyPlatformApplicationProfileUpdate."VersionDate",
+           "VersionSubstitute" = CompanyPlatformApplicationProfileUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = CompanyPlatformApplicationProfileUpdate."VersionSubstituteRole",
+           "VersionAppName" = CompanyPlatformApplicationProfileUpdate."VersionAppName",
+           "VersionTransactionId" = CompanyPlatformApplicationProfileUpdate."VersionTransactionId"
+     WHERE t."Id" = CompanyPlatformApplicationProfileUpdate."Id" AND t."VersionNumber" = CompanyPlatformApplicationProfileUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 CompanyPlatformApplicationProfile % version % was changed or deleted since it was read',
+            CompanyPlatformApplicationProfileUpdate."Id", CompanyPlatformApplicationProfileUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.CreditQueueResourceConfigurationGetById("Id" bigint)
+RETURNS SETOF dbo.CreditQueueResourceConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CreditQueueResourceConfiguration AS t WHERE t."Id" = CreditQueueResourceConfigurationGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.CreditQueueResourceConfigurationGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.CreditQueueResourceConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CreditQueueResourceConfiguration AS t WHERE t."Id" = CreditQueueResourceConfigurationGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.DynamicItem AS t WHERE t."Id" = DynamicItemDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemInsert("Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "ScreenCode" text DEFAULT NULL, "Order" integer DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.DynamicItem ("VersionNumber", "Name", "Description", "ScreenCode", "Order", "ActivationState", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, DynamicItemInsert."Name", DynamicItemInsert."Description", DynamicItemInsert."ScreenCode", DynamicItemInsert."Order", DynamicItemInsert."ActivationState", DynamicItemInsert."CreateAuthor", DynamicItemInsert."CreateSubstitute", DynamicItemInsert."CreateCompanyCode", DynamicItemInsert."CreateSubstituteRole", DynamicItemInsert."CreateAppName", DynamicItemInsert."CreateTransactionId", DynamicItemInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemParameterDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.DynamicItemParameter AS t WHERE t."Id" = DynamicItemParameterDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemParameterGetById("Id" bigint)
+RETURNS SETOF dbo.DynamicItemParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicItemParameter AS t WHERE t."Id" = DynamicItemParameterGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemParameterGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.DynamicItemParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicItemParameter AS t WHERE t."Id" = DynamicItemParameterGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemParameterInsert("Name" text DEFAULT NULL, "Type" integer DEFAULT NULL, "IsMandatory" boolean DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "DynamicItemParameters" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.DynamicItemParameter ("VersionNumber", "Name", "Type", "IsMandatory", "ActivationState", "DynamicItemParameters", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, DynamicItemParameterInsert."Name", DynamicItemParameterInsert."Type", DynamicItemParameterInsert."IsMandatory", DynamicItemParameterInsert."ActivationState", DynamicItemParameterInsert."DynamicItemParameters", DynamicItemParameterInsert."CreateAuthor", DynamicItemParameterInsert."CreateSubstitute", DynamicItemParameterInsert."CreateCompanyCode", DynamicItemParameterInsert."CreateSubstituteRole", DynamicItemParameterInsert."CreateAppName", DynamicItemParameterInsert."CreateTransactionId", DynamicItemParameterInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicItemParameterUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "Type" integer DEFAULT NULL, "IsMandatory" boolean DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "DynamicItemParameters" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.DynamicItemParameter AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = DynamicItemParameterUpdate."Name",
+           "Type" = DynamicItemParameterUpdate."Type",
+           "IsMandatory" = DynamicItemParameterUpdate."IsMandatory",
+           "ActivationState" = DynamicItemParameterUpdate."ActivationState",
+           "DynamicItemParameters" = DynamicItemParameterUpdate."DynamicItemParameters",
+           "AuditIsVisible" = DynamicItemParameterUpdate."AuditIsVisible",
+           "VersionAuthor" = DynamicItemParameterUpdate."VersionAuthor",
+           "VersionCompanyCode" = DynamicItemParameterUpdate."VersionCompanyCode",
+           "VersionDate" = DynamicItemParameterUpdate."VersionDate",
+           "VersionSubstitute" = DynamicItemParameterUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = DynamicItemParameterUpdate."VersionSubstituteRole",
+           "VersionAppName" = DynamicItemParameterUpdate."VersionAppName",
+           "VersionTransactionId" = DynamicItemParameterUpdate."VersionTransactionId"
+     WHERE t."Id" = DynamicItemParameterUpdate."Id" AND t."VersionNumber" = DynamicItemParameterUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 DynamicItemParameter % version % was changed or deleted since it was read',
+            DynamicItemParameterUpdate."Id", DynamicItemParameterUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.DynamicItemUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "ScreenCode" text DEFAULT NULL, "Order" integer DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.DynamicItem AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = DynamicItemUpdate."Name",
+           "Description" = DynamicItemUpdate."Description",
+           "ScreenCode" = DynamicItemUpdate."ScreenCode",
+           "Order" = DynamicItemUpdate."Order",
+           "ActivationState" = DynamicItemUpdate."ActivationState",
+           "AuditIsVisible" = DynamicItemUpdate."AuditIsVisible",
+           "VersionAuthor" = DynamicItemUpdate."VersionAuthor",
+           "VersionCompanyCode" = DynamicItemUpdate."VersionCompanyCode",
+           "VersionDate" = DynamicItemUpdate."VersionDate",
+           "VersionSubstitute" = DynamicItemUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = DynamicItemUpdate."VersionSubstituteRole",
+           "VersionAppName" = DynamicItemUpdate."VersionAppName",
+           "VersionTransactionId" = DynamicItemUpdate."VersionTransactionId"
+     WHERE t."Id" = DynamicItemUpdate."Id" AND t."VersionNumber" = DynamicItemUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 DynamicItem % version % was changed or deleted since it was read',
+            DynamicItemUpdate."Id", DynamicItemUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.DynamicPageDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.DynamicPage AS t WHERE t."Id" = DynamicPageDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageGetById("Id" bigint)
+RETURNS SETOF dbo.DynamicPage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicPage AS t WHERE t."Id" = DynamicPageGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.DynamicPage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicPage AS t WHERE t."Id" = DynamicPageGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageInsert("Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "PageName" integer DEFAULT NULL, "ScreenCode" text DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.DynamicPage ("VersionNumber", "Name", "Description", "PageName", "ScreenCode", "ActivationState", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, DynamicPageInsert."Name", DynamicPageInsert."Description", DynamicPageInsert."PageName", DynamicPageInsert."ScreenCode", DynamicPageInsert."ActivationState", DynamicPageInsert."CreateAuthor", DynamicPageInsert."CreateSubstitute", DynamicPageInsert."CreateCompanyCode", DynamicPageInsert."CreateSubstituteRole", DynamicPageInsert."CreateAppName", DynamicPageInsert."CreateTransactionId", DynamicPageInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "PageName" integer DEFAULT NULL, "ScreenCode" text DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.DynamicPage AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = DynamicPageUpdate."Name",
+           "Description" = DynamicPageUpdate."Description",
+           "PageName" = DynamicPageUpdate."PageName",
+           "ScreenCode" = DynamicPageUpdate."ScreenCode",
+           "ActivationState" = DynamicPageUpdate."ActivationState",
+           "AuditIsVisible" = DynamicPageUpdate."AuditIsVisible",
+           "VersionAuthor" = DynamicPageUpdate."VersionAuthor",
+           "VersionCompanyCode" = DynamicPageUpdate."VersionCompanyCode",
+           "VersionDate" = DynamicPageUpdate."VersionDate",
+           "VersionSubstitute" = DynamicPageUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = DynamicPageUpdate."VersionSubstituteRole",
+           "VersionAppName" = DynamicPageUpdate."VersionAppName",
+           "VersionTransactionId" = DynamicPageUpdate."VersionTransactionId"
+     WHERE t."Id" = DynamicPageUpdate."Id" AND t."VersionNumber" = DynamicPageUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 DynamicPage % version % was changed or deleted since it was read',
+            DynamicPageUpdate."Id", DynamicPageUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationOwnerGetById("Id" bigint)
+RETURNS SETOF dbo.MenuConfigurationOwner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuConfigurationOwner AS t WHERE t."Id" = MenuConfigurationOwnerGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuConfigurationOwnerGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.MenuConfigurationOwner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuConfigurationOwner AS t WHERE t."Id" = MenuConfigurationOwnerGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuItemByMenuConfigurationItems("MenuConfigurationId" bigint)
+RETURNS SETOF dbo.MenuItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuItem AS t WHERE t."Configuration" = MenuItemByMenuConfigurationItems."MenuConfigurationId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuItemByMenuConfigurationItemsWithoutAuditFields("MenuConfigurationId" bigint)
+RETURNS SETOF dbo.MenuItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuItem AS t WHERE t."Configuration" = MenuItemByMenuConfigurationItemsWithoutAuditFields."MenuConfigurationId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuItemByMenuItemSubItems("MenuItemId" bigint)
+RETURNS SETOF dbo.MenuItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuItem AS t WHERE t."ParentItem" = MenuItemByMenuItemSubItems."MenuItemId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuItemByMenuItemSubItemsWithoutAuditFields("MenuItemId" bigint)
+RETURNS SETOF dbo.MenuItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuItem AS t WHERE t."ParentItem" = MenuItemByMenuItemSubItemsWithoutAuditFields."MenuItemId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementGetById("Id" bigint)
+RETURNS SETOF dbo.PageConfigurationElement LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfigurationElement AS t WHERE t."Id" = PageConfigurationElementGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.PageConfigurationElement LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfigurationElement AS t WHERE t."Id" = PageConfigurationElementGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementParameterGetById("Id" bigint)
+RETURNS SETOF dbo.PageConfigurationElementParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfigurationElementParameter AS t WHERE t."Id" = PageConfigurationElementParameterGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.PageConfigurationElementParameterGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.PageConfigurationElementParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageConfigurationElementParameter AS t WHERE t."Id" = PageConfigurationElementParameterGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceDirectInvitationConfigurationDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ServiceDirectInvitationConfiguration AS t WHERE t."Id" = ServiceDirectInvitationConfigurationDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceDirectInvitationConfigurationGetById("Id" bigint)
+RETURNS SETOF dbo.ServiceDirectInvitationConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceDirectInvitationConfiguration AS t WHERE t."Id" = ServiceDirectInvitationConfigurationGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceDirectInvitationConfigurationGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.ServiceDirectInvitationConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceDirectInvitationConfiguration AS t WHERE t."Id" = ServiceDirectInvitationConfigurationGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceDirectInvitationConfigurationInsert("CompanyCode" text DEFAULT NULL, "MarketCode" text DEFAULT NULL, "CountryCode" text DEFAULT NULL, "RegionCode" text DEFAULT NULL, "ProcedureProfileName" text DEFAULT NULL, "AccessToContractNotice" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.ServiceDirectInvitationConfiguration ("VersionNumber", "CompanyCode", "MarketCode", "CountryCode", "RegionCode", "ProcedureProfileName", "AccessToContractNotice", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, ServiceDirectInvitationConfigurationInsert."CompanyCode", ServiceDirectInvitationConfigurationInsert."MarketCode", ServiceDirectInvitationConfigurationInsert."CountryCode", ServiceDirectInvitationConfigurationInsert."RegionCode", ServiceDirectInvitationConfigurationInsert."ProcedureProfileName", ServiceDirectInvitationConfigurationInsert."AccessToContractNotice", ServiceDirectInvitationConfigurationInsert."CreateAuthor", ServiceDirectInvitationConfigurationInsert."CreateSubstitute", ServiceDirectInvitationConfigurationInsert."CreateCompanyCode", ServiceDirectInvitationConfigurationInsert."CreateSubstituteRole", ServiceDirectInvitationConfigurationInsert."CreateAppName", ServiceDirectInvitationConfigurationInsert."CreateTransactionId", ServiceDirectInvitationConfigurationInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceDirectInvitationConfigurationUpdate("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "MarketCode" text DEFAULT NULL, "CountryCode" text DEFAULT NULL, "RegionCode" text DEFAULT NULL, "ProcedureProfileName" text DEFAULT NULL, "AccessToContractNotice" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.ServiceDirectInvitationConfiguration AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CompanyCode" = ServiceDirectInvitationConfigurationUpdate."CompanyCode",
+           "MarketCode" = ServiceDirectInvitationConfigurationUpdate."MarketCode",
+           "CountryCode" = ServiceDirectInvitationConfigurationUpdate."CountryCode",
+           "RegionCode" = ServiceDirectInvitationConfigurationUpdate."RegionCode",
+           "ProcedureProfileName" = ServiceDirectInvitationConfigurationUpdate."ProcedureProfileName",
+           "AccessToContractNotice" = ServiceDirectInvitationConfigurationUpdate."AccessToContractNotice",
+           "AuditIsVisible" = ServiceDirectInvitationConfigurationUpdate."AuditIsVisible",
+           "VersionAuthor" = ServiceDirectInvitationConfigurationUpdate."VersionAuthor",
+           "VersionCompanyCode" = ServiceDirectInvitationConfigurationUpdate."VersionCompanyCode",
+           "VersionDate" = ServiceDirectInvitationConfigurationUpdate."VersionDate",
+           "VersionSubstitute" = ServiceDirectInvitationConfigurationUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = ServiceDirectInvitationConfigurationUpdate."VersionSubstituteRole",
+           "VersionAppName" = ServiceDirectInvitationConfigurationUpdate."VersionAppName",
+           "VersionTransactionId" = ServiceDirectInvitationConfigurationUpdate."VersionTransactionId"
+     WHERE t."Id" = ServiceDirectInvitationConfigurationUpdate."Id" AND t."VersionNumber" = ServiceDirectInvitationConfigurationUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 ServiceDirectInvitationConfiguration % version % was changed or deleted since it was read',
+            ServiceDirectInvitationConfigurationUpdate."Id", ServiceDirectInvitationConfigurationUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.ServiceProvisionItemGetById("Id" bigint)
+RETURNS SETOF dbo.ServiceProvisionItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceProvisionItem AS t WHERE t."Id" = ServiceProvisionItemGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceProvisionItemGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.ServiceProvisionItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceProvisionItem AS t WHERE t."Id" = ServiceProvisionItemGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceProvisionOfferItemGetById("Id" bigint)
+RETURNS SETOF dbo.ServiceProvisionOfferItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceProvisionOfferItem AS t WHERE t."Id" = ServiceProvisionOfferItemGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ServiceProvisionOfferItemGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.ServiceProvisionOfferItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ServiceProvisionOfferItem AS t WHERE t."Id" = ServiceProvisionOfferItemGetByIdWithoutAuditFields."Id";
+$$;
+
+-- Second pass: further standard reads and writes of these tables that the operations reach.
+
+CREATE FUNCTION dbo.CreditQueueDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.CreditQueue AS t WHERE t."Id" = CreditQueueDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.CreditQueueInsert("Name" text DEFAULT NULL, "QueueSentenceCode" text DEFAULT NULL, "State" integer DEFAULT NULL, "Type" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.CreditQueue ("VersionNumber", "Name", "QueueSentenceCode", "State", "Type", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, CreditQueueInsert."Name", CreditQueueInsert."QueueSentenceCode", CreditQueueInsert."State", CreditQueueInsert."Type", CreditQueueInsert."CreateAuthor", CreditQueueInsert."CreateSubstitute", CreditQueueInsert."CreateCompanyCode", CreditQueueInsert."CreateSubstituteRole", CreditQueueInsert."CreateAppName", CreditQueueInsert."CreateTransactionId", CreditQueueInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.CreditQueueUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "QueueSentenceCode" text DEFAULT NULL, "State" integer DEFAULT NULL, "Type" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.CreditQueue AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = CreditQueueUpdate."Name",
+           "QueueSentenceCode" = CreditQueueUpdate."QueueSentenceCode",
+           "State" = CreditQueueUpdate."State",
+           "Type" = CreditQueueUpdate."Type",
+           "AuditIsVisible" = CreditQueueUpdate."AuditIsVisible",
+           "VersionAuthor" = CreditQueueUpdate."VersionAuthor",
+           "VersionCompanyCode" = CreditQueueUpdate."VersionCompanyCode",
+           "VersionDate" = CreditQueueUpdate."VersionDate",
+           "VersionSubstitute" = CreditQueueUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = CreditQueueUpdate."VersionSubstituteRole",
+           "VersionAppName" = CreditQueueUpdate."VersionAppName",
+           "VersionTransactionId" = CreditQueueUpdate."VersionTransactionId"
+     WHERE t."Id" = CreditQueueUpdate."Id" AND t."VersionNumber" = CreditQueueUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 CreditQueue % version % was changed or deleted since it was read',
+            CreditQueueUpdate."Id", CreditQueueUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.DynamicPageArea AS t WHERE t."Id" = DynamicPageAreaDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaInsert("Name" text DEFAULT NULL, "Area" integer DEFAULT NULL, "Orientation" integer DEFAULT NULL, "MaxItemCount" smallint DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "DynamicPageAreas" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.DynamicPageArea ("VersionNumber", "Name", "Area", "Orientation", "MaxItemCount", "ActivationState", "DynamicPageAreas", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, DynamicPageAreaInsert."Name", DynamicPageAreaInsert."Area", DynamicPageAreaInsert."Orientation", DynamicPageAreaInsert."MaxItemCount", DynamicPageAreaInsert."ActivationState", DynamicPageAreaInsert."DynamicPageAreas", DynamicPageAreaInsert."CreateAuthor", DynamicPageAreaInsert."CreateSubstitute", DynamicPageAreaInsert."CreateCompanyCode", DynamicPageAreaInsert."CreateSubstituteRole", DynamicPageAreaInsert."CreateAppName", DynamicPageAreaInsert."CreateTransactionId", DynamicPageAreaInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "Area" integer DEFAULT NULL, "Orientation" integer DEFAULT NULL, "MaxItemCount" smallint DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "DynamicPageAreas" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.DynamicPageArea AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = DynamicPageAreaUpdate."Name",
+           "Area" = DynamicPageAreaUpdate."Area",
+           "Orientation" = DynamicPageAreaUpdate."Orientation",
+           "MaxItemCount" = DynamicPageAreaUpdate."MaxItemCount",
+           "ActivationState" = DynamicPageAreaUpdate."ActivationState",
+           "DynamicPageAreas" = DynamicPageAreaUpdate."DynamicPageAreas",
+           "AuditIsVisible" = DynamicPageAreaUpdate."AuditIsVisible",
+           "VersionAuthor" = DynamicPageAreaUpdate."VersionAuthor",
+           "VersionCompanyCode" = DynamicPageAreaUpdate."VersionCompanyCode",
+           "VersionDate" = DynamicPageAreaUpdate."VersionDate",
+           "VersionSubstitute" = DynamicPageAreaUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = DynamicPageAreaUpdate."VersionSubstituteRole",
+           "VersionAppName" = DynamicPageAreaUpdate."VersionAppName",
+           "VersionTransactionId" = DynamicPageAreaUpdate."VersionTransactionId"
+     WHERE t."Id" = DynamicPageAreaUpdate."Id" AND t."VersionNumber" = DynamicPageAreaUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 DynamicPageArea % version % was changed or deleted since it was read',
+            DynamicPageAreaUpdate."Id", DynamicPageAreaUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.PlatformResourceMetaActionDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.PlatformResourceMetaAction AS t WHERE t."Id" = PlatformResourceMetaActionDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformResourceMetaActionGetById("Id" bigint)
+RETURNS SETOF dbo.PlatformResourceMetaAction LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformResourceMetaAction AS t WHERE t."Id" = PlatformResourceMetaActionGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformResourceMetaActionGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.PlatformResourceMetaAction LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformResourceMetaAction AS t WHERE t."Id" = PlatformResourceMetaActionGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformResourceMetaActionInsert("ResourceName" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.PlatformResourceMetaAction ("VersionNumber", "ResourceName", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, PlatformResourceMetaActionInsert."ResourceName", PlatformResourceMetaActionInsert."CreateAuthor", PlatformResourceMetaActionInsert."CreateSubstitute", PlatformResourceMetaActionInsert."CreateCompanyCode", PlatformResourceMetaActionInsert."CreateSubstituteRole", PlatformResourceMetaActionInsert."CreateAppName", PlatformResourceMetaActionInsert."CreateTransactionId", PlatformResourceMetaActionInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformResourceMetaActionUpdate("Id" bigint DEFAULT NULL, "ResourceName" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.PlatformResourceMetaAction AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "ResourceName" = PlatformResourceMetaActionUpdate."ResourceName",
+           "AuditIsVisible" = PlatformResourceMetaActionUpdate."AuditIsVisible",
+           "VersionAuthor" = PlatformResourceMetaActionUpdate."VersionAuthor",
+           "VersionCompanyCode" = PlatformResourceMetaActionUpdate."VersionCompanyCode",
+           "VersionDate" = PlatformResourceMetaActionUpdate."VersionDate",
+           "VersionSubstitute" = PlatformResourceMetaActionUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = PlatformResourceMetaActionUpdate."VersionSubstituteRole",
+           "VersionAppName" = PlatformResourceMetaActionUpdate."VersionAppName",
+           "VersionTransactionId" = PlatformResourceMetaActionUpdate."VersionTransactionId"
+     WHERE t."Id" = PlatformResourceMetaActionUpdate."Id" AND t."VersionNumber" = PlatformResourceMetaActionUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 PlatformResourceMetaAction % version % was changed or deleted since it was read',
+            PlatformResourceMetaActionUpdate."Id", PlatformResourceMetaActionUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- The items a dynamic page area allows (link rows "SourceId" the area, "TargetId" the item; written by
+-- DynamicPageAreaAllowedItemsBulkCUD through SaveAggregationList, which needs SqlClient).
+CREATE TABLE dbo.DynamicPageAreaAllowedItems (
+    "SourceId" bigint NOT NULL REFERENCES dbo.DynamicPageArea ("Id"),
+    "TargetId" bigint NOT NULL REFERENCES dbo.DynamicItem ("Id"),
+    PRIMARY KEY ("SourceId", "TargetId")
+);
+
+CREATE FUNCTION dbo.DynamicPageAreaByDynamicPageAreaAllowedItems("DynamicPageAreaId" bigint)
+RETURNS SETOF dbo.DynamicItem LANGUAGE sql STABLE AS $$
+    SELECT i.* FROM dbo.DynamicItem AS i
+      JOIN dbo.DynamicPageAreaAllowedItems AS l ON l."TargetId" = i."Id"
+     WHERE l."SourceId" = DynamicPageAreaByDynamicPageAreaAllowedItems."DynamicPageAreaId"
+     ORDER BY i."Id";
+$$;
+
+CREATE FUNCTION dbo.DynamicPageAreaByDynamicPageAreaAllowedItemsWithoutAuditFields("DynamicPageAreaId" bigint)
+RETURNS SETOF dbo.DynamicItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DynamicPageAreaByDynamicPageAreaAllowedItems("DynamicPageAreaId" := DynamicPageAreaByDynamicPageAreaAllowedItemsWithoutAuditFields."DynamicPageAreaId");
+$$;
+
+-- Second pass: a menu item's parameters (MenuItemParameterRepository: Key, Value).
+CREATE TABLE dbo.MenuItemParameter (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.MenuItemParameterInsert("CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.MenuItemParameter ("VersionNumber", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, MenuItemParameterInsert."CreateAuthor", MenuItemParameterInsert."CreateSubstitute", MenuItemParameterInsert."CreateCompanyCode", MenuItemParameterInsert."CreateSubstituteRole", MenuItemParameterInsert."CreateAppName", MenuItemParameterInsert."CreateTransactionId", MenuItemParameterInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.MenuItemParameterUpdate("Id" bigint DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.MenuItemParameter AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "AuditIsVisible" = MenuItemParameterUpdate."AuditIsVisible",
+           "VersionAuthor" = MenuItemParameterUpdate."VersionAuthor",
+           "VersionCompanyCode" = MenuItemParameterUpdate."VersionCompanyCode",
+           "VersionDate" = MenuItemParameterUpdate."VersionDate",
+           "VersionSubstitute" = MenuItemParameterUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = MenuItemParameterUpdate."VersionSubstituteRole",
+           "VersionAppName" = MenuItemParameterUpdate."VersionAppName",
+           "VersionTransactionId" = MenuItemParameterUpdate."VersionTransactionId"
+     WHERE t."Id" = MenuItemParameterUpdate."Id" AND t."VersionNumber" = MenuItemParameterUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 MenuItemParameter % version % was changed or deleted since it was read',
+            MenuItemParameterUpdate."Id", MenuItemParameterUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.MenuItemParameterDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.MenuItemParameter AS t WHERE t."Id" = MenuItemParameterDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuItemParameterGetById("Id" bigint)
+RETURNS SETOF dbo.MenuItemParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuItemParameter AS t WHERE t."Id" = MenuItemParameterGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.MenuItemParameterGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.MenuItemParameter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MenuItemParameter AS t WHERE t."Id" = MenuItemParameterGetByIdWithoutAuditFields."Id";
+$$;
+
+-- The credit points used (PointActivityDetailRepositoryGenerated), written with the credit queue entries a
+-- business transaction charges (EventCreditManagementHelper); Type 0 Credit, 1 Debit (CreditQueueTypeEnum).
+CREATE TABLE dbo.PointActivityDetail (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "CompanyCode" text,
+    "UserCode" text,
+    "CreditQueue" bigint,
+    "UsedPoints" integer,
+    "CreditsJobMapped" integer,
+    "Period" integer,
+    "Type" integer,
+    "ServiceCode" text,
+    "TransactionName" text,
+    "TransactionReference" text,
+    "ActionName" text,
+    "Date" timestamp,
+    "ExpirationDate" timestamp,
+    "NotCharged" boolean,
+    "Treated" boolean,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.PointActivityDetailInsert("CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "CreditQueue" bigint DEFAULT NULL, "UsedPoints" integer DEFAULT NULL, "CreditsJobMapped" integer DEFAULT NULL, "Period" integer DEFAULT NULL, "Type" integer DEFAULT NULL, "ServiceCode" text DEFAULT NULL, "TransactionName" text DEFAULT NULL, "TransactionReference" text DEFAULT NULL, "ActionName" text DEFAULT NULL, "Date" timestamp DEFAULT NULL, "ExpirationDate" timestamp DEFAULT NULL, "NotCharged" boolean DEFAULT NULL, "Treated" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.PointActivityDetail ("VersionNumber", "CompanyCode", "UserCode", "CreditQueue", "UsedPoints", "CreditsJobMapped", "Period", "Type", "ServiceCode", "TransactionName", "TransactionReference", "ActionName", "Date", "ExpirationDate", "NotCharged", "Treated", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, PointActivityDetailInsert."CompanyCode", PointActivityDetailInsert."UserCode", PointActivityDetailInsert."CreditQueue", PointActivityDetailInsert."UsedPoints", PointActivityDetailInsert."CreditsJobMapped", PointActivityDetailInsert."Period", PointActivityDetailInsert."Type", PointActivityDetailInsert."ServiceCode", PointActivityDetailInsert."TransactionName", PointActivityDetailInsert."TransactionReference", PointActivityDetailInsert."ActionName", PointActivityDetailInsert."Date", PointActivityDetailInsert."ExpirationDate", PointActivityDetailInsert."NotCharged", PointActivityDetailInsert."Treated", PointActivityDetailInsert."CreateAuthor", PointActivityDetailInsert."CreateSubstitute", PointActivityDetailInsert."CreateCompanyCode", PointActivityDetailInsert."CreateSubstituteRole", PointActivityDetailInsert."CreateAppName", PointActivityDetailInsert."CreateTransactionId", PointActivityDetailInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.PointActivityDetailUpdate("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "CreditQueue" bigint DEFAULT NULL, "UsedPoints" integer DEFAULT NULL, "CreditsJobMapped" integer DEFAULT NULL, "Period" integer DEFAULT NULL, "Type" integer DEFAULT NULL, "ServiceCode" text DEFAULT NULL, "TransactionName" text DEFAULT NULL, "TransactionReference" text DEFAULT NULL, "ActionName" text DEFAULT NULL, "Date" timestamp DEFAULT NULL, "ExpirationDate" timestamp DEFAULT NULL, "NotCharged" boolean DEFAULT NULL, "Treated" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.PointActivityDetail AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CompanyCode" = PointActivityDetailUpdate."CompanyCode",
+           "UserCode" = PointActivityDetailUpdate."UserCode",
+           "CreditQueue" = PointActivityDetailUpdate."CreditQueue",
+           "UsedPoints" = PointActivityDetailUpdate."UsedPoints",
+           "CreditsJobMapped" = PointActivityDetailUpdate."CreditsJobMapped",
+           "Period" = PointActivityDetailUpdate."Period",
+           "Type" = PointActivityDetailUpdate."Type",
+           "ServiceCode" = PointActivityDetailUpdate."ServiceCode",
+           "TransactionName" = PointActivityDetailUpdate."TransactionName",
+           "TransactionReference" = PointActivityDetailUpdate."TransactionReference",
+           "ActionName" = PointActivityDetailUpdate."ActionName",
+           "Date" = PointActivityDetailUpdate."Date",
+           "ExpirationDate" = PointActivityDetailUpdate."ExpirationDate",
+           "NotCharged" = PointActivityDetailUpdate."NotCharged",
+           "Treated" = PointActivityDetailUpdate."Treated",
+           "AuditIsVisible" = PointActivityDetailUpdate."AuditIsVisible",
+           "VersionAuthor" = PointActivityDetailUpdate."VersionAuthor",
+           "VersionCompanyCode" = PointActivityDetailUpdate."VersionCompanyCode",
+           "VersionDate" = PointActivityDetailUpdate."VersionDate",
+           "VersionSubstitute" = PointActivityDetailUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = PointActivityDetailUpdate."VersionSubstituteRole",
+           "VersionAppName" = PointActivityDetailUpdate."VersionAppName",
+           "VersionTransactionId" = PointActivityDetailUpdate."VersionTransactionId"
+     WHERE t."Id" = PointActivityDetailUpdate."Id" AND t."VersionNumber" = PointActivityDetailUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 PointActivityDetail % version % was changed or deleted since it was read',
+            PointActivityDetailUpdate."Id", PointActivityDetailUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.PointActivityDetailDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.PointActivityDetail AS t WHERE t."Id" = PointActivityDetailDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.PointActivityDetailGetById("Id" bigint)
+RETURNS SETOF dbo.PointActivityDetail LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PointActivityDetail AS t WHERE t."Id" = PointActivityDetailGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.PointActivityDetailGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.PointActivityDetail LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PointActivityDetail AS t WHERE t."Id" = PointActivityDetailGetByIdWithoutAuditFields."Id";
+$$;
+
+-- The credit, debit and not-charged points of a company on a credit queue (all queues when none is
+-- given) in the current month.
+CREATE FUNCTION dbo.PointActivityDetailPointActivityDetailSearchCurrentMonth("CompanyCode" text DEFAULT NULL, "CreditQueueId" bigint DEFAULT NULL)
+RETURNS TABLE ("Credit" integer, "Debit" integer, "NotCharged" integer) LANGUAGE sql STABLE AS $$
+    SELECT coalesce(sum(t."UsedPoints") FILTER (WHERE t."Type" = 0 AND NOT coalesce(t."NotCharged", false)), 0)::integer,
+           coalesce(sum(t."UsedPoints") FILTER (WHERE t."Type" = 1 AND NOT coalesce(t."NotCharged", false)), 0)::integer,
+           coalesce(sum(t."UsedPoints") FILTER (WHERE coalesce(t."NotCharged", false)), 0)::integer
+      FROM dbo.PointActivityDetail AS t
+     WHERE t."CompanyCode" = PointActivityDetailPointActivityDetailSearchCurrentMonth."CompanyCode"
+       AND (PointActivityDetailPointActivityDetailSearchCurrentMonth."CreditQueueId" IS NULL OR t."CreditQueue" = PointActivityDetailPointActivityDetailSearchCurrentMonth."CreditQueueId")
+       AND date_trunc('month', t."Date") = date_trunc('month', now() AT TIME ZONE 'UTC');
+$$;
+
+-- Profile ownership removed for OwnerCode from the given profiles; a company's default profile reset to Id;
+-- the direct-invitation configurations of the given companies removed. Each answers the rows it changed.
+CREATE FUNCTION dbo.ApplicationProfileOwnerDeleteApplicationProfileOnwerByAppId("AppIds" bigint[] DEFAULT NULL, "OwnerCode" text DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationProfileOwner LANGUAGE sql AS $$
+    DELETE FROM dbo.ApplicationProfileOwner AS t
+     WHERE t."ApplicationUserProfileOwners" = ANY(ApplicationProfileOwnerDeleteApplicationProfileOnwerByAppId."AppIds")
+       AND t."OwnerCode" = ApplicationProfileOwnerDeleteApplicationProfileOnwerByAppId."OwnerCode"
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileApplicationUserProfileResetDefault("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql AS $$
+    UPDATE dbo.ApplicationUserProfile AS t SET "VersionNumber" = t."VersionNumber" + 1, "IsDefaultProfile" = (t."Id" = ApplicationUserProfileApplicationUserProfileResetDefault."Id"), "AuditIsVisible" = ApplicationUserProfileApplicationUserProfileResetDefault."AuditIsVisible", "VersionAuthor" = ApplicationUserProfileApplicationUserProfileResetDefault."VersionAuthor", "VersionCompanyCode" = ApplicationUserProfileApplicationUserProfileResetDefault."VersionCompanyCode", "VersionDate" = ApplicationUserProfileApplicationUserProfileResetDefault."VersionDate", "VersionSubstitute" = ApplicationUserProfileApplicationUserProfileResetDefault."VersionSubstitute", "VersionSubstituteRole" = ApplicationUserProfileApplicationUserProfileResetDefault."VersionSubstituteRole", "VersionAppName" = ApplicationUserProfileApplicationUserProfileResetDefault."VersionAppName", "VersionTransactionId" = ApplicationUserProfileApplicationUserProfileResetDefault."VersionTransactionId"
+     WHERE t."CompanyCode" = ApplicationUserProfileApplicationUserProfileResetDefault."CompanyCode"
+       AND (t."IsDefaultProfile" OR t."Id" = ApplicationUserProfileApplicationUserProfileResetDefault."Id")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.ServiceDirectInvitationConfigurationDeleteServiceDirectInvitationConfigurationByCompanyCodes("CompanyCodes" text[] DEFAULT NULL)
+RETURNS SETOF dbo.ServiceDirectInvitationConfiguration LANGUAGE sql AS $$
+    DELETE FROM dbo.ServiceDirectInvitationConfiguration AS t
+     WHERE t."CompanyCode" = ANY(ServiceDirectInvitationConfigurationDeleteServiceDirectInvitationConfigurationByCompanyCodes."CompanyCodes")
+    RETURNING t.*;
+$$;
+
+-- The searches of a company's credit balances (a balance with its credit queue's name; only visible ones when asked).
+CREATE FUNCTION dbo.BalancePointBalancePointSearch_1("CompanyCode" text DEFAULT NULL, "Name" text DEFAULT NULL, "OnlyVisible" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("BalanceId" bigint, "Name" text, "CreditQueueId" bigint, "CreditPoints" integer, "DebitPoints" integer, "Balance" integer, "NotChargedPoints" integer) LANGUAGE sql STABLE AS $$
+    SELECT b."Id", q."Name", q."Id", coalesce(b."CreditPoints", 0), coalesce(b."DebitPoints", 0), coalesce(b."Balance", 0), b."NotChargedPoints"
+      FROM dbo.BalancePoint AS b JOIN dbo.CreditQueue AS q ON q."Id" = b."CreditQueue"
+     WHERE (BalancePointBalancePointSearch_1."CompanyCode" IS NULL OR b."CompanyCode" = BalancePointBalancePointSearch_1."CompanyCode") AND (BalancePointBalancePointSearch_1."Name" IS NULL OR q."Name" ILIKE BalancePointBalancePointSearch_1."Name")
+       AND (NOT coalesce(BalancePointBalancePointSearch_1."OnlyVisible", false) OR coalesce(b."IsVisible", false))
+     ORDER BY b."Id" OFFSET GREATEST(coalesce(BalancePointBalancePointSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(BalancePointBalancePointSearch_1."EndIdx", 9223372036854775807) - coalesce(BalancePointBalancePointSearch_1."StartIdx", 1) + 1);
+$$;
+CREATE FUNCTION dbo.BalancePointBalancePointSearch_2("CompanyCode" text DEFAULT NULL, "Name" text DEFAULT NULL, "OnlyVisible" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("BalanceId" bigint, "Name" text, "CreditQueueId" bigint, "CreditPoints" integer, "DebitPoints" integer, "Balance" integer, "NotChargedPoints" integer) LANGUAGE sql STABLE AS $$
+    SELECT b."Id", q."Name", q."Id", coalesce(b."CreditPoints", 0), coalesce(b."DebitPoints", 0), coalesce(b."Balance", 0), b."NotChargedPoints"
+      FROM dbo.BalancePoint AS b JOIN dbo.CreditQueue AS q ON q."Id" = b."CreditQueue"
+     WHERE (BalancePointBalancePointSearch_2."CompanyCode" IS NULL OR b."CompanyCode" = BalancePointBalancePointSearch_2."CompanyCode") AND (BalancePointBalancePointSearch_2."Name" IS NULL OR q."Name" ILIKE BalancePointBalancePointSearch_2."Name")
+       AND (NOT coalesce(BalancePointBalancePointSearch_2."OnlyVisible", false) OR coalesce(b."IsVisible", false))
+     ORDER BY b."Id" OFFSET GREATEST(coalesce(BalancePointBalancePointSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(BalancePointBalancePointSearch_2."EndIdx", 9223372036854775807) - coalesce(BalancePointBalancePointSearch_2."StartIdx", 1) + 1);
+$$;
+
+-- The balance points a credit action charged, saved in one call (BalancePointRepository.BalancePointSave):
+-- "ValuesSave" the rows of BalancePointBulkSave (a table of several columns, here a json array); a row
+-- of Id 0 is inserted, the others take its credit and debit movements since they were read
+-- (CreditPoints - OriginalCreditPoints, DebitPoints - OriginalDebitPoints) and its other values.
+CREATE TYPE dbo.BalancePointBulkSaveRow AS ("CompanyCode" text, "UserCode" text, "CreditQueue" bigint, "CreditPoints" integer,
+    "DebitPoints" integer, "OriginalCreditPoints" integer, "OriginalDebitPoints" integer, "Balance" integer, "PreviousBalance" integer,
+    "NotChargedPoints" integer, "FirstMovement" timestamp, "LastMovement" timestamp, "IsVisible" boolean, "Id" bigint, "VersionNumber" integer);
+
+CREATE FUNCTION dbo.BalancePointBulkSave("ValuesSave" jsonb DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "CreateAuthor" text DEFAULT NULL,
+    "CreateDate" timestamp DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL,
+    "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE dbo.BalancePoint AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CreditPoints" = coalesce(t."CreditPoints", 0) + coalesce(v."CreditPoints", 0) - coalesce(v."OriginalCreditPoints", 0),
+           "DebitPoints" = coalesce(t."DebitPoints", 0) + coalesce(v."DebitPoints", 0) - coalesce(v."OriginalDebitPoints", 0),
+           "Balance" = v."Balance", "PreviousBalance" = v."PreviousBalance", "NotChargedPoints" = v."NotChargedPoints",
+           "FirstMovement" = v."FirstMovement", "LastMovement" = v."LastMovement", "IsVisible" = v."IsVisible",
+           "AuditIsVisible" = BalancePointBulkSave."AuditIsVisible", "VersionAuthor" = BalancePointBulkSave."CreateAuthor",
+           "VersionDate" = BalancePointBulkSave."CreateDate", "VersionSubstitute" = BalancePointBulkSave."CreateSubstitute",
+           "VersionSubstituteRole" = BalancePointBulkSave."CreateSubstituteRole", "VersionAppName" = BalancePointBulkSave."CreateAppName",
+           "VersionTransactionId" = BalancePointBulkSave."CreateTransactionId"
+      FROM jsonb_populate_recordset(NULL::dbo.BalancePointBulkSaveRow, BalancePointBulkSave."ValuesSave") AS v
+     WHERE coalesce(v."Id", 0) > 0 AND t."Id" = v."Id";
+    RETURN QUERY
+    INSERT INTO dbo.BalancePoint AS r ("VersionNumber", "CompanyCode", "UserCode", "CreditQueue", "CreditPoints", "DebitPoints", "Balance",
+        "PreviousBalance", "NotChargedPoints", "FirstMovement", "LastMovement", "IsVisible", "AuditIsVisible", "CreateAuthor", "CreateDate",
+        "CreateSubstitute", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId")
+    SELECT 1, v."CompanyCode", v."UserCode", v."CreditQueue", v."CreditPoints", v."DebitPoints", v."Balance",
+           v."PreviousBalance", v."NotChargedPoints", v."FirstMovement", v."LastMovement", v."IsVisible", coalesce(BalancePointBulkSave."AuditIsVisible", true),
+           BalancePointBulkSave."CreateAuthor", BalancePointBulkSave."CreateDate", BalancePointBulkSave."CreateSubstitute",
+           BalancePointBulkSave."CreateSubstituteRole", BalancePointBulkSave."CreateAppName", BalancePointBulkSave."CreateTransactionId"
+      FROM jsonb_populate_recordset(NULL::dbo.BalancePointBulkSaveRow, BalancePointBulkSave."ValuesSave") AS v
+     WHERE coalesce(v."Id", 0) = 0
+    RETURNING r."Id";
+END
+$$;
+
+-- A company's point activity on a credit queue (all queues when none is given), and the search of the
+-- activity (the user shown is the row's UserCode; Events names the action; Reference the transaction's
+-- reference; TransactionType the row's Type; ValueFrom..ValueTo the points used).
+CREATE FUNCTION dbo.PointActivityDetailGetPointActivityDetailByCompanyCode("CompanyCode" text DEFAULT NULL, "QueueId" bigint DEFAULT NULL)
+RETURNS TABLE ("creditID" bigint, "CompanyCode" text, "Date" timestamp, "ExpirationDate" timestamp, "ServiceCode" text, "Type" integer, "UsedPoints" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT t."CreditQueue", t."CompanyCode", t."Date", t."ExpirationDate", t."ServiceCode", t."Type", t."UsedPoints" FROM dbo.PointActivityDetail AS t
+     WHERE t."CompanyCode" = PointActivityDetailGetPointActivityDetailByCompanyCode."CompanyCode"
+       AND (PointActivityDetailGetPointActivityDetailByCompanyCode."QueueId" IS NULL OR t."CreditQueue" = PointActivityDetailGetPointActivityDetailByCompanyCode."QueueId")
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PointActivityDetailPointActivityDetailSearch("AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL,
+    "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "BalancePointId" bigint DEFAULT NULL,
+    "CreditQueueId" bigint DEFAULT NULL, "TransactionDateFrom" timestamp DEFAULT NULL, "TransactionDateTo" timestamp DEFAULT NULL,
+    "UserToDisplayName" text DEFAULT NULL, "Events" text DEFAULT NULL, "Reference" text DEFAULT NULL, "TransactionType" integer DEFAULT NULL,
+    "ValueFrom" bigint DEFAULT NULL, "ValueTo" bigint DEFAULT NULL, "NotChargedTransaction" boolean DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "ActionName" text, "Date" timestamp, "ExpirationDate" timestamp, "NotCharged" boolean, "TransactionReference" text,
+    "Type" integer, "UsedPoints" integer, "UserToDisplayName" text) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."ActionName", t."Date", t."ExpirationDate", coalesce(t."NotCharged", false), t."TransactionReference", t."Type", t."UsedPoints", t."UserCode"
+      FROM dbo.PointActivityDetail AS t
+     WHERE (PointActivityDetailPointActivityDetailSearch."CompanyCode" IS NULL OR t."CompanyCode" = PointActivityDetailPointActivityDetailSearch."CompanyCode")
+       AND (PointActivityDetailPointActivityDetailSearch."CreditQueueId" IS NULL OR t."CreditQueue" = PointActivityDetailPointActivityDetailSearch."CreditQueueId")
+       AND (PointActivityDetailPointActivityDetailSearch."BalancePointId" IS NULL OR t."CreditQueue" = (SELECT b."CreditQueue" FROM dbo.BalancePoint AS b WHERE b."Id" = PointActivityDetailPointActivityDetailSearch."BalancePointId"))
+       AND (PointActivityDetailPointActivityDetailSearch."TransactionDateFrom" IS NULL OR t."Date" >= PointActivityDetailPointActivityDetailSearch."TransactionDateFrom")
+       AND (PointActivityDetailPointActivityDetailSearch."TransactionDateTo" IS NULL OR t."Date" <= PointActivityDetailPointActivityDetailSearch."TransactionDateTo")
+       AND (PointActivityDetailPointActivityDetailSearch."UserToDisplayName" IS NULL OR t."UserCode" ILIKE PointActivityDetailPointActivityDetailSearch."UserToDisplayName")
+       AND (PointActivityDetailPointActivityDetailSearch."Events" IS NULL OR t."ActionName" ILIKE PointActivityDetailPointActivityDetailSearch."Events")
+       AND (PointActivityDetailPointActivityDetailSearch."Reference" IS NULL OR t."TransactionReference" ILIKE PointActivityDetailPointActivityDetailSearch."Reference")
+       AND (PointActivityDetailPointActivityDetailSearch."TransactionType" IS NULL OR t."Type" = PointActivityDetailPointActivityDetailSearch."TransactionType")
+       AND (PointActivityDetailPointActivityDetailSearch."ValueFrom" IS NULL OR t."UsedPoints" >= PointActivityDetailPointActivityDetailSearch."ValueFrom")
+       AND (PointActivityDetailPointActivityDetailSearch."ValueTo" IS NULL OR t."UsedPoints" <= PointActivityDetailPointActivityDetailSearch."ValueTo")
+       AND (PointActivityDetailPointActivityDetailSearch."NotChargedTransaction" IS NULL OR coalesce(t."NotCharged", false) = PointActivityDetailPointActivityDetailSearch."NotChargedTransaction")
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(PointActivityDetailPointActivityDetailSearch."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(PointActivityDetailPointActivityDetailSearch."EndIdx", 9223372036854775807) - coalesce(PointActivityDetailPointActivityDetailSearch."StartIdx", 1) + 1);
+$$;

@@ -304,3 +304,26 @@ BEGIN
 END
 $$;
 
+
+-- Second pass: the standard reads, writes and child-collection reads of these tables that the
+-- operations reach through the repositories (updates version-checked, by-owner reads on the owner column).
+
+CREATE FUNCTION dbo.BatchInputProcessResultByBatchInputProcessResults("BatchInputProcessId" bigint)
+RETURNS SETOF dbo.BatchInputProcessResult LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BatchInputProcessResult AS t WHERE t."BatchInputProcessResults" = BatchInputProcessResultByBatchInputProcessResults."BatchInputProcessId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessResultByBatchInputProcessResultsWithoutAuditFields("BatchInputProcessId" bigint)
+RETURNS SETOF dbo.BatchInputProcessResult LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BatchInputProcessResult AS t WHERE t."BatchInputProcessResults" = BatchInputProcessResultByBatchInputProcessResultsWithoutAuditFields."BatchInputProcessId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessResultGetById("Id" bigint)
+RETURNS SETOF dbo.BatchInputProcessResult LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BatchInputProcessResult AS t WHERE t."Id" = BatchInputProcessResultGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.BatchInputProcessResultGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.BatchInputProcessResult LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BatchInputProcessResult AS t WHERE t."Id" = BatchInputProcessResultGetByIdWithoutAuditFields."Id";
+$$;

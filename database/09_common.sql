@@ -1152,3 +1152,370 @@ RETURNS TABLE ("IsStarred" boolean) LANGUAGE sql STABLE AS $$
                       AND t."CompanyCode" = StarredObjectGetProcedureStarredObjectByDossierUniqueIdentifier."CompanyCode"
                       AND t."UserCode" = StarredObjectGetProcedureStarredObjectByDossierUniqueIdentifier."UserCode");
 $$;
+
+-- Second pass: the standard reads, writes and child-collection reads of these tables that the
+-- operations reach through the repositories (updates version-checked, by-owner reads on the owner column).
+
+CREATE FUNCTION dbo.GlobalViewDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.GlobalView AS t WHERE t."Id" = GlobalViewDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.GlobalViewGetById("Id" bigint)
+RETURNS SETOF dbo.GlobalView LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.GlobalView AS t WHERE t."Id" = GlobalViewGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.GlobalViewGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.GlobalView LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.GlobalView AS t WHERE t."Id" = GlobalViewGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.GlobalViewInsert("ObjectType" integer DEFAULT NULL, "ObjectId" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ObjectVersion" integer DEFAULT NULL, "ViewDateTime" timestamp DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.GlobalView ("VersionNumber", "ObjectType", "ObjectId", "CompanyCode", "UserCode", "ObjectVersion", "ViewDateTime", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, GlobalViewInsert."ObjectType", GlobalViewInsert."ObjectId", GlobalViewInsert."CompanyCode", GlobalViewInsert."UserCode", GlobalViewInsert."ObjectVersion", GlobalViewInsert."ViewDateTime", GlobalViewInsert."CreateAuthor", GlobalViewInsert."CreateSubstitute", GlobalViewInsert."CreateCompanyCode", GlobalViewInsert."CreateSubstituteRole", GlobalViewInsert."CreateAppName", GlobalViewInsert."CreateTransactionId", GlobalViewInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.GlobalViewUpdate("Id" bigint DEFAULT NULL, "ObjectType" integer DEFAULT NULL, "ObjectId" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ObjectVersion" integer DEFAULT NULL, "ViewDateTime" timestamp DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.GlobalView AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "ObjectType" = GlobalViewUpdate."ObjectType",
+           "ObjectId" = GlobalViewUpdate."ObjectId",
+           "CompanyCode" = GlobalViewUpdate."CompanyCode",
+           "UserCode" = GlobalViewUpdate."UserCode",
+           "ObjectVersion" = GlobalViewUpdate."ObjectVersion",
+           "ViewDateTime" = GlobalViewUpdate."ViewDateTime",
+           "AuditIsVisible" = GlobalViewUpdate."AuditIsVisible",
+           "VersionAuthor" = GlobalViewUpdate."VersionAuthor",
+           "VersionCompanyCode" = GlobalViewUpdate."VersionCompanyCode",
+           "VersionDate" = GlobalViewUpdate."VersionDate",
+           "VersionSubstitute" = GlobalViewUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = GlobalViewUpdate."VersionSubstituteRole",
+           "VersionAppName" = GlobalViewUpdate."VersionAppName",
+           "VersionTransactionId" = GlobalViewUpdate."VersionTransactionId"
+     WHERE t."Id" = GlobalViewUpdate."Id" AND t."VersionNumber" = GlobalViewUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 GlobalView % version % was changed or deleted since it was read',
+            GlobalViewUpdate."Id", GlobalViewUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.MetaObjectContextGetById("Id" bigint)
+RETURNS SETOF dbo.MetaObjectContext LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MetaObjectContext AS t WHERE t."Id" = MetaObjectContextGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaObjectContextGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.MetaObjectContext LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MetaObjectContext AS t WHERE t."Id" = MetaObjectContextGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaUserActionByPlatformResourceMetaActionMetaAction("PlatformResourceMetaActionId" bigint)
+RETURNS SETOF dbo.MetaUserAction LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MetaUserAction AS t WHERE t."PlatformResourceMetaActionMetaAction" = MetaUserActionByPlatformResourceMetaActionMetaAction."PlatformResourceMetaActionId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaUserActionByPlatformResourceMetaActionMetaActionWithoutAuditFields("PlatformResourceMetaActionId" bigint)
+RETURNS SETOF dbo.MetaUserAction LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MetaUserAction AS t WHERE t."PlatformResourceMetaActionMetaAction" = MetaUserActionByPlatformResourceMetaActionMetaActionWithoutAuditFields."PlatformResourceMetaActionId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaUserActionDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.MetaUserAction AS t WHERE t."Id" = MetaUserActionDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaUserActionGetById("Id" bigint)
+RETURNS SETOF dbo.MetaUserAction LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MetaUserAction AS t WHERE t."Id" = MetaUserActionGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaUserActionGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.MetaUserAction LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MetaUserAction AS t WHERE t."Id" = MetaUserActionGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaUserActionInsert("Event" integer DEFAULT NULL, "EventLevel" integer DEFAULT NULL, "ActionOrder" integer DEFAULT NULL, "MetaUserAttribute" bigint DEFAULT NULL, "MVCViewName" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "MVCViewActionName" text DEFAULT NULL, "EventTarget" text DEFAULT NULL, "AssemblyLocation" text DEFAULT NULL, "AssemblyClass" text DEFAULT NULL, "AssemblyMethod" text DEFAULT NULL, "PlatformResourceMetaActionMetaAction" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.MetaUserAction ("VersionNumber", "Event", "EventLevel", "ActionOrder", "MetaUserAttribute", "MVCViewName", "CompanyCode", "MVCViewActionName", "EventTarget", "AssemblyLocation", "AssemblyClass", "AssemblyMethod", "PlatformResourceMetaActionMetaAction", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, MetaUserActionInsert."Event", MetaUserActionInsert."EventLevel", MetaUserActionInsert."ActionOrder", MetaUserActionInsert."MetaUserAttribute", MetaUserActionInsert."MVCViewName", MetaUserActionInsert."CompanyCode", MetaUserActionInsert."MVCViewActionName", MetaUserActionInsert."EventTarget", MetaUserActionInsert."AssemblyLocation", MetaUserActionInsert."AssemblyClass", MetaUserActionInsert."AssemblyMethod", MetaUserActionInsert."PlatformResourceMetaActionMetaAction", MetaUserActionInsert."CreateAuthor", MetaUserActionInsert."CreateSubstitute", MetaUserActionInsert."CreateCompanyCode", MetaUserActionInsert."CreateSubstituteRole", MetaUserActionInsert."CreateAppName", MetaUserActionInsert."CreateTransactionId", MetaUserActionInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.MetaUserActionUpdate("Id" bigint DEFAULT NULL, "Event" integer DEFAULT NULL, "EventLevel" integer DEFAULT NULL, "ActionOrder" integer DEFAULT NULL, "MetaUserAttribute" bigint DEFAULT NULL, "MVCViewName" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "MVCViewActionName" text DEFAULT NULL, "EventTarget" text DEFAULT NULL, "AssemblyLocation" text DEFAULT NULL, "AssemblyClass" text DEFAULT NULL, "AssemblyMethod" text DEFAULT NULL, "PlatformResourceMetaActionMetaAction" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.MetaUserAction AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Event" = MetaUserActionUpdate."Event",
+           "EventLevel" = MetaUserActionUpdate."EventLevel",
+           "ActionOrder" = MetaUserActionUpdate."ActionOrder",
+           "MetaUserAttribute" = MetaUserActionUpdate."MetaUserAttribute",
+           "MVCViewName" = MetaUserActionUpdate."MVCViewName",
+           "CompanyCode" = MetaUserActionUpdate."CompanyCode",
+           "MVCViewActionName" = MetaUserActionUpdate."MVCViewActionName",
+           "EventTarget" = MetaUserActionUpdate."EventTarget",
+           "AssemblyLocation" = MetaUserActionUpdate."AssemblyLocation",
+           "AssemblyClass" = MetaUserActionUpdate."AssemblyClass",
+           "AssemblyMethod" = MetaUserActionUpdate."AssemblyMethod",
+           "PlatformResourceMetaActionMetaAction" = MetaUserActionUpdate."PlatformResourceMetaActionMetaAction",
+           "AuditIsVisible" = MetaUserActionUpdate."AuditIsVisible",
+           "VersionAuthor" = MetaUserActionUpdate."VersionAuthor",
+           "VersionCompanyCode" = MetaUserActionUpdate."VersionCompanyCode",
+           "VersionDate" = MetaUserActionUpdate."VersionDate",
+           "VersionSubstitute" = MetaUserActionUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = MetaUserActionUpdate."VersionSubstituteRole",
+           "VersionAppName" = MetaUserActionUpdate."VersionAppName",
+           "VersionTransactionId" = MetaUserActionUpdate."VersionTransactionId"
+     WHERE t."Id" = MetaUserActionUpdate."Id" AND t."VersionNumber" = MetaUserActionUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 MetaUserAction % version % was changed or deleted since it was read',
+            MetaUserActionUpdate."Id", MetaUserActionUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.PageIdentificationGetById("Id" bigint)
+RETURNS SETOF dbo.PageIdentification LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageIdentification AS t WHERE t."Id" = PageIdentificationGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.PageIdentificationGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.PageIdentification LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PageIdentification AS t WHERE t."Id" = PageIdentificationGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.StarredObjectGetById("Id" bigint)
+RETURNS SETOF dbo.StarredObject LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.StarredObject AS t WHERE t."Id" = StarredObjectGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.StarredObjectGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.StarredObject LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.StarredObject AS t WHERE t."Id" = StarredObjectGetByIdWithoutAuditFields."Id";
+$$;
+
+-- Second pass: further standard reads and writes of these tables that the operations reach.
+
+CREATE FUNCTION dbo.CounterTypeMappingGetById("Id" bigint)
+RETURNS SETOF dbo.CounterTypeMapping LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CounterTypeMapping AS t WHERE t."Id" = CounterTypeMappingGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.CounterTypeMappingGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.CounterTypeMapping LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CounterTypeMapping AS t WHERE t."Id" = CounterTypeMappingGetByIdWithoutAuditFields."Id";
+$$;
+
+-- Second pass: the other reads and writes of Common's operations. DeleteStarredObject removes the user's
+-- star on an object (ClassName is the row's "SourceClassName") and answers the removed rows.
+CREATE FUNCTION dbo.StarredObjectDeleteStarredObject("ClassName" text DEFAULT NULL, "Code" text DEFAULT NULL,
+    "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL)
+RETURNS SETOF dbo.StarredObject LANGUAGE sql AS $$
+    DELETE FROM dbo.StarredObject AS t
+     WHERE t."SourceClassName" = StarredObjectDeleteStarredObject."ClassName" AND t."Code" = StarredObjectDeleteStarredObject."Code"
+       AND t."CompanyCode" = StarredObjectDeleteStarredObject."CompanyCode" AND t."UserCode" = StarredObjectDeleteStarredObject."UserCode"
+    RETURNING t.*;
+$$;
+
+-- A company's (a user's) counters of the given types (all types when none is given), and how many of the
+-- given types have no counter updated within the last UpdateIntervalInMinutes (NrCountersToUpdate).
+CREATE FUNCTION dbo.CompanyCounterGetCompanyCounters("CompanyCode" text DEFAULT NULL, "CounterTypes" integer[] DEFAULT NULL)
+RETURNS SETOF dbo.CompanyCounter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyCounter AS t WHERE t."CompanyCode" = CompanyCounterGetCompanyCounters."CompanyCode"
+       AND (CompanyCounterGetCompanyCounters."CounterTypes" IS NULL OR t."CounterType" = ANY(CompanyCounterGetCompanyCounters."CounterTypes")) ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.CompanyCounterGetCompanyCountersWithoutAuditFields("CompanyCode" text DEFAULT NULL, "CounterTypes" integer[] DEFAULT NULL)
+RETURNS SETOF dbo.CompanyCounter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyCounterGetCompanyCounters("CompanyCode" := CompanyCounterGetCompanyCountersWithoutAuditFields."CompanyCode",
+        "CounterTypes" := CompanyCounterGetCompanyCountersWithoutAuditFields."CounterTypes");
+$$;
+
+CREATE FUNCTION dbo.CompanyCounterGetCompanyCountersToBeUpdated("CompanyCode" text DEFAULT NULL, "UpdateIntervalInMinutes" integer DEFAULT NULL, "CounterTypes" integer[] DEFAULT NULL)
+RETURNS TABLE ("NrCountersToUpdate" integer) LANGUAGE sql STABLE AS $$
+    SELECT count(*)::integer
+      FROM (SELECT DISTINCT c."CounterType" FROM dbo.CompanyCounter AS c WHERE c."CompanyCode" = CompanyCounterGetCompanyCountersToBeUpdated."CompanyCode"
+               AND CompanyCounterGetCompanyCountersToBeUpdated."CounterTypes" IS NULL
+            UNION SELECT unnest(CompanyCounterGetCompanyCountersToBeUpdated."CounterTypes")) AS types ("CounterType")
+     WHERE NOT EXISTS (SELECT 1 FROM dbo.CompanyCounter AS t WHERE t."CompanyCode" = CompanyCounterGetCompanyCountersToBeUpdated."CompanyCode"
+                          AND t."CounterType" = types."CounterType"
+                          AND t."LastUpdateDate" >= now() AT TIME ZONE 'UTC' - make_interval(mins => coalesce(CompanyCounterGetCompanyCountersToBeUpdated."UpdateIntervalInMinutes", 0)));
+$$;
+
+CREATE FUNCTION dbo.UserCounterGetUserCounters("UserCode" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "CounterTypes" integer[] DEFAULT NULL)
+RETURNS SETOF dbo.UserCounter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.UserCounter AS t WHERE t."UserCode" = UserCounterGetUserCounters."UserCode" AND t."CompanyCode" = UserCounterGetUserCounters."CompanyCode"
+       AND (UserCounterGetUserCounters."CounterTypes" IS NULL OR t."CounterType" = ANY(UserCounterGetUserCounters."CounterTypes")) ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.UserCounterGetUserCountersWithoutAuditFields("UserCode" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "CounterTypes" integer[] DEFAULT NULL)
+RETURNS SETOF dbo.UserCounter LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.UserCounterGetUserCounters("UserCode" := UserCounterGetUserCountersWithoutAuditFields."UserCode",
+        "CompanyCode" := UserCounterGetUserCountersWithoutAuditFields."CompanyCode", "CounterTypes" := UserCounterGetUserCountersWithoutAuditFields."CounterTypes");
+$$;
+
+CREATE FUNCTION dbo.UserCounterGetUserCountersToBeUpdated("UserCode" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UpdateIntervalInMinutes" integer DEFAULT NULL, "CounterTypes" integer[] DEFAULT NULL)
+RETURNS TABLE ("NrCountersToUpdate" integer) LANGUAGE sql STABLE AS $$
+    SELECT count(*)::integer
+      FROM (SELECT DISTINCT c."CounterType" FROM dbo.UserCounter AS c WHERE c."UserCode" = UserCounterGetUserCountersToBeUpdated."UserCode"
+               AND c."CompanyCode" = UserCounterGetUserCountersToBeUpdated."CompanyCode" AND UserCounterGetUserCountersToBeUpdated."CounterTypes" IS NULL
+            UNION SELECT unnest(UserCounterGetUserCountersToBeUpdated."CounterTypes")) AS types ("CounterType")
+     WHERE NOT EXISTS (SELECT 1 FROM dbo.UserCounter AS t WHERE t."UserCode" = UserCounterGetUserCountersToBeUpdated."UserCode"
+                          AND t."CompanyCode" = UserCounterGetUserCountersToBeUpdated."CompanyCode" AND t."CounterType" = types."CounterType"
+                          AND t."LastUpdateDate" >= now() AT TIME ZONE 'UTC' - make_interval(mins => coalesce(UserCounterGetUserCountersToBeUpdated."UpdateIntervalInMinutes", 0)));
+$$;
+
+-- Meta object contexts by ids, their activation state set in bulk, and their removal (the rows are marked
+-- "Deleted", as the row's column says, and answered).
+CREATE FUNCTION dbo.MetaObjectContextGetByIds("MetaObjectContextIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.MetaObjectContext LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MetaObjectContext AS t WHERE t."Id" = ANY(MetaObjectContextGetByIds."MetaObjectContextIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaObjectContextGetByIdsWithoutAuditFields("MetaObjectContextIds" bigint[] DEFAULT NULL)
+RETURNS SETOF dbo.MetaObjectContext LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MetaObjectContext AS t WHERE t."Id" = ANY(MetaObjectContextGetByIdsWithoutAuditFields."MetaObjectContextIds") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MetaObjectContextBulkUpdateActivationState("MetaObjectContextIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.MetaObjectContext LANGUAGE sql AS $$
+    UPDATE dbo.MetaObjectContext AS t SET "VersionNumber" = t."VersionNumber" + 1, "ActivationState" = MetaObjectContextBulkUpdateActivationState."ActivationState", "AuditIsVisible" = MetaObjectContextBulkUpdateActivationState."AuditIsVisible", "VersionAuthor" = MetaObjectContextBulkUpdateActivationState."VersionAuthor", "VersionCompanyCode" = MetaObjectContextBulkUpdateActivationState."VersionCompanyCode", "VersionDate" = MetaObjectContextBulkUpdateActivationState."VersionDate", "VersionSubstitute" = MetaObjectContextBulkUpdateActivationState."VersionSubstitute", "VersionSubstituteRole" = MetaObjectContextBulkUpdateActivationState."VersionSubstituteRole", "VersionAppName" = MetaObjectContextBulkUpdateActivationState."VersionAppName", "VersionTransactionId" = MetaObjectContextBulkUpdateActivationState."VersionTransactionId"
+     WHERE t."Id" = ANY(MetaObjectContextBulkUpdateActivationState."MetaObjectContextIds")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.MetaObjectContextMetaObjectContextDelete("IdsToDelete" bigint[] DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.MetaObjectContext LANGUAGE sql AS $$
+    UPDATE dbo.MetaObjectContext AS t SET "VersionNumber" = t."VersionNumber" + 1, "Deleted" = true, "AuditIsVisible" = MetaObjectContextMetaObjectContextDelete."AuditIsVisible", "VersionAuthor" = MetaObjectContextMetaObjectContextDelete."VersionAuthor", "VersionCompanyCode" = MetaObjectContextMetaObjectContextDelete."VersionCompanyCode", "VersionDate" = MetaObjectContextMetaObjectContextDelete."VersionDate", "VersionSubstitute" = MetaObjectContextMetaObjectContextDelete."VersionSubstitute", "VersionSubstituteRole" = MetaObjectContextMetaObjectContextDelete."VersionSubstituteRole", "VersionAppName" = MetaObjectContextMetaObjectContextDelete."VersionAppName", "VersionTransactionId" = MetaObjectContextMetaObjectContextDelete."VersionTransactionId"
+     WHERE t."Id" = ANY(MetaObjectContextMetaObjectContextDelete."IdsToDelete")
+    RETURNING t.*;
+$$;
+
+-- The views of objects of a type by a user of a company (of the given objects; all when none is given),
+-- each with its row's version.
+CREATE FUNCTION dbo.GlobalViewGlobalViewListSearch("ObjectType" integer DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ObjectIds" bigint[] DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "ObjectId" bigint, "ObjectVersion" integer) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."ObjectId", t."VersionNumber" FROM dbo.GlobalView AS t
+     WHERE t."ObjectType" = GlobalViewGlobalViewListSearch."ObjectType" AND t."CompanyCode" = GlobalViewGlobalViewListSearch."CompanyCode"
+       AND t."UserCode" = GlobalViewGlobalViewListSearch."UserCode"
+       AND (GlobalViewGlobalViewListSearch."ObjectIds" IS NULL OR t."ObjectId" = ANY(GlobalViewGlobalViewListSearch."ObjectIds"))
+     ORDER BY t."Id";
+$$;
+
+-- The user attributes of a company's meta object contexts for a class (not deleted), each with its
+-- actions and the context's page identifications.
+CREATE FUNCTION dbo.MetaObjectContextGetMetaObjectContextByCompanyCodeAndClassName("CompanyCode" text DEFAULT NULL, "ObjectClassName" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Name" text, "Key" text, "Type" text, "Deleted" boolean, "Text" text, "LimitedValues" text,
+    "IsMultiSelection" boolean, "IsRequired" boolean, "EventLevel" integer, "Event" integer, "EventTarget" text,
+    "AssemblyLocation" text, "AssemblyMethod" text, "AssemblyClass" text, "MetaObjectContextId" bigint, "MetaObjectContextName" text,
+    "MetaObjectContextFieldName" text, "MetaObjectContextValue" text, "MetaObjectContextOption" integer, "PageIdentificationId" bigint,
+    "PageIdentificationName" text, "PageIdentificationDescription" text, "PageIdentificationPageId" text) LANGUAGE sql STABLE AS $$
+    SELECT a."Id", a."Name", a."Key", a."Type", coalesce(a."Deleted", false), a."Text", a."LimitedValues",
+           coalesce(a."IsMultiSelection", false), coalesce(a."IsRequired", false), u."EventLevel", u."Event", u."EventTarget",
+           u."AssemblyLocation", u."AssemblyMethod", u."AssemblyClass", c."Id", c."Name",
+           c."FieldName", c."Value", c."MetaObjectContextOption", p."Id",
+           p."Name", p."Description", p."PageId"
+      FROM dbo.MetaObjectContext AS c
+      JOIN dbo.MetaUserAttribute AS a ON a."MetaObjectContextMetaUserAttribute" = c."Id"
+      LEFT JOIN dbo.MetaUserAction AS u ON u."MetaUserAttribute" = a."Id"
+      LEFT JOIN dbo.PageIdentification AS p ON p."MetaObjectContextPageIdentification" = c."Id"
+     WHERE c."CompanyCode" = MetaObjectContextGetMetaObjectContextByCompanyCodeAndClassName."CompanyCode"
+       AND c."ObjectClassName" = MetaObjectContextGetMetaObjectContextByCompanyCodeAndClassName."ObjectClassName"
+       AND NOT coalesce(c."Deleted", false)
+     ORDER BY c."Id", a."Id", u."Id", p."Id";
+$$;
+
+-- The searches of meta object contexts (not deleted) by company, name, class, field, creation day and state.
+CREATE FUNCTION dbo.MetaObjectContextMetaObjectContextSearch_1("CompanyCode" text DEFAULT NULL, "Name" text DEFAULT NULL, "ObjectClassName" text DEFAULT NULL, "FieldName" text DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL, "State" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Name" text, "FieldName" text, "ObjectClassName" text, "CreationDate" timestamp, "ActivationState" integer) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Name", t."FieldName", t."ObjectClassName", t."CreateDate", t."ActivationState" FROM dbo.MetaObjectContext AS t
+     WHERE NOT coalesce(t."Deleted", false) AND (MetaObjectContextMetaObjectContextSearch_1."CompanyCode" IS NULL OR t."CompanyCode" = MetaObjectContextMetaObjectContextSearch_1."CompanyCode") AND (MetaObjectContextMetaObjectContextSearch_1."Name" IS NULL OR t."Name" ILIKE MetaObjectContextMetaObjectContextSearch_1."Name")
+       AND (MetaObjectContextMetaObjectContextSearch_1."ObjectClassName" IS NULL OR t."ObjectClassName" ILIKE MetaObjectContextMetaObjectContextSearch_1."ObjectClassName") AND (MetaObjectContextMetaObjectContextSearch_1."FieldName" IS NULL OR t."FieldName" ILIKE MetaObjectContextMetaObjectContextSearch_1."FieldName")
+       AND (MetaObjectContextMetaObjectContextSearch_1."CreateDate" IS NULL OR t."CreateDate"::date = MetaObjectContextMetaObjectContextSearch_1."CreateDate"::date) AND (MetaObjectContextMetaObjectContextSearch_1."State" IS NULL OR t."ActivationState" = MetaObjectContextMetaObjectContextSearch_1."State")
+     ORDER BY t."Id" OFFSET GREATEST(coalesce(MetaObjectContextMetaObjectContextSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(MetaObjectContextMetaObjectContextSearch_1."EndIdx", 9223372036854775807) - coalesce(MetaObjectContextMetaObjectContextSearch_1."StartIdx", 1) + 1);
+$$;
+CREATE FUNCTION dbo.MetaObjectContextMetaObjectContextSearch_2("CompanyCode" text DEFAULT NULL, "Name" text DEFAULT NULL, "ObjectClassName" text DEFAULT NULL, "FieldName" text DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL, "State" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Name" text, "FieldName" text, "ObjectClassName" text, "CreationDate" timestamp, "ActivationState" integer) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Name", t."FieldName", t."ObjectClassName", t."CreateDate", t."ActivationState" FROM dbo.MetaObjectContext AS t
+     WHERE NOT coalesce(t."Deleted", false) AND (MetaObjectContextMetaObjectContextSearch_2."CompanyCode" IS NULL OR t."CompanyCode" = MetaObjectContextMetaObjectContextSearch_2."CompanyCode") AND (MetaObjectContextMetaObjectContextSearch_2."Name" IS NULL OR t."Name" ILIKE MetaObjectContextMetaObjectContextSearch_2."Name")
+       AND (MetaObjectContextMetaObjectContextSearch_2."ObjectClassName" IS NULL OR t."ObjectClassName" ILIKE MetaObjectContextMetaObjectContextSearch_2."ObjectClassName") AND (MetaObjectContextMetaObjectContextSearch_2."FieldName" IS NULL OR t."FieldName" ILIKE MetaObjectContextMetaObjectContextSearch_2."FieldName")
+       AND (MetaObjectContextMetaObjectContextSearch_2."CreateDate" IS NULL OR t."CreateDate"::date = MetaObjectContextMetaObjectContextSearch_2."CreateDate"::date) AND (MetaObjectContextMetaObjectContextSearch_2."State" IS NULL OR t."ActivationState" = MetaObjectContextMetaObjectContextSearch_2."State")
+     ORDER BY t."Id" OFFSET GREATEST(coalesce(MetaObjectContextMetaObjectContextSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(MetaObjectContextMetaObjectContextSearch_2."EndIdx", 9223372036854775807) - coalesce(MetaObjectContextMetaObjectContextSearch_2."StartIdx", 1) + 1);
+$$;
+
+-- ValidationMessageObject (Common's CUDValidationMessageObject, ValidationMessageObjectGetById/GetAll): the first commit's repository maps no stored column (ValidationMessageObjectRepositoryGenerated's
+-- AddCommonParameters adds none, and the entity reads none back), while its callers' Persist expects the
+-- created entity back with its Id. Plainest form: a row with its id, version and audit fields. The update
+-- gets no Id (only the audit fields and the version it read), so it changes nothing and answers the next
+-- version; the delete gets no parameter at all, so no function can tell which row to remove (none here).
+CREATE TABLE dbo.ValidationMessageObject (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.ValidationMessageObjectInsert("CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL,
+    "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL,
+    "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.ValidationMessageObject ("VersionNumber", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole",
+        "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, $1, $2, $3, $4, $5, $6, $7)
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.ValidationMessageObjectUpdate("AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL,
+    "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL,
+    "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL,
+    "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+    SELECT $9 + 1;
+$$;
+
+CREATE FUNCTION dbo.ValidationMessageObjectGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ValidationMessageObject LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ValidationMessageObject AS t WHERE t."Id" = ValidationMessageObjectGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ValidationMessageObjectGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.ValidationMessageObject LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ValidationMessageObject AS t WHERE t."Id" = ValidationMessageObjectGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.ValidationMessageObjectGetAll()
+RETURNS SETOF dbo.ValidationMessageObject LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ValidationMessageObject AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.ValidationMessageObjectGetAllWithoutAuditFields()
+RETURNS SETOF dbo.ValidationMessageObject LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ValidationMessageObject AS t ORDER BY t."Id";
+$$;

@@ -622,3 +622,164 @@ RETURNS TABLE ("UniqueIdentifier" text, "ExternalId" text, "InternalId" text, "E
 $$;
 
 SET check_function_bodies = on;
+
+-- Second pass: the standard reads, writes and child-collection reads of these tables that the
+-- operations reach through the repositories (updates version-checked, by-owner reads on the owner column).
+
+CREATE FUNCTION dbo.PlatformExternalItemDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.PlatformExternalItem AS t WHERE t."Id" = PlatformExternalItemDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemInsert("InternalIdentifier" text DEFAULT NULL, "ExternalIdentifier" text DEFAULT NULL, "IntegrationName" text DEFAULT NULL, "OperationUniqueName" text DEFAULT NULL, "State" integer DEFAULT NULL, "From" text DEFAULT NULL, "SentDate" timestamp DEFAULT NULL, "InternalData" text DEFAULT NULL, "ExternalIntegrationSetting" bigint DEFAULT NULL, "ContextData" text DEFAULT NULL, "Message" text DEFAULT NULL, "To" text DEFAULT NULL, "ResponseDate" timestamp DEFAULT NULL, "Response" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "RetryCounter" smallint DEFAULT NULL, "ErrorMessage" text DEFAULT NULL, "RetryDate" timestamp DEFAULT NULL, "ExecutedBy" text DEFAULT NULL, "CatalogName" text DEFAULT NULL, "CatalogVersion" integer DEFAULT NULL, "PPI" text DEFAULT NULL, "IntegrationRequestDate" timestamp DEFAULT NULL, "VisibleInManager" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.PlatformExternalItem ("VersionNumber", "InternalIdentifier", "ExternalIdentifier", "IntegrationName", "OperationUniqueName", "State", "From", "SentDate", "InternalData", "ExternalIntegrationSetting", "ContextData", "Message", "To", "ResponseDate", "Response", "CompanyCode", "UserCode", "RetryCounter", "ErrorMessage", "RetryDate", "ExecutedBy", "CatalogName", "CatalogVersion", "PPI", "IntegrationRequestDate", "VisibleInManager", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, PlatformExternalItemInsert."InternalIdentifier", PlatformExternalItemInsert."ExternalIdentifier", PlatformExternalItemInsert."IntegrationName", PlatformExternalItemInsert."OperationUniqueName", PlatformExternalItemInsert."State", PlatformExternalItemInsert."From", PlatformExternalItemInsert."SentDate", PlatformExternalItemInsert."InternalData", PlatformExternalItemInsert."ExternalIntegrationSetting", PlatformExternalItemInsert."ContextData", PlatformExternalItemInsert."Message", PlatformExternalItemInsert."To", PlatformExternalItemInsert."ResponseDate", PlatformExternalItemInsert."Response", PlatformExternalItemInsert."CompanyCode", PlatformExternalItemInsert."UserCode", PlatformExternalItemInsert."RetryCounter", PlatformExternalItemInsert."ErrorMessage", PlatformExternalItemInsert."RetryDate", PlatformExternalItemInsert."ExecutedBy", PlatformExternalItemInsert."CatalogName", PlatformExternalItemInsert."CatalogVersion", PlatformExternalItemInsert."PPI", PlatformExternalItemInsert."IntegrationRequestDate", PlatformExternalItemInsert."VisibleInManager", PlatformExternalItemInsert."CreateAuthor", PlatformExternalItemInsert."CreateSubstitute", PlatformExternalItemInsert."CreateCompanyCode", PlatformExternalItemInsert."CreateSubstituteRole", PlatformExternalItemInsert."CreateAppName", PlatformExternalItemInsert."CreateTransactionId", PlatformExternalItemInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemUpdate("Id" bigint DEFAULT NULL, "InternalIdentifier" text DEFAULT NULL, "ExternalIdentifier" text DEFAULT NULL, "IntegrationName" text DEFAULT NULL, "OperationUniqueName" text DEFAULT NULL, "State" integer DEFAULT NULL, "From" text DEFAULT NULL, "SentDate" timestamp DEFAULT NULL, "InternalData" text DEFAULT NULL, "ExternalIntegrationSetting" bigint DEFAULT NULL, "ContextData" text DEFAULT NULL, "Message" text DEFAULT NULL, "To" text DEFAULT NULL, "ResponseDate" timestamp DEFAULT NULL, "Response" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "RetryCounter" smallint DEFAULT NULL, "ErrorMessage" text DEFAULT NULL, "RetryDate" timestamp DEFAULT NULL, "ExecutedBy" text DEFAULT NULL, "CatalogName" text DEFAULT NULL, "CatalogVersion" integer DEFAULT NULL, "PPI" text DEFAULT NULL, "IntegrationRequestDate" timestamp DEFAULT NULL, "VisibleInManager" boolean DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.PlatformExternalItem AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "InternalIdentifier" = PlatformExternalItemUpdate."InternalIdentifier",
+           "ExternalIdentifier" = PlatformExternalItemUpdate."ExternalIdentifier",
+           "IntegrationName" = PlatformExternalItemUpdate."IntegrationName",
+           "OperationUniqueName" = PlatformExternalItemUpdate."OperationUniqueName",
+           "State" = PlatformExternalItemUpdate."State",
+           "From" = PlatformExternalItemUpdate."From",
+           "SentDate" = PlatformExternalItemUpdate."SentDate",
+           "InternalData" = PlatformExternalItemUpdate."InternalData",
+           "ExternalIntegrationSetting" = PlatformExternalItemUpdate."ExternalIntegrationSetting",
+           "ContextData" = PlatformExternalItemUpdate."ContextData",
+           "Message" = PlatformExternalItemUpdate."Message",
+           "To" = PlatformExternalItemUpdate."To",
+           "ResponseDate" = PlatformExternalItemUpdate."ResponseDate",
+           "Response" = PlatformExternalItemUpdate."Response",
+           "CompanyCode" = PlatformExternalItemUpdate."CompanyCode",
+           "UserCode" = PlatformExternalItemUpdate."UserCode",
+           "RetryCounter" = PlatformExternalItemUpdate."RetryCounter",
+           "ErrorMessage" = PlatformExternalItemUpdate."ErrorMessage",
+           "RetryDate" = PlatformExternalItemUpdate."RetryDate",
+           "ExecutedBy" = PlatformExternalItemUpdate."ExecutedBy",
+           "CatalogName" = PlatformExternalItemUpdate."CatalogName",
+           "CatalogVersion" = PlatformExternalItemUpdate."CatalogVersion",
+           "PPI" = PlatformExternalItemUpdate."PPI",
+           "IntegrationRequestDate" = PlatformExternalItemUpdate."IntegrationRequestDate",
+           "VisibleInManager" = PlatformExternalItemUpdate."VisibleInManager",
+           "AuditIsVisible" = PlatformExternalItemUpdate."AuditIsVisible",
+           "VersionAuthor" = PlatformExternalItemUpdate."VersionAuthor",
+           "VersionCompanyCode" = PlatformExternalItemUpdate."VersionCompanyCode",
+           "VersionDate" = PlatformExternalItemUpdate."VersionDate",
+           "VersionSubstitute" = PlatformExternalItemUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = PlatformExternalItemUpdate."VersionSubstituteRole",
+           "VersionAppName" = PlatformExternalItemUpdate."VersionAppName",
+           "VersionTransactionId" = PlatformExternalItemUpdate."VersionTransactionId"
+     WHERE t."Id" = PlatformExternalItemUpdate."Id" AND t."VersionNumber" = PlatformExternalItemUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 PlatformExternalItem % version % was changed or deleted since it was read',
+            PlatformExternalItemUpdate."Id", PlatformExternalItemUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- Second pass: further standard reads and writes of these tables that the operations reach.
+
+CREATE FUNCTION dbo.MailAttachmentByMailMessageAttachments("MailMessageId" bigint)
+RETURNS SETOF dbo.MailAttachment LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MailAttachment AS t WHERE t."MailMessageAttachments" = MailAttachmentByMailMessageAttachments."MailMessageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MailAttachmentByMailMessageAttachmentsWithoutAuditFields("MailMessageId" bigint)
+RETURNS SETOF dbo.MailAttachment LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MailAttachment AS t WHERE t."MailMessageAttachments" = MailAttachmentByMailMessageAttachmentsWithoutAuditFields."MailMessageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MailAttachmentGetById("Id" bigint)
+RETURNS SETOF dbo.MailAttachment LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MailAttachment AS t WHERE t."Id" = MailAttachmentGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.MailAttachmentGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.MailAttachment LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MailAttachment AS t WHERE t."Id" = MailAttachmentGetByIdWithoutAuditFields."Id";
+$$;
+
+-- The platform external item to process, by id (PlatformExternalItemItemToProcess; the row keeps no
+-- catalog version).
+CREATE FUNCTION dbo.PlatformExternalItemGetItemToProcessById("Id" bigint DEFAULT NULL)
+RETURNS TABLE ("CatalogName" text, "CatalogVersion" text, "CompanyCode" text, "ContextData" text, "ErrorMessage" text,
+    "ExecutedBy" text, "IntegrationName" text, "InternalData" text, "InternalIdentifier" text, "OperationUniqueName" text,
+    "RetryCounter" smallint, "State" integer, "UserCode" text) LANGUAGE sql STABLE AS $$
+    SELECT t."CatalogName", NULL::text, t."CompanyCode", t."ContextData", t."ErrorMessage", t."ExecutedBy", t."IntegrationName",
+           t."InternalData", t."InternalIdentifier", t."OperationUniqueName", t."RetryCounter", t."State", t."UserCode"
+      FROM dbo.PlatformExternalItem AS t WHERE t."Id" = PlatformExternalItemGetItemToProcessById."Id";
+$$;
+
+-- CustomMailMessage (Communications' CUDCustomMailMessage, CustomMailMessageGetById/GetAll): the first commit's repository maps no stored column (CustomMailMessageRepositoryGenerated's
+-- AddCommonParameters adds none, and the entity reads none back), while its callers' Persist expects the
+-- created entity back with its Id. Plainest form: a row with its id, version and audit fields. The update
+-- gets no Id (only the audit fields and the version it read), so it changes nothing and answers the next
+-- version; the delete gets no parameter at all, so no function can tell which row to remove (none here).
+CREATE TABLE dbo.CustomMailMessage (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.CustomMailMessageInsert("CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL,
+    "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL,
+    "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.CustomMailMessage ("VersionNumber", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole",
+        "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, $1, $2, $3, $4, $5, $6, $7)
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.CustomMailMessageUpdate("AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL,
+    "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL,
+    "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL,
+    "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+    SELECT $9 + 1;
+$$;
+
+CREATE FUNCTION dbo.CustomMailMessageGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CustomMailMessage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CustomMailMessage AS t WHERE t."Id" = CustomMailMessageGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.CustomMailMessageGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CustomMailMessage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CustomMailMessage AS t WHERE t."Id" = CustomMailMessageGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.CustomMailMessageGetAll()
+RETURNS SETOF dbo.CustomMailMessage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CustomMailMessage AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.CustomMailMessageGetAllWithoutAuditFields()
+RETURNS SETOF dbo.CustomMailMessage LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CustomMailMessage AS t ORDER BY t."Id";
+$$;

@@ -225,3 +225,90 @@ RETURNS SETOF dbo.NodeConfigurationWithoutAuditFields LANGUAGE sql STABLE AS $$
            "ReceiverServiceEndpointName", "NodePrefix", "NodeType", "ParentNode"
       FROM dbo.NodeConfiguration ORDER BY "Id";
 $$;
+
+-- Second pass: the standard reads, writes and child-collection reads of these tables that the
+-- operations reach through the repositories (updates version-checked, by-owner reads on the owner column).
+
+CREATE FUNCTION dbo.NodeConfigurationByNodeConfigurationChildNodes("NodeConfigurationId" bigint)
+RETURNS SETOF dbo.NodeConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.NodeConfiguration AS t WHERE t."ParentNode" = NodeConfigurationByNodeConfigurationChildNodes."NodeConfigurationId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.NodeConfigurationByNodeConfigurationChildNodesWithoutAuditFields("NodeConfigurationId" bigint)
+RETURNS SETOF dbo.NodeConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.NodeConfiguration AS t WHERE t."ParentNode" = NodeConfigurationByNodeConfigurationChildNodesWithoutAuditFields."NodeConfigurationId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.NodeConfigurationGetById("Id" bigint)
+RETURNS SETOF dbo.NodeConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.NodeConfiguration AS t WHERE t."Id" = NodeConfigurationGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.NodeConfigurationGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.NodeConfiguration LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.NodeConfiguration AS t WHERE t."Id" = NodeConfigurationGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.OutboxItemErrorDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.OutboxItemError AS t WHERE t."Id" = OutboxItemErrorDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.OutboxItemErrorGetById("Id" bigint)
+RETURNS SETOF dbo.OutboxItemError LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OutboxItemError AS t WHERE t."Id" = OutboxItemErrorGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.OutboxItemErrorGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.OutboxItemError LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OutboxItemError AS t WHERE t."Id" = OutboxItemErrorGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.OutboxItemErrorUpdate("Id" bigint DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.OutboxItemError AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "AuditIsVisible" = OutboxItemErrorUpdate."AuditIsVisible",
+           "VersionAuthor" = OutboxItemErrorUpdate."VersionAuthor",
+           "VersionCompanyCode" = OutboxItemErrorUpdate."VersionCompanyCode",
+           "VersionDate" = OutboxItemErrorUpdate."VersionDate",
+           "VersionSubstitute" = OutboxItemErrorUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = OutboxItemErrorUpdate."VersionSubstituteRole",
+           "VersionAppName" = OutboxItemErrorUpdate."VersionAppName",
+           "VersionTransactionId" = OutboxItemErrorUpdate."VersionTransactionId"
+     WHERE t."Id" = OutboxItemErrorUpdate."Id" AND t."VersionNumber" = OutboxItemErrorUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 OutboxItemError % version % was changed or deleted since it was read',
+            OutboxItemErrorUpdate."Id", OutboxItemErrorUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- Second pass: further standard reads and writes of these tables that the operations reach.
+
+CREATE FUNCTION dbo.DocumentAsyncInsert("Reference" text DEFAULT NULL, "Name" text DEFAULT NULL, "ProcessingFinished" boolean DEFAULT NULL, "DocumentType" integer DEFAULT NULL, "GenerateDate" timestamp DEFAULT NULL, "ExpirationDate" timestamp DEFAULT NULL, "OwnerUserCode" text DEFAULT NULL, "DocumentUniqueIdentifier" text DEFAULT NULL, "OwnerCompanyCode" text DEFAULT NULL, "ToDelete" boolean DEFAULT NULL, "MessageAsynchronousDocument" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.DocumentAsync ("VersionNumber", "Reference", "Name", "ProcessingFinished", "DocumentType", "GenerateDate", "ExpirationDate", "OwnerUserCode", "DocumentUniqueIdentifier", "OwnerCompanyCode", "ToDelete", "MessageAsynchronousDocument", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, DocumentAsyncInsert."Reference", DocumentAsyncInsert."Name", DocumentAsyncInsert."ProcessingFinished", DocumentAsyncInsert."DocumentType", DocumentAsyncInsert."GenerateDate", DocumentAsyncInsert."ExpirationDate", DocumentAsyncInsert."OwnerUserCode", DocumentAsyncInsert."DocumentUniqueIdentifier", DocumentAsyncInsert."OwnerCompanyCode", DocumentAsyncInsert."ToDelete", DocumentAsyncInsert."MessageAsynchronousDocument", DocumentAsyncInsert."CreateAuthor", DocumentAsyncInsert."CreateSubstitute", DocumentAsyncInsert."CreateCompanyCode", DocumentAsyncInsert."CreateSubstituteRole", DocumentAsyncInsert."CreateAppName", DocumentAsyncInsert."CreateTransactionId", DocumentAsyncInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+-- Second pass: Documents' RecheckDocumentAvailability (the document of DocumentId when it still holds
+-- FileId; any file when none is given) and an asynchronous document marked to be deleted.
+CREATE FUNCTION dbo.DocumentRecheckDocumentAvailability("FileId" text DEFAULT NULL, "DocumentId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Document AS t WHERE t."Id" = DocumentRecheckDocumentAvailability."DocumentId"
+       AND (coalesce(DocumentRecheckDocumentAvailability."FileId", '') = '' OR t."FileId" = DocumentRecheckDocumentAvailability."FileId");
+$$;
+
+CREATE FUNCTION dbo.DocumentAsyncSetDocumentAsyncToBeDeleted("DocAsyncId" bigint DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.DocumentAsync LANGUAGE sql AS $$
+    UPDATE dbo.DocumentAsync AS t SET "VersionNumber" = t."VersionNumber" + 1, "ToDelete" = true, "AuditIsVisible" = DocumentAsyncSetDocumentAsyncToBeDeleted."AuditIsVisible", "VersionAuthor" = DocumentAsyncSetDocumentAsyncToBeDeleted."VersionAuthor", "VersionCompanyCode" = DocumentAsyncSetDocumentAsyncToBeDeleted."VersionCompanyCode", "VersionDate" = DocumentAsyncSetDocumentAsyncToBeDeleted."VersionDate", "VersionSubstitute" = DocumentAsyncSetDocumentAsyncToBeDeleted."VersionSubstitute", "VersionSubstituteRole" = DocumentAsyncSetDocumentAsyncToBeDeleted."VersionSubstituteRole", "VersionAppName" = DocumentAsyncSetDocumentAsyncToBeDeleted."VersionAppName", "VersionTransactionId" = DocumentAsyncSetDocumentAsyncToBeDeleted."VersionTransactionId"
+     WHERE t."Id" = DocumentAsyncSetDocumentAsyncToBeDeleted."DocAsyncId"
+    RETURNING t.*;
+$$;

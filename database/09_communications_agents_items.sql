@@ -621,3 +621,145 @@ RETURNS SETOF dbo.InboxItem LANGUAGE sql AS $$
      WHERE t."Id" = ANY (InboxItemInboxItemUpdateItemState."ItemIds")
     RETURNING t.*;
 $$;
+
+-- Second pass: the searches of the Communications service over the queues: the items in a state (all
+-- when none is given), ordered by their last change (OrderParam 0 VersionDateASC, 1 VersionDateDESC;
+-- a never-changed row by its creation), rows StartIdx..EndIdx (1-based). The dashboard searches take
+-- the same parameters and answer the same rows.
+
+CREATE FUNCTION dbo.InboxItemInboxItemSearch("InboxState" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.InboxItem LANGUAGE sql STABLE AS $$
+    SELECT (r.t).* FROM (
+        SELECT t, row_number() OVER (ORDER BY CASE WHEN coalesce(InboxItemInboxItemSearch."OrderParam", 0) = 1 THEN NULL ELSE coalesce(t."VersionDate", t."CreateDate") END,
+                                              coalesce(t."VersionDate", t."CreateDate") DESC, t."Id") AS "RowNumber"
+          FROM dbo.InboxItem AS t WHERE InboxItemInboxItemSearch."InboxState" IS NULL OR t."State" = InboxItemInboxItemSearch."InboxState") AS r
+     WHERE r."RowNumber" BETWEEN coalesce(InboxItemInboxItemSearch."StartIdx", 1) AND coalesce(InboxItemInboxItemSearch."EndIdx", 9223372036854775807)
+     ORDER BY r."RowNumber";
+$$;
+
+CREATE FUNCTION dbo.InboxItemInboxItemSearchWithoutAuditFields("InboxState" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.InboxItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.InboxItemInboxItemSearch("InboxState" := InboxItemInboxItemSearchWithoutAuditFields."InboxState", "StartIdx" := InboxItemInboxItemSearchWithoutAuditFields."StartIdx", "EndIdx" := InboxItemInboxItemSearchWithoutAuditFields."EndIdx", "OrderParam" := InboxItemInboxItemSearchWithoutAuditFields."OrderParam");
+$$;
+
+CREATE FUNCTION dbo.InboxItemInboxItemDashboardSearch("InboxState" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.InboxItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.InboxItemInboxItemSearch("InboxState" := InboxItemInboxItemDashboardSearch."InboxState", "StartIdx" := InboxItemInboxItemDashboardSearch."StartIdx", "EndIdx" := InboxItemInboxItemDashboardSearch."EndIdx", "OrderParam" := InboxItemInboxItemDashboardSearch."OrderParam");
+$$;
+
+CREATE FUNCTION dbo.InboxItemInboxItemDashboardSearchWithoutAuditFields("InboxState" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.InboxItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.InboxItemInboxItemSearch("InboxState" := InboxItemInboxItemDashboardSearchWithoutAuditFields."InboxState", "StartIdx" := InboxItemInboxItemDashboardSearchWithoutAuditFields."StartIdx", "EndIdx" := InboxItemInboxItemDashboardSearchWithoutAuditFields."EndIdx", "OrderParam" := InboxItemInboxItemDashboardSearchWithoutAuditFields."OrderParam");
+$$;
+
+CREATE FUNCTION dbo.OutboxItemOutboxItemSearch("OutboxState" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.OutboxItem LANGUAGE sql STABLE AS $$
+    SELECT (r.t).* FROM (
+        SELECT t, row_number() OVER (ORDER BY CASE WHEN coalesce(OutboxItemOutboxItemSearch."OrderParam", 0) = 1 THEN NULL ELSE coalesce(t."VersionDate", t."CreateDate") END,
+                                              coalesce(t."VersionDate", t."CreateDate") DESC, t."Id") AS "RowNumber"
+          FROM dbo.OutboxItem AS t WHERE OutboxItemOutboxItemSearch."OutboxState" IS NULL OR t."State" = OutboxItemOutboxItemSearch."OutboxState") AS r
+     WHERE r."RowNumber" BETWEEN coalesce(OutboxItemOutboxItemSearch."StartIdx", 1) AND coalesce(OutboxItemOutboxItemSearch."EndIdx", 9223372036854775807)
+     ORDER BY r."RowNumber";
+$$;
+
+CREATE FUNCTION dbo.OutboxItemOutboxItemSearchWithoutAuditFields("OutboxState" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.OutboxItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OutboxItemOutboxItemSearch("OutboxState" := OutboxItemOutboxItemSearchWithoutAuditFields."OutboxState", "StartIdx" := OutboxItemOutboxItemSearchWithoutAuditFields."StartIdx", "EndIdx" := OutboxItemOutboxItemSearchWithoutAuditFields."EndIdx", "OrderParam" := OutboxItemOutboxItemSearchWithoutAuditFields."OrderParam");
+$$;
+
+CREATE FUNCTION dbo.OutboxItemOutboxItemDashboardSearch("OutboxState" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.OutboxItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OutboxItemOutboxItemSearch("OutboxState" := OutboxItemOutboxItemDashboardSearch."OutboxState", "StartIdx" := OutboxItemOutboxItemDashboardSearch."StartIdx", "EndIdx" := OutboxItemOutboxItemDashboardSearch."EndIdx", "OrderParam" := OutboxItemOutboxItemDashboardSearch."OrderParam");
+$$;
+
+CREATE FUNCTION dbo.OutboxItemOutboxItemDashboardSearchWithoutAuditFields("OutboxState" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.OutboxItem LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OutboxItemOutboxItemSearch("OutboxState" := OutboxItemOutboxItemDashboardSearchWithoutAuditFields."OutboxState", "StartIdx" := OutboxItemOutboxItemDashboardSearchWithoutAuditFields."StartIdx", "EndIdx" := OutboxItemOutboxItemDashboardSearchWithoutAuditFields."EndIdx", "OrderParam" := OutboxItemOutboxItemDashboardSearchWithoutAuditFields."OrderParam");
+$$;
+
+-- Second pass: the errors of inbox items (InboxItemErrorRepository), with the columns its parameters name.
+CREATE TABLE dbo.InboxItemError (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "State" integer,
+    "Timestamp" timestamp,
+    "IdInboxItem" bigint,
+    "ContentClassName" text,
+    "Priority" integer,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.InboxItemErrorInsert("State" integer DEFAULT NULL, "Timestamp" timestamp DEFAULT NULL, "IdInboxItem" bigint DEFAULT NULL, "ContentClassName" text DEFAULT NULL, "Priority" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.InboxItemError ("VersionNumber", "State", "Timestamp", "IdInboxItem", "ContentClassName", "Priority", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, InboxItemErrorInsert."State", InboxItemErrorInsert."Timestamp", InboxItemErrorInsert."IdInboxItem", InboxItemErrorInsert."ContentClassName", InboxItemErrorInsert."Priority", InboxItemErrorInsert."CreateAuthor", InboxItemErrorInsert."CreateSubstitute", InboxItemErrorInsert."CreateCompanyCode", InboxItemErrorInsert."CreateSubstituteRole", InboxItemErrorInsert."CreateAppName", InboxItemErrorInsert."CreateTransactionId", InboxItemErrorInsert."CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.InboxItemErrorUpdate("Id" bigint DEFAULT NULL, "State" integer DEFAULT NULL, "Timestamp" timestamp DEFAULT NULL, "IdInboxItem" bigint DEFAULT NULL, "ContentClassName" text DEFAULT NULL, "Priority" integer DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.InboxItemError AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "State" = InboxItemErrorUpdate."State",
+           "Timestamp" = InboxItemErrorUpdate."Timestamp",
+           "IdInboxItem" = InboxItemErrorUpdate."IdInboxItem",
+           "ContentClassName" = InboxItemErrorUpdate."ContentClassName",
+           "Priority" = InboxItemErrorUpdate."Priority",
+           "AuditIsVisible" = InboxItemErrorUpdate."AuditIsVisible",
+           "VersionAuthor" = InboxItemErrorUpdate."VersionAuthor",
+           "VersionCompanyCode" = InboxItemErrorUpdate."VersionCompanyCode",
+           "VersionDate" = InboxItemErrorUpdate."VersionDate",
+           "VersionSubstitute" = InboxItemErrorUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = InboxItemErrorUpdate."VersionSubstituteRole",
+           "VersionAppName" = InboxItemErrorUpdate."VersionAppName",
+           "VersionTransactionId" = InboxItemErrorUpdate."VersionTransactionId"
+     WHERE t."Id" = InboxItemErrorUpdate."Id" AND t."VersionNumber" = InboxItemErrorUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 InboxItemError % version % was changed or deleted since it was read',
+            InboxItemErrorUpdate."Id", InboxItemErrorUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.InboxItemErrorDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.InboxItemError AS t WHERE t."Id" = InboxItemErrorDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.InboxItemErrorGetById("Id" bigint)
+RETURNS SETOF dbo.InboxItemError LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.InboxItemError AS t WHERE t."Id" = InboxItemErrorGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.InboxItemErrorGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.InboxItemError LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.InboxItemError AS t WHERE t."Id" = InboxItemErrorGetByIdWithoutAuditFields."Id";
+$$;
+
+
+-- The acknowledgement of recipients (by their GlobalIdentifier) at AckTimestamp.
+CREATE FUNCTION dbo.CommunicationAddressCommunicationAddressUpdateAcknowledge("RecepientsGuids" text[] DEFAULT NULL, "AckTimestamp" timestamp DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.CommunicationAddress LANGUAGE sql AS $$
+    UPDATE dbo.CommunicationAddress AS t SET "VersionNumber" = t."VersionNumber" + 1, "AcknowledgeTimestamp" = CommunicationAddressCommunicationAddressUpdateAcknowledge."AckTimestamp", "AuditIsVisible" = CommunicationAddressCommunicationAddressUpdateAcknowledge."AuditIsVisible", "VersionAuthor" = CommunicationAddressCommunicationAddressUpdateAcknowledge."VersionAuthor", "VersionCompanyCode" = CommunicationAddressCommunicationAddressUpdateAcknowledge."VersionCompanyCode", "VersionDate" = CommunicationAddressCommunicationAddressUpdateAcknowledge."VersionDate", "VersionSubstitute" = CommunicationAddressCommunicationAddressUpdateAcknowledge."VersionSubstitute", "VersionSubstituteRole" = CommunicationAddressCommunicationAddressUpdateAcknowledge."VersionSubstituteRole", "VersionAppName" = CommunicationAddressCommunicationAddressUpdateAcknowledge."VersionAppName", "VersionTransactionId" = CommunicationAddressCommunicationAddressUpdateAcknowledge."VersionTransactionId"
+     WHERE t."GlobalIdentifier"::text = ANY(CommunicationAddressCommunicationAddressUpdateAcknowledge."RecepientsGuids")
+    RETURNING t.*;
+$$;

@@ -278,3 +278,37 @@ CREATE FUNCTION dbo.DeployedApplicationInfoGetDeployedApplicationInfo()
 RETURNS TABLE ("ClusterName" text, "IpAddress" text, "IsFrontEndApplication" boolean) LANGUAGE sql STABLE AS $$
     SELECT DISTINCT t."ClusterId", t."NodeId", coalesce(t."IsFrontEndApplication", false) FROM dbo.DeployedApplicationInfo AS t ORDER BY 1, 2, 3;
 $$;
+
+-- Second pass: the deployed applications a cache instance serves (link rows "SourceId" the cache instance,
+-- "TargetId" the application; written by CacheInstanceDeployedApplicationInfosBulkCUD through
+-- SaveAggregationList, which needs SqlClient), read when a cache instance is deleted, and all of them
+-- removed at once (answering the cache instances that had any).
+CREATE TABLE dbo.CacheInstanceDeployedApplicationInfos (
+    "SourceId" bigint NOT NULL REFERENCES dbo.CacheInstance ("Id"),
+    "TargetId" bigint NOT NULL REFERENCES dbo.DeployedApplicationInfo ("Id"),
+    PRIMARY KEY ("SourceId", "TargetId")
+);
+
+CREATE FUNCTION dbo.CacheInstanceByCacheInstanceDeployedApplicationInfos("CacheInstanceId" bigint)
+RETURNS SETOF dbo.DeployedApplicationInfo LANGUAGE sql STABLE AS $$
+    SELECT d.* FROM dbo.DeployedApplicationInfo AS d
+      JOIN dbo.CacheInstanceDeployedApplicationInfos AS l ON l."TargetId" = d."Id"
+     WHERE l."SourceId" = CacheInstanceByCacheInstanceDeployedApplicationInfos."CacheInstanceId"
+     ORDER BY d."Id";
+$$;
+
+CREATE FUNCTION dbo.CacheInstanceByCacheInstanceDeployedApplicationInfosWithoutAuditFields("CacheInstanceId" bigint)
+RETURNS SETOF dbo.DeployedApplicationInfo LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CacheInstanceByCacheInstanceDeployedApplicationInfos("CacheInstanceId" := CacheInstanceByCacheInstanceDeployedApplicationInfosWithoutAuditFields."CacheInstanceId");
+$$;
+
+CREATE FUNCTION dbo.CacheInstanceDeleteAllCacheInstanceDeployedApplicationInfos()
+RETURNS SETOF dbo.CacheInstance LANGUAGE sql AS $$
+    WITH removed AS (DELETE FROM dbo.CacheInstanceDeployedApplicationInfos RETURNING "SourceId")
+    SELECT c.* FROM dbo.CacheInstance AS c WHERE c."Id" IN (SELECT "SourceId" FROM removed) ORDER BY c."Id";
+$$;
+
+CREATE FUNCTION dbo.CacheInstanceDeleteAllCacheInstanceDeployedApplicationInfosWithoutAuditFields()
+RETURNS SETOF dbo.CacheInstance LANGUAGE sql AS $$
+    SELECT * FROM dbo.CacheInstanceDeleteAllCacheInstanceDeployedApplicationInfos();
+$$;

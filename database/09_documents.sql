@@ -668,3 +668,191 @@ RETURNS TABLE ("DocumentName" text, "DocumentDescription" text, "DocumentFileId"
     OFFSET GREATEST(coalesce(DocumentVSAGetContractNoticeDocuments."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentVSAGetContractNoticeDocuments."EndIdx", 9223372036854775807) - coalesce(DocumentVSAGetContractNoticeDocuments."StartIdx", 1) + 1);
 $$;
+
+-- Second pass: the standard reads, writes and child-collection reads of these tables that the
+-- operations reach through the repositories (updates version-checked, by-owner reads on the owner column).
+
+CREATE FUNCTION dbo.FileExtensionUpdate("Id" bigint DEFAULT NULL, "Name" text DEFAULT NULL, "Extension" text DEFAULT NULL, "Icon" text DEFAULT NULL, "Restricted" boolean DEFAULT NULL, "Code" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FileExtension AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = FileExtensionUpdate."Name",
+           "Extension" = FileExtensionUpdate."Extension",
+           "Icon" = FileExtensionUpdate."Icon",
+           "Restricted" = FileExtensionUpdate."Restricted",
+           "Code" = FileExtensionUpdate."Code",
+           "AuditIsVisible" = FileExtensionUpdate."AuditIsVisible",
+           "VersionAuthor" = FileExtensionUpdate."VersionAuthor",
+           "VersionCompanyCode" = FileExtensionUpdate."VersionCompanyCode",
+           "VersionDate" = FileExtensionUpdate."VersionDate",
+           "VersionSubstitute" = FileExtensionUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FileExtensionUpdate."VersionSubstituteRole",
+           "VersionAppName" = FileExtensionUpdate."VersionAppName",
+           "VersionTransactionId" = FileExtensionUpdate."VersionTransactionId"
+     WHERE t."Id" = FileExtensionUpdate."Id" AND t."VersionNumber" = FileExtensionUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FileExtension % version % was changed or deleted since it was read',
+            FileExtensionUpdate."Id", FileExtensionUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.TagGetById("Id" bigint)
+RETURNS SETOF dbo.Tag LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Tag AS t WHERE t."Id" = TagGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.TagGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.Tag LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Tag AS t WHERE t."Id" = TagGetByIdWithoutAuditFields."Id";
+$$;
+
+-- Second pass: the file extensions of the given codes (the marketplace's list is this table) and the
+-- recheck of a document: the document of DocumentId when it still holds FileId (any file when none is given).
+CREATE FUNCTION dbo.FileExtensionGetFileExtensionByCodeInMarketplace("Codes" text[] DEFAULT NULL)
+RETURNS TABLE ("Code" varchar, "Extension" varchar, "Name" varchar) LANGUAGE sql STABLE AS $$
+    SELECT t."Code", t."Extension", t."Name" FROM dbo.FileExtension AS t
+     WHERE FileExtensionGetFileExtensionByCodeInMarketplace."Codes" IS NULL OR t."Code" = ANY(FileExtensionGetFileExtensionByCodeInMarketplace."Codes")
+     ORDER BY t."Id";
+$$;
+
+-- Second pass: the other document searches of the Documents service (same reading as DocumentDocumentSearch;
+-- the access lists UserCodes, UsersGroupUniqueIDs and BusinessUnitUniqueIDs name no store in this tree and
+-- do not narrow the rows; a document's classification description is its DocClassificationUI).
+
+CREATE FUNCTION dbo.DocumentDocumentIndexedSearch_1("Code" text DEFAULT NULL, "FileId" text DEFAULT NULL, "Description" text DEFAULT NULL, "Name" text DEFAULT NULL,
+    "IsSigned" boolean DEFAULT NULL, "UserCode" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL,
+    "CreateDateFrom" timestamp DEFAULT NULL, "CreateDateTo" timestamp DEFAULT NULL, "DocClassificationUI" text DEFAULT NULL,
+    "UserCodes" text[] DEFAULT NULL, "UsersGroupUniqueIDs" text[] DEFAULT NULL, "BusinessUnitUniqueIDs" text[] DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "UserCode" text, "UploadedDateTime" timestamp, "IsSigned" boolean,
+    "CountSignature" integer, "ImageType" text, "Type" text, "DocClassificationUI" text, "DocClassificationDesc" text) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Description", t."FileId", t."Name", t."CreateAuthor", t."UploadedDateTime", coalesce(t."IsSigned", false),
+           (SELECT count(*) FROM dbo.Signature AS s WHERE s."DocumentSignatures" = t."Id")::integer,
+           (SELECT x."Icon"::text FROM dbo.FileExtension AS x WHERE lower(t."Name") LIKE '%.' || lower(x."Extension") ORDER BY x."Id" LIMIT 1),
+           t."Type", t."DocClassificationUI", t."DocClassificationUI"
+      FROM dbo.Document AS t
+     WHERE (DocumentDocumentIndexedSearch_1."Code" IS NULL OR t."UniqueIdentifier" ILIKE DocumentDocumentIndexedSearch_1."Code")
+       AND (DocumentDocumentIndexedSearch_1."FileId" IS NULL OR t."FileId" ILIKE DocumentDocumentIndexedSearch_1."FileId")
+       AND (DocumentDocumentIndexedSearch_1."Description" IS NULL OR t."Description" ILIKE DocumentDocumentIndexedSearch_1."Description")
+       AND (DocumentDocumentIndexedSearch_1."Name" IS NULL OR t."Name" ILIKE DocumentDocumentIndexedSearch_1."Name")
+       AND (DocumentDocumentIndexedSearch_1."IsSigned" IS NULL OR t."IsSigned" = DocumentDocumentIndexedSearch_1."IsSigned")
+       AND (DocumentDocumentIndexedSearch_1."UserCode" IS NULL OR t."CreateAuthor" ILIKE DocumentDocumentIndexedSearch_1."UserCode")
+       AND (DocumentDocumentIndexedSearch_1."CreateDateFrom" IS NULL OR t."CreateDate" >= DocumentDocumentIndexedSearch_1."CreateDateFrom")
+       AND (DocumentDocumentIndexedSearch_1."CreateDateTo" IS NULL OR t."CreateDate" <= DocumentDocumentIndexedSearch_1."CreateDateTo")
+       AND (DocumentDocumentIndexedSearch_1."DocClassificationUI" IS NULL OR t."DocClassificationUI" = DocumentDocumentIndexedSearch_1."DocClassificationUI")
+       AND (DocumentDocumentIndexedSearch_1."OwnerType" IS NULL AND DocumentDocumentIndexedSearch_1."OwnerCode" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."DocumentOwners" = t."Id"
+                          AND (DocumentDocumentIndexedSearch_1."OwnerType" IS NULL OR o."OwnerType" ILIKE DocumentDocumentIndexedSearch_1."OwnerType")
+                          AND (DocumentDocumentIndexedSearch_1."OwnerCode" IS NULL OR o."Code" ILIKE DocumentDocumentIndexedSearch_1."OwnerCode")))
+       AND (DocumentDocumentIndexedSearch_1."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentIndexedSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%' OR t."Description" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentIndexedSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(DocumentDocumentIndexedSearch_1."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(DocumentDocumentIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentIndexedSearch_1."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.DocumentDocumentIndexedSearch_2("Code" text DEFAULT NULL, "FileId" text DEFAULT NULL, "Description" text DEFAULT NULL, "Name" text DEFAULT NULL,
+    "IsSigned" boolean DEFAULT NULL, "UserCode" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL,
+    "CreateDateFrom" timestamp DEFAULT NULL, "CreateDateTo" timestamp DEFAULT NULL, "DocClassificationUI" text DEFAULT NULL,
+    "UserCodes" text[] DEFAULT NULL, "UsersGroupUniqueIDs" text[] DEFAULT NULL, "BusinessUnitUniqueIDs" text[] DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "UserCode" text, "UploadedDateTime" timestamp, "IsSigned" boolean,
+    "CountSignature" integer, "ImageType" text, "Type" text, "DocClassificationUI" text, "DocClassificationDesc" text) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Description", t."FileId", t."Name", t."CreateAuthor", t."UploadedDateTime", coalesce(t."IsSigned", false),
+           (SELECT count(*) FROM dbo.Signature AS s WHERE s."DocumentSignatures" = t."Id")::integer,
+           (SELECT x."Icon"::text FROM dbo.FileExtension AS x WHERE lower(t."Name") LIKE '%.' || lower(x."Extension") ORDER BY x."Id" LIMIT 1),
+           t."Type", t."DocClassificationUI", t."DocClassificationUI"
+      FROM dbo.Document AS t
+     WHERE (DocumentDocumentIndexedSearch_2."Code" IS NULL OR t."UniqueIdentifier" ILIKE DocumentDocumentIndexedSearch_2."Code")
+       AND (DocumentDocumentIndexedSearch_2."FileId" IS NULL OR t."FileId" ILIKE DocumentDocumentIndexedSearch_2."FileId")
+       AND (DocumentDocumentIndexedSearch_2."Description" IS NULL OR t."Description" ILIKE DocumentDocumentIndexedSearch_2."Description")
+       AND (DocumentDocumentIndexedSearch_2."Name" IS NULL OR t."Name" ILIKE DocumentDocumentIndexedSearch_2."Name")
+       AND (DocumentDocumentIndexedSearch_2."IsSigned" IS NULL OR t."IsSigned" = DocumentDocumentIndexedSearch_2."IsSigned")
+       AND (DocumentDocumentIndexedSearch_2."UserCode" IS NULL OR t."CreateAuthor" ILIKE DocumentDocumentIndexedSearch_2."UserCode")
+       AND (DocumentDocumentIndexedSearch_2."CreateDateFrom" IS NULL OR t."CreateDate" >= DocumentDocumentIndexedSearch_2."CreateDateFrom")
+       AND (DocumentDocumentIndexedSearch_2."CreateDateTo" IS NULL OR t."CreateDate" <= DocumentDocumentIndexedSearch_2."CreateDateTo")
+       AND (DocumentDocumentIndexedSearch_2."DocClassificationUI" IS NULL OR t."DocClassificationUI" = DocumentDocumentIndexedSearch_2."DocClassificationUI")
+       AND (DocumentDocumentIndexedSearch_2."OwnerType" IS NULL AND DocumentDocumentIndexedSearch_2."OwnerCode" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."DocumentOwners" = t."Id"
+                          AND (DocumentDocumentIndexedSearch_2."OwnerType" IS NULL OR o."OwnerType" ILIKE DocumentDocumentIndexedSearch_2."OwnerType")
+                          AND (DocumentDocumentIndexedSearch_2."OwnerCode" IS NULL OR o."Code" ILIKE DocumentDocumentIndexedSearch_2."OwnerCode")))
+       AND (DocumentDocumentIndexedSearch_2."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentIndexedSearch_2."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%' OR t."Description" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentIndexedSearch_2."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(DocumentDocumentIndexedSearch_2."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(DocumentDocumentIndexedSearch_2."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentIndexedSearch_2."StartIdx", 1) + 1);
+$$;
+
+-- By extension: FileExtentions a list of extensions separated by ',' or ';' (any when none is given), OnlyImages
+-- the documents whose extension's icon is an image one (its Icon names the extension), AttachementIds the
+-- documents' file ids; StorageType names no column and does not narrow the rows.
+CREATE FUNCTION dbo.DocumentDocumentSearchByExt("AllWords2Search" text DEFAULT NULL, "OnlyImages" boolean DEFAULT NULL, "FileId" text DEFAULT NULL,
+    "Description" text DEFAULT NULL, "Name" text DEFAULT NULL, "CreateDateFrom" timestamp DEFAULT NULL, "CreateDateTo" timestamp DEFAULT NULL,
+    "FileExtentions" text DEFAULT NULL, "Code" text DEFAULT NULL, "AttachementIds" text[] DEFAULT NULL, "StorageType" text DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "UploadedDateTime" timestamp, "IsSigned" boolean, "Type" text)
+LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Description", t."FileId", t."Name", t."UploadedDateTime", coalesce(t."IsSigned", false), t."Type"
+      FROM dbo.Document AS t
+     WHERE (DocumentDocumentSearchByExt."Code" IS NULL OR t."UniqueIdentifier" ILIKE DocumentDocumentSearchByExt."Code")
+       AND (DocumentDocumentSearchByExt."FileId" IS NULL OR t."FileId" ILIKE DocumentDocumentSearchByExt."FileId")
+       AND (DocumentDocumentSearchByExt."Description" IS NULL OR t."Description" ILIKE DocumentDocumentSearchByExt."Description")
+       AND (DocumentDocumentSearchByExt."Name" IS NULL OR t."Name" ILIKE DocumentDocumentSearchByExt."Name")
+       AND (DocumentDocumentSearchByExt."CreateDateFrom" IS NULL OR t."CreateDate" >= DocumentDocumentSearchByExt."CreateDateFrom")
+       AND (DocumentDocumentSearchByExt."CreateDateTo" IS NULL OR t."CreateDate" <= DocumentDocumentSearchByExt."CreateDateTo")
+       AND (DocumentDocumentSearchByExt."AttachementIds" IS NULL OR t."FileId" = ANY(DocumentDocumentSearchByExt."AttachementIds"))
+       AND (DocumentDocumentSearchByExt."FileExtentions" IS NULL OR lower(substring(t."Name" from '\.([^.]*)$')) = ANY(
+                SELECT lower(trim(both ' .' from e)) FROM regexp_split_to_table(DocumentDocumentSearchByExt."FileExtentions", '[,;]') AS e))
+       AND (NOT coalesce(DocumentDocumentSearchByExt."OnlyImages", false) OR lower(substring(t."Name" from '\.([^.]*)$')) IN ('bmp', 'gif', 'jpeg', 'jpg', 'png', 'tif', 'tiff'))
+       AND (DocumentDocumentSearchByExt."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentSearchByExt."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%' OR t."Description" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentSearchByExt."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(DocumentDocumentSearchByExt."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(DocumentDocumentSearchByExt."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentSearchByExt."StartIdx", 1) + 1);
+$$;
+
+-- The documents of the given ids (DocIds, their UniqueIdentifier or Id) or of an owner, whose name or description
+-- holds SearchString, of a classification.
+CREATE FUNCTION dbo.DocumentSearchDocuments("SearchString" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL,
+    "DocIds" text[] DEFAULT NULL, "DocClassificationUI" text DEFAULT NULL, "UserCodes" text[] DEFAULT NULL,
+    "UsersGroupUniqueIDs" text[] DEFAULT NULL, "BusinessUnitUniqueIDs" text[] DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t
+     WHERE (DocumentSearchDocuments."DocIds" IS NULL OR t."UniqueIdentifier" = ANY(DocumentSearchDocuments."DocIds") OR t."Id"::text = ANY(DocumentSearchDocuments."DocIds"))
+       AND (DocumentSearchDocuments."DocClassificationUI" IS NULL OR t."DocClassificationUI" = DocumentSearchDocuments."DocClassificationUI")
+       AND (DocumentSearchDocuments."SearchString" IS NULL OR t."Name" ILIKE '%' || DocumentSearchDocuments."SearchString" || '%' OR t."Description" ILIKE '%' || DocumentSearchDocuments."SearchString" || '%')
+       AND (DocumentSearchDocuments."OwnerType" IS NULL AND DocumentSearchDocuments."OwnerCode" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."DocumentOwners" = t."Id"
+                          AND (DocumentSearchDocuments."OwnerType" IS NULL OR o."OwnerType" = DocumentSearchDocuments."OwnerType")
+                          AND (DocumentSearchDocuments."OwnerCode" IS NULL OR o."Code" = DocumentSearchDocuments."OwnerCode")))
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(DocumentSearchDocuments."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(DocumentSearchDocuments."EndIdx", 9223372036854775807) - coalesce(DocumentSearchDocuments."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.DocumentSearchDocumentsWithoutAuditFields("SearchString" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL,
+    "DocIds" text[] DEFAULT NULL, "DocClassificationUI" text DEFAULT NULL, "UserCodes" text[] DEFAULT NULL,
+    "UsersGroupUniqueIDs" text[] DEFAULT NULL, "BusinessUnitUniqueIDs" text[] DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DocumentSearchDocuments("SearchString", "OwnerCode", "OwnerType", "DocIds", "DocClassificationUI", "UserCodes",
+        "UsersGroupUniqueIDs", "BusinessUnitUniqueIDs", "StartIdx", "EndIdx", "OrderParam");
+$$;
+
+-- The documents of the given ids, rows StartIdx..EndIdx.
+CREATE FUNCTION dbo.DocumentGetDocumentsPaginatedByIds("IdList" bigint[] DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.Document AS t WHERE t."Id" = ANY(DocumentGetDocumentsPaginatedByIds."IdList")
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(DocumentGetDocumentsPaginatedByIds."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(DocumentGetDocumentsPaginatedByIds."EndIdx", 9223372036854775807) - coalesce(DocumentGetDocumentsPaginatedByIds."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.DocumentGetDocumentsPaginatedByIdsWithoutAuditFields("IdList" bigint[] DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.DocumentGetDocumentsPaginatedByIds("IdList", "StartIdx", "EndIdx");
+$$;

@@ -132,3 +132,30 @@ RETURNS SETOF dbo.NIELogWithoutAuditFields LANGUAGE sql STABLE AS $$
            "IndexStartTime", "IndexEndTime", "IsRoot", "IsVisibleToUser", "ContentFilename", "Updated", "BTLog"
       FROM dbo.NIELog WHERE "IndexState" = 9 ORDER BY "Id" LIMIT 1;
 $$;
+
+-- Second pass: the standard reads, writes and child-collection reads of these tables that the
+-- operations reach through the repositories (updates version-checked, by-owner reads on the owner column).
+
+CREATE FUNCTION dbo.NIELogGetById("Id" bigint)
+RETURNS SETOF dbo.NIELog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.NIELog AS t WHERE t."Id" = NIELogGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.NIELogGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.NIELog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.NIELog AS t WHERE t."Id" = NIELogGetByIdWithoutAuditFields."Id";
+$$;
+
+-- The NIE logs of a BTLog (BTLog.RelatedNIEs, child's "BTLog").
+CREATE FUNCTION dbo.NIELogByBTLogRelatedNIEs("BTLogId" bigint)
+RETURNS SETOF dbo.NIELog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.NIELog AS t WHERE t."BTLog" = NIELogByBTLogRelatedNIEs."BTLogId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.NIELogByBTLogRelatedNIEsWithoutAuditFields("BTLogId" bigint)
+RETURNS SETOF dbo.NIELogWithoutAuditFields LANGUAGE sql STABLE AS $$
+    SELECT "Id", "VersionNumber", "NIEClassName", "NIEId", "NIEEntityUniqueCode", "NIENickname",
+           "NIEVersionNumber", "Action", "ActionResult", "IndexState", "TimeZoneCode", "CultureCode",
+           "IndexStartTime", "IndexEndTime", "IsRoot", "IsVisibleToUser", "ContentFilename", "Updated", "BTLog"
+      FROM dbo.NIELog AS t WHERE t."BTLog" = NIELogByBTLogRelatedNIEsWithoutAuditFields."BTLogId" ORDER BY t."Id";
+$$;

@@ -831,3 +831,14 @@ CREATE FUNCTION dbo.NIELogObjectTypesFromNIELog()
 RETURNS TABLE ("Name" text) LANGUAGE sql STABLE AS $$
     SELECT DISTINCT t."NIEClassName" FROM dbo.NIELog AS t WHERE t."NIEClassName" IS NOT NULL ORDER BY 1;
 $$;
+
+-- Second pass: the transactions enlisted in a BTLog (BTLog.EnlistedTransactions, child's "ParentTransaction").
+CREATE FUNCTION dbo.BTLogByBTLogEnlistedTransactions("BTLogId" bigint)
+RETURNS SETOF dbo.BTLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BTLog AS t WHERE t."ParentTransaction" = BTLogByBTLogEnlistedTransactions."BTLogId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.BTLogByBTLogEnlistedTransactionsWithoutAuditFields("BTLogId" bigint)
+RETURNS SETOF dbo.BTLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.BTLog AS t WHERE t."ParentTransaction" = BTLogByBTLogEnlistedTransactionsWithoutAuditFields."BTLogId" ORDER BY t."Id";
+$$;

@@ -935,3 +935,156 @@ RETURNS SETOF dbo.Document LANGUAGE sql AS $$
      WHERE t."Id" = ANY(DocumentMessageAttachmentsDocumentBulkUpdate."DocIDsToUpdate")
     RETURNING t.*;
 $$;
+
+-- The bulk save of EntityRepository.BulkSave (CUDMessage): "ValuesC" the new messages (the columns of
+-- MessageInsertTable), inserted in their order, whose new ids are returned in that order; "ValuesU" the
+-- changed ones (MessageUpdateTable: the same columns with Id and VersionNumber), version checked; "ValuesD"
+-- the ids to delete. A table of several columns comes as a json array of objects keyed by column name, the
+-- ids as an array.
+CREATE FUNCTION dbo.MessageBulkCUD("ValuesC" jsonb DEFAULT NULL, "ValuesU" jsonb DEFAULT NULL, "ValuesD" bigint[] DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE plpgsql AS $$
+DECLARE
+    changed integer;
+BEGIN
+    DELETE FROM dbo.Message AS t WHERE t."Id" = ANY (MessageBulkCUD."ValuesD");
+    UPDATE dbo.Message AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "UniqueIdentifier" = v."UniqueIdentifier", "isSent" = v."isSent", "isRead" = v."isRead",
+           "isSigned" = v."isSigned", "isPublic" = v."isPublic", "isReply" = v."isReply", "DisableReply" = v."DisableReply", "Market" = v."Market",
+           "SignedMessageFilename" = v."SignedMessageFilename", "SignedMessageKey" = v."SignedMessageKey", "SignatureKey" = v."SignatureKey",
+           "Subject" = v."Subject", "HasAttachments" = v."HasAttachments", "EnableAttachments" = v."EnableAttachments",
+           "ObjectReference" = v."ObjectReference", "MessageType" = v."MessageType", "MessageBody" = v."MessageBody",
+           "MessageDate" = v."MessageDate", "SentByCompanyCode" = v."SentByCompanyCode", "SentByUserCode" = v."SentByUserCode",
+           "SignedByUserCode" = v."SignedByUserCode", "From" = v."From", "FromFriendlyname" = v."FromFriendlyname", "BuyerPPI" = v."BuyerPPI",
+           "SupplierPPI" = v."SupplierPPI", "FirstViewerUserCode" = v."FirstViewerUserCode", "FirstViewerDate" = v."FirstViewerDate",
+           "MessageSide" = v."MessageSide", "SendOptions" = v."SendOptions", "MessageState" = v."MessageState",
+           "ProcedureUniqueIdentifier" = v."ProcedureUniqueIdentifier", "ProcedureReference" = v."ProcedureReference",
+           "ProcedureDescrition" = v."ProcedureDescrition", "ProcedureLink" = v."ProcedureLink", "AditionalInfo" = v."AditionalInfo",
+           "OriginalMessage" = v."OriginalMessage", "MessageRecipientsGroup" = v."MessageRecipientsGroup", "AddQuestions" = v."AddQuestions",
+           "DocumentRefID" = v."DocumentRefID", "CopiedFromContractNotice" = v."CopiedFromContractNotice",
+           "DeadlineToReplyDate" = v."DeadlineToReplyDate", "AmendmentUniqueIdentifier" = v."AmendmentUniqueIdentifier",
+           "MessageBoxMessages" = v."MessageBoxMessages"
+      FROM jsonb_populate_recordset(NULL::dbo.Message, MessageBulkCUD."ValuesU") AS v
+     WHERE t."Id" = v."Id" AND t."VersionNumber" = v."VersionNumber";
+    GET DIAGNOSTICS changed = ROW_COUNT;
+    IF changed <> coalesce(jsonb_array_length(MessageBulkCUD."ValuesU"), 0) THEN
+        RAISE EXCEPTION '***ERROR234 Message: a message was changed or deleted since it was read';
+    END IF;
+    RETURN QUERY
+    WITH inserted AS (
+        INSERT INTO dbo.Message AS r ("VersionNumber", "UniqueIdentifier", "isSent", "isRead", "isSigned", "isPublic", "isReply", "DisableReply",
+            "Market", "SignedMessageFilename", "SignedMessageKey", "SignatureKey", "Subject", "HasAttachments", "EnableAttachments",
+            "ObjectReference", "MessageType", "MessageBody", "MessageDate", "SentByCompanyCode", "SentByUserCode", "SignedByUserCode", "From",
+            "FromFriendlyname", "BuyerPPI", "SupplierPPI", "FirstViewerUserCode", "FirstViewerDate", "MessageSide", "SendOptions", "MessageState",
+            "ProcedureUniqueIdentifier", "ProcedureReference", "ProcedureDescrition", "ProcedureLink", "AditionalInfo", "OriginalMessage",
+            "MessageRecipientsGroup", "AddQuestions", "DocumentRefID", "CopiedFromContractNotice", "DeadlineToReplyDate",
+            "AmendmentUniqueIdentifier", "MessageBoxMessages")
+        SELECT 1, v."UniqueIdentifier", v."isSent", v."isRead", v."isSigned", v."isPublic", v."isReply", v."DisableReply",
+            v."Market", v."SignedMessageFilename", v."SignedMessageKey", v."SignatureKey", v."Subject", v."HasAttachments", v."EnableAttachments",
+            v."ObjectReference", v."MessageType", v."MessageBody", v."MessageDate", v."SentByCompanyCode", v."SentByUserCode", v."SignedByUserCode", v."From",
+            v."FromFriendlyname", v."BuyerPPI", v."SupplierPPI", v."FirstViewerUserCode", v."FirstViewerDate", v."MessageSide", v."SendOptions", v."MessageState",
+            v."ProcedureUniqueIdentifier", v."ProcedureReference", v."ProcedureDescrition", v."ProcedureLink", v."AditionalInfo", v."OriginalMessage",
+            v."MessageRecipientsGroup", v."AddQuestions", v."DocumentRefID", v."CopiedFromContractNotice", v."DeadlineToReplyDate",
+            v."AmendmentUniqueIdentifier", v."MessageBoxMessages"
+          FROM jsonb_populate_recordset(NULL::dbo.Message, MessageBulkCUD."ValuesC") WITH ORDINALITY AS v
+         ORDER BY v.ordinality
+        RETURNING r."Id")
+    SELECT i."Id" FROM inserted AS i ORDER BY i."Id";
+END
+$$;
+
+-- SendMessage's sender box (MessageBoxHelper.GetMessageBoxsFromAddresses: MessageBoxRepository.GetByAddresses):
+-- the boxes of the addresses given ("Addresses", a table of one column, comes as an array).
+CREATE FUNCTION dbo.MessageBoxGetByAddresses("Addresses" text[] DEFAULT NULL)
+RETURNS SETOF dbo.MessageBox LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MessageBox AS t WHERE t."Address" = ANY (MessageBoxGetByAddresses."Addresses") ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageBoxGetByAddressesWithoutAuditFields("Addresses" text[] DEFAULT NULL)
+RETURNS SETOF dbo.MessageBox LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageBoxGetByAddresses(MessageBoxGetByAddressesWithoutAuditFields."Addresses");
+$$;
+
+-- GetMessagesByMessageBoxAddressAndNotFromMessageTypes: the messages of the box at the address whose type is
+-- none of "MessageTypes" (their values as text; none given: every type), newest first, rows StartIdx..EndIdx.
+CREATE FUNCTION dbo.MessageGetMessagesByMessageBoxAddressAndNotFromMessageTypes("MessageBoxAddress" text DEFAULT NULL, "MessageTypes" text[] DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "Subject" text, "MessageDate" timestamp, "MessageState" integer, "MessageType" integer,
+    "ObjectReference" text, "SenderUserCode" text, "SenderCompanyCode" text, "From" text, "CompanyIsActive" boolean, "IsReply" boolean,
+    "MessageBoxMessages" bigint, "DocumentRefID" text) LANGUAGE sql STABLE AS $$
+    SELECT m."Id", m."UniqueIdentifier", m."Subject", m."MessageDate", m."MessageState", m."MessageType", m."ObjectReference",
+           m."SentByUserCode", m."SentByCompanyCode", m."From", true, coalesce(m."isReply", false), m."MessageBoxMessages", m."DocumentRefID"
+      FROM dbo.Message AS m JOIN dbo.MessageBox AS b ON b."Id" = m."MessageBoxMessages"
+     WHERE b."Address" = MessageGetMessagesByMessageBoxAddressAndNotFromMessageTypes."MessageBoxAddress"
+       AND (MessageGetMessagesByMessageBoxAddressAndNotFromMessageTypes."MessageTypes" IS NULL
+            OR m."MessageType"::text <> ALL (MessageGetMessagesByMessageBoxAddressAndNotFromMessageTypes."MessageTypes"))
+     ORDER BY m."MessageDate" DESC, m."Id" DESC
+    OFFSET GREATEST(coalesce(MessageGetMessagesByMessageBoxAddressAndNotFromMessageTypes."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(MessageGetMessagesByMessageBoxAddressAndNotFromMessageTypes."EndIdx", 9223372036854775807) - coalesce(MessageGetMessagesByMessageBoxAddressAndNotFromMessageTypes."StartIdx", 1) + 1);
+$$;
+
+-- A message's readers (MessageGenerated.Readers, read when SendMessage serializes the sent message).
+CREATE FUNCTION dbo.MessageReaderByMessageReaders("MessageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.MessageReader LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.MessageReader AS t WHERE t."MessageReaders" = MessageReaderByMessageReaders."MessageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageReaderByMessageReadersWithoutAuditFields("MessageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.MessageReader LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageReaderByMessageReaders(MessageReaderByMessageReadersWithoutAuditFields."MessageId");
+$$;
+
+-- A message box updated or deleted (CUDMessageBox's EntitiesToUpdate/EntitiesToDelete through
+-- MessageBoxRepositoryGenerated: update version checked, returns the new version; the delete of the ids
+-- EntityList.RemovedIds names), and a reader read by id (MessageReaderRepositoryGenerated.GetById, which the
+-- save of a message's removed readers calls).
+
+CREATE FUNCTION dbo.MessageBoxUpdate("Id" bigint, "Address" text, "AddressFriendlyname" text, "MessageBoxOwnerCode" text,
+    "MessageBoxOwnerCompanyCode" text, "MessageBoxType" integer, "ExtraInfo" text, "ReadType" integer,
+    "DefaultMessageType" integer, "PersistOrder" integer, "AuditIsVisible" boolean, "VersionAuthor" text,
+    "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text,
+    "VersionSubstituteRole" integer, "VersionAppName" text, "VersionTransactionId" uuid,
+    "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.MessageBox AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "Address" = MessageBoxUpdate."Address",
+           "AddressFriendlyname" = MessageBoxUpdate."AddressFriendlyname",
+           "MessageBoxOwnerCode" = MessageBoxUpdate."MessageBoxOwnerCode",
+           "MessageBoxOwnerCompanyCode" = MessageBoxUpdate."MessageBoxOwnerCompanyCode",
+           "MessageBoxType" = MessageBoxUpdate."MessageBoxType", "ExtraInfo" = MessageBoxUpdate."ExtraInfo",
+           "ReadType" = MessageBoxUpdate."ReadType",
+           "DefaultMessageType" = MessageBoxUpdate."DefaultMessageType",
+           "AuditIsVisible" = MessageBoxUpdate."AuditIsVisible",
+           "VersionAuthor" = MessageBoxUpdate."VersionAuthor",
+           "VersionCompanyCode" = MessageBoxUpdate."VersionCompanyCode",
+           "VersionDate" = MessageBoxUpdate."VersionDate",
+           "VersionSubstitute" = MessageBoxUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = MessageBoxUpdate."VersionSubstituteRole",
+           "VersionAppName" = MessageBoxUpdate."VersionAppName",
+           "VersionTransactionId" = MessageBoxUpdate."VersionTransactionId"
+     WHERE t."Id" = MessageBoxUpdate."Id" AND t."VersionNumber" = MessageBoxUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 MessageBox % version % was changed or deleted since it was read',
+            MessageBoxUpdate."Id", MessageBoxUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.MessageBoxDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.MessageBox AS t WHERE t."Id" = MessageBoxDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageReaderGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.MessageReader LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageReader AS t WHERE t."Id" = MessageReaderGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.MessageReaderGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.MessageReader LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.MessageReader AS t WHERE t."Id" = MessageReaderGetByIdWithoutAuditFields."Id";
+$$;

@@ -247,3 +247,58 @@ LANGUAGE sql STABLE AS $$
         "LastLogMessageDateTo", "LogEventStatus", "LogEventStatusRunningStart", "LogEventStatusRunningKeepAlive", "LogEventStatusRunningResume",
         "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
 $$;
+
+-- Second pass: the standard reads, writes and child-collection reads of these tables that the
+-- operations reach through the repositories (updates version-checked, by-owner reads on the owner column).
+
+CREATE FUNCTION dbo.JobLogDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.JobLog AS t WHERE t."Id" = JobLogDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.JobLogGetById("Id" bigint)
+RETURNS SETOF dbo.JobLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.JobLog AS t WHERE t."Id" = JobLogGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.JobLogGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.JobLog LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.JobLog AS t WHERE t."Id" = JobLogGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.JobLogUpdate("Id" bigint DEFAULT NULL, "JobName" text DEFAULT NULL, "HostName" text DEFAULT NULL, "JobDateTime" timestamp DEFAULT NULL, "Event" integer DEFAULT NULL, "Message" text DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.JobLog AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "JobName" = JobLogUpdate."JobName",
+           "HostName" = JobLogUpdate."HostName",
+           "JobDateTime" = JobLogUpdate."JobDateTime",
+           "Event" = JobLogUpdate."Event",
+           "Message" = JobLogUpdate."Message",
+           "AuditIsVisible" = JobLogUpdate."AuditIsVisible",
+           "VersionAuthor" = JobLogUpdate."VersionAuthor",
+           "VersionCompanyCode" = JobLogUpdate."VersionCompanyCode",
+           "VersionDate" = JobLogUpdate."VersionDate",
+           "VersionSubstitute" = JobLogUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = JobLogUpdate."VersionSubstituteRole",
+           "VersionAppName" = JobLogUpdate."VersionAppName",
+           "VersionTransactionId" = JobLogUpdate."VersionTransactionId"
+     WHERE t."Id" = JobLogUpdate."Id" AND t."VersionNumber" = JobLogUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 JobLog % version % was changed or deleted since it was read',
+            JobLogUpdate."Id", JobLogUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+-- Second pass: further standard reads and writes of these tables that the operations reach.
+
+CREATE FUNCTION dbo.JobReportDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.JobReport AS t WHERE t."Id" = JobReportDelete."Id" RETURNING t."Id";
+$$;

@@ -218,6 +218,19 @@ CREATE TABLE dbo.FenlalioPackageDestination (
     "VersionTransactionId" uuid
 );
 
+-- A package's destinations (FenlalioPackageGenerated.DeliverTo, read when a found package is returned). The
+-- WithoutAuditFields name is longer than PostgreSQL's 63 characters: it is cut to 63 here and in the
+-- repository's call alike.
+CREATE FUNCTION dbo.FenlalioPackageDestinationByFenlalioPackageDeliverTo("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageDestination LANGUAGE sql STABLE AS $$
+    SELECT t.* FROM dbo.FenlalioPackageDestination AS t WHERE t."FenlalioPackageDeliverTo" = FenlalioPackageDestinationByFenlalioPackageDeliverTo."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageDestinationByFenlalioPackageDeliverToWithoutAuditFields("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageDestination LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageDestinationByFenlalioPackageDeliverTo("FenlalioPackageId");
+$$;
+
 -- FenlalioPackageSender (FenlalioPackageSenderRepositoryGenerated): its table and the procedures this module's operations reach (their business
 -- transactions, the saves of their aggregates, the child collections read), plainest form.
 CREATE TABLE dbo.FenlalioPackageSender (
@@ -374,4 +387,652 @@ RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescrip
     "EventType" integer, "ReceiptId" bigint) LANGUAGE sql STABLE AS $$
     SELECT t."UniqueIdentifier", t."DocumentType", t."DocumentDescription", t."GeneratedTime", t."DocumentReference", t."ReceiptEvent", t."Id"
       FROM dbo.FenlalioReceiptGetReceiptsByCompanyCodeAndPPI("Code", "PPI") AS t;
+$$;
+
+-- The bulk save of EntityRepository.BulkSave (CUDFenlalioReceipt; ProcessReceiptEvent's persisted receipt):
+-- "ValuesC" the new receipts (the columns of FenlalioReceiptInsertTable), inserted in their order, whose new
+-- ids are returned in that order; "ValuesU" the changed ones (FenlalioReceiptUpdateTable: the same columns
+-- with Id and VersionNumber), version checked; "ValuesD" the ids to delete. A table of several columns
+-- comes as a json array of objects keyed by column name, the ids as an array.
+CREATE FUNCTION dbo.FenlalioReceiptBulkCUD("ValuesC" jsonb DEFAULT NULL, "ValuesU" jsonb DEFAULT NULL, "ValuesD" bigint[] DEFAULT NULL)
+RETURNS TABLE ("Id" bigint) LANGUAGE plpgsql AS $$
+DECLARE
+    changed integer;
+BEGIN
+    DELETE FROM dbo.FenlalioReceipt AS t WHERE t."Id" = ANY (FenlalioReceiptBulkCUD."ValuesD");
+    UPDATE dbo.FenlalioReceipt AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "CreatedDate" = v."CreatedDate", "CompanyThatExecute" = v."CompanyThatExecute",
+           "CompanyLegalNameThatExecute" = v."CompanyLegalNameThatExecute", "CompanyThatExecuteVAT" = v."CompanyThatExecuteVAT",
+           "DestinationCompanyCode" = v."DestinationCompanyCode", "DestinationCompanyLegalName" = v."DestinationCompanyLegalName",
+           "DestinationCompanyVAT" = v."DestinationCompanyVAT", "UserThatExecute" = v."UserThatExecute",
+           "UserThatExecuteName" = v."UserThatExecuteName", "NumberOfAttachements" = v."NumberOfAttachements",
+           "ProcedureReference" = v."ProcedureReference", "ProcedureUniqueIdentifier" = v."ProcedureUniqueIdentifier",
+           "BuyerCompany" = v."BuyerCompany", "BuyerCompanyThatExecute" = v."BuyerCompanyThatExecute",
+           "BuyerCompanyThatExecuteVAT" = v."BuyerCompanyThatExecuteVAT", "BuyerCountry" = v."BuyerCountry",
+           "ProviderName" = v."ProviderName", "GeneratedTime" = v."GeneratedTime", "TimeStampToken" = v."TimeStampToken",
+           "HashData" = v."HashData", "ReceiptEvent" = v."ReceiptEvent", "Scope" = v."Scope", "DocumentType" = v."DocumentType",
+           "IsSigned" = v."IsSigned", "Hidden" = v."Hidden", "PPI" = v."PPI", "DocumentReference" = v."DocumentReference",
+           "DocumentDescription" = v."DocumentDescription", "LotsRepliedTo" = v."LotsRepliedTo", "SubmissionType" = v."SubmissionType",
+           "MessageType" = v."MessageType", "BuyerPPI" = v."BuyerPPI", "SupplierPPI" = v."SupplierPPI", "ReceiptSide" = v."ReceiptSide",
+           "EnvelopeLabel" = v."EnvelopeLabel", "UniqueIdentifier" = v."UniqueIdentifier", "FenlalioPackageReceipt" = v."FenlalioPackageReceipt"
+      FROM jsonb_populate_recordset(NULL::dbo.FenlalioReceipt, FenlalioReceiptBulkCUD."ValuesU") AS v
+     WHERE t."Id" = v."Id" AND t."VersionNumber" = v."VersionNumber";
+    GET DIAGNOSTICS changed = ROW_COUNT;
+    IF changed <> coalesce(jsonb_array_length(FenlalioReceiptBulkCUD."ValuesU"), 0) THEN
+        RAISE EXCEPTION '***ERROR234 FenlalioReceipt: a receipt was changed or deleted since it was read';
+    END IF;
+    RETURN QUERY
+    WITH inserted AS (
+        INSERT INTO dbo.FenlalioReceipt AS r ("VersionNumber", "CreatedDate", "CompanyThatExecute", "CompanyLegalNameThatExecute",
+            "CompanyThatExecuteVAT", "DestinationCompanyCode", "DestinationCompanyLegalName", "DestinationCompanyVAT", "UserThatExecute",
+            "UserThatExecuteName", "NumberOfAttachements", "ProcedureReference", "ProcedureUniqueIdentifier", "BuyerCompany",
+            "BuyerCompanyThatExecute", "BuyerCompanyThatExecuteVAT", "BuyerCountry", "ProviderName", "GeneratedTime", "TimeStampToken",
+            "HashData", "ReceiptEvent", "Scope", "DocumentType", "IsSigned", "Hidden", "PPI", "DocumentReference", "DocumentDescription",
+            "LotsRepliedTo", "SubmissionType", "MessageType", "BuyerPPI", "SupplierPPI", "ReceiptSide", "EnvelopeLabel", "UniqueIdentifier",
+            "FenlalioPackageReceipt")
+        SELECT 1, v."CreatedDate", v."CompanyThatExecute", v."CompanyLegalNameThatExecute",
+            v."CompanyThatExecuteVAT", v."DestinationCompanyCode", v."DestinationCompanyLegalName", v."DestinationCompanyVAT", v."UserThatExecute",
+            v."UserThatExecuteName", v."NumberOfAttachements", v."ProcedureReference", v."ProcedureUniqueIdentifier", v."BuyerCompany",
+            v."BuyerCompanyThatExecute", v."BuyerCompanyThatExecuteVAT", v."BuyerCountry", v."ProviderName", v."GeneratedTime", v."TimeStampToken",
+            v."HashData", v."ReceiptEvent", v."Scope", v."DocumentType", v."IsSigned", v."Hidden", v."PPI", v."DocumentReference", v."DocumentDescription",
+            v."LotsRepliedTo", v."SubmissionType", v."MessageType", v."BuyerPPI", v."SupplierPPI", v."ReceiptSide", v."EnvelopeLabel", v."UniqueIdentifier",
+            v."FenlalioPackageReceipt"
+          FROM jsonb_populate_recordset(NULL::dbo.FenlalioReceipt, FenlalioReceiptBulkCUD."ValuesC") WITH ORDINALITY AS v
+         ORDER BY v.ordinality
+        RETURNING r."Id")
+    SELECT i."Id" FROM inserted AS i ORDER BY i."Id";
+END
+$$;
+
+-- A persisted receipt saved again (ProcessReceiptEvent's UpdateReceiptAttachments: receipt.Persist()) and the
+-- receipt's attachments and recipients saved with it (FenlalioReceiptRepositoryGenerated,
+-- FenlalioReceiptAttachmentRepositoryGenerated, FenlalioReceiptRecipientRepositoryGenerated): update (version
+-- checked, returns the new version), insert (returns the new Id), delete.
+CREATE FUNCTION dbo.FenlalioReceiptUpdate("Id" bigint, "CreatedDate" timestamp, "CompanyThatExecute" text, "CompanyLegalNameThatExecute" text,
+    "CompanyThatExecuteVAT" text, "DestinationCompanyCode" text, "DestinationCompanyLegalName" text, "DestinationCompanyVAT" text,
+    "UserThatExecute" text, "UserThatExecuteName" text, "NumberOfAttachements" integer, "ProcedureReference" text,
+    "ProcedureUniqueIdentifier" text, "BuyerCompany" text, "BuyerCompanyThatExecute" text, "BuyerCompanyThatExecuteVAT" text,
+    "BuyerCountry" text, "ProviderName" text, "GeneratedTime" timestamp, "TimeStampToken" text, "HashData" text, "ReceiptEvent" integer,
+    "Scope" integer, "DocumentType" integer, "IsSigned" integer, "Hidden" boolean, "PPI" text, "DocumentReference" text,
+    "DocumentDescription" text, "LotsRepliedTo" text, "SubmissionType" integer, "MessageType" integer, "BuyerPPI" text, "SupplierPPI" text,
+    "ReceiptSide" integer, "EnvelopeLabel" text, "UniqueIdentifier" text, "FenlalioPackageReceipt" bigint, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text,
+    "VersionSubstituteRole" integer, "VersionAppName" text, "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FenlalioReceipt AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "CreatedDate" = FenlalioReceiptUpdate."CreatedDate",
+           "CompanyThatExecute" = FenlalioReceiptUpdate."CompanyThatExecute", "CompanyLegalNameThatExecute" = FenlalioReceiptUpdate."CompanyLegalNameThatExecute",
+           "CompanyThatExecuteVAT" = FenlalioReceiptUpdate."CompanyThatExecuteVAT", "DestinationCompanyCode" = FenlalioReceiptUpdate."DestinationCompanyCode",
+           "DestinationCompanyLegalName" = FenlalioReceiptUpdate."DestinationCompanyLegalName", "DestinationCompanyVAT" = FenlalioReceiptUpdate."DestinationCompanyVAT",
+           "UserThatExecute" = FenlalioReceiptUpdate."UserThatExecute", "UserThatExecuteName" = FenlalioReceiptUpdate."UserThatExecuteName",
+           "NumberOfAttachements" = FenlalioReceiptUpdate."NumberOfAttachements", "ProcedureReference" = FenlalioReceiptUpdate."ProcedureReference",
+           "ProcedureUniqueIdentifier" = FenlalioReceiptUpdate."ProcedureUniqueIdentifier", "BuyerCompany" = FenlalioReceiptUpdate."BuyerCompany",
+           "BuyerCompanyThatExecute" = FenlalioReceiptUpdate."BuyerCompanyThatExecute", "BuyerCompanyThatExecuteVAT" = FenlalioReceiptUpdate."BuyerCompanyThatExecuteVAT",
+           "BuyerCountry" = FenlalioReceiptUpdate."BuyerCountry", "ProviderName" = FenlalioReceiptUpdate."ProviderName",
+           "GeneratedTime" = FenlalioReceiptUpdate."GeneratedTime", "TimeStampToken" = FenlalioReceiptUpdate."TimeStampToken",
+           "HashData" = FenlalioReceiptUpdate."HashData", "ReceiptEvent" = FenlalioReceiptUpdate."ReceiptEvent", "Scope" = FenlalioReceiptUpdate."Scope",
+           "DocumentType" = FenlalioReceiptUpdate."DocumentType", "IsSigned" = FenlalioReceiptUpdate."IsSigned", "Hidden" = FenlalioReceiptUpdate."Hidden",
+           "PPI" = FenlalioReceiptUpdate."PPI", "DocumentReference" = FenlalioReceiptUpdate."DocumentReference",
+           "DocumentDescription" = FenlalioReceiptUpdate."DocumentDescription", "LotsRepliedTo" = FenlalioReceiptUpdate."LotsRepliedTo",
+           "SubmissionType" = FenlalioReceiptUpdate."SubmissionType", "MessageType" = FenlalioReceiptUpdate."MessageType",
+           "BuyerPPI" = FenlalioReceiptUpdate."BuyerPPI", "SupplierPPI" = FenlalioReceiptUpdate."SupplierPPI", "ReceiptSide" = FenlalioReceiptUpdate."ReceiptSide",
+           "EnvelopeLabel" = FenlalioReceiptUpdate."EnvelopeLabel", "UniqueIdentifier" = FenlalioReceiptUpdate."UniqueIdentifier",
+           "FenlalioPackageReceipt" = FenlalioReceiptUpdate."FenlalioPackageReceipt", "AuditIsVisible" = FenlalioReceiptUpdate."AuditIsVisible",
+           "VersionAuthor" = FenlalioReceiptUpdate."VersionAuthor", "VersionCompanyCode" = FenlalioReceiptUpdate."VersionCompanyCode",
+           "VersionDate" = FenlalioReceiptUpdate."VersionDate", "VersionSubstitute" = FenlalioReceiptUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FenlalioReceiptUpdate."VersionSubstituteRole", "VersionAppName" = FenlalioReceiptUpdate."VersionAppName",
+           "VersionTransactionId" = FenlalioReceiptUpdate."VersionTransactionId"
+     WHERE t."Id" = FenlalioReceiptUpdate."Id" AND t."VersionNumber" = FenlalioReceiptUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FenlalioReceipt % version % was changed or deleted since it was read',
+            FenlalioReceiptUpdate."Id", FenlalioReceiptUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FenlalioReceipt AS t WHERE t."Id" = FenlalioReceiptDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptAttachmentInsert("AttachmentType" integer, "ItemUniqueIdentifier" text, "ItemReference" text, "Name" text,
+    "Description" text, "VAT" text, "ItemId" bigint, "ItemDate" timestamp, "IsSigned" boolean, "IsEncrypted" boolean, "SubmissionType" integer,
+    "FenlalioReceiptAttachments" bigint, "PersistOrder" integer, "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text,
+    "CreateSubstituteRole" integer, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.FenlalioReceiptAttachment ("VersionNumber", "AttachmentType", "ItemUniqueIdentifier", "ItemReference", "Name", "Description",
+        "VAT", "ItemId", "ItemDate", "IsSigned", "IsEncrypted", "SubmissionType", "FenlalioReceiptAttachments", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "AttachmentType", "ItemUniqueIdentifier", "ItemReference", "Name", "Description",
+        "VAT", "ItemId", "ItemDate", "IsSigned", "IsEncrypted", "SubmissionType", "FenlalioReceiptAttachments", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptAttachmentUpdate("Id" bigint, "AttachmentType" integer, "ItemUniqueIdentifier" text, "ItemReference" text,
+    "Name" text, "Description" text, "VAT" text, "ItemId" bigint, "ItemDate" timestamp, "IsSigned" boolean, "IsEncrypted" boolean,
+    "SubmissionType" integer, "FenlalioReceiptAttachments" bigint, "PersistOrder" integer, "AuditIsVisible" boolean, "VersionAuthor" text,
+    "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FenlalioReceiptAttachment AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "AttachmentType" = FenlalioReceiptAttachmentUpdate."AttachmentType",
+           "ItemUniqueIdentifier" = FenlalioReceiptAttachmentUpdate."ItemUniqueIdentifier", "ItemReference" = FenlalioReceiptAttachmentUpdate."ItemReference",
+           "Name" = FenlalioReceiptAttachmentUpdate."Name", "Description" = FenlalioReceiptAttachmentUpdate."Description",
+           "VAT" = FenlalioReceiptAttachmentUpdate."VAT", "ItemId" = FenlalioReceiptAttachmentUpdate."ItemId",
+           "ItemDate" = FenlalioReceiptAttachmentUpdate."ItemDate", "IsSigned" = FenlalioReceiptAttachmentUpdate."IsSigned",
+           "IsEncrypted" = FenlalioReceiptAttachmentUpdate."IsEncrypted", "SubmissionType" = FenlalioReceiptAttachmentUpdate."SubmissionType",
+           "FenlalioReceiptAttachments" = FenlalioReceiptAttachmentUpdate."FenlalioReceiptAttachments",
+           "AuditIsVisible" = FenlalioReceiptAttachmentUpdate."AuditIsVisible", "VersionAuthor" = FenlalioReceiptAttachmentUpdate."VersionAuthor",
+           "VersionCompanyCode" = FenlalioReceiptAttachmentUpdate."VersionCompanyCode", "VersionDate" = FenlalioReceiptAttachmentUpdate."VersionDate",
+           "VersionSubstitute" = FenlalioReceiptAttachmentUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FenlalioReceiptAttachmentUpdate."VersionSubstituteRole",
+           "VersionAppName" = FenlalioReceiptAttachmentUpdate."VersionAppName", "VersionTransactionId" = FenlalioReceiptAttachmentUpdate."VersionTransactionId"
+     WHERE t."Id" = FenlalioReceiptAttachmentUpdate."Id" AND t."VersionNumber" = FenlalioReceiptAttachmentUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FenlalioReceiptAttachment % version % was changed or deleted since it was read',
+            FenlalioReceiptAttachmentUpdate."Id", FenlalioReceiptAttachmentUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptAttachmentDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FenlalioReceiptAttachment AS t WHERE t."Id" = FenlalioReceiptAttachmentDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptRecipientInsert("CompanyName" text, "CompanyCode" text, "CompanyVAT" text,
+    "FenlalioReceiptReceiptRecipients" bigint, "PersistOrder" integer, "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text,
+    "CreateSubstituteRole" integer, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.FenlalioReceiptRecipient ("VersionNumber", "CompanyName", "CompanyCode", "CompanyVAT", "FenlalioReceiptReceiptRecipients",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "CompanyName", "CompanyCode", "CompanyVAT", "FenlalioReceiptReceiptRecipients",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptRecipientUpdate("Id" bigint, "CompanyName" text, "CompanyCode" text, "CompanyVAT" text,
+    "FenlalioReceiptReceiptRecipients" bigint, "PersistOrder" integer, "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text,
+    "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text, "VersionTransactionId" uuid,
+    "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FenlalioReceiptRecipient AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "CompanyName" = FenlalioReceiptRecipientUpdate."CompanyName",
+           "CompanyCode" = FenlalioReceiptRecipientUpdate."CompanyCode", "CompanyVAT" = FenlalioReceiptRecipientUpdate."CompanyVAT",
+           "FenlalioReceiptReceiptRecipients" = FenlalioReceiptRecipientUpdate."FenlalioReceiptReceiptRecipients",
+           "AuditIsVisible" = FenlalioReceiptRecipientUpdate."AuditIsVisible", "VersionAuthor" = FenlalioReceiptRecipientUpdate."VersionAuthor",
+           "VersionCompanyCode" = FenlalioReceiptRecipientUpdate."VersionCompanyCode", "VersionDate" = FenlalioReceiptRecipientUpdate."VersionDate",
+           "VersionSubstitute" = FenlalioReceiptRecipientUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FenlalioReceiptRecipientUpdate."VersionSubstituteRole",
+           "VersionAppName" = FenlalioReceiptRecipientUpdate."VersionAppName", "VersionTransactionId" = FenlalioReceiptRecipientUpdate."VersionTransactionId"
+     WHERE t."Id" = FenlalioReceiptRecipientUpdate."Id" AND t."VersionNumber" = FenlalioReceiptRecipientUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FenlalioReceiptRecipient % version % was changed or deleted since it was read',
+            FenlalioReceiptRecipientUpdate."Id", FenlalioReceiptRecipientUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptRecipientDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FenlalioReceiptRecipient AS t WHERE t."Id" = FenlalioReceiptRecipientDelete."Id" RETURNING t."Id";
+$$;
+
+-- ReceiptSearch, SupplierReceiptSearch and ReceiptIndexedSearch (its variant _1 without free text, _2 with
+-- AllWords2Search, the words of the full-text form, found in the reference or description): the rows of
+-- BuyerReceiptSearch; every filter given narrows them (Code: an owner's code; EventType: the ReceiptEvent;
+-- DateFrom/DateTo: the GeneratedTime); the free-text words of ReceiptSearch are not searched. Rows
+-- StartIdx..EndIdx in Id order.
+CREATE FUNCTION dbo.FenlalioReceiptReceiptIndexedSearch_1("Code" text DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL,
+    "DocumentType" integer DEFAULT NULL, "PPI" text DEFAULT NULL, "ReceiptSide" integer DEFAULT NULL, "DocumentReference" text DEFAULT NULL,
+    "DocumentDescription" text DEFAULT NULL, "EventType" integer DEFAULT NULL, "DateFrom" timestamp DEFAULT NULL, "DateTo" timestamp DEFAULT NULL,
+    "ProcedureUniqueIdentifier" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescription" text, "CreatedDate" timestamp, "DocumentReference" text,
+    "EventType" integer, "ReceiptId" bigint) LANGUAGE sql STABLE AS $$
+    SELECT t."UniqueIdentifier", t."DocumentType", t."DocumentDescription", t."GeneratedTime", t."DocumentReference", t."ReceiptEvent", t."Id"
+      FROM dbo.FenlalioReceipt AS t
+     WHERE (FenlalioReceiptReceiptIndexedSearch_1."Code" IS NULL OR EXISTS (SELECT 1 FROM dbo.Owner AS o
+                WHERE o."FenlalioReceiptReceiptOwners" = t."Id" AND o."Code" ILIKE FenlalioReceiptReceiptIndexedSearch_1."Code"))
+       AND (FenlalioReceiptReceiptIndexedSearch_1."UniqueIdentifier" IS NULL OR t."UniqueIdentifier" ILIKE FenlalioReceiptReceiptIndexedSearch_1."UniqueIdentifier")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."DocumentType" IS NULL OR t."DocumentType" = FenlalioReceiptReceiptIndexedSearch_1."DocumentType")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."PPI" IS NULL OR t."PPI" ILIKE FenlalioReceiptReceiptIndexedSearch_1."PPI")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."ReceiptSide" IS NULL OR t."ReceiptSide" = FenlalioReceiptReceiptIndexedSearch_1."ReceiptSide")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."DocumentReference" IS NULL OR t."DocumentReference" ILIKE FenlalioReceiptReceiptIndexedSearch_1."DocumentReference")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."DocumentDescription" IS NULL OR t."DocumentDescription" ILIKE FenlalioReceiptReceiptIndexedSearch_1."DocumentDescription")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."EventType" IS NULL OR t."ReceiptEvent" = FenlalioReceiptReceiptIndexedSearch_1."EventType")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."DateFrom" IS NULL OR t."GeneratedTime" >= FenlalioReceiptReceiptIndexedSearch_1."DateFrom")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."DateTo" IS NULL OR t."GeneratedTime" <= FenlalioReceiptReceiptIndexedSearch_1."DateTo")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."ProcedureUniqueIdentifier" IS NULL
+            OR t."ProcedureUniqueIdentifier" ILIKE FenlalioReceiptReceiptIndexedSearch_1."ProcedureUniqueIdentifier")
+       AND (FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search" IS NULL
+            OR t."DocumentReference" ILIKE '%' || replace(replace(regexp_replace(FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
+            OR t."DocumentDescription" ILIKE '%' || replace(replace(regexp_replace(FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(FenlalioReceiptReceiptIndexedSearch_1."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(FenlalioReceiptReceiptIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(FenlalioReceiptReceiptIndexedSearch_1."StartIdx", 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptReceiptIndexedSearch_2("Code" text DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL,
+    "DocumentType" integer DEFAULT NULL, "PPI" text DEFAULT NULL, "ReceiptSide" integer DEFAULT NULL, "DocumentReference" text DEFAULT NULL,
+    "DocumentDescription" text DEFAULT NULL, "EventType" integer DEFAULT NULL, "DateFrom" timestamp DEFAULT NULL, "DateTo" timestamp DEFAULT NULL,
+    "ProcedureUniqueIdentifier" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
+    "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescription" text, "CreatedDate" timestamp, "DocumentReference" text,
+    "EventType" integer, "ReceiptId" bigint) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioReceiptReceiptIndexedSearch_1("Code", "UniqueIdentifier", "DocumentType", "PPI", "ReceiptSide", "DocumentReference",
+        "DocumentDescription", "EventType", "DateFrom", "DateTo", "ProcedureUniqueIdentifier", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptReceiptSearch("Code" text DEFAULT NULL, "AllWords2Search" text DEFAULT NULL,
+    "ExactPhrase2Search" text DEFAULT NULL, "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL,
+    "UniqueIdentifier" text DEFAULT NULL, "DocumentType" integer DEFAULT NULL, "DocumentReference" text DEFAULT NULL,
+    "DocumentDescription" text DEFAULT NULL, "EventType" integer DEFAULT NULL, "DateFrom" timestamp DEFAULT NULL, "DateTo" timestamp DEFAULT NULL,
+    "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescription" text, "CreatedDate" timestamp, "DocumentReference" text,
+    "EventType" integer, "ReceiptId" bigint) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioReceiptReceiptIndexedSearch_1("Code" := "Code", "UniqueIdentifier" := "UniqueIdentifier",
+        "DocumentType" := "DocumentType", "DocumentReference" := "DocumentReference", "DocumentDescription" := "DocumentDescription",
+        "EventType" := "EventType", "DateFrom" := "DateFrom", "DateTo" := "DateTo", "StartIdx" := "StartIdx", "EndIdx" := "EndIdx");
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptSupplierReceiptSearch("Code" text DEFAULT NULL, "PPI" text DEFAULT NULL)
+RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescription" text, "CreatedDate" timestamp, "DocumentReference" text,
+    "EventType" integer, "ReceiptId" bigint) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioReceiptBuyerReceiptSearch("Code", "PPI");
+$$;
+
+-- The saves and reads of a package's parts (FenlalioPackageRepositoryGenerated.InsertChildren/UpdateChildren/
+-- DeleteChildren: its lots, sender, destination, envelopes, owners; EnvelopeRepositoryGenerated,
+-- FenlalioPackageDestinationRepositoryGenerated, FenlalioPackageSenderRepositoryGenerated,
+-- FenlalioPackageLotRepositoryGenerated), and the by-id reads the package's and receipt's
+-- references load: insert (returns the new Id), update (version checked, returns the new version),
+-- delete, by id, by package. Parameter names are the repositories'.
+CREATE TABLE dbo.FenlalioPackageLot (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Identifier" text,
+    "LotReplied" boolean,
+    "Package" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.FenlalioPackageUpdate("Id" bigint, "PackageName" text, "PackageDescription" text, "PackageReference" text,
+    "PackagePurpose" integer, "PackageVersion" integer, "RequestReference" text, "DocumentReference" text,
+    "DocumentDescription" text, "RequestReceipt" boolean, "ArrivalOrderNumber" integer,
+    "PackageState" integer, "Observations" text, "RideUniqueIdentifier" text, "LotsRepliedTo" text,
+    "ReplyType" integer, "IsExternalProposal" boolean, "IsCounterProposal" boolean, "Notes" text,
+    "SubmissionType" integer, "BundleGuid" text, "BuyerPPI" text, "SupplierPPI" text, "ReceiptSide" integer,
+    "SubmissionDateTime" timestamp, "ProviderName" text, "PersistOrder" integer, "AuditIsVisible" boolean,
+    "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text,
+    "VersionSubstituteRole" integer, "VersionAppName" text, "VersionTransactionId" uuid,
+    "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FenlalioPackage AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "PackageName" = FenlalioPackageUpdate."PackageName",
+           "PackageDescription" = FenlalioPackageUpdate."PackageDescription",
+           "PackageReference" = FenlalioPackageUpdate."PackageReference",
+           "PackagePurpose" = FenlalioPackageUpdate."PackagePurpose",
+           "PackageVersion" = FenlalioPackageUpdate."PackageVersion",
+           "RequestReference" = FenlalioPackageUpdate."RequestReference",
+           "DocumentReference" = FenlalioPackageUpdate."DocumentReference",
+           "DocumentDescription" = FenlalioPackageUpdate."DocumentDescription",
+           "RequestReceipt" = FenlalioPackageUpdate."RequestReceipt",
+           "ArrivalOrderNumber" = FenlalioPackageUpdate."ArrivalOrderNumber",
+           "PackageState" = FenlalioPackageUpdate."PackageState",
+           "Observations" = FenlalioPackageUpdate."Observations",
+           "RideUniqueIdentifier" = FenlalioPackageUpdate."RideUniqueIdentifier",
+           "LotsRepliedTo" = FenlalioPackageUpdate."LotsRepliedTo",
+           "ReplyType" = FenlalioPackageUpdate."ReplyType",
+           "IsExternalProposal" = FenlalioPackageUpdate."IsExternalProposal",
+           "IsCounterProposal" = FenlalioPackageUpdate."IsCounterProposal",
+           "Notes" = FenlalioPackageUpdate."Notes",
+           "SubmissionType" = FenlalioPackageUpdate."SubmissionType",
+           "BundleGuid" = FenlalioPackageUpdate."BundleGuid", "BuyerPPI" = FenlalioPackageUpdate."BuyerPPI",
+           "SupplierPPI" = FenlalioPackageUpdate."SupplierPPI",
+           "ReceiptSide" = FenlalioPackageUpdate."ReceiptSide",
+           "SubmissionDateTime" = FenlalioPackageUpdate."SubmissionDateTime",
+           "ProviderName" = FenlalioPackageUpdate."ProviderName",
+           "AuditIsVisible" = FenlalioPackageUpdate."AuditIsVisible",
+           "VersionAuthor" = FenlalioPackageUpdate."VersionAuthor",
+           "VersionCompanyCode" = FenlalioPackageUpdate."VersionCompanyCode",
+           "VersionDate" = FenlalioPackageUpdate."VersionDate",
+           "VersionSubstitute" = FenlalioPackageUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FenlalioPackageUpdate."VersionSubstituteRole",
+           "VersionAppName" = FenlalioPackageUpdate."VersionAppName",
+           "VersionTransactionId" = FenlalioPackageUpdate."VersionTransactionId"
+     WHERE t."Id" = FenlalioPackageUpdate."Id" AND t."VersionNumber" = FenlalioPackageUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FenlalioPackage % version % was changed or deleted since it was read',
+            FenlalioPackageUpdate."Id", FenlalioPackageUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FenlalioPackage AS t WHERE t."Id" = FenlalioPackageDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.EnvelopeInsert("Name" text, "Description" text, "FenlalioPackageEnvelopes" bigint, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.Envelope ("VersionNumber", "Name", "Description", "FenlalioPackageEnvelopes", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "Name", "Description", "FenlalioPackageEnvelopes", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.EnvelopeUpdate("Id" bigint, "Name" text, "Description" text, "FenlalioPackageEnvelopes" bigint, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.Envelope AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "Name" = EnvelopeUpdate."Name",
+           "Description" = EnvelopeUpdate."Description",
+           "FenlalioPackageEnvelopes" = EnvelopeUpdate."FenlalioPackageEnvelopes",
+           "AuditIsVisible" = EnvelopeUpdate."AuditIsVisible",
+           "VersionAuthor" = EnvelopeUpdate."VersionAuthor",
+           "VersionCompanyCode" = EnvelopeUpdate."VersionCompanyCode",
+           "VersionDate" = EnvelopeUpdate."VersionDate",
+           "VersionSubstitute" = EnvelopeUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = EnvelopeUpdate."VersionSubstituteRole",
+           "VersionAppName" = EnvelopeUpdate."VersionAppName",
+           "VersionTransactionId" = EnvelopeUpdate."VersionTransactionId"
+     WHERE t."Id" = EnvelopeUpdate."Id" AND t."VersionNumber" = EnvelopeUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 Envelope % version % was changed or deleted since it was read',
+            EnvelopeUpdate."Id", EnvelopeUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.EnvelopeDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.Envelope AS t WHERE t."Id" = EnvelopeDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.EnvelopeGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Envelope LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Envelope AS t WHERE t."Id" = EnvelopeGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.EnvelopeGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Envelope LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Envelope AS t WHERE t."Id" = EnvelopeGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageDestinationInsert("PartyName" text, "PartyUniqueIdentifier" text, "ProcedureProfileId" text, "ProcedureDocumentId" text,
+    "ProcedureMarket" text, "ProcedurePortal" text, "FenlalioPackageDeliverTo" bigint,
+    "PersistOrder" integer, "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text,
+    "CreateSubstituteRole" integer, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.FenlalioPackageDestination ("VersionNumber", "PartyName", "PartyUniqueIdentifier", "ProcedureProfileId", "ProcedureDocumentId", "ProcedureMarket",
+        "ProcedurePortal", "FenlalioPackageDeliverTo", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "PartyName", "PartyUniqueIdentifier", "ProcedureProfileId", "ProcedureDocumentId", "ProcedureMarket",
+        "ProcedurePortal", "FenlalioPackageDeliverTo", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageDestinationUpdate("Id" bigint, "PartyName" text, "PartyUniqueIdentifier" text, "ProcedureProfileId" text,
+    "ProcedureDocumentId" text, "ProcedureMarket" text, "ProcedurePortal" text,
+    "FenlalioPackageDeliverTo" bigint, "PersistOrder" integer, "AuditIsVisible" boolean,
+    "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text,
+    "VersionSubstituteRole" integer, "VersionAppName" text, "VersionTransactionId" uuid,
+    "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FenlalioPackageDestination AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "PartyName" = FenlalioPackageDestinationUpdate."PartyName",
+           "PartyUniqueIdentifier" = FenlalioPackageDestinationUpdate."PartyUniqueIdentifier",
+           "ProcedureProfileId" = FenlalioPackageDestinationUpdate."ProcedureProfileId",
+           "ProcedureDocumentId" = FenlalioPackageDestinationUpdate."ProcedureDocumentId",
+           "ProcedureMarket" = FenlalioPackageDestinationUpdate."ProcedureMarket",
+           "ProcedurePortal" = FenlalioPackageDestinationUpdate."ProcedurePortal",
+           "FenlalioPackageDeliverTo" = FenlalioPackageDestinationUpdate."FenlalioPackageDeliverTo",
+           "AuditIsVisible" = FenlalioPackageDestinationUpdate."AuditIsVisible",
+           "VersionAuthor" = FenlalioPackageDestinationUpdate."VersionAuthor",
+           "VersionCompanyCode" = FenlalioPackageDestinationUpdate."VersionCompanyCode",
+           "VersionDate" = FenlalioPackageDestinationUpdate."VersionDate",
+           "VersionSubstitute" = FenlalioPackageDestinationUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FenlalioPackageDestinationUpdate."VersionSubstituteRole",
+           "VersionAppName" = FenlalioPackageDestinationUpdate."VersionAppName",
+           "VersionTransactionId" = FenlalioPackageDestinationUpdate."VersionTransactionId"
+     WHERE t."Id" = FenlalioPackageDestinationUpdate."Id" AND t."VersionNumber" = FenlalioPackageDestinationUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FenlalioPackageDestination % version % was changed or deleted since it was read',
+            FenlalioPackageDestinationUpdate."Id", FenlalioPackageDestinationUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageDestinationDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FenlalioPackageDestination AS t WHERE t."Id" = FenlalioPackageDestinationDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageDestinationGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageDestination LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageDestination AS t WHERE t."Id" = FenlalioPackageDestinationGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageDestinationGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageDestination LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageDestination AS t WHERE t."Id" = FenlalioPackageDestinationGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageSenderInsert("PartyExternalId" text, "PartyExternalIdType" text, "PartyUniqueIdentifier" text, "PartyName" text,
+    "PartyCountry" text, "ProcedureProfileId" text, "SenderUserCode" text, "SenderCompanyCode" text,
+    "SenderEmail" text, "FenlalioPackageFrom" bigint, "PersistOrder" integer, "CreateAuthor" text,
+    "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer, "CreateAppName" text,
+    "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.FenlalioPackageSender ("VersionNumber", "PartyExternalId", "PartyExternalIdType", "PartyUniqueIdentifier", "PartyName", "PartyCountry",
+        "ProcedureProfileId", "SenderUserCode", "SenderCompanyCode", "SenderEmail", "FenlalioPackageFrom",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "PartyExternalId", "PartyExternalIdType", "PartyUniqueIdentifier", "PartyName", "PartyCountry",
+        "ProcedureProfileId", "SenderUserCode", "SenderCompanyCode", "SenderEmail", "FenlalioPackageFrom",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageSenderUpdate("Id" bigint, "PartyExternalId" text, "PartyExternalIdType" text, "PartyUniqueIdentifier" text,
+    "PartyName" text, "PartyCountry" text, "ProcedureProfileId" text, "SenderUserCode" text,
+    "SenderCompanyCode" text, "SenderEmail" text, "FenlalioPackageFrom" bigint, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FenlalioPackageSender AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "PartyExternalId" = FenlalioPackageSenderUpdate."PartyExternalId",
+           "PartyExternalIdType" = FenlalioPackageSenderUpdate."PartyExternalIdType",
+           "PartyUniqueIdentifier" = FenlalioPackageSenderUpdate."PartyUniqueIdentifier",
+           "PartyName" = FenlalioPackageSenderUpdate."PartyName",
+           "PartyCountry" = FenlalioPackageSenderUpdate."PartyCountry",
+           "ProcedureProfileId" = FenlalioPackageSenderUpdate."ProcedureProfileId",
+           "SenderUserCode" = FenlalioPackageSenderUpdate."SenderUserCode",
+           "SenderCompanyCode" = FenlalioPackageSenderUpdate."SenderCompanyCode",
+           "SenderEmail" = FenlalioPackageSenderUpdate."SenderEmail",
+           "FenlalioPackageFrom" = FenlalioPackageSenderUpdate."FenlalioPackageFrom",
+           "AuditIsVisible" = FenlalioPackageSenderUpdate."AuditIsVisible",
+           "VersionAuthor" = FenlalioPackageSenderUpdate."VersionAuthor",
+           "VersionCompanyCode" = FenlalioPackageSenderUpdate."VersionCompanyCode",
+           "VersionDate" = FenlalioPackageSenderUpdate."VersionDate",
+           "VersionSubstitute" = FenlalioPackageSenderUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FenlalioPackageSenderUpdate."VersionSubstituteRole",
+           "VersionAppName" = FenlalioPackageSenderUpdate."VersionAppName",
+           "VersionTransactionId" = FenlalioPackageSenderUpdate."VersionTransactionId"
+     WHERE t."Id" = FenlalioPackageSenderUpdate."Id" AND t."VersionNumber" = FenlalioPackageSenderUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FenlalioPackageSender % version % was changed or deleted since it was read',
+            FenlalioPackageSenderUpdate."Id", FenlalioPackageSenderUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageSenderDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FenlalioPackageSender AS t WHERE t."Id" = FenlalioPackageSenderDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageSenderGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageSender LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageSender AS t WHERE t."Id" = FenlalioPackageSenderGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageSenderGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageSender LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageSender AS t WHERE t."Id" = FenlalioPackageSenderGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageLotInsert("Identifier" text, "LotReplied" boolean, "Package" bigint, "PersistOrder" integer, "CreateAuthor" text,
+    "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer, "CreateAppName" text,
+    "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.FenlalioPackageLot ("VersionNumber", "Identifier", "LotReplied", "Package", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode",
+        "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "Identifier", "LotReplied", "Package", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode",
+        "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageLotUpdate("Id" bigint, "Identifier" text, "LotReplied" boolean, "Package" bigint, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FenlalioPackageLot AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "Identifier" = FenlalioPackageLotUpdate."Identifier",
+           "LotReplied" = FenlalioPackageLotUpdate."LotReplied",
+           "Package" = FenlalioPackageLotUpdate."Package",
+           "AuditIsVisible" = FenlalioPackageLotUpdate."AuditIsVisible",
+           "VersionAuthor" = FenlalioPackageLotUpdate."VersionAuthor",
+           "VersionCompanyCode" = FenlalioPackageLotUpdate."VersionCompanyCode",
+           "VersionDate" = FenlalioPackageLotUpdate."VersionDate",
+           "VersionSubstitute" = FenlalioPackageLotUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FenlalioPackageLotUpdate."VersionSubstituteRole",
+           "VersionAppName" = FenlalioPackageLotUpdate."VersionAppName",
+           "VersionTransactionId" = FenlalioPackageLotUpdate."VersionTransactionId"
+     WHERE t."Id" = FenlalioPackageLotUpdate."Id" AND t."VersionNumber" = FenlalioPackageLotUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FenlalioPackageLot % version % was changed or deleted since it was read',
+            FenlalioPackageLotUpdate."Id", FenlalioPackageLotUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageLotDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FenlalioPackageLot AS t WHERE t."Id" = FenlalioPackageLotDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageLotGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageLot LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageLot AS t WHERE t."Id" = FenlalioPackageLotGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageLotGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageLot LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageLot AS t WHERE t."Id" = FenlalioPackageLotGetByIdWithoutAuditFields."Id";
+$$;
+
+-- A package's lots (FenlalioPackageGenerated.LotsReplied); the WithoutAuditFields name is cut to 63 characters
+-- here and in the repository's call alike.
+CREATE FUNCTION dbo.FenlalioPackageLotByFenlalioPackageLotsReplied("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageLot LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageLot AS t WHERE t."Package" = FenlalioPackageLotByFenlalioPackageLotsReplied."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioPackageLotByFenlalioPackageLotsRepliedWithoutAuditFields("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioPackageLot LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioPackageLot AS t WHERE t."Package" = FenlalioPackageLotByFenlalioPackageLotsRepliedWithoutAuditField."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+-- A package's owners (FenlalioPackageGenerated.PackageOwners; Owner is 09_alerts.sql's table).
+CREATE FUNCTION dbo.OwnerByFenlalioPackagePackageOwners("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Owner AS t WHERE t."FenlalioPackagePackageOwners" = OwnerByFenlalioPackagePackageOwners."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.OwnerByFenlalioPackagePackageOwnersWithoutAuditFields("FenlalioPackageId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Owner AS t WHERE t."FenlalioPackagePackageOwners" = OwnerByFenlalioPackagePackageOwnersWithoutAuditFields."FenlalioPackageId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceipt LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioReceipt AS t WHERE t."Id" = FenlalioReceiptGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptRecipientGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceiptRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioReceiptRecipient AS t WHERE t."Id" = FenlalioReceiptRecipientGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FenlalioReceiptRecipientGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FenlalioReceiptRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FenlalioReceiptRecipient AS t WHERE t."Id" = FenlalioReceiptRecipientGetByIdWithoutAuditFields."Id";
 $$;

@@ -1347,3 +1347,539 @@ RETURNS void LANGUAGE sql AS $$
     UPDATE dbo.Sentence AS t SET "FallBackSentence" = NULL WHERE t."FallBackSentence" = ANY ($1);
     DELETE FROM dbo.Sentence AS t WHERE t."Id" = ANY ($1);
 $$;
+
+-- The reads and writes of Common's CUDFolder (FolderRepositoryGenerated.Save: a removed folder is read by
+-- id, then deleted with its owner, arguments and query; the folder's owner and query saved with it:
+-- FolderOwnerRepositoryGenerated, FolderArgumentRepositoryGenerated, CustomQueryRepository): insert (returns the
+-- new Id), update (version checked, returns the new version), delete, by id. Parameter names are the
+-- repositories'.
+
+CREATE FUNCTION dbo.FolderGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Folder LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Folder AS t WHERE t."Id" = FolderGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.Folder LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.Folder AS t WHERE t."Id" = FolderGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderArgumentGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FolderArgument LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FolderArgument AS t WHERE t."Id" = FolderArgumentGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderArgumentGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FolderArgument LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FolderArgument AS t WHERE t."Id" = FolderArgumentGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderOwnerInsert("CreatedByUserCode" text, "OwnerCode" text, "OwnerType" integer, "FolderId" bigint,
+    "PersistOrder" integer, "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text,
+    "CreateSubstituteRole" integer, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.FolderOwner ("VersionNumber", "CreatedByUserCode", "OwnerCode", "OwnerType", "FolderId", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "CreatedByUserCode", "OwnerCode", "OwnerType", "FolderId", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.FolderOwnerUpdate("Id" bigint, "CreatedByUserCode" text, "OwnerCode" text, "OwnerType" integer, "FolderId" bigint,
+    "PersistOrder" integer, "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text,
+    "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" integer,
+    "VersionAppName" text, "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.FolderOwner AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "CreatedByUserCode" = FolderOwnerUpdate."CreatedByUserCode",
+           "OwnerCode" = FolderOwnerUpdate."OwnerCode", "OwnerType" = FolderOwnerUpdate."OwnerType",
+           "FolderId" = FolderOwnerUpdate."FolderId", "AuditIsVisible" = FolderOwnerUpdate."AuditIsVisible",
+           "VersionAuthor" = FolderOwnerUpdate."VersionAuthor",
+           "VersionCompanyCode" = FolderOwnerUpdate."VersionCompanyCode",
+           "VersionDate" = FolderOwnerUpdate."VersionDate",
+           "VersionSubstitute" = FolderOwnerUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = FolderOwnerUpdate."VersionSubstituteRole",
+           "VersionAppName" = FolderOwnerUpdate."VersionAppName",
+           "VersionTransactionId" = FolderOwnerUpdate."VersionTransactionId"
+     WHERE t."Id" = FolderOwnerUpdate."Id" AND t."VersionNumber" = FolderOwnerUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 FolderOwner % version % was changed or deleted since it was read',
+            FolderOwnerUpdate."Id", FolderOwnerUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.FolderOwnerDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.FolderOwner AS t WHERE t."Id" = FolderOwnerDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderOwnerGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FolderOwner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FolderOwner AS t WHERE t."Id" = FolderOwnerGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.FolderOwnerGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.FolderOwner LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.FolderOwner AS t WHERE t."Id" = FolderOwnerGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.CustomQueryInsert("Name" text, "Description" text, "QueryNQL" text, "QuerySQL" text, "MainBomName" text,
+    "FolderQuery" bigint, "PersistOrder" integer, "CreateAuthor" text, "CreateSubstitute" text,
+    "CreateCompanyCode" text, "CreateSubstituteRole" integer, "CreateAppName" text,
+    "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.CustomQuery ("VersionNumber", "Name", "Description", "QueryNQL", "QuerySQL", "MainBomName", "FolderQuery", "CreateAuthor",
+        "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "Name", "Description", "QueryNQL", "QuerySQL", "MainBomName", "FolderQuery", "CreateAuthor",
+        "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.CustomQueryUpdate("Id" bigint, "Name" text, "Description" text, "QueryNQL" text, "QuerySQL" text, "MainBomName" text,
+    "FolderQuery" bigint, "PersistOrder" integer, "AuditIsVisible" boolean, "VersionAuthor" text,
+    "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text,
+    "VersionSubstituteRole" integer, "VersionAppName" text, "VersionTransactionId" uuid,
+    "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.CustomQuery AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "Name" = CustomQueryUpdate."Name",
+           "Description" = CustomQueryUpdate."Description", "QueryNQL" = CustomQueryUpdate."QueryNQL",
+           "QuerySQL" = CustomQueryUpdate."QuerySQL", "MainBomName" = CustomQueryUpdate."MainBomName",
+           "FolderQuery" = CustomQueryUpdate."FolderQuery",
+           "AuditIsVisible" = CustomQueryUpdate."AuditIsVisible",
+           "VersionAuthor" = CustomQueryUpdate."VersionAuthor",
+           "VersionCompanyCode" = CustomQueryUpdate."VersionCompanyCode",
+           "VersionDate" = CustomQueryUpdate."VersionDate",
+           "VersionSubstitute" = CustomQueryUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = CustomQueryUpdate."VersionSubstituteRole",
+           "VersionAppName" = CustomQueryUpdate."VersionAppName",
+           "VersionTransactionId" = CustomQueryUpdate."VersionTransactionId"
+     WHERE t."Id" = CustomQueryUpdate."Id" AND t."VersionNumber" = CustomQueryUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 CustomQuery % version % was changed or deleted since it was read',
+            CustomQueryUpdate."Id", CustomQueryUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.CustomQueryDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.CustomQuery AS t WHERE t."Id" = CustomQueryDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.CustomQueryGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CustomQuery LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CustomQuery AS t WHERE t."Id" = CustomQueryGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.CustomQueryGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CustomQuery LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CustomQuery AS t WHERE t."Id" = CustomQueryGetByIdWithoutAuditFields."Id";
+$$;
+
+-- A folder's query as its data contract reads it (CommonServiceAdapter.Transform(Folder) hands the query to
+-- QuerybuilderServiceAdapter, which reads the query's selected columns, result columns, rules and order;
+-- CustomQueryRepository saves and deletes them with it): their tables, the child reads by query (parameter
+-- CustomQueryId), and insert/update/delete/by-id (SelectedColumnRepositoryGenerated,
+-- QueryResultColumnRepositoryGenerated, WhereClauseRepositoryGenerated, OrderByClauseRepositoryGenerated).
+
+CREATE TABLE IF NOT EXISTS dbo.SelectedColumn (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Title" text,
+    "Path" text,
+    "LabelPath" text,
+    "CustomQuerySelectedColumns" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.SelectedColumnByCustomQuerySelectedColumns("CustomQueryId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.SelectedColumn LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SelectedColumn AS t WHERE t."CustomQuerySelectedColumns" = SelectedColumnByCustomQuerySelectedColumns."CustomQueryId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SelectedColumnByCustomQuerySelectedColumnsWithoutAuditFields("CustomQueryId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.SelectedColumn LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SelectedColumn AS t WHERE t."CustomQuerySelectedColumns" = SelectedColumnByCustomQuerySelectedColumnsWithoutAuditFields."CustomQueryId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.SelectedColumnInsert("Title" text, "Path" text, "LabelPath" text, "CustomQuerySelectedColumns" bigint, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.SelectedColumn ("VersionNumber", "Title", "Path", "LabelPath", "CustomQuerySelectedColumns", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "Title", "Path", "LabelPath", "CustomQuerySelectedColumns", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.SelectedColumnUpdate("Id" bigint, "Title" text, "Path" text, "LabelPath" text, "CustomQuerySelectedColumns" bigint,
+    "PersistOrder" integer, "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text,
+    "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" integer,
+    "VersionAppName" text, "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.SelectedColumn AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "Title" = SelectedColumnUpdate."Title",
+           "Path" = SelectedColumnUpdate."Path", "LabelPath" = SelectedColumnUpdate."LabelPath",
+           "CustomQuerySelectedColumns" = SelectedColumnUpdate."CustomQuerySelectedColumns",
+           "AuditIsVisible" = SelectedColumnUpdate."AuditIsVisible",
+           "VersionAuthor" = SelectedColumnUpdate."VersionAuthor",
+           "VersionCompanyCode" = SelectedColumnUpdate."VersionCompanyCode",
+           "VersionDate" = SelectedColumnUpdate."VersionDate",
+           "VersionSubstitute" = SelectedColumnUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = SelectedColumnUpdate."VersionSubstituteRole",
+           "VersionAppName" = SelectedColumnUpdate."VersionAppName",
+           "VersionTransactionId" = SelectedColumnUpdate."VersionTransactionId"
+     WHERE t."Id" = SelectedColumnUpdate."Id" AND t."VersionNumber" = SelectedColumnUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 SelectedColumn % version % was changed or deleted since it was read',
+            SelectedColumnUpdate."Id", SelectedColumnUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.SelectedColumnDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.SelectedColumn AS t WHERE t."Id" = SelectedColumnDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.SelectedColumnGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.SelectedColumn LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SelectedColumn AS t WHERE t."Id" = SelectedColumnGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.SelectedColumnGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.SelectedColumn LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.SelectedColumn AS t WHERE t."Id" = SelectedColumnGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE TABLE IF NOT EXISTS dbo.QueryResultColumn (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Title" text,
+    "ColumnName" text,
+    "ColumnType" integer,
+    "DataType" integer,
+    "IsVisible" boolean,
+    "CustomQueryResultColumns" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.QueryResultColumnByCustomQueryResultColumns("CustomQueryId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.QueryResultColumn LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.QueryResultColumn AS t WHERE t."CustomQueryResultColumns" = QueryResultColumnByCustomQueryResultColumns."CustomQueryId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.QueryResultColumnByCustomQueryResultColumnsWithoutAuditFields("CustomQueryId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.QueryResultColumn LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.QueryResultColumn AS t WHERE t."CustomQueryResultColumns" = QueryResultColumnByCustomQueryResultColumnsWithoutAuditFields."CustomQueryId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.QueryResultColumnInsert("Title" text, "ColumnName" text, "ColumnType" integer, "DataType" integer, "IsVisible" boolean,
+    "CustomQueryResultColumns" bigint, "PersistOrder" integer, "CreateAuthor" text, "CreateSubstitute" text,
+    "CreateCompanyCode" text, "CreateSubstituteRole" integer, "CreateAppName" text,
+    "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.QueryResultColumn ("VersionNumber", "Title", "ColumnName", "ColumnType", "DataType", "IsVisible", "CustomQueryResultColumns",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "Title", "ColumnName", "ColumnType", "DataType", "IsVisible", "CustomQueryResultColumns",
+        "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.QueryResultColumnUpdate("Id" bigint, "Title" text, "ColumnName" text, "ColumnType" integer, "DataType" integer,
+    "IsVisible" boolean, "CustomQueryResultColumns" bigint, "PersistOrder" integer, "AuditIsVisible" boolean,
+    "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text,
+    "VersionSubstituteRole" integer, "VersionAppName" text, "VersionTransactionId" uuid,
+    "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.QueryResultColumn AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "Title" = QueryResultColumnUpdate."Title",
+           "ColumnName" = QueryResultColumnUpdate."ColumnName",
+           "ColumnType" = QueryResultColumnUpdate."ColumnType",
+           "DataType" = QueryResultColumnUpdate."DataType",
+           "IsVisible" = QueryResultColumnUpdate."IsVisible",
+           "CustomQueryResultColumns" = QueryResultColumnUpdate."CustomQueryResultColumns",
+           "AuditIsVisible" = QueryResultColumnUpdate."AuditIsVisible",
+           "VersionAuthor" = QueryResultColumnUpdate."VersionAuthor",
+           "VersionCompanyCode" = QueryResultColumnUpdate."VersionCompanyCode",
+           "VersionDate" = QueryResultColumnUpdate."VersionDate",
+           "VersionSubstitute" = QueryResultColumnUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = QueryResultColumnUpdate."VersionSubstituteRole",
+           "VersionAppName" = QueryResultColumnUpdate."VersionAppName",
+           "VersionTransactionId" = QueryResultColumnUpdate."VersionTransactionId"
+     WHERE t."Id" = QueryResultColumnUpdate."Id" AND t."VersionNumber" = QueryResultColumnUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 QueryResultColumn % version % was changed or deleted since it was read',
+            QueryResultColumnUpdate."Id", QueryResultColumnUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.QueryResultColumnDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.QueryResultColumn AS t WHERE t."Id" = QueryResultColumnDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.QueryResultColumnGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.QueryResultColumn LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.QueryResultColumn AS t WHERE t."Id" = QueryResultColumnGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.QueryResultColumnGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.QueryResultColumn LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.QueryResultColumn AS t WHERE t."Id" = QueryResultColumnGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE TABLE IF NOT EXISTS dbo.WhereClause (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "BomAttributePath" text,
+    "FilterInput" text,
+    "AttributeName" text,
+    "FilterAttributeName" text,
+    "BomName" text,
+    "FilterOperator" integer,
+    "FilterType" integer,
+    "FilterControlType" integer,
+    "CustomQueryRules" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.WhereClauseByCustomQueryRules("CustomQueryId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.WhereClause LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.WhereClause AS t WHERE t."CustomQueryRules" = WhereClauseByCustomQueryRules."CustomQueryId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.WhereClauseByCustomQueryRulesWithoutAuditFields("CustomQueryId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.WhereClause LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.WhereClause AS t WHERE t."CustomQueryRules" = WhereClauseByCustomQueryRulesWithoutAuditFields."CustomQueryId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.WhereClauseInsert("BomAttributePath" text, "FilterInput" text, "AttributeName" text, "FilterAttributeName" text,
+    "BomName" text, "FilterOperator" integer, "FilterType" integer, "FilterControlType" integer,
+    "CustomQueryRules" bigint, "PersistOrder" integer, "CreateAuthor" text, "CreateSubstitute" text,
+    "CreateCompanyCode" text, "CreateSubstituteRole" integer, "CreateAppName" text,
+    "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.WhereClause ("VersionNumber", "BomAttributePath", "FilterInput", "AttributeName", "FilterAttributeName", "BomName",
+        "FilterOperator", "FilterType", "FilterControlType", "CustomQueryRules", "CreateAuthor",
+        "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    VALUES (1, "BomAttributePath", "FilterInput", "AttributeName", "FilterAttributeName", "BomName",
+        "FilterOperator", "FilterType", "FilterControlType", "CustomQueryRules", "CreateAuthor",
+        "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName",
+        "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.WhereClauseUpdate("Id" bigint, "BomAttributePath" text, "FilterInput" text, "AttributeName" text,
+    "FilterAttributeName" text, "BomName" text, "FilterOperator" integer, "FilterType" integer,
+    "FilterControlType" integer, "CustomQueryRules" bigint, "PersistOrder" integer, "AuditIsVisible" boolean,
+    "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text,
+    "VersionSubstituteRole" integer, "VersionAppName" text, "VersionTransactionId" uuid,
+    "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.WhereClause AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "BomAttributePath" = WhereClauseUpdate."BomAttributePath",
+           "FilterInput" = WhereClauseUpdate."FilterInput",
+           "AttributeName" = WhereClauseUpdate."AttributeName",
+           "FilterAttributeName" = WhereClauseUpdate."FilterAttributeName",
+           "BomName" = WhereClauseUpdate."BomName", "FilterOperator" = WhereClauseUpdate."FilterOperator",
+           "FilterType" = WhereClauseUpdate."FilterType",
+           "FilterControlType" = WhereClauseUpdate."FilterControlType",
+           "CustomQueryRules" = WhereClauseUpdate."CustomQueryRules",
+           "AuditIsVisible" = WhereClauseUpdate."AuditIsVisible",
+           "VersionAuthor" = WhereClauseUpdate."VersionAuthor",
+           "VersionCompanyCode" = WhereClauseUpdate."VersionCompanyCode",
+           "VersionDate" = WhereClauseUpdate."VersionDate",
+           "VersionSubstitute" = WhereClauseUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = WhereClauseUpdate."VersionSubstituteRole",
+           "VersionAppName" = WhereClauseUpdate."VersionAppName",
+           "VersionTransactionId" = WhereClauseUpdate."VersionTransactionId"
+     WHERE t."Id" = WhereClauseUpdate."Id" AND t."VersionNumber" = WhereClauseUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 WhereClause % version % was changed or deleted since it was read',
+            WhereClauseUpdate."Id", WhereClauseUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.WhereClauseDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.WhereClause AS t WHERE t."Id" = WhereClauseDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.WhereClauseGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.WhereClause LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.WhereClause AS t WHERE t."Id" = WhereClauseGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.WhereClauseGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.WhereClause LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.WhereClause AS t WHERE t."Id" = WhereClauseGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE TABLE IF NOT EXISTS dbo.OrderByClause (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "Alias" text,
+    "Direction" integer,
+    "CustomQueryOrderBy" bigint,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.OrderByClauseByCustomQueryOrderBy("CustomQueryId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.OrderByClause LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OrderByClause AS t WHERE t."CustomQueryOrderBy" = OrderByClauseByCustomQueryOrderBy."CustomQueryId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.OrderByClauseByCustomQueryOrderByWithoutAuditFields("CustomQueryId" bigint DEFAULT NULL)
+RETURNS SETOF dbo.OrderByClause LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OrderByClause AS t WHERE t."CustomQueryOrderBy" = OrderByClauseByCustomQueryOrderByWithoutAuditFields."CustomQueryId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.OrderByClauseInsert("Alias" text, "Direction" integer, "CustomQueryOrderBy" bigint, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.OrderByClause ("VersionNumber", "Alias", "Direction", "CustomQueryOrderBy", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode",
+        "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "Alias", "Direction", "CustomQueryOrderBy", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode",
+        "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.OrderByClauseUpdate("Id" bigint, "Alias" text, "Direction" integer, "CustomQueryOrderBy" bigint, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.OrderByClause AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "Alias" = OrderByClauseUpdate."Alias",
+           "Direction" = OrderByClauseUpdate."Direction",
+           "CustomQueryOrderBy" = OrderByClauseUpdate."CustomQueryOrderBy",
+           "AuditIsVisible" = OrderByClauseUpdate."AuditIsVisible",
+           "VersionAuthor" = OrderByClauseUpdate."VersionAuthor",
+           "VersionCompanyCode" = OrderByClauseUpdate."VersionCompanyCode",
+           "VersionDate" = OrderByClauseUpdate."VersionDate",
+           "VersionSubstitute" = OrderByClauseUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = OrderByClauseUpdate."VersionSubstituteRole",
+           "VersionAppName" = OrderByClauseUpdate."VersionAppName",
+           "VersionTransactionId" = OrderByClauseUpdate."VersionTransactionId"
+     WHERE t."Id" = OrderByClauseUpdate."Id" AND t."VersionNumber" = OrderByClauseUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 OrderByClause % version % was changed or deleted since it was read',
+            OrderByClauseUpdate."Id", OrderByClauseUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.OrderByClauseDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.OrderByClause AS t WHERE t."Id" = OrderByClauseDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.OrderByClauseGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.OrderByClause LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OrderByClause AS t WHERE t."Id" = OrderByClauseGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.OrderByClauseGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.OrderByClause LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.OrderByClause AS t WHERE t."Id" = OrderByClauseGetByIdWithoutAuditFields."Id";
+$$;

@@ -50,3 +50,98 @@ RETURNS SETOF dbo.CompanyPlatformResourceWithoutAuditFields LANGUAGE sql STABLE 
        AND (NOT CompanyPlatformResourceGetByCompanyCodeWithoutAuditFields."OnlyActive" OR t."IsActive")
      ORDER BY t."Id";
 $$;
+
+-- The other reads and writes of AppProfiles' CompanyPlatformResource operations (CUDCompanyPlatformResource's
+-- deletes read the entity by id first; GetByCompaniesCodes, GetCompanyCodesByResourceName, GetCompanyResources,
+-- CompanyPlatformResourceSearch, UpdateCompanyPlatformResource; CompanyPlatformResourceRepositoryGenerated),
+-- plainest form: a list of codes or names comes as an array, text filters with ILIKE (the joker works),
+-- rows StartIdx..EndIdx in Id order.
+CREATE FUNCTION dbo.CompanyPlatformResourceGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyPlatformResource AS t WHERE t."Id" = CompanyPlatformResourceGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformResourceGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyPlatformResource AS t WHERE t."Id" = CompanyPlatformResourceGetByIdWithoutAuditFields."Id";
+$$;
+
+
+CREATE FUNCTION dbo.CompanyPlatformResourceGetByCompaniesCodes("CompanyCodes" text[] DEFAULT NULL, "Marketplace" text DEFAULT NULL,
+    "OnlyActive" boolean DEFAULT NULL)
+RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyPlatformResource AS t
+     WHERE t."CompanyCode" = ANY (CompanyPlatformResourceGetByCompaniesCodes."CompanyCodes")
+       AND (CompanyPlatformResourceGetByCompaniesCodes."Marketplace" IS NULL OR t."Marketplace" = CompanyPlatformResourceGetByCompaniesCodes."Marketplace")
+       AND (NOT coalesce(CompanyPlatformResourceGetByCompaniesCodes."OnlyActive", false) OR t."IsActive")
+     ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformResourceGetByCompaniesCodesWithoutAuditFields("CompanyCodes" text[] DEFAULT NULL,
+    "Marketplace" text DEFAULT NULL, "OnlyActive" boolean DEFAULT NULL)
+RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyPlatformResourceGetByCompaniesCodes("CompanyCodes", "Marketplace", "OnlyActive");
+$$;
+
+-- The companies that have one of the named resources (active ones only with OnlyActive).
+CREATE FUNCTION dbo.CompanyPlatformResourceGetCompanyCodesByResourceName("ResourceNameList" text[] DEFAULT NULL,
+    "Marketplace" text DEFAULT NULL, "OnlyActive" boolean DEFAULT NULL)
+RETURNS TABLE ("CompanyCode" text) LANGUAGE sql STABLE AS $$
+    SELECT DISTINCT t."CompanyCode" FROM dbo.CompanyPlatformResource AS t
+     WHERE t."ResourceName" = ANY (CompanyPlatformResourceGetCompanyCodesByResourceName."ResourceNameList")
+       AND (CompanyPlatformResourceGetCompanyCodesByResourceName."Marketplace" IS NULL
+            OR t."Marketplace" = CompanyPlatformResourceGetCompanyCodesByResourceName."Marketplace")
+       AND (NOT coalesce(CompanyPlatformResourceGetCompanyCodesByResourceName."OnlyActive", false) OR t."IsActive")
+     ORDER BY 1;
+$$;
+
+-- The resource names of a company.
+CREATE FUNCTION dbo.CompanyPlatformResourceGetCompanyResources("CompanyCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL,
+    "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
+RETURNS TABLE ("ResourceName" text) LANGUAGE sql STABLE AS $$
+    SELECT t."ResourceName" FROM dbo.CompanyPlatformResource AS t
+     WHERE CompanyPlatformResourceGetCompanyResources."CompanyCode" IS NULL OR t."CompanyCode" ILIKE CompanyPlatformResourceGetCompanyResources."CompanyCode"
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce(CompanyPlatformResourceGetCompanyResources."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(CompanyPlatformResourceGetCompanyResources."EndIdx", 9223372036854775807) - coalesce(CompanyPlatformResourceGetCompanyResources."StartIdx", 1) + 1);
+$$;
+
+-- The search (_1 without free text; _2 with AllWords2Search, the words of the full-text form, found in the
+-- company code or the resource name).
+CREATE FUNCTION dbo.CompanyPlatformResourceCompanyPlatformResourceSearch_1("CompanyCode" text DEFAULT NULL, "ResourceName" text DEFAULT NULL,
+    "Marketplace" text DEFAULT NULL, "IsActive" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
+    "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "CompanyCode" text, "ResourceName" text, "Marketplace" text, "IsActive" boolean) LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."CompanyCode", t."ResourceName", t."Marketplace", t."IsActive" FROM dbo.CompanyPlatformResource AS t
+     WHERE ($1 IS NULL OR t."CompanyCode" ILIKE $1) AND ($2 IS NULL OR t."ResourceName" ILIKE $2)
+       AND ($3 IS NULL OR t."Marketplace" ILIKE $3) AND ($4 IS NULL OR t."IsActive" = $4)
+       AND ($8 IS NULL
+            OR t."CompanyCode" ILIKE '%' || replace(replace(regexp_replace($8, 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
+            OR t."ResourceName" ILIKE '%' || replace(replace(regexp_replace($8, 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+     ORDER BY t."Id"
+    OFFSET GREATEST(coalesce($5, 1) - 1, 0)
+     LIMIT (coalesce($6, 9223372036854775807) - coalesce($5, 1) + 1);
+$$;
+
+CREATE FUNCTION dbo.CompanyPlatformResourceCompanyPlatformResourceSearch_2("CompanyCode" text DEFAULT NULL, "ResourceName" text DEFAULT NULL,
+    "Marketplace" text DEFAULT NULL, "IsActive" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
+    "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "CompanyCode" text, "ResourceName" text, "Marketplace" text, "IsActive" boolean) LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyPlatformResourceCompanyPlatformResourceSearch_1($1, $2, $3, $4, $5, $6, $7, $8);
+$$;
+
+-- The resources of the company (CompanyCode) or of the companies listed (CompanyCodes) in the market (any
+-- market when none is given) take the active flag and the dates given; the changed rows are returned.
+CREATE FUNCTION dbo.CompanyPlatformResourceUpdateCompanyPlatformResource("CompanyCode" text DEFAULT NULL, "IsActive" boolean DEFAULT NULL,
+    "MarketCode" text DEFAULT NULL, "CompanyCodes" text[] DEFAULT NULL, "StartDate" timestamp DEFAULT NULL, "EndDate" timestamp DEFAULT NULL,
+    "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL,
+    "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL,
+    "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql AS $$
+    UPDATE dbo.CompanyPlatformResource AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "IsActive" = $2, "StartDate" = $5, "EndDate" = $6, "AuditIsVisible" = coalesce($7, true),
+           "VersionAuthor" = $8, "VersionCompanyCode" = $9, "VersionDate" = $10, "VersionSubstitute" = $11, "VersionSubstituteRole" = $12,
+           "VersionAppName" = $13, "VersionTransactionId" = $14
+     WHERE (t."CompanyCode" = $1 OR t."CompanyCode" = ANY ($4)) AND ($3 IS NULL OR t."Marketplace" = $3)
+    RETURNING t.*;
+$$;

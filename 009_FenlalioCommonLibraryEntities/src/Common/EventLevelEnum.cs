@@ -1,16 +1,13 @@
 namespace Fenlalio.CommonLibrary.Entities.Common
 {
     /// <summary>
-    /// Level of a meta user action (object or attribute, All to ask for every level) and its
-    /// message severity; stored as its number, Object and Attribute as in the contract enum.
+    /// Level of a meta user action (object or attribute, All to ask for every level); stored as its
+    /// number, Object and Attribute as in the contract enum.
     /// </summary>
     public enum EventLevelEnum
     {
         Object,
         Attribute,
-        All,
-        Info,
-        Warning,
-        Error
+        All
     }
 }

@@ -8,9 +8,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Waiting,
         Processed,
         Failed,
-        Sending,
-        Pending,
-        Sent,
-        Undelivered
+        Sending
     }
 }

@@ -6,10 +6,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public enum InboxItemDashboardSearchOrderParamEnum
     {
         VersionDateASC,
-        VersionDateDESC,
-        CreatedDate,
-        Date,
-        Priority,
-        State
+        VersionDateDESC
     }
 }

@@ -10,15 +10,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Failed,
         Receiving,
         InProcess,
-        All,
-        Archived,
-        Blocked,
-        Deleted,
-        Discarded,
-        New,
-        Read,
-        Recovered,
-        Sent,
+        // The state of an item still to consume (database/09_communications_agents_items.sql reads 10)
+        New = 10,
         Ignore = 666
     }
 }

@@ -13,16 +13,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         WaitingForRetry,
         Archived,
         ToBeProcessedConnect,
-        CONN_ERROR,
-        ERROR,
-        FORMAT_ERROR,
-        IN_PROCESS,
-        INTEGRATED,
-        New,
-        PROCESS_COMPLETED,
-        PROCESS_ERROR,
-        PROCESS_IN_PROGRESS,
-        ProcessedByExternalService,
-        ReceivedFromPlatform
+        ReceivedFromPlatform,
+        // Names the first commit's code uses, standing for the contract member of the same meaning
+        New = Pending,
+        ProcessedByExternalService = Processed
     }
 }

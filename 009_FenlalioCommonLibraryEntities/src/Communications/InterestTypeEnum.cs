@@ -7,11 +7,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     {
         Commercial,
         Informative,
-        CompanyInterest,
-        Document,
-        Other,
         Regular,
-        Strategic,
-        Task
+        Strategic
     }
 }

@@ -8,8 +8,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Lower,
         Normal,
         Higher,
-        Urgent,
-        Critical,
-        HighestPriority
+        // Names the first commit's code uses, standing for the contract member of the same meaning
+        HighestPriority = Higher
     }
 }

@@ -8,10 +8,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Buyer,
         Supplier,
         None,
-        BlockedMailBox,
-        Entity,
         SenderCompanyCode,
-        Undefined,
-        User
+        // Names the first commit's code uses, standing for the contract member of the same meaning
+        Undefined = None
     }
 }

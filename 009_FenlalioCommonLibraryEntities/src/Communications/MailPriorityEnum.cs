@@ -7,7 +7,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     {
         Low,
         Normal,
-        High,
-        None
+        High
     }
 }

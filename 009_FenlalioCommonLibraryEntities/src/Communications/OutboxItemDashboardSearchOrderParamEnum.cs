@@ -6,8 +6,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public enum OutboxItemDashboardSearchOrderParamEnum
     {
         VersionDateASC,
-        VersionDateDESC,
-        Date,
-        State
+        VersionDateDESC
     }
 }

@@ -6,8 +6,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public enum OutboxItemSearchOrderParamEnum
     {
         VersionDateASC,
-        VersionDateDESC,
-        CreatedDate,
-        Priority
+        VersionDateDESC
     }
 }

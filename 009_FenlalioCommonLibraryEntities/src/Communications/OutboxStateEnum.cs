@@ -9,12 +9,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Sent,
         Failed,
         Sending,
-        AwaitingConfirmation,
-        InProgress,
-        New,
-        Undefined,
-        Unknown,
-        WaitingToSend,
+        // The states of an item still to send (database/09_communications_agents_items.sql reads 7)
+        New = 6,
+        Undefined = 7,
         Ignore = 666
     }
 }

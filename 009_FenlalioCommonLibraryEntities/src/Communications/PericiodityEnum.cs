@@ -9,8 +9,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         WhenOccurs,
         Daily,
         Weekly,
-        Monthly,
-        Annual,
-        Undefined
+        Monthly
     }
 }

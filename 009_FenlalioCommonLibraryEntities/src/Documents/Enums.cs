@@ -21,15 +21,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         Archived = 2,
         Error = 3,
         Processing,
-        Uploaded,
-        Draft,
-        Submitted,
-        Approved,
-        Rejected,
-        PreLoad,
-        Saved,
-        Hidden,
-        Deleted
+        Uploaded
     }
 
     /// <summary>
@@ -39,10 +31,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     {
         Message,
         BuyerDossier,
-        OpportunityDossier,
-        Unsigner,
-        Migrator,
-        Verifier
+        OpportunityDossier
     }
 
     /// <summary>
@@ -52,10 +41,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     {
         PendingPrivacyRequest,
         PrivacyApproved,
-        PrivacyDenied,
-        PUBLIC,
-        PRIVATE,
-        SHARED
+        PrivacyDenied
     }
 
     /// <summary>
@@ -66,11 +52,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         PAdES = 0,
         XAdES = 1,
         PDFXAdES = 2,
-        PAdESMobileHS = 3,
-        None,
-        V1,
-        QSign,
-        EU
+        PAdESMobileHS = 3
     }
 
     /// <summary>
@@ -79,8 +61,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public enum SignatureHashTypeEnum
     {
         SHA1 = 0,
-        SHA256 = 1,
-        MD5
+        SHA256 = 1
     }
 
     /// <summary>
@@ -90,8 +71,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     {
         SHA256 = 0,
         SHA384 = 1,
-        SHA512 = 2,
-        SHA224
+        SHA512 = 2
     }
 
     /// <summary>
@@ -100,9 +80,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public enum DocumentAsyncSearchOrderParamEnum
     {
         VersionDateASC,
-        VersionDateDESC,
-        GuidDoc,
-        CreationDate
+        VersionDateDESC
     }
 
     /// <summary>
@@ -121,19 +99,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         UploadedDateTimeASC,
         UploadedDateTimeDESC,
         VersionDateASC,
-        VersionDateDESC,
-        DocumentId,
-        Description,
-        Title,
-        Stamp,
-        OriginalFilename,
-        Number,
-        Owner,
-        Date,
-        Score,
-        DocumentName,
-        FileType,
-        FileParent
+        VersionDateDESC
     }
 
     /// <summary>
@@ -142,9 +108,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public enum DocumentSearchForMigrationOrderParamEnum
     {
         IdASC,
-        IdDESC,
-        Name,
-        UploadDate
+        IdDESC
     }
 
     /// <summary>
@@ -153,9 +117,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public enum DocumentSearchByExtOrderParamEnum
     {
         IdASC,
-        IdDESC,
-        DocTitle,
-        DocTitle__DESC
+        IdDESC
     }
 
     /// <summary>
@@ -174,30 +136,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         UploadedDateTimeASC,
         UploadedDateTimeDESC,
         VersionDateASC,
-        VersionDateDESC,
-        DocumentType,
-        SupplierName,
-        BuyerName,
-        DocumentName,
-        DocumentStatus,
-        UploadDate,
-        DocRef,
-        SupplierRef,
-        SupplierOrgID,
-        BuyerRef,
-        LastUpdateBy,
-        LastUpdateDate,
-        GuidDoc,
-        FileName,
-        ExpirationDate,
-        IdSignature,
-        Creator,
-        Platform,
-        CreationDate,
-        IsAvailableForArchive,
-        ArchivedDate,
-        IsAvailableForMigration,
-        IsDocumentPermanentlyStored
+        VersionDateDESC
     }
 
     /// <summary>
@@ -219,33 +158,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         RestrictedASC,
         RestrictedDESC,
         VersionDateASC,
-        VersionDateDESC,
-        FileName,
-        FileName__DESC,
-        UpdateDate,
-        UpdateDate__DESC,
-        Extension,
-        Extension__DESC,
-        Visibility,
-        Visibility__DESC,
-        Description,
-        Description__DESC,
-        PublicationDate,
-        PublicationDate__DESC,
-        PublicationState,
-        PublicationState__DESC,
-        GuidFileExtension,
-        ContentType,
-        IsDefault,
-        Active,
-        Meta,
-        CapTimeLine,
-        ArchivedDate,
-        ChildsOf,
-        Creator,
-        CreationDate,
-        GuidDoc,
-        IsPermanentlyStored
+        VersionDateDESC
     }
 
     /// <summary>
@@ -254,9 +167,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public enum FileSearchForMigrationOrderParamEnum
     {
         IdASC,
-        IdDESC,
-        PathOverPriority,
-        PriorityOverPath
+        IdDESC
     }
 
     /// <summary>
@@ -265,9 +176,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public enum SignatureSearchForMigrationOrderParamEnum
     {
         IdASC,
-        IdDESC,
-        IsRevoked,
-        CreationDate
+        IdDESC
     }
 
     /// <summary>
@@ -276,9 +185,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public enum SearchDocumentsOrderParamEnum
     {
         IdASC,
-        IdDESC,
-        FileName,
-        CreationDate
+        IdDESC
     }
 
     /// <summary>

@@ -12,14 +12,6 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
         IsPublicASC,
         IsPublicDESC,
         VersionDateASC,
-        VersionDateDESC,
-        ByInternalCreationDateAsc,
-        ByInternalCreationDateDesc,
-        ByInternalModificationDateAsc,
-        ByInternalModificationDateDesc,
-        ByNameAsc,
-        ByNameDesc,
-        ByUserModificationDateAsc,
-        ByUserModificationDateDesc
+        VersionDateDESC
     }
 }

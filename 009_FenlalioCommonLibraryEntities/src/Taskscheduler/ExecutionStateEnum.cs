@@ -10,12 +10,6 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
         Canceled,
         Error,
         Suspended,
-        Deprecated,
-        Disabled,
-        ErrorWaitingRetry,
-        Executed,
-        Executing,
-        None,
-        Pending
+        Deprecated
     }
 }

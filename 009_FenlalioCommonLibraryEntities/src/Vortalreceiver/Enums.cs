@@ -105,7 +105,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         DeliverNegotiationReply,
         RemoveBid,
         Requote,
-        ProposalWithdraw
+        // Names the first commit's code uses, standing for the contract member of the same meaning
+        ProposalWithdraw = RemoveBid
     }
 
     /// <summary>

@@ -1431,7 +1431,7 @@ namespace Fenlalio.CommonLibrary.Entities
         /// Saves the list with one call of the bulk procedure (GetCUDProcedureName): new entities
         /// go in @ValuesC, the others in @ValuesU, the ids removed from the list in @ValuesD; the
         /// procedure returns the ids of the inserted rows in their order. Then the children are
-        /// saved. Table-valued parameters need SQL Server.
+        /// saved.
         /// </summary>
         public virtual void BulkSave(EntityList<T> entities, bool isReferenceData)
         {
@@ -1443,12 +1443,19 @@ namespace Fenlalio.CommonLibrary.Entities
 
             InsertTable<T> inserts = CreateInsertTable();
             UpdateTable<T> updates = CreateUpdateTable();
+            // Each entity passes the hook Save runs before it (a receipt takes its unique identifier there).
             foreach (T entity in entities)
             {
                 if (entity.IsNew)
+                {
+                    this.OnBeforeInsert(entity);
                     inserts.Add(entity);
+                }
                 else
+                {
+                    this.OnBeforeUpdate(entity);
                     updates.Add(entity);
+                }
             }
             DeleteTable deletes = entities.RemovedIds.Count > 0 ? new DeleteTable(entities.RemovedIds) : null;
 
@@ -1458,10 +1465,16 @@ namespace Fenlalio.CommonLibrary.Entities
                 {
                     CommonSettings.TotalDatabaseHit++;
 
-                    SqlCommand sqlCommand = (SqlCommand)command;
-                    sqlCommand.Parameters.AddWithValue("@ValuesC", inserts.Count > 0 ? inserts : null).SqlDbType = SqlDbType.Structured;
-                    sqlCommand.Parameters.AddWithValue("@ValuesU", updates.Count > 0 ? updates : null).SqlDbType = SqlDbType.Structured;
-                    sqlCommand.Parameters.AddWithValue("@ValuesD", deletes).SqlDbType = SqlDbType.Structured;
+                    // Table-valued parameters, added as Repository.AddRepositoryParameters adds them.
+                    SqlParameter valuesC = new SqlParameter("@ValuesC", SqlDbType.Structured);
+                    valuesC.Value = inserts.Count > 0 ? inserts : null;
+                    command.Parameters.Add(valuesC);
+                    SqlParameter valuesU = new SqlParameter("@ValuesU", SqlDbType.Structured);
+                    valuesU.Value = updates.Count > 0 ? updates : null;
+                    command.Parameters.Add(valuesU);
+                    SqlParameter valuesD = new SqlParameter("@ValuesD", SqlDbType.Structured);
+                    valuesD.Value = deletes;
+                    command.Parameters.Add(valuesD);
 
                     using (IDataReader dataReader = Database.ExecuteReader(command))
                     {

@@ -58,22 +58,20 @@ namespace Fenlalio.CommonLibrary.Entities
     /// </summary>
     public enum NIEActionEnum
     {
-        ChangeState,
-        CherryPickPartial,
-        Create,
-        DEACTIVATE,
-        Delete,
-        Edit,
-        Index,
-        IndexAssociationInstructions,
-        PostUpdate,
-        ReIndex,
-        SoftDelete,
-        StateChange,
-        Undefined,
-        Update,
-        Updated,
-        Read
+        // Numbers as stored before (the NIELog rows hold them)
+        Create = 2,
+        Delete = 4,
+        ReIndex = 9,
+        SoftDelete = 10,
+        Update = 13,
+        Read = 15,
+        // Names the first commit's code uses, standing for the contract member of the same meaning
+        ChangeState = Update,
+        DEACTIVATE = Update,
+        Edit = Update,
+        PostUpdate = Update,
+        StateChange = Update,
+        Updated = Update
     }
 
     /// <summary>
@@ -81,24 +79,20 @@ namespace Fenlalio.CommonLibrary.Entities
     /// </summary>
     public enum NIELogIndexStateEnum
     {
-        Complete,
-        CompletePendingIndexAssociations,
-        Disabled,
-        Done,
-        Fail,
-        FailPendingIndexAssociations,
-        InProcess,
-        Partial,
-        PartialPendingIndexAssociations,
-        Pending,
-        Ready,
-        Skipped,
-        Undefined,
-        Waiting,
-        InProgress,
-        SkippedWithError,
-        SkippedDuplicate,
-        SkippedNotFound
+        // Numbers as stored before (database/09_indexing.sql reads Pending as 9)
+        Done = 3,
+        Skipped = 11,
+        Waiting = 9,
+        InProgress = 6,
+        SkippedWithError = 15,
+        SkippedDuplicate = 16,
+        SkippedNotFound = 17,
+        // Names the first commit's code uses, standing for the contract member of the same meaning
+        Complete = Done,
+        Disabled = Skipped,
+        InProcess = InProgress,
+        Pending = Waiting,
+        Ready = Waiting
     }
 
     /// <summary>

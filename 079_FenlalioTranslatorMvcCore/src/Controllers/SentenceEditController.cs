@@ -451,6 +451,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
                     else
                     {
                         InvalidateCacheInstance(Model.SentenceToEdit.Value, controlList, languageCode);
+                        // FillModel leaves the list null when there is no horizontal language.
+                        if (Model.HorizontalLanguages.HasValue)
                         foreach (HorizontalLanguageSearchQueryResultSetModelValueNode horizontalLanguage in Model.HorizontalLanguages.Value)
                         {
                             InvalidateCacheInstance(Model.SentenceToEdit.Value, controlList, horizontalLanguage.Value.Code.Value.ToLower());

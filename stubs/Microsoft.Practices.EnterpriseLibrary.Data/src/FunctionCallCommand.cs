@@ -4,6 +4,9 @@
 // (name, DbType, value, direction, size), and a stored procedure runs as a function call,
 // SELECT * FROM dbo.Proc("Id" := @Id, ...), whose first row fills the output parameters. So it works
 // the same run by a Database or directly (cmd.Connection = conn; conn.Open(); cmd.ExecuteReader()).
+// A table-valued parameter (SqlDbType.Structured) of one column goes as an array of its values; one of
+// several columns (IEnumerable<SqlDataRecord> or DataTable) as a json array of objects keyed by the
+// records' field names, passed as @Name::jsonb (the function reads it with jsonb_populate_recordset).
 // Text commands (T-SQL sent through GetSqlStringCommand) have their [Name] quoting read as "Name".
 using System;
 using System.Collections;
@@ -120,8 +123,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             {
                 var arguments = parameters.Cast<DbParameter>()
                     .Where(p => p.Direction == ParameterDirection.Input || p.Direction == ParameterDirection.InputOutput)
-                    .Select(p => TrimName(p.ParameterName))
-                    .Select(n => "\"" + n + "\" := @" + n);
+                    .Select(p => "\"" + TrimName(p.ParameterName) + "\" := @" + TrimName(p.ParameterName) + (IsJsonTable(p) ? "::jsonb" : ""));
                 inner.CommandText = "SELECT * FROM " + ProcedureName(CommandText) + "(" + string.Join(", ", arguments) + ")";
             }
             return inner;
@@ -173,10 +175,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             if (providerParameterType.IsInstanceOfType(parameter)) return parameter;
             SqlParameter sqlParameter = parameter as SqlParameter;
-            if (sqlParameter != null && sqlParameter.SqlDbType == SqlDbType.Structured && IsSingleColumn(sqlParameter.Value))
-                return ArrayParameter(sqlParameter);
             if (sqlParameter != null && sqlParameter.SqlDbType == SqlDbType.Structured)
-                throw new NotSupportedException("Parameter '" + parameter.ParameterName + "' is table-valued (SqlDbType.Structured): table-valued parameters need SQL Server.");
+                return IsSingleColumn(sqlParameter.Value) ? ArrayParameter(sqlParameter) : JsonParameter(sqlParameter);
             DbParameter copy = inner.CreateParameter();
             copy.ParameterName = parameter.ParameterName;
             copy.DbType = parameter.DbType;
@@ -205,6 +205,65 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             copy.ParameterName = parameter.ParameterName;
             copy.Value = (object)array ?? DBNull.Value;
             return copy;
+        }
+
+        private static bool IsJsonTable(DbParameter parameter)
+        {
+            SqlParameter sqlParameter = parameter as SqlParameter;
+            return sqlParameter != null && sqlParameter.SqlDbType == SqlDbType.Structured && !IsSingleColumn(sqlParameter.Value);
+        }
+
+        // A table of several columns goes as the text of a json array, one object per row, each field under
+        // its name; DBNull as null.
+        private DbParameter JsonParameter(SqlParameter parameter)
+        {
+            var json = new StringBuilder("[");
+            foreach (IDataRecord record in Rows(parameter.Value))
+            {
+                json.Append(json.Length > 1 ? ",{" : "{");
+                for (int i = 0; i < record.FieldCount; i++)
+                    json.Append(i > 0 ? "," : "").Append(JsonText(record.GetName(i))).Append(':').Append(JsonValue(record.GetValue(i)));
+                json.Append('}');
+            }
+            DbParameter copy = inner.CreateParameter();
+            copy.ParameterName = parameter.ParameterName;
+            copy.Value = json.Append(']').ToString();
+            return copy;
+        }
+
+        private static IEnumerable<IDataRecord> Rows(object value)
+        {
+            var table = value as DataTable;
+            if (table == null)
+            {
+                foreach (IDataRecord record in (IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>)value) yield return record;
+                yield break;
+            }
+            using (DataTableReader reader = table.CreateDataReader())
+                while (reader.Read()) yield return reader;
+        }
+
+        private static string JsonValue(object value)
+        {
+            if (value == null || value == DBNull.Value) return "null";
+            if (value is bool) return (bool)value ? "true" : "false";
+            if (value is byte || value is short || value is int || value is long || value is decimal || value is float || value is double)
+                return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+            if (value is DateTime) return JsonText(((DateTime)value).ToString("yyyy-MM-ddTHH:mm:ss.fffffff", System.Globalization.CultureInfo.InvariantCulture));
+            if (value is byte[]) return JsonText("\\x" + BitConverter.ToString((byte[])value).Replace("-", ""));
+            return JsonText(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        private static string JsonText(string text)
+        {
+            var result = new StringBuilder("\"");
+            foreach (char c in text)
+            {
+                if (c == '"' || c == '\\') result.Append('\\').Append(c);
+                else if (c < ' ') result.Append("\\u").Append(((int)c).ToString("x4"));
+                else result.Append(c);
+            }
+            return result.Append('"').ToString();
         }
 
         private static string TrimName(string name)

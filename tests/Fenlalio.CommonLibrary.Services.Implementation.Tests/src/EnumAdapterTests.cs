@@ -41,7 +41,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
                             result = ex.InnerException.GetType().Name;
                         }
                         mapped++;
-                        if (result.ToString() != name)
+                        // By value: a name may be an alias, and an alias shares its member's ToString.
+                        if (!result.Equals(Enum.Parse(target, name)))
                             wrong.Add(source.Name + "." + name + " -> " + target.Name + ": " + result);
                     }
                 }

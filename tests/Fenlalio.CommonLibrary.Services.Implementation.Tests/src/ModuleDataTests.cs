@@ -210,21 +210,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
             Assert.AreEqual("m", found.Message);
         }
 
-        // Vortalreceiver's own CUDFenlalioReceipt saves through EntityRepository.BulkSave (SqlClient only); the receipt
-        // here is the one Events' ProcessGenericReceiptEvent persists.
+        // CUDFenlalioReceipt saves through EntityRepository.BulkSave (dbo.FenlalioReceiptBulkCUD); the new receipt takes
+        // its unique identifier there.
         [Test]
-        public void PersistedReceiptIsReadBackByItsReference()
+        public void ReceiptIsStoredAndReadBackByItsReference()
         {
-            Evt.IEventsService events = new Events.EventsService();
-            string procedure = NewTag();
-            var request = new Evt.ProcessGenericReceiptEventRequestMessage(Info)
-            {
-                EventName = "Test", CompanyCode = "SYSTEM", ProcedureReference = procedure, DocumentReference = "DOC-1",
-                Hash = "abc", PersistReceipt = true, DocumentType = Vor.DocumentTypeDataContract.Proposal
-            };
-            string reference = events.ProcessGenericReceiptEvent(request).Receipt.UniqueIdentifier;
-
             Vor.IVortalreceiverService service = new Vortalreceiver.VortalreceiverService();
+            string procedure = NewTag();
+            var request = new Vor.CUDFenlalioReceiptRequestMessage(Info);
+            request.EntitiesToCreate = new CustomListDataContract<Vor.FenlalioReceiptCreateDataContract>();
+            request.EntitiesToCreate.Add(new Vor.FenlalioReceiptCreateDataContract { ProcedureReference = procedure, CompanyThatExecute = "C1", CompanyLegalNameThatExecute = "C",
+                UserThatExecute = "u", UserThatExecuteName = "U", ProviderName = "TSA", TimeStampToken = "t", HashData = "h", CreatedDate = DateTime.UtcNow, GeneratedTime = DateTime.UtcNow });
+            string reference = service.CUDFenlalioReceipt(request).CreatedEntities[0].UniqueIdentifier;
+
             var found = service.GetReceiptByReference(new Vor.GetReceiptByReferenceRequestMessage(Info) { UniqueIdentifier = reference }).QueryResult;
             Assert.AreEqual(1, found.Count);
             Assert.AreEqual(procedure, found[0].ProcedureReference);

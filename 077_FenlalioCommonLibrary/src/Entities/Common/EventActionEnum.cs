@@ -6,14 +6,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     /// </summary>
     public enum EventActionEnum
     {
-        Change,
-        Click,
+        OnChange,
+        OnClick,
         Selection,
         DateSelected,
-        changed,
-        ENTER,
-        EXIT,
-        OnChange,
-        OnClick
+        // Names the first commit's code uses, standing for the contract member of the same meaning
+        Change = OnChange,
+        Click = OnClick,
+        changed = OnChange
     }
 }

@@ -5,12 +5,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
     /// </summary>
     public enum NodeTypeEnum
     {
-        BusinessLogicNode,
-        CommonCommunicationNode,
-        CommonLoggingNode,
-        CommonNode,
-        FrontEndNode,
-        Marketplace,
+        Marketplace = 5,
         Community,
         BusinessLine,
         ManagementConsole,

@@ -5,15 +5,16 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
     /// </summary>
     public enum BTResultEnum
     {
-        Error,
-        FAILED,
-        Fail,
-        Failure,
-        SUCCEEDED,
-        Success,
-        Warning,
-        Without_Errors,
-        Try
+        // Numbers as stored before (database/09_logging.sql reads them)
+        Failure = 3,
+        Success = 5,
+        Try = 8,
+        // Names the first commit's code uses, standing for the contract member of the same meaning
+        Error = Failure,
+        FAILED = Failure,
+        Fail = Failure,
+        SUCCEEDED = Success,
+        Without_Errors = Success
     }
 
     /// <summary>
@@ -21,18 +22,14 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
     /// </summary>
     public enum BTBillingStateEnum
     {
-        Disk,
-        DiskLoading,
-        Error,
-        Executed,
-        ReadyToBill,
         Skipped,
-        Success,
-        Undefined,
         Waiting,
         InProgress,
         Done,
-        NotBilled
+        NotBilled,
+        // Names the first commit's code uses, standing for the contract member of the same meaning
+        ReadyToBill = InProgress,
+        Executed = Done
     }
 
     /// <summary>
@@ -40,7 +37,6 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
     /// </summary>
     public enum NIEActionResultEnum
     {
-        Failed,
         Failure,
         Success
     }

@@ -74,5 +74,21 @@ namespace Fenlalio.Translator.Mvc.Core.Tests
             Assert.AreEqual(1, sentence.Id);
             Assert.AreEqual(new[] { "1 2 Olá" }, sentence.Values.NewEntities.Items.Select(v => v.SentenceId + " " + v.LanguageId + " " + v.Value).ToArray());
         }
+
+        // Without any horizontal language (the list FillModel leaves null) the save still ends on the
+        // sentence list.
+        [Test]
+        public void SaveAndReturn_WithoutHorizontalLanguages_GoesBackToTheList()
+        {
+            var saved = new CustomListDataContract<SentenceDataContract>();
+            saved.Add(new SentenceDataContract { Id = 1, Code = "Hand.Hello", GroupId = 1 });
+            _services.Core.Setup(s => s.CUDSentence(It.IsAny<CUDSentenceRequestMessage>())).Returns(new CUDSentenceResponseMessage { UpdatedEntities = saved });
+            _services.Core.Setup(s => s.GetAllSentencesByFallbackSentenceId(It.IsAny<GetAllSentencesByFallbackSentenceIdRequestMessage>())).Returns(new GetAllSentencesByFallbackSentenceIdResponseMessage());
+            _model.HorizontalLanguages.Value = null;
+
+            _web.Execute(new SentenceEditController(), "Core", "SentenceEdit", "SaveAndReturn", "POST");
+
+            StringAssert.Contains("/Core/SentenceManagement/Index", _web.Output.ToString());
+        }
     }
 }

@@ -75,6 +75,7 @@ namespace Fenlalio.Translator.Mvc.Core.Tests
             request.Setup(r => r[It.IsAny<string>()]).Returns((string k) => Form[k] ?? Query[k]);
             request.SetupGet(r => r.HttpMethod).Returns(httpMethod);
             request.SetupGet(r => r.Url).Returns(new Uri("http://localhost/" + area + "/" + controllerName + "/" + action));
+            request.SetupGet(r => r.ApplicationPath).Returns("/");
             request.SetupGet(r => r.Files).Returns(Files.Object);
             var response = new Mock<HttpResponseBase>();
             response.SetupGet(r => r.Output).Returns(Output);
