@@ -145,3 +145,27 @@ RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql AS $$
      WHERE (t."CompanyCode" = $1 OR t."CompanyCode" = ANY ($4)) AND ($3 IS NULL OR t."Marketplace" = $3)
     RETURNING t.*;
 $$;
+
+-- The Translator's own message sentences that the garbage manager's list (SentenceGroupExport, 055
+-- SentenceGroupExportBusinessTransaction.GetSenteceValue) reads, as GlobalSentencesImportHelper keeps
+-- global sentences: a group of type Global (5) named as the codes without their last part, the
+-- sentences of type GlobalText (14) with their value in the master language (MasterLanguageCode
+-- en-US, MasterLanguageId 1 of the web root's settings), each value the format its caller fills.
+INSERT INTO dbo.Language ("ActivationState", "Code", "Description", "Name") VALUES (1, 'en-US', 'English', 'English');
+INSERT INTO dbo.SentenceGroup ("Code", "Description", "GroupType") VALUES ('Translator.Core.CoreMessages', 'Translator.Core.CoreMessages', 5);
+INSERT INTO dbo.Sentence ("Code", "Description", "Group", "SentenceType")
+SELECT s.code, s.code, g."Id", 14
+  FROM dbo.SentenceGroup AS g,
+       (VALUES ('Translator.Core.CoreMessages.SentenceGroupExportSelectedLanguage'),
+               ('Translator.Core.CoreMessages.SentenceGroupExportCountTotalSentences'),
+               ('Translator.Core.CoreMessages.SentenceGroupExportCountSentencesInLanguage'),
+               ('Translator.Core.CoreMessages.SentenceGroupExportMaxWorksheetReached')) AS s (code)
+ WHERE g."Code" = 'Translator.Core.CoreMessages';
+INSERT INTO dbo.SentenceValue ("Language", "Sentence", "Value")
+SELECT l."Id", s."Id", v.value
+  FROM dbo.Language AS l, dbo.Sentence AS s,
+       (VALUES ('Translator.Core.CoreMessages.SentenceGroupExportSelectedLanguage', 'Language: {0}. '),
+               ('Translator.Core.CoreMessages.SentenceGroupExportCountTotalSentences', 'Sentences: {0}. '),
+               ('Translator.Core.CoreMessages.SentenceGroupExportCountSentencesInLanguage', 'Values: {0} in {1}. '),
+               ('Translator.Core.CoreMessages.SentenceGroupExportMaxWorksheetReached', 'Maximum worksheet rows reached. ')) AS v (code, value)
+ WHERE l."Code" = 'en-US' AND s."Code" = v.code AND s."SentenceType" = 14;

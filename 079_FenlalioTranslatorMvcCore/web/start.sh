@@ -86,7 +86,7 @@ check() {
 start() {
   stop
   [ -f "$PART/bin/Debug/Fenlalio.Translator.Mvc.Core.dll" ] || { echo "start.sh: build 079 first" >&2; exit 1; }
-  mkdir -p "$RUN/root/bin" "$RUN/logs" "$RUN/tmp"
+  mkdir -p "$RUN/root/bin" "$RUN/logs" "$RUN/tmp" "$RUN/data/MagicBucket"
   cp "$PART"/bin/Debug/*.dll "$RUN/root/bin/"
   cp "$WEB/Global.asax" "$WEB/DirectoryInformation.xml" "$RUN/root/"
   cp -r "$WEB/Areas" "$WEB/Skins" "$WEB/App_Data" "$RUN/root/"
@@ -94,8 +94,9 @@ start() {
     -e "s|@COMMONLIBRARY_URL@|$COMMONLIBRARY_URL|g" "$WEB/Web.config" > "$RUN/root/Web.config"
   sed -e "s|@RUN@|$RUN|g" -e "s|@WEB_PORT@|$WEB_PORT|g" -e "s|@FCGI_PORT@|$FCGI_PORT|g" \
     "$WEB/nginx.conf.template" > "$RUN/nginx.conf"
-  # The host runs in the web root: DirectoryInformation.xml is taken relative to it.
-  (cd "$RUN/root" && exec setsid fastcgi-mono-server4 /applications=/:"$RUN/root" /socket=tcp:127.0.0.1:"$FCGI_PORT" \
+  # The host runs in the web root: DirectoryInformation.xml and MagicBucket (../data/...) are taken relative
+  # to it. MONO_IOMAP lets the upload screens' '\\'-joined paths resolve.
+  (cd "$RUN/root" && MONO_IOMAP=all exec setsid fastcgi-mono-server4 /applications=/:"$RUN/root" /socket=tcp:127.0.0.1:"$FCGI_PORT" \
      /logfile="$RUN/logs/fastcgi.log" </dev/null >"$RUN/logs/fastcgi.out" 2>&1) &
   echo $! > "$RUN/fastcgi.pid"
   nginx -p "$RUN" -c "$RUN/nginx.conf"

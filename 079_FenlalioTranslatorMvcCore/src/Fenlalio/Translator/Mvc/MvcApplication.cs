@@ -48,6 +48,13 @@ namespace Fenlalio.Translator.Mvc
                 new { Controller = "ErrorPage", action = "Index", ObjectId = UrlParameter.Optional },
                 new[] { "Fenlalio.CommonLibrary.MvcBase.Common.Controllers" }).DataTokens["area"] = "Common";
 
+            // The uploads (import of translations, garbage removal) open the common library's
+            // Documents screens.
+            routes.MapRoute(
+                "Documents1", "Documents/{controller}/{action}/{objectid}",
+                new { Controller = "DocumentAlternateUpload", action = "Index", ObjectId = UrlParameter.Optional },
+                new[] { "Fenlalio.CommonLibrary.MvcBase.Documents.Controllers" }).DataTokens["area"] = "Documents";
+
             routes.MapRoute(
                 "Tests1", "Tests/{controller}/{action}/{objectid}",
                 new { Controller = "Test", action = "Ping", ObjectId = UrlParameter.Optional },
