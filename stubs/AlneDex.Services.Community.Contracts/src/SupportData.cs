@@ -1,5 +1,7 @@
 // Stand-in for the AlneDex Community support-data service contract and client: the service is not
-// available here, so every call throws EndpointNotFoundException. Only the members this project calls.
+// available here. The project stores no document classifications, so DocClassificationsSelectSearchNoPaging
+// finds none (an empty list); the other calls throw EndpointNotFoundException. Only the members this
+// project calls.
 using System;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -9,7 +11,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     {
         public DocClassificationsSelectSearchNoPagingResponseMessage DocClassificationsSelectSearchNoPaging(DocClassificationsSelectSearchNoPagingRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("support data", "DocClassificationsSelectSearchNoPaging");
+            return new DocClassificationsSelectSearchNoPagingResponseMessage { QueryResult = new CustomListDataContract<DocClassificationsSelectSearchNoPagingQueryResultSetDataContract>() };
         }
 
         public GetActiveClarificationQuestionTypeListResponseMessage GetActiveClarificationQuestionTypeList(GetActiveClarificationQuestionTypeListRequestMessage request)
