@@ -5,8 +5,8 @@
 -- the pick-up and state procedures (OutboxItemOutboxItemGetFirstItemToSend, InboxItemInboxItemGetFirstItemToRead,
 -- ...UpdateItemState), as PostgreSQL functions called SELECT * FROM dbo.Proc("Name" := @Name, ...).
 -- Parameter names are the repositories', columns the ones BaseEntity.Fill and the entities' FillInternal read.
--- A pending outbox item is in state Undefined (7, the state OutboxItem.Persist queues), a pending inbox item
--- in state New (10, the state InboxItem.Persist queues).
+-- A pending outbox item is in state Waiting (0, which OutboxItem.Persist reads as Undefined), a pending inbox
+-- item in state Received (0, which InboxItem.Persist reads as New).
 CREATE SCHEMA IF NOT EXISTS dbo;
 
 CREATE TABLE dbo.OutboxItem (
@@ -566,7 +566,7 @@ RETURNS SETOF dbo.OutboxItem LANGUAGE sql STABLE AS $$
            p."CreateAppName", p."CreateTransactionId", p."CreateDate", p."VersionAuthor", p."VersionCompanyCode",
            p."VersionDate", p."VersionSubstitute", p."VersionSubstituteRole", p."VersionAppName", p."VersionTransactionId"
       FROM (SELECT t.*, row_number() OVER (ORDER BY t."Priority" DESC, t."Id") AS rn
-              FROM dbo.OutboxItem AS t WHERE t."State" = 7) AS p
+              FROM dbo.OutboxItem AS t WHERE t."State" = 0) AS p
      WHERE p.rn BETWEEN OutboxItemOutboxItemGetFirstItemToSend."StartIdx" AND OutboxItemOutboxItemGetFirstItemToSend."EndIdx"
      ORDER BY p.rn;
 $$;
@@ -594,12 +594,12 @@ $$;
 -- The pending inbox items, most urgent first then oldest.
 CREATE FUNCTION dbo.InboxItemInboxItemGetFirstItemToRead()
 RETURNS SETOF dbo.InboxItem LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.InboxItem AS t WHERE t."State" = 10 ORDER BY t."Priority" DESC, t."Id";
+    SELECT * FROM dbo.InboxItem AS t WHERE t."State" = 0 ORDER BY t."Priority" DESC, t."Id";
 $$;
 
 CREATE FUNCTION dbo.InboxItemInboxItemGetFirstItemToReadWithoutAuditFields()
 RETURNS SETOF dbo.InboxItem LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.InboxItem AS t WHERE t."State" = 10 ORDER BY t."Priority" DESC, t."Id";
+    SELECT * FROM dbo.InboxItem AS t WHERE t."State" = 0 ORDER BY t."Priority" DESC, t."Id";
 $$;
 
 -- The items of ItemIds (the id list, sent as a bigint array) take NewState; returns them as they are now.

@@ -17,17 +17,19 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         ContractWorkflow,
         UserSubmittedSpecificReply,
         UserAcknowledgedSalesContract,
-        AlertGroup,
-        AwardReport,
-        Email,
-        InterestOpportunityDossier,
-        PPIOpeningWorkflow,
-        ProcedureRequestSubmitter,
-        ProcurementContractApprovers,
-        ReplyUsers,
-        SalesContractBuyer,
-        SalesContractSupplier,
-        SalesSupplierUserSubmitter,
-        UserCode
+        // Names 066's recipient resolution uses, each standing for the contract member of the same
+        // meaning (the same twelve kinds of owner, in nearly the same order)
+        UserCode = Company,
+        InterestOpportunityDossier = UserMarkedInterestOpportunity,
+        PPIOpeningWorkflow = OpeningWorkflow,
+        ProcedureRequestSubmitter = UserSubmissionRequest,
+        ReplyUsers = UserSubmitedReplies,
+        AlertGroup = InterestResponsibles,
+        Email = SpecificAddress,
+        AwardReport = UserFinalReportSent,
+        SalesContractSupplier = UserProcurementContractSent,
+        ProcurementContractApprovers = ContractWorkflow,
+        SalesSupplierUserSubmitter = UserSubmittedSpecificReply,
+        SalesContractBuyer = UserAcknowledgedSalesContract
     }
 }

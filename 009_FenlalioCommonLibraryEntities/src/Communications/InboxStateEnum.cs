@@ -10,8 +10,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Failed,
         Receiving,
         InProcess,
-        // The state of an item still to consume (database/09_communications_agents_items.sql reads 10)
-        New = 10,
-        Ignore = 666
+        Ignore = 666,
+        // The name InboxItem.Persist reads for the state ReceiveMessage sets: an item still to consume
+        New = Received
     }
 }

@@ -9,9 +9,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Sent,
         Failed,
         Sending,
-        // The states of an item still to send (database/09_communications_agents_items.sql reads 7)
-        New = 6,
-        Undefined = 7,
-        Ignore = 666
+        Ignore = 666,
+        // Names the first commit's code uses for the state the dispatcher's helper sets: an item still to send
+        New = Waiting,
+        Undefined = Waiting
     }
 }

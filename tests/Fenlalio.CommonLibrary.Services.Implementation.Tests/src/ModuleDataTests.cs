@@ -153,6 +153,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
         }
 
         [Test]
+        public void ReceivedMessageWaitsInTheInboxForTheDispatcher()
+        {
+            Com.ICommunicationsService service = new Communications.CommunicationsService();
+            string content = "<received id=\"" + NewTag() + "\"/>";
+            var request = new Com.ReceiveMessageRequestMessage(Info) { ContentData = content, Destinations = new CustomListDataContract<Com.CommunicationAddressDataContract>() };
+            request.Destinations.Add(new Com.CommunicationAddressDataContract { GlobalIdentifier = Guid.NewGuid(), Type = Com.CommunicationAddressTypeDataContract.Company });
+            service.ReceiveMessage(request);
+
+            var rows = Rows("SELECT \"State\" FROM dbo.InboxItem WHERE \"ContentData\" = @Value", content);
+            Assert.AreEqual(1, rows.Count);
+            Assert.AreEqual((int)Fenlalio.CommonLibrary.Entities.Communications.InboxStateEnum.New, rows[0][0]);
+        }
+
+        [Test]
         public void MailMessageWithASenderIsStoredAndReadBackById()
         {
             Com.ICommunicationsService service = new Communications.CommunicationsService();

@@ -85,7 +85,6 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             {CounterName.NIELOG, new KeyValuePair<string,long> ("NIE", 10000)},
             {CounterName.INBOX, new KeyValuePair<string,long> ("INBOX", 10000)},
             {CounterName.OUTBOX, new KeyValuePair<string,long> ("OUTBOX", 10000)},
-            {CounterName.Outbox, new KeyValuePair<string,long> ("OUTBOX", 10000)},
             {CounterName.COMM_ENV, new KeyValuePair<string,long>("COMM_ENV", 100)},
             {CounterName.COMM_ADDR_FLD, new KeyValuePair<string,long>("COMM_ADDR_FLD", 100)},
             {CounterName.COMM_ADDR, new KeyValuePair<string,long>("COMM_ADDR", 100)},

@@ -12,11 +12,11 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgents.Tests.CustomMail
         private static readonly CommunicationAddress[] Recipients = { new CommunicationAddress { GlobalIdentifier = Guid.NewGuid() } };
 
         // No company code on the item, so no company alert group is looked up: the only
-        // addresses are the message's own e-mail contacts.
+        // addresses are the message's own e-mail contacts, sent under the contract's name for them.
         private static InboxItem Item(MailOwnerSideEnum contactSide)
         {
             var message = new CustomMailMessage { OwnerSide = MailOwnerSideEnum.Supplier, Subject = "Contract signed", Body = "Signed." };
-            message.Receivers.Add(new CustomMailContact { OwnerType = CustomMailContactOwnerTypeEnum.Email, OwnerSide = contactSide, Code = "supplier@example.org" });
+            message.Receivers.Add(new CustomMailContact { OwnerType = CustomMailContactOwnerTypeEnum.SpecificAddress, OwnerSide = contactSide, Code = "supplier@example.org" });
             return new InboxItem { ContentClassName = CustomMailMessage.CLASS_NAME, ContentData = message.SerializeToXml(), UserCode = "user1" };
         }
 
