@@ -305,3 +305,294 @@ CREATE FUNCTION dbo.OwnerGetByIdWithoutAuditFields("Id" bigint)
 RETURNS SETOF dbo.Owner LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.Owner AS t WHERE t."Id" = OwnerGetByIdWithoutAuditFields."Id";
 $$;
+
+-- Third pass: the rest of what CUDAlertGroup, CUDHomePageAlert, CUDHomePageAlertDismiss and AlertGroupSearch
+-- reach. Saving a list reads each removed Id back (GetById, ...WithoutAuditFields unless audit fields are
+-- asked for), deletes its children (the recipients and owners, read by their relation column) and then
+-- the row; a changed entity goes to ...Update. Updates are version-checked: "VersionNumber" is the version
+-- the caller read, a row changed or deleted since fails with ***ERROR234 (EntityRepository.Update turns it
+-- into a ConcurrentUpdateException), otherwise the new version number comes back (read as int). Deletes
+-- return one row per deleted record, the count of affected rows EntityRepository.Delete checks.
+
+CREATE FUNCTION dbo.AlertGroupGetById("Id" bigint)
+RETURNS SETOF dbo.AlertGroup LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroup AS t WHERE t."Id" = AlertGroupGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.AlertGroupGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.AlertGroup LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroup AS t WHERE t."Id" = AlertGroupGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.AlertGroupUpdate("Id" bigint, "Name" text, "Code" text, "Description" text, "Active" boolean,
+    "SendMail" boolean, "SendSms" boolean, "SendHomePage" boolean, "UniqueIdentifier" text, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.AlertGroup AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = AlertGroupUpdate."Name",
+           "Code" = AlertGroupUpdate."Code",
+           "Description" = AlertGroupUpdate."Description",
+           "Active" = AlertGroupUpdate."Active",
+           "SendMail" = AlertGroupUpdate."SendMail",
+           "SendSms" = AlertGroupUpdate."SendSms",
+           "SendHomePage" = AlertGroupUpdate."SendHomePage",
+           "UniqueIdentifier" = coalesce(AlertGroupUpdate."UniqueIdentifier", t."UniqueIdentifier"),
+           "AuditIsVisible" = AlertGroupUpdate."AuditIsVisible",
+           "VersionAuthor" = AlertGroupUpdate."VersionAuthor",
+           "VersionCompanyCode" = AlertGroupUpdate."VersionCompanyCode",
+           "VersionDate" = AlertGroupUpdate."VersionDate",
+           "VersionSubstitute" = AlertGroupUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = AlertGroupUpdate."VersionSubstituteRole",
+           "VersionAppName" = AlertGroupUpdate."VersionAppName",
+           "VersionTransactionId" = AlertGroupUpdate."VersionTransactionId"
+     WHERE t."Id" = AlertGroupUpdate."Id" AND t."VersionNumber" = AlertGroupUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 AlertGroup % version % was changed or deleted since it was read',
+            AlertGroupUpdate."Id", AlertGroupUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.AlertGroupDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.AlertGroup AS t WHERE t."Id" = AlertGroupDelete."Id" RETURNING t."Id";
+$$;
+
+-- Search with free text (AllWords2Search given): the filters and order of AlertGroupAlertGroupSearch_1, and
+-- the text, as the repository encodes it for SQL Server's full-text search ("words*", digits prefixed with
+-- nn), found in the group's name, code, description or unique identifier.
+CREATE FUNCTION dbo.AlertGroupAlertGroupSearch_2("UniqueIdentifier" text, "Name" text, "OwnerCode" text,
+    "OwnerType" text, "Active" boolean, "CreateDateFrom" timestamp, "CreateDateTo" timestamp,
+    "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
+RETURNS SETOF dbo.AlertGroupSearchRow LANGUAGE plpgsql STABLE AS $$
+DECLARE
+    owned bigint[];
+    o integer := AlertGroupAlertGroupSearch_2."OrderParam";
+    words text := '%' || replace(replace(regexp_replace(AlertGroupAlertGroupSearch_2."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%';
+BEGIN
+    IF AlertGroupAlertGroupSearch_2."OwnerCode" IS NOT NULL OR AlertGroupAlertGroupSearch_2."OwnerType" IS NOT NULL THEN
+        SELECT coalesce(array_agg(w."AlertGroupOwners"), '{}') INTO owned FROM dbo.Owner AS w
+         WHERE (AlertGroupAlertGroupSearch_2."OwnerCode" IS NULL OR w."Code" LIKE AlertGroupAlertGroupSearch_2."OwnerCode")
+           AND (AlertGroupAlertGroupSearch_2."OwnerType" IS NULL OR w."OwnerType" LIKE AlertGroupAlertGroupSearch_2."OwnerType");
+    END IF;
+    RETURN QUERY
+    SELECT s."UniqueIdentifier", s."Name", s."Active" FROM (
+        SELECT g."UniqueIdentifier", g."Name", g."Active", row_number() OVER (ORDER BY
+                   CASE WHEN o = 0 THEN g."UniqueIdentifier" END ASC,
+                   CASE WHEN o = 1 THEN g."UniqueIdentifier" END DESC,
+                   CASE WHEN o IN (2, 4) THEN g."Name" END ASC,
+                   CASE WHEN o IN (3, 5) THEN g."Name" END DESC,
+                   CASE WHEN o = 6 THEN g."Active" END ASC,
+                   CASE WHEN o = 7 THEN g."Active" END DESC,
+                   CASE WHEN o = 8 THEN coalesce(g."VersionDate", g."CreateDate") END ASC,
+                   CASE WHEN o = 9 THEN coalesce(g."VersionDate", g."CreateDate") END DESC,
+                   g."Id") AS rn
+          FROM dbo.AlertGroup AS g
+         WHERE (AlertGroupAlertGroupSearch_2."UniqueIdentifier" IS NULL OR g."UniqueIdentifier" LIKE AlertGroupAlertGroupSearch_2."UniqueIdentifier")
+           AND (AlertGroupAlertGroupSearch_2."Name" IS NULL OR g."Name" LIKE AlertGroupAlertGroupSearch_2."Name")
+           AND (AlertGroupAlertGroupSearch_2."Active" IS NULL OR g."Active" = AlertGroupAlertGroupSearch_2."Active")
+           AND (AlertGroupAlertGroupSearch_2."CreateDateFrom" IS NULL OR g."CreateDate" >= AlertGroupAlertGroupSearch_2."CreateDateFrom")
+           AND (AlertGroupAlertGroupSearch_2."CreateDateTo" IS NULL OR g."CreateDate" <= AlertGroupAlertGroupSearch_2."CreateDateTo")
+           AND (owned IS NULL OR g."Id" = ANY (owned))
+           AND (words IS NULL OR g."Name" ILIKE words OR g."Code" ILIKE words OR g."Description" ILIKE words
+                OR g."UniqueIdentifier" ILIKE words)) AS s
+     WHERE s.rn BETWEEN AlertGroupAlertGroupSearch_2."StartIdx" AND AlertGroupAlertGroupSearch_2."EndIdx"
+     ORDER BY s.rn;
+END
+$$;
+
+-- AlertGroupRecipient: the writes of a group's recipient lists (saved with the group) and the reads of
+-- one recipient and of the home-page recipients.
+CREATE FUNCTION dbo.AlertGroupRecipientInsert("Name" text, "SendToMe" boolean, "SendToMyCompanies" boolean,
+    "SendToMyGroups" boolean, "TargetBusinessUnitCode" text, "TargetUserCode" text, "EmailAddress" text,
+    "SecuritySMSNumber" text, "AlertGroupEmailRecipients" bigint, "AlertGroupSmsRecipients" bigint,
+    "AlertGroupHomePageRecipients" bigint, "PersistOrder" integer,
+    "CreateAuthor" text, "CreateSubstitute" text, "CreateCompanyCode" text, "CreateSubstituteRole" integer,
+    "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.AlertGroupRecipient ("VersionNumber", "Name", "SendToMe", "SendToMyCompanies", "SendToMyGroups",
+        "TargetBusinessUnitCode", "TargetUserCode", "EmailAddress", "SecuritySMSNumber", "AlertGroupEmailRecipients",
+        "AlertGroupSmsRecipients", "AlertGroupHomePageRecipients", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "Name", "SendToMe", "SendToMyCompanies", "SendToMyGroups",
+        "TargetBusinessUnitCode", "TargetUserCode", "EmailAddress", "SecuritySMSNumber", "AlertGroupEmailRecipients",
+        "AlertGroupSmsRecipients", "AlertGroupHomePageRecipients", "CreateAuthor", "CreateSubstitute",
+        "CreateCompanyCode", "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.AlertGroupRecipientUpdate("Id" bigint, "Name" text, "SendToMe" boolean, "SendToMyCompanies" boolean,
+    "SendToMyGroups" boolean, "TargetBusinessUnitCode" text, "TargetUserCode" text, "EmailAddress" text,
+    "SecuritySMSNumber" text, "AlertGroupEmailRecipients" bigint, "AlertGroupSmsRecipients" bigint,
+    "AlertGroupHomePageRecipients" bigint, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.AlertGroupRecipient AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Name" = AlertGroupRecipientUpdate."Name",
+           "SendToMe" = AlertGroupRecipientUpdate."SendToMe",
+           "SendToMyCompanies" = AlertGroupRecipientUpdate."SendToMyCompanies",
+           "SendToMyGroups" = AlertGroupRecipientUpdate."SendToMyGroups",
+           "TargetBusinessUnitCode" = AlertGroupRecipientUpdate."TargetBusinessUnitCode",
+           "TargetUserCode" = AlertGroupRecipientUpdate."TargetUserCode",
+           "EmailAddress" = AlertGroupRecipientUpdate."EmailAddress",
+           "SecuritySMSNumber" = AlertGroupRecipientUpdate."SecuritySMSNumber",
+           "AlertGroupEmailRecipients" = AlertGroupRecipientUpdate."AlertGroupEmailRecipients",
+           "AlertGroupSmsRecipients" = AlertGroupRecipientUpdate."AlertGroupSmsRecipients",
+           "AlertGroupHomePageRecipients" = AlertGroupRecipientUpdate."AlertGroupHomePageRecipients",
+           "AuditIsVisible" = AlertGroupRecipientUpdate."AuditIsVisible",
+           "VersionAuthor" = AlertGroupRecipientUpdate."VersionAuthor",
+           "VersionCompanyCode" = AlertGroupRecipientUpdate."VersionCompanyCode",
+           "VersionDate" = AlertGroupRecipientUpdate."VersionDate",
+           "VersionSubstitute" = AlertGroupRecipientUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = AlertGroupRecipientUpdate."VersionSubstituteRole",
+           "VersionAppName" = AlertGroupRecipientUpdate."VersionAppName",
+           "VersionTransactionId" = AlertGroupRecipientUpdate."VersionTransactionId"
+     WHERE t."Id" = AlertGroupRecipientUpdate."Id" AND t."VersionNumber" = AlertGroupRecipientUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 AlertGroupRecipient % version % was changed or deleted since it was read',
+            AlertGroupRecipientUpdate."Id", AlertGroupRecipientUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.AlertGroupRecipientDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.AlertGroupRecipient AS t WHERE t."Id" = AlertGroupRecipientDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.AlertGroupRecipientGetById("Id" bigint)
+RETURNS SETOF dbo.AlertGroupRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroupRecipient AS t WHERE t."Id" = AlertGroupRecipientGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.AlertGroupRecipientGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.AlertGroupRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroupRecipient AS t WHERE t."Id" = AlertGroupRecipientGetByIdWithoutAuditFields."Id";
+$$;
+
+-- The name of the ...WithoutAuditFields read is longer than PostgreSQL's 63 characters; it is cut to them
+-- here as on every call (and in the body's qualifier), so the two still meet.
+CREATE FUNCTION dbo.AlertGroupRecipientByAlertGroupHomePageRecipients("AlertGroupId" bigint)
+RETURNS SETOF dbo.AlertGroupRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroupRecipient AS t WHERE t."AlertGroupHomePageRecipients" = AlertGroupRecipientByAlertGroupHomePageRecipients."AlertGroupId" ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.AlertGroupRecipientByAlertGroupHomePageRecipientsWithoutAuditFields("AlertGroupId" bigint)
+RETURNS SETOF dbo.AlertGroupRecipient LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.AlertGroupRecipientByAlertGroupHomePageRecipients(AlertGroupRecipientByAlertGroupHomePageRecipientsWithoutAuditFields."AlertGroupId");
+$$;
+
+-- HomePageAlert: reads by Id, update and delete (its owners are deleted first by the repository; its
+-- dismissals keep their foreign key, so an alert still dismissed by someone is not deleted).
+CREATE FUNCTION dbo.HomePageAlertGetById("Id" bigint)
+RETURNS SETOF dbo.HomePageAlert LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HomePageAlert AS t WHERE t."Id" = HomePageAlertGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.HomePageAlertGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.HomePageAlert LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HomePageAlert AS t WHERE t."Id" = HomePageAlertGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.HomePageAlertUpdate("Id" bigint, "Owner" text, "Body" text, "Title" text,
+    "HasTranslatorPlaceHolders" boolean, "When" timestamp, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.HomePageAlert AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "Owner" = HomePageAlertUpdate."Owner",
+           "Body" = HomePageAlertUpdate."Body",
+           "Title" = HomePageAlertUpdate."Title",
+           "HasTranslatorPlaceHolders" = HomePageAlertUpdate."HasTranslatorPlaceHolders",
+           "When" = HomePageAlertUpdate."When",
+           "AuditIsVisible" = HomePageAlertUpdate."AuditIsVisible",
+           "VersionAuthor" = HomePageAlertUpdate."VersionAuthor",
+           "VersionCompanyCode" = HomePageAlertUpdate."VersionCompanyCode",
+           "VersionDate" = HomePageAlertUpdate."VersionDate",
+           "VersionSubstitute" = HomePageAlertUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = HomePageAlertUpdate."VersionSubstituteRole",
+           "VersionAppName" = HomePageAlertUpdate."VersionAppName",
+           "VersionTransactionId" = HomePageAlertUpdate."VersionTransactionId"
+     WHERE t."Id" = HomePageAlertUpdate."Id" AND t."VersionNumber" = HomePageAlertUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 HomePageAlert % version % was changed or deleted since it was read',
+            HomePageAlertUpdate."Id", HomePageAlertUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.HomePageAlertDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.HomePageAlert AS t WHERE t."Id" = HomePageAlertDelete."Id" RETURNING t."Id";
+$$;
+
+-- HomePageAlertDismiss: reads by Id (its repository's GetById(Id) asks for the audit fields), update, delete.
+CREATE FUNCTION dbo.HomePageAlertDismissGetById("Id" bigint)
+RETURNS SETOF dbo.HomePageAlertDismiss LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HomePageAlertDismiss AS t WHERE t."Id" = HomePageAlertDismissGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.HomePageAlertDismissGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.HomePageAlertDismiss LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.HomePageAlertDismiss AS t WHERE t."Id" = HomePageAlertDismissGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.HomePageAlertDismissUpdate("Id" bigint, "HomePageAlert" bigint, "UserCode" text, "CompanyCode" text,
+    "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.HomePageAlertDismiss AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "HomePageAlert" = HomePageAlertDismissUpdate."HomePageAlert",
+           "UserCode" = HomePageAlertDismissUpdate."UserCode",
+           "CompanyCode" = HomePageAlertDismissUpdate."CompanyCode",
+           "AuditIsVisible" = HomePageAlertDismissUpdate."AuditIsVisible",
+           "VersionAuthor" = HomePageAlertDismissUpdate."VersionAuthor",
+           "VersionCompanyCode" = HomePageAlertDismissUpdate."VersionCompanyCode",
+           "VersionDate" = HomePageAlertDismissUpdate."VersionDate",
+           "VersionSubstitute" = HomePageAlertDismissUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = HomePageAlertDismissUpdate."VersionSubstituteRole",
+           "VersionAppName" = HomePageAlertDismissUpdate."VersionAppName",
+           "VersionTransactionId" = HomePageAlertDismissUpdate."VersionTransactionId"
+     WHERE t."Id" = HomePageAlertDismissUpdate."Id" AND t."VersionNumber" = HomePageAlertDismissUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 HomePageAlertDismiss % version % was changed or deleted since it was read',
+            HomePageAlertDismissUpdate."Id", HomePageAlertDismissUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.HomePageAlertDismissDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.HomePageAlertDismiss AS t WHERE t."Id" = HomePageAlertDismissDelete."Id" RETURNING t."Id";
+$$;

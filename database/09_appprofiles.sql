@@ -2708,3 +2708,116 @@ RETURNS TABLE ("Id" bigint, "ActionName" text, "Date" timestamp, "ExpirationDate
     OFFSET GREATEST(coalesce(PointActivityDetailPointActivityDetailSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(PointActivityDetailPointActivityDetailSearch."EndIdx", 9223372036854775807) - coalesce(PointActivityDetailPointActivityDetailSearch."StartIdx", 1) + 1);
 $$;
+
+-- The edit mode of the profile management screen (ApplicationUserProfileEditModeRepositoryGenerated:
+-- ApplicationUserProfileEditModeGetAll, ApplicationUserProfileEditModeGetById, CUDApplicationUserProfileEditMode).
+-- The entity maps only the base columns (BaseEntity.FillInternal reads Id and VersionNumber, no FillInternal
+-- of its own) and its repository sends no column of its own (AddCommonParameters is empty), so the table
+-- holds those and the audit fields. Update and delete take the "Id" when it is sent.
+CREATE TABLE dbo.ApplicationUserProfileEditMode (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.ApplicationUserProfileEditModeInsert("PersistOrder" integer DEFAULT NULL,
+    "CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL, "CreateSubstituteRole" integer DEFAULT NULL,
+    "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.ApplicationUserProfileEditMode ("VersionNumber", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode",
+        "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, "CreateAuthor", "CreateSubstitute", "CreateCompanyCode",
+        "CreateSubstituteRole", "CreateAppName", "CreateTransactionId", "CreateDate")
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileEditModeUpdate("Id" bigint DEFAULT NULL, "PersistOrder" integer DEFAULT NULL,
+    "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL,
+    "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL,
+    "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.ApplicationUserProfileEditMode AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "AuditIsVisible" = coalesce(ApplicationUserProfileEditModeUpdate."AuditIsVisible", t."AuditIsVisible"),
+           "VersionAuthor" = ApplicationUserProfileEditModeUpdate."VersionAuthor",
+           "VersionCompanyCode" = ApplicationUserProfileEditModeUpdate."VersionCompanyCode",
+           "VersionDate" = ApplicationUserProfileEditModeUpdate."VersionDate",
+           "VersionSubstitute" = ApplicationUserProfileEditModeUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = ApplicationUserProfileEditModeUpdate."VersionSubstituteRole",
+           "VersionAppName" = ApplicationUserProfileEditModeUpdate."VersionAppName",
+           "VersionTransactionId" = ApplicationUserProfileEditModeUpdate."VersionTransactionId"
+     WHERE t."Id" = ApplicationUserProfileEditModeUpdate."Id" AND t."VersionNumber" = ApplicationUserProfileEditModeUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 ApplicationUserProfileEditMode % version % was changed or deleted since it was read',
+            ApplicationUserProfileEditModeUpdate."Id", ApplicationUserProfileEditModeUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileEditModeDelete("Id" bigint DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ApplicationUserProfileEditMode AS t WHERE t."Id" = ApplicationUserProfileEditModeDelete."Id" RETURNING t."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileEditModeGetById("Id" bigint)
+RETURNS SETOF dbo.ApplicationUserProfileEditMode LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationUserProfileEditMode AS t WHERE t."Id" = ApplicationUserProfileEditModeGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileEditModeGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.ApplicationUserProfileEditMode LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationUserProfileEditMode AS t WHERE t."Id" = ApplicationUserProfileEditModeGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileEditModeGetAll()
+RETURNS SETOF dbo.ApplicationUserProfileEditMode LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationUserProfileEditMode ORDER BY "Id";
+$$;
+
+CREATE FUNCTION dbo.ApplicationUserProfileEditModeGetAllWithoutAuditFields()
+RETURNS SETOF dbo.ApplicationUserProfileEditMode LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.ApplicationUserProfileEditMode ORDER BY "Id";
+$$;
+
+-- The resets of ResetUserApplicationProfile and ApplicationUserProfileDelete (ApplicationUserProfileRepository
+-- .ExecuteReset...StoreProcedure, called without a schema: the database's search_path starts with dbo). The
+-- profile a user works with is chosen at sign-in among the profiles the user owns (and its customized one);
+-- a reset takes the customization off the owner's ownerships: a user's of that owner type in the company (in
+-- every company when none is given), a business unit's (OwnerType 2) anywhere. The ownerships stay:
+-- ApplicationUserProfileDelete resets the owners of the profiles it deletes, then deletes them with the
+-- profile. Each answers the ownerships it changed.
+CREATE FUNCTION dbo.ResetSingleUserApplicationProfiles("userCode" text DEFAULT NULL, "ownerType" integer DEFAULT NULL, "companyCode" text DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationProfileOwner LANGUAGE sql AS $$
+    UPDATE dbo.ApplicationProfileOwner AS t SET "VersionNumber" = t."VersionNumber" + 1, "IsCustomized" = false
+     WHERE t."OwnerCode" = ResetSingleUserApplicationProfiles."userCode"
+       AND t."OwnerType" = ResetSingleUserApplicationProfiles."ownerType"
+       AND (ResetSingleUserApplicationProfiles."companyCode" IS NULL OR t."CompanyCode" = ResetSingleUserApplicationProfiles."companyCode")
+    RETURNING t.*;
+$$;
+
+CREATE FUNCTION dbo.ResetUserApplicationProfiles("businessUnitUniqueIdentifier" text DEFAULT NULL)
+RETURNS SETOF dbo.ApplicationProfileOwner LANGUAGE sql AS $$
+    UPDATE dbo.ApplicationProfileOwner AS t SET "VersionNumber" = t."VersionNumber" + 1, "IsCustomized" = false
+     WHERE t."OwnerCode" = ResetUserApplicationProfiles."businessUnitUniqueIdentifier"
+       AND t."OwnerType" = 2
+    RETURNING t.*;
+$$;

@@ -710,14 +710,14 @@ RETURNS SETOF dbo.MailAttachment LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.MailAttachment AS t WHERE t."Id" = MailAttachmentGetByIdWithoutAuditFields."Id";
 $$;
 
--- The platform external item to process, by id (PlatformExternalItemItemToProcess; the row keeps no
--- catalog version).
+-- The platform external item to process, by id (PlatformExternalItemItemToProcess, an attribute group: it
+-- reads the item's Id and VersionNumber besides its fields).
 CREATE FUNCTION dbo.PlatformExternalItemGetItemToProcessById("Id" bigint DEFAULT NULL)
-RETURNS TABLE ("CatalogName" text, "CatalogVersion" text, "CompanyCode" text, "ContextData" text, "ErrorMessage" text,
-    "ExecutedBy" text, "IntegrationName" text, "InternalData" text, "InternalIdentifier" text, "OperationUniqueName" text,
+RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "CatalogName" text, "CatalogVersion" integer, "CompanyCode" text, "ContextData" text,
+    "ErrorMessage" text, "ExecutedBy" text, "IntegrationName" text, "InternalData" text, "InternalIdentifier" text, "OperationUniqueName" text,
     "RetryCounter" smallint, "State" integer, "UserCode" text) LANGUAGE sql STABLE AS $$
-    SELECT t."CatalogName", NULL::text, t."CompanyCode", t."ContextData", t."ErrorMessage", t."ExecutedBy", t."IntegrationName",
-           t."InternalData", t."InternalIdentifier", t."OperationUniqueName", t."RetryCounter", t."State", t."UserCode"
+    SELECT t."Id", t."VersionNumber", t."CatalogName", t."CatalogVersion", t."CompanyCode", t."ContextData", t."ErrorMessage", t."ExecutedBy",
+           t."IntegrationName", t."InternalData", t."InternalIdentifier", t."OperationUniqueName", t."RetryCounter", t."State", t."UserCode"
       FROM dbo.PlatformExternalItem AS t WHERE t."Id" = PlatformExternalItemGetItemToProcessById."Id";
 $$;
 
@@ -782,4 +782,73 @@ $$;
 CREATE FUNCTION dbo.CustomMailMessageGetAllWithoutAuditFields()
 RETURNS SETOF dbo.CustomMailMessage LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.CustomMailMessage AS t ORDER BY t."Id";
+$$;
+
+-- PlatformExternalItemData (Communications' PlatformExternalItemDataGetById; PlatformExternalItemDataRepositoryGenerated):
+-- the data a platform external item carries for its external platform (PlatformExternalItemHelper keeps it
+-- serialized in the item's InternalData). The first commit's repository maps no stored column of its own
+-- (AddCommonParameters adds none and the entity reads back only Id and VersionNumber), so its row is its id,
+-- version and audit fields, with the entity's fields as columns (its parent item, action and previous operation)
+-- for what writes them otherwise. No procedure reads these rows by their parent item. Like CustomMailMessage, the
+-- update gets no Id (only the audit fields and the version it read), so it changes nothing and answers the next
+-- version; the delete gets no parameter at all, so no function can tell which row to remove (none here).
+CREATE TABLE dbo.PlatformExternalItemData (
+    "Id" bigserial PRIMARY KEY,
+    "VersionNumber" integer NOT NULL DEFAULT 1,
+    "PlatformExternalId" bigint,
+    "ExternalAction" text,
+    "PreviousOperationUniqueName" text,
+    "AuditIsVisible" boolean NOT NULL DEFAULT true,
+    "CreateAuthor" text,
+    "CreateCompanyCode" text,
+    "CreateSubstitute" text,
+    "CreateSubstituteRole" smallint,
+    "CreateAppName" text,
+    "CreateTransactionId" uuid,
+    "CreateDate" timestamp,
+    "VersionAuthor" text,
+    "VersionCompanyCode" text,
+    "VersionDate" timestamp,
+    "VersionSubstitute" text,
+    "VersionSubstituteRole" smallint,
+    "VersionAppName" text,
+    "VersionTransactionId" uuid
+);
+
+CREATE FUNCTION dbo.PlatformExternalItemDataInsert("CreateAuthor" text DEFAULT NULL, "CreateSubstitute" text DEFAULT NULL, "CreateCompanyCode" text DEFAULT NULL,
+    "CreateSubstituteRole" integer DEFAULT NULL, "CreateAppName" text DEFAULT NULL, "CreateTransactionId" uuid DEFAULT NULL,
+    "CreateDate" timestamp DEFAULT NULL)
+RETURNS bigint LANGUAGE sql AS $$
+    INSERT INTO dbo.PlatformExternalItemData ("VersionNumber", "CreateAuthor", "CreateSubstitute", "CreateCompanyCode", "CreateSubstituteRole",
+        "CreateAppName", "CreateTransactionId", "CreateDate")
+    VALUES (1, $1, $2, $3, $4, $5, $6, $7)
+    RETURNING "Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemDataUpdate("AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL,
+    "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL,
+    "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL,
+    "VersionNumber" integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+    SELECT $9 + 1;
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemDataGetById("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.PlatformExternalItemData LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformExternalItemData AS t WHERE t."Id" = PlatformExternalItemDataGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemDataGetByIdWithoutAuditFields("Id" bigint DEFAULT NULL)
+RETURNS SETOF dbo.PlatformExternalItemData LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformExternalItemData AS t WHERE t."Id" = PlatformExternalItemDataGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemDataGetAll()
+RETURNS SETOF dbo.PlatformExternalItemData LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformExternalItemData AS t ORDER BY t."Id";
+$$;
+
+CREATE FUNCTION dbo.PlatformExternalItemDataGetAllWithoutAuditFields()
+RETURNS SETOF dbo.PlatformExternalItemData LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.PlatformExternalItemData AS t ORDER BY t."Id";
 $$;

@@ -856,3 +856,18 @@ CREATE FUNCTION dbo.DocumentGetDocumentsPaginatedByIdsWithoutAuditFields("IdList
 RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.DocumentGetDocumentsPaginatedByIds("IdList", "StartIdx", "EndIdx");
 $$;
+
+-- The documents of a company that fill the document fields of the company registry (GetCompanyRegistryFieldDocsByCompanyRegistryConfig):
+-- those owned by the company (an Owner of type 'Company' whose Code is CompanyId) and by a field of the registry's
+-- configuration (an Owner of type 'CompanyRegistryFieldDoc'); that owner row is the field document (FieldDocId) and its
+-- Code names the configured field's template (TemplateId). A document filling several fields gives one row per field.
+CREATE FUNCTION dbo.DocumentGetCompanyRegistryFieldDocsByCompanyRegistryConfig("CompanyId" text DEFAULT NULL)
+RETURNS TABLE ("Id" bigint, "Name" text, "Description" text, "UploadedDateTime" timestamp, "FieldDocId" bigint, "TemplateId" text)
+LANGUAGE sql STABLE AS $$
+    SELECT t."Id", t."Name", t."Description", t."UploadedDateTime", f."Id", f."Code"
+      FROM dbo.Document AS t
+      JOIN dbo.Owner AS f ON f."DocumentOwners" = t."Id" AND f."OwnerType" = 'CompanyRegistryFieldDoc'
+     WHERE EXISTS (SELECT 1 FROM dbo.Owner AS c WHERE c."DocumentOwners" = t."Id" AND c."OwnerType" = 'Company'
+                      AND c."Code" = DocumentGetCompanyRegistryFieldDocsByCompanyRegistryConfig."CompanyId")
+     ORDER BY f."Id", t."Id";
+$$;

@@ -73,3 +73,58 @@ CREATE FUNCTION dbo.TaskScheduleGetLastExecutionDateByTaskNameWithoutAuditFields
 RETURNS SETOF dbo.TaskSchedule LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.TaskScheduleGetLastExecutionDateByTaskName(TaskScheduleGetLastExecutionDateByTaskNameWithoutAuditFields."TaskName");
 $$;
+
+-- The rest of what CUDTaskSchedule reaches: a schedule read back by Id (each removed Id is read before it
+-- is deleted), its update and its delete. The update is version-checked: "VersionNumber" is the version the
+-- caller read, a row changed or deleted since fails with ***ERROR234 (EntityRepository.Update turns it into
+-- a ConcurrentUpdateException), otherwise the new version number comes back (read as int). The delete
+-- returns one row per deleted record, the count of affected rows EntityRepository.Delete checks.
+CREATE FUNCTION dbo.TaskScheduleGetById("Id" bigint)
+RETURNS SETOF dbo.TaskSchedule LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.TaskSchedule AS t WHERE t."Id" = TaskScheduleGetById."Id";
+$$;
+
+CREATE FUNCTION dbo.TaskScheduleGetByIdWithoutAuditFields("Id" bigint)
+RETURNS SETOF dbo.TaskSchedule LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.TaskSchedule AS t WHERE t."Id" = TaskScheduleGetByIdWithoutAuditFields."Id";
+$$;
+
+CREATE FUNCTION dbo.TaskScheduleUpdate("Id" bigint, "TaskName" text, "ExecutionDate" timestamp, "ExecutedDate" timestamp,
+    "ExecutionState" integer, "Retries" integer, "ErrorMessage" text, "PersistOrder" integer,
+    "AuditIsVisible" boolean, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp,
+    "VersionSubstitute" text, "VersionSubstituteRole" integer, "VersionAppName" text,
+    "VersionTransactionId" uuid, "VersionNumber" integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    newVersion integer;
+BEGIN
+    UPDATE dbo.TaskSchedule AS t
+       SET "VersionNumber" = t."VersionNumber" + 1,
+           "TaskName" = TaskScheduleUpdate."TaskName",
+           "ExecutionDate" = TaskScheduleUpdate."ExecutionDate",
+           "ExecutedDate" = TaskScheduleUpdate."ExecutedDate",
+           "ExecutionState" = TaskScheduleUpdate."ExecutionState",
+           "Retries" = TaskScheduleUpdate."Retries",
+           "ErrorMessage" = TaskScheduleUpdate."ErrorMessage",
+           "AuditIsVisible" = TaskScheduleUpdate."AuditIsVisible",
+           "VersionAuthor" = TaskScheduleUpdate."VersionAuthor",
+           "VersionCompanyCode" = TaskScheduleUpdate."VersionCompanyCode",
+           "VersionDate" = TaskScheduleUpdate."VersionDate",
+           "VersionSubstitute" = TaskScheduleUpdate."VersionSubstitute",
+           "VersionSubstituteRole" = TaskScheduleUpdate."VersionSubstituteRole",
+           "VersionAppName" = TaskScheduleUpdate."VersionAppName",
+           "VersionTransactionId" = TaskScheduleUpdate."VersionTransactionId"
+     WHERE t."Id" = TaskScheduleUpdate."Id" AND t."VersionNumber" = TaskScheduleUpdate."VersionNumber"
+    RETURNING t."VersionNumber" INTO newVersion;
+    IF newVersion IS NULL THEN
+        RAISE EXCEPTION '***ERROR234 TaskSchedule % version % was changed or deleted since it was read',
+            TaskScheduleUpdate."Id", TaskScheduleUpdate."VersionNumber";
+    END IF;
+    RETURN newVersion;
+END
+$$;
+
+CREATE FUNCTION dbo.TaskScheduleDelete("Id" bigint)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.TaskSchedule AS t WHERE t."Id" = TaskScheduleDelete."Id" RETURNING t."Id";
+$$;

@@ -146,6 +146,30 @@ RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql AS $$
     RETURNING t.*;
 $$;
 
+-- The same companies' resources in the market take only the active flag given (UpdateIsActiveCompanyPlatformResource:
+-- their dates are kept); the changed rows are returned.
+CREATE FUNCTION dbo.CompanyPlatformResourceUpdateIsActiveCompanyPlatformResource("CompanyCode" text DEFAULT NULL, "IsActive" boolean DEFAULT NULL,
+    "MarketCode" text DEFAULT NULL, "CompanyCodes" text[] DEFAULT NULL,
+    "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL,
+    "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL,
+    "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
+RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql AS $$
+    UPDATE dbo.CompanyPlatformResource AS t
+       SET "VersionNumber" = t."VersionNumber" + 1, "IsActive" = $2, "AuditIsVisible" = coalesce($5, true),
+           "VersionAuthor" = $6, "VersionCompanyCode" = $7, "VersionDate" = $8, "VersionSubstitute" = $9, "VersionSubstituteRole" = $10,
+           "VersionAppName" = $11, "VersionTransactionId" = $12
+     WHERE (t."CompanyCode" = $1 OR t."CompanyCode" = ANY ($4)) AND ($3 IS NULL OR t."Marketplace" = $3)
+    RETURNING t.*;
+$$;
+
+-- The resources (of every company) whose name is one of the names listed (CompanyPlatformResourceByResourceName).
+CREATE FUNCTION dbo.CompanyPlatformResourceCompanyPlatformResourceByResourceName("resourcesNames" text[] DEFAULT NULL)
+RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.CompanyPlatformResource AS t
+     WHERE t."ResourceName" = ANY (CompanyPlatformResourceCompanyPlatformResourceByResourceName."resourcesNames")
+     ORDER BY t."Id";
+$$;
+
 -- The Translator's own message sentences that the garbage manager's list (SentenceGroupExport, 055
 -- SentenceGroupExportBusinessTransaction.GetSenteceValue) reads, as GlobalSentencesImportHelper keeps
 -- global sentences: a group of type Global (5) named as the codes without their last part, the

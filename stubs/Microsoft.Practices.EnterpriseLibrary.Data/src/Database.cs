@@ -177,6 +177,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             TransactionConnection shared = TransactionConnection.For(ambient, dbProviderFactory, connectionString);
             command.Connection = shared.Connection;
             command.Transaction = shared.Transaction;
+            shared.Savepoint();
             return shared;
         }
 

@@ -182,7 +182,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             copy.DbType = parameter.DbType;
             copy.Direction = parameter.Direction;
             copy.Size = parameter.Size;
-            copy.Value = parameter.Value ?? DBNull.Value;
+            // An enum value goes as its number, as SqlClient sends it.
+            copy.Value = parameter.Value is Enum ? Convert.ChangeType(parameter.Value, Enum.GetUnderlyingType(parameter.Value.GetType())) : parameter.Value ?? DBNull.Value;
             return copy;
         }
 

@@ -5,6 +5,8 @@
 // connection is closed then in both cases. So a scope that failed leaves no pooled connection inside
 // its aborted database transaction for the next call. A command that failed in it makes the commit
 // fail (the scope's Dispose throws TransactionAbortedException) instead of committing nothing silently.
+// Each command starts at a savepoint that a failure rolls back to, so, as on SQL Server, the commands
+// after a failed one still run (the repository reads an entity back to report a refused update).
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -21,6 +23,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         private readonly DbTransaction transaction;
         private Exception failure;
         private bool ended;
+        private bool savepoint;
 
         private TransactionConnection(string key, DbConnection connection)
         {
@@ -84,10 +87,31 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             }
         }
 
-        /// <summary>A command of this transaction failed: the transaction can no longer commit.</summary>
+        /// <summary>The point the next command starts from; the previous command's point is released.</summary>
+        public void Savepoint()
+        {
+            Run(savepoint ? "RELEASE SAVEPOINT command; SAVEPOINT command" : "SAVEPOINT command");
+            savepoint = true;
+        }
+
+        /// <summary>A command of this transaction failed: it is undone, and the transaction can no longer commit.</summary>
         public void Failed(Exception ex)
         {
             if (failure == null) failure = ex;
+            if (!savepoint) return;
+            savepoint = false;
+            try { Run("ROLLBACK TO SAVEPOINT command; RELEASE SAVEPOINT command"); }
+            catch (Exception) { }
+        }
+
+        private void Run(string sql)
+        {
+            using (DbCommand command = connection.CreateCommand())
+            {
+                command.Transaction = transaction;
+                command.CommandText = sql;
+                command.ExecuteNonQuery();
+            }
         }
 
         public void Prepare(PreparingEnlistment preparingEnlistment)

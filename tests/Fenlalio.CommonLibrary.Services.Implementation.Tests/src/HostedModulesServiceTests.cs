@@ -284,6 +284,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
         }
 
         [Test]
+        public void AStaleUpdateIsRefusedAsAConcurrentUpdate()
+        {
+            Tsk.ITaskschedulerService service = new Taskscheduler.TaskschedulerService();
+            string task = NewTag();
+            var create = new Tsk.CUDTaskScheduleRequestMessage(Info);
+            create.EntitiesToCreate = new CustomListDataContract<Tsk.TaskScheduleCreateDataContract>();
+            create.EntitiesToCreate.Add(new Tsk.TaskScheduleCreateDataContract { TaskName = task, ExecutionDate = DateTime.UtcNow, ExecutionState = Tsk.ExecutionStateDataContract.Waiting });
+            var created = service.CUDTaskSchedule(create).CreatedEntities[0];
+            var update = new Tsk.CUDTaskScheduleRequestMessage(Info);
+            update.EntitiesToUpdate = new CustomListDataContract<Tsk.TaskScheduleUpdateDataContract>();
+            update.EntitiesToUpdate.Add(new Tsk.TaskScheduleUpdateDataContract { Id = created.Id, VersionNumber = created.VersionNumber + 5, TaskName = task, ExecutionDate = DateTime.UtcNow, ExecutionState = Tsk.ExecutionStateDataContract.Success });
+
+            // The repository reads the stored entity back, after the refused update, to report the conflict.
+            var fault = Assert.Throws<FaultException<string>>(() => service.CUDTaskSchedule(update));
+            Assert.AreEqual(Fenlalio.CommonLibrary.Exceptions.ConcurrentUpdateException.ERROR_CODE, fault.Code.Name);
+            var due = service.GetTaskScheduleToExecute(new Tsk.GetTaskScheduleToExecuteRequestMessage(Info) { CurrentDate = DateTime.UtcNow.AddMinutes(1) }).QueryResult;
+            Assert.AreEqual(new[] { created.Id }, due.Items.Where(t => t.TaskName == task).Select(t => t.Id).ToArray());
+        }
+
+        [Test]
         public void TranslatorCommonServiceAnswersPing()
         {
             var service = new Fenlalio.Translator.Services.Implementation.Common.CommonService();
