@@ -109,6 +109,18 @@ RETURNS void LANGUAGE sql AS $$
     SELECT pg_sleep(extract(epoch FROM "Sleep"::interval));
 $$;
 
+-- The text a full-text term (AllWords2Search) searches for, the one reading of every search that takes
+-- it: Repository.GetDbValueForFullTextSearch writes the term for SQL Server's full-text search, as
+-- "<text>*" with "nn" before every all-digit piece ("TGW-1" comes as "TGW-nn1*", "ab 12" as "ab nn12*").
+-- Here the quotes, the trailing * and that "nn" (at the start or after a character that is no letter
+-- or digit, before digits that end the piece) go, so "Finn1" keeps its "nn"; a * left inside the
+-- text, typed by the user, becomes LIKE's %. The callers search for '%' || result || '%'. Null stays null.
+CREATE FUNCTION dbo.FullTextSearchText("AllWords2Search" text)
+RETURNS text LANGUAGE sql IMMUTABLE AS $$
+    SELECT replace(regexp_replace(regexp_replace(replace(FullTextSearchText."AllWords2Search", '"', ''), '\*$', ''),
+                                  '(^|[^[:alnum:]])nn([0-9]+)(?![[:alnum:]])', '\1\2', 'g'), '*', '%');
+$$;
+
 -- Entity Entities/Common/Counter: one row per counter name, holding the last number handed out.
 -- CounterManager reserves blocks through CounterRepository.GetNextValue -> CounterNextValue.
 CREATE TABLE dbo.Counter (

@@ -368,7 +368,7 @@ $$;
 
 -- Search with free text (AllWords2Search given): the filters and order of AlertGroupAlertGroupSearch_1, and
 -- the text, as the repository encodes it for SQL Server's full-text search ("words*", digits prefixed with
--- nn), found in the group's name, code, description or unique identifier.
+-- nn, read by dbo.FullTextSearchText), found in the group's name, code, description or unique identifier.
 CREATE FUNCTION dbo.AlertGroupAlertGroupSearch_2("UniqueIdentifier" text, "Name" text, "OwnerCode" text,
     "OwnerType" text, "Active" boolean, "CreateDateFrom" timestamp, "CreateDateTo" timestamp,
     "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
@@ -376,7 +376,7 @@ RETURNS SETOF dbo.AlertGroupSearchRow LANGUAGE plpgsql STABLE AS $$
 DECLARE
     owned bigint[];
     o integer := AlertGroupAlertGroupSearch_2."OrderParam";
-    words text := '%' || replace(replace(regexp_replace(AlertGroupAlertGroupSearch_2."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%';
+    words text := '%' || dbo.FullTextSearchText(AlertGroupAlertGroupSearch_2."AllWords2Search") || '%';
 BEGIN
     IF AlertGroupAlertGroupSearch_2."OwnerCode" IS NOT NULL OR AlertGroupAlertGroupSearch_2."OwnerType" IS NOT NULL THEN
         SELECT coalesce(array_agg(w."AlertGroupOwners"), '{}') INTO owned FROM dbo.Owner AS w

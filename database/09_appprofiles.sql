@@ -1668,7 +1668,8 @@ $$;
 -- parameters name no column (written by hand).
 -- A profile's owners are its ApplicationProfileOwner rows: OwnerCode/OwnerType, BUOwnerCode and
 -- UserOwnerCode keep the profiles one of whose owners has that code. AllWords2Search (variant 2) finds
--- its text in the description or the main profile's name (its full-text prefix term "ab*" read as %ab%).
+-- its text in the description or the main profile's name (its full-text prefix term "ab*" read by
+-- dbo.FullTextSearchText as %ab%).
 CREATE FUNCTION dbo.ApplicationUserProfileApplicationUserProfileSearch_1("InAdminMode" boolean DEFAULT NULL, "Description" text DEFAULT NULL,
     "MainApplicationProfileName" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" integer DEFAULT NULL,
     "BUOwnerCode" text DEFAULT NULL, "UserOwnerCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
@@ -1695,8 +1696,8 @@ LANGUAGE sql STABLE AS $$
             OR EXISTS (SELECT 1 FROM dbo.ApplicationProfileOwner AS o WHERE o."ApplicationUserProfileOwners" = t."Id"
                           AND o."OwnerCode" = ApplicationUserProfileApplicationUserProfileSearch_1."UserOwnerCode"))
        AND (ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search" IS NULL
-            OR t."Description" ILIKE '%' || replace(replace(regexp_replace(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
-            OR t."MainApplicationProfileName" ILIKE '%' || replace(replace(regexp_replace(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+            OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search") || '%'
+            OR t."MainApplicationProfileName" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search") || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationUserProfileSearch_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(ApplicationUserProfileApplicationUserProfileSearch_1."EndIdx", 9223372036854775807)

@@ -501,8 +501,8 @@ RETURNS TABLE ("Id" bigint, "Name" text, "Extension" text, "Icon" text, "Restric
        AND (FileExtensionFileExtensionSearch_1."Icon" IS NULL OR t."Icon" ILIKE FileExtensionFileExtensionSearch_1."Icon")
        AND (FileExtensionFileExtensionSearch_1."Restricted" IS NULL OR t."Restricted" = FileExtensionFileExtensionSearch_1."Restricted")
        AND (FileExtensionFileExtensionSearch_1."AllWords2Search" IS NULL
-            OR t."Name" ILIKE '%' || replace(replace(regexp_replace(FileExtensionFileExtensionSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
-            OR t."Extension" ILIKE '%' || replace(replace(regexp_replace(FileExtensionFileExtensionSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+            OR t."Name" ILIKE '%' || dbo.FullTextSearchText(FileExtensionFileExtensionSearch_1."AllWords2Search") || '%'
+            OR t."Extension" ILIKE '%' || dbo.FullTextSearchText(FileExtensionFileExtensionSearch_1."AllWords2Search") || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce(FileExtensionFileExtensionSearch_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(FileExtensionFileExtensionSearch_1."EndIdx", 9223372036854775807) - coalesce(FileExtensionFileExtensionSearch_1."StartIdx", 1) + 1);
@@ -540,8 +540,8 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Use
                           AND (DocumentDocumentSearch."OwnerType" IS NULL OR o."OwnerType" ILIKE DocumentDocumentSearch."OwnerType")
                           AND (DocumentDocumentSearch."OwnerReference" IS NULL OR o."Code" ILIKE DocumentDocumentSearch."OwnerReference")))
        AND (DocumentDocumentSearch."AllWords2Search" IS NULL
-            OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentSearch."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
-            OR t."Description" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentSearch."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+            OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentSearch."AllWords2Search") || '%'
+            OR t."Description" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentSearch."AllWords2Search") || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce(DocumentDocumentSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentDocumentSearch."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentSearch."StartIdx", 1) + 1);
@@ -626,8 +626,8 @@ LANGUAGE sql STABLE AS $$
        AND (DocumentAsyncDocumentAsyncSearch."CompanyCode" IS NULL OR t."OwnerCompanyCode" ILIKE DocumentAsyncDocumentAsyncSearch."CompanyCode")
        AND (DocumentAsyncDocumentAsyncSearch."ProcessingFinished" IS NULL OR t."ProcessingFinished" = DocumentAsyncDocumentAsyncSearch."ProcessingFinished")
        AND (DocumentAsyncDocumentAsyncSearch."AllWords2Search" IS NULL
-            OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentAsyncDocumentAsyncSearch."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
-            OR t."Reference" ILIKE '%' || replace(replace(regexp_replace(DocumentAsyncDocumentAsyncSearch."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+            OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentAsyncDocumentAsyncSearch."AllWords2Search") || '%'
+            OR t."Reference" ILIKE '%' || dbo.FullTextSearchText(DocumentAsyncDocumentAsyncSearch."AllWords2Search") || '%')
      ORDER BY t."Id" DESC
     OFFSET GREATEST(coalesce(DocumentAsyncDocumentAsyncSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentAsyncDocumentAsyncSearch."EndIdx", 9223372036854775807) - coalesce(DocumentAsyncDocumentAsyncSearch."StartIdx", 1) + 1);
@@ -750,7 +750,7 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Use
             OR EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."DocumentOwners" = t."Id"
                           AND (DocumentDocumentIndexedSearch_1."OwnerType" IS NULL OR o."OwnerType" ILIKE DocumentDocumentIndexedSearch_1."OwnerType")
                           AND (DocumentDocumentIndexedSearch_1."OwnerCode" IS NULL OR o."Code" ILIKE DocumentDocumentIndexedSearch_1."OwnerCode")))
-       AND (DocumentDocumentIndexedSearch_1."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentIndexedSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%' OR t."Description" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentIndexedSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+       AND (DocumentDocumentIndexedSearch_1."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentIndexedSearch_1."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentIndexedSearch_1."AllWords2Search") || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce(DocumentDocumentIndexedSearch_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentDocumentIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentIndexedSearch_1."StartIdx", 1) + 1);
@@ -781,7 +781,7 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Use
             OR EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."DocumentOwners" = t."Id"
                           AND (DocumentDocumentIndexedSearch_2."OwnerType" IS NULL OR o."OwnerType" ILIKE DocumentDocumentIndexedSearch_2."OwnerType")
                           AND (DocumentDocumentIndexedSearch_2."OwnerCode" IS NULL OR o."Code" ILIKE DocumentDocumentIndexedSearch_2."OwnerCode")))
-       AND (DocumentDocumentIndexedSearch_2."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentIndexedSearch_2."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%' OR t."Description" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentIndexedSearch_2."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+       AND (DocumentDocumentIndexedSearch_2."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentIndexedSearch_2."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentIndexedSearch_2."AllWords2Search") || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce(DocumentDocumentIndexedSearch_2."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentDocumentIndexedSearch_2."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentIndexedSearch_2."StartIdx", 1) + 1);
@@ -808,7 +808,7 @@ LANGUAGE sql STABLE AS $$
        AND (DocumentDocumentSearchByExt."FileExtentions" IS NULL OR lower(substring(t."Name" from '\.([^.]*)$')) = ANY(
                 SELECT lower(trim(both ' .' from e)) FROM regexp_split_to_table(DocumentDocumentSearchByExt."FileExtentions", '[,;]') AS e))
        AND (NOT coalesce(DocumentDocumentSearchByExt."OnlyImages", false) OR lower(substring(t."Name" from '\.([^.]*)$')) IN ('bmp', 'gif', 'jpeg', 'jpg', 'png', 'tif', 'tiff'))
-       AND (DocumentDocumentSearchByExt."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentSearchByExt."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%' OR t."Description" ILIKE '%' || replace(replace(regexp_replace(DocumentDocumentSearchByExt."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+       AND (DocumentDocumentSearchByExt."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentSearchByExt."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentSearchByExt."AllWords2Search") || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce(DocumentDocumentSearchByExt."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentDocumentSearchByExt."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentSearchByExt."StartIdx", 1) + 1);

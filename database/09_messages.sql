@@ -750,7 +750,8 @@ $$;
 -- ones dated by ReceivedFrom/ReceivedUntil and sent ones (isSent) by SentFrom/SentUntil; a message is
 -- starred for a user when a StarredObject of class Message holds its unique identifier for that user.
 -- AllWords2Search (variants 2, 4, 6, 8) finds its text in the subject or the body; it comes as the
--- repository's full-text prefix term ("ab nn12*"), read here as the pattern %ab 12%. Paged by StartIdx/EndIdx.
+-- repository's full-text prefix term ("ab nn12*"), read by dbo.FullTextSearchText as the pattern %ab 12%.
+-- Paged by StartIdx/EndIdx.
 CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_1("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
     "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
     "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
@@ -780,8 +781,8 @@ RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "
            AND (MessageBoxMessageBoxSearch_1."SentFrom" IS NULL OR (coalesce(m."isSent", false) AND m."MessageDate" >= MessageBoxMessageBoxSearch_1."SentFrom"))
            AND (MessageBoxMessageBoxSearch_1."SentUntil" IS NULL OR (coalesce(m."isSent", false) AND m."MessageDate" <= MessageBoxMessageBoxSearch_1."SentUntil"))
            AND (MessageBoxMessageBoxSearch_1."AllWords2Search" IS NULL
-                OR m."Subject" ILIKE '%' || replace(replace(regexp_replace(MessageBoxMessageBoxSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
-                OR m."MessageBody" ILIKE '%' || replace(replace(regexp_replace(MessageBoxMessageBoxSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')) AS r
+                OR m."Subject" ILIKE '%' || dbo.FullTextSearchText(MessageBoxMessageBoxSearch_1."AllWords2Search") || '%'
+                OR m."MessageBody" ILIKE '%' || dbo.FullTextSearchText(MessageBoxMessageBoxSearch_1."AllWords2Search") || '%')) AS r
      WHERE MessageBoxMessageBoxSearch_1."Starred" IS NULL OR r."Starred" = MessageBoxMessageBoxSearch_1."Starred"
      ORDER BY r."MessageDate" DESC, r."Id" DESC
     OFFSET GREATEST(coalesce(MessageBoxMessageBoxSearch_1."StartIdx", 1) - 1, 0)

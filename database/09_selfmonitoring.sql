@@ -228,9 +228,9 @@ LANGUAGE sql STABLE AS $$
             OR t."LastLogEvent" IN (JobReportJobReportSearch4MVCMAN_1."LogEventStatus", JobReportJobReportSearch4MVCMAN_1."LogEventStatusRunningStart",
                                     JobReportJobReportSearch4MVCMAN_1."LogEventStatusRunningKeepAlive", JobReportJobReportSearch4MVCMAN_1."LogEventStatusRunningResume"))
        AND (JobReportJobReportSearch4MVCMAN_1."AllWords2Search" IS NULL
-            OR t."JobName" ILIKE '%' || replace(replace(regexp_replace(JobReportJobReportSearch4MVCMAN_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
-            OR t."HostName" ILIKE '%' || replace(replace(regexp_replace(JobReportJobReportSearch4MVCMAN_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
-            OR t."LastLogMessage" ILIKE '%' || replace(replace(regexp_replace(JobReportJobReportSearch4MVCMAN_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+            OR t."JobName" ILIKE '%' || dbo.FullTextSearchText(JobReportJobReportSearch4MVCMAN_1."AllWords2Search") || '%'
+            OR t."HostName" ILIKE '%' || dbo.FullTextSearchText(JobReportJobReportSearch4MVCMAN_1."AllWords2Search") || '%'
+            OR t."LastLogMessage" ILIKE '%' || dbo.FullTextSearchText(JobReportJobReportSearch4MVCMAN_1."AllWords2Search") || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce(JobReportJobReportSearch4MVCMAN_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(JobReportJobReportSearch4MVCMAN_1."EndIdx", 9223372036854775807) - coalesce(JobReportJobReportSearch4MVCMAN_1."StartIdx", 1) + 1);

@@ -622,8 +622,8 @@ RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescrip
        AND (FenlalioReceiptReceiptIndexedSearch_1."ProcedureUniqueIdentifier" IS NULL
             OR t."ProcedureUniqueIdentifier" ILIKE FenlalioReceiptReceiptIndexedSearch_1."ProcedureUniqueIdentifier")
        AND (FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search" IS NULL
-            OR t."DocumentReference" ILIKE '%' || replace(replace(regexp_replace(FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
-            OR t."DocumentDescription" ILIKE '%' || replace(replace(regexp_replace(FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search", 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+            OR t."DocumentReference" ILIKE '%' || dbo.FullTextSearchText(FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search") || '%'
+            OR t."DocumentDescription" ILIKE '%' || dbo.FullTextSearchText(FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search") || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce(FenlalioReceiptReceiptIndexedSearch_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(FenlalioReceiptReceiptIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(FenlalioReceiptReceiptIndexedSearch_1."StartIdx", 1) + 1);

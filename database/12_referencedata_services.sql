@@ -579,9 +579,9 @@ $$;
 
 -- ReferenceDataSearch: the kinds of reference data (ReferenceDataTypeEnum: 0 TimeZoneRefData,
 -- 1 CurrencyRefData, 2 CommercialTermRefData, 3 IndustrialClassificationRefData, 4 CultureRefData) that
--- hold a row whose code, or a text of it in some language, contains AllWords2Search (every kind when
--- none is given); Type keeps one kind. Rows StartIdx..EndIdx (from 1), in Type order (descending for
--- OrderParam 1, TypeDESC).
+-- hold a row whose code, or a text of it in some language, contains AllWords2Search (read by
+-- dbo.FullTextSearchText; every kind when none is given); Type keeps one kind. Rows StartIdx..EndIdx
+-- (from 1), in Type order (descending for OrderParam 1, TypeDESC).
 CREATE TYPE dbo.ReferenceDataSearchQueryResultSet AS ("Type" integer);
 
 CREATE FUNCTION dbo.ReferenceDataManagerReferenceDataSearch("AllWords2Search" text, "Type" integer,
@@ -603,7 +603,7 @@ BEGIN
             query := query || format(' OR EXISTS (SELECT 1 FROM dbo.%I AS r WHERE r."ColumnValue" ILIKE ''%%'' || $1 || ''%%'')',
                                      kinds[i + 1] || '_Resources');
         END IF;
-        EXECUTE query INTO hit USING $1;
+        EXECUTE query INTO hit USING dbo.FullTextSearchText($1);
         IF hit THEN found := found || i; END IF;
     END LOOP;
     RETURN QUERY

@@ -518,7 +518,8 @@ RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
 $$;
 
 -- LanguageSearch: every text filter given matches as a part of the code or name (a filter the
--- repository already wrapped in % matches the same); WordsToExclude2Search drops rows holding it.
+-- repository already wrapped in % matches the same; AllWords2Search, plain or in the full-text form,
+-- is read by dbo.FullTextSearchText); WordsToExclude2Search drops rows holding it.
 -- Rows StartIdx..EndIdx (from 1) in Id order.
 CREATE FUNCTION dbo.LanguageLanguageSearch("AllWords2Search" text, "ExactPhrase2Search" text,
     "OneOrMoreWords2Search" text, "WordsToExclude2Search" text, "Name" text, "Code" text, "State" integer,
@@ -532,7 +533,7 @@ LANGUAGE sql STABLE AS $$
          WHERE (LanguageLanguageSearch."Name" IS NULL OR t."Name" ILIKE '%' || LanguageLanguageSearch."Name" || '%')
            AND (LanguageLanguageSearch."Code" IS NULL OR t."Code" ILIKE '%' || LanguageLanguageSearch."Code" || '%')
            AND (LanguageLanguageSearch."State" IS NULL OR t."ActivationState" = LanguageLanguageSearch."State")
-           AND (LanguageLanguageSearch."AllWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Name") ILIKE '%' || LanguageLanguageSearch."AllWords2Search" || '%')
+           AND (LanguageLanguageSearch."AllWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Name") ILIKE '%' || dbo.FullTextSearchText(LanguageLanguageSearch."AllWords2Search") || '%')
            AND (LanguageLanguageSearch."ExactPhrase2Search" IS NULL OR concat_ws(' ', t."Code", t."Name") ILIKE '%' || LanguageLanguageSearch."ExactPhrase2Search" || '%')
            AND (LanguageLanguageSearch."OneOrMoreWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Name") ILIKE '%' || LanguageLanguageSearch."OneOrMoreWords2Search" || '%')
            AND (LanguageLanguageSearch."WordsToExclude2Search" IS NULL OR concat_ws(' ', t."Code", t."Name") NOT ILIKE '%' || LanguageLanguageSearch."WordsToExclude2Search" || '%')
@@ -601,7 +602,7 @@ LANGUAGE sql STABLE AS $$
           FROM dbo.SentenceGroup AS t
          WHERE (SentenceGroupSentenceGroupSearch."Code" IS NULL OR t."Code" ILIKE '%' || SentenceGroupSentenceGroupSearch."Code" || '%')
            AND (SentenceGroupSentenceGroupSearch."GroupType" IS NULL OR t."GroupType" = SentenceGroupSentenceGroupSearch."GroupType")
-           AND (SentenceGroupSentenceGroupSearch."AllWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceGroupSentenceGroupSearch."AllWords2Search" || '%')
+           AND (SentenceGroupSentenceGroupSearch."AllWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || dbo.FullTextSearchText(SentenceGroupSentenceGroupSearch."AllWords2Search") || '%')
            AND (SentenceGroupSentenceGroupSearch."ExactPhrase2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceGroupSentenceGroupSearch."ExactPhrase2Search" || '%')
            AND (SentenceGroupSentenceGroupSearch."OneOrMoreWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceGroupSentenceGroupSearch."OneOrMoreWords2Search" || '%')
            AND (SentenceGroupSentenceGroupSearch."WordsToExclude2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") NOT ILIKE '%' || SentenceGroupSentenceGroupSearch."WordsToExclude2Search" || '%')
@@ -638,7 +639,8 @@ RETURNS SETOF dbo.SentenceWithoutAuditFields LANGUAGE sql STABLE AS $$
 $$;
 
 -- SentenceSearch: _1 filters the sentences, _2 (ValueToSearch given) also keeps only those with a
--- value holding ValueToSearch in some language. Text filters match a part of the code or description.
+-- value holding ValueToSearch in some language. Text filters match a part of the code or description
+-- (AllWords2Search read by dbo.FullTextSearchText).
 CREATE FUNCTION dbo.SentenceSentenceSearch_1("AllWords2Search" text, "ExactPhrase2Search" text,
     "OneOrMoreWords2Search" text, "WordsToExclude2Search" text, "Code" text, "SentenceType" integer,
     "ValueToSearch" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
@@ -651,7 +653,7 @@ LANGUAGE sql STABLE AS $$
            AND (SentenceSentenceSearch_1."SentenceType" IS NULL OR t."SentenceType" = SentenceSentenceSearch_1."SentenceType")
            AND (SentenceSentenceSearch_1."ValueToSearch" IS NULL OR EXISTS (SELECT 1 FROM dbo.SentenceValue AS v
                  WHERE v."Sentence" = t."Id" AND v."Value" ILIKE '%' || SentenceSentenceSearch_1."ValueToSearch" || '%'))
-           AND (SentenceSentenceSearch_1."AllWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceSentenceSearch_1."AllWords2Search" || '%')
+           AND (SentenceSentenceSearch_1."AllWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || dbo.FullTextSearchText(SentenceSentenceSearch_1."AllWords2Search") || '%')
            AND (SentenceSentenceSearch_1."ExactPhrase2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceSentenceSearch_1."ExactPhrase2Search" || '%')
            AND (SentenceSentenceSearch_1."OneOrMoreWords2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") ILIKE '%' || SentenceSentenceSearch_1."OneOrMoreWords2Search" || '%')
            AND (SentenceSentenceSearch_1."WordsToExclude2Search" IS NULL OR concat_ws(' ', t."Code", t."Description") NOT ILIKE '%' || SentenceSentenceSearch_1."WordsToExclude2Search" || '%')
@@ -903,19 +905,20 @@ RETURNS SETOF dbo.LanguageWithoutAuditFields LANGUAGE sql AS $$
 $$;
 
 -- LanguageIndexedSearch: the full-text form of LanguageSearch; here the same part-of-text match
--- (AllWords2Search arrives as "word*", which is taken without its quotes and star).
+-- (AllWords2Search arrives in the full-text form, "word*", and is passed on to LanguageSearch, which
+-- reads it by dbo.FullTextSearchText).
 CREATE FUNCTION dbo.LanguageLanguageIndexedSearch_1("Name" text, "Code" text, "State" integer, "StartIdx" bigint,
     "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "State" integer, "FlagImageHash" text, "FlagImageURI" text)
 LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.LanguageLanguageSearch(trim(both '"*' from $7), NULL, NULL, NULL, $1, $2, $3, $4, $5, $6);
+    SELECT * FROM dbo.LanguageLanguageSearch($7, NULL, NULL, NULL, $1, $2, $3, $4, $5, $6);
 $$;
 
 CREATE FUNCTION dbo.LanguageLanguageIndexedSearch_2("Name" text, "Code" text, "State" integer, "StartIdx" bigint,
     "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "State" integer, "FlagImageHash" text, "FlagImageURI" text)
 LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.LanguageLanguageSearch(trim(both '"*' from $7), NULL, NULL, NULL, $1, $2, $3, $4, $5, $6);
+    SELECT * FROM dbo.LanguageLanguageSearch($7, NULL, NULL, NULL, $1, $2, $3, $4, $5, $6);
 $$;
 
 CREATE FUNCTION dbo.HorizontalLanguageGetByCode("Code" text)
@@ -930,7 +933,8 @@ RETURNS SETOF dbo.HorizontalLanguageWithoutAuditFields LANGUAGE sql STABLE AS $$
 $$;
 
 -- HorizontalLanguageSearch (_1; _2 when AllWords2Search is given) and its indexed form: name and code
--- match a part of the text, State the activation state; WithoutSentencesOnly is not narrowed here.
+-- match a part of the text, State the activation state, AllWords2Search (read by dbo.FullTextSearchText)
+-- a part of the code, name or description; WithoutSentencesOnly is not narrowed here.
 CREATE FUNCTION dbo.HorizontalLanguageHorizontalLanguageSearch_1("Name" text, "Code" text, "State" integer,
     "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "Description" text, "State" integer)
@@ -940,7 +944,7 @@ LANGUAGE sql STABLE AS $$
           FROM dbo.HorizontalLanguage AS t
          WHERE ($1 IS NULL OR t."Name" ILIKE '%' || $1 || '%') AND ($2 IS NULL OR t."Code" ILIKE '%' || $2 || '%')
            AND ($3 IS NULL OR t."ActivationState" = $3)
-           AND ($7 IS NULL OR concat_ws(' ', t."Code", t."Name", t."Description") ILIKE '%' || trim(both '"*' from $7) || '%')
+           AND ($7 IS NULL OR concat_ws(' ', t."Code", t."Name", t."Description") ILIKE '%' || dbo.FullTextSearchText($7) || '%')
     ) AS s
      WHERE s.n BETWEEN $4 AND $5 ORDER BY s.n;
 $$;
@@ -970,13 +974,13 @@ $$;
 CREATE FUNCTION dbo.SentenceGroupSentenceGroupIndexedSearch_1("Code" text, "GroupType" integer, "StartIdx" bigint,
     "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "GroupType" integer) LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.SentenceGroupSentenceGroupSearch(trim(both '"*' from $6), NULL, NULL, NULL, $1, $2, $3, $4, $5);
+    SELECT * FROM dbo.SentenceGroupSentenceGroupSearch($6, NULL, NULL, NULL, $1, $2, $3, $4, $5);
 $$;
 
 CREATE FUNCTION dbo.SentenceGroupSentenceGroupIndexedSearch_2("Code" text, "GroupType" integer, "StartIdx" bigint,
     "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "GroupType" integer) LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.SentenceGroupSentenceGroupSearch(trim(both '"*' from $6), NULL, NULL, NULL, $1, $2, $3, $4, $5);
+    SELECT * FROM dbo.SentenceGroupSentenceGroupSearch($6, NULL, NULL, NULL, $1, $2, $3, $4, $5);
 $$;
 
 -- The values of a group's sentences in a language (GetValuesByGroup).
@@ -1211,7 +1215,7 @@ CREATE FUNCTION dbo.SentenceSentenceIndexedSearch_1("Code" text, "SentenceType" 
 RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer) LANGUAGE sql STABLE AS $$
     SELECT s."Id", s."Code", s."SentenceType" FROM (
         SELECT f."Id", f."Code", f."SentenceType", row_number() OVER (ORDER BY f."Id") AS n
-          FROM dbo.SentenceSentenceSearch_1(trim(both '"*' from $8), NULL, NULL, NULL, $1, $2, $3, 1, 9223372036854775807, $7) AS f
+          FROM dbo.SentenceSentenceSearch_1($8, NULL, NULL, NULL, $1, $2, $3, 1, 9223372036854775807, $7) AS f
          WHERE $4 IS NULL OR EXISTS (SELECT 1 FROM dbo.SentenceValue AS v JOIN dbo.Language AS l ON l."Id" = v."Language"
                                       WHERE v."Sentence" = f."Id" AND lower(l."Code") = lower($4) AND coalesce(v."Value", '') <> '')) AS s
      WHERE s.n BETWEEN $5 AND $6 ORDER BY s.n;

@@ -116,8 +116,8 @@ RETURNS TABLE ("Id" bigint, "CompanyCode" text, "ResourceName" text, "Marketplac
      WHERE ($1 IS NULL OR t."CompanyCode" ILIKE $1) AND ($2 IS NULL OR t."ResourceName" ILIKE $2)
        AND ($3 IS NULL OR t."Marketplace" ILIKE $3) AND ($4 IS NULL OR t."IsActive" = $4)
        AND ($8 IS NULL
-            OR t."CompanyCode" ILIKE '%' || replace(replace(regexp_replace($8, 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%'
-            OR t."ResourceName" ILIKE '%' || replace(replace(regexp_replace($8, 'nn([0-9])', '\1', 'g'), '"', ''), '*', '%') || '%')
+            OR t."CompanyCode" ILIKE '%' || dbo.FullTextSearchText($8) || '%'
+            OR t."ResourceName" ILIKE '%' || dbo.FullTextSearchText($8) || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce($5, 1) - 1, 0)
      LIMIT (coalesce($6, 9223372036854775807) - coalesce($5, 1) + 1);
@@ -174,8 +174,10 @@ $$;
 -- SentenceGroupExportBusinessTransaction.GetSenteceValue) reads, as GlobalSentencesImportHelper keeps
 -- global sentences: a group of type Global (5) named as the codes without their last part, the
 -- sentences of type GlobalText (14) with their value in the master language (MasterLanguageCode
--- en-US, MasterLanguageId 1 of the web root's settings), each value the format its caller fills.
-INSERT INTO dbo.Language ("ActivationState", "Code", "Description", "Name") VALUES (1, 'en-US', 'English', 'English');
+-- en-US, MasterLanguageId 1 of the web root's settings; 56_validation_messages.sql may have added it),
+-- each value the format its caller fills.
+INSERT INTO dbo.Language ("ActivationState", "Code", "Description", "Name") VALUES (1, 'en-US', 'English', 'English')
+    ON CONFLICT ("Code") DO NOTHING;
 INSERT INTO dbo.SentenceGroup ("Code", "Description", "GroupType") VALUES ('Translator.Core.CoreMessages', 'Translator.Core.CoreMessages', 5);
 INSERT INTO dbo.Sentence ("Code", "Description", "Group", "SentenceType")
 SELECT s.code, s.code, g."Id", 14

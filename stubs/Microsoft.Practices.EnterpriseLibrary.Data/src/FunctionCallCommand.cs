@@ -7,7 +7,8 @@
 // A table-valued parameter (SqlDbType.Structured) of one column goes as an array of its values; one of
 // several columns (IEnumerable<SqlDataRecord> or DataTable) as a json array of objects keyed by the
 // records' field names, passed as @Name::jsonb (the function reads it with jsonb_populate_recordset).
-// Text commands (T-SQL sent through GetSqlStringCommand) have their [Name] quoting read as "Name".
+// Text commands (T-SQL sent through GetSqlStringCommand) have their [Name] quoting read as "Name" and
+// their table hint WITH(NOLOCK) read as nothing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,6 +17,7 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
 {
@@ -129,13 +131,16 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             return inner;
         }
 
+        private static readonly Regex NoLockHint = new Regex(@"\G\bWITH\s*\(\s*NOLOCK\s*\)", RegexOptions.IgnoreCase);
+
         // T-SQL text reads [Name] as a quoted identifier: here it becomes "Name" (case kept, as a PostgreSQL
-        // quoted identifier; ]] inside stands for ]). String literals and "quoted" identifiers are passed over;
-        // nothing else in the text is changed. Unqualified names resolve through the database's search_path,
-        // as T-SQL's resolve through the user's default schema.
+        // quoted identifier; ]] inside stands for ]). The table hint WITH(NOLOCK) (any case, spaces or not) is
+        // left out: PostgreSQL reads committed rows and has no such hint. String literals and "quoted"
+        // identifiers are passed over; nothing else in the text is changed. Unqualified names resolve through
+        // the database's search_path, as T-SQL's resolve through the user's default schema.
         internal static string QuotedIdentifiers(string text)
         {
-            if (text == null || text.IndexOf('[') < 0) return text;
+            if (text == null || (text.IndexOf('[') < 0 && text.IndexOf("NOLOCK", StringComparison.OrdinalIgnoreCase) < 0)) return text;
             var result = new StringBuilder(text.Length);
             for (int i = 0; i < text.Length; i++)
             {
@@ -166,6 +171,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     result.Append('"').Append(name.ToString().Replace("\"", "\"\"")).Append('"');
                     i = end;
                 }
+                else if ((c == 'W' || c == 'w') && NoLockHint.IsMatch(text, i))
+                    i += NoLockHint.Match(text, i).Length - 1;
                 else result.Append(c);
             }
             return result.ToString();

@@ -1,7 +1,7 @@
 // CoreService's category types, currencies and reference-data search end to end, as the service host
 // calls them: request messages, CoreServiceAdapter, 022's business transactions and repositories, the
-// T-SQL text of their RefreshResources (bracket-quoted names, read by the Enterprise Library Data
-// replacement) and the PostgreSQL functions of database/12_referencedata_services.sql.
+// T-SQL text of their RefreshResources and LoadResources (bracket-quoted names and table hints, read by the
+// Enterprise Library Data replacement) and the PostgreSQL functions of database/12_referencedata_services.sql.
 using System;
 using System.Configuration;
 using System.Data.Common;
@@ -30,6 +30,9 @@ namespace Fenlalio.ReferenceData.Services.Tests
             Assert.AreEqual("en-US=Works;pt-PT=Obras", Scalar(
                 "SELECT string_agg(\"ColumnLanguage\" || '=' || \"ColumnValue\", ';' ORDER BY \"ColumnLanguage\") FROM dbo.\"CategoryTypeRefData_Resources\""
                 + " WHERE \"InstanceCode\" = @code AND \"ColumnName\" = 'Name'", code));
+            // Read back through the repository's LoadResources (T-SQL text with a WITH(NOLOCK) table hint).
+            var read = new CoreService().CategoryTypeRefDataGetById(new CategoryTypeRefDataGetByIdRequestMessage(Info()) { Code = code }).QueryResult;
+            Assert.AreEqual("en-US=Works;pt-PT=Obras", string.Join(";", read.Name.OrderBy(n => n.Language).Select(n => n.Language + "=" + n.Value)));
             var codes = new CoreService().CategoryTypeRefDataGetAllCodes(new CategoryTypeRefDataGetAllCodesRequestMessage(Info())).QueryResult.Items;
             Assert.IsTrue(codes.Any(c => c.Code == code));
         }

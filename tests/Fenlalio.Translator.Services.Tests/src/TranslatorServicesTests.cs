@@ -76,6 +76,26 @@ namespace Fenlalio.Translator.Services.Tests
             Assert.AreEqual(1, counts.Single(c => c.LanguageCode == "pt-" + run).CountTranslations);
         }
 
+        // The free text comes to the database in the full-text form ("T..-nn1*"); its digits still find the codes.
+        [Test]
+        public void TheQuickSearchWithADigitFindsTheSentencesOfThatCode()
+        {
+            var groupRequest = new CUDSentenceGroupRequestMessage(Info()) { EntitiesToCreate = new CustomListDataContract<SentenceGroupCreateDataContract>() };
+            groupRequest.EntitiesToCreate.Add(new SentenceGroupCreateDataContract { Code = "G" + run });
+            long group = new CoreService().CUDSentenceGroup(groupRequest).CreatedEntities[0].Id;
+            var sentenceRequest = new CUDSentenceRequestMessage(Info()) { EntitiesToCreate = new CustomListDataContract<SentenceCreateDataContract>() };
+            foreach (string code in new[] { "T" + run + "-1-S1", "T" + run + "-1-S2", "T" + run + "-2-S1" })
+            {
+                sentenceRequest.EntitiesToCreate.Add(new SentenceCreateDataContract { Code = code, GroupId = group });
+            }
+            new CoreService().CUDSentence(sentenceRequest);
+
+            var found = new CoreService().SentenceSearch(new SentenceSearchRequestMessage(Info())
+                { QueryParameters = new SentenceSearchQueryParametersDataContract { AllWords2Search = "T" + run + "-1" } }).QueryResult.Items;
+
+            CollectionAssert.AreEquivalent(new[] { "T" + run + "-1-S1", "T" + run + "-1-S2" }, found.Select(s => s.Code).ToArray());
+        }
+
         // With RunTranslator on, InsertSentence makes the group, the sentence and its value.
         [Test]
         public void InsertSentenceStoresItsValue()

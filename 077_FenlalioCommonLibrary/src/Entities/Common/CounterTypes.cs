@@ -236,7 +236,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             {CounterName.BPIN_ITEM,new KeyValuePair<string,long>("BPIN_ITEM", 100)},
 
             {CounterName.SPREADSHEET,new KeyValuePair<string,long>("SPREADSHEET", 100)},
-            {CounterName.RESPONSIBLE_FOR_PAYMENT_AUTHORIZATION,new KeyValuePair<string,long>("RFPA", 100)}
+            {CounterName.RESPONSIBLE_FOR_PAYMENT_AUTHORIZATION,new KeyValuePair<string,long>("RFPA", 100)},
+
+            {CounterName.SalesContractModificationUniqueIdentifier,new KeyValuePair<string,long>("SLCNTRMOD", 100)},
+            {CounterName.SupplierOpportunityDossier,new KeyValuePair<string,long>("SOPDOS", 100)},
+            {CounterName.BuyerOpportunityDossier,new KeyValuePair<string,long>("BOPDOS", 100)}
 
 
         };

@@ -13,10 +13,10 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgents.Tests.CustomMail
 
         // No company code on the item, so no company alert group is looked up: the only
         // addresses are the message's own e-mail contacts, sent under the contract's name for them.
-        private static InboxItem Item(MailOwnerSideEnum contactSide)
+        private static InboxItem Item(MailOwnerSideEnum contactSide, CustomMailContactOwnerTypeEnum ownerType = CustomMailContactOwnerTypeEnum.SpecificAddress, string code = "supplier@example.org")
         {
             var message = new CustomMailMessage { OwnerSide = MailOwnerSideEnum.Supplier, Subject = "Contract signed", Body = "Signed." };
-            message.Receivers.Add(new CustomMailContact { OwnerType = CustomMailContactOwnerTypeEnum.SpecificAddress, OwnerSide = contactSide, Code = "supplier@example.org" });
+            message.Receivers.Add(new CustomMailContact { OwnerType = ownerType, OwnerSide = contactSide, Code = code });
             return new InboxItem { ContentClassName = CustomMailMessage.CLASS_NAME, ContentData = message.SerializeToXml(), UserCode = "user1" };
         }
 
@@ -39,6 +39,18 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgents.Tests.CustomMail
             var reports = new Library.CustomMailMessageConsumerAgent.CustomMailMessageConsumerAgent().ProcessItem(Item(MailOwnerSideEnum.Buyer), Recipients).ToList();
 
             CollectionAssert.AreEqual(Recipients.Select(r => r.GlobalIdentifier), reports.Select(r => r.RecipientIdentifier));
+            Assert.IsFalse(reports[0].HasErrors);
+        }
+
+        // An interest in an opportunity dossier is told apart by the supplier and buyer dossier counters'
+        // prefixes (CounterTypes); a code of another counter adds no recipient.
+        [Test]
+        public void ProcessItem_InterestInADossierOfNeitherDossierCounter_AddsNoRecipientAndTheItemSucceeds()
+        {
+            var item = Item(MailOwnerSideEnum.Supplier, CustomMailContactOwnerTypeEnum.InterestOpportunityDossier, "MP.RPL.7");
+
+            var reports = new Library.CustomMailMessageConsumerAgent.CustomMailMessageConsumerAgent().ProcessItem(item, Recipients).ToList();
+
             Assert.IsFalse(reports[0].HasErrors);
         }
     }
