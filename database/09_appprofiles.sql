@@ -1507,9 +1507,10 @@ $$;
 
 -- ApplicationUserProfile (ApplicationUserProfileRepositoryGenerated): the procedures this module's operations reach (their business
 -- transactions, the saves of their aggregates, the child collections read), plainest form.
+-- ApplicationProfileSearch: AllWords2Search (read by dbo.FullTextSearchText) is found in the description or main profile's name.
 CREATE FUNCTION dbo.ApplicationUserProfileApplicationProfileSearch("AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL, "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "Description" text DEFAULT NULL, "MainApplicationProfileName" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationProfileSearch."Description" IS NULL OR t."Description" ILIKE ApplicationUserProfileApplicationProfileSearch."Description") AND (ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName" IS NULL OR t."MainApplicationProfileName" ILIKE ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName") ORDER BY t."Id" OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationProfileSearch."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) + 1);
+    SELECT t.* FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationProfileSearch."Description" IS NULL OR t."Description" ILIKE ApplicationUserProfileApplicationProfileSearch."Description") AND (ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName" IS NULL OR t."MainApplicationProfileName" ILIKE ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName") AND (ApplicationUserProfileApplicationProfileSearch."AllWords2Search" IS NULL OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationProfileSearch."AllWords2Search") || '%' OR t."MainApplicationProfileName" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationProfileSearch."AllWords2Search") || '%') ORDER BY t."Id" OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationProfileSearch."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.ApplicationUserProfileApplicationProfileSearchByDescription("Description" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
@@ -2614,7 +2615,8 @@ RETURNS SETOF dbo.ServiceDirectInvitationConfiguration LANGUAGE sql AS $$
     RETURNING t.*;
 $$;
 
--- The searches of a company's credit balances (a balance with its credit queue's name; only visible ones when asked).
+-- The searches of a company's credit balances (a balance with its credit queue's name; only visible ones when asked);
+-- _1 without free text, _2 with AllWords2Search (read by dbo.FullTextSearchText) found in the credit queue's name.
 CREATE FUNCTION dbo.BalancePointBalancePointSearch_1("CompanyCode" text DEFAULT NULL, "Name" text DEFAULT NULL, "OnlyVisible" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS TABLE ("BalanceId" bigint, "Name" text, "CreditQueueId" bigint, "CreditPoints" integer, "DebitPoints" integer, "Balance" integer, "NotChargedPoints" integer) LANGUAGE sql STABLE AS $$
     SELECT b."Id", q."Name", q."Id", coalesce(b."CreditPoints", 0), coalesce(b."DebitPoints", 0), coalesce(b."Balance", 0), b."NotChargedPoints"
@@ -2629,6 +2631,7 @@ RETURNS TABLE ("BalanceId" bigint, "Name" text, "CreditQueueId" bigint, "CreditP
       FROM dbo.BalancePoint AS b JOIN dbo.CreditQueue AS q ON q."Id" = b."CreditQueue"
      WHERE (BalancePointBalancePointSearch_2."CompanyCode" IS NULL OR b."CompanyCode" = BalancePointBalancePointSearch_2."CompanyCode") AND (BalancePointBalancePointSearch_2."Name" IS NULL OR q."Name" ILIKE BalancePointBalancePointSearch_2."Name")
        AND (NOT coalesce(BalancePointBalancePointSearch_2."OnlyVisible", false) OR coalesce(b."IsVisible", false))
+       AND (BalancePointBalancePointSearch_2."AllWords2Search" IS NULL OR q."Name" ILIKE '%' || dbo.FullTextSearchText(BalancePointBalancePointSearch_2."AllWords2Search") || '%')
      ORDER BY b."Id" OFFSET GREATEST(coalesce(BalancePointBalancePointSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(BalancePointBalancePointSearch_2."EndIdx", 9223372036854775807) - coalesce(BalancePointBalancePointSearch_2."StartIdx", 1) + 1);
 $$;
 
@@ -2673,7 +2676,8 @@ $$;
 
 -- A company's point activity on a credit queue (all queues when none is given), and the search of the
 -- activity (the user shown is the row's UserCode; Events names the action; Reference the transaction's
--- reference; TransactionType the row's Type; ValueFrom..ValueTo the points used).
+-- reference; TransactionType the row's Type; ValueFrom..ValueTo the points used; AllWords2Search, read by
+-- dbo.FullTextSearchText, found in the action name, transaction name or transaction reference).
 CREATE FUNCTION dbo.PointActivityDetailGetPointActivityDetailByCompanyCode("CompanyCode" text DEFAULT NULL, "QueueId" bigint DEFAULT NULL)
 RETURNS TABLE ("creditID" bigint, "CompanyCode" text, "Date" timestamp, "ExpirationDate" timestamp, "ServiceCode" text, "Type" integer, "UsedPoints" integer)
 LANGUAGE sql STABLE AS $$
@@ -2705,6 +2709,10 @@ RETURNS TABLE ("Id" bigint, "ActionName" text, "Date" timestamp, "ExpirationDate
        AND (PointActivityDetailPointActivityDetailSearch."ValueFrom" IS NULL OR t."UsedPoints" >= PointActivityDetailPointActivityDetailSearch."ValueFrom")
        AND (PointActivityDetailPointActivityDetailSearch."ValueTo" IS NULL OR t."UsedPoints" <= PointActivityDetailPointActivityDetailSearch."ValueTo")
        AND (PointActivityDetailPointActivityDetailSearch."NotChargedTransaction" IS NULL OR coalesce(t."NotCharged", false) = PointActivityDetailPointActivityDetailSearch."NotChargedTransaction")
+       AND (PointActivityDetailPointActivityDetailSearch."AllWords2Search" IS NULL
+            OR t."ActionName" ILIKE '%' || dbo.FullTextSearchText(PointActivityDetailPointActivityDetailSearch."AllWords2Search") || '%'
+            OR t."TransactionName" ILIKE '%' || dbo.FullTextSearchText(PointActivityDetailPointActivityDetailSearch."AllWords2Search") || '%'
+            OR t."TransactionReference" ILIKE '%' || dbo.FullTextSearchText(PointActivityDetailPointActivityDetailSearch."AllWords2Search") || '%')
      ORDER BY t."Id"
     OFFSET GREATEST(coalesce(PointActivityDetailPointActivityDetailSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(PointActivityDetailPointActivityDetailSearch."EndIdx", 9223372036854775807) - coalesce(PointActivityDetailPointActivityDetailSearch."StartIdx", 1) + 1);

@@ -597,7 +597,7 @@ $$;
 -- ReceiptSearch, SupplierReceiptSearch and ReceiptIndexedSearch (its variant _1 without free text, _2 with
 -- AllWords2Search, the words of the full-text form, found in the reference or description): the rows of
 -- BuyerReceiptSearch; every filter given narrows them (Code: an owner's code; EventType: the ReceiptEvent;
--- DateFrom/DateTo: the GeneratedTime); the free-text words of ReceiptSearch are not searched. Rows
+-- DateFrom/DateTo: the GeneratedTime); ReceiptSearch's AllWords2Search is searched as in _1/_2. Rows
 -- StartIdx..EndIdx in Id order.
 CREATE FUNCTION dbo.FenlalioReceiptReceiptIndexedSearch_1("Code" text DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL,
     "DocumentType" integer DEFAULT NULL, "PPI" text DEFAULT NULL, "ReceiptSide" integer DEFAULT NULL, "DocumentReference" text DEFAULT NULL,
@@ -649,7 +649,8 @@ RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescrip
     "EventType" integer, "ReceiptId" bigint) LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.FenlalioReceiptReceiptIndexedSearch_1("Code" := "Code", "UniqueIdentifier" := "UniqueIdentifier",
         "DocumentType" := "DocumentType", "DocumentReference" := "DocumentReference", "DocumentDescription" := "DocumentDescription",
-        "EventType" := "EventType", "DateFrom" := "DateFrom", "DateTo" := "DateTo", "StartIdx" := "StartIdx", "EndIdx" := "EndIdx");
+        "EventType" := "EventType", "DateFrom" := "DateFrom", "DateTo" := "DateTo", "StartIdx" := "StartIdx", "EndIdx" := "EndIdx",
+        "AllWords2Search" := "AllWords2Search");
 $$;
 
 CREATE FUNCTION dbo.FenlalioReceiptSupplierReceiptSearch("Code" text DEFAULT NULL, "PPI" text DEFAULT NULL)
