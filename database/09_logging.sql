@@ -739,7 +739,8 @@ $$;
 -- ProcessCode matches either side's process code; Succeeded/Failed keep the results of that kind
 -- (BTResultEnum); the event type is kept as text and compared with the number given. Market and
 -- TSProvider are carried by no column and filter nothing; no company or user register is kept here, so
--- a company's and a user's name are their codes.
+-- the V2 searches leave the names empty and the repository (BTLogRepository) adds them through the service
+-- locator's ICompanyService and IUserService.
 CREATE FUNCTION dbo.BTLogPOTSearch("EventId" bigint DEFAULT NULL, "SessionId" text DEFAULT NULL, "EventDescription" text DEFAULT NULL,
     "EventType" integer DEFAULT NULL, "Market" text DEFAULT NULL, "ProcessCode" text DEFAULT NULL, "DocumentID" text DEFAULT NULL,
     "DocumentType" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "UserCode" text DEFAULT NULL, "ClientIP" text DEFAULT NULL,
@@ -796,7 +797,7 @@ RETURNS TABLE ("EventId" bigint, "EventTypeCode" integer, "EventTypeName" text, 
     "CompanyName" text, "UserCode" text, "UserName" text, "ResultType" integer) LANGUAGE sql STABLE AS $$
     SELECT t."Id", CASE WHEN t."EventType" ~ '^[0-9]+$' THEN t."EventType"::integer END, t."Name", t."EventDescription",
            t."ClientApplicationDateTime", t."ClientApplicationDateTime", t."ProcessCodeBuyerSide", t."ProcessCodeSupplierSide",
-           t."DocumentIdentifier", t."DocumentType", t."CompanyCode", t."CompanyCode", t."ResponsibleUserName", t."ResponsibleUserName", t."Result"
+           t."DocumentIdentifier", t."DocumentType", t."CompanyCode", NULL::text, t."ResponsibleUserName", NULL::text, t."Result"
       FROM dbo.BTLog AS t
      WHERE (BTLogPOTSearchV2."EventTypeCode" IS NULL OR t."EventType" = BTLogPOTSearchV2."EventTypeCode"::text)
        AND (BTLogPOTSearchV2."EventDateFrom" IS NULL OR t."ClientApplicationDateTime" >= BTLogPOTSearchV2."EventDateFrom")

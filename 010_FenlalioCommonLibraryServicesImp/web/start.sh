@@ -7,13 +7,16 @@
 # of 010's bin/Debug), served by fastcgi-mono-server4 behind nginx on 127.0.0.1. `start` also runs the check:
 # Ping on every service, then ImpExpConfigSave and ImpExpConfigSearch through ImportexportServiceClient and
 # FileBaseConfigurationsGetAll through CommonServiceClient.
-# Needs: dotnet build of 010 done, Debian packages nginx-light and mono-fastcgi-server4, the database of
-# database/setup.sh (schemas 09_importexport.sql, 09_common.sql).
+# The service locator (Web.config) hands out the Translator entities' LanguageService, UserService and
+# CompanyService: bin/ also gets 055's bin/Debug dlls that 010's lacks.
+# Needs: dotnet build of 010 and 055 done, Debian packages nginx-light and mono-fastcgi-server4, the database of
+# database/setup.sh (schemas 09_importexport.sql, 09_common.sql, 55_translator.sql, 56_validation_messages.sql).
 # Settings: COMMONLIBRARY_WEB_PORT (default 8010), COMMONLIBRARY_FCGI_PORT (default 9010),
 # COMMONLIBRARY_RUN_DIR (default /tmp/fenlalio-commonlibrary-services), FENLALIO_PG_PORT (default 5432).
 set -euo pipefail
 WEB=$(cd "$(dirname "$0")" && pwd)
 PART=$(dirname "$WEB")
+TRANSLATOR_ENTITIES=$(dirname "$PART")/055_FenlalioTranslatorEntitiesCore
 RUN=${COMMONLIBRARY_RUN_DIR:-/tmp/fenlalio-commonlibrary-services}
 WEB_PORT=${COMMONLIBRARY_WEB_PORT:-8010}
 FCGI_PORT=${COMMONLIBRARY_FCGI_PORT:-9010}
@@ -41,8 +44,10 @@ check() {
 start() {
   stop
   [ -f "$PART/bin/Debug/Fenlalio.CommonLibrary.Services.Implementation.dll" ] || { echo "start.sh: build 010 first" >&2; exit 1; }
+  [ -f "$TRANSLATOR_ENTITIES/bin/Debug/Fenlalio.Translator.Entities.Core.dll" ] || { echo "start.sh: build 055 first" >&2; exit 1; }
   mkdir -p "$RUN/root/bin" "$RUN/logs" "$RUN/tmp"
   cp "$PART"/bin/Debug/*.dll "$RUN/root/bin/"
+  cp -n "$TRANSLATOR_ENTITIES"/bin/Debug/*.dll "$RUN/root/bin/"
   cp "$WEB/EventTypeMapping.xml" "$RUN/root/"
   cp -r "$WEB/Resources" "$RUN/root/"
   sed "s|Port=5432;|Port=$PG_PORT;|g" "$WEB/Web.config" > "$RUN/root/Web.config"

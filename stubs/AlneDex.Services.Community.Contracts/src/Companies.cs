@@ -1,6 +1,7 @@
 // Stand-in for the AlneDex Community companies service contract and client: the service is not
 // available here, so every call throws EndpointNotFoundException (but GetCompanyByCode of an empty code,
-// which finds no company). Only the members this project calls.
+// which finds no company, and GetCompanyNamesByCodes, which names the stand-in sign-in's company,
+// StandInSignedInUser). Only the members this project calls.
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
@@ -16,7 +17,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         public GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("companies", "GetCompanyNamesByCodes");
+            return StandInSignedInUser.GetCompanyNamesByCodes(request);
         }
 
         public GetCompanyByCodeResponseMessage GetCompanyByCode(GetCompanyByCodeRequestMessage request)

@@ -1,5 +1,6 @@
 // Stand-in for the AlneDex Community users service contract and client: the service is not
-// available here, so every call throws EndpointNotFoundException. Only the members this project calls.
+// available here, so every call throws EndpointNotFoundException (but GetUserNamesByCodes, which names
+// the stand-in sign-in's user, StandInSignedInUser). Only the members this project calls.
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -11,7 +12,7 @@ namespace AlneDex.Services.Community.Contracts.Users
     {
         public GetUserNamesByCodesResponseMessage GetUserNamesByCodes(GetUserNamesByCodesRequestMessage request)
         {
-            throw CommunityServiceUnavailable.Error("users", "GetUserNamesByCodes");
+            return StandInSignedInUser.GetUserNamesByCodes(request);
         }
 
         public GetUserByUserCodeResponseMessage GetUserByUserCode(GetUserByUserCodeRequestMessage request)

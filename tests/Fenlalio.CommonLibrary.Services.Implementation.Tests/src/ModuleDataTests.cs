@@ -2,7 +2,8 @@
 // implementation, against the PostgreSQL database of database/setup.sh (09_appprofiles.sql, 09_security.sql, 09_logging.sql,
 // 09_configuration.sql, 09_batchinput.sql, 09_communications.sql, 09_messages.sql, 09_importexport.sql,
 // 09_selfmonitoring.sql, 09_vortalreceiver.sql); and a call that fails on a duplicate key followed by one whose write
-// is committed.
+// is committed; and the names a BT-log search adds through the service locator (App.config's spring objects), which
+// the Community stand-in gives for the StandInSignIn.* company and user.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -134,6 +135,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
             var rows = Rows("SELECT \"BillingState\" FROM dbo.BTLog WHERE \"Name\" = @Value", name);
             Assert.AreEqual(1, rows.Count);
             Assert.AreEqual((int)Fenlalio.CommonLibrary.Entities.Logging.BTBillingStateEnum.Waiting, rows[0][0]);
+        }
+
+        [Test]
+        public void BusinessTransactionLogSearchNamesTheStandInCompanyAndUser()
+        {
+            Log.ILoggingService service = new Logging.LoggingService();
+            string document = NewTag();
+            var request = new Log.RaiseBTLogEventRequestMessage(Info);
+            request.ListOfBTLogs = new CustomListDataContract<Log.BTLogDataContract>();
+            request.ListOfBTLogs.Add(new Log.BTLogDataContract { Name = "Known", CompanyCode = "FENLALIO", ResponsibleUserName = "translator", DocumentIdentifier = document, ClientApplicationDateTime = DateTime.UtcNow, Result = Log.BTResultDataContract.Success, UniqueId = Guid.NewGuid() });
+            request.ListOfBTLogs.Add(new Log.BTLogDataContract { Name = "Unknown", CompanyCode = "C1", ResponsibleUserName = "u", DocumentIdentifier = document, ClientApplicationDateTime = DateTime.UtcNow.AddMinutes(-1), Result = Log.BTResultDataContract.Success, UniqueId = Guid.NewGuid() });
+            service.RaiseBTLogEvent(request);
+
+            // The search adds the names through the service locator's ICompanyService and IUserService.
+            RequestMessageInfo info = Info;
+            info.TimeZoneCode = "Europe/London";
+            var search = new Log.POTSearchV2RequestMessage(info);
+            search.QueryParameters = new Log.POTSearchV2QueryParametersDataContract { DocUID = document, StartIdx = 1, EndIdx = 10 };
+            var found = service.POTSearchV2(search).QueryResult;
+
+            Assert.AreEqual(2, found.Count);
+            Assert.AreEqual(new[] { "Fenlalio", "Translator User" }, new[] { found[0].CompanyName, found[0].UserName });
+            Assert.AreEqual(new string[] { null, null }, new[] { found[1].CompanyName, found[1].UserName });
         }
 
         [Test]

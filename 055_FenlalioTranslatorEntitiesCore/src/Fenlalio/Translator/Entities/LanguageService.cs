@@ -41,6 +41,12 @@ namespace Fenlalio.Translator.Entities
             return CategoryRefDataCache.Instance.GetCategory(code).Description.GetValueFromCulture(language);
         }
 
+        public string GetCategoryRefDataDescriptionByCode(IRequestCaller ctx, string categoryCode, string categoryTypeCode)
+        {
+            // With no version the category is the one found by its code, as above; the text comes
+            // in the caller's language.
+            return GetCategoryRefDataDescriptionByCode(categoryCode, ctx.GetLanguageCode());
+        }
 
         public string GetCategoryRefDataDescriptionByCode(IRequestCaller ctx, string categoryCode, string categoryVersion, string categoryTypeCode)
         {
@@ -60,13 +66,16 @@ namespace Fenlalio.Translator.Entities
         /// </summary>
         public string GetValidationMessageTranslatated(string sentenceCode, string languageCode)
         {
-            // Runs in the current business transaction context, so it needs an active context.
-            GetSentenceValueBusinessTransaction btget = new GetSentenceValueBusinessTransaction(CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
-            btget.Input = new GetSentenceValueBusinessTransactionInput { Code = sentenceCode, LanguageCode = languageCode, SentenceType = SentenceTypeEnum.ValidationMessage };
+            // Runs in the current business transaction context, so it needs an active context; it is
+            // closed before the caller's transaction is.
+            using (GetSentenceValueBusinessTransaction btget = new GetSentenceValueBusinessTransaction(CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext))
+            {
+                btget.Input = new GetSentenceValueBusinessTransactionInput { Code = sentenceCode, LanguageCode = languageCode, SentenceType = SentenceTypeEnum.ValidationMessage };
 
-            btget.Execute();
+                btget.Execute();
 
-            return btget.Output.Value.Value;
+                return btget.Output.Value.Value;
+            }
         }
 
         #endregion
