@@ -1507,20 +1507,57 @@ $$;
 
 -- ApplicationUserProfile (ApplicationUserProfileRepositoryGenerated): the procedures this module's operations reach (their business
 -- transactions, the saves of their aggregates, the child collections read), plainest form.
--- ApplicationProfileSearch: AllWords2Search (read by dbo.FullTextSearchText) is found in the description or main profile's name.
+-- ApplicationProfileSearch: AllWords2Search (read by dbo.FullTextSearchText) is found in the description or main profile's name;
+-- ExactPhrase2Search is found as one piece there, OneOrMoreWords2Search keeps the rows where any of its words (split on
+-- spaces) is found, WordsToExclude2Search drops the rows where one of its words is found (null or empty: no narrowing).
+-- OrderParam is ApplicationProfileSearchOrderParamEnum's value (the _CZ_ orders sort as the plain ones; null: by Id);
+-- ByDescription orders by ApplicationProfileSearchByDescriptionOrderParamEnum, GetDefaultByCompanyCode by
+-- ApplicationUserProfileGetDefaultByCompanyCodeOrderParamEnum, Id last; rows StartIdx..EndIdx of that order.
 CREATE FUNCTION dbo.ApplicationUserProfileApplicationProfileSearch("AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL, "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "Description" text DEFAULT NULL, "MainApplicationProfileName" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationProfileSearch."Description" IS NULL OR t."Description" ILIKE ApplicationUserProfileApplicationProfileSearch."Description") AND (ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName" IS NULL OR t."MainApplicationProfileName" ILIKE ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName") AND (ApplicationUserProfileApplicationProfileSearch."AllWords2Search" IS NULL OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationProfileSearch."AllWords2Search") || '%' OR t."MainApplicationProfileName" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationProfileSearch."AllWords2Search") || '%') ORDER BY t."Id" OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationProfileSearch."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) + 1);
+    SELECT t.* FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationProfileSearch."Description" IS NULL OR t."Description" ILIKE ApplicationUserProfileApplicationProfileSearch."Description") AND (ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName" IS NULL OR t."MainApplicationProfileName" ILIKE ApplicationUserProfileApplicationProfileSearch."MainApplicationProfileName") AND (ApplicationUserProfileApplicationProfileSearch."AllWords2Search" IS NULL OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationProfileSearch."AllWords2Search") || '%' OR t."MainApplicationProfileName" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationProfileSearch."AllWords2Search") || '%')
+       AND (nullif(btrim(ApplicationUserProfileApplicationProfileSearch."ExactPhrase2Search", '% '), '') IS NULL
+            OR t."Description" ILIKE '%' || btrim(ApplicationUserProfileApplicationProfileSearch."ExactPhrase2Search") || '%'
+            OR t."MainApplicationProfileName" ILIKE '%' || btrim(ApplicationUserProfileApplicationProfileSearch."ExactPhrase2Search") || '%')
+       AND (NOT EXISTS (SELECT 1 FROM regexp_split_to_table(coalesce(ApplicationUserProfileApplicationProfileSearch."OneOrMoreWords2Search", ''), '\s+') AS w WHERE btrim(w, '%') <> '')
+            OR EXISTS (SELECT 1 FROM regexp_split_to_table(ApplicationUserProfileApplicationProfileSearch."OneOrMoreWords2Search", '\s+') AS w
+                        WHERE btrim(w, '%') <> '' AND (t."Description" ILIKE '%' || w || '%' OR t."MainApplicationProfileName" ILIKE '%' || w || '%')))
+       AND NOT EXISTS (SELECT 1 FROM regexp_split_to_table(coalesce(ApplicationUserProfileApplicationProfileSearch."WordsToExclude2Search", ''), '\s+') AS w
+                        WHERE btrim(w, '%') <> '' AND (t."Description" ILIKE '%' || w || '%' OR t."MainApplicationProfileName" ILIKE '%' || w || '%'))
+     ORDER BY CASE WHEN ApplicationUserProfileApplicationProfileSearch."OrderParam" IN (0, 2) THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearch."OrderParam" IN (1, 3) THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearch."OrderParam" = 4 THEN t."MainApplicationProfileName" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearch."OrderParam" = 5 THEN t."MainApplicationProfileName" END DESC NULLS LAST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearch."OrderParam" = 6 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearch."OrderParam" = 7 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
+    OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationProfileSearch."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationProfileSearch."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.ApplicationUserProfileApplicationProfileSearchByDescription("Description" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS SETOF dbo.ApplicationUserProfile LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationProfileSearchByDescription."Description" IS NULL OR t."Description" ILIKE ApplicationUserProfileApplicationProfileSearchByDescription."Description") AND (ApplicationUserProfileApplicationProfileSearchByDescription."CompanyCode" IS NULL OR t."CompanyCode" ILIKE ApplicationUserProfileApplicationProfileSearchByDescription."CompanyCode") ORDER BY t."Id" OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationProfileSearchByDescription."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationProfileSearchByDescription."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationProfileSearchByDescription."StartIdx", 1) + 1);
+    SELECT t.* FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationProfileSearchByDescription."Description" IS NULL OR t."Description" ILIKE ApplicationUserProfileApplicationProfileSearchByDescription."Description") AND (ApplicationUserProfileApplicationProfileSearchByDescription."CompanyCode" IS NULL OR t."CompanyCode" ILIKE ApplicationUserProfileApplicationProfileSearchByDescription."CompanyCode")
+     ORDER BY CASE WHEN ApplicationUserProfileApplicationProfileSearchByDescription."OrderParam" = 0 THEN t."Id" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearchByDescription."OrderParam" = 1 THEN t."Id" END DESC NULLS LAST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearchByDescription."OrderParam" IN (2, 4) THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearchByDescription."OrderParam" IN (3, 5) THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearchByDescription."OrderParam" = 6 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationProfileSearchByDescription."OrderParam" = 7 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
+    OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationProfileSearchByDescription."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationProfileSearchByDescription."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationProfileSearchByDescription."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode("CompanyCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Description" text, "MainApplicationProfileName" text, "Mode" integer, "CompanyCode" text, "IsDefaultProfile" boolean, "ActivationState" integer, "AuditIsVisible" boolean, "CreateAuthor" text, "CreateCompanyCode" text, "CreateSubstitute" text, "CreateSubstituteRole" smallint, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text, "VersionTransactionId" uuid, "IsDefaultProfileText" text) LANGUAGE sql STABLE AS $$
-    SELECT t.*, t."IsDefaultProfile"::text AS "IsDefaultProfileText" FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."CompanyCode" IS NULL OR t."CompanyCode" ILIKE ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."CompanyCode") ORDER BY t."Id" OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."StartIdx", 1) + 1);
+    SELECT t.*, t."IsDefaultProfile"::text AS "IsDefaultProfileText" FROM dbo.ApplicationUserProfile AS t WHERE (ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."CompanyCode" IS NULL OR t."CompanyCode" ILIKE ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."CompanyCode")
+     ORDER BY CASE WHEN ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."OrderParam" = 0 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."OrderParam" = 1 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."OrderParam" = 2 THEN t."MainApplicationProfileName" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."OrderParam" = 3 THEN t."MainApplicationProfileName" END DESC NULLS LAST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."OrderParam" = 4 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."OrderParam" = 5 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
+    OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."StartIdx", 1) - 1, 0) LIMIT (coalesce(ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."EndIdx", 9223372036854775807) - coalesce(ApplicationUserProfileApplicationUserProfileGetDefaultByCompanyCode."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.ApplicationUserProfileBulkUpdateActivationState("ApplicationUserProfileIds" bigint[] DEFAULT NULL, "ActivationState" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" smallint DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL)
@@ -1671,6 +1708,10 @@ $$;
 -- UserOwnerCode keep the profiles one of whose owners has that code. AllWords2Search (variant 2) finds
 -- its text in the description or the main profile's name (its full-text prefix term "ab*" read by
 -- dbo.FullTextSearchText as %ab%).
+-- InAdminMode (set by the profile management screen for a user of the system company who has chosen no
+-- company) lists the profiles of every company: CompanyCode narrows only outside admin mode.
+-- OrderParam is ApplicationUserProfileSearchOrderParamEnum's value (null: by Id), Id last; _2 hands on to _1
+-- with the same enum; rows StartIdx..EndIdx of that order.
 CREATE FUNCTION dbo.ApplicationUserProfileApplicationUserProfileSearch_1("InAdminMode" boolean DEFAULT NULL, "Description" text DEFAULT NULL,
     "MainApplicationProfileName" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" integer DEFAULT NULL,
     "BUOwnerCode" text DEFAULT NULL, "UserOwnerCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
@@ -1683,7 +1724,8 @@ LANGUAGE sql STABLE AS $$
             OR t."Description" ILIKE ApplicationUserProfileApplicationUserProfileSearch_1."Description")
        AND (ApplicationUserProfileApplicationUserProfileSearch_1."MainApplicationProfileName" IS NULL
             OR t."MainApplicationProfileName" ILIKE ApplicationUserProfileApplicationUserProfileSearch_1."MainApplicationProfileName")
-       AND (ApplicationUserProfileApplicationUserProfileSearch_1."CompanyCode" IS NULL
+       AND (coalesce(ApplicationUserProfileApplicationUserProfileSearch_1."InAdminMode", false)
+            OR ApplicationUserProfileApplicationUserProfileSearch_1."CompanyCode" IS NULL
             OR t."CompanyCode" ILIKE ApplicationUserProfileApplicationUserProfileSearch_1."CompanyCode")
        AND (ApplicationUserProfileApplicationUserProfileSearch_1."OwnerCode" IS NULL
             OR EXISTS (SELECT 1 FROM dbo.ApplicationProfileOwner AS o WHERE o."ApplicationUserProfileOwners" = t."Id"
@@ -1699,7 +1741,13 @@ LANGUAGE sql STABLE AS $$
        AND (ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search" IS NULL
             OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search") || '%'
             OR t."MainApplicationProfileName" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search") || '%')
-     ORDER BY t."Id"
+     ORDER BY CASE WHEN ApplicationUserProfileApplicationUserProfileSearch_1."OrderParam" = 0 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileSearch_1."OrderParam" = 1 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileSearch_1."OrderParam" = 2 THEN t."MainApplicationProfileName" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileSearch_1."OrderParam" = 3 THEN t."MainApplicationProfileName" END DESC NULLS LAST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileSearch_1."OrderParam" = 4 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN ApplicationUserProfileApplicationUserProfileSearch_1."OrderParam" = 5 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(ApplicationUserProfileApplicationUserProfileSearch_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(ApplicationUserProfileApplicationUserProfileSearch_1."EndIdx", 9223372036854775807)
             - coalesce(ApplicationUserProfileApplicationUserProfileSearch_1."StartIdx", 1) + 1);
@@ -2617,13 +2665,28 @@ $$;
 
 -- The searches of a company's credit balances (a balance with its credit queue's name; only visible ones when asked);
 -- _1 without free text, _2 with AllWords2Search (read by dbo.FullTextSearchText) found in the credit queue's name.
+-- OrderParam is BalancePointSearchOrderParamEnum's value (Name the credit queue's name, the points and VersionDate
+-- the balance point's columns; null: by Id), Id last; rows StartIdx..EndIdx of that order.
 CREATE FUNCTION dbo.BalancePointBalancePointSearch_1("CompanyCode" text DEFAULT NULL, "Name" text DEFAULT NULL, "OnlyVisible" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS TABLE ("BalanceId" bigint, "Name" text, "CreditQueueId" bigint, "CreditPoints" integer, "DebitPoints" integer, "Balance" integer, "NotChargedPoints" integer) LANGUAGE sql STABLE AS $$
     SELECT b."Id", q."Name", q."Id", coalesce(b."CreditPoints", 0), coalesce(b."DebitPoints", 0), coalesce(b."Balance", 0), b."NotChargedPoints"
       FROM dbo.BalancePoint AS b JOIN dbo.CreditQueue AS q ON q."Id" = b."CreditQueue"
      WHERE (BalancePointBalancePointSearch_1."CompanyCode" IS NULL OR b."CompanyCode" = BalancePointBalancePointSearch_1."CompanyCode") AND (BalancePointBalancePointSearch_1."Name" IS NULL OR q."Name" ILIKE BalancePointBalancePointSearch_1."Name")
        AND (NOT coalesce(BalancePointBalancePointSearch_1."OnlyVisible", false) OR coalesce(b."IsVisible", false))
-     ORDER BY b."Id" OFFSET GREATEST(coalesce(BalancePointBalancePointSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(BalancePointBalancePointSearch_1."EndIdx", 9223372036854775807) - coalesce(BalancePointBalancePointSearch_1."StartIdx", 1) + 1);
+     ORDER BY CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 0 THEN q."Name" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 1 THEN q."Name" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 2 THEN b."CreditPoints" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 3 THEN b."CreditPoints" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 4 THEN b."DebitPoints" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 5 THEN b."DebitPoints" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 6 THEN b."Balance" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 7 THEN b."Balance" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 8 THEN b."NotChargedPoints" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 9 THEN b."NotChargedPoints" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 10 THEN b."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_1."OrderParam" = 11 THEN b."VersionDate" END DESC NULLS LAST,
+              b."Id"
+    OFFSET GREATEST(coalesce(BalancePointBalancePointSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(BalancePointBalancePointSearch_1."EndIdx", 9223372036854775807) - coalesce(BalancePointBalancePointSearch_1."StartIdx", 1) + 1);
 $$;
 CREATE FUNCTION dbo.BalancePointBalancePointSearch_2("CompanyCode" text DEFAULT NULL, "Name" text DEFAULT NULL, "OnlyVisible" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS TABLE ("BalanceId" bigint, "Name" text, "CreditQueueId" bigint, "CreditPoints" integer, "DebitPoints" integer, "Balance" integer, "NotChargedPoints" integer) LANGUAGE sql STABLE AS $$
@@ -2632,7 +2695,20 @@ RETURNS TABLE ("BalanceId" bigint, "Name" text, "CreditQueueId" bigint, "CreditP
      WHERE (BalancePointBalancePointSearch_2."CompanyCode" IS NULL OR b."CompanyCode" = BalancePointBalancePointSearch_2."CompanyCode") AND (BalancePointBalancePointSearch_2."Name" IS NULL OR q."Name" ILIKE BalancePointBalancePointSearch_2."Name")
        AND (NOT coalesce(BalancePointBalancePointSearch_2."OnlyVisible", false) OR coalesce(b."IsVisible", false))
        AND (BalancePointBalancePointSearch_2."AllWords2Search" IS NULL OR q."Name" ILIKE '%' || dbo.FullTextSearchText(BalancePointBalancePointSearch_2."AllWords2Search") || '%')
-     ORDER BY b."Id" OFFSET GREATEST(coalesce(BalancePointBalancePointSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(BalancePointBalancePointSearch_2."EndIdx", 9223372036854775807) - coalesce(BalancePointBalancePointSearch_2."StartIdx", 1) + 1);
+     ORDER BY CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 0 THEN q."Name" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 1 THEN q."Name" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 2 THEN b."CreditPoints" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 3 THEN b."CreditPoints" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 4 THEN b."DebitPoints" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 5 THEN b."DebitPoints" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 6 THEN b."Balance" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 7 THEN b."Balance" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 8 THEN b."NotChargedPoints" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 9 THEN b."NotChargedPoints" END DESC NULLS LAST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 10 THEN b."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN BalancePointBalancePointSearch_2."OrderParam" = 11 THEN b."VersionDate" END DESC NULLS LAST,
+              b."Id"
+    OFFSET GREATEST(coalesce(BalancePointBalancePointSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(BalancePointBalancePointSearch_2."EndIdx", 9223372036854775807) - coalesce(BalancePointBalancePointSearch_2."StartIdx", 1) + 1);
 $$;
 
 -- The balance points a credit action charged, saved in one call (BalancePointRepository.BalancePointSave):
@@ -2677,7 +2753,11 @@ $$;
 -- A company's point activity on a credit queue (all queues when none is given), and the search of the
 -- activity (the user shown is the row's UserCode; Events names the action; Reference the transaction's
 -- reference; TransactionType the row's Type; ValueFrom..ValueTo the points used; AllWords2Search, read by
--- dbo.FullTextSearchText, found in the action name, transaction name or transaction reference).
+-- dbo.FullTextSearchText, found in the action name, transaction name or transaction reference;
+-- ExactPhrase2Search found there as one piece; OneOrMoreWords2Search: any of its words (split on spaces) found
+-- there; WordsToExclude2Search: none of its words found there; null or empty terms narrow nothing).
+-- The search orders by PointActivityDetailSearchOrderParamEnum's value (null: by Id), Id last; rows
+-- StartIdx..EndIdx of that order.
 CREATE FUNCTION dbo.PointActivityDetailGetPointActivityDetailByCompanyCode("CompanyCode" text DEFAULT NULL, "QueueId" bigint DEFAULT NULL)
 RETURNS TABLE ("creditID" bigint, "CompanyCode" text, "Date" timestamp, "ExpirationDate" timestamp, "ServiceCode" text, "Type" integer, "UsedPoints" integer)
 LANGUAGE sql STABLE AS $$
@@ -2713,7 +2793,20 @@ RETURNS TABLE ("Id" bigint, "ActionName" text, "Date" timestamp, "ExpirationDate
             OR t."ActionName" ILIKE '%' || dbo.FullTextSearchText(PointActivityDetailPointActivityDetailSearch."AllWords2Search") || '%'
             OR t."TransactionName" ILIKE '%' || dbo.FullTextSearchText(PointActivityDetailPointActivityDetailSearch."AllWords2Search") || '%'
             OR t."TransactionReference" ILIKE '%' || dbo.FullTextSearchText(PointActivityDetailPointActivityDetailSearch."AllWords2Search") || '%')
-     ORDER BY t."Id"
+       AND (nullif(btrim(PointActivityDetailPointActivityDetailSearch."ExactPhrase2Search", '% '), '') IS NULL
+            OR t."ActionName" ILIKE '%' || btrim(PointActivityDetailPointActivityDetailSearch."ExactPhrase2Search") || '%'
+            OR t."TransactionName" ILIKE '%' || btrim(PointActivityDetailPointActivityDetailSearch."ExactPhrase2Search") || '%'
+            OR t."TransactionReference" ILIKE '%' || btrim(PointActivityDetailPointActivityDetailSearch."ExactPhrase2Search") || '%')
+       AND (NOT EXISTS (SELECT 1 FROM regexp_split_to_table(coalesce(PointActivityDetailPointActivityDetailSearch."OneOrMoreWords2Search", ''), '\s+') AS w WHERE btrim(w, '%') <> '')
+            OR EXISTS (SELECT 1 FROM regexp_split_to_table(PointActivityDetailPointActivityDetailSearch."OneOrMoreWords2Search", '\s+') AS w
+                        WHERE btrim(w, '%') <> '' AND (t."ActionName" ILIKE '%' || w || '%' OR t."TransactionName" ILIKE '%' || w || '%' OR t."TransactionReference" ILIKE '%' || w || '%')))
+       AND NOT EXISTS (SELECT 1 FROM regexp_split_to_table(coalesce(PointActivityDetailPointActivityDetailSearch."WordsToExclude2Search", ''), '\s+') AS w
+                        WHERE btrim(w, '%') <> '' AND (t."ActionName" ILIKE '%' || w || '%' OR t."TransactionName" ILIKE '%' || w || '%' OR t."TransactionReference" ILIKE '%' || w || '%'))
+     ORDER BY CASE WHEN PointActivityDetailPointActivityDetailSearch."OrderParam" = 0 THEN t."Id" END ASC NULLS FIRST,
+              CASE WHEN PointActivityDetailPointActivityDetailSearch."OrderParam" = 1 THEN t."Id" END DESC NULLS LAST,
+              CASE WHEN PointActivityDetailPointActivityDetailSearch."OrderParam" = 2 THEN t."Date" END ASC NULLS FIRST,
+              CASE WHEN PointActivityDetailPointActivityDetailSearch."OrderParam" = 3 THEN t."Date" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(PointActivityDetailPointActivityDetailSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(PointActivityDetailPointActivityDetailSearch."EndIdx", 9223372036854775807) - coalesce(PointActivityDetailPointActivityDetailSearch."StartIdx", 1) + 1);
 $$;

@@ -223,14 +223,38 @@ CREATE TABLE dbo.ContentItem (
 );
 
 -- The searches: _1 without free text, _2 with AllWords2Search (read by dbo.FullTextSearchText) found in the name, description or code.
+-- OrderParam is ContentItemSearchOrderParamEnum's value (the _CZ_ orders sort as the plain ones), then Id;
+-- rows StartIdx..EndIdx of that order come back.
 CREATE FUNCTION dbo.ContentItemContentItemSearch_1("Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "Code" text DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Name" text, "Description" text, "Code" text, "HTMLCode" text, "DefaultLanguage" text, "AuditIsVisible" boolean, "CreateAuthor" text, "CreateCompanyCode" text, "CreateSubstitute" text, "CreateSubstituteRole" smallint, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text, "VersionTransactionId" uuid, "CreationDate" timestamp) LANGUAGE sql STABLE AS $$
-    SELECT t.*, t."CreateDate" AS "CreationDate" FROM dbo.ContentItem AS t WHERE (ContentItemContentItemSearch_1."Name" IS NULL OR t."Name" ILIKE ContentItemContentItemSearch_1."Name") AND (ContentItemContentItemSearch_1."Description" IS NULL OR t."Description" ILIKE ContentItemContentItemSearch_1."Description") AND (ContentItemContentItemSearch_1."Code" IS NULL OR t."Code" ILIKE ContentItemContentItemSearch_1."Code") AND (ContentItemContentItemSearch_1."CreateDate" IS NULL OR t."CreateDate" = ContentItemContentItemSearch_1."CreateDate") ORDER BY t."Id" OFFSET GREATEST(coalesce(ContentItemContentItemSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(ContentItemContentItemSearch_1."EndIdx", 9223372036854775807) - coalesce(ContentItemContentItemSearch_1."StartIdx", 1) + 1);
+    SELECT t.*, t."CreateDate" AS "CreationDate" FROM dbo.ContentItem AS t WHERE (ContentItemContentItemSearch_1."Name" IS NULL OR t."Name" ILIKE ContentItemContentItemSearch_1."Name") AND (ContentItemContentItemSearch_1."Description" IS NULL OR t."Description" ILIKE ContentItemContentItemSearch_1."Description") AND (ContentItemContentItemSearch_1."Code" IS NULL OR t."Code" ILIKE ContentItemContentItemSearch_1."Code") AND (ContentItemContentItemSearch_1."CreateDate" IS NULL OR t."CreateDate" = ContentItemContentItemSearch_1."CreateDate")
+     ORDER BY CASE WHEN ContentItemContentItemSearch_1."OrderParam" IN (0, 2) THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_1."OrderParam" IN (1, 3) THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN ContentItemContentItemSearch_1."OrderParam" = 4 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_1."OrderParam" = 5 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN ContentItemContentItemSearch_1."OrderParam" = 6 THEN t."Code" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_1."OrderParam" = 7 THEN t."Code" END DESC NULLS LAST,
+              CASE WHEN ContentItemContentItemSearch_1."OrderParam" = 8 THEN t."CreateDate" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_1."OrderParam" = 9 THEN t."CreateDate" END DESC NULLS LAST,
+              CASE WHEN ContentItemContentItemSearch_1."OrderParam" = 10 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_1."OrderParam" = 11 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id" OFFSET GREATEST(coalesce(ContentItemContentItemSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(ContentItemContentItemSearch_1."EndIdx", 9223372036854775807) - coalesce(ContentItemContentItemSearch_1."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.ContentItemContentItemSearch_2("Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "Code" text DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "VersionNumber" integer, "Name" text, "Description" text, "Code" text, "HTMLCode" text, "DefaultLanguage" text, "AuditIsVisible" boolean, "CreateAuthor" text, "CreateCompanyCode" text, "CreateSubstitute" text, "CreateSubstituteRole" smallint, "CreateAppName" text, "CreateTransactionId" uuid, "CreateDate" timestamp, "VersionAuthor" text, "VersionCompanyCode" text, "VersionDate" timestamp, "VersionSubstitute" text, "VersionSubstituteRole" smallint, "VersionAppName" text, "VersionTransactionId" uuid, "CreationDate" timestamp) LANGUAGE sql STABLE AS $$
-    SELECT t.*, t."CreateDate" AS "CreationDate" FROM dbo.ContentItem AS t WHERE (ContentItemContentItemSearch_2."Name" IS NULL OR t."Name" ILIKE ContentItemContentItemSearch_2."Name") AND (ContentItemContentItemSearch_2."Description" IS NULL OR t."Description" ILIKE ContentItemContentItemSearch_2."Description") AND (ContentItemContentItemSearch_2."Code" IS NULL OR t."Code" ILIKE ContentItemContentItemSearch_2."Code") AND (ContentItemContentItemSearch_2."CreateDate" IS NULL OR t."CreateDate" = ContentItemContentItemSearch_2."CreateDate") AND (ContentItemContentItemSearch_2."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(ContentItemContentItemSearch_2."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ContentItemContentItemSearch_2."AllWords2Search") || '%' OR t."Code" ILIKE '%' || dbo.FullTextSearchText(ContentItemContentItemSearch_2."AllWords2Search") || '%') ORDER BY t."Id" OFFSET GREATEST(coalesce(ContentItemContentItemSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(ContentItemContentItemSearch_2."EndIdx", 9223372036854775807) - coalesce(ContentItemContentItemSearch_2."StartIdx", 1) + 1);
+    SELECT t.*, t."CreateDate" AS "CreationDate" FROM dbo.ContentItem AS t WHERE (ContentItemContentItemSearch_2."Name" IS NULL OR t."Name" ILIKE ContentItemContentItemSearch_2."Name") AND (ContentItemContentItemSearch_2."Description" IS NULL OR t."Description" ILIKE ContentItemContentItemSearch_2."Description") AND (ContentItemContentItemSearch_2."Code" IS NULL OR t."Code" ILIKE ContentItemContentItemSearch_2."Code") AND (ContentItemContentItemSearch_2."CreateDate" IS NULL OR t."CreateDate" = ContentItemContentItemSearch_2."CreateDate") AND (ContentItemContentItemSearch_2."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(ContentItemContentItemSearch_2."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ContentItemContentItemSearch_2."AllWords2Search") || '%' OR t."Code" ILIKE '%' || dbo.FullTextSearchText(ContentItemContentItemSearch_2."AllWords2Search") || '%')
+     ORDER BY CASE WHEN ContentItemContentItemSearch_2."OrderParam" IN (0, 2) THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_2."OrderParam" IN (1, 3) THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN ContentItemContentItemSearch_2."OrderParam" = 4 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_2."OrderParam" = 5 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN ContentItemContentItemSearch_2."OrderParam" = 6 THEN t."Code" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_2."OrderParam" = 7 THEN t."Code" END DESC NULLS LAST,
+              CASE WHEN ContentItemContentItemSearch_2."OrderParam" = 8 THEN t."CreateDate" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_2."OrderParam" = 9 THEN t."CreateDate" END DESC NULLS LAST,
+              CASE WHEN ContentItemContentItemSearch_2."OrderParam" = 10 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN ContentItemContentItemSearch_2."OrderParam" = 11 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id" OFFSET GREATEST(coalesce(ContentItemContentItemSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(ContentItemContentItemSearch_2."EndIdx", 9223372036854775807) - coalesce(ContentItemContentItemSearch_2."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.ContentItemDelete("Id" bigint DEFAULT NULL)
@@ -1442,13 +1466,25 @@ $$;
 
 -- The searches of meta object contexts (not deleted) by company, name, class, field, creation day and state;
 -- _1 without free text, _2 with AllWords2Search (read by dbo.FullTextSearchText) found in the name, class or field name.
+-- OrderParam is MetaObjectContextSearchOrderParamEnum's value (the _CZ_ orders sort as the plain ones), then Id;
+-- rows StartIdx..EndIdx of that order come back.
 CREATE FUNCTION dbo.MetaObjectContextMetaObjectContextSearch_1("CompanyCode" text DEFAULT NULL, "Name" text DEFAULT NULL, "ObjectClassName" text DEFAULT NULL, "FieldName" text DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL, "State" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "Name" text, "FieldName" text, "ObjectClassName" text, "CreationDate" timestamp, "ActivationState" integer) LANGUAGE sql STABLE AS $$
     SELECT t."Id", t."Name", t."FieldName", t."ObjectClassName", t."CreateDate", t."ActivationState" FROM dbo.MetaObjectContext AS t
      WHERE NOT coalesce(t."Deleted", false) AND (MetaObjectContextMetaObjectContextSearch_1."CompanyCode" IS NULL OR t."CompanyCode" = MetaObjectContextMetaObjectContextSearch_1."CompanyCode") AND (MetaObjectContextMetaObjectContextSearch_1."Name" IS NULL OR t."Name" ILIKE MetaObjectContextMetaObjectContextSearch_1."Name")
        AND (MetaObjectContextMetaObjectContextSearch_1."ObjectClassName" IS NULL OR t."ObjectClassName" ILIKE MetaObjectContextMetaObjectContextSearch_1."ObjectClassName") AND (MetaObjectContextMetaObjectContextSearch_1."FieldName" IS NULL OR t."FieldName" ILIKE MetaObjectContextMetaObjectContextSearch_1."FieldName")
        AND (MetaObjectContextMetaObjectContextSearch_1."CreateDate" IS NULL OR t."CreateDate"::date = MetaObjectContextMetaObjectContextSearch_1."CreateDate"::date) AND (MetaObjectContextMetaObjectContextSearch_1."State" IS NULL OR t."ActivationState" = MetaObjectContextMetaObjectContextSearch_1."State")
-     ORDER BY t."Id" OFFSET GREATEST(coalesce(MetaObjectContextMetaObjectContextSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(MetaObjectContextMetaObjectContextSearch_1."EndIdx", 9223372036854775807) - coalesce(MetaObjectContextMetaObjectContextSearch_1."StartIdx", 1) + 1);
+     ORDER BY CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" = 0 THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" = 1 THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" IN (2, 4) THEN t."FieldName" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" IN (3, 5) THEN t."FieldName" END DESC NULLS LAST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" = 6 THEN t."ObjectClassName" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" = 7 THEN t."ObjectClassName" END DESC NULLS LAST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" = 8 THEN t."CreateDate" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" = 9 THEN t."CreateDate" END DESC NULLS LAST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" = 10 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_1."OrderParam" = 11 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id" OFFSET GREATEST(coalesce(MetaObjectContextMetaObjectContextSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(MetaObjectContextMetaObjectContextSearch_1."EndIdx", 9223372036854775807) - coalesce(MetaObjectContextMetaObjectContextSearch_1."StartIdx", 1) + 1);
 $$;
 CREATE FUNCTION dbo.MetaObjectContextMetaObjectContextSearch_2("CompanyCode" text DEFAULT NULL, "Name" text DEFAULT NULL, "ObjectClassName" text DEFAULT NULL, "FieldName" text DEFAULT NULL, "CreateDate" timestamp DEFAULT NULL, "State" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS TABLE ("Id" bigint, "Name" text, "FieldName" text, "ObjectClassName" text, "CreationDate" timestamp, "ActivationState" integer) LANGUAGE sql STABLE AS $$
@@ -1457,7 +1493,17 @@ RETURNS TABLE ("Id" bigint, "Name" text, "FieldName" text, "ObjectClassName" tex
        AND (MetaObjectContextMetaObjectContextSearch_2."ObjectClassName" IS NULL OR t."ObjectClassName" ILIKE MetaObjectContextMetaObjectContextSearch_2."ObjectClassName") AND (MetaObjectContextMetaObjectContextSearch_2."FieldName" IS NULL OR t."FieldName" ILIKE MetaObjectContextMetaObjectContextSearch_2."FieldName")
        AND (MetaObjectContextMetaObjectContextSearch_2."CreateDate" IS NULL OR t."CreateDate"::date = MetaObjectContextMetaObjectContextSearch_2."CreateDate"::date) AND (MetaObjectContextMetaObjectContextSearch_2."State" IS NULL OR t."ActivationState" = MetaObjectContextMetaObjectContextSearch_2."State")
        AND (MetaObjectContextMetaObjectContextSearch_2."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(MetaObjectContextMetaObjectContextSearch_2."AllWords2Search") || '%' OR t."ObjectClassName" ILIKE '%' || dbo.FullTextSearchText(MetaObjectContextMetaObjectContextSearch_2."AllWords2Search") || '%' OR t."FieldName" ILIKE '%' || dbo.FullTextSearchText(MetaObjectContextMetaObjectContextSearch_2."AllWords2Search") || '%')
-     ORDER BY t."Id" OFFSET GREATEST(coalesce(MetaObjectContextMetaObjectContextSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(MetaObjectContextMetaObjectContextSearch_2."EndIdx", 9223372036854775807) - coalesce(MetaObjectContextMetaObjectContextSearch_2."StartIdx", 1) + 1);
+     ORDER BY CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" = 0 THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" = 1 THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" IN (2, 4) THEN t."FieldName" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" IN (3, 5) THEN t."FieldName" END DESC NULLS LAST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" = 6 THEN t."ObjectClassName" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" = 7 THEN t."ObjectClassName" END DESC NULLS LAST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" = 8 THEN t."CreateDate" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" = 9 THEN t."CreateDate" END DESC NULLS LAST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" = 10 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN MetaObjectContextMetaObjectContextSearch_2."OrderParam" = 11 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id" OFFSET GREATEST(coalesce(MetaObjectContextMetaObjectContextSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(MetaObjectContextMetaObjectContextSearch_2."EndIdx", 9223372036854775807) - coalesce(MetaObjectContextMetaObjectContextSearch_2."StartIdx", 1) + 1);
 $$;
 
 -- ValidationMessageObject (Common's CUDValidationMessageObject, ValidationMessageObjectGetById/GetAll): the first commit's repository maps no stored column (ValidationMessageObjectRepositoryGenerated's

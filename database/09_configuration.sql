@@ -265,13 +265,25 @@ $$;
 
 
 -- Written by hand. The deployed applications that must drop a cache (Common's InvalidateCache reaches
--- it): no link between caches and applications is stored here (its bulk write is SqlClient-only), so
--- every deployed application is answered, whatever CacheClassName (its name cut to 63 characters
--- is also that of its WithoutAuditFields form, so it answers both). GetDeployedApplicationInfo: the
+-- it): those a cache instance whose FullName is CacheClassName (the "Type.FullName, AssemblyName" form
+-- CacheInvalidationManager names a cache by) serves, through the links of
+-- dbo.CacheInstanceDeployedApplicationInfos below (plpgsql, as that table comes later in this script);
+-- a null or empty CacheClassName narrows nothing (GetAllDeployedApplicationInfosCache falls back to
+-- every application when nothing is found). Its name cut to 63 characters is also that of its
+-- WithoutAuditFields form, so it answers both. GetDeployedApplicationInfo: the
 -- clusters and nodes deployed (a node's id is its address).
 CREATE FUNCTION dbo.DeployedApplicationInfoGetAllDeployedApplicationInfosToInvalidate("CacheClassName" text DEFAULT NULL)
-RETURNS SETOF dbo.DeployedApplicationInfo LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.DeployedApplicationInfo AS t ORDER BY t."Id";
+RETURNS SETOF dbo.DeployedApplicationInfo LANGUAGE plpgsql STABLE AS $$
+BEGIN
+    RETURN QUERY
+    SELECT t.* FROM dbo.DeployedApplicationInfo AS t
+     WHERE coalesce("CacheClassName", '') = ''
+        OR EXISTS (SELECT 1 FROM dbo.CacheInstanceDeployedApplicationInfos AS l
+                     JOIN dbo.CacheInstance AS c ON c."Id" = l."SourceId"
+                    WHERE l."TargetId" = t."Id"
+                      AND c."FullName" = "CacheClassName")
+     ORDER BY t."Id";
+END
 $$;
 
 CREATE FUNCTION dbo.DeployedApplicationInfoGetDeployedApplicationInfo()

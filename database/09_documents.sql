@@ -491,6 +491,9 @@ $$;
 -- or their parameters name no column (written by hand). A document's owners are the Owner rows that
 -- point at it (Owner."DocumentOwners"), its signatures the Signature rows (Signature."DocumentSignatures"),
 -- its image the icon of the file extension its name ends with; its user is the one who created it.
+-- Each search orders (and pages) by the OrderParam of its repository's ...OrderParamEnum (members numbered
+-- 0,1,2,... as declared; a null sorts first ascending and last descending; Id breaks ties; a null OrderParam
+-- keeps the order by Id): FileExtensionSearchOrderParamEnum here (its _CZ_ members sort as the plain ones).
 CREATE FUNCTION dbo.FileExtensionFileExtensionSearch_1("Name" text DEFAULT NULL, "Extension" text DEFAULT NULL, "Icon" text DEFAULT NULL,
     "Restricted" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL,
     "AllWords2Search" text DEFAULT NULL)
@@ -503,7 +506,18 @@ RETURNS TABLE ("Id" bigint, "Name" text, "Extension" text, "Icon" text, "Restric
        AND (FileExtensionFileExtensionSearch_1."AllWords2Search" IS NULL
             OR t."Name" ILIKE '%' || dbo.FullTextSearchText(FileExtensionFileExtensionSearch_1."AllWords2Search") || '%'
             OR t."Extension" ILIKE '%' || dbo.FullTextSearchText(FileExtensionFileExtensionSearch_1."AllWords2Search") || '%')
-     ORDER BY t."Id"
+     ORDER BY
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" IN (0, 2) THEN t."Icon" END ASC NULLS FIRST,
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" IN (1, 3) THEN t."Icon" END DESC NULLS LAST,
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" IN (4, 6) THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" IN (5, 7) THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" = 8 THEN t."Extension" END ASC NULLS FIRST,
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" = 9 THEN t."Extension" END DESC NULLS LAST,
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" = 10 THEN t."Restricted" END ASC NULLS FIRST,
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" = 11 THEN t."Restricted" END DESC NULLS LAST,
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" = 12 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN FileExtensionFileExtensionSearch_1."OrderParam" = 13 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(FileExtensionFileExtensionSearch_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(FileExtensionFileExtensionSearch_1."EndIdx", 9223372036854775807) - coalesce(FileExtensionFileExtensionSearch_1."StartIdx", 1) + 1);
 $$;
@@ -515,6 +529,10 @@ RETURNS TABLE ("Id" bigint, "Name" text, "Extension" text, "Icon" text, "Restric
     SELECT * FROM dbo.FileExtensionFileExtensionSearch_1("Name", "Extension", "Icon", "Restricted", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
 $$;
 
+-- DocumentSearchOrderParamEnum: Code is the document's UniqueIdentifier (the column the Code filter reads).
+-- ExactPhrase2Search is found as one piece in the name or description, OneOrMoreWords2Search keeps the
+-- documents where any of its words (split on spaces) is found, WordsToExclude2Search those where none is
+-- (the % the repository may have added around a word is left out).
 CREATE FUNCTION dbo.DocumentDocumentSearch("Code" text DEFAULT NULL, "AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL,
     "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "FileId" text DEFAULT NULL, "Description" text DEFAULT NULL,
     "Name" text DEFAULT NULL, "IsSigned" boolean DEFAULT NULL, "UserCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL,
@@ -542,7 +560,30 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Use
        AND (DocumentDocumentSearch."AllWords2Search" IS NULL
             OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentSearch."AllWords2Search") || '%'
             OR t."Description" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentSearch."AllWords2Search") || '%')
-     ORDER BY t."Id"
+       AND (coalesce(trim(both '%' from DocumentDocumentSearch."ExactPhrase2Search"), '') = ''
+            OR t."Name" ILIKE '%' || DocumentDocumentSearch."ExactPhrase2Search" || '%'
+            OR t."Description" ILIKE '%' || DocumentDocumentSearch."ExactPhrase2Search" || '%')
+       AND (NOT EXISTS (SELECT 1 FROM regexp_split_to_table(DocumentDocumentSearch."OneOrMoreWords2Search", '\s+') AS w WHERE trim(both '%' from w) <> '')
+            OR EXISTS (SELECT 1 FROM regexp_split_to_table(DocumentDocumentSearch."OneOrMoreWords2Search", '\s+') AS w
+                        WHERE trim(both '%' from w) <> ''
+                          AND (t."Name" ILIKE '%' || trim(both '%' from w) || '%' OR t."Description" ILIKE '%' || trim(both '%' from w) || '%')))
+       AND NOT EXISTS (SELECT 1 FROM regexp_split_to_table(DocumentDocumentSearch."WordsToExclude2Search", '\s+') AS w
+                        WHERE trim(both '%' from w) <> ''
+                          AND (t."Name" ILIKE '%' || trim(both '%' from w) || '%' OR t."Description" ILIKE '%' || trim(both '%' from w) || '%'))
+     ORDER BY
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 0 THEN t."Id" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 1 THEN t."Id" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 2 THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 3 THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 4 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 5 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 6 THEN t."UniqueIdentifier" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 7 THEN t."UniqueIdentifier" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 8 THEN t."UploadedDateTime" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 9 THEN t."UploadedDateTime" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 10 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentSearch."OrderParam" = 11 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(DocumentDocumentSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentDocumentSearch."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentSearch."StartIdx", 1) + 1);
 $$;
@@ -609,6 +650,8 @@ $$;
 
 -- Asynchronous documents: the document generated for one is the Document whose
 -- "DocumentAsyncDocumentGenerated" points at it; its message is "MessageAsynchronousDocument".
+-- Ordered by DocumentAsyncSearchOrderParamEnum (VersionDate), newest Id first when none is given; the
+-- exact phrase, one-or-more and exclude terms are read as in DocumentDocumentSearch, in Name and Reference.
 CREATE FUNCTION dbo.DocumentAsyncDocumentAsyncSearch("AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL,
     "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "Name" text DEFAULT NULL, "UserCode" text DEFAULT NULL,
     "Reference" text DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "ProcessingFinished" boolean DEFAULT NULL,
@@ -628,7 +671,20 @@ LANGUAGE sql STABLE AS $$
        AND (DocumentAsyncDocumentAsyncSearch."AllWords2Search" IS NULL
             OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentAsyncDocumentAsyncSearch."AllWords2Search") || '%'
             OR t."Reference" ILIKE '%' || dbo.FullTextSearchText(DocumentAsyncDocumentAsyncSearch."AllWords2Search") || '%')
-     ORDER BY t."Id" DESC
+       AND (coalesce(trim(both '%' from DocumentAsyncDocumentAsyncSearch."ExactPhrase2Search"), '') = ''
+            OR t."Name" ILIKE '%' || DocumentAsyncDocumentAsyncSearch."ExactPhrase2Search" || '%'
+            OR t."Reference" ILIKE '%' || DocumentAsyncDocumentAsyncSearch."ExactPhrase2Search" || '%')
+       AND (NOT EXISTS (SELECT 1 FROM regexp_split_to_table(DocumentAsyncDocumentAsyncSearch."OneOrMoreWords2Search", '\s+') AS w WHERE trim(both '%' from w) <> '')
+            OR EXISTS (SELECT 1 FROM regexp_split_to_table(DocumentAsyncDocumentAsyncSearch."OneOrMoreWords2Search", '\s+') AS w
+                        WHERE trim(both '%' from w) <> ''
+                          AND (t."Name" ILIKE '%' || trim(both '%' from w) || '%' OR t."Reference" ILIKE '%' || trim(both '%' from w) || '%')))
+       AND NOT EXISTS (SELECT 1 FROM regexp_split_to_table(DocumentAsyncDocumentAsyncSearch."WordsToExclude2Search", '\s+') AS w
+                        WHERE trim(both '%' from w) <> ''
+                          AND (t."Name" ILIKE '%' || trim(both '%' from w) || '%' OR t."Reference" ILIKE '%' || trim(both '%' from w) || '%'))
+     ORDER BY
+              CASE WHEN DocumentAsyncDocumentAsyncSearch."OrderParam" = 0 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN DocumentAsyncDocumentAsyncSearch."OrderParam" = 1 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id" DESC, t."Id"
     OFFSET GREATEST(coalesce(DocumentAsyncDocumentAsyncSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentAsyncDocumentAsyncSearch."EndIdx", 9223372036854775807) - coalesce(DocumentAsyncDocumentAsyncSearch."StartIdx", 1) + 1);
 $$;
@@ -722,8 +778,11 @@ RETURNS TABLE ("Code" varchar, "Extension" varchar, "Name" varchar) LANGUAGE sql
 $$;
 
 -- Second pass: the other document searches of the Documents service (same reading as DocumentDocumentSearch;
--- the access lists UserCodes, UsersGroupUniqueIDs and BusinessUnitUniqueIDs name no store in this tree and
--- do not narrow the rows; a document's classification description is its DocClassificationUI).
+-- a document's classification description is its DocClassificationUI). The access lists UserCodes,
+-- UsersGroupUniqueIDs and BusinessUnitUniqueIDs (the current user, their users groups and business units)
+-- keep, when any is given, the documents created by one of the users or granted to one of them by a
+-- DocAccessUser, DocAccessUsersGroup or DocAccessBusinessUnit Owner whose Code is in the list.
+-- Ordered by DocumentIndexedSearchOrderParamEnum (UserCode is the creator, CreateAuthor).
 
 CREATE FUNCTION dbo.DocumentDocumentIndexedSearch_1("Code" text DEFAULT NULL, "FileId" text DEFAULT NULL, "Description" text DEFAULT NULL, "Name" text DEFAULT NULL,
     "IsSigned" boolean DEFAULT NULL, "UserCode" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL,
@@ -751,7 +810,26 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Use
                           AND (DocumentDocumentIndexedSearch_1."OwnerType" IS NULL OR o."OwnerType" ILIKE DocumentDocumentIndexedSearch_1."OwnerType")
                           AND (DocumentDocumentIndexedSearch_1."OwnerCode" IS NULL OR o."Code" ILIKE DocumentDocumentIndexedSearch_1."OwnerCode")))
        AND (DocumentDocumentIndexedSearch_1."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentIndexedSearch_1."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentIndexedSearch_1."AllWords2Search") || '%')
-     ORDER BY t."Id"
+       AND (coalesce(cardinality(DocumentDocumentIndexedSearch_1."UserCodes"), 0) + coalesce(cardinality(DocumentDocumentIndexedSearch_1."UsersGroupUniqueIDs"), 0) + coalesce(cardinality(DocumentDocumentIndexedSearch_1."BusinessUnitUniqueIDs"), 0) = 0
+            OR EXISTS (SELECT 1 FROM unnest(DocumentDocumentIndexedSearch_1."UserCodes") AS u WHERE lower(u) = lower(t."CreateAuthor"))
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS a WHERE a."DocumentOwners" = t."Id"
+                          AND (a."OwnerType" = 'DocAccessUser' AND EXISTS (SELECT 1 FROM unnest(DocumentDocumentIndexedSearch_1."UserCodes") AS u WHERE lower(u) = lower(a."Code"))
+                               OR a."OwnerType" = 'DocAccessUsersGroup' AND EXISTS (SELECT 1 FROM unnest(DocumentDocumentIndexedSearch_1."UsersGroupUniqueIDs") AS g WHERE lower(g) = lower(a."Code"))
+                               OR a."OwnerType" = 'DocAccessBusinessUnit' AND EXISTS (SELECT 1 FROM unnest(DocumentDocumentIndexedSearch_1."BusinessUnitUniqueIDs") AS b WHERE lower(b) = lower(a."Code")))))
+     ORDER BY
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 0 THEN t."Id" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 1 THEN t."Id" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 2 THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 3 THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 4 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 5 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 6 THEN t."CreateAuthor" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 7 THEN t."CreateAuthor" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 8 THEN t."UploadedDateTime" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 9 THEN t."UploadedDateTime" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 10 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_1."OrderParam" = 11 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(DocumentDocumentIndexedSearch_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentDocumentIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentIndexedSearch_1."StartIdx", 1) + 1);
 $$;
@@ -782,14 +860,33 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Use
                           AND (DocumentDocumentIndexedSearch_2."OwnerType" IS NULL OR o."OwnerType" ILIKE DocumentDocumentIndexedSearch_2."OwnerType")
                           AND (DocumentDocumentIndexedSearch_2."OwnerCode" IS NULL OR o."Code" ILIKE DocumentDocumentIndexedSearch_2."OwnerCode")))
        AND (DocumentDocumentIndexedSearch_2."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentIndexedSearch_2."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentIndexedSearch_2."AllWords2Search") || '%')
-     ORDER BY t."Id"
+       AND (coalesce(cardinality(DocumentDocumentIndexedSearch_2."UserCodes"), 0) + coalesce(cardinality(DocumentDocumentIndexedSearch_2."UsersGroupUniqueIDs"), 0) + coalesce(cardinality(DocumentDocumentIndexedSearch_2."BusinessUnitUniqueIDs"), 0) = 0
+            OR EXISTS (SELECT 1 FROM unnest(DocumentDocumentIndexedSearch_2."UserCodes") AS u WHERE lower(u) = lower(t."CreateAuthor"))
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS a WHERE a."DocumentOwners" = t."Id"
+                          AND (a."OwnerType" = 'DocAccessUser' AND EXISTS (SELECT 1 FROM unnest(DocumentDocumentIndexedSearch_2."UserCodes") AS u WHERE lower(u) = lower(a."Code"))
+                               OR a."OwnerType" = 'DocAccessUsersGroup' AND EXISTS (SELECT 1 FROM unnest(DocumentDocumentIndexedSearch_2."UsersGroupUniqueIDs") AS g WHERE lower(g) = lower(a."Code"))
+                               OR a."OwnerType" = 'DocAccessBusinessUnit' AND EXISTS (SELECT 1 FROM unnest(DocumentDocumentIndexedSearch_2."BusinessUnitUniqueIDs") AS b WHERE lower(b) = lower(a."Code")))))
+     ORDER BY
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 0 THEN t."Id" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 1 THEN t."Id" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 2 THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 3 THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 4 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 5 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 6 THEN t."CreateAuthor" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 7 THEN t."CreateAuthor" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 8 THEN t."UploadedDateTime" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 9 THEN t."UploadedDateTime" END DESC NULLS LAST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 10 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentIndexedSearch_2."OrderParam" = 11 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(DocumentDocumentIndexedSearch_2."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentDocumentIndexedSearch_2."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentIndexedSearch_2."StartIdx", 1) + 1);
 $$;
 
 -- By extension: FileExtentions a list of extensions separated by ',' or ';' (any when none is given), OnlyImages
 -- the documents whose extension's icon is an image one (its Icon names the extension), AttachementIds the
--- documents' file ids; StorageType names no column and does not narrow the rows.
+-- documents' file ids; StorageType the documents' storage, KeyLocation. Ordered by DocumentSearchByExtOrderParamEnum.
 CREATE FUNCTION dbo.DocumentDocumentSearchByExt("AllWords2Search" text DEFAULT NULL, "OnlyImages" boolean DEFAULT NULL, "FileId" text DEFAULT NULL,
     "Description" text DEFAULT NULL, "Name" text DEFAULT NULL, "CreateDateFrom" timestamp DEFAULT NULL, "CreateDateTo" timestamp DEFAULT NULL,
     "FileExtentions" text DEFAULT NULL, "Code" text DEFAULT NULL, "AttachementIds" text[] DEFAULT NULL, "StorageType" text DEFAULT NULL,
@@ -809,13 +906,18 @@ LANGUAGE sql STABLE AS $$
                 SELECT lower(trim(both ' .' from e)) FROM regexp_split_to_table(DocumentDocumentSearchByExt."FileExtentions", '[,;]') AS e))
        AND (NOT coalesce(DocumentDocumentSearchByExt."OnlyImages", false) OR lower(substring(t."Name" from '\.([^.]*)$')) IN ('bmp', 'gif', 'jpeg', 'jpg', 'png', 'tif', 'tiff'))
        AND (DocumentDocumentSearchByExt."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentSearchByExt."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(DocumentDocumentSearchByExt."AllWords2Search") || '%')
-     ORDER BY t."Id"
+       AND (DocumentDocumentSearchByExt."StorageType" IS NULL OR t."KeyLocation" ILIKE DocumentDocumentSearchByExt."StorageType")
+     ORDER BY
+              CASE WHEN DocumentDocumentSearchByExt."OrderParam" = 0 THEN t."Id" END ASC NULLS FIRST,
+              CASE WHEN DocumentDocumentSearchByExt."OrderParam" = 1 THEN t."Id" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(DocumentDocumentSearchByExt."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentDocumentSearchByExt."EndIdx", 9223372036854775807) - coalesce(DocumentDocumentSearchByExt."StartIdx", 1) + 1);
 $$;
 
 -- The documents of the given ids (DocIds, their UniqueIdentifier or Id) or of an owner, whose name or description
--- holds SearchString, of a classification.
+-- holds SearchString, of a classification, visible through UserCodes, UsersGroupUniqueIDs and BusinessUnitUniqueIDs
+-- as in DocumentDocumentIndexedSearch_1. Ordered by SearchDocumentsOrderParamEnum.
 CREATE FUNCTION dbo.DocumentSearchDocuments("SearchString" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL, "OwnerType" text DEFAULT NULL,
     "DocIds" text[] DEFAULT NULL, "DocClassificationUI" text DEFAULT NULL, "UserCodes" text[] DEFAULT NULL,
     "UsersGroupUniqueIDs" text[] DEFAULT NULL, "BusinessUnitUniqueIDs" text[] DEFAULT NULL,
@@ -829,7 +931,16 @@ RETURNS SETOF dbo.Document LANGUAGE sql STABLE AS $$
             OR EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."DocumentOwners" = t."Id"
                           AND (DocumentSearchDocuments."OwnerType" IS NULL OR o."OwnerType" = DocumentSearchDocuments."OwnerType")
                           AND (DocumentSearchDocuments."OwnerCode" IS NULL OR o."Code" = DocumentSearchDocuments."OwnerCode")))
-     ORDER BY t."Id"
+       AND (coalesce(cardinality(DocumentSearchDocuments."UserCodes"), 0) + coalesce(cardinality(DocumentSearchDocuments."UsersGroupUniqueIDs"), 0) + coalesce(cardinality(DocumentSearchDocuments."BusinessUnitUniqueIDs"), 0) = 0
+            OR EXISTS (SELECT 1 FROM unnest(DocumentSearchDocuments."UserCodes") AS u WHERE lower(u) = lower(t."CreateAuthor"))
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS a WHERE a."DocumentOwners" = t."Id"
+                          AND (a."OwnerType" = 'DocAccessUser' AND EXISTS (SELECT 1 FROM unnest(DocumentSearchDocuments."UserCodes") AS u WHERE lower(u) = lower(a."Code"))
+                               OR a."OwnerType" = 'DocAccessUsersGroup' AND EXISTS (SELECT 1 FROM unnest(DocumentSearchDocuments."UsersGroupUniqueIDs") AS g WHERE lower(g) = lower(a."Code"))
+                               OR a."OwnerType" = 'DocAccessBusinessUnit' AND EXISTS (SELECT 1 FROM unnest(DocumentSearchDocuments."BusinessUnitUniqueIDs") AS b WHERE lower(b) = lower(a."Code")))))
+     ORDER BY
+              CASE WHEN DocumentSearchDocuments."OrderParam" = 0 THEN t."Id" END ASC NULLS FIRST,
+              CASE WHEN DocumentSearchDocuments."OrderParam" = 1 THEN t."Id" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(DocumentSearchDocuments."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(DocumentSearchDocuments."EndIdx", 9223372036854775807) - coalesce(DocumentSearchDocuments."StartIdx", 1) + 1);
 $$;

@@ -113,9 +113,20 @@ RETURNS SETOF dbo.ImpExpConfig LANGUAGE sql STABLE AS $$
 $$;
 
 -- The search with free text: AllWords2Search (read by dbo.FullTextSearchText) found in the object name, key owner or description.
+-- OrderParam is ImpExpConfigSearchOrderParamEnum's value (VersionDate the column itself), then Id; rows
+-- StartIdx..EndIdx of that order come back.
 CREATE FUNCTION dbo.ImpExpConfigImpExpConfigSearch_2("ObjectName" text DEFAULT NULL, "KeyOwner" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS SETOF dbo.ImpExpConfig LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.ImpExpConfig AS t WHERE (ImpExpConfigImpExpConfigSearch_2."ObjectName" IS NULL OR t."ObjectName" ILIKE ImpExpConfigImpExpConfigSearch_2."ObjectName") AND (ImpExpConfigImpExpConfigSearch_2."KeyOwner" IS NULL OR t."KeyOwner" ILIKE ImpExpConfigImpExpConfigSearch_2."KeyOwner") AND (ImpExpConfigImpExpConfigSearch_2."AllWords2Search" IS NULL OR t."ObjectName" ILIKE '%' || dbo.FullTextSearchText(ImpExpConfigImpExpConfigSearch_2."AllWords2Search") || '%' OR t."KeyOwner" ILIKE '%' || dbo.FullTextSearchText(ImpExpConfigImpExpConfigSearch_2."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ImpExpConfigImpExpConfigSearch_2."AllWords2Search") || '%') ORDER BY t."Id" OFFSET GREATEST(coalesce(ImpExpConfigImpExpConfigSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(ImpExpConfigImpExpConfigSearch_2."EndIdx", 9223372036854775807) - coalesce(ImpExpConfigImpExpConfigSearch_2."StartIdx", 1) + 1);
+    SELECT t.* FROM dbo.ImpExpConfig AS t WHERE (ImpExpConfigImpExpConfigSearch_2."ObjectName" IS NULL OR t."ObjectName" ILIKE ImpExpConfigImpExpConfigSearch_2."ObjectName") AND (ImpExpConfigImpExpConfigSearch_2."KeyOwner" IS NULL OR t."KeyOwner" ILIKE ImpExpConfigImpExpConfigSearch_2."KeyOwner") AND (ImpExpConfigImpExpConfigSearch_2."AllWords2Search" IS NULL OR t."ObjectName" ILIKE '%' || dbo.FullTextSearchText(ImpExpConfigImpExpConfigSearch_2."AllWords2Search") || '%' OR t."KeyOwner" ILIKE '%' || dbo.FullTextSearchText(ImpExpConfigImpExpConfigSearch_2."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ImpExpConfigImpExpConfigSearch_2."AllWords2Search") || '%')
+     ORDER BY CASE WHEN ImpExpConfigImpExpConfigSearch_2."OrderParam" = 0 THEN t."ObjectName" END ASC NULLS FIRST,
+              CASE WHEN ImpExpConfigImpExpConfigSearch_2."OrderParam" = 1 THEN t."ObjectName" END DESC NULLS LAST,
+              CASE WHEN ImpExpConfigImpExpConfigSearch_2."OrderParam" = 2 THEN t."KeyOwner" END ASC NULLS FIRST,
+              CASE WHEN ImpExpConfigImpExpConfigSearch_2."OrderParam" = 3 THEN t."KeyOwner" END DESC NULLS LAST,
+              CASE WHEN ImpExpConfigImpExpConfigSearch_2."OrderParam" = 4 THEN t."IsPublic" END ASC NULLS FIRST,
+              CASE WHEN ImpExpConfigImpExpConfigSearch_2."OrderParam" = 5 THEN t."IsPublic" END DESC NULLS LAST,
+              CASE WHEN ImpExpConfigImpExpConfigSearch_2."OrderParam" = 6 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN ImpExpConfigImpExpConfigSearch_2."OrderParam" = 7 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id" OFFSET GREATEST(coalesce(ImpExpConfigImpExpConfigSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(ImpExpConfigImpExpConfigSearch_2."EndIdx", 9223372036854775807) - coalesce(ImpExpConfigImpExpConfigSearch_2."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.ImpExpConfigUpdate("Id" bigint DEFAULT NULL, "CompanyCode" text DEFAULT NULL, "IsPublic" boolean DEFAULT NULL, "KeyOwner" text DEFAULT NULL, "ObjectName" text DEFAULT NULL, "Description" text DEFAULT NULL, "XmlDefinition" xml DEFAULT NULL, "PersistOrder" integer DEFAULT NULL, "AuditIsVisible" boolean DEFAULT NULL, "VersionAuthor" text DEFAULT NULL, "VersionCompanyCode" text DEFAULT NULL, "VersionDate" timestamp DEFAULT NULL, "VersionSubstitute" text DEFAULT NULL, "VersionSubstituteRole" integer DEFAULT NULL, "VersionAppName" text DEFAULT NULL, "VersionTransactionId" uuid DEFAULT NULL, "VersionNumber" integer DEFAULT NULL)

@@ -737,8 +737,15 @@ $$;
 -- is a BTLog row (EventId is its Id, its date the client's ClientApplicationDateTime, its user the
 -- responsible user, its addresses RemoteHostAddress/FrontEndAddress/BackEndAddress, its result Result);
 -- ProcessCode matches either side's process code; Succeeded/Failed keep the results of that kind
--- (BTResultEnum); the event type is kept as text and compared with the number given. Market and
--- TSProvider are carried by no column and filter nothing; no company or user register is kept here, so
+-- (BTResultEnum); the event type is kept as text and compared with the number given. Market is the
+-- application the event was logged from (ClientApplicationName: the ApplicationNamesEnum name that
+-- BusinessTransaction and every LogEvent caller write there) and TSProvider the time-stamping
+-- provider (TSUniqueReference: EventsHelper/BASEDispatcherAgent.LogEvent store their providerName
+-- there, e.g. a receipt's ProviderName); both match like the other text filters, and a null or empty
+-- one narrows nothing.
+-- BTLogPOTSearch orders by OrderParam (POTSearchOrderParamEnum's value; each member sorts the column
+-- its field comes from, EventNumber the EventNumber column), then, as with none, newest event first;
+-- rows StartIdx..EndIdx of that order come back. No company or user register is kept here, so
 -- the V2 searches leave the names empty and the repository (BTLogRepository) adds them through the service
 -- locator's ICompanyService and IUserService.
 CREATE FUNCTION dbo.BTLogPOTSearch("EventId" bigint DEFAULT NULL, "SessionId" text DEFAULT NULL, "EventDescription" text DEFAULT NULL,
@@ -766,13 +773,43 @@ RETURNS TABLE ("EventId" bigint, "UniqueId" uuid, "SessionId" text, "EventDescri
        AND (BTLogPOTSearch."ClientIP" IS NULL OR t."RemoteHostAddress" ILIKE BTLogPOTSearch."ClientIP")
        AND (BTLogPOTSearch."FrontendIP" IS NULL OR t."FrontEndAddress" ILIKE BTLogPOTSearch."FrontendIP")
        AND (BTLogPOTSearch."BackendIP" IS NULL OR t."BackEndAddress" ILIKE BTLogPOTSearch."BackendIP")
+       AND (coalesce(BTLogPOTSearch."Market", '') = '' OR t."ClientApplicationName" ILIKE BTLogPOTSearch."Market")
+       AND (coalesce(BTLogPOTSearch."TSProvider", '') = '' OR t."TSUniqueReference" ILIKE BTLogPOTSearch."TSProvider")
        AND (BTLogPOTSearch."StartDate" IS NULL OR t."ClientApplicationDateTime" >= BTLogPOTSearch."StartDate")
        AND (BTLogPOTSearch."EndDate" IS NULL OR t."ClientApplicationDateTime" <= BTLogPOTSearch."EndDate")
        AND (coalesce(BTLogPOTSearch."Succeeded", false) AND t."Result" IN (4, 5, 7)
             OR coalesce(BTLogPOTSearch."Failed", false) AND t."Result" IN (0, 1, 2, 3)
             OR NOT coalesce(BTLogPOTSearch."Succeeded", false) AND NOT coalesce(BTLogPOTSearch."Failed", false))
        AND (NOT coalesce(BTLogPOTSearch."WithEventTypeOnly", false) OR t."EventType" IS NOT NULL)
-     ORDER BY t."ClientApplicationDateTime" DESC, t."Id" DESC
+     ORDER BY CASE WHEN BTLogPOTSearch."OrderParam" = 0 THEN t."SessionID" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 1 THEN t."SessionID" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 2 THEN t."CompanyCode" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 3 THEN t."CompanyCode" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 4 THEN t."ResponsibleUserName" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 5 THEN t."ResponsibleUserName" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 6 THEN t."RemoteHostAddress" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 7 THEN t."RemoteHostAddress" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 8 THEN t."FrontEndAddress" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 9 THEN t."FrontEndAddress" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 10 THEN t."BackEndAddress" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 11 THEN t."BackEndAddress" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 12 THEN t."ClientApplicationDateTime" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 13 THEN t."ClientApplicationDateTime" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 14 THEN t."FailureReason" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 15 THEN t."FailureReason" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 16 THEN t."Result" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 17 THEN t."Result" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 18 THEN t."ProcessCodeBuyerSide" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 19 THEN t."ProcessCodeBuyerSide" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 20 THEN t."ProcessCodeSupplierSide" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 21 THEN t."ProcessCodeSupplierSide" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 22 THEN t."DocumentIdentifier" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 23 THEN t."DocumentIdentifier" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 24 THEN t."DocumentType" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 25 THEN t."DocumentType" END DESC NULLS LAST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 26 THEN t."EventNumber" END ASC NULLS FIRST,
+              CASE WHEN BTLogPOTSearch."OrderParam" = 27 THEN t."EventNumber" END DESC NULLS LAST,
+              t."ClientApplicationDateTime" DESC, t."Id" DESC
     OFFSET GREATEST(coalesce(BTLogPOTSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(BTLogPOTSearch."EndIdx", 9223372036854775807) - coalesce(BTLogPOTSearch."StartIdx", 1) + 1);
 $$;

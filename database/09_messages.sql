@@ -676,20 +676,61 @@ RETURNS SETOF dbo.MessageTemplate LANGUAGE sql STABLE AS $$
 $$;
 
 -- The searches: IndexedSearch_1 without free text; IndexedSearch_2 and MessageTemplateSearch with AllWords2Search
--- (read by dbo.FullTextSearchText) found in the plain name or description.
+-- (read by dbo.FullTextSearchText) found in the plain name or description. CompanyCode is the caller's company
+-- (the contracts' required scope; InitMessageEditModel sends the session's company): a template is owned by the
+-- company its CompanyCode names, and one without a CompanyCode is shared by every company. The company's and the
+-- shared templates come back, with OwnedOnly only the company's own (without a CompanyCode: the templates any
+-- company owns). MessageTemplateSearch also reads ExactPhrase2Search (found as one piece), OneOrMoreWords2Search
+-- (any of its words found) and WordsToExclude2Search (none of its words found) in the name or description.
+-- OrderParam is MessageTemplateIndexedSearchOrderParamEnum's / MessageTemplateSearchOrderParamEnum's value (the
+-- _CZ_ orders sort as the plain ones; null keeps the Id order); rows StartIdx..EndIdx of that order come back.
 CREATE FUNCTION dbo.MessageTemplateMessageTemplateIndexedSearch_1("CompanyCode" text DEFAULT NULL, "OwnedOnly" boolean DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "Type" integer DEFAULT NULL, "State" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS SETOF dbo.MessageTemplate LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.MessageTemplate AS t WHERE (MessageTemplateMessageTemplateIndexedSearch_1."CompanyCode" IS NULL OR t."CompanyCode" ILIKE MessageTemplateMessageTemplateIndexedSearch_1."CompanyCode") AND (MessageTemplateMessageTemplateIndexedSearch_1."Name" IS NULL OR t."Name" ILIKE MessageTemplateMessageTemplateIndexedSearch_1."Name") AND (MessageTemplateMessageTemplateIndexedSearch_1."Description" IS NULL OR t."Description" ILIKE MessageTemplateMessageTemplateIndexedSearch_1."Description") AND (MessageTemplateMessageTemplateIndexedSearch_1."Type" IS NULL OR t."Type" = MessageTemplateMessageTemplateIndexedSearch_1."Type") AND (MessageTemplateMessageTemplateIndexedSearch_1."State" IS NULL OR t."ActivationState" = MessageTemplateMessageTemplateIndexedSearch_1."State") ORDER BY t."Id" OFFSET GREATEST(coalesce(MessageTemplateMessageTemplateIndexedSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(MessageTemplateMessageTemplateIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(MessageTemplateMessageTemplateIndexedSearch_1."StartIdx", 1) + 1);
+    SELECT t.* FROM dbo.MessageTemplate AS t WHERE (MessageTemplateMessageTemplateIndexedSearch_1."CompanyCode" IS NULL OR t."CompanyCode" ILIKE MessageTemplateMessageTemplateIndexedSearch_1."CompanyCode" OR (NOT coalesce(MessageTemplateMessageTemplateIndexedSearch_1."OwnedOnly", false) AND t."CompanyCode" IS NULL)) AND (NOT coalesce(MessageTemplateMessageTemplateIndexedSearch_1."OwnedOnly", false) OR t."CompanyCode" IS NOT NULL) AND (MessageTemplateMessageTemplateIndexedSearch_1."Name" IS NULL OR t."Name" ILIKE MessageTemplateMessageTemplateIndexedSearch_1."Name") AND (MessageTemplateMessageTemplateIndexedSearch_1."Description" IS NULL OR t."Description" ILIKE MessageTemplateMessageTemplateIndexedSearch_1."Description") AND (MessageTemplateMessageTemplateIndexedSearch_1."Type" IS NULL OR t."Type" = MessageTemplateMessageTemplateIndexedSearch_1."Type") AND (MessageTemplateMessageTemplateIndexedSearch_1."State" IS NULL OR t."ActivationState" = MessageTemplateMessageTemplateIndexedSearch_1."State")
+     ORDER BY CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" IN (0, 2) THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" IN (1, 3) THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" = 4 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" = 5 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" = 6 THEN t."Type" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" = 7 THEN t."Type" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" = 8 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" = 9 THEN t."VersionDate" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" = 10 THEN t."ActivationState" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_1."OrderParam" = 11 THEN t."ActivationState" END DESC NULLS LAST,
+              t."Id"
+    OFFSET GREATEST(coalesce(MessageTemplateMessageTemplateIndexedSearch_1."StartIdx", 1) - 1, 0) LIMIT (coalesce(MessageTemplateMessageTemplateIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(MessageTemplateMessageTemplateIndexedSearch_1."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.MessageTemplateMessageTemplateIndexedSearch_2("CompanyCode" text DEFAULT NULL, "OwnedOnly" boolean DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "Type" integer DEFAULT NULL, "State" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
 RETURNS SETOF dbo.MessageTemplate LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.MessageTemplate AS t WHERE (MessageTemplateMessageTemplateIndexedSearch_2."CompanyCode" IS NULL OR t."CompanyCode" ILIKE MessageTemplateMessageTemplateIndexedSearch_2."CompanyCode") AND (MessageTemplateMessageTemplateIndexedSearch_2."Name" IS NULL OR t."Name" ILIKE MessageTemplateMessageTemplateIndexedSearch_2."Name") AND (MessageTemplateMessageTemplateIndexedSearch_2."Description" IS NULL OR t."Description" ILIKE MessageTemplateMessageTemplateIndexedSearch_2."Description") AND (MessageTemplateMessageTemplateIndexedSearch_2."Type" IS NULL OR t."Type" = MessageTemplateMessageTemplateIndexedSearch_2."Type") AND (MessageTemplateMessageTemplateIndexedSearch_2."State" IS NULL OR t."ActivationState" = MessageTemplateMessageTemplateIndexedSearch_2."State") AND (MessageTemplateMessageTemplateIndexedSearch_2."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(MessageTemplateMessageTemplateIndexedSearch_2."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(MessageTemplateMessageTemplateIndexedSearch_2."AllWords2Search") || '%') ORDER BY t."Id" OFFSET GREATEST(coalesce(MessageTemplateMessageTemplateIndexedSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(MessageTemplateMessageTemplateIndexedSearch_2."EndIdx", 9223372036854775807) - coalesce(MessageTemplateMessageTemplateIndexedSearch_2."StartIdx", 1) + 1);
+    SELECT t.* FROM dbo.MessageTemplate AS t WHERE (MessageTemplateMessageTemplateIndexedSearch_2."CompanyCode" IS NULL OR t."CompanyCode" ILIKE MessageTemplateMessageTemplateIndexedSearch_2."CompanyCode" OR (NOT coalesce(MessageTemplateMessageTemplateIndexedSearch_2."OwnedOnly", false) AND t."CompanyCode" IS NULL)) AND (NOT coalesce(MessageTemplateMessageTemplateIndexedSearch_2."OwnedOnly", false) OR t."CompanyCode" IS NOT NULL) AND (MessageTemplateMessageTemplateIndexedSearch_2."Name" IS NULL OR t."Name" ILIKE MessageTemplateMessageTemplateIndexedSearch_2."Name") AND (MessageTemplateMessageTemplateIndexedSearch_2."Description" IS NULL OR t."Description" ILIKE MessageTemplateMessageTemplateIndexedSearch_2."Description") AND (MessageTemplateMessageTemplateIndexedSearch_2."Type" IS NULL OR t."Type" = MessageTemplateMessageTemplateIndexedSearch_2."Type") AND (MessageTemplateMessageTemplateIndexedSearch_2."State" IS NULL OR t."ActivationState" = MessageTemplateMessageTemplateIndexedSearch_2."State") AND (MessageTemplateMessageTemplateIndexedSearch_2."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(MessageTemplateMessageTemplateIndexedSearch_2."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(MessageTemplateMessageTemplateIndexedSearch_2."AllWords2Search") || '%')
+     ORDER BY CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" IN (0, 2) THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" IN (1, 3) THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" = 4 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" = 5 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" = 6 THEN t."Type" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" = 7 THEN t."Type" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" = 8 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" = 9 THEN t."VersionDate" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" = 10 THEN t."ActivationState" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateIndexedSearch_2."OrderParam" = 11 THEN t."ActivationState" END DESC NULLS LAST,
+              t."Id"
+    OFFSET GREATEST(coalesce(MessageTemplateMessageTemplateIndexedSearch_2."StartIdx", 1) - 1, 0) LIMIT (coalesce(MessageTemplateMessageTemplateIndexedSearch_2."EndIdx", 9223372036854775807) - coalesce(MessageTemplateMessageTemplateIndexedSearch_2."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.MessageTemplateMessageTemplateSearch("CompanyCode" text DEFAULT NULL, "OwnedOnly" boolean DEFAULT NULL, "AllWords2Search" text DEFAULT NULL, "ExactPhrase2Search" text DEFAULT NULL, "OneOrMoreWords2Search" text DEFAULT NULL, "WordsToExclude2Search" text DEFAULT NULL, "Name" text DEFAULT NULL, "Description" text DEFAULT NULL, "Type" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS SETOF dbo.MessageTemplate LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.MessageTemplate AS t WHERE (MessageTemplateMessageTemplateSearch."CompanyCode" IS NULL OR t."CompanyCode" ILIKE MessageTemplateMessageTemplateSearch."CompanyCode") AND (MessageTemplateMessageTemplateSearch."Name" IS NULL OR t."Name" ILIKE MessageTemplateMessageTemplateSearch."Name") AND (MessageTemplateMessageTemplateSearch."Description" IS NULL OR t."Description" ILIKE MessageTemplateMessageTemplateSearch."Description") AND (MessageTemplateMessageTemplateSearch."Type" IS NULL OR t."Type" = MessageTemplateMessageTemplateSearch."Type") AND (MessageTemplateMessageTemplateSearch."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(MessageTemplateMessageTemplateSearch."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(MessageTemplateMessageTemplateSearch."AllWords2Search") || '%') ORDER BY t."Id" OFFSET GREATEST(coalesce(MessageTemplateMessageTemplateSearch."StartIdx", 1) - 1, 0) LIMIT (coalesce(MessageTemplateMessageTemplateSearch."EndIdx", 9223372036854775807) - coalesce(MessageTemplateMessageTemplateSearch."StartIdx", 1) + 1);
+    SELECT t.* FROM dbo.MessageTemplate AS t WHERE (MessageTemplateMessageTemplateSearch."CompanyCode" IS NULL OR t."CompanyCode" ILIKE MessageTemplateMessageTemplateSearch."CompanyCode" OR (NOT coalesce(MessageTemplateMessageTemplateSearch."OwnedOnly", false) AND t."CompanyCode" IS NULL)) AND (NOT coalesce(MessageTemplateMessageTemplateSearch."OwnedOnly", false) OR t."CompanyCode" IS NOT NULL) AND (MessageTemplateMessageTemplateSearch."Name" IS NULL OR t."Name" ILIKE MessageTemplateMessageTemplateSearch."Name") AND (MessageTemplateMessageTemplateSearch."Description" IS NULL OR t."Description" ILIKE MessageTemplateMessageTemplateSearch."Description") AND (MessageTemplateMessageTemplateSearch."Type" IS NULL OR t."Type" = MessageTemplateMessageTemplateSearch."Type") AND (MessageTemplateMessageTemplateSearch."AllWords2Search" IS NULL OR t."Name" ILIKE '%' || dbo.FullTextSearchText(MessageTemplateMessageTemplateSearch."AllWords2Search") || '%' OR t."Description" ILIKE '%' || dbo.FullTextSearchText(MessageTemplateMessageTemplateSearch."AllWords2Search") || '%') AND (coalesce(btrim(MessageTemplateMessageTemplateSearch."ExactPhrase2Search", '% '), '') = '' OR t."Name" ILIKE '%' || MessageTemplateMessageTemplateSearch."ExactPhrase2Search" || '%' OR t."Description" ILIKE '%' || MessageTemplateMessageTemplateSearch."ExactPhrase2Search" || '%')
+       AND (NOT EXISTS (SELECT 1 FROM regexp_split_to_table(MessageTemplateMessageTemplateSearch."OneOrMoreWords2Search", '\s+') AS w WHERE btrim(w, '%') <> '') OR EXISTS (SELECT 1 FROM regexp_split_to_table(MessageTemplateMessageTemplateSearch."OneOrMoreWords2Search", '\s+') AS w WHERE btrim(w, '%') <> '' AND (t."Name" ILIKE '%' || w || '%' OR t."Description" ILIKE '%' || w || '%')))
+       AND NOT EXISTS (SELECT 1 FROM regexp_split_to_table(MessageTemplateMessageTemplateSearch."WordsToExclude2Search", '\s+') AS w WHERE btrim(w, '%') <> '' AND (t."Name" ILIKE '%' || w || '%' OR t."Description" ILIKE '%' || w || '%'))
+     ORDER BY CASE WHEN MessageTemplateMessageTemplateSearch."OrderParam" IN (0, 2) THEN t."Name" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateSearch."OrderParam" IN (1, 3) THEN t."Name" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateSearch."OrderParam" = 4 THEN t."Description" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateSearch."OrderParam" = 5 THEN t."Description" END DESC NULLS LAST,
+              CASE WHEN MessageTemplateMessageTemplateSearch."OrderParam" = 6 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN MessageTemplateMessageTemplateSearch."OrderParam" = 7 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
+    OFFSET GREATEST(coalesce(MessageTemplateMessageTemplateSearch."StartIdx", 1) - 1, 0) LIMIT (coalesce(MessageTemplateMessageTemplateSearch."EndIdx", 9223372036854775807) - coalesce(MessageTemplateMessageTemplateSearch."StartIdx", 1) + 1);
 $$;
 
 
@@ -753,7 +794,10 @@ $$;
 -- starred for a user when a StarredObject of class Message holds its unique identifier for that user.
 -- AllWords2Search (variants 2, 4, 6, 8) finds its text in the subject or the body; it comes as the
 -- repository's full-text prefix term ("ab nn12*"), read by dbo.FullTextSearchText as the pattern %ab 12%.
--- Paged by StartIdx/EndIdx.
+-- The user's favorites view lists the messages the user starred, so NotInFavoritesView (variants 3, 4, 7, 8)
+-- true keeps the messages the current user has not starred (false or null narrows nothing). OrderParam is
+-- MessageBoxSearchOrderParamEnum's value (the _CZ_ orders sort as the plain ones; HasAttachments the column,
+-- Starred the computed flag), then newest first as without one; rows StartIdx..EndIdx of that order.
 CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_1("MessageType" integer DEFAULT NULL, "From" text DEFAULT NULL, "FromFriendlyname" text DEFAULT NULL,
     "ObjectReference" text DEFAULT NULL, "ReceivedFrom" timestamp DEFAULT NULL, "ReceivedUntil" timestamp DEFAULT NULL,
     "SentFrom" timestamp DEFAULT NULL, "SentUntil" timestamp DEFAULT NULL, "Subject" text DEFAULT NULL, "MessageBoxId" bigint DEFAULT NULL,
@@ -763,13 +807,15 @@ CREATE FUNCTION dbo.MessageBoxMessageBoxSearch_1("MessageType" integer DEFAULT N
 RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "From" text, "ObjectReference" text, "MessageType" integer,
     "Subject" text, "MessageDate" timestamp, "MessageState" integer, "ProcedureUniqueIdentifier" text, "Starred" boolean,
     "StarredInFavoritesView" boolean, "IsReply" boolean) LANGUAGE sql STABLE AS $$
-    SELECT r.* FROM (
-        SELECT m."Id", m."UniqueIdentifier", coalesce(m."HasAttachments", false), m."From", m."ObjectReference", m."MessageType",
+    SELECT r."Id", r."UniqueIdentifier", r."HasAttachments", r."From", r."ObjectReference", r."MessageType", r."Subject", r."MessageDate",
+           r."MessageState", r."ProcedureUniqueIdentifier", r."Starred", r."StarredInFavoritesView", r."IsReply" FROM (
+        SELECT m."Id", m."UniqueIdentifier", coalesce(m."HasAttachments", false) AS "HasAttachments", m."From", m."ObjectReference", m."MessageType",
                m."Subject", m."MessageDate", m."MessageState", m."ProcedureUniqueIdentifier",
                EXISTS (SELECT 1 FROM dbo.StarredObject AS s WHERE s."SourceClassName" = 'Message' AND s."Code" = m."UniqueIdentifier"::text
                           AND s."UserCode" = MessageBoxMessageBoxSearch_1."CurrentUserCode"
                           AND s."CompanyCode" = MessageBoxMessageBoxSearch_1."CurrentCompanyCode") AS "Starred",
-               false, coalesce(m."isReply", false)
+               false AS "StarredInFavoritesView", coalesce(m."isReply", false) AS "IsReply",
+               m."VersionDate", m."FromFriendlyname", m."HasAttachments" AS "HasAttachmentsColumn"
           FROM dbo.Message AS m
          WHERE (MessageBoxMessageBoxSearch_1."MessageBoxId" IS NULL OR m."MessageBoxMessages" = MessageBoxMessageBoxSearch_1."MessageBoxId")
            AND (MessageBoxMessageBoxSearch_1."MessageType" IS NULL OR m."MessageType" = MessageBoxMessageBoxSearch_1."MessageType")
@@ -785,8 +831,27 @@ RETURNS TABLE ("Id" bigint, "UniqueIdentifier" uuid, "HasAttachments" boolean, "
            AND (MessageBoxMessageBoxSearch_1."AllWords2Search" IS NULL
                 OR m."Subject" ILIKE '%' || dbo.FullTextSearchText(MessageBoxMessageBoxSearch_1."AllWords2Search") || '%'
                 OR m."MessageBody" ILIKE '%' || dbo.FullTextSearchText(MessageBoxMessageBoxSearch_1."AllWords2Search") || '%')) AS r
-     WHERE MessageBoxMessageBoxSearch_1."Starred" IS NULL OR r."Starred" = MessageBoxMessageBoxSearch_1."Starred"
-     ORDER BY r."MessageDate" DESC, r."Id" DESC
+     WHERE (MessageBoxMessageBoxSearch_1."Starred" IS NULL OR r."Starred" = MessageBoxMessageBoxSearch_1."Starred")
+       AND (NOT coalesce(MessageBoxMessageBoxSearch_1."NotInFavoritesView", false) OR NOT r."Starred")
+     ORDER BY CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" IN (0, 2) THEN r."Subject" END ASC NULLS FIRST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" IN (1, 3) THEN r."Subject" END DESC NULLS LAST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 4 THEN r."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 5 THEN r."VersionDate" END DESC NULLS LAST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" IN (6, 8) THEN r."ObjectReference" END ASC NULLS FIRST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" IN (7, 9) THEN r."ObjectReference" END DESC NULLS LAST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 10 THEN r."MessageDate" END ASC NULLS FIRST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 11 THEN r."MessageDate" END DESC NULLS LAST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 12 THEN r."MessageState" END ASC NULLS FIRST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 13 THEN r."MessageState" END DESC NULLS LAST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 14 THEN r."MessageType" END ASC NULLS FIRST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 15 THEN r."MessageType" END DESC NULLS LAST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" IN (16, 18) THEN r."FromFriendlyname" END ASC NULLS FIRST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" IN (17, 19) THEN r."FromFriendlyname" END DESC NULLS LAST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 20 THEN r."HasAttachmentsColumn" END ASC NULLS FIRST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 21 THEN r."HasAttachmentsColumn" END DESC NULLS LAST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 22 THEN r."Starred" END ASC NULLS FIRST,
+              CASE WHEN MessageBoxMessageBoxSearch_1."OrderParam" = 23 THEN r."Starred" END DESC NULLS LAST,
+              r."MessageDate" DESC, r."Id" DESC
     OFFSET GREATEST(coalesce(MessageBoxMessageBoxSearch_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(MessageBoxMessageBoxSearch_1."EndIdx", 9223372036854775807) - coalesce(MessageBoxMessageBoxSearch_1."StartIdx", 1) + 1);
 $$;

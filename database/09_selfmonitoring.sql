@@ -155,15 +155,22 @@ $$;
 -- plpgsql, whose body is checked only when it runs.
 
 -- JobLog (JobLogRepositoryGenerated): the procedures this module's operations reach (their business
--- transactions, the saves of their aggregates, the child collections read), plainest form.
+-- transactions, the saves of their aggregates, the child collections read), plainest form. The searches
+-- order by OrderParam (JobLogSearchQueryOrderParamEnum: VersionDate ASC/DESC), then Id.
 CREATE FUNCTION dbo.JobLogJobLogSearchQuery("StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS SETOF dbo.JobLog LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.JobLog AS t ORDER BY t."Id" OFFSET GREATEST(coalesce(JobLogJobLogSearchQuery."StartIdx", 1) - 1, 0) LIMIT (coalesce(JobLogJobLogSearchQuery."EndIdx", 9223372036854775807) - coalesce(JobLogJobLogSearchQuery."StartIdx", 1) + 1);
+    SELECT t.* FROM dbo.JobLog AS t
+     ORDER BY CASE WHEN JobLogJobLogSearchQuery."OrderParam" = 0 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN JobLogJobLogSearchQuery."OrderParam" = 1 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id" OFFSET GREATEST(coalesce(JobLogJobLogSearchQuery."StartIdx", 1) - 1, 0) LIMIT (coalesce(JobLogJobLogSearchQuery."EndIdx", 9223372036854775807) - coalesce(JobLogJobLogSearchQuery."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.JobLogJobLogSearchQueryWithoutAuditFields("StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS SETOF dbo.JobLog LANGUAGE sql STABLE AS $$
-    SELECT t.* FROM dbo.JobLog AS t ORDER BY t."Id" OFFSET GREATEST(coalesce(JobLogJobLogSearchQueryWithoutAuditFields."StartIdx", 1) - 1, 0) LIMIT (coalesce(JobLogJobLogSearchQueryWithoutAuditFields."EndIdx", 9223372036854775807) - coalesce(JobLogJobLogSearchQueryWithoutAuditFields."StartIdx", 1) + 1);
+    SELECT t.* FROM dbo.JobLog AS t
+     ORDER BY CASE WHEN JobLogJobLogSearchQueryWithoutAuditFields."OrderParam" = 0 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN JobLogJobLogSearchQueryWithoutAuditFields."OrderParam" = 1 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id" OFFSET GREATEST(coalesce(JobLogJobLogSearchQueryWithoutAuditFields."StartIdx", 1) - 1, 0) LIMIT (coalesce(JobLogJobLogSearchQueryWithoutAuditFields."EndIdx", 9223372036854775807) - coalesce(JobLogJobLogSearchQueryWithoutAuditFields."StartIdx", 1) + 1);
 $$;
 
 -- JobReport (JobReportRepositoryGenerated): the procedures this module's operations reach (their business
@@ -191,13 +198,17 @@ $$;
 
 -- The job report searches (written by hand): Action and the LogEventStatus parameters are job events
 -- (JobEventEnum), matched against the job's last logged event; the LogEventStatus parameters given
--- together ask for any of them (a running job's last event is Start, KeepAlive or Resume).
+-- together ask for any of them (a running job's last event is Start, KeepAlive or Resume). They order by
+-- OrderParam (JobReportSearchQueryOrderParamEnum / JobReportSearch4MVCMANOrderParamEnum, numbered alike:
+-- VersionDate ASC/DESC), then Id; the WithoutAuditFields and _2 forms hand on to these.
 CREATE FUNCTION dbo.JobReportJobReportSearchQuery("Action" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
     "OrderParam" integer DEFAULT NULL)
 RETURNS SETOF dbo.JobReport LANGUAGE sql STABLE AS $$
     SELECT t.* FROM dbo.JobReport AS t
      WHERE JobReportJobReportSearchQuery."Action" IS NULL OR t."LastLogEvent" = JobReportJobReportSearchQuery."Action"
-     ORDER BY t."Id"
+     ORDER BY CASE WHEN JobReportJobReportSearchQuery."OrderParam" = 0 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN JobReportJobReportSearchQuery."OrderParam" = 1 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(JobReportJobReportSearchQuery."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(JobReportJobReportSearchQuery."EndIdx", 9223372036854775807) - coalesce(JobReportJobReportSearchQuery."StartIdx", 1) + 1);
 $$;
@@ -231,7 +242,9 @@ LANGUAGE sql STABLE AS $$
             OR t."JobName" ILIKE '%' || dbo.FullTextSearchText(JobReportJobReportSearch4MVCMAN_1."AllWords2Search") || '%'
             OR t."HostName" ILIKE '%' || dbo.FullTextSearchText(JobReportJobReportSearch4MVCMAN_1."AllWords2Search") || '%'
             OR t."LastLogMessage" ILIKE '%' || dbo.FullTextSearchText(JobReportJobReportSearch4MVCMAN_1."AllWords2Search") || '%')
-     ORDER BY t."Id"
+     ORDER BY CASE WHEN JobReportJobReportSearch4MVCMAN_1."OrderParam" = 0 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN JobReportJobReportSearch4MVCMAN_1."OrderParam" = 1 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(JobReportJobReportSearch4MVCMAN_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(JobReportJobReportSearch4MVCMAN_1."EndIdx", 9223372036854775807) - coalesce(JobReportJobReportSearch4MVCMAN_1."StartIdx", 1) + 1);
 $$;

@@ -329,7 +329,10 @@ $$;
 -- pointing at it (Owner."FenlalioPackagePackageOwners" / "FenlalioReceiptReceiptOwners"), whose Code is
 -- the OwnerCode (or Code) given; a package's request is its RequestReference; in the simple search the
 -- proposal is the package (reference, name) and the supplier's VAT number the supplier's PPI; a
--- receipt's creation date is its GeneratedTime and its event its ReceiptEvent.
+-- receipt's creation date is its GeneratedTime and its event its ReceiptEvent. The package searches order by
+-- FenlalioPackageSearchOrderParamEnum's value (CreateDate; FenlalioPackageSimpleSearchOrderParamEnum numbers
+-- alike; null keeps the Id order). The provider search returns each timestamp provider once, ordered by
+-- FenlalioReceiptSearchOrderParamEnum's value as its first receipt in UniqueIdentifier order (null: by name).
 CREATE FUNCTION dbo.FenlalioPackageFenlalioPackageSearch("RequestUniqueIdentifier" text DEFAULT NULL, "OwnerCode" text DEFAULT NULL,
     "PackagePurpose" integer DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS SETOF dbo.FenlalioPackage LANGUAGE sql STABLE AS $$
@@ -340,7 +343,9 @@ RETURNS SETOF dbo.FenlalioPackage LANGUAGE sql STABLE AS $$
        AND (FenlalioPackageFenlalioPackageSearch."OwnerCode" IS NULL
             OR EXISTS (SELECT 1 FROM dbo.Owner AS o WHERE o."FenlalioPackagePackageOwners" = t."Id"
                           AND o."Code" ILIKE FenlalioPackageFenlalioPackageSearch."OwnerCode"))
-     ORDER BY t."Id"
+     ORDER BY CASE WHEN FenlalioPackageFenlalioPackageSearch."OrderParam" = 0 THEN t."CreateDate" END ASC NULLS FIRST,
+              CASE WHEN FenlalioPackageFenlalioPackageSearch."OrderParam" = 1 THEN t."CreateDate" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(FenlalioPackageFenlalioPackageSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(FenlalioPackageFenlalioPackageSearch."EndIdx", 9223372036854775807) - coalesce(FenlalioPackageFenlalioPackageSearch."StartIdx", 1) + 1);
 $$;
@@ -361,10 +366,14 @@ $$;
 CREATE FUNCTION dbo.FenlalioReceiptFenlalioReceiptSearch("TSProvider" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
     "OrderParam" integer DEFAULT NULL)
 RETURNS TABLE ("ProviderName" text) LANGUAGE sql STABLE AS $$
-    SELECT DISTINCT t."ProviderName" FROM dbo.FenlalioReceipt AS t
+    SELECT t."ProviderName" FROM dbo.FenlalioReceipt AS t
      WHERE t."ProviderName" IS NOT NULL
        AND (FenlalioReceiptFenlalioReceiptSearch."TSProvider" IS NULL OR t."ProviderName" ILIKE FenlalioReceiptFenlalioReceiptSearch."TSProvider")
-     ORDER BY 1
+     GROUP BY t."ProviderName"
+     ORDER BY CASE WHEN FenlalioReceiptFenlalioReceiptSearch."OrderParam" = 0
+                   THEN CASE WHEN bool_or(t."UniqueIdentifier" IS NULL) THEN NULL ELSE min(t."UniqueIdentifier") END END ASC NULLS FIRST,
+              CASE WHEN FenlalioReceiptFenlalioReceiptSearch."OrderParam" = 1 THEN max(t."UniqueIdentifier") END DESC NULLS LAST,
+              t."ProviderName"
     OFFSET GREATEST(coalesce(FenlalioReceiptFenlalioReceiptSearch."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(FenlalioReceiptFenlalioReceiptSearch."EndIdx", 9223372036854775807) - coalesce(FenlalioReceiptFenlalioReceiptSearch."StartIdx", 1) + 1);
 $$;
@@ -597,8 +606,12 @@ $$;
 -- ReceiptSearch, SupplierReceiptSearch and ReceiptIndexedSearch (its variant _1 without free text, _2 with
 -- AllWords2Search, the words of the full-text form, found in the reference or description): the rows of
 -- BuyerReceiptSearch; every filter given narrows them (Code: an owner's code; EventType: the ReceiptEvent;
--- DateFrom/DateTo: the GeneratedTime); ReceiptSearch's AllWords2Search is searched as in _1/_2. Rows
--- StartIdx..EndIdx in Id order.
+-- DateFrom/DateTo: the GeneratedTime); ReceiptSearch's AllWords2Search is searched as in _1/_2, and its
+-- ExactPhrase2Search (found as one piece), OneOrMoreWords2Search (any of its words found) and
+-- WordsToExclude2Search (none of its words found) in the reference or description. OrderParam is
+-- ReceiptIndexedSearchOrderParamEnum's value (ReceiptSearchOrderParamEnum numbers its members alike; the
+-- _CZ_ orders sort as the plain ones, CreatedDate by the GeneratedTime the rows show as it; null keeps the
+-- Id order); rows StartIdx..EndIdx of that order come back.
 CREATE FUNCTION dbo.FenlalioReceiptReceiptIndexedSearch_1("Code" text DEFAULT NULL, "UniqueIdentifier" text DEFAULT NULL,
     "DocumentType" integer DEFAULT NULL, "PPI" text DEFAULT NULL, "ReceiptSide" integer DEFAULT NULL, "DocumentReference" text DEFAULT NULL,
     "DocumentDescription" text DEFAULT NULL, "EventType" integer DEFAULT NULL, "DateFrom" timestamp DEFAULT NULL, "DateTo" timestamp DEFAULT NULL,
@@ -624,7 +637,15 @@ RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescrip
        AND (FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search" IS NULL
             OR t."DocumentReference" ILIKE '%' || dbo.FullTextSearchText(FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search") || '%'
             OR t."DocumentDescription" ILIKE '%' || dbo.FullTextSearchText(FenlalioReceiptReceiptIndexedSearch_1."AllWords2Search") || '%')
-     ORDER BY t."Id"
+     ORDER BY CASE WHEN FenlalioReceiptReceiptIndexedSearch_1."OrderParam" = 0 THEN t."UniqueIdentifier" END ASC NULLS FIRST,
+              CASE WHEN FenlalioReceiptReceiptIndexedSearch_1."OrderParam" = 1 THEN t."UniqueIdentifier" END DESC NULLS LAST,
+              CASE WHEN FenlalioReceiptReceiptIndexedSearch_1."OrderParam" IN (2, 4) THEN t."DocumentReference" END ASC NULLS FIRST,
+              CASE WHEN FenlalioReceiptReceiptIndexedSearch_1."OrderParam" IN (3, 5) THEN t."DocumentReference" END DESC NULLS LAST,
+              CASE WHEN FenlalioReceiptReceiptIndexedSearch_1."OrderParam" IN (6, 8) THEN t."DocumentDescription" END ASC NULLS FIRST,
+              CASE WHEN FenlalioReceiptReceiptIndexedSearch_1."OrderParam" IN (7, 9) THEN t."DocumentDescription" END DESC NULLS LAST,
+              CASE WHEN FenlalioReceiptReceiptIndexedSearch_1."OrderParam" = 10 THEN t."GeneratedTime" END ASC NULLS FIRST,
+              CASE WHEN FenlalioReceiptReceiptIndexedSearch_1."OrderParam" = 11 THEN t."GeneratedTime" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(FenlalioReceiptReceiptIndexedSearch_1."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(FenlalioReceiptReceiptIndexedSearch_1."EndIdx", 9223372036854775807) - coalesce(FenlalioReceiptReceiptIndexedSearch_1."StartIdx", 1) + 1);
 $$;
@@ -647,10 +668,23 @@ CREATE FUNCTION dbo.FenlalioReceiptReceiptSearch("Code" text DEFAULT NULL, "AllW
     "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS TABLE ("UniqueIdentifier" text, "DocumentType" integer, "DocumentDescription" text, "CreatedDate" timestamp, "DocumentReference" text,
     "EventType" integer, "ReceiptId" bigint) LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.FenlalioReceiptReceiptIndexedSearch_1("Code" := "Code", "UniqueIdentifier" := "UniqueIdentifier",
+    SELECT s."UniqueIdentifier", s."DocumentType", s."DocumentDescription", s."CreatedDate", s."DocumentReference", s."EventType", s."ReceiptId"
+      FROM dbo.FenlalioReceiptReceiptIndexedSearch_1("Code" := "Code", "UniqueIdentifier" := "UniqueIdentifier",
         "DocumentType" := "DocumentType", "DocumentReference" := "DocumentReference", "DocumentDescription" := "DocumentDescription",
-        "EventType" := "EventType", "DateFrom" := "DateFrom", "DateTo" := "DateTo", "StartIdx" := "StartIdx", "EndIdx" := "EndIdx",
-        "AllWords2Search" := "AllWords2Search");
+        "EventType" := "EventType", "DateFrom" := "DateFrom", "DateTo" := "DateTo", "OrderParam" := "OrderParam",
+        "AllWords2Search" := "AllWords2Search") WITH ORDINALITY
+        AS s("UniqueIdentifier", "DocumentType", "DocumentDescription", "CreatedDate", "DocumentReference", "EventType", "ReceiptId", n)
+     WHERE (coalesce(btrim(FenlalioReceiptReceiptSearch."ExactPhrase2Search", '% '), '') = ''
+            OR s."DocumentReference" ILIKE '%' || FenlalioReceiptReceiptSearch."ExactPhrase2Search" || '%'
+            OR s."DocumentDescription" ILIKE '%' || FenlalioReceiptReceiptSearch."ExactPhrase2Search" || '%')
+       AND (NOT EXISTS (SELECT 1 FROM regexp_split_to_table(FenlalioReceiptReceiptSearch."OneOrMoreWords2Search", '\s+') AS w WHERE btrim(w, '%') <> '')
+            OR EXISTS (SELECT 1 FROM regexp_split_to_table(FenlalioReceiptReceiptSearch."OneOrMoreWords2Search", '\s+') AS w WHERE btrim(w, '%') <> ''
+                          AND (s."DocumentReference" ILIKE '%' || w || '%' OR s."DocumentDescription" ILIKE '%' || w || '%')))
+       AND NOT EXISTS (SELECT 1 FROM regexp_split_to_table(FenlalioReceiptReceiptSearch."WordsToExclude2Search", '\s+') AS w WHERE btrim(w, '%') <> ''
+                          AND (s."DocumentReference" ILIKE '%' || w || '%' OR s."DocumentDescription" ILIKE '%' || w || '%'))
+     ORDER BY s.n
+    OFFSET GREATEST(coalesce(FenlalioReceiptReceiptSearch."StartIdx", 1) - 1, 0)
+     LIMIT (coalesce(FenlalioReceiptReceiptSearch."EndIdx", 9223372036854775807) - coalesce(FenlalioReceiptReceiptSearch."StartIdx", 1) + 1);
 $$;
 
 CREATE FUNCTION dbo.FenlalioReceiptSupplierReceiptSearch("Code" text DEFAULT NULL, "PPI" text DEFAULT NULL)

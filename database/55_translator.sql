@@ -520,7 +520,8 @@ $$;
 -- LanguageSearch: every text filter given matches as a part of the code or name (a filter the
 -- repository already wrapped in % matches the same; AllWords2Search, plain or in the full-text form,
 -- is read by dbo.FullTextSearchText); WordsToExclude2Search drops rows holding it.
--- Rows StartIdx..EndIdx (from 1) in Id order.
+-- OrderParam is LanguageSearchOrderParamEnum's value (Name, Code, VersionDate; ASC/DESC), Id last;
+-- rows StartIdx..EndIdx (from 1) of that order (Id order when OrderParam is null).
 CREATE FUNCTION dbo.LanguageLanguageSearch("AllWords2Search" text, "ExactPhrase2Search" text,
     "OneOrMoreWords2Search" text, "WordsToExclude2Search" text, "Name" text, "Code" text, "State" integer,
     "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
@@ -528,7 +529,14 @@ RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "State" integer, "FlagImag
 LANGUAGE sql STABLE AS $$
     SELECT s."Id", s."Code", s."Name", s."State", s."FlagImageHash", s."FlagImageURI" FROM (
         SELECT t."Id", t."Code", t."Name", t."ActivationState" AS "State", t."FlagImageHash", NULL::text AS "FlagImageURI",
-               row_number() OVER (ORDER BY t."Id") AS n
+               row_number() OVER (ORDER BY
+                   CASE WHEN LanguageLanguageSearch."OrderParam" = 0 THEN t."Name" END ASC NULLS FIRST,
+                   CASE WHEN LanguageLanguageSearch."OrderParam" = 1 THEN t."Name" END DESC NULLS LAST,
+                   CASE WHEN LanguageLanguageSearch."OrderParam" = 2 THEN t."Code" END ASC NULLS FIRST,
+                   CASE WHEN LanguageLanguageSearch."OrderParam" = 3 THEN t."Code" END DESC NULLS LAST,
+                   CASE WHEN LanguageLanguageSearch."OrderParam" = 4 THEN t."VersionDate" END ASC NULLS FIRST,
+                   CASE WHEN LanguageLanguageSearch."OrderParam" = 5 THEN t."VersionDate" END DESC NULLS LAST,
+                   t."Id") AS n
           FROM dbo.Language AS t
          WHERE (LanguageLanguageSearch."Name" IS NULL OR t."Name" ILIKE '%' || LanguageLanguageSearch."Name" || '%')
            AND (LanguageLanguageSearch."Code" IS NULL OR t."Code" ILIKE '%' || LanguageLanguageSearch."Code" || '%')
@@ -592,13 +600,21 @@ RETURNS SETOF dbo.SentenceGroupWithoutAuditFields LANGUAGE sql STABLE AS $$
 $$;
 
 -- SentenceGroupSearch: the text filters match a part of the code or description, as in LanguageSearch.
+-- OrderParam is SentenceGroupSearchOrderParamEnum's value (Code, GroupType, VersionDate; ASC/DESC), Id last.
 CREATE FUNCTION dbo.SentenceGroupSentenceGroupSearch("AllWords2Search" text, "ExactPhrase2Search" text,
     "OneOrMoreWords2Search" text, "WordsToExclude2Search" text, "Code" text, "GroupType" integer,
     "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
 RETURNS TABLE ("Id" bigint, "Code" text, "GroupType" integer)
 LANGUAGE sql STABLE AS $$
     SELECT s."Id", s."Code", s."GroupType" FROM (
-        SELECT t."Id", t."Code", t."GroupType", row_number() OVER (ORDER BY t."Id") AS n
+        SELECT t."Id", t."Code", t."GroupType", row_number() OVER (ORDER BY
+                   CASE WHEN SentenceGroupSentenceGroupSearch."OrderParam" = 0 THEN t."Code" END ASC NULLS FIRST,
+                   CASE WHEN SentenceGroupSentenceGroupSearch."OrderParam" = 1 THEN t."Code" END DESC NULLS LAST,
+                   CASE WHEN SentenceGroupSentenceGroupSearch."OrderParam" = 2 THEN t."GroupType" END ASC NULLS FIRST,
+                   CASE WHEN SentenceGroupSentenceGroupSearch."OrderParam" = 3 THEN t."GroupType" END DESC NULLS LAST,
+                   CASE WHEN SentenceGroupSentenceGroupSearch."OrderParam" = 4 THEN t."VersionDate" END ASC NULLS FIRST,
+                   CASE WHEN SentenceGroupSentenceGroupSearch."OrderParam" = 5 THEN t."VersionDate" END DESC NULLS LAST,
+                   t."Id") AS n
           FROM dbo.SentenceGroup AS t
          WHERE (SentenceGroupSentenceGroupSearch."Code" IS NULL OR t."Code" ILIKE '%' || SentenceGroupSentenceGroupSearch."Code" || '%')
            AND (SentenceGroupSentenceGroupSearch."GroupType" IS NULL OR t."GroupType" = SentenceGroupSentenceGroupSearch."GroupType")
@@ -640,14 +656,22 @@ $$;
 
 -- SentenceSearch: _1 filters the sentences, _2 (ValueToSearch given) also keeps only those with a
 -- value holding ValueToSearch in some language. Text filters match a part of the code or description
--- (AllWords2Search read by dbo.FullTextSearchText).
+-- (AllWords2Search read by dbo.FullTextSearchText). OrderParam is SentenceSearchOrderParamEnum's value
+-- (Code, SentenceType, VersionDate; ASC/DESC), Id last.
 CREATE FUNCTION dbo.SentenceSentenceSearch_1("AllWords2Search" text, "ExactPhrase2Search" text,
     "OneOrMoreWords2Search" text, "WordsToExclude2Search" text, "Code" text, "SentenceType" integer,
     "ValueToSearch" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
 RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer)
 LANGUAGE sql STABLE AS $$
     SELECT s."Id", s."Code", s."SentenceType" FROM (
-        SELECT t."Id", t."Code", t."SentenceType", row_number() OVER (ORDER BY t."Id") AS n
+        SELECT t."Id", t."Code", t."SentenceType", row_number() OVER (ORDER BY
+                   CASE WHEN SentenceSentenceSearch_1."OrderParam" = 0 THEN t."Code" END ASC NULLS FIRST,
+                   CASE WHEN SentenceSentenceSearch_1."OrderParam" = 1 THEN t."Code" END DESC NULLS LAST,
+                   CASE WHEN SentenceSentenceSearch_1."OrderParam" = 2 THEN t."SentenceType" END ASC NULLS FIRST,
+                   CASE WHEN SentenceSentenceSearch_1."OrderParam" = 3 THEN t."SentenceType" END DESC NULLS LAST,
+                   CASE WHEN SentenceSentenceSearch_1."OrderParam" = 4 THEN t."VersionDate" END ASC NULLS FIRST,
+                   CASE WHEN SentenceSentenceSearch_1."OrderParam" = 5 THEN t."VersionDate" END DESC NULLS LAST,
+                   t."Id") AS n
           FROM dbo.Sentence AS t
          WHERE (SentenceSentenceSearch_1."Code" IS NULL OR t."Code" ILIKE '%' || SentenceSentenceSearch_1."Code" || '%')
            AND (SentenceSentenceSearch_1."SentenceType" IS NULL OR t."SentenceType" = SentenceSentenceSearch_1."SentenceType")
@@ -934,13 +958,24 @@ $$;
 
 -- HorizontalLanguageSearch (_1; _2 when AllWords2Search is given) and its indexed form: name and code
 -- match a part of the text, State the activation state, AllWords2Search (read by dbo.FullTextSearchText)
--- a part of the code, name or description; WithoutSentencesOnly is not narrowed here.
+-- a part of the code, name or description. OrderParam is HorizontalLanguageSearchOrderParamEnum's value
+-- (the indexed form's enum numbers its members the same: Name, Code, Description, VersionDate; ASC/DESC),
+-- Id last; rows StartIdx..EndIdx of that order.
 CREATE FUNCTION dbo.HorizontalLanguageHorizontalLanguageSearch_1("Name" text, "Code" text, "State" integer,
     "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "Description" text, "State" integer)
 LANGUAGE sql STABLE AS $$
     SELECT s."Id", s."Code", s."Name", s."Description", s."State" FROM (
-        SELECT t."Id", t."Code", t."Name", t."Description", t."ActivationState" AS "State", row_number() OVER (ORDER BY t."Id") AS n
+        SELECT t."Id", t."Code", t."Name", t."Description", t."ActivationState" AS "State", row_number() OVER (ORDER BY
+                   CASE WHEN $6 = 0 THEN t."Name" END ASC NULLS FIRST,
+                   CASE WHEN $6 = 1 THEN t."Name" END DESC NULLS LAST,
+                   CASE WHEN $6 = 2 THEN t."Code" END ASC NULLS FIRST,
+                   CASE WHEN $6 = 3 THEN t."Code" END DESC NULLS LAST,
+                   CASE WHEN $6 = 4 THEN t."Description" END ASC NULLS FIRST,
+                   CASE WHEN $6 = 5 THEN t."Description" END DESC NULLS LAST,
+                   CASE WHEN $6 = 6 THEN t."VersionDate" END ASC NULLS FIRST,
+                   CASE WHEN $6 = 7 THEN t."VersionDate" END DESC NULLS LAST,
+                   t."Id") AS n
           FROM dbo.HorizontalLanguage AS t
          WHERE ($1 IS NULL OR t."Name" ILIKE '%' || $1 || '%') AND ($2 IS NULL OR t."Code" ILIKE '%' || $2 || '%')
            AND ($3 IS NULL OR t."ActivationState" = $3)
@@ -956,18 +991,45 @@ LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.HorizontalLanguageHorizontalLanguageSearch_1($1, $2, $3, $4, $5, $6, $7);
 $$;
 
+-- The indexed form (_2 when AllWords2Search is given): the filters and order of the search, and
+-- WithoutSentencesOnly (true: the bulk action's Delete perspective) keeps the horizontal languages no
+-- sentence has a value in. A sentence is in a horizontal language through the languages made from it
+-- (HorizontalLanguageHelper.GenerateHorizontalLanguage: ParentLanguage the vertical language, Code the
+-- vertical language's code followed by the horizontal language's code): a value of a sentence in such a
+-- language.
 CREATE FUNCTION dbo.HorizontalLanguageHorizontalLanguageIndexedSearch_1("Name" text, "Code" text, "State" integer,
     "WithoutSentencesOnly" boolean, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "Description" text, "State" integer)
 LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.HorizontalLanguageHorizontalLanguageSearch_1($1, $2, $3, $5, $6, $7, $8);
+    SELECT s."Id", s."Code", s."Name", s."Description", s."State" FROM (
+        SELECT t."Id", t."Code", t."Name", t."Description", t."ActivationState" AS "State", row_number() OVER (ORDER BY
+                   CASE WHEN $7 = 0 THEN t."Name" END ASC NULLS FIRST,
+                   CASE WHEN $7 = 1 THEN t."Name" END DESC NULLS LAST,
+                   CASE WHEN $7 = 2 THEN t."Code" END ASC NULLS FIRST,
+                   CASE WHEN $7 = 3 THEN t."Code" END DESC NULLS LAST,
+                   CASE WHEN $7 = 4 THEN t."Description" END ASC NULLS FIRST,
+                   CASE WHEN $7 = 5 THEN t."Description" END DESC NULLS LAST,
+                   CASE WHEN $7 = 6 THEN t."VersionDate" END ASC NULLS FIRST,
+                   CASE WHEN $7 = 7 THEN t."VersionDate" END DESC NULLS LAST,
+                   t."Id") AS n
+          FROM dbo.HorizontalLanguage AS t
+         WHERE ($1 IS NULL OR t."Name" ILIKE '%' || $1 || '%') AND ($2 IS NULL OR t."Code" ILIKE '%' || $2 || '%')
+           AND ($3 IS NULL OR t."ActivationState" = $3)
+           AND ($8 IS NULL OR concat_ws(' ', t."Code", t."Name", t."Description") ILIKE '%' || dbo.FullTextSearchText($8) || '%')
+           AND (NOT coalesce($4, false) OR NOT EXISTS (
+                SELECT 1 FROM dbo.SentenceValue AS v
+                  JOIN dbo.Language AS l ON l."Id" = v."Language"
+                  JOIN dbo.Language AS p ON p."Id" = l."ParentLanguage"
+                 WHERE lower(l."Code") = lower(p."Code" || t."Code")))
+    ) AS s
+     WHERE s.n BETWEEN $5 AND $6 ORDER BY s.n;
 $$;
 
 CREATE FUNCTION dbo.HorizontalLanguageHorizontalLanguageIndexedSearch_2("Name" text, "Code" text, "State" integer,
     "WithoutSentencesOnly" boolean, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "Name" text, "Description" text, "State" integer)
 LANGUAGE sql STABLE AS $$
-    SELECT * FROM dbo.HorizontalLanguageHorizontalLanguageSearch_1($1, $2, $3, $5, $6, $7, $8);
+    SELECT * FROM dbo.HorizontalLanguageHorizontalLanguageIndexedSearch_1($1, $2, $3, $4, $5, $6, $7, $8);
 $$;
 
 -- SentenceGroupIndexedSearch, the full-text form of SentenceGroupSearch.
@@ -1032,11 +1094,15 @@ LANGUAGE sql STABLE AS $$
     SELECT t."Id", t."VersionNumber", t."Code", t."SentenceType", t."DeployPackageVersion" FROM dbo.Sentence AS t ORDER BY t."Id";
 $$;
 
--- The sentences and their fallbacks for the translator caches (GetSentenceDataForCache).
+-- The sentences and their fallbacks for the translator caches (GetSentenceDataForCache); OrderParam is
+-- GetSentenceDataForCacheOrderParamEnum's value (0 IdASC, 1 IdDESC; Id order when null).
 CREATE FUNCTION dbo.SentenceGetSentenceDataForCache("StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
 RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer, "FallBackSentence" bigint) LANGUAGE sql STABLE AS $$
     SELECT s."Id", s."Code", s."SentenceType", s."FallBackSentence" FROM (
-        SELECT t.*, row_number() OVER (ORDER BY t."Id") AS n FROM dbo.Sentence AS t) AS s
+        SELECT t.*, row_number() OVER (ORDER BY
+                   CASE WHEN $3 = 0 THEN t."Id" END ASC NULLS FIRST,
+                   CASE WHEN $3 = 1 THEN t."Id" END DESC NULLS LAST,
+                   t."Id") AS n FROM dbo.Sentence AS t) AS s
      WHERE s.n BETWEEN $1 AND $2 ORDER BY s.n;
 $$;
 
@@ -1082,17 +1148,27 @@ RETURNS SETOF dbo.SentenceValueWithoutAuditFields LANGUAGE sql AS $$
     RETURNING t."Id", t."VersionNumber", t."CreatedFromImport", t."Language", t."Sentence", t."Value";
 $$;
 
+-- The values for the translator caches (GetSentenceValueDataForCache); OrderParam is
+-- GetSentenceValueDataForCacheOrderParamEnum's value (0 IdASC, 1 IdDESC, the value's Id; Id order when null).
 CREATE FUNCTION dbo.SentenceValueGetSentenceValueDataForCache("StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
 RETURNS TABLE ("Id" bigint, "SentenceId" bigint, "Code" text, "SentenceType" integer, "LanguageId" bigint,
     "LanguageCode" text, "Value" text, "NumDuplicates" integer)
 LANGUAGE sql STABLE AS $$
     SELECT r."Id", r."SentenceId", r."Code", r."SentenceType", r."LanguageId", r."LanguageCode", r."Value", r."NumDuplicates"
-      FROM (SELECT v.*, row_number() OVER (ORDER BY v."Id") AS n FROM dbo.SentenceValueRows() AS v) AS r
+      FROM (SELECT v.*, row_number() OVER (ORDER BY
+                       CASE WHEN $3 = 0 THEN v."Id" END ASC NULLS FIRST,
+                       CASE WHEN $3 = 1 THEN v."Id" END DESC NULLS LAST,
+                       v."Id") AS n FROM dbo.SentenceValueRows() AS v) AS r
      WHERE r.n BETWEEN $1 AND $2 ORDER BY r.n;
 $$;
 
 -- GetValuesByApplication: the values of a language (all languages when none is given), rows
--- StartIndex..EndIndex (from 1); Application, FilterUnusualTypes and Marketplace are not narrowed here.
+-- StartIndex..EndIndex (from 1). Application (the sentence cache's warm-up areas: ProcedureProfile,
+-- Global, Common, Resource and the release name) keeps the sentences whose code's first dot-separated
+-- part it is ("Global.Actions.Yes", "Resource.Fixed.Home", "ProcedureProfile.<catalog>"); with
+-- FilterUnusualTypes true only the sentence types SentenceTypeEnum numbers explicitly (0 NIELabel ..
+-- 21 SmartPagesElement) are kept, not the appended ones (CommonLibrary, Js, ... Unclassified).
+-- Marketplace is not read: GetValuesByApplicationBusinessTransaction always sends it null.
 CREATE FUNCTION dbo.SentenceValueGetValuesByApplication("Application" text, "LanguageCode" text, "StartIndex" integer,
     "EndIndex" integer, "FilterUnusualTypes" boolean, "Marketplace" text)
 RETURNS TABLE ("Id" bigint, "SentenceId" bigint, "Code" text, "SentenceType" integer, "LanguageId" bigint,
@@ -1100,7 +1176,9 @@ RETURNS TABLE ("Id" bigint, "SentenceId" bigint, "Code" text, "SentenceType" int
 LANGUAGE sql STABLE AS $$
     SELECT r."Id", r."SentenceId", r."Code", r."SentenceType", r."LanguageId", r."LanguageCode", r."Value", r."NumDuplicates"
       FROM (SELECT v.*, row_number() OVER (ORDER BY v."Id") AS n FROM dbo.SentenceValueRows() AS v
-             WHERE $2 IS NULL OR v."LanguageCode" = $2) AS r
+             WHERE ($2 IS NULL OR v."LanguageCode" = $2)
+               AND (coalesce($1, '') = '' OR lower(split_part(v."Code", '.', 1)) = lower($1))
+               AND (NOT coalesce($5, false) OR v."SentenceType" BETWEEN 0 AND 21)) AS r
      WHERE r.n BETWEEN coalesce($3, 1) AND coalesce($4, 2147483647) ORDER BY r.n;
 $$;
 
@@ -1123,21 +1201,33 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- LanguageSearchQuery: QuickSearch matches a part of the code or name, Name a part of the name.
+-- OrderParam is LanguageSearchQueryOrderParamEnum's value (0 NameASC, 1 NameDESC, 2 IdASC, 3 IdDESC), Id last.
 CREATE FUNCTION dbo.LanguageLanguageSearchQuery("QuickSearch" text, "Name" text, "StartIdx" bigint, "EndIdx" bigint,
     "OrderParam" integer)
 RETURNS TABLE ("LanguageId" bigint, "Code" text, "Name" text) LANGUAGE sql STABLE AS $$
     SELECT s."Id", s."Code", s."Name" FROM (
-        SELECT t."Id", t."Code", t."Name", row_number() OVER (ORDER BY t."Id") AS n FROM dbo.Language AS t
+        SELECT t."Id", t."Code", t."Name", row_number() OVER (ORDER BY
+                   CASE WHEN $5 = 0 THEN t."Name" END ASC NULLS FIRST,
+                   CASE WHEN $5 = 1 THEN t."Name" END DESC NULLS LAST,
+                   CASE WHEN $5 = 2 THEN t."Id" END ASC NULLS FIRST,
+                   CASE WHEN $5 = 3 THEN t."Id" END DESC NULLS LAST,
+                   t."Id") AS n FROM dbo.Language AS t
          WHERE ($1 IS NULL OR concat_ws(' ', t."Code", t."Name") ILIKE '%' || $1 || '%')
            AND ($2 IS NULL OR t."Name" ILIKE '%' || $2 || '%')) AS s
      WHERE s.n BETWEEN $3 AND $4 ORDER BY s.n;
 $$;
 
--- Sentences by code (a part of it) and by the sentence they fall back to.
+-- Sentences by code (a part of it; OrderParam is GetSentenceListByCodeOrderParamEnum's value: 0 CodeASC,
+-- 1 CodeDESC, 2 IdASC, 3 IdDESC, Id last) and by the sentence they fall back to.
 CREATE FUNCTION dbo.SentenceGetSentenceListByCode("Code" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
 RETURNS TABLE ("Id" bigint, "Code" text) LANGUAGE sql STABLE AS $$
     SELECT s."Id", s."Code" FROM (
-        SELECT t."Id", t."Code", row_number() OVER (ORDER BY t."Id") AS n FROM dbo.Sentence AS t
+        SELECT t."Id", t."Code", row_number() OVER (ORDER BY
+                   CASE WHEN $4 = 0 THEN t."Code" END ASC NULLS FIRST,
+                   CASE WHEN $4 = 1 THEN t."Code" END DESC NULLS LAST,
+                   CASE WHEN $4 = 2 THEN t."Id" END ASC NULLS FIRST,
+                   CASE WHEN $4 = 3 THEN t."Id" END DESC NULLS LAST,
+                   t."Id") AS n FROM dbo.Sentence AS t
          WHERE $1 IS NULL OR t."Code" ILIKE '%' || $1 || '%') AS s
      WHERE s.n BETWEEN $2 AND $3 ORDER BY s.n;
 $$;
@@ -1158,7 +1248,8 @@ RETURNS SETOF dbo.Sentence LANGUAGE sql STABLE AS $$
 $$;
 
 -- The sentences of a group (all groups when none is given) with their value in a language, in the
--- master language and in the language's fallback language (SentenceGetAllByLanguageAndGroup).
+-- master language and in the language's fallback language (SentenceGetAllByLanguageAndGroup). OrderParam is
+-- SentenceGetAllByLanguageAndGroupOrderParamEnum's value (0 CodeASC, 1 CodeDESC: the sentence's code), Id last.
 CREATE FUNCTION dbo.SentenceSentenceGetAllByLanguageAndGroup("MasterLanguageId" bigint, "LanguageId" bigint,
     "SentenceGroupId" bigint, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer)
 RETURNS TABLE ("SentenceId" bigint, "SentenceCode" text, "SentenceType" integer, "LanguageId" bigint,
@@ -1168,7 +1259,10 @@ LANGUAGE sql STABLE AS $$
            r."MasterValueText", r."FallbackValueText" FROM (
         SELECT s."Id" AS "SentenceId", s."Code" AS "SentenceCode", s."SentenceType", $2 AS "LanguageId",
                v."Id" AS "SentenceValueId", v."Value" AS "SentenceValueText", m."Value" AS "MasterValueText",
-               f."Value" AS "FallbackValueText", row_number() OVER (ORDER BY s."Id") AS n
+               f."Value" AS "FallbackValueText", row_number() OVER (ORDER BY
+                   CASE WHEN $6 = 0 THEN s."Code" END ASC NULLS FIRST,
+                   CASE WHEN $6 = 1 THEN s."Code" END DESC NULLS LAST,
+                   s."Id") AS n
           FROM dbo.Sentence AS s
           LEFT JOIN dbo.SentenceValue AS v ON v."Sentence" = s."Id" AND v."Language" = $2
           LEFT JOIN dbo.SentenceValue AS m ON m."Sentence" = s."Id" AND m."Language" = $1
@@ -1188,8 +1282,10 @@ LANGUAGE sql STABLE AS $$
      ORDER BY v."Sentence", l."Id";
 $$;
 
--- A sentence's value in every language (only active ones when ActiveLanguages is true); _2 is the
--- form with a horizontal language code, which is not narrowed here.
+-- A sentence's value in every language (only active ones when ActiveLanguages is true; _2 is the form
+-- with ActiveLanguages given). HorizontalLanguageCode (the sentence screens send "%" and the horizontal
+-- language's code) keeps the languages whose code it matches, a LIKE pattern without case, so the
+-- languages made for that horizontal language (the vertical language's code followed by its code).
 CREATE FUNCTION dbo.SentenceSentenceGetSentenceValuesAllLanguages_1("SentenceId" bigint, "HorizontalLanguageCode" text,
     "ActiveLanguages" boolean)
 RETURNS TABLE ("LanguageId" bigint, "LanguageName" text, "SentenceValueId" bigint, "SentenceValueText" text)
@@ -1197,7 +1293,8 @@ LANGUAGE sql STABLE AS $$
     SELECT l."Id", l."Name", v."Id", v."Value"
       FROM dbo.Language AS l
       LEFT JOIN dbo.SentenceValue AS v ON v."Language" = l."Id" AND v."Sentence" = $1
-     WHERE NOT coalesce($3, false) OR l."ActivationState" = 1
+     WHERE (NOT coalesce($3, false) OR l."ActivationState" = 1)
+       AND (coalesce($2, '') = '' OR l."Code" ILIKE $2)
      ORDER BY l."Id";
 $$;
 
@@ -1209,13 +1306,23 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- SentenceIndexedSearch, the full-text form of SentenceSearch (_1 to _4 by which of AvailableTranslation,
--- a language code the sentence has a value in, and AllWords2Search are given).
+-- a language code the sentence has a value in, and AllWords2Search are given). OrderParam is
+-- SentenceIndexedSearchOrderParamEnum's value, numbered as SentenceSearchOrderParamEnum (Code,
+-- SentenceType, VersionDate; ASC/DESC), Id last.
 CREATE FUNCTION dbo.SentenceSentenceIndexedSearch_1("Code" text, "SentenceType" integer, "ValueToSearch" text,
     "AvailableTranslation" text, "StartIdx" bigint, "EndIdx" bigint, "OrderParam" integer, "AllWords2Search" text)
 RETURNS TABLE ("Id" bigint, "Code" text, "SentenceType" integer) LANGUAGE sql STABLE AS $$
     SELECT s."Id", s."Code", s."SentenceType" FROM (
-        SELECT f."Id", f."Code", f."SentenceType", row_number() OVER (ORDER BY f."Id") AS n
+        SELECT f."Id", f."Code", f."SentenceType", row_number() OVER (ORDER BY
+                   CASE WHEN $7 = 0 THEN t."Code" END ASC NULLS FIRST,
+                   CASE WHEN $7 = 1 THEN t."Code" END DESC NULLS LAST,
+                   CASE WHEN $7 = 2 THEN t."SentenceType" END ASC NULLS FIRST,
+                   CASE WHEN $7 = 3 THEN t."SentenceType" END DESC NULLS LAST,
+                   CASE WHEN $7 = 4 THEN t."VersionDate" END ASC NULLS FIRST,
+                   CASE WHEN $7 = 5 THEN t."VersionDate" END DESC NULLS LAST,
+                   f."Id") AS n
           FROM dbo.SentenceSentenceSearch_1($8, NULL, NULL, NULL, $1, $2, $3, 1, 9223372036854775807, $7) AS f
+          JOIN dbo.Sentence AS t ON t."Id" = f."Id"
          WHERE $4 IS NULL OR EXISTS (SELECT 1 FROM dbo.SentenceValue AS v JOIN dbo.Language AS l ON l."Id" = v."Language"
                                       WHERE v."Sentence" = f."Id" AND lower(l."Code") = lower($4) AND coalesce(v."Value", '') <> '')) AS s
      WHERE s.n BETWEEN $5 AND $6 ORDER BY s.n;

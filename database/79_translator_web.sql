@@ -55,7 +55,7 @@ $$;
 -- deletes read the entity by id first; GetByCompaniesCodes, GetCompanyCodesByResourceName, GetCompanyResources,
 -- CompanyPlatformResourceSearch, UpdateCompanyPlatformResource; CompanyPlatformResourceRepositoryGenerated),
 -- plainest form: a list of codes or names comes as an array, text filters with ILIKE (the joker works),
--- rows StartIdx..EndIdx in Id order.
+-- rows StartIdx..EndIdx in the order OrderParam names (Id order when it is null).
 CREATE FUNCTION dbo.CompanyPlatformResourceGetById("Id" bigint DEFAULT NULL)
 RETURNS SETOF dbo.CompanyPlatformResource LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.CompanyPlatformResource AS t WHERE t."Id" = CompanyPlatformResourceGetById."Id";
@@ -95,19 +95,23 @@ RETURNS TABLE ("CompanyCode" text) LANGUAGE sql STABLE AS $$
      ORDER BY 1;
 $$;
 
--- The resource names of a company.
+-- The resource names of a company; OrderParam is GetCompanyResourcesOrderParamEnum's value (0 VersionDateASC,
+-- 1 VersionDateDESC), Id last (Id order when null), rows StartIdx..EndIdx of that order.
 CREATE FUNCTION dbo.CompanyPlatformResourceGetCompanyResources("CompanyCode" text DEFAULT NULL, "StartIdx" bigint DEFAULT NULL,
     "EndIdx" bigint DEFAULT NULL, "OrderParam" integer DEFAULT NULL)
 RETURNS TABLE ("ResourceName" text) LANGUAGE sql STABLE AS $$
     SELECT t."ResourceName" FROM dbo.CompanyPlatformResource AS t
      WHERE CompanyPlatformResourceGetCompanyResources."CompanyCode" IS NULL OR t."CompanyCode" ILIKE CompanyPlatformResourceGetCompanyResources."CompanyCode"
-     ORDER BY t."Id"
+     ORDER BY CASE WHEN CompanyPlatformResourceGetCompanyResources."OrderParam" = 0 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN CompanyPlatformResourceGetCompanyResources."OrderParam" = 1 THEN t."VersionDate" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce(CompanyPlatformResourceGetCompanyResources."StartIdx", 1) - 1, 0)
      LIMIT (coalesce(CompanyPlatformResourceGetCompanyResources."EndIdx", 9223372036854775807) - coalesce(CompanyPlatformResourceGetCompanyResources."StartIdx", 1) + 1);
 $$;
 
 -- The search (_1 without free text; _2 with AllWords2Search, the words of the full-text form, found in the
--- company code or the resource name).
+-- company code or the resource name). OrderParam is CompanyPlatformResourceSearchOrderParamEnum's value
+-- (VersionDate, CompanyCode, ResourceName, IsActive; ASC/DESC), Id last (Id order when null).
 CREATE FUNCTION dbo.CompanyPlatformResourceCompanyPlatformResourceSearch_1("CompanyCode" text DEFAULT NULL, "ResourceName" text DEFAULT NULL,
     "Marketplace" text DEFAULT NULL, "IsActive" boolean DEFAULT NULL, "StartIdx" bigint DEFAULT NULL, "EndIdx" bigint DEFAULT NULL,
     "OrderParam" integer DEFAULT NULL, "AllWords2Search" text DEFAULT NULL)
@@ -118,7 +122,15 @@ RETURNS TABLE ("Id" bigint, "CompanyCode" text, "ResourceName" text, "Marketplac
        AND ($8 IS NULL
             OR t."CompanyCode" ILIKE '%' || dbo.FullTextSearchText($8) || '%'
             OR t."ResourceName" ILIKE '%' || dbo.FullTextSearchText($8) || '%')
-     ORDER BY t."Id"
+     ORDER BY CASE WHEN $7 = 0 THEN t."VersionDate" END ASC NULLS FIRST,
+              CASE WHEN $7 = 1 THEN t."VersionDate" END DESC NULLS LAST,
+              CASE WHEN $7 = 2 THEN t."CompanyCode" END ASC NULLS FIRST,
+              CASE WHEN $7 = 3 THEN t."CompanyCode" END DESC NULLS LAST,
+              CASE WHEN $7 = 4 THEN t."ResourceName" END ASC NULLS FIRST,
+              CASE WHEN $7 = 5 THEN t."ResourceName" END DESC NULLS LAST,
+              CASE WHEN $7 = 6 THEN t."IsActive" END ASC NULLS FIRST,
+              CASE WHEN $7 = 7 THEN t."IsActive" END DESC NULLS LAST,
+              t."Id"
     OFFSET GREATEST(coalesce($5, 1) - 1, 0)
      LIMIT (coalesce($6, 9223372036854775807) - coalesce($5, 1) + 1);
 $$;

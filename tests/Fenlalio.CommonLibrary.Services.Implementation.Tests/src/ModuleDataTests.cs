@@ -73,6 +73,26 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
             Assert.AreEqual("body", message.MessageBody);
         }
 
+        // OwnedOnly keeps the caller's company's own templates; without it the shared ones (no company) come too.
+        [Test]
+        public void MessageTemplateSearchWithOwnedOnlyKeepsTheCompanysOwnTemplates()
+        {
+            Msg.IMessagesService service = new Messages.MessagesService();
+            string tag = NewTag();
+            // Stored directly: saving a template through the service translates its multi-language body.
+            Rows("INSERT INTO dbo.MessageTemplate (\"Name\", \"CompanyCode\") VALUES (@Value || 'OWN', 'OWN'), (@Value || 'OTHER', 'OTHER'), (@Value, NULL) RETURNING \"Id\"", tag);
+
+            var search = new Msg.MessageTemplateSearchRequestMessage(Info);
+            search.QueryParameters = new Msg.MessageTemplateSearchQueryParametersDataContract { CompanyCode = "OWN", OwnedOnly = true, Name = tag + "%" };
+            var owned = service.MessageTemplateSearch(search).QueryResult;
+            search.QueryParameters.OwnedOnly = false;
+            var all = service.MessageTemplateSearch(search).QueryResult;
+
+            Assert.AreEqual(1, owned.Count);
+            Assert.AreEqual(tag + "OWN", owned[0].Name);
+            Assert.AreEqual(2, all.Count);
+        }
+
         [Test]
         public void SecurityHistoryIsStoredAndReadBack()
         {

@@ -41,6 +41,28 @@ namespace Fenlalio.Translator.Services.Tests
             CollectionAssert.AreEquivalent(new[] { "en-" + run, "pt-" + run }, found.Select(l => l.Code).ToArray());
         }
 
+        // The indexed search orders and pages by its OrderParam: the language edited last comes first
+        // under VersionDateDESC (never-edited ones after it), and page 2 of NameASC goes on where page 1 ends.
+        [Test]
+        public void TheLanguageSearchOrdersAndPagesByItsOrderParam()
+        {
+            long[] ids = CreateLanguages("c-" + run, "a-" + run, "b-" + run);
+            var update = new CUDLanguageRequestMessage(Info()) { EntitiesToUpdate = new CustomListDataContract<LanguageUpdateDataContract>() };
+            update.EntitiesToUpdate.Add(new LanguageUpdateDataContract { Id = ids[2], Code = "b-" + run, Name = "Language b-" + run, VersionNumber = 1 });
+            new CoreService().CUDLanguage(update);
+
+            Assert.AreEqual(new[] { "b-" + run, "c-" + run, "a-" + run }, SearchLanguages(LanguageIndexedSearchOrderParamDataContract.VersionDateDESC, 1, 10));
+            Assert.AreEqual(new[] { "a-" + run, "b-" + run }, SearchLanguages(LanguageIndexedSearchOrderParamDataContract.NameASC, 1, 2));
+            Assert.AreEqual(new[] { "c-" + run }, SearchLanguages(LanguageIndexedSearchOrderParamDataContract.NameASC, 3, 4));
+        }
+
+        private string[] SearchLanguages(LanguageIndexedSearchOrderParamDataContract order, long start, long end)
+        {
+            var request = new LanguageIndexedSearchRequestMessage(Info()) { QueryParameters = new LanguageIndexedSearchQueryParametersDataContract
+                { Name = run, OrderParam = order, StartIdx = start, EndIdx = end } };
+            return new CoreService().LanguageIndexedSearch(request).QueryResult.Items.Select(l => l.Code).ToArray();
+        }
+
         // The Code column refuses an empty code, as the language's own validation checks only for none.
         [Test]
         public void ALanguageWithAnEmptyCodeIsRefusedByTheDatabase()
