@@ -1704,8 +1704,9 @@ $$;
 
 -- The searches and reads that skipped at first because their rows carry joined columns or their
 -- parameters name no column (written by hand).
--- A profile's owners are its ApplicationProfileOwner rows: OwnerCode/OwnerType, BUOwnerCode and
--- UserOwnerCode keep the profiles one of whose owners has that code. AllWords2Search (variant 2) finds
+-- A profile's owners are its ApplicationProfileOwner rows: OwnerCode/OwnerType keeps the profiles one of
+-- whose owners has that code, BUOwnerCode and UserOwnerCode (patterns, as the screens wrap them in %) those
+-- one of whose owners' codes they match. AllWords2Search (variant 2) finds
 -- its text in the description or the main profile's name (its full-text prefix term "ab*" read by
 -- dbo.FullTextSearchText as %ab%).
 -- InAdminMode (set by the profile management screen for a user of the system company who has chosen no
@@ -1734,10 +1735,10 @@ LANGUAGE sql STABLE AS $$
                                OR o."OwnerType" = ApplicationUserProfileApplicationUserProfileSearch_1."OwnerType")))
        AND (ApplicationUserProfileApplicationUserProfileSearch_1."BUOwnerCode" IS NULL
             OR EXISTS (SELECT 1 FROM dbo.ApplicationProfileOwner AS o WHERE o."ApplicationUserProfileOwners" = t."Id"
-                          AND o."OwnerCode" = ApplicationUserProfileApplicationUserProfileSearch_1."BUOwnerCode"))
+                          AND o."OwnerCode" ILIKE ApplicationUserProfileApplicationUserProfileSearch_1."BUOwnerCode"))
        AND (ApplicationUserProfileApplicationUserProfileSearch_1."UserOwnerCode" IS NULL
             OR EXISTS (SELECT 1 FROM dbo.ApplicationProfileOwner AS o WHERE o."ApplicationUserProfileOwners" = t."Id"
-                          AND o."OwnerCode" = ApplicationUserProfileApplicationUserProfileSearch_1."UserOwnerCode"))
+                          AND o."OwnerCode" ILIKE ApplicationUserProfileApplicationUserProfileSearch_1."UserOwnerCode"))
        AND (ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search" IS NULL
             OR t."Description" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search") || '%'
             OR t."MainApplicationProfileName" ILIKE '%' || dbo.FullTextSearchText(ApplicationUserProfileApplicationUserProfileSearch_1."AllWords2Search") || '%')

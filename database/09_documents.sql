@@ -529,7 +529,8 @@ RETURNS TABLE ("Id" bigint, "Name" text, "Extension" text, "Icon" text, "Restric
     SELECT * FROM dbo.FileExtensionFileExtensionSearch_1("Name", "Extension", "Icon", "Restricted", "StartIdx", "EndIdx", "OrderParam", "AllWords2Search");
 $$;
 
--- DocumentSearchOrderParamEnum: Code is the document's UniqueIdentifier (the column the Code filter reads).
+-- Code (the caller's company) keeps the documents one of whose owners is that Company.
+-- DocumentSearchOrderParamEnum: Code is the document's UniqueIdentifier.
 -- ExactPhrase2Search is found as one piece in the name or description, OneOrMoreWords2Search keeps the
 -- documents where any of its words (split on spaces) is found, WordsToExclude2Search those where none is
 -- (the % the repository may have added around a word is left out).
@@ -545,7 +546,9 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Use
            (SELECT x."Icon"::text FROM dbo.FileExtension AS x WHERE lower(t."Name") LIKE '%.' || lower(x."Extension") ORDER BY x."Id" LIMIT 1),
            t."Type"
       FROM dbo.Document AS t
-     WHERE (DocumentDocumentSearch."Code" IS NULL OR t."UniqueIdentifier" ILIKE DocumentDocumentSearch."Code")
+     WHERE (DocumentDocumentSearch."Code" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS c WHERE c."DocumentOwners" = t."Id" AND lower(c."OwnerType") = 'company'
+                          AND lower(c."Code") = lower(DocumentDocumentSearch."Code")))
        AND (DocumentDocumentSearch."FileId" IS NULL OR t."FileId" ILIKE DocumentDocumentSearch."FileId")
        AND (DocumentDocumentSearch."Description" IS NULL OR t."Description" ILIKE DocumentDocumentSearch."Description")
        AND (DocumentDocumentSearch."Name" IS NULL OR t."Name" ILIKE DocumentDocumentSearch."Name")
@@ -796,7 +799,9 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Use
            (SELECT x."Icon"::text FROM dbo.FileExtension AS x WHERE lower(t."Name") LIKE '%.' || lower(x."Extension") ORDER BY x."Id" LIMIT 1),
            t."Type", t."DocClassificationUI", t."DocClassificationUI"
       FROM dbo.Document AS t
-     WHERE (DocumentDocumentIndexedSearch_1."Code" IS NULL OR t."UniqueIdentifier" ILIKE DocumentDocumentIndexedSearch_1."Code")
+     WHERE (DocumentDocumentIndexedSearch_1."Code" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS c WHERE c."DocumentOwners" = t."Id" AND lower(c."OwnerType") = 'company'
+                          AND lower(c."Code") = lower(DocumentDocumentIndexedSearch_1."Code")))
        AND (DocumentDocumentIndexedSearch_1."FileId" IS NULL OR t."FileId" ILIKE DocumentDocumentIndexedSearch_1."FileId")
        AND (DocumentDocumentIndexedSearch_1."Description" IS NULL OR t."Description" ILIKE DocumentDocumentIndexedSearch_1."Description")
        AND (DocumentDocumentIndexedSearch_1."Name" IS NULL OR t."Name" ILIKE DocumentDocumentIndexedSearch_1."Name")
@@ -846,7 +851,9 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Use
            (SELECT x."Icon"::text FROM dbo.FileExtension AS x WHERE lower(t."Name") LIKE '%.' || lower(x."Extension") ORDER BY x."Id" LIMIT 1),
            t."Type", t."DocClassificationUI", t."DocClassificationUI"
       FROM dbo.Document AS t
-     WHERE (DocumentDocumentIndexedSearch_2."Code" IS NULL OR t."UniqueIdentifier" ILIKE DocumentDocumentIndexedSearch_2."Code")
+     WHERE (DocumentDocumentIndexedSearch_2."Code" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS c WHERE c."DocumentOwners" = t."Id" AND lower(c."OwnerType") = 'company'
+                          AND lower(c."Code") = lower(DocumentDocumentIndexedSearch_2."Code")))
        AND (DocumentDocumentIndexedSearch_2."FileId" IS NULL OR t."FileId" ILIKE DocumentDocumentIndexedSearch_2."FileId")
        AND (DocumentDocumentIndexedSearch_2."Description" IS NULL OR t."Description" ILIKE DocumentDocumentIndexedSearch_2."Description")
        AND (DocumentDocumentIndexedSearch_2."Name" IS NULL OR t."Name" ILIKE DocumentDocumentIndexedSearch_2."Name")
@@ -895,7 +902,9 @@ RETURNS TABLE ("Id" bigint, "Description" text, "FileId" text, "Name" text, "Upl
 LANGUAGE sql STABLE AS $$
     SELECT t."Id", t."Description", t."FileId", t."Name", t."UploadedDateTime", coalesce(t."IsSigned", false), t."Type"
       FROM dbo.Document AS t
-     WHERE (DocumentDocumentSearchByExt."Code" IS NULL OR t."UniqueIdentifier" ILIKE DocumentDocumentSearchByExt."Code")
+     WHERE (DocumentDocumentSearchByExt."Code" IS NULL
+            OR EXISTS (SELECT 1 FROM dbo.Owner AS c WHERE c."DocumentOwners" = t."Id" AND lower(c."OwnerType") = 'company'
+                          AND lower(c."Code") = lower(DocumentDocumentSearchByExt."Code")))
        AND (DocumentDocumentSearchByExt."FileId" IS NULL OR t."FileId" ILIKE DocumentDocumentSearchByExt."FileId")
        AND (DocumentDocumentSearchByExt."Description" IS NULL OR t."Description" ILIKE DocumentDocumentSearchByExt."Description")
        AND (DocumentDocumentSearchByExt."Name" IS NULL OR t."Name" ILIKE DocumentDocumentSearchByExt."Name")
@@ -978,7 +987,7 @@ LANGUAGE sql STABLE AS $$
     SELECT t."Id", t."Name", t."Description", t."UploadedDateTime", f."Id", f."Code"
       FROM dbo.Document AS t
       JOIN dbo.Owner AS f ON f."DocumentOwners" = t."Id" AND f."OwnerType" = 'CompanyRegistryFieldDoc'
-     WHERE EXISTS (SELECT 1 FROM dbo.Owner AS c WHERE c."DocumentOwners" = t."Id" AND c."OwnerType" = 'Company'
+     WHERE EXISTS (SELECT 1 FROM dbo.Owner AS c WHERE c."DocumentOwners" = t."Id" AND lower(c."OwnerType") = 'company'
                       AND c."Code" = DocumentGetCompanyRegistryFieldDocsByCompanyRegistryConfig."CompanyId")
      ORDER BY f."Id", t."Id";
 $$;

@@ -1176,7 +1176,7 @@ RETURNS TABLE ("Id" bigint, "SentenceId" bigint, "Code" text, "SentenceType" int
 LANGUAGE sql STABLE AS $$
     SELECT r."Id", r."SentenceId", r."Code", r."SentenceType", r."LanguageId", r."LanguageCode", r."Value", r."NumDuplicates"
       FROM (SELECT v.*, row_number() OVER (ORDER BY v."Id") AS n FROM dbo.SentenceValueRows() AS v
-             WHERE ($2 IS NULL OR v."LanguageCode" = $2)
+             WHERE ($2 IS NULL OR lower(v."LanguageCode") = lower($2))
                AND (coalesce($1, '') = '' OR lower(split_part(v."Code", '.', 1)) = lower($1))
                AND (NOT coalesce($5, false) OR v."SentenceType" BETWEEN 0 AND 21)) AS r
      WHERE r.n BETWEEN coalesce($3, 1) AND coalesce($4, 2147483647) ORDER BY r.n;
