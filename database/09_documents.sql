@@ -987,7 +987,7 @@ LANGUAGE sql STABLE AS $$
     SELECT t."Id", t."Name", t."Description", t."UploadedDateTime", f."Id", f."Code"
       FROM dbo.Document AS t
       JOIN dbo.Owner AS f ON f."DocumentOwners" = t."Id" AND f."OwnerType" = 'CompanyRegistryFieldDoc'
-     WHERE EXISTS (SELECT 1 FROM dbo.Owner AS c WHERE c."DocumentOwners" = t."Id" AND lower(c."OwnerType") = 'company'
+     WHERE EXISTS (SELECT 1 FROM dbo.Owner AS c WHERE c."DocumentOwners" = t."Id" AND c."OwnerType" = 'Company'
                       AND c."Code" = DocumentGetCompanyRegistryFieldDocsByCompanyRegistryConfig."CompanyId")
      ORDER BY f."Id", t."Id";
 $$;
