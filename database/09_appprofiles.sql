@@ -328,6 +328,16 @@ CREATE TABLE dbo.ApplicationUserProfileQuickAccessAreas (
     PRIMARY KEY ("SourceId", "TargetId")
 );
 
+-- The links' save (EntityRepository.SaveAggregationList and DeleteAggregationList): "ValuesC" the ids linked to
+-- "SourceId", "ValuesD" the ids unlinked from it; returns the ids linked to it afterwards.
+CREATE FUNCTION dbo.ApplicationUserProfileQuickAccessAreasBulkCUD("SourceId" bigint, "ValuesC" bigint[] DEFAULT NULL, "ValuesD" bigint[] DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.ApplicationUserProfileQuickAccessAreas AS l WHERE l."SourceId" = ApplicationUserProfileQuickAccessAreasBulkCUD."SourceId" AND l."TargetId" = ANY(ApplicationUserProfileQuickAccessAreasBulkCUD."ValuesD");
+    INSERT INTO dbo.ApplicationUserProfileQuickAccessAreas ("SourceId", "TargetId")
+    SELECT DISTINCT ApplicationUserProfileQuickAccessAreasBulkCUD."SourceId", v FROM unnest(ApplicationUserProfileQuickAccessAreasBulkCUD."ValuesC") AS v ON CONFLICT DO NOTHING;
+    SELECT l."TargetId" FROM dbo.ApplicationUserProfileQuickAccessAreas AS l WHERE l."SourceId" = ApplicationUserProfileQuickAccessAreasBulkCUD."SourceId" ORDER BY l."TargetId";
+$$;
+
 CREATE FUNCTION dbo.ApplicationUserProfileByApplicationUserProfileQuickAccessAreas("ApplicationUserProfileId" bigint)
 RETURNS SETOF dbo.QuickAccessArea LANGUAGE sql STABLE AS $$
     SELECT q.* FROM dbo.QuickAccessArea AS q
@@ -2439,12 +2449,22 @@ END
 $$;
 
 -- The items a dynamic page area allows (link rows "SourceId" the area, "TargetId" the item; written by
--- DynamicPageAreaAllowedItemsBulkCUD through SaveAggregationList, which needs SqlClient).
+-- DynamicPageAreaAllowedItemsBulkCUD through SaveAggregationList).
 CREATE TABLE dbo.DynamicPageAreaAllowedItems (
     "SourceId" bigint NOT NULL REFERENCES dbo.DynamicPageArea ("Id"),
     "TargetId" bigint NOT NULL REFERENCES dbo.DynamicItem ("Id"),
     PRIMARY KEY ("SourceId", "TargetId")
 );
+
+-- The links' save (EntityRepository.SaveAggregationList and DeleteAggregationList): "ValuesC" the ids linked to
+-- "SourceId", "ValuesD" the ids unlinked from it; returns the ids linked to it afterwards.
+CREATE FUNCTION dbo.DynamicPageAreaAllowedItemsBulkCUD("SourceId" bigint, "ValuesC" bigint[] DEFAULT NULL, "ValuesD" bigint[] DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.DynamicPageAreaAllowedItems AS l WHERE l."SourceId" = DynamicPageAreaAllowedItemsBulkCUD."SourceId" AND l."TargetId" = ANY(DynamicPageAreaAllowedItemsBulkCUD."ValuesD");
+    INSERT INTO dbo.DynamicPageAreaAllowedItems ("SourceId", "TargetId")
+    SELECT DISTINCT DynamicPageAreaAllowedItemsBulkCUD."SourceId", v FROM unnest(DynamicPageAreaAllowedItemsBulkCUD."ValuesC") AS v ON CONFLICT DO NOTHING;
+    SELECT l."TargetId" FROM dbo.DynamicPageAreaAllowedItems AS l WHERE l."SourceId" = DynamicPageAreaAllowedItemsBulkCUD."SourceId" ORDER BY l."TargetId";
+$$;
 
 CREATE FUNCTION dbo.DynamicPageAreaByDynamicPageAreaAllowedItems("DynamicPageAreaId" bigint)
 RETURNS SETOF dbo.DynamicItem LANGUAGE sql STABLE AS $$

@@ -222,6 +222,32 @@ CREATE TABLE dbo.ContentItem (
     "VersionTransactionId" uuid
 );
 
+-- The translations of a content item's HTMLCode (ContentItemBase.RefreshResources writes one row per language through
+-- usp_RefreshEntityResources; LoadResources reads them back by InstanceId and ColumnName).
+CREATE TABLE dbo."ContentItem_Resources" (
+    "InstanceId" bigint NOT NULL,
+    "ColumnName" text NOT NULL,
+    "ColumnLanguage" text NOT NULL,
+    "ColumnValue" text,
+    PRIMARY KEY ("InstanceId", "ColumnName", "ColumnLanguage")
+);
+
+-- The bulk save of the translations (EntityRepository.EntityResourcesBulkCUD): "ValuesCU" the entries as a json array
+-- (InstanceId, ColumnName, ColumnLanguage, ColumnValue), each upserted; "ValuesD" the instance ids whose translations
+-- are removed. One row for each entry ("idInserted" its InstanceId), then one for each instance removed ("idDeleted").
+CREATE FUNCTION dbo.ContentItem_ResourcesBulkCUD("ValuesCU" jsonb DEFAULT NULL, "ValuesD" bigint[] DEFAULT NULL)
+RETURNS TABLE ("idInserted" bigint, "idDeleted" bigint) LANGUAGE sql AS $$
+    WITH removed AS (DELETE FROM dbo."ContentItem_Resources" AS r WHERE r."InstanceId" = ANY("ValuesD") RETURNING r."InstanceId"),
+         saved AS (INSERT INTO dbo."ContentItem_Resources" ("InstanceId", "ColumnName", "ColumnLanguage", "ColumnValue")
+                   SELECT e."InstanceId", e."ColumnName", e."ColumnLanguage", e."ColumnValue"
+                     FROM jsonb_populate_recordset(NULL::dbo."ContentItem_Resources", coalesce("ValuesCU", '[]')) AS e
+                   ON CONFLICT ("InstanceId", "ColumnName", "ColumnLanguage") DO UPDATE SET "ColumnValue" = EXCLUDED."ColumnValue"
+                   RETURNING "InstanceId")
+    SELECT "InstanceId", NULL::bigint FROM saved
+    UNION ALL
+    SELECT DISTINCT NULL::bigint, "InstanceId" FROM removed;
+$$;
+
 -- The searches: _1 without free text, _2 with AllWords2Search (read by dbo.FullTextSearchText) found in the name, description or code.
 -- OrderParam is ContentItemSearchOrderParamEnum's value (the _CZ_ orders sort as the plain ones), then Id;
 -- rows StartIdx..EndIdx of that order come back.

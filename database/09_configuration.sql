@@ -293,13 +293,23 @@ $$;
 
 -- Second pass: the deployed applications a cache instance serves (link rows "SourceId" the cache instance,
 -- "TargetId" the application; written by CacheInstanceDeployedApplicationInfosBulkCUD through
--- SaveAggregationList, which needs SqlClient), read when a cache instance is deleted, and all of them
+-- SaveAggregationList), read when a cache instance is deleted, and all of them
 -- removed at once (answering the cache instances that had any).
 CREATE TABLE dbo.CacheInstanceDeployedApplicationInfos (
     "SourceId" bigint NOT NULL REFERENCES dbo.CacheInstance ("Id"),
     "TargetId" bigint NOT NULL REFERENCES dbo.DeployedApplicationInfo ("Id"),
     PRIMARY KEY ("SourceId", "TargetId")
 );
+
+-- The links' save (EntityRepository.SaveAggregationList and DeleteAggregationList): "ValuesC" the ids linked to
+-- "SourceId", "ValuesD" the ids unlinked from it; returns the ids linked to it afterwards.
+CREATE FUNCTION dbo.CacheInstanceDeployedApplicationInfosBulkCUD("SourceId" bigint, "ValuesC" bigint[] DEFAULT NULL, "ValuesD" bigint[] DEFAULT NULL)
+RETURNS SETOF bigint LANGUAGE sql AS $$
+    DELETE FROM dbo.CacheInstanceDeployedApplicationInfos AS l WHERE l."SourceId" = CacheInstanceDeployedApplicationInfosBulkCUD."SourceId" AND l."TargetId" = ANY(CacheInstanceDeployedApplicationInfosBulkCUD."ValuesD");
+    INSERT INTO dbo.CacheInstanceDeployedApplicationInfos ("SourceId", "TargetId")
+    SELECT DISTINCT CacheInstanceDeployedApplicationInfosBulkCUD."SourceId", v FROM unnest(CacheInstanceDeployedApplicationInfosBulkCUD."ValuesC") AS v ON CONFLICT DO NOTHING;
+    SELECT l."TargetId" FROM dbo.CacheInstanceDeployedApplicationInfos AS l WHERE l."SourceId" = CacheInstanceDeployedApplicationInfosBulkCUD."SourceId" ORDER BY l."TargetId";
+$$;
 
 CREATE FUNCTION dbo.CacheInstanceByCacheInstanceDeployedApplicationInfos("CacheInstanceId" bigint)
 RETURNS SETOF dbo.DeployedApplicationInfo LANGUAGE sql STABLE AS $$

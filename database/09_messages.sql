@@ -181,6 +181,22 @@ CREATE TABLE dbo."MessageTemplate_Resources" (
     PRIMARY KEY ("InstanceId", "ColumnName", "ColumnLanguage")
 );
 
+-- The bulk save of the translations (EntityRepository.EntityResourcesBulkCUD): "ValuesCU" the entries as a json array
+-- (InstanceId, ColumnName, ColumnLanguage, ColumnValue), each upserted; "ValuesD" the instance ids whose translations
+-- are removed. One row for each entry ("idInserted" its InstanceId), then one for each instance removed ("idDeleted").
+CREATE FUNCTION dbo.MessageTemplate_ResourcesBulkCUD("ValuesCU" jsonb DEFAULT NULL, "ValuesD" bigint[] DEFAULT NULL)
+RETURNS TABLE ("idInserted" bigint, "idDeleted" bigint) LANGUAGE sql AS $$
+    WITH removed AS (DELETE FROM dbo."MessageTemplate_Resources" AS r WHERE r."InstanceId" = ANY("ValuesD") RETURNING r."InstanceId"),
+         saved AS (INSERT INTO dbo."MessageTemplate_Resources" ("InstanceId", "ColumnName", "ColumnLanguage", "ColumnValue")
+                   SELECT e."InstanceId", e."ColumnName", e."ColumnLanguage", e."ColumnValue"
+                     FROM jsonb_populate_recordset(NULL::dbo."MessageTemplate_Resources", coalesce("ValuesCU", '[]')) AS e
+                   ON CONFLICT ("InstanceId", "ColumnName", "ColumnLanguage") DO UPDATE SET "ColumnValue" = EXCLUDED."ColumnValue"
+                   RETURNING "InstanceId")
+    SELECT "InstanceId", NULL::bigint FROM saved
+    UNION ALL
+    SELECT DISTINCT NULL::bigint, "InstanceId" FROM removed;
+$$;
+
 -- Sets one translation of one column of an entity row: the row of dbo."<Entity>_Resources" for
 -- (Id, Name, Culture) takes Value. Called without a schema.
 CREATE FUNCTION dbo.usp_RefreshEntityResources("Entity" text, "Id" bigint, "Name" text, "Culture" text, "Value" text)

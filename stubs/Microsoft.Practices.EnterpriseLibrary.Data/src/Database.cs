@@ -2,9 +2,14 @@
 // Commands come from CreateCommand: here a FunctionCallCommand, which runs a stored procedure as a
 // PostgreSQL function call with named arguments, SELECT * FROM dbo.Proc("Id" := @Id, ...), and reads
 // output parameters back from the first row. SqlDatabase overrides it to run stored procedures as they are.
+// A stored procedure that takes table-valued parameters (its name ends in BulkCUD or BulkUpdate) is
+// handed out as a SqlCommand, as its callers cast it to add them; on a database of another provider,
+// ExecuteReader, ExecuteNonQuery, ExecuteScalar and ExecuteDataSet run it as a FunctionCallCommand
+// of the same procedure and the caller's own parameters, so output values are read back into them.
 using System;
 using System.Data;
 using System.Data.Common;
+using System.Data.SqlClient;
 using System.Linq;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
@@ -46,7 +51,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         public virtual DbCommand GetStoredProcCommand(string storedProcedureName)
         {
-            DbCommand command = CreateCommand();
+            string name = FunctionCallCommand.ProcedureName(storedProcedureName ?? "");
+            DbCommand command = name.EndsWith("BulkCUD", StringComparison.Ordinal) || name.EndsWith("BulkUpdate", StringComparison.Ordinal)
+                ? new SqlCommand() : CreateCommand();
             command.CommandType = CommandType.StoredProcedure;
             command.CommandText = storedProcedureName;
             return command;
@@ -111,16 +118,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         public virtual int ExecuteNonQuery(DbCommand command)
         {
+            command = Runnable(command);
             return Run(command, () => command.ExecuteNonQuery());
         }
 
         public virtual object ExecuteScalar(DbCommand command)
         {
+            command = Runnable(command);
             return Run(command, () => command.ExecuteScalar());
         }
 
         public virtual DataSet ExecuteDataSet(DbCommand command)
         {
+            command = Runnable(command);
             return Run(command, () =>
             {
                 DataSet dataSet = new DataSet();
@@ -148,6 +158,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         /// <summary>When the command's connection is not open, the reader closes it as it closes itself.</summary>
         public virtual IDataReader ExecuteReader(DbCommand command)
         {
+            command = Runnable(command);
             TransactionConnection shared = Shared(command);
             if (shared != null)
             {
@@ -167,6 +178,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 if (opened) command.Connection.Close();
                 throw;
             }
+        }
+
+        // A SqlCommand on a database of another provider: the FunctionCallCommand of its procedure and parameters.
+        private DbCommand Runnable(DbCommand command)
+        {
+            SqlCommand sqlCommand = command as SqlCommand;
+            if (sqlCommand == null || dbProviderFactory is SqlClientFactory) return command;
+            DbCommand functionCall = new FunctionCallCommand(dbProviderFactory.CreateCommand());
+            functionCall.CommandType = sqlCommand.CommandType;
+            functionCall.CommandText = sqlCommand.CommandText;
+            functionCall.CommandTimeout = sqlCommand.CommandTimeout;
+            foreach (DbParameter parameter in sqlCommand.Parameters) functionCall.Parameters.Add(parameter);
+            return functionCall;
         }
 
         // The shared connection of the ambient transaction, set on a command that has no connection of its own.

@@ -7,6 +7,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
@@ -58,6 +59,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
             Assert.AreEqual("Profile " + owner, found[0].Description);
         }
 
+        // The quick access areas are links saved by the profile's save (ApplicationUserProfileQuickAccessAreasBulkCUD).
+        [Test]
+        public void ApplicationUserProfileQuickAccessAreasAreLinkedAndUnlinked()
+        {
+            App.IAppProfilesService service = new AppProfiles.AppProfilesService();
+            string tag = NewTag();
+            var areas = Rows("INSERT INTO dbo.QuickAccessArea (\"Name\") VALUES (@Value), (@Value) RETURNING \"Id\"", tag).ConvertAll(row => (long)row[0]);
+            var create = new App.CUDApplicationUserProfileRequestMessage(Info);
+            create.EntitiesToCreate = new CustomListDataContract<App.ApplicationUserProfileCreateDataContract>();
+            create.EntitiesToCreate.Add(new App.ApplicationUserProfileCreateDataContract { Description = tag, MainApplicationProfileName = "Main", CompanyCode = "C1", IsDefaultProfile = false, QuickAccessAreasIds = new AggregationListDataContract(areas, null, null) });
+            var created = service.CUDApplicationUserProfile(create).CreatedEntities[0];
+
+            var update = new App.CUDApplicationUserProfileRequestMessage(Info);
+            update.EntitiesToUpdate = new CustomListDataContract<App.ApplicationUserProfileUpdateDataContract>();
+            update.EntitiesToUpdate.Add(new App.ApplicationUserProfileUpdateDataContract { Id = created.Id, VersionNumber = created.VersionNumber, Description = tag, MainApplicationProfileName = "Main", CompanyCode = "C1", IsDefaultProfile = false,
+                QuickAccessAreasIds = new AggregationListDataContract(null, new[] { areas[0] }, new[] { areas[1] }) });
+            var updated = service.CUDApplicationUserProfile(update).UpdatedEntities[0];
+
+            CollectionAssert.AreEquivalent(areas, created.QuickAccessAreasIds.ExistingAggregationIds);
+            CollectionAssert.AreEqual(new[] { areas[0] }, updated.QuickAccessAreasIds.ExistingAggregationIds);
+            Assert.AreEqual(1, Rows("SELECT \"TargetId\" FROM dbo.ApplicationUserProfileQuickAccessAreas WHERE \"SourceId\" = @Value::bigint", created.Id.ToString()).Count);
+        }
+
         [Test]
         public void SavedMessageIsReadBackById()
         {
@@ -73,13 +97,30 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Tests
             Assert.AreEqual("body", message.MessageBody);
         }
 
+        // The Body's translations are saved in bulk (MessageTemplate_ResourcesBulkCUD) and read back in each language.
+        [Test]
+        public void MessageTemplateBodyIsReadBackInEachLanguage()
+        {
+            Msg.IMessagesService service = new Messages.MessagesService();
+            var body = new MultiLanguageDataContractValueCollection<string>();
+            body.Add(new MultiLanguageDataContractValue<string> { Language = "en-US", Value = "Hello" });
+            body.Add(new MultiLanguageDataContractValue<string> { Language = "pt-PT", Value = "Olá" });
+            var request = new Msg.CUDMessageTemplateRequestMessage(Info);
+            request.EntitiesToCreate = new CustomListDataContract<Msg.MessageTemplateCreateDataContract>();
+            request.EntitiesToCreate.Add(new Msg.MessageTemplateCreateDataContract { Name = NewTag(), CompanyCode = "C1", DefaultLanguage = "en-US", Body = body });
+            long id = service.CUDMessageTemplate(request).CreatedEntities[0].Id;
+
+            var read = service.MessageTemplateGetById(new Msg.MessageTemplateGetByIdRequestMessage(Info) { Id = id }).QueryResult;
+            Assert.AreEqual("Hello", read.Body.GetValueFromCulture(CultureInfo.GetCultureInfo("en-US")));
+            Assert.AreEqual("Olá", read.Body.GetValueFromCulture(CultureInfo.GetCultureInfo("pt-PT")));
+        }
+
         // OwnedOnly keeps the caller's company's own templates; without it the shared ones (no company) come too.
         [Test]
         public void MessageTemplateSearchWithOwnedOnlyKeepsTheCompanysOwnTemplates()
         {
             Msg.IMessagesService service = new Messages.MessagesService();
             string tag = NewTag();
-            // Stored directly: saving a template through the service translates its multi-language body.
             Rows("INSERT INTO dbo.MessageTemplate (\"Name\", \"CompanyCode\") VALUES (@Value || 'OWN', 'OWN'), (@Value || 'OTHER', 'OTHER'), (@Value, NULL) RETURNING \"Id\"", tag);
 
             var search = new Msg.MessageTemplateSearchRequestMessage(Info);
