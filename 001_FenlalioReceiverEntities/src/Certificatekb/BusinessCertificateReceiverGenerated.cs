@@ -3054,7 +3054,7 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 						if(other.BinaryData == null && this.BinaryData == null)
 							areEqual = true;
 						else if(this.BinaryData != null && other.BinaryData != null)					
-							areEqual = this.BinaryData.Equals(other.BinaryData);
+							areEqual = this.BinaryData.SequenceEqual(other.BinaryData);
 						else
 							areEqual = false;        
 						}
