@@ -13,8 +13,8 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
     public class BusinessCertificateReceiverUpdateTable : UpdateTable<BusinessCertificateReceiver>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This is the running row index written to the RowIdx column. It lives as long as the
-        /// table instance, across enumerations.
+        /// This is the running row index written to the RowIdx column. It is reset to zero at the
+        /// start of each enumeration.
         /// </summary>
         private int counter;
 
@@ -118,6 +118,7 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
             // Items are visited in the order the base collection enumerates them. RowIdx follows
             // that same order, so values returned by the database can be mapped back to the item
             // by position.
+            counter = 0;
             foreach (var item in this)
             {
                 // Nullable text columns follow the same pattern: a null property becomes DBNull.
@@ -321,9 +322,8 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
                 record.SetInt64(56, item.Id);
                 record.SetInt32(57, item.VersionNumber);
 
-                // RowIdx comes from the instance field, not a local variable, so it is never reset
-                // inside this method. Three items give 0, 1 and 2 on the first enumeration.
-                // Enumerating the same table again continues from 3.
+                // RowIdx comes from the instance field, which is reset before the loop. Three items
+                // give 0, 1 and 2 on every enumeration.
                 record.SetInt32(58, counter);
                 counter++;
                 // This runs after every column, including RowIdx, has been written. Anything the
