@@ -92,7 +92,7 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
             }
             foreach (string item in rcidList)
             {
-                recognized.Add(GetRecognizedCertificateByIssuer(item));                   
+                recognized.AddRange(allRecognizedCert.Where(rcItem => CertificateIssuersContainsIssuer(rcItem.CertificateIssuers, item)));
             }
             return recognized.ToArray();
         }
@@ -175,8 +175,21 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
                 {
                     Org.BouncyCastle.X509.X509CertificateParser parser = new Org.BouncyCastle.X509.X509CertificateParser();
                     Org.BouncyCastle.X509.X509Certificate bouncyCastleCert = parser.ReadCertificate(certificate.GetRawCertData());
-                    Org.BouncyCastle.X509.X509Certificate issuerCerts = parser.ReadCertificate(rc.CertificateIssuers[0].IssuerCertificate);
-                    bouncyCastleCert.Verify(issuerCerts.GetPublicKey());
+                    bool verified = false;
+                    for (int i = 0; i < rc.CertificateIssuers.Count && !verified; i++)
+                    {
+                        try
+                        {
+                            Org.BouncyCastle.X509.X509Certificate issuerCerts = parser.ReadCertificate(rc.CertificateIssuers[i].IssuerCertificate);
+                            bouncyCastleCert.Verify(issuerCerts.GetPublicKey());
+                            verified = true;
+                        }
+                        catch
+                        {
+                        }
+                    }
+                    if (!verified)
+                        isRecognized = false;
                 }
                 catch
                 {
@@ -454,7 +467,11 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
             else if (expressionRule == ExpressionRuleEnum.KeyUsage)
                 businessCertificate.KeyUsage = value.ToString();
             else if (expressionRule == ExpressionRuleEnum.QualifiedCertificateStatements || expressionRule == ExpressionRuleEnum.Policies)
-                businessCertificate.CertificateQualificationType = (CertificateQualificationTypeEnum)value;
+            {
+                CertificateQualificationTypeEnum qualification;
+                if (Enum.TryParse(value.ToString(), true, out qualification) && Enum.IsDefined(typeof(CertificateQualificationTypeEnum), qualification))
+                    businessCertificate.CertificateQualificationType = qualification;
+            }
         }
 
         public void GetDeviceData(string deviceData)
