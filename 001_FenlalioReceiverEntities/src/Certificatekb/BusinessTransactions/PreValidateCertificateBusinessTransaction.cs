@@ -86,8 +86,11 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
 
       foreach (string item in validIssuers)
       {
-        RecognizedCertificate recognizedCert = GetRecognizedCertificateByIssuer(item);
-        ret.Add(recognizedCert);
+        foreach (RecognizedCertificate recognizedCert in this.allRecognizedCert)
+        {
+          if (this.CertificateIssuersContainsIssuer(recognizedCert.CertificateIssuers, item))
+            ret.Add(recognizedCert);
+        }
       }
 
       return ret.ToArray();
@@ -193,7 +196,17 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
           Org.BouncyCastle.X509.X509CertificateParser parser = new Org.BouncyCastle.X509.X509CertificateParser();
           Org.BouncyCastle.X509.X509Certificate cert1 = parser.ReadCertificate(this.certificate.GetRawCertData());
 
-          Org.BouncyCastle.X509.X509Certificate cert2 = parser.ReadCertificate(rc.CertificateIssuers[0].IssuerCertificate);
+          RecognizedCertificateIssuers issuerEntry = rc.CertificateIssuers[0];
+          foreach (RecognizedCertificateIssuers rci in rc.CertificateIssuers)
+          {
+            if (rci.Issuer == certInfo.Issuer)
+            {
+              issuerEntry = rci;
+              break;
+            }
+          }
+
+          Org.BouncyCastle.X509.X509Certificate cert2 = parser.ReadCertificate(issuerEntry.IssuerCertificate);
 
           cert1.Verify(cert2.GetPublicKey());
         }
@@ -467,9 +480,16 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
       else if (expressionRule == ExpressionRuleEnum.KeyUsage)
         businessCertificate.KeyUsage = value.ToString();
       else if (expressionRule == ExpressionRuleEnum.QualifiedCertificateStatements)
-        businessCertificate.CertificateQualificationType = (CertificateQualificationTypeEnum)value;
+        SaveQualificationType(value);
       else if (expressionRule == ExpressionRuleEnum.Policies)
-        businessCertificate.CertificateQualificationType = (CertificateQualificationTypeEnum)value;
+        SaveQualificationType(value);
+    }
+
+    private void SaveQualificationType(object value)
+    {
+      CertificateQualificationTypeEnum qualification;
+      if (Enum.TryParse(value.ToString(), true, out qualification))
+        businessCertificate.CertificateQualificationType = qualification;
     }
 
     public string GetIssuersXML(EntityList<RecognizedCertificateIssuers> issuers)
