@@ -51,8 +51,8 @@ namespace Fenlalio.Receiver.Entities.Core
 
     #region IEnumerable members
     /// <summary>
-    /// Instance field, never reset, so a second enumeration continues numbering where the first
-    /// stopped, e.g. two rows give 0 and 1, then 2 and 3.
+    /// Instance field, reset at the start of each enumeration, so every pass numbers its rows
+    /// from 0, e.g. two rows give 0 and 1 each time.
     /// </summary>
     private int counter;
     /// <summary>		    
@@ -70,6 +70,7 @@ namespace Fenlalio.Receiver.Entities.Core
       new SqlMetaData("VersionNumber", SqlDbType.Int),
       new SqlMetaData("RowIdx", SqlDbType.Int));
 
+      counter = 0;
       foreach(Country t in ((List<Country>)this))
       {
         dataRecord.SetString(0, t.Code);
