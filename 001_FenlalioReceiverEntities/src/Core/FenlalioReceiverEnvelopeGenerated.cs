@@ -379,11 +379,11 @@ namespace Fenlalio.Receiver.Entities.Core
 					{
 						if (repository == null)
 						{
-                            repository = new FenlalioReceiverEnvelopeRepository(dataBaseName);
-                            // Initialize runs before the lock is released, but the field is
-                            // already assigned at that point. Another thread that skips the lock
-                            // can therefore see a repository that is not yet initialized.
-                            repository.Initialize();
+                            FenlalioReceiverEnvelopeRepository newRepository = new FenlalioReceiverEnvelopeRepository(dataBaseName);
+                            // Initialize runs before the field is assigned, so another thread
+                            // that skips the lock only sees an initialized repository.
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}
@@ -569,7 +569,7 @@ if (this.Documents != null && !configuration.WithoutChilds && this.Documents.Cou
         #region SerializeFields 
         /// <summary>
         /// Writes each non-null field as a short field id followed by its value. A null string or
-        /// an empty collection writes nothing, so after a round trip it stays unset and is never
+        /// an empty collection with no removed ids writes nothing, so after a round trip it stays unset and is never
         /// replaced by an empty value.
         /// </summary>
         protected override void SerializeFields(BinaryWriter bw)
@@ -605,15 +605,15 @@ if (this.Documents != null && !configuration.WithoutChilds && this.Documents.Cou
 			}
 			
 			// Documents [FenlalioReceiverDocument]
-			if(Documents != null && Documents.Count > 0)
+			if(Documents != null && (Documents.Count > 0 || DocumentsRemovedIdsFilled))
 			{
 				// The layout is id 13, then the item count, then the removed-id count, then the
 				// items, then the removed ids. For example, 2 documents and 1 removed id give 13,
 				// 2, 1, doc, doc, one long. Case 13 reads in exactly this order.
 				bw.Write((short) 13);
                 int DocumentsCount = (Documents != null)?Documents.Count:0;
-                // The removed ids are written only when Documents holds at least one item. If a
-                // list only has removals and no items, those removals are not serialized.
+                // The removed ids are written whenever Documents holds items or removals, so a
+                // list with only removals still serializes them.
                 int DocumentsRemovedIdsCount = (Documents != null && Documents.RemovedIds != null)?Documents.RemovedIds.Count:0;
 				// write the count first so we know how much we need to read when deserializing.
 				bw.Write(DocumentsCount);
@@ -637,7 +637,7 @@ if (this.Documents != null && !configuration.WithoutChilds && this.Documents.Cou
 			{
 				bw.Write((short) 14);
                 int DocumentsRoleCount = (DocumentsRole != null)?DocumentsRole.Count:0;
-                // Same layout as Documents, under id 14. Removals are dropped here too when the
+                // Same layout as Documents, under id 14. Removals are dropped here when the
                 // list has no items.
                 int DocumentsRoleRemovedIdsCount = (DocumentsRole != null && DocumentsRole.RemovedIds != null)?DocumentsRole.RemovedIds.Count:0;
 				// write the count first so we know how much we need to read when deserializing.
@@ -1621,53 +1621,53 @@ if (this.Documents != null && !configuration.WithoutChilds && this.Documents.Cou
 						
 						
 						case "BuyerCountry":
-						// GetPersistenceValue returns the old value. If that old value was null,
-						// calling Equals on it throws.
-						if (!(this.GetPersistenceValue("BuyerCountry").Equals(versionedInstance.BuyerCountry)))
+						// GetPersistenceValue returns the old value, which may be null, so the
+						// static Equals is used for the comparison.
+						if (!(object.Equals(this.GetPersistenceValue("BuyerCountry"), versionedInstance.BuyerCountry)))
 						{
 							return false;
 						}
 						break;
 						case "BuyerVat":
-						if (!(this.GetPersistenceValue("BuyerVat").Equals(versionedInstance.BuyerVat)))
+						if (!(object.Equals(this.GetPersistenceValue("BuyerVat"), versionedInstance.BuyerVat)))
 						{
 							return false;
 						}
 						break;
 						case "CompanyCode":
-						if (!(this.GetPersistenceValue("CompanyCode").Equals(versionedInstance.CompanyCode)))
+						if (!(object.Equals(this.GetPersistenceValue("CompanyCode"), versionedInstance.CompanyCode)))
 						{
 							return false;
 						}
 						break;
 						case "Country":
-						if (!(this.GetPersistenceValue("Country").Equals(versionedInstance.Country)))
+						if (!(object.Equals(this.GetPersistenceValue("Country"), versionedInstance.Country)))
 						{
 							return false;
 						}
 						break;
 					
 						case "ProcedureReference":
-						if (!(this.GetPersistenceValue("ProcedureReference").Equals(versionedInstance.ProcedureReference)))
+						if (!(object.Equals(this.GetPersistenceValue("ProcedureReference"), versionedInstance.ProcedureReference)))
 						{
 							return false;
 						}
 						break;
 						case "ProposalDescription":
-						if (!(this.GetPersistenceValue("ProposalDescription").Equals(versionedInstance.ProposalDescription)))
+						if (!(object.Equals(this.GetPersistenceValue("ProposalDescription"), versionedInstance.ProposalDescription)))
 						{
 							return false;
 						}
 						break;
 						case "ProposalReference":
-						if (!(this.GetPersistenceValue("ProposalReference").Equals(versionedInstance.ProposalReference)))
+						if (!(object.Equals(this.GetPersistenceValue("ProposalReference"), versionedInstance.ProposalReference)))
 						{
 							return false;
 						}
 						break;
 			
 						case "Username":
-						if (!(this.GetPersistenceValue("Username").Equals(versionedInstance.Username)))
+						if (!(object.Equals(this.GetPersistenceValue("Username"), versionedInstance.Username)))
 						{
 							return false;
 						}
