@@ -228,7 +228,7 @@ namespace Fenlalio.Receiver.Entities.Core
 		#endregion
 
 		#region Repository
-		private static FenlalioReceiverPackageSenderRepository repository = null;
+		private static volatile FenlalioReceiverPackageSenderRepository repository = null;
 		/// <summary>
 		/// Retrieves a singleton instance of the repository associated with this entity.
 		/// </summary>
@@ -242,8 +242,9 @@ namespace Fenlalio.Receiver.Entities.Core
 					{
 						if (repository == null)
 						{
-							repository = new FenlalioReceiverPackageSenderRepository(dataBaseName);
-							repository.Initialize();
+							FenlalioReceiverPackageSenderRepository newRepository = new FenlalioReceiverPackageSenderRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}	
 					}
     	
