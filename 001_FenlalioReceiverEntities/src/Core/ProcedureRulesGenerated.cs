@@ -1551,37 +1551,37 @@ namespace Fenlalio.Receiver.Entities.Core
 					switch (property)
 					{
 						case "BuyerCompanyCode":
-							if(!base.GetPersistenceValue("BuyerCompanyCode").Equals(concreteEntity.BuyerCompanyCode))
+							if(!object.Equals(base.GetPersistenceValue("BuyerCompanyCode"), concreteEntity.BuyerCompanyCode))
 							{
 								return false;
 							}
 							break;
 						case "BuyerName":
-							if(!base.GetPersistenceValue("BuyerName").Equals(concreteEntity.BuyerName))
+							if(!object.Equals(base.GetPersistenceValue("BuyerName"), concreteEntity.BuyerName))
 							{
 								return false;
 							}
 							break;
 						case "ContractNoticeUniqueIdentifier":
-							if(!base.GetPersistenceValue("ContractNoticeUniqueIdentifier").Equals(concreteEntity.ContractNoticeUniqueIdentifier))
+							if(!object.Equals(base.GetPersistenceValue("ContractNoticeUniqueIdentifier"), concreteEntity.ContractNoticeUniqueIdentifier))
 							{
 								return false;
 							}
 							break;
 						case "ContractingAuthority":
-							if(!base.GetPersistenceValue("ContractingAuthority").Equals(concreteEntity.ContractingAuthority))
+							if(!object.Equals(base.GetPersistenceValue("ContractingAuthority"), concreteEntity.ContractingAuthority))
 							{
 								return false;
 							}
 							break;
 						case "Country":
-							if(!base.GetPersistenceValue("Country").Equals(concreteEntity.Country))
+							if(!object.Equals(base.GetPersistenceValue("Country"), concreteEntity.Country))
 							{
 								return false;
 							}
 							break;
 						case "ProcedureRequestUniqueIdentifier":
-							if(!base.GetPersistenceValue("ProcedureRequestUniqueIdentifier").Equals(concreteEntity.ProcedureRequestUniqueIdentifier))
+							if(!object.Equals(base.GetPersistenceValue("ProcedureRequestUniqueIdentifier"), concreteEntity.ProcedureRequestUniqueIdentifier))
 							{
 								return false;
 							}
@@ -1593,19 +1593,19 @@ namespace Fenlalio.Receiver.Entities.Core
 							}
 							break;
 						case "ReplyType":
-							if(!base.GetPersistenceValue("ReplyType").Equals(concreteEntity.ReplyType))
+							if(!object.Equals(base.GetPersistenceValue("ReplyType"), concreteEntity.ReplyType))
 							{
 								return false;
 							}
 							break;
 						case "RequestReference":
-							if(!base.GetPersistenceValue("RequestReference").Equals(concreteEntity.RequestReference))
+							if(!object.Equals(base.GetPersistenceValue("RequestReference"), concreteEntity.RequestReference))
 							{
 								return false;
 							}
 							break;
 						case "SubmissionType":
-							if(!base.GetPersistenceValue("SubmissionType").Equals(concreteEntity.SubmissionType))
+							if(!object.Equals(base.GetPersistenceValue("SubmissionType"), concreteEntity.SubmissionType))
 							{
 								return false;
 							}
