@@ -313,8 +313,9 @@ namespace Fenlalio.Receiver.Entities.Core
                // lock the repository name type to avoid double initialization
                lock(typeof(ReceiverReceipt)) {
                   if(repository == null) {
-                     repository = new ReceiverReceiptRepository(dataBaseName);
-                     repository.Initialize();
+                     var newRepository = new ReceiverReceiptRepository(dataBaseName);
+                     newRepository.Initialize();
+                     repository = newRepository;
                   }
                }
             }
@@ -489,7 +490,7 @@ namespace Fenlalio.Receiver.Entities.Core
             bw.Write((short)15);
             bw.Write(DocumentType.GetHashCode());
          }
-         if(this.Documents != null && this.Documents.Count > 0) {
+         if(this.Documents != null && (this.Documents.Count > 0 || (this.Documents.RemovedIds != null && this.Documents.RemovedIds.Count > 0))) {
             bw.Write((short)16);
             var count = this.Documents != null ? this.Documents.Count : 0;
             var countRemovedIds = this.Documents != null && this.Documents.RemovedIds != null ? this.Documents.RemovedIds.Count : 0;
@@ -1594,17 +1595,17 @@ namespace Fenlalio.Receiver.Entities.Core
                switch(dirtyPropertyName)
                {
                   case "BuyerCompany":
-                     if ( !((string)GetPersistenceValue("BuyerCompany")).Equals(entityFrom.BuyerCompany) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("BuyerCompany"), entityFrom.BuyerCompany) ) {
                         return false;
                      }
                      break;
                   case "BuyerCountry":
-                     if ( !((string)GetPersistenceValue("BuyerCountry")).Equals(entityFrom.BuyerCountry) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("BuyerCountry"), entityFrom.BuyerCountry) ) {
                         return false;
                      }
                      break;
                   case "CompanyThatExecute":
-                     if ( !((string)GetPersistenceValue("CompanyThatExecute")).Equals(entityFrom.CompanyThatExecute) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("CompanyThatExecute"), entityFrom.CompanyThatExecute) ) {
                         return false;
                      }
                      break;
@@ -1614,12 +1615,12 @@ namespace Fenlalio.Receiver.Entities.Core
                      }
                      break;
                   case "DocumentDescription":
-                     if ( !((string)GetPersistenceValue("DocumentDescription")).Equals(entityFrom.DocumentDescription) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("DocumentDescription"), entityFrom.DocumentDescription) ) {
                         return false;
                      }
                      break;
                   case "DocumentReference":
-                     if ( !((string)GetPersistenceValue("DocumentReference")).Equals(entityFrom.DocumentReference) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("DocumentReference"), entityFrom.DocumentReference) ) {
                         return false;
                      }
                      break;
@@ -1634,7 +1635,7 @@ namespace Fenlalio.Receiver.Entities.Core
                      }
                      break;
                   case "HashData":
-                     if ( !((string)GetPersistenceValue("HashData")).Equals(entityFrom.HashData) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("HashData"), entityFrom.HashData) ) {
                         return false;
                      }
                      break;
@@ -1654,12 +1655,12 @@ namespace Fenlalio.Receiver.Entities.Core
                      }
                      break;
                   case "ProcedureReference":
-                     if ( !((string)GetPersistenceValue("ProcedureReference")).Equals(entityFrom.ProcedureReference) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("ProcedureReference"), entityFrom.ProcedureReference) ) {
                         return false;
                      }
                      break;
                   case "ProviderName":
-                     if ( !((string)GetPersistenceValue("ProviderName")).Equals(entityFrom.ProviderName) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("ProviderName"), entityFrom.ProviderName) ) {
                         return false;
                      }
                      break;
@@ -1669,7 +1670,7 @@ namespace Fenlalio.Receiver.Entities.Core
                      }
                      break;
                   case "Reference":
-                     if ( !((string)GetPersistenceValue("Reference")).Equals(entityFrom.Reference) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("Reference"), entityFrom.Reference) ) {
                         return false;
                      }
                      break;
@@ -1679,12 +1680,12 @@ namespace Fenlalio.Receiver.Entities.Core
                      }
                      break;
                   case "TimeStampResponseField":
-                     if ( !((string)GetPersistenceValue("TimeStampResponseField")).Equals(entityFrom.TimeStampResponseField) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("TimeStampResponseField"), entityFrom.TimeStampResponseField) ) {
                         return false;
                      }
                      break;
                   case "UserThatExecute":
-                     if ( !((string)GetPersistenceValue("UserThatExecute")).Equals(entityFrom.UserThatExecute) ) {
+                     if ( !string.Equals((string)GetPersistenceValue("UserThatExecute"), entityFrom.UserThatExecute) ) {
                         return false;
                      }
                      break;
