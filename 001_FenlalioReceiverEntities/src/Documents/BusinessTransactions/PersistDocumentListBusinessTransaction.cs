@@ -55,7 +55,7 @@ namespace Fenlalio.Receiver.Entities.Documents.BusinessTransactions {
             var docSinature = Input.DocumentsToCreate.File;
             
 
-            if (Input.DocumentsToCreate.Signatures != null && Input.DocumentsToCreate.Signatures.Count > 1)
+            if (Input.DocumentsToCreate.Signatures != null && Input.DocumentsToCreate.Signatures.Count > 0)
             {
                 foreach(var doc in Input.DocumentsToCreate.Signatures)
                 {
