@@ -746,11 +746,11 @@ config.AddFieldSerialization("SignatureList", compositionConfig);
 					switch (property)
 					{
 						case "DocId":
-							if(!((string)GetPersistenceValue("DocId")).Equals(newVersion.DocId))
+							if(!string.Equals((string)GetPersistenceValue("DocId"), newVersion.DocId))
 								return false;
 							break;
 						case "DocName":
-							if(!((string)GetPersistenceValue("DocName")).Equals(newVersion.DocName))
+							if(!string.Equals((string)GetPersistenceValue("DocName"), newVersion.DocName))
 								return false;
 							break;
 						case "IsEncrypted":
@@ -758,7 +758,7 @@ config.AddFieldSerialization("SignatureList", compositionConfig);
 								return false;
 							break;
 						case "Role":
-							if(!((string)GetPersistenceValue("Role")).Equals(newVersion.Role))
+							if(!string.Equals((string)GetPersistenceValue("Role"), newVersion.Role))
 								return false;
 							break;
 					} //end switch
