@@ -369,7 +369,7 @@ namespace Fenlalio.Receiver.Entities.Documents {
                     string tmp1 = fieldName;
                     if (((tmp1 != null) 
                                 && (tmp1 == "SignatureFileId"))) {
-                        if ((this.GetPersistenceValue("SignatureFileId").Equals(matchingEntity.SignatureFileId) == false)) {
+                        if ((object.Equals(this.GetPersistenceValue("SignatureFileId"), matchingEntity.SignatureFileId) == false)) {
                             return false;
                         }
                     }
