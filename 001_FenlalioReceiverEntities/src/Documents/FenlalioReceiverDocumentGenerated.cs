@@ -1673,13 +1673,13 @@ namespace Fenlalio.Receiver.Entities.Documents
 							}
 							break;
 						case "Description": 
-							if (!this.GetPersistenceValue("Description").Equals(other.Description))
+							if (!object.Equals(this.GetPersistenceValue("Description"), other.Description))
 							{
 							    return false;
 							}
 							break;
 						case "FileId": 
-							if (!this.GetPersistenceValue("FileId").Equals(other.FileId))
+							if (!object.Equals(this.GetPersistenceValue("FileId"), other.FileId))
 							{
 							    return false;
 							}
