@@ -549,8 +549,9 @@ namespace Fenlalio.Receiver.Entities.Documents
 						{
 							// Every repository created here is bound to the FenlalioCommunity
 							// database name.
-							repository = new FenlalioReceiverSignatureRepository(dataBaseName);
-							repository.Initialize();
+							FenlalioReceiverSignatureRepository newRepository = new FenlalioReceiverSignatureRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -3013,7 +3014,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 								// The value recorded by the setter before the first change is
 								// compared with the stored version. A mismatch means the same
 								// field was changed on both sides.
-								if (!((string)this.GetPersistenceValue("Description")).Equals(historyVersion.Description))
+								if (!string.Equals((string)this.GetPersistenceValue("Description"), historyVersion.Description))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3023,7 +3024,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "FileId":
 							{
-								if (!((string)this.GetPersistenceValue("FileId")).Equals(historyVersion.FileId))
+								if (!string.Equals((string)this.GetPersistenceValue("FileId"), historyVersion.FileId))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3043,7 +3044,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "Hash":
 							{
-								if (!((string)this.GetPersistenceValue("Hash")).Equals(historyVersion.Hash))
+								if (!string.Equals((string)this.GetPersistenceValue("Hash"), historyVersion.Hash))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3053,7 +3054,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "HashSha1":
 							{
-								if (!((string)this.GetPersistenceValue("HashSha1")).Equals(historyVersion.HashSha1))
+								if (!string.Equals((string)this.GetPersistenceValue("HashSha1"), historyVersion.HashSha1))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3063,7 +3064,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "HashSha2":
 							{
-								if (!((string)this.GetPersistenceValue("HashSha2")).Equals(historyVersion.HashSha2))
+								if (!string.Equals((string)this.GetPersistenceValue("HashSha2"), historyVersion.HashSha2))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3104,7 +3105,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "Name":
 							{
-								if (!((string)this.GetPersistenceValue("Name")).Equals(historyVersion.Name))
+								if (!string.Equals((string)this.GetPersistenceValue("Name"), historyVersion.Name))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3114,7 +3115,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "OCSPAddress":
 							{
-								if (!((string)this.GetPersistenceValue("OCSPAddress")).Equals(historyVersion.OCSPAddress))
+								if (!string.Equals((string)this.GetPersistenceValue("OCSPAddress"), historyVersion.OCSPAddress))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3124,7 +3125,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "OCSPRequest":
 							{
-								if (!((byte[])this.GetPersistenceValue("OCSPRequest")).Equals(historyVersion.OCSPRequest))
+								if (!object.Equals((byte[])this.GetPersistenceValue("OCSPRequest"), historyVersion.OCSPRequest))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3143,7 +3144,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "SignedBy":
 							{
-								if (!((string)this.GetPersistenceValue("SignedBy")).Equals(historyVersion.SignedBy))
+								if (!string.Equals((string)this.GetPersistenceValue("SignedBy"), historyVersion.SignedBy))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3153,7 +3154,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "Storage":
 							{
-								if (!((string)this.GetPersistenceValue("Storage")).Equals(historyVersion.Storage))
+								if (!string.Equals((string)this.GetPersistenceValue("Storage"), historyVersion.Storage))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3163,7 +3164,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "ValidationError":
 							{
-								if (!((string)this.GetPersistenceValue("ValidationError")).Equals(historyVersion.ValidationError))
+								if (!string.Equals((string)this.GetPersistenceValue("ValidationError"), historyVersion.ValidationError))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
