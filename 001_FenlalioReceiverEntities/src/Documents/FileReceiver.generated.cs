@@ -27,7 +27,7 @@ public abstract class FileReceiverGenerated : BaseEntity
 /// <summary>
 ///     The repository instance shared by all entities of this type.
 /// </summary>
-    private static FileReceiverRepository repository;
+    private static volatile FileReceiverRepository repository;
     
 /// <summary>
 ///     Defines the name of the class to be used to persist this entity.
@@ -277,8 +277,9 @@ public override string GetEntityUniqueCode
                     lock (typeof(FileReceiver))
                         if (repository == null)
                         {
-                            repository = new FileReceiverRepository(dataBaseName);
-                            repository.Initialize();
+                            FileReceiverRepository created = new FileReceiverRepository(dataBaseName);
+                            created.Initialize();
+                            repository = created;
                         }
                 return repository;
             }
@@ -889,35 +890,35 @@ private static Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig _defa
                     switch (dirtyProperty )
                     {
                         case "Description":
-                            if( !(GetPersistenceValue("Description")).Equals( actual.Description ) )
+                            if( !object.Equals(GetPersistenceValue("Description"), actual.Description ) )
                                 return false;
                             break;
                         case "FileId":
-                            if( !(GetPersistenceValue("FileId")).Equals( actual.FileId ) )
+                            if( !object.Equals(GetPersistenceValue("FileId"), actual.FileId ) )
                                 return false;
                             break;
                         case "Hash":
-                            if( !(GetPersistenceValue("Hash")).Equals( actual.Hash ) )
+                            if( !object.Equals(GetPersistenceValue("Hash"), actual.Hash ) )
                                 return false;
                             break;
                         case "HashSha1":
-                            if( !(GetPersistenceValue("HashSha1")).Equals( actual.HashSha1 ) )
+                            if( !object.Equals(GetPersistenceValue("HashSha1"), actual.HashSha1 ) )
                                 return false;
                             break;
                         case "HashSha2":
-                            if( !(GetPersistenceValue("HashSha2")).Equals( actual.HashSha2 ) )
+                            if( !object.Equals(GetPersistenceValue("HashSha2"), actual.HashSha2 ) )
                                 return false;
                             break;
                         case "Name":
-                            if( !(GetPersistenceValue("Name")).Equals( actual.Name ) )
+                            if( !object.Equals(GetPersistenceValue("Name"), actual.Name ) )
                                 return false;
                             break;
                         case "SHA2Type":
-                            if( !(GetPersistenceValue("SHA2Type")).Equals( actual.SHA2Type ) )
+                            if( !object.Equals(GetPersistenceValue("SHA2Type"), actual.SHA2Type ) )
                                 return false;
                             break;
                         case "Storage":
-                            if( !(GetPersistenceValue("Storage")).Equals( actual.Storage ) )
+                            if( !object.Equals(GetPersistenceValue("Storage"), actual.Storage ) )
                                 return false;
                             break;
                     }
