@@ -91,6 +91,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions
             IX509Store x509Certs = token.GetCertificates("Collection");
 
             ICollection certificates = x509Certs.GetMatches(null);
+            bool signerValidated = false;
             if (certificates.Count > 0)
             {
                 foreach (X509Certificate cert in certificates)
@@ -98,8 +99,14 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy.BusinessTransactions
                     if (cert.SerialNumber.Equals(((X509CertStoreSelector)token.SignerID).SerialNumber))
                     {
                         token.Validate(cert);
+                        signerValidated = true;
                     }
                 }
+            }
+
+            if (!signerValidated)
+            {
+                return result;
             }
 
             TimeStampTokenInfo tspInfo;
