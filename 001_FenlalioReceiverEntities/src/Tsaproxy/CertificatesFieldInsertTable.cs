@@ -20,7 +20,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 
             foreach (CertificatesField item in this)
             {
-                record.SetString(0, item.Value);
+                if (item.Value == null) record.SetDBNull(0); else record.SetString(0, item.Value);
                 // PersistOrder gives each inserted row its position in the batch.
                 record.SetInt32(1, item.PersistOrder);
                 item.PrepareDataRecord(record);
