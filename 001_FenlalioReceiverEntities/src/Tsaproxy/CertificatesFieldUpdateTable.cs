@@ -9,8 +9,8 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
     public partial class CertificatesFieldUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<CertificatesField>, IEnumerable<SqlDataRecord>
     {
 		/// <summary>
-		/// RowIdx counts from 0. The counter belongs to the instance, so a second enumeration
-		/// continues from the last number.
+		/// RowIdx counts from 0. The counter belongs to the instance and is reset at the start
+		/// of each enumeration.
 		/// </summary>
 		int counter = 0;
 
@@ -23,6 +23,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
             // order, type and NVarChar length of 1000.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Value", System.Data.SqlDbType.NVarChar, 1000), new SqlMetaData("Id", System.Data.SqlDbType.BigInt), new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            counter = 0;
             foreach (CertificatesField item in this)
             {
                 record.SetString(0, item.Value);
