@@ -156,11 +156,13 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
         #region IPDFConverter Members
         public byte[] GetPdfBytesFromHtmlString(string htmlForPdf)
         {
+            ApplyOrientation();
             return this.pdfConverter.GetPdfBytesFromHtmlString(htmlForPdf);
         }
 
         public byte[] GetPdfBytesFromUrl(string url)
         {
+            ApplyOrientation();
             return this.pdfConverter.GetPdfBytesFromUrl(url);
         }
 
@@ -260,6 +262,20 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
         {
             byte[] array = TextEncoding.GetBytes(text);
             stream.Write(array, 0, array.Length);
+        }
+
+        /// <summary>
+        /// Applies the landscape flag to the page orientation before each conversion.
+        /// </summary>
+        private void ApplyOrientation()
+        {
+            bool landscape = _landscapeOrientation != null && (bool)_landscapeOrientation;
+            this.pdfConverter.PdfDocumentOptions.PdfPageOrientation = landscape ? PdfPageOrientation.Landscape : PdfPageOrientation.Portrait;
+            if (landscape)
+            {
+                this.pdfConverter.PdfDocumentOptions.FitWidth = FitWidth;
+                this.pdfConverter.PdfDocumentOptions.StretchToFit = true;
+            }
         }
         #endregion
     }
