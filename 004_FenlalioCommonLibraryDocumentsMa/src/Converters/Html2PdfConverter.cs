@@ -145,7 +145,7 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
             this.AddCustomJs("highcharts_old.min", (MVCControllerBase)Context.Controller);
 
             AddToBody("<html><head>");
-            AddToBody(String.Format("<base href=\"{0}://{1}/\"/>", Request.Url.Scheme, Request.Url.Host));
+            AddToBody(String.Format("<base href=\"{0}://{1}/\"/>", Request.Url.Scheme, Request.Url.Authority));
         }
 
         public void StartFillHeaderSimple(HttpRequestBase Request)
@@ -157,7 +157,7 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
             }
 
             AddToBody("<html><head>");
-            AddToBody(String.Format("<base href=\"{0}://{1}/\"/>", Request.Url.Scheme, Request.Url.Host));
+            AddToBody(String.Format("<base href=\"{0}://{1}/\"/>", Request.Url.Scheme, Request.Url.Authority));
         }
 
         /// <summary>
