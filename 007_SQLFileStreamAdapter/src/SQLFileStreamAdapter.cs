@@ -265,9 +265,8 @@ namespace SQLFileStreamAdapter {
             // is not used here.
             fileRetrieved = new FileInfo(this.TempPath + fileToRetrieve);
 
-            // OpenWrite does not truncate, so an existing longer file keeps its trailing bytes
-            // after the copy.
-            destinationStream = fileRetrieved.OpenWrite();
+            // Create truncates any existing file, so no trailing bytes remain after the copy.
+            destinationStream = fileRetrieved.Create();
 
             sourceStream.CopyTo(destinationStream);
 
