@@ -177,8 +177,8 @@ namespace Fenlalio.BI.HighChartsDataSources
                     {
                         terreminadoValues += (int)reader.GetValue((int)(QueryColumnsIndex.TerminadoSinLiquidar));
                     }
-                    // TotalValue is cast without a null check. A null here would throw.
-                    sum = (decimal)(reader.GetValue((int)(QueryColumnsIndex.TotalValue)));
+                    // A null TotalValue is read as 0, because unboxing DBNull to decimal would throw.
+                    sum = reader.GetValue((int)(QueryColumnsIndex.TotalValue)) is DBNull ? 0 : (decimal)(reader.GetValue((int)(QueryColumnsIndex.TotalValue)));
                     // The index is the current category, so the value lands in the newest slot.
                     // Within one type, a later row for the same group replaces the earlier one.
                     // For example, with 3 categories opened, slot 2 is written.
