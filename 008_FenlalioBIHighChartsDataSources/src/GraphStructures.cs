@@ -412,9 +412,9 @@ namespace Fenlalio.BI.HighChartsDataSources
             foreach (var group in definedGroups)
             {
                 List<Type> types = group.Types;
-                // Only the unique name is compared here, so the first group in list order that
-                // lists it supplies the label.
-                if (types.Exists(type => type.UniqueName == procedureUniqueName))
+                // The first group in list order whose types contain this unique name and accept
+                // the subtype supplies the label.
+                if (types.Exists(type => type.UniqueName == procedureUniqueName && type.ObeySubType(subType)))
                 {
                     // The returned value is Label, the translated text, not the serie name.
                     return group.Label;
@@ -443,7 +443,7 @@ namespace Fenlalio.BI.HighChartsDataSources
             // Group names are compared exactly and case-sensitively against Name, not against the
             // label or the serie name.
             Group groupFound = definedGroups.FirstOrDefault(group => group.Name == procedureGroupName);
-            List<string> result = groupFound.Types.Select(t => t.UniqueName).ToList();
+            List<string> result = groupFound?.Types.Select(t => t.UniqueName).ToList() ?? new List<string>();
 
             return result;
         }
