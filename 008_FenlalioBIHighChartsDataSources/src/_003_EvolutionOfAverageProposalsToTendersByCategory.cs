@@ -71,6 +71,8 @@ namespace Fenlalio.BI.HighChartsDataSources
             // Open connection
             System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection();
             sqlConnection.ConnectionString = ConfigurationManager.AppSettings[ConnectionStringName];
+            try
+            {
             sqlConnection.Open();
 
             // Get parameters
@@ -81,7 +83,7 @@ namespace Fenlalio.BI.HighChartsDataSources
             }
 
             string isBudgetingParameter = "";
-            if (args.ContainsKey("Budgeting"))
+            if (args != null && args.ContainsKey("Budgeting"))
             {
                 isBudgetingParameter = args["Budgeting"].ToString();
             }
@@ -122,7 +124,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                                            join DimProcedureRequestType T (nolock) on T.Id = R.DimProcedureRequestTypeId
                                            --join FactProcedureReplySent      P (nolock) on P.FactProcedureRequestUniqueIdentifier = R.UniqueIdentifier
                                           where R.DimCompanyCodeBuyer = @CompanyCode
-                                            and year(R.RequestOnlinePublishingDate) >= {3}{4}
+                                            and year(R.RequestOnlinePublishingDate) >= {3} and year(R.RequestOnlinePublishingDate) <= {6}{4}
                                             {0}
                                        group by R.DimMainCategoryCode
                                        order by count(distinct R.UniqueIdentifier) desc
@@ -134,7 +136,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                                            join DimCategory             C (nolock) on R.DimMainCategoryCode = C.Code
                                            join top10Categs         TOP10          on TOP10.DimMainCategoryCode = C.Code
                                           where R.DimCompanyCodeBuyer = @CompanyCode
-                                            and year(R.RequestOnlinePublishingDate) >= {3}{4}
+                                            and year(R.RequestOnlinePublishingDate) >= {3} and year(R.RequestOnlinePublishingDate) <= {6}{4}
                                             {1}
                                        group by C.Description{5}, YEAR(R.RequestOnlinePublishingDate)
                                       ), categsYearsRepliesOthers as (
@@ -144,7 +146,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                                       left join FactProcedureReplySent      P (nolock) on P.FactProcedureRequestUniqueIdentifier = R.UniqueIdentifier and BaseStateId >= 5
                                            join DimCategory             C (nolock) on R.DimMainCategoryCode = C.Code
                                           where R.DimCompanyCodeBuyer = @CompanyCode
-                                            and year(R.RequestOnlinePublishingDate) >= {3}{4}
+                                            and year(R.RequestOnlinePublishingDate) >= {3} and year(R.RequestOnlinePublishingDate) <= {6}{4}
                                             and C.Code not in (select * from top10Categs)
                                             {2}
                                        group by C.Description{5}, YEAR(R.RequestOnlinePublishingDate)
@@ -156,7 +158,7 @@ namespace Fenlalio.BI.HighChartsDataSources
 											select [YEAR], Sum(cast(CountOfReplies as float)) / Sum(CountOfRequests) [Ratio]
 											from categsYearsRepliesOthers
 											group by [YEAR]
-										)B", defaultWhereClause, defaultWhereClause, defaultWhereClause, currentYear - 2, args.ContainsKey("Budgeting") ? " and T.IsBudgetingType = " + (isBudgetingParameter.Equals("True") ? 1 : 0) : "", sqlLanguageSuffix);
+										)B", defaultWhereClause, defaultWhereClause, defaultWhereClause, currentYear - 2, args != null && args.ContainsKey("Budgeting") ? " and T.IsBudgetingType = " + (isBudgetingParameter.Equals("True") ? 1 : 0) : "", sqlLanguageSuffix, currentYear);
             command.Parameters.AddWithValue("@CompanyCode", CurrentCompanyCode ?? string.Empty);
 
             // Create return object
@@ -217,6 +219,9 @@ namespace Fenlalio.BI.HighChartsDataSources
                         serie["Year"].Add(new KeyValuePair<string, string>(allDataLines[key][i].Value.ToString(CultureInfo.GetCultureInfo("en-US")), null));
                     }
                 }
+                if (serie["YearMinus2"].Count < serie["XValues"].Count) serie["YearMinus2"].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
+                if (serie["YearMinus1"].Count < serie["XValues"].Count) serie["YearMinus1"].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
+                if (serie["Year"].Count < serie["XValues"].Count) serie["Year"].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
             }
 
             if (allDataLines.Keys.Count == 0)
@@ -233,8 +238,12 @@ namespace Fenlalio.BI.HighChartsDataSources
             alternateLabels.Add("YearMinus1", (currentYear - 1).ToString());
             alternateLabels.Add("Year", (currentYear).ToString());
 
-            sqlConnection.Dispose();
             return serie;
+            }
+            finally
+            {
+                sqlConnection.Dispose();
+            }
         }
     }
 }
