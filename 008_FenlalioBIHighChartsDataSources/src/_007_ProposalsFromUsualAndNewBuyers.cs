@@ -150,10 +150,10 @@ namespace Fenlalio.BI.HighChartsDataSources
             for (int i = 0; i < 12; i++)
             {
                 r["ProposalsNew"].Add(new KeyValuePair<string, string>(news[i].ToString(CultureInfo.GetCultureInfo("en-US"))
-                    , (news[i] + usual[i] == 0) ? "0" : (news[i] / (news[i] + usual[i]) * 100).ToString()));
+                    , (news[i] + usual[i] == 0) ? "0" : Math.Round(news[i] / (news[i] + usual[i]) * 100, 2).ToString(CultureInfo.GetCultureInfo("en-US"))));
 
                 r["ProposalsUsual"].Add(new KeyValuePair<string, string>(usual[i].ToString(CultureInfo.GetCultureInfo("en-US"))
-    , (news[i] + usual[i] == 0) ? "0" : (usual[i] / (news[i] + usual[i]) * 100).ToString()));
+    , (news[i] + usual[i] == 0) ? "0" : Math.Round(usual[i] / (news[i] + usual[i]) * 100, 2).ToString(CultureInfo.GetCultureInfo("en-US"))));
 
             }
 
