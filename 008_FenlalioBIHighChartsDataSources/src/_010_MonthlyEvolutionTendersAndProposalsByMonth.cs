@@ -167,9 +167,9 @@ namespace Fenlalio.BI.HighChartsDataSources
                 }
             }
 
-            // This query covers the whole previous UTC year, not the year before the filtered
-            // month. It has no day axis, so each measure comes back in a single cell.
-            adomdCmd.CommandText = "With MEMBER [Measures].[Ratio] as [Measures].[CountOfReplies]/[Measures].[CountOfRequest] SELECT {([Measures].[CountOfReplies]),([Measures].[CountOfRequest]),([Measures].[Ratio])} on Columns,([DimTimeGlobal].[Year].&[" + (DateTime.UtcNow.Year - 1) + "-01-01T00:00:00]) on Rows from [TenderingMetrics] where (" + filters + "[DimCompanyBuyer].[Code].&[" + companyKey + "] " + (args.ContainsKey("Budgeting") ? ",[DimProcedureRequestType].[IsBudgetingType].&[" + budgetKey + "]" : "") + ")";
+            // This query covers the whole year before the filtered month's year. It has no day
+            // axis, so each measure comes back in a single cell.
+            adomdCmd.CommandText = "With MEMBER [Measures].[Ratio] as [Measures].[CountOfReplies]/[Measures].[CountOfRequest] SELECT {([Measures].[CountOfReplies]),([Measures].[CountOfRequest]),([Measures].[Ratio])} on Columns,([DimTimeGlobal].[Year].&[" + (filterDate.Year - 1) + "-01-01T00:00:00]) on Rows from [TenderingMetrics] where (" + filters + "[DimCompanyBuyer].[Code].&[" + companyKey + "] " + (args.ContainsKey("Budgeting") ? ",[DimProcedureRequestType].[IsBudgetingType].&[" + budgetKey + "]" : "") + ")";
 
             cst = adomdCmd.ExecuteCellSet();
 
