@@ -103,11 +103,12 @@ namespace Fenlalio.BI.HighChartsDataSources
                                       join FactProcedureRequest   (nolock) Q on Q.UniqueIdentifier = A.FactProcedureRequestUniqueIdentifier
                                 )   select top 2 Year, Sum(isnull(Savings,0)) Savings, Sum(isnull(Awarded,0)) Awarded, sum(isnull(Savings,0))/sum((isnull(Savings,0)+isnull(Awarded,0)))*100 Percentage
                                       from RequestsSavingsPerYear
-                                     where Year >= (year(getdate()) - 1)
+                                     where Year >= (@year - 1)
                                   group by Year
                                order by Year", whereClause, whereClause);
 
             cmd.Parameters.AddWithValue("@companyCode", CurrentCompanyCode ?? string.Empty);
+            cmd.Parameters.AddWithValue("@year", year);
 
             SqlDataReader reader = cmd.ExecuteReader();
 
