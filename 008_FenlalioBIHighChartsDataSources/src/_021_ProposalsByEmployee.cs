@@ -60,7 +60,7 @@ namespace Fenlalio.BI.HighChartsDataSources
 
             List<FilterFieldInfo> filters = new List<FilterFieldInfo>();
 			filters.Add(FilterFieldInfo.NewFilterFieldInfoMDX("Year", "[DimTimeReplySubmissionDateTime].[Year]",FilterFieldInfo.MDXTreatment.Year));
-			filters.Add(FilterFieldInfo.NewFilterFieldInfoMDX("Quarter", "[DimUser].[Code]",FilterFieldInfo.MDXTreatment.Quarter));
+			filters.Add(FilterFieldInfo.NewFilterFieldInfoMDX("Quarter", "[DimTimeReplySubmissionDateTime].[Quarter]",FilterFieldInfo.MDXTreatment.Quarter));
 			filters.Add(FilterFieldInfo.NewFilterFieldInfoMDX("Category", "[DimCategory].[CategoryCode]"));
 			filters.Add(FilterFieldInfo.NewFilterFieldInfoMDX("Market", "[DimMarket].[MarketCode]"));
 			string filtersMdx = FilterHelper.GetWhereClauseMDX(args, filters);
