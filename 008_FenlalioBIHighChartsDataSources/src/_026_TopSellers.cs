@@ -91,7 +91,7 @@ namespace Fenlalio.BI.HighChartsDataSources
 	                                        order by sum(distinct AwardTotalPrice) desc),
                                      preChartOthers as (
 		                                    select Name,DimCompanyCodeSupplier,sum(Awarded) awarded from (     
-		                                    select distinct @othersLabel as Name, @othersLabel as  DimCompanyCodeSupplier, AwardTotalPrice as Awarded
+		                                    select distinct @othersLabel as Name, @othersLabel as  DimCompanyCodeSupplier, CSup.Code as SupplierCode, AwardTotalPrice as Awarded
                                             from FactInterest I 
 		                                    join DimCompany (nolock) C on C.Code = I.DimCompanyCode 
 		                                    inner join DimInvitationConfigSelectedCategories ICSC (nolock) on ICSC.DimCategoryCode = I.DimInterestedInCategoryCode
