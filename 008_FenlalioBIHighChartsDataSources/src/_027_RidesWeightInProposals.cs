@@ -50,7 +50,8 @@ namespace Fenlalio.BI.HighChartsDataSources
 
             if (isTrainingEnvironment) { return GetDummySeries(); }
 
-            System.Data.SqlClient.SqlConnection sqlCon = new System.Data.SqlClient.SqlConnection();
+            using (System.Data.SqlClient.SqlConnection sqlCon = new System.Data.SqlClient.SqlConnection())
+            {
 
             sqlCon.ConnectionString = ConfigurationManager.AppSettings[ConnectionStringName];
             sqlCon.Open();
@@ -136,9 +137,10 @@ namespace Fenlalio.BI.HighChartsDataSources
 
 
 
-            // Dispose is reached only on success. An exception above leaves the connection open.
+            // The using block also disposes the connection, and with it the reader, if an exception is thrown above.
             sqlCon.Dispose();
             return results;
+            }
 
         }
 
