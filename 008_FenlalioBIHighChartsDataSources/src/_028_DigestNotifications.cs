@@ -37,7 +37,7 @@ namespace Fenlalio.BI.HighChartsDataSources
         public Dictionary<string, List<KeyValuePair<string, string>>> GetSeries(Dictionary<string, string> args, string currentCompanyCode, string connectionStringName, bool isTrainingEnvironment, out Dictionary<string, string> alternateLabels)
         {
             ConnectionStringName = connectionStringName;
-            SqlConnection.ConnectionString = ConfigurationManager.AppSettings[ConnectionStringName];
+            SqlConnection.ConnectionString = ConfigurationManager.AppSettings[connectionStringName];
             alternateLabels = new Dictionary<string, string>();
 
             // Every Fill step below runs on this one open connection, in order, and each reader is
