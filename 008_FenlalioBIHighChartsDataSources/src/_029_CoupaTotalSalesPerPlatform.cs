@@ -95,7 +95,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                     string year = rd.GetValue(0).ToString();
 
 
-                    var xvalWithTag = _result["XValues"].Find(x => x.Key.Contains(GetTranslatedShortMonth(monthName)));
+                    var xvalWithTag = _result["XValues"].Find(x => x.Key == GetTranslatedShortMonth(monthName) + " " +  year);
 
                     if (string.IsNullOrEmpty(xvalWithTag.Key)) // Value does not exist yet in XValues so it must be added to XValues and to CoupaTotalSales
                     {
