@@ -60,7 +60,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                                   select CommodityName, Department, SUM(AccountingTotal) as TotalCommodity
                                   from FactCoupaItem fi
                                   left join FactCoupaReceipt fr on fi.FactCoupaReceiptUniqueIdentifier = fr.UniqueIdentifier " + myArgs + @"
-                                  group by AccountingTotal, CommodityName, Department
+                                  group by CommodityName, Department
                                   Order by TotalCommodity Desc";
 
             var totalOfCoupaItems = new List<double>(); 
