@@ -64,7 +64,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                         {
                             FilterFieldInfo.NewFilterFieldInfoSQL("Year", "YEAR(cr.CreateDate)", FilterFieldInfo.SQLTreatment.NONE),
                             FilterFieldInfo.NewFilterFieldInfoSQL("Month", "MONTH(cr.CreateDate)", FilterFieldInfo.SQLTreatment.NONE),
-                            FilterFieldInfo.NewFilterFieldInfoSQL("UNSPSCCode3", "[FactCoupaItem].[UNSPSCCode]", FilterFieldInfo.SQLTreatment.NONE)
+                            FilterFieldInfo.NewFilterFieldInfoSQL("UNSPSCCode3", "ci.[UNSPSCCode]", FilterFieldInfo.SQLTreatment.NONE)
                         };
 
             var myArgs = FilterHelper.GetWhereClauseSQL(false, args, list);
