@@ -87,7 +87,7 @@ namespace Fenlalio.BI.HighChartsDataSources
             var commandString = $@"
                                     with preChartTop10 as (
                                     select top 10 
-                                    --fpr.DimMainCategoryCode,
+                                    fpr.DimMainCategoryCode,
                                     dc.DescriptionES,
                                     SUM(fasr.AwardTotalPrice) as [AwardTotal]
                                     from FactAward fa
@@ -114,10 +114,13 @@ namespace Fenlalio.BI.HighChartsDataSources
                                                 inner join DimCompany CSup (nolock) on CSup.Code=fasr.DimCompanyCodeBuyer
                                                 --where fasr.DimCompanyCodeBuyer = @companyCode
                                                 where fpr.DimProcedureRequestStateId = 70{filters}
+                                                and not exists (select 1 from preChartTop10 t
+                                                    where t.DimMainCategoryCode = fpr.DimMainCategoryCode
+                                                       or (t.DimMainCategoryCode is null and fpr.DimMainCategoryCode is null))
                                              ) a
                                         group by a.DescriptionES
                                     ),
-                                    preChart  as (select * from preChartTop10 union all select * from preChartOthers),
+                                    preChart  as (select DescriptionES, AwardTotal from preChartTop10 union all select DescriptionES, awarded from preChartOthers),
                                     SumOfAwarded as ( select sum(AwardTotal) SumOfAwarded from preChart)
                                     select DescriptionES, case when isnull(SumOfAwarded,0) = 0 then 0 else AwardTotal/SumOfAwarded * 100 end as Percentage 
                                     from preChart, SumOfAwarded			 
