@@ -116,7 +116,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                     currentYear = reader.GetValue(0).ToString();
 
                     valuePair =
-                        _result["XValues"].Find(x => x.Key.Contains(GetTranslatedShortMonth(monthName)));
+                        _result["XValues"].Find(x => x.Key == GetTranslatedShortMonth(monthName) + " " + currentYear);
 
                     if (string.IsNullOrEmpty(valuePair.Key))
                     {
