@@ -137,6 +137,9 @@ namespace Fenlalio.BI.HighChartsDataSources
                 }
             }
 
+            if (!sqlCommand.Parameters.Contains("@companyCode") && !string.IsNullOrWhiteSpace(currentCompanyCode))
+                sqlCommand.Parameters.AddWithValue("@companyCode", currentCompanyCode);
+
             return sqlCommand;
         }
 
