@@ -51,10 +51,9 @@ namespace Fenlalio.BI.HighChartsDataSources
             {
                 while (reader.Read())
                 {
-                    // The lookup key holds the raw phase text, but the X list stores translated
-                    // names, so this Contains only matches when the translation equals the raw
-                    // value.
-                    var processState = new KeyValuePair<string, string>(reader.GetValue(0).ToString(), null);
+                    // The lookup key holds the translated phase name, matching what the X list
+                    // stores.
+                    var processState = new KeyValuePair<string, string>(GraphStructures.GetTranslatedSerieNameByProcedureRequestPhases((GraphStructures.ProcedureRequestPhases) Enum.Parse(typeof(GraphStructures.ProcedureRequestPhases), reader.GetValue(0).ToString(), true)), null);
 
                     if (_result[Series.XValues.ToString()].Contains(processState) == false)
                     {
@@ -81,7 +80,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                         var result = _result[Series.ValueOfAwards.ToString()].ToList();
                         var procedureValue = _result[Series.NumberOfProcedures.ToString()].ToList();
 
-                        // IndexOf uses the same raw-text key as Contains, so i points at the entry
+                        // IndexOf uses the same translated key as Contains, so i points at the entry
                         // for this phase, e.g. rows ("Open",2,100) and ("Open",3,50) sum to 5 and
                         // 150.
                         var i = _result[Series.XValues.ToString()].IndexOf(processState);
