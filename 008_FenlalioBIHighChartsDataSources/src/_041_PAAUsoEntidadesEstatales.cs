@@ -105,9 +105,9 @@ namespace Fenlalio.BI.HighChartsDataSources
             cmd.CommandText = StoredProcedureName;
             cmd.CommandType = System.Data.CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@CurrentCompany", currentCompanyCode);
-            // Sends the current UTC year when there are no filters or Year is present but empty;
+            // Sends the current UTC year when there are no filters or Year is missing or empty;
             // in that case Year is not sent again below, because the loop skips blank values.
-            if (args == null || args.Count <= 0 || (args.ContainsKey("Year") && string.IsNullOrEmpty(args["Year"])))
+            if (args == null || args.Count <= 0 || !args.ContainsKey("Year") || string.IsNullOrEmpty(args["Year"]))
             {
                 cmd.Parameters.AddWithValue("@Year", DateTime.UtcNow.Year.ToString());
             }
