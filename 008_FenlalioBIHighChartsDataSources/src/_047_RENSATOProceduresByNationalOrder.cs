@@ -107,6 +107,15 @@ namespace Fenlalio.BI.HighChartsDataSources
                         // If on new x value add the contract state totals and the new xValue
                         if (scopeSeriesName != xValueKey)
                         {
+                            // The branch total of the closing scope belongs to that scope only.
+                            if (!string.IsNullOrEmpty(lastCompanyBranchKey))
+                            {
+                                seriesKey = GraphStructures.GetSerieNameByCompanyBranchCode(lastCompanyBranchKey);
+                                _result[GRAPH_PREFIX + seriesKey].Add(new KeyValuePair<string, string>(numberOfProcedures.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")), null));
+                                numberOfProcedures = 0;
+                                lastCompanyBranchKey = null;
+                            }
+                            PadCompanyBranchSeries();
                             // Contract state totals are flushed only when the scope changes, so
                             // each state series gets one point per x value, in XValues order.
                             _result["_047_ContractStateTerminadoSinLiquidar"].Add(new KeyValuePair<string, string>(procedures_3.ToString(), null));
@@ -181,9 +190,26 @@ namespace Fenlalio.BI.HighChartsDataSources
                 // Final flush for the last branch and scope, which no key change triggers.
                 seriesKey = GraphStructures.GetSerieNameByCompanyBranchCode(companyBranchKey);
                 _result[GRAPH_PREFIX + seriesKey].Add(new KeyValuePair<string, string>(numberOfProcedures.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")), null));
+                PadCompanyBranchSeries();
                 _result["_047_ContractStateTerminadoSinLiquidar"].Add(new KeyValuePair<string, string>(procedures_3.ToString(), null));
                 _result["_047_ContractStateLiquidado"].Add(new KeyValuePair<string, string>(procedures_4.ToString(), null));
                 _result["_047_ContractStateCelebrado"].Add(new KeyValuePair<string, string>(procedures_5.ToString(), null));
+            }
+        }
+
+        /// <summary>
+        /// Adds a zero point to every company branch series that has no value for the current x values.
+        /// </summary>
+        private void PadCompanyBranchSeries()
+        {
+            int count = _result["XValues"].Count;
+            foreach (string value in GraphStructures.GetCompanyBranchMapping().Values)
+            {
+                List<KeyValuePair<string, string>> series = _result[GRAPH_PREFIX + value];
+                while (series.Count < count)
+                {
+                    series.Add(new KeyValuePair<string, string>("0", null));
+                }
             }
         }
 
