@@ -85,7 +85,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                     if (dr.GetValue(6) is DBNull != true)
                     {
                         numReplies0 = (int)dr.GetValue(6);
-                        avgReplies0 = decimal.Divide(numReplies0, numProc0);
+                        avgReplies0 = numProc0 == 0 ? 0 : decimal.Divide(numReplies0, numProc0);
                         _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>(avgReplies0.ToString(CultureInfo.GetCultureInfo("en-US")), null));
 
                     }
@@ -101,7 +101,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                     if (dr.GetValue(7) is DBNull != true)
                     {
                         numReplies0 = (int)dr.GetValue(7);
-                        avgReplies0 = decimal.Divide(numReplies0, numProc0);
+                        avgReplies0 = numProc0 == 0 ? 0 : decimal.Divide(numReplies0, numProc0);
                         _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>(avgReplies0.ToString(CultureInfo.GetCultureInfo("en-US")), null));
                     }
 
