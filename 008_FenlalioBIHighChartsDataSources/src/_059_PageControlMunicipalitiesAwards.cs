@@ -50,7 +50,7 @@ namespace Fenlalio.BI.HighChartsDataSources
                     // Each row adds to all three series, so they stay the same length. A DBNull is
                     // added as "".
                     AddValueToSerie(Series.XValues.ToString(), reader.GetValue(0).ToString());
-                    AddValueToSerie(Series.ValueOfAwards.ToString(), reader.GetValue(1).ToString());
+                    AddValueToSerie(Series.ValueOfAwards.ToString(), Convert.ToString(reader.GetValue(1), CultureInfo.GetCultureInfo("en-US")));
                     AddValueToSerie(Series.NumberOfProcedures.ToString(), reader.GetValue(2).ToString());
                 }
             }
