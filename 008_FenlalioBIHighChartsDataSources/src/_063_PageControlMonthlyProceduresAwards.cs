@@ -91,6 +91,11 @@ namespace Fenlalio.BI.HighChartsDataSources
                 }
             }
 
+            // Trailing months without a value for an entity type get zero, so both series match XValues.
+            foreach (var serie in new[] { Series.ValueOfAwardsAlcadias.ToString(), Series.ValueOfAwardsGobernaciones.ToString() })
+                while (_result[serie].Count < _result[Series.XValues.ToString()].Count)
+                    AddValueToSerie(serie, "0");
+
             // Empty result gets one "No data" category and zero in every series.
             if (_result[Series.XValues.ToString()].Count == 0)
             {
@@ -146,7 +151,7 @@ namespace Fenlalio.BI.HighChartsDataSources
 
         /// <summary>
         /// Adds or sums an award value into the series for its entity type; unknown types are
-        /// ignored, so the series can be shorter than XValues.
+        /// ignored; ProcessData pads the series to XValues afterwards.
         /// </summary>
         private void ProcessEntityType(string entityType, string valueToAddIfTrue, bool xvalueAlreadyExists, int indexForCorrespondingXvalue)
         {
@@ -157,14 +162,18 @@ namespace Fenlalio.BI.HighChartsDataSources
 
             if (!xvalueAlreadyExists)
             {
+                while (_result[serieAssociated].Count < _result[Series.XValues.ToString()].Count - 1)
+                    AddValueToSerie(serieAssociated, "0");
                 AddValueToSerie(serieAssociated, valueToAddIfTrue);
             }
             else
             {
                 // Index beyond the series means this type had no value yet for this month;
-                // appending only lines up if earlier months all had one.
+                // earlier months without a value are filled with zero before appending.
                 if (indexForCorrespondingXvalue > _result[serieAssociated].Count - 1)
                 {
+                    while (_result[serieAssociated].Count < indexForCorrespondingXvalue)
+                        AddValueToSerie(serieAssociated, "0");
                     _result[serieAssociated].Add(new KeyValuePair<string, string>(valueToAddIfTrue, null));
                 }
                 else
@@ -175,9 +184,8 @@ namespace Fenlalio.BI.HighChartsDataSources
                     var sum = (currentValue + addedValue);
                     var newKeyPair = new KeyValuePair<string, string>(sum.ToString(CultureInfo.InvariantCulture), null);
                     var newSerie = new List<KeyValuePair<string, string>>();
-                    // Replaces by value equality, so every entry equal to the old pair changes
-                    // too, e.g. two months both at "100" both become the new sum.
-                    _result[serieAssociated].ForEach(valueInSerie => newSerie.Add(valueInSerie.Equals(serieCorrespondingToXvalue) ? newKeyPair : valueInSerie));
+                    // Replaces only the entry at the month's index.
+                    _result[serieAssociated].ForEach(valueInSerie => newSerie.Add(newSerie.Count == indexForCorrespondingXvalue ? newKeyPair : valueInSerie));
                     _result[serieAssociated].Clear();
                     _result[serieAssociated].AddRange(newSerie);
                 }
