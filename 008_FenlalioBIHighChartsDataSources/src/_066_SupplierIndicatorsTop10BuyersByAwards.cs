@@ -49,10 +49,12 @@ namespace Fenlalio.BI.HighChartsDataSources
                     {
                         _result["XValues"].Add(new KeyValuePair<string, string>(reader.GetValue((int)QueryColumnsIndex.CompanyName).ToString(), null));
 
-                        // A null count or value skips only that series, which can leave it shorter
-                        // than XValues and shift later points.
+                        // A null count or value adds a zero point so every series stays aligned
+                        // with XValues.
                         if (!(reader.GetValue((int)QueryColumnsIndex.NumberOfAwards) is DBNull))
                             _result[GRAPH_PREFIX + "NumberOfAwards"].Add(new KeyValuePair<string, string>(reader.GetValue((int)QueryColumnsIndex.NumberOfAwards).ToString(), null));
+                        else
+                            _result[GRAPH_PREFIX + "NumberOfAwards"].Add(new KeyValuePair<string, string>(0.ToString(), null));
 
                         if (!(reader.GetValue((int)QueryColumnsIndex.ValueOfAwards) is DBNull))
                         {
@@ -62,6 +64,8 @@ namespace Fenlalio.BI.HighChartsDataSources
                             _result[GRAPH_PREFIX + "ValueOfAwards"].Add(new KeyValuePair<string, string>(ValueOfAwards.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")), null));
                             ValueOfAwards = 0.00M;
                         }
+                        else
+                            _result[GRAPH_PREFIX + "ValueOfAwards"].Add(new KeyValuePair<string, string>(0.ToString(), null));
                             
                     }
                 }
