@@ -74,9 +74,8 @@ namespace Fenlalio.BI.HighChartsDataSources
                     {
                         #region Values
                         month = (int)reader.GetValue((int)QueryColumnsIndex.Month);
-                        // A label is added for every dated row, but a value only when its column
-                        // is not null, so a null value leaves that series one entry shorter than
-                        // XValues and later points shift to earlier months.
+                        // A label is added for every dated row, and each series gets a value for
+                        // it, 0 when its column is null, so the series stay aligned with XValues.
                         _result["XValues"].Add(new KeyValuePair<string, string>(GetTranslatedShortMonth(month), null));
 
                         if (reader.GetValue((int)QueryColumnsIndex.TotalValue) is DBNull == false)
@@ -89,12 +88,20 @@ namespace Fenlalio.BI.HighChartsDataSources
                             _result[$"{GRAPH_PREFIX}ValuesFromCoupa"].Add(new KeyValuePair<string, string>(totalValues.ToString(CultureInfo.GetCultureInfo("en-US")), null));
                             totalValues = 0;
                         }
+                        else
+                        {
+                            _result[$"{GRAPH_PREFIX}ValuesFromCoupa"].Add(new KeyValuePair<string, string>(0.ToString(), null));
+                        }
 
                         if (reader.GetValue((int)QueryColumnsIndex.NumberOfOrders) is DBNull == false)
                         {
                             totalProcedures = (int)reader.GetValue((int)QueryColumnsIndex.NumberOfOrders);
                             _result[$"{GRAPH_PREFIX}NumberOfOrders"].Add(new KeyValuePair<string, string>(totalProcedures.ToString(), null));
                             totalProcedures = 0;
+                        }
+                        else
+                        {
+                            _result[$"{GRAPH_PREFIX}NumberOfOrders"].Add(new KeyValuePair<string, string>(0.ToString(), null));
                         }
                         #endregion
                     }
