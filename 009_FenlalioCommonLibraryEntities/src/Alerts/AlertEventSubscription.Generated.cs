@@ -1302,31 +1302,31 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                     switch (propertyName)
                     {
 						case "EventTypeName":
-                            if (!this.GetPersistenceValue("EventTypeName").Equals(otherObj.EventTypeName))
+                            if (!object.Equals(this.GetPersistenceValue("EventTypeName"), otherObj.EventTypeName))
                                 return false;
                             break;
 						case "OwnerCode":
-                            if (!this.GetPersistenceValue("OwnerCode").Equals(otherObj.OwnerCode))
+                            if (!object.Equals(this.GetPersistenceValue("OwnerCode"), otherObj.OwnerCode))
                                 return false;
                             break;
 						case "RestrictedByEventAuthorCode":
-                            if (!this.GetPersistenceValue("RestrictedByEventAuthorCode").Equals(otherObj.RestrictedByEventAuthorCode))
+                            if (!object.Equals(this.GetPersistenceValue("RestrictedByEventAuthorCode"), otherObj.RestrictedByEventAuthorCode))
                                 return false;
                             break;
 						case "RestrictedByEventAuthorCompanyCode":
-                            if (!this.GetPersistenceValue("RestrictedByEventAuthorCompanyCode").Equals(otherObj.RestrictedByEventAuthorCompanyCode))
+                            if (!object.Equals(this.GetPersistenceValue("RestrictedByEventAuthorCompanyCode"), otherObj.RestrictedByEventAuthorCompanyCode))
                                 return false;
                             break;
 						case "RestrictedByEventBoxAddress":
-                            if (!this.GetPersistenceValue("RestrictedByEventBoxAddress").Equals(otherObj.RestrictedByEventBoxAddress))
+                            if (!object.Equals(this.GetPersistenceValue("RestrictedByEventBoxAddress"), otherObj.RestrictedByEventBoxAddress))
                                 return false;
                             break;
 						case "RestrictedByEventSourceClassName":
-                            if (!this.GetPersistenceValue("RestrictedByEventSourceClassName").Equals(otherObj.RestrictedByEventSourceClassName))
+                            if (!object.Equals(this.GetPersistenceValue("RestrictedByEventSourceClassName"), otherObj.RestrictedByEventSourceClassName))
                                 return false;
                             break;
 						case "RestrictedByEventSourceIdentifier":
-                            if (!this.GetPersistenceValue("RestrictedByEventSourceIdentifier").Equals(otherObj.RestrictedByEventSourceIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("RestrictedByEventSourceIdentifier"), otherObj.RestrictedByEventSourceIdentifier))
                                 return false;
                             break;
 						default:
