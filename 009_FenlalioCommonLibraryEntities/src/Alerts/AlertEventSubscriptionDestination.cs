@@ -296,7 +296,7 @@ case 2: AlertGroupUniqueIdentifier	 = br.ReadString(); break;
 				foreach (string dirtyProp in this.DirtyProperties) {
 					switch(dirtyProp){			// property list
 							case "AlertGroupUniqueIdentifier":
-								if( GetPersistenceValue("AlertGroupUniqueIdentifier").Equals(item.AlertGroupUniqueIdentifier) ==false) return false;
+								if( object.Equals(GetPersistenceValue("AlertGroupUniqueIdentifier"), item.AlertGroupUniqueIdentifier) ==false) return false;
 									break;
 					}
 				}
