@@ -1104,17 +1104,17 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                     switch (dirtyPropertyName)
                     {
                         case "EmailAddress":
-                            if(!this.GetPersistenceValue("EmailAddress").Equals(alertGroupRecipient.EmailAddress))
+                            if(!object.Equals(this.GetPersistenceValue("EmailAddress"), alertGroupRecipient.EmailAddress))
                                 return false;
                             break;
 
                         case "Name":
-                            if(!this.GetPersistenceValue("Name").Equals(alertGroupRecipient.Name))
+                            if(!object.Equals(this.GetPersistenceValue("Name"), alertGroupRecipient.Name))
                                 return false;
                             break;
 
                         case "SecuritySMSNumber":
-                            if(!this.GetPersistenceValue("SecuritySMSNumber").Equals(alertGroupRecipient.SecuritySMSNumber))
+                            if(!object.Equals(this.GetPersistenceValue("SecuritySMSNumber"), alertGroupRecipient.SecuritySMSNumber))
                                 return false;
                             break;
 
@@ -1134,12 +1134,12 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                             break;
 
                         case "TargetBusinessUnitCode":
-                            if(!this.GetPersistenceValue("TargetBusinessUnitCode").Equals(alertGroupRecipient.TargetBusinessUnitCode))
+                            if(!object.Equals(this.GetPersistenceValue("TargetBusinessUnitCode"), alertGroupRecipient.TargetBusinessUnitCode))
                                 return false;
                             break;
 
                         case "TargetUserCode":
-                            if(!this.GetPersistenceValue("TargetUserCode").Equals(alertGroupRecipient.TargetUserCode))
+                            if(!object.Equals(this.GetPersistenceValue("TargetUserCode"), alertGroupRecipient.TargetUserCode))
                                 return false;
                             break;
 
