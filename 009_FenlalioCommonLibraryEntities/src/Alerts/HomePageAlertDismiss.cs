@@ -421,7 +421,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 		protected override void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)
 		{
 			if (fieldName == "CompanyCode"){ reader.Read(); CompanyCode = reader.Value; reader.Read(); }
-			if (fieldName == "HomePageAlert"){HomePageAlertId = Convert.ToInt64(reader.Value);}
+			if (fieldName == "HomePageAlert"){ reader.Read(); HomePageAlertId = Convert.ToInt64(reader.Value); reader.Read(); }
 			if (fieldName == "UserCode"){ reader.Read(); UserCode = reader.Value; reader.Read(); }
 		}
 
@@ -630,12 +630,12 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 					switch (dirtyProperty){
 
 						case "CompanyCode":
-							if(!base.GetPersistenceValue("CompanyCode").Equals(hPADismiss.CompanyCode)){
+							if(!object.Equals(base.GetPersistenceValue("CompanyCode"), hPADismiss.CompanyCode)){
 								return false;
 							}
 						break;
 						case "UserCode":
-							if(!base.GetPersistenceValue("UserCode").Equals(hPADismiss.UserCode)){
+							if(!object.Equals(base.GetPersistenceValue("UserCode"), hPADismiss.UserCode)){
 								return false;
 							}
 						break;
