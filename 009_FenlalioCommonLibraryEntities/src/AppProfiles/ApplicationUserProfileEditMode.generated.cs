@@ -551,13 +551,13 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     switch (fieldName)
                     {
                         case "CurrentAction":
-                            if (!this.GetPersistenceValue("CurrentAction").Equals(objectToMerge.CurrentAction))
+                            if (!object.Equals(this.GetPersistenceValue("CurrentAction"), objectToMerge.CurrentAction))
                             {
                                 return false;
                             }
                             break;
                         case "CurrentMode":
-                            if (!this.GetPersistenceValue("CurrentMode").Equals(objectToMerge.CurrentMode))
+                            if (!object.Equals(this.GetPersistenceValue("CurrentMode"), objectToMerge.CurrentMode))
                             {
                                 return false;
                             }
@@ -574,9 +574,23 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         public override void MergeVersions(BaseEntity entity)
         {
             ApplicationUserProfileEditMode objectToMerge = (ApplicationUserProfileEditMode)entity;
-            this.CurrentAction = objectToMerge.CurrentAction;
-            this.CurrentMode = objectToMerge.CurrentMode;
+            if (!this.IsDirtyField("CurrentAction"))
+                this.CurrentAction = objectToMerge.CurrentAction;
+            if (!this.IsDirtyField("CurrentMode"))
+                this.CurrentMode = objectToMerge.CurrentMode;
             this.VersionNumber = objectToMerge.VersionNumber;
+        }
+
+        private bool IsDirtyField(string name)
+        {
+            if (this.DirtyProperties == null)
+                return false;
+            foreach (String fieldName in this.DirtyProperties)
+            {
+                if (string.Equals(fieldName, name))
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>
