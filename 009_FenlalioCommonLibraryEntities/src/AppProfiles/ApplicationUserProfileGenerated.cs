@@ -971,8 +971,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			        {
 				        if (repository == null)
 				        {
-							repository = new ApplicationUserProfileRepository(dataBaseName);
-							repository.Initialize();
+							ApplicationUserProfileRepository newRepository = new ApplicationUserProfileRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 				        }
 				    }
 				}
@@ -2624,25 +2625,25 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						}
 						break;
 					case "CompanyCode":
-						if (!this.GetPersistenceValue("CompanyCode").Equals(conflictEnt.CompanyCode))
+						if (!object.Equals(this.GetPersistenceValue("CompanyCode"), conflictEnt.CompanyCode))
 						{
 							return false;
 						}
 						break;
 					case "Description":
-						if (!this.GetPersistenceValue("Description").Equals(conflictEnt.Description))
+						if (!object.Equals(this.GetPersistenceValue("Description"), conflictEnt.Description))
 						{
 							return false;
 						}
 						break;
 					case "IsDefaultProfile":
-						if (!this.GetPersistenceValue("IsDefaultProfile").Equals(conflictEnt.IsDefaultProfile))
+						if (!object.Equals(this.GetPersistenceValue("IsDefaultProfile"), conflictEnt.IsDefaultProfile))
 						{
 							return false;
 						}
 						break;
 					case "MainApplicationProfileName":
-						if (!this.GetPersistenceValue("MainApplicationProfileName").Equals(conflictEnt.MainApplicationProfileName))
+						if (!object.Equals(this.GetPersistenceValue("MainApplicationProfileName"), conflictEnt.MainApplicationProfileName))
 						{
 							return false;
 						}
