@@ -393,7 +393,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         /// </summary>
         public virtual PagedList<ApplicationProfileSearchQueryResultSet> ApplicationProfileSearch()
         {
-            return ApplicationProfileSearch(null);
+            return ApplicationProfileSearch(new ApplicationProfileSearchQueryParameters());
         }
 
         private ApplicationProfileSearchOrderParamEnum? GetOrderParameterByLanguage(ApplicationProfileSearchOrderParamEnum? orderParameter)
