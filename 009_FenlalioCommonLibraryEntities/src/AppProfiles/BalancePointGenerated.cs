@@ -336,8 +336,9 @@ public abstract class BalancePointGenerated : BaseEntity
 		        {
 		            if (repository == null)
 		            {
-		                repository = new BalancePointRepository(dataBaseName);
-		                repository.Initialize();
+		                var newRepository = new BalancePointRepository(dataBaseName);
+		                newRepository.Initialize();
+		                repository = newRepository;
 		            }
 		        }
 		    }
@@ -911,7 +912,9 @@ public abstract class BalancePointGenerated : BaseEntity
 		}
 		else if (string.Equals(fieldName, "CreditQueue"))
 		{
+			reader.Read();
 			this.CreditQueueId = Convert.ToInt64(reader.Value);
+			reader.Read(); // Read ClosingTag
 		}
 		else if (string.Equals(fieldName, "DebitPoints"))
 		{
