@@ -39,6 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
             //Create SqlDataRecord to represent row in the table
             var rec = new SqlDataRecord(metaData);
+            this.counter = 0;
 
             // The record is reused across rows, as in the insert table; consumers must read each
             // one before moving on.
@@ -65,8 +66,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 rec.SetBoolean(10, row.IsVisible);
                 rec.SetInt64(11, row.Id);
                 rec.SetInt32(12, row.VersionNumber);
-                // counter is a field and is never reset, so a second enumeration continues where
-                // the first ended: three rows give 0, 1, 2, then 3, 4, 5 the next time.
+                // counter is reset when enumeration starts, so each enumeration numbers rows
+                // from zero: three rows give 0, 1, 2 every time.
                 rec.SetInt32(13, this.counter++);
 
                 row.PrepareDataRecord(rec);
