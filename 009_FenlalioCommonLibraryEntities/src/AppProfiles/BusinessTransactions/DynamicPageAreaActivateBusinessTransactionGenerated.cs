@@ -48,7 +48,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
                 {
                     CustomList<DynamicPageArea> objectsForNIE = DynamicPageAreaGenerated.Repository.GetByIds(Input.DynamicPageAreasToActivate);
                     if (objectsForNIE != null)
-                        this.AddEntityToProcessedList(objectsForNIE, NIEActionEnum.SoftDelete, DynamicPageAreaGenerated.Repository.IndexNIEData());
+                        this.AddEntityToProcessedList(objectsForNIE, NIEActionEnum.Update, DynamicPageAreaGenerated.Repository.IndexNIEData());
                 }
                 // All listed page areas become Active in one call, even when loading for the log
                 // returned null.
