@@ -662,19 +662,19 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     switch (prop)
                     {
                         case "ApplicationProfileDescription":
-                            if (!this.GetPersistenceValue("ApplicationProfileDescription").Equals(entityToMergeWith.ApplicationProfileDescription))
+                            if (!object.Equals(this.GetPersistenceValue("ApplicationProfileDescription"), entityToMergeWith.ApplicationProfileDescription))
                             {
                                 return false;
                             }
                             break;
                         case "ApplicationProfileName":
-                            if (!this.GetPersistenceValue("ApplicationProfileName").Equals(entityToMergeWith.ApplicationProfileName))
+                            if (!object.Equals(this.GetPersistenceValue("ApplicationProfileName"), entityToMergeWith.ApplicationProfileName))
                             {
                                 return false;
                             }
                             break;
                         case "CompanyCode":
-                            if (!this.GetPersistenceValue("CompanyCode").Equals(entityToMergeWith.CompanyCode))
+                            if (!object.Equals(this.GetPersistenceValue("CompanyCode"), entityToMergeWith.CompanyCode))
                             {
                                 return false;
                             }
