@@ -36,6 +36,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             // One record is reused for every row, so a consumer must read each yielded record
             // before advancing.
             var record = new SqlDataRecord(metaData);
+            counter = 0;
 
             foreach (CompanyPlatformApplicationProfile row in this)
             {
@@ -43,8 +44,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 record.SetString(1, row.ApplicationProfileName);
                 record.SetInt64(2, row.Id);
                 record.SetInt32(3, row.VersionNumber);
-                // RowIdx comes from an instance counter that is never reset: a second enumeration
-                // continues from where the first stopped, e.g. 3 rows then 3 more give 3, 4, 5.
+                // RowIdx comes from an instance counter that is reset at the start of each
+                // enumeration, so indices always start at zero.
                 record.SetInt32(4, counter++);
 
                 // Runs after the standard columns are set, so the row can overwrite them.
