@@ -701,7 +701,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     switch (dirtyValueName)
                     {
                         case "CompanyCode": 
-                        if( !( (string) this.GetPersistenceValue("CompanyCode")).Equals( (string) otherVersion.CompanyCode))
+                        if( !string.Equals( (string) this.GetPersistenceValue("CompanyCode"), (string) otherVersion.CompanyCode))
 						{
 							return false;
 						}
@@ -719,13 +719,13 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						}
 						break; 
                         case "Marketplace": 
-                        if( !( (string) this.GetPersistenceValue("Marketplace")).Equals( (string) otherVersion.Marketplace))
+                        if( !string.Equals( (string) this.GetPersistenceValue("Marketplace"), (string) otherVersion.Marketplace))
 						{
 							return false;
 						}
 						break; 
                         case "ResourceName": 
-                        if( !( (string) this.GetPersistenceValue("ResourceName")).Equals( (string) otherVersion.ResourceName))
+                        if( !string.Equals( (string) this.GetPersistenceValue("ResourceName"), (string) otherVersion.ResourceName))
 						{
 							return false;
 						}
