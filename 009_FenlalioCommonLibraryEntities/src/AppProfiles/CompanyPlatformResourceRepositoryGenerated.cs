@@ -240,7 +240,7 @@ return GetCompanyCodesByResourceName(ResourceNameList, Marketplace, OnlyActive, 
 
     public virtual EntityList<CompanyPlatformResource> GetResourcesForDeactivation(bool ignoreCaches)
     {
-        return GetResourcesForDeactivation(null, null, false);
+        return GetResourcesForDeactivation(null, null, ignoreCaches);
     }
 
     public virtual EntityList<CompanyPlatformResource> GetResourcesForDeactivation(string dummy)
@@ -271,7 +271,7 @@ return GetCompanyCodesByResourceName(ResourceNameList, Marketplace, OnlyActive, 
 
     public virtual PagedList<CompanyPlatformResourceSearchQueryResultSet> CompanyPlatformResourceSearch()
     {
-        return CompanyPlatformResourceSearch(null, false);
+        return CompanyPlatformResourceSearch(new CompanyPlatformResourceSearchQueryParameters(), false);
     }
 
     public virtual PagedList<CompanyPlatformResourceSearchQueryResultSet> CompanyPlatformResourceSearch(CompanyPlatformResourceSearchQueryParameters args)
@@ -300,7 +300,7 @@ return GetCompanyCodesByResourceName(ResourceNameList, Marketplace, OnlyActive, 
         }
     public virtual PagedList<GetCompanyResourcesQueryResultSet> GetCompanyResources()
     {
-        return GetCompanyResources(null, false);
+        return GetCompanyResources(new GetCompanyResourcesQueryParameters(), false);
     }
 
     public virtual PagedList<GetCompanyResourcesQueryResultSet> GetCompanyResources(GetCompanyResourcesQueryParameters args)
