@@ -376,8 +376,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 if (CreditQueueEntryGenerated.repository == null) {
                     lock(typeof(CreditQueueEntry)) {
                         if (CreditQueueEntryGenerated.repository == null) {
-                            CreditQueueEntryGenerated.repository = new CreditQueueEntryRepository (dataBaseName);
-                            CreditQueueEntryGenerated.repository.Initialize ();
+                            CreditQueueEntryRepository newRepository = new CreditQueueEntryRepository (dataBaseName);
+                            newRepository.Initialize ();
+                            CreditQueueEntryGenerated.repository = newRepository;
                         }
                     }
                 }
@@ -1138,19 +1139,19 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 foreach (string key in this.DirtyProperties.Keys) {
                     switch (key) {
                         case "ActionName":
-                            if(!this.GetPersistenceValue("ActionName").Equals(newVersion.ActionName))
+                            if(!object.Equals(this.GetPersistenceValue("ActionName"), newVersion.ActionName))
                                 return false;
                             break;
                         case "CompanyCode":
-                            if(!this.GetPersistenceValue("CompanyCode").Equals(newVersion.CompanyCode))
+                            if(!object.Equals(this.GetPersistenceValue("CompanyCode"), newVersion.CompanyCode))
                                 return false;
                             break;
                         case "CreditQueueName":
-                            if(!this.GetPersistenceValue("CreditQueueName").Equals(newVersion.CreditQueueName))
+                            if(!object.Equals(this.GetPersistenceValue("CreditQueueName"), newVersion.CreditQueueName))
                                 return false;
                             break;
                         case "ExpirationDate":
-                            if(!this.GetPersistenceValue("ExpirationDate").Equals(newVersion.ExpirationDate))
+                            if(!object.Equals(this.GetPersistenceValue("ExpirationDate"), newVersion.ExpirationDate))
                                 return false;
                             break;
                         case "Movement":
@@ -1162,7 +1163,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case "Period":
-                            if(!this.GetPersistenceValue("Period").Equals(newVersion.Period))
+                            if(!object.Equals(this.GetPersistenceValue("Period"), newVersion.Period))
                                 return false;
                             break;
                         case "PointsPerUse":
@@ -1170,19 +1171,19 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case "ServiceCode":
-                            if(!this.GetPersistenceValue("ServiceCode").Equals(newVersion.ServiceCode))
+                            if(!object.Equals(this.GetPersistenceValue("ServiceCode"), newVersion.ServiceCode))
                                 return false;
                             break;
                         case "TransactionName":
-                            if(!this.GetPersistenceValue("TransactionName").Equals(newVersion.TransactionName))
+                            if(!object.Equals(this.GetPersistenceValue("TransactionName"), newVersion.TransactionName))
                                 return false;
                             break;
                         case "TransactionReference":
-                            if(!this.GetPersistenceValue("TransactionReference").Equals(newVersion.TransactionReference))
+                            if(!object.Equals(this.GetPersistenceValue("TransactionReference"), newVersion.TransactionReference))
                                 return false;
                             break;
                         case "UserCode":
-                            if(!this.GetPersistenceValue("UserCode").Equals(newVersion.UserCode))
+                            if(!object.Equals(this.GetPersistenceValue("UserCode"), newVersion.UserCode))
                                 return false;
                             break;
                     }
