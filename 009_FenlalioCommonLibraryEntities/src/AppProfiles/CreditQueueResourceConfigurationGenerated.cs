@@ -762,7 +762,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             }
             else if((String.Equals(fieldName, "CreditQueue") == true))
             {
+                reader.Read();
                 this.CreditQueueId = System.Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if((String.Equals(fieldName, "CreditsToAdd") == true))
             {
