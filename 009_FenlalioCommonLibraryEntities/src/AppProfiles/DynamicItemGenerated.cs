@@ -997,22 +997,22 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 							if (!GetPersistenceValue("ActivationState").Equals(tmpEntity.ActivationState)) return false;
 							break;
 						case "DefaultAreaSideType":
-							if (!GetPersistenceValue("DefaultAreaSideType").Equals(tmpEntity.DefaultAreaSideType)) return false;
+							if (!object.Equals(GetPersistenceValue("DefaultAreaSideType"), tmpEntity.DefaultAreaSideType)) return false;
 							break;
 						case "DefaultAreaType":
-							if (!GetPersistenceValue("DefaultAreaType").Equals(tmpEntity.DefaultAreaType)) return false;
+							if (!object.Equals(GetPersistenceValue("DefaultAreaType"), tmpEntity.DefaultAreaType)) return false;
 							break;
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(tmpEntity.Description)) return false;
+							if (!object.Equals(GetPersistenceValue("Description"), tmpEntity.Description)) return false;
 							break;
 						case "Name":
-							if (!GetPersistenceValue("Name").Equals(tmpEntity.Name)) return false;
+							if (!object.Equals(GetPersistenceValue("Name"), tmpEntity.Name)) return false;
 							break;
 						case "Order":
 							if (!GetPersistenceValue("Order").Equals(tmpEntity.Order)) return false;
 							break;
 						case "ScreenCode":
-							if (!GetPersistenceValue("ScreenCode").Equals(tmpEntity.ScreenCode)) return false;
+							if (!object.Equals(GetPersistenceValue("ScreenCode"), tmpEntity.ScreenCode)) return false;
 							break;
 					}
 				}
