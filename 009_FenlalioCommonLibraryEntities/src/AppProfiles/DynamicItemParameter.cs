@@ -44,7 +44,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         private Nullable<long> _DynamicItemParametersId;
         private DynamicItem _DynamicItemParameters;
         
-        private static DynamicItemParameterRepository repository;
+        private static volatile DynamicItemParameterRepository repository;
 
         /// <summary>
         /// The name of the data base on which the repository operations run
@@ -219,8 +219,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new DynamicItemParameterRepository(dataBaseName);
-                            repository.Initialize();
+                            DynamicItemParameterRepository newRepository = new DynamicItemParameterRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
