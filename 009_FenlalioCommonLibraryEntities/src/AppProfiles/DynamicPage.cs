@@ -973,14 +973,14 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					break;
 				case "Description":
 					// We expect that the other value to be equal to the value before we modified it
-					if(!GetPersistenceValue("Description").Equals(other.Description))
+					if(!object.Equals(GetPersistenceValue("Description"), other.Description))
 					{
 						return false;
 					}
 					break;
 				case "Name":
 					// We expect that the other value to be equal to the value before we modified it
-					if(!GetPersistenceValue("Name").Equals(other.Name))
+					if(!object.Equals(GetPersistenceValue("Name"), other.Name))
 					{
 						return false;
 					}
@@ -994,7 +994,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					break;
 				case "ScreenCode":
 					// We expect that the other value to be equal to the value before we modified it
-					if(!GetPersistenceValue("ScreenCode").Equals(other.ScreenCode))
+					if(!object.Equals(GetPersistenceValue("ScreenCode"), other.ScreenCode))
 					{
 						return false;
 					}
