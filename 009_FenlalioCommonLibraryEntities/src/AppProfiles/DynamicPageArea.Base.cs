@@ -107,7 +107,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
         protected override void UpdateChildren(DynamicPageArea entity)
         {
-            if (entity.AllowedItemsFilled || entity.AllowedItemsRemovedIdsFilled)
+            if (entity.AllowedItemsFilled || entity.AllowedItemsAddedIdsFilled || entity.AllowedItemsRemovedIdsFilled)
             {
                 DynamicItemGenerated.Repository.SaveAggregationList(entity.Id, entity.AllowedItemsIds, "[dbo].[DynamicPageAreaAllowedItemsBulkCUD]");
 	        }
