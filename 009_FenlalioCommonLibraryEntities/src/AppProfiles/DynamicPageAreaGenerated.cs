@@ -159,9 +159,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						if (_AllowedItemsIds == null)
 						{
 							_AllowedItemsIds = new AggregationList();
+							_AllowedItemsIds.AddRange(_AllowedItems.ConvertAll<Int64>(inAggItem => inAggItem.Id));
+							_AllowedItemsIds.MarkAsSaved();
 						}
-						_AllowedItemsIds.AddRange(_AllowedItems.ConvertAll<Int64>(inAggItem => inAggItem.Id));
-						_AllowedItemsIds.MarkAsSaved();
 					}
 					
 					_AllowedItems.AddedItem += (CustomListEventArgs<DynamicItem> args) =>
@@ -408,8 +408,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		    			{
 							if (repository == null)
 				    		{
-								repository = new DynamicPageAreaRepository(dataBaseName);
-								repository.Initialize();
+								DynamicPageAreaRepository newRepository = new DynamicPageAreaRepository(dataBaseName);
+								newRepository.Initialize();
+								repository = newRepository;
 							}
 						}
 					}
@@ -1185,7 +1186,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 							isAutoMerge = ((Int16)this.GetPersistenceValue("MaxItemCount")).Equals(castEntity.MaxItemCount);
 							break;
 						case  "Name":
-							isAutoMerge = ((string)this.GetPersistenceValue("Name")).Equals(castEntity.Name);
+							isAutoMerge = string.Equals((string)this.GetPersistenceValue("Name"), castEntity.Name);
 							break;
 						case  "Orientation":
 							isAutoMerge = ((DynamicPageAreaOrientationEnum)this.GetPersistenceValue("Orientation")).Equals(castEntity.Orientation);
