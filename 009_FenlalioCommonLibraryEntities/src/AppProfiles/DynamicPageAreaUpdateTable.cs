@@ -24,8 +24,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		}
 
 		/// <summary>
-		/// The counter lives on the instance and is never reset, so enumerating the same table
-		/// twice continues numbering from the previous count.
+		/// The counter lives on the instance and is reset at the start of each enumeration,
+		/// so every pass numbers rows from 0.
 		/// </summary>
 		private int counter = 0;
         System.Collections.Generic.IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -46,6 +46,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				new SqlMetaData("RowIdx", SqlDbType.Int),
             });
 
+            counter = 0;
             foreach (var item in this)
             {
 				rec.SetString(0, item.Name);
