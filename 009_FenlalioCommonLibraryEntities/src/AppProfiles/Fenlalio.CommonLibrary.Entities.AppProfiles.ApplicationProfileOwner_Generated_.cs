@@ -683,11 +683,11 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 {
                     switch(key)
                     {
-                case "CompanyCode": if (!GetPersistenceValue("CompanyCode").Equals(currentBase.CompanyCode)) return false;
+                case "CompanyCode": if (!object.Equals(GetPersistenceValue("CompanyCode"), currentBase.CompanyCode)) return false;
                         break;
-                case "IsCustomized": if (!GetPersistenceValue("IsCustomized").Equals(currentBase.IsCustomized)) return false;
+                case "IsCustomized": if (!object.Equals(GetPersistenceValue("IsCustomized"), currentBase.IsCustomized)) return false;
                         break;
-                case "OwnerCode": if (!GetPersistenceValue("OwnerCode").Equals(currentBase.OwnerCode)) return false;
+                case "OwnerCode": if (!object.Equals(GetPersistenceValue("OwnerCode"), currentBase.OwnerCode)) return false;
                         break;
                 case "OwnerType": if (!GetPersistenceValue("OwnerType").Equals(currentBase.OwnerType)) return false;
                         break;
