@@ -180,8 +180,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (MenuConfigurationGenerated.repository == null)
                         {
-                            MenuConfigurationGenerated.repository = new MenuConfigurationRepository(dataBaseName);
-                            MenuConfigurationGenerated.repository.Initialize();
+                            MenuConfigurationRepository newRepository = new MenuConfigurationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            MenuConfigurationGenerated.repository = newRepository;
                         }
                     }
                 }
@@ -277,7 +278,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                         bw.Write((Int16)9);
                         bw.Write(this.Description);
             }
-            if (this.Items != null && this.Items.Count > 0)
+            if (this.Items != null && (this.Items.Count > 0 || (this.Items.RemovedIds != null && this.Items.RemovedIds.Count > 0)))
             {
                         bw.Write((Int16)11);
                         int itemsCount = this.Items != null ? this.Items.Count : 0;
@@ -693,11 +694,11 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     switch (propertyName)
                     {
                         case "Description":
-                            if (!(GetPersistenceValue("Description").Equals(otherVersion.Description)))
+                            if (!(object.Equals(GetPersistenceValue("Description"), otherVersion.Description)))
                                 return false;
                         break;
                         case "Name":
-                            if (!(GetPersistenceValue("Name").Equals(otherVersion.Name)))
+                            if (!(object.Equals(GetPersistenceValue("Name"), otherVersion.Name)))
                                 return false;
                         break;
                         case "UniqueIdentifier":
