@@ -621,7 +621,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 reader.Read(); IsVisible = Convert.ToBoolean(reader.Value); reader.Read();;
             } else if (string.Equals(fieldName, "MenuItem"))
             {
-                MenuItemId = Convert.ToInt64(reader.Value);
+                reader.Read(); MenuItemId = Convert.ToInt64(reader.Value); reader.Read();;
             } else if (string.Equals(fieldName, "Order"))
             {
                 reader.Read(); Order = Convert.ToInt32(reader.Value); reader.Read();;
