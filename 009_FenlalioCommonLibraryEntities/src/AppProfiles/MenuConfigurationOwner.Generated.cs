@@ -179,8 +179,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new MenuConfigurationOwnerRepository(dataBaseName);
-                            repository.Initialize();
+                            MenuConfigurationOwnerRepository newRepository = new MenuConfigurationOwnerRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -414,7 +415,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             }
             else if(fieldName.Equals("Configuration"))
             {
+                reader.Read();
                 ConfigurationId = Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if(fieldName.Equals("Type"))
             {
@@ -553,7 +556,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     switch(propName)
                     {
                         case "Code":
-                            if(!GetPersistenceValue("Code").Equals(typedEntity.Code))
+                            if(!object.Equals(GetPersistenceValue("Code"), typedEntity.Code))
                                 return false;
                             break;
                         case "Type":
