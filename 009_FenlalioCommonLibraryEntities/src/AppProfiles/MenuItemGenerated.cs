@@ -2825,7 +2825,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     switch (propName)
                     {
                         case @"ActionName":
-                            if (!this.GetPersistenceValue("ActionName").Equals(updated.ActionName))
+                            if (!object.Equals(this.GetPersistenceValue("ActionName"), updated.ActionName))
                                 return false;
                             break;
                         case @"Checked":
@@ -2837,27 +2837,27 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case @"Description":
-                            if (!this.GetPersistenceValue("Description").Equals(updated.Description))
+                            if (!object.Equals(this.GetPersistenceValue("Description"), updated.Description))
                                 return false;
                             break;
                         case @"DescriptionSentenceCode":
-                            if (!this.GetPersistenceValue("DescriptionSentenceCode").Equals(updated.DescriptionSentenceCode))
+                            if (!object.Equals(this.GetPersistenceValue("DescriptionSentenceCode"), updated.DescriptionSentenceCode))
                                 return false;
                             break;
                         case @"FallBackLabel":
-                            if (!this.GetPersistenceValue("FallBackLabel").Equals(updated.FallBackLabel))
+                            if (!object.Equals(this.GetPersistenceValue("FallBackLabel"), updated.FallBackLabel))
                                 return false;
                             break;
                         case @"ImageSource":
-                            if (!this.GetPersistenceValue("ImageSource").Equals(updated.ImageSource))
+                            if (!object.Equals(this.GetPersistenceValue("ImageSource"), updated.ImageSource))
                                 return false;
                             break;
                         case @"IsProcedureProfileSentenceCode":
-                            if (!this.GetPersistenceValue("IsProcedureProfileSentenceCode").Equals(updated.IsProcedureProfileSentenceCode))
+                            if (!object.Equals(this.GetPersistenceValue("IsProcedureProfileSentenceCode"), updated.IsProcedureProfileSentenceCode))
                                 return false;
                             break;
                         case @"Name":
-                            if (!this.GetPersistenceValue("Name").Equals(updated.Name))
+                            if (!object.Equals(this.GetPersistenceValue("Name"), updated.Name))
                                 return false;
                             break;
                         case @"Order":
@@ -2865,19 +2865,19 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case @"ReleaseName":
-                            if (!this.GetPersistenceValue("ReleaseName").Equals(updated.ReleaseName))
+                            if (!object.Equals(this.GetPersistenceValue("ReleaseName"), updated.ReleaseName))
                                 return false;
                             break;
                         case @"Scope":
-                            if (!this.GetPersistenceValue("Scope").Equals(updated.Scope))
+                            if (!object.Equals(this.GetPersistenceValue("Scope"), updated.Scope))
                                 return false;
                             break;
                         case @"ScreenCode":
-                            if (!this.GetPersistenceValue("ScreenCode").Equals(updated.ScreenCode))
+                            if (!object.Equals(this.GetPersistenceValue("ScreenCode"), updated.ScreenCode))
                                 return false;
                             break;
                         case @"SentenceCode":
-                            if (!this.GetPersistenceValue("SentenceCode").Equals(updated.SentenceCode))
+                            if (!object.Equals(this.GetPersistenceValue("SentenceCode"), updated.SentenceCode))
                                 return false;
                             break;
                         case @"Type":
@@ -2885,7 +2885,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case @"Url":
-                            if (!this.GetPersistenceValue("Url").Equals(updated.Url))
+                            if (!object.Equals(this.GetPersistenceValue("Url"), updated.Url))
                                 return false;
                             break;
                     }
