@@ -578,7 +578,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					switch (propName)
 					{
 				case "Key":
-                    if (!this.GetPersistenceValue("Key").Equals(newValue.Key))
+                    if (!object.Equals(this.GetPersistenceValue("Key"), newValue.Key))
                     {
                         return false;
                     }
@@ -590,7 +590,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     }
                     break;
 				case "Value":
-                    if (!this.GetPersistenceValue("Value").Equals(newValue.Value))
+                    if (!object.Equals(this.GetPersistenceValue("Value"), newValue.Value))
                     {
                         return false;
                     }
