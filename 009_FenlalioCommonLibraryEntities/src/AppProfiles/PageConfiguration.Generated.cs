@@ -696,7 +696,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			}			
 			if(String.Equals(fieldName, "DynamicPage"))
 			{
+				reader.Read();
 				this.DynamicPageId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}			
 			
