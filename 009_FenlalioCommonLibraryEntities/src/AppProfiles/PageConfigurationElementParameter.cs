@@ -650,7 +650,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			}
 			if (string.Equals(fieldName, "DynamicItemParameter"))
 			{
+				reader.Read();
 				this.DynamicItemParameterId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "Type"))
