@@ -656,7 +656,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                         
                         
                         case "ResourceName":
-                        	if(!GetPersistenceValue("ResourceName").Equals(compareTo.ResourceName))
+                        	if(!object.Equals(GetPersistenceValue("ResourceName"), compareTo.ResourceName))
                         	    return false;
                         	break;
                         
