@@ -743,7 +743,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				return;
 			}
 			if (string.Equals(fieldName, "CreditQueue")) {
+				reader.Read();
 				CreditQueueId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "CreditsJobMapped")) {
