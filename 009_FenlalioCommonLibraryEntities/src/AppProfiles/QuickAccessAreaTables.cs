@@ -126,6 +126,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         new SqlMetaData("VersionNumber", SqlDbType.Int),
         new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (var entity in this)
             {
                 record.SetString(0, entity.Name);
@@ -151,9 +152,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 record.SetInt32(6, (int)entity.AccessArea);
                 record.SetInt64(7, entity.Id);
                 record.SetInt32(8, entity.VersionNumber);
-                // RowIdx numbers rows in the order they are sent, starting at 0. The counter is a
-                // field, so a second enumeration of the same table continues from where the first
-                // stopped (for example, 3 rows give 0..2, then 3..5).
+                // RowIdx numbers rows in the order they are sent, starting at 0. The counter is
+                // reset at the start of each enumeration, so every enumeration of the same table
+                // starts again at 0 (for example, 3 rows give 0..2 each time).
                 record.SetInt32(9, counter++);
 
                 entity.PrepareDataRecord(record);
