@@ -598,31 +598,31 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
 							}
 							break;
 						case "CompanyCode":
-							if(!GetPersistenceValue("CompanyCode").Equals(otherEntity.CompanyCode))
+							if(!object.Equals(GetPersistenceValue("CompanyCode"), otherEntity.CompanyCode))
 							{
 								return false;
 							}
 							break;
 						case "CountryCode":
-							if(!GetPersistenceValue("CountryCode").Equals(otherEntity.CountryCode))
+							if(!object.Equals(GetPersistenceValue("CountryCode"), otherEntity.CountryCode))
 							{
 								return false;
 							}
 							break;
 						case "MarketCode":
-							if(!GetPersistenceValue("MarketCode").Equals(otherEntity.MarketCode))
+							if(!object.Equals(GetPersistenceValue("MarketCode"), otherEntity.MarketCode))
 							{
 								return false;
 							}
 							break;
 						case "ProcedureProfileName":
-							if(!GetPersistenceValue("ProcedureProfileName").Equals(otherEntity.ProcedureProfileName))
+							if(!object.Equals(GetPersistenceValue("ProcedureProfileName"), otherEntity.ProcedureProfileName))
 							{
 								return false;
 							}
 							break;
 						case "RegionCode":
-							if(!GetPersistenceValue("RegionCode").Equals(otherEntity.RegionCode))
+							if(!object.Equals(GetPersistenceValue("RegionCode"), otherEntity.RegionCode))
 							{
 								return false;
 							}
