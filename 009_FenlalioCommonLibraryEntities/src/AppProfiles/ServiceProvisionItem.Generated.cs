@@ -1192,7 +1192,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 							break;
 				
 						case "CompanyCode":
-							if (!GetPersistenceValue("CompanyCode").Equals(currentVersion.CompanyCode))
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), currentVersion.CompanyCode))
 							{
 								return false;
 							}
@@ -1206,28 +1206,28 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 							break;
 				
 						case "Reference":
-							if (!GetPersistenceValue("Reference").Equals(currentVersion.Reference))
+							if (!object.Equals(GetPersistenceValue("Reference"), currentVersion.Reference))
 							{
 								return false;
 							}
 							break;
 				
 						case "ResponsibleCompanyCode":
-							if (!GetPersistenceValue("ResponsibleCompanyCode").Equals(currentVersion.ResponsibleCompanyCode))
+							if (!object.Equals(GetPersistenceValue("ResponsibleCompanyCode"), currentVersion.ResponsibleCompanyCode))
 							{
 								return false;
 							}
 							break;
 				
 						case "ResponsibleUserCode":
-							if (!GetPersistenceValue("ResponsibleUserCode").Equals(currentVersion.ResponsibleUserCode))
+							if (!object.Equals(GetPersistenceValue("ResponsibleUserCode"), currentVersion.ResponsibleUserCode))
 							{
 								return false;
 							}
 							break;
 				
 						case "UserCode":
-							if (!GetPersistenceValue("UserCode").Equals(currentVersion.UserCode))
+							if (!object.Equals(GetPersistenceValue("UserCode"), currentVersion.UserCode))
 							{
 								return false;
 							}
