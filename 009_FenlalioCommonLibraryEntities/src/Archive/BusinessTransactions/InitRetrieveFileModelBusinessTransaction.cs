@@ -181,7 +181,7 @@ namespace Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions
 
                 if (owner.OwnerType == "ContractNotice")
                 {
-                    if (HasConfidentialityTags(doc))
+                    if (!HasConfidentialityTags(doc))
                         return false;
                 }
                 hasAccess = ValidateAccessToDocument(userSvc, owner, ctx);
