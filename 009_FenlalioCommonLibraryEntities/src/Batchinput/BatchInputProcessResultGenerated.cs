@@ -533,7 +533,9 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
             if (String.Equals(fieldName, "ZipFile"))
             {
 
+                reader.Read();
                 this.ZipFileId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
 
