@@ -34,6 +34,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
                 new SqlMetaData("BatchInputProcessResults", SqlDbType.BigInt),   
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));  
+            this.counter = 0;
             foreach (BatchInputProcessResult curr in this)
             {
                 sqlRow.SetDateTime(0 ,curr.ExecutedDate);
@@ -47,9 +48,8 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
                     sqlRow.SetDBNull(3);
                 }
                 sqlRow.SetInt32(4 ,curr.VersionNumber);
-                // RowIdx numbers rows from 0 in the order they are read. The counter is never
-                // reset, so a second enumeration continues from the last value, for example 3 rows
-                // give 0, 1, 2 and then 3, 4, 5.
+                // RowIdx numbers rows from 0 in the order they are read. The counter is reset
+                // at the start of each enumeration, so 3 rows give 0, 1, 2 every time.
                 sqlRow.SetInt32(5, this.counter);
                 this.counter++;
                 curr.PrepareDataRecord(sqlRow);
