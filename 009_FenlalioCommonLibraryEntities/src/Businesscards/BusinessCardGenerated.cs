@@ -3339,103 +3339,103 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 					{
 	
 						case "Category":
-							if (!GetPersistenceValue("Category").Equals(other.Category))
+							if (!object.Equals(GetPersistenceValue("Category"), other.Category))
 								return false;
 								
 							break;
 							
 						case "CategoryDescription":
-							if (!GetPersistenceValue("CategoryDescription").Equals(other.CategoryDescription))
+							if (!object.Equals(GetPersistenceValue("CategoryDescription"), other.CategoryDescription))
 								return false;
 								
 							break;
 							
 						case "CategoryNorm":
-							if (!GetPersistenceValue("CategoryNorm").Equals(other.CategoryNorm))
+							if (!object.Equals(GetPersistenceValue("CategoryNorm"), other.CategoryNorm))
 								return false;
 								
 							break;
 							
 						case "CategoryVersion":
-							if (!GetPersistenceValue("CategoryVersion").Equals(other.CategoryVersion))
+							if (!object.Equals(GetPersistenceValue("CategoryVersion"), other.CategoryVersion))
 								return false;
 								
 							break;
 							
 						case "CompanyCode":
-							if (!GetPersistenceValue("CompanyCode").Equals(other.CompanyCode))
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), other.CompanyCode))
 								return false;
 								
 							break;
 							
 						case "CompanyName":
-							if (!GetPersistenceValue("CompanyName").Equals(other.CompanyName))
+							if (!object.Equals(GetPersistenceValue("CompanyName"), other.CompanyName))
 								return false;
 								
 							break;
 							
 						case "CompanyRating":
-							if (!GetPersistenceValue("CompanyRating").Equals(other.CompanyRating))
+							if (!object.Equals(GetPersistenceValue("CompanyRating"), other.CompanyRating))
 								return false;
 								
 							break;
 							
 						case "Country":
-							if (!GetPersistenceValue("Country").Equals(other.Country))
+							if (!object.Equals(GetPersistenceValue("Country"), other.Country))
 								return false;
 								
 							break;
 							
 						case "CountryDescription":
-							if (!GetPersistenceValue("CountryDescription").Equals(other.CountryDescription))
+							if (!object.Equals(GetPersistenceValue("CountryDescription"), other.CountryDescription))
 								return false;
 								
 							break;
 							
 						case "CountryDivision":
-							if (!GetPersistenceValue("CountryDivision").Equals(other.CountryDivision))
+							if (!object.Equals(GetPersistenceValue("CountryDivision"), other.CountryDivision))
 								return false;
 								
 							break;
 							
 						case "DUNS":
-							if (!GetPersistenceValue("DUNS").Equals(other.DUNS))
+							if (!object.Equals(GetPersistenceValue("DUNS"), other.DUNS))
 								return false;
 								
 							break;
 							
 						case "EmailAddress":
-							if (!GetPersistenceValue("EmailAddress").Equals(other.EmailAddress))
+							if (!object.Equals(GetPersistenceValue("EmailAddress"), other.EmailAddress))
 								return false;
 								
 							break;
 							
 						case "Favourite":
-							if (!GetPersistenceValue("Favourite").Equals(other.Favourite))
+							if (!object.Equals(GetPersistenceValue("Favourite"), other.Favourite))
 								return false;
 								
 							break;
 							
 						case "FaxNumber":
-							if (!GetPersistenceValue("FaxNumber").Equals(other.FaxNumber))
+							if (!object.Equals(GetPersistenceValue("FaxNumber"), other.FaxNumber))
 								return false;
 								
 							break;
 							
 						case "FinancialCurrencyCode":
-							if (!GetPersistenceValue("FinancialCurrencyCode").Equals(other.FinancialCurrencyCode))
+							if (!object.Equals(GetPersistenceValue("FinancialCurrencyCode"), other.FinancialCurrencyCode))
 								return false;
 								
 							break;
 							
 						case "FiscalYearRevenue":
-							if (!GetPersistenceValue("FiscalYearRevenue").Equals(other.FiscalYearRevenue))
+							if (!object.Equals(GetPersistenceValue("FiscalYearRevenue"), other.FiscalYearRevenue))
 								return false;
 								
 							break;
 							
 						case "Habitual":
-							if (!GetPersistenceValue("Habitual").Equals(other.Habitual))
+							if (!object.Equals(GetPersistenceValue("Habitual"), other.Habitual))
 								return false;
 								
 							break;
@@ -3447,7 +3447,7 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 							break;
 							
 						case "InabilityId":
-							if (!GetPersistenceValue("InabilityId").Equals(other.InabilityId))
+							if (!object.Equals(GetPersistenceValue("InabilityId"), other.InabilityId))
 								return false;
 								
 							break;
@@ -3459,103 +3459,103 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 							break;
 							
 						case "IsGroup":
-							if (!GetPersistenceValue("IsGroup").Equals(other.IsGroup))
+							if (!object.Equals(GetPersistenceValue("IsGroup"), other.IsGroup))
 								return false;
 								
 							break;
 							
 						case "IsSupplier":
-							if (!GetPersistenceValue("IsSupplier").Equals(other.IsSupplier))
+							if (!object.Equals(GetPersistenceValue("IsSupplier"), other.IsSupplier))
 								return false;
 								
 							break;
 							
 						case "LogoHash":
-							if (!GetPersistenceValue("LogoHash").Equals(other.LogoHash))
+							if (!object.Equals(GetPersistenceValue("LogoHash"), other.LogoHash))
 								return false;
 								
 							break;
 							
 						case "LogoImage":
-							if (!GetPersistenceValue("LogoImage").Equals(other.LogoImage))
+							if (!object.Equals(GetPersistenceValue("LogoImage"), other.LogoImage))
 								return false;
 								
 							break;
 							
 						case "LogoURL":
-							if (!GetPersistenceValue("LogoURL").Equals(other.LogoURL))
+							if (!object.Equals(GetPersistenceValue("LogoURL"), other.LogoURL))
 								return false;
 								
 							break;
 							
 						case "MembershipId":
-							if (!GetPersistenceValue("MembershipId").Equals(other.MembershipId))
+							if (!object.Equals(GetPersistenceValue("MembershipId"), other.MembershipId))
 								return false;
 								
 							break;
 							
 						case "MembershipState":
-							if (!GetPersistenceValue("MembershipState").Equals(other.MembershipState))
+							if (!object.Equals(GetPersistenceValue("MembershipState"), other.MembershipState))
 								return false;
 								
 							break;
 							
 						case "OriginalLogoHash":
-							if (!GetPersistenceValue("OriginalLogoHash").Equals(other.OriginalLogoHash))
+							if (!object.Equals(GetPersistenceValue("OriginalLogoHash"), other.OriginalLogoHash))
 								return false;
 								
 							break;
 							
 						case "OriginalLogoName":
-							if (!GetPersistenceValue("OriginalLogoName").Equals(other.OriginalLogoName))
+							if (!object.Equals(GetPersistenceValue("OriginalLogoName"), other.OriginalLogoName))
 								return false;
 								
 							break;
 							
 						case "PhoneNumber":
-							if (!GetPersistenceValue("PhoneNumber").Equals(other.PhoneNumber))
+							if (!object.Equals(GetPersistenceValue("PhoneNumber"), other.PhoneNumber))
 								return false;
 								
 							break;
 							
 						case "Recommendations":
-							if (!GetPersistenceValue("Recommendations").Equals(other.Recommendations))
+							if (!object.Equals(GetPersistenceValue("Recommendations"), other.Recommendations))
 								return false;
 								
 							break;
 							
 						case "Service":
-							if (!GetPersistenceValue("Service").Equals(other.Service))
+							if (!object.Equals(GetPersistenceValue("Service"), other.Service))
 								return false;
 								
 							break;
 							
 						case "ShouldDisplayInability":
-							if (!GetPersistenceValue("ShouldDisplayInability").Equals(other.ShouldDisplayInability))
+							if (!object.Equals(GetPersistenceValue("ShouldDisplayInability"), other.ShouldDisplayInability))
 								return false;
 								
 							break;
 							
 						case "VAT":
-							if (!GetPersistenceValue("VAT").Equals(other.VAT))
+							if (!object.Equals(GetPersistenceValue("VAT"), other.VAT))
 								return false;
 								
 							break;
 							
 						case "FenlalioTrust":
-							if (!GetPersistenceValue("FenlalioTrust").Equals(other.FenlalioTrust))
+							if (!object.Equals(GetPersistenceValue("FenlalioTrust"), other.FenlalioTrust))
 								return false;
 								
 							break;
 							
 						case "FenlalioTrustDocumentId":
-							if (!GetPersistenceValue("FenlalioTrustDocumentId").Equals(other.FenlalioTrustDocumentId))
+							if (!object.Equals(GetPersistenceValue("FenlalioTrustDocumentId"), other.FenlalioTrustDocumentId))
 								return false;
 								
 							break;
 							
 						case "WebAddress":
-							if (!GetPersistenceValue("WebAddress").Equals(other.WebAddress))
+							if (!object.Equals(GetPersistenceValue("WebAddress"), other.WebAddress))
 								return false;
 								
 							break;
