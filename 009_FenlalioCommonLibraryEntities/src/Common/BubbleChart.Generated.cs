@@ -321,7 +321,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 			
 			bw.Write((short)10); // field id
 			bw.Write(this._DiameterMin);
-			if(this.ItemsFilled)
+			if(this.ItemsFilled || this.ItemsRemovedIdsFilled)
 			{
 				bw.Write((short)12); // field id
 				int noOfItems = this.Items != null ? this.Items.Count : 0;
@@ -546,8 +546,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if(repository == null) // this lock is so we avoid possible overwrite for statically defined .Repository property
 						{
-							repository = new BubbleChartRepository(dataBaseName);
-							repository.Initialize();
+							BubbleChartRepository newRepository = new BubbleChartRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
