@@ -246,9 +246,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions
 
                     }
 
-                    // A side with no mappings stays null. A side whose mappings matched no widget
-                    // is empty but not null, so the Count checks below still guard the loads.
-                    if (usedUserCounterTypes != null || usedCompanyCounterTypes != null)
+                    // A side with no mappings stays null and a side whose mappings matched no widget
+                    // is empty; neither triggers an update, so both are checked for null and Count.
+                    if ((usedUserCounterTypes != null && usedUserCounterTypes.Count > 0) || (usedCompanyCounterTypes != null && usedCompanyCounterTypes.Count > 0))
                     {
                         List<CounterTypeEnum> usedCounterTypes = new List<CounterTypeEnum>();
 
