@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		private CounterTypeEnum _CounterType;
 		private int _CounterValue;
 		private System.DateTime? _LastUpdateDate;
-		private static CompanyCounterRepository repository;
+		private static volatile CompanyCounterRepository repository;
 		private static string dataBaseName = ConfigurationManager.AppSettings["CommonDataBaseName"];
 
         #endregion
@@ -139,8 +139,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 	                    // Double locking the thread for maximum thread safety
 	                    if (repository == null)
 	                    {
-							repository = new CompanyCounterRepository(dataBaseName);
-	                        repository.Initialize();
+							CompanyCounterRepository newRepository = new CompanyCounterRepository(dataBaseName);
+	                        newRepository.Initialize();
+	                        repository = newRepository;
 	                    }
 	                }
 	            }
