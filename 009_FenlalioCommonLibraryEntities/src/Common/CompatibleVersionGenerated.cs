@@ -95,8 +95,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new CompatibleVersionRepository(dataBaseName);
-                            repository.Initialize();
+                            CompatibleVersionRepository newRepository = new CompatibleVersionRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -519,13 +520,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     switch (dirty)
                     {
                         case "DownloadLink":
-                            if (!GetPersistenceValue("DownloadLink").Equals(typedEntity.DownloadLink))
+                            if (!object.Equals(GetPersistenceValue("DownloadLink"), typedEntity.DownloadLink))
                             {
                                 return false;
                             }
                             break;
                         case "VersionLabel":
-                            if (!GetPersistenceValue("VersionLabel").Equals(typedEntity.VersionLabel))
+                            if (!object.Equals(GetPersistenceValue("VersionLabel"), typedEntity.VersionLabel))
                             {
                                 return false;
                             }
