@@ -470,9 +470,18 @@ repositoryParameters.AddInParameter("ContentItemIds", DbType.Object, GetDbValue(
 
 			foreach (ContentItem entity in this)
 			{
-				rec.SetString(0, entity.Name);
-				rec.SetString(1, entity.Description);
-				rec.SetString(2, entity.Code);
+				if (entity.Name != null)
+					rec.SetString(0, entity.Name);
+				else
+					rec.SetDBNull(0);
+				if (entity.Description != null)
+					rec.SetString(1, entity.Description);
+				else
+					rec.SetDBNull(1);
+				if (entity.Code != null)
+					rec.SetString(2, entity.Code);
+				else
+					rec.SetDBNull(2);
 				if (entity.HTMLCode as object != null && entity.HTMLCode.Value != null)
 					rec.SetString(3, entity.HTMLCode);
 				else
