@@ -656,23 +656,23 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					switch (dirtyProp)
 					{
 						case "Code":
-							if(!GetPersistenceValue("Code").Equals(theEntity.Code))
+							if(!object.Equals(GetPersistenceValue("Code"), theEntity.Code))
 								return false;
 							break;
 						case "DefaultLanguage":
-							if(!GetPersistenceValue("DefaultLanguage").Equals(theEntity.DefaultLanguage))
+							if(!object.Equals(GetPersistenceValue("DefaultLanguage"), theEntity.DefaultLanguage))
 								return false;
 							break;
 						case "Description":
-							if(!GetPersistenceValue("Description").Equals(theEntity.Description))
+							if(!object.Equals(GetPersistenceValue("Description"), theEntity.Description))
 								return false;
 							break;
 						case "HTMLCode":
-							if(!GetPersistenceValue("HTMLCode").Equals(theEntity.HTMLCode))
+							if(!object.Equals(GetPersistenceValue("HTMLCode"), theEntity.HTMLCode))
 								return false;
 							break;
 						case "Name":
-							if(!GetPersistenceValue("Name").Equals(theEntity.Name))
+							if(!object.Equals(GetPersistenceValue("Name"), theEntity.Name))
 								return false;
 							break;
 					}
