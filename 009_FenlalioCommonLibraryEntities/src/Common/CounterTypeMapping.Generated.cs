@@ -137,8 +137,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if (repository == null)
 						{
-							repository = new CounterTypeMappingRepository(dataBaseName);
-							repository.Initialize();
+							var newRepository = new CounterTypeMappingRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -597,9 +598,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 	
 			CounterTypeMapping other = (CounterTypeMapping) entity;
 
-			this.ActivationState = other.ActivationState;			
-			this.CounterObjectType = other.CounterObjectType;			
-			this.CounterType = other.CounterType;			
+			if (DirtyProperties == null || !DirtyProperties.Contains("ActivationState"))
+				this.ActivationState = other.ActivationState;			
+			if (DirtyProperties == null || !DirtyProperties.Contains("CounterObjectType"))
+				this.CounterObjectType = other.CounterObjectType;			
+			if (DirtyProperties == null || !DirtyProperties.Contains("CounterType"))
+				this.CounterType = other.CounterType;			
 	
 			this.VersionNumber = other.VersionNumber;
 		}
