@@ -736,13 +736,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 {
                     switch(dirtyProperty)
                     {
-                        case "DateRuleDefaultHour": if(!((string)this.GetPersistenceValue("DateRuleDefaultHour")).Equals(locOther.DateRuleDefaultHour)) return false;
+                        case "DateRuleDefaultHour": if(!String.Equals((string)this.GetPersistenceValue("DateRuleDefaultHour"), locOther.DateRuleDefaultHour)) return false;
                             break;
-                        case "DateRuleEndTime": if(!((string)this.GetPersistenceValue("DateRuleEndTime")).Equals(locOther.DateRuleEndTime)) return false;
+                        case "DateRuleEndTime": if(!String.Equals((string)this.GetPersistenceValue("DateRuleEndTime"), locOther.DateRuleEndTime)) return false;
                             break;
                         case "DateRuleSpecificWorkingDays": if(!((Fenlalio.CommonLibrary.Entities.Common.DateRuleSpecificWorkingDaysEnum)this.GetPersistenceValue("DateRuleSpecificWorkingDays")).Equals(locOther.DateRuleSpecificWorkingDays)) return false;
                             break;
-                        case "DateRuleStartTime": if(!((string)this.GetPersistenceValue("DateRuleStartTime")).Equals(locOther.DateRuleStartTime)) return false;
+                        case "DateRuleStartTime": if(!String.Equals((string)this.GetPersistenceValue("DateRuleStartTime"), locOther.DateRuleStartTime)) return false;
                             break;
                     }
                 }
