@@ -534,7 +534,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 				foreach(string propertyToCheck in this.DirtyProperties) {
 					switch( propertyToCheck ) {
 						case "ErrorValue":
-                            if (!this.GetPersistenceValue("ErrorValue").Equals(entityToSave.ErrorValue)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("ErrorValue"), entityToSave.ErrorValue)) return false;
 							break;
 
 						case "IdError":
