@@ -147,8 +147,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     lock (typeof(FolderArgument))
                         if (repository == null)
                         {
-                            repository = new FolderArgumentRepository(dataBaseName);
-                            repository.Initialize();
+                            var newRepository = new FolderArgumentRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                 return repository;
             }
@@ -452,11 +453,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     switch (prop)
                     {
                         case "Name":
-                            if (!GetPersistenceValue("Name").Equals(entity2.Name))
+                            if (!object.Equals(GetPersistenceValue("Name"), entity2.Name))
                                 return false;
                             break;
                         case "Value":
-                            if (!GetPersistenceValue("Value").Equals(entity2.Value))
+                            if (!object.Equals(GetPersistenceValue("Value"), entity2.Value))
                                 return false;
                             break;
                         default: break;
