@@ -27,6 +27,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                     new SqlMetaData("VersionNumber", SqlDbType.Int),
                     new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (FolderArgument item in this) {
                 recordToSend.SetString(0, item.Name);
                 recordToSend.SetString(1, item.Value);
@@ -37,8 +38,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                     recordToSend.SetDBNull(3);
                 }
                 recordToSend.SetInt32(4, item.VersionNumber);
-                // RowIdx comes from a field that is never reset, so a second enumeration continues
-                // numbering where the first stopped.
+                // RowIdx comes from a field that is reset at the start of each enumeration, so
+                // numbering starts at zero every time.
                 recordToSend.SetInt32(5, counter++);
                 item.PrepareDataRecord(recordToSend);
                 yield return recordToSend;
