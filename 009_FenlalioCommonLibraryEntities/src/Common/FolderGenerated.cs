@@ -1285,7 +1285,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					switch (dirtyProperty)
 					{
 						case "FolderCode":
-							if (!GetPersistenceValue("FolderCode").Equals(otherVersionOfTheEntity.FolderCode))
+							if (!object.Equals(GetPersistenceValue("FolderCode"), otherVersionOfTheEntity.FolderCode))
 								return false;
 							break;
 						case "FolderType":
@@ -1293,23 +1293,23 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 								return false;
 							break;
 						case "Icon":
-							if (!GetPersistenceValue("Icon").Equals(otherVersionOfTheEntity.Icon))
+							if (!object.Equals(GetPersistenceValue("Icon"), otherVersionOfTheEntity.Icon))
 								return false;
 							break;
 						case "Label":
-							if (!GetPersistenceValue("Label").Equals(otherVersionOfTheEntity.Label))
+							if (!object.Equals(GetPersistenceValue("Label"), otherVersionOfTheEntity.Label))
 								return false;
 							break;
 						case "Name":
-							if (!GetPersistenceValue("Name").Equals(otherVersionOfTheEntity.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), otherVersionOfTheEntity.Name))
 								return false;
 							break;
 						case "ScreenCode":
-							if (!GetPersistenceValue("ScreenCode").Equals(otherVersionOfTheEntity.ScreenCode))
+							if (!object.Equals(GetPersistenceValue("ScreenCode"), otherVersionOfTheEntity.ScreenCode))
 								return false;
 							break;
 						case "SentenceCode":
-							if (!GetPersistenceValue("SentenceCode").Equals(otherVersionOfTheEntity.SentenceCode))
+							if (!object.Equals(GetPersistenceValue("SentenceCode"), otherVersionOfTheEntity.SentenceCode))
 								return false;
 							break;
 					}
