@@ -771,7 +771,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 {
                     switch (property)
                     {
-                        case "CompanyCode": if (!GetPersistenceValue("CompanyCode").Equals(other.CompanyCode))
+                        case "CompanyCode": if (!object.Equals(GetPersistenceValue("CompanyCode"), other.CompanyCode))
                             {
                                 return false;
                             }
@@ -786,17 +786,17 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                                 return false;
                             }
                             break;
-                        case "ObjectVersion": if (!GetPersistenceValue("ObjectVersion").Equals(other.ObjectVersion))
+                        case "ObjectVersion": if (!object.Equals(GetPersistenceValue("ObjectVersion"), other.ObjectVersion))
                             {
                                 return false;
                             }
                             break;
-                        case "UserCode": if (!GetPersistenceValue("UserCode").Equals(other.UserCode))
+                        case "UserCode": if (!object.Equals(GetPersistenceValue("UserCode"), other.UserCode))
                             {
                                 return false;
                             }
                             break;
-                        case "ViewDateTime": if (!GetPersistenceValue("ViewDateTime").Equals(other.ViewDateTime))
+                        case "ViewDateTime": if (!object.Equals(GetPersistenceValue("ViewDateTime"), other.ViewDateTime))
                             {
                                 return false;
                             }
