@@ -354,7 +354,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 				bw.Write( HeaderText );
 			}
 
-			if( this.HorizontalTimelineItemList != null && this.HorizontalTimelineItemList.Count > 0 )
+			if( this.HorizontalTimelineItemList != null && ( this.HorizontalTimelineItemList.Count > 0 || this.HorizontalTimelineItemListRemovedIdsFilled ) )
 			{
 				bw.Write( (short)12 );
 				int HorizontalTimelineItemList_Count = this.HorizontalTimelineItemList != null ? this.HorizontalTimelineItemList.Count : 0;
@@ -973,7 +973,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 					switch( property )
 					{
 					case "CurrentPhaseText":
-						if( !this.GetPersistenceValue( "CurrentPhaseText" ).Equals( otherEntity.CurrentPhaseText ) )
+						if( !object.Equals( this.GetPersistenceValue( "CurrentPhaseText" ), otherEntity.CurrentPhaseText ) )
 						{
 							return false;
 						}
@@ -985,19 +985,19 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 						}
 						break;
 					case "HeaderText":
-						if( !this.GetPersistenceValue( "HeaderText" ).Equals( otherEntity.HeaderText ) )
+						if( !object.Equals( this.GetPersistenceValue( "HeaderText" ), otherEntity.HeaderText ) )
 						{
 							return false;
 						}
 						break;
 					case "NextPhaseText":
-						if( !this.GetPersistenceValue( "NextPhaseText" ).Equals( otherEntity.NextPhaseText ) )
+						if( !object.Equals( this.GetPersistenceValue( "NextPhaseText" ), otherEntity.NextPhaseText ) )
 						{
 							return false;
 						}
 						break;
 					case "PreviousPhaseText":
-						if( !this.GetPersistenceValue( "PreviousPhaseText" ).Equals( otherEntity.PreviousPhaseText ) )
+						if( !object.Equals( this.GetPersistenceValue( "PreviousPhaseText" ), otherEntity.PreviousPhaseText ) )
 						{
 							return false;
 						}
