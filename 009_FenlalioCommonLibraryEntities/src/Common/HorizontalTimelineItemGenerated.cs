@@ -130,8 +130,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 					{
 						if (repository == null)
 						{
-                            repository = new HorizontalTimelineItemRepository(dataBaseName);
-							repository.Initialize();
+                            var tmpRepository = new HorizontalTimelineItemRepository(dataBaseName);
+							tmpRepository.Initialize();
+							repository = tmpRepository;
 						}
 					}
 				}
@@ -553,11 +554,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 							return false;
 						break;
 		               case "PropertyName" :
-						if(!GetPersistenceValue("PropertyName").Equals(otherEntity.PropertyName))
+						if(!object.Equals(GetPersistenceValue("PropertyName"), otherEntity.PropertyName))
 							return false;
 						break;
 		               case "TextValue" :
-						if(!GetPersistenceValue("TextValue").Equals(otherEntity.TextValue))
+						if(!object.Equals(GetPersistenceValue("TextValue"), otherEntity.TextValue))
 							return false;
 						break;
 					}
