@@ -283,8 +283,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if(repository == null)
 						{
-							repository = new LovMasterRepository(dataBaseName);
-							repository.Initialize();
+							LovMasterRepository newRepository = new LovMasterRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1200,22 +1201,22 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					switch(propertyName)
 					{
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(current.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), current.Description))
 								return false;
 							break;
 						
 						case "Label":
-							if (!GetPersistenceValue("Label").Equals(current.Label))
+							if (!object.Equals(GetPersistenceValue("Label"), current.Label))
 								return false;
 							break;
 						
 						case "Name":
-							if (!GetPersistenceValue("Name").Equals(current.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), current.Name))
 								return false;
 							break;
 						
 						case "PublicOperationCode":
-							if (!GetPersistenceValue("PublicOperationCode").Equals(current.PublicOperationCode))
+							if (!object.Equals(GetPersistenceValue("PublicOperationCode"), current.PublicOperationCode))
 								return false;
 							break;
 					}
