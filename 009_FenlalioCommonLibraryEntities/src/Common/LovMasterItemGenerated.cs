@@ -416,13 +416,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 			   foreach(string dirtyProperty in this.DirtyProperties) {
 					switch (dirtyProperty ) {
 						case "Key": {
-							if (!GetPersistenceValue("Key").Equals(other.Key)) {
+							if (!object.Equals(GetPersistenceValue("Key"), other.Key)) {
 								return false;
 							}
 							break;
 						}
 						case "Label": {
-							if (!GetPersistenceValue("Label").Equals(other.Label)) {
+							if (!object.Equals(GetPersistenceValue("Label"), other.Label)) {
 								return false;
 							}
 							break;
