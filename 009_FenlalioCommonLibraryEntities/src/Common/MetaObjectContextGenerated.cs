@@ -349,8 +349,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                 if (repository == null) {
                     lock (typeof(MetaObjectContext)) {
                         if (repository == null) {
-                            repository = new MetaObjectContextRepository(dataBaseName);
-                            repository.Initialize();
+                            MetaObjectContextRepository newRepository = new MetaObjectContextRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1007,17 +1008,17 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                             break;
 
                         case "CompanyCode":
-                            if (!GetPersistenceValue("CompanyCode").Equals(related.CompanyCode)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("CompanyCode"), related.CompanyCode)) { return false; }
 
                             break;
 
                         case "Deleted":
-                            if (!GetPersistenceValue("Deleted").Equals(related.Deleted)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("Deleted"), related.Deleted)) { return false; }
 
                             break;
 
                         case "FieldName":
-                            if (!GetPersistenceValue("FieldName").Equals(related.FieldName)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("FieldName"), related.FieldName)) { return false; }
 
                             break;
 
@@ -1027,17 +1028,17 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                             break;
 
                         case "Name":
-                            if (!GetPersistenceValue("Name").Equals(related.Name)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("Name"), related.Name)) { return false; }
 
                             break;
 
                         case "ObjectClassName":
-                            if (!GetPersistenceValue("ObjectClassName").Equals(related.ObjectClassName)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("ObjectClassName"), related.ObjectClassName)) { return false; }
 
                             break;
 
                         case "Value":
-                            if (!GetPersistenceValue("Value").Equals(related.Value)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("Value"), related.Value)) { return false; }
 
                             break;
 
