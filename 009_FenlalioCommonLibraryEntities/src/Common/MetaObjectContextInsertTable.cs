@@ -45,7 +45,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 } else {
                     record.SetDBNull(5);
                 }
-                record.SetString(6,item.Value);
+                if(item.Value != null)
+                {
+                    record.SetString(6,item.Value);
+                } else {
+                    record.SetDBNull(6);
+                }
                 record.SetInt32(7,(int)item.ActivationState);
                 record.SetInt32(8,item.PersistOrder);
                 // Runs after the standard columns are set, so it can change or add to what they
