@@ -33,6 +33,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				, new SqlMetaData("VersionNumber", SqlDbType.Int)
 				, new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
+            counter = 0;
             foreach (MetaObjectContext item in this)
             {
 				record.SetString(0, item.CompanyCode);
@@ -49,9 +50,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				record.SetInt64(7, item.Id);
 				record.SetInt32(8, (int)item.ActivationState);
 				record.SetInt32(9, item.VersionNumber);
-				// The counter lives on the table object and is never reset, so a second
-				// enumeration continues numbering where the first stopped, for example 3, 4, 5
-				// rather than 0, 1, 2.
+				// The counter lives on the table object and is reset at the start of each
+				// enumeration, so every enumeration numbers its rows 0, 1, 2 and so on.
 				record.SetInt32(10, counter++);
                 item.PrepareDataRecord(record);
 				yield return record;
