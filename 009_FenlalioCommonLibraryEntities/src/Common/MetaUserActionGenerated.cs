@@ -417,8 +417,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if(repository == null)
                         {
-                            repository = new MetaUserActionRepository(dataBaseName);
-                            repository.Initialize();
+                            MetaUserActionRepository newRepository = new MetaUserActionRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1372,19 +1373,19 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                             return false;
                         break;
                         case "AssemblyClass":
-                         if (!((string)GetPersistenceValue("AssemblyClass")).Equals(compare.AssemblyClass))
+                         if (!string.Equals((string)GetPersistenceValue("AssemblyClass"), compare.AssemblyClass))
                             return false;
                         break;
                         case "AssemblyLocation":
-                         if (!((string)GetPersistenceValue("AssemblyLocation")).Equals(compare.AssemblyLocation))
+                         if (!string.Equals((string)GetPersistenceValue("AssemblyLocation"), compare.AssemblyLocation))
                             return false;
                         break;
                         case "AssemblyMethod":
-                         if (!((string)GetPersistenceValue("AssemblyMethod")).Equals(compare.AssemblyMethod))
+                         if (!string.Equals((string)GetPersistenceValue("AssemblyMethod"), compare.AssemblyMethod))
                             return false;
                         break;
                         case "CompanyCode":
-                         if (!((string)GetPersistenceValue("CompanyCode")).Equals(compare.CompanyCode))
+                         if (!string.Equals((string)GetPersistenceValue("CompanyCode"), compare.CompanyCode))
                             return false;
                         break;
                         case "Event":
@@ -1396,15 +1397,15 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                             return false;
                         break;
                         case "EventTarget":
-                         if (!((string)GetPersistenceValue("EventTarget")).Equals(compare.EventTarget))
+                         if (!string.Equals((string)GetPersistenceValue("EventTarget"), compare.EventTarget))
                             return false;
                         break;
                         case "MVCViewActionName":
-                         if (!((string)GetPersistenceValue("MVCViewActionName")).Equals(compare.MVCViewActionName))
+                         if (!string.Equals((string)GetPersistenceValue("MVCViewActionName"), compare.MVCViewActionName))
                             return false;
                         break;
                         case "MVCViewName":
-                         if (!((string)GetPersistenceValue("MVCViewName")).Equals(compare.MVCViewName))
+                         if (!string.Equals((string)GetPersistenceValue("MVCViewName"), compare.MVCViewName))
                             return false;
                         break;
                     }
