@@ -163,8 +163,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if(repository == null)
 						{
-							repository = new MoreInfoRepository(dataBaseName);
-							repository.Initialize();
+							var newRepository = new MoreInfoRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -743,8 +744,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
 		/// <summary>
 		/// Merging is refused when a dirty field's original value differs from the database value.
-		/// GetPersistenceValue returning null for a field whose original value was null makes
-		/// Equals throw.
+		/// A null original value is compared with the database value like any other value.
 		/// </summary>
 		public override bool AutoMergeIsPossible(BaseEntity entity)
 		{
@@ -756,10 +756,10 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					switch (prop)
 					{
 						case "Description" :
-							if (!GetPersistenceValue("Description").Equals(entityFromDb.Description)) { return false; }
+							if (!object.Equals(GetPersistenceValue("Description"), entityFromDb.Description)) { return false; }
 							break;
 						case "UpgradeLink" :
-							if (!GetPersistenceValue("UpgradeLink").Equals(entityFromDb.UpgradeLink)) { return false; }
+							if (!object.Equals(GetPersistenceValue("UpgradeLink"), entityFromDb.UpgradeLink)) { return false; }
 							break;
 					}
 				}
