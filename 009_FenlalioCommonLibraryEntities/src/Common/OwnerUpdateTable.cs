@@ -40,6 +40,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             ,new SqlMetaData("RowIdx", SqlDbType.Int));
 
 
+            this.counter = 0;
             foreach (Owner item in this)
             {
                 {
@@ -97,9 +98,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                         record.SetDBNull(8);
                     }
                     record.SetInt32(9, item.VersionNumber);
-                    // RowIdx is taken from an instance field that is never reset, so a second
-                    // enumeration continues numbering where the first stopped (e.g. 3 owners give
-                    // 0,1,2, then 3,4,5).
+                    // RowIdx is taken from an instance field that is reset when each enumeration
+                    // starts, so every pass numbers rows from zero (e.g. 3 owners give 0,1,2).
                     record.SetInt32(10, this.counter++);
                     // Runs after the standard columns are set, so the item sees and may change the
                     // completed row.
