@@ -636,7 +636,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     switch (currentKey)
                     {
                         case "Description":
-                            if (!(this.GetPersistenceValue("Description").Equals(other.Description)))
+                            if (!(object.Equals(this.GetPersistenceValue("Description"), other.Description)))
                             {
                                 return false;
                             }
@@ -648,13 +648,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                             }
                             break;
                         case "Name":
-                            if (!(this.GetPersistenceValue("Name").Equals(other.Name)))
+                            if (!(object.Equals(this.GetPersistenceValue("Name"), other.Name)))
                             {
                                 return false;
                             }
                             break;
                         case "PageId":
-                            if (!(this.GetPersistenceValue("PageId").Equals(other.PageId)))
+                            if (!(object.Equals(this.GetPersistenceValue("PageId"), other.PageId)))
                             {
                                 return false;
                             }
