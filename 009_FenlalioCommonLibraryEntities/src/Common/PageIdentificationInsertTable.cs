@@ -30,9 +30,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 			// Insert rows carry no Id or VersionNumber because the database assigns them.
 			foreach (PageIdentification normalRecord in this)
 			{
-                record.SetString(0, normalRecord.Name);
+                if (normalRecord.Name == null) record.SetDBNull(0); else record.SetString(0, normalRecord.Name);
                 record.SetString(1, normalRecord.PageId);
-                record.SetString(2, normalRecord.Description);
+                if (normalRecord.Description == null) record.SetDBNull(2); else record.SetString(2, normalRecord.Description);
                 record.SetInt64(3, normalRecord.MetaObjectContextPageIdentificationId);
                 record.SetInt32(4, normalRecord.PersistOrder);
 			    // A single record is reused and overwritten for every entity, so a consumer must
