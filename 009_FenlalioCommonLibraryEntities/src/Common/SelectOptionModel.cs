@@ -118,7 +118,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         /// </summary>
         static string dataBaseName = ConfigurationManager.AppSettings["CommonDataBaseName"];
         // Add your custom repository method declarations in the derived repository class
-        private static SelectOptionModelRepository repository = null;
+        private static volatile SelectOptionModelRepository repository = null;
 
         /// <summary>
         /// Generated Accessor for the Repository object.
@@ -135,8 +135,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if (repository == null)
 						{
-							repository = new SelectOptionModelRepository(dataBaseName);
-                            repository.Initialize();
+							SelectOptionModelRepository newRepository = new SelectOptionModelRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}
