@@ -159,11 +159,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                         // Checked again inside the lock so that two threads racing past the outer
                         // check create and initialize only one repository.
                         if ((StarredObjectGenerated.repository == null)) {
-                            StarredObjectGenerated.repository = new StarredObjectRepository(dataBaseName);
-                            // Initialize runs before the field is visible to other callers only in
-                            // the sense of ordering here; the outer null check can still see the
-                            // instance before this call returns.
-                            StarredObjectGenerated.repository.Initialize();
+                            StarredObjectRepository newRepository = new StarredObjectRepository(dataBaseName);
+                            // Initialize runs before the field is assigned, so the outer null
+                            // check never sees an instance whose Initialize has not returned.
+                            newRepository.Initialize();
+                            StarredObjectGenerated.repository = newRepository;
                         }
                     }
                     finally {
@@ -633,29 +633,29 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                 foreach (string s in base.DirtyProperties) {
                     switch (s) {
                         case "Code":
-                            // The stored original is dereferenced, so a field that was null before
-                            // it was first set throws NullReferenceException here.
-                            if ((base.GetPersistenceValue("Code").Equals(entObj.Code) == false)) {
+                            // A stored original that was null matches only a null in the other
+                            // copy.
+                            if ((object.Equals(base.GetPersistenceValue("Code"), entObj.Code) == false)) {
                                 return false;
                             }
                             break;
                         case "CompanyCode":
-                            if ((base.GetPersistenceValue("CompanyCode").Equals(entObj.CompanyCode) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("CompanyCode"), entObj.CompanyCode) == false)) {
                                 return false;
                             }
                             break;
                         case "Label":
-                            if ((base.GetPersistenceValue("Label").Equals(entObj.Label) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("Label"), entObj.Label) == false)) {
                                 return false;
                             }
                             break;
                         case "SourceClassName":
-                            if ((base.GetPersistenceValue("SourceClassName").Equals(entObj.SourceClassName) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("SourceClassName"), entObj.SourceClassName) == false)) {
                                 return false;
                             }
                             break;
                         case "UserCode":
-                            if ((base.GetPersistenceValue("UserCode").Equals(entObj.UserCode) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("UserCode"), entObj.UserCode) == false)) {
                                 return false;
                             }
                             break;
