@@ -204,7 +204,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
 		public virtual GetOpportunityStarredObjectByDossierUniqueIdentifierQueryResultSet GetOpportunityStarredObjectByDossierUniqueIdentifier()
         {
-            return GetOpportunityStarredObjectByDossierUniqueIdentifier(null, false);
+            return GetOpportunityStarredObjectByDossierUniqueIdentifier(new GetOpportunityStarredObjectByDossierUniqueIdentifierQueryParameters(), false);
         }
 
 		public virtual GetOpportunityStarredObjectByDossierUniqueIdentifierQueryResultSet GetOpportunityStarredObjectByDossierUniqueIdentifier(GetOpportunityStarredObjectByDossierUniqueIdentifierQueryParameters args)
@@ -228,7 +228,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
 		public virtual GetProcedureStarredObjectByDossierUniqueIdentifierQueryResultSet GetProcedureStarredObjectByDossierUniqueIdentifier()
         {
-            return GetProcedureStarredObjectByDossierUniqueIdentifier(null, false);
+            return GetProcedureStarredObjectByDossierUniqueIdentifier(new GetProcedureStarredObjectByDossierUniqueIdentifierQueryParameters(), false);
         }
 
 		public virtual GetProcedureStarredObjectByDossierUniqueIdentifierQueryResultSet GetProcedureStarredObjectByDossierUniqueIdentifier(GetProcedureStarredObjectByDossierUniqueIdentifierQueryParameters args)
