@@ -137,8 +137,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     lock (typeof(UserCounter))
                         if (repository == null)
                         {
-                            repository = new UserCounterRepository(dataBaseName);
-                            repository.Initialize();
+                            UserCounterRepository newRepository = new UserCounterRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 
                 return repository;
@@ -588,7 +589,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     switch (str)
                     {
                         case "CompanyCode":
-                            if (!((string)((object)this.GetPersistenceValue("CompanyCode"))).Equals(entityToCheck.CompanyCode))
+                            if (!String.Equals((string)((object)this.GetPersistenceValue("CompanyCode")), entityToCheck.CompanyCode))
                                 return false;
                             break;
                         case "CounterType":
@@ -604,7 +605,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                                 return false;
                             break;
                         case "UserCode":
-                            if (!((string)((object)this.GetPersistenceValue("UserCode"))).Equals(entityToCheck.UserCode))
+                            if (!String.Equals((string)((object)this.GetPersistenceValue("UserCode")), entityToCheck.UserCode))
                                 return false;
                             break;
                     }
