@@ -492,7 +492,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		            switch (propertyName)
 		            {
 		                case "MessageText":
-		                    if (!GetPersistenceValue("MessageText").Equals(other.MessageText))
+		                    if (!object.Equals(GetPersistenceValue("MessageText"), other.MessageText))
                                 return false;
                             break;
 		                case "Type":
