@@ -914,7 +914,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 						    if (!this.GetPersistenceValue("EndDate").Equals(currentEntity.EndDate)) { return false; }
 						    break;
 					    case "EndText":
-						    if (!this.GetPersistenceValue("EndText").Equals(currentEntity.EndText)) { return false; }
+						    if (!Object.Equals(this.GetPersistenceValue("EndText"), currentEntity.EndText)) { return false; }
 						    break;
 					    case "HasNextPhase":
 						    if (!this.GetPersistenceValue("HasNextPhase").Equals(currentEntity.HasNextPhase)) { return false; }
@@ -926,7 +926,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 						    if (!this.GetPersistenceValue("StartDate").Equals(currentEntity.StartDate)) { return false; }
 						    break;
 					    case "StartText":
-						    if (!this.GetPersistenceValue("StartText").Equals(currentEntity.StartText)) { return false; }
+						    if (!Object.Equals(this.GetPersistenceValue("StartText"), currentEntity.StartText)) { return false; }
 						    break;
                     }
                 }
