@@ -114,8 +114,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if (repository == null)
 						{
-							repository = new ViewModelRepository(ViewModelGenerated.dataBaseName);
-							repository.Initialize();
+							ViewModelRepository newRepository = new ViewModelRepository(ViewModelGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -228,9 +229,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		protected override void SerializeFields(BinaryWriter bw)
 		{
 			// Block layout: token 11, Int32 child count, Int32 removed-id count, each child, then
-			// each removed id. For 2 children and 1 removed id: 11, 2, 1, child, child, id. An
-			// empty list writes no block, so any removed ids it holds are not written.
-			if (this.Values != null && this.Values.Count > 0)
+			// each removed id. For 2 children and 1 removed id: 11, 2, 1, child, child, id. A
+			// list with no children and no removed ids writes no block.
+			if (this.Values != null && (this.Values.Count > 0 || (this.Values.RemovedIds != null && this.Values.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)(11));
 				Int32 idsCount = ((Values != null) ? Values.Count : 0);
