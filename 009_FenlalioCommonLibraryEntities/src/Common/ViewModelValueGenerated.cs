@@ -587,15 +587,15 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     switch (prop)
                     {
                         case "PropertyName":
-                            if (!this.GetPersistenceValue("PropertyName").Equals(obj.PropertyName))
+                            if (!object.Equals(this.GetPersistenceValue("PropertyName"), obj.PropertyName))
                                 return false;
                             break;
                         case "PropertyValue":
-                            if (!this.GetPersistenceValue("PropertyValue").Equals(obj.PropertyValue))
+                            if (!object.Equals(this.GetPersistenceValue("PropertyValue"), obj.PropertyValue))
                                 return false;
                             break;
                         case "PropertyValueId":
-                            if (!this.GetPersistenceValue("PropertyValueId").Equals(obj.PropertyValueId))
+                            if (!object.Equals(this.GetPersistenceValue("PropertyValueId"), obj.PropertyValueId))
                                 return false;
                             break;
                     }
