@@ -666,11 +666,26 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             CommunicationAddressField actualVersion = (CommunicationAddressField)entity;
 
 
-            ContentFilename = actualVersion.ContentFilename;
-            Name = actualVersion.Name;
-            Updated = actualVersion.Updated;
-            Value = actualVersion.Value;
+            if (!IsDirtyProperty("ContentFilename")) ContentFilename = actualVersion.ContentFilename;
+            if (!IsDirtyProperty("Name")) Name = actualVersion.Name;
+            if (!IsDirtyProperty("Updated")) Updated = actualVersion.Updated;
+            if (!IsDirtyProperty("Value")) Value = actualVersion.Value;
             VersionNumber = actualVersion.VersionNumber;
+        }
+
+        private bool IsDirtyProperty(string propertyName)
+        {
+            if (DirtyProperties != null)
+            {
+                foreach (string dirtyProperty in DirtyProperties)
+                {
+                    if (string.Equals(dirtyProperty, propertyName))
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
         }
         
         protected override void OnAfterPersist()
