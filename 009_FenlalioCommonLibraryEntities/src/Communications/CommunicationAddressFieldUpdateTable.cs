@@ -21,6 +21,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             // Update rows add Id, VersionNumber and RowIdx and leave out PersistOrder, unlike
             // insert rows.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.Int), new SqlMetaData("Value", SqlDbType.NVarChar, 300), new SqlMetaData("ContentFilename", SqlDbType.NVarChar, 100), new SqlMetaData("Updated", SqlDbType.Bit), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("CommunicationAddressFields", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (CommunicationAddressField tmp in this)
             {
                 record.SetInt32(0, (Int32)tmp.Name);
@@ -35,7 +36,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 else record.SetDBNull(5);
                 record.SetInt32(6, tmp.VersionNumber);
                 // RowIdx numbers rows from zero in enumeration order. The counter is a field that
-                // is never reset, so a second enumeration continues from the last value.
+                // is reset at the start of each enumeration.
                 record.SetInt32(7, counter);
                 counter++;
                 // The same record is yielded each time, so a consumer must read it before
