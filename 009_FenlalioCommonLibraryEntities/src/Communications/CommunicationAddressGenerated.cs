@@ -850,7 +850,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		
 		#region Repository/Persistence
 
-		private static CommunicationAddressRepository repository;
+		private static volatile CommunicationAddressRepository repository;
 
 		/// <summary>
 		/// The <see cref="CommunicationAddressRepository "/> repository
@@ -878,8 +878,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 					{
 						if ( repository == null )
 						{
-							repository = new CommunicationAddressRepository( dataBaseName );
-							repository.Initialize() ;
+							CommunicationAddressRepository newRepository = new CommunicationAddressRepository( dataBaseName );
+							newRepository.Initialize() ;
+							repository = newRepository;
 						}
 					}
 				}
@@ -2043,19 +2044,19 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 					switch ( propertyName )
 					{
 						case ( "AcknowledgeTimestamp" ):
-							if ( !base.GetPersistenceValue("AcknowledgeTimestamp").Equals( other.AcknowledgeTimestamp ) )
+							if ( !object.Equals( base.GetPersistenceValue("AcknowledgeTimestamp"), other.AcknowledgeTimestamp ) )
 							{
 								return false;
 							}
 							break;
 						case ( "ContentFilename" ):
-							if ( !base.GetPersistenceValue("ContentFilename").Equals( other.ContentFilename ) )
+							if ( !object.Equals( base.GetPersistenceValue("ContentFilename"), other.ContentFilename ) )
 							{
 								return false;
 							}
 							break;
 						case ( "ErrorMessage" ):
-							if ( !base.GetPersistenceValue("ErrorMessage").Equals( other.ErrorMessage ) )
+							if ( !object.Equals( base.GetPersistenceValue("ErrorMessage"), other.ErrorMessage ) )
 							{
 								return false;
 							}
@@ -2085,7 +2086,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 							}
 							break;
 						case ( "UniqueIdentifier" ):
-							if ( !base.GetPersistenceValue("UniqueIdentifier").Equals( other.UniqueIdentifier ) )
+							if ( !object.Equals( base.GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier ) )
 							{
 								return false;
 							}
