@@ -490,9 +490,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
              
             // Layout is tag 19, the recipient count, the removed-id count, then each recipient,
             // then each removed id as an Int64. Example: 2 recipients and 1 removed id gives two
-            // serialized entities and then one long. An empty list is skipped, so removed ids
-            // alone are never written.
-            if (this.Recipients != null && this.Recipients.Count > 0)
+            // serialized entities and then one long. An empty list with no removed ids is skipped.
+            if (this.Recipients != null && (this.Recipients.Count > 0 || this.RecipientsRemovedIdsFilled))
             {
                 int Recipients_Count = this.Recipients != null ? this.Recipients.Count : 0;
                 int Recipients_RemovedIdsCount = this.Recipients != null && this.Recipients.RemovedIds != null ? this.Recipients.RemovedIds.Count : 0;
@@ -1537,28 +1536,27 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     switch (key)
                     {
 						case "CompanyCode":
-							// Calls Equals on the recorded value. A field whose original value was
-							// null fails here, since it depends on GetPersistenceValue returning
-							// non-null.
-							if (!GetPersistenceValue("CompanyCode").Equals(other.CompanyCode))
+							// Compares the recorded value with the other version. A recorded
+							// value of null is handled by the static Equals.
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), other.CompanyCode))
 							{
                                 return false; 
 							}
 							break;
 						case "ContentClassName":
-							if (!GetPersistenceValue("ContentClassName").Equals(other.ContentClassName))
+							if (!object.Equals(GetPersistenceValue("ContentClassName"), other.ContentClassName))
 							{
                                 return false; 
 							}
 							break;
 						case "ContentData":
-							if (!GetPersistenceValue("ContentData").Equals(other.ContentData))
+							if (!object.Equals(GetPersistenceValue("ContentData"), other.ContentData))
 							{
                                 return false; 
 							}
 							break;
 						case "ContentFilename":
-							if (!GetPersistenceValue("ContentFilename").Equals(other.ContentFilename))
+							if (!object.Equals(GetPersistenceValue("ContentFilename"), other.ContentFilename))
 							{
                                 return false; 
 							}
@@ -1576,7 +1574,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 							}
 							break;
 						case "OriginalContentType":
-							if (!GetPersistenceValue("OriginalContentType").Equals(other.OriginalContentType))
+							if (!object.Equals(GetPersistenceValue("OriginalContentType"), other.OriginalContentType))
 							{
                                 return false; 
 							}
@@ -1588,13 +1586,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 							}
 							break;
 						case "UniqueIdentifier":
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
 							{
                                 return false; 
 							}
 							break;
 						case "UserCode":
-							if (!GetPersistenceValue("UserCode").Equals(other.UserCode))
+							if (!object.Equals(GetPersistenceValue("UserCode"), other.UserCode))
 							{
                                 return false; 
 							}
