@@ -688,7 +688,7 @@ public override int GetHashCode()
                 switch (property)
                 {
 					case "Code":
-					    if (!((string)GetPersistenceValue("Code")).Equals(compareEntity.Code))
+					    if (!string.Equals((string)GetPersistenceValue("Code"), compareEntity.Code))
 					    {
 					        return false;
 					    }
