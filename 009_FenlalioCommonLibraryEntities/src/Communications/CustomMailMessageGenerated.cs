@@ -297,8 +297,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     {
                         if (repository == null)
                         {
-                            repository = new CustomMailMessageRepository(dataBaseName);
-                            repository.Initialize();
+                            CustomMailMessageRepository newRepository = new CustomMailMessageRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
 
@@ -1654,31 +1655,31 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 					switch (property)
                     {
                     	 case "AddDispositionNotification" :
-                        if (!GetPersistenceValue("AddDispositionNotification").Equals(other.AddDispositionNotification)) return false;
+                        if (!object.Equals(GetPersistenceValue("AddDispositionNotification"), other.AddDispositionNotification)) return false;
                         break;
                     	 case "Body" :
-                        if (!GetPersistenceValue("Body").Equals(other.Body)) return false;
+                        if (!object.Equals(GetPersistenceValue("Body"), other.Body)) return false;
                         break;
                     	 case "CustomEmailEventType" :
-                        if (!GetPersistenceValue("CustomEmailEventType").Equals(other.CustomEmailEventType)) return false;
+                        if (!object.Equals(GetPersistenceValue("CustomEmailEventType"), other.CustomEmailEventType)) return false;
                         break;
                     	 case "OnlyProcessPETEvent" :
-                        if (!GetPersistenceValue("OnlyProcessPETEvent").Equals(other.OnlyProcessPETEvent)) return false;
+                        if (!object.Equals(GetPersistenceValue("OnlyProcessPETEvent"), other.OnlyProcessPETEvent)) return false;
                         break;
                     	 case "OwnerSide" :
-                        if (!GetPersistenceValue("OwnerSide").Equals(other.OwnerSide)) return false;
+                        if (!object.Equals(GetPersistenceValue("OwnerSide"), other.OwnerSide)) return false;
                         break;
                     	 case "Priority" :
-                        if (!GetPersistenceValue("Priority").Equals(other.Priority)) return false;
+                        if (!object.Equals(GetPersistenceValue("Priority"), other.Priority)) return false;
                         break;
                     	case "SignatureCertificateThumbprint" :
-                        if (!GetPersistenceValue("SignatureCertificateThumbprint").Equals(other.SignatureCertificateThumbprint)) return false;
+                        if (!object.Equals(GetPersistenceValue("SignatureCertificateThumbprint"), other.SignatureCertificateThumbprint)) return false;
                         break;
                     	 case "SignedMessage" :
-                        if (!GetPersistenceValue("SignedMessage").Equals(other.SignedMessage)) return false;
+                        if (!object.Equals(GetPersistenceValue("SignedMessage"), other.SignedMessage)) return false;
                         break;
                     	 case "Subject" :
-                        if (!GetPersistenceValue("Subject").Equals(other.Subject)) return false;
+                        if (!object.Equals(GetPersistenceValue("Subject"), other.Subject)) return false;
                         break;
                     }
 				}
