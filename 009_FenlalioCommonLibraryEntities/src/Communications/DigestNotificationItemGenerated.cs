@@ -1722,42 +1722,42 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
 							break;
 						case "CompanyCode":
-							if (!((string)(GetPersistenceValue("CompanyCode"))).Equals(other.CompanyCode))
+							if (!string.Equals((string)(GetPersistenceValue("CompanyCode")), other.CompanyCode))
 							{
 								return false;
 							}
 
 							break;
 						case "ContentClassName":
-							if (!((string)(GetPersistenceValue("ContentClassName"))).Equals(other.ContentClassName))
+							if (!string.Equals((string)(GetPersistenceValue("ContentClassName")), other.ContentClassName))
 							{
 								return false;
 							}
 
 							break;
 						case "ContentData":
-							if (!((string)(GetPersistenceValue("ContentData"))).Equals(other.ContentData))
+							if (!string.Equals((string)(GetPersistenceValue("ContentData")), other.ContentData))
 							{
 								return false;
 							}
 
 							break;
 						case "ErrorMessage":
-							if (!((string)(GetPersistenceValue("ErrorMessage"))).Equals(other.ErrorMessage))
+							if (!string.Equals((string)(GetPersistenceValue("ErrorMessage")), other.ErrorMessage))
 							{
 								return false;
 							}
 
 							break;
 						case "EventDescription":
-							if (!((string)(GetPersistenceValue("EventDescription"))).Equals(other.EventDescription))
+							if (!string.Equals((string)(GetPersistenceValue("EventDescription")), other.EventDescription))
 							{
 								return false;
 							}
 
 							break;
 						case "InterestTitle":
-							if (!((string)(GetPersistenceValue("InterestTitle"))).Equals(other.InterestTitle))
+							if (!string.Equals((string)(GetPersistenceValue("InterestTitle")), other.InterestTitle))
 							{
 								return false;
 							}
@@ -1799,14 +1799,14 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
 							break;
 						case "UniqueIdentifier":
-							if (!((string)(GetPersistenceValue("UniqueIdentifier"))).Equals(other.UniqueIdentifier))
+							if (!string.Equals((string)(GetPersistenceValue("UniqueIdentifier")), other.UniqueIdentifier))
 							{
 								return false;
 							}
 
 							break;
 						case "UserEmail":
-							if (!((string)(GetPersistenceValue("UserEmail"))).Equals(other.UserEmail))
+							if (!string.Equals((string)(GetPersistenceValue("UserEmail")), other.UserEmail))
 							{
 								return false;
 							}
