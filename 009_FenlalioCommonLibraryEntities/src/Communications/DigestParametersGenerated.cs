@@ -2948,115 +2948,115 @@ using System.Data.Common;
 					switch(dirtyProp)
 					{
 						 case "AwardsBody":
-							if(!GetPersistenceValue("AwardsBody").Equals(other.AwardsBody))
+							if(!object.Equals(GetPersistenceValue("AwardsBody"), other.AwardsBody))
 								return false;	
 							break;
 						 case "AwardsHeader":
-							if(!GetPersistenceValue("AwardsHeader").Equals(other.AwardsHeader))
+							if(!object.Equals(GetPersistenceValue("AwardsHeader"), other.AwardsHeader))
 								return false;	
 							break;
 						 case "AwardsTotal":
-							if(!GetPersistenceValue("AwardsTotal").Equals(other.AwardsTotal))
+							if(!object.Equals(GetPersistenceValue("AwardsTotal"), other.AwardsTotal))
 								return false;	
 							break;
 						 case "AwardsTotalDesc":
-							if(!GetPersistenceValue("AwardsTotalDesc").Equals(other.AwardsTotalDesc))
+							if(!object.Equals(GetPersistenceValue("AwardsTotalDesc"), other.AwardsTotalDesc))
 								return false;	
 							break;
 						 case "FooterInfo":
-							if(!GetPersistenceValue("FooterInfo").Equals(other.FooterInfo))
+							if(!object.Equals(GetPersistenceValue("FooterInfo"), other.FooterInfo))
 								return false;	
 							break;
 						 case "HeaderSecondTitle":
-							if(!GetPersistenceValue("HeaderSecondTitle").Equals(other.HeaderSecondTitle))
+							if(!object.Equals(GetPersistenceValue("HeaderSecondTitle"), other.HeaderSecondTitle))
 								return false;	
 							break;
 						 case "HeaderTitle":
-							if(!GetPersistenceValue("HeaderTitle").Equals(other.HeaderTitle))
+							if(!object.Equals(GetPersistenceValue("HeaderTitle"), other.HeaderTitle))
 								return false;	
 							break;
 						 case "InvitationsBody":
-							if(!GetPersistenceValue("InvitationsBody").Equals(other.InvitationsBody))
+							if(!object.Equals(GetPersistenceValue("InvitationsBody"), other.InvitationsBody))
 								return false;	
 							break;
 						 case "InvitationsHeader":
-							if(!GetPersistenceValue("InvitationsHeader").Equals(other.InvitationsHeader))
+							if(!object.Equals(GetPersistenceValue("InvitationsHeader"), other.InvitationsHeader))
 								return false;	
 							break;
 						 case "InvitesDesc":
-							if(!GetPersistenceValue("InvitesDesc").Equals(other.InvitesDesc))
+							if(!object.Equals(GetPersistenceValue("InvitesDesc"), other.InvitesDesc))
 								return false;	
 							break;
 						 case "InvitesTotal":
-							if(!GetPersistenceValue("InvitesTotal").Equals(other.InvitesTotal))
+							if(!object.Equals(GetPersistenceValue("InvitesTotal"), other.InvitesTotal))
 								return false;	
 							break;
 						 case "MarketLogo":
-							if(!GetPersistenceValue("MarketLogo").Equals(other.MarketLogo))
+							if(!object.Equals(GetPersistenceValue("MarketLogo"), other.MarketLogo))
 								return false;	
 							break;
 						 case "MessageSense":
-							if(!GetPersistenceValue("MessageSense").Equals(other.MessageSense))
+							if(!object.Equals(GetPersistenceValue("MessageSense"), other.MessageSense))
 								return false;	
 							break;
 						 case "OpportunitiesAccessDesc":
-							if(!GetPersistenceValue("OpportunitiesAccessDesc").Equals(other.OpportunitiesAccessDesc))
+							if(!object.Equals(GetPersistenceValue("OpportunitiesAccessDesc"), other.OpportunitiesAccessDesc))
 								return false;	
 							break;
 						 case "OpportunitiesAccessTotal":
-							if(!GetPersistenceValue("OpportunitiesAccessTotal").Equals(other.OpportunitiesAccessTotal))
+							if(!object.Equals(GetPersistenceValue("OpportunitiesAccessTotal"), other.OpportunitiesAccessTotal))
 								return false;	
 							break;
 						 case "OpportunitiesInCategoriesBody":
-							if(!GetPersistenceValue("OpportunitiesInCategoriesBody").Equals(other.OpportunitiesInCategoriesBody))
+							if(!object.Equals(GetPersistenceValue("OpportunitiesInCategoriesBody"), other.OpportunitiesInCategoriesBody))
 								return false;	
 							break;
 						 case "OpportunitiesInCategoriesHeader":
-							if(!GetPersistenceValue("OpportunitiesInCategoriesHeader").Equals(other.OpportunitiesInCategoriesHeader))
+							if(!object.Equals(GetPersistenceValue("OpportunitiesInCategoriesHeader"), other.OpportunitiesInCategoriesHeader))
 								return false;	
 							break;
 						 case "OpportunitiesInEditionTotal":
-							if(!GetPersistenceValue("OpportunitiesInEditionTotal").Equals(other.OpportunitiesInEditionTotal))
+							if(!object.Equals(GetPersistenceValue("OpportunitiesInEditionTotal"), other.OpportunitiesInEditionTotal))
 								return false;	
 							break;
 						 case "OpportunitiesInEditionTotalDesc":
-							if(!GetPersistenceValue("OpportunitiesInEditionTotalDesc").Equals(other.OpportunitiesInEditionTotalDesc))
+							if(!object.Equals(GetPersistenceValue("OpportunitiesInEditionTotalDesc"), other.OpportunitiesInEditionTotalDesc))
 								return false;	
 							break;
 						 case "OpportunitiesTotal":
-							if(!GetPersistenceValue("OpportunitiesTotal").Equals(other.OpportunitiesTotal))
+							if(!object.Equals(GetPersistenceValue("OpportunitiesTotal"), other.OpportunitiesTotal))
 								return false;	
 							break;
 						 case "OpportunitiesTotalDesc":
-							if(!GetPersistenceValue("OpportunitiesTotalDesc").Equals(other.OpportunitiesTotalDesc))
+							if(!object.Equals(GetPersistenceValue("OpportunitiesTotalDesc"), other.OpportunitiesTotalDesc))
 								return false;	
 							break;
 						 case "OthersOpportunitiesBody":
-							if(!GetPersistenceValue("OthersOpportunitiesBody").Equals(other.OthersOpportunitiesBody))
+							if(!object.Equals(GetPersistenceValue("OthersOpportunitiesBody"), other.OthersOpportunitiesBody))
 								return false;	
 							break;
 						 case "OthersOpportunitiesHeader":
-							if(!GetPersistenceValue("OthersOpportunitiesHeader").Equals(other.OthersOpportunitiesHeader))
+							if(!object.Equals(GetPersistenceValue("OthersOpportunitiesHeader"), other.OthersOpportunitiesHeader))
 								return false;	
 							break;
 						 case "SeeMoreAwards":
-							if(!GetPersistenceValue("SeeMoreAwards").Equals(other.SeeMoreAwards))
+							if(!object.Equals(GetPersistenceValue("SeeMoreAwards"), other.SeeMoreAwards))
 								return false;	
 							break;
 						 case "SeeMoreMessageInCategories":
-							if(!GetPersistenceValue("SeeMoreMessageInCategories").Equals(other.SeeMoreMessageInCategories))
+							if(!object.Equals(GetPersistenceValue("SeeMoreMessageInCategories"), other.SeeMoreMessageInCategories))
 								return false;	
 							break;
 						 case "SeeMoreMessageInvitations":
-							if(!GetPersistenceValue("SeeMoreMessageInvitations").Equals(other.SeeMoreMessageInvitations))
+							if(!object.Equals(GetPersistenceValue("SeeMoreMessageInvitations"), other.SeeMoreMessageInvitations))
 								return false;	
 							break;
 						 case "SeeMoreMessageOpportunities":
-							if(!GetPersistenceValue("SeeMoreMessageOpportunities").Equals(other.SeeMoreMessageOpportunities))
+							if(!object.Equals(GetPersistenceValue("SeeMoreMessageOpportunities"), other.SeeMoreMessageOpportunities))
 								return false;	
 							break;
 						 case "TopTitle":
-							if(!GetPersistenceValue("TopTitle").Equals(other.TopTitle))
+							if(!object.Equals(GetPersistenceValue("TopTitle"), other.TopTitle))
 								return false;	
 							break;
 					}
