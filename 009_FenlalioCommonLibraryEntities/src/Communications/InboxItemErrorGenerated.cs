@@ -635,7 +635,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 				{
 					case "ContentClassName":
 						{
-							if (!this.GetPersistenceValue("ContentClassName").Equals(newEntity.ContentClassName))
+							if (!object.Equals(this.GetPersistenceValue("ContentClassName"), newEntity.ContentClassName))
 							{
 								return false;
 							}
