@@ -2120,25 +2120,25 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "CompanyCode":
-                            if (!GetPersistenceValue("CompanyCode").Equals(_tmpEntity.CompanyCode))
+                            if (!object.Equals(GetPersistenceValue("CompanyCode"), _tmpEntity.CompanyCode))
                             {
                                 return false;
                             }
                             break;
                         case "ContentClassName":
-                            if (!GetPersistenceValue("ContentClassName").Equals(_tmpEntity.ContentClassName))
+                            if (!object.Equals(GetPersistenceValue("ContentClassName"), _tmpEntity.ContentClassName))
                             {
                                 return false;
                             }
                             break;
                         case "ContentData":
-                            if (!GetPersistenceValue("ContentData").Equals(_tmpEntity.ContentData))
+                            if (!object.Equals(GetPersistenceValue("ContentData"), _tmpEntity.ContentData))
                             {
                                 return false;
                             }
                             break;
                         case "ContentFilename":
-                            if (!GetPersistenceValue("ContentFilename").Equals(_tmpEntity.ContentFilename))
+                            if (!object.Equals(GetPersistenceValue("ContentFilename"), _tmpEntity.ContentFilename))
                             {
                                 return false;
                             }
@@ -2150,25 +2150,25 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "ErrorMessage":
-                            if (!GetPersistenceValue("ErrorMessage").Equals(_tmpEntity.ErrorMessage))
+                            if (!object.Equals(GetPersistenceValue("ErrorMessage"), _tmpEntity.ErrorMessage))
                             {
                                 return false;
                             }
                             break;
                         case "EventDescription":
-                            if (!GetPersistenceValue("EventDescription").Equals(_tmpEntity.EventDescription))
+                            if (!object.Equals(GetPersistenceValue("EventDescription"), _tmpEntity.EventDescription))
                             {
                                 return false;
                             }
                             break;
                         case "EventType":
-                            if (!GetPersistenceValue("EventType").Equals(_tmpEntity.EventType))
+                            if (!object.Equals(GetPersistenceValue("EventType"), _tmpEntity.EventType))
                             {
                                 return false;
                             }
                             break;
                         case "ExternalId":
-                            if (!GetPersistenceValue("ExternalId").Equals(_tmpEntity.ExternalId))
+                            if (!object.Equals(GetPersistenceValue("ExternalId"), _tmpEntity.ExternalId))
                             {
                                 return false;
                             }
@@ -2180,7 +2180,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "InternalId":
-                            if (!GetPersistenceValue("InternalId").Equals(_tmpEntity.InternalId))
+                            if (!object.Equals(GetPersistenceValue("InternalId"), _tmpEntity.InternalId))
                             {
                                 return false;
                             }
@@ -2192,13 +2192,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "ObjectUniqueId":
-                            if (!GetPersistenceValue("ObjectUniqueId").Equals(_tmpEntity.ObjectUniqueId))
+                            if (!object.Equals(GetPersistenceValue("ObjectUniqueId"), _tmpEntity.ObjectUniqueId))
                             {
                                 return false;
                             }
                             break;
                         case "OriginalContentType":
-                            if (!GetPersistenceValue("OriginalContentType").Equals(_tmpEntity.OriginalContentType))
+                            if (!object.Equals(GetPersistenceValue("OriginalContentType"), _tmpEntity.OriginalContentType))
                             {
                                 return false;
                             }
@@ -2228,13 +2228,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "UniqueIdentifier":
-                            if (!GetPersistenceValue("UniqueIdentifier").Equals(_tmpEntity.UniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), _tmpEntity.UniqueIdentifier))
                             {
                                 return false;
                             }
                             break;
                         case "UserCode":
-                            if (!GetPersistenceValue("UserCode").Equals(_tmpEntity.UserCode))
+                            if (!object.Equals(GetPersistenceValue("UserCode"), _tmpEntity.UserCode))
                             {
                                 return false;
                             }
