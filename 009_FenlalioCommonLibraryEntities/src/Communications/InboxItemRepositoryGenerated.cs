@@ -222,7 +222,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
         public virtual EntityList<InboxItem> InboxItemDashboardSearch()
         {
-            return this.InboxItemDashboardSearch((InboxItemDashboardSearchQueryParameters)null, false);
+            return this.InboxItemDashboardSearch(new InboxItemDashboardSearchQueryParameters(), false);
         }
 
         public virtual EntityList<InboxItem> InboxItemDashboardSearch(InboxItemDashboardSearchQueryParameters args)
@@ -542,7 +542,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
         public virtual EntityList<InboxItem> InboxItemSearch()
         {
-            return this.InboxItemSearch((InboxItemSearchQueryParameters)null, false);
+            return this.InboxItemSearch(new InboxItemSearchQueryParameters(), false);
         }
 
         public virtual EntityList<InboxItem> InboxItemSearch(InboxItemSearchQueryParameters args)
