@@ -1336,25 +1336,25 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		{
 			var other = (InvitationNotice) entity;
 
-			ContractIdentifier = other.ContractIdentifier; 
+			if (!IsDirtyProperty("ContractIdentifier")) ContractIdentifier = other.ContractIdentifier; 
 
 
-			ExtraInfo = other.ExtraInfo; 
+			if (!IsDirtyProperty("ExtraInfo")) ExtraInfo = other.ExtraInfo; 
 
 
-			NotificationMessage = other.NotificationMessage; 
+			if (!IsDirtyProperty("NotificationMessage")) NotificationMessage = other.NotificationMessage; 
 
 
-			PPI = other.PPI; 
+			if (!IsDirtyProperty("PPI")) PPI = other.PPI; 
 
 
-			ProcedureProfileName = other.ProcedureProfileName; 
+			if (!IsDirtyProperty("ProcedureProfileName")) ProcedureProfileName = other.ProcedureProfileName; 
 
 
-			ProcedureProfileVersion = other.ProcedureProfileVersion; 
+			if (!IsDirtyProperty("ProcedureProfileVersion")) ProcedureProfileVersion = other.ProcedureProfileVersion; 
 
 
-			UniqueIdentifier = other.UniqueIdentifier; 
+			if (!IsDirtyProperty("UniqueIdentifier")) UniqueIdentifier = other.UniqueIdentifier; 
 
 
 			VersionNumber = other.VersionNumber;
@@ -1363,6 +1363,16 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         }
 
 		#endregion
+
+		private bool IsDirtyProperty(string name)
+		{
+			if (DirtyProperties == null) return false;
+			foreach (string key in DirtyProperties)
+			{
+				if (key == name) return true;
+			}
+			return false;
+		}
 
 		#region Post Persist Method
 
