@@ -729,12 +729,12 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     {
                          case "DisplayName":
                            {
-                           		if(!GetPersistenceValue("DisplayName").Equals(mergingEntity.DisplayName))
+                           		if(!object.Equals(GetPersistenceValue("DisplayName"), mergingEntity.DisplayName))
                                 	return false;
                            }break;
                          case "EmailAddress":
                            {
-                           		if(!GetPersistenceValue("EmailAddress").Equals(mergingEntity.EmailAddress))
+                           		if(!object.Equals(GetPersistenceValue("EmailAddress"), mergingEntity.EmailAddress))
                                 	return false;
                            }break;
                     }
