@@ -9,8 +9,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public class MailContactUpdateTable : UpdateTable<MailContact>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Keeps its value between enumerations, so a second pass continues from the last number
-        /// instead of restarting at zero.
+        /// Reset at the start of each enumeration, so every pass numbers rows from zero.
         /// </summary>
         private int counter;
 
@@ -29,6 +28,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                                                                                                     new SqlMetaData("MailMessageSender", System.Data.SqlDbType.BigInt),
                                                                                                     new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                                                                                                     new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            counter = 0;
             foreach (var item in this)
             {
                 rec.SetString(0, item.EmailAddress);
