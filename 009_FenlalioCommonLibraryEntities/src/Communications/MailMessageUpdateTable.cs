@@ -14,8 +14,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
   public class MailMessageUpdateTable : UpdateTable<MailMessage>, IEnumerable<SqlDataRecord>
   {
     /// <summary>
-    /// RowIdx numbering carries over between enumerations, because the counter is a field and is
-    /// never reset.
+    /// RowIdx numbering for the current enumeration; the counter is reset to 0 at the start of
+    /// each pass.
     /// </summary>
     private Int32 counter;
 
@@ -46,6 +46,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         new SqlMetaData("RowIdx", SqlDbType.Int)
       );
 
+      counter = 0;
       foreach (MailMessage obj in this)
       {
         // Id is always written, so every entity in this table must already have a database id.
