@@ -1108,7 +1108,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     {
                         case ("PPI"):
                         {
-                            if(!((string)GetPersistenceValue("PPI")).Equals(entityDB.PPI))
+                            if(!string.Equals((string)GetPersistenceValue("PPI"), entityDB.PPI))
                             {
                                 return false;
                             }
@@ -1116,7 +1116,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                         }
                         case ("ProcedureProfileName"):
                         {
-                            if(!((string)GetPersistenceValue("ProcedureProfileName")).Equals(entityDB.ProcedureProfileName))
+                            if(!string.Equals((string)GetPersistenceValue("ProcedureProfileName"), entityDB.ProcedureProfileName))
                             {
                                 return false;
                             }
@@ -1132,7 +1132,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                         }
                         case ("ProcedureRequestUniqueIdentifier"):
                         {
-                            if(!((string)GetPersistenceValue("ProcedureRequestUniqueIdentifier")).Equals(entityDB.ProcedureRequestUniqueIdentifier))
+                            if(!string.Equals((string)GetPersistenceValue("ProcedureRequestUniqueIdentifier"), entityDB.ProcedureRequestUniqueIdentifier))
                             {
                                 return false;
                             }
@@ -1140,7 +1140,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                         }
                         case ("RequestDocUniqueName"):
                         {
-                            if(!((string)GetPersistenceValue("RequestDocUniqueName")).Equals(entityDB.RequestDocUniqueName))
+                            if(!string.Equals((string)GetPersistenceValue("RequestDocUniqueName"), entityDB.RequestDocUniqueName))
                             {
                                 return false;
                             }
@@ -1148,7 +1148,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                         }
                         case ("RoundNoticeIdentifier"):
                         {
-                            if(!((string)GetPersistenceValue("RoundNoticeIdentifier")).Equals(entityDB.RoundNoticeIdentifier))
+                            if(!string.Equals((string)GetPersistenceValue("RoundNoticeIdentifier"), entityDB.RoundNoticeIdentifier))
                             {
                                 return false;
                             }
@@ -1156,7 +1156,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                         }
                         case ("UniqueIdentifier"):
                         {
-                            if(!((string)GetPersistenceValue("UniqueIdentifier")).Equals(entityDB.UniqueIdentifier))
+                            if(!string.Equals((string)GetPersistenceValue("UniqueIdentifier"), entityDB.UniqueIdentifier))
                             {
                                 return false;
                             }
