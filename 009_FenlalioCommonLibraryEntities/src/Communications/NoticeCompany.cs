@@ -671,19 +671,19 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
           switch (prop)
           {
             case "CompanyCode":
-              if (!this.GetPersistenceValue("CompanyCode").Equals(db.CompanyCode)) return false;
+              if (!object.Equals(this.GetPersistenceValue("CompanyCode"), db.CompanyCode)) return false;
               break;
             case "HasAccess":
               if (!this.GetPersistenceValue("HasAccess").Equals(db.HasAccess)) return false;
               break;
             case "Identifier":
-              if (!this.GetPersistenceValue("Identifier").Equals(db.Identifier)) return false;
+              if (!object.Equals(this.GetPersistenceValue("Identifier"), db.Identifier)) return false;
               break;
             case "InterestScope":
-              if (!this.GetPersistenceValue("InterestScope").Equals(db.InterestScope)) return false;
+              if (!object.Equals(this.GetPersistenceValue("InterestScope"), db.InterestScope)) return false;
               break;
             case "LanguageCode":
-              if (!this.GetPersistenceValue("LanguageCode").Equals(db.LanguageCode)) return false;
+              if (!object.Equals(this.GetPersistenceValue("LanguageCode"), db.LanguageCode)) return false;
               break;
           }
         }
