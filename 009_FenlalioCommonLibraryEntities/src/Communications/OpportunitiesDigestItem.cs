@@ -1007,28 +1007,28 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                              }
                              break;
                          case "FullLocation":
-                             if (!GetPersistenceValue("FullLocation").Equals(other.FullLocation))
+                             if (!Object.Equals(GetPersistenceValue("FullLocation"), other.FullLocation))
                              {
                                  //Concurrency has occurred
                                  return false;
                              }
                              break;
                          case "ManagingAuthorityCompanyCode":
-                             if (!GetPersistenceValue("ManagingAuthorityCompanyCode").Equals(other.ManagingAuthorityCompanyCode))
+                             if (!Object.Equals(GetPersistenceValue("ManagingAuthorityCompanyCode"), other.ManagingAuthorityCompanyCode))
                              {
                                  //Concurrency has occurred
                                  return false;
                              }
                              break;
                          case "ManagingAuthorityName":
-                             if (!GetPersistenceValue("ManagingAuthorityName").Equals(other.ManagingAuthorityName))
+                             if (!Object.Equals(GetPersistenceValue("ManagingAuthorityName"), other.ManagingAuthorityName))
                              {
                                  //Concurrency has occurred
                                  return false;
                              }
                              break;
                          case "ProcedureType":
-                             if (!GetPersistenceValue("ProcedureType").Equals(other.ProcedureType))
+                             if (!Object.Equals(GetPersistenceValue("ProcedureType"), other.ProcedureType))
                              {
                                  //Concurrency has occurred
                                  return false;
@@ -1042,21 +1042,21 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                              }
                              break;
                          case "RequestDescription":
-                             if (!GetPersistenceValue("RequestDescription").Equals(other.RequestDescription))
+                             if (!Object.Equals(GetPersistenceValue("RequestDescription"), other.RequestDescription))
                              {
                                  //Concurrency has occurred
                                  return false;
                              }
                              break;
                          case "RequestReference":
-                             if (!GetPersistenceValue("RequestReference").Equals(other.RequestReference))
+                             if (!Object.Equals(GetPersistenceValue("RequestReference"), other.RequestReference))
                              {
                                  //Concurrency has occurred
                                  return false;
                              }
                              break;
                          case "RequestUniqueIdentifier":
-                             if (!GetPersistenceValue("RequestUniqueIdentifier").Equals(other.RequestUniqueIdentifier))
+                             if (!Object.Equals(GetPersistenceValue("RequestUniqueIdentifier"), other.RequestUniqueIdentifier))
                              {
                                  //Concurrency has occurred
                                  return false;
