@@ -39,7 +39,7 @@ public abstract class OutboxItemGenerated : Fenlalio.CommonLibrary.Entities.Uniq
     private static object _xmlConfigLockObj = new object();
     private static Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig _defaultXmlConfig = null;
     private static string dataBaseName = System.Configuration.ConfigurationManager.AppSettings["CommonDataBaseName"];
-    private static OutboxItemRepository repository;
+    private static volatile OutboxItemRepository repository;
 
     #region Members for property 'ClassName'
 
@@ -800,8 +800,9 @@ public abstract class OutboxItemGenerated : Fenlalio.CommonLibrary.Entities.Uniq
                 {
                     if (repository == null)
                     {
-                        repository = new OutboxItemRepository(dataBaseName);
-                        repository.Initialize();
+                        var newRepository = new OutboxItemRepository(dataBaseName);
+                        newRepository.Initialize();
+                        repository = newRepository;
                     }
                 }
             }
@@ -1788,7 +1789,7 @@ public abstract class OutboxItemGenerated : Fenlalio.CommonLibrary.Entities.Uniq
                       if (!((AcknowledgeTypeEnum)GetPersistenceValue("AcknowledgeType")).Equals(mergeSource.AcknowledgeType)) return false;
                       break;
                     case "CompanyCode":                 
-                      if (!((string)GetPersistenceValue("CompanyCode")).Equals(mergeSource.CompanyCode)) return false;
+                      if (!string.Equals((string)GetPersistenceValue("CompanyCode"), mergeSource.CompanyCode)) return false;
                       break;
                     case "ContentClassName":                 
                       if (!((string)GetPersistenceValue("ContentClassName")).Equals(mergeSource.ContentClassName)) return false;
