@@ -282,7 +282,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		///</param>
 		/// <returns>An EntityList of OutboxItem object </returns>
 		 public virtual EntityList<OutboxItem> OutboxItemDashboardSearch() {
-			return OutboxItemDashboardSearch(null, false);
+			return OutboxItemDashboardSearch(new OutboxItemDashboardSearchQueryParameters(), false);
 		}
 		public virtual EntityList<OutboxItem> OutboxItemDashboardSearch(OutboxItemDashboardSearchQueryParameters args) {
 			return OutboxItemDashboardSearch(args, false);
@@ -438,7 +438,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		///</param>
 		/// <returns>An EntityList of OutboxItem object </returns>
 		 public virtual EntityList<OutboxItem> OutboxItemSearch() {
-			return OutboxItemSearch(null, false);
+			return OutboxItemSearch(new OutboxItemSearchQueryParameters(), false);
 		}
 		public virtual EntityList<OutboxItem> OutboxItemSearch(OutboxItemSearchQueryParameters args) {
 			return OutboxItemSearch(args, false);
