@@ -533,7 +533,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     switch (property)
                     {
                         case "ErrorMessage":
-                            if (!this.GetPersistenceValue("ErrorMessage").Equals(castEntity.ErrorMessage))
+                            if (!object.Equals(this.GetPersistenceValue("ErrorMessage"), castEntity.ErrorMessage))
                                 return false;
                             break;
                         case "ErrorSentenceCode":
