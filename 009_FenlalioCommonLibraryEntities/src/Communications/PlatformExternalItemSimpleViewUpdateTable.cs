@@ -45,6 +45,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             // enumerator advances.
             SqlDataRecord record = new SqlDataRecord(rowMetadata);
 
+            counter = 0;
             foreach (PlatformExternalItemSimpleView item in this)
             {
                 record.SetInt64(0, item.Id);
@@ -63,8 +64,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 record.SetInt32(4, (int)item.State);
                 record.SetString(5, item.IntegrationName);
                 record.SetInt32(6, item.VersionNumber);
-                // RowIdx is a running index kept in a field, so a second enumeration continues
-                // numbering where the first stopped rather than starting again at 0.
+                // RowIdx is a running index kept in a field, reset to 0 at the start of each
+                // enumeration.
                 record.SetInt32(7,counter++);
 
                 yield return record;
