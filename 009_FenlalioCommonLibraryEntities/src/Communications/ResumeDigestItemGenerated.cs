@@ -984,7 +984,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 								return false;
 							break;
 						case "FullLocation":
-							if (!base.GetPersistenceValue("FullLocation").Equals(entLocal.FullLocation))
+							if (!object.Equals(base.GetPersistenceValue("FullLocation"), entLocal.FullLocation))
 								return false;
 							break;
 						case "ManagingAuthorityCompanyCode":
