@@ -13,9 +13,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public class SMSMessageUpdateTable : UpdateTable<SMSMessage>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter lives on the instance and is never reset, so a second enumeration goes on
-        /// from where the first stopped. For example, after three rows (0, 1, 2) the next pass
-        /// starts at 3.
+        /// The counter lives on the instance and is reset at the start of each enumeration, so
+        /// every pass numbers its rows from zero. For example, after three rows (0, 1, 2) the next
+        /// pass starts at 0 again.
         /// </summary>
         private int counter;
         public SMSMessageUpdateTable() : base() { }
@@ -36,6 +36,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0, item.Sender);
@@ -46,8 +47,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 // update.
                 record.SetInt64(3, item.Id);
                 record.SetInt32(4, item.VersionNumber);
-                // RowIdx numbers the rows in enumeration order, starting at the counter's current
-                // value.
+                // RowIdx numbers the rows in enumeration order, starting at zero.
                 record.SetInt32(5, counter++);
 
                 // This runs after the base columns are set, so PrepareDataRecord can read or
