@@ -92,8 +92,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                             }
                             else if (Input.FileId != null)
                             {
-                                // The returned file is dereferenced on the next line without a
-                                // null check.
+                                // The returned file is null when the id matches no stored file.
                                 mpFile = FileGenerated.Repository.GetById(Input.FileId.Value);
 
                                 fileState = null;
@@ -101,12 +100,12 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 
                                 // Uses the document already loaded with the file when it is there;
                                 // otherwise it looks up only the state row.
-                                if (mpFile.DocumentFileFilled)
+                                if (mpFile != null && mpFile.DocumentFileFilled)
                                 {
                                   fileState = mpFile.DocumentFile.State;
                                   fileName = mpFile.DocumentFile.Name;
                                 }
-                                else
+                                else if (mpFile != null)
                                 {
                                   var file = DocumentGenerated.Repository.GetDocumentStateById(mpFile.DocumentFileId);
                                   if (file != null)
