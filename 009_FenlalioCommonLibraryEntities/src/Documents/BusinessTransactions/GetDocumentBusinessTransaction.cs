@@ -45,7 +45,12 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
             
             if (!String.IsNullOrEmpty(Input.FileHashName))
             {
-                Document document = DocumentGenerated.Repository.GetDocumentByFileHashName(Input.FileHashName)[0];
+                var documents = DocumentGenerated.Repository.GetDocumentByFileHashName(Input.FileHashName);
+                if (documents.Count == 0)
+                {
+                    return;
+                }
+                Document document = documents[0];
 
                 if (document != null)
                 {
@@ -97,6 +102,11 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                     }
                 }
 
+                if (document == null)
+                {
+                    return;
+                }
+
                 string fileId = document.FileId;
                 Output.FileName = document.File.Name;
                 Output.FileId = document.File.FileId;
@@ -111,6 +121,10 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
             else if (Input.FileId != null)
             {
                 File file = FileGenerated.Repository.GetById(Convert.ToInt64(Input.FileId));
+                if (file == null)
+                {
+                    return;
+                }
 
                 Document document = DocumentGenerated.Repository.GetById(Convert.ToInt64(file.DocumentFileId));
                 if (document != null)
@@ -123,6 +137,11 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 }
 
                 string fileHashName = "", fileId = file.Hash; 
+
+                if (document == null)
+                {
+                    return;
+                }
 
                 fileHashName = file.HashSha1;
 
