@@ -166,7 +166,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                     "to download Document {2} with FileId {3}. StackTrace: {4}",
                     GetCompanyCode(), GetUserCode(), Input.DocumentUniqueIdentifier,
                     document.FileId, exception.GetAllMessagesAndStackTrace()));
-                Output.ErrorMessage = exception.GetAllMessagesAndStackTrace();
+                Output.ErrorMessage = string.Format(
+                    "CompanyCode {0} with UserCode {1} got an error while trying to download Document {2}.",
+                    GetCompanyCode(), GetUserCode(), Input.DocumentUniqueIdentifier);
             }
         }
     }
