@@ -60,8 +60,10 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 fileIdList[i] = new AlneDex.Services.Archive.FileToZIPInfo
                 {
                     FileHash = Input.FileIdList[i],
-                    OriginalName = Input.OriginalFileNameList[i],
-                    KeyLocation = Input.KeyLocationsList[i]
+                    OriginalName = Input.OriginalFileNameList != null && i < Input.OriginalFileNameList.Count
+                        ? Input.OriginalFileNameList[i] : null,
+                    KeyLocation = Input.KeyLocationsList != null && i < Input.KeyLocationsList.Count
+                        ? Input.KeyLocationsList[i] : null
                 };
             }
 
