@@ -75,12 +75,13 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 
             try
             {
-                var proxy = new ArchiveServiceClient();
+                using (var proxy = new ArchiveServiceClient())
+                {
+                    var owners = signature.DocumentSignatures.Owners.Select(o => o.Code).ToArray();
+                    var ownerTypes = signature.DocumentSignatures.Owners.Select(o => o.OwnerType).ToArray();
 
-                var owners = signature.DocumentSignatures.Owners.Select(o => o.Code).ToArray();
-                var ownerTypes = signature.DocumentSignatures.Owners.Select(o => o.OwnerType).ToArray();
-
-                proxy.RetrieveFile(signature.FileId, System.Configuration.ConfigurationManager.AppSettings["DocumentsEndpointURL"], owners, ownerTypes);
+                    proxy.RetrieveFile(signature.FileId, System.Configuration.ConfigurationManager.AppSettings["DocumentsEndpointURL"], owners, ownerTypes);
+                }
 
                 var filePath = System.Configuration.ConfigurationManager.AppSettings["Repository"] + signature.FileId;
                 FileInfo info = new FileInfo(filePath);
