@@ -139,10 +139,10 @@ namespace Fenlalio.BI.HighChartsDataSources
                         {
                             terreminadoValues += (int)reader.GetValue((int)(QueryColumnsIndex.TerminadoSinLiquidar));
                         }
-                        // TotalValue has no DBNull check, so a null here would throw on the cast.
+                        // A null TotalValue is read as 0, because unboxing DBNull to decimal would throw.
                         // Each row replaces the group's value for that month rather than adding to
                         // it, so one row per group and month is expected.
-                        sum = (decimal)(reader.GetValue((int)(QueryColumnsIndex.TotalValue)));
+                        sum = reader.GetValue((int)(QueryColumnsIndex.TotalValue)) is DBNull ? 0 : (decimal)(reader.GetValue((int)(QueryColumnsIndex.TotalValue)));
                     // The en-US culture keeps a '.' decimal separator for the chart whatever the
                     // server culture is.
                     _result[GRAPH_PREFIX + procedureGroup][month - 1] = new KeyValuePair<string, string>(sum.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")), null);

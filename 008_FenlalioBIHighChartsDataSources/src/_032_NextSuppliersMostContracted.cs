@@ -54,7 +54,7 @@ namespace Fenlalio.BI.HighChartsDataSources
 	                                        order by sum(distinct AwardTotalPrice) desc),
                                      preChartOthers as (
 		                                    select Name,DimCompanyCodeSupplier,sum(Awarded) awarded from (     
-		                                    select distinct 'Otros' as Name, 'Otros' as  DimCompanyCodeSupplier, AwardTotalPrice as Awarded
+		                                    select distinct 'Otros' as Name, 'Otros' as  DimCompanyCodeSupplier, CSup.Code as SupplierCode, AwardTotalPrice as Awarded
                                             from FactInterest I 
 		                                    join DimCompany (nolock) C on C.Code = I.DimCompanyCode 
 		                                    inner join DimInvitationConfigSelectedCategories ICSC (nolock) on ICSC.DimCategoryCode = I.DimInterestedInCategoryCode

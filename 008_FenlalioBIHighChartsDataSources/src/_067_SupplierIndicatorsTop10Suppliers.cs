@@ -48,14 +48,16 @@ namespace Fenlalio.BI.HighChartsDataSources
                     {
                         _result["XValues"].Add(new KeyValuePair<string, string>(reader.GetValue((int)QueryColumnsIndex.CompanyName).ToString(), null));
 
-                        // A null value leaves the supplier label without a matching point, so
-                        // later values shift left.
+                        // A null value adds a zero point so the series stays aligned with
+                        // XValues.
                         if (!(reader.GetValue((int)QueryColumnsIndex.ValueOfAwards) is DBNull))
                         {
                             ValueOfAwards = (decimal)reader.GetValue((int)QueryColumnsIndex.ValueOfAwards);
                             _result[GRAPH_PREFIX + "ValueOfAwards"].Add(new KeyValuePair<string, string>(ValueOfAwards.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")), null));
                             ValueOfAwards = 0.00M;
                         }
+                        else
+                            _result[GRAPH_PREFIX + "ValueOfAwards"].Add(new KeyValuePair<string, string>(0.ToString(), null));
                             
                     }
                 }

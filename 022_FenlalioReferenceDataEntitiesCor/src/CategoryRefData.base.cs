@@ -426,8 +426,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     {
                     	if (repository == null)
                     	{
-                        	repository = new CategoryRefDataRepository(dataBaseName);
-                            repository.Initialize();
+                        	CategoryRefDataRepository newRepository = new CategoryRefDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 return repository;
@@ -1682,61 +1683,61 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     switch (dp)
                     {
                         case "Code":
-                            if (!GetPersistenceValue("Code").Equals(newVersion.Code)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("Code"), newVersion.Code)) { return false; }
                             break;
                         case "DefaultLanguage":
-                            if (!GetPersistenceValue("DefaultLanguage").Equals(newVersion.DefaultLanguage)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("DefaultLanguage"), newVersion.DefaultLanguage)) { return false; }
                             break;
                         case "Description":
-                            if (!GetPersistenceValue("Description").Equals(newVersion.Description)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("Description"), newVersion.Description)) { return false; }
                             break;
                         case "HasChilds":
-                            if (!GetPersistenceValue("HasChilds").Equals(newVersion.HasChilds)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("HasChilds"), newVersion.HasChilds)) { return false; }
                             break;
                         case "HtmlCode":
-                            if (!GetPersistenceValue("HtmlCode").Equals(newVersion.HtmlCode)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("HtmlCode"), newVersion.HtmlCode)) { return false; }
                             break;
                         case "IsActive":
-                            if (!GetPersistenceValue("IsActive").Equals(newVersion.IsActive)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("IsActive"), newVersion.IsActive)) { return false; }
                             break;
                         case "Norm":
-                            if (!GetPersistenceValue("Norm").Equals(newVersion.Norm)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("Norm"), newVersion.Norm)) { return false; }
                             break;
                         case "NotSelectableForInterests":
-                            if (!GetPersistenceValue("NotSelectableForInterests").Equals(newVersion.NotSelectableForInterests)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("NotSelectableForInterests"), newVersion.NotSelectableForInterests)) { return false; }
                             break;
                         case "NotSelectableForMainCategory":
-                            if (!GetPersistenceValue("NotSelectableForMainCategory").Equals(newVersion.NotSelectableForMainCategory)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("NotSelectableForMainCategory"), newVersion.NotSelectableForMainCategory)) { return false; }
                             break;
                         case "Order":
-                            if (!GetPersistenceValue("Order").Equals(newVersion.Order)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("Order"), newVersion.Order)) { return false; }
                             break;
                         case "ParentCategory":
-                            if (!GetPersistenceValue("ParentCategory").Equals(newVersion.ParentCategory)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("ParentCategory"), newVersion.ParentCategory)) { return false; }
                             break;
                         case "ParentCategoryCode":
-                            if (!GetPersistenceValue("ParentCategoryCode").Equals(newVersion.ParentCategoryCode)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("ParentCategoryCode"), newVersion.ParentCategoryCode)) { return false; }
                             break;
                         case "ParentCategoryDefaultCategoryCode":
-                            if (!GetPersistenceValue("ParentCategoryDefaultCategoryCode").Equals(newVersion.ParentCategoryDefaultCategoryCode)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("ParentCategoryDefaultCategoryCode"), newVersion.ParentCategoryDefaultCategoryCode)) { return false; }
                             break;
                         case "ParentCategoryNorm":
-                            if (!GetPersistenceValue("ParentCategoryNorm").Equals(newVersion.ParentCategoryNorm)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("ParentCategoryNorm"), newVersion.ParentCategoryNorm)) { return false; }
                             break;
                         case "ParentCategoryVersion":
-                            if (!GetPersistenceValue("ParentCategoryVersion").Equals(newVersion.ParentCategoryVersion)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("ParentCategoryVersion"), newVersion.ParentCategoryVersion)) { return false; }
                             break;
                         case "State":
-                            if (!GetPersistenceValue("State").Equals(newVersion.State)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("State"), newVersion.State)) { return false; }
                             break;
                         case "Tags":
-                            if (!GetPersistenceValue("Tags").Equals(newVersion.Tags)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("Tags"), newVersion.Tags)) { return false; }
                             break;
                         case "Version":
-                            if (!GetPersistenceValue("Version").Equals(newVersion.Version)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("Version"), newVersion.Version)) { return false; }
                             break;
                         case "VisibleNode":
-                            if (!GetPersistenceValue("VisibleNode").Equals(newVersion.VisibleNode)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("VisibleNode"), newVersion.VisibleNode)) { return false; }
                             break;
                     }
                 }

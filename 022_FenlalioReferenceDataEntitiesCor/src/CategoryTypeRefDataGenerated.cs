@@ -33,8 +33,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					{
 						if (repository == null)
 						{
-							repository = new CategoryTypeRefDataRepository(dataBaseName);
-							repository.Initialize();
+							CategoryTypeRefDataRepository newRepository = new CategoryTypeRefDataRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				return repository;

@@ -636,8 +636,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					{
 						if (repository == null)
 						{
-							repository = new CommercialTermRefDataRepository(dataBaseName);
-							repository.Initialize();
+							CommercialTermRefDataRepository newRepository = new CommercialTermRefDataRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
                 return repository; 
@@ -1887,91 +1888,91 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     switch (key)
                     {
                         case "Class":
-                            if (!GetPersistenceValue("Class").Equals(other.Class))
+                            if (!object.Equals(GetPersistenceValue("Class"), other.Class))
                                 return false;
                             break;
                         case "Code":
-                            if (!GetPersistenceValue("Code").Equals(other.Code))
+                            if (!object.Equals(GetPersistenceValue("Code"), other.Code))
                                 return false;
                             break;
                         case "DefaultLanguage":
-                            if (!GetPersistenceValue("DefaultLanguage").Equals(other.DefaultLanguage))
+                            if (!object.Equals(GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage))
                                 return false;
                             break;
                         case "Description":
-                            if (!GetPersistenceValue("Description").Equals(other.Description))
+                            if (!object.Equals(GetPersistenceValue("Description"), other.Description))
                                 return false;
                             break;
                         case "Detail":
-                            if (!GetPersistenceValue("Detail").Equals(other.Detail))
+                            if (!object.Equals(GetPersistenceValue("Detail"), other.Detail))
                                 return false;
                             break;
                         case "EntryCustomsClearance":
-                            if (!GetPersistenceValue("EntryCustomsClearance").Equals(other.EntryCustomsClearance))
+                            if (!object.Equals(GetPersistenceValue("EntryCustomsClearance"), other.EntryCustomsClearance))
                                 return false;
                             break;
                         case "EntryDutiesAndTaxes":
-                            if (!GetPersistenceValue("EntryDutiesAndTaxes").Equals(other.EntryDutiesAndTaxes))
+                            if (!object.Equals(GetPersistenceValue("EntryDutiesAndTaxes"), other.EntryDutiesAndTaxes))
                                 return false;
                             break;
                         case "ExportDutyPayment":
-                            if (!GetPersistenceValue("ExportDutyPayment").Equals(other.ExportDutyPayment))
+                            if (!object.Equals(GetPersistenceValue("ExportDutyPayment"), other.ExportDutyPayment))
                                 return false;
                             break;
                         case "HtmlCode":
-                            if (!GetPersistenceValue("HtmlCode").Equals(other.HtmlCode))
+                            if (!object.Equals(GetPersistenceValue("HtmlCode"), other.HtmlCode))
                                 return false;
                             break;
                         case "Insurance":
-                            if (!GetPersistenceValue("Insurance").Equals(other.Insurance))
+                            if (!object.Equals(GetPersistenceValue("Insurance"), other.Insurance))
                                 return false;
                             break;
                         case "IsActive":
-                            if (!GetPersistenceValue("IsActive").Equals(other.IsActive))
+                            if (!object.Equals(GetPersistenceValue("IsActive"), other.IsActive))
                                 return false;
                             break;
                         case "LandingChargesAtImporterPort":
-                            if (!GetPersistenceValue("LandingChargesAtImporterPort").Equals(other.LandingChargesAtImporterPort))
+                            if (!object.Equals(GetPersistenceValue("LandingChargesAtImporterPort"), other.LandingChargesAtImporterPort))
                                 return false;
                             break;
                         case "LandingChargesAtPortOfOrigin":
-                            if (!GetPersistenceValue("LandingChargesAtPortOfOrigin").Equals(other.LandingChargesAtPortOfOrigin))
+                            if (!object.Equals(GetPersistenceValue("LandingChargesAtPortOfOrigin"), other.LandingChargesAtPortOfOrigin))
                                 return false;
                             break;
                         case "LoadToTruck":
-                            if (!GetPersistenceValue("LoadToTruck").Equals(other.LoadToTruck))
+                            if (!object.Equals(GetPersistenceValue("LoadToTruck"), other.LoadToTruck))
                                 return false;
                             break;
                         case "Norm":
-                            if (!GetPersistenceValue("Norm").Equals(other.Norm))
+                            if (!object.Equals(GetPersistenceValue("Norm"), other.Norm))
                                 return false;
                             break;
                         case "Resources":
-                            if (!GetPersistenceValue("Resources").Equals(other.Resources))
+                            if (!object.Equals(GetPersistenceValue("Resources"), other.Resources))
                                 return false;
                             break;
                         case "TransportToDestination":
-                            if (!GetPersistenceValue("TransportToDestination").Equals(other.TransportToDestination))
+                            if (!object.Equals(GetPersistenceValue("TransportToDestination"), other.TransportToDestination))
                                 return false;
                             break;
                         case "TransportToExporterPort":
-                            if (!GetPersistenceValue("TransportToExporterPort").Equals(other.TransportToExporterPort))
+                            if (!object.Equals(GetPersistenceValue("TransportToExporterPort"), other.TransportToExporterPort))
                                 return false;
                             break;
                         case "TransportToImporterPort":
-                            if (!GetPersistenceValue("TransportToImporterPort").Equals(other.TransportToImporterPort))
+                            if (!object.Equals(GetPersistenceValue("TransportToImporterPort"), other.TransportToImporterPort))
                                 return false;
                             break;
                         case "UnloadToTruckFromImporterPort":
-                            if (!GetPersistenceValue("UnloadToTruckFromImporterPort").Equals(other.UnloadToTruckFromImporterPort))
+                            if (!object.Equals(GetPersistenceValue("UnloadToTruckFromImporterPort"), other.UnloadToTruckFromImporterPort))
                                 return false;
                             break;
                         case "UnloadTruckAtPortOfOrigin":
-                            if (!GetPersistenceValue("UnloadTruckAtPortOfOrigin").Equals(other.UnloadTruckAtPortOfOrigin))
+                            if (!object.Equals(GetPersistenceValue("UnloadTruckAtPortOfOrigin"), other.UnloadTruckAtPortOfOrigin))
                                 return false;
                             break;
                         case "Version":
-                            if (!GetPersistenceValue("Version").Equals(other.Version))
+                            if (!object.Equals(GetPersistenceValue("Version"), other.Version))
                                 return false;
                             break;
                     } 

@@ -21,8 +21,8 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		}
 
 		/// <summary>
-		/// Instance field, not reset at the start of enumeration: a second pass over the same table
-		/// continues from where the first stopped, e.g. 3 rows give indexes 0, 1, 2, then 3, 4, 5.
+		/// Instance field, reset at the start of each enumeration, so every pass numbers its rows
+		/// from 0.
 		/// </summary>
 		int counter;
 		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -57,6 +57,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 			// The record is shared across rows; each yield overwrites the previous row's values.
 			var sqlDataRecord = new SqlDataRecord(recordMetaData);
 
+			counter = 0;
 			foreach (var o in this)
 			{
 				// Each column is set on every row, null included, so nothing carries over from the

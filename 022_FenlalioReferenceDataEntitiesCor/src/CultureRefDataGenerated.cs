@@ -351,8 +351,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     {
                         if (repository == null)
                         {
-                           repository = new CultureRefDataRepository(dataBaseName);
-                           repository.Initialize();
+                           CultureRefDataRepository newRepository = new CultureRefDataRepository(dataBaseName);
+                           newRepository.Initialize();
+                           repository = newRepository;
                         }
                     }
                 return repository;
@@ -1319,35 +1320,35 @@ namespace Fenlalio.ReferenceData.Entities.Core
                   switch(PropertyName)
                   {
 					case "Code":
-						if(!this.GetPersistenceValue("Code").Equals(newversion.Code))
+						if(!object.Equals(this.GetPersistenceValue("Code"), newversion.Code))
 							return false;
 					break;
 					case "DefaultLanguage":
-						if(!this.GetPersistenceValue("DefaultLanguage").Equals(newversion.DefaultLanguage))
+						if(!object.Equals(this.GetPersistenceValue("DefaultLanguage"), newversion.DefaultLanguage))
 							return false;
 					break;
 					case "Description":
-						if(!this.GetPersistenceValue("Description").Equals(newversion.Description))
+						if(!object.Equals(this.GetPersistenceValue("Description"), newversion.Description))
 							return false;
 					break;
 					case "HtmlCode":
-						if(!this.GetPersistenceValue("HtmlCode").Equals(newversion.HtmlCode))
+						if(!object.Equals(this.GetPersistenceValue("HtmlCode"), newversion.HtmlCode))
 							return false;
 					break;
 					case "IsActive":
-						if(!this.GetPersistenceValue("IsActive").Equals(newversion.IsActive))
+						if(!object.Equals(this.GetPersistenceValue("IsActive"), newversion.IsActive))
 							return false;
 					break;
 					case "Norm":
-						if(!this.GetPersistenceValue("Norm").Equals(newversion.Norm))
+						if(!object.Equals(this.GetPersistenceValue("Norm"), newversion.Norm))
 							return false;
 					break;
 					case "Resources":
-						if(!this.GetPersistenceValue("Resources").Equals(newversion.Resources))
+						if(!object.Equals(this.GetPersistenceValue("Resources"), newversion.Resources))
 							return false;
 					break;
 					case "Version":
-						if(!this.GetPersistenceValue("Version").Equals(newversion.Version))
+						if(!object.Equals(this.GetPersistenceValue("Version"), newversion.Version))
 							return false;
 					break;
                   }

@@ -33,6 +33,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10), 
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int)); 
+			this.counter = 0;
 			foreach (CultureRefData entity in this)
 			{
 				if (entity.Description != null && entity.Description.Value != null)
@@ -57,8 +58,8 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				// The version number travels with the row, letting the bulk procedure match it
 				// against the stored row.
 				record.SetInt32(5, entity.VersionNumber);
-				// RowIdx numbers rows 0, 1, 2... but the counter is never reset, so a second
-				// enumeration of the same table continues from where the first stopped.
+				// RowIdx numbers rows 0, 1, 2...; the counter is reset at the start of each
+				// enumeration.
 				record.SetInt32(6, this.counter++);
 				entity.PrepareDataRecord(record);
 				yield return record;

@@ -9,9 +9,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
         public CurrencyRefDataUpdateTable() { }
         public CurrencyRefDataUpdateTable(IEnumerable<CurrencyRefData> list) : base(list) { }
         /// <summary>
-        /// Running row number, starting at 0. It is an instance field that is never reset, so
-        /// enumerating the same table twice continues the numbering, for example 0–2 and then 3–5
-        /// for three items.
+        /// Running row number, reset to 0 at the start of each enumeration.
         /// </summary>
         int counter;
         IEnumerator<Microsoft.SqlServer.Server.SqlDataRecord> IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>.GetEnumerator()
@@ -30,6 +28,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 , new Microsoft.SqlServer.Server.SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10L)
                 , new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int)
                 , new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (CurrencyRefData item in this)
             {
                 rec.SetString(0, item.NumericCode);

@@ -1305,47 +1305,47 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					switch (dirtyProperty)
 					{
 						case "Code":
-							if(!GetPersistenceValue("Code").Equals(databaseVersion.Code))
+							if(!object.Equals(GetPersistenceValue("Code"), databaseVersion.Code))
 								return false;
 							break;
 						case "DefaultLanguage":
-							if(!GetPersistenceValue("DefaultLanguage").Equals(databaseVersion.DefaultLanguage))
+							if(!object.Equals(GetPersistenceValue("DefaultLanguage"), databaseVersion.DefaultLanguage))
 								return false;
 							break;
 						case "Description":
-							if(!GetPersistenceValue("Description").Equals(databaseVersion.Description))
+							if(!object.Equals(GetPersistenceValue("Description"), databaseVersion.Description))
 								return false;
 							break;
 						case "HtmlCode":
-							if(!GetPersistenceValue("HtmlCode").Equals(databaseVersion.HtmlCode))
+							if(!object.Equals(GetPersistenceValue("HtmlCode"), databaseVersion.HtmlCode))
 								return false;
 							break;
 						case "IsActive":
-							if(!GetPersistenceValue("IsActive").Equals(databaseVersion.IsActive))
+							if(!object.Equals(GetPersistenceValue("IsActive"), databaseVersion.IsActive))
 								return false;
 							break;
 						case "IsRepeated":
-							if(!GetPersistenceValue("IsRepeated").Equals(databaseVersion.IsRepeated))
+							if(!object.Equals(GetPersistenceValue("IsRepeated"), databaseVersion.IsRepeated))
 								return false;
 							break;
 						case "Norm":
-							if(!GetPersistenceValue("Norm").Equals(databaseVersion.Norm))
+							if(!object.Equals(GetPersistenceValue("Norm"), databaseVersion.Norm))
 								return false;
 							break;
 						case "NumberOfDecimalDigits":
-							if(!GetPersistenceValue("NumberOfDecimalDigits").Equals(databaseVersion.NumberOfDecimalDigits))
+							if(!object.Equals(GetPersistenceValue("NumberOfDecimalDigits"), databaseVersion.NumberOfDecimalDigits))
 								return false;
 							break;
 						case "NumericCode":
-							if(!GetPersistenceValue("NumericCode").Equals(databaseVersion.NumericCode))
+							if(!object.Equals(GetPersistenceValue("NumericCode"), databaseVersion.NumericCode))
 								return false;
 							break;
 						case "Resources":
-							if(!GetPersistenceValue("Resources").Equals(databaseVersion.Resources))
+							if(!object.Equals(GetPersistenceValue("Resources"), databaseVersion.Resources))
 								return false;
 							break;
 						case "Version":
-							if(!GetPersistenceValue("Version").Equals(databaseVersion.Version))
+							if(!object.Equals(GetPersistenceValue("Version"), databaseVersion.Version))
 								return false;
 							break;
 					}

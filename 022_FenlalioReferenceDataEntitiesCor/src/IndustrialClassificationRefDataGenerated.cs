@@ -424,8 +424,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					{
 						if (repository == null)
 						{
-							repository = new IndustrialClassificationRefDataRepository(dataBaseName);
-							repository.Initialize();
+							IndustrialClassificationRefDataRepository newRepository = new IndustrialClassificationRefDataRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1229,85 +1230,85 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					switch (propertyName)
 					{
 						case "ClassCode":
-							if (!GetPersistenceValue("ClassCode").Equals(testEntity.ClassCode))
+							if (!object.Equals(GetPersistenceValue("ClassCode"), testEntity.ClassCode))
 							{
 								return false; 
 							}	
 							break;
 						case "Code":
-							if (!GetPersistenceValue("Code").Equals(testEntity.Code))
+							if (!object.Equals(GetPersistenceValue("Code"), testEntity.Code))
 							{
 								return false; 
 							}	
 							break;
 						case "DefaultLanguage":
-							if (!GetPersistenceValue("DefaultLanguage").Equals(testEntity.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), testEntity.DefaultLanguage))
 							{
 								return false; 
 							}	
 							break;
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(testEntity.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), testEntity.Description))
 							{
 								return false; 
 							}	
 							break;
 						case "DivisionCode":
-							if (!GetPersistenceValue("DivisionCode").Equals(testEntity.DivisionCode))
+							if (!object.Equals(GetPersistenceValue("DivisionCode"), testEntity.DivisionCode))
 							{
 								return false; 
 							}	
 							break;
 						case "GroupCode":
-							if (!GetPersistenceValue("GroupCode").Equals(testEntity.GroupCode))
+							if (!object.Equals(GetPersistenceValue("GroupCode"), testEntity.GroupCode))
 							{
 								return false; 
 							}	
 							break;
 						case "HtmlCode":
-							if (!GetPersistenceValue("HtmlCode").Equals(testEntity.HtmlCode))
+							if (!object.Equals(GetPersistenceValue("HtmlCode"), testEntity.HtmlCode))
 							{
 								return false; 
 							}	
 							break;
 						case "IsActive":
-							if (!GetPersistenceValue("IsActive").Equals(testEntity.IsActive))
+							if (!object.Equals(GetPersistenceValue("IsActive"), testEntity.IsActive))
 							{
 								return false; 
 							}	
 							break;
 						case "Norm":
-							if (!GetPersistenceValue("Norm").Equals(testEntity.Norm))
+							if (!object.Equals(GetPersistenceValue("Norm"), testEntity.Norm))
 							{
 								return false; 
 							}	
 							break;
 						case "Parent":
-							if (!GetPersistenceValue("Parent").Equals(testEntity.Parent))
+							if (!object.Equals(GetPersistenceValue("Parent"), testEntity.Parent))
 							{
 								return false; 
 							}	
 							break;
 						case "ParentCode":
-							if (!GetPersistenceValue("ParentCode").Equals(testEntity.ParentCode))
+							if (!object.Equals(GetPersistenceValue("ParentCode"), testEntity.ParentCode))
 							{
 								return false; 
 							}	
 							break;
 						case "ParentNorm":
-							if (!GetPersistenceValue("ParentNorm").Equals(testEntity.ParentNorm))
+							if (!object.Equals(GetPersistenceValue("ParentNorm"), testEntity.ParentNorm))
 							{
 								return false; 
 							}	
 							break;
 						case "ParentVersion":
-							if (!GetPersistenceValue("ParentVersion").Equals(testEntity.ParentVersion))
+							if (!object.Equals(GetPersistenceValue("ParentVersion"), testEntity.ParentVersion))
 							{
 								return false; 
 							}	
 							break;
 						case "Version":
-							if (!GetPersistenceValue("Version").Equals(testEntity.Version))
+							if (!object.Equals(GetPersistenceValue("Version"), testEntity.Version))
 							{
 								return false; 
 							}	

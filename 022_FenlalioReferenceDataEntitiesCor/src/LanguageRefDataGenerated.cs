@@ -362,8 +362,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     {
                         if(repository == null)
                         {
-                            repository = new LanguageRefDataRepository(dataBaseName);
-                            repository.Initialize();
+                            LanguageRefDataRepository newRepository = new LanguageRefDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1372,45 +1373,43 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     switch(propName)
                     {
                         case "Code":
-                            // This calls Equals on the saved base value, so a null base value
-                            // throws here instead of returning false.
-                            if(!(GetPersistenceValue("Code")).Equals(personalEntity.Code))
+                            if(!object.Equals(GetPersistenceValue("Code"), personalEntity.Code))
                                 return false;
                             break;
                         case "Code639_2_B3":
-                            if(!(GetPersistenceValue("Code639_2_B3")).Equals(personalEntity.Code639_2_B3))
+                            if(!object.Equals(GetPersistenceValue("Code639_2_B3"), personalEntity.Code639_2_B3))
                                 return false;
                             break;
                         case "Code639_2_T":
-                            if(!(GetPersistenceValue("Code639_2_T")).Equals(personalEntity.Code639_2_T))
+                            if(!object.Equals(GetPersistenceValue("Code639_2_T"), personalEntity.Code639_2_T))
                                 return false;
                             break;
                         case "DefaultLanguage":
-                            if(!(GetPersistenceValue("DefaultLanguage")).Equals(personalEntity.DefaultLanguage))
+                            if(!object.Equals(GetPersistenceValue("DefaultLanguage"), personalEntity.DefaultLanguage))
                                 return false;
                             break;
                         case "Description":
-                            if(!(GetPersistenceValue("Description")).Equals(personalEntity.Description))
+                            if(!object.Equals(GetPersistenceValue("Description"), personalEntity.Description))
                                 return false;
                             break;
                         case "HtmlCode":
-                            if(!(GetPersistenceValue("HtmlCode")).Equals(personalEntity.HtmlCode))
+                            if(!object.Equals(GetPersistenceValue("HtmlCode"), personalEntity.HtmlCode))
                                 return false;
                             break;
                         case "IsActive":
-                            if(!(GetPersistenceValue("IsActive")).Equals(personalEntity.IsActive))
+                            if(!object.Equals(GetPersistenceValue("IsActive"), personalEntity.IsActive))
                                 return false;
                             break;
                         case "LanguageFamily":
-                            if(!(GetPersistenceValue("LanguageFamily")).Equals(personalEntity.LanguageFamily))
+                            if(!object.Equals(GetPersistenceValue("LanguageFamily"), personalEntity.LanguageFamily))
                                 return false;
                             break;
                         case "Norm":
-                            if(!(GetPersistenceValue("Norm")).Equals(personalEntity.Norm))
+                            if(!object.Equals(GetPersistenceValue("Norm"), personalEntity.Norm))
                                 return false;
                             break;
                         case "Version":
-                            if(!(GetPersistenceValue("Version")).Equals(personalEntity.Version))
+                            if(!object.Equals(GetPersistenceValue("Version"), personalEntity.Version))
                                 return false;
                             break;
                     }

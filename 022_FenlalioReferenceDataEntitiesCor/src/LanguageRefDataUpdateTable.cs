@@ -14,8 +14,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
     public class LanguageRefDataUpdateTable : UpdateTable<LanguageRefData>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so a second enumeration of the same instance continues RowIdx from where
-        /// the first stopped.
+        /// Reset at the start of each enumeration, so every pass numbers RowIdx from 0.
         /// </summary>
         private int counter;
 
@@ -45,6 +44,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            this.counter = 0;
             foreach (var item in this)
             {
                 sqlDataRecord.SetString(0, item.Code639_2_T);
@@ -78,7 +78,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 { sqlDataRecord.SetDBNull(8); }
                 sqlDataRecord.SetString(9, item.DefaultLanguage);
                 sqlDataRecord.SetInt32(10, item.VersionNumber);
-                // RowIdx numbers rows in send order, starting at 0 for a new instance.
+                // RowIdx numbers rows in send order, starting at 0 on each enumeration.
                 sqlDataRecord.SetInt32(11, this.counter);
                 this.counter++;
                 // Runs after the columns are filled, so the item can adjust the record before it

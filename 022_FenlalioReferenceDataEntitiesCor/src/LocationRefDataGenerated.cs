@@ -472,8 +472,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     {
                         if(repository==null)
                         {
-                            repository=new LocationRefDataRepository(LocationRefDataGenerated.dataBaseName);
-                            repository.Initialize();
+                            LocationRefDataRepository newRepository = new LocationRefDataRepository(LocationRefDataGenerated.dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1922,102 +1923,102 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     {
                         case "CallingCode":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("CallingCode").Equals(from.CallingCode))
+                            if (!object.Equals(GetPersistenceValue("CallingCode"), from.CallingCode))
                                 return false;
                             break;
                         case "CategoryCode":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("CategoryCode").Equals(from.CategoryCode))
+                            if (!object.Equals(GetPersistenceValue("CategoryCode"), from.CategoryCode))
                                 return false;
                             break;
                         case "Code":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("Code").Equals(from.Code))
+                            if (!object.Equals(GetPersistenceValue("Code"), from.Code))
                                 return false;
                             break;
                         case "DefaultLanguage":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("DefaultLanguage").Equals(from.DefaultLanguage))
+                            if (!object.Equals(GetPersistenceValue("DefaultLanguage"), from.DefaultLanguage))
                                 return false;
                             break;
                         case "Description":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("Description").Equals(from.Description))
+                            if (!object.Equals(GetPersistenceValue("Description"), from.Description))
                                 return false;
                             break;
                         case "ExternalCode":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("ExternalCode").Equals(from.ExternalCode))
+                            if (!object.Equals(GetPersistenceValue("ExternalCode"), from.ExternalCode))
                                 return false;
                             break;
                         case "HasChildren":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("HasChildren").Equals(from.HasChildren))
+                            if (!object.Equals(GetPersistenceValue("HasChildren"), from.HasChildren))
                                 return false;
                             break;
                         case "HtmlCode":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("HtmlCode").Equals(from.HtmlCode))
+                            if (!object.Equals(GetPersistenceValue("HtmlCode"), from.HtmlCode))
                                 return false;
                             break;
                         case "IsActive":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("IsActive").Equals(from.IsActive))
+                            if (!object.Equals(GetPersistenceValue("IsActive"), from.IsActive))
                                 return false;
                             break;
                         case "Language":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("Language").Equals(from.Language))
+                            if (!object.Equals(GetPersistenceValue("Language"), from.Language))
                                 return false;
                             break;
                         case "Level":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("Level").Equals(from.Level))
+                            if (!object.Equals(GetPersistenceValue("Level"), from.Level))
                                 return false;
                             break;
                         case "NUTSCode":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("NUTSCode").Equals(from.NUTSCode))
+                            if (!object.Equals(GetPersistenceValue("NUTSCode"), from.NUTSCode))
                                 return false;
                             break;
                         case "Norm":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("Norm").Equals(from.Norm))
+                            if (!object.Equals(GetPersistenceValue("Norm"), from.Norm))
                                 return false;
                             break;
                         case "NotSelectable":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("NotSelectable").Equals(from.NotSelectable))
+                            if (!object.Equals(GetPersistenceValue("NotSelectable"), from.NotSelectable))
                                 return false;
                             break;
                         case "Notes":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("Notes").Equals(from.Notes))
+                            if (!object.Equals(GetPersistenceValue("Notes"), from.Notes))
                                 return false;
                             break;
                         case "ParentLocation":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("ParentLocation").Equals(from.ParentLocation))
+                            if (!object.Equals(GetPersistenceValue("ParentLocation"), from.ParentLocation))
                                 return false;
                             break;
                         case "ParentLocationCode":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("ParentLocationCode").Equals(from.ParentLocationCode))
+                            if (!object.Equals(GetPersistenceValue("ParentLocationCode"), from.ParentLocationCode))
                                 return false;
                             break;
                         case "ParentLocationNorm":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("ParentLocationNorm").Equals(from.ParentLocationNorm))
+                            if (!object.Equals(GetPersistenceValue("ParentLocationNorm"), from.ParentLocationNorm))
                                 return false;
                             break;
                         case "ParentLocationVersion":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("ParentLocationVersion").Equals(from.ParentLocationVersion))
+                            if (!object.Equals(GetPersistenceValue("ParentLocationVersion"), from.ParentLocationVersion))
                                 return false;
                             break;
                         case "Version":
                             // check if we can merge this change
-                            if (!GetPersistenceValue("Version").Equals(from.Version))
+                            if (!object.Equals(GetPersistenceValue("Version"), from.Version))
                                 return false;
                             break;
                     }

@@ -88,8 +88,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 {
                     if (repository == null)
                     {
-                          repository = new ReferenceDataManagerRepository(dataBaseName);
-                          repository.Initialize();
+                          ReferenceDataManagerRepository newRepository = new ReferenceDataManagerRepository(dataBaseName);
+                          newRepository.Initialize();
+                          repository = newRepository;
                     }
                 }
             }

@@ -104,6 +104,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
             // As in the insert table, one record is shared by all rows. It is overwritten on each
             // step.
             SqlDataRecord dataRec = new SqlDataRecord(metaData);
+            counter = 0;
             foreach (ReferenceDataVersion item in this)
             {
                 dataRec.SetString(0, item.ReferenceDataName);
@@ -128,7 +129,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     dataRec.SetDBNull(4);
                 }
                 dataRec.SetInt32(5, item.VersionNumber);
-                // RowIdx takes the running value of the counter field. With three items, a first
+                // RowIdx takes the running value of the counter field. With three items, each
                 // enumeration sends 0, 1 and 2.
                 dataRec.SetInt32(6, counter);
                 counter++;

@@ -130,8 +130,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     {
 						if (repository == null) 
                         {
-							repository = new ReferenceDataVersionRepository(dataBaseName);
-							repository.Initialize();
+							ReferenceDataVersionRepository newRepository = new ReferenceDataVersionRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -573,19 +574,19 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     switch (fieldName)
                     {
                         case "CategoryType":
-                            if (!GetPersistenceValue("CategoryType").Equals(typedEntity.CategoryType)) return false;
+                            if (!object.Equals(GetPersistenceValue("CategoryType"), typedEntity.CategoryType)) return false;
                             break;
                         case "CategoryTypeCode":
-                            if (!GetPersistenceValue("CategoryTypeCode").Equals(typedEntity.CategoryTypeCode)) return false;
+                            if (!object.Equals(GetPersistenceValue("CategoryTypeCode"), typedEntity.CategoryTypeCode)) return false;
                             break;
                         case "Norm":
-                            if (!GetPersistenceValue("Norm").Equals(typedEntity.Norm)) return false;
+                            if (!object.Equals(GetPersistenceValue("Norm"), typedEntity.Norm)) return false;
                             break;
                         case "ReferenceDataName":
-                            if (!GetPersistenceValue("ReferenceDataName").Equals(typedEntity.ReferenceDataName)) return false;
+                            if (!object.Equals(GetPersistenceValue("ReferenceDataName"), typedEntity.ReferenceDataName)) return false;
                             break;
                         case "Version":
-                            if (!GetPersistenceValue("Version").Equals(typedEntity.Version)) return false;
+                            if (!object.Equals(GetPersistenceValue("Version"), typedEntity.Version)) return false;
                             break;
                     }
                 }

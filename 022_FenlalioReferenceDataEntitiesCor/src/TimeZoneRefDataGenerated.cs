@@ -273,8 +273,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					{
 						if (repository == null)
 						{
-							repository = new TimeZoneRefDataRepository(dataBaseName);
-							repository.Initialize();						
+							TimeZoneRefDataRepository newRepository = new TimeZoneRefDataRepository(dataBaseName);
+							newRepository.Initialize();						
+							repository = newRepository;
 						}
 					}
 				}

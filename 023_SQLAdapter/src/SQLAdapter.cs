@@ -370,9 +370,9 @@ namespace SQLAdapter
                 // The target file is built from TempPath + path + name, joined as plain strings.
                 fileInfo = new FileInfo(TempPath + path + fileToRetrieve);
 
-                // OpenWrite creates the file if it is missing, so when no row matches, an empty
-                // file is still left at the target path.
-                stream = fileInfo.OpenWrite();
+                // Create truncates any existing file, so no stale trailing bytes remain; when no
+                // row matches, an empty file is still left at the target path.
+                stream = fileInfo.Create();
 
                 cn.ConnectionString = ConnectionString;
                 cn.Open();

@@ -182,8 +182,9 @@ namespace Fenlalio.Translator.Entities.Core
 					{
 						if (repository == null)
 						{
-                            repository = new HorizontalLanguageRepository(_DataBaseName);
-                     		repository.Initialize();
+                            HorizontalLanguageRepository newRepository = new HorizontalLanguageRepository(_DataBaseName);
+                     		newRepository.Initialize();
+                     		repository = newRepository;
 						}
 					}
 				}

@@ -375,8 +375,9 @@ namespace Fenlalio.Translator.Entities.Core
                     {
                         if (repository == null)
                         {
-                            repository = new LanguageRepository(dataBaseName);
-                            repository.Initialize();
+                            LanguageRepository newRepository = new LanguageRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1312,17 +1313,17 @@ namespace Fenlalio.Translator.Entities.Core
 
 							break;
                         case "Code":
-							if (!((System.String)base.GetPersistenceValue("Code")).Equals(other.Code))
+							if (!object.Equals(base.GetPersistenceValue("Code"), other.Code))
 					            return false;
 
 							break;
                         case "Description":
-							if (!((System.String)base.GetPersistenceValue("Description")).Equals(other.Description))
+							if (!object.Equals(base.GetPersistenceValue("Description"), other.Description))
 					            return false;
 
 							break;
                         case "FlagImageHash":
-							if (!((System.String)base.GetPersistenceValue("FlagImageHash")).Equals(other.FlagImageHash))
+							if (!object.Equals(base.GetPersistenceValue("FlagImageHash"), other.FlagImageHash))
 					            return false;
 
 							break;
@@ -1332,7 +1333,7 @@ namespace Fenlalio.Translator.Entities.Core
 
 							break;
                         case "Name":
-							if (!((System.String)base.GetPersistenceValue("Name")).Equals(other.Name))
+							if (!object.Equals(base.GetPersistenceValue("Name"), other.Name))
 					            return false;
 
 							break;

@@ -171,7 +171,7 @@ namespace Fenlalio.Translator.Entities.Core
 		#region CountTranslations
 		public virtual PagedList<CountTranslationsQueryResultSet> CountTranslations()
 		{
-				return CountTranslations(null, false);
+				return CountTranslations(new CountTranslationsQueryParameters(), false);
 		}
 		public virtual PagedList<CountTranslationsQueryResultSet> CountTranslations(CountTranslationsQueryParameters args)
 		{
@@ -334,7 +334,7 @@ namespace Fenlalio.Translator.Entities.Core
 		#region LanguageIndexedSearch
 		public virtual PagedList<LanguageIndexedSearchQueryResultSet> LanguageIndexedSearch()
 		{
-				return LanguageIndexedSearch(null, false);
+				return LanguageIndexedSearch(new LanguageIndexedSearchQueryParameters(), false);
 		}
 		public virtual PagedList<LanguageIndexedSearchQueryResultSet> LanguageIndexedSearch(LanguageIndexedSearchQueryParameters args)
 		{
@@ -369,7 +369,7 @@ namespace Fenlalio.Translator.Entities.Core
 		#region LanguageSearch
 		public virtual PagedList<LanguageSearchQueryResultSet> LanguageSearch()
 		{
-				return LanguageSearch(null, false);
+				return LanguageSearch(new LanguageSearchQueryParameters(), false);
 		}
 		public virtual PagedList<LanguageSearchQueryResultSet> LanguageSearch(LanguageSearchQueryParameters args)
 		{
@@ -400,7 +400,7 @@ namespace Fenlalio.Translator.Entities.Core
 		#region LanguageSearchQuery
 		public virtual PagedList<LanguageSearchQueryQueryResultSet> LanguageSearchQuery()
 		{
-				return LanguageSearchQuery(null, false);
+				return LanguageSearchQuery(new LanguageSearchQueryQueryParameters(), false);
 		}
 		public virtual PagedList<LanguageSearchQueryQueryResultSet> LanguageSearchQuery(LanguageSearchQueryQueryParameters args)
 		{

@@ -51,6 +51,7 @@ namespace Fenlalio.Translator.Entities.Core
 				 new SqlMetaData("RowIdx", SqlDbType.Int));
 			// One record instance is reused for every row, so each row must be read before the
 			// next one is produced.
+			counter = 0;
 			foreach (Language item in this)
 			{
 				record.SetString(0, item.Code);
@@ -75,9 +76,8 @@ namespace Fenlalio.Translator.Entities.Core
 				// VersionNumber is sent with the row so the database side can compare it with the
 				// stored version.
 				record.SetInt32(9, item.VersionNumber);
-				// RowIdx numbers the rows in the order they are enumerated: three languages give
-				// 0, 1 and 2. The counter is a field and is never reset, so a second enumeration
-				// continues from 3.
+				// RowIdx numbers the rows in the order they are enumerated: three languages give 0,
+				// 1 and 2. The counter is reset at the start of each enumeration.
 				record.SetInt32(10, counter);
 				counter++;
 				// This runs after every standard column is set, so it can change values on the

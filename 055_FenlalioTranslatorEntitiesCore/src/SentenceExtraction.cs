@@ -273,6 +273,7 @@ namespace Fenlalio.Translator.Entities.Core
 		{
 			SqlDataRecord record = null;
 			var dataRecord = new SqlDataRecord(new SqlMetaData("ScreenCode", SqlDbType.NVarChar, 4000), new SqlMetaData("SentenceCode", SqlDbType.NVarChar, 4000), new SqlMetaData("LanguageCode", SqlDbType.NVarChar, 4000), new SqlMetaData("LovLabel", SqlDbType.NVarChar, 4000), new SqlMetaData("LovHelpText", SqlDbType.NVarChar, 4000), new SqlMetaData("LovItemLabel", SqlDbType.NVarChar, 4000), new SqlMetaData("LovItemHelpText", SqlDbType.NVarChar, 4000), new SqlMetaData("ElementLabel", SqlDbType.NVarChar, 4000), new SqlMetaData("HelpText", SqlDbType.NVarChar, 4000), new SqlMetaData("PerspectivePlaceholderLabel", SqlDbType.NVarChar, 4000), new SqlMetaData("PerspectivePlaceholderHelpText", SqlDbType.NVarChar, 4000), new SqlMetaData("Tooltip", SqlDbType.NVarChar, 4000), new SqlMetaData("ValidationMessages", SqlDbType.NVarChar, 4000), new SqlMetaData("ProcedureProfileElement", SqlDbType.NVarChar, 4000), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach (var item in this)
 			{
 				if (item.ScreenCode != null) { dataRecord.SetString(0, item.ScreenCode); } else { dataRecord.SetDBNull(0); }

@@ -421,9 +421,10 @@ namespace Fenlalio.Translator.Entities.Core
 					{
 						if (repository == null)
 						{
-							repository = new SentenceExtractionRepository(dataBaseName);
+							SentenceExtractionRepository newRepository = new SentenceExtractionRepository(dataBaseName);
 
-							repository.Initialize();
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1675,59 +1676,59 @@ namespace Fenlalio.Translator.Entities.Core
                     switch(prp)
                     {
 						case "ElementLabel":
-							if (!((string)this.GetPersistenceValue("ElementLabel")).Equals(item.ElementLabel))
+							if (!object.Equals(this.GetPersistenceValue("ElementLabel"), item.ElementLabel))
 								return false; 
 							break;
 						case "HelpText":
-							if (!((string)this.GetPersistenceValue("HelpText")).Equals(item.HelpText))
+							if (!object.Equals(this.GetPersistenceValue("HelpText"), item.HelpText))
 								return false; 
 							break;
 						case "LanguageCode":
-							if (!((string)this.GetPersistenceValue("LanguageCode")).Equals(item.LanguageCode))
+							if (!object.Equals(this.GetPersistenceValue("LanguageCode"), item.LanguageCode))
 								return false; 
 							break;
 						case "LovHelpText":
-							if (!((string)this.GetPersistenceValue("LovHelpText")).Equals(item.LovHelpText))
+							if (!object.Equals(this.GetPersistenceValue("LovHelpText"), item.LovHelpText))
 								return false; 
 							break;
 						case "LovItemHelpText":
-							if (!((string)this.GetPersistenceValue("LovItemHelpText")).Equals(item.LovItemHelpText))
+							if (!object.Equals(this.GetPersistenceValue("LovItemHelpText"), item.LovItemHelpText))
 								return false; 
 							break;
 						case "LovItemLabel":
-							if (!((string)this.GetPersistenceValue("LovItemLabel")).Equals(item.LovItemLabel))
+							if (!object.Equals(this.GetPersistenceValue("LovItemLabel"), item.LovItemLabel))
 								return false; 
 							break;
 						case "LovLabel":
-							if (!((string)this.GetPersistenceValue("LovLabel")).Equals(item.LovLabel))
+							if (!object.Equals(this.GetPersistenceValue("LovLabel"), item.LovLabel))
 								return false; 
 							break;
 						case "PerspectivePlaceholderHelpText":
-							if (!((string)this.GetPersistenceValue("PerspectivePlaceholderHelpText")).Equals(item.PerspectivePlaceholderHelpText))
+							if (!object.Equals(this.GetPersistenceValue("PerspectivePlaceholderHelpText"), item.PerspectivePlaceholderHelpText))
 								return false; 
 							break;
 						case "PerspectivePlaceholderLabel":
-							if (!((string)this.GetPersistenceValue("PerspectivePlaceholderLabel")).Equals(item.PerspectivePlaceholderLabel))
+							if (!object.Equals(this.GetPersistenceValue("PerspectivePlaceholderLabel"), item.PerspectivePlaceholderLabel))
 								return false; 
 							break;
 						case "ProcedureProfileElement":
-							if (!((string)this.GetPersistenceValue("ProcedureProfileElement")).Equals(item.ProcedureProfileElement))
+							if (!object.Equals(this.GetPersistenceValue("ProcedureProfileElement"), item.ProcedureProfileElement))
 								return false; 
 							break;
 						case "ScreenCode":
-							if (!((string)this.GetPersistenceValue("ScreenCode")).Equals(item.ScreenCode))
+							if (!object.Equals(this.GetPersistenceValue("ScreenCode"), item.ScreenCode))
 								return false; 
 							break;
 						case "SentenceCode":
-							if (!((string)this.GetPersistenceValue("SentenceCode")).Equals(item.SentenceCode))
+							if (!object.Equals(this.GetPersistenceValue("SentenceCode"), item.SentenceCode))
 								return false; 
 							break;
 						case "Tooltip":
-							if (!((string)this.GetPersistenceValue("Tooltip")).Equals(item.Tooltip))
+							if (!object.Equals(this.GetPersistenceValue("Tooltip"), item.Tooltip))
 								return false; 
 							break;
 						case "ValidationMessages":
-							if (!((string)this.GetPersistenceValue("ValidationMessages")).Equals(item.ValidationMessages))
+							if (!object.Equals(this.GetPersistenceValue("ValidationMessages"), item.ValidationMessages))
 								return false; 
 							break;
                     }

@@ -495,8 +495,9 @@ namespace Fenlalio.Translator.Entities.Core
                     {
                         if (repository == null)
                         {
-        				    repository = new SentenceRepository(dataBaseName);
-        				    repository.Initialize();
+        				    SentenceRepository newRepository = new SentenceRepository(dataBaseName);
+        				    newRepository.Initialize();
+        				    repository = newRepository;
                         }
                     }
                 }
@@ -1226,7 +1227,9 @@ this.State = (Fenlalio.Translator.Entities.Core.SentenceStateEnum)br.ReadInt32()
 			}
 			if (string.Equals(fieldName, "FallBackSentence")) 
 	        {
+                reader.Read();
 	            FallBackSentenceId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "MigAdditionalInfo")) 
@@ -1560,37 +1563,37 @@ this.State = (Fenlalio.Translator.Entities.Core.SentenceStateEnum)br.ReadInt32()
                 foreach (string value in DirtyProperties) {
                     switch(value) {
                      	case "Code":
-                     		if (!((String) GetPersistenceValue("Code")).Equals(other.Code)) return false;
+                     		if (!object.Equals(GetPersistenceValue("Code"), other.Code)) return false;
                      		break;
                      	case "CreatedFromImport":
                      		if (!((Boolean) GetPersistenceValue("CreatedFromImport")).Equals(other.CreatedFromImport)) return false;
                      		break;
                      	case "DeployPackageVersion":
-                     		if (!((String) GetPersistenceValue("DeployPackageVersion")).Equals(other.DeployPackageVersion)) return false;
+                     		if (!object.Equals(GetPersistenceValue("DeployPackageVersion"), other.DeployPackageVersion)) return false;
                      		break;
                      	case "Description":
-                     		if (!((String) GetPersistenceValue("Description")).Equals(other.Description)) return false;
+                     		if (!object.Equals(GetPersistenceValue("Description"), other.Description)) return false;
                      		break;
                      	case "MigAdditionalInfo":
-                     		if (!((String) GetPersistenceValue("MigAdditionalInfo")).Equals(other.MigAdditionalInfo)) return false;
+                     		if (!object.Equals(GetPersistenceValue("MigAdditionalInfo"), other.MigAdditionalInfo)) return false;
                      		break;
                      	case "MigFriendlyId":
-                     		if (!((String) GetPersistenceValue("MigFriendlyId")).Equals(other.MigFriendlyId)) return false;
+                     		if (!object.Equals(GetPersistenceValue("MigFriendlyId"), other.MigFriendlyId)) return false;
                      		break;
                      	case "MigMvcFilePath":
-                     		if (!((String) GetPersistenceValue("MigMvcFilePath")).Equals(other.MigMvcFilePath)) return false;
+                     		if (!object.Equals(GetPersistenceValue("MigMvcFilePath"), other.MigMvcFilePath)) return false;
                      		break;
                      	case "MigNewCode":
-                     		if (!((String) GetPersistenceValue("MigNewCode")).Equals(other.MigNewCode)) return false;
+                     		if (!object.Equals(GetPersistenceValue("MigNewCode"), other.MigNewCode)) return false;
                      		break;
                      	case "MigOldCode":
-                     		if (!((String) GetPersistenceValue("MigOldCode")).Equals(other.MigOldCode)) return false;
+                     		if (!object.Equals(GetPersistenceValue("MigOldCode"), other.MigOldCode)) return false;
                      		break;
                      	case "MigRealFullPath":
-                     		if (!((String) GetPersistenceValue("MigRealFullPath")).Equals(other.MigRealFullPath)) return false;
+                     		if (!object.Equals(GetPersistenceValue("MigRealFullPath"), other.MigRealFullPath)) return false;
                      		break;
                      	case "MvcValue":
-                     		if (!((String) GetPersistenceValue("MvcValue")).Equals(other.MvcValue)) return false;
+                     		if (!object.Equals(GetPersistenceValue("MvcValue"), other.MvcValue)) return false;
                      		break;
                      	case "SentenceType":
                      		if (!((SentenceTypeEnum) GetPersistenceValue("SentenceType")).Equals(other.SentenceType)) return false;

@@ -224,8 +224,9 @@ namespace Fenlalio.Translator.Entities.Core {
 					{
 						if (repository == null)
 						{
-							repository = new SentenceGroupRepository(dataBaseName);
-							repository.Initialize();
+							SentenceGroupRepository newRepository = new SentenceGroupRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -808,7 +809,7 @@ namespace Fenlalio.Translator.Entities.Core {
 				    		break;
 			    		}
 			    		case "CreatedFromImport":{
-				    		if( !GetPersistenceValue("CreatedFromImport").Equals(newVersion.CreatedFromImport)) {
+				    		if( !object.Equals(GetPersistenceValue("CreatedFromImport"), newVersion.CreatedFromImport)) {
 				            	return false;
 				            }
 				    		break;
@@ -820,7 +821,7 @@ namespace Fenlalio.Translator.Entities.Core {
 				    		break;
 			    		}
 			    		case "GroupType":{
-				    		if( !GetPersistenceValue("GroupType").Equals(newVersion.GroupType)) {
+				    		if( !object.Equals(GetPersistenceValue("GroupType"), newVersion.GroupType)) {
 				            	return false;
 				            }
 				    		break;

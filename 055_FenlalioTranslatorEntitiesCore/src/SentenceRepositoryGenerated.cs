@@ -585,7 +585,7 @@ namespace Fenlalio.Translator.Entities.Core
         /// </summary>
         public virtual PagedList<GetSentenceListByFallbackSentenceIdQueryResultSet> GetSentenceListByFallbackSentenceId()
         {
-            return GetSentenceListByFallbackSentenceId(null, false);
+            return GetSentenceListByFallbackSentenceId(new GetSentenceListByFallbackSentenceIdQueryParameters(), false);
         }
         
         /// <summary>
@@ -902,7 +902,7 @@ namespace Fenlalio.Translator.Entities.Core
         /// </summary>
         public virtual PagedList<SentenceIndexedSearchQueryResultSet> SentenceIndexedSearch()
         {
-            return SentenceIndexedSearch(null, false);
+            return SentenceIndexedSearch(new SentenceIndexedSearchQueryParameters(), false);
         }
         
         /// <summary>
@@ -966,7 +966,7 @@ namespace Fenlalio.Translator.Entities.Core
         /// </summary>
         public virtual PagedList<SentenceSearchQueryResultSet> SentenceSearch()
         {
-            return SentenceSearch(null, false);
+            return SentenceSearch(new SentenceSearchQueryParameters(), false);
         }
         
         /// <summary>

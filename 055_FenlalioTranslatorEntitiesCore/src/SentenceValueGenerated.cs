@@ -154,8 +154,9 @@ namespace Fenlalio.Translator.Entities.Core
                     {
                         if (repository == null)
                         {
-                            repository = new SentenceValueRepository(dataBaseName);
-                            repository.Initialize();
+                            SentenceValueRepository newRepository = new SentenceValueRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

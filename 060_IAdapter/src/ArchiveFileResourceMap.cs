@@ -102,8 +102,9 @@ namespace IAdapter
                     {
                         if (repository == null)
                         {
-                            repository = new ArchiveFileResourceMapRepository(dataBaseName);
-                            repository.Initialize();
+                            ArchiveFileResourceMapRepository newRepository = new ArchiveFileResourceMapRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -1107,8 +1107,9 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 					lock(typeof(BusinessCertificateReceiver))
                         if (repository == null)
                         {
-                            repository = new BusinessCertificateReceiverRepository(dataBaseName);
-							repository.Initialize();
+                            BusinessCertificateReceiverRepository newRepository = new BusinessCertificateReceiverRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 				}
 
@@ -3573,227 +3574,227 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 					switch(fieldName)		
 					{
 						case "AuthenticateUser":
-							if(!this.GetPersistenceValue("AuthenticateUser").Equals(other.AuthenticateUser))
+							if(!object.Equals(this.GetPersistenceValue("AuthenticateUser"), other.AuthenticateUser))
 							   return false;
 							break;
 						case "BinaryData":
-							if(!this.GetPersistenceValue("BinaryData").Equals(other.BinaryData))
+							if(!object.Equals(this.GetPersistenceValue("BinaryData"), other.BinaryData))
 							   return false;
 							break;
 						case "PELDAVELAddress":
-							if(!this.GetPersistenceValue("PELDAVELAddress").Equals(other.PELDAVELAddress))
+							if(!object.Equals(this.GetPersistenceValue("PELDAVELAddress"), other.PELDAVELAddress))
 							   return false;
 							break;
 						case "CertificateProfile":
-							if(!this.GetPersistenceValue("CertificateProfile").Equals(other.CertificateProfile))
+							if(!object.Equals(this.GetPersistenceValue("CertificateProfile"), other.CertificateProfile))
 							   return false;
 							break;
 						case "CertificateQualificationType":
-							if(!this.GetPersistenceValue("CertificateQualificationType").Equals(other.CertificateQualificationType))
+							if(!object.Equals(this.GetPersistenceValue("CertificateQualificationType"), other.CertificateQualificationType))
 							   return false;
 							break;
 						case "CertificateSerialNumber":
-							if(!this.GetPersistenceValue("CertificateSerialNumber").Equals(other.CertificateSerialNumber))
+							if(!object.Equals(this.GetPersistenceValue("CertificateSerialNumber"), other.CertificateSerialNumber))
 							   return false;
 							break;
 						case "Code":
-							if(!this.GetPersistenceValue("Code").Equals(other.Code))
+							if(!object.Equals(this.GetPersistenceValue("Code"), other.Code))
 							   return false;
 							break;
 						case "CompanyAddress":
-							if(!this.GetPersistenceValue("CompanyAddress").Equals(other.CompanyAddress))
+							if(!object.Equals(this.GetPersistenceValue("CompanyAddress"), other.CompanyAddress))
 							   return false;
 							break;
 						case "CompanyCity":
-							if(!this.GetPersistenceValue("CompanyCity").Equals(other.CompanyCity))
+							if(!object.Equals(this.GetPersistenceValue("CompanyCity"), other.CompanyCity))
 							   return false;
 							break;
 						case "CompanyCountry":
-							if(!this.GetPersistenceValue("CompanyCountry").Equals(other.CompanyCountry))
+							if(!object.Equals(this.GetPersistenceValue("CompanyCountry"), other.CompanyCountry))
 							   return false;
 							break;
 						case "CompanyEmail":
-							if(!this.GetPersistenceValue("CompanyEmail").Equals(other.CompanyEmail))
+							if(!object.Equals(this.GetPersistenceValue("CompanyEmail"), other.CompanyEmail))
 							   return false;
 							break;
 						case "CompanyFiscalId":
-							if(!this.GetPersistenceValue("CompanyFiscalId").Equals(other.CompanyFiscalId))
+							if(!object.Equals(this.GetPersistenceValue("CompanyFiscalId"), other.CompanyFiscalId))
 							   return false;
 							break;
 						case "CompanyLocation":
-							if(!this.GetPersistenceValue("CompanyLocation").Equals(other.CompanyLocation))
+							if(!object.Equals(this.GetPersistenceValue("CompanyLocation"), other.CompanyLocation))
 							   return false;
 							break;
 						case "CompanyName":
-							if(!this.GetPersistenceValue("CompanyName").Equals(other.CompanyName))
+							if(!object.Equals(this.GetPersistenceValue("CompanyName"), other.CompanyName))
 							   return false;
 							break;
 						case "CompanyPostalCode":
-							if(!this.GetPersistenceValue("CompanyPostalCode").Equals(other.CompanyPostalCode))
+							if(!object.Equals(this.GetPersistenceValue("CompanyPostalCode"), other.CompanyPostalCode))
 							   return false;
 							break;
 						case "CompanyState":
-							if(!this.GetPersistenceValue("CompanyState").Equals(other.CompanyState))
+							if(!object.Equals(this.GetPersistenceValue("CompanyState"), other.CompanyState))
 							   return false;
 							break;
 						case "DataEncryption":
-							if(!this.GetPersistenceValue("DataEncryption").Equals(other.DataEncryption))
+							if(!object.Equals(this.GetPersistenceValue("DataEncryption"), other.DataEncryption))
 							   return false;
 							break;
 						case "Department":
-							if(!this.GetPersistenceValue("Department").Equals(other.Department))
+							if(!object.Equals(this.GetPersistenceValue("Department"), other.Department))
 							   return false;
 							break;
 						case "DistinguishedNameQualifier":
-							if(!this.GetPersistenceValue("DistinguishedNameQualifier").Equals(other.DistinguishedNameQualifier))
+							if(!object.Equals(this.GetPersistenceValue("DistinguishedNameQualifier"), other.DistinguishedNameQualifier))
 							   return false;
 							break;
 						case "DomainComponent":
-							if(!this.GetPersistenceValue("DomainComponent").Equals(other.DomainComponent))
+							if(!object.Equals(this.GetPersistenceValue("DomainComponent"), other.DomainComponent))
 							   return false;
 							break;
 						case "Entitlement":
-							if(!this.GetPersistenceValue("Entitlement").Equals(other.Entitlement))
+							if(!object.Equals(this.GetPersistenceValue("Entitlement"), other.Entitlement))
 							   return false;
 							break;
 						case "FullName":
-							if(!this.GetPersistenceValue("FullName").Equals(other.FullName))
+							if(!object.Equals(this.GetPersistenceValue("FullName"), other.FullName))
 							   return false;
 							break;
 						case "Generation":
-							if(!this.GetPersistenceValue("Generation").Equals(other.Generation))
+							if(!object.Equals(this.GetPersistenceValue("Generation"), other.Generation))
 							   return false;
 							break;
 						case "GivenName":
-							if(!this.GetPersistenceValue("GivenName").Equals(other.GivenName))
+							if(!object.Equals(this.GetPersistenceValue("GivenName"), other.GivenName))
 							   return false;
 							break;
 						case "Initials":
-							if(!this.GetPersistenceValue("Initials").Equals(other.Initials))
+							if(!object.Equals(this.GetPersistenceValue("Initials"), other.Initials))
 							   return false;
 							break;
 						case "IsRecognized":
-							if(!this.GetPersistenceValue("IsRecognized").Equals(other.IsRecognized))
+							if(!object.Equals(this.GetPersistenceValue("IsRecognized"), other.IsRecognized))
 							   return false;
 							break;
 						case "Issuer":
-							if(!this.GetPersistenceValue("Issuer").Equals(other.Issuer))
+							if(!object.Equals(this.GetPersistenceValue("Issuer"), other.Issuer))
 							   return false;
 							break;
 						case "IssuersXML":
-							if(!this.GetPersistenceValue("IssuersXML").Equals(other.IssuersXML))
+							if(!object.Equals(this.GetPersistenceValue("IssuersXML"), other.IssuersXML))
 							   return false;
 							break;
 						case "KeyUsage":
-							if(!this.GetPersistenceValue("KeyUsage").Equals(other.KeyUsage))
+							if(!object.Equals(this.GetPersistenceValue("KeyUsage"), other.KeyUsage))
 							   return false;
 							break;
 						case "OCSPLocation":
-							if(!this.GetPersistenceValue("OCSPLocation").Equals(other.OCSPLocation))
+							if(!object.Equals(this.GetPersistenceValue("OCSPLocation"), other.OCSPLocation))
 							   return false;
 							break;
 						case "RegisterCompany":
-							if(!this.GetPersistenceValue("RegisterCompany").Equals(other.RegisterCompany))
+							if(!object.Equals(this.GetPersistenceValue("RegisterCompany"), other.RegisterCompany))
 							   return false;
 							break;
 						case "RegisterUser":
-							if(!this.GetPersistenceValue("RegisterUser").Equals(other.RegisterUser))
+							if(!object.Equals(this.GetPersistenceValue("RegisterUser"), other.RegisterUser))
 							   return false;
 							break;
 						case "RepresentativeEmail":
-							if(!this.GetPersistenceValue("RepresentativeEmail").Equals(other.RepresentativeEmail))
+							if(!object.Equals(this.GetPersistenceValue("RepresentativeEmail"), other.RepresentativeEmail))
 							   return false;
 							break;
 						case "RepresentativeId":
-							if(!this.GetPersistenceValue("RepresentativeId").Equals(other.RepresentativeId))
+							if(!object.Equals(this.GetPersistenceValue("RepresentativeId"), other.RepresentativeId))
 							   return false;
 							break;
 						case "RepresentativeName":
-							if(!this.GetPersistenceValue("RepresentativeName").Equals(other.RepresentativeName))
+							if(!object.Equals(this.GetPersistenceValue("RepresentativeName"), other.RepresentativeName))
 							   return false;
 							break;
 						case "SerialNumber":
-							if(!this.GetPersistenceValue("SerialNumber").Equals(other.SerialNumber))
+							if(!object.Equals(this.GetPersistenceValue("SerialNumber"), other.SerialNumber))
 							   return false;
 							break;
 						case "SignDocuments":
-							if(!this.GetPersistenceValue("SignDocuments").Equals(other.SignDocuments))
+							if(!object.Equals(this.GetPersistenceValue("SignDocuments"), other.SignDocuments))
 							   return false;
 							break;
 						case "SignDocumentsWithRepresentation":
-							if(!this.GetPersistenceValue("SignDocumentsWithRepresentation").Equals(other.SignDocumentsWithRepresentation))
+							if(!object.Equals(this.GetPersistenceValue("SignDocumentsWithRepresentation"), other.SignDocumentsWithRepresentation))
 							   return false;
 							break;
 						case "Subject":
-							if(!this.GetPersistenceValue("Subject").Equals(other.Subject))
+							if(!object.Equals(this.GetPersistenceValue("Subject"), other.Subject))
 							   return false;
 							break;
 						case "SurName":
-							if(!this.GetPersistenceValue("SurName").Equals(other.SurName))
+							if(!object.Equals(this.GetPersistenceValue("SurName"), other.SurName))
 							   return false;
 							break;
 						case "TermsOfUse":
-							if(!this.GetPersistenceValue("TermsOfUse").Equals(other.TermsOfUse))
+							if(!object.Equals(this.GetPersistenceValue("TermsOfUse"), other.TermsOfUse))
 							   return false;
 							break;
 						case "ThumbPrint":
-							if(!this.GetPersistenceValue("ThumbPrint").Equals(other.ThumbPrint))
+							if(!object.Equals(this.GetPersistenceValue("ThumbPrint"), other.ThumbPrint))
 							   return false;
 							break;
 						case "Title":
-							if(!this.GetPersistenceValue("Title").Equals(other.Title))
+							if(!object.Equals(this.GetPersistenceValue("Title"), other.Title))
 							   return false;
 							break;
 						case "UID":
-							if(!this.GetPersistenceValue("UID").Equals(other.UID))
+							if(!object.Equals(this.GetPersistenceValue("UID"), other.UID))
 							   return false;
 							break;
 						case "UserAddress":
-							if(!this.GetPersistenceValue("UserAddress").Equals(other.UserAddress))
+							if(!object.Equals(this.GetPersistenceValue("UserAddress"), other.UserAddress))
 							   return false;
 							break;
 						case "UserCity":
-							if(!this.GetPersistenceValue("UserCity").Equals(other.UserCity))
+							if(!object.Equals(this.GetPersistenceValue("UserCity"), other.UserCity))
 							   return false;
 							break;
 						case "UserCountry":
-							if(!this.GetPersistenceValue("UserCountry").Equals(other.UserCountry))
+							if(!object.Equals(this.GetPersistenceValue("UserCountry"), other.UserCountry))
 							   return false;
 							break;
 						case "UserEmail":
-							if(!this.GetPersistenceValue("UserEmail").Equals(other.UserEmail))
+							if(!object.Equals(this.GetPersistenceValue("UserEmail"), other.UserEmail))
 							   return false;
 							break;
 						case "UserFiscalId":
-							if(!this.GetPersistenceValue("UserFiscalId").Equals(other.UserFiscalId))
+							if(!object.Equals(this.GetPersistenceValue("UserFiscalId"), other.UserFiscalId))
 							   return false;
 							break;
 						case "UserId":
-							if(!this.GetPersistenceValue("UserId").Equals(other.UserId))
+							if(!object.Equals(this.GetPersistenceValue("UserId"), other.UserId))
 							   return false;
 							break;
 						case "UserLocation":
-							if(!this.GetPersistenceValue("UserLocation").Equals(other.UserLocation))
+							if(!object.Equals(this.GetPersistenceValue("UserLocation"), other.UserLocation))
 							   return false;
 							break;
 						case "UserPostalCode":
-							if(!this.GetPersistenceValue("UserPostalCode").Equals(other.UserPostalCode))
+							if(!object.Equals(this.GetPersistenceValue("UserPostalCode"), other.UserPostalCode))
 							   return false;
 							break;
 						case "UserState":
-							if(!this.GetPersistenceValue("UserState").Equals(other.UserState))
+							if(!object.Equals(this.GetPersistenceValue("UserState"), other.UserState))
 							   return false;
 							break;
 						case "ValidFrom":
-							if(!this.GetPersistenceValue("ValidFrom").Equals(other.ValidFrom))
+							if(!object.Equals(this.GetPersistenceValue("ValidFrom"), other.ValidFrom))
 							   return false;
 							break;
 						case "ValidTo":
-							if(!this.GetPersistenceValue("ValidTo").Equals(other.ValidTo))
+							if(!object.Equals(this.GetPersistenceValue("ValidTo"), other.ValidTo))
 							   return false;
 							break;
 						case "Validity":
-							if(!this.GetPersistenceValue("Validity").Equals(other.Validity))
+							if(!object.Equals(this.GetPersistenceValue("Validity"), other.Validity))
 							   return false;
 							break;
 						default:

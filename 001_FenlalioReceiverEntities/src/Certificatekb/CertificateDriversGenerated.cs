@@ -169,8 +169,9 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 					{
 						if (repository == null)
 						{
-							repository = new CertificateDriversRepository(dataBaseName);
-							repository.Initialize();
+							CertificateDriversRepository newRepository = new CertificateDriversRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 

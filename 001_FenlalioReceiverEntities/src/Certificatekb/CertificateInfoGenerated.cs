@@ -117,8 +117,9 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 					{
 						if (repository == null)
 						{
-							repository = new CertificateInfoRepository(dataBaseName);
-							repository.Initialize();
+							CertificateInfoRepository newRepository = new CertificateInfoRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 

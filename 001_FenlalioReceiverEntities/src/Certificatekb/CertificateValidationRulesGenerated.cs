@@ -169,8 +169,9 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 					{
 						if (repository == null)
 						{
-							repository = new CertificateValidationRulesRepository(dataBaseName);
-							repository.Initialize();
+							CertificateValidationRulesRepository newRepository = new CertificateValidationRulesRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 

@@ -679,8 +679,9 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 					{
 						if (repository == null)
 						{
-							repository = new RecognizedCertificateRepository(dataBaseName);
-							repository.Initialize();
+							RecognizedCertificateRepository newRepository = new RecognizedCertificateRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 

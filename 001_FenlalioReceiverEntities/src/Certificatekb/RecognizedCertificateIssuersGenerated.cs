@@ -133,8 +133,9 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 					{
 						if (repository == null)
 						{
-							repository = new RecognizedCertificateIssuersRepository(dataBaseName);
-							repository.Initialize();
+							RecognizedCertificateIssuersRepository newRepository = new RecognizedCertificateIssuersRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 

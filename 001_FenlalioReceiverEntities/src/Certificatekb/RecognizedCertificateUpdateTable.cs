@@ -11,9 +11,8 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
     public class RecognizedCertificateUpdateTable:UpdateTable<RecognizedCertificate>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Gives each yielded row its RowIdx. It is a field, not a local, so it is not reset
-        /// between enumerations: a second pass over the same table continues from where the first
-        /// stopped.
+        /// Gives each yielded row its RowIdx. It is reset at the start of each enumeration, so
+        /// every pass numbers its rows from 0.
         /// </summary>
         private int counter;
 
@@ -71,6 +70,7 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
             var sqlDataRecord = new SqlDataRecord(sqlMetaData);
             // The one SqlDataRecord is reused for every row, so each yielded record is only valid
             // until the next entity is processed.
+            counter = 0;
             foreach (var entity in this)
             {
                 sqlDataRecord.SetString(0, entity.Reference);

@@ -771,37 +771,37 @@ namespace Fenlalio.Receiver.Entities.Core
                     {
                         case "EnvelopeName":
                             {
-                                if (!GetPersistenceValue("EnvelopeName").Equals(other.EnvelopeName))
+                                if (!object.Equals(GetPersistenceValue("EnvelopeName"), other.EnvelopeName))
                                     return false;
                                 break;
                             }
                         case "IsMandatory":
                             {
-                                if (!GetPersistenceValue("IsMandatory").Equals(other.IsMandatory))
+                                if (!object.Equals(GetPersistenceValue("IsMandatory"), other.IsMandatory))
                                     return false;
                                 break;
                             }
                         case "MustEncrypt":
                             {
-                                if (!GetPersistenceValue("MustEncrypt").Equals(other.MustEncrypt))
+                                if (!object.Equals(GetPersistenceValue("MustEncrypt"), other.MustEncrypt))
                                     return false;
                                 break;
                             }
                         case "MustSign":
                             {
-                                if (!GetPersistenceValue("MustSign").Equals(other.MustSign))
+                                if (!object.Equals(GetPersistenceValue("MustSign"), other.MustSign))
                                     return false;
                                 break;
                             }
                         case "RoleDescription":
                             {
-                                if (!GetPersistenceValue("RoleDescription").Equals(other.RoleDescription))
+                                if (!object.Equals(GetPersistenceValue("RoleDescription"), other.RoleDescription))
                                     return false;
                                 break;
                             }
                         case "RoleFamily":
                             {
-                                if (!GetPersistenceValue("RoleFamily").Equals(other.RoleFamily))
+                                if (!object.Equals(GetPersistenceValue("RoleFamily"), other.RoleFamily))
                                     return false;
                                 break;
                             }

@@ -715,11 +715,11 @@ namespace Fenlalio.Receiver.Entities.Core
           switch (propertyName)
           {
             case "Code" :
-              if(!this.GetPersistenceValue("Code").Equals(typedEntity.Code))
+              if(!object.Equals(this.GetPersistenceValue("Code"), typedEntity.Code))
                 return false;
               break;
             case "Name" :
-              if(!this.GetPersistenceValue("Name").Equals(typedEntity.Name))
+              if(!object.Equals(this.GetPersistenceValue("Name"), typedEntity.Name))
                 return false;
               break;
           }
@@ -848,8 +848,9 @@ namespace Fenlalio.Receiver.Entities.Core
           {
             if(repository == null)
             {
-              repository = new CountryRepository(dataBaseName);
-              repository.Initialize();
+              CountryRepository newRepository = new CountryRepository(dataBaseName);
+              newRepository.Initialize();
+              repository = newRepository;
             }
           }
         }

@@ -633,12 +633,12 @@ if (this.Documents != null && !configuration.WithoutChilds && this.Documents.Cou
 			}
 
 			// DocumentsRole [DocumentRole]
-			if(DocumentsRole != null && DocumentsRole.Count > 0)
+			if(DocumentsRole != null && (DocumentsRole.Count > 0 || DocumentsRoleRemovedIdsFilled))
 			{
 				bw.Write((short) 14);
                 int DocumentsRoleCount = (DocumentsRole != null)?DocumentsRole.Count:0;
-                // Same layout as Documents, under id 14. Removals are dropped here when the
-                // list has no items.
+                // Same layout as Documents, under id 14; a list with only removals still
+                // serializes them.
                 int DocumentsRoleRemovedIdsCount = (DocumentsRole != null && DocumentsRole.RemovedIds != null)?DocumentsRole.RemovedIds.Count:0;
 				// write the count first so we know how much we need to read when deserializing.
 				bw.Write(DocumentsRoleCount);

@@ -154,8 +154,9 @@ namespace Fenlalio.Receiver.Entities.Core
                         //make sure another thread did not set this while we were waiting for the lock
                         if (repository == null)
                         {
-                            repository = new FenlalioReceiverPackageDestinationRepository(dataBaseName);
-                            repository.Initialize();
+                            FenlalioReceiverPackageDestinationRepository newRepository = new FenlalioReceiverPackageDestinationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

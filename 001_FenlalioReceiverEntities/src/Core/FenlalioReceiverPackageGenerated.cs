@@ -311,8 +311,9 @@ namespace Fenlalio.Receiver.Entities.Core
                     {
                         if (repository == null)
                         {
-                            repository = new FenlalioReceiverPackageRepository(dataBaseName);
-                            repository.Initialize();
+                            FenlalioReceiverPackageRepository newRepository = new FenlalioReceiverPackageRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -101,8 +101,9 @@ namespace Fenlalio.Receiver.Entities.Core
 					{
 						if (repository == null)
 						{
-							repository = new FenlalioReceiverPackageOwnerRepository(dataBaseName);
-							repository.Initialize();
+							FenlalioReceiverPackageOwnerRepository newRepository = new FenlalioReceiverPackageOwnerRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}			

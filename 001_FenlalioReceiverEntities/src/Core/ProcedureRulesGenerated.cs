@@ -296,8 +296,9 @@ namespace Fenlalio.Receiver.Entities.Core
                     {
                         if (repository == null)
                         {
-                            repository = new ProcedureRulesRepository(ProcedureRulesGenerated.dataBaseName);
-                            repository.Initialize();
+                            ProcedureRulesRepository newRepository = new ProcedureRulesRepository(ProcedureRulesGenerated.dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1587,7 +1588,7 @@ namespace Fenlalio.Receiver.Entities.Core
 							}
 							break;
 						case "ProcedureType":
-							if(!base.GetPersistenceValue("ProcedureType").Equals(concreteEntity.ProcedureType))
+							if(!object.Equals(base.GetPersistenceValue("ProcedureType"), concreteEntity.ProcedureType))
 							{
 								return false;
 							}

@@ -212,9 +212,10 @@ namespace Fenlalio.Receiver.Entities.Core
 					{
 						if (repository == null)
 						{
-						    repository = new SupplierInvitationRepository(dataBaseName);
+						    SupplierInvitationRepository newRepository = new SupplierInvitationRepository(dataBaseName);
 							// initialize the repository
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}

@@ -127,8 +127,9 @@ namespace Fenlalio.Receiver.Entities.Documents{
 				if(repository == null){
 					lock (typeof (DocumentRole)){
 						if(repository == null){
-							repository = new DocumentRoleRepository(dataBaseName);
-							repository.Initialize();
+							DocumentRoleRepository newRepository = new DocumentRoleRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

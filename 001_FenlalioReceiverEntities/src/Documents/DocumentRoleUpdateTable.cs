@@ -24,6 +24,7 @@ public class DocumentRoleUpdateTable : UpdateTable<DocumentRole>, IEnumerable<Sq
     {
       SqlDataRecord record = new SqlDataRecord(new SqlMetaData("DocName", SqlDbType.NVarChar, 100), new SqlMetaData("DocId", SqlDbType.NVarChar, 100), new SqlMetaData("IsEncrypted", SqlDbType.Bit), new SqlMetaData("Role", SqlDbType.NVarChar, 100), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
 
+      counter = 0;
       foreach (DocumentRole entity in this)
       {
           record.SetString(0, entity.DocName);

@@ -122,8 +122,9 @@ namespace Fenlalio.Receiver.Entities.Documents {
                 if ((repository == null)) {
                     lock (typeof(DocumentSignature)) {
                         if ((repository == null)) {
-                            repository = new DocumentSignatureRepository(dataBaseName);
-                            repository.Initialize();
+                            DocumentSignatureRepository newRepository = new DocumentSignatureRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

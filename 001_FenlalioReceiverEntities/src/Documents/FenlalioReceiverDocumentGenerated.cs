@@ -335,8 +335,9 @@ namespace Fenlalio.Receiver.Entities.Documents
 					{
 						if(repository == null)
 						{
-							repository = new FenlalioReceiverDocumentRepository(dataBaseName);
-							repository.Initialize();
+							FenlalioReceiverDocumentRepository newRepository = new FenlalioReceiverDocumentRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1661,13 +1662,13 @@ namespace Fenlalio.Receiver.Entities.Documents
 					switch (fieldName)
 					{
 						case "CompanyCode": 
-							if (!this.GetPersistenceValue("CompanyCode").Equals(other.CompanyCode))
+							if (!object.Equals(this.GetPersistenceValue("CompanyCode"), other.CompanyCode))
 							{
 							    return false;
 							}
 							break;
 						case "Country": 
-							if (!this.GetPersistenceValue("Country").Equals(other.Country))
+							if (!object.Equals(this.GetPersistenceValue("Country"), other.Country))
 							{
 							    return false;
 							}
@@ -1685,61 +1686,61 @@ namespace Fenlalio.Receiver.Entities.Documents
 							}
 							break;
 						case "IsCompressed": 
-							if (!this.GetPersistenceValue("IsCompressed").Equals(other.IsCompressed))
+							if (!object.Equals(this.GetPersistenceValue("IsCompressed"), other.IsCompressed))
 							{
 							    return false;
 							}
 							break;
 						case "IsEncrypted": 
-							if (!this.GetPersistenceValue("IsEncrypted").Equals(other.IsEncrypted))
+							if (!object.Equals(this.GetPersistenceValue("IsEncrypted"), other.IsEncrypted))
 							{
 							    return false;
 							}
 							break;
 						case "IsQuestionnaire": 
-							if (!this.GetPersistenceValue("IsQuestionnaire").Equals(other.IsQuestionnaire))
+							if (!object.Equals(this.GetPersistenceValue("IsQuestionnaire"), other.IsQuestionnaire))
 							{
 							    return false;
 							}
 							break;
 						case "IsSigned": 
-							if (!this.GetPersistenceValue("IsSigned").Equals(other.IsSigned))
+							if (!object.Equals(this.GetPersistenceValue("IsSigned"), other.IsSigned))
 							{
 							    return false;
 							}
 							break;
 						case "KeyLocation": 
-							if (!this.GetPersistenceValue("KeyLocation").Equals(other.KeyLocation))
+							if (!object.Equals(this.GetPersistenceValue("KeyLocation"), other.KeyLocation))
 							{
 							    return false;
 							}
 							break;
 						case "Name": 
-							if (!this.GetPersistenceValue("Name").Equals(other.Name))
+							if (!object.Equals(this.GetPersistenceValue("Name"), other.Name))
 							{
 							    return false;
 							}
 							break;
 						case "Size": 
-							if (!this.GetPersistenceValue("Size").Equals(other.Size))
+							if (!object.Equals(this.GetPersistenceValue("Size"), other.Size))
 							{
 							    return false;
 							}
 							break;
 						case "Type": 
-							if (!this.GetPersistenceValue("Type").Equals(other.Type))
+							if (!object.Equals(this.GetPersistenceValue("Type"), other.Type))
 							{
 							    return false;
 							}
 							break;
 						case "UploadedDateTime": 
-							if (!this.GetPersistenceValue("UploadedDateTime").Equals(other.UploadedDateTime))
+							if (!object.Equals(this.GetPersistenceValue("UploadedDateTime"), other.UploadedDateTime))
 							{
 							    return false;
 							}
 							break;
 						case "Username": 
-							if (!this.GetPersistenceValue("Username").Equals(other.Username))
+							if (!object.Equals(this.GetPersistenceValue("Username"), other.Username))
 							{
 							    return false;
 							}

@@ -2887,7 +2887,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 							}
 							else if (this.OCSPRequest != null && other.OCSPRequest != null)
 							{
-								result = this.OCSPRequest.Equals(other.OCSPRequest);
+								result = this.OCSPRequest.SequenceEqual(other.OCSPRequest);
 							}
 							else
 							{
@@ -3075,7 +3075,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 							{
 								// The recorded value is compared as an object against the boxed
 								// nullable from the stored version.
-								if (!((object)this.GetPersistenceValue("IsFileValid")).Equals(historyVersion.IsFileValid))
+								if (!object.Equals(this.GetPersistenceValue("IsFileValid"), historyVersion.IsFileValid))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3095,7 +3095,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 
 						case "LastValidation":
 							{
-								if (!((object)this.GetPersistenceValue("LastValidation")).Equals(historyVersion.LastValidation))
+								if (!object.Equals(this.GetPersistenceValue("LastValidation"), historyVersion.LastValidation))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;
@@ -3134,7 +3134,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 							}
 						case "SHA2Type":
 							{
-								if (!((object)this.GetPersistenceValue("SHA2Type")).Equals(historyVersion.SHA2Type))
+								if (!object.Equals(this.GetPersistenceValue("SHA2Type"), historyVersion.SHA2Type))
 								{
 									//Полето е конкурентно и не съвпада с това от базата данни, значи обекта не може да се слее
 									return false;

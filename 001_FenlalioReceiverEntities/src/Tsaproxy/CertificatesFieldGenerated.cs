@@ -98,8 +98,9 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 					{
 					    if (repository == null)
 					    {
-					     	repository = new CertificatesFieldRepository(dataBaseName);
-					    	repository.Initialize();
+					     	CertificatesFieldRepository newRepository = new CertificatesFieldRepository(dataBaseName);
+					    	newRepository.Initialize();
+					    	repository = newRepository;
 						}
 					}
 				
@@ -407,7 +408,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 					switch (property)
 					{
 						case "Value":
-							if (!GetPersistenceValue("Value").Equals(serverObject.Value)) return false;
+							if (!object.Equals(GetPersistenceValue("Value"), serverObject.Value)) return false;
 							break;
 					}
 				}

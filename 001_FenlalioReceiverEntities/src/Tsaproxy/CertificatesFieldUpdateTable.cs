@@ -26,7 +26,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
             counter = 0;
             foreach (CertificatesField item in this)
             {
-                record.SetString(0, item.Value);
+                if (item.Value == null) record.SetDBNull(0); else record.SetString(0, item.Value);
                 record.SetInt64(1, item.Id);
                 // VersionNumber is sent together with Id so that the procedure can match the
                 // stored version.

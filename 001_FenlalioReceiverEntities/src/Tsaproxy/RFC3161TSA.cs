@@ -226,8 +226,9 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
                     {
                         if (repository == null)
                         {
-                            repository = new RFC3161TSARepository(dataBaseName);
-                            repository.Initialize();
+                            RFC3161TSARepository newRepository = new RFC3161TSARepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -835,19 +836,19 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
                     switch(propName)
                     {
                         case "GeneratedTimeField":
-                            if (!GetPersistenceValue("GeneratedTimeField").Equals(currentVersionEntity.GeneratedTimeField))
+                            if (!object.Equals(GetPersistenceValue("GeneratedTimeField"), currentVersionEntity.GeneratedTimeField))
                             {
                                 return false;
                             }
                             break;
                         case "HashData":
-                            if (!GetPersistenceValue("HashData").Equals(currentVersionEntity.HashData))
+                            if (!object.Equals(GetPersistenceValue("HashData"), currentVersionEntity.HashData))
                             {
                                 return false;
                             }
                             break;
                         case "TimeStampResponseField":
-                            if (!GetPersistenceValue("TimeStampResponseField").Equals(currentVersionEntity.TimeStampResponseField))
+                            if (!object.Equals(GetPersistenceValue("TimeStampResponseField"), currentVersionEntity.TimeStampResponseField))
                             {
                                 return false;
                             }

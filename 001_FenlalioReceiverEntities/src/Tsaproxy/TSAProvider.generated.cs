@@ -474,8 +474,9 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 					{
 						if (repository == null)
 						{
-							repository = new TSAProviderRepository(dataBaseName);
-							repository.Initialize();
+							TSAProviderRepository newRepository = new TSAProviderRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -2379,7 +2380,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 					switch (propName)
 					{
 						case "ActivationState":
-							if (!this.GetPersistenceValue("ActivationState").Equals(otherObj.ActivationState))
+							if (!object.Equals(this.GetPersistenceValue("ActivationState"), otherObj.ActivationState))
 									{
 										return false;
 									}
@@ -2421,13 +2422,13 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 									}
 						break;
 						case "HasCertAuthentication":
-							if (!this.GetPersistenceValue("HasCertAuthentication").Equals(otherObj.HasCertAuthentication))
+							if (!object.Equals(this.GetPersistenceValue("HasCertAuthentication"), otherObj.HasCertAuthentication))
 									{
 										return false;
 									}
 						break;
 						case "HasUserAuthentication":
-							if (!this.GetPersistenceValue("HasUserAuthentication").Equals(otherObj.HasUserAuthentication))
+							if (!object.Equals(this.GetPersistenceValue("HasUserAuthentication"), otherObj.HasUserAuthentication))
 									{
 										return false;
 									}
@@ -2445,7 +2446,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 									}
 						break;
 						case "NumberOfTries":
-							if (!this.GetPersistenceValue("NumberOfTries").Equals(otherObj.NumberOfTries))
+							if (!object.Equals(this.GetPersistenceValue("NumberOfTries"), otherObj.NumberOfTries))
 									{
 										return false;
 									}
@@ -2493,7 +2494,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 									}
 						break;
 						case "TimeStampMode":
-							if (!this.GetPersistenceValue("TimeStampMode").Equals(otherObj.TimeStampMode))
+							if (!object.Equals(this.GetPersistenceValue("TimeStampMode"), otherObj.TimeStampMode))
 									{
 										return false;
 									}
@@ -2505,7 +2506,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 									}
 						break;
 						case "UseBackupProviders":
-							if (!this.GetPersistenceValue("UseBackupProviders").Equals(otherObj.UseBackupProviders))
+							if (!object.Equals(this.GetPersistenceValue("UseBackupProviders"), otherObj.UseBackupProviders))
 									{
 										return false;
 									}

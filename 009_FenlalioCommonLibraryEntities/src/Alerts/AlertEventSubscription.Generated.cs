@@ -294,8 +294,9 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                     {
                         if (repository == null)
                         {
-                            repository = new AlertEventSubscriptionRepository(dataBaseName);
-                            repository.Initialize();
+                            AlertEventSubscriptionRepository newRepository = new AlertEventSubscriptionRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -69,8 +69,9 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 				{
 					lock( typeof( AlertEventSubscriptionDestination ) ) {
 						if( repository == null ) {
-							repository = new AlertEventSubscriptionDestinationRepository(dataBaseName);
-							repository.Initialize();
+							AlertEventSubscriptionDestinationRepository newRepository = new AlertEventSubscriptionDestinationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

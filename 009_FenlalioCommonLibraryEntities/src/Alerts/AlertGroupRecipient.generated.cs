@@ -386,8 +386,9 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                     {
                         if (repository == null)
                         {
-                            repository = new AlertGroupRecipientRepository(dataBaseName);
-                            repository.Initialize();
+                            AlertGroupRecipientRepository newRepository = new AlertGroupRecipientRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1119,17 +1120,17 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                             break;
 
                         case "SendToMe":
-                            if(!this.GetPersistenceValue("SendToMe").Equals(alertGroupRecipient.SendToMe))
+                            if(!object.Equals(this.GetPersistenceValue("SendToMe"), alertGroupRecipient.SendToMe))
                                 return false;
                             break;
 
                         case "SendToMyCompanies":
-                            if(!this.GetPersistenceValue("SendToMyCompanies").Equals(alertGroupRecipient.SendToMyCompanies))
+                            if(!object.Equals(this.GetPersistenceValue("SendToMyCompanies"), alertGroupRecipient.SendToMyCompanies))
                                 return false;
                             break;
 
                         case "SendToMyGroups":
-                            if(!this.GetPersistenceValue("SendToMyGroups").Equals(alertGroupRecipient.SendToMyGroups))
+                            if(!object.Equals(this.GetPersistenceValue("SendToMyGroups"), alertGroupRecipient.SendToMyGroups))
                                 return false;
                             break;
 

@@ -486,6 +486,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (AlertGroupRecipient entity in (List<AlertGroupRecipient>)this)
             {
                 if (entity.Name != null)

@@ -205,8 +205,9 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                     {
                         if (repository == null)
                         {
-                            repository = new HomePageAlertRepository(dataBaseName);
-                            repository.Initialize();
+                            HomePageAlertRepository newRepository = new HomePageAlertRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -891,7 +892,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                             break;
 
                         case "HasTranslatorPlaceHolders":
-                            if (!this.GetPersistenceValue("HasTranslatorPlaceHolders").Equals(entityInDataBase.HasTranslatorPlaceHolders)) return false; 
+                            if (!object.Equals(this.GetPersistenceValue("HasTranslatorPlaceHolders"), entityInDataBase.HasTranslatorPlaceHolders)) return false; 
                             break;
                             
                         case "Owner":
@@ -903,7 +904,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                             break;
                             
                         case "When":
-                            if (!this.GetPersistenceValue("When").Equals(entityInDataBase.When)) return false; 
+                            if (!object.Equals(this.GetPersistenceValue("When"), entityInDataBase.When)) return false; 
                             break;
                             
                     }

@@ -199,8 +199,9 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 					{
 						if(repository == null)
 						{
-							repository = new HomePageAlertDismissRepository(dataBaseName);
-							repository.Initialize();
+							HomePageAlertDismissRepository newRepository = new HomePageAlertDismissRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -887,6 +887,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			// SqlMetaData order, the Set calls and the database table type in step.
 			SqlDataRecord dr = new SqlDataRecord(new SqlMetaData("Description", SqlDbType.NVarChar, 200), new SqlMetaData("MainApplicationProfileName", SqlDbType.NVarChar, 100), new SqlMetaData("Mode", SqlDbType.Int), new SqlMetaData("CompanyCode", SqlDbType.NVarChar, 50), new SqlMetaData("IsDefaultProfile", SqlDbType.Bit), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("ActivationState", SqlDbType.Int), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (var item in this)
 			{
 				if (item.Description != null)
@@ -927,12 +928,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
 				dr.SetInt32(7, ((ApplicationUserProfile)item).VersionNumber);
 
-				// RowIdx comes from a field that lives on the table object and is never reset, so
-				// it counts up across every enumeration of the same instance. If the table is
-				// enumerated a second time, for example after a retry, the rows get indexes that
-				// continue from where the last pass stopped, not from zero. If these indexes are
-				// used to match rows back to their position in the list, create a new table for
-				// each send.
+				// RowIdx comes from a field that is reset at the start of each enumeration, so
+				// every pass, for example after a retry, numbers its rows from zero.
 				dr.SetInt32(8, ((ApplicationUserProfileUpdateTable)this).counter++);
 
 				((ApplicationUserProfile)item).PrepareDataRecord(dr);

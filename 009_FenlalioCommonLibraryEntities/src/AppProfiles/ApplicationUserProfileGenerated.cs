@@ -457,10 +457,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						if (this._QuickAccessAreasIds == null)
 						{
 							this._QuickAccessAreasIds = new AggregationList();
+							this._QuickAccessAreasIds.AddRange(this._QuickAccessAreas.ConvertAll(inAggItem => inAggItem.Id));
+							this._QuickAccessAreasIds.MarkAsSaved();
 						}
-						
-						this._QuickAccessAreasIds.AddRange(this._QuickAccessAreas.ConvertAll(inAggItem => inAggItem.Id));
-						this._QuickAccessAreasIds.MarkAsSaved();
 					}
 					
 					this._QuickAccessAreas.AddedItem += (args) => { this._QuickAccessAreasIds.Insert(args.Index, args.Item.Id); };
@@ -2619,7 +2618,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					switch (inPropName)
 					{
 					case "ActivationState":
-						if (!this.GetPersistenceValue("ActivationState").Equals(conflictEnt.ActivationState))
+						if (!object.Equals(this.GetPersistenceValue("ActivationState"), conflictEnt.ActivationState))
 						{
 							return false;
 						}
@@ -2649,7 +2648,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						}
 						break;
 					case "Mode":
-						if (!this.GetPersistenceValue("Mode").Equals(conflictEnt.Mode))
+						if (!object.Equals(this.GetPersistenceValue("Mode"), conflictEnt.Mode))
 						{
 							return false;
 						}

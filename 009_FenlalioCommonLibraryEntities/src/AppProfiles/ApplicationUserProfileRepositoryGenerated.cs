@@ -294,7 +294,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             {
                 PageConfigurationGenerated.Repository.Save(entity.PageConfigurations);
             }
-            if (entity.QuickAccessAreasFilled || entity.QuickAccessAreasRemovedIdsFilled)
+            if (entity.QuickAccessAreasFilled || entity.QuickAccessAreasAddedIdsFilled || entity.QuickAccessAreasRemovedIdsFilled)
             {
                 QuickAccessAreaGenerated.Repository.SaveAggregationList(entity.Id, entity.QuickAccessAreasIds, "[dbo].[ApplicationUserProfileQuickAccessAreasBulkCUD]");
             }

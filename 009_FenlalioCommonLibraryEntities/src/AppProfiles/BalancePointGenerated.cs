@@ -1396,63 +1396,63 @@ public abstract class BalancePointGenerated : BaseEntity
                 switch (a)
                 {
 		            case "Balance":
-				        if (!this.GetPersistenceValue("Balance").Equals(persitent.Balance))
+				        if (!object.Equals(this.GetPersistenceValue("Balance"), persitent.Balance))
 					        return false;
 			            break;
 		            case "CanGoNegative":
-				        if (!this.GetPersistenceValue("CanGoNegative").Equals(persitent.CanGoNegative))
+				        if (!object.Equals(this.GetPersistenceValue("CanGoNegative"), persitent.CanGoNegative))
 					        return false;
 			            break;
 		            case "CompanyCode":
-				        if (!this.GetPersistenceValue("CompanyCode").Equals(persitent.CompanyCode))
+				        if (!object.Equals(this.GetPersistenceValue("CompanyCode"), persitent.CompanyCode))
 					        return false;
 			            break;
 		            case "CreditPoints":
-				        if (!this.GetPersistenceValue("CreditPoints").Equals(persitent.CreditPoints))
+				        if (!object.Equals(this.GetPersistenceValue("CreditPoints"), persitent.CreditPoints))
 					        return false;
 			            break;
 		            case "DebitPoints":
-				        if (!this.GetPersistenceValue("DebitPoints").Equals(persitent.DebitPoints))
+				        if (!object.Equals(this.GetPersistenceValue("DebitPoints"), persitent.DebitPoints))
 					        return false;
 			            break;
 		            case "FallBackCreditQueueName":
-				        if (!this.GetPersistenceValue("FallBackCreditQueueName").Equals(persitent.FallBackCreditQueueName))
+				        if (!object.Equals(this.GetPersistenceValue("FallBackCreditQueueName"), persitent.FallBackCreditQueueName))
 					        return false;
 			            break;
 		            case "FirstMovement":
-				        if (!this.GetPersistenceValue("FirstMovement").Equals(persitent.FirstMovement))
+				        if (!object.Equals(this.GetPersistenceValue("FirstMovement"), persitent.FirstMovement))
 					        return false;
 			            break;
 		            case "IsVisible":
-				        if (!this.GetPersistenceValue("IsVisible").Equals(persitent.IsVisible))
+				        if (!object.Equals(this.GetPersistenceValue("IsVisible"), persitent.IsVisible))
 					        return false;
 			            break;
 		            case "LastMovement":
-				        if (!this.GetPersistenceValue("LastMovement").Equals(persitent.LastMovement))
+				        if (!object.Equals(this.GetPersistenceValue("LastMovement"), persitent.LastMovement))
 					        return false;
 			            break;
 		            case "NotChargedPoints":
-				        if (!this.GetPersistenceValue("NotChargedPoints").Equals(persitent.NotChargedPoints))
+				        if (!object.Equals(this.GetPersistenceValue("NotChargedPoints"), persitent.NotChargedPoints))
 					        return false;
 			            break;
 		            case "OriginalCreditPoints":
-				        if (!this.GetPersistenceValue("OriginalCreditPoints").Equals(persitent.OriginalCreditPoints))
+				        if (!object.Equals(this.GetPersistenceValue("OriginalCreditPoints"), persitent.OriginalCreditPoints))
 					        return false;
 			            break;
 		            case "OriginalDebitPoints":
-				        if (!this.GetPersistenceValue("OriginalDebitPoints").Equals(persitent.OriginalDebitPoints))
+				        if (!object.Equals(this.GetPersistenceValue("OriginalDebitPoints"), persitent.OriginalDebitPoints))
 					        return false;
 			            break;
 		            case "PreviousBalance":
-				        if (!this.GetPersistenceValue("PreviousBalance").Equals(persitent.PreviousBalance))
+				        if (!object.Equals(this.GetPersistenceValue("PreviousBalance"), persitent.PreviousBalance))
 					        return false;
 			            break;
 		            case "UnLimited":
-				        if (!this.GetPersistenceValue("UnLimited").Equals(persitent.UnLimited))
+				        if (!object.Equals(this.GetPersistenceValue("UnLimited"), persitent.UnLimited))
 					        return false;
 			            break;
 		            case "UserCode":
-				        if (!this.GetPersistenceValue("UserCode").Equals(persitent.UserCode))
+				        if (!object.Equals(this.GetPersistenceValue("UserCode"), persitent.UserCode))
 					        return false;
 			            break;
                 }

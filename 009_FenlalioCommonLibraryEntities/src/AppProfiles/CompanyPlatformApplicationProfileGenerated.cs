@@ -145,9 +145,10 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					{
 						if(repository == null)
 						{
-							repository = new CompanyPlatformApplicationProfileRepository(dataBaseName);
+							CompanyPlatformApplicationProfileRepository newRepository = new CompanyPlatformApplicationProfileRepository(dataBaseName);
 	 
-							repository.Initialize();
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -543,6 +543,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
 
            // iterate through the list
+           this.counter = 0;
            foreach (CompanyPlatformResource element in this)
            {
                 // The column indexes here must match the order of the SqlMetaData list above: 0 is
@@ -566,11 +567,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 // read.
                 record.SetInt64(6, element.Id);
                 record.SetInt32(7, element.VersionNumber);
-                // RowIdx is zero-based and follows the enumeration order, but the counter is an
-                // instance field that is never reset, so a second enumeration of the same table
-                // continues numbering where the last one stopped instead of starting again at 0.
-                // For example, three elements enumerated twice produce the indexes 0, 1, 2 and
-                // then 3, 4, 5.
+                // RowIdx is zero-based and follows the enumeration order; the counter is reset at
+                // the start of each enumeration.
                 record.SetInt32(8, this.counter++);
 
                 // The element gets the record after the fixed columns are filled, so anything it

@@ -1155,11 +1155,11 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case "Movement":
-                            if(!this.GetPersistenceValue("Movement").Equals(newVersion.Movement))
+                            if(!object.Equals(this.GetPersistenceValue("Movement"), newVersion.Movement))
                                 return false;
                             break;
                         case "NotCharged":
-                            if(!this.GetPersistenceValue("NotCharged").Equals(newVersion.NotCharged))
+                            if(!object.Equals(this.GetPersistenceValue("NotCharged"), newVersion.NotCharged))
                                 return false;
                             break;
                         case "Period":
@@ -1167,7 +1167,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case "PointsPerUse":
-                            if(!this.GetPersistenceValue("PointsPerUse").Equals(newVersion.PointsPerUse))
+                            if(!object.Equals(this.GetPersistenceValue("PointsPerUse"), newVersion.PointsPerUse))
                                 return false;
                             break;
                         case "ServiceCode":

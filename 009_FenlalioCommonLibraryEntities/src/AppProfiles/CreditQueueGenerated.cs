@@ -139,8 +139,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					{
 						if (repository == null)
 						{
-							repository = new CreditQueueRepository(dataBaseName);
-							repository.Initialize();
+							CreditQueueRepository newRepository = new CreditQueueRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -291,9 +291,10 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                         System.Threading.Monitor.Enter(__lockObj, ref __lockWasTaken);
                         if(repository == null)
                         {
-                            repository = new CreditQueueResourceConfigurationRepository(dataBaseName);
+                            CreditQueueResourceConfigurationRepository newRepository = new CreditQueueResourceConfigurationRepository(dataBaseName);
 
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1152,55 +1153,55 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     switch (propName)
                     {
                         case "CanGoNegative":
-                            if((this.GetPersistenceValue("CanGoNegative").Equals(other.CanGoNegative) == false))
+                            if((object.Equals(this.GetPersistenceValue("CanGoNegative"), other.CanGoNegative) == false))
                             {
                                 return false;
                             }
                             break;
                         case "CreditsToAdd":
-                            if((this.GetPersistenceValue("CreditsToAdd").Equals(other.CreditsToAdd) == false))
+                            if((object.Equals(this.GetPersistenceValue("CreditsToAdd"), other.CreditsToAdd) == false))
                             {
                                 return false;
                             }
                             break;
                         case "ExpirationPeriod":
-                            if((this.GetPersistenceValue("ExpirationPeriod").Equals(other.ExpirationPeriod) == false))
+                            if((object.Equals(this.GetPersistenceValue("ExpirationPeriod"), other.ExpirationPeriod) == false))
                             {
                                 return false;
                             }
                             break;
                         case "FallBackCreditQueueName":
-                            if((this.GetPersistenceValue("FallBackCreditQueueName").Equals(other.FallBackCreditQueueName) == false))
+                            if((object.Equals(this.GetPersistenceValue("FallBackCreditQueueName"), other.FallBackCreditQueueName) == false))
                             {
                                 return false;
                             }
                             break;
                         case "IsVisible":
-                            if((this.GetPersistenceValue("IsVisible").Equals(other.IsVisible) == false))
+                            if((object.Equals(this.GetPersistenceValue("IsVisible"), other.IsVisible) == false))
                             {
                                 return false;
                             }
                             break;
                         case "MonthPeriod":
-                            if((this.GetPersistenceValue("MonthPeriod").Equals(other.MonthPeriod) == false))
+                            if((object.Equals(this.GetPersistenceValue("MonthPeriod"), other.MonthPeriod) == false))
                             {
                                 return false;
                             }
                             break;
                         case "PreLoad":
-                            if((this.GetPersistenceValue("PreLoad").Equals(other.PreLoad) == false))
+                            if((object.Equals(this.GetPersistenceValue("PreLoad"), other.PreLoad) == false))
                             {
                                 return false;
                             }
                             break;
                         case "ResourceName":
-                            if((this.GetPersistenceValue("ResourceName").Equals(other.ResourceName) == false))
+                            if((object.Equals(this.GetPersistenceValue("ResourceName"), other.ResourceName) == false))
                             {
                                 return false;
                             }
                             break;
                         case "UnLimited":
-                            if((this.GetPersistenceValue("UnLimited").Equals(other.UnLimited) == false))
+                            if((object.Equals(this.GetPersistenceValue("UnLimited"), other.UnLimited) == false))
                             {
                                 return false;
                             }

@@ -129,8 +129,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new CreditsCountRepository(dataBaseName);
-                            repository.Initialize();
+                            CreditsCountRepository newRepository = new CreditsCountRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

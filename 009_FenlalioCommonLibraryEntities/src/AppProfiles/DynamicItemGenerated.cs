@@ -309,8 +309,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
           lock(typeof(DynamicItem))
           if(repository == null)
           {
-							repository = new DynamicItemRepository(dataBaseName);
-						repository.Initialize();
+							DynamicItemRepository newRepository = new DynamicItemRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
           }
         return repository;
       }
@@ -994,7 +995,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					switch (fieldName)
 					{
 						case "ActivationState":
-							if (!GetPersistenceValue("ActivationState").Equals(tmpEntity.ActivationState)) return false;
+							if (!object.Equals(GetPersistenceValue("ActivationState"), tmpEntity.ActivationState)) return false;
 							break;
 						case "DefaultAreaSideType":
 							if (!object.Equals(GetPersistenceValue("DefaultAreaSideType"), tmpEntity.DefaultAreaSideType)) return false;
@@ -1009,7 +1010,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 							if (!object.Equals(GetPersistenceValue("Name"), tmpEntity.Name)) return false;
 							break;
 						case "Order":
-							if (!GetPersistenceValue("Order").Equals(tmpEntity.Order)) return false;
+							if (!object.Equals(GetPersistenceValue("Order"), tmpEntity.Order)) return false;
 							break;
 						case "ScreenCode":
 							if (!object.Equals(GetPersistenceValue("ScreenCode"), tmpEntity.ScreenCode)) return false;

@@ -763,7 +763,7 @@ reader.Read();
                     {
                         case "ActivationState":
                             {
-                                if (!this.GetPersistenceValue("ActivationState").Equals(typedObject.ActivationState))
+                                if (!object.Equals(this.GetPersistenceValue("ActivationState"), typedObject.ActivationState))
                                 {
                                     return false;
                                 }
@@ -771,7 +771,7 @@ reader.Read();
                             }
                         case "IsMandatory":
                             {
-                                if (!this.GetPersistenceValue("IsMandatory").Equals(typedObject.IsMandatory))
+                                if (!object.Equals(this.GetPersistenceValue("IsMandatory"), typedObject.IsMandatory))
                                 {
                                     return false;
                                 }
@@ -787,7 +787,7 @@ reader.Read();
                             }
                         case "Type":
                             {
-                                if (!this.GetPersistenceValue("Type").Equals(typedObject.Type))
+                                if (!object.Equals(this.GetPersistenceValue("Type"), typedObject.Type))
                                 {
                                     return false;
                                 }

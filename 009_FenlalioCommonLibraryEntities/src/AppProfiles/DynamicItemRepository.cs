@@ -397,6 +397,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 	    IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
 	    {
 		    SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 100), new SqlMetaData("Description", SqlDbType.NVarChar, 300), new SqlMetaData("ScreenCode", SqlDbType.NVarChar, 50), new SqlMetaData("Order", SqlDbType.Int), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("ActivationState", SqlDbType.Int), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+		    counter = 0;
 		    foreach(DynamicItem data in this)
 		    {
 			    record.SetString(0, data.Name);

@@ -276,8 +276,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					{
 						if (repository == null)
 						{
-							repository = new DynamicPageRepository(dataBaseName);
-							repository.Initialize();
+							DynamicPageRepository newRepository = new DynamicPageRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -966,7 +967,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				{
 				case "ActivationState":
 					// We expect that the other value to be equal to the value before we modified it
-					if(!GetPersistenceValue("ActivationState").Equals(other.ActivationState))
+					if(!object.Equals(GetPersistenceValue("ActivationState"), other.ActivationState))
 					{
 						return false;
 					}
@@ -987,7 +988,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					break;
 				case "PageName":
 					// We expect that the other value to be equal to the value before we modified it
-					if(!GetPersistenceValue("PageName").Equals(other.PageName))
+					if(!object.Equals(GetPersistenceValue("PageName"), other.PageName))
 					{
 						return false;
 					}

@@ -47,6 +47,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
             // The single record instance is overwritten on each pass, so rows must be streamed
             // rather than kept.
+            this.counter = 0;
             foreach (var entity in this)
             {
                 record.SetString(0, entity.Name);
@@ -61,9 +62,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 record.SetInt64(4, entity.Id);
                 record.SetInt32(5, (int)entity.ActivationState);
                 record.SetInt32(6, entity.VersionNumber);
-                // RowIdx numbers rows 0, 1, 2 in send order; the counter is a field and is never
-                // reset, so enumerating the same table twice continues from the last value, for
-                // example 3, 4, 5.
+                // RowIdx numbers rows 0, 1, 2 in send order; the counter is reset at the start of
+                // each enumeration.
                 record.SetInt32(7, this.counter++);
 
                     // Called after all columns are set so the entity sees the complete row.

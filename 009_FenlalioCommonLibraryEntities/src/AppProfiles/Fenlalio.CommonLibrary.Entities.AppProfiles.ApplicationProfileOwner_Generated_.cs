@@ -181,8 +181,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new ApplicationProfileOwnerRepository(dataBaseName);
-                            repository.Initialize();
+                            ApplicationProfileOwnerRepository newRepository = new ApplicationProfileOwnerRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -689,7 +690,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                         break;
                 case "OwnerCode": if (!object.Equals(GetPersistenceValue("OwnerCode"), currentBase.OwnerCode)) return false;
                         break;
-                case "OwnerType": if (!GetPersistenceValue("OwnerType").Equals(currentBase.OwnerType)) return false;
+                case "OwnerType": if (!object.Equals(GetPersistenceValue("OwnerType"), currentBase.OwnerType)) return false;
                         break;
                     }
                 }

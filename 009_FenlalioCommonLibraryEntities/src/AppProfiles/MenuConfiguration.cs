@@ -702,7 +702,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                         break;
                         case "UniqueIdentifier":
-                            if (!(GetPersistenceValue("UniqueIdentifier").Equals(otherVersion.UniqueIdentifier)))
+                            if (!(object.Equals(GetPersistenceValue("UniqueIdentifier"), otherVersion.UniqueIdentifier)))
                                 return false;
                         break;
                     }

@@ -366,6 +366,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int),
             });
+            this.counter = 0;
             foreach (MenuConfigurationElement currenttype in (List<MenuConfigurationElement>)this) {
                 record.SetInt64(0, currenttype.MenuItemId);
                 record.SetInt32(1, currenttype.Order);

@@ -344,8 +344,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new MenuConfigurationElementRepository(dataBaseName);
-                            repository.Initialize();
+                            MenuConfigurationElementRepository newRepository = new MenuConfigurationElementRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -879,14 +880,14 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     switch(_dirtyProperty)
                     {
                     case "IsVisible":
-                        if (!this.GetPersistenceValue("IsVisible").Equals(otherEntity.IsVisible))
+                        if (!object.Equals(this.GetPersistenceValue("IsVisible"), otherEntity.IsVisible))
                         {
                             return false;
                         }
 
                         break;
                     case "Order":
-                        if (!this.GetPersistenceValue("Order").Equals(otherEntity.Order))
+                        if (!object.Equals(this.GetPersistenceValue("Order"), otherEntity.Order))
                         {
                             return false;
                         }

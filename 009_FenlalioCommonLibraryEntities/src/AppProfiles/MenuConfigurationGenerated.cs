@@ -85,6 +85,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					new SqlMetaData("VersionNumber", SqlDbType.Int),
 					new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (MenuConfiguration entity in this)
 			{
 				record.SetString(0, entity.Name);
@@ -95,8 +96,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				record.SetInt64(2, entity.Id);
 				record.SetString(3, entity.UniqueIdentifier);
 				record.SetInt32(4, entity.VersionNumber);
-				// RowIdx comes from a field that is never reset, so enumerating the same table a
-				// second time continues the numbering instead of restarting at 0.
+				// RowIdx comes from a field that is reset at the start of each enumeration, so
+				// every pass numbers its rows from 0.
 				record.SetInt32(5, counter++);
 
 				entity.PrepareDataRecord(record);

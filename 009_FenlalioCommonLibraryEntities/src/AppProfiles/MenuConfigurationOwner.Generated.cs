@@ -560,7 +560,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case "Type":
-                            if(!GetPersistenceValue("Type").Equals(typedEntity.Type))
+                            if(!object.Equals(GetPersistenceValue("Type"), typedEntity.Type))
                                 return false;
                             break;
                     }

@@ -76,6 +76,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					new SqlMetaData("VersionNumber", SqlDbType.Int),
 					new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (MenuConfigurationOwner entity in this)
 			{
 				record.SetString(0, entity.Code);

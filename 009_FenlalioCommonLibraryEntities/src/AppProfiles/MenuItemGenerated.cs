@@ -1079,8 +1079,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new MenuItemRepository(dataBaseName);
-                            repository.Initialize();
+                            MenuItemRepository newRepository = new MenuItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -2829,11 +2830,11 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case @"Checked":
-                            if (!this.GetPersistenceValue("Checked").Equals(updated.Checked))
+                            if (!object.Equals(this.GetPersistenceValue("Checked"), updated.Checked))
                                 return false;
                             break;
                         case @"Default":
-                            if (!this.GetPersistenceValue("Default").Equals(updated.Default))
+                            if (!object.Equals(this.GetPersistenceValue("Default"), updated.Default))
                                 return false;
                             break;
                         case @"Description":
@@ -2861,7 +2862,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case @"Order":
-                            if (!this.GetPersistenceValue("Order").Equals(updated.Order))
+                            if (!object.Equals(this.GetPersistenceValue("Order"), updated.Order))
                                 return false;
                             break;
                         case @"ReleaseName":
@@ -2881,7 +2882,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case @"Type":
-                            if (!this.GetPersistenceValue("Type").Equals(updated.Type))
+                            if (!object.Equals(this.GetPersistenceValue("Type"), updated.Type))
                                 return false;
                             break;
                         case @"Url":

@@ -141,8 +141,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new MenuItemParameterRepository(dataBaseName);
-                            repository.Initialize();
+                            MenuItemParameterRepository newRepository = new MenuItemParameterRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -584,7 +585,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     }
                     break;
 				case "UseCurrentContextUrl":
-                    if (!this.GetPersistenceValue("UseCurrentContextUrl").Equals(newValue.UseCurrentContextUrl))
+                    if (!object.Equals(this.GetPersistenceValue("UseCurrentContextUrl"), newValue.UseCurrentContextUrl))
                     {
                         return false;
                     }

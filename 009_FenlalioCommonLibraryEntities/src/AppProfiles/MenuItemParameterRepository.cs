@@ -294,6 +294,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				,new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int)
 				,new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 				);
+			this.counter = 0;
 			foreach (var entity in (this))
 			{
             rec.SetString(0, entity.Key);

@@ -62,6 +62,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             });
 
             // This walks the menu items held by the base table. An empty list yields no records.
+            counter = 0;
             foreach (var menuItem in this)
             {
                 // The enum is stored as its underlying integer, so renumbering the enum members
@@ -132,9 +133,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
                 template.SetInt32(15, menuItem.VersionNumber);
 
-                // The counter is a field that is never reset, so RowIdx keeps counting across
-                // enumerations. For example, three items give 0, 1, 2 the first time and 3, 4, 5
-                // the next time.
+                // The counter is reset at the start of each enumeration, so every pass numbers its
+                // rows from 0.
                 template.SetInt32(16, counter++);
 
                 // This is called after every column has been filled, so it receives the completed

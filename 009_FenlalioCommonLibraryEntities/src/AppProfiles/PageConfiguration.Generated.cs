@@ -317,8 +317,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new PageConfigurationRepository(dataBaseName);
-                            repository.Initialize();
+                            PageConfigurationRepository newRepository = new PageConfigurationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -934,15 +935,15 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					switch (change)
 					{
 						case "ActivationState" :
-							if (!GetPersistenceValue("ActivationState").Equals(localEntity.ActivationState))
+							if (!object.Equals(GetPersistenceValue("ActivationState"), localEntity.ActivationState))
 								return false;
 							break;
 						case "Description" :
-							if (!GetPersistenceValue("Description").Equals(localEntity.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), localEntity.Description))
 								return false;
 							break;
 						case "Name" :
-							if (!GetPersistenceValue("Name").Equals(localEntity.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), localEntity.Name))
 								return false;
 							break;
 						default: break;

@@ -393,10 +393,11 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles{
 						if (repository == null)
 						{
 							// Create a new repository
-							repository = new PageConfigurationElementRepository(dataBaseName);
+							PageConfigurationElementRepository newRepository = new PageConfigurationElementRepository(dataBaseName);
 
 							// Initialize the repository
-							repository.Initialize();
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -828,12 +829,16 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles{
 		    }
             if(string.Equals(fieldName, "DynamicItem"))
 		    {
+		        reader.Read();
                 this.DynamicItemId = Convert.ToInt64(reader.Value);
+		        reader.Read();
 		        return;
 		    }
             if(string.Equals(fieldName, "DynamicPageArea"))
 		    {
+		        reader.Read();
                 this.DynamicPageAreaId = Convert.ToInt64(reader.Value);
+		        reader.Read();
 		        return;
 		    }
             if(string.Equals(fieldName, "Order"))
@@ -1129,10 +1134,10 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles{
 						switch (propertyName)
 						{ 	
                         case "ActivationState":
-                            if (!this.GetPersistenceValue("ActivationState").Equals(entityToUse.ActivationState)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("ActivationState"), entityToUse.ActivationState)) return false;
 						    break;				
                         case "Order":
-                            if (!this.GetPersistenceValue("Order").Equals(entityToUse.Order)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("Order"), entityToUse.Order)) return false;
 						    break;				
                             
 							

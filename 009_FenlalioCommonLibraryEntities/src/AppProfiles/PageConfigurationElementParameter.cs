@@ -312,8 +312,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new PageConfigurationElementParameterRepository(dataBaseName);
-                            repository.Initialize();
+                            PageConfigurationElementParameterRepository newRepository = new PageConfigurationElementParameterRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
 				}

@@ -31,6 +31,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				new SqlMetaData("VersionNumber",System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 			);
+			this.counter = 0;
 			foreach(var item in this as List<PageConfigurationElementParameter>) {
 				record.SetInt64(0, item.DynamicItemParameterId);
 				record.SetInt32(1, (int)item.Type);

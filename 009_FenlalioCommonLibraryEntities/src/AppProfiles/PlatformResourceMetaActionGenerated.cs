@@ -173,8 +173,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					{
 						if(repository == null)
 						{
-							repository = new PlatformResourceMetaActionRepository(dataBaseName);
-							repository.Initialize();
+							PlatformResourceMetaActionRepository newRepository = new PlatformResourceMetaActionRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}	
 					}
 				}

@@ -147,8 +147,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				if (repository == null) {
 					lock (typeof(PointActivityDetail)) {
 						if (repository == null) {
-							repository = new PointActivityDetailRepository(dataBaseName);
-							repository.Initialize();
+							PointActivityDetailRepository newRepository = new PointActivityDetailRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1214,7 +1215,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					{
 						case "ActionName":
 						{
-							if (!((string)this.GetPersistenceValue("ActionName")).Equals(entityCasted.ActionName))
+							if (!object.Equals(this.GetPersistenceValue("ActionName"), entityCasted.ActionName))
 							{
 								result = false;
 								return result;
@@ -1223,7 +1224,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						}
 						case "CompanyCode":
 						{
-							if (!((string)this.GetPersistenceValue("CompanyCode")).Equals(entityCasted.CompanyCode))
+							if (!object.Equals(this.GetPersistenceValue("CompanyCode"), entityCasted.CompanyCode))
 							{
 								result = false;
 								return result;
@@ -1277,7 +1278,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						}
 						case "ServiceCode":
 						{
-							if (!((string)this.GetPersistenceValue("ServiceCode")).Equals(entityCasted.ServiceCode))
+							if (!object.Equals(this.GetPersistenceValue("ServiceCode"), entityCasted.ServiceCode))
 							{
 								result = false;
 								return result;
@@ -1286,7 +1287,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						}
 						case "TransactionName":
 						{
-							if (!((string)this.GetPersistenceValue("TransactionName")).Equals(entityCasted.TransactionName))
+							if (!object.Equals(this.GetPersistenceValue("TransactionName"), entityCasted.TransactionName))
 							{
 								result = false;
 								return result;
@@ -1295,7 +1296,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						}
 						case "TransactionReference":
 						{
-							if (!((string)this.GetPersistenceValue("TransactionReference")).Equals(entityCasted.TransactionReference))
+							if (!object.Equals(this.GetPersistenceValue("TransactionReference"), entityCasted.TransactionReference))
 							{
 								result = false;
 								return result;
@@ -1331,7 +1332,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 						}
 						case "UserCode":
 						{
-							if (!((string)this.GetPersistenceValue("UserCode")).Equals(entityCasted.UserCode))
+							if (!object.Equals(this.GetPersistenceValue("UserCode"), entityCasted.UserCode))
 							{
 								result = false;
 								return result;

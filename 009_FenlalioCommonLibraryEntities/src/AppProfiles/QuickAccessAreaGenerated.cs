@@ -214,8 +214,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if(repository == null)
                         {
-                            repository = new QuickAccessAreaRepository(dataBaseName);
-                            repository.Initialize();
+                            QuickAccessAreaRepository newRepository = new QuickAccessAreaRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -850,7 +851,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     switch (key)
                     {
                         case "AccessArea":
-                            if (!GetPersistenceValue("AccessArea").Equals(QuickAccessArea.AccessArea))
+                            if (!object.Equals(GetPersistenceValue("AccessArea"), QuickAccessArea.AccessArea))
                                 return false;
                             break;
                         case "Description":
@@ -862,7 +863,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                                 return false;
                             break;
                         case "MaxEntries":
-                            if (!GetPersistenceValue("MaxEntries").Equals(QuickAccessArea.MaxEntries))
+                            if (!object.Equals(GetPersistenceValue("MaxEntries"), QuickAccessArea.MaxEntries))
                                 return false;
                             break;
                         case "Name":

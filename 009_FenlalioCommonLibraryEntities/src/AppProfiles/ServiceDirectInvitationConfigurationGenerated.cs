@@ -126,8 +126,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
 				if (repository == null) {
 					lock (typeof(ServiceDirectInvitationConfiguration)) {
 						if (repository == null) {
-							repository = new ServiceDirectInvitationConfigurationRepository(dataBaseName);
-							repository.Initialize();
+							ServiceDirectInvitationConfigurationRepository newRepository = new ServiceDirectInvitationConfigurationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 
 						}
 					}
@@ -592,7 +593,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
 					switch(propertyKey) 
 					{
 						case "AccessToContractNotice":
-							if(!GetPersistenceValue("AccessToContractNotice").Equals(otherEntity.AccessToContractNotice))
+							if(!object.Equals(GetPersistenceValue("AccessToContractNotice"), otherEntity.AccessToContractNotice))
 							{
 								return false;
 							}

@@ -244,8 +244,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                         if (repository == null)
 								{
 									// Instantiate the singleton instance of the repository
-                            repository = new ServiceProvisionItemRepository(dataBaseName);
-                            repository.Initialize();
+                            ServiceProvisionItemRepository newRepository = new ServiceProvisionItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}
@@ -1185,7 +1186,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					{
 				
 						case "Action":
-							if (!GetPersistenceValue("Action").Equals(currentVersion.Action))
+							if (!object.Equals(GetPersistenceValue("Action"), currentVersion.Action))
 							{
 								return false;
 							}
@@ -1199,7 +1200,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 							break;
 				
 						case "HasExternalIntegration":
-							if (!GetPersistenceValue("HasExternalIntegration").Equals(currentVersion.HasExternalIntegration))
+							if (!object.Equals(GetPersistenceValue("HasExternalIntegration"), currentVersion.HasExternalIntegration))
 							{
 								return false;
 							}

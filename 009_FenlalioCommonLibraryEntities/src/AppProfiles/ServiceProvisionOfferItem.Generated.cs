@@ -148,8 +148,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 					{
 						if (repository == null)
 						{
-							repository = new ServiceProvisionOfferItemRepository(dataBaseName);
-							repository.Initialize();
+							ServiceProvisionOfferItemRepository newRepository = new ServiceProvisionOfferItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

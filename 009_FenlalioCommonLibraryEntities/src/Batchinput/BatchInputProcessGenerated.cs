@@ -370,8 +370,9 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 					{
 						if (repository == null)
 						{
-							repository = new BatchInputProcessRepository(dataBaseName);
-							repository.Initialize();
+							BatchInputProcessRepository newRepository = new BatchInputProcessRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -788,7 +789,9 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 			if (string.Equals(fieldName,"BatchInputFile"))
 			{
 				//[2] - BatchInputFile - Aggregation
+				reader.Read();
 				this.BatchInputFileId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if (string.Equals(fieldName,"Description"))
 			{

@@ -243,9 +243,10 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 					{
 						if (repository == null)
 						{
-							repository = new BatchInputProcessParameterRepository(dataBaseName);
+							BatchInputProcessParameterRepository newRepository = new BatchInputProcessParameterRepository(dataBaseName);
 
-							repository.Initialize();
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -899,7 +900,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 					switch (propertyName) 
 					{
 						case "IsMultiSelection":
-							if (!base.GetPersistenceValue("IsMultiSelection").Equals(otherObj.IsMultiSelection))
+							if (!object.Equals(base.GetPersistenceValue("IsMultiSelection"), otherObj.IsMultiSelection))
 							{
 								return false;
 							}
@@ -913,7 +914,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 							break;
 
 						case "Type":
-							if (!base.GetPersistenceValue("Type").Equals(otherObj.Type))
+							if (!object.Equals(base.GetPersistenceValue("Type"), otherObj.Type))
 							{
 								return false;
 							}

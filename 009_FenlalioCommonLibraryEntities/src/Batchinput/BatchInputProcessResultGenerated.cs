@@ -283,8 +283,9 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
                     {
                         if (repository == null)
                         {
-                            repository = new BatchInputProcessResultRepository(dataBaseName);
-                            repository.Initialize();
+                            BatchInputProcessResultRepository newRepository = new BatchInputProcessResultRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -715,7 +716,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
                     switch (dirtyProperty)
                     {
                         case "ExecutedDate":
-                            if (!base.GetPersistenceValue("ExecutedDate").Equals(entityToMerge.ExecutedDate))
+                            if (!object.Equals(base.GetPersistenceValue("ExecutedDate"), entityToMerge.ExecutedDate))
                             {
                                 return false;
                             }

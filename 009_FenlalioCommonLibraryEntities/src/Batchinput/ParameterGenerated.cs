@@ -176,8 +176,9 @@ namespace  Fenlalio.CommonLibrary.Entities.Batchinput
 					{
 						if (repository == null)
 						{
-							repository = new ParameterRepository(dataBaseName);
-							repository.Initialize();
+							ParameterRepository newRepository = new ParameterRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

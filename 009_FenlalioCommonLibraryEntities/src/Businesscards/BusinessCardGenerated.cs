@@ -671,8 +671,9 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 					{
 						if (repository == null)
 						{
-		                	repository = new BusinessCardRepository(dataBaseName);
-							repository.Initialize();
+		                	BusinessCardRepository newRepository = new BusinessCardRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 					
@@ -3441,7 +3442,7 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 							break;
 							
 						case "Inability":
-							if (!GetPersistenceValue("Inability").Equals(other.Inability))
+							if (!object.Equals(GetPersistenceValue("Inability"), other.Inability))
 								return false;
 								
 							break;
@@ -3453,7 +3454,7 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 							break;
 							
 						case "IsActive":
-							if (!GetPersistenceValue("IsActive").Equals(other.IsActive))
+							if (!object.Equals(GetPersistenceValue("IsActive"), other.IsActive))
 								return false;
 								
 							break;

@@ -766,8 +766,9 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb {
                 if (repository == null) {
                     lock (typeof(BusinessCertificate)) {
                         if (repository == null) {
-                            repository = new BusinessCertificateRepository(dataBaseName);
-                            repository.Initialize();
+                            BusinessCertificateRepository newRepository = new BusinessCertificateRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -4484,7 +4485,7 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb {
                             result = true;
                         else 
                         if (this.BinaryData != null && other.BinaryData != null)
-                            result = this.BinaryData.Equals(other.BinaryData);
+                            result = System.Linq.Enumerable.SequenceEqual(this.BinaryData, other.BinaryData);
                         else
                             result = false;
                     }
@@ -5214,247 +5215,247 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb {
                 var propertyName = dirtyField;
                 switch (propertyName) {
                          case "AuthenticateUser":
-                            if (!base.GetPersistenceValue("AuthenticateUser").Equals(newBusinessCertificate.AuthenticateUser))
+                            if (!object.Equals(base.GetPersistenceValue("AuthenticateUser"), newBusinessCertificate.AuthenticateUser))
                                 return false;
                              break;
                          case "BinaryData":
-                            if (!base.GetPersistenceValue("BinaryData").Equals(newBusinessCertificate.BinaryData))
+                            if (!object.Equals(base.GetPersistenceValue("BinaryData"), newBusinessCertificate.BinaryData))
                                 return false;
                              break;
                          case "PELDAVELAddress":
-                            if (!base.GetPersistenceValue("PELDAVELAddress").Equals(newBusinessCertificate.PELDAVELAddress))
+                            if (!object.Equals(base.GetPersistenceValue("PELDAVELAddress"), newBusinessCertificate.PELDAVELAddress))
                                 return false;
                              break;
                          case "CertificateProfile":
-                            if (!base.GetPersistenceValue("CertificateProfile").Equals(newBusinessCertificate.CertificateProfile))
+                            if (!object.Equals(base.GetPersistenceValue("CertificateProfile"), newBusinessCertificate.CertificateProfile))
                                 return false;
                              break;
                          case "CertificateQualificationType":
-                            if (!base.GetPersistenceValue("CertificateQualificationType").Equals(newBusinessCertificate.CertificateQualificationType))
+                            if (!object.Equals(base.GetPersistenceValue("CertificateQualificationType"), newBusinessCertificate.CertificateQualificationType))
                                 return false;
                              break;
                          case "CertificateSerialNumber":
-                            if (!base.GetPersistenceValue("CertificateSerialNumber").Equals(newBusinessCertificate.CertificateSerialNumber))
+                            if (!object.Equals(base.GetPersistenceValue("CertificateSerialNumber"), newBusinessCertificate.CertificateSerialNumber))
                                 return false;
                              break;
                          case "Code":
-                            if (!base.GetPersistenceValue("Code").Equals(newBusinessCertificate.Code))
+                            if (!object.Equals(base.GetPersistenceValue("Code"), newBusinessCertificate.Code))
                                 return false;
                              break;
                          case "CompanyAddress":
-                            if (!base.GetPersistenceValue("CompanyAddress").Equals(newBusinessCertificate.CompanyAddress))
+                            if (!object.Equals(base.GetPersistenceValue("CompanyAddress"), newBusinessCertificate.CompanyAddress))
                                 return false;
                              break;
                          case "CompanyCity":
-                            if (!base.GetPersistenceValue("CompanyCity").Equals(newBusinessCertificate.CompanyCity))
+                            if (!object.Equals(base.GetPersistenceValue("CompanyCity"), newBusinessCertificate.CompanyCity))
                                 return false;
                              break;
                          case "CompanyCountry":
-                            if (!base.GetPersistenceValue("CompanyCountry").Equals(newBusinessCertificate.CompanyCountry))
+                            if (!object.Equals(base.GetPersistenceValue("CompanyCountry"), newBusinessCertificate.CompanyCountry))
                                 return false;
                              break;
                          case "CompanyEmail":
-                            if (!base.GetPersistenceValue("CompanyEmail").Equals(newBusinessCertificate.CompanyEmail))
+                            if (!object.Equals(base.GetPersistenceValue("CompanyEmail"), newBusinessCertificate.CompanyEmail))
                                 return false;
                              break;
                          case "CompanyFiscalId":
-                            if (!base.GetPersistenceValue("CompanyFiscalId").Equals(newBusinessCertificate.CompanyFiscalId))
+                            if (!object.Equals(base.GetPersistenceValue("CompanyFiscalId"), newBusinessCertificate.CompanyFiscalId))
                                 return false;
                              break;
                          case "CompanyLocation":
-                            if (!base.GetPersistenceValue("CompanyLocation").Equals(newBusinessCertificate.CompanyLocation))
+                            if (!object.Equals(base.GetPersistenceValue("CompanyLocation"), newBusinessCertificate.CompanyLocation))
                                 return false;
                              break;
                          case "CompanyName":
-                            if (!base.GetPersistenceValue("CompanyName").Equals(newBusinessCertificate.CompanyName))
+                            if (!object.Equals(base.GetPersistenceValue("CompanyName"), newBusinessCertificate.CompanyName))
                                 return false;
                              break;
                          case "CompanyPostalCode":
-                            if (!base.GetPersistenceValue("CompanyPostalCode").Equals(newBusinessCertificate.CompanyPostalCode))
+                            if (!object.Equals(base.GetPersistenceValue("CompanyPostalCode"), newBusinessCertificate.CompanyPostalCode))
                                 return false;
                              break;
                          case "CompanyState":
-                            if (!base.GetPersistenceValue("CompanyState").Equals(newBusinessCertificate.CompanyState))
+                            if (!object.Equals(base.GetPersistenceValue("CompanyState"), newBusinessCertificate.CompanyState))
                                 return false;
                              break;
                          case "DataEncryption":
-                            if (!base.GetPersistenceValue("DataEncryption").Equals(newBusinessCertificate.DataEncryption))
+                            if (!object.Equals(base.GetPersistenceValue("DataEncryption"), newBusinessCertificate.DataEncryption))
                                 return false;
                              break;
                          case "Department":
-                            if (!base.GetPersistenceValue("Department").Equals(newBusinessCertificate.Department))
+                            if (!object.Equals(base.GetPersistenceValue("Department"), newBusinessCertificate.Department))
                                 return false;
                              break;
                          case "DistinguishedNameQualifier":
-                            if (!base.GetPersistenceValue("DistinguishedNameQualifier").Equals(newBusinessCertificate.DistinguishedNameQualifier))
+                            if (!object.Equals(base.GetPersistenceValue("DistinguishedNameQualifier"), newBusinessCertificate.DistinguishedNameQualifier))
                                 return false;
                              break;
                          case "DomainComponent":
-                            if (!base.GetPersistenceValue("DomainComponent").Equals(newBusinessCertificate.DomainComponent))
+                            if (!object.Equals(base.GetPersistenceValue("DomainComponent"), newBusinessCertificate.DomainComponent))
                                 return false;
                              break;
                          case "Entitlement":
-                            if (!base.GetPersistenceValue("Entitlement").Equals(newBusinessCertificate.Entitlement))
+                            if (!object.Equals(base.GetPersistenceValue("Entitlement"), newBusinessCertificate.Entitlement))
                                 return false;
                              break;
                          case "FullName":
-                            if (!base.GetPersistenceValue("FullName").Equals(newBusinessCertificate.FullName))
+                            if (!object.Equals(base.GetPersistenceValue("FullName"), newBusinessCertificate.FullName))
                                 return false;
                              break;
                          case "Generation":
-                            if (!base.GetPersistenceValue("Generation").Equals(newBusinessCertificate.Generation))
+                            if (!object.Equals(base.GetPersistenceValue("Generation"), newBusinessCertificate.Generation))
                                 return false;
                              break;
                          case "GivenName":
-                            if (!base.GetPersistenceValue("GivenName").Equals(newBusinessCertificate.GivenName))
+                            if (!object.Equals(base.GetPersistenceValue("GivenName"), newBusinessCertificate.GivenName))
                                 return false;
                              break;
                          case "Initials":
-                            if (!base.GetPersistenceValue("Initials").Equals(newBusinessCertificate.Initials))
+                            if (!object.Equals(base.GetPersistenceValue("Initials"), newBusinessCertificate.Initials))
                                 return false;
                              break;
                          case "IsRecognized":
-                            if (!base.GetPersistenceValue("IsRecognized").Equals(newBusinessCertificate.IsRecognized))
+                            if (!object.Equals(base.GetPersistenceValue("IsRecognized"), newBusinessCertificate.IsRecognized))
                                 return false;
                              break;
                          case "Issuer":
-                            if (!base.GetPersistenceValue("Issuer").Equals(newBusinessCertificate.Issuer))
+                            if (!object.Equals(base.GetPersistenceValue("Issuer"), newBusinessCertificate.Issuer))
                                 return false;
                              break;
                          case "IssuersXML":
-                            if (!base.GetPersistenceValue("IssuersXML").Equals(newBusinessCertificate.IssuersXML))
+                            if (!object.Equals(base.GetPersistenceValue("IssuersXML"), newBusinessCertificate.IssuersXML))
                                 return false;
                              break;
                          case "KeyUsage":
-                            if (!base.GetPersistenceValue("KeyUsage").Equals(newBusinessCertificate.KeyUsage))
+                            if (!object.Equals(base.GetPersistenceValue("KeyUsage"), newBusinessCertificate.KeyUsage))
                                 return false;
                              break;
                          case "LoginWithCertificateWithoutProperValidation":
-                            if (!base.GetPersistenceValue("LoginWithCertificateWithoutProperValidation").Equals(newBusinessCertificate.LoginWithCertificateWithoutProperValidation))
+                            if (!object.Equals(base.GetPersistenceValue("LoginWithCertificateWithoutProperValidation"), newBusinessCertificate.LoginWithCertificateWithoutProperValidation))
                                 return false;
                              break;
                          case "NoCRLorOCSP":
-                            if (!base.GetPersistenceValue("NoCRLorOCSP").Equals(newBusinessCertificate.NoCRLorOCSP))
+                            if (!object.Equals(base.GetPersistenceValue("NoCRLorOCSP"), newBusinessCertificate.NoCRLorOCSP))
                                 return false;
                              break;
                          case "OCSPLocation":
-                            if (!base.GetPersistenceValue("OCSPLocation").Equals(newBusinessCertificate.OCSPLocation))
+                            if (!object.Equals(base.GetPersistenceValue("OCSPLocation"), newBusinessCertificate.OCSPLocation))
                                 return false;
                              break;
                          case "OtherValidation":
-                            if (!base.GetPersistenceValue("OtherValidation").Equals(newBusinessCertificate.OtherValidation))
+                            if (!object.Equals(base.GetPersistenceValue("OtherValidation"), newBusinessCertificate.OtherValidation))
                                 return false;
                              break;
                          case "OtherValidationMessage":
-                            if (!base.GetPersistenceValue("OtherValidationMessage").Equals(newBusinessCertificate.OtherValidationMessage))
+                            if (!object.Equals(base.GetPersistenceValue("OtherValidationMessage"), newBusinessCertificate.OtherValidationMessage))
                                 return false;
                              break;
                          case "RegisterCompany":
-                            if (!base.GetPersistenceValue("RegisterCompany").Equals(newBusinessCertificate.RegisterCompany))
+                            if (!object.Equals(base.GetPersistenceValue("RegisterCompany"), newBusinessCertificate.RegisterCompany))
                                 return false;
                              break;
                          case "RegisterUser":
-                            if (!base.GetPersistenceValue("RegisterUser").Equals(newBusinessCertificate.RegisterUser))
+                            if (!object.Equals(base.GetPersistenceValue("RegisterUser"), newBusinessCertificate.RegisterUser))
                                 return false;
                              break;
                          case "RepresentativeEmail":
-                            if (!base.GetPersistenceValue("RepresentativeEmail").Equals(newBusinessCertificate.RepresentativeEmail))
+                            if (!object.Equals(base.GetPersistenceValue("RepresentativeEmail"), newBusinessCertificate.RepresentativeEmail))
                                 return false;
                              break;
                          case "RepresentativeId":
-                            if (!base.GetPersistenceValue("RepresentativeId").Equals(newBusinessCertificate.RepresentativeId))
+                            if (!object.Equals(base.GetPersistenceValue("RepresentativeId"), newBusinessCertificate.RepresentativeId))
                                 return false;
                              break;
                          case "RepresentativeName":
-                            if (!base.GetPersistenceValue("RepresentativeName").Equals(newBusinessCertificate.RepresentativeName))
+                            if (!object.Equals(base.GetPersistenceValue("RepresentativeName"), newBusinessCertificate.RepresentativeName))
                                 return false;
                              break;
                          case "RequiresPassword":
-                            if (!base.GetPersistenceValue("RequiresPassword").Equals(newBusinessCertificate.RequiresPassword))
+                            if (!object.Equals(base.GetPersistenceValue("RequiresPassword"), newBusinessCertificate.RequiresPassword))
                                 return false;
                              break;
                          case "SerialNumber":
-                            if (!base.GetPersistenceValue("SerialNumber").Equals(newBusinessCertificate.SerialNumber))
+                            if (!object.Equals(base.GetPersistenceValue("SerialNumber"), newBusinessCertificate.SerialNumber))
                                 return false;
                              break;
                          case "SignDocuments":
-                            if (!base.GetPersistenceValue("SignDocuments").Equals(newBusinessCertificate.SignDocuments))
+                            if (!object.Equals(base.GetPersistenceValue("SignDocuments"), newBusinessCertificate.SignDocuments))
                                 return false;
                              break;
                          case "SignDocumentsWithRepresentation":
-                            if (!base.GetPersistenceValue("SignDocumentsWithRepresentation").Equals(newBusinessCertificate.SignDocumentsWithRepresentation))
+                            if (!object.Equals(base.GetPersistenceValue("SignDocumentsWithRepresentation"), newBusinessCertificate.SignDocumentsWithRepresentation))
                                 return false;
                              break;
                          case "Subject":
-                            if (!base.GetPersistenceValue("Subject").Equals(newBusinessCertificate.Subject))
+                            if (!object.Equals(base.GetPersistenceValue("Subject"), newBusinessCertificate.Subject))
                                 return false;
                              break;
                          case "SurName":
-                            if (!base.GetPersistenceValue("SurName").Equals(newBusinessCertificate.SurName))
+                            if (!object.Equals(base.GetPersistenceValue("SurName"), newBusinessCertificate.SurName))
                                 return false;
                              break;
                          case "TermsOfUse":
-                            if (!base.GetPersistenceValue("TermsOfUse").Equals(newBusinessCertificate.TermsOfUse))
+                            if (!object.Equals(base.GetPersistenceValue("TermsOfUse"), newBusinessCertificate.TermsOfUse))
                                 return false;
                              break;
                          case "ThumbPrint":
-                            if (!base.GetPersistenceValue("ThumbPrint").Equals(newBusinessCertificate.ThumbPrint))
+                            if (!object.Equals(base.GetPersistenceValue("ThumbPrint"), newBusinessCertificate.ThumbPrint))
                                 return false;
                              break;
                          case "Title":
-                            if (!base.GetPersistenceValue("Title").Equals(newBusinessCertificate.Title))
+                            if (!object.Equals(base.GetPersistenceValue("Title"), newBusinessCertificate.Title))
                                 return false;
                              break;
                          case "UID":
-                            if (!base.GetPersistenceValue("UID").Equals(newBusinessCertificate.UID))
+                            if (!object.Equals(base.GetPersistenceValue("UID"), newBusinessCertificate.UID))
                                 return false;
                              break;
                          case "UserAddress":
-                            if (!base.GetPersistenceValue("UserAddress").Equals(newBusinessCertificate.UserAddress))
+                            if (!object.Equals(base.GetPersistenceValue("UserAddress"), newBusinessCertificate.UserAddress))
                                 return false;
                              break;
                          case "UserCity":
-                            if (!base.GetPersistenceValue("UserCity").Equals(newBusinessCertificate.UserCity))
+                            if (!object.Equals(base.GetPersistenceValue("UserCity"), newBusinessCertificate.UserCity))
                                 return false;
                              break;
                          case "UserCountry":
-                            if (!base.GetPersistenceValue("UserCountry").Equals(newBusinessCertificate.UserCountry))
+                            if (!object.Equals(base.GetPersistenceValue("UserCountry"), newBusinessCertificate.UserCountry))
                                 return false;
                              break;
                          case "UserEmail":
-                            if (!base.GetPersistenceValue("UserEmail").Equals(newBusinessCertificate.UserEmail))
+                            if (!object.Equals(base.GetPersistenceValue("UserEmail"), newBusinessCertificate.UserEmail))
                                 return false;
                              break;
                          case "UserFiscalId":
-                            if (!base.GetPersistenceValue("UserFiscalId").Equals(newBusinessCertificate.UserFiscalId))
+                            if (!object.Equals(base.GetPersistenceValue("UserFiscalId"), newBusinessCertificate.UserFiscalId))
                                 return false;
                              break;
                          case "UserId":
-                            if (!base.GetPersistenceValue("UserId").Equals(newBusinessCertificate.UserId))
+                            if (!object.Equals(base.GetPersistenceValue("UserId"), newBusinessCertificate.UserId))
                                 return false;
                              break;
                          case "UserLocation":
-                            if (!base.GetPersistenceValue("UserLocation").Equals(newBusinessCertificate.UserLocation))
+                            if (!object.Equals(base.GetPersistenceValue("UserLocation"), newBusinessCertificate.UserLocation))
                                 return false;
                              break;
                          case "UserPostalCode":
-                            if (!base.GetPersistenceValue("UserPostalCode").Equals(newBusinessCertificate.UserPostalCode))
+                            if (!object.Equals(base.GetPersistenceValue("UserPostalCode"), newBusinessCertificate.UserPostalCode))
                                 return false;
                              break;
                          case "UserState":
-                            if (!base.GetPersistenceValue("UserState").Equals(newBusinessCertificate.UserState))
+                            if (!object.Equals(base.GetPersistenceValue("UserState"), newBusinessCertificate.UserState))
                                 return false;
                              break;
                          case "ValidFrom":
-                            if (!base.GetPersistenceValue("ValidFrom").Equals(newBusinessCertificate.ValidFrom))
+                            if (!object.Equals(base.GetPersistenceValue("ValidFrom"), newBusinessCertificate.ValidFrom))
                                 return false;
                              break;
                          case "ValidTo":
-                            if (!base.GetPersistenceValue("ValidTo").Equals(newBusinessCertificate.ValidTo))
+                            if (!object.Equals(base.GetPersistenceValue("ValidTo"), newBusinessCertificate.ValidTo))
                                 return false;
                              break;
                          case "Validity":
-                            if (!base.GetPersistenceValue("Validity").Equals(newBusinessCertificate.Validity))
+                            if (!object.Equals(base.GetPersistenceValue("Validity"), newBusinessCertificate.Validity))
                                 return false;
                              break;
                 } 

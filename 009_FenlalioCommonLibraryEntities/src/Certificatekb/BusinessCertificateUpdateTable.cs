@@ -15,8 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb
     public class BusinessCertificateUpdateTable : UpdateTable<BusinessCertificate>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row index written into the RowIdx column; it is never reset, so a second enumeration of
-        /// the same table continues numbering where the first stopped.
+        /// Row index written into the RowIdx column; it is reset at the start of each enumeration,
+        /// so every pass numbers its rows from 0.
         /// </summary>
         private int counter;
 
@@ -107,6 +107,7 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb
                 , new SqlMetaData("RowIdx", SqlDbType.Int)
             );
             // An empty list yields no records.
+            counter = 0;
             foreach (BusinessCertificate item in this)
             {
                 // Nullable string columns are written as DBNull when the property is null, because
@@ -498,8 +499,8 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb
                 }
                 record.SetInt32(61, item.VersionNumber);
 
-                // RowIdx ties each row back to its position in this table. For example, a first
-                // pass over three items sends 0, 1 and 2, and a second pass would send 3, 4 and 5.
+                // RowIdx ties each row back to its position in this table. For example, each pass
+                // over three items sends 0, 1 and 2.
                 record.SetInt32(62, counter);
                 counter++;
                 // Called last, so the entity's own hook sees every column already filled and can

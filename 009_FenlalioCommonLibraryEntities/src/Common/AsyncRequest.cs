@@ -194,8 +194,9 @@ public abstract class AsyncRequestGenerated : BaseEntity
                 {
                     if (repository == null)
                     {
-                        repository = new AsyncRequestRepository(dataBaseName);
-                        repository.Initialize();
+                        AsyncRequestRepository newRepository = new AsyncRequestRepository(dataBaseName);
+                        newRepository.Initialize();
+                        repository = newRepository;
                     }
                 }
             }

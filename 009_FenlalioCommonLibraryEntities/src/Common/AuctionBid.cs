@@ -145,8 +145,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new AuctionBidRepository(dataBaseName);
-                            repository.Initialize();
+                            AuctionBidRepository newRepository = new AuctionBidRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -501,13 +501,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 						switch (property)
 						{
 							case "DiameterMax":
-								if(!this.GetPersistenceValue("DiameterMax").Equals(_value.DiameterMax))
+								if(!object.Equals(this.GetPersistenceValue("DiameterMax"), _value.DiameterMax))
 								{
 									return false;
 								}
 								continue;
 							case "DiameterMin":
-								if(!this.GetPersistenceValue("DiameterMin").Equals(_value.DiameterMin))
+								if(!object.Equals(this.GetPersistenceValue("DiameterMin"), _value.DiameterMin))
 								{
 									return false;
 								}

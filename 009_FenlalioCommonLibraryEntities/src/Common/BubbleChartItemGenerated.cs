@@ -252,8 +252,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new BubbleChartItemRepository(dataBaseName);
-                            repository.Initialize();
+                            BubbleChartItemRepository newRepository = new BubbleChartItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -863,12 +864,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                             break;
 
                         case "ItemValue":
-                            if (!((object)this.GetPersistenceValue("ItemValue")).Equals(current.ItemValue))
+                            if (!object.Equals(this.GetPersistenceValue("ItemValue"), current.ItemValue))
                                 return false;
                             break;
 
                         case "Position":
-                            if (!((object)this.GetPersistenceValue("Position")).Equals(current.Position))
+                            if (!object.Equals(this.GetPersistenceValue("Position"), current.Position))
                                 return false;
                             break;
 

@@ -27,6 +27,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 			
 			SqlDataRecord record = new SqlDataRecord(metaData);
 			
+			counter = 0;
 			foreach (CompanyCounter entity in this)
 			{
 				record.SetString(0, entity.CompanyCode);

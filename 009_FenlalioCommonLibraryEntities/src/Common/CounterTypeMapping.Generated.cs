@@ -565,19 +565,19 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					switch (dirtyProperty)
 					{
 						case "ActivationState":
-							if (!GetPersistenceValue("ActivationState").Equals(other.ActivationState))
+							if (!object.Equals(GetPersistenceValue("ActivationState"), other.ActivationState))
 							{
 								return false;
 							}
 							break;
 						case "CounterObjectType":
-							if (!GetPersistenceValue("CounterObjectType").Equals(other.CounterObjectType))
+							if (!object.Equals(GetPersistenceValue("CounterObjectType"), other.CounterObjectType))
 							{
 								return false;
 							}
 							break;
 						case "CounterType":
-							if (!GetPersistenceValue("CounterType").Equals(other.CounterType))
+							if (!object.Equals(GetPersistenceValue("CounterType"), other.CounterType))
 							{
 								return false;
 							}

@@ -571,6 +571,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                             new SqlMetaData("VersionNumber", SqlDbType.Int),
                             new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (var entity in this) {
                 
                 record.SetInt32(0, (int) entity.CounterType);

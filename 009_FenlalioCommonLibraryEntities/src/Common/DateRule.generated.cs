@@ -411,8 +411,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if(repository == null)
 						{
-							repository = new DateRuleRepository(dataBaseName);
-							repository.Initialize();
+							DateRuleRepository newRepository = new DateRuleRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1658,63 +1659,63 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					switch (fieldName)
 					{
 						case "CurrencyCode":
-							if (!this.GetPersistenceValue("CurrencyCode").Equals(objectToCompare.CurrencyCode))
+							if (!object.Equals(this.GetPersistenceValue("CurrencyCode"), objectToCompare.CurrencyCode))
 							{
 								return false;
 							}
 							break;
 									
 						case "MaxNumber":
-							if (!this.GetPersistenceValue("MaxNumber").Equals(objectToCompare.MaxNumber))
+							if (!object.Equals(this.GetPersistenceValue("MaxNumber"), objectToCompare.MaxNumber))
 							{
 								return false;
 							}
 							break;
 									
 						case "MinNumber":
-							if (!this.GetPersistenceValue("MinNumber").Equals(objectToCompare.MinNumber))
+							if (!object.Equals(this.GetPersistenceValue("MinNumber"), objectToCompare.MinNumber))
 							{
 								return false;
 							}
 							break;
 									
 						case "OpeningEnvelopeIndex":
-							if (!this.GetPersistenceValue("OpeningEnvelopeIndex").Equals(objectToCompare.OpeningEnvelopeIndex))
+							if (!object.Equals(this.GetPersistenceValue("OpeningEnvelopeIndex"), objectToCompare.OpeningEnvelopeIndex))
 							{
 								return false;
 							}
 							break;
 									
 						case "RequestUniqueName":
-							if (!this.GetPersistenceValue("RequestUniqueName").Equals(objectToCompare.RequestUniqueName))
+							if (!object.Equals(this.GetPersistenceValue("RequestUniqueName"), objectToCompare.RequestUniqueName))
 							{
 								return false;
 							}
 							break;
 									
 						case "Target":
-							if (!this.GetPersistenceValue("Target").Equals(objectToCompare.Target))
+							if (!object.Equals(this.GetPersistenceValue("Target"), objectToCompare.Target))
 							{
 								return false;
 							}
 							break;
 									
 						case "Type":
-							if (!this.GetPersistenceValue("Type").Equals(objectToCompare.Type))
+							if (!object.Equals(this.GetPersistenceValue("Type"), objectToCompare.Type))
 							{
 								return false;
 							}
 							break;
 									
 						case "UseDefaultWorkingHours":
-							if (!this.GetPersistenceValue("UseDefaultWorkingHours").Equals(objectToCompare.UseDefaultWorkingHours))
+							if (!object.Equals(this.GetPersistenceValue("UseDefaultWorkingHours"), objectToCompare.UseDefaultWorkingHours))
 							{
 								return false;
 							}
 							break;
 									
 						case "ValidationMessage":
-							if (!this.GetPersistenceValue("ValidationMessage").Equals(objectToCompare.ValidationMessage))
+							if (!object.Equals(this.GetPersistenceValue("ValidationMessage"), objectToCompare.ValidationMessage))
 							{
 								return false;
 							}

@@ -156,8 +156,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 {
                     if (repository == null)
                     {
-                        repository = new DateRuleSpecificHoursRepository(dataBaseName);
-                        repository.Initialize();
+                        DateRuleSpecificHoursRepository newRepository = new DateRuleSpecificHoursRepository(dataBaseName);
+                        newRepository.Initialize();
+                        repository = newRepository;
                     }
                 }
             }

@@ -132,8 +132,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                     {
                         if (repository == null)
                         {
-                            repository = new ErrorsImportRepository(dataBaseName);
-                            repository.Initialize();
+                            ErrorsImportRepository newRepository = new ErrorsImportRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 				    }
 				}
@@ -538,7 +539,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 							break;
 
 						case "IdError":
-                            if (!this.GetPersistenceValue("IdError").Equals(entityToSave.IdError)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("IdError"), entityToSave.IdError)) return false;
 							break;
 
 					} // switch

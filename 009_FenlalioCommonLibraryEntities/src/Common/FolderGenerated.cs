@@ -329,8 +329,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					lock(typeof(Folder))
 						if (repository == null)
 						{
-							repository = new FolderRepository (dataBaseName);
-							repository.Initialize();
+							FolderRepository newRepository = new FolderRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 				return repository;
 			}
@@ -1289,7 +1290,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 								return false;
 							break;
 						case "FolderType":
-							if (!GetPersistenceValue("FolderType").Equals(otherVersionOfTheEntity.FolderType))
+							if (!object.Equals(GetPersistenceValue("FolderType"), otherVersionOfTheEntity.FolderType))
 								return false;
 							break;
 						case "Icon":

@@ -169,8 +169,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                 if (repository == null) {
                     lock (typeof(FolderOwner)) {
                         if (repository == null) {
-                            repository = new FolderOwnerRepository(dataBaseName);
-                            repository.Initialize();
+                            FolderOwnerRepository newRepository = new FolderOwnerRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -514,7 +515,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                             }
                             break;
                         case "OwnerType":
-                            if (!this.GetPersistenceValue("OwnerType").Equals(other.OwnerType)) {
+                            if (!object.Equals(this.GetPersistenceValue("OwnerType"), other.OwnerType)) {
                                 return false;
                             }
                             break;

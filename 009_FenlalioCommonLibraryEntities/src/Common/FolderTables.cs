@@ -104,6 +104,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             );
 
 
+            counter = 0;
             foreach (Folder item in (IEnumerable<Folder>)this)
             {
                 datarecord.SetString(0, item.Name);
@@ -118,9 +119,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
                 datarecord.SetInt64(6, item.Id);
                 datarecord.SetInt32(7, item.VersionNumber);
-                // RowIdx comes from a field that is never reset, so enumerating the same table
-                // twice continues from the last value instead of restarting at 0 (first pass
-                // 0..n-1, second pass n..2n-1).
+                // RowIdx comes from a field that is reset at the start of each enumeration, so
+                // every pass numbers its rows from 0.
                 datarecord.SetInt32(8, counter);
                 counter++;
 

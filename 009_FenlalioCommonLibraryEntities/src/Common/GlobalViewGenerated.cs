@@ -144,8 +144,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new GlobalViewRepository(dataBaseName);
-                            repository.Initialize();
+                            GlobalViewRepository newRepository = new GlobalViewRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 
                     }
@@ -776,12 +777,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                                 return false;
                             }
                             break;
-                        case "ObjectId": if (!GetPersistenceValue("ObjectId").Equals(other.ObjectId))
+                        case "ObjectId": if (!object.Equals(GetPersistenceValue("ObjectId"), other.ObjectId))
                             {
                                 return false;
                             }
                             break;
-                        case "ObjectType": if (!GetPersistenceValue("ObjectType").Equals(other.ObjectType))
+                        case "ObjectType": if (!object.Equals(GetPersistenceValue("ObjectType"), other.ObjectType))
                             {
                                 return false;
                             }

@@ -236,8 +236,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 					{
 						if( repository == null )
 						{
-							repository = new HorizontalTimelineRepository(dataBaseName);
-							repository.Initialize();
+							HorizontalTimelineRepository newRepository = new HorizontalTimelineRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -546,11 +546,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 					switch(propertyName)
 					{
 		               case "Date" :
-						if(!GetPersistenceValue("Date").Equals(otherEntity.Date))
+						if(!object.Equals(GetPersistenceValue("Date"), otherEntity.Date))
 							return false;
 						break;
 		               case "HasCheck" :
-						if(!GetPersistenceValue("HasCheck").Equals(otherEntity.HasCheck))
+						if(!object.Equals(GetPersistenceValue("HasCheck"), otherEntity.HasCheck))
 							return false;
 						break;
 		               case "PropertyName" :

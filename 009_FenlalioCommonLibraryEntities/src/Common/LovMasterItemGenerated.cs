@@ -120,8 +120,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 				if (repository == null) {
 					lock (typeof(LovMasterItem)) {
 						if (repository == null) {
-							repository = new LovMasterItemRepository(dataBaseName);
-							repository.Initialize();
+							LovMasterItemRepository newRepository = new LovMasterItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}					
 					}			
 				}

@@ -528,7 +528,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 
             #region MetaUserAttribute field
 
-            if (this.MetaUserAttribute != null && this.MetaUserAttribute.Count > 0) {
+            if (this.MetaUserAttribute != null && (this.MetaUserAttribute.Count > 0 || this.MetaUserAttributeRemovedIdsFilled)) {
                 bw.Write((Int16) 15);
                 int count = this.MetaUserAttribute != null ? this.MetaUserAttribute.Count : 0;
                 int removedIdCount = this.MetaUserAttribute != null && this.MetaUserAttribute.RemovedIds != null ? this.MetaUserAttribute.RemovedIds.Count : 0;
@@ -563,7 +563,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 
             #region PageIdentification field
 
-            if (this.PageIdentification != null && this.PageIdentification.Count > 0) {
+            if (this.PageIdentification != null && (this.PageIdentification.Count > 0 || this.PageIdentificationRemovedIdsFilled)) {
                 bw.Write((Int16) 18);
                 int count = this.PageIdentification != null ? this.PageIdentification.Count : 0;
                 int removedIdCount = this.PageIdentification != null && this.PageIdentification.RemovedIds != null ? this.PageIdentification.RemovedIds.Count : 0;
@@ -1003,7 +1003,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                  foreach (string field in base.DirtyProperties) {
                     switch (field) {
                         case "ActivationState":
-                            if (!GetPersistenceValue("ActivationState").Equals(related.ActivationState)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("ActivationState"), related.ActivationState)) { return false; }
 
                             break;
 
@@ -1023,7 +1023,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
                             break;
 
                         case "MetaObjectContextOption":
-                            if (!GetPersistenceValue("MetaObjectContextOption").Equals(related.MetaObjectContextOption)) { return false; }
+                            if (!object.Equals(GetPersistenceValue("MetaObjectContextOption"), related.MetaObjectContextOption)) { return false; }
 
                             break;
 

@@ -46,7 +46,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				} else {
 					record.SetDBNull(5);
 				}
-				record.SetString(6, item.Value);
+				if (item.Value != null) {
+					record.SetString(6, item.Value);
+				} else {
+					record.SetDBNull(6);
+				}
 				record.SetInt64(7, item.Id);
 				record.SetInt32(8, (int)item.ActivationState);
 				record.SetInt32(9, item.VersionNumber);

@@ -361,6 +361,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (var t in (List<MetaUserAction>)this)
             {
                 if (t.Event.HasValue) rec.SetInt32(0, (int)t.Event.Value); else rec.SetDBNull(0);

@@ -252,8 +252,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 				if ((repository == null)) {
 					lock (typeof(MetaUserAttribute)) {
 						if ((repository == null)) {
-							repository = new MetaUserAttributeRepository(dataBaseName);
-							repository.Initialize();
+							MetaUserAttributeRepository newRepository = new MetaUserAttributeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1062,52 +1063,52 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 				foreach (string propertyName in this.DirtyProperties) {
 					switch (propertyName) {
 						case "CompanyCode":
-							if ((this.GetPersistenceValue("CompanyCode").Equals(other.CompanyCode) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("CompanyCode"), other.CompanyCode) == false)) {
 								return false;
 							}
 							break;
 						case "Deleted":
-							if ((this.GetPersistenceValue("Deleted").Equals(other.Deleted) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("Deleted"), other.Deleted) == false)) {
 								return false;
 							}
 							break;
 						case "IsMultiSelection":
-							if ((this.GetPersistenceValue("IsMultiSelection").Equals(other.IsMultiSelection) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("IsMultiSelection"), other.IsMultiSelection) == false)) {
 								return false;
 							}
 							break;
 						case "IsRequired":
-							if ((this.GetPersistenceValue("IsRequired").Equals(other.IsRequired) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("IsRequired"), other.IsRequired) == false)) {
 								return false;
 							}
 							break;
 						case "Key":
-							if ((this.GetPersistenceValue("Key").Equals(other.Key) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("Key"), other.Key) == false)) {
 								return false;
 							}
 							break;
 						case "LimitedValues":
-							if ((this.GetPersistenceValue("LimitedValues").Equals(other.LimitedValues) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("LimitedValues"), other.LimitedValues) == false)) {
 								return false;
 							}
 							break;
 						case "Name":
-							if ((this.GetPersistenceValue("Name").Equals(other.Name) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("Name"), other.Name) == false)) {
 								return false;
 							}
 							break;
 						case "ObjectClassName":
-							if ((this.GetPersistenceValue("ObjectClassName").Equals(other.ObjectClassName) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("ObjectClassName"), other.ObjectClassName) == false)) {
 								return false;
 							}
 							break;
 						case "Text":
-							if ((this.GetPersistenceValue("Text").Equals(other.Text) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("Text"), other.Text) == false)) {
 								return false;
 							}
 							break;
 						case "Type":
-							if ((this.GetPersistenceValue("Type").Equals(other.Type) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("Type"), other.Type) == false)) {
 								return false;
 							}
 							break;

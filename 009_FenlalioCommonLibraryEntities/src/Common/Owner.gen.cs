@@ -462,8 +462,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if( repository == null )
 						{
-							repository = new OwnerRepository(Owner.dataBaseName);
-							repository.Initialize();
+							OwnerRepository newRepository = new OwnerRepository(Owner.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -177,8 +177,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new PageIdentificationRepository(dataBaseName);
-                            repository.Initialize();
+                            PageIdentificationRepository newRepository = new PageIdentificationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -642,7 +643,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                             }
                             break;
                         case "IsSelected":
-                            if (!(this.GetPersistenceValue("IsSelected").Equals(other.IsSelected)))
+                            if (!(object.Equals(this.GetPersistenceValue("IsSelected"), other.IsSelected)))
                             {
                                 return false;
                             }

@@ -14,8 +14,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 	public class PageIdentificationUpdateTable : UpdateTable<PageIdentification>, IEnumerable<SqlDataRecord>, IEnumerable
 	{
 		/// <summary>
-		/// Counter is a field, not a local, so RowIdx keeps rising across enumerations of the same
-		/// table instead of restarting at zero.
+		/// Counter for RowIdx, reset to 0 at the start of each enumeration.
 		/// </summary>
 		private int counter;
 		
@@ -35,16 +34,16 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             });
+			counter = 0;
 			foreach (PageIdentification normalRecord in this)
 			{
-                record.SetString(0, normalRecord.Name);
+                if (normalRecord.Name == null) record.SetDBNull(0); else record.SetString(0, normalRecord.Name);
                 record.SetString(1, normalRecord.PageId);
-                record.SetString(2, normalRecord.Description);
+                if (normalRecord.Description == null) record.SetDBNull(2); else record.SetString(2, normalRecord.Description);
                 record.SetInt64(3, normalRecord.Id);
                 record.SetInt64(4, normalRecord.MetaObjectContextPageIdentificationId);
                 record.SetInt32(5, normalRecord.VersionNumber);
-                // RowIdx numbers the rows in the order they are sent, starting from the counter's
-                // current value, 0 on a new table.
+                // RowIdx numbers the rows in the order they are sent, starting from 0.
                 record.SetInt32(6, counter++);
 			    normalRecord.PrepareDataRecord(record);
 			    // The same record instance is yielded each time, so every row must be consumed

@@ -700,10 +700,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 								return false;
 							break;
 						case "Value" :
-							// For Value, the stored persistence value is boxed int; calling Equals
-							// on it throws NullReferenceException if no persistence value was
-							// recorded for a dirty Value.
-							if (!GetPersistenceValue("Value").Equals(objectWithValues.Value))
+							// For Value, the stored persistence value is boxed int; a missing
+							// persistence value compares as null.
+							if (!object.Equals(GetPersistenceValue("Value"), objectWithValues.Value))
 								return false;
 							break;
 					}

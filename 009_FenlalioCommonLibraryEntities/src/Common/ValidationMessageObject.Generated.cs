@@ -147,8 +147,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new ValidationMessageObjectRepository(dataBaseName);
-                            repository.Initialize();
+                            ValidationMessageObjectRepository newRepository = new ValidationMessageObjectRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -496,7 +497,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                                 return false;
                             break;
 		                case "Type":
-		                    if (!GetPersistenceValue("Type").Equals(other.Type))
+		                    if (!object.Equals(GetPersistenceValue("Type"), other.Type))
                                 return false;
                             break;
 		            }

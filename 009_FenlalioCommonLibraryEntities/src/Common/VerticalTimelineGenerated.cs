@@ -247,8 +247,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if (repository == null)
                         {
-                            repository = new VerticalTimelineRepository(dataBaseName);
-                            repository.Initialize();
+                            VerticalTimelineRepository newRepository = new VerticalTimelineRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 					}
 				return repository;
@@ -908,22 +909,22 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				    switch (modifiedProperty)
                     {
 					    case "BaseUnit":
-						    if (!this.GetPersistenceValue("BaseUnit").Equals(currentEntity.BaseUnit)) { return false; }
+						    if (!object.Equals(this.GetPersistenceValue("BaseUnit"), currentEntity.BaseUnit)) { return false; }
 						    break;
 					    case "EndDate":
-						    if (!this.GetPersistenceValue("EndDate").Equals(currentEntity.EndDate)) { return false; }
+						    if (!object.Equals(this.GetPersistenceValue("EndDate"), currentEntity.EndDate)) { return false; }
 						    break;
 					    case "EndText":
 						    if (!Object.Equals(this.GetPersistenceValue("EndText"), currentEntity.EndText)) { return false; }
 						    break;
 					    case "HasNextPhase":
-						    if (!this.GetPersistenceValue("HasNextPhase").Equals(currentEntity.HasNextPhase)) { return false; }
+						    if (!object.Equals(this.GetPersistenceValue("HasNextPhase"), currentEntity.HasNextPhase)) { return false; }
 						    break;
 					    case "HasPreviousPhase":
-						    if (!this.GetPersistenceValue("HasPreviousPhase").Equals(currentEntity.HasPreviousPhase)) { return false; }
+						    if (!object.Equals(this.GetPersistenceValue("HasPreviousPhase"), currentEntity.HasPreviousPhase)) { return false; }
 						    break;
 					    case "StartDate":
-						    if (!this.GetPersistenceValue("StartDate").Equals(currentEntity.StartDate)) { return false; }
+						    if (!object.Equals(this.GetPersistenceValue("StartDate"), currentEntity.StartDate)) { return false; }
 						    break;
 					    case "StartText":
 						    if (!Object.Equals(this.GetPersistenceValue("StartText"), currentEntity.StartText)) { return false; }

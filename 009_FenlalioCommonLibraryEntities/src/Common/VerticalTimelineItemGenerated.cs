@@ -177,8 +177,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (null == repository)
                         {
-                            repository = new VerticalTimelineItemRepository(dataBaseName);
-                            repository.Initialize();
+                            VerticalTimelineItemRepository newRepository = new VerticalTimelineItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -781,7 +782,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     switch (propertyName)
                     {
                         case "Date1":
-                            if (!GetPersistenceValue("Date1").Equals(other.Date1))
+                            if (!object.Equals(GetPersistenceValue("Date1"), other.Date1))
                             {
                                 return false;
                             }
@@ -793,13 +794,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                             }
                             break;
                         case "HasCheck":
-                            if (!GetPersistenceValue("HasCheck").Equals(other.HasCheck))
+                            if (!object.Equals(GetPersistenceValue("HasCheck"), other.HasCheck))
                             {
                                 return false;
                             }
                             break;
                         case "Position":
-                            if (!GetPersistenceValue("Position").Equals(other.Position))
+                            if (!object.Equals(GetPersistenceValue("Position"), other.Position))
                             {
                                 return false;
                             }
@@ -811,7 +812,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                             }
                             break;
                         case "Type":
-                            if (!GetPersistenceValue("Type").Equals(other.Type))
+                            if (!object.Equals(GetPersistenceValue("Type"), other.Type))
                             {
                                 return false;
                             }

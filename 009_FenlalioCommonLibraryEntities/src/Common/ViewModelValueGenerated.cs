@@ -141,8 +141,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 {
                     lock (typeof(ViewModelValue)) if (repository == null)
                     {
-                            repository = new ViewModelValueRepository(dataBaseName);
-                            repository.Initialize();
+                            ViewModelValueRepository newRepository = new ViewModelValueRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                     }
                 }
 

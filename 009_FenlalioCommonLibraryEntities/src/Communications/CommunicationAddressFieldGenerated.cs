@@ -174,8 +174,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     {
                         if (repository == null)
                         {
-                            repository = new CommunicationAddressFieldRepository(dataBaseName);
-                            repository.Initialize();
+                            CommunicationAddressFieldRepository newRepository = new CommunicationAddressFieldRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -633,13 +634,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "Name" :
-                            if (!GetPersistenceValue("Name").Equals(actualVersion.Name))
+                            if (!object.Equals(GetPersistenceValue("Name"), actualVersion.Name))
                             {
                                 return false;
                             }
                             break;
                         case "Updated" :
-                            if (!GetPersistenceValue("Updated").Equals(actualVersion.Updated))
+                            if (!object.Equals(GetPersistenceValue("Updated"), actualVersion.Updated))
                             {
                                 return false;
                             }

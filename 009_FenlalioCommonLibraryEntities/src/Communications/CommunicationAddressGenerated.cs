@@ -2062,25 +2062,25 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 							}
 							break;
 						case ( "GlobalIdentifier" ):
-							if ( !base.GetPersistenceValue("GlobalIdentifier").Equals( other.GlobalIdentifier ) )
+							if ( !object.Equals(base.GetPersistenceValue("GlobalIdentifier"),  other.GlobalIdentifier ) )
 							{
 								return false;
 							}
 							break;
 						case ( "RetryCounter" ):
-							if ( !base.GetPersistenceValue("RetryCounter").Equals( other.RetryCounter ) )
+							if ( !object.Equals(base.GetPersistenceValue("RetryCounter"),  other.RetryCounter ) )
 							{
 								return false;
 							}
 							break;
 						case ( "State" ):
-							if ( !base.GetPersistenceValue("State").Equals( other.State ) )
+							if ( !object.Equals(base.GetPersistenceValue("State"),  other.State ) )
 							{
 								return false;
 							}
 							break;
 						case ( "Type" ):
-							if ( !base.GetPersistenceValue("Type").Equals( other.Type ) )
+							if ( !object.Equals(base.GetPersistenceValue("Type"),  other.Type ) )
 							{
 								return false;
 							}
@@ -2092,7 +2092,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 							}
 							break;
 						case ( "Updated" ):
-							if ( !base.GetPersistenceValue("Updated").Equals( other.Updated ) )
+							if ( !object.Equals(base.GetPersistenceValue("Updated"),  other.Updated ) )
 							{
 								return false;
 							}

@@ -282,8 +282,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     {
                         if (repository == null)
                         {
-                            repository = new CommunicationEnvelopeRepository(dataBaseName);
-                            repository.Initialize();
+                            CommunicationEnvelopeRepository newRepository = new CommunicationEnvelopeRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1562,13 +1563,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 							}
 							break;
 						case "ContentType":
-							if (!GetPersistenceValue("ContentType").Equals(other.ContentType))
+							if (!object.Equals(GetPersistenceValue("ContentType"), other.ContentType))
 							{
                                 return false; 
 							}
 							break;
 						case "GlobalIdentifier":
-							if (!GetPersistenceValue("GlobalIdentifier").Equals(other.GlobalIdentifier))
+							if (!object.Equals(GetPersistenceValue("GlobalIdentifier"), other.GlobalIdentifier))
 							{
                                 return false; 
 							}
@@ -1580,7 +1581,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 							}
 							break;
 						case "Priority":
-							if (!GetPersistenceValue("Priority").Equals(other.Priority))
+							if (!object.Equals(GetPersistenceValue("Priority"), other.Priority))
 							{
                                 return false; 
 							}

@@ -149,8 +149,9 @@ public abstract class CustomMailContactGenerated : BaseEntity
                 {
                     if (_repository == null)
                     {
-                        _repository = new CustomMailContactRepository(dataBaseName);
-                        _repository.Initialize();
+                        CustomMailContactRepository newRepository = new CustomMailContactRepository(dataBaseName);
+                        newRepository.Initialize();
+                        _repository = newRepository;
                     }
                 }
             }

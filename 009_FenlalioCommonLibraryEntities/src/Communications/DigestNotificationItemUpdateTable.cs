@@ -11,8 +11,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public class DigestNotificationItemUpdateTable : UpdateTable<DigestNotificationItem>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Running row index written to RowIdx; it is never reset, so enumerating the same table
-        /// twice continues from the previous count instead of starting at zero.
+        /// Running row index written to RowIdx; it is reset at the start of each enumeration, so
+        /// every pass numbers its rows from 0.
         /// </summary>
         private int counter;
 
@@ -56,6 +56,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             {
                 // Every nullable column is set on each pass, either to a value or to DBNull, so no
                 // value carries over from the previous row into the reused record.
+                this.counter = 0;
                 foreach (var currentListItem in this)
                 {
                     sqlRecord.SetInt32(0, (int)currentListItem.State);
@@ -135,7 +136,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     // Set without a null check, unlike the other strings.
                     sqlRecord.SetString(15, currentListItem.UniqueIdentifier);
                     sqlRecord.SetInt32(16, currentListItem.VersionNumber);
-                    // Gives each row its position within the batch, starting at 0 on first
+                    // Gives each row its position within the batch, starting at 0 on each
                     // enumeration.
                     sqlRecord.SetInt32(17, this.counter++);
                     // Runs after the base columns are set, so the item can still adjust or

@@ -556,8 +556,9 @@ using System.Data.Common;
 					{
 						if(repository == null)
 						{
-							repository = new DigestParametersRepository(dataBaseName);
-							repository.Initialize();
+							DigestParametersRepository newRepository = new DigestParametersRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

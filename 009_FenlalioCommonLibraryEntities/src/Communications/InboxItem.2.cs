@@ -105,9 +105,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public class InboxItemUpdateTable : UpdateTable<InboxItem>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This is an instance field, so RowIdx keeps counting across enumerations of the same
-        /// table. For example, three items give 0, 1, 2 the first time and 3, 4, 5 if enumerated
-        /// again.
+        /// This is reset at the start of each enumeration, so every pass numbers its rows from 0.
         /// </summary>
         private int counter;
 
@@ -147,6 +145,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
             // As with insert, one record is reused and rows are produced only while the parameter
             // is being read.
+            counter = 0;
             foreach (var item in this)
             {
                 sqlDataRecord.SetInt32(0, (int)item.State);
@@ -176,7 +175,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 // VersionNumber is passed through unchanged for the server to compare or store. It
                 // is not altered here.
                 sqlDataRecord.SetInt32(22, item.VersionNumber);
-                // Post-increment, so the first row of a new instance gets 0 and each later row
+                // Post-increment, so the first row of each enumeration gets 0 and each later row
                 // gets one more. This gives each row a position within the batch.
                 sqlDataRecord.SetInt32(23, counter++);
 

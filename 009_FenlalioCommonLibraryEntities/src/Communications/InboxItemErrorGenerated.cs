@@ -198,8 +198,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     {
                         if (repository == null)
                         {
-                            repository = new InboxItemErrorRepository(dataBaseName);
-                            repository.Initialize();
+                            InboxItemErrorRepository newRepository = new InboxItemErrorRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -643,7 +644,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 						}
 					case "IdInboxItem":
 						{
-							if (!this.GetPersistenceValue("IdInboxItem").Equals(newEntity.IdInboxItem))
+							if (!object.Equals(this.GetPersistenceValue("IdInboxItem"), newEntity.IdInboxItem))
 							{
 								return false;
 							}
@@ -651,7 +652,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 						}
 					case "Priority":
 						{
-							if (!this.GetPersistenceValue("Priority").Equals(newEntity.Priority))
+							if (!object.Equals(this.GetPersistenceValue("Priority"), newEntity.Priority))
 							{
 								return false;
 							}
@@ -659,7 +660,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 						}
 					case "State":
 						{
-							if (!this.GetPersistenceValue("State").Equals(newEntity.State))
+							if (!object.Equals(this.GetPersistenceValue("State"), newEntity.State))
 							{
 								return false;
 							}
@@ -667,7 +668,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 						}
 					case "Timestamp":
 						{
-							if (!this.GetPersistenceValue("Timestamp").Equals(newEntity.Timestamp))
+							if (!object.Equals(this.GetPersistenceValue("Timestamp"), newEntity.Timestamp))
 							{
 								return false;
 							}

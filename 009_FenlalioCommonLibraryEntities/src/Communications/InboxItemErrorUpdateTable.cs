@@ -15,8 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 	public class InboxItemErrorUpdateTable : UpdateTable<InboxItemError>, IEnumerable<SqlDataRecord>
 	{
 	    /// <summary>
-	    /// The counter lives on the instance and is never reset, so enumerating the same table
-	    /// twice continues RowIdx from where the last pass stopped.
+	    /// The counter is reset at the start of each enumeration, so every pass numbers its rows
+	    /// from 0.
 	    /// </summary>
 	    private int counter;
 		
@@ -43,6 +43,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 			
+			counter = 0;
 			foreach (InboxItemError entity in this)
 			{
 				record.SetInt32(0, (int) entity.State);
@@ -56,7 +57,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 				record.SetInt32(4, (int) entity.Priority);
 				record.SetInt64(5, entity.Id);
 				record.SetInt32(6, entity.VersionNumber);
-				// RowIdx numbers the rows in send order, starting at 0 on the first enumeration.
+				// RowIdx numbers the rows in send order, starting at 0 on each enumeration.
 				record.SetInt32(7, counter++);
 
 				// This method is for children data

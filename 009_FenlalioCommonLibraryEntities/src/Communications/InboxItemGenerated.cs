@@ -554,8 +554,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     {
                         if (repository == null)
                         {
-                            repository = new InboxItemRepository(dataBaseName);
-                            repository.Initialize();
+                            InboxItemRepository newRepository = new InboxItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -2114,7 +2115,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     switch (propertyName)
                     {
                         case "AcknowledgeType":
-                            if (!GetPersistenceValue("AcknowledgeType").Equals(_tmpEntity.AcknowledgeType))
+                            if (!object.Equals(GetPersistenceValue("AcknowledgeType"), _tmpEntity.AcknowledgeType))
                             {
                                 return false;
                             }
@@ -2144,7 +2145,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "ContentType":
-                            if (!GetPersistenceValue("ContentType").Equals(_tmpEntity.ContentType))
+                            if (!object.Equals(GetPersistenceValue("ContentType"), _tmpEntity.ContentType))
                             {
                                 return false;
                             }
@@ -2174,7 +2175,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "GlobalIdentifier":
-                            if (!GetPersistenceValue("GlobalIdentifier").Equals(_tmpEntity.GlobalIdentifier))
+                            if (!object.Equals(GetPersistenceValue("GlobalIdentifier"), _tmpEntity.GlobalIdentifier))
                             {
                                 return false;
                             }
@@ -2186,7 +2187,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "IsExternalTransaction":
-                            if (!GetPersistenceValue("IsExternalTransaction").Equals(_tmpEntity.IsExternalTransaction))
+                            if (!object.Equals(GetPersistenceValue("IsExternalTransaction"), _tmpEntity.IsExternalTransaction))
                             {
                                 return false;
                             }
@@ -2204,25 +2205,25 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "Priority":
-                            if (!GetPersistenceValue("Priority").Equals(_tmpEntity.Priority))
+                            if (!object.Equals(GetPersistenceValue("Priority"), _tmpEntity.Priority))
                             {
                                 return false;
                             }
                             break;
                         case "RetryCounter":
-                            if (!GetPersistenceValue("RetryCounter").Equals(_tmpEntity.RetryCounter))
+                            if (!object.Equals(GetPersistenceValue("RetryCounter"), _tmpEntity.RetryCounter))
                             {
                                 return false;
                             }
                             break;
                         case "State":
-                            if (!GetPersistenceValue("State").Equals(_tmpEntity.State))
+                            if (!object.Equals(GetPersistenceValue("State"), _tmpEntity.State))
                             {
                                 return false;
                             }
                             break;
                         case "Timestamp":
-                            if (!GetPersistenceValue("Timestamp").Equals(_tmpEntity.Timestamp))
+                            if (!object.Equals(GetPersistenceValue("Timestamp"), _tmpEntity.Timestamp))
                             {
                                 return false;
                             }

@@ -253,8 +253,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 				if (repository == null) {
 					lock (typeof(InterestNotice)) {
 						if (repository == null) {
-							repository = new InterestNoticeRepository(dataBaseName);
-							repository.Initialize();
+							InterestNoticeRepository newRepository = new InterestNoticeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -289,8 +289,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 					{
 						if (repository == null)
 						{
-							repository = new InvitationNoticeRepository(dataBaseName);
-							repository.Initialize(); // Prepare statements and other initialization
+							InvitationNoticeRepository newRepository = new InvitationNoticeRepository(dataBaseName);
+							newRepository.Initialize(); // Prepare statements and other initialization
+							repository = newRepository;
 						}
 					}
 				}

@@ -285,8 +285,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 					{
 						if(repository == null)
 						{
-							repository = new MailContactRepository(dataBaseName);
-							repository.Initialize();
+							MailContactRepository newRepository = new MailContactRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

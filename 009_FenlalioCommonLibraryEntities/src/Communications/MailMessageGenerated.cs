@@ -405,8 +405,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
                 if (repository == null) {
                     lock (typeof(MailMessage)) {
                         if (repository == null) {
-                            repository = new MailMessageRepository(dataBaseName);
-                            repository.Initialize();
+                            MailMessageRepository newRepository = new MailMessageRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -278,8 +278,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     {
                         if(repository == null)
                         {
-                    	   repository = new NegotiationNoticeRepository(dataBaseName);
-                    	   repository.Initialize();
+                    	   NegotiationNoticeRepository newRepository = new NegotiationNoticeRepository(dataBaseName);
+                    	   newRepository.Initialize();
+                    	   repository = newRepository;
                         }
                     }
                 }

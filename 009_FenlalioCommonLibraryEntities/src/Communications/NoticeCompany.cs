@@ -193,8 +193,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
           {
             if (repository == null)
             {
-              repository = new NoticeCompanyRepository(dataBaseName);
-              repository.Initialize();
+              NoticeCompanyRepository newRepository = new NoticeCompanyRepository(dataBaseName);
+              newRepository.Initialize();
+              repository = newRepository;
             }
           }
         }
@@ -674,7 +675,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
               if (!object.Equals(this.GetPersistenceValue("CompanyCode"), db.CompanyCode)) return false;
               break;
             case "HasAccess":
-              if (!this.GetPersistenceValue("HasAccess").Equals(db.HasAccess)) return false;
+              if (!object.Equals(this.GetPersistenceValue("HasAccess"), db.HasAccess)) return false;
               break;
             case "Identifier":
               if (!object.Equals(this.GetPersistenceValue("Identifier"), db.Identifier)) return false;

@@ -311,8 +311,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                         // Test again
                         if (repository == null)
                         {
-                            repository = new OpportunitiesDigestRepository(dataBaseName);
-                            repository.Initialize();
+                            OpportunitiesDigestRepository newRepository = new OpportunitiesDigestRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1131,13 +1132,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     switch (propertyName)
                     {
                         case "NumberOfInvites":
-                            if (!GetPersistenceValue("NumberOfInvites").Equals(dbEntity.NumberOfInvites))
+                            if (!object.Equals(GetPersistenceValue("NumberOfInvites"), dbEntity.NumberOfInvites))
                             {
                                 return false;
                             }
                             break;
                         case "NumberOfOpportunitiesWithAccess":
-                            if (!GetPersistenceValue("NumberOfOpportunitiesWithAccess").Equals(dbEntity.NumberOfOpportunitiesWithAccess))
+                            if (!object.Equals(GetPersistenceValue("NumberOfOpportunitiesWithAccess"), dbEntity.NumberOfOpportunitiesWithAccess))
                             {
                                 return false;
                             }
@@ -1149,7 +1150,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                             }
                             break;
                         case "TotalOpportunities":
-                            if (!GetPersistenceValue("TotalOpportunities").Equals(dbEntity.TotalOpportunities))
+                            if (!object.Equals(GetPersistenceValue("TotalOpportunities"), dbEntity.TotalOpportunities))
                             {
                                 return false;
                             }

@@ -209,8 +209,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		            {
 		                if (repository == null)
 		                {
-		                   repository = new OpportunitiesDigestItemRepository(dataBaseName);
-		                   repository.Initialize();
+		                   OpportunitiesDigestItemRepository newRepository = new OpportunitiesDigestItemRepository(dataBaseName);
+		                   newRepository.Initialize();
+		                   repository = newRepository;
 		                }
 		            }
 		            
@@ -1000,7 +1001,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                      switch (dirtyPropKey)
                      {
                          case "ExpirationDate":
-                             if (!GetPersistenceValue("ExpirationDate").Equals(other.ExpirationDate))
+                             if (!object.Equals(GetPersistenceValue("ExpirationDate"), other.ExpirationDate))
                              {
                                  //Concurrency has occurred
                                  return false;
@@ -1035,7 +1036,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                              }
                              break;
                          case "PublishingDate":
-                             if (!GetPersistenceValue("PublishingDate").Equals(other.PublishingDate))
+                             if (!object.Equals(GetPersistenceValue("PublishingDate"), other.PublishingDate))
                              {
                                  //Concurrency has occurred
                                  return false;

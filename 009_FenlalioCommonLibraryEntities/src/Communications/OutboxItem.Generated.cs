@@ -133,8 +133,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public class OutboxItemUpdateTable : UpdateTable<OutboxItem>, IEnumerable<SqlDataRecord>
     {
 	    /// <summary>
-	    /// Not reset between enumerations, so a second pass over the same table continues numbering
-	    /// where the first stopped, for example 0 to 2 and then 3 to 5.
+	    /// Reset at the start of each enumeration, so every pass numbers its rows from 0.
 	    /// </summary>
 	    private int counter;
        public OutboxItemUpdateTable()
@@ -178,6 +177,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 ,new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (OutboxItem item in this)
             {
 
@@ -239,7 +239,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 				// VersionNumber is sent with each row so the update can be checked against the
 				// stored version.
 				rec.SetInt32(22, item.VersionNumber);
-                // RowIdx gives each row its position in this batch, starting at 0 for the first
+                // RowIdx gives each row its position in this batch, starting at 0 on each
                 // enumeration.
                 rec.SetInt32(23, counter++);
 

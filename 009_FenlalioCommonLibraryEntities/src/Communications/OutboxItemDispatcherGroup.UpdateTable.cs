@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public class OutboxItemDispatcherGroupUpdateTable : AttGrpUpdateTable<OutboxItemDispatcherGroup>, IEnumerable<SqlDataRecord>
     {
 	    /// <summary>
-	    /// Keeps counting across enumerations of the same table, because it is never reset.
+	    /// Reset at the start of each enumeration, so every pass numbers its rows from 0.
 	    /// </summary>
 	    private int counter;
 		public OutboxItemDispatcherGroupUpdateTable()
@@ -42,6 +42,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
             // The record is reused for every row, so each yielded record is overwritten by the
             // next one.
+            counter = 0;
             foreach (OutboxItemDispatcherGroup item in this)
             {
 

@@ -138,8 +138,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 					{
 						if (repository == null)
 						{
-							repository = new OutboxItemErrorRepository(dataBaseName);
-							repository.Initialize();
+							OutboxItemErrorRepository newRepository = new OutboxItemErrorRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

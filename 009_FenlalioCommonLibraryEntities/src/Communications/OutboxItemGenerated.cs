@@ -1792,40 +1792,40 @@ public abstract class OutboxItemGenerated : Fenlalio.CommonLibrary.Entities.Uniq
                       if (!string.Equals((string)GetPersistenceValue("CompanyCode"), mergeSource.CompanyCode)) return false;
                       break;
                     case "ContentClassName":                 
-                      if (!((string)GetPersistenceValue("ContentClassName")).Equals(mergeSource.ContentClassName)) return false;
+                      if (!object.Equals(GetPersistenceValue("ContentClassName"), mergeSource.ContentClassName)) return false;
                       break;
                     case "ContentData":                 
-                      if (!((string)GetPersistenceValue("ContentData")).Equals(mergeSource.ContentData)) return false;
+                      if (!object.Equals(GetPersistenceValue("ContentData"), mergeSource.ContentData)) return false;
                       break;
                     case "ContentFilename":                 
-                      if (!((string)GetPersistenceValue("ContentFilename")).Equals(mergeSource.ContentFilename)) return false;
+                      if (!object.Equals(GetPersistenceValue("ContentFilename"), mergeSource.ContentFilename)) return false;
                       break;
                     case "ContentType":                 
                       if (!((ContentTypeEnum)GetPersistenceValue("ContentType")).Equals(mergeSource.ContentType)) return false;
                       break;
                     case "ErrorMessage":                 
-                      if (!((string)GetPersistenceValue("ErrorMessage")).Equals(mergeSource.ErrorMessage)) return false;
+                      if (!object.Equals(GetPersistenceValue("ErrorMessage"), mergeSource.ErrorMessage)) return false;
                       break;
                     case "EventDescription":                 
-                      if (!((string)GetPersistenceValue("EventDescription")).Equals(mergeSource.EventDescription)) return false;
+                      if (!object.Equals(GetPersistenceValue("EventDescription"), mergeSource.EventDescription)) return false;
                       break;
                     case "EventType":                 
                       if (!((PETEventTypeEnum?)GetPersistenceValue("EventType")).Equals(mergeSource.EventType)) return false;
                       break;
                     case "ExternalId":                 
-                      if (!((string)GetPersistenceValue("ExternalId")).Equals(mergeSource.ExternalId)) return false;
+                      if (!object.Equals(GetPersistenceValue("ExternalId"), mergeSource.ExternalId)) return false;
                       break;
                     case "GlobalIdentifier":                 
                       if (!((Guid)GetPersistenceValue("GlobalIdentifier")).Equals(mergeSource.GlobalIdentifier)) return false;
                       break;
                     case "InternalId":                 
-                      if (!((string)GetPersistenceValue("InternalId")).Equals(mergeSource.InternalId)) return false;
+                      if (!object.Equals(GetPersistenceValue("InternalId"), mergeSource.InternalId)) return false;
                       break;
                     case "IsExternalTransaction":                 
                       if (!((bool)GetPersistenceValue("IsExternalTransaction")).Equals(mergeSource.IsExternalTransaction)) return false;
                       break;
                     case "ObjectUniqueId":                 
-                      if (!((string)GetPersistenceValue("ObjectUniqueId")).Equals(mergeSource.ObjectUniqueId)) return false;
+                      if (!object.Equals(GetPersistenceValue("ObjectUniqueId"), mergeSource.ObjectUniqueId)) return false;
                       break;
                     case "OriginalContentType":                 
                       if (!((ContentTypeEnum?)GetPersistenceValue("OriginalContentType")).Equals(mergeSource.OriginalContentType)) return false;
@@ -1843,10 +1843,10 @@ public abstract class OutboxItemGenerated : Fenlalio.CommonLibrary.Entities.Uniq
                       if (!((DateTime)GetPersistenceValue("Timestamp")).Equals(mergeSource.Timestamp)) return false;
                       break;
                     case "UniqueIdentifier":                 
-                      if (!((string)GetPersistenceValue("UniqueIdentifier")).Equals(mergeSource.UniqueIdentifier)) return false;
+                      if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), mergeSource.UniqueIdentifier)) return false;
                       break;
                     case "UserCode":                 
-                      if (!((string)GetPersistenceValue("UserCode")).Equals(mergeSource.UserCode)) return false;
+                      if (!object.Equals(GetPersistenceValue("UserCode"), mergeSource.UserCode)) return false;
                       break;
                 }
             }

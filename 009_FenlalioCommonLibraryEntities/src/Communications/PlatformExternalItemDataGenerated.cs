@@ -131,8 +131,9 @@ using Fenlalio.CommonLibrary.Services;
 			    if (repository == null) {
 			        lock (typeof(PlatformExternalItemData)) {
     					if (repository == null) {
-    						repository = new PlatformExternalItemDataRepository(dataBaseName);
-    						repository.Initialize();
+    						PlatformExternalItemDataRepository newRepository = new PlatformExternalItemDataRepository(dataBaseName);
+    						newRepository.Initialize();
+    						repository = newRepository;
     					}
     				}
 				}
@@ -699,7 +700,7 @@ using Fenlalio.CommonLibrary.Services;
 							}
 							break;
                         case "PlatformExternalId": 
-							if(!this.GetPersistenceValue("PlatformExternalId").Equals(updatedVersion.PlatformExternalId)) {
+							if(!object.Equals(this.GetPersistenceValue("PlatformExternalId"), updatedVersion.PlatformExternalId)) {
 								return false;
 							}
 							break;

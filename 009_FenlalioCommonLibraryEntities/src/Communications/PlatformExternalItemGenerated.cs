@@ -343,8 +343,9 @@ using System.Linq;
 					{
 						if (repository == null)
 						{
-							repository=new PlatformExternalItemRepository(dataBaseName);
-							repository.Initialize();
+							PlatformExternalItemRepository newRepository = new PlatformExternalItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -2170,132 +2171,132 @@ using System.Linq;
 				{
 					switch (dirtyPropertyName) {
 						case "CatalogName": {
-							if (GetPersistenceValue("CatalogName").Equals(entityToMerge.CatalogName) == false)
+							if (object.Equals(GetPersistenceValue("CatalogName"), entityToMerge.CatalogName) == false)
 								return false;
 							break;
 						}
 						case "CatalogVersion": {
-							if (GetPersistenceValue("CatalogVersion").Equals(entityToMerge.CatalogVersion) == false)
+							if (object.Equals(GetPersistenceValue("CatalogVersion"), entityToMerge.CatalogVersion) == false)
 								return false;
 							break;
 						}
 						case "CompanyCode": {
-							if (GetPersistenceValue("CompanyCode").Equals(entityToMerge.CompanyCode) == false)
+							if (object.Equals(GetPersistenceValue("CompanyCode"), entityToMerge.CompanyCode) == false)
 								return false;
 							break;
 						}
 						case "ContextData": {
-							if (GetPersistenceValue("ContextData").Equals(entityToMerge.ContextData) == false)
+							if (object.Equals(GetPersistenceValue("ContextData"), entityToMerge.ContextData) == false)
 								return false;
 							break;
 						}
 						case "DocumentType": {
-							if (GetPersistenceValue("DocumentType").Equals(entityToMerge.DocumentType) == false)
+							if (object.Equals(GetPersistenceValue("DocumentType"), entityToMerge.DocumentType) == false)
 								return false;
 							break;
 						}
 						case "ErrorMessage": {
-							if (GetPersistenceValue("ErrorMessage").Equals(entityToMerge.ErrorMessage) == false)
+							if (object.Equals(GetPersistenceValue("ErrorMessage"), entityToMerge.ErrorMessage) == false)
 								return false;
 							break;
 						}
 						case "ExecutedBy": {
-							if (GetPersistenceValue("ExecutedBy").Equals(entityToMerge.ExecutedBy) == false)
+							if (object.Equals(GetPersistenceValue("ExecutedBy"), entityToMerge.ExecutedBy) == false)
 								return false;
 							break;
 						}
 						case "ExternalIdentifier": {
-							if (GetPersistenceValue("ExternalIdentifier").Equals(entityToMerge.ExternalIdentifier) == false)
+							if (object.Equals(GetPersistenceValue("ExternalIdentifier"), entityToMerge.ExternalIdentifier) == false)
 								return false;
 							break;
 						}
 						case "ExternalIntegrationSetting": {
-							if (GetPersistenceValue("ExternalIntegrationSetting").Equals(entityToMerge.ExternalIntegrationSetting) == false)
+							if (object.Equals(GetPersistenceValue("ExternalIntegrationSetting"), entityToMerge.ExternalIntegrationSetting) == false)
 								return false;
 							break;
 						}
 						case "From": {
-							if (GetPersistenceValue("From").Equals(entityToMerge.From) == false)
+							if (object.Equals(GetPersistenceValue("From"), entityToMerge.From) == false)
 								return false;
 							break;
 						}
 						case "IntegrationName": {
-							if (GetPersistenceValue("IntegrationName").Equals(entityToMerge.IntegrationName) == false)
+							if (object.Equals(GetPersistenceValue("IntegrationName"), entityToMerge.IntegrationName) == false)
 								return false;
 							break;
 						}
 						case "IntegrationRequestDate": {
-							if (GetPersistenceValue("IntegrationRequestDate").Equals(entityToMerge.IntegrationRequestDate) == false)
+							if (object.Equals(GetPersistenceValue("IntegrationRequestDate"), entityToMerge.IntegrationRequestDate) == false)
 								return false;
 							break;
 						}
 						case "InternalData": {
-							if (GetPersistenceValue("InternalData").Equals(entityToMerge.InternalData) == false)
+							if (object.Equals(GetPersistenceValue("InternalData"), entityToMerge.InternalData) == false)
 								return false;
 							break;
 						}
 						case "InternalIdentifier": {
-							if (GetPersistenceValue("InternalIdentifier").Equals(entityToMerge.InternalIdentifier) == false)
+							if (object.Equals(GetPersistenceValue("InternalIdentifier"), entityToMerge.InternalIdentifier) == false)
 								return false;
 							break;
 						}
 						case "Message": {
-							if (GetPersistenceValue("Message").Equals(entityToMerge.Message) == false)
+							if (object.Equals(GetPersistenceValue("Message"), entityToMerge.Message) == false)
 								return false;
 							break;
 						}
 						case "OperationUniqueName": {
-							if (GetPersistenceValue("OperationUniqueName").Equals(entityToMerge.OperationUniqueName) == false)
+							if (object.Equals(GetPersistenceValue("OperationUniqueName"), entityToMerge.OperationUniqueName) == false)
 								return false;
 							break;
 						}
 						case "PPI": {
-							if (GetPersistenceValue("PPI").Equals(entityToMerge.PPI) == false)
+							if (object.Equals(GetPersistenceValue("PPI"), entityToMerge.PPI) == false)
 								return false;
 							break;
 						}
 						case "Response": {
-							if (GetPersistenceValue("Response").Equals(entityToMerge.Response) == false)
+							if (object.Equals(GetPersistenceValue("Response"), entityToMerge.Response) == false)
 								return false;
 							break;
 						}
 						case "ResponseDate": {
-							if (GetPersistenceValue("ResponseDate").Equals(entityToMerge.ResponseDate) == false)
+							if (object.Equals(GetPersistenceValue("ResponseDate"), entityToMerge.ResponseDate) == false)
 								return false;
 							break;
 						}
 						case "RetryCounter": {
-							if (GetPersistenceValue("RetryCounter").Equals(entityToMerge.RetryCounter) == false)
+							if (object.Equals(GetPersistenceValue("RetryCounter"), entityToMerge.RetryCounter) == false)
 								return false;
 							break;
 						}
 						case "RetryDate": {
-							if (GetPersistenceValue("RetryDate").Equals(entityToMerge.RetryDate) == false)
+							if (object.Equals(GetPersistenceValue("RetryDate"), entityToMerge.RetryDate) == false)
 								return false;
 							break;
 						}
 						case "SentDate": {
-							if (GetPersistenceValue("SentDate").Equals(entityToMerge.SentDate) == false)
+							if (object.Equals(GetPersistenceValue("SentDate"), entityToMerge.SentDate) == false)
 								return false;
 							break;
 						}
 						case "State": {
-							if (GetPersistenceValue("State").Equals(entityToMerge.State) == false)
+							if (object.Equals(GetPersistenceValue("State"), entityToMerge.State) == false)
 								return false;
 							break;
 						}
 						case "To": {
-							if (GetPersistenceValue("To").Equals(entityToMerge.To) == false)
+							if (object.Equals(GetPersistenceValue("To"), entityToMerge.To) == false)
 								return false;
 							break;
 						}
 						case "UserCode": {
-							if (GetPersistenceValue("UserCode").Equals(entityToMerge.UserCode) == false)
+							if (object.Equals(GetPersistenceValue("UserCode"), entityToMerge.UserCode) == false)
 								return false;
 							break;
 						}
 						case "VisibleInManager": {
-							if (GetPersistenceValue("VisibleInManager").Equals(entityToMerge.VisibleInManager) == false)
+							if (object.Equals(GetPersistenceValue("VisibleInManager"), entityToMerge.VisibleInManager) == false)
 								return false;
 							break;
 						}

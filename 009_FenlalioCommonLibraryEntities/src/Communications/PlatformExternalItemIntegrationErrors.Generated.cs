@@ -120,8 +120,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                         System.Threading.Monitor.Enter((obj = typeof(PlatformExternalItemIntegrationErrors)), ref __lockWasTaken);
                         if (repository == null)
                         {
-                            repository = new PlatformExternalItemIntegrationErrorsRepository(dataBaseName);
-                            repository.Initialize();
+                            PlatformExternalItemIntegrationErrorsRepository newRepository = new PlatformExternalItemIntegrationErrorsRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
 
@@ -537,11 +538,11 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                                 return false;
                             break;
                         case "ErrorSentenceCode":
-                            if (!this.GetPersistenceValue("ErrorSentenceCode").Equals(castEntity.ErrorSentenceCode))
+                            if (!object.Equals(this.GetPersistenceValue("ErrorSentenceCode"), castEntity.ErrorSentenceCode))
                                 return false;
                             break;
                         case "PlatformExternalItemId":
-                            if (!this.GetPersistenceValue("PlatformExternalItemId").Equals(castEntity.PlatformExternalItemId))
+                            if (!object.Equals(this.GetPersistenceValue("PlatformExternalItemId"), castEntity.PlatformExternalItemId))
                                 return false;
                             break;
                     }

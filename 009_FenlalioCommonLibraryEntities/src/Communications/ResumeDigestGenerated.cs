@@ -628,8 +628,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 					{
 						if (repository == null)
 						{
-							repository = new ResumeDigestRepository(dataBaseName);
-							repository.Initialize();
+							ResumeDigestRepository newRepository = new ResumeDigestRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -2086,7 +2087,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 						
 						case "NumberOfAwards":
 							// if the dirty properties is different from the ones in the db the merge is not possible:
-							if (!base.GetPersistenceValue("NumberOfAwards").Equals(dbEntity.NumberOfAwards))
+							if (!object.Equals(base.GetPersistenceValue("NumberOfAwards"), dbEntity.NumberOfAwards))
 							{
 								return false;
 							}
@@ -2094,7 +2095,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
 						case "NumberOfInvites":
 							// if the dirty properties is different from the ones in the db the merge is not possible:
-							if (!base.GetPersistenceValue("NumberOfInvites").Equals(dbEntity.NumberOfInvites))
+							if (!object.Equals(base.GetPersistenceValue("NumberOfInvites"), dbEntity.NumberOfInvites))
 							{
 								return false;
 							}
@@ -2102,7 +2103,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
 						case "NumberOfOpportunitiesAllMarkets":
 							// if the dirty properties is different from the ones in the db the merge is not possible:
-							if (!base.GetPersistenceValue("NumberOfOpportunitiesAllMarkets").Equals(dbEntity.NumberOfOpportunitiesAllMarkets))
+							if (!object.Equals(base.GetPersistenceValue("NumberOfOpportunitiesAllMarkets"), dbEntity.NumberOfOpportunitiesAllMarkets))
 							{
 								return false;
 							}
@@ -2110,7 +2111,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
 						case "NumberOfOpportunitiesWithAccess":
 							// if the dirty properties is different from the ones in the db the merge is not possible:
-							if (!base.GetPersistenceValue("NumberOfOpportunitiesWithAccess").Equals(dbEntity.NumberOfOpportunitiesWithAccess))
+							if (!object.Equals(base.GetPersistenceValue("NumberOfOpportunitiesWithAccess"), dbEntity.NumberOfOpportunitiesWithAccess))
 							{
 								return false;
 							}
@@ -2118,7 +2119,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
 						case "NumberOfProposalsInEdition":
 							// if the dirty properties is different from the ones in the db the merge is not possible:
-							if (!base.GetPersistenceValue("NumberOfProposalsInEdition").Equals(dbEntity.NumberOfProposalsInEdition))
+							if (!object.Equals(base.GetPersistenceValue("NumberOfProposalsInEdition"), dbEntity.NumberOfProposalsInEdition))
 							{
 								return false;
 							}
@@ -2134,7 +2135,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
 						case "TotalOpportunities":
 							// if the dirty properties is different from the ones in the db the merge is not possible:
-							if (!base.GetPersistenceValue("TotalOpportunities").Equals(dbEntity.TotalOpportunities))
+							if (!object.Equals(base.GetPersistenceValue("TotalOpportunities"), dbEntity.TotalOpportunities))
 							{
 								return false;
 							}

@@ -198,8 +198,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 				if (repository == null) {
 	                lock (typeof(ResumeDigestItem)) {
 	                    if (repository == null) {
-	                        repository = new ResumeDigestItemRepository(dataBaseName);
-							repository.Initialize();
+	                        ResumeDigestItemRepository newRepository = new ResumeDigestItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 	                    }
 	                }
 	            }
@@ -980,7 +981,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 					switch (key)
 					{
 						case "ExpirationDate":
-							if (!base.GetPersistenceValue("ExpirationDate").Equals(entLocal.ExpirationDate))
+							if (!object.Equals(base.GetPersistenceValue("ExpirationDate"), entLocal.ExpirationDate))
 								return false;
 							break;
 						case "FullLocation":
@@ -988,31 +989,31 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 								return false;
 							break;
 						case "ManagingAuthorityCompanyCode":
-							if (!base.GetPersistenceValue("ManagingAuthorityCompanyCode").Equals(entLocal.ManagingAuthorityCompanyCode))
+							if (!object.Equals(base.GetPersistenceValue("ManagingAuthorityCompanyCode"), entLocal.ManagingAuthorityCompanyCode))
 								return false;
 							break;
 						case "ManagingAuthorityName":
-							if (!base.GetPersistenceValue("ManagingAuthorityName").Equals(entLocal.ManagingAuthorityName))
+							if (!object.Equals(base.GetPersistenceValue("ManagingAuthorityName"), entLocal.ManagingAuthorityName))
 								return false;
 							break;
 						case "ProcedureType":
-							if (!base.GetPersistenceValue("ProcedureType").Equals(entLocal.ProcedureType))
+							if (!object.Equals(base.GetPersistenceValue("ProcedureType"), entLocal.ProcedureType))
 								return false;
 							break;
 						case "PublishingDate":
-							if (!base.GetPersistenceValue("PublishingDate").Equals(entLocal.PublishingDate))
+							if (!object.Equals(base.GetPersistenceValue("PublishingDate"), entLocal.PublishingDate))
 								return false;
 							break;
 						case "RequestDescription":
-							if (!base.GetPersistenceValue("RequestDescription").Equals(entLocal.RequestDescription))
+							if (!object.Equals(base.GetPersistenceValue("RequestDescription"), entLocal.RequestDescription))
 								return false;
 							break;
 						case "RequestReference":
-							if (!base.GetPersistenceValue("RequestReference").Equals(entLocal.RequestReference))
+							if (!object.Equals(base.GetPersistenceValue("RequestReference"), entLocal.RequestReference))
 								return false;
 							break;
 						case "RequestUniqueIdentifier":
-							if (!base.GetPersistenceValue("RequestUniqueIdentifier").Equals(entLocal.RequestUniqueIdentifier))
+							if (!object.Equals(base.GetPersistenceValue("RequestUniqueIdentifier"), entLocal.RequestUniqueIdentifier))
 								return false;
 							break;
 					}

@@ -134,8 +134,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     {
                         if (repository == null)
                         {
-                            repository = new SMSMessageRepository(dataBaseName);
-                            repository.Initialize();
+                            SMSMessageRepository newRepository = new SMSMessageRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }                

@@ -150,8 +150,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                     {
                         if (repository == null)
                         {
-                            repository = new BusinessUnitEntryRepository(dataBaseName);
-                            repository.Initialize();
+                            BusinessUnitEntryRepository newRepository = new BusinessUnitEntryRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -598,25 +599,25 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                     switch (dirtyPropertyName)
                     {
                         case "Description":
-                            if (!GetPersistenceValue("Description").Equals(entityWithNewVersion.Description))
+                            if (!object.Equals(GetPersistenceValue("Description"), entityWithNewVersion.Description))
                             {
                                 return false;
                             }
                             break;
                         case "Identifier":
-                            if (!GetPersistenceValue("Identifier").Equals(entityWithNewVersion.Identifier))
+                            if (!object.Equals(GetPersistenceValue("Identifier"), entityWithNewVersion.Identifier))
                             {
                                 return false;
                             }
                             break;
                         case "Name":
-                            if (!GetPersistenceValue("Name").Equals(entityWithNewVersion.Name))
+                            if (!object.Equals(GetPersistenceValue("Name"), entityWithNewVersion.Name))
                             {
                                 return false;
                             }
                             break;
                         case "UniqueIdentifier":
-                            if (!GetPersistenceValue("UniqueIdentifier").Equals(entityWithNewVersion.UniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), entityWithNewVersion.UniqueIdentifier))
                             {
                                 return false;
                             }

@@ -1520,34 +1520,34 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 					switch (prop)
 					{
 						case "DocumentType":
-							if (!this.GetPersistenceValue("DocumentType").Equals(tmpEntity.DocumentType)) return false;
+							if (!object.Equals(this.GetPersistenceValue("DocumentType"), tmpEntity.DocumentType)) return false;
 							break;
 						case "DocumentUniqueIdentifier":
-							if (!this.GetPersistenceValue("DocumentUniqueIdentifier").Equals(tmpEntity.DocumentUniqueIdentifier)) return false;
+							if (!object.Equals(this.GetPersistenceValue("DocumentUniqueIdentifier"), tmpEntity.DocumentUniqueIdentifier)) return false;
 							break;
 						case "ExpirationDate":
-							if (!this.GetPersistenceValue("ExpirationDate").Equals(tmpEntity.ExpirationDate)) return false;
+							if (!object.Equals(this.GetPersistenceValue("ExpirationDate"), tmpEntity.ExpirationDate)) return false;
 							break;
 						case "GenerateDate":
-							if (!this.GetPersistenceValue("GenerateDate").Equals(tmpEntity.GenerateDate)) return false;
+							if (!object.Equals(this.GetPersistenceValue("GenerateDate"), tmpEntity.GenerateDate)) return false;
 							break;
 						case "Name":
-							if (!this.GetPersistenceValue("Name").Equals(tmpEntity.Name)) return false;
+							if (!object.Equals(this.GetPersistenceValue("Name"), tmpEntity.Name)) return false;
 							break;
 						case "OwnerCompanyCode":
-							if (!this.GetPersistenceValue("OwnerCompanyCode").Equals(tmpEntity.OwnerCompanyCode)) return false;
+							if (!object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), tmpEntity.OwnerCompanyCode)) return false;
 							break;
 						case "OwnerUserCode":
-							if (!this.GetPersistenceValue("OwnerUserCode").Equals(tmpEntity.OwnerUserCode)) return false;
+							if (!object.Equals(this.GetPersistenceValue("OwnerUserCode"), tmpEntity.OwnerUserCode)) return false;
 							break;
 						case "ProcessingFinished":
-							if (!this.GetPersistenceValue("ProcessingFinished").Equals(tmpEntity.ProcessingFinished)) return false;
+							if (!object.Equals(this.GetPersistenceValue("ProcessingFinished"), tmpEntity.ProcessingFinished)) return false;
 							break;
 						case "Reference":
-							if (!this.GetPersistenceValue("Reference").Equals(tmpEntity.Reference)) return false;
+							if (!object.Equals(this.GetPersistenceValue("Reference"), tmpEntity.Reference)) return false;
 							break;
 						case "ToDelete":
-							if (!this.GetPersistenceValue("ToDelete").Equals(tmpEntity.ToDelete)) return false;
+							if (!object.Equals(this.GetPersistenceValue("ToDelete"), tmpEntity.ToDelete)) return false;
 							break;
 					}
 				}

@@ -11,8 +11,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public class DocumentAsyncUpdateTable : UpdateTable<DocumentAsync>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Field, not local: it is never reset, so enumerating the same table twice continues the
-        /// numbering instead of restarting at zero.
+        /// Reset at the start of each enumeration, so every pass numbers its rows from 0.
         /// </summary>
         private int counter;
         public DocumentAsyncUpdateTable(): base() { }
@@ -41,6 +40,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             });
 
+            this.counter = 0;
             foreach (DocumentAsync date in (List<DocumentAsync>)this)
             {
                 sdr.SetString(0, date.Reference);
@@ -93,8 +93,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 }
                 // VersionNumber is passed through as is; this code does no version check.
                 sdr.SetInt32(12, date.VersionNumber);
-                // RowIdx gives each row a position in enumeration order, e.g. a first run over
-                // three documents yields 0, 1 and 2.
+                // RowIdx gives each row a position in enumeration order, e.g. each run over three
+                // documents yields 0, 1 and 2.
                 sdr.SetInt32(13, this.counter++);
                 // Called last so the document's own values take precedence over the ones set
                 // above.

@@ -1405,11 +1405,11 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 					{
 						if (repository == null)
 						{
-							repository = (DocumentRepository)new DocumentRepository(dataBaseName);
-							// Initialize runs before the instance is returned, but the field is
-							// assigned first. A thread passing the outer null check in between can
-							// receive a repository whose Initialize has not finished.
-							repository.Initialize();								
+							DocumentRepository newRepository = new DocumentRepository(dataBaseName);
+							// Initialize runs before the field is assigned, so a thread passing the
+							// outer null check only sees an initialized repository.
+							newRepository.Initialize();								
+							repository = newRepository;
 						}
 					}
 				}
@@ -3441,9 +3441,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						case "AcceptedConfidentiality":
 						{
 							// GetPersistenceValue returns the pre-change value recorded by the
-							// setter. If that value was null, calling Equals on it throws rather
-							// than returning false.
-							if (!GetPersistenceValue("AcceptedConfidentiality").Equals(other.AcceptedConfidentiality))
+							// setter. A null value compares as null rather than throwing.
+							if (!object.Equals(GetPersistenceValue("AcceptedConfidentiality"), other.AcceptedConfidentiality))
 							{
 								return false;
 							}
@@ -3451,7 +3450,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "AdditionalInformation":
 						{
-							if (!GetPersistenceValue("AdditionalInformation").Equals(other.AdditionalInformation))
+							if (!object.Equals(GetPersistenceValue("AdditionalInformation"), other.AdditionalInformation))
 							{
 								return false;
 							}
@@ -3459,7 +3458,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "AlternativeUploaded":
 						{
-							if (!GetPersistenceValue("AlternativeUploaded").Equals(other.AlternativeUploaded))
+							if (!object.Equals(GetPersistenceValue("AlternativeUploaded"), other.AlternativeUploaded))
 							{
 								return false;
 							}
@@ -3467,7 +3466,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "Description":
 						{
-							if (!GetPersistenceValue("Description").Equals(other.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), other.Description))
 							{
 								return false;
 							}
@@ -3475,7 +3474,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "DivisionId":
 						{
-							if (!GetPersistenceValue("DivisionId").Equals(other.DivisionId))
+							if (!object.Equals(GetPersistenceValue("DivisionId"), other.DivisionId))
 							{
 								return false;
 							}
@@ -3483,7 +3482,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "DocClassificationDesc":
 						{
-							if (!GetPersistenceValue("DocClassificationDesc").Equals(other.DocClassificationDesc))
+							if (!object.Equals(GetPersistenceValue("DocClassificationDesc"), other.DocClassificationDesc))
 							{
 								return false;
 							}
@@ -3491,7 +3490,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "DocClassificationUI":
 						{
-							if (!GetPersistenceValue("DocClassificationUI").Equals(other.DocClassificationUI))
+							if (!object.Equals(GetPersistenceValue("DocClassificationUI"), other.DocClassificationUI))
 							{
 								return false;
 							}
@@ -3499,7 +3498,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "FileId":
 						{
-							if (!GetPersistenceValue("FileId").Equals(other.FileId))
+							if (!object.Equals(GetPersistenceValue("FileId"), other.FileId))
 							{
 								return false;
 							}
@@ -3507,7 +3506,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "HadOpeningProblems":
 						{
-							if (!GetPersistenceValue("HadOpeningProblems").Equals(other.HadOpeningProblems))
+							if (!object.Equals(GetPersistenceValue("HadOpeningProblems"), other.HadOpeningProblems))
 							{
 								return false;
 							}
@@ -3515,7 +3514,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "HasEmbeddedSignature":
 						{
-							if (!GetPersistenceValue("HasEmbeddedSignature").Equals(other.HasEmbeddedSignature))
+							if (!object.Equals(GetPersistenceValue("HasEmbeddedSignature"), other.HasEmbeddedSignature))
 							{
 								return false;
 							}
@@ -3523,7 +3522,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "HasSerializedContent":
 						{
-							if (!GetPersistenceValue("HasSerializedContent").Equals(other.HasSerializedContent))
+							if (!object.Equals(GetPersistenceValue("HasSerializedContent"), other.HasSerializedContent))
 							{
 								return false;
 							}
@@ -3531,7 +3530,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "InboxEnvelopeId":
 						{
-							if (!GetPersistenceValue("InboxEnvelopeId").Equals(other.InboxEnvelopeId))
+							if (!object.Equals(GetPersistenceValue("InboxEnvelopeId"), other.InboxEnvelopeId))
 							{
 								return false;
 							}
@@ -3539,7 +3538,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "IsCompressed":
 						{
-							if (!GetPersistenceValue("IsCompressed").Equals(other.IsCompressed))
+							if (!object.Equals(GetPersistenceValue("IsCompressed"), other.IsCompressed))
 							{
 								return false;
 							}
@@ -3547,7 +3546,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "IsConfidential":
 						{
-							if (!GetPersistenceValue("IsConfidential").Equals(other.IsConfidential))
+							if (!object.Equals(GetPersistenceValue("IsConfidential"), other.IsConfidential))
 							{
 								return false;
 							}
@@ -3555,7 +3554,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "IsEncrypted":
 						{
-							if (!GetPersistenceValue("IsEncrypted").Equals(other.IsEncrypted))
+							if (!object.Equals(GetPersistenceValue("IsEncrypted"), other.IsEncrypted))
 							{
 								return false;
 							}
@@ -3563,7 +3562,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "IsExternallyEncrypted":
 						{
-							if (!GetPersistenceValue("IsExternallyEncrypted").Equals(other.IsExternallyEncrypted))
+							if (!object.Equals(GetPersistenceValue("IsExternallyEncrypted"), other.IsExternallyEncrypted))
 							{
 								return false;
 							}
@@ -3571,7 +3570,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "IsSigned":
 						{
-							if (!GetPersistenceValue("IsSigned").Equals(other.IsSigned))
+							if (!object.Equals(GetPersistenceValue("IsSigned"), other.IsSigned))
 							{
 								return false;
 							}
@@ -3579,7 +3578,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "KeyLocation":
 						{
-							if (!GetPersistenceValue("KeyLocation").Equals(other.KeyLocation))
+							if (!object.Equals(GetPersistenceValue("KeyLocation"), other.KeyLocation))
 							{
 								return false;
 							}
@@ -3587,7 +3586,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "Name":
 						{
-							if (!GetPersistenceValue("Name").Equals(other.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), other.Name))
 							{
 								return false;
 							}
@@ -3595,7 +3594,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "OpeningProblems":
 						{
-							if (!GetPersistenceValue("OpeningProblems").Equals(other.OpeningProblems))
+							if (!object.Equals(GetPersistenceValue("OpeningProblems"), other.OpeningProblems))
 							{
 								return false;
 							}
@@ -3603,7 +3602,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "OrderNumber":
 						{
-							if (!GetPersistenceValue("OrderNumber").Equals(other.OrderNumber))
+							if (!object.Equals(GetPersistenceValue("OrderNumber"), other.OrderNumber))
 							{
 								return false;
 							}
@@ -3611,7 +3610,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "OriginalFileId":
 						{
-							if (!GetPersistenceValue("OriginalFileId").Equals(other.OriginalFileId))
+							if (!object.Equals(GetPersistenceValue("OriginalFileId"), other.OriginalFileId))
 							{
 								return false;
 							}
@@ -3619,7 +3618,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "OriginalId":
 						{
-							if (!GetPersistenceValue("OriginalId").Equals(other.OriginalId))
+							if (!object.Equals(GetPersistenceValue("OriginalId"), other.OriginalId))
 							{
 								return false;
 							}
@@ -3627,7 +3626,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "PrivacyState":
 						{
-							if (!GetPersistenceValue("PrivacyState").Equals(other.PrivacyState))
+							if (!object.Equals(GetPersistenceValue("PrivacyState"), other.PrivacyState))
 							{
 								return false;
 							}
@@ -3635,7 +3634,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "RequestedConfidentiality":
 						{
-							if (!GetPersistenceValue("RequestedConfidentiality").Equals(other.RequestedConfidentiality))
+							if (!object.Equals(GetPersistenceValue("RequestedConfidentiality"), other.RequestedConfidentiality))
 							{
 								return false;
 							}
@@ -3643,7 +3642,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "SaveToCompanyDocs":
 						{
-							if (!GetPersistenceValue("SaveToCompanyDocs").Equals(other.SaveToCompanyDocs))
+							if (!object.Equals(GetPersistenceValue("SaveToCompanyDocs"), other.SaveToCompanyDocs))
 							{
 								return false;
 							}
@@ -3651,7 +3650,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "Size":
 						{
-							if (!GetPersistenceValue("Size").Equals(other.Size))
+							if (!object.Equals(GetPersistenceValue("Size"), other.Size))
 							{
 								return false;
 							}
@@ -3659,7 +3658,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "State":
 						{
-							if (!GetPersistenceValue("State").Equals(other.State))
+							if (!object.Equals(GetPersistenceValue("State"), other.State))
 							{
 								return false;
 							}
@@ -3667,7 +3666,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "SubmissionAlsoInPaper":
 						{
-							if (!GetPersistenceValue("SubmissionAlsoInPaper").Equals(other.SubmissionAlsoInPaper))
+							if (!object.Equals(GetPersistenceValue("SubmissionAlsoInPaper"), other.SubmissionAlsoInPaper))
 							{
 								return false;
 							}
@@ -3675,7 +3674,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "SupplierAddedDocument":
 						{
-							if (!GetPersistenceValue("SupplierAddedDocument").Equals(other.SupplierAddedDocument))
+							if (!object.Equals(GetPersistenceValue("SupplierAddedDocument"), other.SupplierAddedDocument))
 							{
 								return false;
 							}
@@ -3683,7 +3682,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "Type":
 						{
-							if (!GetPersistenceValue("Type").Equals(other.Type))
+							if (!object.Equals(GetPersistenceValue("Type"), other.Type))
 							{
 								return false;
 							}
@@ -3691,7 +3690,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "UniqueIdentifier":
 						{
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
 							{
 								return false;
 							}
@@ -3699,7 +3698,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						}
 						case "UploadedDateTime":
 						{
-							if (!GetPersistenceValue("UploadedDateTime").Equals(other.UploadedDateTime))
+							if (!object.Equals(GetPersistenceValue("UploadedDateTime"), other.UploadedDateTime))
 							{
 								return false;
 							}

@@ -12,8 +12,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     public class DocumentUpdateTable : UpdateTable<Document>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Field, not local, so RowIdx keeps counting across enumerations: a second pass over the
-        /// same instance starts where the first ended instead of at 0.
+        /// Reset at the start of each enumeration, so every pass numbers RowIdx from 0.
         /// </summary>
         private int counter;
 
@@ -60,6 +59,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             var record = new SqlDataRecord(DocumentUpdateTableRecord);
 
             // Rows keep the list's order; that order is what RowIdx numbers.
+            counter = 0;
             foreach (var item in (List<Document>)this)
             {
                 record.SetString(0, item.FileId);
@@ -121,8 +121,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                     record.SetDBNull(25);
                 // VersionNumber is sent as held by the item, for the database to compare or store.
                 record.SetInt32(26, item.VersionNumber);
-                // RowIdx is 0, 1, 2… on the first enumeration, giving each row its position in the
-                // batch; with three documents a second enumeration would send 3, 4, 5.
+                // RowIdx is 0, 1, 2… on each enumeration, giving each row its position in the
+                // batch.
                 record.SetInt32(27, counter);
                 counter++;
                 // Called last so any value it writes to the record takes precedence.

@@ -209,9 +209,10 @@ public override string GetEntityUniqueCode
 						{
 							if(repository == null)
 							{	
-                                repository = new FileExtensionRepository(dataBaseName);
+                                FileExtensionRepository newRepository = new FileExtensionRepository(dataBaseName);
 
-								repository.Initialize();
+								newRepository.Initialize();
+								repository = newRepository;
 							}
 						}
 					}

@@ -10,8 +10,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 	public class FileExtensionUpdateTable : UpdateTable<FileExtension>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index written to RowIdx; it is never reset, so a second enumeration continues
-		/// numbering where the first stopped.
+		/// Row index written to RowIdx; it is reset at the start of each enumeration, so every pass
+		/// numbers its rows from 0.
 		/// </summary>
 		private int counter;
 
@@ -43,6 +43,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			// the next MoveNext.
 			Microsoft.SqlServer.Server.SqlDataRecord datarecord = new Microsoft.SqlServer.Server.SqlDataRecord(meta);
 
+			this.counter = 0;
 			foreach (FileExtension item in this)
 			{
 				// Name and Extension are set without a null check, while Icon and Code are written
@@ -54,8 +55,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 				datarecord.SetInt64(4, item.Id);
 				if (item.Code != null) { datarecord.SetString(5, item.Code); } else datarecord.SetDBNull(5);
 				datarecord.SetInt32(6, item.VersionNumber);
-				// Post-increment numbers rows from the counter's current value, for example 0, 1,
-				// 2 for three items on the first enumeration.
+				// Post-increment numbers rows from 0 on each enumeration, for example 0, 1, 2 for
+				// three items.
 				datarecord.SetInt32(7, this.counter++);
 
 				// Runs after the standard columns are filled, so it can add to or override those

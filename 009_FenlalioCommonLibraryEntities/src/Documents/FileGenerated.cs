@@ -296,8 +296,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 					{
 						if (repository == null)
 						{
-							repository = new FileRepository(dataBaseName);
-							repository.Initialize();
+							FileRepository newRepository = new FileRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1214,7 +1215,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 				{
 							if (string.Equals(dirty, "Description"))
 							{
-								if(!GetPersistenceValue("Description").Equals(persisted.Description))
+								if(!object.Equals(GetPersistenceValue("Description"), persisted.Description))
 								{
 									return false;
 								}
@@ -1225,7 +1226,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 							}
 							if (string.Equals(dirty, "FileId"))
 							{
-								if(!GetPersistenceValue("FileId").Equals(persisted.FileId))
+								if(!object.Equals(GetPersistenceValue("FileId"), persisted.FileId))
 								{
 									return false;
 								}
@@ -1236,7 +1237,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 							}
 							if (string.Equals(dirty, "Hash"))
 							{
-								if(!GetPersistenceValue("Hash").Equals(persisted.Hash))
+								if(!object.Equals(GetPersistenceValue("Hash"), persisted.Hash))
 								{
 									return false;
 								}
@@ -1247,7 +1248,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 							}
 							if (string.Equals(dirty, "HashSha1"))
 							{
-								if(!GetPersistenceValue("HashSha1").Equals(persisted.HashSha1))
+								if(!object.Equals(GetPersistenceValue("HashSha1"), persisted.HashSha1))
 								{
 									return false;
 								}
@@ -1258,7 +1259,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 							}
 							if (string.Equals(dirty, "HashSha2"))
 							{
-								if(!GetPersistenceValue("HashSha2").Equals(persisted.HashSha2))
+								if(!object.Equals(GetPersistenceValue("HashSha2"), persisted.HashSha2))
 								{
 									return false;
 								}
@@ -1269,7 +1270,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 							}
 							if (string.Equals(dirty, "Name"))
 							{
-								if(!GetPersistenceValue("Name").Equals(persisted.Name))
+								if(!object.Equals(GetPersistenceValue("Name"), persisted.Name))
 								{
 									return false;
 								}
@@ -1280,7 +1281,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 							}
 							if (string.Equals(dirty, "SHA2Type"))
 							{
-								if(!GetPersistenceValue("SHA2Type").Equals(persisted.SHA2Type))
+								if(!object.Equals(GetPersistenceValue("SHA2Type"), persisted.SHA2Type))
 								{
 									return false;
 								}
@@ -1291,7 +1292,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 							}
 							if (string.Equals(dirty, "State"))
 							{
-								if(!GetPersistenceValue("State").Equals(persisted.State))
+								if(!object.Equals(GetPersistenceValue("State"), persisted.State))
 								{
 									return false;
 								}
@@ -1302,7 +1303,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 							}
 							if (string.Equals(dirty, "Storage"))
 							{
-								if(!GetPersistenceValue("Storage").Equals(persisted.Storage))
+								if(!object.Equals(GetPersistenceValue("Storage"), persisted.Storage))
 								{
 									return false;
 								}

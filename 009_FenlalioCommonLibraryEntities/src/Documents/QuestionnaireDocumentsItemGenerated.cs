@@ -195,8 +195,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents{
                     {
                         if (_repository == null)
                         {
-                            _repository = new QuestionnaireDocumentsItemRepository(dataBaseName);
-                            _repository.Initialize();
+                            QuestionnaireDocumentsItemRepository newRepository = new QuestionnaireDocumentsItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            _repository = newRepository;
                         }
                     }
                 }
@@ -1079,7 +1080,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents{
                     switch (propertyName)
                     {
                     	case "BusinessItemLineId":
-                    		if(!this.GetPersistenceValue("BusinessItemLineId").Equals(other.BusinessItemLineId))
+                    		if(!object.Equals(this.GetPersistenceValue("BusinessItemLineId"), other.BusinessItemLineId))
                     			return false;
                     		break;
                     	case "DivisionIdentifier":
@@ -1087,15 +1088,15 @@ namespace Fenlalio.CommonLibrary.Entities.Documents{
                     			return false;
                     		break;
                     	case "DocumentId":
-                    		if(!this.GetPersistenceValue("DocumentId").Equals(other.DocumentId))
+                    		if(!object.Equals(this.GetPersistenceValue("DocumentId"), other.DocumentId))
                     			return false;
                     		break;
                     	case "IsEncrypted":
-                    		if(!this.GetPersistenceValue("IsEncrypted").Equals(other.IsEncrypted))
+                    		if(!object.Equals(this.GetPersistenceValue("IsEncrypted"), other.IsEncrypted))
                     			return false;
                     		break;
                     	case "IsSigned":
-                    		if(!this.GetPersistenceValue("IsSigned").Equals(other.IsSigned))
+                    		if(!object.Equals(this.GetPersistenceValue("IsSigned"), other.IsSigned))
                     			return false;
                     		break;
                     	case "Name":

@@ -753,8 +753,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                     {
                         if(repository == null)
                         {
-                            repository = new SignatureRepository(dataBaseName);
-                            repository.Initialize();
+                            SignatureRepository newRepository = new SignatureRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -2487,7 +2488,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                     	}
                     	else if (this.OCSPRequest != null && other.OCSPRequest != null)
                     	{
-                        	equals = this.OCSPRequest.Equals(other.OCSPRequest);
+                        	equals = System.Linq.Enumerable.SequenceEqual(this.OCSPRequest, other.OCSPRequest);
                     	}
                     	else
                     	{
@@ -2706,182 +2707,182 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                     {
 
                         case "CertificateIssuer":
-                            if (!(this.GetPersistenceValue("CertificateIssuer").Equals(entityObj.CertificateIssuer)))
+                            if (!(object.Equals(this.GetPersistenceValue("CertificateIssuer"), entityObj.CertificateIssuer)))
                             {
                                 return false;
                             }
                             break;
 
                         case "Description":
-                            if (!(this.GetPersistenceValue("Description").Equals(entityObj.Description)))
+                            if (!(object.Equals(this.GetPersistenceValue("Description"), entityObj.Description)))
                             {
                                 return false;
                             }
                             break;
 
                         case "FileId":
-                            if (!(this.GetPersistenceValue("FileId").Equals(entityObj.FileId)))
+                            if (!(object.Equals(this.GetPersistenceValue("FileId"), entityObj.FileId)))
                             {
                                 return false;
                             }
                             break;
 
                         case "FormatedDate":
-                            if (!(this.GetPersistenceValue("FormatedDate").Equals(entityObj.FormatedDate)))
+                            if (!(object.Equals(this.GetPersistenceValue("FormatedDate"), entityObj.FormatedDate)))
                             {
                                 return false;
                             }
                             break;
 
                         case "HasEmbeddedSignature":
-                            if (!(this.GetPersistenceValue("HasEmbeddedSignature").Equals(entityObj.HasEmbeddedSignature)))
+                            if (!(object.Equals(this.GetPersistenceValue("HasEmbeddedSignature"), entityObj.HasEmbeddedSignature)))
                             {
                                 return false;
                             }
                             break;
 
                         case "Hash":
-                            if (!(this.GetPersistenceValue("Hash").Equals(entityObj.Hash)))
+                            if (!(object.Equals(this.GetPersistenceValue("Hash"), entityObj.Hash)))
                             {
                                 return false;
                             }
                             break;
 
                         case "HashSha1":
-                            if (!(this.GetPersistenceValue("HashSha1").Equals(entityObj.HashSha1)))
+                            if (!(object.Equals(this.GetPersistenceValue("HashSha1"), entityObj.HashSha1)))
                             {
                                 return false;
                             }
                             break;
 
                         case "HashSha2":
-                            if (!(this.GetPersistenceValue("HashSha2").Equals(entityObj.HashSha2)))
+                            if (!(object.Equals(this.GetPersistenceValue("HashSha2"), entityObj.HashSha2)))
                             {
                                 return false;
                             }
                             break;
 
                         case "IsFileValid":
-                            if (!(this.GetPersistenceValue("IsFileValid").Equals(entityObj.IsFileValid)))
+                            if (!(object.Equals(this.GetPersistenceValue("IsFileValid"), entityObj.IsFileValid)))
                             {
                                 return false;
                             }
                             break;
 
                         case "IsTimeStamp":
-                            if (!(this.GetPersistenceValue("IsTimeStamp").Equals(entityObj.IsTimeStamp)))
+                            if (!(object.Equals(this.GetPersistenceValue("IsTimeStamp"), entityObj.IsTimeStamp)))
                             {
                                 return false;
                             }
                             break;
 
                         case "LastValidation":
-                            if (!(this.GetPersistenceValue("LastValidation").Equals(entityObj.LastValidation)))
+                            if (!(object.Equals(this.GetPersistenceValue("LastValidation"), entityObj.LastValidation)))
                             {
                                 return false;
                             }
                             break;
 
                         case "Name":
-                            if (!(this.GetPersistenceValue("Name").Equals(entityObj.Name)))
+                            if (!(object.Equals(this.GetPersistenceValue("Name"), entityObj.Name)))
                             {
                                 return false;
                             }
                             break;
 
                         case "OCSPAddress":
-                            if (!(this.GetPersistenceValue("OCSPAddress").Equals(entityObj.OCSPAddress)))
+                            if (!(object.Equals(this.GetPersistenceValue("OCSPAddress"), entityObj.OCSPAddress)))
                             {
                                 return false;
                             }
                             break;
 
                         case "OCSPRequest":
-                            if (!(this.GetPersistenceValue("OCSPRequest").Equals(entityObj.OCSPRequest)))
+                            if (!(object.Equals(this.GetPersistenceValue("OCSPRequest"), entityObj.OCSPRequest)))
                             {
                                 return false;
                             }
                             break;
 
                         case "OtherValidation":
-                            if (!(this.GetPersistenceValue("OtherValidation").Equals(entityObj.OtherValidation)))
+                            if (!(object.Equals(this.GetPersistenceValue("OtherValidation"), entityObj.OtherValidation)))
                             {
                                 return false;
                             }
                             break;
 
                         case "SHA2Type":
-                            if (!(this.GetPersistenceValue("SHA2Type").Equals(entityObj.SHA2Type)))
+                            if (!(object.Equals(this.GetPersistenceValue("SHA2Type"), entityObj.SHA2Type)))
                             {
                                 return false;
                             }
                             break;
 
                         case "SignatureHash":
-                            if (!(this.GetPersistenceValue("SignatureHash").Equals(entityObj.SignatureHash)))
+                            if (!(object.Equals(this.GetPersistenceValue("SignatureHash"), entityObj.SignatureHash)))
                             {
                                 return false;
                             }
                             break;
 
                         case "SignatureHashType":
-                            if (!(this.GetPersistenceValue("SignatureHashType").Equals(entityObj.SignatureHashType)))
+                            if (!(object.Equals(this.GetPersistenceValue("SignatureHashType"), entityObj.SignatureHashType)))
                             {
                                 return false;
                             }
                             break;
 
                         case "SignatureVersion":
-                            if (!(this.GetPersistenceValue("SignatureVersion").Equals(entityObj.SignatureVersion)))
+                            if (!(object.Equals(this.GetPersistenceValue("SignatureVersion"), entityObj.SignatureVersion)))
                             {
                                 return false;
                             }
                             break;
 
                         case "SignedBy":
-                            if (!(this.GetPersistenceValue("SignedBy").Equals(entityObj.SignedBy)))
+                            if (!(object.Equals(this.GetPersistenceValue("SignedBy"), entityObj.SignedBy)))
                             {
                                 return false;
                             }
                             break;
 
                         case "SignedOn":
-                            if (!(this.GetPersistenceValue("SignedOn").Equals(entityObj.SignedOn)))
+                            if (!(object.Equals(this.GetPersistenceValue("SignedOn"), entityObj.SignedOn)))
                             {
                                 return false;
                             }
                             break;
 
                         case "Storage":
-                            if (!(this.GetPersistenceValue("Storage").Equals(entityObj.Storage)))
+                            if (!(object.Equals(this.GetPersistenceValue("Storage"), entityObj.Storage)))
                             {
                                 return false;
                             }
                             break;
 
                         case "UniqueIdentifier":
-                            if (!(this.GetPersistenceValue("UniqueIdentifier").Equals(entityObj.UniqueIdentifier)))
+                            if (!(object.Equals(this.GetPersistenceValue("UniqueIdentifier"), entityObj.UniqueIdentifier)))
                             {
                                 return false;
                             }
                             break;
 
                         case "ValidationError":
-                            if (!(this.GetPersistenceValue("ValidationError").Equals(entityObj.ValidationError)))
+                            if (!(object.Equals(this.GetPersistenceValue("ValidationError"), entityObj.ValidationError)))
                             {
                                 return false;
                             }
                             break;
 
                         case "Validity":
-                            if (!(this.GetPersistenceValue("Validity").Equals(entityObj.Validity)))
+                            if (!(object.Equals(this.GetPersistenceValue("Validity"), entityObj.Validity)))
                             {
                                 return false;
                             }
                             break;
 
                         case "ValidityWarning":
-                            if (!(this.GetPersistenceValue("ValidityWarning").Equals(entityObj.ValidityWarning)))
+                            if (!(object.Equals(this.GetPersistenceValue("ValidityWarning"), entityObj.ValidityWarning)))
                             {
                                 return false;
                             }

@@ -121,8 +121,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 								lock (typeof(Tag)) 
 									if (repository == null) 
 									{
-										repository = new TagRepository(dataBaseName);
-										repository.Initialize();
+										TagRepository newRepository = new TagRepository(dataBaseName);
+										newRepository.Initialize();
+										repository = newRepository;
 									}
 
 							return repository;
@@ -465,7 +466,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						    case "Name" :
 			                {
 								// Check if persisted one is same as the object being merged
-			                    if(!GetPersistenceValue("Name").Equals(b.Name))
+			                    if(!object.Equals(GetPersistenceValue("Name"), b.Name))
 			                        return false;
 			                    break;
 			                }

@@ -192,8 +192,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents {
                     {
                         if (repository == null)
                         {
-                            repository = new UserEntryRepository(dataBaseName);
-                            repository.Initialize();
+                            UserEntryRepository newRepository = new UserEntryRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -813,16 +814,16 @@ namespace Fenlalio.CommonLibrary.Entities.Documents {
                     switch (propertyName)
                     {
                         case "Code":
-                            if (!GetPersistenceValue("Code").Equals(other.Code)) return false;
+                            if (!object.Equals(GetPersistenceValue("Code"), other.Code)) return false;
                             break;
                         case "DisplayName":
-                            if (!GetPersistenceValue("DisplayName").Equals(other.DisplayName)) return false;
+                            if (!object.Equals(GetPersistenceValue("DisplayName"), other.DisplayName)) return false;
                             break;
                         case "EmailAddress":
-                            if (!GetPersistenceValue("EmailAddress").Equals(other.EmailAddress)) return false;
+                            if (!object.Equals(GetPersistenceValue("EmailAddress"), other.EmailAddress)) return false;
                             break;
                         case "Identifier":
-                            if (!GetPersistenceValue("Identifier").Equals(other.Identifier)) return false;
+                            if (!object.Equals(GetPersistenceValue("Identifier"), other.Identifier)) return false;
                             break;
                     }
                 }

@@ -149,8 +149,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 					{
 						if(repository == null)
 						{
-							repository = new UsersGroupEntryRepository(dataBaseName);
-							repository.Initialize();
+							UsersGroupEntryRepository newRepository = new UsersGroupEntryRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				
@@ -657,19 +658,19 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                     switch(persistenceProperty)
 					{
 						case "Description":
-						    if(!base.GetPersistenceValue("Description").Equals(avi.Description)) return false;
+						    if(!object.Equals(base.GetPersistenceValue("Description"), avi.Description)) return false;
 						    break;
 						
 						case "Identifier":
-						    if(!base.GetPersistenceValue("Identifier").Equals(avi.Identifier)) return false;
+						    if(!object.Equals(base.GetPersistenceValue("Identifier"), avi.Identifier)) return false;
 						    break;
 						
 						case "Name":
-						    if(!base.GetPersistenceValue("Name").Equals(avi.Name)) return false;
+						    if(!object.Equals(base.GetPersistenceValue("Name"), avi.Name)) return false;
 						    break;
 						
 						case "UniqueIdentifier":
-						    if(!base.GetPersistenceValue("UniqueIdentifier").Equals(avi.UniqueIdentifier)) return false;
+						    if(!object.Equals(base.GetPersistenceValue("UniqueIdentifier"), avi.UniqueIdentifier)) return false;
 						    break;
 						
 					}

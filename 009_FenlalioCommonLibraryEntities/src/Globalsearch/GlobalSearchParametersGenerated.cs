@@ -312,9 +312,9 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 						//check second time to see if another thread has created the instance
 						if (repository == null)
 						{
-							repository =
-								new global::Fenlalio.CommonLibrary.Entities.Globalsearch.GlobalSearchParametersRepository(dataBaseName);
-							repository.Initialize();
+							global::Fenlalio.CommonLibrary.Entities.Globalsearch.GlobalSearchParametersRepository newRepository = new global::Fenlalio.CommonLibrary.Entities.Globalsearch.GlobalSearchParametersRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1677,25 +1677,25 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 							// The value recorded before the first change must still equal the
 							// database value. If the database moved on while this instance also
 							// changed the property, the merge is refused.
-							if (!GetPersistenceValue("AllWords2Search").Equals(persistance.AllWords2Search))
+							if (!object.Equals(GetPersistenceValue("AllWords2Search"), persistance.AllWords2Search))
 							{
 								return false;
 							}
 							break;
 						case "CompanyCode":
-							if (!GetPersistenceValue("CompanyCode").Equals(persistance.CompanyCode))
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), persistance.CompanyCode))
 							{
 								return false;
 							}
 							break;
 						case "EndIdx":
-							if (!GetPersistenceValue("EndIdx").Equals(persistance.EndIdx))
+							if (!object.Equals(GetPersistenceValue("EndIdx"), persistance.EndIdx))
 							{
 								return false;
 							}
 							break;
 						case "ExactPhrase2Search":
-							if (!GetPersistenceValue("ExactPhrase2Search").Equals(persistance.ExactPhrase2Search))
+							if (!object.Equals(GetPersistenceValue("ExactPhrase2Search"), persistance.ExactPhrase2Search))
 							{
 								return false;
 							}
@@ -1703,37 +1703,37 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 						case "MarketsList":
 							// For lists, this compares the recorded old list with the database
 							// list using Equals as defined by CustomList.
-							if (!GetPersistenceValue("MarketsList").Equals(persistance.MarketsList))
+							if (!object.Equals(GetPersistenceValue("MarketsList"), persistance.MarketsList))
 							{
 								return false;
 							}
 							break;
 						case "OneOrMoreWords2Search":
-							if (!GetPersistenceValue("OneOrMoreWords2Search").Equals(persistance.OneOrMoreWords2Search))
+							if (!object.Equals(GetPersistenceValue("OneOrMoreWords2Search"), persistance.OneOrMoreWords2Search))
 							{
 								return false;
 							}
 							break;
 						case "ScopeList":
-							if (!GetPersistenceValue("ScopeList").Equals(persistance.ScopeList))
+							if (!object.Equals(GetPersistenceValue("ScopeList"), persistance.ScopeList))
 							{
 								return false;
 							}
 							break;
 						case "StartIdx":
-							if (!GetPersistenceValue("StartIdx").Equals(persistance.StartIdx))
+							if (!object.Equals(GetPersistenceValue("StartIdx"), persistance.StartIdx))
 							{
 								return false;
 							}
 							break;
 						case "UserCode":
-							if (!GetPersistenceValue("UserCode").Equals(persistance.UserCode))
+							if (!object.Equals(GetPersistenceValue("UserCode"), persistance.UserCode))
 							{
 								return false;
 							}
 							break;
 						case "WordsToExclude2Search":
-							if (!GetPersistenceValue("WordsToExclude2Search").Equals(persistance.WordsToExclude2Search))
+							if (!object.Equals(GetPersistenceValue("WordsToExclude2Search"), persistance.WordsToExclude2Search))
 							{
 								return false;
 							}

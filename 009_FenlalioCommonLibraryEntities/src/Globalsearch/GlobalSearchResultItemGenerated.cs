@@ -251,8 +251,9 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
                     {
                         if((repository == null))
                         {
-                            repository = new GlobalSearchResultItemRepository(dataBaseName);
-                            repository.Initialize();
+                            GlobalSearchResultItemRepository newRepository = new GlobalSearchResultItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1076,37 +1077,37 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
                     switch (propertyName)
                     {
                         case "CatalogName":
-                            if (!this.GetPersistenceValue("CatalogName").Equals(otherEntity.CatalogName)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("CatalogName"), otherEntity.CatalogName)) return false;
                             break;
                         case "CreationDate":
-                            if (!this.GetPersistenceValue("CreationDate").Equals(otherEntity.CreationDate)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("CreationDate"), otherEntity.CreationDate)) return false;
                             break;
                         case "Description":
-                            if (!this.GetPersistenceValue("Description").Equals(otherEntity.Description)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("Description"), otherEntity.Description)) return false;
                             break;
                         case "NieClassName":
-                            if (!this.GetPersistenceValue("NieClassName").Equals(otherEntity.NieClassName)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("NieClassName"), otherEntity.NieClassName)) return false;
                             break;
                         case "NieId":
-                            if (!this.GetPersistenceValue("NieId").Equals(otherEntity.NieId)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("NieId"), otherEntity.NieId)) return false;
                             break;
                         case "ProfileDocUniqueName":
-                            if (!this.GetPersistenceValue("ProfileDocUniqueName").Equals(otherEntity.ProfileDocUniqueName)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("ProfileDocUniqueName"), otherEntity.ProfileDocUniqueName)) return false;
                             break;
                         case "Reference":
-                            if (!this.GetPersistenceValue("Reference").Equals(otherEntity.Reference)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("Reference"), otherEntity.Reference)) return false;
                             break;
                         case "State":
-                            if (!this.GetPersistenceValue("State").Equals(otherEntity.State)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("State"), otherEntity.State)) return false;
                             break;
                         case "SystemId":
-                            if (!this.GetPersistenceValue("SystemId").Equals(otherEntity.SystemId)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("SystemId"), otherEntity.SystemId)) return false;
                             break;
                         case "Type":
-                            if (!this.GetPersistenceValue("Type").Equals(otherEntity.Type)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("Type"), otherEntity.Type)) return false;
                             break;
                         case "UserResponsible":
-                            if (!this.GetPersistenceValue("UserResponsible").Equals(otherEntity.UserResponsible)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("UserResponsible"), otherEntity.UserResponsible)) return false;
                             break;
                     }
                 }

@@ -159,8 +159,9 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch {
                     {
                         if (repository == null)
                         {
-                            repository = new GlobalSearchResultsRepository(dataBaseName);
-                            repository.Initialize();
+                            GlobalSearchResultsRepository newRepository = new GlobalSearchResultsRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -202,7 +203,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch {
 		            switch (propName)
 		            {
 		                case "TotalResults":
-		                    if (!GetPersistenceValue("TotalResults").Equals(otherEntity.TotalResults))
+		                    if (!object.Equals(GetPersistenceValue("TotalResults"), otherEntity.TotalResults))
 		                        return false;
 		                    break;
 		            }

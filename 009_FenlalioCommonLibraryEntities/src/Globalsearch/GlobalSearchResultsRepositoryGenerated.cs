@@ -280,6 +280,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 	        };
 	        SqlDataRecord dataRecord = new SqlDataRecord(metaData);
 
+            counter = 0;
             foreach (GlobalSearchResults item in this)
             {
 				dataRecord.SetInt32(0, item.TotalResults);

@@ -200,8 +200,9 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
                     {
                         if (repository == null)
                         {
-                            repository = new ManagementGlobalSearchParametersRepository(dataBaseName);
-                            repository.Initialize();
+                            ManagementGlobalSearchParametersRepository newRepository = new ManagementGlobalSearchParametersRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -950,19 +951,19 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
                     switch(dictionaryKey)
                     {
                         case "AllWords2Search" : 
-                            if(!((string)GetPersistenceValue("AllWords2Search")).Equals(managementGlobalSearchParametersToMerge.AllWords2Search))
+                            if(!object.Equals(GetPersistenceValue("AllWords2Search"), managementGlobalSearchParametersToMerge.AllWords2Search))
                             return false;
                             break;
                         case "CompanyCode" : 
-                            if(!((string)GetPersistenceValue("CompanyCode")).Equals(managementGlobalSearchParametersToMerge.CompanyCode))
+                            if(!object.Equals(GetPersistenceValue("CompanyCode"), managementGlobalSearchParametersToMerge.CompanyCode))
                             return false;
                             break;
                         case "ExactPhrase2Search" : 
-                            if(!((string)GetPersistenceValue("ExactPhrase2Search")).Equals(managementGlobalSearchParametersToMerge.ExactPhrase2Search))
+                            if(!object.Equals(GetPersistenceValue("ExactPhrase2Search"), managementGlobalSearchParametersToMerge.ExactPhrase2Search))
                             return false;
                             break;
                         case "OneOrMoreWords2Search" : 
-                            if(!((string)GetPersistenceValue("OneOrMoreWords2Search")).Equals(managementGlobalSearchParametersToMerge.OneOrMoreWords2Search))
+                            if(!object.Equals(GetPersistenceValue("OneOrMoreWords2Search"), managementGlobalSearchParametersToMerge.OneOrMoreWords2Search))
                             return false;
                             break;
                         case "ScopeList" : 
@@ -970,11 +971,11 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
                             return false;
                             break;
                         case "UserCode" : 
-                            if(!((string)GetPersistenceValue("UserCode")).Equals(managementGlobalSearchParametersToMerge.UserCode))
+                            if(!object.Equals(GetPersistenceValue("UserCode"), managementGlobalSearchParametersToMerge.UserCode))
                             return false;
                             break;
                         case "WordsToExclude2Search" : 
-                            if(!((string)GetPersistenceValue("WordsToExclude2Search")).Equals(managementGlobalSearchParametersToMerge.WordsToExclude2Search))
+                            if(!object.Equals(GetPersistenceValue("WordsToExclude2Search"), managementGlobalSearchParametersToMerge.WordsToExclude2Search))
                             return false;
                             break;
                     }

@@ -187,8 +187,9 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
                 if (repository == null){ lock(typeof(SystemObject)){
                     if (repository == null)
                     {
-                        repository = new SystemObjectRepository(dataBaseName);
-                        repository.Initialize();
+                        SystemObjectRepository newRepository = new SystemObjectRepository(dataBaseName);
+                        newRepository.Initialize();
+                        repository = newRepository;
                     }
                 }}
                 
@@ -753,15 +754,15 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 						{
 							// Each dirty field must still hold, in the other entity, the value
 							// this one loaded; otherwise the other side changed it too and the
-							// merge stops. This calls Equals on the stored old value, so a null
-							// old value would throw here.
-							case "Name": if (!GetPersistenceValue("Name").Equals(realEntity.Name)) return false;
+							// merge stops. A null stored old value compares
+							// as null.
+							case "Name": if (!object.Equals(GetPersistenceValue("Name"), realEntity.Name)) return false;
                             break; 							
-							case "SentenceCode": if (!GetPersistenceValue("SentenceCode").Equals(realEntity.SentenceCode)) return false;
+							case "SentenceCode": if (!object.Equals(GetPersistenceValue("SentenceCode"), realEntity.SentenceCode)) return false;
                             break; 							
-							case "ShowInGlobal": if (!GetPersistenceValue("ShowInGlobal").Equals(realEntity.ShowInGlobal)) return false;
+							case "ShowInGlobal": if (!object.Equals(GetPersistenceValue("ShowInGlobal"), realEntity.ShowInGlobal)) return false;
                             break; 							
-							case "ShowInManagement": if (!GetPersistenceValue("ShowInManagement").Equals(realEntity.ShowInManagement)) return false;
+							case "ShowInManagement": if (!object.Equals(GetPersistenceValue("ShowInManagement"), realEntity.ShowInManagement)) return false;
                             break; 							
 						}
 			        }

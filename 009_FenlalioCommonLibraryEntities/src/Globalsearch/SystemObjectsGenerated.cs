@@ -95,9 +95,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch {
   public class SystemObjectUpdateTable : UpdateTable<SystemObject>, IEnumerable<SqlDataRecord>
   {
     /// <summary>
-    /// Counter is a field, not a local, so it keeps growing across enumerations: enumerating the
-    /// same table twice gives RowIdx values starting where the last run stopped, e.g. 3 rows then
-    /// 3, 4, 5.
+    /// Counter is reset at the start of each enumeration, so every pass numbers its rows from 0.
     /// </summary>
     private int counter;
 
@@ -119,6 +117,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch {
                     new SqlMetaData("Id", SqlDbType.BigInt),
                     new SqlMetaData("VersionNumber", SqlDbType.Int),
                     new SqlMetaData("RowIdx", SqlDbType.Int));
+      counter = 0;
       foreach (SystemObject entity in (List<SystemObject>)this)
       {
         if (entity.Name == null)
@@ -156,8 +155,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch {
           record.SetInt64(4, entity.Id);
           record.SetInt32(5, entity.VersionNumber);
 
-          // RowIdx ties each sent row back to its position in the list, 0 for the first on a fresh
-          // table.
+          // RowIdx ties each sent row back to its position in the list, 0 for the first.
           record.SetInt32(6, counter);
           counter++;
 

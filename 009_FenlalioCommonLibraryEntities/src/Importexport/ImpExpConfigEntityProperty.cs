@@ -136,8 +136,9 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
 					{
 						if (repository == null)
 						{
-                            repository = new ImpExpConfigEntityPropertyRepository(dataBaseName);
-                            repository.Initialize();
+                            ImpExpConfigEntityPropertyRepository newRepository = new ImpExpConfigEntityPropertyRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 					}
 				}

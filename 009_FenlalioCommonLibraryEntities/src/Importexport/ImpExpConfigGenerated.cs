@@ -253,8 +253,9 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 					{
 						if (repository == null)
 						{
-							repository = new ImpExpConfigRepository(dataBaseName);
-							repository.Initialize();
+							ImpExpConfigRepository newRepository = new ImpExpConfigRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1377,7 +1378,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 					{
 						case "CompanyCode":
 						{
-							if(!GetPersistenceValue("CompanyCode").Equals(tmpEntity.CompanyCode))
+							if(!object.Equals(GetPersistenceValue("CompanyCode"), tmpEntity.CompanyCode))
 							{
 								return false;
 							}
@@ -1385,7 +1386,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 						}
 						case "Description":
 						{
-							if(!GetPersistenceValue("Description").Equals(tmpEntity.Description))
+							if(!object.Equals(GetPersistenceValue("Description"), tmpEntity.Description))
 							{
 								return false;
 							}
@@ -1393,7 +1394,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 						}
 						case "IsPublic":
 						{
-							if(!GetPersistenceValue("IsPublic").Equals(tmpEntity.IsPublic))
+							if(!object.Equals(GetPersistenceValue("IsPublic"), tmpEntity.IsPublic))
 							{
 								return false;
 							}
@@ -1401,7 +1402,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 						}
 						case "KeyOwner":
 						{
-							if(!GetPersistenceValue("KeyOwner").Equals(tmpEntity.KeyOwner))
+							if(!object.Equals(GetPersistenceValue("KeyOwner"), tmpEntity.KeyOwner))
 							{
 								return false;
 							}
@@ -1409,7 +1410,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 						}
 						case "ObjectName":
 						{
-							if(!GetPersistenceValue("ObjectName").Equals(tmpEntity.ObjectName))
+							if(!object.Equals(GetPersistenceValue("ObjectName"), tmpEntity.ObjectName))
 							{
 								return false;
 							}
@@ -1417,7 +1418,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 						}
 						case "XmlDefinition":
 						{
-							if(!GetPersistenceValue("XmlDefinition").Equals(tmpEntity.XmlDefinition))
+							if(!object.Equals(GetPersistenceValue("XmlDefinition"), tmpEntity.XmlDefinition))
 							{
 								return false;
 							}

@@ -259,8 +259,9 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                     {
                         if ((repository == null))
                         {
-                            repository = new ImpExpConfigMappingRepository(dataBaseName);
-                            repository.Initialize();
+                            ImpExpConfigMappingRepository newRepository = new ImpExpConfigMappingRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1180,7 +1181,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                     {
                         case "EntityPropertyFound":
                             {
-                                if ((this.GetPersistenceValue("EntityPropertyFound").Equals(compareTo.EntityPropertyFound) == false))
+                                if ((object.Equals(this.GetPersistenceValue("EntityPropertyFound"), compareTo.EntityPropertyFound) == false))
                                 {
                                     return false;
                                 }
@@ -1188,7 +1189,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                             }
                         case "EntityPropertyName":
                             {
-                                if ((this.GetPersistenceValue("EntityPropertyName").Equals(compareTo.EntityPropertyName) == false))
+                                if ((object.Equals(this.GetPersistenceValue("EntityPropertyName"), compareTo.EntityPropertyName) == false))
                                 {
                                     return false;
                                 }
@@ -1196,7 +1197,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                             }
                         case "ExternalColumnFound":
                             {
-                                if ((this.GetPersistenceValue("ExternalColumnFound").Equals(compareTo.ExternalColumnFound) == false))
+                                if ((object.Equals(this.GetPersistenceValue("ExternalColumnFound"), compareTo.ExternalColumnFound) == false))
                                 {
                                     return false;
                                 }
@@ -1204,7 +1205,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                             }
                         case "ExternalColumnName":
                             {
-                                if ((this.GetPersistenceValue("ExternalColumnName").Equals(compareTo.ExternalColumnName) == false))
+                                if ((object.Equals(this.GetPersistenceValue("ExternalColumnName"), compareTo.ExternalColumnName) == false))
                                 {
                                     return false;
                                 }
@@ -1212,7 +1213,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                             }
                         case "ExternalColumnPosition":
                             {
-                                if ((this.GetPersistenceValue("ExternalColumnPosition").Equals(compareTo.ExternalColumnPosition) == false))
+                                if ((object.Equals(this.GetPersistenceValue("ExternalColumnPosition"), compareTo.ExternalColumnPosition) == false))
                                 {
                                     return false;
                                 }
@@ -1220,7 +1221,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                             }
                         case "IsMandatory":
                             {
-                                if ((this.GetPersistenceValue("IsMandatory").Equals(compareTo.IsMandatory) == false))
+                                if ((object.Equals(this.GetPersistenceValue("IsMandatory"), compareTo.IsMandatory) == false))
                                 {
                                     return false;
                                 }
@@ -1228,7 +1229,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                             }
                         case "IsUsedToMatch":
                             {
-                                if ((this.GetPersistenceValue("IsUsedToMatch").Equals(compareTo.IsUsedToMatch) == false))
+                                if ((object.Equals(this.GetPersistenceValue("IsUsedToMatch"), compareTo.IsUsedToMatch) == false))
                                 {
                                     return false;
                                 }
@@ -1236,7 +1237,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                             }
                         case "OrderNumber":
                             {
-                                if ((this.GetPersistenceValue("OrderNumber").Equals(compareTo.OrderNumber) == false))
+                                if ((object.Equals(this.GetPersistenceValue("OrderNumber"), compareTo.OrderNumber) == false))
                                 {
                                     return false;
                                 }

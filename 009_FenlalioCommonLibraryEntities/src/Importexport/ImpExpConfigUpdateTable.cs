@@ -15,9 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
     public class ImpExpConfigUpdateTable : UpdateTable<ImpExpConfig>, IEnumerable<SqlDataRecord>, IEnumerable
     {
         /// <summary>
-        /// Running row index written into the RowIdx column. It is an instance field and is never
-        /// reset, so a second enumeration of the same table continues from where the first stopped
-        /// instead of restarting at zero.
+        /// Running row index written into the RowIdx column. It is reset at the start of each
+        /// enumeration, so every pass numbers its rows from 0.
         /// </summary>
         private int counter;
 
@@ -58,6 +57,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
 
             // The cast relies on the UpdateTable base being a List of ImpExpConfig. An empty list
             // yields no records at all.
+            counter = 0;
             foreach(var oItem in ((List<ImpExpConfig>)this))
             {
                 oSqlDataRecord.SetString(0, oItem.CompanyCode);

@@ -212,8 +212,9 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
           {
             if (repository == null)
             {
-              repository = new NIEIndexDataAdditionalIndexInfoRepository(dataBaseName);
-              repository.Initialize();
+              NIEIndexDataAdditionalIndexInfoRepository newRepository = new NIEIndexDataAdditionalIndexInfoRepository(dataBaseName);
+              newRepository.Initialize();
+              repository = newRepository;
             }
           }
         }
@@ -580,7 +581,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
           switch(dp)
           {
             case "GlobalIndexSearchVisibilityType" : 
-              if (!this.GetPersistenceValue("GlobalIndexSearchVisibilityType").Equals(other.GlobalIndexSearchVisibilityType))
+              if (!object.Equals(this.GetPersistenceValue("GlobalIndexSearchVisibilityType"), other.GlobalIndexSearchVisibilityType))
               {
                 return false; 
               } 
@@ -588,7 +589,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
              
             
             case "UserCodes" : 
-              if (!this.GetPersistenceValue("UserCodes").Equals(other.UserCodes))
+              if (!object.Equals(this.GetPersistenceValue("UserCodes"), other.UserCodes))
               {
                 return false; 
               } 

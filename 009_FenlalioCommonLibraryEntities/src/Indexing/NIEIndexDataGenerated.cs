@@ -476,8 +476,9 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
 					if (repository == null)
                     	lock(typeof(NIEIndexData))
                         	if (repository == null) {
-                            	repository = new NIEIndexDataRepository(dataBaseName);
-                            	repository.Initialize();
+                            	NIEIndexDataRepository newRepository = new NIEIndexDataRepository(dataBaseName);
+                            	newRepository.Initialize();
+                            	repository = newRepository;
                         	}
                 return repository;
             }
@@ -1673,87 +1674,87 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
 					switch (propertyName)
 					{
 						case "CompanyCode":
-							if (!GetPersistenceValue("CompanyCode").Equals(entityAsT.CompanyCode))
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), entityAsT.CompanyCode))
 								return false;
 							break;
 							
 						case "CreationDate":
-							if (!GetPersistenceValue("CreationDate").Equals(entityAsT.CreationDate))
+							if (!object.Equals(GetPersistenceValue("CreationDate"), entityAsT.CreationDate))
 								return false;
 							break;
 							
 						case "Data":
-							if (!GetPersistenceValue("Data").Equals(entityAsT.Data))
+							if (!object.Equals(GetPersistenceValue("Data"), entityAsT.Data))
 								return false;
 							break;
 							
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(entityAsT.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), entityAsT.Description))
 								return false;
 							break;
 							
 						case "ExternalFiles":
-							if (!GetPersistenceValue("ExternalFiles").Equals(entityAsT.ExternalFiles))
+							if (!object.Equals(GetPersistenceValue("ExternalFiles"), entityAsT.ExternalFiles))
 								return false;
 							break;
 							
 						case "Markets":
-							if (!GetPersistenceValue("Markets").Equals(entityAsT.Markets))
+							if (!object.Equals(GetPersistenceValue("Markets"), entityAsT.Markets))
 								return false;
 							break;
 							
 						case "NIEClassName":
-							if (!GetPersistenceValue("NIEClassName").Equals(entityAsT.NIEClassName))
+							if (!object.Equals(GetPersistenceValue("NIEClassName"), entityAsT.NIEClassName))
 								return false;
 							break;
 							
 						case "NIEId":
-							if (!GetPersistenceValue("NIEId").Equals(entityAsT.NIEId))
+							if (!object.Equals(GetPersistenceValue("NIEId"), entityAsT.NIEId))
 								return false;
 							break;
 							
 						case "Package":
-							if (!GetPersistenceValue("Package").Equals(entityAsT.Package))
+							if (!object.Equals(GetPersistenceValue("Package"), entityAsT.Package))
 								return false;
 							break;
 							
 						case "Reference":
-							if (!GetPersistenceValue("Reference").Equals(entityAsT.Reference))
+							if (!object.Equals(GetPersistenceValue("Reference"), entityAsT.Reference))
 								return false;
 							break;
 							
 						case "ResponsibleUserCode":
-							if (!GetPersistenceValue("ResponsibleUserCode").Equals(entityAsT.ResponsibleUserCode))
+							if (!object.Equals(GetPersistenceValue("ResponsibleUserCode"), entityAsT.ResponsibleUserCode))
 								return false;
 							break;
 							
 						case "ResponsibleUserName":
-							if (!GetPersistenceValue("ResponsibleUserName").Equals(entityAsT.ResponsibleUserName))
+							if (!object.Equals(GetPersistenceValue("ResponsibleUserName"), entityAsT.ResponsibleUserName))
 								return false;
 							break;
 							
 						case "Scope":
-							if (!GetPersistenceValue("Scope").Equals(entityAsT.Scope))
+							if (!object.Equals(GetPersistenceValue("Scope"), entityAsT.Scope))
 								return false;
 							break;
 							
 						case "State":
-							if (!GetPersistenceValue("State").Equals(entityAsT.State))
+							if (!object.Equals(GetPersistenceValue("State"), entityAsT.State))
 								return false;
 							break;
 							
 						case "SystemId":
-							if (!GetPersistenceValue("SystemId").Equals(entityAsT.SystemId))
+							if (!object.Equals(GetPersistenceValue("SystemId"), entityAsT.SystemId))
 								return false;
 							break;
 							
 						case "Type":
-							if (!GetPersistenceValue("Type").Equals(entityAsT.Type))
+							if (!object.Equals(GetPersistenceValue("Type"), entityAsT.Type))
 								return false;
 							break;
 							
 						case "UniqueId":
-							if (!GetPersistenceValue("UniqueId").Equals(entityAsT.UniqueId))
+							if (!object.Equals(GetPersistenceValue("UniqueId"), entityAsT.UniqueId))
 								return false;
 							break;
 							

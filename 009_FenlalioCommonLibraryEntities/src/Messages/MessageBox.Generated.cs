@@ -299,8 +299,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 					{
 						if(repository == null)
 						{
-							repository = new MessageBoxRepository(dataBaseName);
-							repository.Initialize();
+							MessageBoxRepository newRepository = new MessageBoxRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1119,49 +1120,49 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 					switch(prop)
 					{
 						case "Address":
-							if(!this.GetPersistenceValue("Address").Equals(to.Address))
+							if(!object.Equals(this.GetPersistenceValue("Address"), to.Address))
 							{
 								return false;
 							}
 							break;
 						case "AddressFriendlyname":
-							if(!this.GetPersistenceValue("AddressFriendlyname").Equals(to.AddressFriendlyname))
+							if(!object.Equals(this.GetPersistenceValue("AddressFriendlyname"), to.AddressFriendlyname))
 							{
 								return false;
 							}
 							break;
 						case "DefaultMessageType":
-							if(!this.GetPersistenceValue("DefaultMessageType").Equals(to.DefaultMessageType))
+							if(!object.Equals(this.GetPersistenceValue("DefaultMessageType"), to.DefaultMessageType))
 							{
 								return false;
 							}
 							break;
 						case "ExtraInfo":
-							if(!this.GetPersistenceValue("ExtraInfo").Equals(to.ExtraInfo))
+							if(!object.Equals(this.GetPersistenceValue("ExtraInfo"), to.ExtraInfo))
 							{
 								return false;
 							}
 							break;
 						case "MessageBoxOwnerCode":
-							if(!this.GetPersistenceValue("MessageBoxOwnerCode").Equals(to.MessageBoxOwnerCode))
+							if(!object.Equals(this.GetPersistenceValue("MessageBoxOwnerCode"), to.MessageBoxOwnerCode))
 							{
 								return false;
 							}
 							break;
 						case "MessageBoxOwnerCompanyCode":
-							if(!this.GetPersistenceValue("MessageBoxOwnerCompanyCode").Equals(to.MessageBoxOwnerCompanyCode))
+							if(!object.Equals(this.GetPersistenceValue("MessageBoxOwnerCompanyCode"), to.MessageBoxOwnerCompanyCode))
 							{
 								return false;
 							}
 							break;
 						case "MessageBoxType":
-							if(!this.GetPersistenceValue("MessageBoxType").Equals(to.MessageBoxType))
+							if(!object.Equals(this.GetPersistenceValue("MessageBoxType"), to.MessageBoxType))
 							{
 								return false;
 							}
 							break;
 						case "ReadType":
-							if(!this.GetPersistenceValue("ReadType").Equals(to.ReadType))
+							if(!object.Equals(this.GetPersistenceValue("ReadType"), to.ReadType))
 							{
 								return false;
 							}

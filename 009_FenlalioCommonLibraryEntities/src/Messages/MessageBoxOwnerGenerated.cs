@@ -76,8 +76,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                     {
                         if (repository == null)
                         {
-                            repository = new MessageBoxOwnerRepository(dataBaseName);
-                            repository.Initialize();
+                            MessageBoxOwnerRepository newRepository = new MessageBoxOwnerRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -15,8 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
     public class MessageBoxUpdateTable : UpdateTable<MessageBox>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Supplies the RowIdx column. It is never reset, so a second enumeration keeps counting
-        /// from where the first stopped.
+        /// Supplies the RowIdx column. It is reset at the start of each enumeration, so every pass
+        /// numbers its rows from 0.
         /// </summary>
         private int counter;
 
@@ -44,6 +44,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             // One record is reused for all rows, so each row must be consumed before the next item
             // overwrites it.
             SqlDataRecord dataRecord = new SqlDataRecord(metaDataList);
+            counter = 0;
             foreach (MessageBox item in this)
             {
                 dataRecord.SetString(0, item.Address);
@@ -63,7 +64,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                 dataRecord.SetInt32(7, (Int32)item.DefaultMessageType);
                 dataRecord.SetInt64(8, item.Id);
                 dataRecord.SetInt32(9, item.VersionNumber);
-                // On a first enumeration the rows get indexes 0, 1, 2 and so on, in the order the
+                // On each enumeration the rows get indexes 0, 1, 2 and so on, in the order the
                 // items are enumerated.
                 dataRecord.SetInt32(10, counter);
                 counter++;

@@ -1721,8 +1721,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 	        			{	        			    
 	        				// The database name comes from the CommonDataBaseName app setting,
 	        				// which is read once when the type is initialised.
-	        				repository = new MessageRepository(dataBaseName);
-	        				repository.Initialize();
+	        				MessageRepository newRepository = new MessageRepository(dataBaseName);
+	        				newRepository.Initialize();
+	        				repository = newRepository;
 	        			}
 	        		}
         		}
@@ -4028,10 +4029,11 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 
 			if (string.Equals(fieldName, "OriginalMessage"))
 			{
-				// This branch reads the Value of the current node without calling Read around it,
-				// unlike the scalar branches. The Id is applied through the tracked
-				// OriginalMessageId setter.
+				// Like the scalar branches, Read moves onto the text node and past it. The Id is
+				// applied through the tracked OriginalMessageId setter.
+			    reader.Read();
 				OriginalMessageId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			
@@ -5762,301 +5764,301 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                     {
                     
                         case "AddQuestions":
-                            if (!this.GetPersistenceValue("AddQuestions").Equals(serverEntity.AddQuestions))
+                            if (!object.Equals(this.GetPersistenceValue("AddQuestions"), serverEntity.AddQuestions))
 							{
 								return false;
 							}
 							break;
                     
                         case "AditionalInfo":
-                            if (!this.GetPersistenceValue("AditionalInfo").Equals(serverEntity.AditionalInfo))
+                            if (!object.Equals(this.GetPersistenceValue("AditionalInfo"), serverEntity.AditionalInfo))
 							{
 								return false;
 							}
 							break;
                     
                         case "AmendmentUniqueIdentifier":
-                            if (!this.GetPersistenceValue("AmendmentUniqueIdentifier").Equals(serverEntity.AmendmentUniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("AmendmentUniqueIdentifier"), serverEntity.AmendmentUniqueIdentifier))
 							{
 								return false;
 							}
 							break;
                     
                         case "BuyerPPI":
-                            if (!this.GetPersistenceValue("BuyerPPI").Equals(serverEntity.BuyerPPI))
+                            if (!object.Equals(this.GetPersistenceValue("BuyerPPI"), serverEntity.BuyerPPI))
 							{
 								return false;
 							}
 							break;
                     
                         case "CopiedFromContractNotice":
-                            if (!this.GetPersistenceValue("CopiedFromContractNotice").Equals(serverEntity.CopiedFromContractNotice))
+                            if (!object.Equals(this.GetPersistenceValue("CopiedFromContractNotice"), serverEntity.CopiedFromContractNotice))
 							{
 								return false;
 							}
 							break;
                     
                         case "DeadlineToReplyDate":
-                            if (!this.GetPersistenceValue("DeadlineToReplyDate").Equals(serverEntity.DeadlineToReplyDate))
+                            if (!object.Equals(this.GetPersistenceValue("DeadlineToReplyDate"), serverEntity.DeadlineToReplyDate))
 							{
 								return false;
 							}
 							break;
                     
                         case "DisableReply":
-                            if (!this.GetPersistenceValue("DisableReply").Equals(serverEntity.DisableReply))
+                            if (!object.Equals(this.GetPersistenceValue("DisableReply"), serverEntity.DisableReply))
 							{
 								return false;
 							}
 							break;
                     
                         case "DocumentRefID":
-                            if (!this.GetPersistenceValue("DocumentRefID").Equals(serverEntity.DocumentRefID))
+                            if (!object.Equals(this.GetPersistenceValue("DocumentRefID"), serverEntity.DocumentRefID))
 							{
 								return false;
 							}
 							break;
                     
                         case "EnableAttachments":
-                            if (!this.GetPersistenceValue("EnableAttachments").Equals(serverEntity.EnableAttachments))
+                            if (!object.Equals(this.GetPersistenceValue("EnableAttachments"), serverEntity.EnableAttachments))
 							{
 								return false;
 							}
 							break;
                     
                         case "FirstViewerDate":
-                            if (!this.GetPersistenceValue("FirstViewerDate").Equals(serverEntity.FirstViewerDate))
+                            if (!object.Equals(this.GetPersistenceValue("FirstViewerDate"), serverEntity.FirstViewerDate))
 							{
 								return false;
 							}
 							break;
                     
                         case "FirstViewerUserCode":
-                            if (!this.GetPersistenceValue("FirstViewerUserCode").Equals(serverEntity.FirstViewerUserCode))
+                            if (!object.Equals(this.GetPersistenceValue("FirstViewerUserCode"), serverEntity.FirstViewerUserCode))
 							{
 								return false;
 							}
 							break;
                     
                         case "From":
-                            if (!this.GetPersistenceValue("From").Equals(serverEntity.From))
+                            if (!object.Equals(this.GetPersistenceValue("From"), serverEntity.From))
 							{
 								return false;
 							}
 							break;
                     
                         case "FromFriendlyname":
-                            if (!this.GetPersistenceValue("FromFriendlyname").Equals(serverEntity.FromFriendlyname))
+                            if (!object.Equals(this.GetPersistenceValue("FromFriendlyname"), serverEntity.FromFriendlyname))
 							{
 								return false;
 							}
 							break;
                     
                         case "HasAttachments":
-                            if (!this.GetPersistenceValue("HasAttachments").Equals(serverEntity.HasAttachments))
+                            if (!object.Equals(this.GetPersistenceValue("HasAttachments"), serverEntity.HasAttachments))
 							{
 								return false;
 							}
 							break;
                     
                         case "Market":
-                            if (!this.GetPersistenceValue("Market").Equals(serverEntity.Market))
+                            if (!object.Equals(this.GetPersistenceValue("Market"), serverEntity.Market))
 							{
 								return false;
 							}
 							break;
                     
                         case "MessageBody":
-                            if (!this.GetPersistenceValue("MessageBody").Equals(serverEntity.MessageBody))
+                            if (!object.Equals(this.GetPersistenceValue("MessageBody"), serverEntity.MessageBody))
 							{
 								return false;
 							}
 							break;
                     
                         case "MessageDate":
-                            if (!this.GetPersistenceValue("MessageDate").Equals(serverEntity.MessageDate))
+                            if (!object.Equals(this.GetPersistenceValue("MessageDate"), serverEntity.MessageDate))
 							{
 								return false;
 							}
 							break;
                     
                         case "MessageRecipientsGroup":
-                            if (!this.GetPersistenceValue("MessageRecipientsGroup").Equals(serverEntity.MessageRecipientsGroup))
+                            if (!object.Equals(this.GetPersistenceValue("MessageRecipientsGroup"), serverEntity.MessageRecipientsGroup))
 							{
 								return false;
 							}
 							break;
                     
                         case "MessageSide":
-                            if (!this.GetPersistenceValue("MessageSide").Equals(serverEntity.MessageSide))
+                            if (!object.Equals(this.GetPersistenceValue("MessageSide"), serverEntity.MessageSide))
 							{
 								return false;
 							}
 							break;
                     
                         case "MessageState":
-                            if (!this.GetPersistenceValue("MessageState").Equals(serverEntity.MessageState))
+                            if (!object.Equals(this.GetPersistenceValue("MessageState"), serverEntity.MessageState))
 							{
 								return false;
 							}
 							break;
                     
                         case "MessageType":
-                            if (!this.GetPersistenceValue("MessageType").Equals(serverEntity.MessageType))
+                            if (!object.Equals(this.GetPersistenceValue("MessageType"), serverEntity.MessageType))
 							{
 								return false;
 							}
 							break;
                     
                         case "ObjectReference":
-                            if (!this.GetPersistenceValue("ObjectReference").Equals(serverEntity.ObjectReference))
+                            if (!object.Equals(this.GetPersistenceValue("ObjectReference"), serverEntity.ObjectReference))
 							{
 								return false;
 							}
 							break;
                     
                         case "ProcedureDescrition":
-                            if (!this.GetPersistenceValue("ProcedureDescrition").Equals(serverEntity.ProcedureDescrition))
+                            if (!object.Equals(this.GetPersistenceValue("ProcedureDescrition"), serverEntity.ProcedureDescrition))
 							{
 								return false;
 							}
 							break;
                     
                         case "ProcedureLink":
-                            if (!this.GetPersistenceValue("ProcedureLink").Equals(serverEntity.ProcedureLink))
+                            if (!object.Equals(this.GetPersistenceValue("ProcedureLink"), serverEntity.ProcedureLink))
 							{
 								return false;
 							}
 							break;
                     
                         case "ProcedureReference":
-                            if (!this.GetPersistenceValue("ProcedureReference").Equals(serverEntity.ProcedureReference))
+                            if (!object.Equals(this.GetPersistenceValue("ProcedureReference"), serverEntity.ProcedureReference))
 							{
 								return false;
 							}
 							break;
                     
                         case "ProcedureUniqueIdentifier":
-                            if (!this.GetPersistenceValue("ProcedureUniqueIdentifier").Equals(serverEntity.ProcedureUniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("ProcedureUniqueIdentifier"), serverEntity.ProcedureUniqueIdentifier))
 							{
 								return false;
 							}
 							break;
                     
                         case "SendOptions":
-                            if (!this.GetPersistenceValue("SendOptions").Equals(serverEntity.SendOptions))
+                            if (!object.Equals(this.GetPersistenceValue("SendOptions"), serverEntity.SendOptions))
 							{
 								return false;
 							}
 							break;
                     
                         case "SentByCompanyCode":
-                            if (!this.GetPersistenceValue("SentByCompanyCode").Equals(serverEntity.SentByCompanyCode))
+                            if (!object.Equals(this.GetPersistenceValue("SentByCompanyCode"), serverEntity.SentByCompanyCode))
 							{
 								return false;
 							}
 							break;
                     
                         case "SentByUserCode":
-                            if (!this.GetPersistenceValue("SentByUserCode").Equals(serverEntity.SentByUserCode))
+                            if (!object.Equals(this.GetPersistenceValue("SentByUserCode"), serverEntity.SentByUserCode))
 							{
 								return false;
 							}
 							break;
                     
                         case "ShouldCreateReceipt":
-                            if (!this.GetPersistenceValue("ShouldCreateReceipt").Equals(serverEntity.ShouldCreateReceipt))
+                            if (!object.Equals(this.GetPersistenceValue("ShouldCreateReceipt"), serverEntity.ShouldCreateReceipt))
 							{
 								return false;
 							}
 							break;
                     
                         case "ShouldValidateQuestionsFields":
-                            if (!this.GetPersistenceValue("ShouldValidateQuestionsFields").Equals(serverEntity.ShouldValidateQuestionsFields))
+                            if (!object.Equals(this.GetPersistenceValue("ShouldValidateQuestionsFields"), serverEntity.ShouldValidateQuestionsFields))
 							{
 								return false;
 							}
 							break;
                     
                         case "SignatureKey":
-                            if (!this.GetPersistenceValue("SignatureKey").Equals(serverEntity.SignatureKey))
+                            if (!object.Equals(this.GetPersistenceValue("SignatureKey"), serverEntity.SignatureKey))
 							{
 								return false;
 							}
 							break;
                     
                         case "SignedByUserCode":
-                            if (!this.GetPersistenceValue("SignedByUserCode").Equals(serverEntity.SignedByUserCode))
+                            if (!object.Equals(this.GetPersistenceValue("SignedByUserCode"), serverEntity.SignedByUserCode))
 							{
 								return false;
 							}
 							break;
                     
                         case "SignedMessageFilename":
-                            if (!this.GetPersistenceValue("SignedMessageFilename").Equals(serverEntity.SignedMessageFilename))
+                            if (!object.Equals(this.GetPersistenceValue("SignedMessageFilename"), serverEntity.SignedMessageFilename))
 							{
 								return false;
 							}
 							break;
                     
                         case "SignedMessageKey":
-                            if (!this.GetPersistenceValue("SignedMessageKey").Equals(serverEntity.SignedMessageKey))
+                            if (!object.Equals(this.GetPersistenceValue("SignedMessageKey"), serverEntity.SignedMessageKey))
 							{
 								return false;
 							}
 							break;
                     
                         case "Subject":
-                            if (!this.GetPersistenceValue("Subject").Equals(serverEntity.Subject))
+                            if (!object.Equals(this.GetPersistenceValue("Subject"), serverEntity.Subject))
 							{
 								return false;
 							}
 							break;
                     
                         case "SupplierPPI":
-                            if (!this.GetPersistenceValue("SupplierPPI").Equals(serverEntity.SupplierPPI))
+                            if (!object.Equals(this.GetPersistenceValue("SupplierPPI"), serverEntity.SupplierPPI))
 							{
 								return false;
 							}
 							break;
                     
                         case "UniqueIdentifier":
-                            if (!this.GetPersistenceValue("UniqueIdentifier").Equals(serverEntity.UniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), serverEntity.UniqueIdentifier))
 							{
 								return false;
 							}
 							break;
                     
                         case "isPublic":
-                            if (!this.GetPersistenceValue("isPublic").Equals(serverEntity.isPublic))
+                            if (!object.Equals(this.GetPersistenceValue("isPublic"), serverEntity.isPublic))
 							{
 								return false;
 							}
 							break;
                     
                         case "isRead":
-                            if (!this.GetPersistenceValue("isRead").Equals(serverEntity.isRead))
+                            if (!object.Equals(this.GetPersistenceValue("isRead"), serverEntity.isRead))
 							{
 								return false;
 							}
 							break;
                     
                         case "isReply":
-                            if (!this.GetPersistenceValue("isReply").Equals(serverEntity.isReply))
+                            if (!object.Equals(this.GetPersistenceValue("isReply"), serverEntity.isReply))
 							{
 								return false;
 							}
 							break;
                     
                         case "isSent":
-                            if (!this.GetPersistenceValue("isSent").Equals(serverEntity.isSent))
+                            if (!object.Equals(this.GetPersistenceValue("isSent"), serverEntity.isSent))
 							{
 								return false;
 							}
 							break;
                     
                         case "isSigned":
-                            if (!this.GetPersistenceValue("isSigned").Equals(serverEntity.isSigned))
+                            if (!object.Equals(this.GetPersistenceValue("isSigned"), serverEntity.isSigned))
 							{
 								return false;
 							}

@@ -303,8 +303,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                     {
                         if (repository == null)
                         {
-                            repository = new MessageQuestionRepository(dataBaseName);
-                            repository.Initialize();
+                            MessageQuestionRepository newRepository = new MessageQuestionRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -859,31 +860,31 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                     switch (key)
                     {
                         case "AddMoreQuestions": 
-							if(!GetPersistenceValue("AddMoreQuestions").Equals(other.AddMoreQuestions))
+							if(!object.Equals(GetPersistenceValue("AddMoreQuestions"), other.AddMoreQuestions))
 							{
 								return false;
 							}				
                             break;
                         case "Description": 
-							if(!GetPersistenceValue("Description").Equals(other.Description))
+							if(!object.Equals(GetPersistenceValue("Description"), other.Description))
 							{
 								return false;
 							}				
                             break;
                         case "QuestionTypeUniqueIdentifier": 
-							if(!GetPersistenceValue("QuestionTypeUniqueIdentifier").Equals(other.QuestionTypeUniqueIdentifier))
+							if(!object.Equals(GetPersistenceValue("QuestionTypeUniqueIdentifier"), other.QuestionTypeUniqueIdentifier))
 							{
 								return false;
 							}				
                             break;
                         case "RemoveQuestion": 
-							if(!GetPersistenceValue("RemoveQuestion").Equals(other.RemoveQuestion))
+							if(!object.Equals(GetPersistenceValue("RemoveQuestion"), other.RemoveQuestion))
 							{
 								return false;
 							}				
                             break;
                         case "Reply": 
-							if(!GetPersistenceValue("Reply").Equals(other.Reply))
+							if(!object.Equals(GetPersistenceValue("Reply"), other.Reply))
 							{
 								return false;
 							}				

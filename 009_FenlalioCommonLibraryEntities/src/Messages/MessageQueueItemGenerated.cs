@@ -238,8 +238,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 					{
 						if (repository == null)
 						{
-							repository = new MessageQueueItemRepository(dataBaseName);
-							repository.Initialize();
+							MessageQueueItemRepository newRepository = new MessageQueueItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -295,8 +295,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                     {
                         if (repository == null)
                         {
-                            repository = new MessageReaderRepository(dataBaseName);
-                            repository.Initialize();
+                            MessageReaderRepository newRepository = new MessageReaderRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -871,13 +872,13 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                             }
                             break;
                         case "MessageState":
-                            if (!this.GetPersistenceValue("MessageState").Equals(_other.MessageState))
+                            if (!object.Equals(this.GetPersistenceValue("MessageState"), _other.MessageState))
                             {
                                return false;
                             }
                             break;
                         case "ReadDate":
-                            if (!this.GetPersistenceValue("ReadDate").Equals(_other.ReadDate))
+                            if (!object.Equals(this.GetPersistenceValue("ReadDate"), _other.ReadDate))
                             {
                                return false;
                             }

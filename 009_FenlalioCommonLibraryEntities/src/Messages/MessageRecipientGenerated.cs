@@ -167,8 +167,9 @@ namespace  Fenlalio.CommonLibrary.Entities.Messages
                     {
                         if (repository == null)
                         {
-                            repository = new MessageRecipientRepository(dataBaseName);
-                            repository.Initialize();
+                            MessageRecipientRepository newRepository = new MessageRecipientRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
 				}

@@ -36,6 +36,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 				new SqlMetaData( "VersionNumber", SqlDbType.Int),
 				new SqlMetaData( "RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (var item in this)
 		    {
 				record.SetString(0, item.MessageBoxUniqueIdentifier);

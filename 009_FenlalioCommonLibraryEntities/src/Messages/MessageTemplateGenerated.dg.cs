@@ -350,8 +350,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                     {
                         if (repository == null)
                         {
-                            repository = new MessageTemplateRepository(dataBaseName);
-                            repository.Initialize();
+                            MessageTemplateRepository newRepository = new MessageTemplateRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1071,7 +1072,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                     switch (fieldName)
                     {
                         case "ActivationState":
-                            if (!GetPersistenceValue("ActivationState").Equals(other.ActivationState))
+                            if (!object.Equals(GetPersistenceValue("ActivationState"), other.ActivationState))
                             {
                                 return false;
                             }
@@ -1107,7 +1108,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                             }
                             break;
                         case "Type":
-                            if (!GetPersistenceValue("Type").Equals(other.Type))
+                            if (!object.Equals(GetPersistenceValue("Type"), other.Type))
                             {
                                 return false;
                             }

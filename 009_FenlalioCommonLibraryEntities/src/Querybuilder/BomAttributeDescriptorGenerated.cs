@@ -224,8 +224,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder {
                 if (repository == null) {
                     lock (typeof(BomAttributeDescriptor)) {
                         if (repository == null) {
-                            repository = new BomAttributeDescriptorRepository(dataBaseName);
-                            repository.Initialize();
+                            BomAttributeDescriptorRepository newRepository = new BomAttributeDescriptorRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1011,67 +1012,67 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder {
                 foreach (string property in DirtyProperties.Keys) {
                     switch (property) {
                         case "BridgeBomName": {
-                                toReturn = this.GetPersistenceValue("BridgeBomName").Equals(dbVersion.BridgeBomName);
+                                toReturn = object.Equals(this.GetPersistenceValue("BridgeBomName"), dbVersion.BridgeBomName);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "BridgeKeyName": {
-                                toReturn = this.GetPersistenceValue("BridgeKeyName").Equals(dbVersion.BridgeKeyName);
+                                toReturn = object.Equals(this.GetPersistenceValue("BridgeKeyName"), dbVersion.BridgeKeyName);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "BridgeRelatedKeyName": {
-                                toReturn = this.GetPersistenceValue("BridgeRelatedKeyName").Equals(dbVersion.BridgeRelatedKeyName);
+                                toReturn = object.Equals(this.GetPersistenceValue("BridgeRelatedKeyName"), dbVersion.BridgeRelatedKeyName);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "DataType": {
-                                toReturn = this.GetPersistenceValue("DataType").Equals(dbVersion.DataType);
+                                toReturn = object.Equals(this.GetPersistenceValue("DataType"), dbVersion.DataType);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "EnumFullName": {
-                                toReturn = this.GetPersistenceValue("EnumFullName").Equals(dbVersion.EnumFullName);
+                                toReturn = object.Equals(this.GetPersistenceValue("EnumFullName"), dbVersion.EnumFullName);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "HasBridge": {
-                                toReturn = this.GetPersistenceValue("HasBridge").Equals(dbVersion.HasBridge);
+                                toReturn = object.Equals(this.GetPersistenceValue("HasBridge"), dbVersion.HasBridge);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "KeyName": {
-                                toReturn = this.GetPersistenceValue("KeyName").Equals(dbVersion.KeyName);
+                                toReturn = object.Equals(this.GetPersistenceValue("KeyName"), dbVersion.KeyName);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "Label": {
-                                toReturn = this.GetPersistenceValue("Label").Equals(dbVersion.Label);
+                                toReturn = object.Equals(this.GetPersistenceValue("Label"), dbVersion.Label);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "Name": {
-                                toReturn = this.GetPersistenceValue("Name").Equals(dbVersion.Name);
+                                toReturn = object.Equals(this.GetPersistenceValue("Name"), dbVersion.Name);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "RelatedBomName": {
-                                toReturn = this.GetPersistenceValue("RelatedBomName").Equals(dbVersion.RelatedBomName);
+                                toReturn = object.Equals(this.GetPersistenceValue("RelatedBomName"), dbVersion.RelatedBomName);
                                 if (!toReturn)
                                     return false;
                                 break;
                             }
                         case "RelatedKeyName": {
-                                toReturn = this.GetPersistenceValue("RelatedKeyName").Equals(dbVersion.RelatedKeyName);
+                                toReturn = object.Equals(this.GetPersistenceValue("RelatedKeyName"), dbVersion.RelatedKeyName);
                                 if (!toReturn)
                                     return false;
                                 break;

@@ -240,8 +240,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                     {
                         if (_repository == null)
                         {
-							_repository = new BomDescriptorRepository(dataBaseName);;
-							_repository.Initialize();
+							BomDescriptorRepository newRepository = new BomDescriptorRepository(dataBaseName);;
+							newRepository.Initialize();
+							_repository = newRepository;
 						}
                     }
                 }
@@ -1040,19 +1041,19 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                     switch (name)
                     {
                         case "Alias":
-                            if (!GetPersistenceValue("Alias").Equals(newVersion.Alias))
+                            if (!object.Equals(GetPersistenceValue("Alias"), newVersion.Alias))
                                 return false;
                             break;
                         case "DefaultColumns":
-                            if (!GetPersistenceValue("DefaultColumns").Equals(newVersion.DefaultColumns))
+                            if (!object.Equals(GetPersistenceValue("DefaultColumns"), newVersion.DefaultColumns))
                                 return false;
                             break;
                         case "Label":
-                            if (!GetPersistenceValue("Label").Equals(newVersion.Label))
+                            if (!object.Equals(GetPersistenceValue("Label"), newVersion.Label))
                                 return false;
                             break;
                         case "Name":
-                            if (!GetPersistenceValue("Name").Equals(newVersion.Name))
+                            if (!object.Equals(GetPersistenceValue("Name"), newVersion.Name))
                                 return false;
                             break;
                         default:

@@ -736,8 +736,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					{
 						if (repository == null)
 						{
-							repository = new CustomQueryRepository(dataBaseName);
-							repository.Initialize();
+							CustomQueryRepository newRepository = new CustomQueryRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -309,6 +309,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
             	new Microsoft.SqlServer.Server.SqlMetaData("FolderQuery", SqlDbType.BigInt),
             	new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int),
             	new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (var item in this)
             {
             	if(item.Name != null)

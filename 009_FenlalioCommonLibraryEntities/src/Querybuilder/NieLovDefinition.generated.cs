@@ -144,8 +144,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					{
 						if (repository == null)
 						{
-							repository = new NieLovDefinitionRepository(dataBaseName);
-							repository.Initialize();
+							NieLovDefinitionRepository newRepository = new NieLovDefinitionRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -664,9 +665,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					switch (key)
 					{
 						case "Name":
-							// Assumes the recorded original is non-null; a null original throws
-							// here.
-							if (! ((object)this.GetPersistenceValue("Name")).Equals(current.Name)) { return false; }
+							if (! object.Equals(this.GetPersistenceValue("Name"), current.Name)) { return false; }
 							break;
 					}
 				}

@@ -112,8 +112,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					{
 						if (repository == null)
 						{
-							repository = new NieLovItemRepository(dataBaseName);
-							repository.Initialize();
+							NieLovItemRepository newRepository = new NieLovItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -496,13 +497,12 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					switch (key)
 					{
 						case "Label":
-							// The recorded original must be non-null or this throws.
-							if (! ((object)this.GetPersistenceValue("Label")).Equals(current.Label)) { return false; }
+							if (! object.Equals(this.GetPersistenceValue("Label"), current.Label)) { return false; }
 							break;
 						case "Value":
 							// The boxed original long is compared to the other's Value; for
 							// example 5 vs 5 passes, 5 vs 6 blocks the merge.
-							if (! ((object)this.GetPersistenceValue("Value")).Equals(current.Value)) { return false; }
+							if (! object.Equals(this.GetPersistenceValue("Value"), current.Value)) { return false; }
 							break;
 					}
 				}

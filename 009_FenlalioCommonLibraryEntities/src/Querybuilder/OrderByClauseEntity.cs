@@ -109,8 +109,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					{
 						if( repository == null )
 						{
-							repository = new QueryParameterRepository(dataBaseName);
-							repository.Initialize();
+							QueryParameterRepository newRepository = new QueryParameterRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -470,7 +471,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					switch (propName)
 					{
 						case "DataType":
-							if (!(this.GetPersistenceValue("DataType").Equals(originalModifiedEntity.DataType)))
+							if (!(object.Equals(this.GetPersistenceValue("DataType"), originalModifiedEntity.DataType)))
 							{
 								return false;
 							}

@@ -150,8 +150,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                     {
                         if (repository == null)
                         {
-							repository = new OrderByClauseRepository(dataBaseName);
-                            repository.Initialize();
+							OrderByClauseRepository newRepository = new OrderByClauseRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 return repository;
@@ -520,13 +521,13 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					switch (dirtyProperty)
 					{
 						case "Alias":
-							if (!(GetPersistenceValue("Alias").Equals(otherEntity.Alias)))
+							if (!(object.Equals(GetPersistenceValue("Alias"), otherEntity.Alias)))
 							{
 								return false;
 							}
 							break;
 						case "Direction":
-							if (!(GetPersistenceValue("Direction").Equals(otherEntity.Direction)))
+							if (!(object.Equals(GetPersistenceValue("Direction"), otherEntity.Direction)))
 							{
 								return false;
 							}

@@ -158,8 +158,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					{
 						if (repository == null)
 						{
-							repository = new QueryResultColumnRepository(dataBaseName);
-							repository.Initialize();
+							QueryResultColumnRepository newRepository = new QueryResultColumnRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

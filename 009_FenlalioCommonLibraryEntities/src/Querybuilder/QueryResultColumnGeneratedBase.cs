@@ -358,6 +358,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 				new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
 			);
 
+			counter = 0;
 			foreach (var entity in this)
 			{
 				if (entity.Title != null)

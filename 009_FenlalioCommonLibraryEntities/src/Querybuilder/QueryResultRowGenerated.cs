@@ -72,8 +72,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					{
 						if (repository == null)
 						{
-							repository = new QueryResultRowRepository(dataBaseName);
-							repository.Initialize();
+							QueryResultRowRepository newRepository = new QueryResultRowRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -59,8 +59,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 					{
 						if (repository == null)
 						{
-							repository = new QueryResultRowItemRepository(dataBaseName);
-							repository.Initialize();
+							QueryResultRowItemRepository newRepository = new QueryResultRowItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

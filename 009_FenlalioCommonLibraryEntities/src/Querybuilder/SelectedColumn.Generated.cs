@@ -184,8 +184,9 @@ public abstract class SelectedColumnGenerated : BaseEntity {
 				{
 					if(repository==null)
 					{
-						repository = new SelectedColumnRepository(dataBaseName);
-						repository.Initialize();
+						SelectedColumnRepository newRepository = new SelectedColumnRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}
 			}

@@ -78,6 +78,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 				new SqlMetaData("CustomQuerySelectedColumns", BigInt),
 				new SqlMetaData("VersionNumber", Int),
 				new SqlMetaData("RowIdx", Int));
+			this.counter = 0;
 			foreach (var entity in this)
 			{
 				if (entity.Title != null)
@@ -99,8 +100,8 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 				else
 					sqlDataRecord.SetDBNull(4);
 				sqlDataRecord.SetInt32(5, entity.VersionNumber);
-				// counter is a field, not a local, so it is never reset: a second enumeration of
-				// the same table continues from the last value instead of restarting at zero.
+				// counter is reset at the start of each enumeration, so every pass numbers its rows
+				// from 0.
 				sqlDataRecord.SetInt32(6, this.counter++);
 				entity.PrepareDataRecord(sqlDataRecord);
 				yield return sqlDataRecord;

@@ -675,8 +675,9 @@ private CustomQuery _CustomQueryRules;
                     {
                         if (repository == null)
                         {
-                            repository = new WhereClauseRepository(dataBaseName);
-                            repository.Initialize();
+                            WhereClauseRepository newRepository = new WhereClauseRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
 
@@ -1767,7 +1768,9 @@ private CustomQuery _CustomQueryRules;
         {
 			if (string.Equals(fieldName, "Attribute"))
 			{
+		    	reader.Read();
 		    	AttributeId = Convert.ToInt64(reader.Value);
+		    	reader.Read();
 		    	return;
 			}
 
@@ -1783,7 +1786,9 @@ private CustomQuery _CustomQueryRules;
 			
 			if (string.Equals(fieldName, "Bom"))
 			{
+		    	reader.Read();
 		    	BomId = Convert.ToInt64(reader.Value);
+		    	reader.Read();
 		    	return;
 			}
 
@@ -1847,7 +1852,9 @@ private CustomQuery _CustomQueryRules;
 			
 			if (string.Equals(fieldName, "FilterField"))
 			{
+		    	reader.Read();
 		    	FilterFieldId = Convert.ToInt64(reader.Value);
+		    	reader.Read();
 		    	return;
 			}
 
@@ -2338,73 +2345,73 @@ private CustomQuery _CustomQueryRules;
                     {
 						case "AttributeName":
 						{
-							if (!GetPersistenceValue("AttributeName").Equals(ent.AttributeName))
+							if (!object.Equals(GetPersistenceValue("AttributeName"), ent.AttributeName))
 							   return false;
 							break;
                         }
 						case "BomAlias":
 						{
-							if (!GetPersistenceValue("BomAlias").Equals(ent.BomAlias))
+							if (!object.Equals(GetPersistenceValue("BomAlias"), ent.BomAlias))
 							   return false;
 							break;
                         }
 						case "BomAttributePath":
 						{
-							if (!GetPersistenceValue("BomAttributePath").Equals(ent.BomAttributePath))
+							if (!object.Equals(GetPersistenceValue("BomAttributePath"), ent.BomAttributePath))
 							   return false;
 							break;
                         }
 						case "BomName":
 						{
-							if (!GetPersistenceValue("BomName").Equals(ent.BomName))
+							if (!object.Equals(GetPersistenceValue("BomName"), ent.BomName))
 							   return false;
 							break;
                         }
 						case "FilterAttributeName":
 						{
-							if (!GetPersistenceValue("FilterAttributeName").Equals(ent.FilterAttributeName))
+							if (!object.Equals(GetPersistenceValue("FilterAttributeName"), ent.FilterAttributeName))
 							   return false;
 							break;
                         }
 						case "FilterControlType":
 						{
-							if (!GetPersistenceValue("FilterControlType").Equals(ent.FilterControlType))
+							if (!object.Equals(GetPersistenceValue("FilterControlType"), ent.FilterControlType))
 							   return false;
 							break;
                         }
 						case "FilterInput":
 						{
-							if (!GetPersistenceValue("FilterInput").Equals(ent.FilterInput))
+							if (!object.Equals(GetPersistenceValue("FilterInput"), ent.FilterInput))
 							   return false;
 							break;
                         }
 						case "FilterInputBool":
 						{
-							if (!GetPersistenceValue("FilterInputBool").Equals(ent.FilterInputBool))
+							if (!object.Equals(GetPersistenceValue("FilterInputBool"), ent.FilterInputBool))
 							   return false;
 							break;
                         }
 						case "FilterInputDate":
 						{
-							if (!GetPersistenceValue("FilterInputDate").Equals(ent.FilterInputDate))
+							if (!object.Equals(GetPersistenceValue("FilterInputDate"), ent.FilterInputDate))
 							   return false;
 							break;
                         }
 						case "FilterInputEnum":
 						{
-							if (!GetPersistenceValue("FilterInputEnum").Equals(ent.FilterInputEnum))
+							if (!object.Equals(GetPersistenceValue("FilterInputEnum"), ent.FilterInputEnum))
 							   return false;
 							break;
                         }
 						case "FilterOperator":
 						{
-							if (!GetPersistenceValue("FilterOperator").Equals(ent.FilterOperator))
+							if (!object.Equals(GetPersistenceValue("FilterOperator"), ent.FilterOperator))
 							   return false;
 							break;
                         }
 						case "FilterType":
 						{
-							if (!GetPersistenceValue("FilterType").Equals(ent.FilterType))
+							if (!object.Equals(GetPersistenceValue("FilterType"), ent.FilterType))
 							   return false;
 							break;
                         }

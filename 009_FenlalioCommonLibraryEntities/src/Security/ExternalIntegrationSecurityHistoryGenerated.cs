@@ -147,8 +147,9 @@ namespace Fenlalio.CommonLibrary.Entities.Security
 					{
 						if (repository == null)
 						{
-							repository = new ExternalIntegrationSecurityHistoryRepository(dataBaseName);
-							repository.Initialize();
+							ExternalIntegrationSecurityHistoryRepository newRepository = new ExternalIntegrationSecurityHistoryRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -756,7 +757,7 @@ namespace Fenlalio.CommonLibrary.Entities.Security
 					switch (property)
 					{
 						case "CompanyCode":
-							if (!((string)GetPersistenceValue("CompanyCode")).Equals(myEntity.CompanyCode)) return false;
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), myEntity.CompanyCode)) return false;
 							break;
 						case "Counter":
 							if (!((int)GetPersistenceValue("Counter")).Equals(myEntity.Counter)) return false;
@@ -765,10 +766,10 @@ namespace Fenlalio.CommonLibrary.Entities.Security
 							if (!((System.DateTime)GetPersistenceValue("LastMessageTime")).Equals(myEntity.LastMessageTime)) return false;
 							break;
 						case "OperationName":
-							if (!((string)GetPersistenceValue("OperationName")).Equals(myEntity.OperationName)) return false;
+							if (!object.Equals(GetPersistenceValue("OperationName"), myEntity.OperationName)) return false;
 							break;
 						case "UserCode":
-							if (!((string)GetPersistenceValue("UserCode")).Equals(myEntity.UserCode)) return false;
+							if (!object.Equals(GetPersistenceValue("UserCode"), myEntity.UserCode)) return false;
 							break;
 					}
 				}

@@ -131,8 +131,9 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 					{
 						if (repository == null)
 						{
-							repository = new JobLogRepository(dataBaseName);
-							repository.Initialize();
+							JobLogRepository newRepository = new JobLogRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 							
 						}
 					}
@@ -652,27 +653,27 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 					switch (key)
 					{
 						case "Event":
-							if (!GetPersistenceValue("Event").Equals(_newVersion.Event))
+							if (!object.Equals(GetPersistenceValue("Event"), _newVersion.Event))
 								return false;
 							break;
 						
 						case "HostName":
-							if (!GetPersistenceValue("HostName").Equals(_newVersion.HostName))
+							if (!object.Equals(GetPersistenceValue("HostName"), _newVersion.HostName))
 								return false;
 							break;
 						
 						case "JobDateTime":
-							if (!GetPersistenceValue("JobDateTime").Equals(_newVersion.JobDateTime))
+							if (!object.Equals(GetPersistenceValue("JobDateTime"), _newVersion.JobDateTime))
 								return false;
 							break;
 						
 						case "JobName":
-							if (!GetPersistenceValue("JobName").Equals(_newVersion.JobName))
+							if (!object.Equals(GetPersistenceValue("JobName"), _newVersion.JobName))
 								return false;
 							break;
 						
 						case "Message":
-							if (!GetPersistenceValue("Message").Equals(_newVersion.Message))
+							if (!object.Equals(GetPersistenceValue("Message"), _newVersion.Message))
 								return false;
 							break;
 					}

@@ -108,8 +108,9 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring {
 				if (repository == null) {
 					lock (typeof(JobReport)) {
 						if (repository == null) {
-							repository = new JobReportRepository (dataBaseName);
-							repository.Initialize();
+							JobReportRepository newRepository = new JobReportRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -558,7 +559,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring {
                     switch (dirtyProperty) {
                     case "HostName":
                         {
-                            if (!GetPersistenceValue("HostName").Equals(obj.HostName))
+                            if (!object.Equals(GetPersistenceValue("HostName"), obj.HostName))
                             {
                                 return false;
                             }
@@ -566,7 +567,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring {
                         }
                     case "JobName":
                         {
-                            if (!GetPersistenceValue("JobName").Equals(obj.JobName))
+                            if (!object.Equals(GetPersistenceValue("JobName"), obj.JobName))
                             {
                                 return false;
                             }
@@ -574,7 +575,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring {
                         }
                     case "LastLogDateTime":
                         {
-                            if (!GetPersistenceValue("LastLogDateTime").Equals(obj.LastLogDateTime))
+                            if (!object.Equals(GetPersistenceValue("LastLogDateTime"), obj.LastLogDateTime))
                             {
                                 return false;
                             }
@@ -582,7 +583,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring {
                         }
                     case "LastLogEvent":
                         {
-                            if (!GetPersistenceValue("LastLogEvent").Equals(obj.LastLogEvent))
+                            if (!object.Equals(GetPersistenceValue("LastLogEvent"), obj.LastLogEvent))
                             {
                                 return false;
                             }
@@ -590,7 +591,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring {
                         }
                     case "LastLogMessage":
                         {
-                            if (!GetPersistenceValue("LastLogMessage").Equals(obj.LastLogMessage))
+                            if (!object.Equals(GetPersistenceValue("LastLogMessage"), obj.LastLogMessage))
                             {
                                 return false;
                             }
@@ -598,7 +599,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring {
                         }
                     case "LogEntriesCount":
                         {
-                            if (!GetPersistenceValue("LogEntriesCount").Equals(obj.LogEntriesCount))
+                            if (!object.Equals(GetPersistenceValue("LogEntriesCount"), obj.LogEntriesCount))
                             {
                                 return false;
                             }

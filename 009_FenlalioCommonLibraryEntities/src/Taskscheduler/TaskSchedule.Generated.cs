@@ -213,8 +213,9 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
 		        {
 			        if (repository == null)
 			        {
-                        repository = new TaskScheduleRepository(dataBaseName);
-                        repository.Initialize();
+                        TaskScheduleRepository newRepository = new TaskScheduleRepository(dataBaseName);
+                        newRepository.Initialize();
+                        repository = newRepository;
 			        }
 
 		        }
@@ -994,7 +995,7 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
                 {         
                     if (propName.Equals("ErrorMessage"))
                     {
-                        if (!GetPersistenceValue("ErrorMessage").Equals(other.ErrorMessage))
+                        if (!object.Equals(GetPersistenceValue("ErrorMessage"), other.ErrorMessage))
                         {
                             return false;
                         }
@@ -1002,7 +1003,7 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
                     }
                     if (propName.Equals("ExecutedDate"))
                     {
-                        if (!GetPersistenceValue("ExecutedDate").Equals(other.ExecutedDate))
+                        if (!object.Equals(GetPersistenceValue("ExecutedDate"), other.ExecutedDate))
                         {
                             return false;
                         }
@@ -1010,7 +1011,7 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
                     }
                     if (propName.Equals("ExecutionDate"))
                     {
-                        if (!GetPersistenceValue("ExecutionDate").Equals(other.ExecutionDate))
+                        if (!object.Equals(GetPersistenceValue("ExecutionDate"), other.ExecutionDate))
                         {
                             return false;
                         }
@@ -1018,7 +1019,7 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
                     }
                     if (propName.Equals("ExecutionState"))
                     {
-                        if (!GetPersistenceValue("ExecutionState").Equals(other.ExecutionState))
+                        if (!object.Equals(GetPersistenceValue("ExecutionState"), other.ExecutionState))
                         {
                             return false;
                         }
@@ -1026,7 +1027,7 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
                     }
                     if (propName.Equals("Retries"))
                     {
-                        if (!GetPersistenceValue("Retries").Equals(other.Retries))
+                        if (!object.Equals(GetPersistenceValue("Retries"), other.Retries))
                         {
                             return false;
                         }
@@ -1034,7 +1035,7 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
                     }
                     if (propName.Equals("TaskName"))
                     {
-                        if (!GetPersistenceValue("TaskName").Equals(other.TaskName))
+                        if (!object.Equals(GetPersistenceValue("TaskName"), other.TaskName))
                         {
                             return false;
                         }

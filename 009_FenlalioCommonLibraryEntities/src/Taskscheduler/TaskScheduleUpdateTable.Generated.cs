@@ -21,8 +21,7 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
     public class TaskScheduleUpdateTable : UpdateTable<TaskSchedule>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row index is an instance field never reset, so enumerating the same table twice
-        /// continues numbering, e.g. 0..2 then 3..5.
+        /// Row index, reset to 0 at the start of each enumeration.
         /// </summary>
         private int counter;
 
@@ -52,6 +51,7 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
                 new SqlMetaData("VersionNumber", SqlDbType.Int), 
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (TaskSchedule item in (List<TaskSchedule>)this)
             {
                 record.SetString(0, item.TaskName);

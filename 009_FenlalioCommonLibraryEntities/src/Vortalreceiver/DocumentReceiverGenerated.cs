@@ -133,8 +133,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver {
 				if (repository == null) {
 					lock (typeof(DocumentReceiver)) {
 						if (repository == null) {
-							repository = new DocumentReceiverRepository(dataBaseName);
-							repository.Initialize();
+							DocumentReceiverRepository newRepository = new DocumentReceiverRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -587,19 +588,19 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver {
 					switch (prop)
 					{
 						case "CompanyCode":
-							if (!GetPersistenceValue("CompanyCode").Equals(compareEntity.CompanyCode))
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), compareEntity.CompanyCode))
 								return false;
 							break;
 						case "Country":
-							if (!GetPersistenceValue("Country").Equals(compareEntity.Country))
+							if (!object.Equals(GetPersistenceValue("Country"), compareEntity.Country))
 								return false;
 							break;
 						case "UserCode":
-							if (!GetPersistenceValue("UserCode").Equals(compareEntity.UserCode))
+							if (!object.Equals(GetPersistenceValue("UserCode"), compareEntity.UserCode))
 								return false;
 							break;
 						case "Username":
-							if (!GetPersistenceValue("Username").Equals(compareEntity.Username))
+							if (!object.Equals(GetPersistenceValue("Username"), compareEntity.Username))
 								return false;
 							break;
 					}

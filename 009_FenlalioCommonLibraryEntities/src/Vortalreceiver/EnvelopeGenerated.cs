@@ -194,8 +194,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     {
                         if( repository == null )
                         {
-                            repository = new EnvelopeRepository(dataBaseName);
-                            repository.Initialize();
+                            EnvelopeRepository newRepository = new EnvelopeRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

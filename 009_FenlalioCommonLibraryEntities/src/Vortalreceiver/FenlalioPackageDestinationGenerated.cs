@@ -254,8 +254,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     {
                         if (repository == null)
                         {
-                            repository = new FenlalioPackageDestinationRepository(dataBaseName);
-                            repository.Initialize();
+                            FenlalioPackageDestinationRepository newRepository = new FenlalioPackageDestinationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -917,27 +918,27 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     switch (property)
                     {
                         case "PartyName":
-                            if(!GetPersistenceValue("PartyName").Equals(theOther.PartyName))
+                            if(!object.Equals(GetPersistenceValue("PartyName"), theOther.PartyName))
                                 return false;
                                                   break;
                         case "PartyUniqueIdentifier":
-                            if(!GetPersistenceValue("PartyUniqueIdentifier").Equals(theOther.PartyUniqueIdentifier))
+                            if(!object.Equals(GetPersistenceValue("PartyUniqueIdentifier"), theOther.PartyUniqueIdentifier))
                                 return false;
                                                   break;
                         case "ProcedureDocumentId":
-                            if(!GetPersistenceValue("ProcedureDocumentId").Equals(theOther.ProcedureDocumentId))
+                            if(!object.Equals(GetPersistenceValue("ProcedureDocumentId"), theOther.ProcedureDocumentId))
                                 return false;
                                                   break;
                         case "ProcedureMarket":
-                            if(!GetPersistenceValue("ProcedureMarket").Equals(theOther.ProcedureMarket))
+                            if(!object.Equals(GetPersistenceValue("ProcedureMarket"), theOther.ProcedureMarket))
                                 return false;
                                                   break;
                         case "ProcedurePortal":
-                            if(!GetPersistenceValue("ProcedurePortal").Equals(theOther.ProcedurePortal))
+                            if(!object.Equals(GetPersistenceValue("ProcedurePortal"), theOther.ProcedurePortal))
                                 return false;
                                                   break;
                         case "ProcedureProfileId":
-                            if(!GetPersistenceValue("ProcedureProfileId").Equals(theOther.ProcedureProfileId))
+                            if(!object.Equals(GetPersistenceValue("ProcedureProfileId"), theOther.ProcedureProfileId))
                                 return false;
                                                   break;
                     }

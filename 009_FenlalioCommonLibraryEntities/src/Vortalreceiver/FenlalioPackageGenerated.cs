@@ -1026,8 +1026,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     {
                         if (repository == null)
                         {
-                            repository = new FenlalioPackageRepository(dataBaseName);
-                            repository.Initialize();
+                            FenlalioPackageRepository newRepository = new FenlalioPackageRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -3707,85 +3708,85 @@ public override bool AutoMergeIsPossible(BaseEntity entity)
             switch (propName)
             {
 								case "ArrivalOrderNumber": 
-								if (!this.GetPersistenceValue("ArrivalOrderNumber").Equals(dbItem.ArrivalOrderNumber)) return false;
+								if (!object.Equals(this.GetPersistenceValue("ArrivalOrderNumber"), dbItem.ArrivalOrderNumber)) return false;
 								break;
 								case "BundleGuid": 
-								if (!this.GetPersistenceValue("BundleGuid").Equals(dbItem.BundleGuid)) return false;
+								if (!object.Equals(this.GetPersistenceValue("BundleGuid"), dbItem.BundleGuid)) return false;
 								break;
 								case "BuyerPPI": 
-								if (!this.GetPersistenceValue("BuyerPPI").Equals(dbItem.BuyerPPI)) return false;
+								if (!object.Equals(this.GetPersistenceValue("BuyerPPI"), dbItem.BuyerPPI)) return false;
 								break;
 								case "CreatedReplyAnalysisCode": 
-								if (!this.GetPersistenceValue("CreatedReplyAnalysisCode").Equals(dbItem.CreatedReplyAnalysisCode)) return false;
+								if (!object.Equals(this.GetPersistenceValue("CreatedReplyAnalysisCode"), dbItem.CreatedReplyAnalysisCode)) return false;
 								break;
 								case "DocumentDescription": 
-								if (!this.GetPersistenceValue("DocumentDescription").Equals(dbItem.DocumentDescription)) return false;
+								if (!object.Equals(this.GetPersistenceValue("DocumentDescription"), dbItem.DocumentDescription)) return false;
 								break;
 								case "DocumentReference": 
-								if (!this.GetPersistenceValue("DocumentReference").Equals(dbItem.DocumentReference)) return false;
+								if (!object.Equals(this.GetPersistenceValue("DocumentReference"), dbItem.DocumentReference)) return false;
 								break;
 								case "IsCounterProposal": 
-								if (!this.GetPersistenceValue("IsCounterProposal").Equals(dbItem.IsCounterProposal)) return false;
+								if (!object.Equals(this.GetPersistenceValue("IsCounterProposal"), dbItem.IsCounterProposal)) return false;
 								break;
 								case "IsExternalProposal": 
-								if (!this.GetPersistenceValue("IsExternalProposal").Equals(dbItem.IsExternalProposal)) return false;
+								if (!object.Equals(this.GetPersistenceValue("IsExternalProposal"), dbItem.IsExternalProposal)) return false;
 								break;
 								case "LatePackage": 
-								if (!this.GetPersistenceValue("LatePackage").Equals(dbItem.LatePackage)) return false;
+								if (!object.Equals(this.GetPersistenceValue("LatePackage"), dbItem.LatePackage)) return false;
 								break;
 								case "LotsRepliedTo": 
-								if (!this.GetPersistenceValue("LotsRepliedTo").Equals(dbItem.LotsRepliedTo)) return false;
+								if (!object.Equals(this.GetPersistenceValue("LotsRepliedTo"), dbItem.LotsRepliedTo)) return false;
 								break;
 								case "Notes": 
-								if (!this.GetPersistenceValue("Notes").Equals(dbItem.Notes)) return false;
+								if (!object.Equals(this.GetPersistenceValue("Notes"), dbItem.Notes)) return false;
 								break;
 								case "Observations": 
-								if (!this.GetPersistenceValue("Observations").Equals(dbItem.Observations)) return false;
+								if (!object.Equals(this.GetPersistenceValue("Observations"), dbItem.Observations)) return false;
 								break;
 								case "PackageDescription": 
-								if (!this.GetPersistenceValue("PackageDescription").Equals(dbItem.PackageDescription)) return false;
+								if (!object.Equals(this.GetPersistenceValue("PackageDescription"), dbItem.PackageDescription)) return false;
 								break;
 								case "PackageName": 
-								if (!this.GetPersistenceValue("PackageName").Equals(dbItem.PackageName)) return false;
+								if (!object.Equals(this.GetPersistenceValue("PackageName"), dbItem.PackageName)) return false;
 								break;
 								case "PackagePurpose": 
-								if (!this.GetPersistenceValue("PackagePurpose").Equals(dbItem.PackagePurpose)) return false;
+								if (!object.Equals(this.GetPersistenceValue("PackagePurpose"), dbItem.PackagePurpose)) return false;
 								break;
 								case "PackageReference": 
-								if (!this.GetPersistenceValue("PackageReference").Equals(dbItem.PackageReference)) return false;
+								if (!object.Equals(this.GetPersistenceValue("PackageReference"), dbItem.PackageReference)) return false;
 								break;
 								case "PackageState": 
-								if (!this.GetPersistenceValue("PackageState").Equals(dbItem.PackageState)) return false;
+								if (!object.Equals(this.GetPersistenceValue("PackageState"), dbItem.PackageState)) return false;
 								break;
 								case "PackageVersion": 
-								if (!this.GetPersistenceValue("PackageVersion").Equals(dbItem.PackageVersion)) return false;
+								if (!object.Equals(this.GetPersistenceValue("PackageVersion"), dbItem.PackageVersion)) return false;
 								break;
 								case "ProviderName": 
-								if (!this.GetPersistenceValue("ProviderName").Equals(dbItem.ProviderName)) return false;
+								if (!object.Equals(this.GetPersistenceValue("ProviderName"), dbItem.ProviderName)) return false;
 								break;
 								case "ReceiptSide": 
-								if (!this.GetPersistenceValue("ReceiptSide").Equals(dbItem.ReceiptSide)) return false;
+								if (!object.Equals(this.GetPersistenceValue("ReceiptSide"), dbItem.ReceiptSide)) return false;
 								break;
 								case "ReplyType": 
-								if (!this.GetPersistenceValue("ReplyType").Equals(dbItem.ReplyType)) return false;
+								if (!object.Equals(this.GetPersistenceValue("ReplyType"), dbItem.ReplyType)) return false;
 								break;
 								case "RequestReceipt": 
-								if (!this.GetPersistenceValue("RequestReceipt").Equals(dbItem.RequestReceipt)) return false;
+								if (!object.Equals(this.GetPersistenceValue("RequestReceipt"), dbItem.RequestReceipt)) return false;
 								break;
 								case "RequestReference": 
-								if (!this.GetPersistenceValue("RequestReference").Equals(dbItem.RequestReference)) return false;
+								if (!object.Equals(this.GetPersistenceValue("RequestReference"), dbItem.RequestReference)) return false;
 								break;
 								case "RideUniqueIdentifier": 
-								if (!this.GetPersistenceValue("RideUniqueIdentifier").Equals(dbItem.RideUniqueIdentifier)) return false;
+								if (!object.Equals(this.GetPersistenceValue("RideUniqueIdentifier"), dbItem.RideUniqueIdentifier)) return false;
 								break;
 								case "SubmissionDateTime": 
-								if (!this.GetPersistenceValue("SubmissionDateTime").Equals(dbItem.SubmissionDateTime)) return false;
+								if (!object.Equals(this.GetPersistenceValue("SubmissionDateTime"), dbItem.SubmissionDateTime)) return false;
 								break;
 								case "SubmissionType": 
-								if (!this.GetPersistenceValue("SubmissionType").Equals(dbItem.SubmissionType)) return false;
+								if (!object.Equals(this.GetPersistenceValue("SubmissionType"), dbItem.SubmissionType)) return false;
 								break;
 								case "SupplierPPI": 
-								if (!this.GetPersistenceValue("SupplierPPI").Equals(dbItem.SupplierPPI)) return false;
+								if (!object.Equals(this.GetPersistenceValue("SupplierPPI"), dbItem.SupplierPPI)) return false;
 								break;
                         }
         }

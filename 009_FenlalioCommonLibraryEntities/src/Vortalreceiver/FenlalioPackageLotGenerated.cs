@@ -199,8 +199,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 					{
 						if (repository == null)
 						{
-                            repository = new FenlalioPackageLotRepository(dataBaseName);
-							repository.Initialize();
+                            FenlalioPackageLotRepository newRepository = new FenlalioPackageLotRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -591,11 +592,11 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 					switch (dirtyProperty)
 					{
 						case "Identifier" :
-                            if(!GetPersistenceValue("Identifier").Equals(entityToCheck.Identifier))
+                            if(!object.Equals(GetPersistenceValue("Identifier"), entityToCheck.Identifier))
                                 return false;
 							break;
 						case "LotReplied" :
-                            if(!GetPersistenceValue("LotReplied").Equals(entityToCheck.LotReplied))
+                            if(!object.Equals(GetPersistenceValue("LotReplied"), entityToCheck.LotReplied))
                                 return false;
 							break;
                         default:

@@ -407,6 +407,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach(var item in this)
             {
 

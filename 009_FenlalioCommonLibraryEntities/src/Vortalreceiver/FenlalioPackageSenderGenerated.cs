@@ -225,9 +225,10 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 						{
 							if(repository == null)
 							{
-								repository = new FenlalioPackageSenderRepository(dataBaseName);
+								FenlalioPackageSenderRepository newRepository = new FenlalioPackageSenderRepository(dataBaseName);
 
-													repository.Initialize();
+													newRepository.Initialize();
+													repository = newRepository;
 													}
 						}
 					}
@@ -1164,39 +1165,39 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 					switch(dirtyPropName)
 					{
 						case "PartyCountry":
-							if (!this.GetPersistenceValue("PartyCountry").Equals(other.PartyCountry))
+							if (!object.Equals(this.GetPersistenceValue("PartyCountry"), other.PartyCountry))
 								return false;
 							break;
 						case "PartyExternalId":
-							if (!this.GetPersistenceValue("PartyExternalId").Equals(other.PartyExternalId))
+							if (!object.Equals(this.GetPersistenceValue("PartyExternalId"), other.PartyExternalId))
 								return false;
 							break;
 						case "PartyExternalIdType":
-							if (!this.GetPersistenceValue("PartyExternalIdType").Equals(other.PartyExternalIdType))
+							if (!object.Equals(this.GetPersistenceValue("PartyExternalIdType"), other.PartyExternalIdType))
 								return false;
 							break;
 						case "PartyName":
-							if (!this.GetPersistenceValue("PartyName").Equals(other.PartyName))
+							if (!object.Equals(this.GetPersistenceValue("PartyName"), other.PartyName))
 								return false;
 							break;
 						case "PartyUniqueIdentifier":
-							if (!this.GetPersistenceValue("PartyUniqueIdentifier").Equals(other.PartyUniqueIdentifier))
+							if (!object.Equals(this.GetPersistenceValue("PartyUniqueIdentifier"), other.PartyUniqueIdentifier))
 								return false;
 							break;
 						case "ProcedureProfileId":
-							if (!this.GetPersistenceValue("ProcedureProfileId").Equals(other.ProcedureProfileId))
+							if (!object.Equals(this.GetPersistenceValue("ProcedureProfileId"), other.ProcedureProfileId))
 								return false;
 							break;
 						case "SenderCompanyCode":
-							if (!this.GetPersistenceValue("SenderCompanyCode").Equals(other.SenderCompanyCode))
+							if (!object.Equals(this.GetPersistenceValue("SenderCompanyCode"), other.SenderCompanyCode))
 								return false;
 							break;
 						case "SenderEmail":
-							if (!this.GetPersistenceValue("SenderEmail").Equals(other.SenderEmail))
+							if (!object.Equals(this.GetPersistenceValue("SenderEmail"), other.SenderEmail))
 								return false;
 							break;
 						case "SenderUserCode":
-							if (!this.GetPersistenceValue("SenderUserCode").Equals(other.SenderUserCode))
+							if (!object.Equals(this.GetPersistenceValue("SenderUserCode"), other.SenderUserCode))
 								return false;
 							break;
 					}

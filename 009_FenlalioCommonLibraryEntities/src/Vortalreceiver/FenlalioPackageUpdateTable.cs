@@ -13,10 +13,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
     public class FenlalioPackageUpdateTable : UpdateTable<FenlalioPackage>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Holds the row index for column 27. It is a field, not a local variable, so it is never
-        /// reset. Enumerating the same instance a second time continues from the last value. For
-        /// example, three rows give indexes 0, 1 and 2 the first time, then 3, 4 and 5 the second
-        /// time.
+        /// Holds the row index for column 27. It is reset at the start of each enumeration, so
+        /// every pass numbers its rows from 0.
         /// </summary>
         int counter;
 
@@ -69,6 +67,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     ,new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (FenlalioPackage item in this)
             {
 
@@ -269,7 +268,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                 dataRecord.SetInt64(25, item.Id);
                 dataRecord.SetInt32(26, item.VersionNumber);
                 // RowIdx gives each row in this batch a position in the order it was enumerated,
-                // starting from the counter's current value.
+                // starting from 0.
                 dataRecord.SetInt32(27, counter);
                 counter++;
 

@@ -433,8 +433,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 			         {
 			             if (null == repository)
 			             {
-			                 repository = new FenlalioReceiptAttachmentRepository(dataBaseName);
-							 repository.Initialize();
+			                 FenlalioReceiptAttachmentRepository newRepository = new FenlalioReceiptAttachmentRepository(dataBaseName);
+							 newRepository.Initialize();
+							 repository = newRepository;
 			             }//if
 			         }//lock
 			     }//if
@@ -1572,47 +1573,47 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 					switch(prop)
 					{
 						case "AttachmentType":
-							if (!this.GetPersistenceValue("AttachmentType").Equals(compareEntity.AttachmentType))
+							if (!object.Equals(this.GetPersistenceValue("AttachmentType"), compareEntity.AttachmentType))
 								return false;
 							break;
 						case "Description":
-							if (!this.GetPersistenceValue("Description").Equals(compareEntity.Description))
+							if (!object.Equals(this.GetPersistenceValue("Description"), compareEntity.Description))
 								return false;
 							break;
 						case "IsEncrypted":
-							if (!this.GetPersistenceValue("IsEncrypted").Equals(compareEntity.IsEncrypted))
+							if (!object.Equals(this.GetPersistenceValue("IsEncrypted"), compareEntity.IsEncrypted))
 								return false;
 							break;
 						case "IsSigned":
-							if (!this.GetPersistenceValue("IsSigned").Equals(compareEntity.IsSigned))
+							if (!object.Equals(this.GetPersistenceValue("IsSigned"), compareEntity.IsSigned))
 								return false;
 							break;
 						case "ItemDate":
-							if (!this.GetPersistenceValue("ItemDate").Equals(compareEntity.ItemDate))
+							if (!object.Equals(this.GetPersistenceValue("ItemDate"), compareEntity.ItemDate))
 								return false;
 							break;
 						case "ItemId":
-							if (!this.GetPersistenceValue("ItemId").Equals(compareEntity.ItemId))
+							if (!object.Equals(this.GetPersistenceValue("ItemId"), compareEntity.ItemId))
 								return false;
 							break;
 						case "ItemReference":
-							if (!this.GetPersistenceValue("ItemReference").Equals(compareEntity.ItemReference))
+							if (!object.Equals(this.GetPersistenceValue("ItemReference"), compareEntity.ItemReference))
 								return false;
 							break;
 						case "ItemUniqueIdentifier":
-							if (!this.GetPersistenceValue("ItemUniqueIdentifier").Equals(compareEntity.ItemUniqueIdentifier))
+							if (!object.Equals(this.GetPersistenceValue("ItemUniqueIdentifier"), compareEntity.ItemUniqueIdentifier))
 								return false;
 							break;
 						case "Name":
-							if (!this.GetPersistenceValue("Name").Equals(compareEntity.Name))
+							if (!object.Equals(this.GetPersistenceValue("Name"), compareEntity.Name))
 								return false;
 							break;
 						case "SubmissionType":
-							if (!this.GetPersistenceValue("SubmissionType").Equals(compareEntity.SubmissionType))
+							if (!object.Equals(this.GetPersistenceValue("SubmissionType"), compareEntity.SubmissionType))
 								return false;
 							break;
 						case "VAT":
-							if (!this.GetPersistenceValue("VAT").Equals(compareEntity.VAT))
+							if (!object.Equals(this.GetPersistenceValue("VAT"), compareEntity.VAT))
 								return false;
 							break;
 					}

@@ -1231,8 +1231,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 					{
 						if (repository == null)
 						{
-							repository = new FenlalioReceiptRepository(dataBaseName);
-							repository.Initialize();
+							FenlalioReceiptRepository newRepository = new FenlalioReceiptRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -4155,151 +4156,151 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 					switch (item)
 					{
 						case "BuyerCompany":
-							if (!GetPersistenceValue("BuyerCompany").Equals(typedEntity.BuyerCompany))
+							if (!object.Equals(GetPersistenceValue("BuyerCompany"), typedEntity.BuyerCompany))
 								return false;
 							break;
 						case "BuyerCompanyThatExecute":
-							if (!GetPersistenceValue("BuyerCompanyThatExecute").Equals(typedEntity.BuyerCompanyThatExecute))
+							if (!object.Equals(GetPersistenceValue("BuyerCompanyThatExecute"), typedEntity.BuyerCompanyThatExecute))
 								return false;
 							break;
 						case "BuyerCompanyThatExecuteVAT":
-							if (!GetPersistenceValue("BuyerCompanyThatExecuteVAT").Equals(typedEntity.BuyerCompanyThatExecuteVAT))
+							if (!object.Equals(GetPersistenceValue("BuyerCompanyThatExecuteVAT"), typedEntity.BuyerCompanyThatExecuteVAT))
 								return false;
 							break;
 						case "BuyerCountry":
-							if (!GetPersistenceValue("BuyerCountry").Equals(typedEntity.BuyerCountry))
+							if (!object.Equals(GetPersistenceValue("BuyerCountry"), typedEntity.BuyerCountry))
 								return false;
 							break;
 						case "BuyerPPI":
-							if (!GetPersistenceValue("BuyerPPI").Equals(typedEntity.BuyerPPI))
+							if (!object.Equals(GetPersistenceValue("BuyerPPI"), typedEntity.BuyerPPI))
 								return false;
 							break;
 						case "CompanyLegalNameThatExecute":
-							if (!GetPersistenceValue("CompanyLegalNameThatExecute").Equals(typedEntity.CompanyLegalNameThatExecute))
+							if (!object.Equals(GetPersistenceValue("CompanyLegalNameThatExecute"), typedEntity.CompanyLegalNameThatExecute))
 								return false;
 							break;
 						case "CompanyThatExecute":
-							if (!GetPersistenceValue("CompanyThatExecute").Equals(typedEntity.CompanyThatExecute))
+							if (!object.Equals(GetPersistenceValue("CompanyThatExecute"), typedEntity.CompanyThatExecute))
 								return false;
 							break;
 						case "CompanyThatExecuteVAT":
-							if (!GetPersistenceValue("CompanyThatExecuteVAT").Equals(typedEntity.CompanyThatExecuteVAT))
+							if (!object.Equals(GetPersistenceValue("CompanyThatExecuteVAT"), typedEntity.CompanyThatExecuteVAT))
 								return false;
 							break;
 						// The recorded value is a boxed DateTime and is compared with the incoming
 						// value by ticks.
 						case "CreatedDate":
-							if (!GetPersistenceValue("CreatedDate").Equals(typedEntity.CreatedDate))
+							if (!object.Equals(GetPersistenceValue("CreatedDate"), typedEntity.CreatedDate))
 								return false;
 							break;
 						case "DestinationCompanyCode":
-							if (!GetPersistenceValue("DestinationCompanyCode").Equals(typedEntity.DestinationCompanyCode))
+							if (!object.Equals(GetPersistenceValue("DestinationCompanyCode"), typedEntity.DestinationCompanyCode))
 								return false;
 							break;
 						case "DestinationCompanyLegalName":
-							if (!GetPersistenceValue("DestinationCompanyLegalName").Equals(typedEntity.DestinationCompanyLegalName))
+							if (!object.Equals(GetPersistenceValue("DestinationCompanyLegalName"), typedEntity.DestinationCompanyLegalName))
 								return false;
 							break;
 						case "DestinationCompanyVAT":
-							if (!GetPersistenceValue("DestinationCompanyVAT").Equals(typedEntity.DestinationCompanyVAT))
+							if (!object.Equals(GetPersistenceValue("DestinationCompanyVAT"), typedEntity.DestinationCompanyVAT))
 								return false;
 							break;
 						case "DocumentDescription":
-							if (!GetPersistenceValue("DocumentDescription").Equals(typedEntity.DocumentDescription))
+							if (!object.Equals(GetPersistenceValue("DocumentDescription"), typedEntity.DocumentDescription))
 								return false;
 							break;
 						case "DocumentReference":
-							if (!GetPersistenceValue("DocumentReference").Equals(typedEntity.DocumentReference))
+							if (!object.Equals(GetPersistenceValue("DocumentReference"), typedEntity.DocumentReference))
 								return false;
 							break;
 						// The recorded value is the boxed nullable enum and is compared with the
 						// incoming value boxed the same way.
 						case "DocumentType":
-							if (!GetPersistenceValue("DocumentType").Equals(typedEntity.DocumentType))
+							if (!object.Equals(GetPersistenceValue("DocumentType"), typedEntity.DocumentType))
 								return false;
 							break;
 						case "EnvelopeLabel":
-							if (!GetPersistenceValue("EnvelopeLabel").Equals(typedEntity.EnvelopeLabel))
+							if (!object.Equals(GetPersistenceValue("EnvelopeLabel"), typedEntity.EnvelopeLabel))
 								return false;
 							break;
 						case "GeneratedTime":
-							if (!GetPersistenceValue("GeneratedTime").Equals(typedEntity.GeneratedTime))
+							if (!object.Equals(GetPersistenceValue("GeneratedTime"), typedEntity.GeneratedTime))
 								return false;
 							break;
 						case "HashData":
-							if (!GetPersistenceValue("HashData").Equals(typedEntity.HashData))
+							if (!object.Equals(GetPersistenceValue("HashData"), typedEntity.HashData))
 								return false;
 							break;
 						case "Hidden":
-							if (!GetPersistenceValue("Hidden").Equals(typedEntity.Hidden))
+							if (!object.Equals(GetPersistenceValue("Hidden"), typedEntity.Hidden))
 								return false;
 							break;
 						case "IsSigned":
-							if (!GetPersistenceValue("IsSigned").Equals(typedEntity.IsSigned))
+							if (!object.Equals(GetPersistenceValue("IsSigned"), typedEntity.IsSigned))
 								return false;
 							break;
 						case "LotsRepliedTo":
-							if (!GetPersistenceValue("LotsRepliedTo").Equals(typedEntity.LotsRepliedTo))
+							if (!object.Equals(GetPersistenceValue("LotsRepliedTo"), typedEntity.LotsRepliedTo))
 								return false;
 							break;
 						case "MessageType":
-							if (!GetPersistenceValue("MessageType").Equals(typedEntity.MessageType))
+							if (!object.Equals(GetPersistenceValue("MessageType"), typedEntity.MessageType))
 								return false;
 							break;
 						case "NumberOfAttachements":
-							if (!GetPersistenceValue("NumberOfAttachements").Equals(typedEntity.NumberOfAttachements))
+							if (!object.Equals(GetPersistenceValue("NumberOfAttachements"), typedEntity.NumberOfAttachements))
 								return false;
 							break;
 						case "PPI":
-							if (!GetPersistenceValue("PPI").Equals(typedEntity.PPI))
+							if (!object.Equals(GetPersistenceValue("PPI"), typedEntity.PPI))
 								return false;
 							break;
 						case "ProcedureReference":
-							if (!GetPersistenceValue("ProcedureReference").Equals(typedEntity.ProcedureReference))
+							if (!object.Equals(GetPersistenceValue("ProcedureReference"), typedEntity.ProcedureReference))
 								return false;
 							break;
 						case "ProcedureUniqueIdentifier":
-							if (!GetPersistenceValue("ProcedureUniqueIdentifier").Equals(typedEntity.ProcedureUniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("ProcedureUniqueIdentifier"), typedEntity.ProcedureUniqueIdentifier))
 								return false;
 							break;
 						case "ProviderName":
-							if (!GetPersistenceValue("ProviderName").Equals(typedEntity.ProviderName))
+							if (!object.Equals(GetPersistenceValue("ProviderName"), typedEntity.ProviderName))
 								return false;
 							break;
 						case "ReceiptEvent":
-							if (!GetPersistenceValue("ReceiptEvent").Equals(typedEntity.ReceiptEvent))
+							if (!object.Equals(GetPersistenceValue("ReceiptEvent"), typedEntity.ReceiptEvent))
 								return false;
 							break;
 						case "ReceiptSide":
-							if (!GetPersistenceValue("ReceiptSide").Equals(typedEntity.ReceiptSide))
+							if (!object.Equals(GetPersistenceValue("ReceiptSide"), typedEntity.ReceiptSide))
 								return false;
 							break;
 						case "Scope":
-							if (!GetPersistenceValue("Scope").Equals(typedEntity.Scope))
+							if (!object.Equals(GetPersistenceValue("Scope"), typedEntity.Scope))
 								return false;
 							break;
 						case "SubmissionType":
-							if (!GetPersistenceValue("SubmissionType").Equals(typedEntity.SubmissionType))
+							if (!object.Equals(GetPersistenceValue("SubmissionType"), typedEntity.SubmissionType))
 								return false;
 							break;
 						case "SupplierPPI":
-							if (!GetPersistenceValue("SupplierPPI").Equals(typedEntity.SupplierPPI))
+							if (!object.Equals(GetPersistenceValue("SupplierPPI"), typedEntity.SupplierPPI))
 								return false;
 							break;
 						case "TimeStampToken":
-							if (!GetPersistenceValue("TimeStampToken").Equals(typedEntity.TimeStampToken))
+							if (!object.Equals(GetPersistenceValue("TimeStampToken"), typedEntity.TimeStampToken))
 								return false;
 							break;
 						case "UniqueIdentifier":
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(typedEntity.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), typedEntity.UniqueIdentifier))
 								return false;
 							break;
 						case "UserThatExecute":
-							if (!GetPersistenceValue("UserThatExecute").Equals(typedEntity.UserThatExecute))
+							if (!object.Equals(GetPersistenceValue("UserThatExecute"), typedEntity.UserThatExecute))
 								return false;
 							break;
 						case "UserThatExecuteName":
-							if (!GetPersistenceValue("UserThatExecuteName").Equals(typedEntity.UserThatExecuteName))
+							if (!object.Equals(GetPersistenceValue("UserThatExecuteName"), typedEntity.UserThatExecuteName))
 								return false;
 							break;
 					}

@@ -141,8 +141,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver {
 				if (repository == null) {
 					lock (typeof(FenlalioReceiptRecipient)) {
 						if (repository == null) {
-							repository = new FenlalioReceiptRecipientRepository(dataBaseName);
-							repository.Initialize();
+							FenlalioReceiptRecipientRepository newRepository = new FenlalioReceiptRecipientRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -529,17 +530,17 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver {
 				foreach (string prop in this.DirtyProperties) {
 					switch (prop)  {
 						case "CompanyCode":
-							if (!this.GetPersistenceValue("CompanyCode").Equals(e.CompanyCode)) {
+							if (!object.Equals(this.GetPersistenceValue("CompanyCode"), e.CompanyCode)) {
 								return false;
 							}
 							break;
 						case "CompanyName":
-							if (!this.GetPersistenceValue("CompanyName").Equals(e.CompanyName)) {
+							if (!object.Equals(this.GetPersistenceValue("CompanyName"), e.CompanyName)) {
 								return false;
 							}
 							break;
 						case "CompanyVAT":
-							if (!this.GetPersistenceValue("CompanyVAT").Equals(e.CompanyVAT)) {
+							if (!object.Equals(this.GetPersistenceValue("CompanyVAT"), e.CompanyVAT)) {
 								return false;
 							}
 							break;

@@ -16,8 +16,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		public FenlalioReceiptUpdateTable(IEnumerable<FenlalioReceipt> list): base(list) { }
 
 		/// <summary>
-		/// Row index for column RowIdx. It is an instance field, so it keeps counting across
-		/// repeated enumerations of the same table instead of starting again at zero.
+		/// Row index for column RowIdx. It is reset at the start of each enumeration, so every pass
+		/// numbers its rows from 0.
 		/// </summary>
 		private int counter;
 
@@ -72,6 +72,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 			);
 			// Ordinals used below follow the metadata order above: 0 is CreatedDate and 39 is
 			// RowIdx. Adding or reordering a column means shifting every later index.
+			counter = 0;
 			foreach (var entity in this)
 			{
 				record.SetDateTime(0, entity.CreatedDate);

@@ -133,8 +133,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     {
                         if (repository == null)
                         {
-                            repository = new PublishListDataRepository(dataBaseName);
-                            repository.Initialize();
+                            PublishListDataRepository newRepository = new PublishListDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -205,8 +205,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     {
                         if (repository == null)
                         {
-                            repository = new PublishListDataItemRepository(dataBaseName);
-                            repository.Initialize();
+                            PublishListDataItemRepository newRepository = new PublishListDataItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -770,7 +771,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     {
                 case "Position":
                 {
-                    if (!base.GetPersistenceValue("Position").Equals(remoteEntity.Position))
+                    if (!object.Equals(base.GetPersistenceValue("Position"), remoteEntity.Position))
                     {
                          mergePossible = false;
                     }

@@ -94,8 +94,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 	public  class FenlalioReceiptRecipientUpdateTable : UpdateTable<FenlalioReceiptRecipient>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Never reset, so RowIdx keeps rising across repeated enumerations of the same table
-		/// instance; the first pass numbers rows from zero.
+		/// Reset at the start of each enumeration, so every pass numbers RowIdx from zero.
 		/// </summary>
 		int counter;
 
@@ -134,6 +133,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
 			SqlDataRecord record = new SqlDataRecord(metaData);
 
+			counter = 0;
 			foreach (FenlalioReceiptRecipient entity in this)
 			{
 				record.SetString(0, entity.CompanyName);
@@ -164,8 +164,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 					record.SetDBNull(4);
 				}
 				record.SetInt32(5, entity.VersionNumber);
-				// Post-increment gives zero-based indexes, for example three rows get 0, 1 and 2
-				// on the first enumeration.
+				// Post-increment gives zero-based indexes, for example three rows get 0, 1 and 2 on
+				// each enumeration.
 				record.SetInt32(6, counter++);
 				entity.PrepareDataRecord(record);
 				yield return record;

@@ -109,11 +109,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                 // The Environment setting is joined directly to the enum name with no separator.
                 // For example "dev/" + Communities gives
                 // "/dev/Communities/Users/UserSettings/Index".
-                ErrorMessage = HttpContext.Current.Request.Url.Scheme + "://" + HttpContext.Current.Request.Url.Host + "/" + ConfigurationManager.AppSettings["Environment"] + ApplicationNamesEnum.Communities + "/Users/UserSettings/Index";
+                ErrorMessage = HttpContext.Current.Request.Url.Scheme + "://" + HttpContext.Current.Request.Url.Authority + "/" + ConfigurationManager.AppSettings["Environment"] + ApplicationNamesEnum.Communities + "/Users/UserSettings/Index";
             }
             else
             {
-                ErrorMessage = HttpContext.Current.Request.Url.Scheme + "://" + HttpContext.Current.Request.Url.Host + "/" + ConfigurationManager.AppSettings["Environment"] + ApplicationNamesEnum.Communities + "/Companies/CompanyConfiguration/Index";
+                ErrorMessage = HttpContext.Current.Request.Url.Scheme + "://" + HttpContext.Current.Request.Url.Authority + "/" + ConfigurationManager.AppSettings["Environment"] + ApplicationNamesEnum.Communities + "/Companies/CompanyConfiguration/Index";
             }
 
             return ErrorMessage;

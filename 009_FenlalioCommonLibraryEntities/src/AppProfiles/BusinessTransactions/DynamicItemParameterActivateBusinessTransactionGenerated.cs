@@ -50,7 +50,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
                     // goes ahead.
                     CustomList<DynamicItemParameter> objectsForNIE = DynamicItemParameterGenerated.Repository.GetByIds(Input.DynamicItemParametersToActivate);
                     if (objectsForNIE != null)
-                        this.AddEntityToProcessedList(objectsForNIE, NIEActionEnum.SoftDelete, DynamicItemParameterGenerated.Repository.IndexNIEData());
+                        this.AddEntityToProcessedList(objectsForNIE, NIEActionEnum.Update, DynamicItemParameterGenerated.Repository.IndexNIEData());
                 }
                 // Runs whether or not indexing happened; the whole list is switched to Active in
                 // one call.

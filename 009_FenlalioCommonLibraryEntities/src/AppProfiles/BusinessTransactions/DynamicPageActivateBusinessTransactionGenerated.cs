@@ -48,7 +48,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles.BusinessTransactions
                 {
                     CustomList<DynamicPage> objectsForNIE = DynamicPageGenerated.Repository.GetByIds(Input.DynamicPagesToActivate);
                     if (objectsForNIE != null)
-                        this.AddEntityToProcessedList(objectsForNIE, NIEActionEnum.SoftDelete, DynamicPageGenerated.Repository.IndexNIEData());
+                        this.AddEntityToProcessedList(objectsForNIE, NIEActionEnum.Update, DynamicPageGenerated.Repository.IndexNIEData());
                 }
                 // The activation itself does not depend on whether the records could be loaded for
                 // indexing.

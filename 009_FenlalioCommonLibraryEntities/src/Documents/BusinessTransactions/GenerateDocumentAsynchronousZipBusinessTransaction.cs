@@ -49,8 +49,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
         /// Override the ExecuteInternal of the GenerateDocumentAsynchronousZipBusinessTransaction for specific behaviour 
         /// </summary>
         protected override void ExecuteInternal() {
-            // One entry per file id; the other three lists are indexed in parallel and must be at
-            // least as long, or the loop throws.
+            // One entry per file id; the other three lists are paired by position, and a missing
+            // or shorter list leaves that field null.
             AlneDex.Services.Archive.FileToZIPInfo[] filesInfoArray = new AlneDex.Services.Archive.FileToZIPInfo[Input.FileIdList.Count];
 
             for(int i = 0; i < Input.FileIdList.Count;i++)
@@ -58,9 +58,12 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions {
                 filesInfoArray[i] = new AlneDex.Services.Archive.FileToZIPInfo
                 {
                     FileHash = Input.FileIdList[i],
-                    OriginalName = Input.OriginalFileNameList[i],
-                    KeyLocation = Input.KeyLocationsList[i],
-                    FolderPath = Input.FolderPathList[i],
+                    OriginalName = Input.OriginalFileNameList != null && i < Input.OriginalFileNameList.Count
+                        ? Input.OriginalFileNameList[i] : null,
+                    KeyLocation = Input.KeyLocationsList != null && i < Input.KeyLocationsList.Count
+                        ? Input.KeyLocationsList[i] : null,
+                    FolderPath = Input.FolderPathList != null && i < Input.FolderPathList.Count
+                        ? Input.FolderPathList[i] : null,
                 };
             }
 

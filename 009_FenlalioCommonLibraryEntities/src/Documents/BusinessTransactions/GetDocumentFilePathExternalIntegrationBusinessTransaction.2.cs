@@ -107,22 +107,24 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 string[] ArchiveOwnerTypes = document.Owners.Select(o => o.OwnerType).ToArray();
 
                 // Retrieve file from Archive
-                ArchiveServiceClient archive = new ArchiveServiceClient();
-                if (archive.RetrieveFile(document.FileId, ConfigurationManager.AppSettings["DocumentsEndpointURL"],
-                    ArchiveOwners, ArchiveOwnerTypes) != true)
+                using (ArchiveServiceClient archive = new ArchiveServiceClient())
                 {
-                    LogHelper.Instance.Error(string.Format(
-                        "CompanyCode {0} with UserCode {1} tried to download Document {2}" +
-                        " with FileId {3} Document was not found. FTPDownloadURL: {4} | DocumentsEndpointURL: {5}",
-                        GetCompanyCode(), GetUserCode(), Input.DocumentUniqueIdentifier, document.FileId,
-                        ConfigurationManager.AppSettings["FTPDownloadURL"],
-                        ConfigurationManager.AppSettings["DocumentsEndpointURL"]));
-                    Output.ErrorMessage = string.Format("CompanyCode {0} with UserCode {1} tried to download Document {2}" +
-                        " with FileId {3} Document was not found. FTPDownloadURL: {4} | DocumentsEndpointURL: {5}",
-                        GetCompanyCode(), GetUserCode(), Input.DocumentUniqueIdentifier, document.FileId,
-                        ConfigurationManager.AppSettings["FTPDownloadURL"],
-                        ConfigurationManager.AppSettings["DocumentsEndpointURL"]);
-                    return;
+                    if (archive.RetrieveFile(document.FileId, ConfigurationManager.AppSettings["DocumentsEndpointURL"],
+                        ArchiveOwners, ArchiveOwnerTypes) != true)
+                    {
+                        LogHelper.Instance.Error(string.Format(
+                            "CompanyCode {0} with UserCode {1} tried to download Document {2}" +
+                            " with FileId {3} Document was not found. FTPDownloadURL: {4} | DocumentsEndpointURL: {5}",
+                            GetCompanyCode(), GetUserCode(), Input.DocumentUniqueIdentifier, document.FileId,
+                            ConfigurationManager.AppSettings["FTPDownloadURL"],
+                            ConfigurationManager.AppSettings["DocumentsEndpointURL"]));
+                        Output.ErrorMessage = string.Format("CompanyCode {0} with UserCode {1} tried to download Document {2}" +
+                            " with FileId {3} Document was not found. FTPDownloadURL: {4} | DocumentsEndpointURL: {5}",
+                            GetCompanyCode(), GetUserCode(), Input.DocumentUniqueIdentifier, document.FileId,
+                            ConfigurationManager.AppSettings["FTPDownloadURL"],
+                            ConfigurationManager.AppSettings["DocumentsEndpointURL"]);
+                        return;
+                    }
                 }
 
                 // check if the file exists in the repository

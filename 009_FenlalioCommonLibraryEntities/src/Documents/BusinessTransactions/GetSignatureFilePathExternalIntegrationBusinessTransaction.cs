@@ -100,7 +100,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
             catch (Exception e)
             {
                 LogHelper.Instance.Error(string.Format("CompanyCode {0} with UserCode {1} got an error while trying to download Signature {2} with FileId {3}. StackTrace: {4}", GetCompanyCode(), GetUserCode(), Input.SignatureUniqueIdentifier, signature.FileId, e.GetAllMessagesAndStackTrace()));
-                Output.ErrorMessage = e.GetAllMessagesAndStackTrace();
+                Output.ErrorMessage = string.Format("CompanyCode {0} with UserCode {1} got an error while trying to download Signature {2}.", GetCompanyCode(), GetUserCode(), Input.SignatureUniqueIdentifier);
             }
         }
     }

@@ -51,43 +51,44 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
             Output.AllValid = false;
             Output.InvalidSignaturesId = null;
 
-            ArchiveServiceClient archiveClient = new ArchiveServiceClient();
-
-            // Only a non-empty list switches to the optimistic default, so any one failure below
-            // turns AllValid false.
-            if (Input.SignaturesIds != null && Input.SignaturesIds.Count > 0)
+            using (ArchiveServiceClient archiveClient = new ArchiveServiceClient())
             {
-                Output.AllValid = true;
-                Output.InvalidSignaturesId = new CustomList<long>();
-
-                foreach (long signatureId in Input.SignaturesIds)
+                // Only a non-empty list switches to the optimistic default, so any one failure below
+                // turns AllValid false.
+                if (Input.SignaturesIds != null && Input.SignaturesIds.Count > 0)
                 {
-                    // Ids are checked one by one, so a duplicate id is checked again and may be
-                    // listed twice.
-                    GetSignatureValidityByIdQueryResultSet signatureValidity = SignatureGenerated.Repository.GetSignatureValidityById(signatureId);
+                    Output.AllValid = true;
+                    Output.InvalidSignaturesId = new CustomList<long>();
 
-                    if (signatureValidity != null)
+                    foreach (long signatureId in Input.SignaturesIds)
                     {
-                        // A file flagged valid is accepted without asking the archive; only files
-                        // flagged invalid cost a remote call.
-                        if (signatureValidity.IsFileValid == false)
-                        {
-                            // A file flagged invalid still counts as valid while the archive holds
-                            // it at the recorded location.
-                            var fileExists = archiveClient.FileExists(signatureValidity.SignatureFileId, signatureValidity.SignatureLocation);
+                        // Ids are checked one by one, so a duplicate id is checked again and may be
+                        // listed twice.
+                        GetSignatureValidityByIdQueryResultSet signatureValidity = SignatureGenerated.Repository.GetSignatureValidityById(signatureId);
 
-                            if (fileExists == false)
+                        if (signatureValidity != null)
+                        {
+                            // A file flagged valid is accepted without asking the archive; only files
+                            // flagged invalid cost a remote call.
+                            if (signatureValidity.IsFileValid == false)
                             {
-                                Output.AllValid = false;
-                                Output.InvalidSignaturesId.Add(signatureId);
+                                // A file flagged invalid still counts as valid while the archive holds
+                                // it at the recorded location.
+                                var fileExists = archiveClient.FileExists(signatureValidity.SignatureFileId, signatureValidity.SignatureLocation);
+
+                                if (fileExists == false)
+                                {
+                                    Output.AllValid = false;
+                                    Output.InvalidSignaturesId.Add(signatureId);
+                                }
                             }
                         }
-                    }
-                    else
-                    {
-                        // An id with no validity record is reported as invalid.
-                        Output.AllValid = false;
-                        Output.InvalidSignaturesId.Add(signatureId);
+                        else
+                        {
+                            // An id with no validity record is reported as invalid.
+                            Output.AllValid = false;
+                            Output.InvalidSignaturesId.Add(signatureId);
+                        }
                     }
                 }
             }

@@ -81,8 +81,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         	lock(typeof(Counter))
         		if (repository == null)
         		{
-        		    repository = new CounterRepository(dataBaseName);
-    	            repository.Initialize();
+        		    CounterRepository newRepository = new CounterRepository(dataBaseName);
+    	            newRepository.Initialize();
+    	            repository = newRepository;
             	}		
       	return repository;
       }
@@ -453,11 +454,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common
           switch (property)
           {
             case "Name":
-            if (!GetPersistenceValue("Name").Equals(target.Name))
+            if (!object.Equals(GetPersistenceValue("Name"), target.Name))
               return false;
             break;
             case "Value":
-            if (!GetPersistenceValue("Value").Equals(target.Value))
+            if (!object.Equals(GetPersistenceValue("Value"), target.Value))
               return false;
             break;
           }

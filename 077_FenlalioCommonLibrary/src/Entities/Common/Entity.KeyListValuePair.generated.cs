@@ -121,8 +121,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
                         if (repository == null)
 						{
-                            repository = new KeyListValuePairRepository(dataBaseName);
-                            repository.Initialize();
+                            KeyListValuePairRepository newRepository = new KeyListValuePairRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}
@@ -557,7 +558,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				foreach (String dirtyProp in DirtyProperties)
 				{switch (dirtyProp)
 				{
-					case "Key": if (!GetPersistenceValue("Key").Equals(checkEntity.Key)) return false; break;
+					case "Key": if (!object.Equals(GetPersistenceValue("Key"), checkEntity.Key)) return false; break;
 				}
 				}
 				return true;

@@ -110,8 +110,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
                         if (repository == null)
 						{
-                            repository = new KeyValueIntPairRepository(dataBaseName);
-                            repository.Initialize();
+                            KeyValueIntPairRepository newRepository = new KeyValueIntPairRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}
@@ -490,8 +491,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				foreach (String dirtyProp in DirtyProperties)
 				{switch (dirtyProp)
 				{
-					case "Key": if (!GetPersistenceValue("Key").Equals(checkEntity.Key)) return false; break;
-					case "Value": if (!GetPersistenceValue("Value").Equals(checkEntity.Value)) return false; break;
+					case "Key": if (!object.Equals(GetPersistenceValue("Key"), checkEntity.Key)) return false; break;
+					case "Value": if (!object.Equals(GetPersistenceValue("Value"), checkEntity.Value)) return false; break;
 				}
 				}
 				return true;

@@ -113,8 +113,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 						{
 							if (repository == null)
 							{
-								repository = new ExpiringCreditsRepository(dataBaseName);
-								repository.Initialize();
+								ExpiringCreditsRepository newRepository = new ExpiringCreditsRepository(dataBaseName);
+								newRepository.Initialize();
+								repository = newRepository;
 							}
 						}
 					}
@@ -644,19 +645,19 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 						switch (fieldName)
 						{
 								case "CompanyCode":
-									if (!GetPersistenceValue("CompanyCode").Equals(serverVersion.CompanyCode))
+									if (!object.Equals(GetPersistenceValue("CompanyCode"), serverVersion.CompanyCode))
 										return false;
 									break;
 								case "CreditQueueId":
-									if (!GetPersistenceValue("CreditQueueId").Equals(serverVersion.CreditQueueId))
+									if (!object.Equals(GetPersistenceValue("CreditQueueId"), serverVersion.CreditQueueId))
 										return false;
 									break;
 								case "CreditQueueName":
-									if (!GetPersistenceValue("CreditQueueName").Equals(serverVersion.CreditQueueName))
+									if (!object.Equals(GetPersistenceValue("CreditQueueName"), serverVersion.CreditQueueName))
 										return false;
 									break;
 								case "ExpiringCreditsCount":
-									if (!GetPersistenceValue("ExpiringCreditsCount").Equals(serverVersion.ExpiringCreditsCount))
+									if (!object.Equals(GetPersistenceValue("ExpiringCreditsCount"), serverVersion.ExpiringCreditsCount))
 										return false;
 									break;
 						}

@@ -113,8 +113,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if (repository == null)
 						{
-                            repository = new KeyValuePairRepository(dataBaseName);
-                            repository.Initialize();
+                            KeyValuePairRepository newRepository = new KeyValuePairRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 					}
 				}
@@ -517,11 +518,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					switch (propName)
 					{
 		                case "Key":
-            				if (!GetPersistenceValue("Key").Equals(serverEntity.Key))
+            				if (!object.Equals(GetPersistenceValue("Key"), serverEntity.Key))
 								return false;
  			                break;		
 		                case "Value":
-				            if (!GetPersistenceValue("Value").Equals(serverEntity.Value))
+				            if (!object.Equals(GetPersistenceValue("Value"), serverEntity.Value))
 								return false;
  			                break;		
                     }

@@ -23,6 +23,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             // next is read.
             Microsoft.SqlServer.Server.SqlDataRecord rec = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Key", System.Data.SqlDbType.NVarChar, 400), new Microsoft.SqlServer.Server.SqlMetaData("Value", System.Data.SqlDbType.NVarChar, 4000), new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            counter = 0;
             foreach (KeyValuePair inst in this)
             {
                 rec.SetString(0, inst.Key);
@@ -34,8 +35,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 // Id and VersionNumber go with each row so the update can match its target.
                 rec.SetInt64(2, inst.Id);
                 rec.SetInt32(3, inst.VersionNumber);
-                // RowIdx numbers rows in enumeration order; the counter is a field and is never
-                // reset, so a second enumeration continues from the last number.
+                // RowIdx numbers rows in enumeration order; the counter is reset at the start of
+                // each enumeration, so every pass numbers its rows from 0.
                 rec.SetInt32(4, counter++);
 
                 inst.PrepareDataRecord(rec);

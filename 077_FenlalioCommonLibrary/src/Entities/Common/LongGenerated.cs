@@ -95,8 +95,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if (repository == null)
 						{
-							repository = new LongRepository(dataBaseName);
-							repository.Initialize();
+							LongRepository newRepository = new LongRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -449,7 +450,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					switch (propName)
 					{
 						case "Value":
-							if (!this.GetPersistenceValue("Value").Equals(e.Value))
+							if (!object.Equals(this.GetPersistenceValue("Value"), e.Value))
 							{
 								return false;
 							}

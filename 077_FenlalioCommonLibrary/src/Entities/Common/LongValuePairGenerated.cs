@@ -117,8 +117,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					{
 						if (repository == null)
 						{
-							repository = new LongValuePairRepository(dataBaseName);
-							repository.Initialize();
+							LongValuePairRepository newRepository = new LongValuePairRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -533,13 +534,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					switch (propName)
 					{
 						case "Key":
-							if (!this.GetPersistenceValue("Key").Equals(e.Key))
+							if (!object.Equals(this.GetPersistenceValue("Key"), e.Key))
 							{
 								return false;
 							}
 							break;
 						case "Value":
-							if (!this.GetPersistenceValue("Value").Equals(e.Value))
+							if (!object.Equals(this.GetPersistenceValue("Value"), e.Value))
 							{
 								return false;
 							}

@@ -75,8 +75,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new MetaUserActionEnumsRepository(dataBaseName);
-                            repository.Initialize();
+                            MetaUserActionEnumsRepository newRepository = new MetaUserActionEnumsRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -84,8 +84,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new StringValuePairRepository(dataBaseName);
-                            repository.Initialize();
+                            StringValuePairRepository newRepository = new StringValuePairRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -475,12 +476,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 	{
                         case "Key": 
                         {
-                            if (!GetPersistenceValue("Key").Equals(otherObj.Key)) return false;
+                            if (!object.Equals(GetPersistenceValue("Key"), otherObj.Key)) return false;
                             break;
                         }
                         case "Value": 
                         {
-                            if (!GetPersistenceValue("Value").Equals(otherObj.Value)) return false;
+                            if (!object.Equals(GetPersistenceValue("Value"), otherObj.Value)) return false;
                             break;
                         }
                 	}

@@ -129,9 +129,9 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
                         if (_DeployedApplicationInfosIds == null)
                         {
                             this._DeployedApplicationInfosIds = new AggregationList();
+                            this._DeployedApplicationInfosIds.AddRange(this._DeployedApplicationInfos.ConvertAll<long>(delegate(DeployedApplicationInfo inAggItem) { return inAggItem.Id; }));
+                            this._DeployedApplicationInfosIds.MarkAsSaved();
                         }
-                        this._DeployedApplicationInfosIds.AddRange(this._DeployedApplicationInfos.ConvertAll<long>(delegate(DeployedApplicationInfo inAggItem) { return inAggItem.Id; }));
-                        this._DeployedApplicationInfosIds.MarkAsSaved();
                     }
                     this._DeployedApplicationInfos.AddedItem += delegate(Collections.CustomListEventArgs<DeployedApplicationInfo> args)
                     {
@@ -251,8 +251,9 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
                     {
                         if (repository == null)
                         {
-                            repository = new CacheInstanceRepository(dataBaseName);
-                            repository.Initialize();
+                            CacheInstanceRepository newRepository = new CacheInstanceRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -747,11 +748,11 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
                     switch (prop)
                     {
                         case "FriendlyName":
-                            if (!GetPersistenceValue("FriendlyName").Equals(persientObj.FriendlyName))
+                            if (!object.Equals(GetPersistenceValue("FriendlyName"), persientObj.FriendlyName))
                                 return false;
                             break;
                         case "FullName":
-                            if (!GetPersistenceValue("FullName").Equals(persientObj.FullName))
+                            if (!object.Equals(GetPersistenceValue("FullName"), persientObj.FullName))
                                 return false;
                             break;
                     }

@@ -18,8 +18,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 	public class CacheInstanceUpdateTable : UpdateTable<CacheInstance>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Never reset, so a second enumeration of the same table continues RowIdx from where the
-		/// first stopped instead of starting at zero.
+		/// Reset at the start of each enumeration, so every pass numbers RowIdx from zero.
 		/// </summary>
 		private int counter;
 		#region .Ctors
@@ -50,6 +49,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
             // yielded.
             SqlDataRecord sqlDataRecord = new SqlDataRecord(sqlMetaData);
 
+            counter = 0;
             foreach (var item in this)
             {
                 sqlDataRecord.SetString(0, item.FriendlyName);
@@ -58,7 +58,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
                 // The version number goes into every row alongside the id.
                 sqlDataRecord.SetInt32(3, item.VersionNumber);
 				// RowIdx numbers rows in enumeration order, for example 0, 1 and 2 for three
-				// entities on first use.
+				// entities.
 				sqlDataRecord.SetInt32(4, counter++);
 				item.PrepareDataRecord(sqlDataRecord);
 

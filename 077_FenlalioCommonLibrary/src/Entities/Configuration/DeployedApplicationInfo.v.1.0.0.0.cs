@@ -174,8 +174,9 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 					{
 						if (repository == null)
 						{
-							repository = new DeployedApplicationInfoRepository(dataBaseName);
-							repository.Initialize();
+							DeployedApplicationInfoRepository newRepository = new DeployedApplicationInfoRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -862,17 +863,17 @@ protected override void SerializeFieldAsXmlAttribute(XmlWriter writer, Attribute
                     switch (prop)
                     {
                         case "ApplicationUrl":
-                            if (!this.GetPersistenceValue("ApplicationUrl").Equals(otherObj.ApplicationUrl)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("ApplicationUrl"), otherObj.ApplicationUrl)) return false;
                             break;case "CacheInstanceApplication":
-                            if (!this.GetPersistenceValue("CacheInstanceApplication").Equals(otherObj.CacheInstanceApplication)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("CacheInstanceApplication"), otherObj.CacheInstanceApplication)) return false;
                             break;case "ClusterId":
-                            if (!this.GetPersistenceValue("ClusterId").Equals(otherObj.ClusterId)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("ClusterId"), otherObj.ClusterId)) return false;
                             break;case "IsFrontEndApplication":
-                            if (!this.GetPersistenceValue("IsFrontEndApplication").Equals(otherObj.IsFrontEndApplication)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("IsFrontEndApplication"), otherObj.IsFrontEndApplication)) return false;
                             break;case "NodeId":
-                            if (!this.GetPersistenceValue("NodeId").Equals(otherObj.NodeId)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("NodeId"), otherObj.NodeId)) return false;
                             break;case "PortalId":
-                            if (!this.GetPersistenceValue("PortalId").Equals(otherObj.PortalId)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("PortalId"), otherObj.PortalId)) return false;
                             break;
                     }
                 }

@@ -42,6 +42,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
                 new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
             
+			this.counter = 0;
 			foreach (DeployedApplicationInfo entity in this)
 			{
                 if (entity.PortalId != null)
@@ -58,8 +59,8 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 				record.SetBoolean(4, entity.IsFrontEndApplication);
 				record.SetInt64(5, entity.Id);
                 record.SetInt32(6, entity.VersionNumber);
-                // RowIdx numbers rows in the order they are sent, starting at 0. The counter is an
-                // instance field, so it is not reset at the start of an enumeration.
+                // RowIdx numbers rows in the order they are sent, starting at 0. The counter is
+                // reset at the start of each enumeration.
                 record.SetInt32(7, this.counter++);
                 
                 entity.PrepareDataRecord(record);

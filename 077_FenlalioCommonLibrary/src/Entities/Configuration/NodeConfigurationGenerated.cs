@@ -475,8 +475,9 @@ namespace  Fenlalio.CommonLibrary.Entities.Configuration
 					{
 						if (repository == null)
 						{
-							repository = new NodeConfigurationRepository(dataBaseName);
-							repository.Initialize();
+							NodeConfigurationRepository newRepository = new NodeConfigurationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1812,91 +1813,91 @@ namespace  Fenlalio.CommonLibrary.Entities.Configuration
 					switch(iPropWithCollision)
 					{
 					case "BaseServiceURL":
-						if (!this.GetPersistenceValue("BaseServiceURL").Equals(entityAsNodeConfiguration.BaseServiceURL))
+						if (!object.Equals(this.GetPersistenceValue("BaseServiceURL"), entityAsNodeConfiguration.BaseServiceURL))
 						{
 							return false; //BaseServiceURL value is different
 						}
 						break;
 					case "BaseURL":
-						if (!this.GetPersistenceValue("BaseURL").Equals(entityAsNodeConfiguration.BaseURL))
+						if (!object.Equals(this.GetPersistenceValue("BaseURL"), entityAsNodeConfiguration.BaseURL))
 						{
 							return false; //BaseURL value is different
 						}
 						break;
 					case "BusinessLineBaseServiceURL":
-						if (!this.GetPersistenceValue("BusinessLineBaseServiceURL").Equals(entityAsNodeConfiguration.BusinessLineBaseServiceURL))
+						if (!object.Equals(this.GetPersistenceValue("BusinessLineBaseServiceURL"), entityAsNodeConfiguration.BusinessLineBaseServiceURL))
 						{
 							return false; //BusinessLineBaseServiceURL value is different
 						}
 						break;
 					case "CommonCommonServiceEndpointName":
-						if (!this.GetPersistenceValue("CommonCommonServiceEndpointName").Equals(entityAsNodeConfiguration.CommonCommonServiceEndpointName))
+						if (!object.Equals(this.GetPersistenceValue("CommonCommonServiceEndpointName"), entityAsNodeConfiguration.CommonCommonServiceEndpointName))
 						{
 							return false; //CommonCommonServiceEndpointName value is different
 						}
 						break;
 					case "CommonCommunicationsServiceEndpointName":
-						if (!this.GetPersistenceValue("CommonCommunicationsServiceEndpointName").Equals(entityAsNodeConfiguration.CommonCommunicationsServiceEndpointName))
+						if (!object.Equals(this.GetPersistenceValue("CommonCommunicationsServiceEndpointName"), entityAsNodeConfiguration.CommonCommunicationsServiceEndpointName))
 						{
 							return false; //CommonCommunicationsServiceEndpointName value is different
 						}
 						break;
 					case "CommonLoggingServiceEndpointName":
-						if (!this.GetPersistenceValue("CommonLoggingServiceEndpointName").Equals(entityAsNodeConfiguration.CommonLoggingServiceEndpointName))
+						if (!object.Equals(this.GetPersistenceValue("CommonLoggingServiceEndpointName"), entityAsNodeConfiguration.CommonLoggingServiceEndpointName))
 						{
 							return false; //CommonLoggingServiceEndpointName value is different
 						}
 						break;
 					case "CommonQueryBuilderServiceEndpointName":
-						if (!this.GetPersistenceValue("CommonQueryBuilderServiceEndpointName").Equals(entityAsNodeConfiguration.CommonQueryBuilderServiceEndpointName))
+						if (!object.Equals(this.GetPersistenceValue("CommonQueryBuilderServiceEndpointName"), entityAsNodeConfiguration.CommonQueryBuilderServiceEndpointName))
 						{
 							return false; //CommonQueryBuilderServiceEndpointName value is different
 						}
 						break;
 					case "CommonServiceBaseURL":
-						if (!this.GetPersistenceValue("CommonServiceBaseURL").Equals(entityAsNodeConfiguration.CommonServiceBaseURL))
+						if (!object.Equals(this.GetPersistenceValue("CommonServiceBaseURL"), entityAsNodeConfiguration.CommonServiceBaseURL))
 						{
 							return false; //CommonServiceBaseURL value is different
 						}
 						break;
 					case "GlobalSearchServiceEndpointName":
-						if (!this.GetPersistenceValue("GlobalSearchServiceEndpointName").Equals(entityAsNodeConfiguration.GlobalSearchServiceEndpointName))
+						if (!object.Equals(this.GetPersistenceValue("GlobalSearchServiceEndpointName"), entityAsNodeConfiguration.GlobalSearchServiceEndpointName))
 						{
 							return false; //GlobalSearchServiceEndpointName value is different
 						}
 						break;
 					case "Name":
-						if (!this.GetPersistenceValue("Name").Equals(entityAsNodeConfiguration.Name))
+						if (!object.Equals(this.GetPersistenceValue("Name"), entityAsNodeConfiguration.Name))
 						{
 							return false; //Name value is different
 						}
 						break;
 					case "NodePrefix":
-						if (!this.GetPersistenceValue("NodePrefix").Equals(entityAsNodeConfiguration.NodePrefix))
+						if (!object.Equals(this.GetPersistenceValue("NodePrefix"), entityAsNodeConfiguration.NodePrefix))
 						{
 							return false; //NodePrefix value is different
 						}
 						break;
 					case "NodeType":
-						if (!this.GetPersistenceValue("NodeType").Equals(entityAsNodeConfiguration.NodeType))
+						if (!object.Equals(this.GetPersistenceValue("NodeType"), entityAsNodeConfiguration.NodeType))
 						{
 							return false; //NodeType value is different
 						}
 						break;
 					case "NodeUniqueId":
-						if (!this.GetPersistenceValue("NodeUniqueId").Equals(entityAsNodeConfiguration.NodeUniqueId))
+						if (!object.Equals(this.GetPersistenceValue("NodeUniqueId"), entityAsNodeConfiguration.NodeUniqueId))
 						{
 							return false; //NodeUniqueId value is different
 						}
 						break;
 					case "ReceiverServiceEndpointName":
-						if (!this.GetPersistenceValue("ReceiverServiceEndpointName").Equals(entityAsNodeConfiguration.ReceiverServiceEndpointName))
+						if (!object.Equals(this.GetPersistenceValue("ReceiverServiceEndpointName"), entityAsNodeConfiguration.ReceiverServiceEndpointName))
 						{
 							return false; //ReceiverServiceEndpointName value is different
 						}
 						break;
 					case "FenlalioReceiverServiceEndpointName":
-						if (!this.GetPersistenceValue("FenlalioReceiverServiceEndpointName").Equals(entityAsNodeConfiguration.FenlalioReceiverServiceEndpointName))
+						if (!object.Equals(this.GetPersistenceValue("FenlalioReceiverServiceEndpointName"), entityAsNodeConfiguration.FenlalioReceiverServiceEndpointName))
 						{
 							return false; //FenlalioReceiverServiceEndpointName value is different
 						}

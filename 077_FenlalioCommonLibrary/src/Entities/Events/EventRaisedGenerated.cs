@@ -250,8 +250,9 @@ namespace Fenlalio.CommonLibrary.Entities.Events
                     {
                         if ( repository == null )
                         {
-                            repository = new EventRaisedRepository( dataBaseName );
-                            repository.Initialize();
+                            EventRaisedRepository newRepository = new EventRaisedRepository( dataBaseName );
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -148,10 +148,11 @@ namespace Fenlalio.CommonLibrary.Entities.Events
 					{
                     	if (repository == null)
                     	{
-                        	repository = new EventRaisedParameterRepository(dataBaseName);
+                        	EventRaisedParameterRepository newRepository = new EventRaisedParameterRepository(dataBaseName);
                         	// Initialize runs inside the lock before the field is visible to the
                         	// outer test only on first creation.
-                        	repository.Initialize();
+                        	newRepository.Initialize();
+                        	repository = newRepository;
                     	}
 					}
                 }
@@ -699,13 +700,13 @@ namespace Fenlalio.CommonLibrary.Entities.Events
 					switch(dirtyCompare)
 					{
 						case"ParameterName":
-                            if (!this.GetPersistenceValue("ParameterName").Equals(compareEntity.ParameterName))
+                            if (!object.Equals(this.GetPersistenceValue("ParameterName"), compareEntity.ParameterName))
 							{
 								return false;
 							}
 							break;
 						case"ParameterValue":
-                            if (!this.GetPersistenceValue("ParameterValue").Equals(compareEntity.ParameterValue))
+                            if (!object.Equals(this.GetPersistenceValue("ParameterValue"), compareEntity.ParameterValue))
 							{
 								return false;
 							}

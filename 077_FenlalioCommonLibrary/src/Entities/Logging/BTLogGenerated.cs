@@ -1093,8 +1093,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 	                {
 	                    if (repository == null)
 	                    {
-	                        repository = new BTLogRepository(BTLog.dataBaseName); 
-	                      	repository.Initialize();  
+	                        BTLogRepository newRepository = new BTLogRepository(BTLog.dataBaseName); 
+	                      	newRepository.Initialize();  
+	                      	repository = newRepository;
 	                    }     
 	                }      
                 }                    
@@ -2395,103 +2396,103 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 			{
 				switch(pName){
 				case "AuthenticationMethod":
-					if(!GetPersistenceValue("AuthenticationMethod").Equals(other.AuthenticationMethod)) return false;
+					if(!object.Equals(GetPersistenceValue("AuthenticationMethod"), other.AuthenticationMethod)) return false;
 					break;
 				case "BackEndAddress":
-					if(!GetPersistenceValue("BackEndAddress").Equals(other.BackEndAddress)) return false;
+					if(!object.Equals(GetPersistenceValue("BackEndAddress"), other.BackEndAddress)) return false;
 					break;
 				case "BillingState":
-					if(!GetPersistenceValue("BillingState").Equals(other.BillingState)) return false;
+					if(!object.Equals(GetPersistenceValue("BillingState"), other.BillingState)) return false;
 					break;
 				case "ClientApplicationDateTime":
-					if(!GetPersistenceValue("ClientApplicationDateTime").Equals(other.ClientApplicationDateTime)) return false;
+					if(!object.Equals(GetPersistenceValue("ClientApplicationDateTime"), other.ClientApplicationDateTime)) return false;
 					break;
 				case "ClientApplicationName":
-					if(!GetPersistenceValue("ClientApplicationName").Equals(other.ClientApplicationName)) return false;
+					if(!object.Equals(GetPersistenceValue("ClientApplicationName"), other.ClientApplicationName)) return false;
 					break;
 				case "CompanyCode":
-					if(!GetPersistenceValue("CompanyCode").Equals(other.CompanyCode)) return false;
+					if(!object.Equals(GetPersistenceValue("CompanyCode"), other.CompanyCode)) return false;
 					break;
 				case "ContentFilename":
-					if(!GetPersistenceValue("ContentFilename").Equals(other.ContentFilename)) return false;
+					if(!object.Equals(GetPersistenceValue("ContentFilename"), other.ContentFilename)) return false;
 					break;
 				case "CreatedObjects":
-					if(!GetPersistenceValue("CreatedObjects").Equals(other.CreatedObjects)) return false;
+					if(!object.Equals(GetPersistenceValue("CreatedObjects"), other.CreatedObjects)) return false;
 					break;
 				case "CultureCode":
-					if(!GetPersistenceValue("CultureCode").Equals(other.CultureCode)) return false;
+					if(!object.Equals(GetPersistenceValue("CultureCode"), other.CultureCode)) return false;
 					break;
 				case "DetailedFailureReason":
-					if(!GetPersistenceValue("DetailedFailureReason").Equals(other.DetailedFailureReason)) return false;
+					if(!object.Equals(GetPersistenceValue("DetailedFailureReason"), other.DetailedFailureReason)) return false;
 					break;
 				case "DocumentIdentifier":
-					if(!GetPersistenceValue("DocumentIdentifier").Equals(other.DocumentIdentifier)) return false;
+					if(!object.Equals(GetPersistenceValue("DocumentIdentifier"), other.DocumentIdentifier)) return false;
 					break;
 				case "DocumentType":
-					if(!GetPersistenceValue("DocumentType").Equals(other.DocumentType)) return false;
+					if(!object.Equals(GetPersistenceValue("DocumentType"), other.DocumentType)) return false;
 					break;
 				case "EventDescription":
-					if(!GetPersistenceValue("EventDescription").Equals(other.EventDescription)) return false;
+					if(!object.Equals(GetPersistenceValue("EventDescription"), other.EventDescription)) return false;
 					break;
 				case "EventNumber":
-					if(!GetPersistenceValue("EventNumber").Equals(other.EventNumber)) return false;
+					if(!object.Equals(GetPersistenceValue("EventNumber"), other.EventNumber)) return false;
 					break;
 				case "EventType":
-					if(!GetPersistenceValue("EventType").Equals(other.EventType)) return false;
+					if(!object.Equals(GetPersistenceValue("EventType"), other.EventType)) return false;
 					break;
 				case "ExecutionTime":
-					if(!GetPersistenceValue("ExecutionTime").Equals(other.ExecutionTime)) return false;
+					if(!object.Equals(GetPersistenceValue("ExecutionTime"), other.ExecutionTime)) return false;
 					break;
 				case "ExecutionUniqueId":
-					if(!GetPersistenceValue("ExecutionUniqueId").Equals(other.ExecutionUniqueId)) return false;
+					if(!object.Equals(GetPersistenceValue("ExecutionUniqueId"), other.ExecutionUniqueId)) return false;
 					break;
 				case "FailureReason":
-					if(!GetPersistenceValue("FailureReason").Equals(other.FailureReason)) return false;
+					if(!object.Equals(GetPersistenceValue("FailureReason"), other.FailureReason)) return false;
 					break;
 				case "FrontEndAddress":
-					if(!GetPersistenceValue("FrontEndAddress").Equals(other.FrontEndAddress)) return false;
+					if(!object.Equals(GetPersistenceValue("FrontEndAddress"), other.FrontEndAddress)) return false;
 					break;
 				case "Name":
-					if(!GetPersistenceValue("Name").Equals(other.Name)) return false;
+					if(!object.Equals(GetPersistenceValue("Name"), other.Name)) return false;
 					break;
 				case "ParentUniqueIdentifier":
-					if(!GetPersistenceValue("ParentUniqueIdentifier").Equals(other.ParentUniqueIdentifier)) return false;
+					if(!object.Equals(GetPersistenceValue("ParentUniqueIdentifier"), other.ParentUniqueIdentifier)) return false;
 					break;
 				case "ProcessCodeBuyerSide":
-					if(!GetPersistenceValue("ProcessCodeBuyerSide").Equals(other.ProcessCodeBuyerSide)) return false;
+					if(!object.Equals(GetPersistenceValue("ProcessCodeBuyerSide"), other.ProcessCodeBuyerSide)) return false;
 					break;
 				case "ProcessCodeSupplierSide":
-					if(!GetPersistenceValue("ProcessCodeSupplierSide").Equals(other.ProcessCodeSupplierSide)) return false;
+					if(!object.Equals(GetPersistenceValue("ProcessCodeSupplierSide"), other.ProcessCodeSupplierSide)) return false;
 					break;
 				case "RelatedInitTransaction":
-					if(!GetPersistenceValue("RelatedInitTransaction").Equals(other.RelatedInitTransaction)) return false;
+					if(!object.Equals(GetPersistenceValue("RelatedInitTransaction"), other.RelatedInitTransaction)) return false;
 					break;
 				case "RemoteHostAddress":
-					if(!GetPersistenceValue("RemoteHostAddress").Equals(other.RemoteHostAddress)) return false;
+					if(!object.Equals(GetPersistenceValue("RemoteHostAddress"), other.RemoteHostAddress)) return false;
 					break;
 				case "RepresentativeUserName":
-					if(!GetPersistenceValue("RepresentativeUserName").Equals(other.RepresentativeUserName)) return false;
+					if(!object.Equals(GetPersistenceValue("RepresentativeUserName"), other.RepresentativeUserName)) return false;
 					break;
 				case "ResponsibleUserName":
-					if(!GetPersistenceValue("ResponsibleUserName").Equals(other.ResponsibleUserName)) return false;
+					if(!object.Equals(GetPersistenceValue("ResponsibleUserName"), other.ResponsibleUserName)) return false;
 					break;
 				case "Result":
-					if(!GetPersistenceValue("Result").Equals(other.Result)) return false;
+					if(!object.Equals(GetPersistenceValue("Result"), other.Result)) return false;
 					break;
 				case "SessionID":
-					if(!GetPersistenceValue("SessionID").Equals(other.SessionID)) return false;
+					if(!object.Equals(GetPersistenceValue("SessionID"), other.SessionID)) return false;
 					break;
 				case "TSUniqueReference":
-					if(!GetPersistenceValue("TSUniqueReference").Equals(other.TSUniqueReference)) return false;
+					if(!object.Equals(GetPersistenceValue("TSUniqueReference"), other.TSUniqueReference)) return false;
 					break;
 				case "TimeZoneCode":
-					if(!GetPersistenceValue("TimeZoneCode").Equals(other.TimeZoneCode)) return false;
+					if(!object.Equals(GetPersistenceValue("TimeZoneCode"), other.TimeZoneCode)) return false;
 					break;
 				case "UniqueId":
-					if(!GetPersistenceValue("UniqueId").Equals(other.UniqueId)) return false;
+					if(!object.Equals(GetPersistenceValue("UniqueId"), other.UniqueId)) return false;
 					break;
 				case "Updated":
-					if(!GetPersistenceValue("Updated").Equals(other.Updated)) return false;
+					if(!object.Equals(GetPersistenceValue("Updated"), other.Updated)) return false;
 					break;
 				}
 			}

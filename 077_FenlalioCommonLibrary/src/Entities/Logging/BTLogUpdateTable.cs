@@ -12,9 +12,8 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
     public class BTLogUpdateTable : UpdateTable<BTLog>, IEnumerable<SqlDataRecord>, IEnumerable
     {
         /// <summary>
-        /// Running row index written to RowIdx. It is a field, so it is never reset: a second
-        /// enumeration of the same instance continues from where the first stopped instead of
-        /// starting at zero.
+        /// Running row index written to RowIdx. It is reset at the start of each enumeration, so
+        /// every pass numbers its rows from zero.
         /// </summary>
         private int counter;
 
@@ -67,6 +66,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                 );
 
             // Enumerates the entries held by the base UpdateTable; an empty list yields no rows.
+            counter = 0;
             foreach (var item in this)
             {
                 // Name, ResponsibleUserName, CompanyCode and ClientApplicationName are set without
@@ -164,7 +164,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                 else record.SetDBNull(34);
                 record.SetInt32(35, item.VersionNumber);
                 // RowIdx gives each row its position in this batch, for example 0, 1, 2 for three
-                // entries on the first enumeration.
+                // entries on each enumeration.
                 record.SetInt32(36, counter);
                 counter++;
                 // The entry gets the filled record last, so anything it sets here overrides the

@@ -266,6 +266,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging {
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
+			this.counter = 0;
 			foreach (FenlalioLostSession entity in this) {
 				record.SetString(0, entity.ResponsibleUserName);
 				record.SetString(1, entity.CompanyCode);

@@ -279,8 +279,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 					{
 						if (repository == null)
 						{
-							repository = new FenlalioLostSessionRepository(dataBaseName);
-							repository.Initialize();
+							FenlalioLostSessionRepository newRepository = new FenlalioLostSessionRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1206,52 +1207,52 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                     switch (fieldName)
 				    {
 					    case "ClientApplicationDateTime":
-							    if(!this.GetPersistenceValue("ClientApplicationDateTime").Equals(other.ClientApplicationDateTime))
+							    if(!object.Equals(this.GetPersistenceValue("ClientApplicationDateTime"), other.ClientApplicationDateTime))
 								    return false;					
 						    break;				
 					    					
 					    case "ClientApplicationName":
-							    if(!this.GetPersistenceValue("ClientApplicationName").Equals(other.ClientApplicationName))
+							    if(!object.Equals(this.GetPersistenceValue("ClientApplicationName"), other.ClientApplicationName))
 								    return false;					
 						    break;				
 					    					
 					    case "CompanyCode":
-							    if(!this.GetPersistenceValue("CompanyCode").Equals(other.CompanyCode))
+							    if(!object.Equals(this.GetPersistenceValue("CompanyCode"), other.CompanyCode))
 								    return false;					
 						    break;				
 					    					
 					    case "DetailedFailureReason":
-							    if(!this.GetPersistenceValue("DetailedFailureReason").Equals(other.DetailedFailureReason))
+							    if(!object.Equals(this.GetPersistenceValue("DetailedFailureReason"), other.DetailedFailureReason))
 								    return false;					
 						    break;				
 					    					
 					    case "RemoteHostAddress":
-							    if(!this.GetPersistenceValue("RemoteHostAddress").Equals(other.RemoteHostAddress))
+							    if(!object.Equals(this.GetPersistenceValue("RemoteHostAddress"), other.RemoteHostAddress))
 								    return false;					
 						    break;				
 					    					
 					    case "ResponsibleUserName":
-							    if(!this.GetPersistenceValue("ResponsibleUserName").Equals(other.ResponsibleUserName))
+							    if(!object.Equals(this.GetPersistenceValue("ResponsibleUserName"), other.ResponsibleUserName))
 								    return false;					
 						    break;				
 					    					
 					    case "SessionID":
-							    if(!this.GetPersistenceValue("SessionID").Equals(other.SessionID))
+							    if(!object.Equals(this.GetPersistenceValue("SessionID"), other.SessionID))
 								    return false;					
 						    break;				
 					    					
 					    case "URL":
-							    if(!this.GetPersistenceValue("URL").Equals(other.URL))
+							    if(!object.Equals(this.GetPersistenceValue("URL"), other.URL))
 								    return false;					
 						    break;				
 					    					
 					    case "UrlReferrer":
-							    if(!this.GetPersistenceValue("UrlReferrer").Equals(other.UrlReferrer))
+							    if(!object.Equals(this.GetPersistenceValue("UrlReferrer"), other.UrlReferrer))
 								    return false;					
 						    break;				
 					    					
 					    case "UserAgent":
-							    if(!this.GetPersistenceValue("UserAgent").Equals(other.UserAgent))
+							    if(!object.Equals(this.GetPersistenceValue("UserAgent"), other.UserAgent))
 								    return false;					
 						    break;				
 				    }

@@ -190,8 +190,9 @@ public abstract class  MVCRequestLogGenerated : BaseEntity
 				{
 					if (repository == null)
 					{
-						repository = new MVCRequestLogRepository(dataBaseName);
-						repository.Initialize();
+						MVCRequestLogRepository newRepository = new MVCRequestLogRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}
 			}
@@ -751,23 +752,23 @@ System.Xml.XmlReader reader, string fieldName, ElementXmlSerializationConfig ele
 				switch (property)
 				{
 						case "ExecutionTime":
-							if (!GetPersistenceValue("ExecutionTime").Equals(typedEntity.ExecutionTime))
+							if (!object.Equals(GetPersistenceValue("ExecutionTime"), typedEntity.ExecutionTime))
 							return false;
 						break;
 						case "ExecutionUniqueId":
-							if (!GetPersistenceValue("ExecutionUniqueId").Equals(typedEntity.ExecutionUniqueId))
+							if (!object.Equals(GetPersistenceValue("ExecutionUniqueId"), typedEntity.ExecutionUniqueId))
 							return false;
 						break;
 						case "Querystring":
-							if (!GetPersistenceValue("Querystring").Equals(typedEntity.Querystring))
+							if (!object.Equals(GetPersistenceValue("Querystring"), typedEntity.Querystring))
 							return false;
 						break;
 						case "UniqueId":
-							if (!GetPersistenceValue("UniqueId").Equals(typedEntity.UniqueId))
+							if (!object.Equals(GetPersistenceValue("UniqueId"), typedEntity.UniqueId))
 							return false;
 						break;
 						case "Url":
-							if (!GetPersistenceValue("Url").Equals(typedEntity.Url))
+							if (!object.Equals(GetPersistenceValue("Url"), typedEntity.Url))
 							return false;
 						break;
 				}

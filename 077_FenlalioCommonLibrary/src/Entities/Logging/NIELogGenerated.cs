@@ -329,8 +329,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging {
                 if (repository == null) {
                     lock (typeof(NIELog)) {
                         if (repository == null) {
-                            repository = new NIELogRepository(dataBaseName);
-                            repository.Initialize();
+                            NIELogRepository newRepository = new NIELogRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1245,112 +1246,112 @@ namespace Fenlalio.CommonLibrary.Entities.Logging {
                     switch (prop) {
                         
                         case "Action": {
-                            if (!((object)this.GetPersistenceValue("Action")).Equals(otherInstance.Action)) {
+                            if (!object.Equals(this.GetPersistenceValue("Action"), otherInstance.Action)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "ActionResult": {
-                            if (!((object)this.GetPersistenceValue("ActionResult")).Equals(otherInstance.ActionResult)) {
+                            if (!object.Equals(this.GetPersistenceValue("ActionResult"), otherInstance.ActionResult)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "ContentFilename": {
-                            if (!((object)this.GetPersistenceValue("ContentFilename")).Equals(otherInstance.ContentFilename)) {
+                            if (!object.Equals(this.GetPersistenceValue("ContentFilename"), otherInstance.ContentFilename)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "CultureCode": {
-                            if (!((object)this.GetPersistenceValue("CultureCode")).Equals(otherInstance.CultureCode)) {
+                            if (!object.Equals(this.GetPersistenceValue("CultureCode"), otherInstance.CultureCode)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "IndexEndTime": {
-                            if (!((object)this.GetPersistenceValue("IndexEndTime")).Equals(otherInstance.IndexEndTime)) {
+                            if (!object.Equals(this.GetPersistenceValue("IndexEndTime"), otherInstance.IndexEndTime)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "IndexStartTime": {
-                            if (!((object)this.GetPersistenceValue("IndexStartTime")).Equals(otherInstance.IndexStartTime)) {
+                            if (!object.Equals(this.GetPersistenceValue("IndexStartTime"), otherInstance.IndexStartTime)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "IndexState": {
-                            if (!((object)this.GetPersistenceValue("IndexState")).Equals(otherInstance.IndexState)) {
+                            if (!object.Equals(this.GetPersistenceValue("IndexState"), otherInstance.IndexState)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "IsRoot": {
-                            if (!((object)this.GetPersistenceValue("IsRoot")).Equals(otherInstance.IsRoot)) {
+                            if (!object.Equals(this.GetPersistenceValue("IsRoot"), otherInstance.IsRoot)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "IsVisibleToUser": {
-                            if (!((object)this.GetPersistenceValue("IsVisibleToUser")).Equals(otherInstance.IsVisibleToUser)) {
+                            if (!object.Equals(this.GetPersistenceValue("IsVisibleToUser"), otherInstance.IsVisibleToUser)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "NIEClassName": {
-                            if (!((object)this.GetPersistenceValue("NIEClassName")).Equals(otherInstance.NIEClassName)) {
+                            if (!object.Equals(this.GetPersistenceValue("NIEClassName"), otherInstance.NIEClassName)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "NIEEntityUniqueCode": {
-                            if (!((object)this.GetPersistenceValue("NIEEntityUniqueCode")).Equals(otherInstance.NIEEntityUniqueCode)) {
+                            if (!object.Equals(this.GetPersistenceValue("NIEEntityUniqueCode"), otherInstance.NIEEntityUniqueCode)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "NIEId": {
-                            if (!((object)this.GetPersistenceValue("NIEId")).Equals(otherInstance.NIEId)) {
+                            if (!object.Equals(this.GetPersistenceValue("NIEId"), otherInstance.NIEId)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "NIENickname": {
-                            if (!((object)this.GetPersistenceValue("NIENickname")).Equals(otherInstance.NIENickname)) {
+                            if (!object.Equals(this.GetPersistenceValue("NIENickname"), otherInstance.NIENickname)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "NIEVersionNumber": {
-                            if (!((object)this.GetPersistenceValue("NIEVersionNumber")).Equals(otherInstance.NIEVersionNumber)) {
+                            if (!object.Equals(this.GetPersistenceValue("NIEVersionNumber"), otherInstance.NIEVersionNumber)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "TimeZoneCode": {
-                            if (!((object)this.GetPersistenceValue("TimeZoneCode")).Equals(otherInstance.TimeZoneCode)) {
+                            if (!object.Equals(this.GetPersistenceValue("TimeZoneCode"), otherInstance.TimeZoneCode)) {
                                 return false;
                             }
                             break;
                         }
                         
                         case "Updated": {
-                            if (!((object)this.GetPersistenceValue("Updated")).Equals(otherInstance.Updated)) {
+                            if (!object.Equals(this.GetPersistenceValue("Updated"), otherInstance.Updated)) {
                                 return false;
                             }
                             break;

@@ -80,6 +80,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
             );
 
             // Enumerate Items collection and pass each object to NIELog's PrepareDataRecord overridden method.
+            counter = 0;
             foreach (NIELog z in this)
             {
                 // Set column values.
@@ -109,10 +110,8 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                 // BTLogId is optional; without a value the BTLog column is sent as NULL.
                 if (z.BTLogId != null) record.SetInt64(17, z.BTLogId.Value); else record.SetDBNull(17);
                 record.SetInt32(18, z.VersionNumber);
-                // RowIdx comes from an instance field that is never reset, so a second enumeration
-                // of the same object continues numbering where the first stopped. For example,
-                // three rows give 0, 1, 2 and enumerating again gives 3, 4, 5. Each enumeration
-                // therefore needs a fresh instance if indexes must start at zero.
+                // RowIdx comes from an instance field that is reset at the start of each
+                // enumeration, so every pass numbers its rows from 0.
                 record.SetInt32(19, counter++); // Same as ordinal position for last value.
 
                 // Pass sql data record to subclasses to populate any non-primitive data (images, binary data etc.)

@@ -289,8 +289,9 @@ namespace  Fenlalio.CommonLibrary.Entities.Logging
                     {
                         if (repository == null)
                         {
-                            repository = new StoredProcedureLogRepository(dataBaseName);
-                            repository.Initialize();
+                            StoredProcedureLogRepository newRepository = new StoredProcedureLogRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1049,37 +1050,37 @@ namespace  Fenlalio.CommonLibrary.Entities.Logging
                     {
                         case ("CompanyCode"):
                             {
-                                isDiff = !GetPersistenceValue("CompanyCode").Equals(serverStoredProcedureLog.CompanyCode);
+                                isDiff = !object.Equals(GetPersistenceValue("CompanyCode"), serverStoredProcedureLog.CompanyCode);
                                 break;
                             }
 
                         case ("ExecutionTime"):
                             {
-                                isDiff = !GetPersistenceValue("ExecutionTime").Equals(serverStoredProcedureLog.ExecutionTime);
+                                isDiff = !object.Equals(GetPersistenceValue("ExecutionTime"), serverStoredProcedureLog.ExecutionTime);
                                 break;
                             }
                         case ("ExecutionUniqueId"):
                             {
-                                isDiff = !GetPersistenceValue("ExecutionUniqueId").Equals(serverStoredProcedureLog.ExecutionUniqueId);
+                                isDiff = !object.Equals(GetPersistenceValue("ExecutionUniqueId"), serverStoredProcedureLog.ExecutionUniqueId);
                                 break;
                             }
                         case ("Name"):
                             {
-                                isDiff = !GetPersistenceValue("Name").Equals(serverStoredProcedureLog.Name);
+                                isDiff = !object.Equals(GetPersistenceValue("Name"), serverStoredProcedureLog.Name);
                                 break;
                             }
 
 
                         case ("UniqueId"):
                             {
-                                isDiff = !GetPersistenceValue("UniqueId").Equals(serverStoredProcedureLog.UniqueId);
+                                isDiff = !object.Equals(GetPersistenceValue("UniqueId"), serverStoredProcedureLog.UniqueId);
                                 break;
                             }
 
 
                         case ("UserCode"):
                             {
-                                isDiff = !GetPersistenceValue("UserCode").Equals(serverStoredProcedureLog.UserCode);
+                                isDiff = !object.Equals(GetPersistenceValue("UserCode"), serverStoredProcedureLog.UserCode);
                                 break;
                             }
 

@@ -192,8 +192,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 				    {
 					    if (repository == null)
 					    {
-						    repository = new ServiceOperationCallLogRepository(dataBaseName);
-						    repository.Initialize();
+						    ServiceOperationCallLogRepository newRepository = new ServiceOperationCallLogRepository(dataBaseName);
+						    newRepository.Initialize();
+						    repository = newRepository;
 					    }
 				    }
 			    }
@@ -1043,35 +1044,35 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                     switch (prop)
                     {
                         case "CompanyCode":
-                            if (!GetPersistenceValue("CompanyCode").Equals(mEntity.CompanyCode)) 
+                            if (!object.Equals(GetPersistenceValue("CompanyCode"), mEntity.CompanyCode)) 
                                 return false;
                             break;
                         case "ExecutionTime":
-                            if (!GetPersistenceValue("ExecutionTime").Equals(mEntity.ExecutionTime)) 
+                            if (!object.Equals(GetPersistenceValue("ExecutionTime"), mEntity.ExecutionTime)) 
                                 return false;
                             break;
                         case "ExecutionUniqueId":
-                            if (!GetPersistenceValue("ExecutionUniqueId").Equals(mEntity.ExecutionUniqueId)) 
+                            if (!object.Equals(GetPersistenceValue("ExecutionUniqueId"), mEntity.ExecutionUniqueId)) 
                                 return false;
                             break;
                         case "Input":
-                            if (!GetPersistenceValue("Input").Equals(mEntity.Input)) 
+                            if (!object.Equals(GetPersistenceValue("Input"), mEntity.Input)) 
                                 return false;
                             break;
                         case "Name":
-                            if (!GetPersistenceValue("Name").Equals(mEntity.Name)) 
+                            if (!object.Equals(GetPersistenceValue("Name"), mEntity.Name)) 
                                 return false;
                             break;
                         case "Output":
-                            if (!GetPersistenceValue("Output").Equals(mEntity.Output)) 
+                            if (!object.Equals(GetPersistenceValue("Output"), mEntity.Output)) 
                                 return false;
                             break;
                         case "UniqueId":
-                            if (!GetPersistenceValue("UniqueId").Equals(mEntity.UniqueId)) 
+                            if (!object.Equals(GetPersistenceValue("UniqueId"), mEntity.UniqueId)) 
                                 return false;
                             break;
                         case "UserCode":
-                            if (!GetPersistenceValue("UserCode").Equals(mEntity.UserCode)) 
+                            if (!object.Equals(GetPersistenceValue("UserCode"), mEntity.UserCode)) 
                                 return false;
                             break;
                     }

@@ -253,8 +253,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 					{
 						if (repository == null) //in case that at the moment of the lock the repository was created, so no need to be created that is not correct
 						{
-							repository = new ServiceOperationExecutionLogRepository(dataBaseName);
-                            repository.Initialize();
+							ServiceOperationExecutionLogRepository newRepository = new ServiceOperationExecutionLogRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}
@@ -1033,39 +1034,39 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 					switch(key)
 					{
 						case "CompanyCode":
-							if (!GetPersistenceValue("CompanyCode").Equals(other.CompanyCode))
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), other.CompanyCode))
 								 return false;
 								break;
 						case "ExecutionTime":
-							if (!GetPersistenceValue("ExecutionTime").Equals(other.ExecutionTime))
+							if (!object.Equals(GetPersistenceValue("ExecutionTime"), other.ExecutionTime))
 								 return false;
 								break;
 						case "ExecutionUniqueId":
-							if (!GetPersistenceValue("ExecutionUniqueId").Equals(other.ExecutionUniqueId))
+							if (!object.Equals(GetPersistenceValue("ExecutionUniqueId"), other.ExecutionUniqueId))
 								 return false;
 								break;
 						case "Input":
-							if (!GetPersistenceValue("Input").Equals(other.Input))
+							if (!object.Equals(GetPersistenceValue("Input"), other.Input))
 								 return false;
 								break;
 						case "Name":
-							if (!GetPersistenceValue("Name").Equals(other.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), other.Name))
 								 return false;
 								break;
 						case "Output":
-							if (!GetPersistenceValue("Output").Equals(other.Output))
+							if (!object.Equals(GetPersistenceValue("Output"), other.Output))
 								 return false;
 								break;
 						case "UniqueId":
-							if (!GetPersistenceValue("UniqueId").Equals(other.UniqueId))
+							if (!object.Equals(GetPersistenceValue("UniqueId"), other.UniqueId))
 								 return false;
 								break;
 						case "Url":
-							if (!GetPersistenceValue("Url").Equals(other.Url))
+							if (!object.Equals(GetPersistenceValue("Url"), other.Url))
 								 return false;
 								break;
 						case "UserCode":
-							if (!GetPersistenceValue("UserCode").Equals(other.UserCode))
+							if (!object.Equals(GetPersistenceValue("UserCode"), other.UserCode))
 								 return false;
 								break;
 						

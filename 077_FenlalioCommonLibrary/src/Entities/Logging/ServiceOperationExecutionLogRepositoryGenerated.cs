@@ -345,6 +345,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                     new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int),
                     new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (ServiceOperationExecutionLog member in this)
             {
                 record.SetString(0, member.Name);

@@ -33,6 +33,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
+			counter = 0;
 			foreach (StoredProcedureLog instance in this)
 			{
 				record.SetString(0, instance.Name);
@@ -57,8 +58,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 				// VersionNumber is passed through as held by the entity.
 				record.SetInt32(7, instance.VersionNumber);
 			    // RowIdx numbers rows in send order, for example 0, 1, 2 for three entities. The
-			    // counter is a field, so a second enumeration continues from where the last one
-			    // stopped.
+			    // counter is reset at the start of each enumeration.
 			    record.SetInt32(8, counter);
 				counter++;
 

@@ -182,8 +182,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging{
 					{
 					    if (repository == null)
 					    {
-					        repository = new StoredProcedureResultSetLogRepository(dataBaseName);
-							repository.Initialize();
+					        StoredProcedureResultSetLogRepository newRepository = new StoredProcedureResultSetLogRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 					    }
 					}
 				}
@@ -551,13 +552,13 @@ namespace Fenlalio.CommonLibrary.Entities.Logging{
                     switch (dirtyPropertyName)
                     {
 						case "ColumnsReturned":
-							if (!GetPersistenceValue("ColumnsReturned").Equals(entityToMergeWith.ColumnsReturned))
+							if (!object.Equals(GetPersistenceValue("ColumnsReturned"), entityToMergeWith.ColumnsReturned))
 							{
 								return false;
 							}
 							break;
 						case "RowsReturned":
-							if (!GetPersistenceValue("RowsReturned").Equals(entityToMergeWith.RowsReturned))
+							if (!object.Equals(GetPersistenceValue("RowsReturned"), entityToMergeWith.RowsReturned))
 							{
 								return false;
 							}

@@ -578,7 +578,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers
                 {
                     writer.WriteLine(@"
                     <script type='text/javascript'>
-                        window.location.href='" + Request.Url.Scheme + "://" + Request.Url.Host + "/FenlalioReceiver/Core/FenlalioReceiverReceiptGeneralInfoDisplay/Index?PreviousPageModelKey=" + Model.ModelKey.Value + @"';
+                        window.location.href='" + Request.Url.Scheme + "://" + Request.Url.Authority + "/FenlalioReceiver/Core/FenlalioReceiverReceiptGeneralInfoDisplay/Index?PreviousPageModelKey=" + Model.ModelKey.Value + @"';
                     </script>
 
                     ");

@@ -73,6 +73,7 @@ new SqlMetaData("Id", SqlDbType.BigInt),
 new SqlMetaData("ActivationState", SqlDbType.Int),
 new SqlMetaData("VersionNumber", SqlDbType.Int),
 new SqlMetaData("RowIdx", SqlDbType.Int));
+counter = 0;
 foreach (var item in this)
 {
 sdr.SetString(0, item.Code);
@@ -81,8 +82,8 @@ sdr.SetString(2, item.Description);
 sdr.SetInt64(3, item.Id);
 sdr.SetInt32(4, (int)item.ActivationState);
 sdr.SetInt32(5, item.VersionNumber);
-// RowIdx numbers rows in the order they are sent; on a fresh instance the first three rows get 0,
-// 1 and 2.
+// RowIdx numbers rows in the order they are sent; on each enumeration the first three rows get 0, 1
+// and 2.
 sdr.SetInt32(6, counter++);
 // Runs last so the item's own values take precedence over those set above.
 item.PrepareDataRecord(sdr);
