@@ -61,5 +61,18 @@ namespace Fenlalio.CommonLibrary.Entities.Tests
                 return bt;
             }
         }
+
+        // A profile whose Description was null when loaded, then set: the merge check must decide, not throw.
+        [Test]
+        public void AutoMergeIsPossibleAfterAFieldThatWasNullIsSet()
+        {
+            var mine = new ApplicationUserProfile();
+            mine.Description = "Buyer";
+            var stored = new ApplicationUserProfile();
+            Assert.IsTrue(mine.AutoMergeIsPossible(stored));
+
+            stored.Description = "Auditor";
+            Assert.IsFalse(mine.AutoMergeIsPossible(stored));
+        }
     }
 }

@@ -9,6 +9,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Microsoft.SqlServer.Server;
 using NUnit.Framework;
 
 namespace Fenlalio.CommonLibrary.Entities.Tests
@@ -66,6 +70,57 @@ namespace Fenlalio.CommonLibrary.Entities.Tests
                 bt.Execute();
                 return bt;
             }
+        }
+
+        // A content item saved without a description goes to the bulk insert as DBNull.
+        [Test]
+        public void ContentItemInsertTableSendsANullDescriptionAsDbNull()
+        {
+            var item = new ContentItem { Name = "Terms", Code = "TERMS", DefaultLanguage = "en" };
+            var rows = new List<object[]>();
+            foreach (SqlDataRecord record in (IEnumerable<SqlDataRecord>)new ContentItemInsertTable(new[] { item }))
+            {
+                var values = new object[record.FieldCount];
+                record.GetValues(values);
+                rows.Add(values);
+            }
+
+            Assert.AreEqual(1, rows.Count);
+            Assert.AreEqual("Terms", rows[0][0]);
+            Assert.AreEqual(DBNull.Value, rows[0][1]);
+        }
+
+        // The data layer reads a table-valued parameter twice; each pass numbers RowIdx from 0.
+        [Test]
+        public void UpdateTableNumbersRowsFromZeroOnEveryEnumeration()
+        {
+            IEnumerable<SqlDataRecord> table = new FolderArgumentUpdateTable(new[]
+            {
+                new FolderArgument { Name = "a", Value = "1" },
+                new FolderArgument { Name = "b", Value = "2" },
+            });
+
+            CollectionAssert.AreEqual(new[] { 0, 1 }, table.Select(r => r.GetInt32(5)).ToList());
+            CollectionAssert.AreEqual(new[] { 0, 1 }, table.Select(r => r.GetInt32(5)).ToList());
+        }
+
+        // A view model whose only value was removed keeps that removal through a binary round trip.
+        [Test]
+        public void ViewModelBinaryRoundTripKeepsRemovedIdsWhenNoValueIsLeft()
+        {
+            var model = new ViewModel();
+            model.Values.RemovedIds.Add(42L);
+            var stream = new MemoryStream();
+            var writer = new BinaryWriter(stream);
+            model.SerializeToBinary(writer);
+            writer.Flush();
+            stream.Position = 0;
+            var reader = new BinaryReader(stream);
+            Assert.AreEqual(model.GetSerializationTypeCode(), reader.ReadInt32());
+
+            var copy = new ViewModel();
+            copy.DeserializeFromBinary(reader);
+            CollectionAssert.AreEqual(new[] { 42L }, copy.Values.RemovedIds);
         }
     }
 }

@@ -62,5 +62,20 @@ namespace Fenlalio.CommonLibrary.Entities.Tests
                 return bt;
             }
         }
+
+        // Another user changed ExtraInfo; the merge takes it and keeps this user's own edit.
+        [Test]
+        public void InvitationNoticeMergeKeepsLocallyEditedValues()
+        {
+            var local = new InvitationNotice { VersionNumber = 1 };
+            local.ContractIdentifier = "CONTRACT-LOCAL";
+            var stored = new InvitationNotice { VersionNumber = 2, ExtraInfo = "changed by another user" };
+            Assert.IsTrue(local.AutoMergeIsPossible(stored));
+
+            local.MergeVersions(stored);
+            Assert.AreEqual("CONTRACT-LOCAL", local.ContractIdentifier);
+            Assert.AreEqual("changed by another user", local.ExtraInfo);
+            Assert.AreEqual(2, local.VersionNumber);
+        }
     }
 }

@@ -10,6 +10,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
+using Fenlalio.CommonLibrary.SOA;
 using NUnit.Framework;
 
 namespace Fenlalio.CommonLibrary.Entities.Tests
@@ -56,6 +60,53 @@ namespace Fenlalio.CommonLibrary.Entities.Tests
                 bt.Execute();
                 return bt;
             }
+        }
+
+        // A contract notice's document with no confidential tag goes on to the owner check, which grants it.
+        [Test]
+        public void ContractNoticeDocumentWithoutConfidentialTagsGoesToTheOwnerCheck()
+        {
+            var doc = new Document();
+            doc.Tags = new EntityList<Tag>(new[] { new Tag { Name = "Public" } });
+            var owners = new List<Fenlalio.CommonLibrary.Entities.Common.Owner>
+            {
+                new Fenlalio.CommonLibrary.Entities.Common.Owner { OwnerType = "ContractNotice", Code = "CN-1" },
+            };
+            ServiceLocator.Instance = new UserServiceLocator();
+            try
+            {
+                Assert.AreEqual(true, InitRetrieveFileModelBusinessTransaction.ValidateAccessToDocument(owners, null, doc));
+            }
+            finally
+            {
+                ServiceLocator.ResetInstance();
+            }
+        }
+
+        private sealed class UserServiceLocator : IServiceLocator
+        {
+            public T GetService<T>() { return (T)(object)new ContractNoticeUserService(); }
+        }
+
+        // Grants every contract notice; the test calls nothing else.
+        private sealed class ContractNoticeUserService : IUserService
+        {
+            public bool? HasAccessToContractNotice(IRequestCaller ctx, string marketCode, string id) { return true; }
+            public List<KeyValuePair<string, string>> GetUserNamesByCodes(List<string> codes) { throw new NotSupportedException(); }
+            public bool? HasAccessToBuyerDossier(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToPPI(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToRequest(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToReply(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToNegotiationReply(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToNegotiationRequest(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToAward(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToProcurementContract(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToProcurementContractModification(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToSalesContract(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToMessage(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasBuyerCatalog(IRequestCaller ctx, string id, string companyCode) { throw new NotSupportedException(); }
+            public bool? HasAccessToUserGroup(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
+            public bool? HasAccessToBusinessUnit(IRequestCaller ctx, string id) { throw new NotSupportedException(); }
         }
     }
 }
