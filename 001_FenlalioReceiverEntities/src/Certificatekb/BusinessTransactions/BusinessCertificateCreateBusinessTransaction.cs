@@ -550,18 +550,6 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
             return null;
         }
 
-        private RecognizedCertificate GetRecognizedCertificateByIssuer(string issuer)
-        {
-            for (int i = 0; i < allRecognizedCert.Count; i++)
-            {
-                if (CertificateIssuersContainsIssuer(allRecognizedCert[i].CertificateIssuers, issuer))
-                {
-                    return allRecognizedCert[i];
-                }
-            }
-            return null;
-        }
-
         private bool CertificateIssuersContainsIssuer(EntityList<RecognizedCertificateIssuers> list, string issuer)
         {
             for(int i = 0;i< list.Count;i++)

@@ -542,16 +542,6 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
       return null;
     }
 
-    private RecognizedCertificate GetRecognizedCertificateByIssuer(string issuer)
-    {
-
-      for (int i = 0; i < this.allRecognizedCert.Count; i++)
-      {
-        if (this.CertificateIssuersContainsIssuer(this.allRecognizedCert[i].CertificateIssuers, issuer))
-          return allRecognizedCert[i];
-      }
-      return null;
-    }
 
 
     private bool CertificateIssuersContainsIssuer(EntityList<RecognizedCertificateIssuers> list, string issuer)
