@@ -98,7 +98,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                     // belongs to this document.
                     this.Output.SignatureId = Convert.ToInt64(Input.FileId);
                 }
-                else
+                else if (doc.Signatures.Count > 0)
                 {
                     //for now returns the first signature if the file id isn't given
                     this.Output.SignatureId = doc.Signatures[0].Id;
@@ -132,9 +132,12 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 // document is used when several share the hash name.
                 var doc = DocumentGenerated.Repository.GetDocumentByFileHashName(this.Input.FileHashName)[0];
                 var fileId = doc.FileId;
-                // This assumes the document has at least one signature, since indexing an empty
-                // list throws.
-                this.Output.SignatureId = doc.Signatures[0].Id;
+                // The first signature is used when the document has any; otherwise SignatureId
+                // stays 0.
+                if (doc.Signatures.Count > 0)
+                {
+                    this.Output.SignatureId = doc.Signatures[0].Id;
+                }
  			    this.Output.IsEncrypted = doc.IsEncrypted;
             }
         }
