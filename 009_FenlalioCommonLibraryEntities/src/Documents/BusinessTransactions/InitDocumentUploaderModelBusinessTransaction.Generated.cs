@@ -184,9 +184,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
               }
             }
 
-            // Depends on DocumentIds, not on DocumentList. If ids are given but no documents come
-            // back, this index throws.
-            if (Input.DocumentIds != null && Input.DocumentIds.Count > 0)
+            // Depends on DocumentIds and on DocumentList. If ids are given but no documents come
+            // back, no single document is set.
+            if (Input.DocumentIds != null && Input.DocumentIds.Count > 0 && Output.DocumentList != null && Output.DocumentList.Count > 0)
             {
                 Output.SingleDocument = Output.DocumentList[0];
             }
