@@ -234,6 +234,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                         }
                     }
                     magicBucketTempDir.Delete();
+                    magicBucketTempDir = null;
                 }
 
                 if (this.Output.DocumentsPersisted)
@@ -399,6 +400,10 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
             catch (Exception ex)
             {
                 failureReason = ex.Message;
+                if (magicBucketTempDir != null)
+                {
+                    RestoreToBucket(magicBucketTempDir);
+                }
                 throw;
             }
             finally
@@ -449,6 +454,47 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 LogHelper.Instance.Error(ex);
             }
             return signatureDate;
+        }
+
+        private void RestoreToBucket(DirectoryInfo directory)
+        {
+            var names = new List<KeyValuePair<string, string>>();
+            names.Add(new KeyValuePair<string, string>(this.Input.DocumentsToCreate.File.Name, this.Input.DocumentsToCreate.File.Hash));
+            if (this.Input.DocumentsToCreate.Signatures != null)
+            {
+                foreach (Signature signature in this.Input.DocumentsToCreate.Signatures)
+                {
+                    names.Add(new KeyValuePair<string, string>(signature.Name, signature.Hash));
+                }
+            }
+            foreach (var item in names)
+            {
+                try
+                {
+                    var source = new FileInfo(GetPathInDirectory(directory, item.Key));
+                    if (source.Exists)
+                    {
+                        string objectId = string.Concat(item.Value.Replace("-", string.Empty), BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(item.Key))).Replace("-", string.Empty));
+                        source.MoveTo(string.Concat(ConfigurationManager.AppSettings["MagicBucket"], objectId));
+                    }
+                }
+                catch (Exception ex)
+                {
+                    LogHelper.Instance.Error(ex);
+                }
+            }
+            try
+            {
+                directory.Refresh();
+                if (directory.Exists && directory.GetFileSystemInfos().Length == 0)
+                {
+                    directory.Delete();
+                }
+            }
+            catch (Exception ex)
+            {
+                LogHelper.Instance.Error(ex);
+            }
         }
 
         /// <summary>
