@@ -149,8 +149,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 					{
 						if(DocClassificationEntryGenerated.repository == null)
 						{							
-							DocClassificationEntryGenerated.repository = new DocClassificationEntryRepository( dataBaseName );
-							DocClassificationEntryGenerated.repository.Initialize();
+							DocClassificationEntryRepository newRepository = new DocClassificationEntryRepository( dataBaseName );
+							newRepository.Initialize();
+							DocClassificationEntryGenerated.repository = newRepository;
 						}
 					}
 				}
@@ -403,7 +404,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			
 			if( String.Equals( fieldName, "Ident") ) 
 			{
-				this._Ident = Convert.ToInt64(fieldValue);
+				this._Ident = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue);
 			}					
 			
 			if( String.Equals( fieldName, "UIdent") ) 
@@ -549,7 +550,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 					{						
 						case "Desc":
 						{
-							if( !this.GetPersistenceValue( "Desc" ).Equals( modifiedValue.Desc ) )
+							if( !Object.Equals( this.GetPersistenceValue( "Desc" ), modifiedValue.Desc ) )
 							{
 								return false;
 							}
@@ -559,7 +560,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						
 						case "Ident":
 						{
-							if( !this.GetPersistenceValue( "Ident" ).Equals( modifiedValue.Ident ) )
+							if( !Object.Equals( this.GetPersistenceValue( "Ident" ), modifiedValue.Ident ) )
 							{
 								return false;
 							}
@@ -569,7 +570,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						
 						case "UIdent":
 						{
-							if( !this.GetPersistenceValue( "UIdent" ).Equals( modifiedValue.UIdent ) )
+							if( !Object.Equals( this.GetPersistenceValue( "UIdent" ), modifiedValue.UIdent ) )
 							{
 								return false;
 							}
@@ -588,9 +589,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 		{
 			DocClassificationEntry modifiedValue = (DocClassificationEntry)entity;
 			
-			this.Desc = modifiedValue.Desc;
-			this.Ident = modifiedValue.Ident;
-			this.UIdent = modifiedValue.UIdent;
+			if (!IsDirtyProperty("Desc")) this.Desc = modifiedValue.Desc;
+			if (!IsDirtyProperty("Ident")) this.Ident = modifiedValue.Ident;
+			if (!IsDirtyProperty("UIdent")) this.UIdent = modifiedValue.UIdent;
 			
 			// Set version number.
 			this.VersionNumber = modifiedValue.VersionNumber;
