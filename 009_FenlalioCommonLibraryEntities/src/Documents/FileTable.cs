@@ -136,6 +136,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 new SqlMetaData("RowIdx", SqlDbType.Int)
               );
 
+            counter = 0;
+
             foreach (var f in (List<File>)this)
             {
                 r.SetString(0, f.Name);
@@ -194,9 +196,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 // the stored row.
                 r.SetInt32(11, f.VersionNumber);
                 // Gives each row its position in this enumeration so database results can be
-                // matched back to the file that produced them. The counter is a field and is never
-                // reset, so a second enumeration of the same table continues from the previous
-                // value instead of starting at zero.
+                // matched back to the file that produced them. The counter is reset when enumeration
+                // starts, so every enumeration of the same table numbers its rows from zero.
                 r.SetInt32(12, counter++); // matching with result Id
                 f.PrepareDataRecord(r);
                 yield return r;
