@@ -15,9 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         public SignatureUpdateTable(IEnumerable<Signature> list) : base(list) { }
 
         /// <summary>
-        /// The counter is an instance field, not local to the enumerator. Enumerating the same
-        /// table a second time continues numbering from where it stopped, e.g. rows 0..2, then
-        /// 3..5.
+        /// The counter is an instance field, not local to the enumerator. It is reset at the start
+        /// of each enumeration, so every pass numbers rows from 0.
         /// </summary>
         int counter = 0;
 
@@ -55,6 +54,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (var item in this)
             {                              
                 record.SetString(0, item.Name);
