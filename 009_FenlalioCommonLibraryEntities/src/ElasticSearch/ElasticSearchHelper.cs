@@ -75,7 +75,7 @@ namespace Fenlalio.CommonLibrary.Entities.ElasticSearch
                         fields = searchParameters.DocumentFields,
                         type = "phrase",
                         slop = 1,
-                        prefix_length = "true",
+                        prefix_length = 0,
                         fuzziness = "0",
                         default_operator = "and"
                     };
@@ -88,7 +88,7 @@ namespace Fenlalio.CommonLibrary.Entities.ElasticSearch
                         query = searchParameters.Term,
                         type = "phrase",
                         slop = 1,
-                        prefix_length = "false",
+                        prefix_length = 0,
                         fuzziness = "0"
 
                     };
@@ -224,7 +224,7 @@ namespace Fenlalio.CommonLibrary.Entities.ElasticSearch
                                 {
                                         new { multi_match = new { query = searchParameters.TermWithoutFormatting, type = "bool_prefix", @operator = "and", fields = searchTermsPreFolding.ToArray() } },
                                         new { multi_match = new { query = searchParameters.TermWithoutFormatting, type = "bool_prefix", @operator = "and", fields = searchTermsSufFolding.ToArray() } },
-                                        new { multi_match = new { query = searchParameters.TermWithoutFormatting, type = "bool_prefix", @operator = "and", fields = searchParameters.DocumentFields, auto_generate_synonyms_phrase_query = "AUTO" } }
+                                        new { multi_match = new { query = searchParameters.TermWithoutFormatting, type = "bool_prefix", @operator = "and", fields = searchParameters.DocumentFields, auto_generate_synonyms_phrase_query = true } }
                                     },
                                     filter = new object[]
                                     {
