@@ -22,7 +22,7 @@ namespace Fenlalio.CommonLibrary.Entities.ElasticSearch
     /// </summary>
     public class ElasticSearchHitsTotal
     {
-        [JsonProperty(PropertyName = "total")]
+        [JsonProperty(PropertyName = "value")]
         public int Value { get; set; }
 
         [JsonProperty(PropertyName = "relation")]
