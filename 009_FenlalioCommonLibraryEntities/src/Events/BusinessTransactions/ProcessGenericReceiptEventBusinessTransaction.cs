@@ -80,8 +80,8 @@ public class ProcessGenericReceiptEventBusinessTransaction : ProcessGenericRecei
             this.Output.Receipt.CreatedDate = DateTime.UtcNow;
             this.Output.Receipt.DocumentDescription = this.Input.DocumentDescription;
             this.Output.Receipt.DocumentReference = this.Input.DocumentReference;
-            // Without a value DocumentType stays at the receipt's default, yet the timestamp call
-            // and ProcessInfo below read DocumentType.Value and throw when it is null.
+            // Without a value DocumentType stays at the receipt's default, and the timestamp call
+            // and ProcessInfo below then receive an empty document type.
             if (this.Input.DocumentType.HasValue)
             {
                 this.Output.Receipt.DocumentType = this.Input.DocumentType.Value;
@@ -141,7 +141,7 @@ public class ProcessGenericReceiptEventBusinessTransaction : ProcessGenericRecei
                     this.GetCompanyCode(),
                     this.GetUserCode(),
                     this.Input.DocumentReference,
-                    this.Input.DocumentType.Value.ToString(),
+                    this.Input.DocumentType.HasValue ? this.Input.DocumentType.Value.ToString() : string.Empty,
                     this.GetCurrentProcessCodeBuyerSide(),
                     this.GetCurrentProcessCodeSupplierSide());
 
@@ -166,8 +166,8 @@ public class ProcessGenericReceiptEventBusinessTransaction : ProcessGenericRecei
             // unset ProviderName.
             this.TSReference = this.Output.Receipt.ProviderName;
             this.ProcessInfo.DocumentIdentifier = this.Output.Receipt.DocumentReference;
-            // Reads DocumentType.Value, which fails when the input carried no document type.
-            this.ProcessInfo.DocumentType = this.Output.Receipt.DocumentType.Value.ToString();
+            // Empty when the input carried no document type.
+            this.ProcessInfo.DocumentType = this.Output.Receipt.DocumentType.HasValue ? this.Output.Receipt.DocumentType.Value.ToString() : string.Empty;
             this.ProcessInfo.ProcessCodeBuyerSide = this.Output.Receipt.ProcedureReference;
             EventHelper.FillBusinessTransactionProcessInfo(
                 CurrentContext,
@@ -183,9 +183,9 @@ public class ProcessGenericReceiptEventBusinessTransaction : ProcessGenericRecei
         /// <param name="receipt"></param>
         public static void UpdateReceiptAttachments(FenlalioReceipt receipt)
         {
-            // Throws when the receipt has no Attachments list, which happens when the input
-            // attachment list was null or empty.
-            foreach (var attachment in receipt.Attachments)
+            // Nothing is linked when the receipt has no Attachments list, which happens when the
+            // input attachment list was null or empty.
+            foreach (var attachment in receipt.Attachments ?? new EntityList<FenlalioReceiptAttachment>())
             {
                 // Only Document-type attachments are linked; other types keep their ItemId.
                 if (attachment.AttachmentType == AttachmentTypeEnum.Document)
