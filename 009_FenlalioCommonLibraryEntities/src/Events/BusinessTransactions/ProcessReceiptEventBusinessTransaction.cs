@@ -293,7 +293,7 @@ namespace Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions
                         sb.Append(this.Input.MessageSide.ToString());
                         sb.Append(" ");
                     }
-                    // For message receipts the description adds MessageType.Value, which throws if
+                    // For message receipts the description adds MessageType, which is empty if
                     // the input gave no MessageType. When the document type is not Message, an
                     // AmendmentPublish receipt names only its event. Every other receipt names its
                     // event followed by its document type.
@@ -301,7 +301,7 @@ namespace Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions
                     {
                         sb.Append(this.Output.Receipt.ReceiptEvent.ToString());
                         sb.Append(" ");
-                        sb.Append(this.Output.Receipt.MessageType.Value.ToString());
+                        sb.Append(this.Output.Receipt.MessageType.ToString());
                     }
                     else if (this.Output.Receipt.ReceiptEvent == ReceiptEventEnum.AmendmentPublish)
                     {
@@ -330,13 +330,13 @@ namespace Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions
 
         /// <summary>
         /// Links ordinary attachments to their documents by file id, then persists the receipt. The
-        /// receipt must already hold both Documents and Attachments.
+        /// receipt must already hold Documents when it holds ordinary attachments.
         /// </summary>
         public static void UpdateReceiptAttachments(FenlalioReceipt receipt)
         {
             // Attachments is only created when the input carried at least one attachment. When it
-            // is null the loop throws, so callers that persist a receipt must supply attachments
-            // or guard this call.
+            // is null the loop is skipped and the receipt is only persisted.
+            if (receipt.Attachments != null)
             foreach (FenlalioReceiptAttachment attachment in receipt.Attachments)
             {
                 if (attachment.AttachmentType == AttachmentTypeEnum.Ordinary)
