@@ -82,11 +82,11 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
             // report.
             documentDataFields.LoadXml(item.ContentData);
 
-            var usercode = documentDataFields["DataFields"]["usercode"].InnerXml;
-            var companycode = documentDataFields["DataFields"]["companycode"].InnerXml;
-            languageCode = documentDataFields["DataFields"]["languageCode"].InnerXml;
-            cultureCode = documentDataFields["DataFields"]["cultureCode"].InnerXml;
-            var uniqueIdentifier = documentDataFields["DataFields"]["UniqueIdentifier"].InnerXml;
+            var usercode = documentDataFields["DataFields"]["usercode"].InnerText;
+            var companycode = documentDataFields["DataFields"]["companycode"].InnerText;
+            languageCode = documentDataFields["DataFields"]["languageCode"].InnerText;
+            cultureCode = documentDataFields["DataFields"]["cultureCode"].InnerText;
+            var uniqueIdentifier = documentDataFields["DataFields"]["UniqueIdentifier"].InnerText;
             // DocAsyncId must parse, while Id may be absent or non-numeric: TryParse leaves id at
             // 0, which skips the message branch and is not passed on as an Id.
             var docAsyncId = Convert.ToInt64(documentDataFields["DataFields"]["DocAsyncId"].InnerXml);
@@ -97,7 +97,7 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
             // Enum.Parse throws if the address value is not a member name, again outside the try
             // block.
             var docType = (DocumentAsyncTypeDataContract)Enum.Parse(typeof(DocumentAsyncTypeDataContract), field.Value);
-            var filename = documentDataFields["DataFields"]["filename"].InnerXml;
+            var filename = documentDataFields["DataFields"]["filename"].InnerText;
 
             // These four lists are parallel: entry i of each describes the same file, so every add
             // must touch all four or the zip pairs names and folders with the wrong files.

@@ -164,19 +164,18 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             EntityList<CommunicationAddress> addr = new EntityList<CommunicationAddress>();
             addr.Add(toCompanyBase);
 
-            // Values are inserted without XML escaping, so a value containing '<' or '&' produces
-            // malformed content.
+            // String values are XML-escaped before they are inserted into the content.
             StringBuilder content = new StringBuilder();
 
             #region string template
             content.AppendFormat("<{0}>", "DataFields");
-            content.AppendFormat("<{0}>{1}</{0}>", "companycode", senderCompanyCode);
-            content.AppendFormat("<{0}>{1}</{0}>", "usercode", usercode);
-            content.AppendFormat("<{0}>{1}</{0}>", "UniqueIdentifier", uniqueIdentifier);
+            content.AppendFormat("<{0}>{1}</{0}>", "companycode", System.Security.SecurityElement.Escape(senderCompanyCode));
+            content.AppendFormat("<{0}>{1}</{0}>", "usercode", System.Security.SecurityElement.Escape(usercode));
+            content.AppendFormat("<{0}>{1}</{0}>", "UniqueIdentifier", System.Security.SecurityElement.Escape(uniqueIdentifier));
             content.AppendFormat("<{0}>{1}</{0}>", "DocAsyncId", docAsyncId);
-            content.AppendFormat("<{0}>{1}</{0}>", "filename", fileName);
-            content.AppendFormat("<{0}>{1}</{0}>", "languageCode", languageCode);
-            content.AppendFormat("<{0}>{1}</{0}>", "cultureCode", cultureCode);
+            content.AppendFormat("<{0}>{1}</{0}>", "filename", System.Security.SecurityElement.Escape(fileName));
+            content.AppendFormat("<{0}>{1}</{0}>", "languageCode", System.Security.SecurityElement.Escape(languageCode));
+            content.AppendFormat("<{0}>{1}</{0}>", "cultureCode", System.Security.SecurityElement.Escape(cultureCode));
             // The Id element is omitted entirely when id is null rather than written empty.
             if (id.HasValue)
                 content.AppendFormat("<{0}>{1}</{0}>", "Id", id);
