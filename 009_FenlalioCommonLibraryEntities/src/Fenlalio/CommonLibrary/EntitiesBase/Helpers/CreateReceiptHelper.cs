@@ -27,7 +27,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
     {
         /// <summary>
         /// Filled by GetSetupMessageAttachments and then handed to the transaction input. They are
-        /// null until a message with attachments or a signature has been processed.
+        /// null when the last message processed had neither attachments nor a signature.
         /// </summary>
         public CustomList<Document> documents;
         public CustomList<FenlalioReceiptAttachment> attachments;
@@ -194,9 +194,9 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             else
             {
                 // With no attachments, a signed message still gets a header and the signed message
-                // entry. With neither, the documents and attachments fields are not reassigned and
-                // keep whatever an earlier call on this instance set, which is null on a fresh
-                // instance.
+                // entry. With neither, the documents and attachments fields are set to null.
+                documents = null;
+                attachments = null;
                 if (message.isSigned)
                 {
                     documents = new CustomList<Document>();
