@@ -85,15 +85,16 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
                         string allowedLanguagesConfig = ConfigurationManager.AppSettings["AllowedLanguages"];
                         if (_allowedLanguages == null && !String.IsNullOrEmpty(allowedLanguagesConfig))
                         {
-                            _allowedLanguages = new PagedList<CultureInfo>();
+                            PagedList<CultureInfo> loadedLanguages = new PagedList<CultureInfo>();
                             // Each comma-separated entry must be a culture name that CultureInfo
                             // accepts, or the getter throws. List order follows the setting.
                             List<string> allowedCultureStrings = allowedLanguagesConfig.ToString().Split(',').ToList();
                             foreach (string culture in allowedCultureStrings)
                             {
                                 var cult = new CultureInfo(culture);
-                                _allowedLanguages.Add(cult);
+                                loadedLanguages.Add(cult);
                             }
+                            _allowedLanguages = loadedLanguages;
                         }
                         else if (_allowedLanguages == null)
                         {
