@@ -343,7 +343,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
                     }
                     else
                     {
-                        if (string.IsNullOrWhiteSpace(item2.FallBackCreditQueueName))
+                        if (string.IsNullOrWhiteSpace(dbBalancePoint.FallBackCreditQueueName))
                             dbBalancePoint.FallBackCreditQueueName = item2.FallBackCreditQueueName;
                         if (!dbBalancePoint.CanGoNegative)
                             dbBalancePoint.CanGoNegative = item2.CanGoNegative;
@@ -443,7 +443,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
                     }
                     else
                     {
-                        if (string.IsNullOrWhiteSpace(item2.FallBackCreditQueueName))
+                        if (string.IsNullOrWhiteSpace(dbBalancePoint.FallBackCreditQueueName))
                             dbBalancePoint.FallBackCreditQueueName = item2.FallBackCreditQueueName;
                         if (!dbBalancePoint.CanGoNegative)
                             dbBalancePoint.CanGoNegative = item2.CanGoNegative;
@@ -451,25 +451,34 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
                             dbBalancePoint.UnLimited = item2.UnLimited;
                     }
                 }
-                balancePoint = new BalancePoint();
-                balancePoint.CreditQueueId = dbBalancePoint.CreditQueueId;
-                balancePoint.Id = dbBalancePoint.Id;
-                balancePoint.CreditPoints = dbBalancePoint.CreditPoints;
-                balancePoint.DebitPoints = dbBalancePoint.DebitPoints;
-                balancePoint.OriginalCreditPoints = dbBalancePoint.CreditPoints;
-                balancePoint.OriginalDebitPoints = dbBalancePoint.DebitPoints;
-                balancePoint.NotChargedPoints = dbBalancePoint.NotChargedPoints;
-                balancePoint.CompanyCode = dbBalancePoint.CompanyCode;
-                balancePoint.UserCode = userCode;
-                balancePoint.LastMovement = lastMovement;
-                balancePoint.PreviousBalance = dbBalancePoint.PreviousBalance;
-                balancePoint.Balance = (int)dbBalancePoint.Balance;
-                balancePoint.FirstMovement = (DateTime)dbBalancePoint.FirstMovement;
-                balancePoint.FallBackCreditQueueName = dbBalancePoint.FallBackCreditQueueName;
-                balancePoint.CanGoNegative = dbBalancePoint.CanGoNegative;
-                balancePoint.UnLimited = dbBalancePoint.UnLimited;
-                balancePoint.IsVisible = dbBalancePoint.BPIsVisible;
-                balancePoint.VersionNumber = dbBalancePoint.VersionNumber;
+                if (dbBalancePoint == null)
+                {
+                    // No stored row for this queue, so the default configuration is used.
+                    balancePoint = createBalancePoint(partial[0], userCode, partial[1]);
+                    balancePoint.LastMovement = lastMovement;
+                }
+                else
+                {
+                    balancePoint = new BalancePoint();
+                    balancePoint.CreditQueueId = dbBalancePoint.CreditQueueId;
+                    balancePoint.Id = dbBalancePoint.Id;
+                    balancePoint.CreditPoints = dbBalancePoint.CreditPoints;
+                    balancePoint.DebitPoints = dbBalancePoint.DebitPoints;
+                    balancePoint.OriginalCreditPoints = dbBalancePoint.CreditPoints;
+                    balancePoint.OriginalDebitPoints = dbBalancePoint.DebitPoints;
+                    balancePoint.NotChargedPoints = dbBalancePoint.NotChargedPoints;
+                    balancePoint.CompanyCode = dbBalancePoint.CompanyCode;
+                    balancePoint.UserCode = userCode;
+                    balancePoint.LastMovement = lastMovement;
+                    balancePoint.PreviousBalance = dbBalancePoint.PreviousBalance;
+                    balancePoint.Balance = (int)dbBalancePoint.Balance;
+                    balancePoint.FirstMovement = (DateTime)dbBalancePoint.FirstMovement;
+                    balancePoint.FallBackCreditQueueName = dbBalancePoint.FallBackCreditQueueName;
+                    balancePoint.CanGoNegative = dbBalancePoint.CanGoNegative;
+                    balancePoint.UnLimited = dbBalancePoint.UnLimited;
+                    balancePoint.IsVisible = dbBalancePoint.BPIsVisible;
+                    balancePoint.VersionNumber = dbBalancePoint.VersionNumber;
+                }
                 entities.Add(item, balancePoint);
             }
             else if (entities[item].IsNew)
@@ -526,7 +535,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
                     }
                     else
                     {
-                        if (string.IsNullOrWhiteSpace(item2.FallBackCreditQueueName))
+                        if (string.IsNullOrWhiteSpace(dbBalancePoint.FallBackCreditQueueName))
                             dbBalancePoint.FallBackCreditQueueName = item2.FallBackCreditQueueName;
                         if (!dbBalancePoint.CanGoNegative)
                             dbBalancePoint.CanGoNegative = item2.CanGoNegative;
