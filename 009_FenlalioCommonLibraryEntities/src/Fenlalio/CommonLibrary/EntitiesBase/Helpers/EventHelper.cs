@@ -125,7 +125,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             var fenlalioReceipt = GetReceiptGeneric(applicationInfo, sessionInfo, processInfo,
                                                   buyerCompany, buyerCountry, documentDescription,
                                                   documentReference, documentType, hash, isSigned, hidden,
-                                                  numberOfAttachements, procedureReference, null, provider,
+                                                  numberOfAttachements, procedureReference, provider, null,
                                                   receiptEvent, scope, persistReceipt, legalName, null, companyCode);
 
             if (fenlalioReceipt != null)
