@@ -93,7 +93,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport.BusinessTransactions
                     ClientArchive archive = new ClientArchive();
 
                     //create the temporary document instance as well
-                    CustomList<string> lErrorList = new CustomList<string>();
+                    CustomList<string> lErrorList = Output.ErrorList;
                     // Only archive client errors are caught; any other exception from the export
                     // or the temp document propagates to the caller.
                     try
@@ -102,8 +102,8 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport.BusinessTransactions
                         // grows with the export size.
                         using (MemoryStream resultStream = new MemoryStream())
                         {
-                            // Errors from the export go straight into Output.ErrorList; that list
-                            // is replaced below, so these messages are lost.
+                            // Errors from the export go straight into Output.ErrorList, which
+                            // also collects the archive errors below.
                             ImpExpManager.Export(config, Input.WorkSheetName, resultStream, Output.ErrorList, Input.ExportSaveFormat);
 
                             //generate the file name
@@ -154,8 +154,8 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport.BusinessTransactions
                         LogHelper.Instance.Error(e);
                         lErrorList.Add(Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(EntitiesBase.Helpers.CommonLibrarySentences.CommonMessages.ArchiveStoringFileError, Translator.Services.Contracts.Core.SentenceTypeDataContract.Message, EntitiesBase.Helpers.CommonLibrarySentences.CommonMessages.ArchiveStoringFileError_DefaultValue));
                     }
-                    // This replaces the list passed to the export, so the caller sees only archive
-                    // errors.
+                    // This is the same list passed to the export, so the caller sees export and
+                    // archive errors.
                     Output.ErrorList = lErrorList;
                 }
                 else
