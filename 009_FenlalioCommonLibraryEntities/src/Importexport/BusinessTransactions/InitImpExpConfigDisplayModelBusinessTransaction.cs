@@ -61,9 +61,10 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport.BusinessTransactions
             // show.
             if (Input.id != null)
             {
-                // GetById may return nothing for an unknown id; the next line would then fail with
-                // a null reference.
+                // GetById may return nothing for an unknown id; that is reported as not found.
                 Output.ImpExpConfigInEdition = ImpExpConfigGenerated.Repository.GetById(Input.id.Value);
+                if (Output.ImpExpConfigInEdition == null)
+                    throw new ObjectNotFoundException(typeof(ImpExpConfig), "Id", Input.id.Value.ToString());
                 // Only the mappings are filled here; entity properties stay as loaded.
                 ImpExpConfigMapping.ConvertFromXml(Output.ImpExpConfigInEdition.XmlDefinition, Output.ImpExpConfigInEdition.Mappings);
             }
