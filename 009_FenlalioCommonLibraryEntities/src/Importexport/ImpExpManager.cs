@@ -101,9 +101,14 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                                     {
                                         // A cell value that is not a defined member of the enum is
                                         // skipped silently, leaving the property unset.
-                                        if (Enum.IsDefined(objType, dataRange[importRowIndex, mapping.ExternalColumnPosition.Value].Value))
+                                        object enumCellValue = dataRange[importRowIndex, mapping.ExternalColumnPosition.Value].Value;
+                                        if (!(enumCellValue is string))
                                         {
-                                            var objValue = Enum.Parse(objType, dataRange[importRowIndex, mapping.ExternalColumnPosition.Value].Value.ToString());
+                                            enumCellValue = Convert.ChangeType(enumCellValue, Enum.GetUnderlyingType(objType));
+                                        }
+                                        if (Enum.IsDefined(objType, enumCellValue))
+                                        {
+                                            var objValue = Enum.Parse(objType, enumCellValue.ToString());
                                             prop.SetValue(obj, objValue, null);
                                         }
                                     }
@@ -116,7 +121,14 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                                 {
                                     // Conversion exceptions are not caught here, so they leave the
                                     // whole import rather than counting the row as not imported.
-                                    prop.SetValue(obj, Convert.ChangeType(dataRange[importRowIndex, mapping.ExternalColumnPosition.Value].Value, prop.PropertyType), null);
+                                    if (prop.PropertyType.IsEnum)
+                                    {
+                                        prop.SetValue(obj, Enum.Parse(prop.PropertyType, dataRange[importRowIndex, mapping.ExternalColumnPosition.Value].Value.ToString()), null);
+                                    }
+                                    else
+                                    {
+                                        prop.SetValue(obj, Convert.ChangeType(dataRange[importRowIndex, mapping.ExternalColumnPosition.Value].Value, prop.PropertyType), null);
+                                    }
                                 }
                             }
                         }
