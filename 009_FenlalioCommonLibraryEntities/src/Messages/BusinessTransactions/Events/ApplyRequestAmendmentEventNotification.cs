@@ -101,9 +101,11 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions.Events
 			_ProcedureRequestName = doc.SelectSingleNode("//ProcedureRequestName").InnerText;
 			_BuyerName = doc.SelectSingleNode("//BuyerName").InnerText;
 			_BusinessOperationName = doc.SelectSingleNode("//BusinessOperationName").InnerText;
-			// The deadline is passed through as raw text from the UTC node, without time zone
-			// formatting.
-			_deliveryExecutionDeadlineDate = doc.SelectSingleNode("//DeliveryExecutionDeadlineDateUTC").InnerText;
+			// The deadline is read from the UTC node and formatted in the company time zone and
+			// language; text that does not parse as a date is passed through unchanged.
+			string deadlineText = doc.SelectSingleNode("//DeliveryExecutionDeadlineDateUTC").InnerText;
+			DateTime deadline;
+			_deliveryExecutionDeadlineDate = DateTime.TryParse(deadlineText, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal, out deadline) ? GetCompanyTimeZoneDateTime(deadline) : deadlineText;
 			_requestAmendmentDate = doc.SelectSingleNode("//RequestAmendmentDate").InnerText;
 
 			// A category cache key takes the description from the language service, in the company
