@@ -74,7 +74,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
             }
             else if (Input.UniqueIdentifier != null)
             {
-                _message = MessageGenerated.Repository.GetMessageByGuid(Input.UniqueIdentifier.Value).First();
+                _message = MessageGenerated.Repository.GetMessageByGuid(Input.UniqueIdentifier.Value).FirstOrDefault();
             }
 
             if (_message != null)
