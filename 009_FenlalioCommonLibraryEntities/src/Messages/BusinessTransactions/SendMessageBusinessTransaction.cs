@@ -72,12 +72,12 @@ namespace Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions
                 // UpdateMessageInfo never set MessageDate.
                 Dispatch();
 
-                // The cast needs MessageDate to be set by this point. With SaveMessageInSender
-                // false, the caller has to supply it.
+                // With SaveMessageInSender false and no MessageDate from the caller, the current
+                // UTC time is reported as the sent date.
                 this.Output = new SendMessageBusinessTransactionOuput()
                 {
                     SentSuccessfully = true,
-                    MessageSentDate = (DateTime)this.Input.Message.MessageDate,
+                    MessageSentDate = this.Input.Message.MessageDate ?? DateTime.UtcNow,
                 };
 
 
