@@ -14,8 +14,8 @@ public class MessageReaderUpdateTable : UpdateTable<MessageReader>, IEnumerable<
     #region IEnumerable<SqlDataRecord> Members
 
     /// <summary>
-    /// The counter is an instance field and is never reset, so a second enumeration continues
-    /// numbering where the first stopped.
+    /// The counter is an instance field and is reset at the start of each enumeration, so every
+    /// pass numbers rows from zero.
     /// </summary>
     private int counter = 0;
 
@@ -39,6 +39,7 @@ public class MessageReaderUpdateTable : UpdateTable<MessageReader>, IEnumerable<
 
         #endregion
 
+        counter = 0;
         foreach(MessageReader item in this)
         {
             if (item.CompanyCode != null)
