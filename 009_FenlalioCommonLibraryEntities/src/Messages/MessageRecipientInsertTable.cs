@@ -40,8 +40,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 			// Rows follow the collection's order. An empty collection yields no rows.
 			foreach (var item in this)
 		    {
-				record.SetString(0, item.MessageBoxUniqueIdentifier);
-				record.SetString(1, item.Friendlyname);
+				if (item.MessageBoxUniqueIdentifier == null) record.SetDBNull(0); else record.SetString(0, item.MessageBoxUniqueIdentifier);
+				if (item.Friendlyname == null) record.SetDBNull(1); else record.SetString(1, item.Friendlyname);
 				record.SetInt64(2, item.MessageRecipientsId);
 				record.SetInt32(3, item.PersistOrder);
 
