@@ -39,8 +39,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 			counter = 0;
 			foreach (var item in this)
 		    {
-				record.SetString(0, item.MessageBoxUniqueIdentifier);
-				record.SetString(1, item.Friendlyname);
+				if (item.MessageBoxUniqueIdentifier == null) record.SetDBNull(0); else record.SetString(0, item.MessageBoxUniqueIdentifier);
+				if (item.Friendlyname == null) record.SetDBNull(1); else record.SetString(1, item.Friendlyname);
 				record.SetInt64(2, item.Id);
 				record.SetInt64(3, item.MessageRecipientsId);
 				record.SetInt32(4, item.VersionNumber);
