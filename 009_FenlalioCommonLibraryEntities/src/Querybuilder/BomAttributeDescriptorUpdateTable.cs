@@ -24,8 +24,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 	    #region Implementation of IEnumerable
 	    
 	    /// <summary>
-	    /// Row index is kept per instance and never reset, so a second enumeration continues from
-	    /// the last value, e.g. 0,1,2 then 3,4,5.
+	    /// Row index is kept per instance and reset to 0 at the start of each enumeration.
 	    /// </summary>
 	    private int counter = 0;
 	    
@@ -51,6 +50,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 	        // The single record is overwritten each iteration, so consumers must read a row before
 	        // advancing.
 	        var _dataRecord = new SqlDataRecord(cols);
+	        counter = 0;
 	
 	        foreach(BomAttributeDescriptor item in this)
 	        {
