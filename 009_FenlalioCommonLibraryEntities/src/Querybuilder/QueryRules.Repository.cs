@@ -72,9 +72,11 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                     dataRecord.SetString(3, item.FilterAttributeName);
                 else
                     dataRecord.SetDBNull(3);
-                // BomName has no null check, unlike the other strings, so a null value here fails
-                // while the row is built.
-                dataRecord.SetString(4, item.BomName);
+                // BomName is checked for null like the other strings.
+                if (item.BomName != null)
+                    dataRecord.SetString(4, item.BomName);
+                else
+                    dataRecord.SetDBNull(4);
                 if (item.FilterOperator != null)
                     dataRecord.SetInt32(5, (int)item.FilterOperator);
                 else
