@@ -85,7 +85,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             // DateTime with its fractional seconds dropped. For example, with "dd/MM/yyyy" and
             // "HH:mm:ss" as patterns, 14:30:05.700 UTC on 3 March becomes "03/03/yyyy 14:30:05",
             // which is parsed back without the .700.
-            this.ExpirationDate = Convert.ToDateTime(TSAHelper.GetTimestampCertificate(this.TimeStampToken).NotAfter.ToUniversalTime().ToString(expirationDate), dateTimePattern);
+            this.ExpirationDate = Convert.ToDateTime(TSAHelper.GetTimestampCertificate(this.TimeStampToken).NotAfter.ToUniversalTime().ToString(expirationDate, dateTimePattern), dateTimePattern);
 
             // The untranslated enum name is the fallback when no translation exists. "N/A" appears
             // only if the lookup still yields nothing.
