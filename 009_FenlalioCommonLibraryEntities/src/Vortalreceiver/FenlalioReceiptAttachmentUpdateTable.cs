@@ -14,8 +14,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
     public class FenlalioReceiptAttachmentUpdateTable : UpdateTable<FenlalioReceiptAttachment>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Field rather than local, so a second enumeration of the same instance continues
-        /// numbering instead of restarting at zero.
+        /// Row position counter; reset at the start of each enumeration so numbering
+        /// restarts at zero.
         /// </summary>
         private int counter = 0;
 
@@ -49,6 +49,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (var item in this)
             {
                 if (item.AttachmentType != null) { record.SetInt32(0, (Int32)item.AttachmentType.Value); } else { record.SetDBNull(0); }
