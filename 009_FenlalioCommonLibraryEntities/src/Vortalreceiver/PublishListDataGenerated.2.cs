@@ -240,7 +240,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		protected override void SerializeFields(BinaryWriter bw)
         {
             // PublishListDataItems
-            if (PublishListDataItems != null && PublishListDataItems.Count > 0)
+            if (PublishListDataItems != null && (PublishListDataItems.Count > 0 || (PublishListDataItems.RemovedIds != null && PublishListDataItems.RemovedIds.Count > 0)))
             {
 			    bw.Write((short)FieldTypeCodingEnum.PublishListDataItems);
 			    int count = PublishListDataItems != null ? PublishListDataItems.Count : 0;
