@@ -234,7 +234,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		{
 			if(this.PublishListDataItems != null)
 			{
-				if(this.PublishListDataItems.Count > 0)
+				if(this.PublishListDataItems.Count > 0 || (this.PublishListDataItems.RemovedIds != null && this.PublishListDataItems.RemovedIds.Count > 0))
 				{
 					bw.Write((short)11);
 
