@@ -239,6 +239,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             if(ent != null)
             {
                 dc = new PlatformExternalItemInternalViewDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 dc.InternalIdentifier = ent.InternalIdentifier;
                 dc.OperationUniqueName = ent.OperationUniqueName;
