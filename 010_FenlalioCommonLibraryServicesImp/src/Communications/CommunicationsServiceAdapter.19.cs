@@ -104,6 +104,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             {
                 dc = new PlatformExternalItemItemToProcessDataContract();
                 
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 dc.State = Transform(ent.State);                
                 dc.InternalIdentifier = ent.InternalIdentifier;                
