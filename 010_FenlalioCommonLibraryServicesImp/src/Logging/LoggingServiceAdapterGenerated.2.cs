@@ -53,6 +53,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
 
             if (ent != null) {
                 multilinguality = new NIELogGlobalIndexDataContract();
+                multilinguality.InternalUID = ent.InternalUID;
                                                         ((NIELogGlobalIndexDataContractGenerated)multilinguality).Id = ent.Id;
                                                         ((NIELogGlobalIndexDataContractGenerated)multilinguality).NIEId = ((NIELogGlobalIndexGenerated)ent).NIEId;
                                                         ((NIELogGlobalIndexDataContractGenerated)multilinguality).NIEClassName = ((NIELogGlobalIndexGenerated)ent).NIEClassName;
