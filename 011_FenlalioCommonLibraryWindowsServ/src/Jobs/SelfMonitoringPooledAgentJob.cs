@@ -81,10 +81,13 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
                         {
                             // Delegate BeginInvoke queues the work on the thread pool on .NET
                             // Framework; OnThreadFinish frees the slot.
-                            result = produceAsyncCall.BeginInvoke(item, OnThreadFinish, null);
-                            // Added without the lock used by OnThreadFinish, which runs on other
+                            // Added under the lock used by OnThreadFinish, which runs on other
                             // threads.
-                            this._startedThreads.Add(result);
+                            lock (this._startedThreads)
+                            {
+                                result = produceAsyncCall.BeginInvoke(item, OnThreadFinish, null);
+                                this._startedThreads.Add(result);
+                            }
                         }
                     }
                 }
