@@ -14,21 +14,20 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Reporting
 
         /// <summary>
         /// The source is recreated even when it exists, so it always ends up mapped to
-        /// eventLogName. The machine name is used for the check and delete, but creation always
-        /// happens locally.
+        /// eventLogName. The machine name is used for the check, the delete and the creation.
         /// </summary>
         public void CreateEventSource(string eventSourceName, string eventLogName, string machineName)
         {
             if (!this.EventSourceExists(eventSourceName, machineName))
             {
-                System.Diagnostics.EventLog.CreateEventSource(eventSourceName, eventLogName);
+                System.Diagnostics.EventLog.CreateEventSource(new EventSourceCreationData(eventSourceName, eventLogName) { MachineName = machineName });
             }
             else
             {
                 // Delete first, because CreateEventSource throws when the source is already
                 // registered.
                 this.DeleteEventSource(eventSourceName, machineName);
-                System.Diagnostics.EventLog.CreateEventSource(eventSourceName, eventLogName);
+                System.Diagnostics.EventLog.CreateEventSource(new EventSourceCreationData(eventSourceName, eventLogName) { MachineName = machineName });
             }
         }
 
