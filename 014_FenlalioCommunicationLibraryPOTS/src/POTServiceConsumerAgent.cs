@@ -149,6 +149,13 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
                 return false;
             }
 
+            string importPath = Path.GetFullPath(magicBucket + filename);
+            if (!importPath.StartsWith(Path.GetFullPath(magicBucket), StringComparison.OrdinalIgnoreCase))
+            {
+                this.AddErrorsToProcessReportList(reports, recipient, string.Format("Error storing the POT Backup on import to filename {0}. Error: {1}", filename, "Invalid file name."));
+                return false;
+            }
+
             //Verify if we need to use a format file or not
             //We use it when there's a mismatch in the collum quatitities.
             //Assumption - The collum quantities mismantch is caused due to a new collum.
@@ -179,7 +186,7 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
             using (var process = new Process())
             {
                 process.StartInfo.FileName = "bcp";
-                process.StartInfo.Arguments = String.Format("{0} in {1} {2}", table, magicBucket + filename, bcpCredentials);
+                process.StartInfo.Arguments = String.Format("{0} in \"{1}\" {2}", table, importPath, bcpCredentials);
                 process.StartInfo.UseShellExecute = false;
                 process.StartInfo.RedirectStandardOutput = true;
                 process.StartInfo.RedirectStandardError = true;
@@ -223,12 +230,21 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
                     process.OutputDataReceived -= outputHandler;
                     process.ErrorDataReceived -= errorHandler;
 
+                    if (processExited && process.ExitCode != 0)
+                    {
+                        var exitReportText = string.Format("Error storing the POT Backup on import from filename {0}. Exit code: {1}. Error: {2}", filename, process.ExitCode, this.Tail(output.ToString() + error.ToString()));
+                        this.AddErrorsToProcessReportList(reports, recipient, exitReportText);
+                        LogHelper.Instance.Error(exitReportText);
+                        return false;
+                    }
+
                     if (processExited)
                     {
                         LogHelper.Instance.Info(string.Format("Success storing the POT Backup on import from filename {0}.", filename));
                     }
                     else
                     {
+                        if (!process.HasExited) { process.Kill(); }
                         this.AddErrorsToProcessReportList(reports, recipient, string.Format("TIMEOUT ({0}) on Error storing the POT Backup on import from filename {1}. Erro: {2}", bcpImportTimeout, filename, this.Tail(error.ToString())));
                         return false;
                     }    
@@ -408,6 +424,7 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
                     }
                     else
                     {
+                        if (!process.HasExited) { process.Kill(); }
                         this.AddErrorsToProcessReportList(reports, recipient, string.Format("TIMEOUT ({0})ms on Exported table <{1}> in database <{2}> to file <{3}>", source_database_timeout, table, source_database_name, filename));
                         if (!string.IsNullOrEmpty(output.ToString()))
                         {
