@@ -245,13 +245,15 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
             {
                 try
                 {
-                    // Objects are forced to run one after another here because
+                    // Objects and machines are forced to run one after another here because
                     // DeployDataBaseInstances sets the shared project properties SchemaSource and
                     // PropMan.EnvChildCtxName for each schema source. Running in parallel would
-                    // let one step read another step's values. The caller's setting is put back in
+                    // let one step read another step's values. The caller's settings are put back in
                     // the finally block.
                     bool oldInParallel = opts.ObjectsInParallel;
+                    bool oldMachinesInParallel = opts.MachinesInParallel;
                     opts.ObjectsInParallel = false;
+                    opts.MachinesInParallel = false;
                     try
                     {
                         ExecuteActionOnAllMachines(env, opts, DeployDataBaseInstances);
@@ -259,6 +261,7 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
                     finally
                     {
                         opts.ObjectsInParallel = oldInParallel;
+                        opts.MachinesInParallel = oldMachinesInParallel;
                     }
 
                     // This is the second folder pass. DeployFoldersAfter keeps only folders whose
@@ -991,7 +994,7 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
                 string appPoolCtxName = GetApplicationPoolContextName(machine, appPoolName);
                 // The stop step is named "<pool context>\Stop" and is forced to execute, so it
                 // runs on every deploy, not only on the first or after a failure.
-                DeployStep step = GetDeployStep(appPoolCtxName, appPoolCtxName + "\\Stop", machine, false, opts);
+                DeployStep step = GetDeployStep(appPoolCtxName, null, appPoolCtxName + "\\Stop", machine, false, opts);
                 step.ShouldExecute = true;
                 DeployStep(opts, machine, step, StopApplicationPool, null);
             }
@@ -1007,7 +1010,7 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
             foreach (string appPoolName in appPoolsToStop)
             {
                 string appPoolCtxName = GetApplicationPoolContextName(machine, appPoolName);
-                DeployStep step = GetDeployStep(appPoolCtxName, appPoolCtxName + "\\Start", machine, false, opts);
+                DeployStep step = GetDeployStep(appPoolCtxName, null, appPoolCtxName + "\\Start", machine, false, opts);
                 step.ShouldExecute = true;
                 DeployStep(opts, machine, step, StartApplicationPool, null);
             }
@@ -1073,19 +1076,19 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
                                                         // so each database keeps its own retry record.
                                                         string fullDbName = string.Format("{0}\\{1}", schemaSrcCont, schemaSrc);
 
-                                                        DeployStep beforeStep = GetDeployStep(schemaSrc, fullDbName + @"\Create\BeforeActions", machine, false, opts);
+                                                        DeployStep beforeStep = GetDeployStep(schemaSrc, null, fullDbName + @"\Create\BeforeActions", machine, false, opts);
                                                         DeployStep(opts, machine, beforeStep, DeployDataBaseBeforeCreateActions, null);
 
                                                         // only if the before step did not fail
                                                         if (beforeStep.Error == null)
                                                         {
-                                                            DeployStep createStep = GetDeployStep(schemaSrc, fullDbName + @"\Create", machine, false, opts);
+                                                            DeployStep createStep = GetDeployStep(schemaSrc, null, fullDbName + @"\Create", machine, false, opts);
                                                             DeployStep(opts, machine, createStep, DeployDataBaseCreate, null);
 
                                                             // only if the create step did not fail
                                                             if (createStep.Error == null)
                                                             {
-                                                                DeployStep afterStep = GetDeployStep(schemaSrc, fullDbName + @"\Create\AfterActions", machine, false, opts);
+                                                                DeployStep afterStep = GetDeployStep(schemaSrc, null, fullDbName + @"\Create\AfterActions", machine, false, opts);
                                                                 DeployStep(opts, machine, afterStep, DeployDataBaseAfterCreateActions, null);
                                                             }
                                                         }
@@ -2101,7 +2104,7 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
                     if (projDep.StartsWith("LIBRARY"))
                     {
                         string libAssemblyFile = projDep.Replace("LIBRARY.", "") + ".dll";
-                        string linkPath = libAssemblyFile;
+                        string linkPath = Path.Combine(symLinksDestinationFolder, libAssemblyFile);
                         string sourcePath = Path.Combine(machine.Environment.LibrariesBinariesDeployLocalPath, libAssemblyFile);
 
                         if (localMachine)
@@ -2117,7 +2120,7 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
                         string libXmlSourcePath = Path.Combine(machine.Environment.LibrariesBinariesDeployLocalPath, libXmlFile);
                         if (File.Exists(libXmlSourcePath))
                         {
-                            string libXmlLinkPath = libXmlFile;
+                            string libXmlLinkPath = Path.Combine(symLinksDestinationFolder, libXmlFile);
                             string libXmlSourceLinkPath = Path.Combine(machine.Environment.LibrariesBinariesDeployLocalPath, libXmlFile);
 
                             if (localMachine)
