@@ -130,9 +130,9 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy
                 _projectsBinariesSourceFile = Path.Combine(Deployer.Project.Properties["Temporary.Folder"], string.Format("{0}_ProjectsBinaries.txt", Name));
             }
 
-            // This check runs even when projects deploy is disabled; then the local path is still
-            // null and Path.Combine throws ArgumentNullException.
-            if (Convert.ToBoolean(Deployer.EnvFuncs.GetProperty(Name, string.Empty, "BinariesDeploy.UseBuildID")))
+            // This check runs only when projects deploy is enabled; otherwise the local path stays
+            // null.
+            if (_isProjectsBinariesDeployEnabled && Convert.ToBoolean(Deployer.EnvFuncs.GetProperty(Name, string.Empty, "BinariesDeploy.UseBuildID")))
             {
                 _projectsBinariesLocalPath = Path.Combine(_projectsBinariesLocalPath, Deployer.Project.Properties["Build.ID"]);
             }
