@@ -142,9 +142,8 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks
         /// </summary>
         public static void LoadFile(Project project, PropertiesDictionary properties, string fileToLoadPath)
         {
-            // Lower-casing normalises the path for messages and for relative includes; it assumes
-            // a case-insensitive file system.
-            fileToLoadPath = Path.GetFullPath(fileToLoadPath).ToLower();
+            // The full path keeps its case, so the file is found on a case-sensitive file system.
+            fileToLoadPath = Path.GetFullPath(fileToLoadPath);
 
             if (!File.Exists(fileToLoadPath))
             {
@@ -195,17 +194,16 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks
                                 {
                                     string path = xmlTextReader.GetAttribute("path");
 
+                                    // The path is expanded before it is combined, so a reference
+                                    // that expands to a rooted path is used as it is.
+                                    path = ParseValue(project, path);
+
                                     // Relative include paths resolve against the including file's
                                     // folder, not the working directory.
                                     if (!Path.IsPathRooted(path))
                                     {
                                         path = Path.Combine(Path.GetDirectoryName(fileToLoadPath), path);
                                     }
-
-                                    // The path is combined before ${...} expansion, so a reference
-                                    // that expands to a rooted path is still appended to the
-                                    // including folder.
-                                    path = ParseValue(project, path);
 
                                     // There is no cycle detection; a file that includes itself
                                     // recurses until the stack overflows, which is then wrapped
@@ -768,9 +766,9 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks
                         }
 
                         // The name is put into the pattern without escaping, so regex
-                        // metacharacters in a property name change what is matched. A value
-                        // containing "$" is also read as a substitution token by Regex.Replace.
-                        value = Regex.Replace(value, @"\$\{" + propertyName + @"\}", propertyValue);
+                        // metacharacters in a property name change what is matched. The value
+                        // is inserted literally through a match evaluator.
+                        value = Regex.Replace(value, @"\$\{" + propertyName + @"\}", delegate(Match unused) { return propertyValue; });
                     }
                 }
             }
