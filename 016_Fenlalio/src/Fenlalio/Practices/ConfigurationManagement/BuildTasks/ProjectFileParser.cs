@@ -76,6 +76,7 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks
                     }
                 }
             }
+            Project.Properties[FileListProperty] = projectFiles.ToString();
         }
 
         #endregion
