@@ -72,7 +72,9 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.PropertiesManage
 				propLocator = String.Format("{0}:{1}", childCtxLocator, propLocator);
 			}
 
-			return stack.GetValue(propLocator, actionIfNotFound).ParsedValue;
+			var value = stack.GetValue(propLocator, actionIfNotFound);
+
+			return (value != null ? value.ParsedValue : null);
 		}
 
 		[Function("has-prop")]
@@ -278,7 +280,9 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.PropertiesManage
 			// registered.
 			var stack = NAntPropertyContextManager.Instance.GetStack(stackName);
 
-			return stack.GetValue(propertyName, actionIfNotFound).ParsedValue;
+			var value = stack.GetValue(propertyName, actionIfNotFound);
+
+			return (value != null ? value.ParsedValue : null);
 		}
 
 		public PropertyContextStack CreateHostPropertyContextStack(string envName, string hostCtxFullName)
