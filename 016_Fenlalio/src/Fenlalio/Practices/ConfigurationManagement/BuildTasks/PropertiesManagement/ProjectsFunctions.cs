@@ -173,7 +173,8 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.PropertiesManage
 			// Builds or fetches the stack for this environment and project on every call.
 			PropertyContextStack stack = this.CreateProjectPropertyContextStack(envName, projName);
 			
-			return stack.GetValue(propLocator, actionIfNotFound).ParsedValue;
+			var value = stack.GetValue(propLocator, actionIfNotFound);
+			return (value != null ? value.ParsedValue : null);
 		}
 
 		[Function("has-prop")]
