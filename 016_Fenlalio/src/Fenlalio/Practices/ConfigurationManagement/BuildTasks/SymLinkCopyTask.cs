@@ -439,9 +439,9 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks {
 				foreach (DictionaryEntry de in CopyMap) {
 					finalDest = (string)de.Key;
 					sourceFile = (((FileDateInfoLink)de.Value).Path);
-					// Built for every entry; a null or invalid expression makes Regex throw here.
-					Regex patternFile = new Regex(expression);
-					if (patternFile.IsMatch(sourceFile)) {
+					// Built for every entry; an invalid expression makes Regex throw here.
+					Regex patternFile = (expression != null) ? new Regex(expression) : null;
+					if (patternFile != null && patternFile.IsMatch(sourceFile)) {
 						// The helper decides whether a link is needed; if not, the entry is
 						// neither linked nor copied.
 						if (Junctions.ShouldCreateSymbolicLink(finalDest, sourceFile, IsDirectory)) {
