@@ -112,9 +112,9 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks
             if(doc.SelectSingleNode(XPath) != null)
             {
                 node = doc.SelectSingleNode(XPath);
-                // Only an existing attribute is updated; the selected element must already carry
-                // AttributeName, or the indexer returns null.
-                node.Attributes[AttributeName].Value = NewValue;
+                // The attribute is set on the selected element, and added if the element does not
+                // yet carry AttributeName.
+                ((XmlElement)node).SetAttribute(AttributeName, NewValue);
                 doc.Save(File);
             }
             else
@@ -128,9 +128,11 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks
                 XmlAttribute attr = doc.CreateAttribute("name");
                 XmlAttribute attr2 = doc.CreateAttribute(AttributeName);
                 XmlNode node3 = doc.CreateNode(XmlNodeType.Element, variable.First(), null);
-                // val[1] is the text between the first pair of double quotes, so the last step
-                // needs a quoted predicate or indexing fails.
-                var val =  variable.Last().Split('"');
+                // val[1] is the text between the first pair of double quotes, else of single
+                // quotes, else the text after '=', so the last step needs a predicate with '=' or
+                // indexing fails.
+                var last = variable.Last();
+                var val = last.IndexOf('"') >= 0 ? last.Split('"') : last.IndexOf('\'') >= 0 ? last.Split('\'') : last.TrimEnd(']').Split(new[] { '=' }, 2);
                 attr.Value = val[1];
                 attr2.Value = NewValue;
                 XmlElement root = doc.DocumentElement;
