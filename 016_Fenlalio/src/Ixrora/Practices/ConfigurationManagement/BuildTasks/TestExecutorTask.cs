@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Ixrora.Practices.ConfigurationManagement.Tests;
 using NAnt.Core.Attributes;
 using NAnt.Core;
@@ -101,12 +102,19 @@ namespace Ixrora.Practices.ConfigurationManagement.BuildTasks
         #region IFormatProvider Members
 
         /// <summary>
-        /// Returns a format string for any type asked for, not a DateTimeFormatInfo, so
-        /// Convert.ToDateTime may fall back to the current culture.
+        /// Returns a DateTimeFormatInfo using the "MM/dd/yyyy hh:mm:ss" patterns, independent
+        /// of the current culture.
         /// </summary>
         public object GetFormat(Type formatType)
         {
-            return "MM/dd/yyyy hh:mm:ss";
+            if (formatType != typeof(DateTimeFormatInfo))
+            {
+                return null;
+            }
+            DateTimeFormatInfo info = (DateTimeFormatInfo)CultureInfo.InvariantCulture.DateTimeFormat.Clone();
+            info.ShortDatePattern = "MM/dd/yyyy";
+            info.LongTimePattern = "hh:mm:ss";
+            return info;
         }
 
         #endregion
