@@ -26,7 +26,7 @@ namespace Ixrora.Practices.ConfigurationManagement.FileChangeMarker
 		public bool HasMode(FileChangeMarkerFileSetMode mode)
 		{
 			bool hasMode = mode == FileChangeMarkerFileSetMode.All;
-			if (!hasMode) hasMode = mode == (Mode | mode);
+			if (!hasMode) hasMode = Mode == FileChangeMarkerFileSetMode.All || Mode == (Mode | mode);
 
 			return hasMode;
 		}
