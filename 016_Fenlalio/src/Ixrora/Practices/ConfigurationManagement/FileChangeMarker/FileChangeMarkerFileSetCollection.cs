@@ -164,10 +164,10 @@ namespace Ixrora.Practices.ConfigurationManagement.FileChangeMarker
 							{
 								var currentFile = descriptorFiles[j];
 								// Paths are lowered to match the keys CreateInfo wrote. The cached
-								// file object is changed in place.
-								currentFile.Path = currentFile.Path.ToLower();
+								// file object keeps its original path.
+								var lowerPath = currentFile.Path.ToLower();
 
-								var localInfo = currentInfo.FilesDictionary.ContainsKey( currentFile.Path ) ? currentInfo.FilesDictionary[ currentFile.Path ] : null;
+								var localInfo = currentInfo.FilesDictionary.ContainsKey( lowerPath ) ? currentInfo.FilesDictionary[ lowerPath ] : null;
 
 								if (localInfo != null)
 								{
