@@ -206,7 +206,7 @@ namespace Fenlalio.Communication.Library.RepublishNoticeDispatcherAgent
 
                         response = client.DeliverMessage(request);
                     }
-                    catch(Exception ex) { this.AddErrorsToDeliveryReportList(deliveryReports, targetRecipient, ex.Message); return deliveryReports; }
+                    catch(Exception ex) { this.AddErrorsToDeliveryReportList(deliveryReports, targetRecipient, ex.Message); continue; }
 
                     // The acknowledgement from the receiving node is passed through as the report
                     // type.
