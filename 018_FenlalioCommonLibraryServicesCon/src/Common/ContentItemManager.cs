@@ -10,13 +10,17 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public static class ContentItemManager
     {
         public static string lastLanguage = "";
+        private static readonly object languageLock = new object();
         public static string GetContentItemValue(string code)
         {
             // Both language settings are overwritten from the calling thread's UI culture before
-            // each lookup. Another thread may change them before Get runs.
-            ContentZoneCache.Instance.Language = Thread.CurrentThread.CurrentUICulture.Name;
-            ContentZoneCache.Instance.LanguageTwoLetters = System.Threading.Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName;
-            return ContentZoneCache.Instance.Get(code);
+            // each lookup. The settings and the lookup are done together under one lock.
+            lock (languageLock)
+            {
+                ContentZoneCache.Instance.Language = Thread.CurrentThread.CurrentUICulture.Name;
+                ContentZoneCache.Instance.LanguageTwoLetters = System.Threading.Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName;
+                return ContentZoneCache.Instance.Get(code);
+            }
         }
 
         public static string GetMarketplaceContentItem(string code)
