@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications.Generated
 	/// Message Parameter for a service method. It is used to define the incoming service method message parameter structure.
 	/// </summary>
 	[MessageContract]
-	public abstract class CustomMailMessageGetAllRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract
+	public abstract partial class CustomMailMessageGetAllRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract
 	{
 		#region Required Methods
 		/// <summary>
