@@ -75,6 +75,7 @@ namespace Fenlalio.Communication.Library.EventDispatcherAgent
                 confGroups = configurations == null ? null : configurations.GroupBy(conf => conf.Code);
             }
             List<DeliveryReport> deliveryReports = new List<DeliveryReport>();
+            List<CommunicationAddress> deliveredRecipients = new List<CommunicationAddress>();
             // Nodes are keyed by NodePrefix, or by NodeUniqueId when the prefix is blank.
             // ToDictionary throws if two nodes produce the same key.
             Dictionary<string, string> nodeNameEndpoints = NodeConfiguration.Repository.GetAll().ToDictionary(k => string.IsNullOrWhiteSpace(k.NodePrefix) ? k.NodeUniqueId : k.NodePrefix, v => v.ReceiverServiceEndpointName);
@@ -137,6 +138,7 @@ namespace Fenlalio.Communication.Library.EventDispatcherAgent
                             return deliveryReports;
                         }
                         AddSuccessToDeliveryReportList(deliveryReports, recipients, CommunicationsServiceAdapter.Transform(response.AcknowledgeInfo));
+                        deliveredRecipients.AddRange(recipients);
                     }
                 }
             }
@@ -144,6 +146,7 @@ namespace Fenlalio.Communication.Library.EventDispatcherAgent
             if (sendToCompanyNode)
             {
                 DeliverMessageResponseMessage response = null;
+                List<CommunicationAddress> companyRecipients = targetRecipients.Except(deliveredRecipients).ToList();
                 using (ReceiverServiceClient receiverClient = new ReceiverServiceClient(nodeNameEndpoints["Admin"]))
                 {
                     DeliverMessageRequestMessage request = new DeliverMessageRequestMessage(
@@ -154,9 +157,9 @@ namespace Fenlalio.Communication.Library.EventDispatcherAgent
                             UserCode = CommonSettings.SystemUserCode
                         })
                     {
-                        // Unlike the marketplace branch, the company node receives every target
-                        // recipient, including procedure addresses already delivered above.
-                        Envelope = ReceiverServiceAdapter.Transform(item, targetRecipients),
+                        // The company node receives every target recipient not already delivered
+                        // by a marketplace group above.
+                        Envelope = ReceiverServiceAdapter.Transform(item, companyRecipients),
                         AcknowledgeType = CommunicationsServiceAdapter.Transform(item.AcknowledgeType),
                         IsAsyncDelivery = isAsyncCall
                     };
@@ -167,12 +170,12 @@ namespace Fenlalio.Communication.Library.EventDispatcherAgent
                     }
                     catch (Exception ex)
                     {
-                        // Failure here reports an error for every target recipient, even those
-                        // already reported as delivered by a marketplace group.
-                        AddErrorsToDeliveryReportList(deliveryReports, targetRecipients, ex.Message);
+                        // Failure here reports an error for every recipient sent to the company
+                        // node.
+                        AddErrorsToDeliveryReportList(deliveryReports, companyRecipients, ex.Message);
                         return deliveryReports;
                     }
-                    AddSuccessToDeliveryReportList(deliveryReports, targetRecipients, CommunicationsServiceAdapter.Transform(response.AcknowledgeInfo));
+                    AddSuccessToDeliveryReportList(deliveryReports, companyRecipients, CommunicationsServiceAdapter.Transform(response.AcknowledgeInfo));
                 }
             }
             return deliveryReports;
