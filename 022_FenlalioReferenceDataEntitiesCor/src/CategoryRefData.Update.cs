@@ -16,8 +16,8 @@ namespace Fenlalio.ReferenceData.Entities.Core
         public CategoryRefDataUpdateTable(IEnumerable<CategoryRefData> list) : base(list) { }
 
         /// <summary>
-        /// Kept as a field, so it is never reset: a second enumeration continues numbering where
-        /// the first stopped, for example 0, 1, 2 then 3, 4, 5.
+        /// Kept as a field and reset at the start of each enumeration, so a second enumeration
+        /// numbers again from zero, for example 0, 1, 2 then 0, 1, 2.
         /// </summary>
         private int counter = 0;
 
@@ -28,6 +28,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
             SqlMetaData[] metaData = { new SqlMetaData("Tags", SqlDbType.NVarChar, 100), new SqlMetaData("State", SqlDbType.Int), new SqlMetaData("NotSelectableForInterests", SqlDbType.Bit), new SqlMetaData("HasChilds", SqlDbType.Bit), new SqlMetaData("NotSelectableForMainCategory", SqlDbType.Bit), new SqlMetaData("VisibleNode", SqlDbType.Bit), new SqlMetaData("Order", SqlDbType.Int), new SqlMetaData("Description", SqlDbType.NVarChar, 200), new SqlMetaData("Code", SqlDbType.NVarChar, 100), new SqlMetaData("Version", SqlDbType.NVarChar, 100), new SqlMetaData("Norm", SqlDbType.NVarChar, 100), new SqlMetaData("IsActive", SqlDbType.Bit), new SqlMetaData("HtmlCode", SqlDbType.NVarChar, 100), new SqlMetaData("ParentCategoryCode", SqlDbType.NVarChar, 100), new SqlMetaData("ParentCategoryVersion", SqlDbType.NVarChar, 100), new SqlMetaData("ParentCategoryNorm", SqlDbType.NVarChar, 100), new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int) };
             // Reused for every row, so each yielded record is overwritten by the next one.
             SqlDataRecord data = new SqlDataRecord(metaData);
+            counter = 0;
 
             foreach (var t in this)
             {
