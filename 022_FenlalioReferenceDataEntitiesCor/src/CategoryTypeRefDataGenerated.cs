@@ -84,6 +84,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					else
 					{
+						AddPersistenceValue("Name", _Name);
 						value.BecameDirty += (o, e) => { AddPersistenceValue("Name", _Name); };
 					}
 					
@@ -120,6 +121,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					else
 					{
+						AddPersistenceValue("Scope", _Scope);
 						value.BecameDirty += (o, e) => { AddPersistenceValue("Scope", _Scope); };
 					}
 					
@@ -156,6 +158,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					else
 					{
+						AddPersistenceValue("Description", _Description);
 						value.BecameDirty += (o, e) => { AddPersistenceValue("Description", _Description); };
 					}
 					
@@ -220,6 +223,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					else
 					{
+						AddPersistenceValue("HtmlCode", _HtmlCode);
 						value.BecameDirty += (o, e) => { AddPersistenceValue("HtmlCode", _HtmlCode); };
 					}
 					
