@@ -216,12 +216,13 @@ namespace Fenlalio.ReferenceData.Entities.Core
             #region Name
             if(true)
             {
+                deleteInvalidLanguageList.Length = 0;
                 foreach (System.Globalization.CultureInfo cultureCode in entity.Name.Values.Keys)
                 {
-                    deleteInvalidLanguageList.Append("\'"+cultureCode.Name.Replace("'", "''") + "\'");
+                    deleteInvalidLanguageList.Append((deleteInvalidLanguageList.Length > 0 ? "," : "") + "\'"+cultureCode.Name.Replace("'", "''") + "\'");
                 }
 
-                using(DbCommand command = Database.GetSqlStringCommand(string.Format("Delete from [CategoryTypeRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", deleteInvalidLanguageList.ToString())))
+                using(DbCommand command = Database.GetSqlStringCommand("Delete from [CategoryTypeRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name" + (deleteInvalidLanguageList.Length > 0 ? string.Format(" and [ColumnLanguage] NOT IN ({0})", deleteInvalidLanguageList.ToString()) : "")))
                 {
                     Database.AddInParameter(command, "Code", DbType.String, GetDbValue(entity.Code));
                     Database.AddInParameter(command, "Name", DbType.String, GetDbValue("Name"));
@@ -246,12 +247,13 @@ namespace Fenlalio.ReferenceData.Entities.Core
             #region Scope
             if(true)
             {
+                deleteInvalidLanguageList.Length = 0;
                 foreach (System.Globalization.CultureInfo cultureCode in entity.Scope.Values.Keys)
                 {
-                    deleteInvalidLanguageList.Append("\'"+cultureCode.Name.Replace("'", "''") + "\'");
+                    deleteInvalidLanguageList.Append((deleteInvalidLanguageList.Length > 0 ? "," : "") + "\'"+cultureCode.Name.Replace("'", "''") + "\'");
                 }
 
-                using(DbCommand command = Database.GetSqlStringCommand(string.Format("Delete from [CategoryTypeRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", deleteInvalidLanguageList.ToString())))
+                using(DbCommand command = Database.GetSqlStringCommand("Delete from [CategoryTypeRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name" + (deleteInvalidLanguageList.Length > 0 ? string.Format(" and [ColumnLanguage] NOT IN ({0})", deleteInvalidLanguageList.ToString()) : "")))
                 {
                     Database.AddInParameter(command, "Code", DbType.String, GetDbValue(entity.Code));
                     Database.AddInParameter(command, "Name", DbType.String, GetDbValue("Scope"));
@@ -276,12 +278,13 @@ namespace Fenlalio.ReferenceData.Entities.Core
             #region Description
             if(entity.Description != null)
             {
+                deleteInvalidLanguageList.Length = 0;
                 foreach (System.Globalization.CultureInfo cultureCode in entity.Description.Values.Keys)
                 {
-                    deleteInvalidLanguageList.Append("\'"+cultureCode.Name.Replace("'", "''") + "\'");
+                    deleteInvalidLanguageList.Append((deleteInvalidLanguageList.Length > 0 ? "," : "") + "\'"+cultureCode.Name.Replace("'", "''") + "\'");
                 }
 
-                using(DbCommand command = Database.GetSqlStringCommand(string.Format("Delete from [CategoryTypeRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", deleteInvalidLanguageList.ToString())))
+                using(DbCommand command = Database.GetSqlStringCommand("Delete from [CategoryTypeRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name" + (deleteInvalidLanguageList.Length > 0 ? string.Format(" and [ColumnLanguage] NOT IN ({0})", deleteInvalidLanguageList.ToString()) : "")))
                 {
                     Database.AddInParameter(command, "Code", DbType.String, GetDbValue(entity.Code));
                     Database.AddInParameter(command, "Name", DbType.String, GetDbValue("Description"));
@@ -315,12 +318,13 @@ namespace Fenlalio.ReferenceData.Entities.Core
             #region HtmlCode
             if(entity.HtmlCode != null)
             {
+                deleteInvalidLanguageList.Length = 0;
                 foreach (System.Globalization.CultureInfo cultureCode in entity.HtmlCode.Values.Keys)
                 {
-                    deleteInvalidLanguageList.Append("\'"+cultureCode.Name.Replace("'", "''") + "\'");
+                    deleteInvalidLanguageList.Append((deleteInvalidLanguageList.Length > 0 ? "," : "") + "\'"+cultureCode.Name.Replace("'", "''") + "\'");
                 }
 
-                using(DbCommand command = Database.GetSqlStringCommand(string.Format("Delete from [CategoryTypeRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", deleteInvalidLanguageList.ToString())))
+                using(DbCommand command = Database.GetSqlStringCommand("Delete from [CategoryTypeRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name" + (deleteInvalidLanguageList.Length > 0 ? string.Format(" and [ColumnLanguage] NOT IN ({0})", deleteInvalidLanguageList.ToString()) : "")))
                 {
                     Database.AddInParameter(command, "Code", DbType.String, GetDbValue(entity.Code));
                     Database.AddInParameter(command, "Name", DbType.String, GetDbValue("HtmlCode"));
