@@ -21,7 +21,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
         /// </summary>
         bool IReferenceData.Equals(IReferenceData other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return object.Equals(other, compareOptionsList);
+            return Equals((CommercialTermRefData)other, compareOptionsList);
         }
 
         bool IReferenceData.Equals(IReferenceData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
