@@ -139,7 +139,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 foreach (CultureInfo key in entity.Description.Values.Keys)
                     sbCultures.Append((cultureIndex > 0 ? ", " : String.Empty) + "@Culture" + cultureIndex++);
 
-                using (DbCommand tmpCommand = Database.GetSqlStringCommand(String.Format("Delete from [CommercialTermRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", sbCultures.ToString())))
+                using (DbCommand tmpCommand = Database.GetSqlStringCommand(String.Format("Delete from [CommercialTermRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name{0}", sbCultures.Length > 0 ? " and [ColumnLanguage] NOT IN (" + sbCultures.ToString() + ")" : String.Empty)))
                 {
                     Database.AddInParameter(tmpCommand, "Code", System.Data.DbType.String, this.GetDbValue(entity.Code));
                     Database.AddInParameter(tmpCommand, "Version", System.Data.DbType.String, this.GetDbValue(entity.Version));
@@ -188,7 +188,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 foreach (CultureInfo key in entity.HtmlCode.Values.Keys)
                     sbCultures.Append((cultureIndex > 0 ? ", " : String.Empty) + "@Culture" + cultureIndex++);
 
-                using (DbCommand tmpCommand = Database.GetSqlStringCommand(String.Format("Delete from [CommercialTermRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", sbCultures.ToString())))
+                using (DbCommand tmpCommand = Database.GetSqlStringCommand(String.Format("Delete from [CommercialTermRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name{0}", sbCultures.Length > 0 ? " and [ColumnLanguage] NOT IN (" + sbCultures.ToString() + ")" : String.Empty)))
                 {
                     Database.AddInParameter(tmpCommand, "Code", System.Data.DbType.String, this.GetDbValue(entity.Code));
                     Database.AddInParameter(tmpCommand, "Version", System.Data.DbType.String, this.GetDbValue(entity.Version));
