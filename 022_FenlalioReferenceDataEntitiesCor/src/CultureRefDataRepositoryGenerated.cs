@@ -180,7 +180,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				}
 
 				using (DbCommand updateCommand = this.Database.GetSqlStringCommand(
-					string.Format("Delete from [CultureRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", deleteWhere.ToString())))
+					string.Format("Delete from [CultureRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name{0}", deleteCultures.Count > 0 ? " and [ColumnLanguage] NOT IN (" + deleteWhere.ToString() + ")" : "")))
 				{
 					this.Database.AddInParameter(updateCommand, "Code", DbType.String, this.GetDbValue(entity.Code));
 					this.Database.AddInParameter(updateCommand, "Name", DbType.String, this.GetDbValue("Description"));
@@ -227,7 +227,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				}
 
 				using (DbCommand updateCommand = this.Database.GetSqlStringCommand(
-					string.Format("Delete from [CultureRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", deleteWhere.ToString())))
+					string.Format("Delete from [CultureRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name{0}", deleteCultures.Count > 0 ? " and [ColumnLanguage] NOT IN (" + deleteWhere.ToString() + ")" : "")))
 				{
 					this.Database.AddInParameter(updateCommand, "Code", DbType.String, this.GetDbValue(entity.Code));
 					this.Database.AddInParameter(updateCommand, "Name", DbType.String, this.GetDbValue("HtmlCode"));
