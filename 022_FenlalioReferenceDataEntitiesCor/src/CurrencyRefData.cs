@@ -25,7 +25,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		
 		bool IReferenceData.Equals(IReferenceData other, BaseEntityComparisonOptionsCollection compareOptionsList)
 		{
-			return object.Equals(other, compareOptionsList);
+			return this.Equals((CurrencyRefData)other, compareOptionsList);
 		}
 
 		bool IReferenceData.Equals(IReferenceData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
