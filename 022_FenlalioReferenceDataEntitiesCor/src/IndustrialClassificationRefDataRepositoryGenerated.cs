@@ -150,7 +150,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					inSb.Append("@Lang" + langIndex++);
 				}
 
-				using (DbCommand command = Database.GetSqlStringCommand("Delete from [IndustrialClassificationRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name and [ColumnLanguage] NOT IN (" + inSb.ToString() + ")"))
+				using (DbCommand command = Database.GetSqlStringCommand("Delete from [IndustrialClassificationRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name" + (inSb.Length > 0 ? " and [ColumnLanguage] NOT IN (" + inSb.ToString() + ")" : "")))
 				{
 					Database.AddInParameter(command, "Code", DbType.String, GetDbValue(entity.Code));
 					Database.AddInParameter(command, "Version", DbType.String, GetDbValue(entity.Version));
@@ -201,7 +201,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					inSb.Append("@Lang" + langIndex++);
 				}
 
-				using (DbCommand command = Database.GetSqlStringCommand("Delete from [IndustrialClassificationRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name and [ColumnLanguage] NOT IN (" + inSb.ToString() + ")"))
+				using (DbCommand command = Database.GetSqlStringCommand("Delete from [IndustrialClassificationRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name" + (inSb.Length > 0 ? " and [ColumnLanguage] NOT IN (" + inSb.ToString() + ")" : "")))
 				{
 					Database.AddInParameter(command, "Code", DbType.String, GetDbValue(entity.Code));
 					Database.AddInParameter(command, "Version", DbType.String, GetDbValue(entity.Version));
