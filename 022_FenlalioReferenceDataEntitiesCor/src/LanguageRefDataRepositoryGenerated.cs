@@ -129,7 +129,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					cultureNames.Add(culture.Name);
 				}
 
-				using (var cmd = this.Database.GetSqlStringCommand(string.Format("Delete from [LanguageRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", culturList.ToString())))
+				using (var cmd = this.Database.GetSqlStringCommand(string.Format("Delete from [LanguageRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name{0}", culturList.Length > 0 ? " and [ColumnLanguage] NOT IN (" + culturList.ToString() + ")" : "")))
 				{
 					
 					Database.AddInParameter(cmd, "Code", DbType.String, GetDbValue(entity.Code));
@@ -178,7 +178,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					cultureNames.Add(culture.Name);
 				}
 
-				using (var cmd = this.Database.GetSqlStringCommand(string.Format("Delete from [LanguageRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", culturList.ToString())))
+				using (var cmd = this.Database.GetSqlStringCommand(string.Format("Delete from [LanguageRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name{0}", culturList.Length > 0 ? " and [ColumnLanguage] NOT IN (" + culturList.ToString() + ")" : "")))
 				{
 					
 					Database.AddInParameter(cmd, "Code", DbType.String, GetDbValue(entity.Code));
