@@ -133,8 +133,15 @@ using Microsoft.SqlServer.Server;
 				{
 					record.SetDBNull(14);
 				}
-				// DefaultLanguage has no null branch, unlike the other optional strings.
-				record.SetString(15, entity.DefaultLanguage);
+				// DefaultLanguage is optional, like the other optional strings.
+				if (entity.DefaultLanguage != null)
+				{
+					record.SetString(15, entity.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(15);
+				}
 				record.SetInt32(16, entity.PersistOrder);
 				// Runs after the fixed columns are set, so the entity gets the final say on the
 				// record before it is sent.
