@@ -109,7 +109,7 @@ using Fenlalio.CommonLibrary.Collections;
 						cultures.Append((index == 0 ? "" : ", ") + "@Culture" + index);
 						index++;
 					}
-					using (DbCommand cmd = Database.GetSqlStringCommand(string.Format(@"Delete from [LocationRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", cultures.ToString())))
+					using (DbCommand cmd = Database.GetSqlStringCommand(string.Format(@"Delete from [LocationRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name{0}", cultures.Length == 0 ? "" : " and [ColumnLanguage] NOT IN (" + cultures.ToString() + ")")))
 					{
 						Database.AddInParameter(cmd, "Code", DbType.String, this.GetDbValue(entity.Code));
 						Database.AddInParameter(cmd, "Version", DbType.String, this.GetDbValue(entity.Version));
@@ -157,7 +157,7 @@ using Fenlalio.CommonLibrary.Collections;
 						cultures.Append((index == 0 ? "" : ", ") + "@Culture" + index);
 						index++;
 					}
-					using (DbCommand cmd = Database.GetSqlStringCommand(string.Format(@"Delete from [LocationRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", cultures.ToString())))
+					using (DbCommand cmd = Database.GetSqlStringCommand(string.Format(@"Delete from [LocationRefData_Resources] where [InstanceCode] = @Code and [InstanceVersion] = @Version and [InstanceNorm] = @Norm and [ColumnName] = @Name{0}", cultures.Length == 0 ? "" : " and [ColumnLanguage] NOT IN (" + cultures.ToString() + ")")))
 					{
 						Database.AddInParameter(cmd, "Code", DbType.String, this.GetDbValue(entity.Code));
 						Database.AddInParameter(cmd, "Version", DbType.String, this.GetDbValue(entity.Version));
