@@ -15,7 +15,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 
 		bool IReferenceData.Equals(IReferenceData other, BaseEntityComparisonOptionsCollection compareOptionsList)
 		{
-			return object.Equals(other, compareOptionsList);
+			return Equals((TimeZoneRefData)other, compareOptionsList, (BaseEntityComparisonOptionsShouldCompareObjectsHandler)null);
 		}
 
 		bool IReferenceData.Equals(IReferenceData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
