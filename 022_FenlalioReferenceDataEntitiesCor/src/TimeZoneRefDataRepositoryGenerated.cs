@@ -176,7 +176,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					noDelete.Append("@Culture" + cultureIndex++);
 				}
-				using (DbCommand command = Database.GetSqlStringCommand(string.Format("Delete from [TimeZoneRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", noDelete.ToString())))
+				using (DbCommand command = Database.GetSqlStringCommand(string.Format("Delete from [TimeZoneRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name{0}", noDelete.Length > 0 ? " and [ColumnLanguage] NOT IN (" + noDelete.ToString() + ")" : string.Empty)))
 				{
 					Database.AddInParameter(command, "Code", DbType.String, GetDbValue(entity.Code));
 					Database.AddInParameter(command, "Name", DbType.String, GetDbValue("Description"));
@@ -223,7 +223,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					noDelete.Append("@Culture" + cultureIndex++);
 				}
-				using (DbCommand command = Database.GetSqlStringCommand(string.Format("Delete from [TimeZoneRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name and [ColumnLanguage] NOT IN ({0})", noDelete.ToString())))
+				using (DbCommand command = Database.GetSqlStringCommand(string.Format("Delete from [TimeZoneRefData_Resources] where [InstanceCode] = @Code and [ColumnName] = @Name{0}", noDelete.Length > 0 ? " and [ColumnLanguage] NOT IN (" + noDelete.ToString() + ")" : string.Empty)))
 				{
 					Database.AddInParameter(command, "Code", DbType.String, GetDbValue(entity.Code));
 					Database.AddInParameter(command, "Name", DbType.String, GetDbValue("HtmlCode"));
