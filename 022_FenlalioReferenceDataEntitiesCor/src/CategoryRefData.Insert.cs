@@ -47,7 +47,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 if (t.ParentCategoryCode != null) { data.SetString(13, t.ParentCategoryCode); } else { data.SetDBNull(13); }
                 if (t.ParentCategoryVersion != null) { data.SetString(14, t.ParentCategoryVersion); } else { data.SetDBNull(14); }
                 if (t.ParentCategoryNorm != null) { data.SetString(15, t.ParentCategoryNorm); } else { data.SetDBNull(15); }
-                data.SetString(16, t.DefaultLanguage);
+                if (t.DefaultLanguage != null) { data.SetString(16, t.DefaultLanguage); } else { data.SetDBNull(16); }
                 data.SetInt32(17, t.PersistOrder);
 
                 // Runs after all columns are set, so the entity can adjust the filled record

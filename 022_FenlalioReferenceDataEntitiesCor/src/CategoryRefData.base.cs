@@ -67,7 +67,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     if(value == null || (_Tags == null && value != null))
                         AddPersistenceValue("Tags", _Tags);
                     else
+                    {
+                        AddPersistenceValue("Tags", _Tags);
                         value.BecameDirty += delegate {AddPersistenceValue("Tags", _Tags); };
+                    }
                     _Tags = value;
                 }
             }
@@ -189,7 +192,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
             set
             {
-                if(_ParentCategory != value)
+                if(_ParentCategory != value || value == null)
                 {
                     _ParentCategory = value;
                     if(value != null)
@@ -197,6 +200,12 @@ namespace Fenlalio.ReferenceData.Entities.Core
                         _ParentCategoryCode = _ParentCategory.Code;
                         _ParentCategoryVersion = _ParentCategory.Version;
                         _ParentCategoryNorm = _ParentCategory.Norm;
+                    }
+                    else
+                    {
+                        _ParentCategoryCode = null;
+                        _ParentCategoryVersion = null;
+                        _ParentCategoryNorm = null;
                     }
                 }
             }
@@ -221,7 +230,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     if(value == null || (_Description == null && value != null))
                         AddPersistenceValue("Description", _Description);
                     else
+                    {
+                        AddPersistenceValue("Description", _Description);
                         value.BecameDirty += delegate {AddPersistenceValue("Description", _Description); };
+                    }
                     _Description = value;
                 }
             }
@@ -314,7 +326,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     if(value == null || (_HtmlCode == null && value != null))
                         AddPersistenceValue("HtmlCode", _HtmlCode);
                     else
+                    {
+                        AddPersistenceValue("HtmlCode", _HtmlCode);
                         value.BecameDirty += delegate {AddPersistenceValue("HtmlCode", _HtmlCode); };
+                    }
                     _HtmlCode = value;
                 }
             }
@@ -1313,7 +1328,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
             else if (string.Equals(fieldName, "Order"))
             {
-                _Order = Convert.ToInt32(fieldValue);
+                _Order = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
             }
             else if (string.Equals(fieldName, "ParentCategoryCode"))
             {
@@ -1345,7 +1360,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
             else if (string.Equals(fieldName, "VisibleNode"))
             {
-                _VisibleNode = Convert.ToBoolean(fieldValue);
+                _VisibleNode = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
             }
         }
 
@@ -1749,25 +1764,25 @@ namespace Fenlalio.ReferenceData.Entities.Core
         {
             CategoryRefData newVersion = (CategoryRefData)entity;
             
-            Code = newVersion.Code;
-            DefaultLanguage = newVersion.DefaultLanguage;
-            Description = newVersion.Description;
-            HasChilds = newVersion.HasChilds;
-            HtmlCode = newVersion.HtmlCode;
-            IsActive = newVersion.IsActive;
-            Norm = newVersion.Norm;
-            NotSelectableForInterests = newVersion.NotSelectableForInterests;
-            NotSelectableForMainCategory = newVersion.NotSelectableForMainCategory;
-            Order = newVersion.Order;
-            ParentCategory = newVersion.ParentCategory;
-            ParentCategoryCode = newVersion.ParentCategoryCode;
-            ParentCategoryDefaultCategoryCode = newVersion.ParentCategoryDefaultCategoryCode;
-            ParentCategoryNorm = newVersion.ParentCategoryNorm;
-            ParentCategoryVersion = newVersion.ParentCategoryVersion;
-            State = newVersion.State;
-            Tags = newVersion.Tags;
-            Version = newVersion.Version;
-            VisibleNode = newVersion.VisibleNode;
+            if (!IsDirtyProperty("Code")) Code = newVersion.Code;
+            if (!IsDirtyProperty("DefaultLanguage")) DefaultLanguage = newVersion.DefaultLanguage;
+            if (!IsDirtyProperty("Description")) Description = newVersion.Description;
+            if (!IsDirtyProperty("HasChilds")) HasChilds = newVersion.HasChilds;
+            if (!IsDirtyProperty("HtmlCode")) HtmlCode = newVersion.HtmlCode;
+            if (!IsDirtyProperty("IsActive")) IsActive = newVersion.IsActive;
+            if (!IsDirtyProperty("Norm")) Norm = newVersion.Norm;
+            if (!IsDirtyProperty("NotSelectableForInterests")) NotSelectableForInterests = newVersion.NotSelectableForInterests;
+            if (!IsDirtyProperty("NotSelectableForMainCategory")) NotSelectableForMainCategory = newVersion.NotSelectableForMainCategory;
+            if (!IsDirtyProperty("Order")) Order = newVersion.Order;
+            if (!IsDirtyProperty("ParentCategory")) ParentCategory = newVersion.ParentCategory;
+            if (!IsDirtyProperty("ParentCategoryCode")) ParentCategoryCode = newVersion.ParentCategoryCode;
+            if (!IsDirtyProperty("ParentCategoryDefaultCategoryCode")) ParentCategoryDefaultCategoryCode = newVersion.ParentCategoryDefaultCategoryCode;
+            if (!IsDirtyProperty("ParentCategoryNorm")) ParentCategoryNorm = newVersion.ParentCategoryNorm;
+            if (!IsDirtyProperty("ParentCategoryVersion")) ParentCategoryVersion = newVersion.ParentCategoryVersion;
+            if (!IsDirtyProperty("State")) State = newVersion.State;
+            if (!IsDirtyProperty("Tags")) Tags = newVersion.Tags;
+            if (!IsDirtyProperty("Version")) Version = newVersion.Version;
+            if (!IsDirtyProperty("VisibleNode")) VisibleNode = newVersion.VisibleNode;
 			
 			VersionNumber = newVersion.VersionNumber;
         }

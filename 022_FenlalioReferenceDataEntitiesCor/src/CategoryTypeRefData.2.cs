@@ -39,6 +39,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 		);
 
+    counter = 0;
     foreach (CategoryTypeRefData item in this)
     {
         
@@ -58,7 +59,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		else
 			record.SetDBNull(2);
 		
-			// Code, DefaultLanguage and VersionNumber have no null check, so they are written
+			// Code and VersionNumber have no null check, so they are written
 			// exactly as given.
 			record.SetString(3,item.Code);
 		
@@ -69,12 +70,15 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		else
 			record.SetDBNull(5);
 		
+		if(item.DefaultLanguage != null)
 			record.SetString(6,item.DefaultLanguage);
+		else
+			record.SetDBNull(6);
 		
 			record.SetInt32(7,item.VersionNumber);
 		
-			// The counter is a field that is never reset, so a second enumeration of the same
-			// table keeps counting from where the first stopped.
+			// The counter is a field, reset at the start of each enumeration, so every pass of the
+			// same table counts from 0.
 			record.SetInt32(8, counter++);
 		
 		// The item may change the row after the standard columns are set.

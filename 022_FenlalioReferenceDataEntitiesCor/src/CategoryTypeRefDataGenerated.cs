@@ -936,13 +936,13 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CategoryTypeRefData dbEnt = (CategoryTypeRefData)entity;
-			this.Code = dbEnt.Code;
-			this.DefaultLanguage = dbEnt.DefaultLanguage;
-			this.Description = dbEnt.Description;
-			this.HtmlCode = dbEnt.HtmlCode;
-			this.IsActive = dbEnt.IsActive;
-			this.Name = dbEnt.Name;
-			this.Scope = dbEnt.Scope;
+			if (!IsDirtyProperty("Code")) this.Code = dbEnt.Code;
+			if (!IsDirtyProperty("DefaultLanguage")) this.DefaultLanguage = dbEnt.DefaultLanguage;
+			if (!IsDirtyProperty("Description")) this.Description = dbEnt.Description;
+			if (!IsDirtyProperty("HtmlCode")) this.HtmlCode = dbEnt.HtmlCode;
+			if (!IsDirtyProperty("IsActive")) this.IsActive = dbEnt.IsActive;
+			if (!IsDirtyProperty("Name")) this.Name = dbEnt.Name;
+			if (!IsDirtyProperty("Scope")) this.Scope = dbEnt.Scope;
 			
 			this.VersionNumber = dbEnt.VersionNumber;
 		}

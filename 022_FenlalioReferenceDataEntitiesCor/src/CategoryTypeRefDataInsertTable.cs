@@ -22,7 +22,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 	///	[Code] [nvarchar](100) NOT NULL,
 	///	[IsActive] [bit] NOT NULL,
 	///	[HtmlCode] [nvarchar](100) NULL,
-	///	[DefaultLanguage] [nvarchar](10) NOT NULL,
+	///	[DefaultLanguage] [nvarchar](10) NULL,
 	///	[PersistOrder] [int] NOT NULL
 	/// )
 	/// </pre>
@@ -64,9 +64,8 @@ namespace Fenlalio.ReferenceData.Entities.Core
 			// rows all show the last row.
 			SqlDataRecord record = new SqlDataRecord(columns);
 
-            // Only Name, Scope, Description and HtmlCode may go out as NULL. Code, IsActive,
-            // DefaultLanguage and PersistOrder map to NOT NULL columns and are written without
-            // checks.
+            // Only Name, Scope, Description, HtmlCode and DefaultLanguage may go out as NULL. Code,
+            // IsActive and PersistOrder map to NOT NULL columns and are written without checks.
             foreach (CategoryTypeRefData item in this)
             {
                 
@@ -123,8 +122,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				}
 				
 				//DefaultLanguage
-				
+				if(item.DefaultLanguage != null)
+				{
 				    record.SetString(6, (System.String)item.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(6);
+				}
 				
 				
 				//PersistOrder

@@ -459,7 +459,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 if (value == null || (_Description == null && value != null))
 					AddPersistenceValue("Description", _Description);
                 else
+                {
+					AddPersistenceValue("Description", _Description);
 					value.BecameDirty += (o, e) => AddPersistenceValue("Description", _Description);
+                }
                 _Description = value;                
             }
         }
@@ -560,7 +563,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 if (value == null || (_HtmlCode == null && value != null))
 					AddPersistenceValue("HtmlCode", _HtmlCode);
                 else
+                {
+					AddPersistenceValue("HtmlCode", _HtmlCode);
 					value.BecameDirty += (o, e) => AddPersistenceValue("HtmlCode", _HtmlCode);
+                }
                 _HtmlCode = value;                
             }
         }
@@ -589,7 +595,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 if (value == null || (_Resources == null && value != null))
 					AddPersistenceValue("Resources", _Resources);
                 else
+                {
+					AddPersistenceValue("Resources", _Resources);
 					value.BecameDirty += (o, e) => AddPersistenceValue("Resources", _Resources);
+                }
                 _Resources = value;                
             }
         }
@@ -1484,15 +1493,15 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
             else if (fieldName == "EntryCustomsClearance")
             {
-                _EntryCustomsClearance = System.Convert.ToBoolean(fieldValue);
+                _EntryCustomsClearance = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "EntryDutiesAndTaxes")
             {
-                _EntryDutiesAndTaxes = System.Convert.ToBoolean(fieldValue);
+                _EntryDutiesAndTaxes = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "ExportDutyPayment")
             {
-                _ExportDutyPayment = System.Convert.ToBoolean(fieldValue);
+                _ExportDutyPayment = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "HtmlCode")
             {
@@ -1500,7 +1509,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
             else if (fieldName == "Insurance")
             {
-                _Insurance = System.Convert.ToBoolean(fieldValue);
+                _Insurance = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "IsActive")
             {
@@ -1508,15 +1517,15 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
             else if (fieldName == "LandingChargesAtImporterPort")
             {
-                _LandingChargesAtImporterPort = System.Convert.ToBoolean(fieldValue);
+                _LandingChargesAtImporterPort = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "LandingChargesAtPortOfOrigin")
             {
-                _LandingChargesAtPortOfOrigin = System.Convert.ToBoolean(fieldValue);
+                _LandingChargesAtPortOfOrigin = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "LoadToTruck")
             {
-                _LoadToTruck = System.Convert.ToBoolean(fieldValue);
+                _LoadToTruck = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "Norm")
             {
@@ -1528,23 +1537,23 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
             else if (fieldName == "TransportToDestination")
             {
-                _TransportToDestination = System.Convert.ToBoolean(fieldValue);
+                _TransportToDestination = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "TransportToExporterPort")
             {
-                _TransportToExporterPort = System.Convert.ToBoolean(fieldValue);
+                _TransportToExporterPort = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "TransportToImporterPort")
             {
-                _TransportToImporterPort = System.Convert.ToBoolean(fieldValue);
+                _TransportToImporterPort = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "UnloadToTruckFromImporterPort")
             {
-                _UnloadToTruckFromImporterPort = System.Convert.ToBoolean(fieldValue);
+                _UnloadToTruckFromImporterPort = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "UnloadTruckAtPortOfOrigin")
             {
-                _UnloadTruckAtPortOfOrigin = System.Convert.ToBoolean(fieldValue);
+                _UnloadTruckAtPortOfOrigin = fieldValue == null ? (System.Nullable<bool>)null : System.Convert.ToBoolean(fieldValue);
             }
             else if (fieldName == "Version")
             {
@@ -1985,28 +1994,28 @@ namespace Fenlalio.ReferenceData.Entities.Core
         {
             CommercialTermRefData typedEntity = (CommercialTermRefData) entity;
             
-            Class = typedEntity.Class;
-            Code = typedEntity.Code;
-            DefaultLanguage = typedEntity.DefaultLanguage;
-            Description = typedEntity.Description;
-            Detail = typedEntity.Detail;
-            EntryCustomsClearance = typedEntity.EntryCustomsClearance;
-            EntryDutiesAndTaxes = typedEntity.EntryDutiesAndTaxes;
-            ExportDutyPayment = typedEntity.ExportDutyPayment;
-            HtmlCode = typedEntity.HtmlCode;
-            Insurance = typedEntity.Insurance;
-            IsActive = typedEntity.IsActive;
-            LandingChargesAtImporterPort = typedEntity.LandingChargesAtImporterPort;
-            LandingChargesAtPortOfOrigin = typedEntity.LandingChargesAtPortOfOrigin;
-            LoadToTruck = typedEntity.LoadToTruck;
-            Norm = typedEntity.Norm;
-            Resources = typedEntity.Resources;
-            TransportToDestination = typedEntity.TransportToDestination;
-            TransportToExporterPort = typedEntity.TransportToExporterPort;
-            TransportToImporterPort = typedEntity.TransportToImporterPort;
-            UnloadToTruckFromImporterPort = typedEntity.UnloadToTruckFromImporterPort;
-            UnloadTruckAtPortOfOrigin = typedEntity.UnloadTruckAtPortOfOrigin;
-            Version = typedEntity.Version;
+            if (!IsDirtyProperty("Class")) Class = typedEntity.Class;
+            if (!IsDirtyProperty("Code")) Code = typedEntity.Code;
+            if (!IsDirtyProperty("DefaultLanguage")) DefaultLanguage = typedEntity.DefaultLanguage;
+            if (!IsDirtyProperty("Description")) Description = typedEntity.Description;
+            if (!IsDirtyProperty("Detail")) Detail = typedEntity.Detail;
+            if (!IsDirtyProperty("EntryCustomsClearance")) EntryCustomsClearance = typedEntity.EntryCustomsClearance;
+            if (!IsDirtyProperty("EntryDutiesAndTaxes")) EntryDutiesAndTaxes = typedEntity.EntryDutiesAndTaxes;
+            if (!IsDirtyProperty("ExportDutyPayment")) ExportDutyPayment = typedEntity.ExportDutyPayment;
+            if (!IsDirtyProperty("HtmlCode")) HtmlCode = typedEntity.HtmlCode;
+            if (!IsDirtyProperty("Insurance")) Insurance = typedEntity.Insurance;
+            if (!IsDirtyProperty("IsActive")) IsActive = typedEntity.IsActive;
+            if (!IsDirtyProperty("LandingChargesAtImporterPort")) LandingChargesAtImporterPort = typedEntity.LandingChargesAtImporterPort;
+            if (!IsDirtyProperty("LandingChargesAtPortOfOrigin")) LandingChargesAtPortOfOrigin = typedEntity.LandingChargesAtPortOfOrigin;
+            if (!IsDirtyProperty("LoadToTruck")) LoadToTruck = typedEntity.LoadToTruck;
+            if (!IsDirtyProperty("Norm")) Norm = typedEntity.Norm;
+            if (!IsDirtyProperty("Resources")) Resources = typedEntity.Resources;
+            if (!IsDirtyProperty("TransportToDestination")) TransportToDestination = typedEntity.TransportToDestination;
+            if (!IsDirtyProperty("TransportToExporterPort")) TransportToExporterPort = typedEntity.TransportToExporterPort;
+            if (!IsDirtyProperty("TransportToImporterPort")) TransportToImporterPort = typedEntity.TransportToImporterPort;
+            if (!IsDirtyProperty("UnloadToTruckFromImporterPort")) UnloadToTruckFromImporterPort = typedEntity.UnloadToTruckFromImporterPort;
+            if (!IsDirtyProperty("UnloadTruckAtPortOfOrigin")) UnloadTruckAtPortOfOrigin = typedEntity.UnloadTruckAtPortOfOrigin;
+            if (!IsDirtyProperty("Version")) Version = typedEntity.Version;
             VersionNumber = typedEntity.VersionNumber;
         }
         #endregion

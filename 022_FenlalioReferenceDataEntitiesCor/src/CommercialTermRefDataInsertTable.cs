@@ -119,8 +119,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				    sqlDataRecord.SetString(14, o.Description);
 				else
 				    sqlDataRecord.SetDBNull(14);
-				// Code, Version, Norm and DefaultLanguage have no null check and are always set
-				// with SetString.
+				// Code, Version and Norm have no null check and are always set with SetString.
 				sqlDataRecord.SetString(15, o.Code);
 				sqlDataRecord.SetString(16, o.Version);
 				sqlDataRecord.SetString(17, o.Norm);
@@ -129,7 +128,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				    sqlDataRecord.SetString(19, o.HtmlCode);
 				else
 				    sqlDataRecord.SetDBNull(19);
-				sqlDataRecord.SetString(20, o.DefaultLanguage);
+				if (o.DefaultLanguage != null)
+				    sqlDataRecord.SetString(20, o.DefaultLanguage);
+				else
+				    sqlDataRecord.SetDBNull(20);
 				// Insert rows end with PersistOrder where update rows carry VersionNumber and
 				// RowIdx instead.
 				sqlDataRecord.SetInt32(21, o.PersistOrder);

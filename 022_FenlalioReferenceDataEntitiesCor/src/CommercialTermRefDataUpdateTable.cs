@@ -132,7 +132,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				    sqlDataRecord.SetString(19, o.HtmlCode);
 				else
 				    sqlDataRecord.SetDBNull(19);
-				sqlDataRecord.SetString(20, o.DefaultLanguage);
+				if (o.DefaultLanguage != null)
+				    sqlDataRecord.SetString(20, o.DefaultLanguage);
+				else
+				    sqlDataRecord.SetDBNull(20);
 				// VersionNumber is sent with every row alongside its data.
 				sqlDataRecord.SetInt32(21, o.VersionNumber);
 				// Post-increment gives the first row index 0 and numbers rows in enumeration

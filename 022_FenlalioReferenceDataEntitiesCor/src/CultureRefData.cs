@@ -17,7 +17,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 
         bool IReferenceData.Equals(IReferenceData other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return Equals(other, compareOptionsList);
+            return this.Equals((CultureRefData)other, compareOptionsList);
         }
 
         bool IReferenceData.Equals(IReferenceData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)

@@ -100,6 +100,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					else
 					{
+					    this.AddPersistenceValue("Description",_Description);
 					    value.BecameDirty += delegate(object o, EventArgs e) { this.AddPersistenceValue("Description", _Description); };
 					}                    
                     //[%END-DIRTY_PROP_LOGIC%][Description]
@@ -187,6 +188,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					else
 					{
+					    this.AddPersistenceValue("HtmlCode",_HtmlCode);
 					    value.BecameDirty += delegate(object o, EventArgs e) { this.AddPersistenceValue("HtmlCode", _HtmlCode); };
 					}                    
                     //[%END-DIRTY_PROP_LOGIC%][HtmlCode]
@@ -274,6 +276,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					else
 					{
+					    this.AddPersistenceValue("Resources",_Resources);
 					    value.BecameDirty += delegate(object o, EventArgs e) { this.AddPersistenceValue("Resources", _Resources); };
 					}                    
                     //[%END-DIRTY_PROP_LOGIC%][Resources]
@@ -1361,14 +1364,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
         {
 			//[%MERGE_VERSION_LOGIC%][{CLASS_NAME}][90][{Tables[0].SchemaName}][{Tables[0].Name}]
             CultureRefData newversion = (CultureRefData)entity;
-			this.Code = newversion.Code;
-			this.DefaultLanguage = newversion.DefaultLanguage;
-			this.Description = newversion.Description;
-			this.HtmlCode = newversion.HtmlCode;
-			this.IsActive = newversion.IsActive;
-			this.Norm = newversion.Norm;
-			this.Resources = newversion.Resources;
-			this.Version = newversion.Version;
+			if (!IsDirtyProperty("Code")) this.Code = newversion.Code;
+			if (!IsDirtyProperty("DefaultLanguage")) this.DefaultLanguage = newversion.DefaultLanguage;
+			if (!IsDirtyProperty("Description")) this.Description = newversion.Description;
+			if (!IsDirtyProperty("HtmlCode")) this.HtmlCode = newversion.HtmlCode;
+			if (!IsDirtyProperty("IsActive")) this.IsActive = newversion.IsActive;
+			if (!IsDirtyProperty("Norm")) this.Norm = newversion.Norm;
+			if (!IsDirtyProperty("Resources")) this.Resources = newversion.Resources;
+			if (!IsDirtyProperty("Version")) this.Version = newversion.Version;
 			this.VersionNumber = newversion.VersionNumber;
             //[%END-MERGE_VERSION_LOGIC%]
         }

@@ -52,7 +52,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				{
 					record.SetDBNull(3);
 				}
-				record.SetString(4, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null)
+				{
+					record.SetString(4, entity.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(4);
+				}
 				record.SetInt32(5, entity.PersistOrder);
 				// Lets the entity add or adjust fields before the row is yielded.
 				entity.PrepareDataRecord(record);

@@ -54,7 +54,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				{
 					record.SetDBNull(3);
 				}
-				record.SetString(4, entity.DefaultLanguage); 
+				if (entity.DefaultLanguage != null)
+				{
+					record.SetString(4, entity.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(4);
+				}
 				// The version number travels with the row, letting the bulk procedure match it
 				// against the stored row.
 				record.SetInt32(5, entity.VersionNumber);

@@ -41,7 +41,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 rec.SetString(4, item.Code);
                 rec.SetBoolean(5, item.IsActive);
                 if (item.HtmlCode != null && item.HtmlCode.Value != null) rec.SetString(6, item.HtmlCode); else rec.SetDBNull(6);
-                rec.SetString(7, item.DefaultLanguage);
+                if (item.DefaultLanguage != null) rec.SetString(7, item.DefaultLanguage); else rec.SetDBNull(7);
                 rec.SetInt32(8, item.VersionNumber);
                 rec.SetInt32(9, counter++); //row id
                 // The item may adjust the filled record before it is yielded.

@@ -179,10 +179,13 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					if (value == null || _Description == null && value != null)
 						AddPersistenceValue( "Description",_Description);
 					else
+					{
+						AddPersistenceValue( "Description",_Description);
 						value.BecameDirty += delegate(object o, EventArgs e)
 						{
 							AddPersistenceValue( "Description",_Description);
 						};
+					}
 					_Description = value;
 				}
 			}
@@ -252,10 +255,13 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					if (value == null || _HtmlCode == null && value != null)
 						AddPersistenceValue( "HtmlCode",_HtmlCode);
 					else
+					{
+						AddPersistenceValue( "HtmlCode",_HtmlCode);
 						value.BecameDirty += delegate(object o, EventArgs e)
 						{
 							AddPersistenceValue( "HtmlCode",_HtmlCode);
 						};
+					}
 					_HtmlCode = value;
 				}
 			}
@@ -325,10 +331,13 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					if (value == null || _Resources == null && value != null)
 						AddPersistenceValue( "Resources",_Resources);
 					else
+					{
+						AddPersistenceValue( "Resources",_Resources);
 						value.BecameDirty += delegate(object o, EventArgs e)
 						{
 							AddPersistenceValue( "Resources",_Resources);
 						};
+					}
 					_Resources = value;
 				}
 			}
@@ -389,8 +398,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     {
                         if (CurrencyRefDataGenerated.repository == null)
                         {
-                            CurrencyRefDataGenerated.repository = new CurrencyRefDataRepository(CurrencyRefDataGenerated.dataBaseName);
-                            CurrencyRefDataGenerated.repository.Initialize();
+                            CurrencyRefDataRepository newRepository = new CurrencyRefDataRepository(CurrencyRefDataGenerated.dataBaseName);
+                            newRepository.Initialize();
+                            CurrencyRefDataGenerated.repository = newRepository;
                         }
                     }
 				}
@@ -1023,7 +1033,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 			}
 			if (string.Equals(fieldName, "IsRepeated"))
 			{
-				_IsRepeated = Convert.ToBoolean(fieldValue);;
+				_IsRepeated = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);;
 				return;
 			}
 			if (string.Equals(fieldName, "Norm"))
@@ -1033,7 +1043,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 			}
 			if (string.Equals(fieldName, "NumberOfDecimalDigits"))
 			{
-				_NumberOfDecimalDigits = Convert.ToInt16(fieldValue);
+				_NumberOfDecimalDigits = fieldValue == null ? (short?)null : Convert.ToInt16(fieldValue);
 				return;
 			}
 			if (string.Equals(fieldName, "NumericCode"))
@@ -1358,19 +1368,19 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		{
 			//CurrencyRefData(current in memory) -- DirtyProperties contains List of properties that are dirty.
 			//CurrencyRefData -- entity contains the database version.
-			// We will ignore the updates and take the changes from the database version.
+			// We will keep the updates and take the other properties from the database version.
 			CurrencyRefData databaseVersion = (CurrencyRefData) entity;
-            Code = databaseVersion.Code;
- 			DefaultLanguage = databaseVersion.DefaultLanguage;
- 			Description = databaseVersion.Description;
- 			HtmlCode = databaseVersion.HtmlCode;
- 			IsActive = databaseVersion.IsActive;
- 			IsRepeated = databaseVersion.IsRepeated;
- 			Norm = databaseVersion.Norm;
- 			NumberOfDecimalDigits = databaseVersion.NumberOfDecimalDigits;
- 			NumericCode = databaseVersion.NumericCode;
- 			Resources = databaseVersion.Resources;
- 			Version = databaseVersion.Version;
+            if (!IsDirtyProperty("Code")) Code = databaseVersion.Code;
+ 			if (!IsDirtyProperty("DefaultLanguage")) DefaultLanguage = databaseVersion.DefaultLanguage;
+ 			if (!IsDirtyProperty("Description")) Description = databaseVersion.Description;
+ 			if (!IsDirtyProperty("HtmlCode")) HtmlCode = databaseVersion.HtmlCode;
+ 			if (!IsDirtyProperty("IsActive")) IsActive = databaseVersion.IsActive;
+ 			if (!IsDirtyProperty("IsRepeated")) IsRepeated = databaseVersion.IsRepeated;
+ 			if (!IsDirtyProperty("Norm")) Norm = databaseVersion.Norm;
+ 			if (!IsDirtyProperty("NumberOfDecimalDigits")) NumberOfDecimalDigits = databaseVersion.NumberOfDecimalDigits;
+ 			if (!IsDirtyProperty("NumericCode")) NumericCode = databaseVersion.NumericCode;
+ 			if (!IsDirtyProperty("Resources")) Resources = databaseVersion.Resources;
+ 			if (!IsDirtyProperty("Version")) Version = databaseVersion.Version;
 		    VersionNumber = databaseVersion.VersionNumber;
 		}
 		#endregion

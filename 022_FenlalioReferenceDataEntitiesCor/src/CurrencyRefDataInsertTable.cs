@@ -93,8 +93,7 @@ else
 record.SetDBNull(3);
 }
 ;
-// Code, IsActive, DefaultLanguage and PersistOrder get no null handling and are always written as
-// values.
+// Code, IsActive and PersistOrder get no null handling and are always written as values.
 record.SetString(4, item.Code);
 record.SetBoolean(5, item.IsActive);if(item.HtmlCode != null && item.HtmlCode.Value != null)
 {
@@ -105,7 +104,14 @@ else
 record.SetDBNull(6);
 }
 ;
-record.SetString(7, item.DefaultLanguage);
+if(item.DefaultLanguage != null)
+{
+ record.SetString(7, item.DefaultLanguage);
+}
+else
+{
+record.SetDBNull(7);
+}
 record.SetInt32(8, item.PersistOrder);
 
                 // The entity can adjust the filled record after the columns are set and before it

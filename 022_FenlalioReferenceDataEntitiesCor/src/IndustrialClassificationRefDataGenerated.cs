@@ -171,7 +171,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 			}
 			set
 			{
-				if(_Parent !=  value)
+				if(_Parent !=  value || value == null)
 				{
 					_Parent = value;
 					if(value != null) 
@@ -179,6 +179,12 @@ namespace Fenlalio.ReferenceData.Entities.Core
 						_ParentCode = _Parent.Code;
 						_ParentVersion = _Parent.Version;
 						_ParentNorm = _Parent.Norm;
+					}
+					else
+					{
+						_ParentCode = null;
+						_ParentVersion = null;
+						_ParentNorm = null;
 					}
 				}
 			}
@@ -211,6 +217,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					else
 					{
+						AddPersistenceValue("Description", _Description);
 						value.BecameDirty += (o,e) => AddPersistenceValue("Description", _Description);
 					}
 					_Description = value;
@@ -317,6 +324,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 					}
 					else
 					{
+						AddPersistenceValue("HtmlCode", _HtmlCode);
 						value.BecameDirty += (o,e) => AddPersistenceValue("HtmlCode", _HtmlCode);
 					}
 					_HtmlCode = value;
@@ -1325,20 +1333,20 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		{
 			IndustrialClassificationRefData testEntity = (IndustrialClassificationRefData)entity;
 
-			ClassCode = testEntity.ClassCode;
-			Code = testEntity.Code;
-			DefaultLanguage = testEntity.DefaultLanguage;
-			Description = testEntity.Description;
-			DivisionCode = testEntity.DivisionCode;
-			GroupCode = testEntity.GroupCode;
-			HtmlCode = testEntity.HtmlCode;
-			IsActive = testEntity.IsActive;
-			Norm = testEntity.Norm;
-			Parent = testEntity.Parent;
-			ParentCode = testEntity.ParentCode;
-			ParentNorm = testEntity.ParentNorm;
-			ParentVersion = testEntity.ParentVersion;
-			Version = testEntity.Version;
+			if (!IsDirtyProperty("ClassCode")) ClassCode = testEntity.ClassCode;
+			if (!IsDirtyProperty("Code")) Code = testEntity.Code;
+			if (!IsDirtyProperty("DefaultLanguage")) DefaultLanguage = testEntity.DefaultLanguage;
+			if (!IsDirtyProperty("Description")) Description = testEntity.Description;
+			if (!IsDirtyProperty("DivisionCode")) DivisionCode = testEntity.DivisionCode;
+			if (!IsDirtyProperty("GroupCode")) GroupCode = testEntity.GroupCode;
+			if (!IsDirtyProperty("HtmlCode")) HtmlCode = testEntity.HtmlCode;
+			if (!IsDirtyProperty("IsActive")) IsActive = testEntity.IsActive;
+			if (!IsDirtyProperty("Norm")) Norm = testEntity.Norm;
+			if (!IsDirtyProperty("Parent")) Parent = testEntity.Parent;
+			if (!IsDirtyProperty("ParentCode")) ParentCode = testEntity.ParentCode;
+			if (!IsDirtyProperty("ParentNorm")) ParentNorm = testEntity.ParentNorm;
+			if (!IsDirtyProperty("ParentVersion")) ParentVersion = testEntity.ParentVersion;
+			if (!IsDirtyProperty("Version")) Version = testEntity.Version;
 
 			this.VersionNumber = ((BaseEntity)entity).VersionNumber;
 		}

@@ -498,7 +498,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				if (entity.ParentCode != null) { rec.SetString(9, entity.ParentCode); } else { rec.SetDBNull(9); }
 				if (entity.ParentVersion != null) { rec.SetString(10, entity.ParentVersion); } else { rec.SetDBNull(10); }
 				if (entity.ParentNorm != null) { rec.SetString(11, entity.ParentNorm); } else { rec.SetDBNull(11); }
-				rec.SetString(12, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null) { rec.SetString(12, entity.DefaultLanguage); } else { rec.SetDBNull(12); }
 				rec.SetInt32(13, entity.PersistOrder);
 				
 				entity.PrepareDataRecord(rec);

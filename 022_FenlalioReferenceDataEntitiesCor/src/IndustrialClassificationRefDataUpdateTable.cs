@@ -25,8 +25,8 @@ namespace Fenlalio.ReferenceData.Entities.Core
         }
 
         /// <summary>
-        /// Holds the value for the RowIdx column. It is a field, so it keeps counting across every
-        /// enumeration of this instance.
+        /// Holds the value for the RowIdx column. It is reset at the start of each enumeration, so
+        /// every pass numbers RowIdx from 0.
         /// </summary>
         int counter = 0;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -53,6 +53,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 
                new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
 
             // One record object is refilled and yielded for every entry, so a consumer must read
             // each row before moving to the next.
@@ -139,7 +140,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
                     record.SetDBNull(11);
                 }
                  
-                record.SetString(12, entry.DefaultLanguage);
+                if (entry.DefaultLanguage != null)
+                {
+                    record.SetString(12, entry.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(12);
+                }
                 record.SetInt32(13, entry.VersionNumber);
 
                 // index field, must always be present 

@@ -149,15 +149,15 @@ namespace Fenlalio.ReferenceData.Entities.Core
             {
                 if(!CompareProperty(_Description, value))
                 {
-                    // When the container is swapped to or from null, the change is recorded at
-                    // once. When one non-null container replaces another, nothing is recorded
-                    // here; the change is recorded only once the new container raises BecameDirty.
+                    // The swap is recorded at once. When one non-null container replaces another,
+                    // later changes are also recorded when the new container raises BecameDirty.
                     if(value == null || (_Description == null && value != null))
                     {
                         AddPersistenceValue("Description", _Description);
                     }
                     else
                     {
+                        AddPersistenceValue("Description", _Description);
                         value.BecameDirty += delegate(object o, System.EventArgs e) {
                             AddPersistenceValue("Description", _Description);
                         };
@@ -277,15 +277,15 @@ namespace Fenlalio.ReferenceData.Entities.Core
             {
                 if(!CompareProperty(_HtmlCode, value))
                 {
-                    // This is the same rule as in the Description setter. A null swap is recorded
-                    // immediately, while a replacement container is recorded only when it reports
-                    // a change.
+                    // This is the same rule as in the Description setter. The swap is recorded
+                    // immediately, and a replacement container also when it reports a change.
                     if(value == null || (_HtmlCode == null && value != null))
                     {
                         AddPersistenceValue("HtmlCode", _HtmlCode);
                     }
                     else
                     {
+                        AddPersistenceValue("HtmlCode", _HtmlCode);
                         value.BecameDirty += delegate(object o, System.EventArgs e) {
                             AddPersistenceValue("HtmlCode", _HtmlCode);
                         };
@@ -1419,22 +1419,22 @@ namespace Fenlalio.ReferenceData.Entities.Core
         }
         
         /// <summary>
-        /// Every property, along with VersionNumber, is overwritten from the personal entity
+        /// Every property not changed locally, along with VersionNumber, is overwritten from the personal entity
         /// through the setters, so each real difference is recorded as a change on this instance.
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
             var personalEntity = (LanguageRefData)entity;
-            this.Code = personalEntity.Code;
-            this.Code639_2_B3 = personalEntity.Code639_2_B3;
-            this.Code639_2_T = personalEntity.Code639_2_T;
-            this.DefaultLanguage = personalEntity.DefaultLanguage;
-            this.Description = personalEntity.Description;
-            this.HtmlCode = personalEntity.HtmlCode;
-            this.IsActive = personalEntity.IsActive;
-            this.LanguageFamily = personalEntity.LanguageFamily;
-            this.Norm = personalEntity.Norm;
-            this.Version = personalEntity.Version;
+            if (!IsDirtyProperty("Code")) this.Code = personalEntity.Code;
+            if (!IsDirtyProperty("Code639_2_B3")) this.Code639_2_B3 = personalEntity.Code639_2_B3;
+            if (!IsDirtyProperty("Code639_2_T")) this.Code639_2_T = personalEntity.Code639_2_T;
+            if (!IsDirtyProperty("DefaultLanguage")) this.DefaultLanguage = personalEntity.DefaultLanguage;
+            if (!IsDirtyProperty("Description")) this.Description = personalEntity.Description;
+            if (!IsDirtyProperty("HtmlCode")) this.HtmlCode = personalEntity.HtmlCode;
+            if (!IsDirtyProperty("IsActive")) this.IsActive = personalEntity.IsActive;
+            if (!IsDirtyProperty("LanguageFamily")) this.LanguageFamily = personalEntity.LanguageFamily;
+            if (!IsDirtyProperty("Norm")) this.Norm = personalEntity.Norm;
+            if (!IsDirtyProperty("Version")) this.Version = personalEntity.Version;
             this.VersionNumber = personalEntity.VersionNumber;
         }
         #endregion

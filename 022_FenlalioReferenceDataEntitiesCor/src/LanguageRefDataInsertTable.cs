@@ -75,7 +75,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				{
 					record.SetDBNull(8);
 				}
-				record.SetString(9, r.DefaultLanguage);
+				if (r.DefaultLanguage != null)
+				{
+					record.SetString(9, r.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(9);
+				}
 				record.SetInt32(10, r.PersistOrder);
 				r.PrepareDataRecord(record);
 				yield return record;

@@ -76,7 +76,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 }
                 else
                 { sqlDataRecord.SetDBNull(8); }
-                sqlDataRecord.SetString(9, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                { sqlDataRecord.SetString(9, item.DefaultLanguage); }
+                else
+                { sqlDataRecord.SetDBNull(9); }
                 sqlDataRecord.SetInt32(10, item.VersionNumber);
                 // RowIdx numbers rows in send order, starting at 0 on each enumeration.
                 sqlDataRecord.SetInt32(11, this.counter);

@@ -268,6 +268,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				    else
 				    {
 					    // it's about multi-language value
+					    AddPersistenceValue("Description", _Description);
 					    value.BecameDirty += delegate(object o, EventArgs e)
 					    {
 						    // add persistence value
@@ -377,6 +378,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				    else
 				    {
 					    // it's about multi-language value
+					    AddPersistenceValue("HtmlCode", _HtmlCode);
 					    value.BecameDirty += delegate(object o, EventArgs e)
 					    {
 						    // add persistence value
@@ -2031,26 +2033,26 @@ namespace Fenlalio.ReferenceData.Entities.Core
         public override void MergeVersions(BaseEntity entity)
         {
             LocationRefData from = (LocationRefData)entity;
-            this.CallingCode = from.CallingCode;
-            this.CategoryCode = from.CategoryCode;
-            this.Code = from.Code;
-            this.DefaultLanguage = from.DefaultLanguage;
-            this.Description = from.Description;
-            this.ExternalCode = from.ExternalCode;
-            this.HasChildren = from.HasChildren;
-            this.HtmlCode = from.HtmlCode;
-            this.IsActive = from.IsActive;
-            this.Language = from.Language;
-            this.Level = from.Level;
-            this.NUTSCode = from.NUTSCode;
-            this.Norm = from.Norm;
-            this.NotSelectable = from.NotSelectable;
-            this.Notes = from.Notes;
-            this.ParentLocation = from.ParentLocation;
-            this.ParentLocationCode = from.ParentLocationCode;
-            this.ParentLocationNorm = from.ParentLocationNorm;
-            this.ParentLocationVersion = from.ParentLocationVersion;
-            this.Version = from.Version;
+            if (!IsDirtyProperty("CallingCode")) this.CallingCode = from.CallingCode;
+            if (!IsDirtyProperty("CategoryCode")) this.CategoryCode = from.CategoryCode;
+            if (!IsDirtyProperty("Code")) this.Code = from.Code;
+            if (!IsDirtyProperty("DefaultLanguage")) this.DefaultLanguage = from.DefaultLanguage;
+            if (!IsDirtyProperty("Description")) this.Description = from.Description;
+            if (!IsDirtyProperty("ExternalCode")) this.ExternalCode = from.ExternalCode;
+            if (!IsDirtyProperty("HasChildren")) this.HasChildren = from.HasChildren;
+            if (!IsDirtyProperty("HtmlCode")) this.HtmlCode = from.HtmlCode;
+            if (!IsDirtyProperty("IsActive")) this.IsActive = from.IsActive;
+            if (!IsDirtyProperty("Language")) this.Language = from.Language;
+            if (!IsDirtyProperty("Level")) this.Level = from.Level;
+            if (!IsDirtyProperty("NUTSCode")) this.NUTSCode = from.NUTSCode;
+            if (!IsDirtyProperty("Norm")) this.Norm = from.Norm;
+            if (!IsDirtyProperty("NotSelectable")) this.NotSelectable = from.NotSelectable;
+            if (!IsDirtyProperty("Notes")) this.Notes = from.Notes;
+            if (!IsDirtyProperty("ParentLocation")) this.ParentLocation = from.ParentLocation;
+            if (!IsDirtyProperty("ParentLocationCode")) this.ParentLocationCode = from.ParentLocationCode;
+            if (!IsDirtyProperty("ParentLocationNorm")) this.ParentLocationNorm = from.ParentLocationNorm;
+            if (!IsDirtyProperty("ParentLocationVersion")) this.ParentLocationVersion = from.ParentLocationVersion;
+            if (!IsDirtyProperty("Version")) this.Version = from.Version;
             this.VersionNumber = from.VersionNumber;
 
         }

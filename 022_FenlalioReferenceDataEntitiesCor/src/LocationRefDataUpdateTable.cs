@@ -25,8 +25,8 @@ namespace Fenlalio.ReferenceData.Entities.Core
 
         #region IEnumerable<SqlDataRecord> Members
         /// <summary>
-        /// The counter is an instance field and is never reset, so a second enumeration of the same
-        /// table continues numbering where the first stopped.
+        /// The counter is an instance field, reset at the start of each enumeration, so every pass
+        /// numbers RowIdx from 0.
         /// </summary>
         private int counter = 0; //to ensure the correct consecutive order of records
 
@@ -59,6 +59,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             };
             SqlDataRecord rec = new SqlDataRecord(metaData);
+            counter = 0;
 
             foreach (LocationRefData entity in this)
             {
@@ -152,7 +153,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
                 {
                     rec.SetDBNull(14);
                 }
-                rec.SetString(15, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                {
+                    rec.SetString(15, entity.DefaultLanguage);
+                }
+                else
+                {
+                    rec.SetDBNull(15);
+                }
                 rec.SetInt32(16, entity.VersionNumber);
                 //in order to ensure this is consumed in the correct order we pass a counter that will be represented as an aditional field 
                 rec.SetInt32(17, counter++);

@@ -90,12 +90,16 @@ namespace Fenlalio.ReferenceData.Entities.Core
             }
             set
             {
-                if (_CategoryType != value)
+                if (_CategoryType != value || value == null)
                 {
                     _CategoryType = value;
                     if (value != null)
                     {
                         _CategoryTypeCode = _CategoryType.Code;
+                    }
+                    else
+                    {
+                        _CategoryTypeCode = null;
                     }
                 }
             }
@@ -597,11 +601,11 @@ namespace Fenlalio.ReferenceData.Entities.Core
         public override void MergeVersions(BaseEntity entity)
         {
             var typedEntity = (ReferenceDataVersion)entity;
-                CategoryType = typedEntity.CategoryType;
-                CategoryTypeCode = typedEntity.CategoryTypeCode;
-                Norm = typedEntity.Norm;
-                ReferenceDataName = typedEntity.ReferenceDataName;
-                Version = typedEntity.Version;
+                if (!IsDirtyProperty("CategoryType")) CategoryType = typedEntity.CategoryType;
+                if (!IsDirtyProperty("CategoryTypeCode")) CategoryTypeCode = typedEntity.CategoryTypeCode;
+                if (!IsDirtyProperty("Norm")) Norm = typedEntity.Norm;
+                if (!IsDirtyProperty("ReferenceDataName")) ReferenceDataName = typedEntity.ReferenceDataName;
+                if (!IsDirtyProperty("Version")) Version = typedEntity.Version;
             VersionNumber = typedEntity.VersionNumber;
         }
 

@@ -105,6 +105,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				    }
 				    else
 				    {
+				        AddPersistenceValue("Description", _Description);
 				        value.BecameDirty += (o, e) => AddPersistenceValue("Description", _Description);
 				    }
 					_Description = value;
@@ -166,6 +167,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				    }
 				    else
 				    {
+				        AddPersistenceValue("HtmlCode", _HtmlCode);
 				        value.BecameDirty += (o, e) => AddPersistenceValue("HtmlCode", _HtmlCode);
 				    }
 					_HtmlCode = value;
@@ -227,6 +229,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				    }
 				    else
 				    {
+				        AddPersistenceValue("Resources", _Resources);
 				        value.BecameDirty += (o, e) => AddPersistenceValue("Resources", _Resources);
 				    }
 					_Resources = value;
@@ -855,7 +858,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 			}
 			if (String.Equals(fieldName, "Order"))
 			{
-				_Order = Convert.ToInt16(fieldValue);
+				_Order = fieldValue == null ? (System.Int16?)null : Convert.ToInt16(fieldValue);
 				return;
 			}
 			if (String.Equals(fieldName, "Resources"))
@@ -1243,22 +1246,22 @@ namespace Fenlalio.ReferenceData.Entities.Core
 
 		 /// <summary>
 		 /// Merges all the peristance values of the current entity with all the fields from the new entity. 
-		 /// What ever was in the fields of the current entity before is lost despite the persistence values.
+		 /// What ever was changed in the fields of the current entity is kept; the other fields are taken from the new entity.
 		 /// </summary>
 		 /// <param name="entity">The new entity with the latest version from persistence.</param>
 		 public override void MergeVersions(BaseEntity entity)
 		 {
 				TimeZoneRefData current = (TimeZoneRefData)entity;
-				Code = current.Code;
-				DefaultLanguage = current.DefaultLanguage;
-				Description = current.Description;
-				HtmlCode = current.HtmlCode;
-				IsActive = current.IsActive;
-				Norm = current.Norm;
-				Order = current.Order;
-				Resources = current.Resources;
-				Subdivisions = current.Subdivisions;
-				Version = current.Version;
+				if (!IsDirtyProperty("Code")) Code = current.Code;
+				if (!IsDirtyProperty("DefaultLanguage")) DefaultLanguage = current.DefaultLanguage;
+				if (!IsDirtyProperty("Description")) Description = current.Description;
+				if (!IsDirtyProperty("HtmlCode")) HtmlCode = current.HtmlCode;
+				if (!IsDirtyProperty("IsActive")) IsActive = current.IsActive;
+				if (!IsDirtyProperty("Norm")) Norm = current.Norm;
+				if (!IsDirtyProperty("Order")) Order = current.Order;
+				if (!IsDirtyProperty("Resources")) Resources = current.Resources;
+				if (!IsDirtyProperty("Subdivisions")) Subdivisions = current.Subdivisions;
+				if (!IsDirtyProperty("Version")) Version = current.Version;
 				this.VersionNumber = current.VersionNumber;
 		 }	
 

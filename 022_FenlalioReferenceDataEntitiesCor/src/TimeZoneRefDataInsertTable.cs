@@ -54,8 +54,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				{
 				record.SetDBNull(2);
 				}
-				// Code and DefaultLanguage are written without a null check, unlike the other
-				// strings.
+				// Code is written without a null check, unlike the other strings.
 				record.SetString(3, item.Code);
 				record.SetBoolean(4, item.IsActive);
 				if (item.HtmlCode != null && item.HtmlCode.Value != null)
@@ -66,7 +65,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				{
 				record.SetDBNull(5);
 				}
+				if (item.DefaultLanguage != null)
+				{
 				record.SetString(6, item.DefaultLanguage);
+				}
+				else
+				{
+				record.SetDBNull(6);
+				}
 				record.SetInt32(7, item.PersistOrder);
 				
 				// Runs last so it can adjust or override the values set above.

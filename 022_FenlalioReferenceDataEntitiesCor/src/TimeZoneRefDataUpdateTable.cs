@@ -18,8 +18,8 @@ namespace Fenlalio.ReferenceData.Entities.Core
 		IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index source; it is never reset, so a second enumeration of the same instance
-		/// continues numbering where the first stopped.
+		/// Row index source; it is reset at the start of each enumeration, so every pass numbers
+		/// from 0.
 		/// </summary>
 		private Int32 counter;
 		
@@ -44,6 +44,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 			// One record instance is reused and overwritten for every row, so a consumer must read
 			// each yielded record before advancing.
 			SqlDataRecord record = new SqlDataRecord(SqlRecordFields); 
+			counter = 0;
 
 			foreach (TimeZoneRefData item in this)
 			{
@@ -64,8 +65,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				else
 					record.SetDBNull(2);
 
-				// Code and DefaultLanguage are written without a null check, so every item must
-				// carry them.
+				// Code is written without a null check, so every item must carry it.
 				record.SetString(3, item.Code);
 
 				record.SetBoolean(4, item.IsActive);
@@ -75,7 +75,10 @@ namespace Fenlalio.ReferenceData.Entities.Core
 				else
 					record.SetDBNull(5);
 
-				record.SetString(6, item.DefaultLanguage);
+				if (item.DefaultLanguage != null)
+					record.SetString(6, item.DefaultLanguage);
+				else
+					record.SetDBNull(6);
 
 				record.SetInt32(7, item.VersionNumber);
 

@@ -224,9 +224,10 @@ namespace SQLAdapter
                 System.Data.SqlClient.SqlParameter fileName = cmd.CreateParameter();
                 fileName.ParameterName = "@Name";
                 fileName.DbType = System.Data.DbType.String;
-                // Only the bare file name is stored as the key, without the folder part; Retrieve,
-                // Exists and Delete look up by the name they are given.
-                fileName.Value = f.Name;
+                // The row is written under a unique interim name and then renamed to the bare file
+                // name, without the folder part; Retrieve, Exists and Delete look up by the name
+                // they are given.
+                fileName.Value = Guid.NewGuid().ToString("N");
 
                 byte[] buffer = new byte[1048576]; // 1MB
                 stream = f.OpenRead();
@@ -256,7 +257,7 @@ namespace SQLAdapter
                 if (buffer.Length < stream.Length)
                 {
                     // The same command is reused, so @Name and @data stay bound and only @data's
-                    // value changes per chunk. The append updates every row whose Name matches.
+                    // value changes per chunk. The append updates only the interim-named row.
                     cmd.CommandText = "Update [File] set [data]=[data] + @data where [Name]=@Name";
                     sizeOfRead = sizeOfRead + bytesRead;
 
@@ -272,6 +273,10 @@ namespace SQLAdapter
                         cmd.ExecuteNonQuery();
                     }
                 }
+
+                cmd.CommandText = "Update [File] set [Name]=@NewName where [Name]=@Name";
+                cmd.Parameters.AddWithValue("@NewName", f.Name);
+                cmd.ExecuteNonQuery();
 
                 // Success is set only after every chunk is written. Any exception is logged and
                 // the method returns false, and a row already inserted is left in place.

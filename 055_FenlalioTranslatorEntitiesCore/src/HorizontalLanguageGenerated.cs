@@ -681,10 +681,10 @@ namespace Fenlalio.Translator.Entities.Core
         {
             HorizontalLanguage newEntity = (HorizontalLanguage)entity;
 
-            ActivationState = newEntity.ActivationState;
-            Code = newEntity.Code;
-            Description = newEntity.Description;
-            Name = newEntity.Name;
+            if (!IsDirtyProperty("ActivationState")) ActivationState = newEntity.ActivationState;
+            if (!IsDirtyProperty("Code")) Code = newEntity.Code;
+            if (!IsDirtyProperty("Description")) Description = newEntity.Description;
+            if (!IsDirtyProperty("Name")) Name = newEntity.Name;
 
             VersionNumber = newEntity.VersionNumber;
         }

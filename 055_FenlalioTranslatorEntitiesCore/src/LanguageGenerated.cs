@@ -547,7 +547,7 @@ namespace Fenlalio.Translator.Entities.Core
             }
 
             
-            if (this.Values != null && this.Values.Count > 0 )
+            if (this.Values != null && (this.Values.Count > 0 || (this.Values.RemovedIds != null && this.Values.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)19);
                 Int32 count = this.Values != null ? this.Values.Count : 0;
@@ -1351,12 +1351,12 @@ namespace Fenlalio.Translator.Entities.Core
         {
             var other = (Fenlalio.Translator.Entities.Core.Language)entity;
             
-            this.ActivationState = other.ActivationState;
-            this.Code = other.Code;
-            this.Description = other.Description;
-            this.FlagImageHash = other.FlagImageHash;
-            this.IsHorizontal = other.IsHorizontal;
-            this.Name = other.Name;
+            if (!IsDirtyProperty("ActivationState")) this.ActivationState = other.ActivationState;
+            if (!IsDirtyProperty("Code")) this.Code = other.Code;
+            if (!IsDirtyProperty("Description")) this.Description = other.Description;
+            if (!IsDirtyProperty("FlagImageHash")) this.FlagImageHash = other.FlagImageHash;
+            if (!IsDirtyProperty("IsHorizontal")) this.IsHorizontal = other.IsHorizontal;
+            if (!IsDirtyProperty("Name")) this.Name = other.Name;
 
             this.VersionNumber = other.VersionNumber;
         }

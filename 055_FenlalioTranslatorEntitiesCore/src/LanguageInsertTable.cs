@@ -51,7 +51,7 @@ namespace Fenlalio.Translator.Entities.Core
 			{
 				record.SetString(0, item.Code);
 				record.SetString(1, item.Name);
-				record.SetString(2, item.Description);
+				if (item.Description == null) record.SetDBNull(2); else record.SetString(2, item.Description);
 				// A null fallback or parent language must be sent as DBNull, because the BigInt
 				// setter takes no null.
 				if (item.FallBackLanguageId != null)

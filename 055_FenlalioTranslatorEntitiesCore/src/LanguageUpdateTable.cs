@@ -56,7 +56,7 @@ namespace Fenlalio.Translator.Entities.Core
 			{
 				record.SetString(0, item.Code);
 				record.SetString(1, item.Name);
-				record.SetString(2, item.Description);
+				if (item.Description == null) record.SetDBNull(2); else record.SetString(2, item.Description);
 				// Null optional keys are written as DBNull.
 				if (item.FallBackLanguageId != null)
 					record.SetInt64(3, (long)item.FallBackLanguageId);

@@ -1741,20 +1741,20 @@ namespace Fenlalio.Translator.Entities.Core
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var item = (SentenceExtraction) entity;
-			this.ElementLabel = item.ElementLabel;
-			this.HelpText = item.HelpText;
-			this.LanguageCode = item.LanguageCode;
-			this.LovHelpText = item.LovHelpText;
-			this.LovItemHelpText = item.LovItemHelpText;
-			this.LovItemLabel = item.LovItemLabel;
-			this.LovLabel = item.LovLabel;
-			this.PerspectivePlaceholderHelpText = item.PerspectivePlaceholderHelpText;
-			this.PerspectivePlaceholderLabel = item.PerspectivePlaceholderLabel;
-			this.ProcedureProfileElement = item.ProcedureProfileElement;
-			this.ScreenCode = item.ScreenCode;
-			this.SentenceCode = item.SentenceCode;
-			this.Tooltip = item.Tooltip;
-			this.ValidationMessages = item.ValidationMessages;
+			if (!IsDirtyProperty("ElementLabel")) this.ElementLabel = item.ElementLabel;
+			if (!IsDirtyProperty("HelpText")) this.HelpText = item.HelpText;
+			if (!IsDirtyProperty("LanguageCode")) this.LanguageCode = item.LanguageCode;
+			if (!IsDirtyProperty("LovHelpText")) this.LovHelpText = item.LovHelpText;
+			if (!IsDirtyProperty("LovItemHelpText")) this.LovItemHelpText = item.LovItemHelpText;
+			if (!IsDirtyProperty("LovItemLabel")) this.LovItemLabel = item.LovItemLabel;
+			if (!IsDirtyProperty("LovLabel")) this.LovLabel = item.LovLabel;
+			if (!IsDirtyProperty("PerspectivePlaceholderHelpText")) this.PerspectivePlaceholderHelpText = item.PerspectivePlaceholderHelpText;
+			if (!IsDirtyProperty("PerspectivePlaceholderLabel")) this.PerspectivePlaceholderLabel = item.PerspectivePlaceholderLabel;
+			if (!IsDirtyProperty("ProcedureProfileElement")) this.ProcedureProfileElement = item.ProcedureProfileElement;
+			if (!IsDirtyProperty("ScreenCode")) this.ScreenCode = item.ScreenCode;
+			if (!IsDirtyProperty("SentenceCode")) this.SentenceCode = item.SentenceCode;
+			if (!IsDirtyProperty("Tooltip")) this.Tooltip = item.Tooltip;
+			if (!IsDirtyProperty("ValidationMessages")) this.ValidationMessages = item.ValidationMessages;
 			this.VersionNumber = item.VersionNumber;
 		}
 

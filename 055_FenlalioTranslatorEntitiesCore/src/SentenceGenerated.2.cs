@@ -113,8 +113,8 @@ IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<SqlDataRecord>
 public class SentenceUpdateTable : UpdateTable<Sentence>, System.Collections.Generic.IEnumerable<SqlDataRecord>, System.Collections.IEnumerable
 {
     /// <summary>
-    /// The counter lives on the table instance and is never reset, so enumerating the same table
-    /// twice continues numbering; the first pass gives RowIdx 0, 1, 2 and a second pass 3, 4, 5.
+    /// The counter lives on the table instance and is reset at the start of each enumeration,
+    /// so every pass gives RowIdx 0, 1, 2.
     /// </summary>
     private int counter = 0;
     public SentenceUpdateTable()
@@ -147,6 +147,7 @@ IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<SqlDataRecord>
         new SqlMetaData("VersionNumber", SqlDbType.Int),
         new SqlMetaData("RowIdx", SqlDbType.Int)
     );
+    counter = 0;
     foreach(var entity in (List<Sentence>)this)
     {
         record.SetString(0, entity.Code);
@@ -288,6 +289,7 @@ IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<SqlDataRecord>
         new SqlMetaData("VersionNumber", SqlDbType.Int),
         new SqlMetaData("RowIdx", SqlDbType.Int)
     );
+    counter = 0;
     foreach(var entity in (List<SentenceGarbageDeployGroup>)this)
     {
         record.SetInt64(0, entity.Id);
@@ -299,7 +301,7 @@ IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<SqlDataRecord>
         record.SetString(2, entity.Code);
         record.SetInt32(3, (int)entity.SentenceType);
         record.SetInt32(4, entity.VersionNumber);
-        // The counter again persists across enumerations of the same instance.
+        // The counter is again reset at the start of each enumeration.
         record.SetInt32(5, counter++);
         yield return record;
     }

@@ -715,7 +715,7 @@ bw.Write((short)24);
 bw.Write(this.SentenceType.GetHashCode());
 bw.Write((short)25);
 bw.Write(this.State.GetHashCode());
-if(Values != null && Values.Count > 0)
+if(Values != null && (Values.Count > 0 || (Values.RemovedIds != null && Values.RemovedIds.Count > 0)))
    {
       bw.Write((short)26); 
       int valuesCnt = Values != null ? Values.Count : 0;
@@ -1612,19 +1612,19 @@ this.State = (Fenlalio.Translator.Entities.Core.SentenceStateEnum)br.ReadInt32()
         public override void MergeVersions(BaseEntity entity)
         {            
             var other = (Sentence)entity;
-	                    Code = other.Code;
-	                    CreatedFromImport = other.CreatedFromImport;
-	                    DeployPackageVersion = other.DeployPackageVersion;
-	                    Description = other.Description;
-	                    MigAdditionalInfo = other.MigAdditionalInfo;
-	                    MigFriendlyId = other.MigFriendlyId;
-	                    MigMvcFilePath = other.MigMvcFilePath;
-	                    MigNewCode = other.MigNewCode;
-	                    MigOldCode = other.MigOldCode;
-	                    MigRealFullPath = other.MigRealFullPath;
-	                    MvcValue = other.MvcValue;
-	                    SentenceType = other.SentenceType;
-	                    State = other.State;
+	                    if (!IsDirtyProperty("Code")) Code = other.Code;
+	                    if (!IsDirtyProperty("CreatedFromImport")) CreatedFromImport = other.CreatedFromImport;
+	                    if (!IsDirtyProperty("DeployPackageVersion")) DeployPackageVersion = other.DeployPackageVersion;
+	                    if (!IsDirtyProperty("Description")) Description = other.Description;
+	                    if (!IsDirtyProperty("MigAdditionalInfo")) MigAdditionalInfo = other.MigAdditionalInfo;
+	                    if (!IsDirtyProperty("MigFriendlyId")) MigFriendlyId = other.MigFriendlyId;
+	                    if (!IsDirtyProperty("MigMvcFilePath")) MigMvcFilePath = other.MigMvcFilePath;
+	                    if (!IsDirtyProperty("MigNewCode")) MigNewCode = other.MigNewCode;
+	                    if (!IsDirtyProperty("MigOldCode")) MigOldCode = other.MigOldCode;
+	                    if (!IsDirtyProperty("MigRealFullPath")) MigRealFullPath = other.MigRealFullPath;
+	                    if (!IsDirtyProperty("MvcValue")) MvcValue = other.MvcValue;
+	                    if (!IsDirtyProperty("SentenceType")) SentenceType = other.SentenceType;
+	                    if (!IsDirtyProperty("State")) State = other.State;
 	                    VersionNumber = other.VersionNumber;
         }
 

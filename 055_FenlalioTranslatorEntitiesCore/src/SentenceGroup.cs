@@ -29,10 +29,10 @@ namespace Fenlalio.Translator.Entities.Core
 
 			foreach (SentenceGroup item in this)
 			{
-				// SetString does not accept null; a null Code or Description fails here rather
-				// than becoming a database NULL.
+				// SetString does not accept null; a null Code fails here rather than becoming a
+				// database NULL.
 				sqlDataRecord.SetString(0,item.Code);
-				sqlDataRecord.SetString(1,item.Description);
+				if (item.Description == null) sqlDataRecord.SetDBNull(1); else sqlDataRecord.SetString(1,item.Description);
 				sqlDataRecord.SetInt32(2, (int)item.GroupType);
 				sqlDataRecord.SetBoolean(3,item.CreatedFromImport);
 				sqlDataRecord.SetInt32(4, item.PersistOrder);
@@ -62,17 +62,17 @@ namespace Fenlalio.Translator.Entities.Core
 			// of the table type on the server.
 			var sqlDataRecord = new SqlDataRecord(new SqlMetaData("Code", SqlDbType.NVarChar, 400),new SqlMetaData("Description", SqlDbType.NVarChar, SqlMetaData.Max),new SqlMetaData("GroupType", SqlDbType.Int),new SqlMetaData("CreatedFromImport", SqlDbType.Bit),new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int),new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (SentenceGroup item in this)
 			{
 				sqlDataRecord.SetString(0,item.Code);
-				sqlDataRecord.SetString(1,item.Description);
+				if (item.Description == null) sqlDataRecord.SetDBNull(1); else sqlDataRecord.SetString(1,item.Description);
 				sqlDataRecord.SetInt32(2, (int)item.GroupType);
 				sqlDataRecord.SetBoolean(3,item.CreatedFromImport);
 				sqlDataRecord.SetInt64(4, item.Id);
 				sqlDataRecord.SetInt32(5, item.VersionNumber);
-				// The counter is an instance field that is never reset, so a second enumeration of
-				// the same table continues numbering where the last one stopped instead of
-				// starting again at 0.
+				// The counter is an instance field, reset at the start of each enumeration, so
+				// every pass of the same table starts again at 0.
 				sqlDataRecord.SetInt32(6, counter++);
 
 				item.PrepareDataRecord(sqlDataRecord);

@@ -343,7 +343,7 @@ namespace Fenlalio.Translator.Entities.Core {
 		    Int32 iGroupType = (Int32) this.GroupType; 
 	    	bw.Write(iGroupType);
 			
-			if(this.Sentences != null && this.Sentences.Count > 0 )
+			if(this.Sentences != null && (this.Sentences.Count > 0 || (this.Sentences.RemovedIds != null && this.Sentences.RemovedIds.Count > 0)))
 			{
 			    //make sure we got a value for the Sentences
 				bw.Write((short)15);
@@ -838,10 +838,10 @@ namespace Fenlalio.Translator.Entities.Core {
 		///</summary>
 		public override void MergeVersions(BaseEntity entity) { 
 			SentenceGroup newVersion = (SentenceGroup) entity;
-			this.Code = newVersion.Code;
-			this.CreatedFromImport = newVersion.CreatedFromImport;
-			this.Description = newVersion.Description;
-			this.GroupType = newVersion.GroupType;
+			if (!IsDirtyProperty("Code")) this.Code = newVersion.Code;
+			if (!IsDirtyProperty("CreatedFromImport")) this.CreatedFromImport = newVersion.CreatedFromImport;
+			if (!IsDirtyProperty("Description")) this.Description = newVersion.Description;
+			if (!IsDirtyProperty("GroupType")) this.GroupType = newVersion.GroupType;
 			VersionNumber = newVersion.VersionNumber;
 		}
 		

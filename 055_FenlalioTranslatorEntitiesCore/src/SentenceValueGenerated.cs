@@ -313,8 +313,8 @@ namespace Fenlalio.Translator.Entities.Core
         public override void MergeVersions(BaseEntity entity)
         {
             var other = (SentenceValue)entity;
-            Value = other.Value;
-            CreatedFromImport = other.CreatedFromImport;
+            if (!IsDirtyProperty("Value")) Value = other.Value;
+            if (!IsDirtyProperty("CreatedFromImport")) CreatedFromImport = other.CreatedFromImport;
             VersionNumber = other.VersionNumber;
         }
 

@@ -14,8 +14,8 @@ namespace Fenlalio.Translator.Entities.Core
     public class SentenceValueUpdateTable : UpdateTable<SentenceValue>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so a second enumeration of the same table continues RowIdx where the first
-        /// stopped instead of starting again at 0.
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -35,7 +35,7 @@ new SqlMetaData("Language", System.Data.SqlDbType.BigInt),
 new SqlMetaData("Sentence", System.Data.SqlDbType.BigInt),
 new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
-); foreach (SentenceValue entity in this)
+); counter = 0; foreach (SentenceValue entity in this)
             {
 				// A null Value becomes DBNull; strings longer than the 4000-character NVarChar
 				// column will not fit this column.

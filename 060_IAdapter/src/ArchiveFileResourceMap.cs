@@ -139,11 +139,11 @@ namespace IAdapter
         public override void MergeVersions(BaseEntity entityToMergeTo)
         {
             ArchiveFileResourceMap persisted = (ArchiveFileResourceMap)entityToMergeTo;
-            this.FolderPath = persisted.FolderPath;
-            this.FileId = persisted.FileId;
-            this.Alias = persisted.Alias;
-            this.DateCreated = persisted.DateCreated;
-            this.CanBeDeleted = persisted.CanBeDeleted;
+            if (!IsDirtyProperty("FolderPath")) this.FolderPath = persisted.FolderPath;
+            if (!IsDirtyProperty("FileId")) this.FileId = persisted.FileId;
+            if (!IsDirtyProperty("Alias")) this.Alias = persisted.Alias;
+            if (!IsDirtyProperty("DateCreated")) this.DateCreated = persisted.DateCreated;
+            if (!IsDirtyProperty("CanBeDeleted")) this.CanBeDeleted = persisted.CanBeDeleted;
             this.VersionNumber = persisted.VersionNumber;
         }
 

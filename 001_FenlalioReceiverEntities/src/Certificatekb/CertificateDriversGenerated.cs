@@ -260,12 +260,12 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CertificateDrivers serverObject = (CertificateDrivers)entity;
-			Code = serverObject.Code;
-			Name = serverObject.Name;
-			Driver = serverObject.Driver;
-			OperatingSystem = serverObject.OperatingSystem;
-			ManualPassword = serverObject.ManualPassword;
-			RecognizedCertificateDriversId = serverObject.RecognizedCertificateDriversId;
+			if (!IsDirtyProperty("Code")) Code = serverObject.Code;
+			if (!IsDirtyProperty("Name")) Name = serverObject.Name;
+			if (!IsDirtyProperty("Driver")) Driver = serverObject.Driver;
+			if (!IsDirtyProperty("OperatingSystem")) OperatingSystem = serverObject.OperatingSystem;
+			if (!IsDirtyProperty("ManualPassword")) ManualPassword = serverObject.ManualPassword;
+			if (!IsDirtyProperty("RecognizedCertificateDriversId")) RecognizedCertificateDriversId = serverObject.RecognizedCertificateDriversId;
 			VersionNumber = serverObject.VersionNumber;
 		}
 		#endregion

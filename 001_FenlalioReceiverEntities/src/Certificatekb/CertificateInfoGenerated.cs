@@ -199,9 +199,9 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CertificateInfo serverObject = (CertificateInfo)entity;
-			Code = serverObject.Code;
-			Subject = serverObject.Subject;
-			Issuer = serverObject.Issuer;
+			if (!IsDirtyProperty("Code")) Code = serverObject.Code;
+			if (!IsDirtyProperty("Subject")) Subject = serverObject.Subject;
+			if (!IsDirtyProperty("Issuer")) Issuer = serverObject.Issuer;
 			VersionNumber = serverObject.VersionNumber;
 		}
 		#endregion

@@ -260,12 +260,12 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CertificateValidationRules serverObject = (CertificateValidationRules)entity;
-			Code = serverObject.Code;
-			Name = serverObject.Name;
-			ExpressionRule = serverObject.ExpressionRule;
-			ExpressionRuleToGet = serverObject.ExpressionRuleToGet;
-			ExpressionValidate = serverObject.ExpressionValidate;
-			RecognizedCertificateCertificateValidationRulesId = serverObject.RecognizedCertificateCertificateValidationRulesId;
+			if (!IsDirtyProperty("Code")) Code = serverObject.Code;
+			if (!IsDirtyProperty("Name")) Name = serverObject.Name;
+			if (!IsDirtyProperty("ExpressionRule")) ExpressionRule = serverObject.ExpressionRule;
+			if (!IsDirtyProperty("ExpressionRuleToGet")) ExpressionRuleToGet = serverObject.ExpressionRuleToGet;
+			if (!IsDirtyProperty("ExpressionValidate")) ExpressionValidate = serverObject.ExpressionValidate;
+			if (!IsDirtyProperty("RecognizedCertificateCertificateValidationRulesId")) RecognizedCertificateCertificateValidationRulesId = serverObject.RecognizedCertificateCertificateValidationRulesId;
 			VersionNumber = serverObject.VersionNumber;
 		}
 		#endregion

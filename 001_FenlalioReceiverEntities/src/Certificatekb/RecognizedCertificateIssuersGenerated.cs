@@ -218,10 +218,10 @@ namespace Fenlalio.Receiver.Entities.Certificatekb
 		public override void MergeVersions(BaseEntity entity)
 		{
 			RecognizedCertificateIssuers serverObject = (RecognizedCertificateIssuers)entity;
-			Code = serverObject.Code;
-			Issuer = serverObject.Issuer;
-			IssuerCertificate = serverObject.IssuerCertificate;
-			RecognizedCertificateCertificateIssuersId = serverObject.RecognizedCertificateCertificateIssuersId;
+			if (!IsDirtyProperty("Code")) Code = serverObject.Code;
+			if (!IsDirtyProperty("Issuer")) Issuer = serverObject.Issuer;
+			if (!IsDirtyProperty("IssuerCertificate")) IssuerCertificate = serverObject.IssuerCertificate;
+			if (!IsDirtyProperty("RecognizedCertificateCertificateIssuersId")) RecognizedCertificateCertificateIssuersId = serverObject.RecognizedCertificateCertificateIssuersId;
 			VersionNumber = serverObject.VersionNumber;
 		}
 		#endregion

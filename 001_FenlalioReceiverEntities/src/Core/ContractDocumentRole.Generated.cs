@@ -815,12 +815,12 @@ namespace Fenlalio.Receiver.Entities.Core
         public override void MergeVersions(BaseEntity entity)
         {
             ContractDocumentRole other = (ContractDocumentRole)entity;
-            this.EnvelopeName = other.EnvelopeName;
-            this.IsMandatory = other.IsMandatory;
-            this.MustEncrypt = other.MustEncrypt;
-            this.MustSign = other.MustSign;
-            this.RoleDescription = other.RoleDescription;
-            this.RoleFamily = other.RoleFamily;
+            if (!IsDirtyProperty("EnvelopeName")) this.EnvelopeName = other.EnvelopeName;
+            if (!IsDirtyProperty("IsMandatory")) this.IsMandatory = other.IsMandatory;
+            if (!IsDirtyProperty("MustEncrypt")) this.MustEncrypt = other.MustEncrypt;
+            if (!IsDirtyProperty("MustSign")) this.MustSign = other.MustSign;
+            if (!IsDirtyProperty("RoleDescription")) this.RoleDescription = other.RoleDescription;
+            if (!IsDirtyProperty("RoleFamily")) this.RoleFamily = other.RoleFamily;
             this.VersionNumber = other.VersionNumber;
 
         }

@@ -737,8 +737,8 @@ namespace Fenlalio.Receiver.Entities.Core
     public override void MergeVersions(BaseEntity entity)
     {
       Country typedEntity = (Country)entity;
-      this.Code = typedEntity.Code; 
-      this.Name = typedEntity.Name; 
+      if (!IsDirtyProperty("Code")) this.Code = typedEntity.Code; 
+      if (!IsDirtyProperty("Name")) this.Name = typedEntity.Name; 
       this.VersionNumber = typedEntity.VersionNumber;     
     } 
     #endregion

@@ -1693,16 +1693,16 @@ if (this.Documents != null && !configuration.WithoutChilds && this.Documents.Cou
 		
 			// Assigning through the setters records persistence values, so after a merge the
 			// fields count as dirty again.
-			this.BuyerCountry = (versionedInstance.BuyerCountry);
-			this.BuyerVat = (versionedInstance.BuyerVat);
-			this.CompanyCode = (versionedInstance.CompanyCode);
-			this.Country = (versionedInstance.Country);
+			if (!IsDirtyProperty("BuyerCountry")) this.BuyerCountry = (versionedInstance.BuyerCountry);
+			if (!IsDirtyProperty("BuyerVat")) this.BuyerVat = (versionedInstance.BuyerVat);
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = (versionedInstance.CompanyCode);
+			if (!IsDirtyProperty("Country")) this.Country = (versionedInstance.Country);
 		
-			this.ProcedureReference = (versionedInstance.ProcedureReference);
-			this.ProposalDescription = (versionedInstance.ProposalDescription);
-			this.ProposalReference = (versionedInstance.ProposalReference);
+			if (!IsDirtyProperty("ProcedureReference")) this.ProcedureReference = (versionedInstance.ProcedureReference);
+			if (!IsDirtyProperty("ProposalDescription")) this.ProposalDescription = (versionedInstance.ProposalDescription);
+			if (!IsDirtyProperty("ProposalReference")) this.ProposalReference = (versionedInstance.ProposalReference);
 		
-			this.Username = (versionedInstance.Username);
+			if (!IsDirtyProperty("Username")) this.Username = (versionedInstance.Username);
 			
 			// The version number is taken from the other instance, so a later save is checked
 			// against that version.

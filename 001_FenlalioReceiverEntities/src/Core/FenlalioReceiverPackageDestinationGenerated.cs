@@ -604,10 +604,10 @@ namespace Fenlalio.Receiver.Entities.Core
         public override void MergeVersions(BaseEntity entity)
         {
             FenlalioReceiverPackageDestination currentEntity = (FenlalioReceiverPackageDestination)entity;
-            PartyName = currentEntity.PartyName;
-            PartyUniqueIdentifier = currentEntity.PartyUniqueIdentifier;
-            ProcedureDocumentId = currentEntity.ProcedureDocumentId;
-            ProcedureProfileId = currentEntity.ProcedureProfileId;
+            if (!IsDirtyProperty("PartyName")) PartyName = currentEntity.PartyName;
+            if (!IsDirtyProperty("PartyUniqueIdentifier")) PartyUniqueIdentifier = currentEntity.PartyUniqueIdentifier;
+            if (!IsDirtyProperty("ProcedureDocumentId")) ProcedureDocumentId = currentEntity.ProcedureDocumentId;
+            if (!IsDirtyProperty("ProcedureProfileId")) ProcedureProfileId = currentEntity.ProcedureProfileId;
             VersionNumber = currentEntity.VersionNumber;
         }
 

@@ -475,7 +475,7 @@ namespace Fenlalio.Receiver.Entities.Core
                 bw.Write((short)10);
                 DeliverTo.SerializeToBinary(bw);
             }
-            if (Envelopes != null && Envelopes.Count > 0)
+            if (Envelopes != null && (Envelopes.Count > 0 || (Envelopes.RemovedIds != null && Envelopes.RemovedIds.Count > 0)))
             {
                 bw.Write((short)11);
                 int collSize = Envelopes != null ? Envelopes.Count : 0;
@@ -506,7 +506,7 @@ namespace Fenlalio.Receiver.Entities.Core
                 bw.Write((short)15);
                 bw.Write(PackageName);
             }
-            if (PackageOwners != null && PackageOwners.Count > 0)
+            if (PackageOwners != null && (PackageOwners.Count > 0 || (PackageOwners.RemovedIds != null && PackageOwners.RemovedIds.Count > 0)))
             {
                 bw.Write((short)16);
                 int collSize = PackageOwners != null ? PackageOwners.Count : 0;
@@ -1292,12 +1292,12 @@ namespace Fenlalio.Receiver.Entities.Core
         public override void MergeVersions(BaseEntity entity)
         {
             FenlalioReceiverPackage mergeEntity = (FenlalioReceiverPackage)entity;
-            this.CreatedReplyAnalysisCode = mergeEntity.CreatedReplyAnalysisCode;
-            this.PackageDescription = mergeEntity.PackageDescription;
-            this.PackageName = mergeEntity.PackageName;
-            this.PackagePurpose = mergeEntity.PackagePurpose;
-            this.PackageReference = mergeEntity.PackageReference;
-            this.RequestReceipt = mergeEntity.RequestReceipt;
+            if (!IsDirtyProperty("CreatedReplyAnalysisCode")) this.CreatedReplyAnalysisCode = mergeEntity.CreatedReplyAnalysisCode;
+            if (!IsDirtyProperty("PackageDescription")) this.PackageDescription = mergeEntity.PackageDescription;
+            if (!IsDirtyProperty("PackageName")) this.PackageName = mergeEntity.PackageName;
+            if (!IsDirtyProperty("PackagePurpose")) this.PackagePurpose = mergeEntity.PackagePurpose;
+            if (!IsDirtyProperty("PackageReference")) this.PackageReference = mergeEntity.PackageReference;
+            if (!IsDirtyProperty("RequestReceipt")) this.RequestReceipt = mergeEntity.RequestReceipt;
             this.VersionNumber = mergeEntity.VersionNumber;
         }
 

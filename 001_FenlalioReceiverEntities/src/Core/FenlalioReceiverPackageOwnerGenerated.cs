@@ -507,8 +507,8 @@ namespace Fenlalio.Receiver.Entities.Core
 		public override void MergeVersions(BaseEntity entity)
 		{
 			FenlalioReceiverPackageOwner other = (FenlalioReceiverPackageOwner)entity;
-			this.OwnerCode = other.OwnerCode;
-			this.OwnerType = other.OwnerType;
+			if (!IsDirtyProperty("OwnerCode")) this.OwnerCode = other.OwnerCode;
+			if (!IsDirtyProperty("OwnerType")) this.OwnerType = other.OwnerType;
 			this.VersionNumber = other.VersionNumber;
 			
 

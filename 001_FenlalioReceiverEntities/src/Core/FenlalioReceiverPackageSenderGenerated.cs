@@ -1178,19 +1178,19 @@ namespace Fenlalio.Receiver.Entities.Core
 		{
 			FenlalioReceiverPackageSender mergeEntity = (FenlalioReceiverPackageSender) entity;
 			
-			this.PartyCountry = mergeEntity.PartyCountry;
+			if (!IsDirtyProperty("PartyCountry")) this.PartyCountry = mergeEntity.PartyCountry;
 
-			this.PartyExternalId = mergeEntity.PartyExternalId;
+			if (!IsDirtyProperty("PartyExternalId")) this.PartyExternalId = mergeEntity.PartyExternalId;
 
-			this.PartyExternalIdType = mergeEntity.PartyExternalIdType;
+			if (!IsDirtyProperty("PartyExternalIdType")) this.PartyExternalIdType = mergeEntity.PartyExternalIdType;
 
-			this.PartyName = mergeEntity.PartyName;
+			if (!IsDirtyProperty("PartyName")) this.PartyName = mergeEntity.PartyName;
 
-			this.PartyUniqueIdentifier = mergeEntity.PartyUniqueIdentifier;
+			if (!IsDirtyProperty("PartyUniqueIdentifier")) this.PartyUniqueIdentifier = mergeEntity.PartyUniqueIdentifier;
 
-			this.SenderEmail = mergeEntity.SenderEmail;
+			if (!IsDirtyProperty("SenderEmail")) this.SenderEmail = mergeEntity.SenderEmail;
 
-			this.SenderUserCode = mergeEntity.SenderUserCode;
+			if (!IsDirtyProperty("SenderUserCode")) this.SenderUserCode = mergeEntity.SenderUserCode;
 			this.VersionNumber = mergeEntity.VersionNumber;
 		}
 		#endregion

@@ -409,6 +409,7 @@ namespace Fenlalio.Receiver.Entities.Core
                 new SqlMetaData("Id", SqlDbType.BigInt),
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (var entity in this)
             {
                 record.SetString(0, entity.ProcedureRequestUniqueIdentifier);

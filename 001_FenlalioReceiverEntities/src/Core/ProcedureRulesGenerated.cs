@@ -488,8 +488,8 @@ namespace Fenlalio.Receiver.Entities.Core
 				//Write the field type and value
 				bw.Write(this.RequestReference);
 			}
-			// if the list is not null and not empty serialize the field.
-			if (this.Roles != null && this.Roles.Count > 0)
+			// if the list is not null and holds items or removed ids serialize the field.
+			if (this.Roles != null && (this.Roles.Count > 0 || (this.Roles.RemovedIds != null && this.Roles.RemovedIds.Count > 0)))
 			{	
 				bw.Write(((short)20));
 				int roles_count = this.Roles != null ? this.Roles.Count : 0;
@@ -511,8 +511,8 @@ namespace Fenlalio.Receiver.Entities.Core
 				// This is an enum type, write its hashcode.
 				bw.Write(this.SubmissionType.Value.GetHashCode());
 			}
-			// if the list is not null and not empty serialize the field.
-			if (this.SupplierInvitationList != null && this.SupplierInvitationList.Count > 0)
+			// if the list is not null and holds items or removed ids serialize the field.
+			if (this.SupplierInvitationList != null && (this.SupplierInvitationList.Count > 0 || (this.SupplierInvitationList.RemovedIds != null && this.SupplierInvitationList.RemovedIds.Count > 0)))
 			{	
 				bw.Write(((short)22));
 				int supplierInvitationList_count = this.SupplierInvitationList != null ? this.SupplierInvitationList.Count : 0;
@@ -1621,16 +1621,16 @@ namespace Fenlalio.Receiver.Entities.Core
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ProcedureRules castedEntity = (ProcedureRules) entity;
-			this.BuyerCompanyCode = castedEntity.BuyerCompanyCode;
-			this.BuyerName = castedEntity.BuyerName;
-			this.ContractNoticeUniqueIdentifier = castedEntity.ContractNoticeUniqueIdentifier;
-			this.ContractingAuthority = castedEntity.ContractingAuthority;
-			this.Country = castedEntity.Country;
-			this.ProcedureRequestUniqueIdentifier = castedEntity.ProcedureRequestUniqueIdentifier;
-			this.ProcedureType = castedEntity.ProcedureType;
-			this.ReplyType = castedEntity.ReplyType;
-			this.RequestReference = castedEntity.RequestReference;
-			this.SubmissionType = castedEntity.SubmissionType;
+			if (!IsDirtyProperty("BuyerCompanyCode")) this.BuyerCompanyCode = castedEntity.BuyerCompanyCode;
+			if (!IsDirtyProperty("BuyerName")) this.BuyerName = castedEntity.BuyerName;
+			if (!IsDirtyProperty("ContractNoticeUniqueIdentifier")) this.ContractNoticeUniqueIdentifier = castedEntity.ContractNoticeUniqueIdentifier;
+			if (!IsDirtyProperty("ContractingAuthority")) this.ContractingAuthority = castedEntity.ContractingAuthority;
+			if (!IsDirtyProperty("Country")) this.Country = castedEntity.Country;
+			if (!IsDirtyProperty("ProcedureRequestUniqueIdentifier")) this.ProcedureRequestUniqueIdentifier = castedEntity.ProcedureRequestUniqueIdentifier;
+			if (!IsDirtyProperty("ProcedureType")) this.ProcedureType = castedEntity.ProcedureType;
+			if (!IsDirtyProperty("ReplyType")) this.ReplyType = castedEntity.ReplyType;
+			if (!IsDirtyProperty("RequestReference")) this.RequestReference = castedEntity.RequestReference;
+			if (!IsDirtyProperty("SubmissionType")) this.SubmissionType = castedEntity.SubmissionType;
 			this.VersionNumber = castedEntity.VersionNumber;
 		}
 

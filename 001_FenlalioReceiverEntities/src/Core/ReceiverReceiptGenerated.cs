@@ -1699,25 +1699,25 @@ namespace Fenlalio.Receiver.Entities.Core
       {
          var entityFrom = (ReceiverReceipt)entity;
 
-         this.BuyerCompany = entityFrom.BuyerCompany;
-         this.BuyerCountry = entityFrom.BuyerCountry;
-         this.CompanyThatExecute = entityFrom.CompanyThatExecute;
-         this.CreatedDate = entityFrom.CreatedDate;
-         this.DocumentDescription = entityFrom.DocumentDescription;
-         this.DocumentReference = entityFrom.DocumentReference;
-         this.DocumentType = entityFrom.DocumentType;
-         this.GeneratedTimeField = entityFrom.GeneratedTimeField;
-         this.HashData = entityFrom.HashData;
-         this.Hidden = entityFrom.Hidden;
-         this.IsSigned = entityFrom.IsSigned;
-         this.NumberOfAttachements = entityFrom.NumberOfAttachements;
-         this.ProcedureReference = entityFrom.ProcedureReference;
-         this.ProviderName = entityFrom.ProviderName;
-         this.ReceiptEvent = entityFrom.ReceiptEvent;
-         this.Reference = entityFrom.Reference;
-         this.Scope = entityFrom.Scope;
-         this.TimeStampResponseField = entityFrom.TimeStampResponseField;
-         this.UserThatExecute = entityFrom.UserThatExecute;
+         if (!IsDirtyProperty("BuyerCompany")) this.BuyerCompany = entityFrom.BuyerCompany;
+         if (!IsDirtyProperty("BuyerCountry")) this.BuyerCountry = entityFrom.BuyerCountry;
+         if (!IsDirtyProperty("CompanyThatExecute")) this.CompanyThatExecute = entityFrom.CompanyThatExecute;
+         if (!IsDirtyProperty("CreatedDate")) this.CreatedDate = entityFrom.CreatedDate;
+         if (!IsDirtyProperty("DocumentDescription")) this.DocumentDescription = entityFrom.DocumentDescription;
+         if (!IsDirtyProperty("DocumentReference")) this.DocumentReference = entityFrom.DocumentReference;
+         if (!IsDirtyProperty("DocumentType")) this.DocumentType = entityFrom.DocumentType;
+         if (!IsDirtyProperty("GeneratedTimeField")) this.GeneratedTimeField = entityFrom.GeneratedTimeField;
+         if (!IsDirtyProperty("HashData")) this.HashData = entityFrom.HashData;
+         if (!IsDirtyProperty("Hidden")) this.Hidden = entityFrom.Hidden;
+         if (!IsDirtyProperty("IsSigned")) this.IsSigned = entityFrom.IsSigned;
+         if (!IsDirtyProperty("NumberOfAttachements")) this.NumberOfAttachements = entityFrom.NumberOfAttachements;
+         if (!IsDirtyProperty("ProcedureReference")) this.ProcedureReference = entityFrom.ProcedureReference;
+         if (!IsDirtyProperty("ProviderName")) this.ProviderName = entityFrom.ProviderName;
+         if (!IsDirtyProperty("ReceiptEvent")) this.ReceiptEvent = entityFrom.ReceiptEvent;
+         if (!IsDirtyProperty("Reference")) this.Reference = entityFrom.Reference;
+         if (!IsDirtyProperty("Scope")) this.Scope = entityFrom.Scope;
+         if (!IsDirtyProperty("TimeStampResponseField")) this.TimeStampResponseField = entityFrom.TimeStampResponseField;
+         if (!IsDirtyProperty("UserThatExecute")) this.UserThatExecute = entityFrom.UserThatExecute;
 
          this.VersionNumber = entityFrom.VersionNumber;
 

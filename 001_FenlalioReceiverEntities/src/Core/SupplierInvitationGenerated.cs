@@ -846,9 +846,9 @@ namespace Fenlalio.Receiver.Entities.Core
 		public override void MergeVersions(BaseEntity entity)
 		{
 		    var newVersion = (SupplierInvitation)entity;
-            CompanyCode = newVersion.CompanyCode;
-            Country = newVersion.Country;
-            Name = newVersion.Name;
+            if (!IsDirtyProperty("CompanyCode")) CompanyCode = newVersion.CompanyCode;
+            if (!IsDirtyProperty("Country")) Country = newVersion.Country;
+            if (!IsDirtyProperty("Name")) Name = newVersion.Name;
 			this.VersionNumber = newVersion.VersionNumber;
 		}
 		

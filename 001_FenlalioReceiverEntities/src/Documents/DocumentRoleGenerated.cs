@@ -249,7 +249,7 @@ namespace Fenlalio.Receiver.Entities.Documents{
 				bw.Write(Role);
 			}
 
-			if( SignatureList != null && SignatureList.Count > 0 )
+			if(SignatureList != null && (SignatureList.Count > 0 || (SignatureList.RemovedIds != null && SignatureList.RemovedIds.Count > 0)))
 			{
 				bw.Write( ( short ) 15 );
 				
@@ -772,10 +772,10 @@ config.AddFieldSerialization("SignatureList", compositionConfig);
 		public override void MergeVersions(BaseEntity entity)
 		{
 			DocumentRole newVersion = (DocumentRole) entity;
-			this.DocId = newVersion.DocId;
-			this.DocName = newVersion.DocName;
-			this.IsEncrypted = newVersion.IsEncrypted;
-			this.Role = newVersion.Role;
+			if (!IsDirtyProperty("DocId")) this.DocId = newVersion.DocId;
+			if (!IsDirtyProperty("DocName")) this.DocName = newVersion.DocName;
+			if (!IsDirtyProperty("IsEncrypted")) this.IsEncrypted = newVersion.IsEncrypted;
+			if (!IsDirtyProperty("Role")) this.Role = newVersion.Role;
 			this.VersionNumber = newVersion.VersionNumber;
 		}
 		#endregion

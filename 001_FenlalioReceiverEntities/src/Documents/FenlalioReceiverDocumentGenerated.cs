@@ -517,7 +517,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 				bw.Write((short)20);
 				 bw.Write(this.Name);
 			}
-		    if(this.Signatures != null && this.Signatures.Count > 0)
+		    if(this.Signatures != null && (this.Signatures.Count > 0 || (this.Signatures.RemovedIds != null && this.Signatures.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)22);
 				
@@ -1756,20 +1756,20 @@ namespace Fenlalio.Receiver.Entities.Documents
 		{
 			FenlalioReceiverDocument other = (FenlalioReceiverDocument)entity;
 			
-			this.CompanyCode = other.CompanyCode;
-			this.Country = other.Country;
-			this.Description = other.Description;
-			this.FileId = other.FileId;
-			this.IsCompressed = other.IsCompressed;
-			this.IsEncrypted = other.IsEncrypted;
-			this.IsQuestionnaire = other.IsQuestionnaire;
-			this.IsSigned = other.IsSigned;
-			this.KeyLocation = other.KeyLocation;
-			this.Name = other.Name;
-			this.Size = other.Size;
-			this.Type = other.Type;
-			this.UploadedDateTime = other.UploadedDateTime;
-			this.Username = other.Username;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = other.CompanyCode;
+			if (!IsDirtyProperty("Country")) this.Country = other.Country;
+			if (!IsDirtyProperty("Description")) this.Description = other.Description;
+			if (!IsDirtyProperty("FileId")) this.FileId = other.FileId;
+			if (!IsDirtyProperty("IsCompressed")) this.IsCompressed = other.IsCompressed;
+			if (!IsDirtyProperty("IsEncrypted")) this.IsEncrypted = other.IsEncrypted;
+			if (!IsDirtyProperty("IsQuestionnaire")) this.IsQuestionnaire = other.IsQuestionnaire;
+			if (!IsDirtyProperty("IsSigned")) this.IsSigned = other.IsSigned;
+			if (!IsDirtyProperty("KeyLocation")) this.KeyLocation = other.KeyLocation;
+			if (!IsDirtyProperty("Name")) this.Name = other.Name;
+			if (!IsDirtyProperty("Size")) this.Size = other.Size;
+			if (!IsDirtyProperty("Type")) this.Type = other.Type;
+			if (!IsDirtyProperty("UploadedDateTime")) this.UploadedDateTime = other.UploadedDateTime;
+			if (!IsDirtyProperty("Username")) this.Username = other.Username;
 			this.VersionNumber = other.VersionNumber;
 			
 			

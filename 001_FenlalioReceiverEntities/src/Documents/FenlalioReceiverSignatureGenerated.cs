@@ -2369,9 +2369,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 			//<br />
 			if (string.Equals(fieldName, "IsFileValid"))
 			{
-				// A null string gives false, not null, because Convert.ToBoolean never returns
-				// null.
-				this._IsFileValid = Convert.ToBoolean(fieldValue);
+				this._IsFileValid = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 				return;
 			}
 
@@ -2391,8 +2389,7 @@ namespace Fenlalio.Receiver.Entities.Documents
 			//<br />
 			if (string.Equals(fieldName, "LastValidation"))
 			{
-				// A null string gives DateTime.MinValue, not a null date.
-				this._LastValidation = Convert.ToDateTime(fieldValue);
+				this._LastValidation = fieldValue == null ? (DateTime?)null : Convert.ToDateTime(fieldValue);
 				return;
 			}
 
@@ -3191,24 +3188,24 @@ namespace Fenlalio.Receiver.Entities.Documents
 			// The argument must be a FenlalioReceiverSignature, or the cast throws an exception.
 			FenlalioReceiverSignature historyVersion = (FenlalioReceiverSignature)entity;
 
-			// Every scalar field is copied from the stored version through the property setters,
+			// Every scalar field not changed locally is copied from the stored version through the property setters,
 			// so each one that differs is recorded as a change. The certificate is not copied.
-			this.Description = historyVersion.Description;
-			this.FileId = historyVersion.FileId;
-			this.HasEmbeddedSignature = historyVersion.HasEmbeddedSignature;
-			this.Hash = historyVersion.Hash;
-			this.HashSha1 = historyVersion.HashSha1;
-			this.HashSha2 = historyVersion.HashSha2;
-			this.IsFileValid = historyVersion.IsFileValid;
-			this.IsTimeStamp = historyVersion.IsTimeStamp;
-			this.LastValidation = historyVersion.LastValidation;
-			this.Name = historyVersion.Name;
-			this.OCSPAddress = historyVersion.OCSPAddress;
-			this.OCSPRequest = historyVersion.OCSPRequest;
-			this.SHA2Type = historyVersion.SHA2Type;
-			this.SignedBy = historyVersion.SignedBy;
-			this.Storage = historyVersion.Storage;
-			this.ValidationError = historyVersion.ValidationError;
+			if (!IsDirtyProperty("Description")) this.Description = historyVersion.Description;
+			if (!IsDirtyProperty("FileId")) this.FileId = historyVersion.FileId;
+			if (!IsDirtyProperty("HasEmbeddedSignature")) this.HasEmbeddedSignature = historyVersion.HasEmbeddedSignature;
+			if (!IsDirtyProperty("Hash")) this.Hash = historyVersion.Hash;
+			if (!IsDirtyProperty("HashSha1")) this.HashSha1 = historyVersion.HashSha1;
+			if (!IsDirtyProperty("HashSha2")) this.HashSha2 = historyVersion.HashSha2;
+			if (!IsDirtyProperty("IsFileValid")) this.IsFileValid = historyVersion.IsFileValid;
+			if (!IsDirtyProperty("IsTimeStamp")) this.IsTimeStamp = historyVersion.IsTimeStamp;
+			if (!IsDirtyProperty("LastValidation")) this.LastValidation = historyVersion.LastValidation;
+			if (!IsDirtyProperty("Name")) this.Name = historyVersion.Name;
+			if (!IsDirtyProperty("OCSPAddress")) this.OCSPAddress = historyVersion.OCSPAddress;
+			if (!IsDirtyProperty("OCSPRequest")) this.OCSPRequest = historyVersion.OCSPRequest;
+			if (!IsDirtyProperty("SHA2Type")) this.SHA2Type = historyVersion.SHA2Type;
+			if (!IsDirtyProperty("SignedBy")) this.SignedBy = historyVersion.SignedBy;
+			if (!IsDirtyProperty("Storage")) this.Storage = historyVersion.Storage;
+			if (!IsDirtyProperty("ValidationError")) this.ValidationError = historyVersion.ValidationError;
 			// Taking the stored version number lets the next save carry on from the stored
 			// version.
 			this.VersionNumber = historyVersion.VersionNumber;

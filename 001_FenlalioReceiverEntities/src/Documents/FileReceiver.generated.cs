@@ -930,14 +930,14 @@ private static Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig _defa
         public override void MergeVersions(BaseEntity entity)
         {
             FileReceiver actual = (FileReceiver)entity;
-                Description = actual.Description;
-                FileId = actual.FileId;
-                Hash = actual.Hash;
-                HashSha1 = actual.HashSha1;
-                HashSha2 = actual.HashSha2;
-                Name = actual.Name;
-                SHA2Type = actual.SHA2Type;
-                Storage = actual.Storage;
+                if (!IsDirtyProperty("Description")) Description = actual.Description;
+                if (!IsDirtyProperty("FileId")) FileId = actual.FileId;
+                if (!IsDirtyProperty("Hash")) Hash = actual.Hash;
+                if (!IsDirtyProperty("HashSha1")) HashSha1 = actual.HashSha1;
+                if (!IsDirtyProperty("HashSha2")) HashSha2 = actual.HashSha2;
+                if (!IsDirtyProperty("Name")) Name = actual.Name;
+                if (!IsDirtyProperty("SHA2Type")) SHA2Type = actual.SHA2Type;
+                if (!IsDirtyProperty("Storage")) Storage = actual.Storage;
                 this.VersionNumber = actual.VersionNumber;
         }
 

@@ -421,7 +421,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CertificatesField serverObject = (CertificatesField)entity;
-			Value = serverObject.Value;
+			if (!IsDirtyProperty("Value")) Value = serverObject.Value;
 			VersionNumber = serverObject.VersionNumber;
 		}
 		#endregion

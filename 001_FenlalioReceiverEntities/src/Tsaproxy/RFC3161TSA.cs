@@ -352,7 +352,7 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
         /// <inheritdoc />
         protected override void SerializeFields(BinaryWriter bw)
         {
-            if (this.Fields != null && this.Fields.Count > 0)
+            if (this.Fields != null && (this.Fields.Count > 0 || (this.Fields.RemovedIds != null && this.Fields.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16) 9);
                 int inactiveItemsCount = this.Fields != null ? this.Fields.Count : 0;

@@ -2537,31 +2537,31 @@ namespace Fenlalio.Receiver.Entities.Tsaproxy
 		public override void MergeVersions(BaseEntity entity)
 		{
 			TSAProvider otherObj = (TSAProvider)entity;
-			this.ActivationState = otherObj.ActivationState;
-			this.BackupProviderName1 = otherObj.BackupProviderName1;
-			this.BackupProviderName2 = otherObj.BackupProviderName2;
-			this.CertAlias = otherObj.CertAlias;
-			this.CertFilePath = otherObj.CertFilePath;
-			this.CertObject = otherObj.CertObject;
-			this.CertPassword = otherObj.CertPassword;
-			this.HasCertAuthentication = otherObj.HasCertAuthentication;
-			this.HasUserAuthentication = otherObj.HasUserAuthentication;
+			if (!IsDirtyProperty("ActivationState")) this.ActivationState = otherObj.ActivationState;
+			if (!IsDirtyProperty("BackupProviderName1")) this.BackupProviderName1 = otherObj.BackupProviderName1;
+			if (!IsDirtyProperty("BackupProviderName2")) this.BackupProviderName2 = otherObj.BackupProviderName2;
+			if (!IsDirtyProperty("CertAlias")) this.CertAlias = otherObj.CertAlias;
+			if (!IsDirtyProperty("CertFilePath")) this.CertFilePath = otherObj.CertFilePath;
+			if (!IsDirtyProperty("CertObject")) this.CertObject = otherObj.CertObject;
+			if (!IsDirtyProperty("CertPassword")) this.CertPassword = otherObj.CertPassword;
+			if (!IsDirtyProperty("HasCertAuthentication")) this.HasCertAuthentication = otherObj.HasCertAuthentication;
+			if (!IsDirtyProperty("HasUserAuthentication")) this.HasUserAuthentication = otherObj.HasUserAuthentication;
 			// Id dirty flag will not be checked, since this is the primary key and is modified when a new entity is persisted
-			this.InternalCertFilePath = otherObj.InternalCertFilePath;
-			this.KeyCertAlias = otherObj.KeyCertAlias;
-			this.NumberOfTries = otherObj.NumberOfTries;
-			this.ProviderContactEmail = otherObj.ProviderContactEmail;
-			this.ProviderContactFaxNumber = otherObj.ProviderContactFaxNumber;
-			this.ProviderContactPerson = otherObj.ProviderContactPerson;
-			this.ProviderContactPhoneNumber = otherObj.ProviderContactPhoneNumber;
-			this.ProviderCountryCode = otherObj.ProviderCountryCode;
-			this.ProviderName = otherObj.ProviderName;
-			this.ServerURL = otherObj.ServerURL;
-			this.TimeStampMode = otherObj.TimeStampMode;
-			this.TimestampRequestPolicy = otherObj.TimestampRequestPolicy;
-			this.UseBackupProviders = otherObj.UseBackupProviders;
-			this.UserName = otherObj.UserName;
-			this.UserPassword = otherObj.UserPassword;
+			if (!IsDirtyProperty("InternalCertFilePath")) this.InternalCertFilePath = otherObj.InternalCertFilePath;
+			if (!IsDirtyProperty("KeyCertAlias")) this.KeyCertAlias = otherObj.KeyCertAlias;
+			if (!IsDirtyProperty("NumberOfTries")) this.NumberOfTries = otherObj.NumberOfTries;
+			if (!IsDirtyProperty("ProviderContactEmail")) this.ProviderContactEmail = otherObj.ProviderContactEmail;
+			if (!IsDirtyProperty("ProviderContactFaxNumber")) this.ProviderContactFaxNumber = otherObj.ProviderContactFaxNumber;
+			if (!IsDirtyProperty("ProviderContactPerson")) this.ProviderContactPerson = otherObj.ProviderContactPerson;
+			if (!IsDirtyProperty("ProviderContactPhoneNumber")) this.ProviderContactPhoneNumber = otherObj.ProviderContactPhoneNumber;
+			if (!IsDirtyProperty("ProviderCountryCode")) this.ProviderCountryCode = otherObj.ProviderCountryCode;
+			if (!IsDirtyProperty("ProviderName")) this.ProviderName = otherObj.ProviderName;
+			if (!IsDirtyProperty("ServerURL")) this.ServerURL = otherObj.ServerURL;
+			if (!IsDirtyProperty("TimeStampMode")) this.TimeStampMode = otherObj.TimeStampMode;
+			if (!IsDirtyProperty("TimestampRequestPolicy")) this.TimestampRequestPolicy = otherObj.TimestampRequestPolicy;
+			if (!IsDirtyProperty("UseBackupProviders")) this.UseBackupProviders = otherObj.UseBackupProviders;
+			if (!IsDirtyProperty("UserName")) this.UserName = otherObj.UserName;
+			if (!IsDirtyProperty("UserPassword")) this.UserPassword = otherObj.UserPassword;
 
 			// update also the object version
 			this.VersionNumber = otherObj.VersionNumber;

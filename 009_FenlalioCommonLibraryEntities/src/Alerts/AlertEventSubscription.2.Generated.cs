@@ -75,6 +75,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (AlertEventSubscriptionDestination item in this)
 			{
 				record.SetString(0, item.AlertGroupUniqueIdentifier);

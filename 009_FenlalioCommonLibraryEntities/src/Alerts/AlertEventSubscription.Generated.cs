@@ -461,7 +461,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                 bw.Write((short)17);
                 bw.Write(RestrictedByEventSourceIdentifier);				
 			}
-			if (SubscriptionDestinations != null && this.SubscriptionDestinations.Count > 0)
+			if (SubscriptionDestinations != null && (SubscriptionDestinations.Count > 0 || (SubscriptionDestinations.RemovedIds != null && SubscriptionDestinations.RemovedIds.Count > 0)))
             {
                 bw.Write((short)18);
 				
@@ -1343,13 +1343,13 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 		{
 			AlertEventSubscription otherObj = (AlertEventSubscription)entity;
 			
-			this.EventTypeName = otherObj.EventTypeName;
-			this.OwnerCode = otherObj.OwnerCode;
-			this.RestrictedByEventAuthorCode = otherObj.RestrictedByEventAuthorCode;
-			this.RestrictedByEventAuthorCompanyCode = otherObj.RestrictedByEventAuthorCompanyCode;
-			this.RestrictedByEventBoxAddress = otherObj.RestrictedByEventBoxAddress;
-			this.RestrictedByEventSourceClassName = otherObj.RestrictedByEventSourceClassName;
-			this.RestrictedByEventSourceIdentifier = otherObj.RestrictedByEventSourceIdentifier;
+			if (!IsDirtyProperty("EventTypeName")) this.EventTypeName = otherObj.EventTypeName;
+			if (!IsDirtyProperty("OwnerCode")) this.OwnerCode = otherObj.OwnerCode;
+			if (!IsDirtyProperty("RestrictedByEventAuthorCode")) this.RestrictedByEventAuthorCode = otherObj.RestrictedByEventAuthorCode;
+			if (!IsDirtyProperty("RestrictedByEventAuthorCompanyCode")) this.RestrictedByEventAuthorCompanyCode = otherObj.RestrictedByEventAuthorCompanyCode;
+			if (!IsDirtyProperty("RestrictedByEventBoxAddress")) this.RestrictedByEventBoxAddress = otherObj.RestrictedByEventBoxAddress;
+			if (!IsDirtyProperty("RestrictedByEventSourceClassName")) this.RestrictedByEventSourceClassName = otherObj.RestrictedByEventSourceClassName;
+			if (!IsDirtyProperty("RestrictedByEventSourceIdentifier")) this.RestrictedByEventSourceIdentifier = otherObj.RestrictedByEventSourceIdentifier;
 			
 			this.VersionNumber = otherObj.VersionNumber;
 		}

@@ -308,7 +308,7 @@ case 2: AlertGroupUniqueIdentifier	 = br.ReadString(); break;
 		public override void MergeVersions(BaseEntity entity)
 		{
 			AlertEventSubscriptionDestination item = (AlertEventSubscriptionDestination)entity;
-			this.AlertGroupUniqueIdentifier	= item.AlertGroupUniqueIdentifier;
+			if (!IsDirtyProperty("AlertGroupUniqueIdentifier")) this.AlertGroupUniqueIdentifier	= item.AlertGroupUniqueIdentifier;
 			this.VersionNumber	= item.VersionNumber;
 		}
 		

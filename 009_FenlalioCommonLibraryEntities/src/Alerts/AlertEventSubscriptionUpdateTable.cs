@@ -12,8 +12,8 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
     public class AlertEventSubscriptionUpdateTable : UpdateTable<AlertEventSubscription>, IEnumerable<SqlDataRecord> {
 
 		/// <summary>
-		/// Row index is held on the instance, so a second enumeration continues numbering from
-		/// where the first stopped instead of restarting at zero.
+		/// Row index source; it is reset at the start of each enumeration, so every pass numbers
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 
@@ -41,6 +41,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 
 				);
 
+			counter = 0;
 			foreach (AlertEventSubscription x in this)
 			{
                 // A null string must be written with SetDBNull; SetString would not accept it.

@@ -547,7 +547,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts {
     bw.Write((short) 11);
     bw.Write(this.Description);
    }
-   if (this.EmailRecipients != null && this.EmailRecipients.Count > 0) {
+   if (this.EmailRecipients != null && (this.EmailRecipients.Count > 0 || (this.EmailRecipients.RemovedIds != null && this.EmailRecipients.RemovedIds.Count > 0))) {
     bw.Write((short) 12);
     int count = this.EmailRecipients != null ? this.EmailRecipients.Count : 0;
     int removedCount = this.EmailRecipients != null && this.EmailRecipients.RemovedIds != null ? this.EmailRecipients.RemovedIds.Count : 0;
@@ -562,7 +562,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts {
      { bw.Write(this.EmailRecipients.RemovedIds[i]); }
 
    }
-   if (this.HomePageRecipients != null && this.HomePageRecipients.Count > 0) {
+   if (this.HomePageRecipients != null && (this.HomePageRecipients.Count > 0 || (this.HomePageRecipients.RemovedIds != null && this.HomePageRecipients.RemovedIds.Count > 0))) {
     bw.Write((short) 13);
     int count = this.HomePageRecipients != null ? this.HomePageRecipients.Count : 0;
     int removedCount = this.HomePageRecipients != null && this.HomePageRecipients.RemovedIds != null ? this.HomePageRecipients.RemovedIds.Count : 0;
@@ -581,7 +581,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts {
     bw.Write((short) 15);
     bw.Write(this.Name);
    }
-   if (this.Owners != null && this.Owners.Count > 0) {
+   if (this.Owners != null && (this.Owners.Count > 0 || (this.Owners.RemovedIds != null && this.Owners.RemovedIds.Count > 0))) {
     bw.Write((short) 16);
     int count = this.Owners != null ? this.Owners.Count : 0;
     int removedCount = this.Owners != null && this.Owners.RemovedIds != null ? this.Owners.RemovedIds.Count : 0;
@@ -602,7 +602,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts {
    bw.Write(this.SendMail);
    bw.Write((short) 20);
    bw.Write(this.SendSms);
-   if (this.SmsRecipients != null && this.SmsRecipients.Count > 0) {
+   if (this.SmsRecipients != null && (this.SmsRecipients.Count > 0 || (this.SmsRecipients.RemovedIds != null && this.SmsRecipients.RemovedIds.Count > 0))) {
     bw.Write((short) 21);
     int count = this.SmsRecipients != null ? this.SmsRecipients.Count : 0;
     int removedCount = this.SmsRecipients != null && this.SmsRecipients.RemovedIds != null ? this.SmsRecipients.RemovedIds.Count : 0;
@@ -1317,14 +1317,14 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts {
   /// <inheritdoc/>
   public override void MergeVersions(BaseEntity entity) {
    AlertGroup modified = (AlertGroup) entity;
-   this.Active = modified.Active;
-   this.Code = modified.Code;
-   this.Description = modified.Description;
-   this.Name = modified.Name;
-   this.SendHomePage = modified.SendHomePage;
-   this.SendMail = modified.SendMail;
-   this.SendSms = modified.SendSms;
-   this.UniqueIdentifier = modified.UniqueIdentifier;
+   if (!IsDirtyProperty("Active")) this.Active = modified.Active;
+   if (!IsDirtyProperty("Code")) this.Code = modified.Code;
+   if (!IsDirtyProperty("Description")) this.Description = modified.Description;
+   if (!IsDirtyProperty("Name")) this.Name = modified.Name;
+   if (!IsDirtyProperty("SendHomePage")) this.SendHomePage = modified.SendHomePage;
+   if (!IsDirtyProperty("SendMail")) this.SendMail = modified.SendMail;
+   if (!IsDirtyProperty("SendSms")) this.SendSms = modified.SendSms;
+   if (!IsDirtyProperty("UniqueIdentifier")) this.UniqueIdentifier = modified.UniqueIdentifier;
    this.VersionNumber = modified.VersionNumber;
   }
 

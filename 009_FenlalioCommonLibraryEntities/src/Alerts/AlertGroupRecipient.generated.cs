@@ -1158,14 +1158,14 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
             AlertGroupRecipient alertGroupRecipient = (AlertGroupRecipient)entity;
 
 
-			    this.EmailAddress = alertGroupRecipient.EmailAddress;
-			this.Name = alertGroupRecipient.Name;
-			this.SecuritySMSNumber = alertGroupRecipient.SecuritySMSNumber;
-			this.SendToMe = alertGroupRecipient.SendToMe;
-			this.SendToMyCompanies = alertGroupRecipient.SendToMyCompanies;
-			this.SendToMyGroups = alertGroupRecipient.SendToMyGroups;
-			this.TargetBusinessUnitCode = alertGroupRecipient.TargetBusinessUnitCode;
-			this.TargetUserCode = alertGroupRecipient.TargetUserCode;
+			    if (!IsDirtyProperty("EmailAddress")) this.EmailAddress = alertGroupRecipient.EmailAddress;
+			if (!IsDirtyProperty("Name")) this.Name = alertGroupRecipient.Name;
+			if (!IsDirtyProperty("SecuritySMSNumber")) this.SecuritySMSNumber = alertGroupRecipient.SecuritySMSNumber;
+			if (!IsDirtyProperty("SendToMe")) this.SendToMe = alertGroupRecipient.SendToMe;
+			if (!IsDirtyProperty("SendToMyCompanies")) this.SendToMyCompanies = alertGroupRecipient.SendToMyCompanies;
+			if (!IsDirtyProperty("SendToMyGroups")) this.SendToMyGroups = alertGroupRecipient.SendToMyGroups;
+			if (!IsDirtyProperty("TargetBusinessUnitCode")) this.TargetBusinessUnitCode = alertGroupRecipient.TargetBusinessUnitCode;
+			if (!IsDirtyProperty("TargetUserCode")) this.TargetUserCode = alertGroupRecipient.TargetUserCode;
 			  this.VersionNumber = alertGroupRecipient.VersionNumber; 
         }
 

@@ -11,8 +11,8 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
     public class AlertGroupUpdateTable : UpdateTable<AlertGroup>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row index source; it is never reset, so a second enumeration of the same instance
-        /// continues numbering where the first stopped.
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -41,6 +41,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (AlertGroup item in this)
             {
                 record.SetString(0, item.Name);

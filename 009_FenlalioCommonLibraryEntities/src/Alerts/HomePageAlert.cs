@@ -312,7 +312,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                 bw.Write(this.Owner);
             }
 
-		    if (this.Owners != null && this.Owners.Count > 0)
+		    if (this.Owners != null && (this.Owners.Count > 0 || (this.Owners.RemovedIds != null && this.Owners.RemovedIds.Count > 0)))
             {
                 bw.Write((short) 13);
                 
@@ -914,17 +914,17 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
         }
 
         /// <summary>
-        /// Method that updates the modification of another instance of the enetity to the local one. In the end, they should be the same beacaus they share 
-        /// the same idenntifier in the database. This method is called only if there was no unresolved dirty properties conflict.
+        /// Method that updates the modification of another instance of the enetity to the local one. Locally changed properties are kept. 
+        /// This method is called only if there was no unresolved dirty properties conflict.
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
             HomePageAlert entityInDataBase = (HomePageAlert) entity;
-            this.Body = entityInDataBase.Body;
-            this.HasTranslatorPlaceHolders = entityInDataBase.HasTranslatorPlaceHolders;
-            this.Owner = entityInDataBase.Owner;
-            this.Title = entityInDataBase.Title;
-            this.When = entityInDataBase.When;
+            if (!IsDirtyProperty("Body")) this.Body = entityInDataBase.Body;
+            if (!IsDirtyProperty("HasTranslatorPlaceHolders")) this.HasTranslatorPlaceHolders = entityInDataBase.HasTranslatorPlaceHolders;
+            if (!IsDirtyProperty("Owner")) this.Owner = entityInDataBase.Owner;
+            if (!IsDirtyProperty("Title")) this.Title = entityInDataBase.Title;
+            if (!IsDirtyProperty("When")) this.When = entityInDataBase.When;
             this.VersionNumber = entityInDataBase.VersionNumber;
         }
 

@@ -650,8 +650,8 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
 
 		public override void MergeVersions(BaseEntity entity) {
 			HomePageAlertDismiss hPADismiss = (HomePageAlertDismiss) entity;
-			this.CompanyCode = hPADismiss.CompanyCode;
-			this.UserCode = hPADismiss.UserCode;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = hPADismiss.CompanyCode;
+			if (!IsDirtyProperty("UserCode")) this.UserCode = hPADismiss.UserCode;
 			this.VersionNumber = hPADismiss.VersionNumber;
 		}
 

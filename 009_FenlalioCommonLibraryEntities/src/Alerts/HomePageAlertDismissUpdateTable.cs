@@ -17,8 +17,8 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
         #region IEnumerable<SqlDataRecord>
 
         /// <summary>
-        /// The counter lives on the instance, so enumerating the same table twice continues
-        /// numbering from where the last pass ended.
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         int counter = 0;
 
@@ -34,6 +34,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             using (var enumerator = ((List<HomePageAlertDismiss>)this).GetEnumerator())
             {
                 while (enumerator.MoveNext())

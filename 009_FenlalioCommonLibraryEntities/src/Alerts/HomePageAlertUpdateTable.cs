@@ -18,8 +18,8 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
         #region IEnumerable<SqlDataRecord>
 
         /// <summary>
-        /// Instance state: a second enumeration of the same table starts RowIdx where the first
-        /// stopped, not at zero.
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         int counter = 0;
 
@@ -37,6 +37,7 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             using (var enumerator = ((List<HomePageAlert>)this).GetEnumerator())
             {
                 while (enumerator.MoveNext())

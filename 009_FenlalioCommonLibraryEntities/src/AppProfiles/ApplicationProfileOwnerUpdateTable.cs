@@ -16,8 +16,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
  public class ApplicationProfileOwnerUpdateTable : UpdateTable<ApplicationProfileOwner>, IEnumerable<SqlDataRecord>
  {
   /// <summary>
-  /// Kept across enumerations, so a second pass over the same instance continues numbering instead
-  /// of restarting at zero.
+  /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+  /// from 0.
   /// </summary>
   int counter = 0;
   public ApplicationProfileOwnerUpdateTable()
@@ -45,6 +45,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
      new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
      new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+    counter = 0;
     foreach (var item in this)
     {
      record.SetString(0, item.CompanyCode);

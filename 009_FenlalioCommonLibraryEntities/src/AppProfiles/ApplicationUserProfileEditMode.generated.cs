@@ -574,23 +574,11 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         public override void MergeVersions(BaseEntity entity)
         {
             ApplicationUserProfileEditMode objectToMerge = (ApplicationUserProfileEditMode)entity;
-            if (!this.IsDirtyField("CurrentAction"))
-                this.CurrentAction = objectToMerge.CurrentAction;
-            if (!this.IsDirtyField("CurrentMode"))
-                this.CurrentMode = objectToMerge.CurrentMode;
+            if (!this.IsDirtyProperty("CurrentAction"))
+                if (!IsDirtyProperty("CurrentAction")) this.CurrentAction = objectToMerge.CurrentAction;
+            if (!this.IsDirtyProperty("CurrentMode"))
+                if (!IsDirtyProperty("CurrentMode")) this.CurrentMode = objectToMerge.CurrentMode;
             this.VersionNumber = objectToMerge.VersionNumber;
-        }
-
-        private bool IsDirtyField(string name)
-        {
-            if (this.DirtyProperties == null)
-                return false;
-            foreach (String fieldName in this.DirtyProperties)
-            {
-                if (string.Equals(fieldName, name))
-                    return true;
-            }
-            return false;
         }
 
         /// <summary>

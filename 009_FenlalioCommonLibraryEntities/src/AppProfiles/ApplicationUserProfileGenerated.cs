@@ -1165,7 +1165,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				bw.Write(this.Description);
 			}
 			
-			if (this.ExcludedMenuItems != null && this.ExcludedMenuItems.Count > 0)
+			if (this.ExcludedMenuItems != null && (this.ExcludedMenuItems.Count > 0 || (this.ExcludedMenuItems.RemovedIds != null && this.ExcludedMenuItems.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)12);
 				
@@ -1185,7 +1185,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				}
 			}
 			
-			if (this.IncludedMenuItems != null && this.IncludedMenuItems.Count > 0)
+			if (this.IncludedMenuItems != null && (this.IncludedMenuItems.Count > 0 || (this.IncludedMenuItems.RemovedIds != null && this.IncludedMenuItems.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)14);
 				
@@ -1217,7 +1217,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			bw.Write((Int16)17); 
 			bw.Write(this.Mode.GetHashCode());
 			
-			if (this.Owners != null && this.Owners.Count > 0)
+			if (this.Owners != null && (this.Owners.Count > 0 || (this.Owners.RemovedIds != null && this.Owners.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)18);
 				
@@ -1237,7 +1237,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				}
 			}
 			
-			if (this.PageConfigurations != null && this.PageConfigurations.Count > 0)
+			if (this.PageConfigurations != null && (this.PageConfigurations.Count > 0 || (this.PageConfigurations.RemovedIds != null && this.PageConfigurations.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)19);
 				
@@ -1293,7 +1293,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				}
 			}
 
-			if (this.QuickAccessLinks != null && this.QuickAccessLinks.Count > 0)
+			if (this.QuickAccessLinks != null && (this.QuickAccessLinks.Count > 0 || (this.QuickAccessLinks.RemovedIds != null && this.QuickAccessLinks.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)22);
 				
@@ -1313,7 +1313,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				}
 			}
 			
-			if (this.TopMenuItems != null && this.TopMenuItems.Count > 0)
+			if (this.TopMenuItems != null && (this.TopMenuItems.Count > 0 || (this.TopMenuItems.RemovedIds != null && this.TopMenuItems.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)23);
 				
@@ -2037,7 +2037,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			}
 			else if (string.Equals(fieldName, "IsDefaultProfile"))
 			{
-				this._IsDefaultProfile = Convert.ToBoolean(fieldValue);
+				this._IsDefaultProfile = fieldValue == null ? (Nullable<bool>)null : Convert.ToBoolean(fieldValue);
 			}
 			else if (string.Equals(fieldName, "MainApplicationProfileName"))
 			{
@@ -2663,17 +2663,17 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		/// <summary>
 		/// Merges two versions of the same instance into the current entity.
 		/// </summary>
-		/// <param name="entity">The version of this instance that will override the fields of this entity.</param>
+		/// <param name="entity">The version of this instance that will override the unchanged fields of this entity.</param>
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ApplicationUserProfile conflictingEntity = (ApplicationUserProfile)entity;
 			
-			this.ActivationState = conflictingEntity.ActivationState;
-			this.CompanyCode = conflictingEntity.CompanyCode;
-			this.Description = conflictingEntity.Description;
-			this.IsDefaultProfile = conflictingEntity.IsDefaultProfile;
-			this.MainApplicationProfileName = conflictingEntity.MainApplicationProfileName;
-			this.Mode = conflictingEntity.Mode;
+			if (!IsDirtyProperty("ActivationState")) this.ActivationState = conflictingEntity.ActivationState;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = conflictingEntity.CompanyCode;
+			if (!IsDirtyProperty("Description")) this.Description = conflictingEntity.Description;
+			if (!IsDirtyProperty("IsDefaultProfile")) this.IsDefaultProfile = conflictingEntity.IsDefaultProfile;
+			if (!IsDirtyProperty("MainApplicationProfileName")) this.MainApplicationProfileName = conflictingEntity.MainApplicationProfileName;
+			if (!IsDirtyProperty("Mode")) this.Mode = conflictingEntity.Mode;
 			this.VersionNumber = conflictingEntity.VersionNumber;
 		}
 

@@ -1468,21 +1468,21 @@ public abstract class BalancePointGenerated : BaseEntity
 	public override void MergeVersions(BaseEntity entity)
 	{
 		var arg = (BalancePoint)entity;		
-		this.Balance = arg.Balance;
-		this.CanGoNegative = arg.CanGoNegative;
-		this.CompanyCode = arg.CompanyCode;
-		this.CreditPoints = arg.CreditPoints;
-		this.DebitPoints = arg.DebitPoints;
-		this.FallBackCreditQueueName = arg.FallBackCreditQueueName;
-		this.FirstMovement = arg.FirstMovement;
-		this.IsVisible = arg.IsVisible;
-		this.LastMovement = arg.LastMovement;
-		this.NotChargedPoints = arg.NotChargedPoints;
-		this.OriginalCreditPoints = arg.OriginalCreditPoints;
-		this.OriginalDebitPoints = arg.OriginalDebitPoints;
-		this.PreviousBalance = arg.PreviousBalance;
-		this.UnLimited = arg.UnLimited;
-		this.UserCode = arg.UserCode;
+		if (!IsDirtyProperty("Balance")) this.Balance = arg.Balance;
+		if (!IsDirtyProperty("CanGoNegative")) this.CanGoNegative = arg.CanGoNegative;
+		if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = arg.CompanyCode;
+		if (!IsDirtyProperty("CreditPoints")) this.CreditPoints = arg.CreditPoints;
+		if (!IsDirtyProperty("DebitPoints")) this.DebitPoints = arg.DebitPoints;
+		if (!IsDirtyProperty("FallBackCreditQueueName")) this.FallBackCreditQueueName = arg.FallBackCreditQueueName;
+		if (!IsDirtyProperty("FirstMovement")) this.FirstMovement = arg.FirstMovement;
+		if (!IsDirtyProperty("IsVisible")) this.IsVisible = arg.IsVisible;
+		if (!IsDirtyProperty("LastMovement")) this.LastMovement = arg.LastMovement;
+		if (!IsDirtyProperty("NotChargedPoints")) this.NotChargedPoints = arg.NotChargedPoints;
+		if (!IsDirtyProperty("OriginalCreditPoints")) this.OriginalCreditPoints = arg.OriginalCreditPoints;
+		if (!IsDirtyProperty("OriginalDebitPoints")) this.OriginalDebitPoints = arg.OriginalDebitPoints;
+		if (!IsDirtyProperty("PreviousBalance")) this.PreviousBalance = arg.PreviousBalance;
+		if (!IsDirtyProperty("UnLimited")) this.UnLimited = arg.UnLimited;
+		if (!IsDirtyProperty("UserCode")) this.UserCode = arg.UserCode;
 		this.VersionNumber = arg.VersionNumber;
 	}
 

@@ -688,7 +688,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		
 
 		/// <summary>
-		/// Copies a entity CompanyPlatformApplicationProfile version other than this one
+		/// Copies a entity CompanyPlatformApplicationProfile version other than this one, keeping locally changed properties
 		/// Usually used for merging after save conflicts
 		/// </summary>
 		/// <param name="entity">Entity version to copy</param>
@@ -698,9 +698,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
 			CompanyPlatformApplicationProfile entityToMergeWith = (CompanyPlatformApplicationProfile) entity;
 
-			this.ApplicationProfileDescription = entityToMergeWith.ApplicationProfileDescription;
-			this.ApplicationProfileName = entityToMergeWith.ApplicationProfileName;
-			this.CompanyCode = entityToMergeWith.CompanyCode;
+			if (!IsDirtyProperty("ApplicationProfileDescription")) this.ApplicationProfileDescription = entityToMergeWith.ApplicationProfileDescription;
+			if (!IsDirtyProperty("ApplicationProfileName")) this.ApplicationProfileName = entityToMergeWith.ApplicationProfileName;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = entityToMergeWith.CompanyCode;
 			this.VersionNumber = entityToMergeWith.VersionNumber;
 			
 		}

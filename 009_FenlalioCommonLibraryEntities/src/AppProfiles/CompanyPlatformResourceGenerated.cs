@@ -749,12 +749,12 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             CompanyPlatformResource otherVersion = (CompanyPlatformResource) entity;
 
 
-            this.CompanyCode = otherVersion.CompanyCode;
-            this.EndDate = otherVersion.EndDate;
-            this.IsActive = otherVersion.IsActive;
-            this.Marketplace = otherVersion.Marketplace;
-            this.ResourceName = otherVersion.ResourceName;
-            this.StartDate = otherVersion.StartDate;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = otherVersion.CompanyCode;
+            if (!IsDirtyProperty("EndDate")) this.EndDate = otherVersion.EndDate;
+            if (!IsDirtyProperty("IsActive")) this.IsActive = otherVersion.IsActive;
+            if (!IsDirtyProperty("Marketplace")) this.Marketplace = otherVersion.Marketplace;
+            if (!IsDirtyProperty("ResourceName")) this.ResourceName = otherVersion.ResourceName;
+            if (!IsDirtyProperty("StartDate")) this.StartDate = otherVersion.StartDate;
             this.VersionNumber = otherVersion.VersionNumber;
 
         }

@@ -856,7 +856,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				return;
 			}
 			if (String.Equals(fieldName,"Period")) {
-				this._Period = Convert.ToInt32(fieldValue);
+				this._Period = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 				return;
 			}
 			if (String.Equals(fieldName,"PointsPerUse")) {
@@ -1197,18 +1197,18 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         {
             CreditQueueEntry newVersion = (CreditQueueEntry)entity;
 
-            this.ActionName = newVersion.ActionName;
-            this.CompanyCode = newVersion.CompanyCode;
-            this.CreditQueueName = newVersion.CreditQueueName;
-            this.ExpirationDate = newVersion.ExpirationDate;
-            this.Movement = newVersion.Movement;
-            this.NotCharged = newVersion.NotCharged;
-            this.Period = newVersion.Period;
-            this.PointsPerUse = newVersion.PointsPerUse;
-            this.ServiceCode = newVersion.ServiceCode;
-            this.TransactionName = newVersion.TransactionName;
-            this.TransactionReference = newVersion.TransactionReference;
-            this.UserCode = newVersion.UserCode;
+            if (!IsDirtyProperty("ActionName")) this.ActionName = newVersion.ActionName;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = newVersion.CompanyCode;
+            if (!IsDirtyProperty("CreditQueueName")) this.CreditQueueName = newVersion.CreditQueueName;
+            if (!IsDirtyProperty("ExpirationDate")) this.ExpirationDate = newVersion.ExpirationDate;
+            if (!IsDirtyProperty("Movement")) this.Movement = newVersion.Movement;
+            if (!IsDirtyProperty("NotCharged")) this.NotCharged = newVersion.NotCharged;
+            if (!IsDirtyProperty("Period")) this.Period = newVersion.Period;
+            if (!IsDirtyProperty("PointsPerUse")) this.PointsPerUse = newVersion.PointsPerUse;
+            if (!IsDirtyProperty("ServiceCode")) this.ServiceCode = newVersion.ServiceCode;
+            if (!IsDirtyProperty("TransactionName")) this.TransactionName = newVersion.TransactionName;
+            if (!IsDirtyProperty("TransactionReference")) this.TransactionReference = newVersion.TransactionReference;
+            if (!IsDirtyProperty("UserCode")) this.UserCode = newVersion.UserCode;
             this.VersionNumber = newVersion.VersionNumber;
         }
         #endregion

@@ -483,7 +483,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			}
 			if (string.Equals(fieldName, "UnitCost"))
 			{
-				_UnitCost = Convert.ToInt32(fieldValue);
+				_UnitCost = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 				return;
 			}
 		}
@@ -686,11 +686,11 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CreditQueue persistedEntity = (CreditQueue)entity;
-			this.Name = persistedEntity.Name;
-			this.QueueSentenceCode = persistedEntity.QueueSentenceCode;
-			this.State = persistedEntity.State;
-			this.Type = persistedEntity.Type;
-			this.UnitCost = persistedEntity.UnitCost;
+			if (!IsDirtyProperty("Name")) this.Name = persistedEntity.Name;
+			if (!IsDirtyProperty("QueueSentenceCode")) this.QueueSentenceCode = persistedEntity.QueueSentenceCode;
+			if (!IsDirtyProperty("State")) this.State = persistedEntity.State;
+			if (!IsDirtyProperty("Type")) this.Type = persistedEntity.Type;
+			if (!IsDirtyProperty("UnitCost")) this.UnitCost = persistedEntity.UnitCost;
 			this.VersionNumber = persistedEntity.VersionNumber;
 		}
 		#endregion

@@ -831,11 +831,11 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             }
             else if((String.Equals(fieldName, "CreditsToAdd") == true))
             {
-                this._CreditsToAdd = System.Convert.ToInt32(fieldValue);
+                this._CreditsToAdd = fieldValue == null ? (int?)null : System.Convert.ToInt32(fieldValue);
             }
             else if((String.Equals(fieldName, "ExpirationPeriod") == true))
             {
-                this._ExpirationPeriod = System.Convert.ToInt32(fieldValue);
+                this._ExpirationPeriod = fieldValue == null ? (int?)null : System.Convert.ToInt32(fieldValue);
             }
             else if((String.Equals(fieldName, "FallBackCreditQueueName") == true))
             {
@@ -847,7 +847,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             }
             else if((String.Equals(fieldName, "MonthPeriod") == true))
             {
-                this._MonthPeriod = System.Convert.ToInt32(fieldValue);
+                this._MonthPeriod = fieldValue == null ? (int?)null : System.Convert.ToInt32(fieldValue);
             }
             else if((String.Equals(fieldName, "PreLoad") == true))
             {
@@ -1215,15 +1215,15 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         public override void MergeVersions(BaseEntity entity)
         {
             CreditQueueResourceConfiguration other = (CreditQueueResourceConfiguration)entity;
-            this.CanGoNegative = other.CanGoNegative;
-            this.CreditsToAdd = other.CreditsToAdd;
-            this.ExpirationPeriod = other.ExpirationPeriod;
-            this.FallBackCreditQueueName = other.FallBackCreditQueueName;
-            this.IsVisible = other.IsVisible;
-            this.MonthPeriod = other.MonthPeriod;
-            this.PreLoad = other.PreLoad;
-            this.ResourceName = other.ResourceName;
-            this.UnLimited = other.UnLimited;            
+            if (!IsDirtyProperty("CanGoNegative")) this.CanGoNegative = other.CanGoNegative;
+            if (!IsDirtyProperty("CreditsToAdd")) this.CreditsToAdd = other.CreditsToAdd;
+            if (!IsDirtyProperty("ExpirationPeriod")) this.ExpirationPeriod = other.ExpirationPeriod;
+            if (!IsDirtyProperty("FallBackCreditQueueName")) this.FallBackCreditQueueName = other.FallBackCreditQueueName;
+            if (!IsDirtyProperty("IsVisible")) this.IsVisible = other.IsVisible;
+            if (!IsDirtyProperty("MonthPeriod")) this.MonthPeriod = other.MonthPeriod;
+            if (!IsDirtyProperty("PreLoad")) this.PreLoad = other.PreLoad;
+            if (!IsDirtyProperty("ResourceName")) this.ResourceName = other.ResourceName;
+            if (!IsDirtyProperty("UnLimited")) this.UnLimited = other.UnLimited;            
             this.VersionNumber = other.VersionNumber;
         }
         #endregion

@@ -108,8 +108,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		#endregion
 		#region Enumerable Interface
 		/// <summary>
-		/// The counter lives on the instance and is never reset. Enumerating the same table a
-		/// second time continues numbering, for example 3, 4, 5 instead of 0, 1, 2.
+		/// Row index source; it is reset at the start of each enumeration, so every pass numbers
+		/// from 0.
 		/// </summary>
 		int counter = 0;
 
@@ -131,6 +131,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				 , new SqlMetaData("Id",SqlDbType.BigInt)
 				 , new SqlMetaData("VersionNumber",SqlDbType.Int)
 				 , new SqlMetaData("RowIdx",SqlDbType.Int));
+			counter = 0;
 			foreach (CreditQueueResourceConfiguration item in (List<CreditQueueResourceConfiguration>)this)
 			{
 									record.SetInt64(0, item.CreditQueueId);

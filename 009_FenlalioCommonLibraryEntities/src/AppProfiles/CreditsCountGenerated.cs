@@ -492,7 +492,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			
 			if(string.Equals(fieldName, "NumberOfCredits"))
 			{
-				this._NumberOfCredits = Convert.ToInt32(fieldValue);
+				this._NumberOfCredits = fieldValue == null ? (Nullable<int>)null : Convert.ToInt32(fieldValue);
 				return;
 			}
 			
@@ -711,9 +711,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CreditsCount mergeEntity = (CreditsCount)entity;
-			this.ActionType = mergeEntity.ActionType;
-			this.NumberOfCredits = mergeEntity.NumberOfCredits;
-			this.NumberOfCreditsByMonth = mergeEntity.NumberOfCreditsByMonth;
+			if (!IsDirtyProperty("ActionType")) this.ActionType = mergeEntity.ActionType;
+			if (!IsDirtyProperty("NumberOfCredits")) this.NumberOfCredits = mergeEntity.NumberOfCredits;
+			if (!IsDirtyProperty("NumberOfCreditsByMonth")) this.NumberOfCreditsByMonth = mergeEntity.NumberOfCreditsByMonth;
 			this.VersionNumber = mergeEntity.VersionNumber;
 		}
 		

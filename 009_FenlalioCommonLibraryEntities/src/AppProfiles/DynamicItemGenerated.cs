@@ -480,7 +480,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			}
 			bw.Write((short)15);
 			bw.Write(Order);
-			if (Parameters != null && Parameters.Count > 0)
+			if (Parameters != null && (Parameters.Count > 0 || (Parameters.RemovedIds != null && Parameters.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)16);
 				int paramsCount = Parameters != null ? this.Parameters.Count : 0;
@@ -1028,13 +1028,13 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		public override void MergeVersions(BaseEntity entity)
 		{
 			DynamicItem tmpSourceEntity = (DynamicItem)entity;
-			this.ActivationState = tmpSourceEntity.ActivationState;
-			this.DefaultAreaSideType = tmpSourceEntity.DefaultAreaSideType;
-			this.DefaultAreaType = tmpSourceEntity.DefaultAreaType;
-			this.Description = tmpSourceEntity.Description;
-			this.Name = tmpSourceEntity.Name;
-			this.Order = tmpSourceEntity.Order;
-			this.ScreenCode = tmpSourceEntity.ScreenCode;
+			if (!IsDirtyProperty("ActivationState")) this.ActivationState = tmpSourceEntity.ActivationState;
+			if (!IsDirtyProperty("DefaultAreaSideType")) this.DefaultAreaSideType = tmpSourceEntity.DefaultAreaSideType;
+			if (!IsDirtyProperty("DefaultAreaType")) this.DefaultAreaType = tmpSourceEntity.DefaultAreaType;
+			if (!IsDirtyProperty("Description")) this.Description = tmpSourceEntity.Description;
+			if (!IsDirtyProperty("Name")) this.Name = tmpSourceEntity.Name;
+			if (!IsDirtyProperty("Order")) this.Order = tmpSourceEntity.Order;
+			if (!IsDirtyProperty("ScreenCode")) this.ScreenCode = tmpSourceEntity.ScreenCode;
 
 			VersionNumber = tmpSourceEntity.VersionNumber;
 		}

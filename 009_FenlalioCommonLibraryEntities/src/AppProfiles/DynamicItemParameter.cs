@@ -806,14 +806,14 @@ reader.Read();
         /// This method actually performs the merge of the 2 objects. It assumes that 'mergedObject' has been checked before to be correct.
         /// For AutoMergeIsPossible.
         /// </summary>
-        /// <param name="entity">The object to be merged with the current object (it has absolute priority).</param>
+        /// <param name="entity">The object to be merged with the current object (it has priority except for locally changed properties).</param>
         public override void MergeVersions(BaseEntity entity)
         {
             DynamicItemParameter typedObject = (DynamicItemParameter)entity;
-            this.ActivationState = typedObject.ActivationState;
-            this.IsMandatory = typedObject.IsMandatory;
-            this.Name = typedObject.Name;
-            this.Type = typedObject.Type;
+            if (!IsDirtyProperty("ActivationState")) this.ActivationState = typedObject.ActivationState;
+            if (!IsDirtyProperty("IsMandatory")) this.IsMandatory = typedObject.IsMandatory;
+            if (!IsDirtyProperty("Name")) this.Name = typedObject.Name;
+            if (!IsDirtyProperty("Type")) this.Type = typedObject.Type;
             this.VersionNumber = typedObject.VersionNumber;
         }
         #endregion

@@ -345,6 +345,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (DynamicItemParameter entity in (List<DynamicItemParameter>) this)
 			{
 				record.SetString(0, entity.Name);

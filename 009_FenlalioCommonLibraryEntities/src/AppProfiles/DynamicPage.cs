@@ -401,7 +401,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		{
 			bw.Write((Int16)1);
 			bw.Write(this.ActivationState.GetHashCode());
-			if (this.Areas != null && this.Areas.Count > 0)
+			if (this.Areas != null && (this.Areas.Count > 0 || (this.Areas.RemovedIds != null && this.Areas.RemovedIds.Count > 0)))
 			{
 				 bw.Write((Int16)2);
 				int areasCount = this.Areas != null ? this.Areas.Count : 0;
@@ -1013,12 +1013,12 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			//cast the other object to the correct type
 			DynamicPage other = (DynamicPage)entity;
 
-			// We will set all the values from the latest version
-			ActivationState = other.ActivationState;
-			Description = other.Description;
-			Name = other.Name;
-			PageName = other.PageName;
-			ScreenCode = other.ScreenCode;
+			// We will set all the values not changed locally from the latest version
+			if (!IsDirtyProperty("ActivationState")) ActivationState = other.ActivationState;
+			if (!IsDirtyProperty("Description")) Description = other.Description;
+			if (!IsDirtyProperty("Name")) Name = other.Name;
+			if (!IsDirtyProperty("PageName")) PageName = other.PageName;
+			if (!IsDirtyProperty("ScreenCode")) ScreenCode = other.ScreenCode;
 
 			// Last we must set the VersionNumber to make this merged object the only one of its family
 			VersionNumber = other.VersionNumber;

@@ -1205,11 +1205,11 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         public override void MergeVersions(BaseEntity entity)
 		{
 			DynamicPageArea castEntity = (DynamicPageArea)entity;
-			this.ActivationState = castEntity.ActivationState;
-			this.Area = castEntity.Area;
-			this.MaxItemCount = castEntity.MaxItemCount;
-			this.Name = castEntity.Name;
-			this.Orientation = castEntity.Orientation;
+			if (!IsDirtyProperty("ActivationState")) this.ActivationState = castEntity.ActivationState;
+			if (!IsDirtyProperty("Area")) this.Area = castEntity.Area;
+			if (!IsDirtyProperty("MaxItemCount")) this.MaxItemCount = castEntity.MaxItemCount;
+			if (!IsDirtyProperty("Name")) this.Name = castEntity.Name;
+			if (!IsDirtyProperty("Orientation")) this.Orientation = castEntity.Orientation;
 			this.VersionNumber = castEntity.VersionNumber;
 		}
 		#endregion

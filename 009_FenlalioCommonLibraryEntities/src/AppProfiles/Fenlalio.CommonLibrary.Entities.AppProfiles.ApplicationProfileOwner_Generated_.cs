@@ -701,10 +701,10 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         {
 
             var currentBase = (ApplicationProfileOwner)entity;
-            CompanyCode = currentBase.CompanyCode;
-            IsCustomized = currentBase.IsCustomized;
-            OwnerCode = currentBase.OwnerCode;
-            OwnerType = currentBase.OwnerType;
+            if (!IsDirtyProperty("CompanyCode")) CompanyCode = currentBase.CompanyCode;
+            if (!IsDirtyProperty("IsCustomized")) IsCustomized = currentBase.IsCustomized;
+            if (!IsDirtyProperty("OwnerCode")) OwnerCode = currentBase.OwnerCode;
+            if (!IsDirtyProperty("OwnerType")) OwnerType = currentBase.OwnerType;
             VersionNumber = currentBase.VersionNumber;
         }
 

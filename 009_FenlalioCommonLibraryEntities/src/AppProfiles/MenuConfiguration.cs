@@ -714,9 +714,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         public override void MergeVersions(BaseEntity entity)
         {
             MenuConfiguration otherVersion = (MenuConfiguration) entity;
-            this.Description = otherVersion.Description;
-            this.Name = otherVersion.Name;
-            this.UniqueIdentifier = otherVersion.UniqueIdentifier;
+            if (!IsDirtyProperty("Description")) this.Description = otherVersion.Description;
+            if (!IsDirtyProperty("Name")) this.Name = otherVersion.Name;
+            if (!IsDirtyProperty("UniqueIdentifier")) this.UniqueIdentifier = otherVersion.UniqueIdentifier;
         }
         
         protected override void OnAfterPersist()

@@ -459,7 +459,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 
         protected override void SerializeFields(BinaryWriter bw)
         {
-            if (ChildElements != null && ChildElements.Count > 0)
+            if (ChildElements != null && (ChildElements.Count > 0 || (ChildElements.RemovedIds != null && ChildElements.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)2);
                 int _ChildElementsCount = ChildElements != null ? ChildElements.Count : 0;
@@ -903,8 +903,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         public override void MergeVersions(BaseEntity entity)
         {
             MenuConfigurationElement mergedEntity = (MenuConfigurationElement)entity;
-            this.IsVisible = mergedEntity.IsVisible;
-            this.Order = mergedEntity.Order;
+            if (!IsDirtyProperty("IsVisible")) this.IsVisible = mergedEntity.IsVisible;
+            if (!IsDirtyProperty("Order")) this.Order = mergedEntity.Order;
 
             // VersionNumber is the only needed field to always merge, in these cases.
             this.VersionNumber = mergedEntity.VersionNumber;

@@ -573,8 +573,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         {
             MenuConfigurationOwner typedEntity = (MenuConfigurationOwner)entity;
     
-            this.Code = typedEntity.Code;
-            this.Type = typedEntity.Type;
+            if (!IsDirtyProperty("Code")) this.Code = typedEntity.Code;
+            if (!IsDirtyProperty("Type")) this.Type = typedEntity.Type;
             
             this.VersionNumber = typedEntity.VersionNumber;
         }

@@ -1259,7 +1259,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 bw.Write((Int16)24);
                 bw.Write(this.Order);
             }
-            if (this.Parameters != null && this.Parameters.Count > 0)
+            if (this.Parameters != null && (this.Parameters.Count > 0 || (this.Parameters.RemovedIds != null && this.Parameters.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)25);
                 Int32 count = this.Parameters != null ? this.Parameters.Count : 0;
@@ -1296,7 +1296,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 bw.Write((Int16)31);
                 bw.Write(this.SentenceCode);
             }
-            if (this.SubItems != null && this.SubItems.Count > 0)
+            if (this.SubItems != null && (this.SubItems.Count > 0 || (this.SubItems.RemovedIds != null && this.SubItems.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)32);
                 Int32 count = this.SubItems != null ? this.SubItems.Count : 0;
@@ -2148,7 +2148,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             }
             if(string.Equals(fieldName, @"IsProcedureProfileSentenceCode"))
             {
-                this._IsProcedureProfileSentenceCode = Convert.ToBoolean(fieldValue);
+                this._IsProcedureProfileSentenceCode = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
                 return;
             }
             if(string.Equals(fieldName, @"Name"))
@@ -2899,22 +2899,22 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         {
             MenuItem updated = (MenuItem)entity;
 
-            this.ActionName = updated.ActionName;
-            this.Checked = updated.Checked;
-            this.Default = updated.Default;
-            this.Description = updated.Description;
-            this.DescriptionSentenceCode = updated.DescriptionSentenceCode;
-            this.FallBackLabel = updated.FallBackLabel;
-            this.ImageSource = updated.ImageSource;
-            this.IsProcedureProfileSentenceCode = updated.IsProcedureProfileSentenceCode;
-            this.Name = updated.Name;
-            this.Order = updated.Order;
-            this.ReleaseName = updated.ReleaseName;
-            this.Scope = updated.Scope;
-            this.ScreenCode = updated.ScreenCode;
-            this.SentenceCode = updated.SentenceCode;
-            this.Type = updated.Type;
-            this.Url = updated.Url;
+            if (!IsDirtyProperty("ActionName")) this.ActionName = updated.ActionName;
+            if (!IsDirtyProperty("Checked")) this.Checked = updated.Checked;
+            if (!IsDirtyProperty("Default")) this.Default = updated.Default;
+            if (!IsDirtyProperty("Description")) this.Description = updated.Description;
+            if (!IsDirtyProperty("DescriptionSentenceCode")) this.DescriptionSentenceCode = updated.DescriptionSentenceCode;
+            if (!IsDirtyProperty("FallBackLabel")) this.FallBackLabel = updated.FallBackLabel;
+            if (!IsDirtyProperty("ImageSource")) this.ImageSource = updated.ImageSource;
+            if (!IsDirtyProperty("IsProcedureProfileSentenceCode")) this.IsProcedureProfileSentenceCode = updated.IsProcedureProfileSentenceCode;
+            if (!IsDirtyProperty("Name")) this.Name = updated.Name;
+            if (!IsDirtyProperty("Order")) this.Order = updated.Order;
+            if (!IsDirtyProperty("ReleaseName")) this.ReleaseName = updated.ReleaseName;
+            if (!IsDirtyProperty("Scope")) this.Scope = updated.Scope;
+            if (!IsDirtyProperty("ScreenCode")) this.ScreenCode = updated.ScreenCode;
+            if (!IsDirtyProperty("SentenceCode")) this.SentenceCode = updated.SentenceCode;
+            if (!IsDirtyProperty("Type")) this.Type = updated.Type;
+            if (!IsDirtyProperty("Url")) this.Url = updated.Url;
             this.VersionNumber = updated.VersionNumber;
         }
 

@@ -607,9 +607,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		{
 			var newVersion = (MenuItemParameter)entity;
 
-            this.Key = newVersion.Key;
-            this.UseCurrentContextUrl = newVersion.UseCurrentContextUrl;
-            this.Value = newVersion.Value;
+            if (!IsDirtyProperty("Key")) this.Key = newVersion.Key;
+            if (!IsDirtyProperty("UseCurrentContextUrl")) this.UseCurrentContextUrl = newVersion.UseCurrentContextUrl;
+            if (!IsDirtyProperty("Value")) this.Value = newVersion.Value;
 
             this.VersionNumber = newVersion.VersionNumber;
 		}

@@ -433,7 +433,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				bw.Write(this.DynamicPageId);
 			}
 
-			if (this.Elements != null && this.Elements.Count > 0) 
+			if (this.Elements != null && (this.Elements.Count > 0 || (this.Elements.RemovedIds != null && this.Elements.RemovedIds.Count > 0))) 
 			{
 				bw.Write((short)13);
 				int __count = this.Elements != null ? this.Elements.Count : 0;
@@ -956,9 +956,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var localEntity = (PageConfiguration)entity;
-			this.ActivationState = localEntity.ActivationState;
-			this.Description = localEntity.Description;
-			this.Name = localEntity.Name;
+			if (!IsDirtyProperty("ActivationState")) this.ActivationState = localEntity.ActivationState;
+			if (!IsDirtyProperty("Description")) this.Description = localEntity.Description;
+			if (!IsDirtyProperty("Name")) this.Name = localEntity.Name;
 			this.VersionNumber = localEntity.VersionNumber;
 		}
 

@@ -510,7 +510,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles{
             }
             bw.Write((short)13);
             bw.Write(this.Order);
-            if (this.Parameters != null  && this.Parameters.Count > 0)
+            if (this.Parameters != null && (this.Parameters.Count > 0 || (this.Parameters.RemovedIds != null && this.Parameters.RemovedIds.Count > 0)))
             {
 				bw.Write((short)15);
                 int parametersCount = this.Parameters != null ? this.Parameters.Count : 0;
@@ -1150,8 +1150,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles{
         public override void MergeVersions(BaseEntity entity)
         {
             PageConfigurationElement entityToUse = (PageConfigurationElement)entity;
-            this.ActivationState = entityToUse.ActivationState;
-            this.Order = entityToUse.Order;
+            if (!IsDirtyProperty("ActivationState")) this.ActivationState = entityToUse.ActivationState;
+            if (!IsDirtyProperty("Order")) this.Order = entityToUse.Order;
             this.VersionNumber = entityToUse.VersionNumber;
         }           
         protected override void OnAfterPersist()

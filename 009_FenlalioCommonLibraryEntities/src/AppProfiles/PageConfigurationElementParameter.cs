@@ -909,9 +909,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		public override void MergeVersions(BaseEntity entity)
 		{
 			PageConfigurationElementParameter currentEntity = (PageConfigurationElementParameter) entity;
-			this.ActivationState = currentEntity.ActivationState;
-			this.Type = currentEntity.Type;
-			this.Value = currentEntity.Value;
+			if (!IsDirtyProperty("ActivationState")) this.ActivationState = currentEntity.ActivationState;
+			if (!IsDirtyProperty("Type")) this.Type = currentEntity.Type;
+			if (!IsDirtyProperty("Value")) this.Value = currentEntity.Value;
 			this.VersionNumber = currentEntity.VersionNumber;
 		}
 

@@ -53,6 +53,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
 			// Unlike the insert record, this one has Id, VersionNumber and RowIdx columns and no
 			// PersistOrder.
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Order", SqlDbType.Int), new SqlMetaData("DynamicPageArea", SqlDbType.BigInt), new SqlMetaData("DynamicItem", SqlDbType.BigInt), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("ActivationState", SqlDbType.Int), new SqlMetaData("PageConfigurationElements", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach (var item in this) {
 				record.SetInt32(0, item.Order);
 				record.SetInt64(1, item.DynamicPageAreaId);
@@ -63,9 +64,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
 				// VersionNumber is sent with each row, unlike the insert table, which has Id and
 				// VersionNumber absent.
 				record.SetInt32(6, item.VersionNumber);
-				// RowIdx numbers rows from 0 in enumeration order; the counter is a field, so
-				// enumerating the same table twice continues from where the last pass stopped
-				// instead of restarting at 0.
+				// RowIdx numbers rows from 0 in enumeration order; the counter is reset at the start
+				// of each enumeration.
 				record.SetInt32(7, counter++);
 				item.PrepareDataRecord(record);
 				yield return record;

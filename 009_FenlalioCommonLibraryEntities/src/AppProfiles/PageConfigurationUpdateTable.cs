@@ -28,6 +28,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             SqlDataRecord datarecord = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 100), new SqlMetaData("Description", SqlDbType.NVarChar, 300), new SqlMetaData("DynamicPage", SqlDbType.BigInt), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("ActivationState", SqlDbType.Int), new SqlMetaData("ApplicationUserProfilePageConfigurations", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
             // One record is reused and overwritten for every row, so each row must be consumed
             // before the next is yielded.
+            counter = 0;
             foreach (var ins in this)
             {
                 datarecord.SetString(0, ins.Name);
@@ -43,8 +44,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 else
                     datarecord.SetDBNull(5);
                 datarecord.SetInt32(6, ins.VersionNumber);
-                // RowIdx numbers the rows in send order, for example 0, 1, 2; the counter is never
-                // reset, so enumerating the same instance again continues from the last value.
+                // RowIdx numbers the rows in send order, for example 0, 1, 2; the counter is reset
+                // at the start of each enumeration.
                 datarecord.SetInt32(7, counter++);
 
                 // Runs after the base columns are set, so the entity can change any of them last.

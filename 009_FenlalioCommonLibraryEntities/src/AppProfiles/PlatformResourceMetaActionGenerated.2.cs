@@ -437,6 +437,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 , new SqlMetaData("RowIdx", SqlDbType.Int)
 );
 
+            counter = 0;
             foreach (PlatformResourceMetaAction item in this)
             {
                 rec.SetString(0, item.ResourceName);

@@ -295,7 +295,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         protected override void SerializeFields(System.IO.BinaryWriter bw)
         {
 
-            if (MetaAction != null && MetaAction.Count > 0)
+            if (MetaAction != null && (MetaAction.Count > 0 || (MetaAction.RemovedIds != null && MetaAction.RemovedIds.Count > 0)))
             {
                 bw.Write((short)10);
                 int itemCount = MetaAction != null ? MetaAction.Count : 0;
@@ -676,7 +676,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         public override void MergeVersions(BaseEntity entity)
         {
             PlatformResourceMetaAction otherEntity = (PlatformResourceMetaAction)entity;
-            this.ResourceName = otherEntity.ResourceName;
+            if (!IsDirtyProperty("ResourceName")) this.ResourceName = otherEntity.ResourceName;
 			this.VersionNumber = otherEntity.VersionNumber;
         }
 		#endregion

@@ -838,7 +838,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				return;
 			}
 			if (string.Equals(fieldName, "CreditsJobMapped")) {
-				_CreditsJobMapped = Convert.ToInt32(fieldValue);
+				_CreditsJobMapped = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 				return;
 			}
 			if (string.Equals(fieldName, "Date")) {
@@ -854,7 +854,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				return;
 			}
 			if (string.Equals(fieldName, "Period")) {
-				_Period = Convert.ToInt32(fieldValue);
+				_Period = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 				return;
 			}
 			if (string.Equals(fieldName, "ServiceCode")) {
@@ -1348,20 +1348,20 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		public override void MergeVersions(BaseEntity entity)
 		{
 			PointActivityDetail entityCasted = (PointActivityDetail)entity;
-			this.ActionName = entityCasted.ActionName;
-			this.CompanyCode = entityCasted.CompanyCode;
-			this.CreditsJobMapped = entityCasted.CreditsJobMapped;
-			this.Date = entityCasted.Date;
-			this.ExpirationDate = entityCasted.ExpirationDate;
-			this.NotCharged = entityCasted.NotCharged;
-			this.Period = entityCasted.Period;
-			this.ServiceCode = entityCasted.ServiceCode;
-			this.TransactionName = entityCasted.TransactionName;
-			this.TransactionReference = entityCasted.TransactionReference;
-			this.Treated = entityCasted.Treated;
-			this.Type = entityCasted.Type;
-			this.UsedPoints = entityCasted.UsedPoints;
-			this.UserCode = entityCasted.UserCode;
+			if (!IsDirtyProperty("ActionName")) this.ActionName = entityCasted.ActionName;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = entityCasted.CompanyCode;
+			if (!IsDirtyProperty("CreditsJobMapped")) this.CreditsJobMapped = entityCasted.CreditsJobMapped;
+			if (!IsDirtyProperty("Date")) this.Date = entityCasted.Date;
+			if (!IsDirtyProperty("ExpirationDate")) this.ExpirationDate = entityCasted.ExpirationDate;
+			if (!IsDirtyProperty("NotCharged")) this.NotCharged = entityCasted.NotCharged;
+			if (!IsDirtyProperty("Period")) this.Period = entityCasted.Period;
+			if (!IsDirtyProperty("ServiceCode")) this.ServiceCode = entityCasted.ServiceCode;
+			if (!IsDirtyProperty("TransactionName")) this.TransactionName = entityCasted.TransactionName;
+			if (!IsDirtyProperty("TransactionReference")) this.TransactionReference = entityCasted.TransactionReference;
+			if (!IsDirtyProperty("Treated")) this.Treated = entityCasted.Treated;
+			if (!IsDirtyProperty("Type")) this.Type = entityCasted.Type;
+			if (!IsDirtyProperty("UsedPoints")) this.UsedPoints = entityCasted.UsedPoints;
+			if (!IsDirtyProperty("UserCode")) this.UserCode = entityCasted.UserCode;
 			this.VersionNumber = entityCasted.VersionNumber;
 		}
 		

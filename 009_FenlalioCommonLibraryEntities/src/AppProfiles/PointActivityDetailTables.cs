@@ -94,8 +94,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
     public class PointActivityDetailUpdateTable : UpdateTable<PointActivityDetail>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so enumerating the same instance twice continues the RowIdx numbering from
-        /// the last value instead of restarting at 0.
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         private Int32 counter;
         public PointActivityDetailUpdateTable()
@@ -124,6 +124,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0, item.CompanyCode);

@@ -891,13 +891,13 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         public override void MergeVersions(BaseEntity entity)
         {
             QuickAccessArea QuickAccessArea = (QuickAccessArea)entity;
-            this.AccessArea = QuickAccessArea.AccessArea;
-            this.Description = QuickAccessArea.Description;
-            this.ManagementPerspective = QuickAccessArea.ManagementPerspective;
-            this.MaxEntries = QuickAccessArea.MaxEntries;
-            this.Name = QuickAccessArea.Name;
-            this.TargetQuery = QuickAccessArea.TargetQuery;
-            this.Title = QuickAccessArea.Title;
+            if (!IsDirtyProperty("AccessArea")) this.AccessArea = QuickAccessArea.AccessArea;
+            if (!IsDirtyProperty("Description")) this.Description = QuickAccessArea.Description;
+            if (!IsDirtyProperty("ManagementPerspective")) this.ManagementPerspective = QuickAccessArea.ManagementPerspective;
+            if (!IsDirtyProperty("MaxEntries")) this.MaxEntries = QuickAccessArea.MaxEntries;
+            if (!IsDirtyProperty("Name")) this.Name = QuickAccessArea.Name;
+            if (!IsDirtyProperty("TargetQuery")) this.TargetQuery = QuickAccessArea.TargetQuery;
+            if (!IsDirtyProperty("Title")) this.Title = QuickAccessArea.Title;
             this.VersionNumber = QuickAccessArea.VersionNumber;
         }
 

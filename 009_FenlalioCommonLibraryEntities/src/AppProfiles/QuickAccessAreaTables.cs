@@ -50,8 +50,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             foreach (var entity in this)
             {
                 record.SetString(0, entity.Name);
-                // Description and ManagementPerspective are the only columns written as DBNull
-                // when null; the other strings are passed to SetString unchanged.
+                // Description, Title and ManagementPerspective are the only columns written as
+                // DBNull when null; the other strings are passed to SetString unchanged.
                 if (entity.Description != null)
                 {
                     record.SetString(1, entity.Description);
@@ -60,7 +60,14 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 {
                     record.SetDBNull(1);
                 }
-                record.SetString(2, entity.Title);
+                if (entity.Title != null)
+                {
+                    record.SetString(2, entity.Title);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt32(3, entity.MaxEntries);
                 record.SetString(4, entity.TargetQuery);
                 if (entity.ManagementPerspective != null)
@@ -138,7 +145,14 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                 {
                     record.SetDBNull(1);
                 }
-                record.SetString(2, entity.Title);
+                if (entity.Title != null)
+                {
+                    record.SetString(2, entity.Title);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt32(3, entity.MaxEntries);
                 record.SetString(4, entity.TargetQuery);
                 if (entity.ManagementPerspective != null)

@@ -635,12 +635,12 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles {
 		}
 		public override void MergeVersions(BaseEntity entity){
 			ServiceDirectInvitationConfiguration otherEntity=(ServiceDirectInvitationConfiguration)entity;
-			AccessToContractNotice=otherEntity.AccessToContractNotice;
-			CompanyCode=otherEntity.CompanyCode;
-			CountryCode=otherEntity.CountryCode;
-			MarketCode=otherEntity.MarketCode;
-			ProcedureProfileName=otherEntity.ProcedureProfileName;
-			RegionCode=otherEntity.RegionCode;
+			if (!IsDirtyProperty("AccessToContractNotice")) AccessToContractNotice=otherEntity.AccessToContractNotice;
+			if (!IsDirtyProperty("CompanyCode")) CompanyCode=otherEntity.CompanyCode;
+			if (!IsDirtyProperty("CountryCode")) CountryCode=otherEntity.CountryCode;
+			if (!IsDirtyProperty("MarketCode")) MarketCode=otherEntity.MarketCode;
+			if (!IsDirtyProperty("ProcedureProfileName")) ProcedureProfileName=otherEntity.ProcedureProfileName;
+			if (!IsDirtyProperty("RegionCode")) RegionCode=otherEntity.RegionCode;
 			VersionNumber=otherEntity.VersionNumber;
 		}
 		protected override void OnAfterPersist() {

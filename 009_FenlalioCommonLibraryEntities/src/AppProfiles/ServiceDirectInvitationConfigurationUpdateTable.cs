@@ -25,9 +25,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
         public ServiceDirectInvitationConfigurationUpdateTable(IEnumerable<ServiceDirectInvitationConfiguration> list) : base(list) { }
 
         /// <summary>
-        /// Numbers rows in the order they are sent. The field is never reset, so enumerating the
-        /// same instance again continues from the last value: a second pass over three rows yields
-        /// 3, 4, 5, not 0, 1, 2.
+        /// Numbers rows in the order they are sent. The field is reset at the start of each
+        /// enumeration, so a second pass over three rows yields 0, 1, 2 again.
         /// </summary>
         private int counter = 0;
 
@@ -55,6 +54,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             // not be kept.
             SqlDataRecord sqlDataRecord = new SqlDataRecord(metaData);
 
+            counter = 0;
             foreach (ServiceDirectInvitationConfiguration entityT in this)
             {
 				// No null guard on CompanyCode; a null fails here rather than being stored as

@@ -392,7 +392,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 			bw.Write((short)16);
 			bw.Write(ResponsibleUserCode);
 			}
-			if (ServiceItems != null && ServiceItems.Count > 0)
+			if (ServiceItems != null && (ServiceItems.Count > 0 || (ServiceItems.RemovedIds != null && ServiceItems.RemovedIds.Count > 0)))
 			{
 			bw.Write((short)17);
 			int ServiceItemsCount = this.ServiceItems != null ? this.ServiceItems.Count : 0;
@@ -1242,13 +1242,13 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		public override void MergeVersions(BaseEntity entity)
 		{
             ServiceProvisionItem currentVersion = (ServiceProvisionItem)entity;
-			this.Action = currentVersion.Action;
-			this.CompanyCode = currentVersion.CompanyCode;
-			this.HasExternalIntegration = currentVersion.HasExternalIntegration;
-			this.Reference = currentVersion.Reference;
-			this.ResponsibleCompanyCode = currentVersion.ResponsibleCompanyCode;
-			this.ResponsibleUserCode = currentVersion.ResponsibleUserCode;
-			this.UserCode = currentVersion.UserCode;
+			if (!IsDirtyProperty("Action")) this.Action = currentVersion.Action;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = currentVersion.CompanyCode;
+			if (!IsDirtyProperty("HasExternalIntegration")) this.HasExternalIntegration = currentVersion.HasExternalIntegration;
+			if (!IsDirtyProperty("Reference")) this.Reference = currentVersion.Reference;
+			if (!IsDirtyProperty("ResponsibleCompanyCode")) this.ResponsibleCompanyCode = currentVersion.ResponsibleCompanyCode;
+			if (!IsDirtyProperty("ResponsibleUserCode")) this.ResponsibleUserCode = currentVersion.ResponsibleUserCode;
+			if (!IsDirtyProperty("UserCode")) this.UserCode = currentVersion.UserCode;
 			this.VersionNumber = currentVersion.VersionNumber;
 		}
 

@@ -444,12 +444,12 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 		{
 			var other = (ServiceProvisionOfferItem)entity;
 
-			this.ExpireDate = other.ExpireDate;
-			this.OfferReference = other.OfferReference;
-			this.Quantity = other.Quantity;
-			this.ResourceName = other.ResourceName;
-			this.ServiceItemsId = other.ServiceItemsId;
-			this.StartDate = other.StartDate;
+			if (!IsDirtyProperty("ExpireDate")) this.ExpireDate = other.ExpireDate;
+			if (!IsDirtyProperty("OfferReference")) this.OfferReference = other.OfferReference;
+			if (!IsDirtyProperty("Quantity")) this.Quantity = other.Quantity;
+			if (!IsDirtyProperty("ResourceName")) this.ResourceName = other.ResourceName;
+			if (!IsDirtyProperty("ServiceItemsId")) this.ServiceItemsId = other.ServiceItemsId;
+			if (!IsDirtyProperty("StartDate")) this.StartDate = other.StartDate;
 			this.VersionNumber = other.VersionNumber;
 		}
 

@@ -70,8 +70,8 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
     public class CreditQueueUpdateTable : UpdateTable<CreditQueue>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter is a field and is never reset, so enumerating the same table twice keeps
-        /// counting: three rows give RowIdx 0, 1, 2, then 3, 4, 5.
+        /// The counter is a field, reset at the start of each enumeration: three rows give RowIdx
+        /// 0, 1, 2 on every pass.
         /// </summary>
         private int counter = 0;
 
@@ -97,6 +97,7 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
 				new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (CreditQueue gent in this)
             {
                 // Fill data record

@@ -91,8 +91,8 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
     {
 
         /// <summary>
-        /// Never reset, so a second enumeration of the same table continues numbering where the
-        /// first stopped, e.g. 3 items give RowIdx 0..2 and then 3..5.
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         private Int32 counter;
 
@@ -133,6 +133,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
               new SqlMetaData("RowIdx", SqlDbType.Int)
               );
 
+            counter = 0;
             foreach (BatchInputProcess item in this)
             {
 

@@ -511,7 +511,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 				bw.Write((short)12);
 				bw.Write(this.Name);
 			}
-			if((this.Parameters != null) && (this.Parameters.Count > 0))
+			if(this.Parameters != null && (this.Parameters.Count > 0 || (this.Parameters.RemovedIds != null && this.Parameters.RemovedIds.Count > 0)))
 			{
 				//[13] - Parameters - Composition
 				bw.Write((short)13);
@@ -528,7 +528,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 					bw.Write(this.Parameters.RemovedIds[counter]);
 				}
 			}
-			if((this.Results != null) && (this.Results.Count > 0))
+			if(this.Results != null && (this.Results.Count > 0 || (this.Results.RemovedIds != null && this.Results.RemovedIds.Count > 0)))
 			{
 				//[15] - Results - Composition
 				bw.Write((short)15);
@@ -1159,9 +1159,9 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 		public override void MergeVersions(BaseEntity entity)
 		{
 			BatchInputProcess server = (BatchInputProcess) entity;
-			this.Description = server.Description;
-			this.Name = server.Name;
-			this.UniqueIdentifier = server.UniqueIdentifier;
+			if (!IsDirtyProperty("Description")) this.Description = server.Description;
+			if (!IsDirtyProperty("Name")) this.Name = server.Name;
+			if (!IsDirtyProperty("UniqueIdentifier")) this.UniqueIdentifier = server.UniqueIdentifier;
 			this.VersionNumber = server.VersionNumber;
 		}
 

@@ -316,6 +316,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 100), 
                                                      new SqlMetaData("Type", SqlDbType.Int) ,                                                      new SqlMetaData("Id", SqlDbType.BigInt) ,                                                      new SqlMetaData("BatchInputProcessParameters", SqlDbType.BigInt) ,                                                      new SqlMetaData("VersionNumber", SqlDbType.Int),
                                                      new SqlMetaData("RowIdx", SqlDbType.Int)); 
+            counter = 0;
             foreach (BatchInputProcessParameter entity in this)
             {
                 record.SetString(0, entity.Name);

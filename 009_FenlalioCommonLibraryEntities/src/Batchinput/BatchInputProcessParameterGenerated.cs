@@ -379,7 +379,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 		 bw.Write(this.Name);
 		}
 
- 		 if ((PermittedValues != null) && (PermittedValues.Count > 0))
+ 		 if (PermittedValues != null && (PermittedValues.Count > 0 || (PermittedValues.RemovedIds != null && PermittedValues.RemovedIds.Count > 0)))
 		{
 		bw.Write((short)13);
 		int cnt =  (PermittedValues != null ? PermittedValues.Count : 0);
@@ -935,10 +935,10 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var otherObj = (BatchInputProcessParameter)entity;
-			this.IsMultiSelection = otherObj.IsMultiSelection;
-			this.Name = otherObj.Name;
-			this.Type = otherObj.Type;
-			this.Value = otherObj.Value;
+			if (!IsDirtyProperty("IsMultiSelection")) this.IsMultiSelection = otherObj.IsMultiSelection;
+			if (!IsDirtyProperty("Name")) this.Name = otherObj.Name;
+			if (!IsDirtyProperty("Type")) this.Type = otherObj.Type;
+			if (!IsDirtyProperty("Value")) this.Value = otherObj.Value;
 			this.VersionNumber = otherObj.VersionNumber;
 		}
 		#endregion

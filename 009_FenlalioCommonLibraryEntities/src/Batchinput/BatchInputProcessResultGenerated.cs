@@ -732,7 +732,7 @@ namespace Fenlalio.CommonLibrary.Entities.Batchinput
         {
             BatchInputProcessResult entityToMerge = (BatchInputProcessResult)entity;
 
-            this.ExecutedDate = entityToMerge.ExecutedDate;
+            if (!IsDirtyProperty("ExecutedDate")) this.ExecutedDate = entityToMerge.ExecutedDate;
 
             this.VersionNumber = entityToMerge.VersionNumber;
         }

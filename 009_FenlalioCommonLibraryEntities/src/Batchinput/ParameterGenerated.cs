@@ -625,8 +625,8 @@ namespace  Fenlalio.CommonLibrary.Entities.Batchinput
 		public override void MergeVersions(BaseEntity entity)
 		{
 			Parameter previous = (Parameter)entity;
-			Name = previous.Name;
-			Value = previous.Value;
+			if (!IsDirtyProperty("Name")) Name = previous.Name;
+			if (!IsDirtyProperty("Value")) Value = previous.Value;
 			VersionNumber = previous.VersionNumber;
 		}
             

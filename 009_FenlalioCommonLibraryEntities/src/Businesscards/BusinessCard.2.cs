@@ -17,9 +17,8 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
     {
 
         /// <summary>
-        /// Row number written into RowIdx. It lives on the instance and is never reset, so
-        /// enumerating the same table a second time continues from where the first pass stopped; a
-        /// batch of three gives 0, 1, 2 on the first pass and 3, 4, 5 on the next.
+        /// Row number written into RowIdx. It lives on the instance and is reset at the start of
+        /// each enumeration; a batch of three gives 0, 1, 2 on every pass.
         /// </summary>
         int counter = 0;
 
@@ -39,6 +38,7 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 
             // Iterate through the input IEnumerable<BusinessCard>, setting 
             // the record fields for each BusinessCard instance.
+            counter = 0;
             foreach (BusinessCard item in this)
             {
                 // CompanyCode and CompanyName get no null check, unlike the optional columns

@@ -2371,7 +2371,7 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 
 			if (fieldName == "Habitual")
             {
-				_Habitual = Convert.ToBoolean(fieldValue);
+				_Habitual = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 				return;
 			} 
 
@@ -2383,7 +2383,7 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 
 			if (fieldName == "InabilityId")
             {
-				_InabilityId = Convert.ToInt64(fieldValue);
+				_InabilityId = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue);
 				return;
 			} 
 
@@ -2395,13 +2395,13 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 
 			if (fieldName == "IsGroup")
             {
-				_IsGroup = Convert.ToBoolean(fieldValue);
+				_IsGroup = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 				return;
 			} 
 
 			if (fieldName == "IsSupplier")
             {
-				_IsSupplier = Convert.ToBoolean(fieldValue);
+				_IsSupplier = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 				return;
 			} 
 
@@ -2425,7 +2425,7 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 
 			if (fieldName == "MembershipId")
             {
-				_MembershipId = Convert.ToInt64(fieldValue);
+				_MembershipId = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue);
 				return;
 			} 
 
@@ -2455,7 +2455,7 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 
 			if (fieldName == "Recommendations")
             {
-				_Recommendations = Convert.ToInt32(fieldValue);
+				_Recommendations = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 				return;
 			} 
 
@@ -2467,7 +2467,7 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 
 			if (fieldName == "ShouldDisplayInability")
             {
-				_ShouldDisplayInability = Convert.ToBoolean(fieldValue);
+				_ShouldDisplayInability = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 				return;
 			} 
 
@@ -2479,13 +2479,13 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 
 			if (fieldName == "FenlalioTrust")
             {
-				_FenlalioTrust = Convert.ToBoolean(fieldValue);
+				_FenlalioTrust = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 				return;
 			} 
 
 			if (fieldName == "FenlalioTrustDocumentId")
             {
-				_FenlalioTrustDocumentId = Convert.ToInt64(fieldValue);
+				_FenlalioTrustDocumentId = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue);
 				return;
 			} 
 
@@ -3576,43 +3576,43 @@ namespace Fenlalio.CommonLibrary.Entities.Businesscards
 		public override void MergeVersions(BaseEntity entity)
 		{
 			BusinessCard other = (BusinessCard) entity;
-			this.Category = other.Category;
-			this.CategoryDescription = other.CategoryDescription;
-			this.CategoryNorm = other.CategoryNorm;
-			this.CategoryVersion = other.CategoryVersion;
-			this.CompanyCode = other.CompanyCode;
-			this.CompanyName = other.CompanyName;
-			this.CompanyRating = other.CompanyRating;
-			this.Country = other.Country;
-			this.CountryDescription = other.CountryDescription;
-			this.CountryDivision = other.CountryDivision;
-			this.DUNS = other.DUNS;
-			this.EmailAddress = other.EmailAddress;
-			this.Favourite = other.Favourite;
-			this.FaxNumber = other.FaxNumber;
-			this.FinancialCurrencyCode = other.FinancialCurrencyCode;
-			this.FiscalYearRevenue = other.FiscalYearRevenue;
-			this.Habitual = other.Habitual;
-			this.Inability = other.Inability;
-			this.InabilityId = other.InabilityId;
-			this.IsActive = other.IsActive;
-			this.IsGroup = other.IsGroup;
-			this.IsSupplier = other.IsSupplier;
-			this.LogoHash = other.LogoHash;
-			this.LogoImage = other.LogoImage;
-			this.LogoURL = other.LogoURL;
-			this.MembershipId = other.MembershipId;
-			this.MembershipState = other.MembershipState;
-			this.OriginalLogoHash = other.OriginalLogoHash;
-			this.OriginalLogoName = other.OriginalLogoName;
-			this.PhoneNumber = other.PhoneNumber;
-			this.Recommendations = other.Recommendations;
-			this.Service = other.Service;
-			this.ShouldDisplayInability = other.ShouldDisplayInability;
-			this.VAT = other.VAT;
-			this.FenlalioTrust = other.FenlalioTrust;
-			this.FenlalioTrustDocumentId = other.FenlalioTrustDocumentId;
-			this.WebAddress = other.WebAddress;
+			if (!IsDirtyProperty("Category")) this.Category = other.Category;
+			if (!IsDirtyProperty("CategoryDescription")) this.CategoryDescription = other.CategoryDescription;
+			if (!IsDirtyProperty("CategoryNorm")) this.CategoryNorm = other.CategoryNorm;
+			if (!IsDirtyProperty("CategoryVersion")) this.CategoryVersion = other.CategoryVersion;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = other.CompanyCode;
+			if (!IsDirtyProperty("CompanyName")) this.CompanyName = other.CompanyName;
+			if (!IsDirtyProperty("CompanyRating")) this.CompanyRating = other.CompanyRating;
+			if (!IsDirtyProperty("Country")) this.Country = other.Country;
+			if (!IsDirtyProperty("CountryDescription")) this.CountryDescription = other.CountryDescription;
+			if (!IsDirtyProperty("CountryDivision")) this.CountryDivision = other.CountryDivision;
+			if (!IsDirtyProperty("DUNS")) this.DUNS = other.DUNS;
+			if (!IsDirtyProperty("EmailAddress")) this.EmailAddress = other.EmailAddress;
+			if (!IsDirtyProperty("Favourite")) this.Favourite = other.Favourite;
+			if (!IsDirtyProperty("FaxNumber")) this.FaxNumber = other.FaxNumber;
+			if (!IsDirtyProperty("FinancialCurrencyCode")) this.FinancialCurrencyCode = other.FinancialCurrencyCode;
+			if (!IsDirtyProperty("FiscalYearRevenue")) this.FiscalYearRevenue = other.FiscalYearRevenue;
+			if (!IsDirtyProperty("Habitual")) this.Habitual = other.Habitual;
+			if (!IsDirtyProperty("Inability")) this.Inability = other.Inability;
+			if (!IsDirtyProperty("InabilityId")) this.InabilityId = other.InabilityId;
+			if (!IsDirtyProperty("IsActive")) this.IsActive = other.IsActive;
+			if (!IsDirtyProperty("IsGroup")) this.IsGroup = other.IsGroup;
+			if (!IsDirtyProperty("IsSupplier")) this.IsSupplier = other.IsSupplier;
+			if (!IsDirtyProperty("LogoHash")) this.LogoHash = other.LogoHash;
+			if (!IsDirtyProperty("LogoImage")) this.LogoImage = other.LogoImage;
+			if (!IsDirtyProperty("LogoURL")) this.LogoURL = other.LogoURL;
+			if (!IsDirtyProperty("MembershipId")) this.MembershipId = other.MembershipId;
+			if (!IsDirtyProperty("MembershipState")) this.MembershipState = other.MembershipState;
+			if (!IsDirtyProperty("OriginalLogoHash")) this.OriginalLogoHash = other.OriginalLogoHash;
+			if (!IsDirtyProperty("OriginalLogoName")) this.OriginalLogoName = other.OriginalLogoName;
+			if (!IsDirtyProperty("PhoneNumber")) this.PhoneNumber = other.PhoneNumber;
+			if (!IsDirtyProperty("Recommendations")) this.Recommendations = other.Recommendations;
+			if (!IsDirtyProperty("Service")) this.Service = other.Service;
+			if (!IsDirtyProperty("ShouldDisplayInability")) this.ShouldDisplayInability = other.ShouldDisplayInability;
+			if (!IsDirtyProperty("VAT")) this.VAT = other.VAT;
+			if (!IsDirtyProperty("FenlalioTrust")) this.FenlalioTrust = other.FenlalioTrust;
+			if (!IsDirtyProperty("FenlalioTrustDocumentId")) this.FenlalioTrustDocumentId = other.FenlalioTrustDocumentId;
+			if (!IsDirtyProperty("WebAddress")) this.WebAddress = other.WebAddress;
 			this.VersionNumber = other.VersionNumber;
 		}
 

@@ -4089,13 +4089,13 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb {
             else 
             if (fieldName == "LoginWithCertificateWithoutProperValidation")
             {
-                _LoginWithCertificateWithoutProperValidation = Convert.ToBoolean(fieldValue);
+                _LoginWithCertificateWithoutProperValidation = fieldValue == null ? (Boolean?)null : Convert.ToBoolean(fieldValue);
 
             } 
             else 
             if (fieldName == "NoCRLorOCSP")
             {
-                _NoCRLorOCSP = Convert.ToBoolean(fieldValue);
+                _NoCRLorOCSP = fieldValue == null ? (Boolean?)null : Convert.ToBoolean(fieldValue);
 
             } 
             else 
@@ -4107,7 +4107,7 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb {
             else 
             if (fieldName == "OtherValidation")
             {
-                _OtherValidation = Convert.ToBoolean(fieldValue);
+                _OtherValidation = fieldValue == null ? (Boolean?)null : Convert.ToBoolean(fieldValue);
 
             } 
             else 
@@ -4149,7 +4149,7 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb {
             else 
             if (fieldName == "RequiresPassword")
             {
-                _RequiresPassword = Convert.ToBoolean(fieldValue);
+                _RequiresPassword = fieldValue == null ? (Boolean?)null : Convert.ToBoolean(fieldValue);
 
             } 
             else 
@@ -5465,67 +5465,67 @@ namespace Fenlalio.CommonLibrary.Entities.Certificatekb {
         public override void MergeVersions(BaseEntity entity) {
             var newBusinessCertificate = (BusinessCertificate)entity;
 
-            this.AuthenticateUser = newBusinessCertificate.AuthenticateUser; 
-            this.BinaryData = newBusinessCertificate.BinaryData; 
-            this.PELDAVELAddress = newBusinessCertificate.PELDAVELAddress; 
-            this.CertificateProfile = newBusinessCertificate.CertificateProfile; 
-            this.CertificateQualificationType = newBusinessCertificate.CertificateQualificationType; 
-            this.CertificateSerialNumber = newBusinessCertificate.CertificateSerialNumber; 
-            this.Code = newBusinessCertificate.Code; 
-            this.CompanyAddress = newBusinessCertificate.CompanyAddress; 
-            this.CompanyCity = newBusinessCertificate.CompanyCity; 
-            this.CompanyCountry = newBusinessCertificate.CompanyCountry; 
-            this.CompanyEmail = newBusinessCertificate.CompanyEmail; 
-            this.CompanyFiscalId = newBusinessCertificate.CompanyFiscalId; 
-            this.CompanyLocation = newBusinessCertificate.CompanyLocation; 
-            this.CompanyName = newBusinessCertificate.CompanyName; 
-            this.CompanyPostalCode = newBusinessCertificate.CompanyPostalCode; 
-            this.CompanyState = newBusinessCertificate.CompanyState; 
-            this.DataEncryption = newBusinessCertificate.DataEncryption; 
-            this.Department = newBusinessCertificate.Department; 
-            this.DistinguishedNameQualifier = newBusinessCertificate.DistinguishedNameQualifier; 
-            this.DomainComponent = newBusinessCertificate.DomainComponent; 
-            this.Entitlement = newBusinessCertificate.Entitlement; 
-            this.FullName = newBusinessCertificate.FullName; 
-            this.Generation = newBusinessCertificate.Generation; 
-            this.GivenName = newBusinessCertificate.GivenName; 
-            this.Initials = newBusinessCertificate.Initials; 
-            this.IsRecognized = newBusinessCertificate.IsRecognized; 
-            this.Issuer = newBusinessCertificate.Issuer; 
-            this.IssuersXML = newBusinessCertificate.IssuersXML; 
-            this.KeyUsage = newBusinessCertificate.KeyUsage; 
-            this.LoginWithCertificateWithoutProperValidation = newBusinessCertificate.LoginWithCertificateWithoutProperValidation; 
-            this.NoCRLorOCSP = newBusinessCertificate.NoCRLorOCSP; 
-            this.OCSPLocation = newBusinessCertificate.OCSPLocation; 
-            this.OtherValidation = newBusinessCertificate.OtherValidation; 
-            this.OtherValidationMessage = newBusinessCertificate.OtherValidationMessage; 
-            this.RegisterCompany = newBusinessCertificate.RegisterCompany; 
-            this.RegisterUser = newBusinessCertificate.RegisterUser; 
-            this.RepresentativeEmail = newBusinessCertificate.RepresentativeEmail; 
-            this.RepresentativeId = newBusinessCertificate.RepresentativeId; 
-            this.RepresentativeName = newBusinessCertificate.RepresentativeName; 
-            this.RequiresPassword = newBusinessCertificate.RequiresPassword; 
-            this.SerialNumber = newBusinessCertificate.SerialNumber; 
-            this.SignDocuments = newBusinessCertificate.SignDocuments; 
-            this.SignDocumentsWithRepresentation = newBusinessCertificate.SignDocumentsWithRepresentation; 
-            this.Subject = newBusinessCertificate.Subject; 
-            this.SurName = newBusinessCertificate.SurName; 
-            this.TermsOfUse = newBusinessCertificate.TermsOfUse; 
-            this.ThumbPrint = newBusinessCertificate.ThumbPrint; 
-            this.Title = newBusinessCertificate.Title; 
-            this.UID = newBusinessCertificate.UID; 
-            this.UserAddress = newBusinessCertificate.UserAddress; 
-            this.UserCity = newBusinessCertificate.UserCity; 
-            this.UserCountry = newBusinessCertificate.UserCountry; 
-            this.UserEmail = newBusinessCertificate.UserEmail; 
-            this.UserFiscalId = newBusinessCertificate.UserFiscalId; 
-            this.UserId = newBusinessCertificate.UserId; 
-            this.UserLocation = newBusinessCertificate.UserLocation; 
-            this.UserPostalCode = newBusinessCertificate.UserPostalCode; 
-            this.UserState = newBusinessCertificate.UserState; 
-            this.ValidFrom = newBusinessCertificate.ValidFrom; 
-            this.ValidTo = newBusinessCertificate.ValidTo; 
-            this.Validity = newBusinessCertificate.Validity; 
+            if (!IsDirtyProperty("AuthenticateUser")) this.AuthenticateUser = newBusinessCertificate.AuthenticateUser; 
+            if (!IsDirtyProperty("BinaryData")) this.BinaryData = newBusinessCertificate.BinaryData; 
+            if (!IsDirtyProperty("PELDAVELAddress")) this.PELDAVELAddress = newBusinessCertificate.PELDAVELAddress; 
+            if (!IsDirtyProperty("CertificateProfile")) this.CertificateProfile = newBusinessCertificate.CertificateProfile; 
+            if (!IsDirtyProperty("CertificateQualificationType")) this.CertificateQualificationType = newBusinessCertificate.CertificateQualificationType; 
+            if (!IsDirtyProperty("CertificateSerialNumber")) this.CertificateSerialNumber = newBusinessCertificate.CertificateSerialNumber; 
+            if (!IsDirtyProperty("Code")) this.Code = newBusinessCertificate.Code; 
+            if (!IsDirtyProperty("CompanyAddress")) this.CompanyAddress = newBusinessCertificate.CompanyAddress; 
+            if (!IsDirtyProperty("CompanyCity")) this.CompanyCity = newBusinessCertificate.CompanyCity; 
+            if (!IsDirtyProperty("CompanyCountry")) this.CompanyCountry = newBusinessCertificate.CompanyCountry; 
+            if (!IsDirtyProperty("CompanyEmail")) this.CompanyEmail = newBusinessCertificate.CompanyEmail; 
+            if (!IsDirtyProperty("CompanyFiscalId")) this.CompanyFiscalId = newBusinessCertificate.CompanyFiscalId; 
+            if (!IsDirtyProperty("CompanyLocation")) this.CompanyLocation = newBusinessCertificate.CompanyLocation; 
+            if (!IsDirtyProperty("CompanyName")) this.CompanyName = newBusinessCertificate.CompanyName; 
+            if (!IsDirtyProperty("CompanyPostalCode")) this.CompanyPostalCode = newBusinessCertificate.CompanyPostalCode; 
+            if (!IsDirtyProperty("CompanyState")) this.CompanyState = newBusinessCertificate.CompanyState; 
+            if (!IsDirtyProperty("DataEncryption")) this.DataEncryption = newBusinessCertificate.DataEncryption; 
+            if (!IsDirtyProperty("Department")) this.Department = newBusinessCertificate.Department; 
+            if (!IsDirtyProperty("DistinguishedNameQualifier")) this.DistinguishedNameQualifier = newBusinessCertificate.DistinguishedNameQualifier; 
+            if (!IsDirtyProperty("DomainComponent")) this.DomainComponent = newBusinessCertificate.DomainComponent; 
+            if (!IsDirtyProperty("Entitlement")) this.Entitlement = newBusinessCertificate.Entitlement; 
+            if (!IsDirtyProperty("FullName")) this.FullName = newBusinessCertificate.FullName; 
+            if (!IsDirtyProperty("Generation")) this.Generation = newBusinessCertificate.Generation; 
+            if (!IsDirtyProperty("GivenName")) this.GivenName = newBusinessCertificate.GivenName; 
+            if (!IsDirtyProperty("Initials")) this.Initials = newBusinessCertificate.Initials; 
+            if (!IsDirtyProperty("IsRecognized")) this.IsRecognized = newBusinessCertificate.IsRecognized; 
+            if (!IsDirtyProperty("Issuer")) this.Issuer = newBusinessCertificate.Issuer; 
+            if (!IsDirtyProperty("IssuersXML")) this.IssuersXML = newBusinessCertificate.IssuersXML; 
+            if (!IsDirtyProperty("KeyUsage")) this.KeyUsage = newBusinessCertificate.KeyUsage; 
+            if (!IsDirtyProperty("LoginWithCertificateWithoutProperValidation")) this.LoginWithCertificateWithoutProperValidation = newBusinessCertificate.LoginWithCertificateWithoutProperValidation; 
+            if (!IsDirtyProperty("NoCRLorOCSP")) this.NoCRLorOCSP = newBusinessCertificate.NoCRLorOCSP; 
+            if (!IsDirtyProperty("OCSPLocation")) this.OCSPLocation = newBusinessCertificate.OCSPLocation; 
+            if (!IsDirtyProperty("OtherValidation")) this.OtherValidation = newBusinessCertificate.OtherValidation; 
+            if (!IsDirtyProperty("OtherValidationMessage")) this.OtherValidationMessage = newBusinessCertificate.OtherValidationMessage; 
+            if (!IsDirtyProperty("RegisterCompany")) this.RegisterCompany = newBusinessCertificate.RegisterCompany; 
+            if (!IsDirtyProperty("RegisterUser")) this.RegisterUser = newBusinessCertificate.RegisterUser; 
+            if (!IsDirtyProperty("RepresentativeEmail")) this.RepresentativeEmail = newBusinessCertificate.RepresentativeEmail; 
+            if (!IsDirtyProperty("RepresentativeId")) this.RepresentativeId = newBusinessCertificate.RepresentativeId; 
+            if (!IsDirtyProperty("RepresentativeName")) this.RepresentativeName = newBusinessCertificate.RepresentativeName; 
+            if (!IsDirtyProperty("RequiresPassword")) this.RequiresPassword = newBusinessCertificate.RequiresPassword; 
+            if (!IsDirtyProperty("SerialNumber")) this.SerialNumber = newBusinessCertificate.SerialNumber; 
+            if (!IsDirtyProperty("SignDocuments")) this.SignDocuments = newBusinessCertificate.SignDocuments; 
+            if (!IsDirtyProperty("SignDocumentsWithRepresentation")) this.SignDocumentsWithRepresentation = newBusinessCertificate.SignDocumentsWithRepresentation; 
+            if (!IsDirtyProperty("Subject")) this.Subject = newBusinessCertificate.Subject; 
+            if (!IsDirtyProperty("SurName")) this.SurName = newBusinessCertificate.SurName; 
+            if (!IsDirtyProperty("TermsOfUse")) this.TermsOfUse = newBusinessCertificate.TermsOfUse; 
+            if (!IsDirtyProperty("ThumbPrint")) this.ThumbPrint = newBusinessCertificate.ThumbPrint; 
+            if (!IsDirtyProperty("Title")) this.Title = newBusinessCertificate.Title; 
+            if (!IsDirtyProperty("UID")) this.UID = newBusinessCertificate.UID; 
+            if (!IsDirtyProperty("UserAddress")) this.UserAddress = newBusinessCertificate.UserAddress; 
+            if (!IsDirtyProperty("UserCity")) this.UserCity = newBusinessCertificate.UserCity; 
+            if (!IsDirtyProperty("UserCountry")) this.UserCountry = newBusinessCertificate.UserCountry; 
+            if (!IsDirtyProperty("UserEmail")) this.UserEmail = newBusinessCertificate.UserEmail; 
+            if (!IsDirtyProperty("UserFiscalId")) this.UserFiscalId = newBusinessCertificate.UserFiscalId; 
+            if (!IsDirtyProperty("UserId")) this.UserId = newBusinessCertificate.UserId; 
+            if (!IsDirtyProperty("UserLocation")) this.UserLocation = newBusinessCertificate.UserLocation; 
+            if (!IsDirtyProperty("UserPostalCode")) this.UserPostalCode = newBusinessCertificate.UserPostalCode; 
+            if (!IsDirtyProperty("UserState")) this.UserState = newBusinessCertificate.UserState; 
+            if (!IsDirtyProperty("ValidFrom")) this.ValidFrom = newBusinessCertificate.ValidFrom; 
+            if (!IsDirtyProperty("ValidTo")) this.ValidTo = newBusinessCertificate.ValidTo; 
+            if (!IsDirtyProperty("Validity")) this.Validity = newBusinessCertificate.Validity; 
             this.VersionNumber = newBusinessCertificate.VersionNumber; 
         }
         protected override void OnAfterPersist()

@@ -1141,21 +1141,21 @@ public abstract class AsyncRequestGenerated : BaseEntity
     }
 
     /// <summary>
-    /// Merges two versions of an entity by replacing all the members of entity with the members of this
+    /// Merges two versions of an entity by replacing the members of this that were not changed locally with the members of entity
     /// </summary>
     /// <param name="entity"></param>
     public override void MergeVersions(BaseEntity entity)
     {
         AsyncRequest newVersion = (AsyncRequest)entity;
         
-        this.CompanyCode = newVersion.CompanyCode;
-        this.ContentData = newVersion.ContentData;
-        this.EntityIdentifier = newVersion.EntityIdentifier;
-        this.EntityType = newVersion.EntityType;
-        this.EntityUniqueIdentifier = newVersion.EntityUniqueIdentifier;
-        this.FeedbackData = newVersion.FeedbackData;
-        this.State = newVersion.State;
-        this.UserCode = newVersion.UserCode;
+        if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = newVersion.CompanyCode;
+        if (!IsDirtyProperty("ContentData")) this.ContentData = newVersion.ContentData;
+        if (!IsDirtyProperty("EntityIdentifier")) this.EntityIdentifier = newVersion.EntityIdentifier;
+        if (!IsDirtyProperty("EntityType")) this.EntityType = newVersion.EntityType;
+        if (!IsDirtyProperty("EntityUniqueIdentifier")) this.EntityUniqueIdentifier = newVersion.EntityUniqueIdentifier;
+        if (!IsDirtyProperty("FeedbackData")) this.FeedbackData = newVersion.FeedbackData;
+        if (!IsDirtyProperty("State")) this.State = newVersion.State;
+        if (!IsDirtyProperty("UserCode")) this.UserCode = newVersion.UserCode;
         this.VersionNumber = newVersion.VersionNumber;                  
     }
 

@@ -455,6 +455,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
+            counter = 0;
             foreach (AsyncRequest o in this)
             {
 				record.SetInt64(0, o.EntityIdentifier);

@@ -220,13 +220,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         {
             var other = (AuctionBid)entity;
 
-            this.auctionId = other.auctionId;
-            this.bidderId = other.bidderId;
-            this.rank = other.rank;
-            this.biddingId = other.biddingId;
-            this.biddingRank = other.biddingRank;
-            this.biddingBidValue = other.biddingBidValue;
-            this.biddingTotalValue = other.biddingTotalValue;
+            if (!IsDirtyProperty("auctionId")) this.auctionId = other.auctionId;
+            if (!IsDirtyProperty("bidderId")) this.bidderId = other.bidderId;
+            if (!IsDirtyProperty("rank")) this.rank = other.rank;
+            if (!IsDirtyProperty("biddingId")) this.biddingId = other.biddingId;
+            if (!IsDirtyProperty("biddingRank")) this.biddingRank = other.biddingRank;
+            if (!IsDirtyProperty("biddingBidValue")) this.biddingBidValue = other.biddingBidValue;
+            if (!IsDirtyProperty("biddingTotalValue")) this.biddingTotalValue = other.biddingTotalValue;
             this.VersionNumber = other.VersionNumber;
         }
 

@@ -522,8 +522,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		public override void MergeVersions(BaseEntity entity)
 	    {
 	    	BubbleChart _value = (BubbleChart) entity;
-		    	this.DiameterMax = _value.DiameterMax;
-		    	this.DiameterMin = _value.DiameterMin;
+		    	if (!IsDirtyProperty("DiameterMax")) this.DiameterMax = _value.DiameterMax;
+		    	if (!IsDirtyProperty("DiameterMin")) this.DiameterMin = _value.DiameterMin;
 			this.VersionNumber = _value.VersionNumber;    	
 	    }
 	    

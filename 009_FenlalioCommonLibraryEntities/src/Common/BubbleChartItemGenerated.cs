@@ -634,7 +634,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             }
             if (string.Equals(fieldName, "IsPrivateProcedure"))
             {
-                this._IsPrivateProcedure = Convert.ToBoolean(fieldValue);
+                this._IsPrivateProcedure = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
                 return;
             }
             if (string.Equals(fieldName, "ItemValue"))
@@ -895,11 +895,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
 
 
-            this.CssClass = mergeSourceEntity.CssClass;
-            this.IsPrivateProcedure = mergeSourceEntity.IsPrivateProcedure;
-            this.ItemValue = mergeSourceEntity.ItemValue;
-            this.Position = mergeSourceEntity.Position;
-            this.Text = mergeSourceEntity.Text;
+            if (!IsDirtyProperty("CssClass")) this.CssClass = mergeSourceEntity.CssClass;
+            if (!IsDirtyProperty("IsPrivateProcedure")) this.IsPrivateProcedure = mergeSourceEntity.IsPrivateProcedure;
+            if (!IsDirtyProperty("ItemValue")) this.ItemValue = mergeSourceEntity.ItemValue;
+            if (!IsDirtyProperty("Position")) this.Position = mergeSourceEntity.Position;
+            if (!IsDirtyProperty("Text")) this.Text = mergeSourceEntity.Text;
 
             this.VersionNumber = mergeSourceEntity.VersionNumber;
 

@@ -860,10 +860,10 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         {
             CompanyCounter typedEntity = (CompanyCounter)entity;
 
-            CompanyCode = typedEntity.CompanyCode;
-            CounterType = typedEntity.CounterType;
-            CounterValue = typedEntity.CounterValue;
-            LastUpdateDate = typedEntity.LastUpdateDate;
+            if (!IsDirtyProperty("CompanyCode")) CompanyCode = typedEntity.CompanyCode;
+            if (!IsDirtyProperty("CounterType")) CounterType = typedEntity.CounterType;
+            if (!IsDirtyProperty("CounterValue")) CounterValue = typedEntity.CounterValue;
+            if (!IsDirtyProperty("LastUpdateDate")) LastUpdateDate = typedEntity.LastUpdateDate;
             VersionNumber = typedEntity.VersionNumber;
         }
         #endregion

@@ -542,8 +542,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public override void MergeVersions(BaseEntity entity)
         {
             CompatibleVersion typedEntity = (CompatibleVersion)entity;
-            this.DownloadLink = typedEntity.DownloadLink;
-            this.VersionLabel = typedEntity.VersionLabel;
+            if (!IsDirtyProperty("DownloadLink")) this.DownloadLink = typedEntity.DownloadLink;
+            if (!IsDirtyProperty("VersionLabel")) this.VersionLabel = typedEntity.VersionLabel;
             this.VersionNumber = typedEntity.VersionNumber;
         }
         #endregion

@@ -486,7 +486,10 @@ repositoryParameters.AddInParameter("ContentItemIds", DbType.Object, GetDbValue(
 					rec.SetString(3, entity.HTMLCode);
 				else
 					rec.SetDBNull(3);
-				rec.SetString(4, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null)
+					rec.SetString(4, entity.DefaultLanguage);
+				else
+					rec.SetDBNull(4);
 				rec.SetInt32(5, entity.PersistOrder);
 				entity.PrepareDataRecord(rec);
 				yield return rec;

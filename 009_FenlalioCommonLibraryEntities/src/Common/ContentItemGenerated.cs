@@ -122,6 +122,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 					}
 					else
 					{
+						AddPersistenceValue("HTMLCode", _HTMLCode);
 						value.BecameDirty += (o, e) => AddPersistenceValue("HTMLCode", _HTMLCode);
 					}
 					
@@ -689,11 +690,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		{
 			ContentItem theEntity = (ContentItem)entity;
 			
-			Code = theEntity.Code;
-			DefaultLanguage = theEntity.DefaultLanguage;
-			Description = theEntity.Description;
-			HTMLCode = theEntity.HTMLCode;
-			Name = theEntity.Name;
+			if (!IsDirtyProperty("Code")) Code = theEntity.Code;
+			if (!IsDirtyProperty("DefaultLanguage")) DefaultLanguage = theEntity.DefaultLanguage;
+			if (!IsDirtyProperty("Description")) Description = theEntity.Description;
+			if (!IsDirtyProperty("HTMLCode")) HTMLCode = theEntity.HTMLCode;
+			if (!IsDirtyProperty("Name")) Name = theEntity.Name;
 			VersionNumber = theEntity.VersionNumber;
 		}
 

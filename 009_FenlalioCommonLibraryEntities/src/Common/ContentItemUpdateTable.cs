@@ -28,11 +28,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach(ContentItem item in this)
             {
-                record.SetString(0, item.Name);
-                record.SetString(1, item.Description);
-                record.SetString(2, item.Code);
+                if (item.Name == null) record.SetDBNull(0); else record.SetString(0, item.Name);
+                if (item.Description == null) record.SetDBNull(1); else record.SetString(1, item.Description);
+                if (item.Code == null) record.SetDBNull(2); else record.SetString(2, item.Code);
                 if (item.HTMLCode != null && item.HTMLCode.Value != null)
                 {
                     record.SetString(3, item.HTMLCode);
@@ -42,7 +43,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     record.SetDBNull(3);
                 }
                 record.SetInt64(4, item.Id);
-                record.SetString(5, item.DefaultLanguage);
+                if (item.DefaultLanguage == null) record.SetDBNull(5); else record.SetString(5, item.DefaultLanguage);
                 record.SetInt32(6, item.VersionNumber);
                 record.SetInt32(7, counter++);
 

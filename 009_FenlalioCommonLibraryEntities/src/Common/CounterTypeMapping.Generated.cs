@@ -598,12 +598,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 	
 			CounterTypeMapping other = (CounterTypeMapping) entity;
 
-			if (DirtyProperties == null || !DirtyProperties.Contains("ActivationState"))
-				this.ActivationState = other.ActivationState;			
-			if (DirtyProperties == null || !DirtyProperties.Contains("CounterObjectType"))
-				this.CounterObjectType = other.CounterObjectType;			
-			if (DirtyProperties == null || !DirtyProperties.Contains("CounterType"))
-				this.CounterType = other.CounterType;			
+			if (!IsDirtyProperty("ActivationState"))
+				if (!IsDirtyProperty("ActivationState")) this.ActivationState = other.ActivationState;			
+			if (!IsDirtyProperty("CounterObjectType"))
+				if (!IsDirtyProperty("CounterObjectType")) this.CounterObjectType = other.CounterObjectType;			
+			if (!IsDirtyProperty("CounterType"))
+				if (!IsDirtyProperty("CounterType")) this.CounterType = other.CounterType;			
 	
 			this.VersionNumber = other.VersionNumber;
 		}

@@ -556,7 +556,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		protected override void SerializeFields(BinaryWriter bw)
 		{
 		
-			if (this.Condition != null && this.Condition.Count > 0)
+			if (this.Condition != null && (this.Condition.Count > 0 || (this.Condition.RemovedIds != null && this.Condition.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)2);	            
 				int countDirty = this.Condition != null? this.Condition.Count : 0;
@@ -1235,7 +1235,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				if (String.Equals(fieldName, "OpeningEnvelopeIndex"))
 				{
 
-					_OpeningEnvelopeIndex = Convert.ToInt32(fieldValue);
+					_OpeningEnvelopeIndex = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 					return;
 				}
 				if (String.Equals(fieldName, "RequestUniqueName"))
@@ -1264,7 +1264,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				if (String.Equals(fieldName, "UseDefaultWorkingHours"))
 				{
 
-					_UseDefaultWorkingHours = Convert.ToBoolean(fieldValue);
+					_UseDefaultWorkingHours = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 					return;
 				}
 				if (String.Equals(fieldName, "ValidationMessage"))

@@ -756,10 +756,10 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         {
             var locOther = (DateRuleSpecificHours) entity;
 
-                        this.DateRuleDefaultHour = locOther.DateRuleDefaultHour;
-                        this.DateRuleEndTime = locOther.DateRuleEndTime;
-                        this.DateRuleSpecificWorkingDays = locOther.DateRuleSpecificWorkingDays;
-                        this.DateRuleStartTime = locOther.DateRuleStartTime;
+                        if (!IsDirtyProperty("DateRuleDefaultHour")) this.DateRuleDefaultHour = locOther.DateRuleDefaultHour;
+                        if (!IsDirtyProperty("DateRuleEndTime")) this.DateRuleEndTime = locOther.DateRuleEndTime;
+                        if (!IsDirtyProperty("DateRuleSpecificWorkingDays")) this.DateRuleSpecificWorkingDays = locOther.DateRuleSpecificWorkingDays;
+                        if (!IsDirtyProperty("DateRuleStartTime")) this.DateRuleStartTime = locOther.DateRuleStartTime;
             this.VersionNumber = locOther.VersionNumber;
         }
         /// <summary>

@@ -555,9 +555,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 
 		public override void MergeVersions(BaseEntity entity) {
 			ErrorsImport entityToSave = (ErrorsImport)entity;
-			this.ErrorValue = entityToSave.ErrorValue;
+			if (!IsDirtyProperty("ErrorValue")) this.ErrorValue = entityToSave.ErrorValue;
 		    
-			this.IdError = entityToSave.IdError;
+			if (!IsDirtyProperty("IdError")) this.IdError = entityToSave.IdError;
 		    
 			this.VersionNumber = entityToSave.VersionNumber;
 		}

@@ -470,8 +470,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public override void MergeVersions(BaseEntity entity)
         {
             FolderArgument entity2 = (FolderArgument)entity;
-            this.Name = entity2.Name;
-            this.Value = entity2.Value;
+            if (!IsDirtyProperty("Name")) this.Name = entity2.Name;
+            if (!IsDirtyProperty("Value")) this.Value = entity2.Value;
             this.VersionNumber = entity2.VersionNumber;
         }
 

@@ -434,7 +434,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-		if(Arguments != null && Arguments.Count > 0)
+		if(Arguments != null && (Arguments.Count > 0 || (Arguments.RemovedIds != null && Arguments.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)1);
 				int arraySize = Arguments != null ? Arguments.Count : 0;
@@ -1322,13 +1322,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		public override void MergeVersions(BaseEntity entity)
 		{
 			Folder otherVersionOfTheEntity = (Folder)entity;
-			FolderCode = otherVersionOfTheEntity.FolderCode;
-			FolderType = otherVersionOfTheEntity.FolderType;
-			Icon = otherVersionOfTheEntity.Icon;
-			Label = otherVersionOfTheEntity.Label;
-			Name = otherVersionOfTheEntity.Name;
-			ScreenCode = otherVersionOfTheEntity.ScreenCode;
-			SentenceCode = otherVersionOfTheEntity.SentenceCode;
+			if (!IsDirtyProperty("FolderCode")) FolderCode = otherVersionOfTheEntity.FolderCode;
+			if (!IsDirtyProperty("FolderType")) FolderType = otherVersionOfTheEntity.FolderType;
+			if (!IsDirtyProperty("Icon")) Icon = otherVersionOfTheEntity.Icon;
+			if (!IsDirtyProperty("Label")) Label = otherVersionOfTheEntity.Label;
+			if (!IsDirtyProperty("Name")) Name = otherVersionOfTheEntity.Name;
+			if (!IsDirtyProperty("ScreenCode")) ScreenCode = otherVersionOfTheEntity.ScreenCode;
+			if (!IsDirtyProperty("SentenceCode")) SentenceCode = otherVersionOfTheEntity.SentenceCode;
 			VersionNumber = otherVersionOfTheEntity.VersionNumber;
 		}
 

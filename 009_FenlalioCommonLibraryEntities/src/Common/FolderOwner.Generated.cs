@@ -533,9 +533,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
         public override void MergeVersions(BaseEntity entity) {
             FolderOwner other = (FolderOwner)entity;
 
-            this.CreatedByUserCode = other.CreatedByUserCode;
-            this.OwnerCode = other.OwnerCode;
-            this.OwnerType = other.OwnerType;
+            if (!IsDirtyProperty("CreatedByUserCode")) this.CreatedByUserCode = other.CreatedByUserCode;
+            if (!IsDirtyProperty("OwnerCode")) this.OwnerCode = other.OwnerCode;
+            if (!IsDirtyProperty("OwnerType")) this.OwnerType = other.OwnerType;
             this.VersionNumber = other.VersionNumber;
         }
 

@@ -267,6 +267,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
         {
             SqlDataRecord dataRecord = new SqlDataRecord(new SqlMetaData("CreatedByUserCode", SqlDbType.NVarChar, 50), new SqlMetaData("OwnerCode", SqlDbType.NVarChar, 50), new SqlMetaData("OwnerType", SqlDbType.Int), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("FolderId", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (FolderOwner item in this)
             {
                 dataRecord.SetString(0, item.CreatedByUserCode);

@@ -38,8 +38,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         #region Fill records
 
         /// <summary>
-        /// Row counter for the RowIdx column; it is a field, not a local, so it is never reset and
-        /// a second enumeration of the same table starts from where the last one stopped.
+        /// Row counter for the RowIdx column; it is a field, reset at the start of each
+        /// enumeration, so every pass numbers from 0.
         /// </summary>
         int counter = 0;
 
@@ -60,6 +60,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                         new SqlMetaData("RowIdx", SqlDbType.Int));
             // An empty table yields no rows; SqlClient does not accept a structured parameter with
             // zero rows, so the caller has to skip the call or pass null.
+            counter = 0;
             foreach (GlobalView item in this)
                 {
                 // ObjectType

@@ -554,7 +554,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             }
             else if (string.Equals(fieldName, "ObjectVersion"))
             {
-                this._ObjectVersion = Convert.ToInt32(fieldValue);
+                this._ObjectVersion = fieldValue == null ? (System.Nullable<int>)null : Convert.ToInt32(fieldValue);
             }
             else if (string.Equals(fieldName, "UserCode"))
             {
@@ -816,12 +816,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         {
             Fenlalio.CommonLibrary.Entities.Common.GlobalView other = (Fenlalio.CommonLibrary.Entities.Common.GlobalView)entity;
 
-            this.CompanyCode = other.CompanyCode;
-            this.ObjectId = other.ObjectId;
-            this.ObjectType = other.ObjectType;
-            this.ObjectVersion = other.ObjectVersion;
-            this.UserCode = other.UserCode;
-            this.ViewDateTime = other.ViewDateTime;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = other.CompanyCode;
+            if (!IsDirtyProperty("ObjectId")) this.ObjectId = other.ObjectId;
+            if (!IsDirtyProperty("ObjectType")) this.ObjectType = other.ObjectType;
+            if (!IsDirtyProperty("ObjectVersion")) this.ObjectVersion = other.ObjectVersion;
+            if (!IsDirtyProperty("UserCode")) this.UserCode = other.UserCode;
+            if (!IsDirtyProperty("ViewDateTime")) this.ViewDateTime = other.ViewDateTime;
             this.VersionNumber = other.VersionNumber; /* !!!We must match that version to the one we have merged with. Otherwise we loose that version number for ever and we report false conflict.  */
 
 

@@ -95,8 +95,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         #region Construction
 
         /// <summary>
-        /// Kept between enumerations like the counter in GlobalViewUpdateTable, so RowIdx only
-        /// starts at 0 the first time a given instance is enumerated.
+        /// Reset at the start of each enumeration like the counter in GlobalViewUpdateTable, so
+        /// RowIdx starts at 0 every time a given instance is enumerated.
         /// </summary>
         int counter = 0;
 
@@ -126,6 +126,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                         new SqlMetaData("RowIdx", SqlDbType.Int));
             // This record object is shared by every yielded row; a caller that holds on to a
             // yielded record will see it change when the next row is read.
+            counter = 0;
             foreach (GlobalViewObjectVersion item in this)
                 {
                 dataRecord.SetInt64(0, item.Id);

@@ -1018,12 +1018,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 		public override void MergeVersions( BaseEntity entity )
 		{
 			HorizontalTimeline otherEntity = (HorizontalTimeline)entity;
-			this.CurrentPhaseText = otherEntity.CurrentPhaseText;
-			this.EndDate = otherEntity.EndDate;
-			this.HeaderText = otherEntity.HeaderText;
-			this.NextPhaseText = otherEntity.NextPhaseText;
-			this.PreviousPhaseText = otherEntity.PreviousPhaseText;
-			this.StartDate = otherEntity.StartDate;
+			if (!IsDirtyProperty("CurrentPhaseText")) this.CurrentPhaseText = otherEntity.CurrentPhaseText;
+			if (!IsDirtyProperty("EndDate")) this.EndDate = otherEntity.EndDate;
+			if (!IsDirtyProperty("HeaderText")) this.HeaderText = otherEntity.HeaderText;
+			if (!IsDirtyProperty("NextPhaseText")) this.NextPhaseText = otherEntity.NextPhaseText;
+			if (!IsDirtyProperty("PreviousPhaseText")) this.PreviousPhaseText = otherEntity.PreviousPhaseText;
+			if (!IsDirtyProperty("StartDate")) this.StartDate = otherEntity.StartDate;
 			this.VersionNumber = otherEntity.VersionNumber;
 		}
 

@@ -571,10 +571,10 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var otherEntity = (HorizontalTimelineItem) entity;
-				Date = otherEntity.Date;
-				HasCheck = otherEntity.HasCheck;
-				PropertyName = otherEntity.PropertyName;
-				TextValue = otherEntity.TextValue;
+				if (!IsDirtyProperty("Date")) Date = otherEntity.Date;
+				if (!IsDirtyProperty("HasCheck")) HasCheck = otherEntity.HasCheck;
+				if (!IsDirtyProperty("PropertyName")) PropertyName = otherEntity.PropertyName;
+				if (!IsDirtyProperty("TextValue")) TextValue = otherEntity.TextValue;
 				VersionNumber = otherEntity.VersionNumber;
 		}
 

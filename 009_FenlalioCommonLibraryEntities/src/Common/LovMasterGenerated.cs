@@ -434,7 +434,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				bw.Write(Description);
 			}
 			
-			if (Items != null && Items.Count > 0)
+			if (Items != null && (Items.Count > 0 || (Items.RemovedIds != null && Items.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)11);
 				int numberOfItemsOnItems = Items != null ? Items.Count : 0;
@@ -1234,13 +1234,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		{
 			LovMaster current = (LovMaster)(object) entity;
 
-			this.Description = current.Description;
+			if (!IsDirtyProperty("Description")) this.Description = current.Description;
 
-			this.Label = current.Label;
+			if (!IsDirtyProperty("Label")) this.Label = current.Label;
 
-			this.Name = current.Name;
+			if (!IsDirtyProperty("Name")) this.Name = current.Name;
 
-			this.PublicOperationCode = current.PublicOperationCode;
+			if (!IsDirtyProperty("PublicOperationCode")) this.PublicOperationCode = current.PublicOperationCode;
 
 			this.VersionNumber = current.VersionNumber;
 			

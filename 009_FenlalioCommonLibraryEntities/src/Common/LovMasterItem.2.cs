@@ -19,8 +19,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     public class LovMasterItemUpdateTable: Fenlalio.CommonLibrary.Entities.UpdateTable<LovMasterItem>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Keeps counting across enumerations, so enumerating the same table twice continues RowIdx
-        /// from where the last pass stopped.
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -39,6 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             SqlDataRecord record = new SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Key", SqlDbType.NVarChar, 20L), new Microsoft.SqlServer.Server.SqlMetaData("Label", SqlDbType.NVarChar, 100L)
             , new Microsoft.SqlServer.Server.SqlMetaData("Id", SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("LovMasterItems", SqlDbType.BigInt)
             , new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach(LovMasterItem item in this)
             {
                 record.SetString(0, item.Key);

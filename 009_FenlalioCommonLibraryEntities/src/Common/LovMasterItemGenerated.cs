@@ -437,8 +437,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 		public override void MergeVersions(BaseEntity entity) {
 			LovMasterItem other = (LovMasterItem) entity;
 
-			this.Key = other.Key;
-			this.Label = other.Label;
+			if (!IsDirtyProperty("Key")) this.Key = other.Key;
+			if (!IsDirtyProperty("Label")) this.Label = other.Label;
 			this.VersionNumber = other.VersionNumber;
 		}
 		protected override void OnAfterPersist() {

@@ -19,8 +19,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     public class LovMasterUpdateTable: Fenlalio.CommonLibrary.Entities.UpdateTable<LovMaster>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Not reset between enumerations, so a second pass over the same table starts RowIdx after
-        /// the previous last value.
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -40,6 +40,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             , new Microsoft.SqlServer.Server.SqlMetaData("Description", SqlDbType.NVarChar, 100L), new Microsoft.SqlServer.Server.SqlMetaData("PublicOperationCode", SqlDbType.NVarChar, 50L)
             , new Microsoft.SqlServer.Server.SqlMetaData("Id", SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int)
             , new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach(LovMaster item in this)
             {
                 record.SetString(0, item.Name);

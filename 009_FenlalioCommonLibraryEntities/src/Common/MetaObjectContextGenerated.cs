@@ -856,7 +856,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
              } else if (String.Equals(fieldName, "CompanyCode")) { 
                  this._CompanyCode = fieldValue;
              } else if (String.Equals(fieldName, "Deleted")) { 
-                 this._Deleted = Convert.ToBoolean(fieldValue);
+                 this._Deleted = fieldValue == null ? (Nullable<bool>)null : Convert.ToBoolean(fieldValue);
              } else if (String.Equals(fieldName, "FieldName")) { 
                  this._FieldName = fieldValue;
              } else if (String.Equals(fieldName, "MetaObjectContextOption")) { 
@@ -1056,14 +1056,14 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
         public override void MergeVersions(BaseEntity entity) {
              #region AutoMerge all the direct field properties
              MetaObjectContext related = (MetaObjectContext) entity;
-             this.ActivationState = related.ActivationState;
-             this.CompanyCode = related.CompanyCode;
-             this.Deleted = related.Deleted;
-             this.FieldName = related.FieldName;
-             this.MetaObjectContextOption = related.MetaObjectContextOption;
-             this.Name = related.Name;
-             this.ObjectClassName = related.ObjectClassName;
-             this.Value = related.Value;
+             if (!IsDirtyProperty("ActivationState")) this.ActivationState = related.ActivationState;
+             if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = related.CompanyCode;
+             if (!IsDirtyProperty("Deleted")) this.Deleted = related.Deleted;
+             if (!IsDirtyProperty("FieldName")) this.FieldName = related.FieldName;
+             if (!IsDirtyProperty("MetaObjectContextOption")) this.MetaObjectContextOption = related.MetaObjectContextOption;
+             if (!IsDirtyProperty("Name")) this.Name = related.Name;
+             if (!IsDirtyProperty("ObjectClassName")) this.ObjectClassName = related.ObjectClassName;
+             if (!IsDirtyProperty("Value")) this.Value = related.Value;
              this.VersionNumber = related.VersionNumber;
              #endregion
         }

@@ -1421,16 +1421,16 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public override void MergeVersions(BaseEntity entity)
         {
             MetaUserAction compare = (MetaUserAction)entity;
-            this.ActionOrder = compare.ActionOrder;
-            this.AssemblyClass = compare.AssemblyClass;
-            this.AssemblyLocation = compare.AssemblyLocation;
-            this.AssemblyMethod = compare.AssemblyMethod;
-            this.CompanyCode = compare.CompanyCode;
-            this.Event = compare.Event;
-            this.EventLevel = compare.EventLevel;
-            this.EventTarget = compare.EventTarget;
-            this.MVCViewActionName = compare.MVCViewActionName;
-            this.MVCViewName = compare.MVCViewName;
+            if (!IsDirtyProperty("ActionOrder")) this.ActionOrder = compare.ActionOrder;
+            if (!IsDirtyProperty("AssemblyClass")) this.AssemblyClass = compare.AssemblyClass;
+            if (!IsDirtyProperty("AssemblyLocation")) this.AssemblyLocation = compare.AssemblyLocation;
+            if (!IsDirtyProperty("AssemblyMethod")) this.AssemblyMethod = compare.AssemblyMethod;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = compare.CompanyCode;
+            if (!IsDirtyProperty("Event")) this.Event = compare.Event;
+            if (!IsDirtyProperty("EventLevel")) this.EventLevel = compare.EventLevel;
+            if (!IsDirtyProperty("EventTarget")) this.EventTarget = compare.EventTarget;
+            if (!IsDirtyProperty("MVCViewActionName")) this.MVCViewActionName = compare.MVCViewActionName;
+            if (!IsDirtyProperty("MVCViewName")) this.MVCViewName = compare.MVCViewName;
             this.VersionNumber = compare.VersionNumber;
         }
         #endregion

@@ -760,7 +760,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 			}
 			else {
 				if (string.Equals(fieldName, "Deleted")) {
-					this._Deleted = System.Convert.ToBoolean(fieldValue);
+					this._Deleted = fieldValue == null ? (bool?)null : System.Convert.ToBoolean(fieldValue);
 					return;
 				}
 				if (string.Equals(fieldName, "IsMultiSelection")) {
@@ -1121,16 +1121,16 @@ namespace Fenlalio.CommonLibrary.Entities.Common {
 		public override void MergeVersions(BaseEntity entity)
 		{
 			MetaUserAttribute other = ((MetaUserAttribute)(entity));
-			this.CompanyCode = other.CompanyCode;
-			this.Deleted = other.Deleted;
-			this.IsMultiSelection = other.IsMultiSelection;
-			this.IsRequired = other.IsRequired;
-			this.Key = other.Key;
-			this.LimitedValues = other.LimitedValues;
-			this.Name = other.Name;
-			this.ObjectClassName = other.ObjectClassName;
-			this.Text = other.Text;
-			this.Type = other.Type;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = other.CompanyCode;
+			if (!IsDirtyProperty("Deleted")) this.Deleted = other.Deleted;
+			if (!IsDirtyProperty("IsMultiSelection")) this.IsMultiSelection = other.IsMultiSelection;
+			if (!IsDirtyProperty("IsRequired")) this.IsRequired = other.IsRequired;
+			if (!IsDirtyProperty("Key")) this.Key = other.Key;
+			if (!IsDirtyProperty("LimitedValues")) this.LimitedValues = other.LimitedValues;
+			if (!IsDirtyProperty("Name")) this.Name = other.Name;
+			if (!IsDirtyProperty("ObjectClassName")) this.ObjectClassName = other.ObjectClassName;
+			if (!IsDirtyProperty("Text")) this.Text = other.Text;
+			if (!IsDirtyProperty("Type")) this.Type = other.Type;
 			this.VersionNumber = other.VersionNumber;
 		}
 

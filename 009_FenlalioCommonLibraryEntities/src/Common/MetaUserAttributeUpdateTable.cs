@@ -17,8 +17,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 	public class MetaUserAttributeUpdateTable : UpdateTable<MetaUserAttribute>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Keeps counting across enumerations of the same instance, so a second pass starts where
-		/// the first ended.
+		/// Row index source; it is reset at the start of each enumeration, so every pass numbers
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 		
@@ -50,6 +50,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				new SqlMetaData("MetaObjectContextMetaUserAttribute", SqlDbType.BigInt),
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach (MetaUserAttribute item in this)
             {
 				record.SetString(0, item.CompanyCode);

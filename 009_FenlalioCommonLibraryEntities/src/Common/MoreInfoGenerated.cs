@@ -281,9 +281,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		/// </summary>
 		protected override void SerializeFields(System.IO.BinaryWriter bw)
 		{
-			// Removed ids are written only when there is at least one item, so a list that holds
-			// only removed ids is not serialized.
-			if (CompatibleVersions != null && CompatibleVersions.Count > 0)
+			// A list that holds only removed ids is serialized too.
+			if (CompatibleVersions != null && (CompatibleVersions.Count > 0 || (CompatibleVersions.RemovedIds != null && CompatibleVersions.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)2);
 				// Both counts come from the same list the loops below walk, so the counts written
@@ -772,8 +771,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 			MoreInfo entityFromDb = (MoreInfo)entity;
 			// Assignment goes through the setters, so any field the database changed is marked
 			// dirty again.
-			Description	 = entityFromDb.Description;
-			UpgradeLink	 = entityFromDb.UpgradeLink;
+			if (!IsDirtyProperty("Description")) Description	 = entityFromDb.Description;
+			if (!IsDirtyProperty("UpgradeLink")) UpgradeLink	 = entityFromDb.UpgradeLink;
 			VersionNumber = entityFromDb.VersionNumber;
 		}
 

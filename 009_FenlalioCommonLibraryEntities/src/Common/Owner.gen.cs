@@ -841,9 +841,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		public override void MergeVersions(BaseEntity entity)
 		{
 			Owner typedEntity = (Owner)entity;
-			this.Code = typedEntity.Code;
-			this.Description = typedEntity.Description;
-			this.OwnerType = typedEntity.OwnerType;
+			if (!IsDirtyProperty("Code")) this.Code = typedEntity.Code;
+			if (!IsDirtyProperty("Description")) this.Description = typedEntity.Description;
+			if (!IsDirtyProperty("OwnerType")) this.OwnerType = typedEntity.OwnerType;
 			this.VersionNumber = typedEntity.VersionNumber;
 		}
 		#endregion

@@ -668,10 +668,10 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public override void MergeVersions(BaseEntity entity)
         {
             PageIdentification other = (PageIdentification)entity;
-            Description = other.Description;
-            IsSelected = other.IsSelected;
-            Name = other.Name;
-            PageId = other.PageId;
+            if (!IsDirtyProperty("Description")) Description = other.Description;
+            if (!IsDirtyProperty("IsSelected")) IsSelected = other.IsSelected;
+            if (!IsDirtyProperty("Name")) Name = other.Name;
+            if (!IsDirtyProperty("PageId")) PageId = other.PageId;
             VersionNumber = other.VersionNumber;
         }
         protected override void OnAfterPersist()

@@ -718,9 +718,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
             // The setters run here, so every merged field that differs is recorded as dirty
             // against this instance's prior value.
-            this.Icon= objectWithValues.Icon;
-			this.Text= objectWithValues.Text;
-			this.Value= objectWithValues.Value;
+            if (!IsDirtyProperty("Icon")) this.Icon= objectWithValues.Icon;
+			if (!IsDirtyProperty("Text")) this.Text= objectWithValues.Text;
+			if (!IsDirtyProperty("Value")) this.Value= objectWithValues.Value;
 			// Taking the other copy's version number lets the next save pass the version check
 			// done against the stored row.
 			VersionNumber = objectWithValues.VersionNumber;

@@ -617,11 +617,11 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public override void MergeVersions(BaseEntity entity)
         {
             UserCounter item = (UserCounter)entity;
-            this.CompanyCode = item.CompanyCode;
-            this.CounterType = item.CounterType;
-            this.CounterValue = item.CounterValue;
-            this.LastUpdateDate = item.LastUpdateDate;
-            this.UserCode = item.UserCode;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = item.CompanyCode;
+            if (!IsDirtyProperty("CounterType")) this.CounterType = item.CounterType;
+            if (!IsDirtyProperty("CounterValue")) this.CounterValue = item.CounterValue;
+            if (!IsDirtyProperty("LastUpdateDate")) this.LastUpdateDate = item.LastUpdateDate;
+            if (!IsDirtyProperty("UserCode")) this.UserCode = item.UserCode;
             this.VersionNumber = item.VersionNumber;
         }
         #endregion

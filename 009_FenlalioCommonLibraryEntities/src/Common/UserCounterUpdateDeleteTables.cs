@@ -31,6 +31,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 new SqlMetaData("Id", System.Data.SqlDbType.BigInt),
                 new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            counter = 0;
             foreach (var item in this)
             {
                 sqlDataRecord.SetString(0, item.SourceClassName);
@@ -48,8 +49,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     sqlDataRecord.SetDBNull(4);
                 sqlDataRecord.SetInt64(5, item.Id);
                 sqlDataRecord.SetInt32(6, item.VersionNumber);
-                // RowIdx numbers rows in enumeration order; counter is a field and is never reset,
-                // so a second enumeration continues from the previous count.
+                // RowIdx numbers rows in enumeration order; counter is a field, reset at the start
+                // of each enumeration.
                 sqlDataRecord.SetInt32(7, counter++);
                 // Items can set or overwrite columns after the shared ones are filled.
                 item.PrepareDataRecord(sqlDataRecord);

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     public class UserCounterUpdateTable : UpdateTable<UserCounter>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Gives each row's RowIdx. The count is kept on the instance, not reset at the start of
+        /// Gives each row's RowIdx. The count is kept on the instance and reset at the start of
         /// each enumeration.
         /// </summary>
         private int counter = 0;
@@ -39,6 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
             
+            counter = 0;
             foreach(UserCounter entity in this)
             {
                 sqlDataRecord.SetString(0, entity.UserCode);

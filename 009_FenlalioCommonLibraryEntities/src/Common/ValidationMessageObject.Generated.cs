@@ -511,8 +511,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		{
 			ValidationMessageObject other = (ValidationMessageObject)entity;
 			
-			this.MessageText = other.MessageText;
-			this.Type = other.Type;
+			if (!IsDirtyProperty("MessageText")) this.MessageText = other.MessageText;
+			if (!IsDirtyProperty("Type")) this.Type = other.Type;
 			this.VersionNumber = other.VersionNumber;
         }
 

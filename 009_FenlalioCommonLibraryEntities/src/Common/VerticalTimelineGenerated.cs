@@ -383,7 +383,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 bw.Write((Int16)17);
                 bw.Write(this.StartText);
             }
-            if (this.VerticalTimelineItemList != null && this.VerticalTimelineItemList.Count > 0)
+            if (this.VerticalTimelineItemList != null && (this.VerticalTimelineItemList.Count > 0 || (this.VerticalTimelineItemList.RemovedIds != null && this.VerticalTimelineItemList.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)26);
                 int count1 = this.VerticalTimelineItemList != null ? this.VerticalTimelineItemList.Count : 0;
@@ -937,13 +937,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public override void MergeVersions(BaseEntity entity)
         {
             VerticalTimeline currentEntity = (VerticalTimeline)entity;
-            this.BaseUnit = currentEntity.BaseUnit;
-            this.EndDate = currentEntity.EndDate;
-            this.EndText = currentEntity.EndText;
-            this.HasNextPhase = currentEntity.HasNextPhase;
-            this.HasPreviousPhase = currentEntity.HasPreviousPhase;
-            this.StartDate = currentEntity.StartDate;
-            this.StartText = currentEntity.StartText;
+            if (!IsDirtyProperty("BaseUnit")) this.BaseUnit = currentEntity.BaseUnit;
+            if (!IsDirtyProperty("EndDate")) this.EndDate = currentEntity.EndDate;
+            if (!IsDirtyProperty("EndText")) this.EndText = currentEntity.EndText;
+            if (!IsDirtyProperty("HasNextPhase")) this.HasNextPhase = currentEntity.HasNextPhase;
+            if (!IsDirtyProperty("HasPreviousPhase")) this.HasPreviousPhase = currentEntity.HasPreviousPhase;
+            if (!IsDirtyProperty("StartDate")) this.StartDate = currentEntity.StartDate;
+            if (!IsDirtyProperty("StartText")) this.StartText = currentEntity.StartText;
             this.VersionNumber = currentEntity.VersionNumber;
         }
 

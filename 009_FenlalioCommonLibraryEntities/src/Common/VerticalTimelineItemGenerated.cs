@@ -826,12 +826,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public override void MergeVersions(BaseEntity entity)
         {
             VerticalTimelineItem other = (VerticalTimelineItem)entity;
-            Date1 = other.Date1;
-            Date2 = other.Date2;
-            HasCheck = other.HasCheck;
-            Position = other.Position;
-            TextValue = other.TextValue;
-            Type = other.Type;
+            if (!IsDirtyProperty("Date1")) Date1 = other.Date1;
+            if (!IsDirtyProperty("Date2")) Date2 = other.Date2;
+            if (!IsDirtyProperty("HasCheck")) HasCheck = other.HasCheck;
+            if (!IsDirtyProperty("Position")) Position = other.Position;
+            if (!IsDirtyProperty("TextValue")) TextValue = other.TextValue;
+            if (!IsDirtyProperty("Type")) Type = other.Type;
             VersionNumber = other.VersionNumber;
         }
 

@@ -414,7 +414,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
             }
             else if (string.Equals(fieldName, "PropertyValueId"))
             {
-                _PropertyValueId = Convert.ToInt64(fieldValue);
+                _PropertyValueId = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue);
                 return;
             }
         }
@@ -609,9 +609,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public override void MergeVersions(BaseEntity entity)
         {
             ViewModelValue obj = (ViewModelValue) entity;
-            this.PropertyName = obj.PropertyName;
-            this.PropertyValue = obj.PropertyValue;
-            this.PropertyValueId = obj.PropertyValueId;
+            if (!IsDirtyProperty("PropertyName")) this.PropertyName = obj.PropertyName;
+            if (!IsDirtyProperty("PropertyValue")) this.PropertyValue = obj.PropertyValue;
+            if (!IsDirtyProperty("PropertyValueId")) this.PropertyValueId = obj.PropertyValueId;
             this.VersionNumber = obj.VersionNumber;
         }
 

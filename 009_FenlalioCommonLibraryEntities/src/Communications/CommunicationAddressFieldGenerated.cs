@@ -673,21 +673,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             if (!IsDirtyProperty("Value")) Value = actualVersion.Value;
             VersionNumber = actualVersion.VersionNumber;
         }
-
-        private bool IsDirtyProperty(string propertyName)
-        {
-            if (DirtyProperties != null)
-            {
-                foreach (string dirtyProperty in DirtyProperties)
-                {
-                    if (string.Equals(dirtyProperty, propertyName))
-                    {
-                        return true;
-                    }
-                }
-            }
-            return false;
-        }
         
         protected override void OnAfterPersist()
         {

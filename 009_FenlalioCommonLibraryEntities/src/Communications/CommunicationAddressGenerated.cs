@@ -1103,7 +1103,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 				bw.Write( (short)11 );
 				bw.Write( ErrorMessage  );
 			}
-			if ( Fields != null && Fields.Count > 0 )
+			if (Fields != null && (Fields.Count > 0 || (Fields.RemovedIds != null && Fields.RemovedIds.Count > 0)))
 			{
 				bw.Write( (short)12 );
 
@@ -2106,15 +2106,15 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		public override void MergeVersions( BaseEntity entity )
 		{
 			CommunicationAddress other = (CommunicationAddress)entity;
-			AcknowledgeTimestamp = other.AcknowledgeTimestamp;
-			ContentFilename = other.ContentFilename;
-			ErrorMessage = other.ErrorMessage;
-			GlobalIdentifier = other.GlobalIdentifier;
-			RetryCounter = other.RetryCounter;
-			State = other.State;
-			Type = other.Type;
-			UniqueIdentifier = other.UniqueIdentifier;
-			Updated = other.Updated;
+			if (!IsDirtyProperty("AcknowledgeTimestamp")) AcknowledgeTimestamp = other.AcknowledgeTimestamp;
+			if (!IsDirtyProperty("ContentFilename")) ContentFilename = other.ContentFilename;
+			if (!IsDirtyProperty("ErrorMessage")) ErrorMessage = other.ErrorMessage;
+			if (!IsDirtyProperty("GlobalIdentifier")) GlobalIdentifier = other.GlobalIdentifier;
+			if (!IsDirtyProperty("RetryCounter")) RetryCounter = other.RetryCounter;
+			if (!IsDirtyProperty("State")) State = other.State;
+			if (!IsDirtyProperty("Type")) Type = other.Type;
+			if (!IsDirtyProperty("UniqueIdentifier")) UniqueIdentifier = other.UniqueIdentifier;
+			if (!IsDirtyProperty("Updated")) Updated = other.Updated;
 			VersionNumber = other.VersionNumber;
 		}
 #endregion

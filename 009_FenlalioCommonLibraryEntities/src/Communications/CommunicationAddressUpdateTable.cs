@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public class CommunicationAddressUpdateTable : Entities.UpdateTable<CommunicationAddress>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Holds the next RowIdx value. It is per instance and is not reset inside GetEnumerator.
+        /// Holds the next RowIdx value. It is per instance and is reset inside GetEnumerator.
         /// </summary>
         int counter = 0;
 
@@ -52,6 +52,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                          new SqlMetaData("VersionNumber", SqlDbType.Int),
                          new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (CommunicationAddress item in this)
             {
                 record.SetGuid(0, item.GlobalIdentifier);

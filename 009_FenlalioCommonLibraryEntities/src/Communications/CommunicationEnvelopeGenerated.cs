@@ -1610,23 +1610,23 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         #region Merge Versions
 
         /// <summary>
-        /// Copies every tracked scalar from the other version through the setters, so each change
+        /// Copies every tracked scalar not changed locally from the other version through the setters, so each change
         /// is recorded again. Recipients and Sender are not merged. VersionNumber is taken from the
         /// other version so the next save is checked against it.
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
             CommunicationEnvelope externalInstance =(CommunicationEnvelope)entity;                            
-			this.CompanyCode = externalInstance.CompanyCode;
-			this.ContentClassName = externalInstance.ContentClassName;
-			this.ContentData = externalInstance.ContentData;
-			this.ContentFilename = externalInstance.ContentFilename;
-			this.ContentType = externalInstance.ContentType;
-			this.GlobalIdentifier = externalInstance.GlobalIdentifier;
-			this.OriginalContentType = externalInstance.OriginalContentType;
-			this.Priority = externalInstance.Priority;
-			this.UniqueIdentifier = externalInstance.UniqueIdentifier;
-			this.UserCode = externalInstance.UserCode;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = externalInstance.CompanyCode;
+			if (!IsDirtyProperty("ContentClassName")) this.ContentClassName = externalInstance.ContentClassName;
+			if (!IsDirtyProperty("ContentData")) this.ContentData = externalInstance.ContentData;
+			if (!IsDirtyProperty("ContentFilename")) this.ContentFilename = externalInstance.ContentFilename;
+			if (!IsDirtyProperty("ContentType")) this.ContentType = externalInstance.ContentType;
+			if (!IsDirtyProperty("GlobalIdentifier")) this.GlobalIdentifier = externalInstance.GlobalIdentifier;
+			if (!IsDirtyProperty("OriginalContentType")) this.OriginalContentType = externalInstance.OriginalContentType;
+			if (!IsDirtyProperty("Priority")) this.Priority = externalInstance.Priority;
+			if (!IsDirtyProperty("UniqueIdentifier")) this.UniqueIdentifier = externalInstance.UniqueIdentifier;
+			if (!IsDirtyProperty("UserCode")) this.UserCode = externalInstance.UserCode;
                                                                                                                  
             this.VersionNumber = externalInstance.VersionNumber;
         }       

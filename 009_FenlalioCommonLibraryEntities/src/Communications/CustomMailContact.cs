@@ -720,9 +720,9 @@ public override int GetHashCode()
     public override void MergeVersions(BaseEntity entity)
     {
         CustomMailContact compareEntity = (CustomMailContact)entity;
-        Code = compareEntity.Code;
-        OwnerSide = compareEntity.OwnerSide;
-        OwnerType = compareEntity.OwnerType;
+        if (!IsDirtyProperty("Code")) Code = compareEntity.Code;
+        if (!IsDirtyProperty("OwnerSide")) OwnerSide = compareEntity.OwnerSide;
+        if (!IsDirtyProperty("OwnerType")) OwnerType = compareEntity.OwnerType;
         VersionNumber = compareEntity.VersionNumber;
     }
 

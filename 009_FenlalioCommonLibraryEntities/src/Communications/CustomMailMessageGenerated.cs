@@ -445,7 +445,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 bw.Write((short)1);
                 bw.Write(AddDispositionNotification.Value);
             }
-            if (this.Attachments != null && this.Attachments.Count > 0)
+            if (this.Attachments != null && (this.Attachments.Count > 0 || (this.Attachments.RemovedIds != null && this.Attachments.RemovedIds.Count > 0)))
             {
                 bw.Write((short)2);
                 int _Attachments_Count = (Attachments != null) ? Attachments.Count : 0;
@@ -480,7 +480,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 bw.Write((short)17);
                 bw.Write(Priority.Value.GetHashCode());
             }
-            if (this.Receivers != null && this.Receivers.Count > 0)
+            if (this.Receivers != null && (this.Receivers.Count > 0 || (this.Receivers.RemovedIds != null && this.Receivers.RemovedIds.Count > 0)))
             {
                 bw.Write((short)18);
                 int _Receivers_Count = (Receivers != null) ? Receivers.Count : 0;
@@ -1180,7 +1180,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         {
             if (string.Equals(fieldName, "AddDispositionNotification"))
             {
-                _AddDispositionNotification =  Convert.ToBoolean(fieldValue);
+                _AddDispositionNotification = fieldValue == null ? (Boolean?)null : Convert.ToBoolean(fieldValue);
                 return;
             }
             if (string.Equals(fieldName, "Attachments"))
@@ -1227,7 +1227,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             }
             if (string.Equals(fieldName, "SignedMessage"))
             {
-                _SignedMessage =  Convert.ToBoolean(fieldValue);
+                _SignedMessage = fieldValue == null ? (Boolean?)null : Convert.ToBoolean(fieldValue);
                 return;
             }
             if (string.Equals(fieldName, "Subject"))
@@ -1696,15 +1696,15 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         {
             CustomMailMessage other = (CustomMailMessage)entity;
 
-					AddDispositionNotification = other.AddDispositionNotification;
-					Body = other.Body;
-					CustomEmailEventType = other.CustomEmailEventType;
-					OnlyProcessPETEvent = other.OnlyProcessPETEvent;
-					OwnerSide = other.OwnerSide;
-					Priority = other.Priority;
-					SignatureCertificateThumbprint = other.SignatureCertificateThumbprint;
-					SignedMessage = other.SignedMessage;
-					Subject = other.Subject;
+					if (!IsDirtyProperty("AddDispositionNotification")) AddDispositionNotification = other.AddDispositionNotification;
+					if (!IsDirtyProperty("Body")) Body = other.Body;
+					if (!IsDirtyProperty("CustomEmailEventType")) CustomEmailEventType = other.CustomEmailEventType;
+					if (!IsDirtyProperty("OnlyProcessPETEvent")) OnlyProcessPETEvent = other.OnlyProcessPETEvent;
+					if (!IsDirtyProperty("OwnerSide")) OwnerSide = other.OwnerSide;
+					if (!IsDirtyProperty("Priority")) Priority = other.Priority;
+					if (!IsDirtyProperty("SignatureCertificateThumbprint")) SignatureCertificateThumbprint = other.SignatureCertificateThumbprint;
+					if (!IsDirtyProperty("SignedMessage")) SignedMessage = other.SignedMessage;
+					if (!IsDirtyProperty("Subject")) Subject = other.Subject;
 			VersionNumber = other.VersionNumber;
         }
 

@@ -1284,7 +1284,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
 			if (string.Equals(fieldName, "AlertGroupId"))
 			{
-				this._AlertGroupId = System.Convert.ToInt64(fieldValue);
+				this._AlertGroupId = fieldValue == null ? (long?)null : System.Convert.ToInt64(fieldValue);
 				return;
 			}
 
@@ -1822,21 +1822,21 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		public override void MergeVersions(BaseEntity entity)
 		{
 			DigestNotificationItem other = (DigestNotificationItem)entity;
-			AlertGroupCode = other.AlertGroupCode;
-			AlertGroupId = other.AlertGroupId;
-			CompanyCode = other.CompanyCode;
-			ContentClassName = other.ContentClassName;
-			ContentData = other.ContentData;
-			ErrorMessage = other.ErrorMessage;
-			EventDescription = other.EventDescription;
-			InterestTitle = other.InterestTitle;
-			Periciodity = other.Periciodity;
-			ResumeDigestOnly = other.ResumeDigestOnly;
-			RetryCounter = other.RetryCounter;
-			State = other.State;
-			Timestamp = other.Timestamp;
-			UniqueIdentifier = other.UniqueIdentifier;
-			UserEmail = other.UserEmail;
+			if (!IsDirtyProperty("AlertGroupCode")) AlertGroupCode = other.AlertGroupCode;
+			if (!IsDirtyProperty("AlertGroupId")) AlertGroupId = other.AlertGroupId;
+			if (!IsDirtyProperty("CompanyCode")) CompanyCode = other.CompanyCode;
+			if (!IsDirtyProperty("ContentClassName")) ContentClassName = other.ContentClassName;
+			if (!IsDirtyProperty("ContentData")) ContentData = other.ContentData;
+			if (!IsDirtyProperty("ErrorMessage")) ErrorMessage = other.ErrorMessage;
+			if (!IsDirtyProperty("EventDescription")) EventDescription = other.EventDescription;
+			if (!IsDirtyProperty("InterestTitle")) InterestTitle = other.InterestTitle;
+			if (!IsDirtyProperty("Periciodity")) Periciodity = other.Periciodity;
+			if (!IsDirtyProperty("ResumeDigestOnly")) ResumeDigestOnly = other.ResumeDigestOnly;
+			if (!IsDirtyProperty("RetryCounter")) RetryCounter = other.RetryCounter;
+			if (!IsDirtyProperty("State")) State = other.State;
+			if (!IsDirtyProperty("Timestamp")) Timestamp = other.Timestamp;
+			if (!IsDirtyProperty("UniqueIdentifier")) UniqueIdentifier = other.UniqueIdentifier;
+			if (!IsDirtyProperty("UserEmail")) UserEmail = other.UserEmail;
 			this.VersionNumber = other.VersionNumber;
 		}
 		

@@ -682,11 +682,11 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		public override void MergeVersions(BaseEntity entity)
 		{
 			InboxItemError newEntity = (InboxItemError)entity;
-			this.ContentClassName = newEntity.ContentClassName;
-			this.IdInboxItem = newEntity.IdInboxItem;
-			this.Priority = newEntity.Priority;
-			this.State = newEntity.State;
-			this.Timestamp = newEntity.Timestamp;
+			if (!IsDirtyProperty("ContentClassName")) this.ContentClassName = newEntity.ContentClassName;
+			if (!IsDirtyProperty("IdInboxItem")) this.IdInboxItem = newEntity.IdInboxItem;
+			if (!IsDirtyProperty("Priority")) this.Priority = newEntity.Priority;
+			if (!IsDirtyProperty("State")) this.State = newEntity.State;
+			if (!IsDirtyProperty("Timestamp")) this.Timestamp = newEntity.Timestamp;
 			this.VersionNumber = newEntity.VersionNumber;
 		}
 

@@ -783,7 +783,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             }
             bw.Write((Int16)26);
             bw.Write(((Priority).GetHashCode()));
-            if (Recipients != null && Recipients.Count > 0)
+            if (Recipients != null && (Recipients.Count > 0 || (Recipients.RemovedIds != null && Recipients.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)27);
                 int recipientsCount = (Recipients != null ? Recipients.Count : 0);
@@ -2250,27 +2250,27 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         public override void MergeVersions(BaseEntity entity)
         {
             InboxItem _tmpEntity = (InboxItem)entity;
-            this.AcknowledgeType = _tmpEntity.AcknowledgeType;
-            this.CompanyCode = _tmpEntity.CompanyCode;
-            this.ContentClassName = _tmpEntity.ContentClassName;
-            this.ContentData = _tmpEntity.ContentData;
-            this.ContentFilename = _tmpEntity.ContentFilename;
-            this.ContentType = _tmpEntity.ContentType;
-            this.ErrorMessage = _tmpEntity.ErrorMessage;
-            this.EventDescription = _tmpEntity.EventDescription;
-            this.EventType = _tmpEntity.EventType;
-            this.ExternalId = _tmpEntity.ExternalId;
-            this.GlobalIdentifier = _tmpEntity.GlobalIdentifier;
-            this.InternalId = _tmpEntity.InternalId;
-            this.IsExternalTransaction = _tmpEntity.IsExternalTransaction;
-            this.ObjectUniqueId = _tmpEntity.ObjectUniqueId;
-            this.OriginalContentType = _tmpEntity.OriginalContentType;
-            this.Priority = _tmpEntity.Priority;
-            this.RetryCounter = _tmpEntity.RetryCounter;
-            this.State = _tmpEntity.State;
-            this.Timestamp = _tmpEntity.Timestamp;
-            this.UniqueIdentifier = _tmpEntity.UniqueIdentifier;
-            this.UserCode = _tmpEntity.UserCode;
+            if (!IsDirtyProperty("AcknowledgeType")) this.AcknowledgeType = _tmpEntity.AcknowledgeType;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = _tmpEntity.CompanyCode;
+            if (!IsDirtyProperty("ContentClassName")) this.ContentClassName = _tmpEntity.ContentClassName;
+            if (!IsDirtyProperty("ContentData")) this.ContentData = _tmpEntity.ContentData;
+            if (!IsDirtyProperty("ContentFilename")) this.ContentFilename = _tmpEntity.ContentFilename;
+            if (!IsDirtyProperty("ContentType")) this.ContentType = _tmpEntity.ContentType;
+            if (!IsDirtyProperty("ErrorMessage")) this.ErrorMessage = _tmpEntity.ErrorMessage;
+            if (!IsDirtyProperty("EventDescription")) this.EventDescription = _tmpEntity.EventDescription;
+            if (!IsDirtyProperty("EventType")) this.EventType = _tmpEntity.EventType;
+            if (!IsDirtyProperty("ExternalId")) this.ExternalId = _tmpEntity.ExternalId;
+            if (!IsDirtyProperty("GlobalIdentifier")) this.GlobalIdentifier = _tmpEntity.GlobalIdentifier;
+            if (!IsDirtyProperty("InternalId")) this.InternalId = _tmpEntity.InternalId;
+            if (!IsDirtyProperty("IsExternalTransaction")) this.IsExternalTransaction = _tmpEntity.IsExternalTransaction;
+            if (!IsDirtyProperty("ObjectUniqueId")) this.ObjectUniqueId = _tmpEntity.ObjectUniqueId;
+            if (!IsDirtyProperty("OriginalContentType")) this.OriginalContentType = _tmpEntity.OriginalContentType;
+            if (!IsDirtyProperty("Priority")) this.Priority = _tmpEntity.Priority;
+            if (!IsDirtyProperty("RetryCounter")) this.RetryCounter = _tmpEntity.RetryCounter;
+            if (!IsDirtyProperty("State")) this.State = _tmpEntity.State;
+            if (!IsDirtyProperty("Timestamp")) this.Timestamp = _tmpEntity.Timestamp;
+            if (!IsDirtyProperty("UniqueIdentifier")) this.UniqueIdentifier = _tmpEntity.UniqueIdentifier;
+            if (!IsDirtyProperty("UserCode")) this.UserCode = _tmpEntity.UserCode;
             this.VersionNumber = _tmpEntity.VersionNumber;
         }
 

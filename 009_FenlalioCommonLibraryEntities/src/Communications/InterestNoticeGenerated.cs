@@ -372,7 +372,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 				bw.Write(Convert.ToInt16(3));
 				bw.Write(BuyerResponsibleUserCode);
 			}
-			if (Companies != null && Companies.Count > 0) {
+			if (Companies != null && (Companies.Count > 0 || (Companies.RemovedIds != null && Companies.RemovedIds.Count > 0))) {
 				bw.Write(Convert.ToInt16(4));
 				int itemsCounter = Companies != null ? Companies.Count : 0;
 				int toDeleteItemsCounter = Companies != null && Companies.RemovedIds != null ? Companies.RemovedIds.Count : 0;
@@ -1326,22 +1326,22 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 			return true;
 		}
 
-		//Comment: This method will be used to merge other version into this one, except for the properties marked to exclude from Automerge.
+		//Comment: This method will be used to merge other version into this one, except for the properties marked to exclude from Automerge and the ones changed locally.
 		public override void MergeVersions(BaseEntity entity) {
 			InterestNotice otherObject = (InterestNotice)entity;
-			this.BuyerCompanyCode = otherObject.BuyerCompanyCode;
-			this.BuyerResponsibleUserCode = otherObject.BuyerResponsibleUserCode;
-			this.ContractIdentifier = otherObject.ContractIdentifier;
-			this.ContractNoticeUniqueName = otherObject.ContractNoticeUniqueName;
-			this.MessageBoxRequestAddress = otherObject.MessageBoxRequestAddress;
-			this.PPI = otherObject.PPI;
-			this.ProcedureProfileName = otherObject.ProcedureProfileName;
-			this.ProcedureProfileVersion = otherObject.ProcedureProfileVersion;
-			this.RequestDescription = otherObject.RequestDescription;
-			this.RequestMarket = otherObject.RequestMarket;
-			this.RequestName = otherObject.RequestName;
-			this.RequestReference = otherObject.RequestReference;
-			this.UniqueIdentifier = otherObject.UniqueIdentifier;
+			if (!IsDirtyProperty("BuyerCompanyCode")) this.BuyerCompanyCode = otherObject.BuyerCompanyCode;
+			if (!IsDirtyProperty("BuyerResponsibleUserCode")) this.BuyerResponsibleUserCode = otherObject.BuyerResponsibleUserCode;
+			if (!IsDirtyProperty("ContractIdentifier")) this.ContractIdentifier = otherObject.ContractIdentifier;
+			if (!IsDirtyProperty("ContractNoticeUniqueName")) this.ContractNoticeUniqueName = otherObject.ContractNoticeUniqueName;
+			if (!IsDirtyProperty("MessageBoxRequestAddress")) this.MessageBoxRequestAddress = otherObject.MessageBoxRequestAddress;
+			if (!IsDirtyProperty("PPI")) this.PPI = otherObject.PPI;
+			if (!IsDirtyProperty("ProcedureProfileName")) this.ProcedureProfileName = otherObject.ProcedureProfileName;
+			if (!IsDirtyProperty("ProcedureProfileVersion")) this.ProcedureProfileVersion = otherObject.ProcedureProfileVersion;
+			if (!IsDirtyProperty("RequestDescription")) this.RequestDescription = otherObject.RequestDescription;
+			if (!IsDirtyProperty("RequestMarket")) this.RequestMarket = otherObject.RequestMarket;
+			if (!IsDirtyProperty("RequestName")) this.RequestName = otherObject.RequestName;
+			if (!IsDirtyProperty("RequestReference")) this.RequestReference = otherObject.RequestReference;
+			if (!IsDirtyProperty("UniqueIdentifier")) this.UniqueIdentifier = otherObject.UniqueIdentifier;
 			this.VersionNumber = otherObject.VersionNumber;
 		}
 		#region Methods

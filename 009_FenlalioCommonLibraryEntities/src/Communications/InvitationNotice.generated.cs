@@ -439,7 +439,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		protected override void SerializeFields(BinaryWriter bw) 
 		{
 		#region Serialize property (composition) Companies
-		if (Companies != null && Companies.Count > 0)
+		if (Companies != null && (Companies.Count > 0 || (Companies.RemovedIds != null && Companies.RemovedIds.Count > 0)))
 		{		
 			bw.Write(COMPANIES_FIELD_CODE);
 
@@ -1364,16 +1364,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         }
 
 		#endregion
-
-		private bool IsDirtyProperty(string name)
-		{
-			if (DirtyProperties == null) return false;
-			foreach (string key in DirtyProperties)
-			{
-				if (key == name) return true;
-			}
-			return false;
-		}
 
 		#region Post Persist Method
 

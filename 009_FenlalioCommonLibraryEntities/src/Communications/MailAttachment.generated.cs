@@ -396,6 +396,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 				new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int),
 				new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));		
 		
+			counter = 0;
 			foreach (Fenlalio.CommonLibrary.Entities.Communications.MailAttachment entity in this)
 			{
 				if (entity.Name != null)

@@ -804,9 +804,7 @@ public virtual MailAttachment Clone(EntityCloneConfiguration configuration)
     		}
     		if (fieldName == "TempFile")
     		{
-    			// A null fieldValue makes Convert.ToBoolean return false, so TempFile becomes
-    			// false rather than null.
-    			this._TempFile = Convert.ToBoolean(fieldValue);
+    			this._TempFile = fieldValue == null ? (System.Nullable<bool>)null : Convert.ToBoolean(fieldValue);
     			return;
     		}
     		if (fieldName == "UserCode")
@@ -1113,20 +1111,20 @@ public virtual MailAttachment Clone(EntityCloneConfiguration configuration)
 	}
 
    /// <summary>
-    /// Overrides all changeds fields with the new instance's value. 
+    /// Overrides all unchanged fields with the new instance's value. 
     /// </summary>
     public override void MergeVersions(BaseEntity entity)
     {
-        // Copies every field, not just the changed ones, plus VersionNumber. The parent id is not
+        // Copies only the fields not changed locally, plus VersionNumber. The parent id is not
         // merged.
         MailAttachment other = (MailAttachment) entity;
-		this.CompanyCode = other.CompanyCode;
-		this.FileId = other.FileId;
-		this.Name = other.Name;
-		this.OwnerCode = other.OwnerCode;
-		this.OwnerType = other.OwnerType;
-		this.TempFile = other.TempFile;
-		this.UserCode = other.UserCode;
+		if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = other.CompanyCode;
+		if (!IsDirtyProperty("FileId")) this.FileId = other.FileId;
+		if (!IsDirtyProperty("Name")) this.Name = other.Name;
+		if (!IsDirtyProperty("OwnerCode")) this.OwnerCode = other.OwnerCode;
+		if (!IsDirtyProperty("OwnerType")) this.OwnerType = other.OwnerType;
+		if (!IsDirtyProperty("TempFile")) this.TempFile = other.TempFile;
+		if (!IsDirtyProperty("UserCode")) this.UserCode = other.UserCode;
 		this.VersionNumber = other.VersionNumber;
 	}
 

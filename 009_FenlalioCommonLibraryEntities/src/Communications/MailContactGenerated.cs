@@ -750,8 +750,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		public override void MergeVersions(BaseEntity entity)
 		{
 			MailContact mergingEntity = (MailContact)entity;
-            this.DisplayName = mergingEntity.DisplayName;
-            this.EmailAddress = mergingEntity.EmailAddress;
+            if (!IsDirtyProperty("DisplayName")) this.DisplayName = mergingEntity.DisplayName;
+            if (!IsDirtyProperty("EmailAddress")) this.EmailAddress = mergingEntity.EmailAddress;
 			this.VersionNumber = mergingEntity.VersionNumber;
 		}
 

@@ -526,7 +526,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
                 bw.Write(AddDispositionNotification.Value);
             }
 
-            if (Attachments != null && Attachments.Count > 0) { // if we are or we had children
+            if (Attachments != null && (Attachments.Count > 0 || (Attachments.RemovedIds != null && Attachments.RemovedIds.Count > 0))) { // if we are or we had children
                 bw.Write((short)2);
 
                 int attachmentsCount = Attachments == null ? 0 : Attachments.Count;
@@ -557,7 +557,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
                 bw.Write((int)Priority.Value);
             }
 
-            if (Receivers != null && Receivers.Count > 0) { // if we are or we had children
+            if (Receivers != null && (Receivers.Count > 0 || (Receivers.RemovedIds != null && Receivers.RemovedIds.Count > 0))) { // if we are or we had children
                 bw.Write((short)16);
 
                 int receiversCount = Receivers == null ? 0 : Receivers.Count;
@@ -1101,7 +1101,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
         {
             if (string.Equals(fieldName, "AddDispositionNotification"))
             {
-                _AddDispositionNotification = Convert.ToBoolean(fieldValue);
+                _AddDispositionNotification = fieldValue == null ? (Nullable<bool>)null : Convert.ToBoolean(fieldValue);
                 return;
             }
             if (string.Equals(fieldName, "Attachments"))
@@ -1138,7 +1138,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
             }
             if (string.Equals(fieldName, "SignedMessage"))
             {
-                _SignedMessage = Convert.ToBoolean(fieldValue);
+                _SignedMessage = fieldValue == null ? (Nullable<bool>)null : Convert.ToBoolean(fieldValue);
                 return;
             }
             if (string.Equals(fieldName, "Subject"))
@@ -1445,13 +1445,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
         public override void MergeVersions (BaseEntity entity) {
             MailMessage remoteObj = (MailMessage) entity;
 
-            AddDispositionNotification = remoteObj.AddDispositionNotification;
-            Body = remoteObj.Body;
-            OnlyProcessPETEvent = remoteObj.OnlyProcessPETEvent;
-            Priority = remoteObj.Priority;
-            SignatureCertificateThumbprint = remoteObj.SignatureCertificateThumbprint;
-            SignedMessage = remoteObj.SignedMessage;
-            Subject = remoteObj.Subject;
+            if (!IsDirtyProperty("AddDispositionNotification")) AddDispositionNotification = remoteObj.AddDispositionNotification;
+            if (!IsDirtyProperty("Body")) Body = remoteObj.Body;
+            if (!IsDirtyProperty("OnlyProcessPETEvent")) OnlyProcessPETEvent = remoteObj.OnlyProcessPETEvent;
+            if (!IsDirtyProperty("Priority")) Priority = remoteObj.Priority;
+            if (!IsDirtyProperty("SignatureCertificateThumbprint")) SignatureCertificateThumbprint = remoteObj.SignatureCertificateThumbprint;
+            if (!IsDirtyProperty("SignedMessage")) SignedMessage = remoteObj.SignedMessage;
+            if (!IsDirtyProperty("Subject")) Subject = remoteObj.Subject;
 
             VersionNumber = remoteObj.VersionNumber;
         }

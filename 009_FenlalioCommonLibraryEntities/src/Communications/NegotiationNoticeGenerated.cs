@@ -409,7 +409,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
         protected override void SerializeFields(BinaryWriter bw)
         {
-            if(Companies != null && Companies.Count > 0)
+            if(Companies != null && (Companies.Count > 0 || (Companies.RemovedIds != null && Companies.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)(2));
                 int companiesCount = (Companies != null ? Companies.Count : 0);
@@ -1172,13 +1172,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         public override void MergeVersions(BaseEntity entity)
         {
             NegotiationNotice negotiationNoticeDB = (NegotiationNotice)entity;
-            PPI = negotiationNoticeDB.PPI;
-            ProcedureProfileName = negotiationNoticeDB.ProcedureProfileName;
-            ProcedureProfileVersion = negotiationNoticeDB.ProcedureProfileVersion;
-            ProcedureRequestUniqueIdentifier = negotiationNoticeDB.ProcedureRequestUniqueIdentifier;
-            RequestDocUniqueName = negotiationNoticeDB.RequestDocUniqueName;
-            RoundNoticeIdentifier = negotiationNoticeDB.RoundNoticeIdentifier;
-            UniqueIdentifier = negotiationNoticeDB.UniqueIdentifier;
+            if (!IsDirtyProperty("PPI")) PPI = negotiationNoticeDB.PPI;
+            if (!IsDirtyProperty("ProcedureProfileName")) ProcedureProfileName = negotiationNoticeDB.ProcedureProfileName;
+            if (!IsDirtyProperty("ProcedureProfileVersion")) ProcedureProfileVersion = negotiationNoticeDB.ProcedureProfileVersion;
+            if (!IsDirtyProperty("ProcedureRequestUniqueIdentifier")) ProcedureRequestUniqueIdentifier = negotiationNoticeDB.ProcedureRequestUniqueIdentifier;
+            if (!IsDirtyProperty("RequestDocUniqueName")) RequestDocUniqueName = negotiationNoticeDB.RequestDocUniqueName;
+            if (!IsDirtyProperty("RoundNoticeIdentifier")) RoundNoticeIdentifier = negotiationNoticeDB.RoundNoticeIdentifier;
+            if (!IsDirtyProperty("UniqueIdentifier")) UniqueIdentifier = negotiationNoticeDB.UniqueIdentifier;
             VersionNumber = negotiationNoticeDB.VersionNumber;
         }
 

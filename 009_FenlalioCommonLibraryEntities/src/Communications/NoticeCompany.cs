@@ -696,11 +696,11 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public override void MergeVersions(BaseEntity entity)
     {
       NoticeCompany db = (NoticeCompany)entity;
-      this.CompanyCode = db.CompanyCode;
-      this.HasAccess = db.HasAccess;
-      this.Identifier = db.Identifier;
-      this.InterestScope = db.InterestScope;
-      this.LanguageCode = db.LanguageCode;
+      if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = db.CompanyCode;
+      if (!IsDirtyProperty("HasAccess")) this.HasAccess = db.HasAccess;
+      if (!IsDirtyProperty("Identifier")) this.Identifier = db.Identifier;
+      if (!IsDirtyProperty("InterestScope")) this.InterestScope = db.InterestScope;
+      if (!IsDirtyProperty("LanguageCode")) this.LanguageCode = db.LanguageCode;
       this.VersionNumber = db.VersionNumber;
     }
 

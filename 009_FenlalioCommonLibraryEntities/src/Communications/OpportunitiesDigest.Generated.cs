@@ -456,7 +456,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             bw.Write(this.NumberOfInvites);
 			bw.Write((short)11);
             bw.Write(this.NumberOfOpportunitiesWithAccess);
-            if (OpportunitesByCategory != null && OpportunitesByCategory.Count > 0)
+            if (OpportunitesByCategory != null && (OpportunitesByCategory.Count > 0 || (OpportunitesByCategory.RemovedIds != null && OpportunitesByCategory.RemovedIds.Count > 0)))
             {
                 bw.Write((short)12);
                 int listCount = OpportunitesByCategory != null ? OpportunitesByCategory.Count : 0;
@@ -476,7 +476,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 }
             }
             
-            if (OpportunitesWithInvite != null && OpportunitesWithInvite.Count > 0)
+            if (OpportunitesWithInvite != null && (OpportunitesWithInvite.Count > 0 || (OpportunitesWithInvite.RemovedIds != null && OpportunitesWithInvite.RemovedIds.Count > 0)))
             {
                 bw.Write((short)13);
                 int listCount = OpportunitesWithInvite != null ? OpportunitesWithInvite.Count : 0;
@@ -496,7 +496,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 }
             }
             
-            if (OtherOpportunites != null && OtherOpportunites.Count > 0)
+            if (OtherOpportunites != null && (OtherOpportunites.Count > 0 || (OtherOpportunites.RemovedIds != null && OtherOpportunites.RemovedIds.Count > 0)))
             {
                 bw.Write((short)14);
                 int listCount = OtherOpportunites != null ? OtherOpportunites.Count : 0;
@@ -1164,17 +1164,17 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
         /// <summary>
         /// Merges a disconnected instance with this instance. 
-        /// This method updates all database values of the disconnected instance with the values of this instance plus the VersionNumber.
+        /// This method updates the values of this instance not changed locally with the database values of the disconnected instance plus the VersionNumber.
         /// </summary>
         /// <param name="entity">The disconnected instance to merge with this instance.</param>
         public override void MergeVersions(BaseEntity entity)
         {
             OpportunitiesDigest dbEntity = (OpportunitiesDigest) entity;
 
-            NumberOfInvites = dbEntity.NumberOfInvites;
-            NumberOfOpportunitiesWithAccess = dbEntity.NumberOfOpportunitiesWithAccess;
-            OwnerCompanyCode = dbEntity.OwnerCompanyCode;
-            TotalOpportunities = dbEntity.TotalOpportunities;
+            if (!IsDirtyProperty("NumberOfInvites")) NumberOfInvites = dbEntity.NumberOfInvites;
+            if (!IsDirtyProperty("NumberOfOpportunitiesWithAccess")) NumberOfOpportunitiesWithAccess = dbEntity.NumberOfOpportunitiesWithAccess;
+            if (!IsDirtyProperty("OwnerCompanyCode")) OwnerCompanyCode = dbEntity.OwnerCompanyCode;
+            if (!IsDirtyProperty("TotalOpportunities")) TotalOpportunities = dbEntity.TotalOpportunities;
             VersionNumber = dbEntity.VersionNumber;
         }
 

@@ -1076,15 +1076,15 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         {
             OpportunitiesDigestItem other = (OpportunitiesDigestItem)entity;
 
-			this.ExpirationDate = other.ExpirationDate;
-			this.FullLocation = other.FullLocation;
-			this.ManagingAuthorityCompanyCode = other.ManagingAuthorityCompanyCode;
-			this.ManagingAuthorityName = other.ManagingAuthorityName;
-			this.ProcedureType = other.ProcedureType;
-			this.PublishingDate = other.PublishingDate;
-			this.RequestDescription = other.RequestDescription;
-			this.RequestReference = other.RequestReference;
-			this.RequestUniqueIdentifier = other.RequestUniqueIdentifier;
+			if (!IsDirtyProperty("ExpirationDate")) this.ExpirationDate = other.ExpirationDate;
+			if (!IsDirtyProperty("FullLocation")) this.FullLocation = other.FullLocation;
+			if (!IsDirtyProperty("ManagingAuthorityCompanyCode")) this.ManagingAuthorityCompanyCode = other.ManagingAuthorityCompanyCode;
+			if (!IsDirtyProperty("ManagingAuthorityName")) this.ManagingAuthorityName = other.ManagingAuthorityName;
+			if (!IsDirtyProperty("ProcedureType")) this.ProcedureType = other.ProcedureType;
+			if (!IsDirtyProperty("PublishingDate")) this.PublishingDate = other.PublishingDate;
+			if (!IsDirtyProperty("RequestDescription")) this.RequestDescription = other.RequestDescription;
+			if (!IsDirtyProperty("RequestReference")) this.RequestReference = other.RequestReference;
+			if (!IsDirtyProperty("RequestUniqueIdentifier")) this.RequestUniqueIdentifier = other.RequestUniqueIdentifier;
 			this.VersionNumber = other.VersionNumber;
 		}
         

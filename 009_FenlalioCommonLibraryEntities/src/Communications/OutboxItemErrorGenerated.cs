@@ -666,11 +666,11 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		public override void MergeVersions(BaseEntity entity)
 		{
 			OutboxItemError other = (OutboxItemError)entity;
-			this.ContentClassName = other.ContentClassName;
-			this.IdOutboxItem = other.IdOutboxItem;
-			this.Priority = other.Priority;
-			this.State = other.State;
-			this.Timestamp = other.Timestamp;
+			if (!IsDirtyProperty("ContentClassName")) this.ContentClassName = other.ContentClassName;
+			if (!IsDirtyProperty("IdOutboxItem")) this.IdOutboxItem = other.IdOutboxItem;
+			if (!IsDirtyProperty("Priority")) this.Priority = other.Priority;
+			if (!IsDirtyProperty("State")) this.State = other.State;
+			if (!IsDirtyProperty("Timestamp")) this.Timestamp = other.Timestamp;
 			this.VersionNumber = other.VersionNumber;
 		}
 

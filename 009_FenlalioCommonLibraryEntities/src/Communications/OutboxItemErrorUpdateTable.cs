@@ -28,8 +28,8 @@ public class OutboxItemErrorUpdateTable : UpdateTable<OutboxItemError>, IEnumera
         }
 
         /// <summary>
-        /// The row index lives on the instance and is never reset, so a second enumeration
-        /// continues from the last value, e.g. three items give 0, 1, 2 and then 3, 4, 5.
+        /// The row index lives on the instance and is reset at the start of each enumeration,
+        /// e.g. three items give 0, 1, 2 on every pass.
         /// </summary>
         private int counter = 0;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -50,6 +50,7 @@ public class OutboxItemErrorUpdateTable : UpdateTable<OutboxItemError>, IEnumera
                 }
             );
 
+            counter = 0;
             foreach (OutboxItemError item in this)
             {
                     rec.SetInt32(0, (int)item.State);

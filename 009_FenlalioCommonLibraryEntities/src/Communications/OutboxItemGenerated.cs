@@ -993,7 +993,7 @@ public abstract class OutboxItemGenerated : Fenlalio.CommonLibrary.Entities.Uniq
             bw.Write((short)24); bw.Write((Int32) OriginalContentType);
         }
         bw.Write((short)26); bw.Write((Int32) Priority);
-        if (Recipients != null && Recipients.Count > 0)		        
+        if (Recipients != null && (Recipients.Count > 0 || (Recipients.RemovedIds != null && Recipients.RemovedIds.Count > 0)))		        
         {
             bw.Write((short)27);
             int recipientsCount = ((Recipients != null) ? Recipients.Count : 0);
@@ -1859,27 +1859,27 @@ public abstract class OutboxItemGenerated : Fenlalio.CommonLibrary.Entities.Uniq
         OutboxItem outboxitemVersion = (OutboxItem)entity;
         
         //Merging each property individually
-        this.AcknowledgeType =  outboxitemVersion.AcknowledgeType;
-        this.CompanyCode =  outboxitemVersion.CompanyCode;
-        this.ContentClassName =  outboxitemVersion.ContentClassName;
-        this.ContentData =  outboxitemVersion.ContentData;
-        this.ContentFilename =  outboxitemVersion.ContentFilename;
-        this.ContentType =  outboxitemVersion.ContentType;
-        this.ErrorMessage =  outboxitemVersion.ErrorMessage;
-        this.EventDescription =  outboxitemVersion.EventDescription;
-        this.EventType =  outboxitemVersion.EventType;
-        this.ExternalId =  outboxitemVersion.ExternalId;
-        this.GlobalIdentifier =  outboxitemVersion.GlobalIdentifier;
-        this.InternalId =  outboxitemVersion.InternalId;
-        this.IsExternalTransaction =  outboxitemVersion.IsExternalTransaction;
-        this.ObjectUniqueId =  outboxitemVersion.ObjectUniqueId;
-        this.OriginalContentType =  outboxitemVersion.OriginalContentType;
-        this.Priority =  outboxitemVersion.Priority;
-        this.RetryCounter =  outboxitemVersion.RetryCounter;
-        this.State =  outboxitemVersion.State;
-        this.Timestamp =  outboxitemVersion.Timestamp;
-        this.UniqueIdentifier =  outboxitemVersion.UniqueIdentifier;
-        this.UserCode =  outboxitemVersion.UserCode;
+        if (!IsDirtyProperty("AcknowledgeType")) this.AcknowledgeType =  outboxitemVersion.AcknowledgeType;
+        if (!IsDirtyProperty("CompanyCode")) this.CompanyCode =  outboxitemVersion.CompanyCode;
+        if (!IsDirtyProperty("ContentClassName")) this.ContentClassName =  outboxitemVersion.ContentClassName;
+        if (!IsDirtyProperty("ContentData")) this.ContentData =  outboxitemVersion.ContentData;
+        if (!IsDirtyProperty("ContentFilename")) this.ContentFilename =  outboxitemVersion.ContentFilename;
+        if (!IsDirtyProperty("ContentType")) this.ContentType =  outboxitemVersion.ContentType;
+        if (!IsDirtyProperty("ErrorMessage")) this.ErrorMessage =  outboxitemVersion.ErrorMessage;
+        if (!IsDirtyProperty("EventDescription")) this.EventDescription =  outboxitemVersion.EventDescription;
+        if (!IsDirtyProperty("EventType")) this.EventType =  outboxitemVersion.EventType;
+        if (!IsDirtyProperty("ExternalId")) this.ExternalId =  outboxitemVersion.ExternalId;
+        if (!IsDirtyProperty("GlobalIdentifier")) this.GlobalIdentifier =  outboxitemVersion.GlobalIdentifier;
+        if (!IsDirtyProperty("InternalId")) this.InternalId =  outboxitemVersion.InternalId;
+        if (!IsDirtyProperty("IsExternalTransaction")) this.IsExternalTransaction =  outboxitemVersion.IsExternalTransaction;
+        if (!IsDirtyProperty("ObjectUniqueId")) this.ObjectUniqueId =  outboxitemVersion.ObjectUniqueId;
+        if (!IsDirtyProperty("OriginalContentType")) this.OriginalContentType =  outboxitemVersion.OriginalContentType;
+        if (!IsDirtyProperty("Priority")) this.Priority =  outboxitemVersion.Priority;
+        if (!IsDirtyProperty("RetryCounter")) this.RetryCounter =  outboxitemVersion.RetryCounter;
+        if (!IsDirtyProperty("State")) this.State =  outboxitemVersion.State;
+        if (!IsDirtyProperty("Timestamp")) this.Timestamp =  outboxitemVersion.Timestamp;
+        if (!IsDirtyProperty("UniqueIdentifier")) this.UniqueIdentifier =  outboxitemVersion.UniqueIdentifier;
+        if (!IsDirtyProperty("UserCode")) this.UserCode =  outboxitemVersion.UserCode;
 
 
         this.VersionNumber = outboxitemVersion.VersionNumber;

@@ -719,9 +719,9 @@ using Fenlalio.CommonLibrary.Services;
 		public override void MergeVersions(BaseEntity entity) 
         {
 			PlatformExternalItemData updatedVersion = (PlatformExternalItemData)entity;			
-            this.ExternalAction = updatedVersion.ExternalAction;
-            this.PlatformExternalId = updatedVersion.PlatformExternalId;
-            this.PreviousOperationUniqueName = updatedVersion.PreviousOperationUniqueName;
+            if (!IsDirtyProperty("ExternalAction")) this.ExternalAction = updatedVersion.ExternalAction;
+            if (!IsDirtyProperty("PlatformExternalId")) this.PlatformExternalId = updatedVersion.PlatformExternalId;
+            if (!IsDirtyProperty("PreviousOperationUniqueName")) this.PreviousOperationUniqueName = updatedVersion.PreviousOperationUniqueName;
 
 			VersionNumber = updatedVersion.VersionNumber; // always overwrite the VersionNumber.
 		}

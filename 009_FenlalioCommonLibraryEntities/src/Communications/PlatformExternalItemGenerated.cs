@@ -1540,7 +1540,7 @@ using System.Linq;
 			}
 
 			if (string.Equals(fieldName, "CatalogVersion")) {
-				this._CatalogVersion=Convert.ToInt32(fieldValue);
+				this._CatalogVersion = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 				return;
 			}
 
@@ -1575,7 +1575,7 @@ using System.Linq;
 			}
 
 			if (string.Equals(fieldName, "ExternalIntegrationSetting")) {
-				this._ExternalIntegrationSetting=Convert.ToInt64(fieldValue);
+				this._ExternalIntegrationSetting = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue);
 				return;
 			}
 
@@ -1660,7 +1660,7 @@ using System.Linq;
 			}
 
 			if (string.Equals(fieldName, "VisibleInManager")) {
-				this._VisibleInManager=Convert.ToBoolean(fieldValue);
+				this._VisibleInManager = fieldValue == null ? (Boolean?)null : Convert.ToBoolean(fieldValue);
 				return;
 			}
 		}

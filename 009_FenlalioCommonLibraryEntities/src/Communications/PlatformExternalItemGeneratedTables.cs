@@ -181,9 +181,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
 
 
 		/// <summary>
-		/// Holds the running row index written to RowIdx. It is a field, not a local, so
-		/// enumerating the same instance a second time goes on from the last value instead of
-		/// starting again at 0.
+		/// Holds the running row index written to RowIdx. It is a field, reset at the start of
+		/// each enumeration, so every pass starts again at 0.
 		/// </summary>
 		private int counter = 0;
 		/// <summary>
@@ -220,6 +219,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications {
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 				);
+			counter = 0;
 			foreach (PlatformExternalItem item in this) {
 				record.SetString(0, item.InternalIdentifier);
 				if (item.ExternalIdentifier != null) {

@@ -555,9 +555,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         public override void MergeVersions(BaseEntity entity)
         {
             PlatformExternalItemIntegrationErrors castEntity = (PlatformExternalItemIntegrationErrors)entity;
-            ErrorMessage = castEntity.ErrorMessage;
-            ErrorSentenceCode = castEntity.ErrorSentenceCode;
-            PlatformExternalItemId = castEntity.PlatformExternalItemId;
+            if (!IsDirtyProperty("ErrorMessage")) ErrorMessage = castEntity.ErrorMessage;
+            if (!IsDirtyProperty("ErrorSentenceCode")) ErrorSentenceCode = castEntity.ErrorSentenceCode;
+            if (!IsDirtyProperty("PlatformExternalItemId")) PlatformExternalItemId = castEntity.PlatformExternalItemId;
             VersionNumber = castEntity.VersionNumber;
         }
 

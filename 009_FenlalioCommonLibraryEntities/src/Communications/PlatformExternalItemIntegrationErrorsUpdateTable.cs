@@ -29,6 +29,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (PlatformExternalItemIntegrationErrors item in this)
             {
                 rec.SetInt64(0, item.PlatformExternalItemId);

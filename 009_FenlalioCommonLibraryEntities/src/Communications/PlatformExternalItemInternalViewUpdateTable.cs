@@ -14,8 +14,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public class PlatformExternalItemInternalViewUpdateTable : AttGrpUpdateTable<PlatformExternalItemInternalView>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Counts up across enumerations and is never reset, so a second pass over the same table
-        /// continues its numbering (e.g. 3 items give 0-2 then 3-5).
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         int counter = 0;
 
@@ -45,6 +45,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (PlatformExternalItemInternalView instance in this)
             {
                 dataRecord.SetInt64(0, instance.Id);

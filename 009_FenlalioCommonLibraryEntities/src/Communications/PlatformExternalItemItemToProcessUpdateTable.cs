@@ -53,6 +53,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             // row before requesting the next.
             SqlDataRecord record = new SqlDataRecord(rowMetadata);
 
+            counter = 0;
             foreach (PlatformExternalItemItemToProcess item in this)
             {
                 record.SetInt64(0, item.Id);
@@ -128,9 +129,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     record.SetDBNull(13);
                 }
                 record.SetInt32(14, item.VersionNumber);
-                // RowIdx keeps a running position across all rows; as the counter is a field,
-                // enumerating the same table again continues from the last value instead of
-                // restarting at 0.
+                // RowIdx keeps a running position across all rows; the counter is reset at the
+                // start of each enumeration, so every pass restarts at 0.
                 record.SetInt32(15,counter++);
 
                 yield return record;

@@ -43,6 +43,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             // until the next one is produced; consumers must read it before advancing.
             SqlDataRecord record = new SqlDataRecord(rowMetadata);
 
+            counter = 0;
             foreach (PlatformExternalItemSelecterGroup item in this)
             {
                 record.SetInt64(0, item.Id);
@@ -61,9 +62,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 record.SetInt32(2, (int)item.State);
                 record.SetString(3, item.IntegrationName);
                 record.SetInt32(4, item.VersionNumber);
-                // RowIdx comes from a field, not a local, so it keeps counting across enumerations
-                // of the same table: a second pass starts where the first ended, e.g. 3 items give
-                // 0,1,2 then 3,4,5.
+                // RowIdx comes from a field, reset at the start of each enumeration, e.g. 3 items
+                // give 0,1,2 on every pass.
                 record.SetInt32(5,counter++);
 
                 yield return record;

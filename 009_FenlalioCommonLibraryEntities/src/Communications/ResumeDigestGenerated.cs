@@ -2162,13 +2162,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ResumeDigest dbEntity = (ResumeDigest)entity;
-			this.NumberOfAwards = dbEntity.NumberOfAwards;
-			this.NumberOfInvites = dbEntity.NumberOfInvites;
-			this.NumberOfOpportunitiesAllMarkets = dbEntity.NumberOfOpportunitiesAllMarkets;
-			this.NumberOfOpportunitiesWithAccess = dbEntity.NumberOfOpportunitiesWithAccess;
-			this.NumberOfProposalsInEdition = dbEntity.NumberOfProposalsInEdition;
-			this.OwnerCompanyCode = dbEntity.OwnerCompanyCode;
-			this.TotalOpportunities = dbEntity.TotalOpportunities;
+			if (!IsDirtyProperty("NumberOfAwards")) this.NumberOfAwards = dbEntity.NumberOfAwards;
+			if (!IsDirtyProperty("NumberOfInvites")) this.NumberOfInvites = dbEntity.NumberOfInvites;
+			if (!IsDirtyProperty("NumberOfOpportunitiesAllMarkets")) this.NumberOfOpportunitiesAllMarkets = dbEntity.NumberOfOpportunitiesAllMarkets;
+			if (!IsDirtyProperty("NumberOfOpportunitiesWithAccess")) this.NumberOfOpportunitiesWithAccess = dbEntity.NumberOfOpportunitiesWithAccess;
+			if (!IsDirtyProperty("NumberOfProposalsInEdition")) this.NumberOfProposalsInEdition = dbEntity.NumberOfProposalsInEdition;
+			if (!IsDirtyProperty("OwnerCompanyCode")) this.OwnerCompanyCode = dbEntity.OwnerCompanyCode;
+			if (!IsDirtyProperty("TotalOpportunities")) this.TotalOpportunities = dbEntity.TotalOpportunities;
 			this.VersionNumber = dbEntity.VersionNumber;
 		}
 		#endregion

@@ -1023,20 +1023,20 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 		}
 
 		/// <summary>
-		/// Auto merge: Updates the local values of the entity copy with the data from the other one.
+		/// Auto merge: Updates the unchanged local values of the entity copy with the data from the other one.
 		/// </summary>
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ResumeDigestItem entLocal = (ResumeDigestItem)entity;
-			this.ExpirationDate = entLocal.ExpirationDate;
-			this.FullLocation = entLocal.FullLocation;
-			this.ManagingAuthorityCompanyCode = entLocal.ManagingAuthorityCompanyCode;
-			this.ManagingAuthorityName = entLocal.ManagingAuthorityName;
-			this.ProcedureType = entLocal.ProcedureType;
-			this.PublishingDate = entLocal.PublishingDate;
-			this.RequestDescription = entLocal.RequestDescription;
-			this.RequestReference = entLocal.RequestReference;
-			this.RequestUniqueIdentifier = entLocal.RequestUniqueIdentifier;
+			if (!IsDirtyProperty("ExpirationDate")) this.ExpirationDate = entLocal.ExpirationDate;
+			if (!IsDirtyProperty("FullLocation")) this.FullLocation = entLocal.FullLocation;
+			if (!IsDirtyProperty("ManagingAuthorityCompanyCode")) this.ManagingAuthorityCompanyCode = entLocal.ManagingAuthorityCompanyCode;
+			if (!IsDirtyProperty("ManagingAuthorityName")) this.ManagingAuthorityName = entLocal.ManagingAuthorityName;
+			if (!IsDirtyProperty("ProcedureType")) this.ProcedureType = entLocal.ProcedureType;
+			if (!IsDirtyProperty("PublishingDate")) this.PublishingDate = entLocal.PublishingDate;
+			if (!IsDirtyProperty("RequestDescription")) this.RequestDescription = entLocal.RequestDescription;
+			if (!IsDirtyProperty("RequestReference")) this.RequestReference = entLocal.RequestReference;
+			if (!IsDirtyProperty("RequestUniqueIdentifier")) this.RequestUniqueIdentifier = entLocal.RequestUniqueIdentifier;
 			this.VersionNumber = entLocal.VersionNumber;
 		}
 		/// <summary>

@@ -556,9 +556,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         public override void MergeVersions(BaseEntity entity)
         {
             SMSMessage typedEntity = (SMSMessage)entity;
-            Body = typedEntity.Body;
-            Receivers = typedEntity.Receivers;
-            Sender = typedEntity.Sender;
+            if (!IsDirtyProperty("Body")) Body = typedEntity.Body;
+            if (!IsDirtyProperty("Receivers")) Receivers = typedEntity.Receivers;
+            if (!IsDirtyProperty("Sender")) Sender = typedEntity.Sender;
             VersionNumber = typedEntity.VersionNumber;
         }
 

@@ -371,7 +371,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             if (string.Equals(fieldName, "Description")) { _Description = fieldValue; }
             else
             {
-                if (string.Equals(fieldName, "Identifier")) { _Identifier = Convert.ToInt64(fieldValue); }
+                if (string.Equals(fieldName, "Identifier")) { _Identifier = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue); }
                 else
                 {
                     if (string.Equals(fieldName, "Name")) { _Name = fieldValue; }
@@ -633,10 +633,10 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         public override void MergeVersions(BaseEntity entity)
         {
             BusinessUnitEntry entityWithNewVersion = (BusinessUnitEntry) entity; 
-            Description = entityWithNewVersion.Description;
-            Identifier = entityWithNewVersion.Identifier;
-            Name = entityWithNewVersion.Name;
-            UniqueIdentifier = entityWithNewVersion.UniqueIdentifier;
+            if (!IsDirtyProperty("Description")) Description = entityWithNewVersion.Description;
+            if (!IsDirtyProperty("Identifier")) Identifier = entityWithNewVersion.Identifier;
+            if (!IsDirtyProperty("Name")) Name = entityWithNewVersion.Name;
+            if (!IsDirtyProperty("UniqueIdentifier")) UniqueIdentifier = entityWithNewVersion.UniqueIdentifier;
             VersionNumber = entityWithNewVersion.VersionNumber;
         }
         #endregion

@@ -463,8 +463,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
               {
 				if( DocumentAsyncGenerated.repository == null )
 				{
-					DocumentAsyncGenerated.repository = new DocumentAsyncRepository( dataBaseName );
-					DocumentAsyncGenerated.repository.Initialize();
+					DocumentAsyncRepository newRepository = new DocumentAsyncRepository( dataBaseName );
+					newRepository.Initialize();
+					DocumentAsyncGenerated.repository = newRepository;
 				}
               }
 			}
@@ -1156,11 +1157,11 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			}
 			else if (string.Equals(fieldName, "ExpirationDate"))
 			{
-				_ExpirationDate = DateTime.SpecifyKind( Convert.ToDateTime( fieldValue , System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat ), DateTimeKind.Utc );
+				_ExpirationDate = fieldValue == null ? (DateTime?)null : DateTime.SpecifyKind( Convert.ToDateTime( fieldValue , System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat ), DateTimeKind.Utc );
 			}
 			else if (string.Equals(fieldName, "GenerateDate"))
 			{
-				_GenerateDate = DateTime.SpecifyKind( Convert.ToDateTime( fieldValue , System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat ), DateTimeKind.Utc );
+				_GenerateDate = fieldValue == null ? (DateTime?)null : DateTime.SpecifyKind( Convert.ToDateTime( fieldValue , System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat ), DateTimeKind.Utc );
 			}
 			else if (string.Equals(fieldName, "Name"))
 			{
@@ -1184,7 +1185,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			}
 			else if (string.Equals(fieldName, "ToDelete"))
 			{
-				_ToDelete = Convert.ToBoolean(fieldValue);
+				_ToDelete = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 			}
 		}
 
@@ -1563,16 +1564,16 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 		{
 			DocumentAsync newEntity = (DocumentAsync)entity;
 
-			this.DocumentType = newEntity.DocumentType;
-			this.DocumentUniqueIdentifier = newEntity.DocumentUniqueIdentifier;
-			this.ExpirationDate = newEntity.ExpirationDate;
-			this.GenerateDate = newEntity.GenerateDate;
-			this.Name = newEntity.Name;
-			this.OwnerCompanyCode = newEntity.OwnerCompanyCode;
-			this.OwnerUserCode = newEntity.OwnerUserCode;
-			this.ProcessingFinished = newEntity.ProcessingFinished;
-			this.Reference = newEntity.Reference;
-			this.ToDelete = newEntity.ToDelete;
+			if (!IsDirtyProperty("DocumentType")) this.DocumentType = newEntity.DocumentType;
+			if (!IsDirtyProperty("DocumentUniqueIdentifier")) this.DocumentUniqueIdentifier = newEntity.DocumentUniqueIdentifier;
+			if (!IsDirtyProperty("ExpirationDate")) this.ExpirationDate = newEntity.ExpirationDate;
+			if (!IsDirtyProperty("GenerateDate")) this.GenerateDate = newEntity.GenerateDate;
+			if (!IsDirtyProperty("Name")) this.Name = newEntity.Name;
+			if (!IsDirtyProperty("OwnerCompanyCode")) this.OwnerCompanyCode = newEntity.OwnerCompanyCode;
+			if (!IsDirtyProperty("OwnerUserCode")) this.OwnerUserCode = newEntity.OwnerUserCode;
+			if (!IsDirtyProperty("ProcessingFinished")) this.ProcessingFinished = newEntity.ProcessingFinished;
+			if (!IsDirtyProperty("Reference")) this.Reference = newEntity.Reference;
+			if (!IsDirtyProperty("ToDelete")) this.ToDelete = newEntity.ToDelete;
 
 
 			this.VersionNumber = newEntity.VersionNumber;

@@ -1710,10 +1710,10 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			}
 			bw.Write((Int16)38);
 			bw.Write(OriginalId);
-			// Empty collections are not written at all. On read the list is then left unset and is
+			// Empty collections without removed ids are not written at all. On read the list is then left unset and is
 			// built later by the lazy getter (for example as an empty list while
 			// BeingDeserialized).
-			if(Owners != null && Owners.Count > 0)
+			if(Owners != null && (Owners.Count > 0 || (Owners.RemovedIds != null && Owners.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)39);
 				// The null check repeats the outer condition, so these expressions can only yield
@@ -1746,7 +1746,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			bw.Write(RequestedConfidentiality);
 			bw.Write((Int16)43);
 			bw.Write(SaveToCompanyDocs);
-			if(Signatures != null && Signatures.Count > 0)
+			if(Signatures != null && (Signatures.Count > 0 || (Signatures.RemovedIds != null && Signatures.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)44);
 				int collectionCount = Signatures != null ? Signatures.Count : 0;
@@ -1778,7 +1778,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 				bw.Write((Int16)48);
 				bw.Write(SupplierAddedDocument.Value);
 			}
-			if(Tags != null && Tags.Count > 0)
+			if(Tags != null && (Tags.Count > 0 || (Tags.RemovedIds != null && Tags.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)49);
 				int collectionCount = Tags != null ? Tags.Count : 0;
@@ -2880,9 +2880,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 		{
 			if(string.Equals(fieldName, "AcceptedConfidentiality"))
 			{
-				// Convert.ToBoolean(null) returns false and Convert.ToInt64(null) returns 0, so a
-				// null string yields false or 0 rather than a null nullable.
-				_AcceptedConfidentiality = Convert.ToBoolean(fieldValue);
+				// A null string leaves a nullable field null, rather than the false or 0 that
+				// Convert.ToBoolean(null) and Convert.ToInt64(null) return.
+				_AcceptedConfidentiality = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 			}
 			else if(string.Equals(fieldName, "AdditionalInformation"))
 			{
@@ -2890,7 +2890,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			}
 			else if(string.Equals(fieldName, "AlternativeUploaded"))
 			{
-				_AlternativeUploaded = Convert.ToBoolean(fieldValue);
+				_AlternativeUploaded = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 			}
 			else if(string.Equals(fieldName, "Description"))
 			{
@@ -2900,7 +2900,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			{
 				// Convert.ToInt64 and ToInt32 parse with the current culture and throw on
 				// non-numeric text.
-				_DivisionId = Convert.ToInt64(fieldValue);
+				_DivisionId = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue);
 			}
 			else if(string.Equals(fieldName, "DocClassificationDesc"))
 			{
@@ -2934,7 +2934,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			}
 			else if(string.Equals(fieldName, "InboxEnvelopeId"))
 			{
-				_InboxEnvelopeId = Convert.ToInt64(fieldValue);
+				_InboxEnvelopeId = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue);
 			}
 			else if(string.Equals(fieldName, "IsCompressed"))
 			{
@@ -2942,7 +2942,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			}
 			else if(string.Equals(fieldName, "IsConfidential"))
 			{
-				_IsConfidential = Convert.ToBoolean(fieldValue);
+				_IsConfidential = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 			}
 			else if(string.Equals(fieldName, "IsEncrypted"))
 			{
@@ -2970,7 +2970,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			}
 			else if(string.Equals(fieldName, "OrderNumber"))
 			{
-				_OrderNumber = Convert.ToInt32(fieldValue);
+				_OrderNumber = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 			}
 			else if(string.Equals(fieldName, "OriginalFileId"))
 			{
@@ -3010,11 +3010,11 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 			}
 			else if(string.Equals(fieldName, "SubmissionAlsoInPaper"))
 			{
-				_SubmissionAlsoInPaper = Convert.ToBoolean(fieldValue);
+				_SubmissionAlsoInPaper = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 			}
 			else if(string.Equals(fieldName, "SupplierAddedDocument"))
 			{
-				_SupplierAddedDocument = Convert.ToBoolean(fieldValue);
+				_SupplierAddedDocument = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 			}
 			else if(string.Equals(fieldName, "Tags"))
 			{
@@ -3711,46 +3711,46 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 		}
 		
 		/// <summary>
-		/// Copies every scalar field and the version number from the other version through the
+		/// Copies every scalar field not changed locally and the version number from the other version through the
 		/// setters, so each differing value is recorded as a change. Reference ids and compositions
 		/// are not merged.
 		/// </summary>
 		public override void MergeVersions(BaseEntity entity)
 		{
 			Fenlalio.CommonLibrary.Entities.Documents.Document other = (Fenlalio.CommonLibrary.Entities.Documents.Document)entity;
-			AcceptedConfidentiality = other.AcceptedConfidentiality; 
-			AdditionalInformation = other.AdditionalInformation; 
-			AlternativeUploaded = other.AlternativeUploaded; 
-			Description = other.Description; 
-			DivisionId = other.DivisionId; 
-			DocClassificationDesc = other.DocClassificationDesc; 
-			DocClassificationUI = other.DocClassificationUI; 
-			FileId = other.FileId; 
-			HadOpeningProblems = other.HadOpeningProblems; 
-			HasEmbeddedSignature = other.HasEmbeddedSignature; 
-			HasSerializedContent = other.HasSerializedContent; 
-			InboxEnvelopeId = other.InboxEnvelopeId; 
-			IsCompressed = other.IsCompressed; 
-			IsConfidential = other.IsConfidential; 
-			IsEncrypted = other.IsEncrypted; 
-			IsExternallyEncrypted = other.IsExternallyEncrypted; 
-			IsSigned = other.IsSigned; 
-			KeyLocation = other.KeyLocation; 
-			Name = other.Name; 
-			OpeningProblems = other.OpeningProblems; 
-			OrderNumber = other.OrderNumber; 
-			OriginalFileId = other.OriginalFileId; 
-			OriginalId = other.OriginalId; 
-			PrivacyState = other.PrivacyState; 
-			RequestedConfidentiality = other.RequestedConfidentiality; 
-			SaveToCompanyDocs = other.SaveToCompanyDocs; 
-			Size = other.Size; 
-			State = other.State; 
-			SubmissionAlsoInPaper = other.SubmissionAlsoInPaper; 
-			SupplierAddedDocument = other.SupplierAddedDocument; 
-			Type = other.Type; 
-			UniqueIdentifier = other.UniqueIdentifier; 
-			UploadedDateTime = other.UploadedDateTime; 
+			if (!IsDirtyProperty("AcceptedConfidentiality")) AcceptedConfidentiality = other.AcceptedConfidentiality; 
+			if (!IsDirtyProperty("AdditionalInformation")) AdditionalInformation = other.AdditionalInformation; 
+			if (!IsDirtyProperty("AlternativeUploaded")) AlternativeUploaded = other.AlternativeUploaded; 
+			if (!IsDirtyProperty("Description")) Description = other.Description; 
+			if (!IsDirtyProperty("DivisionId")) DivisionId = other.DivisionId; 
+			if (!IsDirtyProperty("DocClassificationDesc")) DocClassificationDesc = other.DocClassificationDesc; 
+			if (!IsDirtyProperty("DocClassificationUI")) DocClassificationUI = other.DocClassificationUI; 
+			if (!IsDirtyProperty("FileId")) FileId = other.FileId; 
+			if (!IsDirtyProperty("HadOpeningProblems")) HadOpeningProblems = other.HadOpeningProblems; 
+			if (!IsDirtyProperty("HasEmbeddedSignature")) HasEmbeddedSignature = other.HasEmbeddedSignature; 
+			if (!IsDirtyProperty("HasSerializedContent")) HasSerializedContent = other.HasSerializedContent; 
+			if (!IsDirtyProperty("InboxEnvelopeId")) InboxEnvelopeId = other.InboxEnvelopeId; 
+			if (!IsDirtyProperty("IsCompressed")) IsCompressed = other.IsCompressed; 
+			if (!IsDirtyProperty("IsConfidential")) IsConfidential = other.IsConfidential; 
+			if (!IsDirtyProperty("IsEncrypted")) IsEncrypted = other.IsEncrypted; 
+			if (!IsDirtyProperty("IsExternallyEncrypted")) IsExternallyEncrypted = other.IsExternallyEncrypted; 
+			if (!IsDirtyProperty("IsSigned")) IsSigned = other.IsSigned; 
+			if (!IsDirtyProperty("KeyLocation")) KeyLocation = other.KeyLocation; 
+			if (!IsDirtyProperty("Name")) Name = other.Name; 
+			if (!IsDirtyProperty("OpeningProblems")) OpeningProblems = other.OpeningProblems; 
+			if (!IsDirtyProperty("OrderNumber")) OrderNumber = other.OrderNumber; 
+			if (!IsDirtyProperty("OriginalFileId")) OriginalFileId = other.OriginalFileId; 
+			if (!IsDirtyProperty("OriginalId")) OriginalId = other.OriginalId; 
+			if (!IsDirtyProperty("PrivacyState")) PrivacyState = other.PrivacyState; 
+			if (!IsDirtyProperty("RequestedConfidentiality")) RequestedConfidentiality = other.RequestedConfidentiality; 
+			if (!IsDirtyProperty("SaveToCompanyDocs")) SaveToCompanyDocs = other.SaveToCompanyDocs; 
+			if (!IsDirtyProperty("Size")) Size = other.Size; 
+			if (!IsDirtyProperty("State")) State = other.State; 
+			if (!IsDirtyProperty("SubmissionAlsoInPaper")) SubmissionAlsoInPaper = other.SubmissionAlsoInPaper; 
+			if (!IsDirtyProperty("SupplierAddedDocument")) SupplierAddedDocument = other.SupplierAddedDocument; 
+			if (!IsDirtyProperty("Type")) Type = other.Type; 
+			if (!IsDirtyProperty("UniqueIdentifier")) UniqueIdentifier = other.UniqueIdentifier; 
+			if (!IsDirtyProperty("UploadedDateTime")) UploadedDateTime = other.UploadedDateTime; 
 			VersionNumber = other.VersionNumber; 
 		}
 		

@@ -814,15 +814,15 @@ public override string GetEntityUniqueCode
 		{
 			FileExtension file = (FileExtension)entity;
 
-          this.Code = file.Code;
+          if (!IsDirtyProperty("Code")) this.Code = file.Code;
 
-          this.Extension = file.Extension;
+          if (!IsDirtyProperty("Extension")) this.Extension = file.Extension;
 
-          this.Icon = file.Icon;
+          if (!IsDirtyProperty("Icon")) this.Icon = file.Icon;
 
-          this.Name = file.Name;
+          if (!IsDirtyProperty("Name")) this.Name = file.Name;
 
-          this.Restricted = file.Restricted;
+          if (!IsDirtyProperty("Restricted")) this.Restricted = file.Restricted;
 
           this.VersionNumber = file.VersionNumber;
 

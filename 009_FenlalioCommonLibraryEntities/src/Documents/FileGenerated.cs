@@ -1321,15 +1321,15 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 		{
 			File persisted = (File) entity;
 
-					Description = persisted.Description;
-					FileId = persisted.FileId;
-					Hash = persisted.Hash;
-					HashSha1 = persisted.HashSha1;
-					HashSha2 = persisted.HashSha2;
-					Name = persisted.Name;
-					SHA2Type = persisted.SHA2Type;
-					State = persisted.State;
-					Storage = persisted.Storage;
+					if (!IsDirtyProperty("Description")) Description = persisted.Description;
+					if (!IsDirtyProperty("FileId")) FileId = persisted.FileId;
+					if (!IsDirtyProperty("Hash")) Hash = persisted.Hash;
+					if (!IsDirtyProperty("HashSha1")) HashSha1 = persisted.HashSha1;
+					if (!IsDirtyProperty("HashSha2")) HashSha2 = persisted.HashSha2;
+					if (!IsDirtyProperty("Name")) Name = persisted.Name;
+					if (!IsDirtyProperty("SHA2Type")) SHA2Type = persisted.SHA2Type;
+					if (!IsDirtyProperty("State")) State = persisted.State;
+					if (!IsDirtyProperty("Storage")) Storage = persisted.Storage;
 			VersionNumber = persisted.VersionNumber;
 		}
 

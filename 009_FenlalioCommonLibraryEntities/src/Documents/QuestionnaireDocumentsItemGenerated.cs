@@ -343,7 +343,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents{
             bw.Write(((System.Int16)(18)));
             bw.Write(this.Reference);
             }
-            if (this.Signatures != null && Signatures.Count > 0) {
+            if (this.Signatures != null && (this.Signatures.Count > 0 || (this.Signatures.RemovedIds != null && this.Signatures.RemovedIds.Count > 0))) {
                 bw.Write(((System.Int16)(19)));
                 int Signatures_Count = (this.Signatures != null ? this.Signatures.Count : 0);
                 int Signatures_RemovedIdCount = (this.Signatures != null && this.Signatures.RemovedIds != null ? this.Signatures.RemovedIds.Count : 0);
@@ -1121,14 +1121,14 @@ namespace Fenlalio.CommonLibrary.Entities.Documents{
         public override void MergeVersions(BaseEntity entity)
         {
             QuestionnaireDocumentsItem other = (QuestionnaireDocumentsItem)entity;
-            this.BusinessItemLineId = other.BusinessItemLineId;
-            this.DivisionIdentifier = other.DivisionIdentifier;
-            this.DocumentId = other.DocumentId;
-            this.IsEncrypted = other.IsEncrypted;
-            this.IsSigned = other.IsSigned;
-            this.Name = other.Name;
-            this.Question = other.Question;
-            this.Reference = other.Reference;
+            if (!IsDirtyProperty("BusinessItemLineId")) this.BusinessItemLineId = other.BusinessItemLineId;
+            if (!IsDirtyProperty("DivisionIdentifier")) this.DivisionIdentifier = other.DivisionIdentifier;
+            if (!IsDirtyProperty("DocumentId")) this.DocumentId = other.DocumentId;
+            if (!IsDirtyProperty("IsEncrypted")) this.IsEncrypted = other.IsEncrypted;
+            if (!IsDirtyProperty("IsSigned")) this.IsSigned = other.IsSigned;
+            if (!IsDirtyProperty("Name")) this.Name = other.Name;
+            if (!IsDirtyProperty("Question")) this.Question = other.Question;
+            if (!IsDirtyProperty("Reference")) this.Reference = other.Reference;
             this.VersionNumber = other.VersionNumber;
         }
         #endregion

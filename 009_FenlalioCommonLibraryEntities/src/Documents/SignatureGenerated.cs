@@ -2042,7 +2042,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
             else if (string.Equals(fieldName,"IsFileValid"))
             {
-                _IsFileValid = System.Convert.ToBoolean(fieldValue);
+                _IsFileValid = fieldValue == null ? (bool?)null : System.Convert.ToBoolean(fieldValue);
         	}
 
             else if (string.Equals(fieldName,"IsTimeStamp"))
@@ -2052,7 +2052,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
             else if (string.Equals(fieldName,"LastValidation"))
             {
-                _LastValidation = System.Convert.ToDateTime(fieldValue);
+                _LastValidation = fieldValue == null ? (System.DateTime?)null : System.Convert.ToDateTime(fieldValue);
             }
 
             else if (string.Equals(fieldName,"Name"))
@@ -2072,7 +2072,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
             else if (string.Equals(fieldName,"OtherValidation"))
             {
-                _OtherValidation = System.Convert.ToBoolean(fieldValue);
+                _OtherValidation = fieldValue == null ? (bool?)null : System.Convert.ToBoolean(fieldValue);
         	}
 
             else if (string.Equals(fieldName,"SHA2Type"))
@@ -2102,7 +2102,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
             else if (string.Equals(fieldName,"SignedOn"))
             {
-                _SignedOn = System.Convert.ToDateTime(fieldValue);
+                _SignedOn = fieldValue == null ? (System.DateTime?)null : System.Convert.ToDateTime(fieldValue);
         	}
 
 
@@ -2130,7 +2130,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
             else if (string.Equals(fieldName,"ValidityWarning"))
             {
-                _ValidityWarning = System.Convert.ToBoolean(fieldValue);
+                _ValidityWarning = fieldValue == null ? (bool?)null : System.Convert.ToBoolean(fieldValue);
         	}
             
         }
@@ -2898,32 +2898,32 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         public override void MergeVersions(BaseEntity entity)
         {
             Signature entityObj = (Signature)entity;
-            CertificateIssuer = entityObj.CertificateIssuer;
-            Description = entityObj.Description;
-            FileId = entityObj.FileId;
-            FormatedDate = entityObj.FormatedDate;
-            HasEmbeddedSignature = entityObj.HasEmbeddedSignature;
-            Hash = entityObj.Hash;
-            HashSha1 = entityObj.HashSha1;
-            HashSha2 = entityObj.HashSha2;
-            IsFileValid = entityObj.IsFileValid;
-            IsTimeStamp = entityObj.IsTimeStamp;
-            LastValidation = entityObj.LastValidation;
-            Name = entityObj.Name;
-            OCSPAddress = entityObj.OCSPAddress;
-            OCSPRequest = entityObj.OCSPRequest;
-            OtherValidation = entityObj.OtherValidation;
-            SHA2Type = entityObj.SHA2Type;
-            SignatureHash = entityObj.SignatureHash;
-            SignatureHashType = entityObj.SignatureHashType;
-            SignatureVersion = entityObj.SignatureVersion;
-            SignedBy = entityObj.SignedBy;
-            SignedOn = entityObj.SignedOn;
-            Storage = entityObj.Storage;
-            UniqueIdentifier = entityObj.UniqueIdentifier;
-            ValidationError = entityObj.ValidationError;
-            Validity = entityObj.Validity;
-            ValidityWarning = entityObj.ValidityWarning;
+            if (!IsDirtyProperty("CertificateIssuer")) CertificateIssuer = entityObj.CertificateIssuer;
+            if (!IsDirtyProperty("Description")) Description = entityObj.Description;
+            if (!IsDirtyProperty("FileId")) FileId = entityObj.FileId;
+            if (!IsDirtyProperty("FormatedDate")) FormatedDate = entityObj.FormatedDate;
+            if (!IsDirtyProperty("HasEmbeddedSignature")) HasEmbeddedSignature = entityObj.HasEmbeddedSignature;
+            if (!IsDirtyProperty("Hash")) Hash = entityObj.Hash;
+            if (!IsDirtyProperty("HashSha1")) HashSha1 = entityObj.HashSha1;
+            if (!IsDirtyProperty("HashSha2")) HashSha2 = entityObj.HashSha2;
+            if (!IsDirtyProperty("IsFileValid")) IsFileValid = entityObj.IsFileValid;
+            if (!IsDirtyProperty("IsTimeStamp")) IsTimeStamp = entityObj.IsTimeStamp;
+            if (!IsDirtyProperty("LastValidation")) LastValidation = entityObj.LastValidation;
+            if (!IsDirtyProperty("Name")) Name = entityObj.Name;
+            if (!IsDirtyProperty("OCSPAddress")) OCSPAddress = entityObj.OCSPAddress;
+            if (!IsDirtyProperty("OCSPRequest")) OCSPRequest = entityObj.OCSPRequest;
+            if (!IsDirtyProperty("OtherValidation")) OtherValidation = entityObj.OtherValidation;
+            if (!IsDirtyProperty("SHA2Type")) SHA2Type = entityObj.SHA2Type;
+            if (!IsDirtyProperty("SignatureHash")) SignatureHash = entityObj.SignatureHash;
+            if (!IsDirtyProperty("SignatureHashType")) SignatureHashType = entityObj.SignatureHashType;
+            if (!IsDirtyProperty("SignatureVersion")) SignatureVersion = entityObj.SignatureVersion;
+            if (!IsDirtyProperty("SignedBy")) SignedBy = entityObj.SignedBy;
+            if (!IsDirtyProperty("SignedOn")) SignedOn = entityObj.SignedOn;
+            if (!IsDirtyProperty("Storage")) Storage = entityObj.Storage;
+            if (!IsDirtyProperty("UniqueIdentifier")) UniqueIdentifier = entityObj.UniqueIdentifier;
+            if (!IsDirtyProperty("ValidationError")) ValidationError = entityObj.ValidationError;
+            if (!IsDirtyProperty("Validity")) Validity = entityObj.Validity;
+            if (!IsDirtyProperty("ValidityWarning")) ValidityWarning = entityObj.ValidityWarning;
             VersionNumber = entityObj.VersionNumber;
         }
 

@@ -480,7 +480,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 	        {
 	            Tag b = (Tag)entity;
 
-				 this.Name = b.Name;
+				 if (!IsDirtyProperty("Name")) this.Name = b.Name;
 				
 				 this.VersionNumber = b.VersionNumber;
 				

@@ -28,6 +28,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 					    , new SqlMetaData("VersionNumber", SqlDbType.Int)					    
 	                    , new SqlMetaData("RowIdx", SqlDbType.Int));
 
+	            counter = 0;
 	            foreach (Tag tl in this)
 	            {                
 					        record.SetString(0, tl.Name);
@@ -43,8 +44,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 						record.SetInt32(3, tl.VersionNumber);
 					
 					
-	                // counter belongs to the instance and is never reset, so RowIdx starts at 0
-	                // and keeps counting if the table is enumerated again.
+	                // counter belongs to the instance and is reset when enumeration starts, so
+	                // RowIdx starts at 0 on every enumeration.
 	                record.SetInt32(4, counter++);
 					tl.PrepareDataRecord(record);
 

@@ -595,7 +595,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents {
             }
             else if (string.Equals(fieldName, "Identifier"))
             {
-                _Identifier = Convert.ToInt64(fieldValue);
+                _Identifier = fieldValue == null ? (Int64?)null : Convert.ToInt64(fieldValue);
             }
         }
 
@@ -841,10 +841,10 @@ namespace Fenlalio.CommonLibrary.Entities.Documents {
         {
             UserEntry other = (UserEntry)entity;
             
-            this.Code = other.Code;
-            this.DisplayName = other.DisplayName;
-            this.EmailAddress = other.EmailAddress;
-            this.Identifier = other.Identifier;
+            if (!IsDirtyProperty("Code")) this.Code = other.Code;
+            if (!IsDirtyProperty("DisplayName")) this.DisplayName = other.DisplayName;
+            if (!IsDirtyProperty("EmailAddress")) this.EmailAddress = other.EmailAddress;
+            if (!IsDirtyProperty("Identifier")) this.Identifier = other.Identifier;
             this.VersionNumber = other.VersionNumber;
         }
 

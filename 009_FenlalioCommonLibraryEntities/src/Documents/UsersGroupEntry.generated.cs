@@ -438,7 +438,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
             if (string.Equals(fieldName, "Identifier"))
             {
-                _Identifier = Convert.ToInt64(fieldValue);
+                _Identifier = fieldValue == null ? (long?)null : Convert.ToInt64(fieldValue);
                 return;
             }
 
@@ -684,10 +684,10 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 		{
 			var avi = (UsersGroupEntry)entity;
 			
-		    this.Description = avi.Description;
-		    this.Identifier = avi.Identifier;
-		    this.Name = avi.Name;
-		    this.UniqueIdentifier = avi.UniqueIdentifier;
+		    if (!IsDirtyProperty("Description")) this.Description = avi.Description;
+		    if (!IsDirtyProperty("Identifier")) this.Identifier = avi.Identifier;
+		    if (!IsDirtyProperty("Name")) this.Name = avi.Name;
+		    if (!IsDirtyProperty("UniqueIdentifier")) this.UniqueIdentifier = avi.UniqueIdentifier;
 		    this.VersionNumber = avi.VersionNumber;
 		}
 

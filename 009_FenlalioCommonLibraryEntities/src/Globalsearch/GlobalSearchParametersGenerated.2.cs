@@ -299,6 +299,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
 			
+			counter = 0;
 			foreach (var item in (List<GlobalSearchParameters>)this)
 			{
 				if (item.AllWords2Search != null)

@@ -1176,9 +1176,9 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 			}
 			else if (string.Equals(fieldName, "EndIdx"))
 			{
-				// Convert.ToInt32 turns a null string into 0, not null. Any other non-numeric text
+				// A null string gives null. Any other non-numeric text
 				// throws.
-				this._EndIdx = Convert.ToInt32(fieldValue);
+				this._EndIdx = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 			}
 			else if (string.Equals(fieldName, "ExactPhrase2Search"))
 			{
@@ -1200,7 +1200,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 			}
 			else if (string.Equals(fieldName, "StartIdx"))
 			{
-				this._StartIdx = Convert.ToInt32(fieldValue);
+				this._StartIdx = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 			}
 			else if (string.Equals(fieldName, "UserCode"))
 			{
@@ -1757,18 +1757,18 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
 			global::Fenlalio.CommonLibrary.Entities.Globalsearch.GlobalSearchParameters persistance = entity as global::Fenlalio.CommonLibrary.Entities.Globalsearch.GlobalSearchParameters;
 			// Assignments go through the setters, so any value that differs from the current one
 			// is recorded as a change again.
-			this.AllWords2Search = persistance.AllWords2Search;
-			this.CompanyCode = persistance.CompanyCode;
-			this.EndIdx = persistance.EndIdx;
-			this.ExactPhrase2Search = persistance.ExactPhrase2Search;
-			// The list references are taken from the persisted instance, so both instances hold
+			if (!IsDirtyProperty("AllWords2Search")) this.AllWords2Search = persistance.AllWords2Search;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = persistance.CompanyCode;
+			if (!IsDirtyProperty("EndIdx")) this.EndIdx = persistance.EndIdx;
+			if (!IsDirtyProperty("ExactPhrase2Search")) this.ExactPhrase2Search = persistance.ExactPhrase2Search;
+			// The list references not changed locally are taken from the persisted instance, so both instances hold
 			// the same list objects from here on.
-			this.MarketsList = persistance.MarketsList;
-			this.OneOrMoreWords2Search = persistance.OneOrMoreWords2Search;
-			this.ScopeList = persistance.ScopeList;
-			this.StartIdx = persistance.StartIdx;
-			this.UserCode = persistance.UserCode;
-			this.WordsToExclude2Search = persistance.WordsToExclude2Search;
+			if (!IsDirtyProperty("MarketsList")) this.MarketsList = persistance.MarketsList;
+			if (!IsDirtyProperty("OneOrMoreWords2Search")) this.OneOrMoreWords2Search = persistance.OneOrMoreWords2Search;
+			if (!IsDirtyProperty("ScopeList")) this.ScopeList = persistance.ScopeList;
+			if (!IsDirtyProperty("StartIdx")) this.StartIdx = persistance.StartIdx;
+			if (!IsDirtyProperty("UserCode")) this.UserCode = persistance.UserCode;
+			if (!IsDirtyProperty("WordsToExclude2Search")) this.WordsToExclude2Search = persistance.WordsToExclude2Search;
  			// The version is taken last. A save after the merge then checks against the newest
  			// stored version.
  			this.VersionNumber = persistance.VersionNumber;

@@ -1119,17 +1119,17 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
         {
             GlobalSearchResultItem otherEntity = (GlobalSearchResultItem)entity;
             
-            this.CatalogName = otherEntity.CatalogName;
-            this.CreationDate = otherEntity.CreationDate;
-            this.Description = otherEntity.Description;
-            this.NieClassName = otherEntity.NieClassName;
-            this.NieId = otherEntity.NieId;
-            this.ProfileDocUniqueName = otherEntity.ProfileDocUniqueName;
-            this.Reference = otherEntity.Reference;
-            this.State = otherEntity.State;
-            this.SystemId = otherEntity.SystemId;
-            this.Type = otherEntity.Type;
-            this.UserResponsible = otherEntity.UserResponsible;
+            if (!IsDirtyProperty("CatalogName")) this.CatalogName = otherEntity.CatalogName;
+            if (!IsDirtyProperty("CreationDate")) this.CreationDate = otherEntity.CreationDate;
+            if (!IsDirtyProperty("Description")) this.Description = otherEntity.Description;
+            if (!IsDirtyProperty("NieClassName")) this.NieClassName = otherEntity.NieClassName;
+            if (!IsDirtyProperty("NieId")) this.NieId = otherEntity.NieId;
+            if (!IsDirtyProperty("ProfileDocUniqueName")) this.ProfileDocUniqueName = otherEntity.ProfileDocUniqueName;
+            if (!IsDirtyProperty("Reference")) this.Reference = otherEntity.Reference;
+            if (!IsDirtyProperty("State")) this.State = otherEntity.State;
+            if (!IsDirtyProperty("SystemId")) this.SystemId = otherEntity.SystemId;
+            if (!IsDirtyProperty("Type")) this.Type = otherEntity.Type;
+            if (!IsDirtyProperty("UserResponsible")) this.UserResponsible = otherEntity.UserResponsible;
 
             VersionNumber = otherEntity.VersionNumber;
         }

@@ -180,6 +180,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
                     new SqlMetaData("RowIdx", SqlDbType.Int));
 
             // Populate records and send back to caller via yield return.
+            counter = 0;
             foreach (GlobalSearchResultItem entity in this)
             {
                 // Columns 0 to 10 use the same layout as the insert table. Ordinal 11 differs:
@@ -248,8 +249,8 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
                 // VersionNumber is sent along with each row for the bulk procedure to use.
                 entityType.SetInt32(12, entity.VersionNumber);
                 // RowIdx takes the counter and then increments it, so the rows get 0, 1, 2 and so
-                // on in enumeration order. The counter is an instance field and is not reset at
-                // the start of an enumeration.
+                // on in enumeration order. The counter is an instance field and is reset at the
+                // start of each enumeration.
                 entityType.SetInt32(13, counter++);
                 entity.PrepareDataRecord(entityType);
                 // The single record instance is reused, so each yielded row is only valid until

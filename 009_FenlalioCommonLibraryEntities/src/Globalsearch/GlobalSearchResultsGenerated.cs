@@ -218,7 +218,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch {
 		public override void MergeVersions(BaseEntity entity)
 		{
 		    GlobalSearchResults otherEntity = (GlobalSearchResults) entity;
-		    TotalResults = otherEntity.TotalResults;
+		    if (!IsDirtyProperty("TotalResults")) TotalResults = otherEntity.TotalResults;
 		    VersionNumber = otherEntity.VersionNumber;
 		}
 

@@ -967,7 +967,7 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
                             return false;
                             break;
                         case "ScopeList" : 
-                            if(!((CustomList<System.String>)GetPersistenceValue("ScopeList")).Equals(managementGlobalSearchParametersToMerge.ScopeList))
+                            if(!object.Equals(GetPersistenceValue("ScopeList"), managementGlobalSearchParametersToMerge.ScopeList))
                             return false;
                             break;
                         case "UserCode" : 
@@ -988,13 +988,13 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
         {
             ManagementGlobalSearchParameters managementGlobalSearchParametersToMerge = (ManagementGlobalSearchParameters)entity;
 
-            AllWords2Search = managementGlobalSearchParametersToMerge.AllWords2Search;
-            CompanyCode = managementGlobalSearchParametersToMerge.CompanyCode;
-            ExactPhrase2Search = managementGlobalSearchParametersToMerge.ExactPhrase2Search;
-            OneOrMoreWords2Search = managementGlobalSearchParametersToMerge.OneOrMoreWords2Search;
-            ScopeList = managementGlobalSearchParametersToMerge.ScopeList;
-            UserCode = managementGlobalSearchParametersToMerge.UserCode;
-            WordsToExclude2Search = managementGlobalSearchParametersToMerge.WordsToExclude2Search;
+            if (!IsDirtyProperty("AllWords2Search")) AllWords2Search = managementGlobalSearchParametersToMerge.AllWords2Search;
+            if (!IsDirtyProperty("CompanyCode")) CompanyCode = managementGlobalSearchParametersToMerge.CompanyCode;
+            if (!IsDirtyProperty("ExactPhrase2Search")) ExactPhrase2Search = managementGlobalSearchParametersToMerge.ExactPhrase2Search;
+            if (!IsDirtyProperty("OneOrMoreWords2Search")) OneOrMoreWords2Search = managementGlobalSearchParametersToMerge.OneOrMoreWords2Search;
+            if (!IsDirtyProperty("ScopeList")) ScopeList = managementGlobalSearchParametersToMerge.ScopeList;
+            if (!IsDirtyProperty("UserCode")) UserCode = managementGlobalSearchParametersToMerge.UserCode;
+            if (!IsDirtyProperty("WordsToExclude2Search")) WordsToExclude2Search = managementGlobalSearchParametersToMerge.WordsToExclude2Search;
             VersionNumber = managementGlobalSearchParametersToMerge.VersionNumber;
         }
 

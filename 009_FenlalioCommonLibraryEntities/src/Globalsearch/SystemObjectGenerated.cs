@@ -784,13 +784,13 @@ namespace Fenlalio.CommonLibrary.Entities.Globalsearch
             var realEntity = (SystemObject) entity;
 
 			
-            this.Name = realEntity.Name;
+            if (!IsDirtyProperty("Name")) this.Name = realEntity.Name;
 			
-            this.SentenceCode = realEntity.SentenceCode;
+            if (!IsDirtyProperty("SentenceCode")) this.SentenceCode = realEntity.SentenceCode;
 			
-            this.ShowInGlobal = realEntity.ShowInGlobal;
+            if (!IsDirtyProperty("ShowInGlobal")) this.ShowInGlobal = realEntity.ShowInGlobal;
 			
-            this.ShowInManagement = realEntity.ShowInManagement;
+            if (!IsDirtyProperty("ShowInManagement")) this.ShowInManagement = realEntity.ShowInManagement;
 			
 			
 			this.VersionNumber = realEntity.VersionNumber;

@@ -255,8 +255,8 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
 			       		
             // Field code 10 is followed by the child count, the removed-id count, each child, then
             // each removed id as Int64. This order must match DeserializeFieldsFromBinary. An
-            // empty list writes nothing.
-            if(this.ObjectPropertiesList != null && this.ObjectPropertiesList.Count > 0)
+            // empty list without removed ids writes nothing.
+            if(this.ObjectPropertiesList != null && (this.ObjectPropertiesList.Count > 0 || (this.ObjectPropertiesList.RemovedIds != null && this.ObjectPropertiesList.RemovedIds.Count > 0)))
             {
 				bw.Write((short)10);
                 int bwwww_Count = this.ObjectPropertiesList != null ? this.ObjectPropertiesList.Count : 0;
@@ -625,8 +625,8 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
 		{
 			ImpExpConfigEntityProperty matchingEntity = (ImpExpConfigEntityProperty)entity;
 
-			// Takes the other copy's name and version number; the child list is left as it is.
-			this.PropertyName = matchingEntity.PropertyName;
+			// Takes the other copy's name (unless changed locally) and version number; the child list is left as it is.
+			if (!IsDirtyProperty("PropertyName")) this.PropertyName = matchingEntity.PropertyName;
 			this.VersionNumber = matchingEntity.VersionNumber;
 		}
 

@@ -406,7 +406,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 				bw.Write(Description);
 			}
 			 
-			if(this.EntityProperties != null && this.EntityProperties.Count > 0) 
+			if(this.EntityProperties != null && (this.EntityProperties.Count > 0 || (this.EntityProperties.RemovedIds != null && this.EntityProperties.RemovedIds.Count > 0))) 
 			{	
 				bw.Write((short)11);
 				
@@ -439,7 +439,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 				bw.Write(KeyOwner);
 			}
 			 
-			if(this.Mappings != null && this.Mappings.Count > 0) 
+			if(this.Mappings != null && (this.Mappings.Count > 0 || (this.Mappings.RemovedIds != null && this.Mappings.RemovedIds.Count > 0))) 
 			{	
 				bw.Write((short)15);
 				
@@ -991,7 +991,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 			
 			if(string.Equals(fieldName,"IsPublic"))
 			{
-				this._IsPublic = Convert.ToBoolean(fieldValue);
+				this._IsPublic = fieldValue == null ? (Nullable<bool>)null : Convert.ToBoolean(fieldValue);
 				return;
 			}
 			
@@ -1437,12 +1437,12 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport {
 		 /// <param name="entity">The entity to use in merging.</param>
 		public override void MergeVersions(BaseEntity entity) {
 			ImpExpConfig tmpEntity = (ImpExpConfig)entity;
-			CompanyCode = tmpEntity.CompanyCode;
-			Description = tmpEntity.Description;
-			IsPublic = tmpEntity.IsPublic;
-			KeyOwner = tmpEntity.KeyOwner;
-			ObjectName = tmpEntity.ObjectName;
-			XmlDefinition = tmpEntity.XmlDefinition;
+			if (!IsDirtyProperty("CompanyCode")) CompanyCode = tmpEntity.CompanyCode;
+			if (!IsDirtyProperty("Description")) Description = tmpEntity.Description;
+			if (!IsDirtyProperty("IsPublic")) IsPublic = tmpEntity.IsPublic;
+			if (!IsDirtyProperty("KeyOwner")) KeyOwner = tmpEntity.KeyOwner;
+			if (!IsDirtyProperty("ObjectName")) ObjectName = tmpEntity.ObjectName;
+			if (!IsDirtyProperty("XmlDefinition")) XmlDefinition = tmpEntity.XmlDefinition;
 			VersionNumber = tmpEntity.VersionNumber;
 		}
 		

@@ -1256,14 +1256,14 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
         public override void MergeVersions(BaseEntity entity)
         {
             ImpExpConfigMapping upToDateEntity = ((ImpExpConfigMapping)(entity));
-            this.EntityPropertyFound = upToDateEntity.EntityPropertyFound;
-            this.EntityPropertyName = upToDateEntity.EntityPropertyName;
-            this.ExternalColumnFound = upToDateEntity.ExternalColumnFound;
-            this.ExternalColumnName = upToDateEntity.ExternalColumnName;
-            this.ExternalColumnPosition = upToDateEntity.ExternalColumnPosition;
-            this.IsMandatory = upToDateEntity.IsMandatory;
-            this.IsUsedToMatch = upToDateEntity.IsUsedToMatch;
-            this.OrderNumber = upToDateEntity.OrderNumber;
+            if (!IsDirtyProperty("EntityPropertyFound")) this.EntityPropertyFound = upToDateEntity.EntityPropertyFound;
+            if (!IsDirtyProperty("EntityPropertyName")) this.EntityPropertyName = upToDateEntity.EntityPropertyName;
+            if (!IsDirtyProperty("ExternalColumnFound")) this.ExternalColumnFound = upToDateEntity.ExternalColumnFound;
+            if (!IsDirtyProperty("ExternalColumnName")) this.ExternalColumnName = upToDateEntity.ExternalColumnName;
+            if (!IsDirtyProperty("ExternalColumnPosition")) this.ExternalColumnPosition = upToDateEntity.ExternalColumnPosition;
+            if (!IsDirtyProperty("IsMandatory")) this.IsMandatory = upToDateEntity.IsMandatory;
+            if (!IsDirtyProperty("IsUsedToMatch")) this.IsUsedToMatch = upToDateEntity.IsUsedToMatch;
+            if (!IsDirtyProperty("OrderNumber")) this.OrderNumber = upToDateEntity.OrderNumber;
             this.VersionNumber = upToDateEntity.VersionNumber;
         }
         

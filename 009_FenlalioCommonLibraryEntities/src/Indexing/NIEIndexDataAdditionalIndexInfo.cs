@@ -605,8 +605,8 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
     {
       NIEIndexDataAdditionalIndexInfo other = (NIEIndexDataAdditionalIndexInfo) entity;
       
-      GlobalIndexSearchVisibilityType = other.GlobalIndexSearchVisibilityType;
-      UserCodes = other.UserCodes;
+      if (!IsDirtyProperty("GlobalIndexSearchVisibilityType")) GlobalIndexSearchVisibilityType = other.GlobalIndexSearchVisibilityType;
+      if (!IsDirtyProperty("UserCodes")) UserCodes = other.UserCodes;
       VersionNumber = other.VersionNumber; 
     }
   

@@ -60,8 +60,8 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
         public NIEIndexDataAdditionalIndexInfoUpdateTable(IEnumerable<NIEIndexDataAdditionalIndexInfo> list) : base(list) { }
 
         /// <summary>
-        /// The counter is a field, not a local, so it is never reset. Enumerating the same table
-        /// twice gives RowIdx values 0..n-1 and then n..2n-1.
+        /// The counter is a field, not a local; it is reset at the start of each enumeration, so
+        /// every pass gives RowIdx values 0..n-1.
         /// </summary>
         int counter = 0;
 
@@ -77,6 +77,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
             new SqlMetaData("RowIdx", SqlDbType.Int)
         );
 
+            counter = 0;
             foreach (NIEIndexDataAdditionalIndexInfo instance in this)
             {
         
@@ -91,7 +92,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
 
                 rec.SetInt32(4, instance.VersionNumber);
                 // RowIdx is the zero-based position in enumeration order. For three rows it takes
-                // the values 0, 1 and 2 on the first pass.
+                // the values 0, 1 and 2 on every pass.
                 rec.SetInt32(5, counter);
                 counter++;
 

@@ -1769,23 +1769,23 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
 		{
 			NIEIndexData entityAsT = (NIEIndexData)entity;
 			
-			CompanyCode = entityAsT.CompanyCode;
-			CreationDate = entityAsT.CreationDate;
-			Data = entityAsT.Data;
-			Description = entityAsT.Description;
-			ExternalFiles = entityAsT.ExternalFiles;
-			Markets = entityAsT.Markets;
-			NIEClassName = entityAsT.NIEClassName;
-			NIEId = entityAsT.NIEId;
-			Package = entityAsT.Package;
-			Reference = entityAsT.Reference;
-			ResponsibleUserCode = entityAsT.ResponsibleUserCode;
-			ResponsibleUserName = entityAsT.ResponsibleUserName;
-			Scope = entityAsT.Scope;
-			State = entityAsT.State;
-			SystemId = entityAsT.SystemId;
-			Type = entityAsT.Type;
-			UniqueId = entityAsT.UniqueId;
+			if (!IsDirtyProperty("CompanyCode")) CompanyCode = entityAsT.CompanyCode;
+			if (!IsDirtyProperty("CreationDate")) CreationDate = entityAsT.CreationDate;
+			if (!IsDirtyProperty("Data")) Data = entityAsT.Data;
+			if (!IsDirtyProperty("Description")) Description = entityAsT.Description;
+			if (!IsDirtyProperty("ExternalFiles")) ExternalFiles = entityAsT.ExternalFiles;
+			if (!IsDirtyProperty("Markets")) Markets = entityAsT.Markets;
+			if (!IsDirtyProperty("NIEClassName")) NIEClassName = entityAsT.NIEClassName;
+			if (!IsDirtyProperty("NIEId")) NIEId = entityAsT.NIEId;
+			if (!IsDirtyProperty("Package")) Package = entityAsT.Package;
+			if (!IsDirtyProperty("Reference")) Reference = entityAsT.Reference;
+			if (!IsDirtyProperty("ResponsibleUserCode")) ResponsibleUserCode = entityAsT.ResponsibleUserCode;
+			if (!IsDirtyProperty("ResponsibleUserName")) ResponsibleUserName = entityAsT.ResponsibleUserName;
+			if (!IsDirtyProperty("Scope")) Scope = entityAsT.Scope;
+			if (!IsDirtyProperty("State")) State = entityAsT.State;
+			if (!IsDirtyProperty("SystemId")) SystemId = entityAsT.SystemId;
+			if (!IsDirtyProperty("Type")) Type = entityAsT.Type;
+			if (!IsDirtyProperty("UniqueId")) UniqueId = entityAsT.UniqueId;
 			VersionNumber = entityAsT.VersionNumber;
 		}
 		

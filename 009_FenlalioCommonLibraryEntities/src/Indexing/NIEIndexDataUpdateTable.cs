@@ -14,8 +14,8 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
     public class NIEIndexDataUpdateTable : UpdateTable<NIEIndexData>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row index handed out to each record; it is never reset, so enumerating the same table
-        /// twice continues numbering from where the last pass ended.
+        /// Row index handed out to each record; it is reset at the start of each enumeration, so
+        /// every pass numbers from 0.
         /// </summary>
         private int counter = 0;
 
@@ -51,6 +51,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
                     new SqlMetaData("RowIdx", SqlDbType.Int)
             });
 
+            counter = 0;
             foreach (var item in this)
             {
                 // UniqueId, NIEId and NIEClassName are written without a null check, so items must
@@ -164,7 +165,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
                 record.SetInt32(18, item.VersionNumber);
 
                 // RowIdx numbers rows in enumeration order, e.g. three items give 0, 1 and 2 on
-                // the first pass.
+                // every pass.
                 record.SetInt32(19, counter);
                 counter++;
 

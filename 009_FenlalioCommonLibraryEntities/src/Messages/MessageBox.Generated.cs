@@ -440,7 +440,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 			bw.Write((short)16);
 			bw.Write(this.MessageBoxType.GetHashCode());
 			
-			if(this.Messages != null && this.Messages.Count > 0)
+			if(this.Messages != null && (this.Messages.Count > 0 || (this.Messages.RemovedIds != null && this.Messages.RemovedIds.Count > 0)))
 			{
 			    bw.Write((short)17);
 				int cnt = this.Messages != null ? this.Messages.Count : 0;
@@ -1175,14 +1175,14 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 		public override void MergeVersions(BaseEntity entity)
 		{
 			MessageBox from = (MessageBox) entity;
-			this.Address = from.Address;
-			this.AddressFriendlyname = from.AddressFriendlyname;
-			this.DefaultMessageType = from.DefaultMessageType;
-			this.ExtraInfo = from.ExtraInfo;
-			this.MessageBoxOwnerCode = from.MessageBoxOwnerCode;
-			this.MessageBoxOwnerCompanyCode = from.MessageBoxOwnerCompanyCode;
-			this.MessageBoxType = from.MessageBoxType;
-			this.ReadType = from.ReadType;
+			if (!IsDirtyProperty("Address")) this.Address = from.Address;
+			if (!IsDirtyProperty("AddressFriendlyname")) this.AddressFriendlyname = from.AddressFriendlyname;
+			if (!IsDirtyProperty("DefaultMessageType")) this.DefaultMessageType = from.DefaultMessageType;
+			if (!IsDirtyProperty("ExtraInfo")) this.ExtraInfo = from.ExtraInfo;
+			if (!IsDirtyProperty("MessageBoxOwnerCode")) this.MessageBoxOwnerCode = from.MessageBoxOwnerCode;
+			if (!IsDirtyProperty("MessageBoxOwnerCompanyCode")) this.MessageBoxOwnerCompanyCode = from.MessageBoxOwnerCompanyCode;
+			if (!IsDirtyProperty("MessageBoxType")) this.MessageBoxType = from.MessageBoxType;
+			if (!IsDirtyProperty("ReadType")) this.ReadType = from.ReadType;
 			this.VersionNumber = from.VersionNumber;
 		}
 		#region Mda.Framework.AfterSave

@@ -128,8 +128,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         public override void MergeVersions(BaseEntity entity)
         {
             MessageBoxOwner _other = (MessageBoxOwner)entity;
-            this.OwnerCode = _other.OwnerCode;
-            this.CompanyCode = _other.CompanyCode;
+            if (!IsDirtyProperty("OwnerCode")) this.OwnerCode = _other.OwnerCode;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = _other.CompanyCode;
             this.VersionNumber = _other.VersionNumber;
         }
 

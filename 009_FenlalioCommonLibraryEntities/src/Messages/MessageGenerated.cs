@@ -2001,9 +2001,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 	            bw.Write(((short)4));
 				AsynchronousDocument.SerializeToBinary(bw);
 			}
-        	// The tag for a list is written only when the list has at least one item. An empty
-        	// list therefore writes nothing, including any RemovedIds it holds.
-        	if (Attachments != null && Attachments.Count > 0)
+        	// The tag for a list is written only when the list has at least one item or removed
+        	// id. An empty list with no RemovedIds therefore writes nothing.
+        	if (Attachments != null && (Attachments.Count > 0 || (Attachments.RemovedIds != null && Attachments.RemovedIds.Count > 0)))
         	{
 	            bw.Write(((short)5));
 	            // The null checks repeat the guard above. The value written here is simply Count.
@@ -2162,10 +2162,10 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 	        }
 
         	// nullable field of type Message - serialize Id
-        	if (OriginalMessage != null)
+        	if (OriginalMessageId != null)
         	{
-	        	// The original message is written as its Id alone, never as a nested object. The
-	        	// OriginalMessage getter may load it from the repository just to make this test.
+	        	// The original message is written as its Id alone, never as a nested object. Only
+	        	// the Id is tested, so the message itself does not need to be loaded.
 	        	bw.Write(((short)35));
 	        	bw.Write((long)OriginalMessageId);
 	        }
@@ -2199,7 +2199,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 	        }
 
 
-        	if (Questions != null && Questions.Count > 0)
+        	if (Questions != null && (Questions.Count > 0 || (Questions.RemovedIds != null && Questions.RemovedIds.Count > 0)))
         	{
 	            bw.Write(((short)41));
 	            count = (Questions != null) ? Questions.Count : 0;
@@ -2219,7 +2219,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 				}
 	        }
 
-			if (Readers != null && Readers.Count > 0)
+			if (Readers != null && (Readers.Count > 0 || (Readers.RemovedIds != null && Readers.RemovedIds.Count > 0)))
         	{
 	            bw.Write(((short)42));
 	            count = (Readers != null) ? Readers.Count : 0;
@@ -2238,7 +2238,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 					bw.Write((long)Readers.RemovedIds[i]);
 				}
 	        }
-        	if (Recipients != null && Recipients.Count > 0)
+        	if (Recipients != null && (Recipients.Count > 0 || (Recipients.RemovedIds != null && Recipients.RemovedIds.Count > 0)))
         	{
 	            bw.Write(((short)43));
 	            count = (Recipients != null) ? Recipients.Count : 0;
@@ -2799,7 +2799,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 				return;
 			}
 
-			if (string.Equals(fieldName, "OriginalMessage") && OriginalMessage != null)
+			if (string.Equals(fieldName, "OriginalMessage") && OriginalMessageId != null)
 			{
 				// Only the Id of the original message is written.
 				writer.WriteAttributeString(attributeName, OriginalMessageId.ToString());
@@ -3076,12 +3076,13 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 				return;
 			}
 
-			if (string.Equals(fieldName, "OriginalMessage") && OriginalMessage != null)
+			if (string.Equals(fieldName, "OriginalMessage") && OriginalMessageId != null)
 			{
 				writer.WriteAttributeString(attributeName, OriginalMessageId.ToString());
-				// In the extended form, the referenced message is also queued once under its
-				// extended key, so it can be serialized separately at the path ending in
-				// ".OriginalMessage". A key that is already queued is not added again.
+				// In the extended form, the referenced message, when there is one, is also queued
+				// once under its extended key, so it can be serialized separately at the path
+				// ending in ".OriginalMessage". A key that is already queued is not added again.
+				if (OriginalMessage == null) return;
 				string key = OriginalMessage.GetExtendedEntityKey();
 				if (!aggregatedEntities.ContainsKey(key))
 				{
@@ -3373,7 +3374,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 				return;
 			}
 
-            if (string.Equals(fieldName, "OriginalMessage") && OriginalMessage != null)
+            if (string.Equals(fieldName, "OriginalMessage") && OriginalMessageId != null)
             {
 				writer.WriteElementString(elementName, OriginalMessageId.ToString());
 				return;
@@ -3670,9 +3671,10 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 				return;
 			}
 
-            if (string.Equals(fieldName, "OriginalMessage") && OriginalMessage != null)
+            if (string.Equals(fieldName, "OriginalMessage") && OriginalMessageId != null)
             {
 				writer.WriteElementString(elementName, OriginalMessageId.ToString());
+				if (OriginalMessage == null) return;
 				string key = OriginalMessage.GetExtendedEntityKey();
 				if (!aggregatedEntities.ContainsKey(key))
 				{
@@ -4235,11 +4237,11 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         {
             
             // The generic setter writes backing fields directly, so no persistence value is
-            // recorded and AutoMergeIsPossible does not see these changes. A null or empty
-            // fieldValue gives false for the booleans.
+            // recorded and AutoMergeIsPossible does not see these changes. A null fieldValue
+            // leaves the nullable fields null.
             if (string.Equals(fieldName, "AddQuestions"))
             {
-               	_AddQuestions = Convert.ToBoolean(fieldValue);
+               	_AddQuestions = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
                	return;
             }
         	
@@ -4275,7 +4277,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         	
             if (string.Equals(fieldName, "CopiedFromContractNotice"))
             {
-               	_CopiedFromContractNotice = Convert.ToBoolean(fieldValue);
+               	_CopiedFromContractNotice = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
                	return;
             }
         	
@@ -4448,13 +4450,13 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         	
             if (string.Equals(fieldName, "ShouldCreateReceipt"))
             {
-               	_ShouldCreateReceipt = Convert.ToBoolean(fieldValue);
+               	_ShouldCreateReceipt = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
                	return;
             }
         	
             if (string.Equals(fieldName, "ShouldValidateQuestionsFields"))
             {
-               	_ShouldValidateQuestionsFields = Convert.ToBoolean(fieldValue);
+               	_ShouldValidateQuestionsFields = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
                	return;
             }
         	
@@ -4508,7 +4510,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         	
             if (string.Equals(fieldName, "isPublic"))
             {
-               	_isPublic = Convert.ToBoolean(fieldValue);
+               	_isPublic = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
                	return;
             }
         	
@@ -6076,52 +6078,52 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
-        	// Overwrites every scalar field and the version with the server's values through the
+        	// Overwrites every scalar field not changed locally and the version with the server's values through the
         	// tracked setters. Children, lists and parent ids are left unchanged.
         	Message serverEntity = (Message)entity;
-        	AddQuestions = serverEntity.AddQuestions;
-        	AditionalInfo = serverEntity.AditionalInfo;
-        	AmendmentUniqueIdentifier = serverEntity.AmendmentUniqueIdentifier;
-        	BuyerPPI = serverEntity.BuyerPPI;
-        	CopiedFromContractNotice = serverEntity.CopiedFromContractNotice;
-        	DeadlineToReplyDate = serverEntity.DeadlineToReplyDate;
-        	DisableReply = serverEntity.DisableReply;
-        	DocumentRefID = serverEntity.DocumentRefID;
-        	EnableAttachments = serverEntity.EnableAttachments;
-        	FirstViewerDate = serverEntity.FirstViewerDate;
-        	FirstViewerUserCode = serverEntity.FirstViewerUserCode;
-        	From = serverEntity.From;
-        	FromFriendlyname = serverEntity.FromFriendlyname;
-        	HasAttachments = serverEntity.HasAttachments;
-        	Market = serverEntity.Market;
-        	MessageBody = serverEntity.MessageBody;
-        	MessageDate = serverEntity.MessageDate;
-        	MessageRecipientsGroup = serverEntity.MessageRecipientsGroup;
-        	MessageSide = serverEntity.MessageSide;
-        	MessageState = serverEntity.MessageState;
-        	MessageType = serverEntity.MessageType;
-        	ObjectReference = serverEntity.ObjectReference;
-        	ProcedureDescrition = serverEntity.ProcedureDescrition;
-        	ProcedureLink = serverEntity.ProcedureLink;
-        	ProcedureReference = serverEntity.ProcedureReference;
-        	ProcedureUniqueIdentifier = serverEntity.ProcedureUniqueIdentifier;
-        	SendOptions = serverEntity.SendOptions;
-        	SentByCompanyCode = serverEntity.SentByCompanyCode;
-        	SentByUserCode = serverEntity.SentByUserCode;
-        	ShouldCreateReceipt = serverEntity.ShouldCreateReceipt;
-        	ShouldValidateQuestionsFields = serverEntity.ShouldValidateQuestionsFields;
-        	SignatureKey = serverEntity.SignatureKey;
-        	SignedByUserCode = serverEntity.SignedByUserCode;
-        	SignedMessageFilename = serverEntity.SignedMessageFilename;
-        	SignedMessageKey = serverEntity.SignedMessageKey;
-        	Subject = serverEntity.Subject;
-        	SupplierPPI = serverEntity.SupplierPPI;
-        	UniqueIdentifier = serverEntity.UniqueIdentifier;
-        	isPublic = serverEntity.isPublic;
-        	isRead = serverEntity.isRead;
-        	isReply = serverEntity.isReply;
-        	isSent = serverEntity.isSent;
-        	isSigned = serverEntity.isSigned;
+        	if (!IsDirtyProperty("AddQuestions")) AddQuestions = serverEntity.AddQuestions;
+        	if (!IsDirtyProperty("AditionalInfo")) AditionalInfo = serverEntity.AditionalInfo;
+        	if (!IsDirtyProperty("AmendmentUniqueIdentifier")) AmendmentUniqueIdentifier = serverEntity.AmendmentUniqueIdentifier;
+        	if (!IsDirtyProperty("BuyerPPI")) BuyerPPI = serverEntity.BuyerPPI;
+        	if (!IsDirtyProperty("CopiedFromContractNotice")) CopiedFromContractNotice = serverEntity.CopiedFromContractNotice;
+        	if (!IsDirtyProperty("DeadlineToReplyDate")) DeadlineToReplyDate = serverEntity.DeadlineToReplyDate;
+        	if (!IsDirtyProperty("DisableReply")) DisableReply = serverEntity.DisableReply;
+        	if (!IsDirtyProperty("DocumentRefID")) DocumentRefID = serverEntity.DocumentRefID;
+        	if (!IsDirtyProperty("EnableAttachments")) EnableAttachments = serverEntity.EnableAttachments;
+        	if (!IsDirtyProperty("FirstViewerDate")) FirstViewerDate = serverEntity.FirstViewerDate;
+        	if (!IsDirtyProperty("FirstViewerUserCode")) FirstViewerUserCode = serverEntity.FirstViewerUserCode;
+        	if (!IsDirtyProperty("From")) From = serverEntity.From;
+        	if (!IsDirtyProperty("FromFriendlyname")) FromFriendlyname = serverEntity.FromFriendlyname;
+        	if (!IsDirtyProperty("HasAttachments")) HasAttachments = serverEntity.HasAttachments;
+        	if (!IsDirtyProperty("Market")) Market = serverEntity.Market;
+        	if (!IsDirtyProperty("MessageBody")) MessageBody = serverEntity.MessageBody;
+        	if (!IsDirtyProperty("MessageDate")) MessageDate = serverEntity.MessageDate;
+        	if (!IsDirtyProperty("MessageRecipientsGroup")) MessageRecipientsGroup = serverEntity.MessageRecipientsGroup;
+        	if (!IsDirtyProperty("MessageSide")) MessageSide = serverEntity.MessageSide;
+        	if (!IsDirtyProperty("MessageState")) MessageState = serverEntity.MessageState;
+        	if (!IsDirtyProperty("MessageType")) MessageType = serverEntity.MessageType;
+        	if (!IsDirtyProperty("ObjectReference")) ObjectReference = serverEntity.ObjectReference;
+        	if (!IsDirtyProperty("ProcedureDescrition")) ProcedureDescrition = serverEntity.ProcedureDescrition;
+        	if (!IsDirtyProperty("ProcedureLink")) ProcedureLink = serverEntity.ProcedureLink;
+        	if (!IsDirtyProperty("ProcedureReference")) ProcedureReference = serverEntity.ProcedureReference;
+        	if (!IsDirtyProperty("ProcedureUniqueIdentifier")) ProcedureUniqueIdentifier = serverEntity.ProcedureUniqueIdentifier;
+        	if (!IsDirtyProperty("SendOptions")) SendOptions = serverEntity.SendOptions;
+        	if (!IsDirtyProperty("SentByCompanyCode")) SentByCompanyCode = serverEntity.SentByCompanyCode;
+        	if (!IsDirtyProperty("SentByUserCode")) SentByUserCode = serverEntity.SentByUserCode;
+        	if (!IsDirtyProperty("ShouldCreateReceipt")) ShouldCreateReceipt = serverEntity.ShouldCreateReceipt;
+        	if (!IsDirtyProperty("ShouldValidateQuestionsFields")) ShouldValidateQuestionsFields = serverEntity.ShouldValidateQuestionsFields;
+        	if (!IsDirtyProperty("SignatureKey")) SignatureKey = serverEntity.SignatureKey;
+        	if (!IsDirtyProperty("SignedByUserCode")) SignedByUserCode = serverEntity.SignedByUserCode;
+        	if (!IsDirtyProperty("SignedMessageFilename")) SignedMessageFilename = serverEntity.SignedMessageFilename;
+        	if (!IsDirtyProperty("SignedMessageKey")) SignedMessageKey = serverEntity.SignedMessageKey;
+        	if (!IsDirtyProperty("Subject")) Subject = serverEntity.Subject;
+        	if (!IsDirtyProperty("SupplierPPI")) SupplierPPI = serverEntity.SupplierPPI;
+        	if (!IsDirtyProperty("UniqueIdentifier")) UniqueIdentifier = serverEntity.UniqueIdentifier;
+        	if (!IsDirtyProperty("isPublic")) isPublic = serverEntity.isPublic;
+        	if (!IsDirtyProperty("isRead")) isRead = serverEntity.isRead;
+        	if (!IsDirtyProperty("isReply")) isReply = serverEntity.isReply;
+        	if (!IsDirtyProperty("isSent")) isSent = serverEntity.isSent;
+        	if (!IsDirtyProperty("isSigned")) isSigned = serverEntity.isSigned;
         	// Takes the server's version, so a later save is checked against that version.
         	VersionNumber = serverEntity.VersionNumber;
         }

@@ -339,6 +339,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 			schema[5] = new SqlMetaData("VersionNumber", SqlDbType.Int);
 			schema[6] = new SqlMetaData("RowIdx", SqlDbType.Int);
 			SqlDataRecord row = new SqlDataRecord(schema);
+			counter = 0;
 			foreach (MessageQuestion obj in this)
 			{
 				if (obj.QuestionTypeUniqueIdentifier != null) row.SetString(0, obj.QuestionTypeUniqueIdentifier); else row.SetDBNull(0);

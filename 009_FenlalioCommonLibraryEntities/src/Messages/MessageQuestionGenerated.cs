@@ -899,11 +899,11 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         public override void MergeVersions(BaseEntity entity)
         {
             MessageQuestion other = (MessageQuestion)entity;
-			AddMoreQuestions = other.AddMoreQuestions;
-			Description = other.Description;
-			QuestionTypeUniqueIdentifier = other.QuestionTypeUniqueIdentifier;
-			RemoveQuestion = other.RemoveQuestion;
-			Reply = other.Reply;
+			if (!IsDirtyProperty("AddMoreQuestions")) AddMoreQuestions = other.AddMoreQuestions;
+			if (!IsDirtyProperty("Description")) Description = other.Description;
+			if (!IsDirtyProperty("QuestionTypeUniqueIdentifier")) QuestionTypeUniqueIdentifier = other.QuestionTypeUniqueIdentifier;
+			if (!IsDirtyProperty("RemoveQuestion")) RemoveQuestion = other.RemoveQuestion;
+			if (!IsDirtyProperty("Reply")) Reply = other.Reply;
 			VersionNumber = other.VersionNumber;
         }
 

@@ -891,12 +891,12 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 		{
 			MessageQueueItem otherInstance = (MessageQueueItem)entity;
 
-            this.Application = otherInstance.Application;
-            this.CompanyCode = otherInstance.CompanyCode;
-            this.Data = otherInstance.Data;
-            this.RetryCounter = otherInstance.RetryCounter;
-            this.Type = otherInstance.Type;
-            this.UserCode = otherInstance.UserCode;
+            if (!IsDirtyProperty("Application")) this.Application = otherInstance.Application;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = otherInstance.CompanyCode;
+            if (!IsDirtyProperty("Data")) this.Data = otherInstance.Data;
+            if (!IsDirtyProperty("RetryCounter")) this.RetryCounter = otherInstance.RetryCounter;
+            if (!IsDirtyProperty("Type")) this.Type = otherInstance.Type;
+            if (!IsDirtyProperty("UserCode")) this.UserCode = otherInstance.UserCode;
 			this.VersionNumber = otherInstance.VersionNumber;
 		}
 

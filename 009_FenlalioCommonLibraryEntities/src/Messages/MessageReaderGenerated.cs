@@ -902,10 +902,10 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         public override void MergeVersions(BaseEntity entity)
         {
             MessageReader _other = (MessageReader)entity;
-            this.CompanyCode = _other.CompanyCode;
-            this.MessageState = _other.MessageState;
-            this.ReadDate = _other.ReadDate;
-            this.UserCode = _other.UserCode;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = _other.CompanyCode;
+            if (!IsDirtyProperty("MessageState")) this.MessageState = _other.MessageState;
+            if (!IsDirtyProperty("ReadDate")) this.ReadDate = _other.ReadDate;
+            if (!IsDirtyProperty("UserCode")) this.UserCode = _other.UserCode;
             this.VersionNumber = _other.VersionNumber;
         }
 

@@ -631,9 +631,9 @@ namespace  Fenlalio.CommonLibrary.Entities.Messages
         {
             MessageRecipient mergeEntity = (MessageRecipient)entity;
 
-			this.CompanyCode = mergeEntity.CompanyCode;
-			this.Friendlyname = mergeEntity.Friendlyname;
-			this.MessageBoxUniqueIdentifier = mergeEntity.MessageBoxUniqueIdentifier;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = mergeEntity.CompanyCode;
+			if (!IsDirtyProperty("Friendlyname")) this.Friendlyname = mergeEntity.Friendlyname;
+			if (!IsDirtyProperty("MessageBoxUniqueIdentifier")) this.MessageBoxUniqueIdentifier = mergeEntity.MessageBoxUniqueIdentifier;
             this.VersionNumber = mergeEntity.VersionNumber;
 
         }

@@ -214,6 +214,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                     }
                     else
                     {
+                        AddPersistenceValue("Body", _Body);
                         value.BecameDirty += delegate(object o, EventArgs e)
                         {
                             this.AddPersistenceValue("Body", this._Body);
@@ -1127,13 +1128,13 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         public override void MergeVersions(BaseEntity entity)
         {
             MessageTemplate me = (MessageTemplate)entity;
-            ActivationState = me.ActivationState;
-            Body = me.Body;
-            CompanyCode = me.CompanyCode;
-            DefaultLanguage = me.DefaultLanguage;
-            Description = me.Description;
-            Name = me.Name;
-            Type = me.Type;
+            if (!IsDirtyProperty("ActivationState")) ActivationState = me.ActivationState;
+            if (!IsDirtyProperty("Body")) Body = me.Body;
+            if (!IsDirtyProperty("CompanyCode")) CompanyCode = me.CompanyCode;
+            if (!IsDirtyProperty("DefaultLanguage")) DefaultLanguage = me.DefaultLanguage;
+            if (!IsDirtyProperty("Description")) Description = me.Description;
+            if (!IsDirtyProperty("Name")) Name = me.Name;
+            if (!IsDirtyProperty("Type")) Type = me.Type;
             VersionNumber = me.VersionNumber;
         }
 

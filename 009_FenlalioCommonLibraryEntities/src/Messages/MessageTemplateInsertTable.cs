@@ -61,9 +61,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 			foreach (MessageTemplate item in this)
             {
                 record.SetString(0, item.Name);
-                record.SetString(1, item.Description);
-                // A null wrapper and a null Value are both sent as DBNull. Name, Description and
-                // DefaultLanguage get no null check here.
+                if (item.Description == null) record.SetDBNull(1); else record.SetString(1, item.Description);
+                // A null wrapper and a null Value are both sent as DBNull. Name gets no null check
+                // here.
                 if ((item.Body != null) &&  (item.Body.Value != null) )
                 {
                     record.SetString(2,item.Body);
@@ -81,7 +81,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                 // Enums are sent as their underlying int values.
                 record.SetInt32(4, (int) item.Type);
                 record.SetInt32(5, (int) item.ActivationState);
-                record.SetString(6, item.DefaultLanguage);
+                if (item.DefaultLanguage == null) record.SetDBNull(6); else record.SetString(6, item.DefaultLanguage);
                 record.SetInt32(7, item.PersistOrder);
                 // Called for each item after the standard columns are set and before the record is
                 // yielded.

@@ -18,9 +18,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 
 		#region Variables
 		/// <summary>
-		/// The counter lives on the instance, not in the enumerator, so it is never reset. A second
-		/// pass over the same table continues from where the first ended: three items enumerated
-		/// twice give RowIdx 0, 1, 2 and then 3, 4, 5.
+		/// The counter lives on the instance, not in the enumerator, and is reset at the start of
+		/// each enumeration: three items enumerated twice give RowIdx 0, 1, 2 both times.
 		/// </summary>
 		private int counter = 0;
 		#endregion 
@@ -70,10 +69,11 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
 			// before advancing.
 			SqlDataRecord record = new SqlDataRecord(columns);
 
+			counter = 0;
 			foreach (MessageTemplate item in this)
             {
                 record.SetString(0, item.Name);
-                record.SetString(1, item.Description);
+                if (item.Description == null) record.SetDBNull(1); else record.SetString(1, item.Description);
                 if ((item.Body != null) &&  (item.Body.Value != null) )
                 {
                     record.SetString(2,item.Body);
@@ -91,10 +91,10 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                 record.SetInt32(4, (int) item.Type);
                 record.SetInt64(5, item.Id);
                 record.SetInt32(6, (int) item.ActivationState);
-                record.SetString(7, item.DefaultLanguage);
+                if (item.DefaultLanguage == null) record.SetDBNull(7); else record.SetString(7, item.DefaultLanguage);
                 record.SetInt32(8, item.VersionNumber);
 			    // RowIdx takes the counter value before the increment, so the first row yielded by
-			    // a new instance gets 0.
+			    // each enumeration gets 0.
 			    record.SetInt32(9, counter++);
                 item.PrepareDataRecord(record);
 

@@ -15,9 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
     public class MessageUpdateTable : UpdateTable<Message>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Supplies the RowIdx column. It is a field, not a local, so it is never reset:
-        /// enumerating the same instance twice continues numbering, e.g. two passes over 3 items
-        /// give 0,1,2 then 3,4,5.
+        /// Supplies the RowIdx column. It is a field, not a local, and is reset at the start of
+        /// each enumeration, e.g. two passes over 3 items give 0,1,2 both times.
         /// </summary>
         private int counter = 0;
         public MessageUpdateTable()
@@ -89,6 +88,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             // each row before asking for the next one, and must not hold on to the yielded record.
             SqlDataRecord record = new SqlDataRecord(metaData);
 
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetGuid(0, item.UniqueIdentifier);

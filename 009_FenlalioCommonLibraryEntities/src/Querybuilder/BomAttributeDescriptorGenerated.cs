@@ -722,7 +722,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder {
                 this._EnumFullName = fieldValue;
             }
            else  if (string.Equals(fieldName, "HasBridge")) {
-                this._HasBridge = Convert.ToBoolean(fieldValue);
+                this._HasBridge = fieldValue == null ? (System.Nullable<bool>)null : Convert.ToBoolean(fieldValue);
             }
            else  if (string.Equals(fieldName, "KeyName")) {
                 this._KeyName = fieldValue;
@@ -1096,17 +1096,17 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder {
         public override void MergeVersions(BaseEntity entity) {
             BomAttributeDescriptor dbVersion = (BomAttributeDescriptor)entity;
 
-            this.BridgeBomName = dbVersion.BridgeBomName;
-            this.BridgeKeyName = dbVersion.BridgeKeyName;
-            this.BridgeRelatedKeyName = dbVersion.BridgeRelatedKeyName;
-            this.DataType = dbVersion.DataType;
-            this.EnumFullName = dbVersion.EnumFullName;
-            this.HasBridge = dbVersion.HasBridge;
-            this.KeyName = dbVersion.KeyName;
-            this.Label = dbVersion.Label;
-            this.Name = dbVersion.Name;
-            this.RelatedBomName = dbVersion.RelatedBomName;
-            this.RelatedKeyName = dbVersion.RelatedKeyName;
+            if (!IsDirtyProperty("BridgeBomName")) this.BridgeBomName = dbVersion.BridgeBomName;
+            if (!IsDirtyProperty("BridgeKeyName")) this.BridgeKeyName = dbVersion.BridgeKeyName;
+            if (!IsDirtyProperty("BridgeRelatedKeyName")) this.BridgeRelatedKeyName = dbVersion.BridgeRelatedKeyName;
+            if (!IsDirtyProperty("DataType")) this.DataType = dbVersion.DataType;
+            if (!IsDirtyProperty("EnumFullName")) this.EnumFullName = dbVersion.EnumFullName;
+            if (!IsDirtyProperty("HasBridge")) this.HasBridge = dbVersion.HasBridge;
+            if (!IsDirtyProperty("KeyName")) this.KeyName = dbVersion.KeyName;
+            if (!IsDirtyProperty("Label")) this.Label = dbVersion.Label;
+            if (!IsDirtyProperty("Name")) this.Name = dbVersion.Name;
+            if (!IsDirtyProperty("RelatedBomName")) this.RelatedBomName = dbVersion.RelatedBomName;
+            if (!IsDirtyProperty("RelatedKeyName")) this.RelatedKeyName = dbVersion.RelatedKeyName;
             this.VersionNumber = dbVersion.VersionNumber;
         }
             #endregion

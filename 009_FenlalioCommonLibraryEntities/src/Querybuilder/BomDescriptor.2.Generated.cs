@@ -492,6 +492,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
         {
             SqlDataRecord sdr = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 100), new SqlMetaData("Label", SqlDbType.NVarChar, 100), new SqlMetaData("Alias", SqlDbType.NVarChar, 20), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach(BomDescriptor o in this)
             {
 					sdr.SetString(0, o.Name);

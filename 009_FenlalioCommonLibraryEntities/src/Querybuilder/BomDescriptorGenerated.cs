@@ -389,7 +389,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                 bw.Write((String) Alias);
             }
 
-            if (_Attributes != null && _Attributes.Count > 0)
+            if (_Attributes != null && (_Attributes.Count > 0 || (_Attributes.RemovedIds != null && _Attributes.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)2);
                 int collCount = _Attributes != null ? _Attributes.Count : 0;
@@ -403,7 +403,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                     bw.Write((long)_Attributes.RemovedIds[i]);
             }
 
-            if (_AttributesWithoutAssociations != null && _AttributesWithoutAssociations.Count > 0)
+            if (_AttributesWithoutAssociations != null && (_AttributesWithoutAssociations.Count > 0 || (_AttributesWithoutAssociations.RemovedIds != null && _AttributesWithoutAssociations.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)3);
                 int collCount = _AttributesWithoutAssociations != null ? _AttributesWithoutAssociations.Count : 0;
@@ -433,7 +433,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                 bw.Write((String) Label);
             }
 
-            if (_Lovs != null && _Lovs.Count > 0)
+            if (_Lovs != null && (_Lovs.Count > 0 || (_Lovs.RemovedIds != null && _Lovs.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)15);
                 int collCount = _Lovs != null ? _Lovs.Count : 0;
@@ -1069,11 +1069,11 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
         {
             var newVersion = (BomDescriptor) entity;
 
-            this.Alias = newVersion.Alias; 
-            this.DefaultColumns = newVersion.DefaultColumns;
+            if (!IsDirtyProperty("Alias")) this.Alias = newVersion.Alias; 
+            if (!IsDirtyProperty("DefaultColumns")) this.DefaultColumns = newVersion.DefaultColumns;
             
-            this.Label = newVersion.Label; 
-            this.Name = newVersion.Name; 
+            if (!IsDirtyProperty("Label")) this.Label = newVersion.Label; 
+            if (!IsDirtyProperty("Name")) this.Name = newVersion.Name; 
 
             this.VersionNumber = newVersion.VersionNumber;
         }

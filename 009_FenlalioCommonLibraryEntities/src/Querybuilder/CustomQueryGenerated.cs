@@ -911,7 +911,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
             if(this.QuerySQL != null) {bw.Write((short)17);bw.Write(this.QuerySQL);} 
             if(this.ResultColumns != null)
             {
-                if(this.ResultColumns.Count > 0)
+                if(this.ResultColumns.Count > 0 || (this.ResultColumns.RemovedIds != null && this.ResultColumns.RemovedIds.Count > 0))
                 { 
                     bw.Write((short)18);
                     int count = this.ResultColumns != null?this.ResultColumns.Count:0;
@@ -930,7 +930,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
             }
             if(this.Rules != null)
             {
-                if(this.Rules.Count > 0)
+                if(this.Rules.Count > 0 || (this.Rules.RemovedIds != null && this.Rules.RemovedIds.Count > 0))
                 { 
                     bw.Write((short)19);
                     int count = this.Rules != null?this.Rules.Count:0;
@@ -949,7 +949,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
             }
             if(this.SelectedColumns != null)
             {
-                if(this.SelectedColumns.Count > 0)
+                if(this.SelectedColumns.Count > 0 || (this.SelectedColumns.RemovedIds != null && this.SelectedColumns.RemovedIds.Count > 0))
                 { 
                     bw.Write((short)20);
                     int count = this.SelectedColumns != null?this.SelectedColumns.Count:0;
@@ -1972,11 +1972,11 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 		public override void MergeVersions(BaseEntity entity)
         {			
             CustomQuery otherLastestVersionof = (CustomQuery) entity;
-			this.Description = otherLastestVersionof.Description; 
-			this.MainBomName = otherLastestVersionof.MainBomName; 
-			this.Name = otherLastestVersionof.Name; 
-			this.QueryNQL = otherLastestVersionof.QueryNQL; 
-			this.QuerySQL = otherLastestVersionof.QuerySQL; 
+			if (!IsDirtyProperty("Description")) this.Description = otherLastestVersionof.Description; 
+			if (!IsDirtyProperty("MainBomName")) this.MainBomName = otherLastestVersionof.MainBomName; 
+			if (!IsDirtyProperty("Name")) this.Name = otherLastestVersionof.Name; 
+			if (!IsDirtyProperty("QueryNQL")) this.QueryNQL = otherLastestVersionof.QueryNQL; 
+			if (!IsDirtyProperty("QuerySQL")) this.QuerySQL = otherLastestVersionof.QuerySQL; 
 			this.VersionNumber = otherLastestVersionof.VersionNumber; 			
         }
 

@@ -514,9 +514,9 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 		public override void MergeVersions(BaseEntity entity)
 		{
 			NieLovItem current = (NieLovItem)entity;
-			// Overwrites both fields and the version with the other instance's values.
-			this.Label = current.Label;
-			this.Value = current.Value;
+			// Overwrites both fields, unless changed locally, and the version with the other instance's values.
+			if (!IsDirtyProperty("Label")) this.Label = current.Label;
+			if (!IsDirtyProperty("Value")) this.Value = current.Value;
 			this.VersionNumber = current.VersionNumber;
 		}
 		#endregion

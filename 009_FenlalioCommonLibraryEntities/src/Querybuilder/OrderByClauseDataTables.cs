@@ -28,7 +28,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
-            
+            counter = 0;
             foreach (var item in this)
             {
                 sqlRec.SetString(0, item.Alias);

@@ -492,8 +492,8 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var originalModifiedEntity = entity as QueryParameter;           
-            this.DataType = originalModifiedEntity.DataType;
-            this.Name = originalModifiedEntity.Name;
+            if (!IsDirtyProperty("DataType")) this.DataType = originalModifiedEntity.DataType;
+            if (!IsDirtyProperty("Name")) this.Name = originalModifiedEntity.Name;
 			this.VersionNumber = originalModifiedEntity.VersionNumber;
 		}
 		

@@ -542,8 +542,8 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
         public override void MergeVersions(BaseEntity entity)
         {
 			OrderByClause otherEntity = (OrderByClause)entity;
-            Alias = otherEntity.Alias;
-            Direction = otherEntity.Direction;
+            if (!IsDirtyProperty("Alias")) Alias = otherEntity.Alias;
+            if (!IsDirtyProperty("Direction")) Direction = otherEntity.Direction;
             VersionNumber = otherEntity.VersionNumber;
 		}
 

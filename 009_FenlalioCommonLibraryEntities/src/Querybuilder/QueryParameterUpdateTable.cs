@@ -31,6 +31,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (var item in this)
             {
                 if (item.Name != null)

@@ -474,11 +474,11 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 		public override void MergeVersions(BaseEntity entity)
 		{
 			QueryResultColumn v = (QueryResultColumn)entity;
-			this.Title = v.Title;
-			this.ColumnName = v.ColumnName;
-			this.ColumnType = v.ColumnType;
-			this.DataType = v.DataType;
-			this.IsVisible = v.IsVisible;
+			if (!IsDirtyProperty("Title")) this.Title = v.Title;
+			if (!IsDirtyProperty("ColumnName")) this.ColumnName = v.ColumnName;
+			if (!IsDirtyProperty("ColumnType")) this.ColumnType = v.ColumnType;
+			if (!IsDirtyProperty("DataType")) this.DataType = v.DataType;
+			if (!IsDirtyProperty("IsVisible")) this.IsVisible = v.IsVisible;
 			this.VersionNumber = v.VersionNumber;
 		}
 

@@ -186,7 +186,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if (Values != null && Values.Count > 0)
+			if (Values != null && (Values.Count > 0 || (Values.RemovedIds != null && Values.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)FieldCode.Values);
 				int listCount = Values != null ? Values.Count : 0;

@@ -385,14 +385,14 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 		}
 
 		/// <summary>
-		/// Fetches all changed valuess that are dirty in the SourceEntity and writes them into this Entity.
+		/// Fetches the SourceEntity values of all properties that are not dirty in this Entity and writes them into this Entity.
 		/// Merges are best practise for single valued columns.
 		/// </summary>
 		/// <param name="entity">The Entity that contains the changes that have to be merged into this entity</param>
 		public override void MergeVersions(BaseEntity entity)
 		{
 			QueryResultRowItem SourceEntity = (QueryResultRowItem)entity;
-			this.Value = SourceEntity.Value;
+			if (!IsDirtyProperty("Value")) this.Value = SourceEntity.Value;
 			VersionNumber = SourceEntity.VersionNumber;
 		} 
 

@@ -14,8 +14,8 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
     {
         #region private Members
         /// <summary>
-        /// Row index source; it is never reset, so enumerating the same table twice continues
-        /// numbering from where the first pass stopped.
+        /// Row index source; it is reset at the start of each enumeration, so every pass numbers
+        /// from 0.
         /// </summary>
         int counter = 0;
         #endregion private Members
@@ -54,6 +54,7 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 				});
             // Each nullable field is written as DBNull when absent, because the Set methods accept
             // no null.
+            counter = 0;
             foreach (var item in this)
             {
                 if (item.BomAttributePath != null)

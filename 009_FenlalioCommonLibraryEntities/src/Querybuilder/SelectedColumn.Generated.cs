@@ -636,9 +636,9 @@ public abstract class SelectedColumnGenerated : BaseEntity {
 	public override void MergeVersions(BaseEntity entity)
 	{
 		SelectedColumn v = (SelectedColumn)entity;
-		this.LabelPath = v.LabelPath;
-		this.Path = v.Path;
-		this.Title = v.Title;
+		if (!IsDirtyProperty("LabelPath")) this.LabelPath = v.LabelPath;
+		if (!IsDirtyProperty("Path")) this.Path = v.Path;
+		if (!IsDirtyProperty("Title")) this.Title = v.Title;
 		this.VersionNumber = v.VersionNumber;
 	}
 

@@ -813,7 +813,7 @@ private CustomQuery _CustomQueryRules;
         protected override void SerializeFields(BinaryWriter bw)
         {
 			//START FIELD WRITE attribute of type long
-			if(Attribute != null)
+			if(AttributeId > 0 || Attribute != null)
 			{
 				bw.Write((Int16)1);
 				bw.Write(AttributeId);
@@ -831,7 +831,7 @@ private CustomQuery _CustomQueryRules;
 
 
 			//START FIELD WRITE bom of type long
-			if(Bom != null)
+			if(BomId > 0 || Bom != null)
 			{
 				bw.Write((Int16)4);
 				bw.Write(BomId);
@@ -894,7 +894,7 @@ private CustomQuery _CustomQueryRules;
 
 
 			//START FIELD WRITE filterField of type Nullable<long>
-			if(FilterField != null)
+			if(FilterFieldId != null)
 			{
 				bw.Write((Int16)19);
 				bw.Write((long) FilterFieldId);
@@ -957,7 +957,7 @@ private CustomQuery _CustomQueryRules;
 
 
 			//START FIELD WRITE lovItems of type EntityList<NieLovItem>
-			if(LovItems != null && LovItems.Count > 0)
+			if(LovItems != null && (LovItems.Count > 0 || (LovItems.RemovedIds != null && LovItems.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)27);
 				
@@ -1165,7 +1165,7 @@ private CustomQuery _CustomQueryRules;
         protected override void SerializeFieldAsXmlAttribute(XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName)
         {
 			
-			if (string.Equals(fieldName, "Attribute") && Attribute != null)
+			if (string.Equals(fieldName, "Attribute") && (AttributeId > 0 || Attribute != null))
 			{
 				writer.WriteAttributeString(attributeName, AttributeId.ToString());
 				return;
@@ -1179,7 +1179,7 @@ private CustomQuery _CustomQueryRules;
 			}
 
 			
-			if (string.Equals(fieldName, "Bom") && Bom != null)
+			if (string.Equals(fieldName, "Bom") && (BomId > 0 || Bom != null))
 			{
 				writer.WriteAttributeString(attributeName, BomId.ToString());
 				return;
@@ -1228,7 +1228,7 @@ private CustomQuery _CustomQueryRules;
 			}
 
 			
-			if (string.Equals(fieldName, "FilterField") && FilterField != null)
+			if (string.Equals(fieldName, "FilterField") && FilterFieldId != null)
 			{
 				writer.WriteAttributeString(attributeName, FilterFieldId.ToString());
 				return;
@@ -1289,10 +1289,10 @@ private CustomQuery _CustomQueryRules;
         protected override void SerializeFieldAsXmlAttributeExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName)
         {
 			
-			if (string.Equals(fieldName, "Attribute") && Attribute != null)
+			if (string.Equals(fieldName, "Attribute") && (AttributeId > 0 || Attribute != null))
 			{
 				writer.WriteAttributeString(attributeName, AttributeId.ToString());
-				
+				if (Attribute == null) return;
 				string key = Attribute.GetExtendedEntityKey();
 
 				if (!aggregatedEntities.ContainsKey(key))
@@ -1317,10 +1317,10 @@ private CustomQuery _CustomQueryRules;
 			}
 
 			
-			if (string.Equals(fieldName, "Bom") && Bom != null)
+			if (string.Equals(fieldName, "Bom") && (BomId > 0 || Bom != null))
 			{
 				writer.WriteAttributeString(attributeName, BomId.ToString());
-				
+				if (Bom == null) return;
 				string key = Bom.GetExtendedEntityKey();
 
 				if (!aggregatedEntities.ContainsKey(key))
@@ -1380,10 +1380,10 @@ private CustomQuery _CustomQueryRules;
 			}
 
 			
-			if (string.Equals(fieldName, "FilterField") && FilterField != null)
+			if (string.Equals(fieldName, "FilterField") && FilterFieldId != null)
 			{
 				writer.WriteAttributeString(attributeName, FilterFieldId.ToString());
-				
+				if (FilterField == null) return;
 				string key = FilterField.GetExtendedEntityKey();
 
 				if (!aggregatedEntities.ContainsKey(key))
@@ -1455,7 +1455,7 @@ private CustomQuery _CustomQueryRules;
         protected override void SerializeFieldAsXmlElement(XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
         {
 			
-			if (string.Equals(fieldName, "Attribute") && Attribute != null)
+			if (string.Equals(fieldName, "Attribute") && (AttributeId > 0 || Attribute != null))
 			{
 				writer.WriteElementString(elementName, AttributeId.ToString());
 				return;
@@ -1469,7 +1469,7 @@ private CustomQuery _CustomQueryRules;
 			}
 
 			
-			if (string.Equals(fieldName, "Bom") && Bom != null)
+			if (string.Equals(fieldName, "Bom") && (BomId > 0 || Bom != null))
 			{
 				writer.WriteElementString(elementName, BomId.ToString());
 				return;
@@ -1526,7 +1526,7 @@ private CustomQuery _CustomQueryRules;
 			}
 
 			
-			if (string.Equals(fieldName, "FilterField") && FilterField != null)
+			if (string.Equals(fieldName, "FilterField") && FilterFieldId != null)
 			{
 				writer.WriteElementString(elementName, FilterFieldId.ToString());
 				return;
@@ -1590,10 +1590,10 @@ private CustomQuery _CustomQueryRules;
         protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
         {
 			
-			if (string.Equals(fieldName, "Attribute") && Attribute != null)
+			if (string.Equals(fieldName, "Attribute") && (AttributeId > 0 || Attribute != null))
 			{
 				writer.WriteElementString(elementName, AttributeId.ToString());
-				
+				if (Attribute == null) return;
 				string key = Attribute.GetExtendedEntityKey();
 
 				if (!aggregatedEntities.ContainsKey(key))
@@ -1618,10 +1618,10 @@ private CustomQuery _CustomQueryRules;
 			}
 
 			
-			if (string.Equals(fieldName, "Bom") && Bom != null)
+			if (string.Equals(fieldName, "Bom") && (BomId > 0 || Bom != null))
 			{
 				writer.WriteElementString(elementName, BomId.ToString());
-				
+				if (Bom == null) return;
 				string key = Bom.GetExtendedEntityKey();
 
 				if (!aggregatedEntities.ContainsKey(key))
@@ -1689,10 +1689,10 @@ private CustomQuery _CustomQueryRules;
 			}
 
 			
-			if (string.Equals(fieldName, "FilterField") && FilterField != null)
+			if (string.Equals(fieldName, "FilterField") && FilterFieldId != null)
 			{
 				writer.WriteElementString(elementName, FilterFieldId.ToString());
-				
+				if (FilterField == null) return;
 				string key = FilterField.GetExtendedEntityKey();
 
 				if (!aggregatedEntities.ContainsKey(key))
@@ -1993,7 +1993,7 @@ private CustomQuery _CustomQueryRules;
 			
 			if (string.Equals(fieldName, "FilterInputBool"))
 			{
-				_FilterInputBool = Convert.ToInt64(fieldValue);
+				_FilterInputBool = fieldValue == null ? (Nullable<long>)null : Convert.ToInt64(fieldValue);
 				return;
 			}
 			
@@ -2005,7 +2005,7 @@ private CustomQuery _CustomQueryRules;
 			
 			if (string.Equals(fieldName, "FilterInputEnum"))
 			{
-				_FilterInputEnum = Convert.ToInt64(fieldValue);
+				_FilterInputEnum = fieldValue == null ? (Nullable<long>)null : Convert.ToInt64(fieldValue);
 				return;
 			}
 			
@@ -2426,18 +2426,18 @@ private CustomQuery _CustomQueryRules;
         {
             WhereClause ent = entity as WhereClause;
 
-						AttributeName = ent.AttributeName;
-						BomAlias = ent.BomAlias;
-						BomAttributePath = ent.BomAttributePath;
-						BomName = ent.BomName;
-						FilterAttributeName = ent.FilterAttributeName;
-						FilterControlType = ent.FilterControlType;
-						FilterInput = ent.FilterInput;
-						FilterInputBool = ent.FilterInputBool;
-						FilterInputDate = ent.FilterInputDate;
-						FilterInputEnum = ent.FilterInputEnum;
-						FilterOperator = ent.FilterOperator;
-						FilterType = ent.FilterType;
+						if (!IsDirtyProperty("AttributeName")) AttributeName = ent.AttributeName;
+						if (!IsDirtyProperty("BomAlias")) BomAlias = ent.BomAlias;
+						if (!IsDirtyProperty("BomAttributePath")) BomAttributePath = ent.BomAttributePath;
+						if (!IsDirtyProperty("BomName")) BomName = ent.BomName;
+						if (!IsDirtyProperty("FilterAttributeName")) FilterAttributeName = ent.FilterAttributeName;
+						if (!IsDirtyProperty("FilterControlType")) FilterControlType = ent.FilterControlType;
+						if (!IsDirtyProperty("FilterInput")) FilterInput = ent.FilterInput;
+						if (!IsDirtyProperty("FilterInputBool")) FilterInputBool = ent.FilterInputBool;
+						if (!IsDirtyProperty("FilterInputDate")) FilterInputDate = ent.FilterInputDate;
+						if (!IsDirtyProperty("FilterInputEnum")) FilterInputEnum = ent.FilterInputEnum;
+						if (!IsDirtyProperty("FilterOperator")) FilterOperator = ent.FilterOperator;
+						if (!IsDirtyProperty("FilterType")) FilterType = ent.FilterType;
             VersionNumber = ent.VersionNumber;
 
         }

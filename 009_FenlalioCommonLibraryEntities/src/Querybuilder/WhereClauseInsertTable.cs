@@ -56,9 +56,11 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
                         sqlDataRecord.SetString(3, whereClause.FilterAttributeName);
                     else
                         sqlDataRecord.SetDBNull(3);
-                    // BomName and PersistOrder are written without a null check, so BomName is
-                    // expected to be set on every condition.
-                    sqlDataRecord.SetString(4, whereClause.BomName);
+                    // BomName is checked for null like the other strings.
+                    if (whereClause.BomName != null)
+                        sqlDataRecord.SetString(4, whereClause.BomName);
+                    else
+                        sqlDataRecord.SetDBNull(4);
                     if (whereClause.FilterOperator.HasValue)
                         sqlDataRecord.SetInt32(5, (int)whereClause.FilterOperator.Value);
                     else

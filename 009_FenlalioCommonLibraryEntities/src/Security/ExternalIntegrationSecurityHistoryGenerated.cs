@@ -783,12 +783,12 @@ namespace Fenlalio.CommonLibrary.Entities.Security
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var myEntity = (ExternalIntegrationSecurityHistory) entity;
-			// Set all corresponding properties on this entity from the other entity
-			this.CompanyCode = myEntity.CompanyCode;
-			this.Counter = myEntity.Counter;
-			this.LastMessageTime = myEntity.LastMessageTime;
-			this.OperationName = myEntity.OperationName;
-			this.UserCode = myEntity.UserCode;
+			// Set all corresponding properties not changed locally on this entity from the other entity
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = myEntity.CompanyCode;
+			if (!IsDirtyProperty("Counter")) this.Counter = myEntity.Counter;
+			if (!IsDirtyProperty("LastMessageTime")) this.LastMessageTime = myEntity.LastMessageTime;
+			if (!IsDirtyProperty("OperationName")) this.OperationName = myEntity.OperationName;
+			if (!IsDirtyProperty("UserCode")) this.UserCode = myEntity.UserCode;
 			this.VersionNumber = myEntity.VersionNumber;
 		}
 

@@ -29,6 +29,7 @@ namespace Fenlalio.CommonLibrary.Entities.Security
 				, new SqlMetaData("VersionNumber", SqlDbType.Int)
 				, new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (ExternalIntegrationSecurityHistory item in this)
 			{
 				ExternalIntegrationSecurityHistoryInsertTable.SetStringOrNull(record, 0, item.CompanyCode);

@@ -686,11 +686,11 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 		public override void MergeVersions(BaseEntity entity)
 		{
 			JobLog _newVersion = (JobLog)entity;
-			Event = _newVersion.Event;
-			HostName = _newVersion.HostName;
-			JobDateTime = _newVersion.JobDateTime;
-			JobName = _newVersion.JobName;
-			Message = _newVersion.Message;
+			if (!IsDirtyProperty("Event")) Event = _newVersion.Event;
+			if (!IsDirtyProperty("HostName")) HostName = _newVersion.HostName;
+			if (!IsDirtyProperty("JobDateTime")) JobDateTime = _newVersion.JobDateTime;
+			if (!IsDirtyProperty("JobName")) JobName = _newVersion.JobName;
+			if (!IsDirtyProperty("Message")) Message = _newVersion.Message;
 			VersionNumber = _newVersion.VersionNumber;
 		}
 		

@@ -34,6 +34,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (JobLog jl in (List<JobLog>)this)
             {
                 ddr.SetString(0, jl.JobName);
@@ -52,8 +53,8 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 
                 ddr.SetInt64(5, jl.Id);
                 ddr.SetInt32(6, jl.VersionNumber);
-                // The counter is a field and is never reset, so RowIdx keeps counting across
-                // enumerations. For example, two passes over three rows give 0–2, then 3–5.
+                // The counter is a field reset at the start of each enumeration, so RowIdx starts
+                // at 0 on every pass. For example, two passes over three rows give 0–2 both times.
                 ddr.SetInt32(7, this.counter++);
 
                 // This runs last, after the standard columns are set, so the entity can add to

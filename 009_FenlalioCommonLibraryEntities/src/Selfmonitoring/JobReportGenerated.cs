@@ -614,12 +614,12 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring {
         public override void MergeVersions(BaseEntity entity)
         {
             JobReport obj = (JobReport)entity;
-            this.HostName = obj.HostName;
-            this.JobName = obj.JobName;
-            this.LastLogDateTime = obj.LastLogDateTime;
-            this.LastLogEvent = obj.LastLogEvent;
-            this.LastLogMessage = obj.LastLogMessage;
-            this.LogEntriesCount = obj.LogEntriesCount;
+            if (!IsDirtyProperty("HostName")) this.HostName = obj.HostName;
+            if (!IsDirtyProperty("JobName")) this.JobName = obj.JobName;
+            if (!IsDirtyProperty("LastLogDateTime")) this.LastLogDateTime = obj.LastLogDateTime;
+            if (!IsDirtyProperty("LastLogEvent")) this.LastLogEvent = obj.LastLogEvent;
+            if (!IsDirtyProperty("LastLogMessage")) this.LastLogMessage = obj.LastLogMessage;
+            if (!IsDirtyProperty("LogEntriesCount")) this.LogEntriesCount = obj.LogEntriesCount;
             VersionNumber = obj.VersionNumber;
         }
         

@@ -12,8 +12,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 	public class JobReportUpdateTable : UpdateTable<JobReport>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index source, never reset, so a second enumeration of the same instance continues
-		/// numbering where the first stopped.
+		/// Row index source, reset at the start of each enumeration, so every pass starts at 0.
 		/// </summary>
 		private int counter = 0;
 
@@ -43,6 +42,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
 
+			counter = 0;
 			foreach (JobReport item in this)
 			{
 				tableRecord.SetString(0, item.JobName);
@@ -62,7 +62,7 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
 				tableRecord.SetInt32(5, item.LogEntriesCount);
 				tableRecord.SetInt64(6, item.Id);
 				tableRecord.SetInt32(7, item.VersionNumber);
-				// RowIdx numbers rows in enumeration order, starting at 0 on the first pass.
+				// RowIdx numbers rows in enumeration order, starting at 0 on every pass.
 				tableRecord.SetInt32(8, counter++);
 				item.PrepareDataRecord(tableRecord);
 				// The same record object is yielded each time, so a consumer must read it before

@@ -718,7 +718,7 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
             }
             if (String.Equals(fieldName, "Retries"))
             {
-                this._Retries = Convert.ToInt32(fieldValue);
+                this._Retries = fieldValue == null ? (Nullable<Int32>)null : Convert.ToInt32(fieldValue);
                 return;
             }
             if (String.Equals(fieldName, "TaskName"))
@@ -1056,12 +1056,12 @@ namespace Fenlalio.CommonLibrary.Entities.Taskscheduler
         public override void MergeVersions(BaseEntity entity)
         {
             TaskSchedule other = (TaskSchedule)entity;
-            this.ErrorMessage = other.ErrorMessage;
-            this.ExecutedDate = other.ExecutedDate;
-            this.ExecutionDate = other.ExecutionDate;
-            this.ExecutionState = other.ExecutionState;
-            this.Retries = other.Retries;
-            this.TaskName = other.TaskName;
+            if (!IsDirtyProperty("ErrorMessage")) this.ErrorMessage = other.ErrorMessage;
+            if (!IsDirtyProperty("ExecutedDate")) this.ExecutedDate = other.ExecutedDate;
+            if (!IsDirtyProperty("ExecutionDate")) this.ExecutionDate = other.ExecutionDate;
+            if (!IsDirtyProperty("ExecutionState")) this.ExecutionState = other.ExecutionState;
+            if (!IsDirtyProperty("Retries")) this.Retries = other.Retries;
+            if (!IsDirtyProperty("TaskName")) this.TaskName = other.TaskName;
             this.VersionNumber = other.VersionNumber;
         }
         #endregion

@@ -612,10 +612,10 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver {
 		public override void MergeVersions(BaseEntity entity)
 		{
 			DocumentReceiver compareEntity = (DocumentReceiver)entity;
-			CompanyCode = compareEntity.CompanyCode;
-			Country = compareEntity.Country;
-			UserCode = compareEntity.UserCode;
-			Username = compareEntity.Username;
+			if (!IsDirtyProperty("CompanyCode")) CompanyCode = compareEntity.CompanyCode;
+			if (!IsDirtyProperty("Country")) Country = compareEntity.Country;
+			if (!IsDirtyProperty("UserCode")) UserCode = compareEntity.UserCode;
+			if (!IsDirtyProperty("Username")) Username = compareEntity.Username;
 
 			VersionNumber = compareEntity.VersionNumber;
 		}

@@ -11,9 +11,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
     public class DocumentReceiverUpdateTable : UpdateTable<DocumentReceiver>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The field is never reset, so a second enumeration of the same instance continues
-        /// numbering where the first stopped. For example, two items give RowIdx 0 and 1, then 2
-        /// and 3 on the next pass.
+        /// Row position counter; reset at the start of each enumeration so numbering
+        /// restarts at zero.
         /// </summary>
         private int counter = 0;
 
@@ -39,6 +38,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                                         new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (DocumentReceiver item in this)
             {
                                                                                 

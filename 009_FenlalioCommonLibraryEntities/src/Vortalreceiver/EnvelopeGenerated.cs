@@ -265,7 +265,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                 bw.Write ( (short)9 );
                 bw.Write (this.Description);
             }
-            if (this.Documents != null && this.Documents.Count > 0) {
+            if (this.Documents != null && (this.Documents.Count > 0 || (this.Documents.RemovedIds != null && this.Documents.RemovedIds.Count > 0))) {
                 bw.Write ( (short)10 );
                 int childCount = ( Documents != null ? Documents.Count : 0 );
                 int removedIdsCount = ( Documents != null && Documents.RemovedIds != null ? Documents.RemovedIds.Count : 0 );
@@ -519,8 +519,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         }
         public override void MergeVersions(BaseEntity entity) {
             Envelope specificEntity = (Envelope)entity;
-            this.Description = specificEntity.Description;
-            this.Name = specificEntity.Name;
+            if (!IsDirtyProperty("Description")) this.Description = specificEntity.Description;
+            if (!IsDirtyProperty("Name")) this.Name = specificEntity.Name;
             this.VersionNumber = specificEntity.VersionNumber;
         }
         protected override void OnAfterPersist()

@@ -14,8 +14,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
     public class EnvelopeUpdateTable : UpdateTable<Envelope>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row index keeps counting across enumerations of the same table, so a second pass starts
-        /// where the first stopped.
+        /// Row index; reset at the start of each enumeration so every pass starts at zero.
         /// </summary>
         int counter = 0;
         
@@ -40,6 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                         ,new SqlMetaData("VersionNumber", SqlDbType.Int)
                         ,new SqlMetaData("RowIdx", SqlDbType.Int)
                     });
+            counter = 0;
             foreach (Envelope eachEntity in this)
             {
                 

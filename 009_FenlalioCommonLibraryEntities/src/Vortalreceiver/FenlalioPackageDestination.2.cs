@@ -331,6 +331,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     new SqlMetaData("VersionNumber", SqlDbType.Int),
                     new SqlMetaData("RowIdx", SqlDbType.Int));
             
+            counter = 0;
             foreach( FenlalioPackageDestination item in this) {
                 
 				record.SetString(0, item.PartyName);

@@ -948,17 +948,17 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             return true;
         }
 
-        /// <summary>This operation is used in cursor processing when a record is encountered with an older version than the one already in memory.  The current (newer) instance will attempt to sync up with the older version instance independent of the data.</summary>
+        /// <summary>This operation is used in cursor processing when a record is encountered with an older version than the one already in memory.  The current (newer) instance will attempt to sync up with the older version instance, keeping its locally changed properties.</summary>
         /// <param name="entity">The older version entity that we should merge.</param>
         public override void MergeVersions(BaseEntity entity)
         {
             FenlalioPackageDestination theOther = (FenlalioPackageDestination) entity;
-                                    this.PartyName = theOther.PartyName;
-                                    this.PartyUniqueIdentifier = theOther.PartyUniqueIdentifier;
-                                    this.ProcedureDocumentId = theOther.ProcedureDocumentId;
-                                    this.ProcedureMarket = theOther.ProcedureMarket;
-                                    this.ProcedurePortal = theOther.ProcedurePortal;
-                                    this.ProcedureProfileId = theOther.ProcedureProfileId;
+                                    if (!IsDirtyProperty("PartyName")) this.PartyName = theOther.PartyName;
+                                    if (!IsDirtyProperty("PartyUniqueIdentifier")) this.PartyUniqueIdentifier = theOther.PartyUniqueIdentifier;
+                                    if (!IsDirtyProperty("ProcedureDocumentId")) this.ProcedureDocumentId = theOther.ProcedureDocumentId;
+                                    if (!IsDirtyProperty("ProcedureMarket")) this.ProcedureMarket = theOther.ProcedureMarket;
+                                    if (!IsDirtyProperty("ProcedurePortal")) this.ProcedurePortal = theOther.ProcedurePortal;
+                                    if (!IsDirtyProperty("ProcedureProfileId")) this.ProcedureProfileId = theOther.ProcedureProfileId;
                                    this.VersionNumber = theOther.VersionNumber;
         }
 

@@ -1191,7 +1191,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 				bw.Write((Int16)15);
 				bw.Write(this._DocumentReference);
 			}
-			if (Envelopes != null && Envelopes.Count > 0)
+			if (Envelopes != null && (Envelopes.Count > 0 || (Envelopes.RemovedIds != null && Envelopes.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)16);
 				int envelopesCount = Envelopes != null ? Envelopes.Count : 0;
@@ -1227,7 +1227,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 				bw.Write((Int16)21);
 				bw.Write(this._LatePackage.Value);
 			}
-			if (LotsReplied != null && LotsReplied.Count > 0)
+			if (LotsReplied != null && (LotsReplied.Count > 0 || (LotsReplied.RemovedIds != null && LotsReplied.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)22);
 				int lotsRepliedCount = LotsReplied != null ? LotsReplied.Count : 0;
@@ -1268,7 +1268,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 				bw.Write((Int16)27);
 				bw.Write(this._PackageName);
 			}
-			if (PackageOwners != null && PackageOwners.Count > 0)
+			if (PackageOwners != null && (PackageOwners.Count > 0 || (PackageOwners.RemovedIds != null && PackageOwners.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)28);
 				int packageOwnersCount = PackageOwners != null ? PackageOwners.Count : 0;
@@ -2883,7 +2883,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		{
 			if (string.Equals(fieldName, "ArrivalOrderNumber"))
 			{
-				_ArrivalOrderNumber = Convert.ToInt32(fieldValue);
+				_ArrivalOrderNumber = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 				return;
 			}
 			if (string.Equals(fieldName, "BundleGuid"))
@@ -2925,17 +2925,17 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 			}
 			if (string.Equals(fieldName, "IsCounterProposal"))
 			{
-				_IsCounterProposal = Convert.ToBoolean(fieldValue);
+				_IsCounterProposal = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 				return;
 			}
 			if (string.Equals(fieldName, "IsExternalProposal"))
 			{
-				_IsExternalProposal = Convert.ToBoolean(fieldValue);
+				_IsExternalProposal = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 				return;
 			}
 			if (string.Equals(fieldName, "LatePackage"))
 			{
-				_LatePackage = Convert.ToBoolean(fieldValue);
+				_LatePackage = fieldValue == null ? (bool?)null : Convert.ToBoolean(fieldValue);
 				return;
 			}
 			if (string.Equals(fieldName, "LotsReplied"))
@@ -2988,7 +2988,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 			}
 			if (string.Equals(fieldName, "PackageVersion"))
 			{
-				_PackageVersion = Convert.ToInt32(fieldValue);
+				_PackageVersion = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 				return;
 			}
 			if (string.Equals(fieldName, "ProviderName"))
@@ -3798,33 +3798,33 @@ public override void MergeVersions(BaseEntity entity)
 {
     FenlalioPackage copy = (FenlalioPackage)entity;
 
-									this.ArrivalOrderNumber = copy.ArrivalOrderNumber;
-									this.BundleGuid = copy.BundleGuid;
-									this.BuyerPPI = copy.BuyerPPI;
-									this.CreatedReplyAnalysisCode = copy.CreatedReplyAnalysisCode;
-									this.DocumentDescription = copy.DocumentDescription;
-									this.DocumentReference = copy.DocumentReference;
-									this.IsCounterProposal = copy.IsCounterProposal;
-									this.IsExternalProposal = copy.IsExternalProposal;
-									this.LatePackage = copy.LatePackage;
-									this.LotsRepliedTo = copy.LotsRepliedTo;
-									this.Notes = copy.Notes;
-									this.Observations = copy.Observations;
-									this.PackageDescription = copy.PackageDescription;
-									this.PackageName = copy.PackageName;
-									this.PackagePurpose = copy.PackagePurpose;
-									this.PackageReference = copy.PackageReference;
-									this.PackageState = copy.PackageState;
-									this.PackageVersion = copy.PackageVersion;
-									this.ProviderName = copy.ProviderName;
-									this.ReceiptSide = copy.ReceiptSide;
-									this.ReplyType = copy.ReplyType;
-									this.RequestReceipt = copy.RequestReceipt;
-									this.RequestReference = copy.RequestReference;
-									this.RideUniqueIdentifier = copy.RideUniqueIdentifier;
-									this.SubmissionDateTime = copy.SubmissionDateTime;
-									this.SubmissionType = copy.SubmissionType;
-									this.SupplierPPI = copy.SupplierPPI;
+									if (!IsDirtyProperty("ArrivalOrderNumber")) this.ArrivalOrderNumber = copy.ArrivalOrderNumber;
+									if (!IsDirtyProperty("BundleGuid")) this.BundleGuid = copy.BundleGuid;
+									if (!IsDirtyProperty("BuyerPPI")) this.BuyerPPI = copy.BuyerPPI;
+									if (!IsDirtyProperty("CreatedReplyAnalysisCode")) this.CreatedReplyAnalysisCode = copy.CreatedReplyAnalysisCode;
+									if (!IsDirtyProperty("DocumentDescription")) this.DocumentDescription = copy.DocumentDescription;
+									if (!IsDirtyProperty("DocumentReference")) this.DocumentReference = copy.DocumentReference;
+									if (!IsDirtyProperty("IsCounterProposal")) this.IsCounterProposal = copy.IsCounterProposal;
+									if (!IsDirtyProperty("IsExternalProposal")) this.IsExternalProposal = copy.IsExternalProposal;
+									if (!IsDirtyProperty("LatePackage")) this.LatePackage = copy.LatePackage;
+									if (!IsDirtyProperty("LotsRepliedTo")) this.LotsRepliedTo = copy.LotsRepliedTo;
+									if (!IsDirtyProperty("Notes")) this.Notes = copy.Notes;
+									if (!IsDirtyProperty("Observations")) this.Observations = copy.Observations;
+									if (!IsDirtyProperty("PackageDescription")) this.PackageDescription = copy.PackageDescription;
+									if (!IsDirtyProperty("PackageName")) this.PackageName = copy.PackageName;
+									if (!IsDirtyProperty("PackagePurpose")) this.PackagePurpose = copy.PackagePurpose;
+									if (!IsDirtyProperty("PackageReference")) this.PackageReference = copy.PackageReference;
+									if (!IsDirtyProperty("PackageState")) this.PackageState = copy.PackageState;
+									if (!IsDirtyProperty("PackageVersion")) this.PackageVersion = copy.PackageVersion;
+									if (!IsDirtyProperty("ProviderName")) this.ProviderName = copy.ProviderName;
+									if (!IsDirtyProperty("ReceiptSide")) this.ReceiptSide = copy.ReceiptSide;
+									if (!IsDirtyProperty("ReplyType")) this.ReplyType = copy.ReplyType;
+									if (!IsDirtyProperty("RequestReceipt")) this.RequestReceipt = copy.RequestReceipt;
+									if (!IsDirtyProperty("RequestReference")) this.RequestReference = copy.RequestReference;
+									if (!IsDirtyProperty("RideUniqueIdentifier")) this.RideUniqueIdentifier = copy.RideUniqueIdentifier;
+									if (!IsDirtyProperty("SubmissionDateTime")) this.SubmissionDateTime = copy.SubmissionDateTime;
+									if (!IsDirtyProperty("SubmissionType")) this.SubmissionType = copy.SubmissionType;
+									if (!IsDirtyProperty("SupplierPPI")) this.SupplierPPI = copy.SupplierPPI;
 	
     this.VersionNumber = copy.VersionNumber;
 }

@@ -614,8 +614,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 			//version is a db dependant mechanism, but if we approve this version
 			//we should set the same version in the object entity
 			//in this case, we should update the version to the latest for every property
-			Identifier = entityToMerge.Identifier;
-			LotReplied = entityToMerge.LotReplied;
+			if (!IsDirtyProperty("Identifier")) Identifier = entityToMerge.Identifier;
+			if (!IsDirtyProperty("LotReplied")) LotReplied = entityToMerge.LotReplied;
 			VersionNumber = entityToMerge.VersionNumber;
 		}
 		#endregion

@@ -30,6 +30,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            this.counter = 0;
             foreach (var item in this)
             {
                 sqlRow.SetString(0, item.Identifier);
@@ -45,8 +46,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                     sqlRow.SetDBNull(3);
                 }
                 sqlRow.SetInt32(4, item.VersionNumber);
-                // RowIdx keeps a running count that is never reset, so enumerating the same table
-                // twice continues numbering from the previous total.
+                // RowIdx is the row's position in this enumeration, starting at 0.
                 sqlRow.SetInt32(5, this.counter);
                 this.counter++;
 

@@ -1214,15 +1214,15 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var other = (FenlalioPackageSender) entity;
-									PartyCountry = other.PartyCountry;
-									PartyExternalId = other.PartyExternalId;
-									PartyExternalIdType = other.PartyExternalIdType;
-									PartyName = other.PartyName;
-									PartyUniqueIdentifier = other.PartyUniqueIdentifier;
-									ProcedureProfileId = other.ProcedureProfileId;
-									SenderCompanyCode = other.SenderCompanyCode;
-									SenderEmail = other.SenderEmail;
-									SenderUserCode = other.SenderUserCode;
+									if (!IsDirtyProperty("PartyCountry")) PartyCountry = other.PartyCountry;
+									if (!IsDirtyProperty("PartyExternalId")) PartyExternalId = other.PartyExternalId;
+									if (!IsDirtyProperty("PartyExternalIdType")) PartyExternalIdType = other.PartyExternalIdType;
+									if (!IsDirtyProperty("PartyName")) PartyName = other.PartyName;
+									if (!IsDirtyProperty("PartyUniqueIdentifier")) PartyUniqueIdentifier = other.PartyUniqueIdentifier;
+									if (!IsDirtyProperty("ProcedureProfileId")) ProcedureProfileId = other.ProcedureProfileId;
+									if (!IsDirtyProperty("SenderCompanyCode")) SenderCompanyCode = other.SenderCompanyCode;
+									if (!IsDirtyProperty("SenderEmail")) SenderEmail = other.SenderEmail;
+									if (!IsDirtyProperty("SenderUserCode")) SenderUserCode = other.SenderUserCode;
 									VersionNumber = other.VersionNumber;
 		}
 

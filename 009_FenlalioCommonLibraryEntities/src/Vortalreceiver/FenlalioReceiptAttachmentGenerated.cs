@@ -606,7 +606,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 				bw.Write(this.Name);
 			}
 
-			if(this.Signatures != null && this.Signatures.Count > 0)
+			if(this.Signatures != null && (this.Signatures.Count > 0 || (this.Signatures.RemovedIds != null && this.Signatures.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)20);
 				int signaturesCount = this.Signatures == null? 0: this.Signatures.Count;
@@ -1232,7 +1232,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
 			else if (String.Equals(fieldName, "ItemId"))
 			{
-				this._ItemId = Convert.ToInt64(fieldValue);
+				this._ItemId = fieldValue == null ? (System.Nullable<System.Int64>)null : Convert.ToInt64(fieldValue);
 			}
 
 			else if (String.Equals(fieldName, "ItemReference"))
@@ -1627,24 +1627,24 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		#region Merge Versions
 
 		/// <summary>
-		/// Copy all properties values from <code>entity</code>
+		/// Copy all properties values not changed locally from <code>entity</code>
 		/// </summary>
 		public override void MergeVersions(BaseEntity entity)
 		{
 			FenlalioReceiptAttachment current = (FenlalioReceiptAttachment)this;
 			FenlalioReceiptAttachment toChange = (FenlalioReceiptAttachment)entity;
 
-			current.AttachmentType = toChange.AttachmentType;
-			current.Description = toChange.Description;
-			current.IsEncrypted = toChange.IsEncrypted;
-			current.IsSigned = toChange.IsSigned;
-			current.ItemDate = toChange.ItemDate;
-			current.ItemId = toChange.ItemId;
-			current.ItemReference = toChange.ItemReference;
-			current.ItemUniqueIdentifier = toChange.ItemUniqueIdentifier;
-			current.Name = toChange.Name;
-			current.SubmissionType = toChange.SubmissionType;
-			current.VAT = toChange.VAT;
+			if (!IsDirtyProperty("AttachmentType")) current.AttachmentType = toChange.AttachmentType;
+			if (!IsDirtyProperty("Description")) current.Description = toChange.Description;
+			if (!IsDirtyProperty("IsEncrypted")) current.IsEncrypted = toChange.IsEncrypted;
+			if (!IsDirtyProperty("IsSigned")) current.IsSigned = toChange.IsSigned;
+			if (!IsDirtyProperty("ItemDate")) current.ItemDate = toChange.ItemDate;
+			if (!IsDirtyProperty("ItemId")) current.ItemId = toChange.ItemId;
+			if (!IsDirtyProperty("ItemReference")) current.ItemReference = toChange.ItemReference;
+			if (!IsDirtyProperty("ItemUniqueIdentifier")) current.ItemUniqueIdentifier = toChange.ItemUniqueIdentifier;
+			if (!IsDirtyProperty("Name")) current.Name = toChange.Name;
+			if (!IsDirtyProperty("SubmissionType")) current.SubmissionType = toChange.SubmissionType;
+			if (!IsDirtyProperty("VAT")) current.VAT = toChange.VAT;
 			current.VersionNumber = toChange.VersionNumber;
 		}
 

@@ -1457,11 +1457,11 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 			// written. The tag numbers are the contract with DeserializeFieldsFromBinary and with
 			// streams already stored. An existing number must not be given to a different field or
 			// payload type. The numbering has gaps and does not need to be contiguous.
-			if (this.Attachments != null && this.Attachments.Count > 0)
+			if (this.Attachments != null && (this.Attachments.Count > 0 || (this.Attachments.RemovedIds != null && this.Attachments.RemovedIds.Count > 0)))
 			{
 				// Collection layout: the tag, the item count, the removed-id count, each item as a
 				// nested binary entity, then each removed id. The list is written only when it
-				// holds items. Reading this.Attachments here loads it from the repository if it
+				// holds items or removed ids. Reading this.Attachments here loads it from the repository if it
 				// was not loaded yet.
 				bw.Write((Int16)1);
 				int total = (this.Attachments != null) ? this.Attachments.Count : 0;
@@ -1579,7 +1579,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 				bw.Write((int)DocumentType.Value.GetHashCode());
 			}
 			
-			if (this.Documents != null && this.Documents.Count > 0)
+			if (this.Documents != null && (this.Documents.Count > 0 || (this.Documents.RemovedIds != null && this.Documents.RemovedIds.Count > 0)))
 			{
 				// Same layout as tag 1, with Document items and their removed ids.
 				bw.Write((Int16)25);
@@ -1669,7 +1669,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 			// numeric value, like the nullable enums.
 			bw.Write((int)ReceiptEvent.GetHashCode());
 			
-			if (this.ReceiptOwners != null && this.ReceiptOwners.Count > 0)
+			if (this.ReceiptOwners != null && (this.ReceiptOwners.Count > 0 || (this.ReceiptOwners.RemovedIds != null && this.ReceiptOwners.RemovedIds.Count > 0)))
 			{
 				// Same layout as tag 1, for owners.
 				bw.Write((Int16)41);
@@ -1689,7 +1689,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 				}
 			}
 			
-			if (this.ReceiptRecipients != null && this.ReceiptRecipients.Count > 0)
+			if (this.ReceiptRecipients != null && (this.ReceiptRecipients.Count > 0 || (this.ReceiptRecipients.RemovedIds != null && this.ReceiptRecipients.RemovedIds.Count > 0)))
 			{
 				// Same layout as tag 1, for recipients.
 				bw.Write((Int16)42);
@@ -4314,48 +4314,48 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		/// <param name="entity">The entity that has a newer version that should be updated into the current object</param>
 		public override void MergeVersions(BaseEntity entity)
 		{
-			// Copies every scalar from entity through the setters, so each change is recorded for
+			// Copies every scalar not changed locally from entity through the setters, so each change is recorded for
 			// the next save, and takes entity's VersionNumber. Local edits to these fields are
-			// replaced as well. AutoMergeIsPossible is the check that tells whether entity
+			// kept. AutoMergeIsPossible is the check that tells whether entity
 			// conflicts with them. The child lists, Id and the package id are left unchanged.
 			FenlalioReceipt typedEntity = (FenlalioReceipt)entity;
 			
-			this.BuyerCompany = typedEntity.BuyerCompany;
-			this.BuyerCompanyThatExecute = typedEntity.BuyerCompanyThatExecute;
-			this.BuyerCompanyThatExecuteVAT = typedEntity.BuyerCompanyThatExecuteVAT;
-			this.BuyerCountry = typedEntity.BuyerCountry;
-			this.BuyerPPI = typedEntity.BuyerPPI;
-			this.CompanyLegalNameThatExecute = typedEntity.CompanyLegalNameThatExecute;
-			this.CompanyThatExecute = typedEntity.CompanyThatExecute;
-			this.CompanyThatExecuteVAT = typedEntity.CompanyThatExecuteVAT;
-			this.CreatedDate = typedEntity.CreatedDate;
-			this.DestinationCompanyCode = typedEntity.DestinationCompanyCode;
-			this.DestinationCompanyLegalName = typedEntity.DestinationCompanyLegalName;
-			this.DestinationCompanyVAT = typedEntity.DestinationCompanyVAT;
-			this.DocumentDescription = typedEntity.DocumentDescription;
-			this.DocumentReference = typedEntity.DocumentReference;
-			this.DocumentType = typedEntity.DocumentType;
-			this.EnvelopeLabel = typedEntity.EnvelopeLabel;
-			this.GeneratedTime = typedEntity.GeneratedTime;
-			this.HashData = typedEntity.HashData;
-			this.Hidden = typedEntity.Hidden;
-			this.IsSigned = typedEntity.IsSigned;
-			this.LotsRepliedTo = typedEntity.LotsRepliedTo;
-			this.MessageType = typedEntity.MessageType;
-			this.NumberOfAttachements = typedEntity.NumberOfAttachements;
-			this.PPI = typedEntity.PPI;
-			this.ProcedureReference = typedEntity.ProcedureReference;
-			this.ProcedureUniqueIdentifier = typedEntity.ProcedureUniqueIdentifier;
-			this.ProviderName = typedEntity.ProviderName;
-			this.ReceiptEvent = typedEntity.ReceiptEvent;
-			this.ReceiptSide = typedEntity.ReceiptSide;
-			this.Scope = typedEntity.Scope;
-			this.SubmissionType = typedEntity.SubmissionType;
-			this.SupplierPPI = typedEntity.SupplierPPI;
-			this.TimeStampToken = typedEntity.TimeStampToken;
-			this.UniqueIdentifier = typedEntity.UniqueIdentifier;
-			this.UserThatExecute = typedEntity.UserThatExecute;
-			this.UserThatExecuteName = typedEntity.UserThatExecuteName;
+			if (!IsDirtyProperty("BuyerCompany")) this.BuyerCompany = typedEntity.BuyerCompany;
+			if (!IsDirtyProperty("BuyerCompanyThatExecute")) this.BuyerCompanyThatExecute = typedEntity.BuyerCompanyThatExecute;
+			if (!IsDirtyProperty("BuyerCompanyThatExecuteVAT")) this.BuyerCompanyThatExecuteVAT = typedEntity.BuyerCompanyThatExecuteVAT;
+			if (!IsDirtyProperty("BuyerCountry")) this.BuyerCountry = typedEntity.BuyerCountry;
+			if (!IsDirtyProperty("BuyerPPI")) this.BuyerPPI = typedEntity.BuyerPPI;
+			if (!IsDirtyProperty("CompanyLegalNameThatExecute")) this.CompanyLegalNameThatExecute = typedEntity.CompanyLegalNameThatExecute;
+			if (!IsDirtyProperty("CompanyThatExecute")) this.CompanyThatExecute = typedEntity.CompanyThatExecute;
+			if (!IsDirtyProperty("CompanyThatExecuteVAT")) this.CompanyThatExecuteVAT = typedEntity.CompanyThatExecuteVAT;
+			if (!IsDirtyProperty("CreatedDate")) this.CreatedDate = typedEntity.CreatedDate;
+			if (!IsDirtyProperty("DestinationCompanyCode")) this.DestinationCompanyCode = typedEntity.DestinationCompanyCode;
+			if (!IsDirtyProperty("DestinationCompanyLegalName")) this.DestinationCompanyLegalName = typedEntity.DestinationCompanyLegalName;
+			if (!IsDirtyProperty("DestinationCompanyVAT")) this.DestinationCompanyVAT = typedEntity.DestinationCompanyVAT;
+			if (!IsDirtyProperty("DocumentDescription")) this.DocumentDescription = typedEntity.DocumentDescription;
+			if (!IsDirtyProperty("DocumentReference")) this.DocumentReference = typedEntity.DocumentReference;
+			if (!IsDirtyProperty("DocumentType")) this.DocumentType = typedEntity.DocumentType;
+			if (!IsDirtyProperty("EnvelopeLabel")) this.EnvelopeLabel = typedEntity.EnvelopeLabel;
+			if (!IsDirtyProperty("GeneratedTime")) this.GeneratedTime = typedEntity.GeneratedTime;
+			if (!IsDirtyProperty("HashData")) this.HashData = typedEntity.HashData;
+			if (!IsDirtyProperty("Hidden")) this.Hidden = typedEntity.Hidden;
+			if (!IsDirtyProperty("IsSigned")) this.IsSigned = typedEntity.IsSigned;
+			if (!IsDirtyProperty("LotsRepliedTo")) this.LotsRepliedTo = typedEntity.LotsRepliedTo;
+			if (!IsDirtyProperty("MessageType")) this.MessageType = typedEntity.MessageType;
+			if (!IsDirtyProperty("NumberOfAttachements")) this.NumberOfAttachements = typedEntity.NumberOfAttachements;
+			if (!IsDirtyProperty("PPI")) this.PPI = typedEntity.PPI;
+			if (!IsDirtyProperty("ProcedureReference")) this.ProcedureReference = typedEntity.ProcedureReference;
+			if (!IsDirtyProperty("ProcedureUniqueIdentifier")) this.ProcedureUniqueIdentifier = typedEntity.ProcedureUniqueIdentifier;
+			if (!IsDirtyProperty("ProviderName")) this.ProviderName = typedEntity.ProviderName;
+			if (!IsDirtyProperty("ReceiptEvent")) this.ReceiptEvent = typedEntity.ReceiptEvent;
+			if (!IsDirtyProperty("ReceiptSide")) this.ReceiptSide = typedEntity.ReceiptSide;
+			if (!IsDirtyProperty("Scope")) this.Scope = typedEntity.Scope;
+			if (!IsDirtyProperty("SubmissionType")) this.SubmissionType = typedEntity.SubmissionType;
+			if (!IsDirtyProperty("SupplierPPI")) this.SupplierPPI = typedEntity.SupplierPPI;
+			if (!IsDirtyProperty("TimeStampToken")) this.TimeStampToken = typedEntity.TimeStampToken;
+			if (!IsDirtyProperty("UniqueIdentifier")) this.UniqueIdentifier = typedEntity.UniqueIdentifier;
+			if (!IsDirtyProperty("UserThatExecute")) this.UserThatExecute = typedEntity.UserThatExecute;
+			if (!IsDirtyProperty("UserThatExecuteName")) this.UserThatExecuteName = typedEntity.UserThatExecuteName;
 			this.VersionNumber = typedEntity.VersionNumber;
 		}
 		

@@ -552,9 +552,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver {
 		
 		public override void MergeVersions(BaseEntity entity) {
 			FenlalioReceiptRecipient e = (FenlalioReceiptRecipient)entity;
-			this.CompanyCode = e.CompanyCode;
-			this.CompanyName = e.CompanyName;
-			this.CompanyVAT = e.CompanyVAT;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = e.CompanyCode;
+			if (!IsDirtyProperty("CompanyName")) this.CompanyName = e.CompanyName;
+			if (!IsDirtyProperty("CompanyVAT")) this.CompanyVAT = e.CompanyVAT;
 			this.VersionNumber = e.VersionNumber;
 		}
 		

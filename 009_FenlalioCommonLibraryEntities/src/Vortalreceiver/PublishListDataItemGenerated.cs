@@ -320,7 +320,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 		protected override void SerializeFields(BinaryWriter bw)
         {
             // Envelopes
-            if (Envelopes != null && Envelopes.Count > 0)
+            if (Envelopes != null && (Envelopes.Count > 0 || (Envelopes.RemovedIds != null && Envelopes.RemovedIds.Count > 0)))
             {
 			    bw.Write((short)FieldTypeCodingEnum.Envelopes);
 			    int count = Envelopes != null ? Envelopes.Count : 0;
@@ -800,8 +800,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         {
             PublishListDataItem remoteEntity = (PublishListDataItem)entity;
 
-            this.Position = remoteEntity.Position;
-            this.ReplyUniqueIdentifier = remoteEntity.ReplyUniqueIdentifier;
+            if (!IsDirtyProperty("Position")) this.Position = remoteEntity.Position;
+            if (!IsDirtyProperty("ReplyUniqueIdentifier")) this.ReplyUniqueIdentifier = remoteEntity.ReplyUniqueIdentifier;
 
             base.VersionNumber = remoteEntity.VersionNumber;
         }

@@ -106,7 +106,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 		}
 	
 		/// <summary>
-		/// The reverse direction copies Id, ObjectVersion and VersionNumber but not InternalUID.
+		/// The reverse direction copies InternalUID, Id, ObjectVersion and VersionNumber.
 		/// </summary>
 		public static GlobalViewObjectVersionDataContract TransformToGlobalViewObjectVersionAttributeGroup(GlobalViewObjectVersion ent)
 		{
@@ -116,6 +116,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 			{
 				dc = new GlobalViewObjectVersionDataContract();
 			
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				if (ent.ObjectVersion.HasValue)
 				{

@@ -185,6 +185,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 			{
 				dc = new Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxItemDispatcherGroupDataContract();
 				
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				// Null strings are skipped, so the contract keeps whatever its constructor set.
 				if (ent.ErrorMessage != null) 

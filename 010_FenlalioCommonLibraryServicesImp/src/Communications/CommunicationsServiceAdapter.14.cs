@@ -112,8 +112,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         }
 
         /// <summary>
-        /// Builds the view contract from the entity; InternalUID is not carried back to the
-        /// contract here, although the reverse direction sets it.
+        /// Builds the view contract from the entity, carrying InternalUID as the reverse
+        /// direction does.
         /// </summary>
         public static PlatformExternalItemSimpleViewDataContract TransformToPlatformExternalItemSimpleViewAttributeGroup(PlatformExternalItemSimpleView ent)
         {
@@ -123,6 +123,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             {
                 dc = new PlatformExternalItemSimpleViewDataContract();
                 
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 dc.InternalIdentifier = ent.InternalIdentifier;
 

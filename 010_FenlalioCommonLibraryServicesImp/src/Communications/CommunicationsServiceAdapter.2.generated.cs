@@ -270,8 +270,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 			if (ent != null)
 			{
 				dc = new Fenlalio.CommonLibrary.Services.Contracts.Communications.PlatformExternalItemSelecterGroupDataContract();
-				// InternalUID is not copied in this direction, although the reverse mapping copies
-				// it.
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				
 				if (ent.ErrorMessage != null)

@@ -108,8 +108,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 		}
 		
 		/// <summary>
-		/// Converts an attachment group to its contract. InternalUID is not copied in this
-		/// direction, only the Id.
+		/// Converts an attachment group to its contract, keeping the InternalUID and Id.
 		/// </summary>
 		public static MessageAttachsDataContract TransformToMessageAttachsAttributeGroup(MessageAttachs ent)
 		{
@@ -117,6 +116,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
 			if (ent != null)
 			{
 				dc = new MessageAttachsDataContract();
+				dc.InternalUID = ((EntityAttributeGroupBase)ent).InternalUID;
 				dc.Id = ((EntityAttributeGroupBase)ent).Id;
 				
 				if(ent.Attachments != null)

@@ -29,8 +29,8 @@ namespace Fenlalio.Translator.Services.Implementation.Core
 		
         
         /// <summary>
-        /// Builds the deploy group contract, returning null for a null entity. Only Id, package
-        /// version, Code, SentenceType and VersionNumber are carried.
+        /// Builds the deploy group contract, returning null for a null entity. Only InternalUID, Id,
+        /// package version, Code, SentenceType and VersionNumber are carried.
         /// </summary>
         public static SentenceGarbageDeployGroupDataContract TransformToSentenceGarbageDeployGroupAttributeGroup(SentenceGarbageDeployGroup ent)
         {
@@ -38,6 +38,7 @@ namespace Fenlalio.Translator.Services.Implementation.Core
           if (ent != null)
           {
               dc = new SentenceGarbageDeployGroupDataContract();
+			  					dc.InternalUID = ent.InternalUID;
 			  					dc.Id = ent.Id;
   					 				 // The package version is copied only when set, so a null
   					 				 // leaves the contract's own default in place instead of

@@ -1292,6 +1292,14 @@ namespace Fenlalio.CommonLibrary.Entities
             return null;
         }
 
+        /// <summary>
+        /// Tells whether a persistence value was recorded for the property, that is, whether it was changed locally
+        /// </summary>
+        protected bool IsDirtyProperty(string key)
+        {
+            return this.DirtyProperties != null && _persistenceValues.ContainsKey(key);
+        }
+
         public virtual object GetPropertyValue(String propName)
         {
             // Looks up only public instance properties of the runtime type. A missing name throws

@@ -50,8 +50,13 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
 
             if (!string.IsNullOrEmpty(Input.FileHashName)) //SEARCH FROM FileHashName
             {
-                // get document from Tender Documents
-                var doc = DocumentGenerated.Repository.GetDocumentByFileHashName(Input.FileHashName)[0];
+                // get document from Tender Documents; a hash name that matches none leaves the output empty
+                var documents = DocumentGenerated.Repository.GetDocumentByFileHashName(Input.FileHashName);
+                if (documents.Count == 0)
+                {
+                    return;
+                }
+                var doc = documents[0];
                 if (Input.FileId == null)
                 {
                     this.Output.FileName = doc.File.Name;

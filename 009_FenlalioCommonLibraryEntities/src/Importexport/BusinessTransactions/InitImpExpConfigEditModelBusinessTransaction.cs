@@ -60,8 +60,10 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport.BusinessTransactions
             // With no id, the screen gets no configuration to edit.
             if (Input.id != null)
             {
-                // An unknown id makes the next line fail with a null reference.
+                // An unknown id is reported as not found.
                 Output.ImpExpConfigInEdition = ImpExpConfigGenerated.Repository.GetById(Input.id.Value);
+                if (Output.ImpExpConfigInEdition == null)
+                    throw new ObjectNotFoundException(typeof(ImpExpConfig), "Id", Input.id.Value.ToString());
                 // Only the mappings are filled; entity properties are not filled here.
                 ImpExpConfigMapping.ConvertFromXml(Output.ImpExpConfigInEdition.XmlDefinition, Output.ImpExpConfigInEdition.Mappings);
             }

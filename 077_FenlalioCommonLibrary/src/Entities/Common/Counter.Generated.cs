@@ -472,8 +472,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     public override void MergeVersions(BaseEntity entity)
     {
       Counter target = (Counter)entity;
-      this.Name = target.Name;
-      this.Value = target.Value;
+      if (!IsDirtyProperty("Name")) this.Name = target.Name;
+      if (!IsDirtyProperty("Value")) this.Value = target.Value;
 
       this.VersionNumber = target.VersionNumber;
     }

@@ -40,14 +40,14 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (Counter entity in this)
             {
                     record.SetString(0, entity.Name);
                     record.SetInt64(1, entity.Value);
                     record.SetInt64(2, entity.Id);
                     record.SetInt32(3, entity.VersionNumber);
-                    // RowIdx continues from the field's current value, e.g. 0, 1, 2 for three
-                    // entities on the first enumeration of a new table.
+                    // RowIdx starts at 0 on each enumeration, e.g. 0, 1, 2 for three entities.
                     record.SetInt32(4, counter++);
 
                 entity.PrepareDataRecord(record);

@@ -217,7 +217,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 				bw.Write( Key );
 			}
 
-			if(Values != null && Values.Count > 0)
+			if(Values != null && (Values.Count > 0 || (Values.RemovedIds != null && Values.RemovedIds.Count > 0)))
 			{
 				bw.Write( ( Int16 )12 );
 				int totalCount = Values != null ? Values.Count : 0;
@@ -569,7 +569,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		public override void MergeVersions( BaseEntity entity )
 		{
 			KeyListValuePair checkEntity = (KeyListValuePair) entity;
-			Key = checkEntity.Key;
+			if (!IsDirtyProperty("Key")) Key = checkEntity.Key;
 		VersionNumber = checkEntity.VersionNumber;
 		}
 		#endregion

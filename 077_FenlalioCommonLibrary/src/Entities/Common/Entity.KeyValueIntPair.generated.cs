@@ -344,7 +344,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 			else
 			if(string.Equals("Value", fieldName))
 			{
-				_Value = Convert.ToInt32(fieldValue); 
+				_Value = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue); 
 			}
 			else return;
 		}
@@ -503,8 +503,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		public override void MergeVersions( BaseEntity entity )
 		{
 			KeyValueIntPair checkEntity = (KeyValueIntPair) entity;
-			Key = checkEntity.Key;
-			Value = checkEntity.Value;
+			if (!IsDirtyProperty("Key")) Key = checkEntity.Key;
+			if (!IsDirtyProperty("Value")) Value = checkEntity.Value;
 		VersionNumber = checkEntity.VersionNumber;
 		}
 		#endregion

@@ -669,10 +669,10 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 			public override void MergeVersions(BaseEntity entity)
 			{
 				ExpiringCredits serverVersion = (ExpiringCredits)entity;
-						CompanyCode = serverVersion.CompanyCode;
-						CreditQueueId = serverVersion.CreditQueueId;
-						CreditQueueName = serverVersion.CreditQueueName;
-						ExpiringCreditsCount = serverVersion.ExpiringCreditsCount;
+						if (!IsDirtyProperty("CompanyCode")) CompanyCode = serverVersion.CompanyCode;
+						if (!IsDirtyProperty("CreditQueueId")) CreditQueueId = serverVersion.CreditQueueId;
+						if (!IsDirtyProperty("CreditQueueName")) CreditQueueName = serverVersion.CreditQueueName;
+						if (!IsDirtyProperty("ExpiringCreditsCount")) ExpiringCreditsCount = serverVersion.ExpiringCreditsCount;
 				VersionNumber = serverVersion.VersionNumber;
 			}
 

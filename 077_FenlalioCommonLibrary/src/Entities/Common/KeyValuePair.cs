@@ -538,8 +538,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         public override void MergeVersions(BaseEntity entity)
         {
             KeyValuePair serverEntity = (KeyValuePair)entity;
-			this.Key = serverEntity.Key;
-			this.Value = serverEntity.Value;
+			if (!IsDirtyProperty("Key")) this.Key = serverEntity.Key;
+			if (!IsDirtyProperty("Value")) this.Value = serverEntity.Value;
 			this.VersionNumber = serverEntity.VersionNumber;
         }
 

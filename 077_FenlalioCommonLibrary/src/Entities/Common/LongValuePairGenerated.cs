@@ -552,15 +552,15 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		}
 
 		/// <summary>
-		/// Replaces this instance properties with the ones from the provided instance,
+		/// Replaces this instance properties not changed locally with the ones from the provided instance,
 		/// making this instance representative for the saved version afterwards.
-		/// <para>Does not attempt to merge any changes, but only do the reverse of Fill(..).</para>
+		/// <para>Keeps locally changed properties, otherwise only do the reverse of Fill(..).</para>
 		/// </summary>
 		public override void MergeVersions(BaseEntity entity)
 		{
 			LongValuePair e = (LongValuePair)entity;
-			this.Key = e.Key;
-			this.Value = e.Value;
+			if (!IsDirtyProperty("Key")) this.Key = e.Key;
+			if (!IsDirtyProperty("Value")) this.Value = e.Value;
 			this.VersionNumber = e.VersionNumber;
 		}
 		#endregion

@@ -88,6 +88,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     new SqlMetaData("RowIdx", SqlDbType.Int),
                 });
 
+			counter = 0;
 			foreach (LongValuePair i in this)
 			{
 				record.SetInt64(0, i.Key);
@@ -103,8 +104,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
                 record.SetInt64(2, i.Id);
                 record.SetInt32(3, i.VersionNumber);
-                // RowIdx keeps increasing across enumerations of the same table instance, so a
-                // second pass does not restart at zero.
+                // RowIdx is reset at the start of each enumeration, so a second pass restarts at
+                // zero.
                 record.SetInt32(4, counter++);
                 
 				i.PrepareDataRecord(record);

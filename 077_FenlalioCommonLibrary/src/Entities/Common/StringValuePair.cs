@@ -496,8 +496,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         {
             StringValuePair otherObj = (StringValuePair)entity;
             
-            Key = otherObj.Key;
-            Value = otherObj.Value;
+            if (!IsDirtyProperty("Key")) Key = otherObj.Key;
+            if (!IsDirtyProperty("Value")) Value = otherObj.Value;
             VersionNumber = otherObj.VersionNumber;
         }
         

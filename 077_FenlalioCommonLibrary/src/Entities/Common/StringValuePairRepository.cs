@@ -284,6 +284,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
         {
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Key", SqlDbType.NVarChar, 400), new SqlMetaData("Value", SqlDbType.NVarChar, 4000), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (StringValuePair obj in this)
             {
                 record.SetString(0, obj.Key);

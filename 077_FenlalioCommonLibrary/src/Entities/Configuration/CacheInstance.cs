@@ -764,8 +764,8 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
         public override void MergeVersions(BaseEntity entity)
         {
             CacheInstance persientObj = (CacheInstance)entity;
-            this.FriendlyName = persientObj.FriendlyName;
-            this.FullName = persientObj.FullName;
+            if (!IsDirtyProperty("FriendlyName")) this.FriendlyName = persientObj.FriendlyName;
+            if (!IsDirtyProperty("FullName")) this.FullName = persientObj.FullName;
             this.VersionNumber = persientObj.VersionNumber;
         }
 

@@ -45,7 +45,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 
             foreach (var item in this)
             {
-                sqlDataRecord.SetString(0, item.FriendlyName);
+                if (item.FriendlyName == null) sqlDataRecord.SetDBNull(0); else sqlDataRecord.SetString(0, item.FriendlyName);
                 sqlDataRecord.SetString(1, item.FullName);
                 sqlDataRecord.SetInt32(2, item.PersistOrder);
 				// Runs after the three columns are set, so whatever it writes to the record

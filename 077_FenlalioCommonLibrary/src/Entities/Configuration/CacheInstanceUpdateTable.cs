@@ -52,7 +52,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
             counter = 0;
             foreach (var item in this)
             {
-                sqlDataRecord.SetString(0, item.FriendlyName);
+                if (item.FriendlyName == null) sqlDataRecord.SetDBNull(0); else sqlDataRecord.SetString(0, item.FriendlyName);
                 sqlDataRecord.SetString(1, item.FullName);
                 sqlDataRecord.SetInt64(2, item.Id);
                 // The version number goes into every row alongside the id.

@@ -889,12 +889,12 @@ protected override void SerializeFieldAsXmlAttribute(XmlWriter writer, Attribute
         {
             var otherObj = (DeployedApplicationInfo)entity;
 
-            this.ApplicationUrl = otherObj.ApplicationUrl;
-            this.CacheInstanceApplication = otherObj.CacheInstanceApplication;
-            this.ClusterId = otherObj.ClusterId;
-            this.IsFrontEndApplication = otherObj.IsFrontEndApplication;
-            this.NodeId = otherObj.NodeId;
-            this.PortalId = otherObj.PortalId;
+            if (!IsDirtyProperty("ApplicationUrl")) this.ApplicationUrl = otherObj.ApplicationUrl;
+            if (!IsDirtyProperty("CacheInstanceApplication")) this.CacheInstanceApplication = otherObj.CacheInstanceApplication;
+            if (!IsDirtyProperty("ClusterId")) this.ClusterId = otherObj.ClusterId;
+            if (!IsDirtyProperty("IsFrontEndApplication")) this.IsFrontEndApplication = otherObj.IsFrontEndApplication;
+            if (!IsDirtyProperty("NodeId")) this.NodeId = otherObj.NodeId;
+            if (!IsDirtyProperty("PortalId")) this.PortalId = otherObj.PortalId;
             VersionNumber = otherObj.VersionNumber;
             
         }

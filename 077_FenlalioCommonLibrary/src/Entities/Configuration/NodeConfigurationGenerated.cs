@@ -606,7 +606,7 @@ namespace  Fenlalio.CommonLibrary.Entities.Configuration
 				bw.Write((Int16)4);
 				bw.Write(BusinessLineBaseServiceURL);
 			}
-			if(this.ChildNodes != null && this.ChildNodes.Count > 0)
+			if(this.ChildNodes != null && (this.ChildNodes.Count > 0 || (this.ChildNodes.RemovedIds != null && this.ChildNodes.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)5); //a composition field value
 				int count = (this.ChildNodes != null ? this.ChildNodes.Count : 0);
@@ -1913,21 +1913,21 @@ namespace  Fenlalio.CommonLibrary.Entities.Configuration
         {
             NodeConfiguration entityAsNodeConfiguration = (NodeConfiguration)entity;
 
-			this.BaseServiceURL = entityAsNodeConfiguration.BaseServiceURL;
-			this.BaseURL = entityAsNodeConfiguration.BaseURL;
-			this.BusinessLineBaseServiceURL = entityAsNodeConfiguration.BusinessLineBaseServiceURL;
-			this.CommonCommonServiceEndpointName = entityAsNodeConfiguration.CommonCommonServiceEndpointName;
-			this.CommonCommunicationsServiceEndpointName = entityAsNodeConfiguration.CommonCommunicationsServiceEndpointName;
-			this.CommonLoggingServiceEndpointName = entityAsNodeConfiguration.CommonLoggingServiceEndpointName;
-			this.CommonQueryBuilderServiceEndpointName = entityAsNodeConfiguration.CommonQueryBuilderServiceEndpointName;
-			this.CommonServiceBaseURL = entityAsNodeConfiguration.CommonServiceBaseURL;
-			this.GlobalSearchServiceEndpointName = entityAsNodeConfiguration.GlobalSearchServiceEndpointName;
-			this.Name = entityAsNodeConfiguration.Name;
-			this.NodePrefix = entityAsNodeConfiguration.NodePrefix;
-			this.NodeType = entityAsNodeConfiguration.NodeType;
-			this.NodeUniqueId = entityAsNodeConfiguration.NodeUniqueId;
-			this.ReceiverServiceEndpointName = entityAsNodeConfiguration.ReceiverServiceEndpointName;
-			this.FenlalioReceiverServiceEndpointName = entityAsNodeConfiguration.FenlalioReceiverServiceEndpointName;
+			if (!IsDirtyProperty("BaseServiceURL")) this.BaseServiceURL = entityAsNodeConfiguration.BaseServiceURL;
+			if (!IsDirtyProperty("BaseURL")) this.BaseURL = entityAsNodeConfiguration.BaseURL;
+			if (!IsDirtyProperty("BusinessLineBaseServiceURL")) this.BusinessLineBaseServiceURL = entityAsNodeConfiguration.BusinessLineBaseServiceURL;
+			if (!IsDirtyProperty("CommonCommonServiceEndpointName")) this.CommonCommonServiceEndpointName = entityAsNodeConfiguration.CommonCommonServiceEndpointName;
+			if (!IsDirtyProperty("CommonCommunicationsServiceEndpointName")) this.CommonCommunicationsServiceEndpointName = entityAsNodeConfiguration.CommonCommunicationsServiceEndpointName;
+			if (!IsDirtyProperty("CommonLoggingServiceEndpointName")) this.CommonLoggingServiceEndpointName = entityAsNodeConfiguration.CommonLoggingServiceEndpointName;
+			if (!IsDirtyProperty("CommonQueryBuilderServiceEndpointName")) this.CommonQueryBuilderServiceEndpointName = entityAsNodeConfiguration.CommonQueryBuilderServiceEndpointName;
+			if (!IsDirtyProperty("CommonServiceBaseURL")) this.CommonServiceBaseURL = entityAsNodeConfiguration.CommonServiceBaseURL;
+			if (!IsDirtyProperty("GlobalSearchServiceEndpointName")) this.GlobalSearchServiceEndpointName = entityAsNodeConfiguration.GlobalSearchServiceEndpointName;
+			if (!IsDirtyProperty("Name")) this.Name = entityAsNodeConfiguration.Name;
+			if (!IsDirtyProperty("NodePrefix")) this.NodePrefix = entityAsNodeConfiguration.NodePrefix;
+			if (!IsDirtyProperty("NodeType")) this.NodeType = entityAsNodeConfiguration.NodeType;
+			if (!IsDirtyProperty("NodeUniqueId")) this.NodeUniqueId = entityAsNodeConfiguration.NodeUniqueId;
+			if (!IsDirtyProperty("ReceiverServiceEndpointName")) this.ReceiverServiceEndpointName = entityAsNodeConfiguration.ReceiverServiceEndpointName;
+			if (!IsDirtyProperty("FenlalioReceiverServiceEndpointName")) this.FenlalioReceiverServiceEndpointName = entityAsNodeConfiguration.FenlalioReceiverServiceEndpointName;
 			this.VersionNumber = entityAsNodeConfiguration.VersionNumber;
         }
 		#endregion

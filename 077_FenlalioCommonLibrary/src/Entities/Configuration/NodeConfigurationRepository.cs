@@ -423,6 +423,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 			metaData[18] = new SqlMetaData("RowIdx", SqlDbType.Int);
 			
 			SqlDataRecord record = new SqlDataRecord(metaData);
+			counter = 0;
 			foreach (NodeConfiguration entity in this) {
 				record.SetString(0, entity.Name);
 				record.SetString(1, entity.NodeUniqueId);

@@ -476,7 +476,7 @@ namespace Fenlalio.CommonLibrary.Entities.Events
 				bw.Write( this.Owner );
 			}
 
-			if ( this.ParameterValues != null && this.ParameterValues.Count > 0 )
+			if (this.ParameterValues != null && (this.ParameterValues.Count > 0 || (this.ParameterValues.RemovedIds != null && this.ParameterValues.RemovedIds.Count > 0)))
 			{
 				bw.Write((short) 15);
 				int itemCount = this.ParameterValues != null ? this.ParameterValues.Count : 0;
@@ -1403,22 +1403,22 @@ namespace Fenlalio.CommonLibrary.Entities.Events
         }
 
         /// <summary>
-        /// Updates the properties of the current object with the ones from the supplied object.
+        /// Updates the unchanged properties of the current object with the ones from the supplied object.
         /// Used for merging optimistic concurrency errors.
         /// </summary>
         /// <param name="entity"></param>
         public override void MergeVersions( BaseEntity entity )
         {
             EventRaised other = (EventRaised)entity;
-			this.EventCatalogUID = other.EventCatalogUID;
-			this.Message = other.Message;
-			this.OriginApplication = other.OriginApplication;
-			this.OriginClass = other.OriginClass;
-			this.Owner = other.Owner;
-			this.RaisedDate = other.RaisedDate;
-			this.Success = other.Success;
-			this.TimeStampReference = other.TimeStampReference;
-			this.UserOwner = other.UserOwner;
+			if (!IsDirtyProperty("EventCatalogUID")) this.EventCatalogUID = other.EventCatalogUID;
+			if (!IsDirtyProperty("Message")) this.Message = other.Message;
+			if (!IsDirtyProperty("OriginApplication")) this.OriginApplication = other.OriginApplication;
+			if (!IsDirtyProperty("OriginClass")) this.OriginClass = other.OriginClass;
+			if (!IsDirtyProperty("Owner")) this.Owner = other.Owner;
+			if (!IsDirtyProperty("RaisedDate")) this.RaisedDate = other.RaisedDate;
+			if (!IsDirtyProperty("Success")) this.Success = other.Success;
+			if (!IsDirtyProperty("TimeStampReference")) this.TimeStampReference = other.TimeStampReference;
+			if (!IsDirtyProperty("UserOwner")) this.UserOwner = other.UserOwner;
 			this.VersionNumber = other.VersionNumber;
         }
 

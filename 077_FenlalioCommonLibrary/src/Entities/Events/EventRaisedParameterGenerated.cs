@@ -719,15 +719,15 @@ namespace Fenlalio.CommonLibrary.Entities.Events
 		}
 
         /// <summary>
-        /// Updates all fields of the current instance with new values retrived from other version of the object.
+        /// Updates all unchanged fields of the current instance with new values retrived from other version of the object.
         /// </summary>
         /// <param name="entity">Entity containing the new values to be copied to the current instance.</param>
         public override void MergeVersions(BaseEntity entity)
 		{
 			EventRaisedParameter compareEntity = (EventRaisedParameter)entity;
 			// Assigning through the setters records the old values as dirty again.
-			this.ParameterName = compareEntity.ParameterName;
-			this.ParameterValue = compareEntity.ParameterValue;
+			if (!IsDirtyProperty("ParameterName")) this.ParameterName = compareEntity.ParameterName;
+			if (!IsDirtyProperty("ParameterValue")) this.ParameterValue = compareEntity.ParameterValue;
 			this.VersionNumber = compareEntity.VersionNumber;
 		}
 

@@ -1307,7 +1307,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                 bw.Write((String)this.DocumentType);
             }
 
-        	if (this.EnlistedTransactions != null && this.EnlistedTransactions.Count > 0)
+        	if (this.EnlistedTransactions != null && (this.EnlistedTransactions.Count > 0 || (this.EnlistedTransactions.RemovedIds != null && this.EnlistedTransactions.RemovedIds.Count > 0)))
         	{
                 bw.Write((Int16)21);
                 // Write the contents of field EnlistedTransactions to the output
@@ -1393,7 +1393,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                 bw.Write((String)this.RelatedInitTransaction);
             }
 
-        	if (this.RelatedNIEs != null && this.RelatedNIEs.Count > 0)
+        	if (this.RelatedNIEs != null && (this.RelatedNIEs.Count > 0 || (this.RelatedNIEs.RemovedIds != null && this.RelatedNIEs.RemovedIds.Count > 0)))
         	{
                 bw.Write((Int16)37);
                 // Write the contents of field RelatedNIEs to the output
@@ -2105,11 +2105,11 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 			else if (String.Equals(fieldName, "EventDescription"))
 				_EventDescription = fieldValue;
 			else if (String.Equals(fieldName, "EventNumber"))
-				_EventNumber = Convert.ToInt32(fieldValue);
+				_EventNumber = fieldValue == null ? (System.Int32?)null : Convert.ToInt32(fieldValue);
 			else if (String.Equals(fieldName, "EventType"))
 				_EventType = fieldValue;
 			else if (String.Equals(fieldName, "ExecutionTime"))
-				_ExecutionTime = Convert.ToInt32(fieldValue);
+				_ExecutionTime = fieldValue == null ? (System.Int32?)null : Convert.ToInt32(fieldValue);
 			else if (String.Equals(fieldName, "ExecutionUniqueId"))
 				_ExecutionUniqueId = new Guid(fieldValue);
 			else if (String.Equals(fieldName, "FailureReason"))
@@ -2504,39 +2504,39 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 		public override void MergeVersions(BaseEntity entity)
 		{
 			BTLog other = (BTLog)entity;
-			this.AuthenticationMethod = other.AuthenticationMethod;
-			this.BackEndAddress = other.BackEndAddress;
-			this.BillingState = other.BillingState;
-			this.ClientApplicationDateTime = other.ClientApplicationDateTime;
-			this.ClientApplicationName = other.ClientApplicationName;
-			this.CompanyCode = other.CompanyCode;
-			this.ContentFilename = other.ContentFilename;
-			this.CreatedObjects = other.CreatedObjects;
-			this.CultureCode = other.CultureCode;
-			this.DetailedFailureReason = other.DetailedFailureReason;
-			this.DocumentIdentifier = other.DocumentIdentifier;
-			this.DocumentType = other.DocumentType;
-			this.EventDescription = other.EventDescription;
-			this.EventNumber = other.EventNumber;
-			this.EventType = other.EventType;
-			this.ExecutionTime = other.ExecutionTime;
-			this.ExecutionUniqueId = other.ExecutionUniqueId;
-			this.FailureReason = other.FailureReason;
-			this.FrontEndAddress = other.FrontEndAddress;
-			this.Name = other.Name;
-			this.ParentUniqueIdentifier = other.ParentUniqueIdentifier;
-			this.ProcessCodeBuyerSide = other.ProcessCodeBuyerSide;
-			this.ProcessCodeSupplierSide = other.ProcessCodeSupplierSide;
-			this.RelatedInitTransaction = other.RelatedInitTransaction;
-			this.RemoteHostAddress = other.RemoteHostAddress;
-			this.RepresentativeUserName = other.RepresentativeUserName;
-			this.ResponsibleUserName = other.ResponsibleUserName;
-			this.Result = other.Result;
-			this.SessionID = other.SessionID;
-			this.TSUniqueReference = other.TSUniqueReference;
-			this.TimeZoneCode = other.TimeZoneCode;
-			this.UniqueId = other.UniqueId;
-			this.Updated = other.Updated;
+			if (!IsDirtyProperty("AuthenticationMethod")) this.AuthenticationMethod = other.AuthenticationMethod;
+			if (!IsDirtyProperty("BackEndAddress")) this.BackEndAddress = other.BackEndAddress;
+			if (!IsDirtyProperty("BillingState")) this.BillingState = other.BillingState;
+			if (!IsDirtyProperty("ClientApplicationDateTime")) this.ClientApplicationDateTime = other.ClientApplicationDateTime;
+			if (!IsDirtyProperty("ClientApplicationName")) this.ClientApplicationName = other.ClientApplicationName;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = other.CompanyCode;
+			if (!IsDirtyProperty("ContentFilename")) this.ContentFilename = other.ContentFilename;
+			if (!IsDirtyProperty("CreatedObjects")) this.CreatedObjects = other.CreatedObjects;
+			if (!IsDirtyProperty("CultureCode")) this.CultureCode = other.CultureCode;
+			if (!IsDirtyProperty("DetailedFailureReason")) this.DetailedFailureReason = other.DetailedFailureReason;
+			if (!IsDirtyProperty("DocumentIdentifier")) this.DocumentIdentifier = other.DocumentIdentifier;
+			if (!IsDirtyProperty("DocumentType")) this.DocumentType = other.DocumentType;
+			if (!IsDirtyProperty("EventDescription")) this.EventDescription = other.EventDescription;
+			if (!IsDirtyProperty("EventNumber")) this.EventNumber = other.EventNumber;
+			if (!IsDirtyProperty("EventType")) this.EventType = other.EventType;
+			if (!IsDirtyProperty("ExecutionTime")) this.ExecutionTime = other.ExecutionTime;
+			if (!IsDirtyProperty("ExecutionUniqueId")) this.ExecutionUniqueId = other.ExecutionUniqueId;
+			if (!IsDirtyProperty("FailureReason")) this.FailureReason = other.FailureReason;
+			if (!IsDirtyProperty("FrontEndAddress")) this.FrontEndAddress = other.FrontEndAddress;
+			if (!IsDirtyProperty("Name")) this.Name = other.Name;
+			if (!IsDirtyProperty("ParentUniqueIdentifier")) this.ParentUniqueIdentifier = other.ParentUniqueIdentifier;
+			if (!IsDirtyProperty("ProcessCodeBuyerSide")) this.ProcessCodeBuyerSide = other.ProcessCodeBuyerSide;
+			if (!IsDirtyProperty("ProcessCodeSupplierSide")) this.ProcessCodeSupplierSide = other.ProcessCodeSupplierSide;
+			if (!IsDirtyProperty("RelatedInitTransaction")) this.RelatedInitTransaction = other.RelatedInitTransaction;
+			if (!IsDirtyProperty("RemoteHostAddress")) this.RemoteHostAddress = other.RemoteHostAddress;
+			if (!IsDirtyProperty("RepresentativeUserName")) this.RepresentativeUserName = other.RepresentativeUserName;
+			if (!IsDirtyProperty("ResponsibleUserName")) this.ResponsibleUserName = other.ResponsibleUserName;
+			if (!IsDirtyProperty("Result")) this.Result = other.Result;
+			if (!IsDirtyProperty("SessionID")) this.SessionID = other.SessionID;
+			if (!IsDirtyProperty("TSUniqueReference")) this.TSUniqueReference = other.TSUniqueReference;
+			if (!IsDirtyProperty("TimeZoneCode")) this.TimeZoneCode = other.TimeZoneCode;
+			if (!IsDirtyProperty("UniqueId")) this.UniqueId = other.UniqueId;
+			if (!IsDirtyProperty("Updated")) this.Updated = other.Updated;
 			this.VersionNumber = other.VersionNumber;
 
 		}

@@ -1267,16 +1267,16 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 		public override void MergeVersions(BaseEntity entity)
 		{
             FenlalioLostSession other = (FenlalioLostSession)entity;
-			this.ClientApplicationDateTime = other.ClientApplicationDateTime;
-			this.ClientApplicationName = other.ClientApplicationName;
-			this.CompanyCode = other.CompanyCode;
-			this.DetailedFailureReason = other.DetailedFailureReason;
-			this.RemoteHostAddress = other.RemoteHostAddress;
-			this.ResponsibleUserName = other.ResponsibleUserName;
-			this.SessionID = other.SessionID;
-			this.URL = other.URL;
-			this.UrlReferrer = other.UrlReferrer;
-			this.UserAgent = other.UserAgent;
+			if (!IsDirtyProperty("ClientApplicationDateTime")) this.ClientApplicationDateTime = other.ClientApplicationDateTime;
+			if (!IsDirtyProperty("ClientApplicationName")) this.ClientApplicationName = other.ClientApplicationName;
+			if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = other.CompanyCode;
+			if (!IsDirtyProperty("DetailedFailureReason")) this.DetailedFailureReason = other.DetailedFailureReason;
+			if (!IsDirtyProperty("RemoteHostAddress")) this.RemoteHostAddress = other.RemoteHostAddress;
+			if (!IsDirtyProperty("ResponsibleUserName")) this.ResponsibleUserName = other.ResponsibleUserName;
+			if (!IsDirtyProperty("SessionID")) this.SessionID = other.SessionID;
+			if (!IsDirtyProperty("URL")) this.URL = other.URL;
+			if (!IsDirtyProperty("UrlReferrer")) this.UrlReferrer = other.UrlReferrer;
+			if (!IsDirtyProperty("UserAgent")) this.UserAgent = other.UserAgent;
 			this.VersionNumber = other.VersionNumber;
 		}
 		#endregion

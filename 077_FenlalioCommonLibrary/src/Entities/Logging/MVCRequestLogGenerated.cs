@@ -546,7 +546,7 @@ System.Xml.XmlReader reader, string fieldName, ElementXmlSerializationConfig ele
 		
 			if (string.Equals(fieldName, "ExecutionTime"))
 			{
-				this._ExecutionTime  = Convert.ToInt32(fieldValue);
+				this._ExecutionTime = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 				return;
 			}
 		
@@ -782,15 +782,15 @@ System.Xml.XmlReader reader, string fieldName, ElementXmlSerializationConfig ele
 	{
 		var typedInstance = (MVCRequestLog) entity;
 				
-		this.ExecutionTime = typedInstance.ExecutionTime;
+		if (!IsDirtyProperty("ExecutionTime")) this.ExecutionTime = typedInstance.ExecutionTime;
 						
-		this.ExecutionUniqueId = typedInstance.ExecutionUniqueId;
+		if (!IsDirtyProperty("ExecutionUniqueId")) this.ExecutionUniqueId = typedInstance.ExecutionUniqueId;
 						
-		this.Querystring = typedInstance.Querystring;
+		if (!IsDirtyProperty("Querystring")) this.Querystring = typedInstance.Querystring;
 						
-		this.UniqueId = typedInstance.UniqueId;
+		if (!IsDirtyProperty("UniqueId")) this.UniqueId = typedInstance.UniqueId;
 						
-		this.Url = typedInstance.Url;
+		if (!IsDirtyProperty("Url")) this.Url = typedInstance.Url;
 		
 		this.VersionNumber = typedInstance.VersionNumber;
 	}

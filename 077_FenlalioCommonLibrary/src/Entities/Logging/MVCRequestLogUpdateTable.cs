@@ -11,8 +11,8 @@ namespace Fenlalio.CommonLibrary.Entities.Logging {
 		}
 
 		/// <summary>
-		/// The counter is a field, not a local, so RowIdx keeps counting across repeated
-		/// enumerations of the same instance.
+		/// The counter is a field, reset at the start of each enumeration, so RowIdx starts at 0
+		/// on every pass.
 		/// </summary>
 		int counter = 0;
 		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() {
@@ -28,6 +28,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging {
 			// The record is shared across rows; a consumer holding references sees only the last
 			// row's values.
 			var rec = new SqlDataRecord(metadata);
+			counter = 0;
 			foreach(var item in this) {
 				rec.SetString(0, item.Url);
 				if(item.Querystring != null) rec.SetString(1, item.Querystring);

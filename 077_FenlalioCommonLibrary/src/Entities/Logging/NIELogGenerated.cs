@@ -1367,22 +1367,22 @@ namespace Fenlalio.CommonLibrary.Entities.Logging {
         /// </summary>
         public override void MergeVersions(BaseEntity entity) {
             NIELog otherInstance = (NIELog)entity;
-            this.Action = otherInstance.Action;
-            this.ActionResult = otherInstance.ActionResult;
-            this.ContentFilename = otherInstance.ContentFilename;
-            this.CultureCode = otherInstance.CultureCode;
-            this.IndexEndTime = otherInstance.IndexEndTime;
-            this.IndexStartTime = otherInstance.IndexStartTime;
-            this.IndexState = otherInstance.IndexState;
-            this.IsRoot = otherInstance.IsRoot;
-            this.IsVisibleToUser = otherInstance.IsVisibleToUser;
-            this.NIEClassName = otherInstance.NIEClassName;
-            this.NIEEntityUniqueCode = otherInstance.NIEEntityUniqueCode;
-            this.NIEId = otherInstance.NIEId;
-            this.NIENickname = otherInstance.NIENickname;
-            this.NIEVersionNumber = otherInstance.NIEVersionNumber;
-            this.TimeZoneCode = otherInstance.TimeZoneCode;
-            this.Updated = otherInstance.Updated;
+            if (!IsDirtyProperty("Action")) this.Action = otherInstance.Action;
+            if (!IsDirtyProperty("ActionResult")) this.ActionResult = otherInstance.ActionResult;
+            if (!IsDirtyProperty("ContentFilename")) this.ContentFilename = otherInstance.ContentFilename;
+            if (!IsDirtyProperty("CultureCode")) this.CultureCode = otherInstance.CultureCode;
+            if (!IsDirtyProperty("IndexEndTime")) this.IndexEndTime = otherInstance.IndexEndTime;
+            if (!IsDirtyProperty("IndexStartTime")) this.IndexStartTime = otherInstance.IndexStartTime;
+            if (!IsDirtyProperty("IndexState")) this.IndexState = otherInstance.IndexState;
+            if (!IsDirtyProperty("IsRoot")) this.IsRoot = otherInstance.IsRoot;
+            if (!IsDirtyProperty("IsVisibleToUser")) this.IsVisibleToUser = otherInstance.IsVisibleToUser;
+            if (!IsDirtyProperty("NIEClassName")) this.NIEClassName = otherInstance.NIEClassName;
+            if (!IsDirtyProperty("NIEEntityUniqueCode")) this.NIEEntityUniqueCode = otherInstance.NIEEntityUniqueCode;
+            if (!IsDirtyProperty("NIEId")) this.NIEId = otherInstance.NIEId;
+            if (!IsDirtyProperty("NIENickname")) this.NIENickname = otherInstance.NIENickname;
+            if (!IsDirtyProperty("NIEVersionNumber")) this.NIEVersionNumber = otherInstance.NIEVersionNumber;
+            if (!IsDirtyProperty("TimeZoneCode")) this.TimeZoneCode = otherInstance.TimeZoneCode;
+            if (!IsDirtyProperty("Updated")) this.Updated = otherInstance.Updated;
             this.VersionNumber = otherInstance.VersionNumber;
         }
         #endregion

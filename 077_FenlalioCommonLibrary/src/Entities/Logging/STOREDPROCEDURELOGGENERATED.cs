@@ -447,7 +447,7 @@ namespace  Fenlalio.CommonLibrary.Entities.Logging
             //Serialize Compositions
             if (ResultSets != null)
             {
-                if (ResultSets.Count > 0)
+                if (ResultSets.Count > 0 || (ResultSets.RemovedIds != null && ResultSets.RemovedIds.Count > 0))
                 {
                     bw.Write((Int16)StoredProcedureLog.FieldNumber.ResultSets);
 
@@ -767,7 +767,7 @@ namespace  Fenlalio.CommonLibrary.Entities.Logging
             }
             else if (String.Equals(fieldName, "ExecutionTime"))
             {
-                this._ExecutionTime = Convert.ToInt32(fieldValue);
+                this._ExecutionTime = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
             }
             else if (String.Equals(fieldName, "ExecutionUniqueId"))
             {
@@ -1098,20 +1098,20 @@ namespace  Fenlalio.CommonLibrary.Entities.Logging
 
         /// <summary>
         /// This method takes another instance of the same type and
-        /// copies all its primitive properties and its version number.
+        /// copies all its primitive properties, except the ones changed locally, and its version number.
         /// It does not copy the Id field.
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
             StoredProcedureLog otherstoredProcedureLog = (StoredProcedureLog)entity;
-            this.CompanyCode = otherstoredProcedureLog.CompanyCode;
-            this.ExecutionTime = otherstoredProcedureLog.ExecutionTime;
-            this.ExecutionUniqueId = otherstoredProcedureLog.ExecutionUniqueId;
-            this.Name = otherstoredProcedureLog.Name;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = otherstoredProcedureLog.CompanyCode;
+            if (!IsDirtyProperty("ExecutionTime")) this.ExecutionTime = otherstoredProcedureLog.ExecutionTime;
+            if (!IsDirtyProperty("ExecutionUniqueId")) this.ExecutionUniqueId = otherstoredProcedureLog.ExecutionUniqueId;
+            if (!IsDirtyProperty("Name")) this.Name = otherstoredProcedureLog.Name;
 
 
-            this.UniqueId = otherstoredProcedureLog.UniqueId;
-            this.UserCode = otherstoredProcedureLog.UserCode;
+            if (!IsDirtyProperty("UniqueId")) this.UniqueId = otherstoredProcedureLog.UniqueId;
+            if (!IsDirtyProperty("UserCode")) this.UserCode = otherstoredProcedureLog.UserCode;
             this.VersionNumber = otherstoredProcedureLog.VersionNumber;
         }
 

@@ -727,7 +727,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
             }
             if(string.Equals( fieldName, "ExecutionTime"))
             {
-                _ExecutionTime = Convert.ToInt32(fieldValue);
+                _ExecutionTime = fieldValue == null ? (System.Nullable<int>)null : Convert.ToInt32(fieldValue);
                 return;
             }
             if(string.Equals( fieldName, "ExecutionUniqueId"))
@@ -1084,14 +1084,14 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         public override void MergeVersions(BaseEntity entity)
         {
             ServiceOperationCallLog mEntity = (ServiceOperationCallLog)entity;            
-            this.CompanyCode = mEntity.CompanyCode;
-            this.ExecutionTime = mEntity.ExecutionTime;
-            this.ExecutionUniqueId = mEntity.ExecutionUniqueId;
-            this.Input = mEntity.Input;
-            this.Name = mEntity.Name;
-            this.Output = mEntity.Output;
-            this.UniqueId = mEntity.UniqueId;
-            this.UserCode = mEntity.UserCode;
+            if (!IsDirtyProperty("CompanyCode")) this.CompanyCode = mEntity.CompanyCode;
+            if (!IsDirtyProperty("ExecutionTime")) this.ExecutionTime = mEntity.ExecutionTime;
+            if (!IsDirtyProperty("ExecutionUniqueId")) this.ExecutionUniqueId = mEntity.ExecutionUniqueId;
+            if (!IsDirtyProperty("Input")) this.Input = mEntity.Input;
+            if (!IsDirtyProperty("Name")) this.Name = mEntity.Name;
+            if (!IsDirtyProperty("Output")) this.Output = mEntity.Output;
+            if (!IsDirtyProperty("UniqueId")) this.UniqueId = mEntity.UniqueId;
+            if (!IsDirtyProperty("UserCode")) this.UserCode = mEntity.UserCode;
             this.VersionNumber = mEntity.VersionNumber;
         }
 #endregion

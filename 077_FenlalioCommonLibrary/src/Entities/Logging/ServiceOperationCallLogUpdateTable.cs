@@ -12,8 +12,8 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
     public class ServiceOperationCallLogUpdateTable : UpdateTable<ServiceOperationCallLog>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Kept on the instance, so enumerating the table a second time continues from the last
-        /// number instead of starting again at zero.
+        /// Kept on the instance and reset at the start of each enumeration, so a second pass
+        /// starts again at zero.
         /// </summary>
         private int counter = 0;
         public ServiceOperationCallLogUpdateTable() : base()
@@ -44,6 +44,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int) );
 
+            counter = 0;
             foreach (var item in this)
             {
                 sdr.SetString(0, item.Name);

@@ -776,7 +776,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 			} 
 			else if (string.Equals(fieldName, "ExecutionTime"))
 			{
-				_ExecutionTime = Convert.ToInt32(fieldValue);
+				_ExecutionTime = fieldValue == null ? (int?)null : Convert.ToInt32(fieldValue);
 			} 
 			else if (string.Equals(fieldName, "ExecutionUniqueId"))
 			{
@@ -1079,15 +1079,15 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ServiceOperationExecutionLog other = (ServiceOperationExecutionLog)entity;
-			CompanyCode = other.CompanyCode;
-			ExecutionTime = other.ExecutionTime;
-			ExecutionUniqueId = other.ExecutionUniqueId;
-			Input = other.Input;
-			Name = other.Name;
-			Output = other.Output;
-			UniqueId = other.UniqueId;
-			Url = other.Url;
-			UserCode = other.UserCode;
+			if (!IsDirtyProperty("CompanyCode")) CompanyCode = other.CompanyCode;
+			if (!IsDirtyProperty("ExecutionTime")) ExecutionTime = other.ExecutionTime;
+			if (!IsDirtyProperty("ExecutionUniqueId")) ExecutionUniqueId = other.ExecutionUniqueId;
+			if (!IsDirtyProperty("Input")) Input = other.Input;
+			if (!IsDirtyProperty("Name")) Name = other.Name;
+			if (!IsDirtyProperty("Output")) Output = other.Output;
+			if (!IsDirtyProperty("UniqueId")) UniqueId = other.UniqueId;
+			if (!IsDirtyProperty("Url")) Url = other.Url;
+			if (!IsDirtyProperty("UserCode")) UserCode = other.UserCode;
 			VersionNumber = other.VersionNumber;
 		}
 

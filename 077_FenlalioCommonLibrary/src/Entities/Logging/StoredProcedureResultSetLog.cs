@@ -573,8 +573,8 @@ namespace Fenlalio.CommonLibrary.Entities.Logging{
 		{
 			var entityToMergeWith = (StoredProcedureResultSetLog)entity;
 			
-			ColumnsReturned = entityToMergeWith.ColumnsReturned;
-			RowsReturned = entityToMergeWith.RowsReturned;
+			if (!IsDirtyProperty("ColumnsReturned")) ColumnsReturned = entityToMergeWith.ColumnsReturned;
+			if (!IsDirtyProperty("RowsReturned")) RowsReturned = entityToMergeWith.RowsReturned;
 			VersionNumber = entityToMergeWith.VersionNumber;
 		}
 		

@@ -14,8 +14,8 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         { }
 
         /// <summary>
-        /// This counter is kept on the instance and is never reset, so a second enumeration numbers
-        /// RowIdx on from where the first one stopped.
+        /// This counter is kept on the instance and reset at the start of each enumeration, so
+        /// every pass numbers RowIdx from 0.
         /// </summary>
         private int counter = 0;
 
@@ -25,6 +25,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 			// each row before asking for the next. The ordinals set below follow this column
 			// order.
 			var __record = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("RowsReturned", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("ColumnsReturned", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("StoredProcedure", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+			counter = 0;
 			foreach (var item in this)
 			{
 				__record.SetInt64(2, item.Id);

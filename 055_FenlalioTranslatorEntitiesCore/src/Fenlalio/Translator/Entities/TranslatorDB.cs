@@ -37,7 +37,7 @@ foreach (var item in this)
 {
 sdr.SetString(0, item.Code);
 sdr.SetString(1, item.Name);
-sdr.SetString(2, item.Description);
+if (item.Description == null) sdr.SetDBNull(2); else sdr.SetString(2, item.Description);
 sdr.SetInt32(3, (int)item.ActivationState);
 sdr.SetInt32(4, item.PersistOrder);
 // Runs after the standard columns are set, so the item can add to or overwrite them.
@@ -78,7 +78,7 @@ foreach (var item in this)
 {
 sdr.SetString(0, item.Code);
 sdr.SetString(1, item.Name);
-sdr.SetString(2, item.Description);
+if (item.Description == null) sdr.SetDBNull(2); else sdr.SetString(2, item.Description);
 sdr.SetInt64(3, item.Id);
 sdr.SetInt32(4, (int)item.ActivationState);
 sdr.SetInt32(5, item.VersionNumber);

@@ -22,10 +22,10 @@ namespace Ixrora.Practices.ConfigurationManagement.BuildTasks
     {
         /// <summary>
         /// Static, so it lasts for the whole process and is shared by every instance. The key is
-        /// the full, lower-cased description path, so each description is analysed once and later
-        /// tasks reuse that first answer.
+        /// the full description path, compared ignoring case, so each description is analysed once
+        /// and later tasks reuse that first answer.
         /// </summary>
-        static Dictionary<string, bool> _cachedMarkers = new Dictionary<string, bool>();
+        static Dictionary<string, bool> _cachedMarkers = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
 
         #region Public Properties
 
@@ -97,7 +97,7 @@ namespace Ixrora.Practices.ConfigurationManagement.BuildTasks
                 )
             {
                 // Normalize marker description path
-                BuildMarkerDescriptionFilePath = Path.GetFullPath(BuildMarkerDescriptionFilePath).ToLower();
+                BuildMarkerDescriptionFilePath = Path.GetFullPath(BuildMarkerDescriptionFilePath);
 
                 // Thinking about parallel build processess we will cache in a static memebr the build marker operation results
                 if (!_cachedMarkers.ContainsKey(BuildMarkerDescriptionFilePath))

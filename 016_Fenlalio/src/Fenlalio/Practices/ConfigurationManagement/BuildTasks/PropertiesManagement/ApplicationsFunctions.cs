@@ -170,7 +170,8 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.PropertiesManage
 
             // A new context stack is built on every lookup.
             PropertyContextStack context = CreateApplicationPropertyContextStack(envName, appName);
-            return context.GetValue( propLocator, actionIfNotFound ).ParsedValue;
+            IProperty value = context.GetValue( propLocator, actionIfNotFound );
+            return (value != null ? value.ParsedValue : null);
         } 
         #endregion
 
