@@ -13,7 +13,9 @@ using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Entities.Archive.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.ElasticSearch;
 using Fenlalio.CommonLibrary.SOA;
+using Newtonsoft.Json;
 using NUnit.Framework;
 
 namespace Fenlalio.CommonLibrary.Entities.Tests
@@ -63,6 +65,14 @@ namespace Fenlalio.CommonLibrary.Entities.Tests
         }
 
         // A contract notice's document with no confidential tag goes on to the owner check, which grants it.
+        // Elasticsearch 7 answers hits.total as { "value": n, "relation": "eq" }.
+        [Test]
+        public void SearchHitsTotalReadsTheValueMember()
+        {
+            ElasticSearchHitsTotal total = JsonConvert.DeserializeObject<ElasticSearchHitsTotal>("{\"value\":42,\"relation\":\"eq\"}");
+            Assert.AreEqual(42, total.Value);
+        }
+
         [Test]
         public void ContractNoticeDocumentWithoutConfidentialTagsGoesToTheOwnerCheck()
         {

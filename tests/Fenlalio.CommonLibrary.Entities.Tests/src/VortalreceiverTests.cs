@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver.BusinessTransactions;
 using NUnit.Framework;
@@ -49,6 +50,24 @@ namespace Fenlalio.CommonLibrary.Entities.Tests
             Assert.AreEqual(1, first.VersionNumber);
             Assert.AreEqual(User, first.AuditFields.CreateAuthor);
             Assert.AreEqual(FenlalioPackagePurposeEnum.Requote, found[1].PackagePurpose);
+        }
+
+        // A receipt for an event with no document type and no attachments is still saved.
+        [Test]
+        public void GenericReceiptWithoutDocumentTypeOrAttachmentsIsSaved()
+        {
+            ProcessGenericReceiptEventBusinessTransaction bt = Run(
+                (a, s, p) => new ProcessGenericReceiptEventBusinessTransaction(a, s, p),
+                t => t.Input = new ProcessGenericReceiptEventBusinessTransactionInput
+                {
+                    CompanyCode = Company,
+                    DocumentReference = "REF-" + Guid.NewGuid(),
+                    DocumentDescription = "Event without documents",
+                    ReceiptEvent = ReceiptEventEnum.Event,
+                    PersistReceipt = true,
+                });
+
+            Assert.That(bt.Output.Receipt.Id, Is.GreaterThan(0));
         }
 
         private static FenlalioPackage NewPackage(string ride, string reference, DateTime submitted)

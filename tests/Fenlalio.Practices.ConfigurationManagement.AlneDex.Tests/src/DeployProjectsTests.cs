@@ -1,6 +1,5 @@
 // The build scripts' get-deploy-projects function (ReleaseFunctions) over property files named by
-// the legacy AlneDex layout (061), as a build sets EnvironmentProperties up. The files sit in an
-// all-lowercase folder: EnvironmentProperties.LoadFile lower-cases the paths it opens.
+// the legacy AlneDex layout (061), as a build sets EnvironmentProperties up.
 using System;
 using System.IO;
 using System.Xml;
@@ -19,7 +18,7 @@ namespace Fenlalio.Practices.ConfigurationManagement.AlneDex.Tests
         [SetUp]
         public void SetUp()
         {
-            _root = Path.Combine(Path.GetTempPath().ToLower(), "deployprojects" + Guid.NewGuid().ToString("N"));
+            _root = Path.Combine(Path.GetTempPath(), "deployprojects" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(_root, "environments"));
             Directory.CreateDirectory(Path.Combine(_root, "releases"));
             File.WriteAllText(Path.Combine(_root, "environments", "prod_environment.properties"),

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.ServiceModel;
 using System.Xml;
+using CodeMadeSimple.PropertiesManagement;
 using CodeMadeSimple.PropertiesManagement.NAnt.Tasks;
 using Fenlalio.Practices.ConfigurationManagement.BuildTasks.Deploy;
 using Fenlalio.Practices.ConfigurationManagement.BuildTasks.PropertiesManagement;
@@ -106,6 +107,16 @@ namespace Fenlalio.Practices.ConfigurationManagement.BuildTasks.Tests
 
             Assert.IsFalse(Directory.Exists(Path.Combine(_dir, "Target")));
             Assert.IsEmpty(DeployExecution.Current.Steps);
+        }
+
+        [Test]
+        public void GetProperty_MissingPropertyWithReturnNull_ReturnsNull()
+        {
+            WriteEnvironment("Local", false);
+            EnvironmentsFunctions funcs = new EnvironmentsFunctions(_project, _project.Properties);
+
+            Assert.AreEqual("true", funcs.GetProperty("Local", null, "IsLocal", PropertyNotFoundAction.ReturnNull));
+            Assert.IsNull(funcs.GetProperty("Local", null, "NoSuchProperty", PropertyNotFoundAction.ReturnNull));
         }
 
         [Test]

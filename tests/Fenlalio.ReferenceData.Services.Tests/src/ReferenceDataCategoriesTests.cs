@@ -37,6 +37,20 @@ namespace Fenlalio.ReferenceData.Services.Tests
             Assert.IsTrue(codes.Any(c => c.Code == code));
         }
 
+        // Texts with no language yet leave nothing to keep among the stored resources.
+        [Test]
+        public void ACategoryTypeWhoseTextsHaveNoLanguagesYetIsSaved()
+        {
+            string code = "CT" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            var request = new CUDCategoryTypeRefDataRequestMessage(Info()) { EntitiesToCreate = new CustomListDataContract<CategoryTypeRefDataCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CategoryTypeRefDataCreateDataContract { Code = code, DefaultLanguage = "en-US", IsActive = true,
+                Name = Texts(), Scope = Texts() });
+
+            new CoreService().CUDCategoryTypeRefData(request);
+
+            Assert.AreEqual(code, Scalar("SELECT \"Code\" FROM dbo.CategoryTypeRefData WHERE \"Code\" = @code", code));
+        }
+
         // The search answers the kinds of reference data holding a match; Type keeps one kind.
         [TestCase(null, true)]
         [TestCase(ReferenceDataTypeDataContract.TimeZoneRefData, false)]

@@ -51,5 +51,31 @@ namespace Fenlalio.Communication.Library.DispatcherAgents.Tests.RepublishNotice
                 CommonDb.Scalar("DELETE FROM dbo.NodeConfiguration WHERE \"Id\" = @p0", node);
             }
         }
+
+        [Test]
+        public void SendItem_NewRequestInSameProcedureWithTwoMarketplacesDown_ReportsEveryRecipient()
+        {
+            string code1 = "MKT-" + Guid.NewGuid(), code2 = "MKT-" + Guid.NewGuid();
+            long node1 = (long)CommonDb.Scalar("INSERT INTO dbo.NodeConfiguration (\"VersionNumber\", \"NodeUniqueId\", \"NodeType\", \"ReceiverServiceEndpointName\")"
+                + " VALUES (1, @p0, 5, @p1) RETURNING \"Id\"", code1, "MarketplaceReceiverEndpoint1");
+            long node2 = (long)CommonDb.Scalar("INSERT INTO dbo.NodeConfiguration (\"VersionNumber\", \"NodeUniqueId\", \"NodeType\", \"ReceiverServiceEndpointName\")"
+                + " VALUES (1, @p0, 5, @p1) RETURNING \"Id\"", code2, "MarketplaceReceiverEndpoint2");
+            try
+            {
+                var targets = new[] { Outbox.Address(code1), Outbox.Address(code2) };
+                var item = Outbox.Item("<NewRequest />", targets);
+                item.ContentClassName = "NewRequestInSameProcedure";
+
+                var reports = new Agent().SendItem(item, targets, false).ToList();
+
+                CollectionAssert.AreEqual(targets.Select(t => t.GlobalIdentifier), reports.Select(r => r.RecipientIdentifier));
+                Assert.IsTrue(reports.All(r => r.HasErrors));
+                StringAssert.Contains("MarketplaceReceiverEndpoint2", reports[1].ErrorMessage);
+            }
+            finally
+            {
+                CommonDb.Scalar("DELETE FROM dbo.NodeConfiguration WHERE \"Id\" IN (@p0, @p1)", node1, node2);
+            }
+        }
     }
 }
