@@ -44,10 +44,10 @@ namespace Fenlalio.Practices.Common.Tests.LatePersist
 			br.BaseStream.Seek(0, SeekOrigin.Begin);
 			var x2 = new LatePersistableList(); 
 			x2.DeserializeFromBinary(br);
-			// These checks read x1, the source list, not the deserialized x2.
-			Assert.IsTrue(x1.List.Count == 2);
-			var x3 = x1.List[0] as IBaseEntity;
-			var x4 = x1.List[1] as IBaseEntity;
+			// These checks read x2, the deserialized list.
+			Assert.IsTrue(x2.List.Count == 2);
+			var x3 = x2.List[0] as IBaseEntity;
+			var x4 = x2.List[1] as IBaseEntity;
 				Assert.IsTrue(x3.Id == 1);
 				Assert.IsTrue(x4.Id == 2);
 				
