@@ -53,8 +53,13 @@ namespace Fenlalio.Practices.Common.Tests.LatePersist
 		public void AddAsync_VerifyFile1()
 		{
 			var numberOfItemsInFile = 5000;
-			// Changing the setting at run time makes the async writer flush after this many items.
-			ConfigurationManager.AppSettings["LatePersistNumberOfItemsInAsyncFile"] = numberOfItemsInFile.ToString();
+			// The setting (AppSettings is read-only) is saved to this assembly's config file, so the async
+			// writer flushes after this many items; Mono reads it only from the next run on (default 100).
+			var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+			config.AppSettings.Settings.Remove("LatePersistNumberOfItemsInAsyncFile");
+			config.AppSettings.Settings.Add("LatePersistNumberOfItemsInAsyncFile", numberOfItemsInFile.ToString());
+			config.Save(ConfigurationSaveMode.Modified);
+			ConfigurationManager.RefreshSection("appSettings");
 
 			var oldInfo = _dir.GetFiles("*.latepersist");
 			var sw = Stopwatch.StartNew();
