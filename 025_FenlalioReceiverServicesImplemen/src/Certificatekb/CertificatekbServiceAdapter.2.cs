@@ -120,7 +120,8 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
             dc.Driver = ent.Driver;
             dc.OperatingSystem = Transform(ent.OperatingSystem);
             dc.ManualPassword = ent.ManualPassword;
-            // VersionNumber is not copied in this direction.
+            // VersionNumber is copied so the client sends back the version it read.
+            dc.VersionNumber = ent.VersionNumber;
             dc.Id = ent.Id;
             // The recognized-driver link is set only when present, so a null leaves the contract's
             // default.
