@@ -147,6 +147,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
                 {
                     dc.RecognizedCertificateCertificateValidationRulesId = ent.RecognizedCertificateCertificateValidationRulesId;
                 }
+                dc.VersionNumber = ent.VersionNumber;
             }
         	
             // A null entity yields a null data contract rather than an empty one.
@@ -241,7 +242,7 @@ namespace Fenlalio.Receiver.Services.Implementation.Certificatekb
                 // The owning-certificate link is copied as it stands, with no null check, unlike
                 // the same link on validation rules.
                 dc.RecognizedCertificateCertificateIssuersId = ent.RecognizedCertificateCertificateIssuersId;
-                // Unlike the outgoing validation-rule transform, this update contract carries the
+                // As with the outgoing validation-rule transform, this update contract carries the
                 // version number back to the caller.
                 dc.VersionNumber = ent.VersionNumber;
             }
