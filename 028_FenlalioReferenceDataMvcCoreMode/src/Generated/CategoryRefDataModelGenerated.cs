@@ -461,6 +461,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
         
                 node.DefaultLanguage.Value = DefaultLanguage.Value;
         
+            node.Id.Value = Id.Value;
+
             // Without this branch the copy shares the source id, which suits snapshots of the same
             // entry but not inserting it as another record.
             if(markAsNew)
