@@ -183,8 +183,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
         }
         
         /// <summary>
-        /// Copies each node's value; Id and state stay at the defaults of a fresh instance unless
-        /// markAsNew is set.
+        /// Copies each node's value and the Id; state stays at the default of a fresh instance unless
+        /// markAsNew is set, which also replaces the Id.
         /// </summary>
         public virtual CategoryTypeRefDataModel Clone(bool markAsNew)
         {
@@ -199,6 +199,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
             result.IsActive.Value = this.IsActive.Value;
             result.HtmlCode.Value = this.HtmlCode.Value;
             result.DefaultLanguage.Value = this.DefaultLanguage.Value;
+            result.Id.Value = this.Id.Value;
             
             // A copy marked new gets a random Id, so it is not taken for the source entity.
             if (markAsNew)
