@@ -191,6 +191,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 			cloned.Norm.Value =  this.Norm.Value;
 			cloned.Resources.Value =  this.Resources.Value;
 			cloned.DefaultLanguage.Value =  this.DefaultLanguage.Value;
+			cloned.Id.Value = this.Id.Value;
 			
 			if(markAsNew)
 			{
