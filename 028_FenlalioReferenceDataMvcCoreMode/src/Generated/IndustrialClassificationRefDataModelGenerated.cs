@@ -291,6 +291,9 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated {
                 instance.MarkNew();
                 instance.Id = Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase.GenerateRandomId();
             }
+            else {
+                instance.Id.Value = this.Id.Value;
+            }
             return instance;
         }
     }
