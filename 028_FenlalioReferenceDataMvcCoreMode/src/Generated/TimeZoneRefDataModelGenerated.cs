@@ -199,8 +199,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
         }
 
         /// <summary>
-        /// Copies node values into a new model. Unlike the version model, Id is not copied, so a
-        /// clone made without markAsNew keeps the new model's default Id. With markAsNew it gets a
+        /// Copies node values into a new model. Id is copied too, so a clone made without
+        /// markAsNew keeps the original's Id. With markAsNew it gets a
         /// random Id and is flagged new.
         /// </summary>
         public virtual TimeZoneRefDataModel Clone(bool markAsNew)
@@ -236,6 +236,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models.Generated
 
             // Clone Property "DefaultLanguage"
             clone.DefaultLanguage.Value = this.DefaultLanguage.Value;
+
+            clone.Id.Value = this.Id.Value;
 
             if (markAsNew)
             {
