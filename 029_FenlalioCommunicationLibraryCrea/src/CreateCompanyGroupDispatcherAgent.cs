@@ -352,13 +352,15 @@ namespace Fenlalio.Communication.Library.CreateCompanyGroupDispatcherAgent
                   if (doc != null)
                   {
                      // Existing owners are cleared and the document is made public. The new Owner
-                     // is persisted separately, and the group is persisted again after the loop so
-                     // that the added related documents are saved.
+                     // is added to the document (which links it by DocumentOwnersId) and persisted
+                     // separately, and the group is persisted again after the loop so that the
+                     // added related documents are saved.
                      doc.Owners.Clear();
                      doc.KeyLocation = "Public";
                      var owner = new Owner();
                      owner.Code = newGroupCompany.Code;
                      owner.OwnerType = "Company";
+                     doc.Owners.Add(owner);
                      owner.Persist();
                      newGroupCompany.RelatedDocuments.Add(doc);
                   }
@@ -587,8 +589,8 @@ namespace Fenlalio.Communication.Library.CreateCompanyGroupDispatcherAgent
             applicationInfo,
             new Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo
             {
-               ResponsibleUser = responsibleUserCode ?? CommonSettings.SystemUserCode,
-               LoggedCompanyCode = loginCompanyCode ?? CommonSettings.SystemCompanyCode,
+               ResponsibleUser = string.IsNullOrEmpty(responsibleUserCode) ? CommonSettings.SystemUserCode : responsibleUserCode,
+               LoggedCompanyCode = string.IsNullOrEmpty(loginCompanyCode) ? CommonSettings.SystemCompanyCode : loginCompanyCode,
                TimeZoneCode = timeZoneCode
             },
             new Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo(),
