@@ -284,11 +284,11 @@ namespace Fenlalio.Communication.Library.PublishRequestDispatcherAgent
 
                         // A null SelectCategorySuppliers counts as false. For example, null gives
                         // false, false gives false and true gives true.
-                        publishRequest.MatchInterests = procedureRequest.Invitation.SelectCategorySuppliers == null || procedureRequest.Invitation.SelectCategorySuppliers.Value == false ? false : true;
+                        publishRequest.MatchInterests = procedureRequest.Invitation == null || procedureRequest.Invitation.SelectCategorySuppliers == null || procedureRequest.Invitation.SelectCategorySuppliers.Value == false ? false : true;
                         // The country filter applies only when region selection is true and a
                         // country origin code is present. In every other case an empty string is
                         // sent.
-                        publishRequest.FilterCountryOriginCode = procedureRequest.Invitation.SelectRegionSuppliers != null && procedureRequest.Invitation.SelectRegionSuppliers.Value && !string.IsNullOrEmpty(procedureRequest.Invitation.CountryOriginCode) ? procedureRequest.Invitation.CountryOriginCode : String.Empty;
+                        publishRequest.FilterCountryOriginCode = procedureRequest.Invitation != null && procedureRequest.Invitation.SelectRegionSuppliers != null && procedureRequest.Invitation.SelectRegionSuppliers.Value && !string.IsNullOrEmpty(procedureRequest.Invitation.CountryOriginCode) ? procedureRequest.Invitation.CountryOriginCode : String.Empty;
 
                         response = client.FinnishPublishContract(publishRequest);
                     }
