@@ -127,7 +127,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
             MVCViewSpan result = new MVCViewSpan(null)
             {
                 Controller = this,
-                Id = String.Format("lkpCompanySelect_acplItemTemplate_spnItemName", rowIdxItemTemplate),
+                Id = String.Format("lkpCompanySelect_acplItemTemplate_spnItemName_{0}", rowIdxItemTemplate),
                 ValueNode = () => { return item.Value.Value; },
                 ParentElement = parent
             };
@@ -149,7 +149,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
             if (item.HasValue && !ReferenceEquals(item.Value.Value, null) && item.Value.Value.IsEnabled)
             {
                 var elementNodeId = new MVCViewElementNodeIdentifier(item.Value.Value);
-                elementNodeId.Name = String.Format("lkpCompanySelect_acplItemTemplate_spnItemName", rowIdxItemTemplate);
+                elementNodeId.Name = String.Format("lkpCompanySelect_acplItemTemplate_spnItemName_{0}", rowIdxItemTemplate);
                 item.Value.Value.NodeId = elementNodeId;
             }
             return result;
