@@ -29,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
             var globalViewElement1 = new MVCViewSpan()
             {
                 Controller = this,
-                Id = string.Format("lkpUserSelect_acplItemTemplate_spnItemName", rowIdxItemTemplate),
+                Id = string.Format("lkpUserSelect_acplItemTemplate_spnItemName_{0}", rowIdxItemTemplate),
                 ValueNode = () => item.Value.Value,
                 ParentElement = parent,
                 Text = item.HasValue && item.Value.Value.HasValue ? item.Value.Value : null,
@@ -54,7 +54,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers.Generated
             if (item.HasValue && !object.ReferenceEquals(item.Value.Value, null) && item.Value.Value.IsEnabled)
             {
                 var nodeIdItem1 = new MVCViewElementNodeIdentifier(item.Value.Value);
-                nodeIdItem1.Name = string.Format("lkpUserSelect_acplItemTemplate_spnItemName", rowIdxItemTemplate);
+                nodeIdItem1.Name = string.Format("lkpUserSelect_acplItemTemplate_spnItemName_{0}", rowIdxItemTemplate);
                 
                 item.Value.Value.NodeId = nodeIdItem1;
             }
