@@ -82,8 +82,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Administration.Controllers
 
         protected override ActionResult SearchInternal()
         {
+            Model.StartIndex.Value = 1;
+            Model.EndIndex.Value = Int32.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
             PerformSearch(false);
-            RefreshSelectResultsGrid(Model.PageNumber.Value.Value);
+            RefreshSelectResultsGrid(0);
             return new EmptyResult();
         }
 
