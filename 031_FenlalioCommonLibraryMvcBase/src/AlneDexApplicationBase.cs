@@ -780,7 +780,7 @@ namespace Fenlalio.CommonLibrary.MvcBase
                         {
                             url = RedirectToCreateAddCompany(p_userContext);
                         }
-                        else if ((response != null && response.QueryResult != null) || string.IsNullOrWhiteSpace(p_userContext.CurrentCompanyCode))
+                        else if ((response != null && response.QueryResult != null && response.QueryResult.Count > 0) || string.IsNullOrWhiteSpace(p_userContext.CurrentCompanyCode))
                         {
                             url = ConfigurationManager.AppSettings["GetStartedPage"];
                         }
