@@ -346,16 +346,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 }
                 // The sort argument is appended after the collection was built from the Main
                 // Template array, so it follows the 13 criteria arguments.
-                orderByOnClickActionTrigger6.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {Name = "sort", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue() {Value = "Description" + this.SwapSortOrder(base.Model.SearchCriteria.Value.OrderParam.Value)}});
+                orderByOnClickActionTrigger6.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {Name = "sort", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue() {Value = "MainApplicationProfileName" + this.SwapSortOrder(base.Model.SearchCriteria.Value.OrderParam.Value)}});
                 // The style of the Main Template button is chosen from the order values compared
                 // here. Any other order leaves it neutral.
-                if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionASC))
+                if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC))
                 {
                     hColumn3.OrderByButton.CssClass = "OrderByButtonASC";
                 }
                 else
                 {
-                    if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.DescriptionDESC))
+                    if ((base.Model.SearchCriteria.Value.OrderParam.Value == Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC))
                     {
                         hColumn3.OrderByButton.CssClass = "OrderByButtonDESC";
                     }
