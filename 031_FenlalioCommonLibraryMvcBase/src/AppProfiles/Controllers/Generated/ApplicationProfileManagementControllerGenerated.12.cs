@@ -151,8 +151,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 									ParentElement              = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
 									HelpText                   = new StringValueWrapper ( string.Empty ),
 									Title                      = new StringValueWrapper ( string.Empty ),
-									ColumnDefinitions          = new CustomList<QueryResultColumnModel> ( Model.CustomQueryColumns.Value.Select ( vn => vn.Value ) ),
-									RowData                    = new CustomList<QueryResultRowModel> ( Model.CustomQueryResult.Value.Select ( vn => vn.Value ) )
+									ColumnDefinitions          = new CustomList<QueryResultColumnModel> ( Model.CustomQueryColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel> () : Model.CustomQueryColumns.Value.Select ( vn => vn.Value ) ),
+									RowData                    = new CustomList<QueryResultRowModel> ( Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel> () : Model.CustomQueryResult.Value.Select ( vn => vn.Value ) )
 								};
      		  		
 				// Paginators and the paging-style link are only attached when there is a result
