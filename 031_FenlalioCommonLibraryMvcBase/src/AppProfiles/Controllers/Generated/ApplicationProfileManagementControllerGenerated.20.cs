@@ -123,20 +123,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {
-            // Same paging rule as ResultListGoToPageInternal: it reads the matching-result search
-            // criteria and refreshes the matching-results grid.
+            // Same paging rule as ResultListGoToPageInternal, applied to the custom query result
+            // and the custom search grid.
             var endIdx = Model.SearchCriteria.Value.EndIdx.Value;
             var endIndex = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : 
                 int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (Model.MatchingResult.Value == null ||
-                (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > endIndex))
+            if (Model.CustomQueryResult.Value == null ||
+                (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > endIndex))
             {
                 Model.StartIndex.Value = (int)(Model.SearchCriteria.Value.StartIdx.Value.Value + 1);
                 Model.EndIndex.Value = (int)endIdx.Value + 1;
-                this.PerformSearch(ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
 
-            this.RefreshMatchingResultsGrid((Int32)(Model.PageNumber.Value));
+            this.RefreshCustomSearchGrid((Int32)(Model.PageNumber.Value));
             return new EmptyResult();
         }
 
