@@ -155,9 +155,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated {
 				req.StartIndex = Model.StartIndex.Value.Value;
 				req.EndIndex = Model.EndIndex.Value.Value;
 				Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryResponseMessage resp = proxy.ExecuteQuery(req);
-				// The adapter writes into the existing CustomQueryResult value, so that value must
-				// already exist before the search runs.
-				Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, resp.QueryResult);
+				// The list returned by the adapter is stored as the CustomQueryResult value.
+				Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, resp.QueryResult);
 			}
 		}
 		
