@@ -362,11 +362,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
             if (QuickAccessAreasIds.HasValue && QuickAccessAreasIds.Value.ChildNodesCount > 0)
             {
                 result.QuickAccessAreasIds.Value = new NodeBase<Int64ValueNode>();
-                // The same Int64ValueNode instances are added to the copy, not new nodes, so the
-                // source and the copy share these entries; every other collection below wraps a
-                // cloned child model instead.
+                // A new Int64ValueNode holding the same value is added to the copy for each entry,
+                // so the source and the copy do not share these entries; every other collection
+                // below wraps a cloned child model instead.
                 foreach (Int64ValueNode node in QuickAccessAreasIds.Value)
-                    result.QuickAccessAreasIds.Value.AddChildNode(node);
+                    result.QuickAccessAreasIds.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
             }
 
             if (TopMenuItems.HasValue && TopMenuItems.Value.ChildNodesCount > 0)
@@ -408,6 +408,25 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
                 result.MarkNew();
                 result.Id = GenerateRandomId();
             }
+            // The children were stamped before the copy's Id was set, so they are linked again.
+            if (result.Owners.HasValue)
+                foreach (ApplicationProfileOwnerModelValueNode node in result.Owners.Value)
+                    node.Value.ApplicationUserProfileOwnersId.Value = result.Id.Value;
+            if (result.PageConfigurations.HasValue)
+                foreach (PageConfigurationModelValueNode node in result.PageConfigurations.Value)
+                    node.Value.ApplicationUserProfilePageConfigurationsId.Value = result.Id.Value;
+            if (result.TopMenuItems.HasValue)
+                foreach (MenuItemModelValueNode node in result.TopMenuItems.Value)
+                    node.Value.ApplicationUserProfileTopMenuItemsId.Value = result.Id.Value;
+            if (result.ExcludedMenuItems.HasValue)
+                foreach (MenuItemModelValueNode node in result.ExcludedMenuItems.Value)
+                    node.Value.ApplicationUserProfileExcludedMenuItemsId.Value = result.Id.Value;
+            if (result.IncludedMenuItems.HasValue)
+                foreach (MenuItemModelValueNode node in result.IncludedMenuItems.Value)
+                    node.Value.ApplicationUserProfileIncludedMenuItemsId.Value = result.Id.Value;
+            if (result.QuickAccessLinks.HasValue)
+                foreach (MenuItemModelValueNode node in result.QuickAccessLinks.Value)
+                    node.Value.ApplicationUserProfileQuickAccessLinksId.Value = result.Id.Value;
             return result;
         }
     }
