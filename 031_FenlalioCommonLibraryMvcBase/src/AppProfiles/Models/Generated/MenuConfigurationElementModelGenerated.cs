@@ -157,7 +157,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
                 newNode.MarkNew();
                 newNode.Id = GenerateRandomId();
             }
-
+            // The children were stamped before the clone's id was set, so they are linked again.
+            if (newNode.ChildElements.HasValue)
+            {
+                foreach (var childNode in newNode.ChildElements.Value)
+                {
+                    childNode.Value.ParentElementId.Value = newNode.Id.Value;
+                }
+            }
 
             return newNode;
         }
