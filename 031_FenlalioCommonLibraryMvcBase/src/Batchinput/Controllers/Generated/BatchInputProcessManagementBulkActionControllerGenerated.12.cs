@@ -35,7 +35,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				sb.Append(AlreadyUsedFirstParam ? '?' : '&');
-				sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
 				AlreadyUsedFirstParam = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -83,13 +83,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				sb.Append(AlreadyUsedFirstParam ? '?' : '&');
-				sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				sb.AppendFormat("Name={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Name.Value ?? string.Empty));
 				AlreadyUsedFirstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 			{
 				sb.Append(AlreadyUsedFirstParam ? '?' : '&');
-				sb.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				sb.AppendFormat("Description={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Description.Value ?? string.Empty));
 				AlreadyUsedFirstParam = false;
 			}
 			// Values go into the link as their string form, for example PageNumber=3 or EndIdx=49.
