@@ -182,15 +182,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
         {
             Int64? endIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int endIndex = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            // This reuses the matching-result grid and the standard search rather than the custom
-            // query result. The paging rule is the same as in ResultListGoToPageInternal.
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > endIndex))
+            // This pages through the custom query result with the custom search. The paging rule
+            // is the same as in ResultListGoToPageInternal.
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > endIndex))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)endIdx.Value + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
