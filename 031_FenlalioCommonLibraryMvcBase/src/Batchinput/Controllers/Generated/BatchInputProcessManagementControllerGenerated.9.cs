@@ -159,8 +159,8 @@ public override string ControllerName {
 					ParentElement  =  _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1, 
 					HelpText = new StringValueWrapper(""), 
 					Title = new StringValueWrapper(""), 
-		         	ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select ((QueryResultColumnModelValueNode vn) => vn.Value)),
-					RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select ((QueryResultRowModelValueNode vn) => vn.Value))
+		         	ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value != null ? this.Model.CustomQueryColumns.Value.Select ((QueryResultColumnModelValueNode vn) => vn.Value) : Enumerable.Empty<QueryResultColumnModel>()),
+					RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value != null ? this.Model.CustomQueryResult.Value.Select ((QueryResultRowModelValueNode vn) => vn.Value) : Enumerable.Empty<QueryResultRowModel>())
 				 };
 					
 				if (this.Model.CustomQueryResult.Value != null) {
