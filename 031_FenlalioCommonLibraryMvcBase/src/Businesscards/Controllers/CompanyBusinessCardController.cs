@@ -568,6 +568,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
                         WriteCompanyInability(resp, writer);
                         WriteCompanyCategory(resp, writer);
                         writer.RenderEndTag();
+                        writer.RenderEndTag();
 
                         writer.RenderBeginTag(HtmlTextWriterTag.Tr);
                         WriteCompanyCountry(resp, writer);
