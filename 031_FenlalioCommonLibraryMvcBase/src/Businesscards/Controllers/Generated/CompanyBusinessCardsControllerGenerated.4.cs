@@ -227,7 +227,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
                     Id = "btnWaitingMembershipApproval",
                     CssClass = "BusinessCardSuccess btn btn-success",
                     IsVisible = new DelegateValueWrapper<Boolean?>(() =>
-                        Object.Equals(Model.Card.Value.MembershipState.Value, Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member)),
+                        Object.Equals(Model.Card.Value.MembershipState.Value, Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending)),
                     Alt = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.BusinessCardsMessages.MembershipStatusPending.DefaultValue,
                     ParentElement = _divBusinessCardMembership,
                 };
