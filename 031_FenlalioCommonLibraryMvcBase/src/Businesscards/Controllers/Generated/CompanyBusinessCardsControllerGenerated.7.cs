@@ -66,13 +66,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 				result.Controller = this;
 				result.Id = "imgFavouriteCompanyIcon";
 				result.CssClass = "BusinessCardIcon";
-				// Unlike the habitual and trust icons, this check does not compare the flag with
-				// true. Any non-null Favourite value makes the icon visible.
+				// As with the habitual and trust icons, only a Favourite value of true makes the
+				// icon visible; the flag is held as text ("True").
 				result.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>((() => 
 				{
 					//9149B62E7F2848B199F94E2D008FDDA8:9149B62E7F2848B199F94E2D008FDDA8
 					//FEDD11CEA09F4103B00C76473461E05A:FEDD11CEA09F4103B00C76473461E05A
-					return this.Model.Card.Value.Favourite.HasValue;
+					return string.Equals(this.Model.Card.Value.Favourite.Value, bool.TrueString, System.StringComparison.OrdinalIgnoreCase);
 				}));
 				result.Alt = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages.Favourite.DefaultValue;
 				// This has the same ordering rule as the habitual icon: the evaluation cell must
