@@ -322,7 +322,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers
                     // display-name sentence is formatted first, with its own encoded argument, and
                     // then concatenated into the outer format string.
                     result = string.Format("<table class=\"UserBusinessCard\"><tr valign=\"top\"><td><img src='{0}' width='24' height='24'/></td><td>&nbsp;</td><td><span class=\"UserBusinessTextStrong\">{1} {2}</span><br/><strong>" +
-                            string.Format(CommonLibrarySentences.BusinessCardsMessages.UserBusinessCardFullDisplayName.Value, HttpUtility.HtmlEncode(response.QueryResult.DisplayName)) +
+                            string.Format(CommonLibrarySentences.BusinessCardsMessages.UserBusinessCardFullDisplayName.Value, HttpUtility.HtmlEncode(response.QueryResult.DisplayName)).Replace("{", "{{").Replace("}", "}}") +
                             "</strong><br/>T. {3} | M. {4}<br/>" +
                        "{6}" +
                         "<span class=\"FenlalioBlueButton\">{5}</span></td></tr></table>", HttpUtility.HtmlEncode(url), HttpUtility.HtmlEncode(response.QueryResult.DisplayName), HttpUtility.HtmlEncode(response.QueryResult.JobTitle), HttpUtility.HtmlEncode(response.QueryResult.PhoneNumber), HttpUtility.HtmlEncode(response.QueryResult.MobilePhone), HttpUtility.HtmlEncode(response.QueryResult.EmailAddress), CommonLibrarySentences.BusinessCardsMessages.Email.Value);
