@@ -82,7 +82,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
 
             foreach (string key in allActionsInCache.Keys)
             {
-                actions.TryAdd(key, string.Format("MVCViewActionName: {0}, MVCViewName: {1}", allActionsInCache[key].MVCViewActionName, allActionsInCache[key].MVCViewName));
+                // A key cached without a matching action (null) is still listed, with empty names.
+                actions.TryAdd(key, allActionsInCache[key] == null ? "MVCViewActionName: , MVCViewName: " : string.Format("MVCViewActionName: {0}, MVCViewName: {1}", allActionsInCache[key].MVCViewActionName, allActionsInCache[key].MVCViewName));
             }
 
             return new Dictionary<string, string>(actions);
