@@ -120,9 +120,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
                         {
                             foreach (long portalCode in acknowledgeDataContracd.PortalsIds.ExistingAggregationIds)
                             {
-                                // Keys use this application's portal code with the tutorial's page
+                                // Keys use each portal the tutorial is assigned to with the tutorial's page
                                 // and language, in the parts order Get uses.
-                                string key = CacheKeyHelper.GetKey(acknowledgeDataContracd.PageId, CommonSettings.PortalCode, acknowledgeDataContracd.LanguageCode);
+                                string key = CacheKeyHelper.GetKey(acknowledgeDataContracd.PageId, portalCode.ToString(), acknowledgeDataContracd.LanguageCode);
                                 base.Add(key, acknowledgeDataContracd);
                             }
                         }
@@ -164,7 +164,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Caching
             Dictionary<string, VideoTutorialDataContract> cachedValues = GetAll();
             foreach (string key in cachedValues.Keys)
             {
-                info.TryAdd(key, string.Format("PageId: {0}, Lang: {1}, PublishingCode:{2}", cachedValues[key].PageId, cachedValues[key].LanguageCode, cachedValues[key].PublishingCode));
+                // A key cached without a tutorial (null) is still listed, with empty fields.
+                info.TryAdd(key, cachedValues[key] == null ? "PageId: , Lang: , PublishingCode:" : string.Format("PageId: {0}, Lang: {1}, PublishingCode:{2}", cachedValues[key].PageId, cachedValues[key].LanguageCode, cachedValues[key].PublishingCode));
             }
 
             return new Dictionary<string, string>(info);
