@@ -1058,7 +1058,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			{
 				strUrl.Append(addSecondParameter ? '&' : '?');
 			
-				strUrl.AppendFormat ("ReturnPage={0}", this.Model.ReturnPage);
+				strUrl.AppendFormat ("ReturnPage={0}", HttpUtility.UrlEncode(this.Model.ReturnPage.Value));
 				addSecondParameter = true;
 			}
 			return strUrl.ToString();
