@@ -135,7 +135,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 this.InitializePerspectivePlaceholderValue("SaveButton", element);
                 
                 // The click triggers run in the order added. First the HTML editor content in
-                // txaHTMLCode is cleaned, then the form is posted to Save, then the content is
+                // rtxaHTMLCode is cleaned, then the form is posted to Save, then the content is
                 // restored with dirtyUnsafeContent. If the clean step were moved after the
                 // postback, the raw editor content would be submitted.
                 element.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
@@ -146,7 +146,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                         {
                             Value = new MVCViewLiteralArgumentValue()
                             {
-                                Value = @"txaHTMLCode"
+                                Value = @"rtxaHTMLCode"
                             }
                         })
                     });
@@ -163,7 +163,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                         {
                             Value = new MVCViewLiteralArgumentValue()
                             {
-                                Value = @"txaHTMLCode"
+                                Value = @"rtxaHTMLCode"
                             }
                         })
                     });
@@ -205,7 +205,32 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 element.Text = this.InitializePerspectivePlaceholderValue("SaveAndBack", element);
                 this.InitializePerspectivePlaceholderValue("SaveAndBack", element);
                 
+                element.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
+                   {
+                       MethodName = "cleanUnsafeContent",
+                       InsertThisLiteralAsFirstArgument = false,
+                       Arguments = new MVCViewArgumentCollection(new MVCViewArgument()
+                        {
+                            Value = new MVCViewLiteralArgumentValue()
+                            {
+                                Value = @"rtxaHTMLCode"
+                            }
+                        })
+                    });
+
                 element.OnClick.Add(new MVCViewElementPostBackTrigger() { AreaName =  this.AreaName , ControllerName =  this.ControllerName , BypassFormSubmit = false, ActionName = "SaveAndReturn", UseAjax = true, BlockForm = true });
+                element.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
+                   {
+                       MethodName = "dirtyUnsafeContent",
+                       InsertThisLiteralAsFirstArgument = false,
+                       Arguments = new MVCViewArgumentCollection(new MVCViewArgument()
+                        {
+                            Value = new MVCViewLiteralArgumentValue()
+                            {
+                                Value = @"rtxaHTMLCode"
+                            }
+                        })
+                    });
 						
 
 				// The key follows the SaveAndReturn action posted above. If the action is renamed,
@@ -260,9 +285,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     element.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attributes);
                 }
             
-                // Same order as the Save button: clean txaHTMLCode, post to SaveAsNew, then
-                // restore. The SaveAndReturn button has no clean or restore step, so its post is
-                // sent without cleaning.
+                // Same order as the Save button: clean rtxaHTMLCode, post to SaveAsNew, then
+                // restore. The SaveAndReturn button follows the same order.
                 element.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
                    {
                        MethodName = "cleanUnsafeContent",
@@ -271,7 +295,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                         {
                             Value = new MVCViewLiteralArgumentValue()
                             {
-                                Value = @"txaHTMLCode"
+                                Value = @"rtxaHTMLCode"
                             }
                         })
                     });
@@ -287,7 +311,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                         {
                             Value = new MVCViewLiteralArgumentValue()
                             {
-                                Value = @"txaHTMLCode"
+                                Value = @"rtxaHTMLCode"
                             }
                         })
                     });
