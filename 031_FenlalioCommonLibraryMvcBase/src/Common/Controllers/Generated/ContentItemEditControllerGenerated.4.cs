@@ -249,7 +249,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                     ParentElement = this._trNameRowTdCell2,
                     HelpText = helpTextAndTitle,
                     Title = helpTextAndTitle,
-                    Value = this.Model.ContentItemtoSave.Value.Name,
+                    Value = this.Model.ContentItemtoSave.HasValue ? this.Model.ContentItemtoSave.Value.Name : null,
                     MaxLength = 100
                     
                 };
