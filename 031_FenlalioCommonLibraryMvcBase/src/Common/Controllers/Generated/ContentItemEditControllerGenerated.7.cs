@@ -86,7 +86,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				ParentElement = this._tblContentItemHTMLCodeTableTrRow1TdCell1,
 				HelpText = htmlCodeTitle,
 				Title = htmlCodeTitle,
-				Value = new StringValueWrapper(this.Model.ContentItemtoSave.Value.HTMLCode.GetValueFromCulture(true)),
+				Value = new StringValueWrapper(this.Model.ContentItemtoSave.HasValue && this.Model.ContentItemtoSave.Value.HTMLCode != null ? this.Model.ContentItemtoSave.Value.HTMLCode.GetValueFromCulture(true) : ""),
 				MaxLength = 10000,
 				Mode = MVCViewRichTextAreaModeEnum.Complete
 			};
@@ -212,7 +212,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				{
 					Value = new MVCViewLiteralArgumentValue()
 					{
-						Value = "txaHTMLCode"
+						Value = "rtxaHTMLCode"
 					}
 				} })
 			});
@@ -240,7 +240,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				{
 					Value = new MVCViewLiteralArgumentValue()
 					{
-						Value = "txaHTMLCode"
+						Value = "rtxaHTMLCode"
 					}
 				} })
 			});
@@ -267,8 +267,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			};
 			this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack.Text = this.InitializePerspectivePlaceholderValue("SaveAndBack", this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack);
 			this.InitializePerspectivePlaceholderValue("SaveAndBack", this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack);
-			// Save-and-return posts straight to the SaveAndReturn action without the clean and
-			// mark script calls that Save uses.
+			// Save-and-return uses the same clean, post and mark order as Save.
+			this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
+			{
+				MethodName = "cleanUnsafeContent",
+				InsertThisLiteralAsFirstArgument = false,
+				Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument()
+				{
+					Value = new MVCViewLiteralArgumentValue()
+					{
+						Value = "rtxaHTMLCode"
+					}
+				} })
+			});
 			this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack.OnClick.Add(new MVCViewElementPostBackTrigger()
 			{
 				AreaName = this.AreaName,
@@ -277,6 +288,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				ActionName = "SaveAndReturn",
 				UseAjax = true,
 				BlockForm = true
+			});
+			this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
+			{
+				MethodName = "dirtyUnsafeContent",
+				InsertThisLiteralAsFirstArgument = false,
+				Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] { new MVCViewArgument()
+				{
+					Value = new MVCViewLiteralArgumentValue()
+					{
+						Value = "rtxaHTMLCode"
+					}
+				} })
 			});
 			// Configuration for this button is keyed "ContentItemEdit.SaveAndReturn".
 			this.GetServiceActionConfiguration(new String[] { "ContentItemEdit.SaveAndReturn" }, this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack);
