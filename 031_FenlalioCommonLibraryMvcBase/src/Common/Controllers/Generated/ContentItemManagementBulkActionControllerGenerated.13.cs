@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hyperlinkStringBuilder.Append(firstArgument ? '?' : '&');
-				hyperlinkStringBuilder.AppendFormat("AllWords2Search={0}", base.Model.SearchCriteria.Value.AllWords2Search);
+				hyperlinkStringBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.AllWords2Search)));
 				firstArgument = false;
 			}
 			if (base.Model.PageNumber.HasValue)
@@ -87,19 +87,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Name.HasValue)
 			{
 				hyperlinkStringBuilder.Append(firstArgument ? '?' : '&');
-				hyperlinkStringBuilder.AppendFormat("Name={0}", base.Model.SearchCriteria.Value.Name);
+				hyperlinkStringBuilder.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.Name)));
 				firstArgument = false;
 			}
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Description.HasValue)
 			{
 				hyperlinkStringBuilder.Append(firstArgument ? '?' : '&');
-				hyperlinkStringBuilder.AppendFormat("Description={0}", base.Model.SearchCriteria.Value.Description);
+				hyperlinkStringBuilder.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.Description)));
 				firstArgument = false;
 			}
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Code.HasValue)
 			{
 				hyperlinkStringBuilder.Append(firstArgument ? '?' : '&');
-				hyperlinkStringBuilder.AppendFormat("Code={0}", base.Model.SearchCriteria.Value.Code);
+				hyperlinkStringBuilder.AppendFormat("Code={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.Code)));
 				firstArgument = false;
 			}
             return hyperlinkStringBuilder.ToString();
