@@ -110,8 +110,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
 															HelpText = tempVar_l_tempVar14,
 												Title = tempVar_l_tempVar14,
-								ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-				RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value))
+								ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel>() : Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
+				RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value))
 				};
 				// Paginators and the paging-style button are attached only when a result exists.
 				if ( Model.CustomQueryResult.Value != null)
