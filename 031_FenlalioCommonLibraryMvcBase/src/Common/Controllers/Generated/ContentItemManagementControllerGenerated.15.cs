@@ -72,7 +72,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             if (this.Model.@SearchCriteria.@HasValue && this.Model.@SearchCriteria.@Value.@AllWords2Search.@HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("AllWords2Search={0}", this.Model.@SearchCriteria.@Value.@AllWords2Search);
+                result.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(this.Model.@SearchCriteria.@Value.@AllWords2Search.ToString()));
                 first = false;
             }
             if (this.Model.@PageNumber.@HasValue)
@@ -120,19 +120,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
             if (this.Model.@SearchCriteria.@HasValue && this.Model.@SearchCriteria.@Value.@Name.@HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("Name={0}", this.Model.@SearchCriteria.@Value.@Name);
+                result.AppendFormat("Name={0}", HttpUtility.UrlEncode(this.Model.@SearchCriteria.@Value.@Name.ToString()));
                 first = false;
             }
             if (this.Model.@SearchCriteria.@HasValue && this.Model.@SearchCriteria.@Value.@Description.@HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("Description={0}", this.Model.@SearchCriteria.@Value.@Description);
+                result.AppendFormat("Description={0}", HttpUtility.UrlEncode(this.Model.@SearchCriteria.@Value.@Description.ToString()));
                 first = false;
             }
             if (this.Model.@SearchCriteria.@HasValue && this.Model.@SearchCriteria.@Value.@Code.@HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("Code={0}", this.Model.@SearchCriteria.@Value.@Code);
+                result.AppendFormat("Code={0}", HttpUtility.UrlEncode(this.Model.@SearchCriteria.@Value.@Code.ToString()));
                 first = false;
             }
             return result.ToString();
