@@ -1405,28 +1405,28 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			if(Model.ErrorMessage.HasValue)
 			{
 			    strBuilder.Append(useQuestionMark ? Constants.Constants.QuestionMarkChar : Constants.Constants.AmpersandChar);
-				strBuilder.AppendFormat("ErrorMessage={0}", Model.ErrorMessage);
+				strBuilder.AppendFormat("ErrorMessage={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ErrorMessage)));
 				useQuestionMark = false;
 			}
 			
 			if(Model.ErrorMessageDetails.HasValue)
 			{
 			    strBuilder.Append(useQuestionMark ? Constants.Constants.QuestionMarkChar : Constants.Constants.AmpersandChar);
-				strBuilder.AppendFormat("ErrorMessageDetails={0}", Model.ErrorMessageDetails);
+				strBuilder.AppendFormat("ErrorMessageDetails={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ErrorMessageDetails)));
 				useQuestionMark = false;
 			}
 			
 			if(Model.ErrorCode.HasValue)
 			{
 			    strBuilder.Append(useQuestionMark ? Constants.Constants.QuestionMarkChar : Constants.Constants.AmpersandChar);
-				strBuilder.AppendFormat("ErrorCode={0}", Model.ErrorCode);
+				strBuilder.AppendFormat("ErrorCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ErrorCode)));
 				useQuestionMark = false;
 			}
 			
 			if(Model.PreviousLink.HasValue)
 			{
 			    strBuilder.Append(useQuestionMark ? Constants.Constants.QuestionMarkChar : Constants.Constants.AmpersandChar);
-				strBuilder.AppendFormat("PreviousLink={0}", Model.PreviousLink);
+				strBuilder.AppendFormat("PreviousLink={0}", HttpUtility.UrlEncode(Convert.ToString(Model.PreviousLink)));
 				useQuestionMark = false;
 			}
 			
