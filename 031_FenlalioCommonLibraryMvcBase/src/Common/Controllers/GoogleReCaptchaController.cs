@@ -71,9 +71,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers
             string responseKey = CaptchaCheckresponseKey;
             bool response = CaptchaValidator(responseKey);
             StringValueNode redirectTo = Model.PreviousUrl;
-            // Passing the previous url through RedirectResult yields the raw string that is
+            // The previous url is taken as the raw string that is
             // checked below before any redirect.
-            string redirectToUrl = new RedirectResult((string)redirectTo).Url;
+            string redirectToUrl = (string)redirectTo;
 
             if (response)
             {
