@@ -253,9 +253,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
             {
                 r.MarkNew();
                 // A fresh id keeps the new copy from colliding with the original; children cloned
-                // above got markAsNew but were linked to no id.
+                // above got markAsNew; owner, arguments and query get the final id below.
                 r.Id = GenerateRandomId();
             }
+            if (r.Owner.HasValue)
+                r.Owner.Value.FolderIdId.Value = r.Id.Value;
+            if (r.Arguments.HasValue)
+                foreach (FolderArgumentModelValueNode child in r.Arguments.Value)
+                    child.Value.FolderIdId.Value = r.Id.Value;
+            if (r.Query.HasValue)
+                r.Query.Value.FolderQueryId.Value = r.Id.Value;
 		    return r;
 		}
 
