@@ -337,11 +337,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated
             model.OnlyProcessPETEvent.Value = this.OnlyProcessPETEvent.Value;
 
             // With markAsNew the message gets a fresh random id after the sender has been cloned,
-            // and the cloned sender keeps the link id copied from the source.
+            // and the cloned sender's link id is updated to that new id.
             if (markAsNew)
             {
                 model.MarkNew();
                 model.Id = GenerateRandomId();
+                if (model.Sender.HasValue)
+                {
+                    model.Sender.Value.MailMessageSenderId.Value = model.Id.Value;
+                }
             }
 
             return model;
