@@ -491,12 +491,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated
 			instance.Id.Value = Id.Value;
 			instance.UniqueIdentifier.Value = UniqueIdentifier.Value;
 			// A clone marked new gets a freshly generated random Id node in place of the copied
-			// one, so it does not collide with the source when saved. Recipients and sender
-			// already stamped with the earlier Id keep that value.
+			// one, so it does not collide with the source when saved. Sender and recipients are
+			// linked to the final Id below.
 			if(markAsNew)
 			{
 				instance.MarkNew();
 				instance.Id = MVCEntityModelBase.GenerateRandomId();
+			}
+			if(instance.Sender.HasValue)
+			{
+				instance.Sender.Value.OutboxItemSenderId.Value = instance.Id.Value;
+			}
+			if(instance.Recipients.HasValue)
+			{
+				foreach (CommunicationAddressModelValueNode childNode in instance.Recipients.Value)
+					childNode.Value.OutboxItemRecipientsId.Value = instance.Id.Value;
 			}
 			return instance;
 		}}
