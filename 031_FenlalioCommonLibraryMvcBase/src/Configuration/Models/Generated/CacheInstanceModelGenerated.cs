@@ -96,12 +96,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models.Generated
             copy.FullName.Value = this.FullName.Value;
             if (this.DeployedApplicationInfosIds.HasValue && this.DeployedApplicationInfosIds.Value.ChildNodesCount > 0)
             {
-                // A new list container is created, but the element nodes themselves are added to
-                // it, so the copy and the source hold the same element nodes.
+                // A new list container is created and each element node is copied into it, so the
+                // copy and the source hold separate element nodes.
                 copy.DeployedApplicationInfosIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (var valueNode in this.DeployedApplicationInfosIds.Value)
                 {
-                    copy.DeployedApplicationInfosIds.Value.AddChildNode(valueNode);
+                    copy.DeployedApplicationInfosIds.Value.AddChildNode(new Int64ValueNode { Value = valueNode.Value });
                 }
             }
 
