@@ -332,8 +332,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     Model.DocumentFileId.Value = model.FileId.Value;
 
                   // The way the popup closes depends on whether the referrer page was opened as a
-                  // modal. When there is no referrer, this line throws.
-                  if (HttpContext.Request.UrlReferrer.OriginalString.Contains("isModal=true") )
+                  // modal. When there is no referrer, the non-modal close is used.
+                  if (HttpContext.Request.UrlReferrer != null && HttpContext.Request.UrlReferrer.OriginalString.Contains("isModal=true") )
                         return CloseModalAndCallOpenerCallBackAction();
                     else
                        return base.CloseAndCallOpenerCallBackAction();
