@@ -359,8 +359,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             writer.WriteLine(");");
             writer.WriteLine("});");
 
-            // Sentences are placed inside single quotes without escaping, so a translation
-            // containing a quote or a line break changes the generated script.
+            // Sentences are JavaScript-string encoded and placed inside single quotes, so a
+            // translation containing a quote or a line break stays inside its literal.
             writer.WriteLine("window.locale = {");
             writer.WriteLine("'fileupload': {");
             writer.WriteLine("'errors': {");
@@ -370,47 +370,47 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
             // maxFileSize
             writer.WriteLine("'maxFileSize': '" +
-            string.Format(CommonLibrarySentences.DocumentsMessages.AppletFileSizeMax1.Value, maxFileSize) + "',");
+            HttpUtility.JavaScriptStringEncode(string.Format(CommonLibrarySentences.DocumentsMessages.AppletFileSizeMax1.Value, maxFileSize)) + "',");
 
             // minFileSize
             writer.WriteLine("'minFileSize': '" +
-               CommonLibrarySentences.DocumentsMessages.UploaderError_minFileSize.Value + "',");
+               HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderError_minFileSize.Value) + "',");
 
             // acceptFileTypes
             writer.WriteLine("'acceptFileTypes': '" +
-               CommonLibrarySentences.DocumentsMessages.UploaderError_acceptFileTypes.Value + "',");
+               HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderError_acceptFileTypes.Value) + "',");
 
             // notAcceptedFileTypes
             writer.WriteLine("'notAcceptedFileTypes': '" +
-              CommonLibrarySentences.DocumentsMessages.UploaderError_notAcceptedFileTypes.Value + "',");
+              HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderError_notAcceptedFileTypes.Value) + "',");
 
             //maxNumberOfFiles
             writer.WriteLine("'maxNumberOfFiles': '" +
-                CommonLibrarySentences.DocumentsMessages.UploaderError_maxNumberOfFiles.Value + "',");
+                HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderError_maxNumberOfFiles.Value) + "',");
 
             // uploadedBytes
             writer.WriteLine("'uploadedBytes': '" +
-                CommonLibrarySentences.DocumentsMessages.UploaderError_uploadedBytes.Value + "',");
+                HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderError_uploadedBytes.Value) + "',");
 
             // emptyResult
             writer.WriteLine("'emptyResult': '" +
-                string.Format(CommonLibrarySentences.DocumentsMessages.UploaderError_JSONparse.Value, maxFileSize) + "',");
+                HttpUtility.JavaScriptStringEncode(string.Format(CommonLibrarySentences.DocumentsMessages.UploaderError_JSONparse.Value, maxFileSize)) + "',");
 
             // invalidSignature
             writer.WriteLine("'invalidSignature': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderError_invalidSignature.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderError_invalidSignature.Value) + "',");
 
             // invalidsignatureextension
             writer.WriteLine("'invalidSignatureExtension': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderError_invalidSignatureExtension.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderError_invalidSignatureExtension.Value) + "',");
 
             // errorProcessingFile
             writer.WriteLine("'errorProcessingFile': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderError_errorProcessingFile.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderError_errorProcessingFile.Value) + "',");
 
             // JSON_parse
             writer.WriteLine("'JSON_parse': '" +
-                string.Format(CommonLibrarySentences.DocumentsMessages.UploaderError_JSONparse.Value, maxFileSize) + "'");
+                HttpUtility.JavaScriptStringEncode(string.Format(CommonLibrarySentences.DocumentsMessages.UploaderError_JSONparse.Value, maxFileSize)) + "'");
 
             // Closes the errors object; the entries after it are the plain labels the templates
             // read as locale.fileupload.*.
@@ -418,39 +418,39 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
             // error
             writer.WriteLine("'error': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderString_error.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderString_error.Value) + "',");
 
             // start
             writer.WriteLine("'start': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderString_start.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderString_start.Value) + "',");
 
             // cancel
             writer.WriteLine("'cancel': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderString_cancel.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderString_cancel.Value) + "',");
 
             // destroy
             writer.WriteLine("'destroy': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderString_destroy.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderString_destroy.Value) + "',");
 
             // retry
             writer.WriteLine("'retry': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderString_retry.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderString_retry.Value) + "',");
 
             // NA
             writer.WriteLine("'NA': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderString_NA.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderString_NA.Value) + "',");
 
             // processing
             writer.WriteLine("'processing': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderString_processing.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderString_processing.Value) + "',");
 
             // success
             writer.WriteLine("'success': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderString_success.Value + "',");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderString_success.Value) + "',");
 
             // ready
             writer.WriteLine("'ready': '" +
-                 CommonLibrarySentences.DocumentsMessages.UploaderString_ready.Value + "'");
+                 HttpUtility.JavaScriptStringEncode(CommonLibrarySentences.DocumentsMessages.UploaderString_ready.Value) + "'");
 
             //End locale
             writer.WriteLine("}");
