@@ -74,11 +74,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 this.Model.DocumentsToProcess.Value.AddChildNode(documentToProcessNode);
             }
 
-            // The response reports RemoveDocumentFileName, not RetryDocumentFileName, so the
-            // client receives the name from the remove parameter.
+            // The response reports RetryDocumentFileName, so the client receives the name of
+            // the retried file.
             var jsonResult = new ViewDataUploadFilesResult()
             {
-                name = RemoveDocumentFileName,
+                name = RetryDocumentFileName,
                 description = "retry"
             };
 
