@@ -187,7 +187,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     documentResponseData = service.DocumentSearch(docSearchRequestMessage);
                 }
 
-                if (documentResponseData.QueryResult != null)
+                if (documentResponseData.QueryResult != null && documentResponseData.QueryResult.Items.Any())
                 {
                     var divDocument = DocumentModel.GetById(documentResponseData.QueryResult.Items[0].Id);
                     divDocument.Delete();
