@@ -170,7 +170,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
                     DocumentSearchResponseMessage response = client.DocumentSearch(request);
 
-                    if (response.QueryResult != null)
+                    if (response.QueryResult != null && response.QueryResult.Items.Any())
                     {
                         DocumentModel model = DocumentModel.GetById(response.QueryResult.Items[0].Id);
                         model.Delete();
@@ -193,7 +193,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 {
                     string ext = extParts.Last();
 
-                    if (this.Model.BlackList.Value.Any(fileExtension => ext.Equals(fileExtension.Value.Extension.Value)))
+                    if (this.Model.BlackList.Value.Any(fileExtension => ext.Equals(fileExtension.Value.Extension.Value, StringComparison.OrdinalIgnoreCase)))
                     {
                         isRestricted = true;
                     }
