@@ -57,7 +57,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     node.Value.Name.Value = String.Format("{0}{1}", "UploadedByUserCode:",
                                                                this.CurrentUserContext.GetUserCode());
                     node.Value.DocumentTagsId.Value = documentModel.Id.Value;
-                    documentModel.Tags.Value = new NodeBase<TagModelValueNode>();
                     documentModel.Tags.Value.AddChildNode(node);
                 }
             }
