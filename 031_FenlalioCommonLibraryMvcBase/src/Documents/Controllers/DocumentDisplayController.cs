@@ -767,8 +767,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                             sb.Append(resp.QueryResult.ProfileDocUniqueName);
                             sb.Append("&DocUniqueIdentifier=");
                             sb.Append(code);
-                            sb.Append("&DocTypeName=AlneDex.Entities.Marketplace.Tendering.BuyerDossier=");
-                            sb.Append(code);
+                            sb.Append("&DocTypeName=AlneDex.Entities.Marketplace.Tendering.BuyerDossier");
                             sb.Append("&asPopupView=false");
                             uri = sb.ToString();
                         }
@@ -898,9 +897,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             InitUsersGroupEntries();
             InitBusinessUnitEntries();
 
-            // When there are no user, group or business unit entries at all, every user is taken
-            // to have access.
-            Model.AllUsersHaveAccess.Value = NoEntries();
+            // Every user is taken to have access only when there are no user, group or business
+            // unit entries and the document names no access owners at all.
+            Model.AllUsersHaveAccess.Value = NoEntries() && !(Model.DocumentToDisplay.Value.Owners.HasValue
+                && Model.DocumentToDisplay.Value.GetDocAccessUsers().Length + Model.DocumentToDisplay.Value.GetDocAccessUsersGroups().Length + Model.DocumentToDisplay.Value.GetDocAccessBusinessUnits().Length > 0);
             UpdateUsersAccessString();
         }
 
