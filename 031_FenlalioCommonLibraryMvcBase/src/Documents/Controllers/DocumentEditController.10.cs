@@ -79,8 +79,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             InitBusinessUnitEntries();
 
             // Open access is derived from the rebuilt lists. It is true only when none of the
-            // three lookups produced an entry, including when a service returned nothing.
-            Model.AllUsersHaveAccess.Value = NoEntries();
+            // three lookups produced an entry and the document names no access owners at all.
+            Model.AllUsersHaveAccess.Value = NoEntries() && !HasAccessOwners();
             this.UpdateDocAccessSettings();
 
         }
@@ -88,6 +88,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         /// This is true only when the user, group and business unit lists are all empty.
         /// </summary>
         private bool NoEntries() => Model.UserEntries.Value.ChildNodesCount == 0 && Model.UsersGroupEntries.Value.ChildNodesCount == 0 && Model.BusinessUnitEntries.Value.ChildNodesCount == 0;
+
+        private bool HasAccessOwners()
+        {
+            if (!Model.DocumentToEdit.Value.Owners.HasValue || Model.DocumentToEdit.Value.Owners.Value.Count() <= 0)
+            {
+                return false;
+            }
+
+            return GetDataRecord(Model.DocumentToEdit.Value.GetDocAccessUsers()).Count > 0
+                || GetDataRecord(Model.DocumentToEdit.Value.GetDocAccessUsersGroups()).Count > 0
+                || GetDataRecord(Model.DocumentToEdit.Value.GetDocAccessBusinessUnits()).Count > 0;
+        }
 
         /// <summary>
         /// Rebuilds UserEntries from the document's access users by looking up their details by
