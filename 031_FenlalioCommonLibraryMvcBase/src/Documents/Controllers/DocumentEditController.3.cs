@@ -268,7 +268,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         // above. The PDF hash is requested only for these two codes, so a PDF
                         // checked with any other outcome writes no response element from this
                         // branch.
-                        if (result == (int) DigitalSignResult.RecognizedCertificate || result == (int) DigitalSignResult.UnrecognizedCertificate)
+                        if (result == (int) DigitalSignResult.ValidCertificate || result == (int) DigitalSignResult.UnrecognizedCertificate)
                         {
 
                             // The OCSP request is stored again here, so the fallback below can
@@ -330,10 +330,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                         }
 
                                         // The service reports a read failure through the hash text
-                                        // "error", compared case-insensitively. Hash must be
-                                        // non-null here, because ToLower runs before the empty
-                                        // check that follows.
-                                        if (pdfResp.Hash.ToLower().CompareTo("error") == 0)
+                                        // "error", compared case-insensitively. A null Hash
+                                        // is left to the empty check that follows.
+                                        if (pdfResp.Hash != null && pdfResp.Hash.ToLower().CompareTo("error") == 0)
                                         {
                                             throw new Exception("PDF read error.");
                                         }
@@ -346,7 +345,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                         if (String.IsNullOrEmpty(pdfResp.Hash))
                                         {
                                             writer.WriteLine("<ValidateCertificateResponse4 result=\"" + result + "\" message=\"" + Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.DocumentsMessages.CalcHashP1.Value +
-                                                Model.DocumentToEdit.Value.Name.Value + "\" + uploadWaitTime=\"" + System.Configuration.ConfigurationManager.AppSettings["UploadWaitTime"] +
+                                                Model.DocumentToEdit.Value.Name.Value + "\" uploadWaitTime=\"" + System.Configuration.ConfigurationManager.AppSettings["UploadWaitTime"] +
                                                 "\" otherMessage=\"" + otherMessage + "\" isPDFSignature=\"" + isPDFSignature.ToString().ToLowerInvariant() +
                                                 "\" startRange=\"" + startRange + "\" endRange=\"" + endRange + "\" />");
                                         }
