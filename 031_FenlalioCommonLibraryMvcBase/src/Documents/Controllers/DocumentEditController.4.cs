@@ -246,7 +246,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                             // The archive reports a read failure with the literal
                                             // hash "error", compared without regard to case. This
                                             // also goes through the catch, so it is logged.
-                                            if (pdfResp.Hash.ToLower().CompareTo("error") == 0)
+                                            if (pdfResp.Hash != null && pdfResp.Hash.ToLower().CompareTo("error") == 0)
                                             {
                                                 throw new Exception("PDF read error.");
                                             }
@@ -258,7 +258,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                             // false, 0 and 0 at this point.
                                             if (string.IsNullOrEmpty(pdfResp.Hash))
                                             {
-                                                writer.WriteLine("<ValidateCertificateResponse4 result=\"" + result + "\" message=\"" + Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.DocumentsMessages.CalcHashP1.Value + Model.DocumentToEdit.Value.Name.Value + "\" + uploadWaitTime=\"" + System.Configuration.ConfigurationManager.AppSettings["UploadWaitTime"] + "\" otherMessage=\"" + otherMessage + "\" isPDFSignature=\"" + isPDFSignature.ToString().ToLowerInvariant() + "\" startRange=\"" + startRange + "\" endRange=\"" + endRange + "\" />");
+                                                writer.WriteLine("<ValidateCertificateResponse4 result=\"" + result + "\" message=\"" + Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.DocumentsMessages.CalcHashP1.Value + Model.DocumentToEdit.Value.Name.Value + "\" uploadWaitTime=\"" + System.Configuration.ConfigurationManager.AppSettings["UploadWaitTime"] + "\" otherMessage=\"" + otherMessage + "\" isPDFSignature=\"" + isPDFSignature.ToString().ToLowerInvariant() + "\" startRange=\"" + startRange + "\" endRange=\"" + endRange + "\" />");
                                             }
                                             else
                                             {
