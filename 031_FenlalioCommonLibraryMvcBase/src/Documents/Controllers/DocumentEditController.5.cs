@@ -47,6 +47,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     if (returnValue == null || !Model.SignerThreadId.Value.Equals(returnValue.SignerThread))
                     {
                         GetUnableToSign();
+                        return new EmptyResult();
                     }
 
                     isExtSigned = returnValue.IsPDFSignature;
