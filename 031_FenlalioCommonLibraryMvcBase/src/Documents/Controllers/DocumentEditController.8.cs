@@ -344,12 +344,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             using (HtmlTextWriter writer = this.CreateHtmlTextWriter())
             {
                 char separator = '&';
-                // The callback URL and model key are inserted into the script as they are, without
-                // escaping.
+                // Both values are JavaScript-string encoded because they sit inside a
+                // single-quoted script string.
                 writer.Write("<script language=\"javascript\">origOpener.getAction('{0}" + separator + "{1}={2}');",
-                    (Model.CallBackUrl as ValueWrapper<string>).Value,
+                    System.Web.HttpUtility.JavaScriptStringEncode((Model.CallBackUrl as ValueWrapper<string>).Value),
                     "popupModelKey",
-                    (Model.ModelKey as ValueWrapper<string>).Value);
+                    System.Web.HttpUtility.JavaScriptStringEncode((Model.ModelKey as ValueWrapper<string>).Value));
                 writer.Write("window.close();</script>");
             }
 
