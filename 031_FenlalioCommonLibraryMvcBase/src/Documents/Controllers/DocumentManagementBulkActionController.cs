@@ -182,6 +182,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         docGetByIdRequestMessage = new DocumentGetByIdRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
                         docGetByIdRequestMessage.Id = id;
                         docGetByIdResponseMessage = documentsClient.DocumentGetById(docGetByIdRequestMessage);
+                        if (docGetByIdResponseMessage.QueryResult == null)
+                        {
+                            continue;
+                        }
                         // Files are keyed by file id; a file shared by several documents, or a
                         // signature file already added, goes into the zip only once.
                         if (FileDoesNotExist(request.FileIdList.Items, docGetByIdResponseMessage.QueryResult.File.FileId))
