@@ -282,6 +282,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                                                 signNode.Value.FileId.Value = docToSave.FileId.Value;
                                                                 signNode.Value.Name.Value = signer;
 
+                                                                file.InputStream.Seek(0, SeekOrigin.Begin);
                                                                 fileNameMd5 = BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(file.InputStream)).Replace("-", string.Empty);
                                                                 signNode.Value.Hash.Value = fileNameMd5;
                                                                 fileNameMd5 += BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(signNode.Value.Name.Value))).Replace("-", string.Empty);
@@ -389,7 +390,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
                         var response = docSvcClient.DocumentSearch(request);
 
-                        if (response.QueryResult != null)
+                        if (response.QueryResult != null && response.QueryResult.Items.Any())
                         {
                             var docOLD = (DocumentModel.GetById(response.QueryResult.Items[0].Id));
 
