@@ -320,7 +320,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 {
                     writer.Write("<script language=\"javascript\">$.unblockUI();</script>");
                     this.AddDocumentToDocumentsWithError(doc.Id, this.Model.SignerThreadId.Value);
-                    this.ContinueSignProcess();                                      
+                    return this.ContinueSignProcess();
                 }
                 else
                 {
@@ -332,7 +332,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         throw new Exception("Wrong SignerThreadId.");
                     }
 
-                    if (pdfResp.Hash.ToLower().CompareTo("error") == 0)
+                    if (pdfResp.Hash != null && pdfResp.Hash.ToLower().CompareTo("error") == 0)
                     {
                         throw new Exception("PDF read error.");
                     }
