@@ -65,9 +65,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             Model.DocumentIndex.Value = 0;
             using (DocumentsServiceClient client = new DocumentsServiceClient())
             {
-                // Value.Value throws when SaveToCompanyDocs is unset, so this line needs it set,
-                // even though the null check further down allows for a missing value.
-                GetDocumentsInfoRequestMessage request = new GetDocumentsInfoRequestMessage(CurrentUserContext) { SaveToCompanyDocs = documentModel.SaveToCompanyDocs.Value.Value };
+                // An unset SaveToCompanyDocs is treated as false here, matching the null check
+                // further down.
+                GetDocumentsInfoRequestMessage request = new GetDocumentsInfoRequestMessage(CurrentUserContext) { SaveToCompanyDocs = documentModel.SaveToCompanyDocs.Value.GetValueOrDefault(false) };
                 long documentId;
                 // DocumentIds holds ids joined by ";". Empty entries are dropped, and entries that
                 // do not parse as long are skipped without any error. For example, "12;;abc;40"
