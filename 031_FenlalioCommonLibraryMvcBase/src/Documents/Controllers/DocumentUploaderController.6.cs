@@ -365,7 +365,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                             }
                             else if (hashResult == 4)
                             {
-                                writer.WriteLine(@"<ValidateCertificateResponse4 result=""" + validity + @""" message=""" + CommonLibrarySentences.DocumentsMessages.CalcHashP1.Value + HttpUtility.JavaScriptStringEncode(document.Name.Value) + @""" + uploadWaitTime=""" + ConfigurationManager.AppSettings["UploadWaitTime"] + @""" otherMessage=""" + otherMessage + @""" isPDFSignature=""" + isPDFSignature.ToString().ToLower() + @""" startRange=""" + startRange + @""" endRange=""" + endRange + @""" />");
+                                writer.WriteLine(@"<ValidateCertificateResponse4 result=""" + validity + @""" message=""" + CommonLibrarySentences.DocumentsMessages.CalcHashP1.Value + HttpUtility.JavaScriptStringEncode(document.Name.Value) + @""" uploadWaitTime=""" + ConfigurationManager.AppSettings["UploadWaitTime"] + @""" otherMessage=""" + otherMessage + @""" isPDFSignature=""" + isPDFSignature.ToString().ToLower() + @""" startRange=""" + startRange + @""" endRange=""" + endRange + @""" />");
                             }
                             else
                             {
