@@ -95,9 +95,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     _spnTotalFilesValue.Render(writer);
                     _spnTotalSizeValue.Render(writer);
                     _hdnFileList.Render(writer);
-                    // Title and message are inserted into a single-quoted script string without
-                    // escaping, so a quote in a translated text breaks the script.
-                    writer.Write("<script language=\"javascript\">ProgressCancel();SetDocuments($('#' + parentElement + 'hdnFileList').val());DisplayAlert('" + title + "', '" + message + "', true, null, null, null, null);</script>");
+                    // Title and message are encoded before being inserted into a single-quoted
+                    // script string.
+                    writer.Write("<script language=\"javascript\">ProgressCancel();SetDocuments($('#' + parentElement + 'hdnFileList').val());DisplayAlert('" + HttpUtility.JavaScriptStringEncode(title) + "', '" + HttpUtility.JavaScriptStringEncode(message) + "', true, null, null, null, null);</script>");
                 }
             }
             else
@@ -138,8 +138,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         // For a PDF the form value holds an XML envelope; from here on bytes is
                         // the decoded XAdES-Signature payload, which is what gets hashed, dated
                         // and written below. GetXAdESData returns null when the envelope has no
-                        // such element or fails to parse, and the later steps then receive null.
+                        // such element or fails to parse, and the next document is then tried.
                         bytes = GetXAdESData(bytes, dm);
+                        if (bytes == null)
+                        {
+                            return ContinueSignProcess();
+                        }
 
                         fn = result.FinalFileId;
                         // The final file id is built from the short hash of the name plus a
@@ -238,9 +242,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     response = dialog.SignDocument(request);
 
                     // A reported failure is handled inside the using block so the client is
-                    // disposed before moving on; the check after the block also covers a null
-                    // response.
-                    if (response.DocumentSigned == false)
+                    // disposed before moving on; a null response is handled the same way.
+                    if (response == null || response.DocumentSigned == false)
                     {
                         AddDocumentToDocumentsWithError(dm.Id, Model.SignerThreadId.Value);
                         return ContinueSignProcess();
@@ -281,12 +284,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 // are not fetched.
                 doc.XmlResolver = null;
                 doc.LoadXml(Encoding.UTF8.GetString(data));
-                // Absent element or unreadable XML both give null. On failure the error is logged
-                // with the document, file and thread ids, and the document is recorded with an
-                // error without stopping the caller.
+                // Absent element or unreadable XML both give null, and the document is recorded
+                // with an error. Unreadable XML is also logged with the document, file and thread
+                // ids, without stopping the caller.
                 if(doc.GetElementsByTagName("XAdES-Signature").Count > 0)
                 {
                     bytes = Convert.FromBase64String(doc.GetElementsByTagName("XAdES-Signature")[0].InnerText);
+                }
+                else
+                {
+                    AddDocumentToDocumentsWithError(dm.Id, Model.SignerThreadId.Value);
                 }
             }
             catch (Exception ex)
