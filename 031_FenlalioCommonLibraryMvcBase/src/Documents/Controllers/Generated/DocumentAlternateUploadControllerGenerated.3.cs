@@ -165,8 +165,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     Controller = this,
                     Id = "divAddFilesButton_litAddFilesButtonInput",
                     ParentElement = _divAddFilesButton,
-                    Text = InitializePerspectivePlaceholderValue("FileInput", _divAddFilesButtonLitAddFilesButtonInput)
                 };
+                _divAddFilesButtonLitAddFilesButtonInput.Text = InitializePerspectivePlaceholderValue("FileInput", _divAddFilesButtonLitAddFilesButtonInput);
                 if (_divAddFilesButtonLitAddFilesButtonInput.Text is StringFormatValueWrapper)
                 {
                     var localSentenceValues = new List<object>();
