@@ -269,7 +269,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated {
         _tdMTC1TbToolBarBtnClosePopUp = new MVCViewButton(@"CommonLibrary.Documents.DocumentDisplay.tdMTC1_tbToolBar_btnClosePopUp") {
           Controller = this, 
           Id = @"tdMTC1_tbToolBar_btnClosePopUp", 
-          IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.DisplayViewAsPopup.Value.Value || IsSupportController; }), 
+          IsVisible = new DelegateValueWrapper<bool?>(() => { return (Model.DisplayViewAsPopup.Value ?? false) || IsSupportController; }), 
           ParentElement = _tdMTC1TbToolBar, 
           HelpText = __StringValueWrapper0__, 
           Title = __StringValueWrapper0__, 
