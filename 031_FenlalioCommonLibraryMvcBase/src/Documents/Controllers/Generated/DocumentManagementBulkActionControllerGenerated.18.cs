@@ -64,7 +64,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 				{
 					str.Append(isFirstParam ? '?' : '&');
-					str.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+					str.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
 					isFirstParam = false;
 				}
 				
@@ -120,35 +120,35 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.FileId.HasValue)
 				{
 					str.Append(isFirstParam ? '?' : '&');
-					str.AppendFormat("FileId={0}", Model.SearchCriteria.Value.FileId);
+					str.AppendFormat("FileId={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.FileId.ToString()));
 					isFirstParam = false;
 				}
 				
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocClassificationUI.HasValue)
 				{
 					str.Append(isFirstParam ? '?' : '&');
-					str.AppendFormat("DocClassificationUI={0}", Model.SearchCriteria.Value.DocClassificationUI);
+					str.AppendFormat("DocClassificationUI={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.DocClassificationUI.ToString()));
 					isFirstParam = false;
 				}
 				
 				if (Model.DocClassificationUIText.HasValue)
 				{
 					str.Append(isFirstParam ? '?' : '&');
-					str.AppendFormat("DocClassificationUIText={0}", Model.DocClassificationUIText);
+					str.AppendFormat("DocClassificationUIText={0}", HttpUtility.UrlEncode(Model.DocClassificationUIText.ToString()));
 					isFirstParam = false;
 				}
 				
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 				{
 					str.Append(isFirstParam ? '?' : '&');
-					str.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+					str.AppendFormat("Description={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Description.ToString()));
 					isFirstParam = false;
 				}
 				
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 				{
 					str.Append(isFirstParam ? '?' : '&');
-					str.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+					str.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.ToString()));
 					isFirstParam = false;
 				}
 				
@@ -162,21 +162,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UserCode.HasValue)
 				{
 					str.Append(isFirstParam ? '?' : '&');
-					str.AppendFormat("UserCode={0}", Model.SearchCriteria.Value.UserCode);
+					str.AppendFormat("UserCode={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.UserCode.ToString()));
 					isFirstParam = false;
 				}
 				
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerCode.HasValue)
 				{
 					str.Append(isFirstParam ? '?' : '&');
-					str.AppendFormat("OwnerCode={0}", Model.SearchCriteria.Value.OwnerCode);
+					str.AppendFormat("OwnerCode={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.OwnerCode.ToString()));
 					isFirstParam = false;
 				}
 				
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerType.HasValue)
 				{
 					str.Append(isFirstParam ? '?' : '&');
-					str.AppendFormat("OwnerType={0}", Model.SearchCriteria.Value.OwnerType);
+					str.AppendFormat("OwnerType={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.OwnerType.ToString()));
 					isFirstParam = false;
 				}
 				
