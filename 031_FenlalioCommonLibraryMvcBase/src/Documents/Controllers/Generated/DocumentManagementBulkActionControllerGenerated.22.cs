@@ -119,15 +119,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				// title remains.
 				_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
 
+				UpdateSearchWidget();
+
+				WriteFieldsPartial();
+
 				return new EmptyResult();
 			}
 
 			/// <summary>Ajax handler for toggling the advanced search parameters.</summary>
 			protected virtual ActionResult ToggleAdvancedSearchInternal()
 			{
-				// Throws if DisplayAdvancedParams holds null, since the negated nullable is then
-				// read with .Value.Value below.
-				this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value;
+				// Flips the advanced-search flag. A null flag becomes true, so advanced search is
+				// shown.
+				this.Model.DisplayAdvancedParams.Value = this.Model.DisplayAdvancedParams.Value.HasValue ? !this.Model.DisplayAdvancedParams.Value.Value : true;
 				
 				InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 
