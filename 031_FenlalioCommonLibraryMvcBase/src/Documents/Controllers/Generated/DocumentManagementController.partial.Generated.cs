@@ -362,6 +362,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		/// </summary>
 		public virtual void ResetSearchWidget()
 		{
+			InitializeFieldsPartial();
 			UpdateSearchWidget();
 			WriteSearchWidget();
 		}
