@@ -41,9 +41,9 @@ protected virtual string GetIndexHyperLink()
                 // If Perspective is ever moved or made optional, this flag must be set to true
                 // first so that the next pair supplies the '?'.
                 controllerHyperLink.Append(isFirst ? '?' : '&');
-                // Values are appended with their default ToString form as they stand, with no
-                // encoding added in this method.
-                controllerHyperLink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                // Free-text values are escaped for the query string; other values are appended
+                // with their default ToString form.
+                controllerHyperLink.AppendFormat("AllWords2Search={0}", EscapeQueryValue(this.Model.SearchCriteria.Value.AllWords2Search));
                 isFirst = false;
             }
             if(this.Model.PageNumber.HasValue)
@@ -99,35 +99,35 @@ protected virtual string GetIndexHyperLink()
             {
 
                 controllerHyperLink.Append(isFirst ? '?' : '&');
-                controllerHyperLink.AppendFormat("FileId={0}", this.Model.SearchCriteria.Value.FileId);
+                controllerHyperLink.AppendFormat("FileId={0}", EscapeQueryValue(this.Model.SearchCriteria.Value.FileId));
                 isFirst = false;
             }
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.DocClassificationUI.HasValue)
             {
 
                 controllerHyperLink.Append(isFirst ? '?' : '&');
-                controllerHyperLink.AppendFormat("DocClassificationUI={0}", this.Model.SearchCriteria.Value.DocClassificationUI);
+                controllerHyperLink.AppendFormat("DocClassificationUI={0}", EscapeQueryValue(this.Model.SearchCriteria.Value.DocClassificationUI));
                 isFirst = false;
             }
             if(this.Model.DocClassificationUIText.HasValue)
             {
 
                 controllerHyperLink.Append(isFirst ? '?' : '&');
-                controllerHyperLink.AppendFormat("DocClassificationUIText={0}", this.Model.DocClassificationUIText);
+                controllerHyperLink.AppendFormat("DocClassificationUIText={0}", EscapeQueryValue(this.Model.DocClassificationUIText));
                 isFirst = false;
             }
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue)
             {
 
                 controllerHyperLink.Append(isFirst ? '?' : '&');
-                controllerHyperLink.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                controllerHyperLink.AppendFormat("Description={0}", EscapeQueryValue(this.Model.SearchCriteria.Value.Description));
                 isFirst = false;
             }
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
 
                 controllerHyperLink.Append(isFirst ? '?' : '&');
-                controllerHyperLink.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                controllerHyperLink.AppendFormat("Name={0}", EscapeQueryValue(this.Model.SearchCriteria.Value.Name));
                 isFirst = false;
             }
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.IsSigned.HasValue)
@@ -141,24 +141,28 @@ protected virtual string GetIndexHyperLink()
             {
 
                 controllerHyperLink.Append(isFirst ? '?' : '&');
-                controllerHyperLink.AppendFormat("UserCode={0}", this.Model.SearchCriteria.Value.UserCode);
+                controllerHyperLink.AppendFormat("UserCode={0}", EscapeQueryValue(this.Model.SearchCriteria.Value.UserCode));
                 isFirst = false;
             }
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OwnerCode.HasValue)
             {
 
                 controllerHyperLink.Append(isFirst ? '?' : '&');
-                controllerHyperLink.AppendFormat("OwnerCode={0}", this.Model.SearchCriteria.Value.OwnerCode);
+                controllerHyperLink.AppendFormat("OwnerCode={0}", EscapeQueryValue(this.Model.SearchCriteria.Value.OwnerCode));
                 isFirst = false;
             }
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OwnerType.HasValue)
             {
 
                 controllerHyperLink.Append(isFirst ? '?' : '&');
-                controllerHyperLink.AppendFormat("OwnerType={0}", this.Model.SearchCriteria.Value.OwnerType);
+                controllerHyperLink.AppendFormat("OwnerType={0}", EscapeQueryValue(this.Model.SearchCriteria.Value.OwnerType));
                 isFirst = false;
             }
             return controllerHyperLink.ToString();
+        }
+        private static string EscapeQueryValue(object value)
+        {
+            return Uri.EscapeDataString(Convert.ToString(value) ?? string.Empty);
         }
         /// <summary>
         /// Returns a link only for the Default init action. In every other case, and when Model is
