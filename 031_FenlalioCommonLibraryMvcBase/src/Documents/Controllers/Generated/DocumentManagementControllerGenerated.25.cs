@@ -211,20 +211,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         #region custom query result grid
 
         /// <summary>
-        /// Applies the same fetch rule as ResultListGoToPageInternal to MatchingResult and
-        /// PerformSearch, not to CustomQueryResult or PerformCustomSearch.
+        /// Applies the same fetch rule as ResultListGoToPageInternal to CustomQueryResult and
+        /// PerformCustomSearch.
         /// </summary>
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {
             var currentPageNumber = this.Model.SearchCriteria.Value.EndIdx.Value;
             var gridPageSize = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (this.Model.MatchingResult.Value == null || (currentPageNumber > this.Model.MatchingResult.Value.ChildNodesCount && currentPageNumber > gridPageSize))
+            if (this.Model.CustomQueryResult.Value == null || (currentPageNumber > this.Model.CustomQueryResult.Value.ChildNodesCount && currentPageNumber > gridPageSize))
             {
                 this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
                 this.Model.EndIndex.Value = (int)currentPageNumber + 1;
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
