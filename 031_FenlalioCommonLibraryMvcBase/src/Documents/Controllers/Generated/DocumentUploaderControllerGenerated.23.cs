@@ -61,16 +61,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             if (_hdnSelectedFileId == null)
             {
                 // ValueNode defers reading SingleDocument.Value.FileId until the lambda runs,
-                // while Value reads it here once, so both paths depend on SingleDocument holding a
-                // value at this point.
+                // while Value reads it here once; both yield null when SingleDocument holds no
+                // value.
                 _hdnSelectedFileId = new MVCViewHidden()
                 {
                     Controller = this,
                     Id = "hdnSelectedFileId",
                     Name = "hdnSelectedFileId",
-                    ValueNode = () => Model.SingleDocument.Value.FileId,
+                    ValueNode = () => Model.SingleDocument.HasValue ? Model.SingleDocument.Value.FileId : null,
                     ParentElement = _divHiddenElements,
-                    Value = Model.SingleDocument.Value.FileId
+                    Value = Model.SingleDocument.HasValue ? Model.SingleDocument.Value.FileId : null
                 };
                 // Unlike the other initializers, the node is linked only when SingleDocument has a
                 // value, its FileId is not null and that FileId is enabled; otherwise the hidden
