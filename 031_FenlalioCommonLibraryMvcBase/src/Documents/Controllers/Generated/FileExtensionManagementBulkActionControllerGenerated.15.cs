@@ -217,6 +217,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 				// Clears the quick-search title so only the advanced-search title remains visible.
 				_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+				UpdateSearchWidget();
+				WriteFieldsPartial();
 			}
 			else
 			{
@@ -231,9 +233,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
 		{
-			// Flips the advanced-search flag. A null flag stays null rather than becoming true or
-			// false.
-			Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : (bool?)null;
+			// Flips the advanced-search flag. A null flag becomes true, so advanced search is
+			// shown.
+			Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
 
