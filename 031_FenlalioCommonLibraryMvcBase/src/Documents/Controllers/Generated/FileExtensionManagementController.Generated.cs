@@ -40,8 +40,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                   ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
                   HelpText = helpText,
                   Title = helpText,
-                  ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn=>vn.Value)),
-                  RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn=>vn.Value)),
+                  ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value != null ? Model.CustomQueryColumns.Value.Select(vn=>vn.Value) : Enumerable.Empty<QueryResultColumnModel>()),
+                  RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value != null ? Model.CustomQueryResult.Value.Select(vn=>vn.Value) : Enumerable.Empty<QueryResultRowModel>()),
                                 
               };
               // Paginators and the paging-style link are created only when the result has a value.
