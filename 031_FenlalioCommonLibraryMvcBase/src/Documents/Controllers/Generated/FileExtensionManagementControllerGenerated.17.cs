@@ -266,6 +266,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         {
             // The widget's advanced flag is updated before rendering so the markup matches the
             // current DisplayAdvancedParams value.
+            InitializeFieldsPartial();
             UpdateSearchWidget();
             WriteSearchWidget();
         }
