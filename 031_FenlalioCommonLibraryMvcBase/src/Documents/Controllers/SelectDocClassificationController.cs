@@ -94,7 +94,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
         /// <summary>This method allows the inner search in the grid.</summary>
         private void PerformSearch()
         {
-            Model.DocClassificationEntries.Value = new NodeBase<DocClassificationEntryModelValueNode>();
+            if (Model.DocClassificationEntries.Value == null || !(Model.StartIndex.Value > 1))
+            {
+                Model.DocClassificationEntries.Value = new NodeBase<DocClassificationEntryModelValueNode>();
+            }
 
             using (SupportDataServiceClient client = new SupportDataServiceClient())
             {
