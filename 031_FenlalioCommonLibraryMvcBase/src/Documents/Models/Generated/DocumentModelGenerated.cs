@@ -191,14 +191,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 			get { return this._file; }
 			protected set
 			{
-				// The handler is attached only when the assigned node has no value at the time of
-				// assignment. Removal uses the same test, so whether a node is unsubscribed
-				// depends on its value at the moment it is replaced.
+				// The handler is detached from the node being replaced and attached to the
+				// assigned node, whatever value either of them holds.
 				if (this._file != value)
 				{
-					if (this._file != null && ((FileModelValueNode)(this._file)).Value == null) ((FileModelValueNode)(this._file)).TypedValueChanged -= this._file_TypedValueChanged;
+					if (this._file != null) ((FileModelValueNode)(this._file)).TypedValueChanged -= this._file_TypedValueChanged;
 					this._file = value;
-					if (this._file != null && ((FileModelValueNode)(this._file)).Value == null) ((FileModelValueNode)(this._file)).TypedValueChanged += this._file_TypedValueChanged;
+					if (this._file != null) ((FileModelValueNode)(this._file)).TypedValueChanged += this._file_TypedValueChanged;
 				}
 			}
 		}
@@ -896,6 +895,33 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
                 // as new never shares an Id with its source. It is assigned after MarkNew, and the
                 // order of those two calls is kept as is.
                 clone.Id = Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase.GenerateRandomId();
+            }
+            // The file, signatures, tags and owners were stamped before the clone's Id was set, so
+            // they are linked again to its final Id.
+            if (((FileModelValueNode)(clone.File)).HasValue)
+            {
+                ((Int64ValueNode)(((FileModel)(((FileModelValueNode)(clone.File)).Value)).DocumentFileId)).Value = ((Int64ValueNode)(clone.Id)).Value;
+            }
+            if (((SignatureModelValueNodeCollectionValueNode)(clone.Signatures)).HasValue)
+            {
+                foreach (SignatureModelValueNode item in ((SignatureModelValueNodeCollectionValueNode)(clone.Signatures)).Value)
+                {
+                    ((Int64ValueNode)(((SignatureModel)(item.Value)).DocumentSignaturesId)).Value = ((Int64ValueNode)(clone.Id)).Value;
+                }
+            }
+            if (((TagModelValueNodeCollectionValueNode)(clone.Tags)).HasValue)
+            {
+                foreach (TagModelValueNode item in ((TagModelValueNodeCollectionValueNode)(clone.Tags)).Value)
+                {
+                    ((Int64ValueNode)(((TagModel)(item.Value)).DocumentTagsId)).Value = ((Int64ValueNode)(clone.Id)).Value;
+                }
+            }
+            if (((Fenlalio.CommonLibrary.MvcBase.Common.Models.OwnerModelValueNodeCollectionValueNode)(clone.Owners)).HasValue)
+            {
+                foreach (Fenlalio.CommonLibrary.MvcBase.Common.Models.OwnerModelValueNode item in ((Fenlalio.CommonLibrary.MvcBase.Common.Models.OwnerModelValueNodeCollectionValueNode)(clone.Owners)).Value)
+                {
+                    ((Int64ValueNode)(((Fenlalio.CommonLibrary.MvcBase.Common.Models.OwnerModel)(item.Value)).DocumentOwnersId)).Value = ((Int64ValueNode)(clone.Id)).Value;
+                }
             }
             return clone;
 		}
