@@ -283,11 +283,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
 
                 queryParameters.ScopeList = new SOA.CustomListDataContract<String>(FillSystemObjectsQueryParameters(this.Model.SelectedSystemObjects.Value));
 
-                // In advanced mode the markets list is always sent empty. Markets chosen in the
-                // model are not copied into the request.
+                // In advanced mode the markets chosen in the model are copied into the request.
                 if (this.Model.DisplayAdvancedParameters.Value.Value)
                 {
-                    queryParameters.MarketsList = new SOA.CustomListDataContract<String>(new Collections.CustomList<String>());
+                    queryParameters.MarketsList = new SOA.CustomListDataContract<String>(this.Model.SearchCriteria.Value.MarketsList.ToValueList() ?? new Collections.CustomList<String>());
                 }
 
                 // With no index window in the model the search covers rows 1 to
@@ -705,9 +704,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers
 
             if (this.Model.SelectedSystemObjects.HasValue && this.Model.SelectedSystemObjects.Value.ChildNodesCount > 0)
             {
-                // The scope is stored as the selected entries' Value parts joined with ";", for
+                // The scope is stored as the selected entries' Key parts joined with ";", for
                 // example "A;B". On restore each part becomes both the key and the value.
-                parameters.Add("Scope2Search", String.Join(";", this.Model.SelectedSystemObjects.Value.Select(p_market => p_market.Value.Value.Value)));
+                parameters.Add("Scope2Search", String.Join(";", this.Model.SelectedSystemObjects.Value.Select(p_market => p_market.Value.Key.Value)));
             }
 
             return parameters;
