@@ -106,9 +106,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated
 				cloned.MarketsList.Value = new NodeBase<StringValueNode>();
 				foreach (StringValueNode item in MarketsList.Value)
 				{
-					// The same StringValueNode instances are added, not copies, so the clone's
-					// list shares its items with the source.
-					cloned.MarketsList.Value.AddChildNode(item);
+					// Each item is copied into a new StringValueNode, so the clone's
+					// list does not share its items with the source.
+					cloned.MarketsList.Value.AddChildNode(new StringValueNode(item.Value));
 				}
 			}
 			if(ScopeList.HasValue && ScopeList.Value.ChildNodesCount > 0)
@@ -116,7 +116,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated
 				cloned.ScopeList.Value = new NodeBase<StringValueNode>();
 				foreach (StringValueNode item in ScopeList.Value)
 				{
-					cloned.ScopeList.Value.AddChildNode(item);
+					cloned.ScopeList.Value.AddChildNode(new StringValueNode(item.Value));
 				}
 			}
 			cloned.CompanyCode.Value = CompanyCode.Value;
