@@ -231,12 +231,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Models.Generated
         // clone keeps the empty collection from its constructor.
         if (ScopeList.HasValue && ScopeList.Value.ChildNodesCount > 0)
         {
-          // The clone gets a new container, but the same StringValueNode instances are added to
-          // it, so scope entries are shared with the source rather than copied.
+          // The clone gets a new container, and a new StringValueNode holding the same value is
+          // added for each scope entry, so entries are copied rather than shared with the source.
           target.ScopeList.Value = new NodeBase<StringValueNode>();
           foreach(StringValueNode node in ScopeList.Value)
           {
-            target.ScopeList.Value.AddChildNode(node);            
+            target.ScopeList.Value.AddChildNode(new StringValueNode(node.Value));            
           }
         }
         target.CompanyCode.Value = CompanyCode.Value;
