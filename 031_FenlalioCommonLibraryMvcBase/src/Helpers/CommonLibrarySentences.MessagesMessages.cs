@@ -107,7 +107,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 			/// Placeholders {0} to {3} are filled by the caller; String.Format throws if fewer
 			/// arguments are passed than the highest index needs.
 			/// </summary>
-			private static string _MessagePrintSignature_DefaultValue = "Signed by {0} {1} on (UTC) using {2} ({3})";
+			private static string _MessagePrintSignature_DefaultValue = "Signed by {0} on (UTC) {1} using {2} ({3})";
 		}
     }
 }
