@@ -63,6 +63,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             if (signatureFiles != null && signatureFiles.Count > 0)
                 for (int i = 0; i < signatureFiles.Count; i++)
                 {
+                    if (documentModel.Signatures.Value == null)
+                        documentModel.Signatures.Value = new NodeBase<SignatureModelValueNode>();
+                    signatureModelValueNode = new SignatureModelValueNode();
                     signatureModelValueNode.Value = signatureFiles[i];
                     documentModel.Signatures.Value.AddChildNode(signatureModelValueNode);
                 }
@@ -93,8 +96,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
         public static FileModel CreateFile(string fileName, string fileDescription, System.IO.Stream fileData, string fileKeyLocation)
         {
-            string fileHash = ComputeSorthHash(fileData);
-            string fileHashSha1 = ComputeSorthHashSha1(fileData);
+            byte[] fileBytes;
+            using (MemoryStream memoryStream = new MemoryStream()) { fileData.CopyTo(memoryStream); fileBytes = memoryStream.ToArray(); }
+            string fileHash = ComputeSorthHash(fileBytes);
+            string fileHashSha1 = ComputeSorthHashSha1(fileBytes);
             return CreateFile(fileName, fileDescription, null, fileHash, fileHashSha1, fileKeyLocation, false);
         }
 
@@ -425,9 +430,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         {
             bool allValid = false;
             invalidSignaturesIds = null;
-            // Here the community endpoint is passed as a configuration string, not as an
-            // EndpointAddress. There is no payment-gateway option for signature checks.
-            using (DocumentsServiceClient serviceClient = inCommunity ? new DocumentsServiceClient(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]) : new DocumentsServiceClient())
+            // Here the community endpoint is passed as an EndpointAddress, as elsewhere.
+            // There is no payment-gateway option for signature checks.
+            using (DocumentsServiceClient serviceClient = inCommunity ? new DocumentsServiceClient(new System.ServiceModel.EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"])) : new DocumentsServiceClient())
             {
                 var sigRequest = new SignaturesValidRequestMessage(UserContext.CurrentUserContext);
                 sigRequest.SignaturesIds = sigsIds;
