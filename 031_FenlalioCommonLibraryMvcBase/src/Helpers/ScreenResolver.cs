@@ -35,7 +35,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers {
                 _logger.DebugFormat("Retrieving Url App: {0} - Url: {1} - Init action: {2}", appName, url, initAction);
             }
             string appBasePath = GetApplicationBasePath(appName);
-            string urlToRedirect = $"{appBasePath}/{url}/{initAction}";
+            string urlToRedirect = string.IsNullOrEmpty(appBasePath) ? null : $"{appBasePath}/{url}/{initAction}";
 
             if (string.IsNullOrEmpty(urlToRedirect)) {
                 urlToRedirect = MVCHelper.CreateUrl(appName.Value.ToString(), url, initAction);
