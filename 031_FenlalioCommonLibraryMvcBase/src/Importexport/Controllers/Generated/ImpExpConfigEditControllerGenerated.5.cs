@@ -58,7 +58,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             // The paginator needs the child count and the more-children flag, so it is only
             // attached when the collection value exists. With a null value the grid has no
             // paginator and no page navigation.
-            if (Model.ImpExpConfigInEdition.Value.Mappings.Value!=null)
+            if (Model.ImpExpConfigInEdition.HasValue && Model.ImpExpConfigInEdition.Value.Mappings != null && Model.ImpExpConfigInEdition.Value.Mappings.Value!=null)
             {
                 var paginator = new MVCViewNumberedPaginatorGrid(Model.ImpExpConfigInEdition.Value.Mappings.Value.ChildNodesCount, Model.ImpExpConfigInEdition.Value.Mappings.Value.HasMoreChildNodes, _grdMappingsGrid);
                 // Page changes post back to the MappingsGridGoToPage action on ImpExpConfigEdit in
