@@ -166,8 +166,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                 StringValueWrapper _emptyValueWrapper = "";
                 ImpExpConfigManagementControllerGenerated _customSelf = this;
                 // The initializer reads Model.CustomQueryColumns.Value and
-                // Model.CustomQueryResult.Value directly, so both must be set before this method
-                // runs; the null check on CustomQueryResult.Value comes only after these reads.
+                // Model.CustomQueryResult.Value; a missing value gives an empty column or row list.
                 _customSelf._grdCustomQueryResultGrid = new MVCViewDynamicGrid("CommonLibrary.Importexport.ImpExpConfigManagement.grdCustomQueryResultGrid")
                 {
                     Controller = this,
@@ -177,8 +176,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
                     ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
                     HelpText = _emptyValueWrapper,
                     Title = _emptyValueWrapper,
-                    ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value))
+                    ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value?.Select(vn => vn.Value) ?? Enumerable.Empty<QueryResultColumnModel>()),
+                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value?.Select(vn => vn.Value) ?? Enumerable.Empty<QueryResultRowModel>())
                 };
                 // Both paginators take their counts from the result node, so they are built only
                 // when a result value is present.
