@@ -185,17 +185,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 
         protected virtual global::System.Web.Mvc.ActionResult CustomQueryResultGridGoToPageInternal()
         {
-             // Same paging rule as ResultListGoToPageInternal: the cached MatchingResult is reused
+             // Same paging rule as ResultListGoToPageInternal: the cached CustomQueryResult is reused
              // unless the requested end index lies beyond it.
              System.Nullable<long> idx = Model.SearchCriteria.Value.EndIdx.Value;
              int indexEnd = (Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(global::System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]));
-            if (Model.MatchingResult.Value == null || (idx > Model.MatchingResult.Value.ChildNodesCount && idx > indexEnd))
+            if (Model.CustomQueryResult.Value == null || (idx > Model.CustomQueryResult.Value.ChildNodesCount && idx > indexEnd))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)idx + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new global::System.Web.Mvc.EmptyResult();
         }
 
