@@ -130,10 +130,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
             {                
                 foreach(Int64ValueNode selectedMapId in Model.SelectedMappings.Value)
                 {
-                    // Removal does not renumber the remaining mappings, so order numbers can have
-                    // gaps after this; moves then stop at a gap because no neighbour with the
-                    // adjacent number exists.
+                    // The remaining mappings are renumbered after the removals so order numbers
+                    // stay contiguous and moves always find the adjacent neighbour.
                     RemoveMappingById(selectedMapId.Value.Value );
+                }
+
+                if (Model.ImpExpConfigInEdition.Value.Mappings.HasValue)
+                {
+                    int orderNumber = 1;
+                    foreach (ImpExpConfigMappingModelValueNode mapping in Model.ImpExpConfigInEdition.Value.Mappings.Value.ChildNodes.OrderBy(o => o.Value.OrderNumber.Value.Value).ToList())
+                    {
+                        mapping.Value.OrderNumber.Value = orderNumber++;
+                    }
                 }
 
                 // The grid is refreshed only when a selection exists; with none, nothing is
