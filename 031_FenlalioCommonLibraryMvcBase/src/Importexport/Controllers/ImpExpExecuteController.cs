@@ -158,10 +158,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                     {
                         var uploaderModelDocSingle = (DocumentUploaderModel)uploaderModel;
 
-                        // Only the file id and a worksheet are checked here, but KeyLocation and
-                        // Name are read below without a HasValue check. After a successful upload,
-                        // Name has been set to null on this document, so req.FileName carries
-                        // whatever value remains there, not Model.FileName.
+                        // Only the file id and a worksheet are checked here, but KeyLocation is
+                        // read below without a HasValue check. After a successful upload, Name has
+                        // been set to null on this document, so req.FileName is taken from
+                        // Model.FileName.
                         if (uploaderModelDocSingle.SingleDocument.HasValue && uploaderModelDocSingle.SingleDocument.Value.FileId.HasValue && Model.WorksheetName.HasValue)
                         {
                             using (var netClient = new ImportexportServiceClient())
@@ -170,7 +170,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                                 req.ConfigurationId = Model.SelectedConfigurationId.Value.Value;
                                 req.FileId = uploaderModelDocSingle.SingleDocument.Value.FileId.Value;
                                 req.FileLocation = uploaderModelDocSingle.SingleDocument.Value.KeyLocation.Value;
-                                req.FileName = uploaderModelDocSingle.SingleDocument.Value.Name.Value;
+                                req.FileName = Model.FileName.Value;
                                 // An unset or null checkbox value counts as false.
                                 req.InsertDuplicatesAsNew = Model.InsertDuplicatesAsNew.HasValue ? Model.InsertDuplicatesAsNew.Value.GetValueOrDefault() : false;
                                 req.WorksheetName = Model.WorksheetName.Value;
@@ -209,9 +209,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                     {
                         var uploaderModelDoc = (DocumentAlternateUploadModel)uploaderModel;
 
-                        // If the collection is empty, FirstOrDefault returns the default element,
-                        // and reading its Value then fails before the doc null check is reached.
-                        var doc = uploaderModelDoc.Documents.Value.FirstOrDefault().Value;
+                        // If the collection is empty, doc is null and the validation message is
+                        // shown.
+                        var doc = uploaderModelDoc.Documents.Value.Select(d => d.Value).FirstOrDefault();
 
                         // Worksheet selection is not required here, unlike the single-document
                         // branch, so a null WorksheetName can reach the service.
@@ -223,7 +223,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers
                                 req.ConfigurationId = Model.SelectedConfigurationId.Value.Value;
                                 req.FileId = doc.FileId.Value;
                                 req.FileLocation = doc.KeyLocation.Value;
-                                req.FileName = doc.Name.Value;
+                                req.FileName = Model.FileName.Value;
                                 req.InsertDuplicatesAsNew = Model.InsertDuplicatesAsNew.HasValue ? Model.InsertDuplicatesAsNew.Value.GetValueOrDefault() : false;
 
                                 req.WorksheetName = Model.WorksheetName.Value;
