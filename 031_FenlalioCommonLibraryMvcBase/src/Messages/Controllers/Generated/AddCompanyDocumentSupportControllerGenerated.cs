@@ -1790,7 +1790,7 @@ if (Model.CompanyDocuments.Value != null)
             // With model storage on, the posted selection is written into the model and the
             // context URL is updated before the credit and meta-action checks run.
             // ConfirmAddDocumentsInternal therefore works on the new selection.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessConfirmAddDocumentsSelectionArguments(grdGridAddCompanyDocumentsSelection);
                 
@@ -1953,11 +1953,6 @@ if (Model.CompanyDocuments.Value != null)
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult GridAddCompanyDocumentsGoToPage(int startIdx, int endIdx, int pageNumber, Fenlalio.CommonLibrary.MvcBase.Messages.Models.MessageEditInitActionEnum? currentInitAction, string grdGridAddCompanyDocumentsSelection)
         {
-            // The posted selection is merged into AddDocumentsFileSelection before the page
-            // changes. Otherwise ticks on the page being left would be lost, because checkboxes on
-            // the new page are rendered from that stored selection.
-            Model.AddDocumentsFileSelection.SetValueFromSelectionList(base.ParseGridSelection(grdGridAddCompanyDocumentsSelection));
-
             if (!ModelStorageEnabled && Model == null)
             {
                 // The flag is raised before InitializeModel so that the rebuild, done without
@@ -1965,6 +1960,11 @@ if (Model.CompanyDocuments.Value != null)
                 AvoidCallingInitTransaction = true;
                 InitializeModel(false, null);
             }
+
+            // The posted selection is merged into AddDocumentsFileSelection before the page
+            // changes. Otherwise ticks on the page being left would be lost, because checkboxes on
+            // the new page are rendered from that stored selection.
+            Model.AddDocumentsFileSelection.SetValueFromSelectionList(base.ParseGridSelection(grdGridAddCompanyDocumentsSelection));
 
             // startIdx, endIdx and pageNumber come from the numbered paginator and are passed on
             // unchanged. currentInitAction is accepted but not forwarded.
