@@ -38,16 +38,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
                 IncludedScreenCodes.AddIfNew(@"CommonLibrary.Messages.MessageType");
                 var m = this;
                 // The screen code is the type's key with the enum value appended, so each message
-                // type gets its own translation entry; this dereferences
-                // Model.Message.Value.MessageType.Value before the HasValue checks below, so it
-                // needs a message with a type.
-                _spnMessageType = new MVCViewSpan(@"CommonLibrary.Messages.MessageType." + Model.Message.Value.MessageType.Value.ToString())
+                // type gets its own translation entry; without a message or a type the suffix is
+                // left empty.
+                _spnMessageType = new MVCViewSpan(@"CommonLibrary.Messages.MessageType." + (Model.Message.HasValue && Model.Message.Value.MessageType.HasValue ? Model.Message.Value.MessageType.Value.ToString() : string.Empty))
                                   {
                                       Controller = this, Id = "spnMessageType",                                       ValueNode = () => Model.Message.Value.MessageType, ParentElement = _fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow5TdCell2
                                   };
 
-                // Falls back to null when the message or its type is absent, but the constructor
-                // call above has already required both.
+                // Falls back to null when the message or its type is absent.
                 _spnMessageType.Text = Model.Message.HasValue && Model.Message.Value.MessageType.HasValue ? Model.Message.Value.MessageType : null;
                 // Only format wrappers carry placeholder values; the client needs them as a JSON
                 // list to rebuild the translated sentence, and a value without content becomes an
