@@ -143,14 +143,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
                 // ValueNode is a deferred lookup evaluated each time it is invoked, so it follows
                 // later changes to Model.Message; the Value assigned below is captured once, when
                 // this element is built.
-                txtMessageReferenceGen.ValueNode = () => this.Model.Message.Value.ObjectReference;
+                txtMessageReferenceGen.ValueNode = () => (this.Model.Message.HasValue ? this.Model.Message.Value.ObjectReference : null);
                 // The identifier is shown but never editable, so the box is disabled rather than
                 // read from posted input.
                 txtMessageReferenceGen.IsEnabled = false;
                 txtMessageReferenceGen.ParentElement = this._fdsMessageAreaDetailsTblMessageTrRow1TdCellDetailsTblMessageInfoTrRow4TdCell2;
                 txtMessageReferenceGen.HelpText = _txtMessageReferenceGenHelpTextExpress0;
                 txtMessageReferenceGen.Title = _txtMessageReferenceGenHelpTextExpress0;
-                txtMessageReferenceGen.Value = this.Model.Message.Value.ObjectReference;
+                txtMessageReferenceGen.Value = (this.Model.Message.HasValue ? this.Model.Message.Value.ObjectReference : null);
                 // Caps the text box at 100 characters.
                 txtMessageReferenceGen.MaxLength = 100;
                 // The field is assigned only after every property is set, so a caller that finds
@@ -158,8 +158,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
                 __ctrl1._txtMessageReferenceGen = txtMessageReferenceGen;
                 // The node id is attached only when a message is present, its ObjectReference is
                 // non-null and enabled; otherwise the reference keeps whatever NodeId it had and
-                // the text box is not linked to it. Note the earlier reads of Message.Value above
-                // this check are not guarded by HasValue.
+                // the text box is not linked to it. The earlier reads of Message.Value above this
+                // check are also guarded by HasValue.
                 if (((this.Model.Message.HasValue 
                             && (!object.ReferenceEquals(this.Model.Message.Value.ObjectReference, null) 
                             && this.Model.Message.Value.ObjectReference.IsEnabled))))
