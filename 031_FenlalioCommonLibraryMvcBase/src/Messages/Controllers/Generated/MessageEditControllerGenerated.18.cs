@@ -604,15 +604,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated
                 // addAnd is never set to true, so this always appends '&'. That is right here
                 // because the Perspective pair above has already opened the query with '?'.
                 hyperLink.Append(addAnd ? '?' : '&');
-                // The value is written through the node's string form without URL encoding, so a
-                // URL value keeps its own '?' and '&' characters.
-                hyperLink.AppendFormat("PrevCtxLbl={0}", Model.PrevCtxLbl);
+                // The value is written through the node's string form with URL encoding, so a
+                // URL value's own '?' and '&' characters stay inside the value.
+                hyperLink.AppendFormat("PrevCtxLbl={0}", HttpUtility.UrlEncode(Model.PrevCtxLbl.ToString()));
                 addAnd = false;
             }
             if (Model.PrevCtxUrl.HasValue)
             {
                 hyperLink.Append(addAnd ? '?' : '&');
-                hyperLink.AppendFormat("PrevCtxUrl={0}", Model.PrevCtxUrl);
+                hyperLink.AppendFormat("PrevCtxUrl={0}", HttpUtility.UrlEncode(Model.PrevCtxUrl.ToString()));
                 addAnd = false;
             }
             if (Model.CreateContractNoticePublicMessage.HasValue)
