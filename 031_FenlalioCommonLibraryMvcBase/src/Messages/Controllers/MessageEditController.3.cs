@@ -52,7 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
 
             // IsSaved is read again after the possible save, so a failed validation or save ends
             // with an empty result and no signing.
-            if (this.Model.IsSaved.Value.Value)
+            if (this.Model.IsSaved.HasValue && this.Model.IsSaved.Value.Value)
             {
                 string objectReferenceName = this.Model.Message.Value.ObjectReference.NodeId.Name;
                 string subjectName = this.Model.Message.Value.Subject.NodeId.Name;
@@ -77,9 +77,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                         foreach (OwnerModelValueNode owner in attachment.Value.Owners.Value)
                         {
                             // Skips codes already collected, so each owner code appears once;
-                            // Contains tests substrings, so a code that sits inside a longer
-                            // collected code is also skipped.
-                            if (!customOwnersCodes.ToString().Contains(owner.Value.Code.Value))
+                            // whole codes are compared, so a code that sits inside a longer
+                            // collected code is still added.
+                            if (!customOwnersCodes.ToString().Split(';').Contains(owner.Value.Code.Value))
                             {
                                 if (customOwnersCodes.Length > 0)
                                 {
@@ -87,7 +87,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                                 }
                                 customOwnersCodes.Append(owner.Value.Code.Value);
                             }
-                            if (!customOwnersTypes.ToString().Contains(owner.Value.OwnerType.Value))
+                            if (!customOwnersTypes.ToString().Split(';').Contains(owner.Value.OwnerType.Value))
                             {
                                 if (customOwnersTypes.Length > 0)
                                 {
