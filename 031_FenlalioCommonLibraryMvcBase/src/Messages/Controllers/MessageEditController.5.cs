@@ -221,8 +221,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
 				Model.Message.Value.MessageDate.Value = response.MessageSentDate;
 			}
 
-			// The public notice request is made even when sending failed or returned no response.
-			if (this.Model.CreateContractNoticePublicMessage != null)
+			// The public notice request is made only when sending succeeded.
+			if (response != null && response.SentSuccessfully && this.Model.CreateContractNoticePublicMessage != null)
 			{
 				if (this.Model.CreateContractNoticePublicMessage.Value == true)
 				{
