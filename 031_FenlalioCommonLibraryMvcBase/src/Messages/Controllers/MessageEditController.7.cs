@@ -238,9 +238,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
                 isValidFile = !hasError;
             }
             // If the list is empty, the loop never runs and isValidFile becomes true with no IDs,
-            // so First() would throw. Only the first file is imported, even when several are
-            // uploaded.
-            if (isValidFile)
+            // so the ID list is also checked for an entry. Only the first file is imported, even
+            // when several are uploaded.
+            if (isValidFile && fileIDs.Count > 0)
             {
                 Model.ImportFileID.Value = fileIDs.First();
                 // The file is not read here. Processing moves on to the archive check, which polls
