@@ -256,7 +256,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Controllers
 
                 // After saving, only the part of the form that may have changed is re-rendered:
                 // the questions fieldset, or the body and subject.
-                if (Model.AddQuestionsSelected.Value.Value == true)
+                if (Model.AddQuestionsSelected.HasValue && Model.AddQuestionsSelected.Value == true)
 				{
 					InitializeMessageQuestionsElement();
 
