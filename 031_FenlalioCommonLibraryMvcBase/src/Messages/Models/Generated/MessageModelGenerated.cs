@@ -1053,6 +1053,9 @@ public abstract class MessageModelGenerated : MVCEntityModelBase
 		copy.ProcedureLink.Value = ProcedureLink.Value;
 		copy.AditionalInfo.Value = AditionalInfo.Value;
 		
+		// The Id is set before children are added so the add handlers link them to this copy.
+		copy.Id.Value = Id.Value;
+		
 		// An empty or missing recipient collection is left as the copy's own empty collection
 		// rather than replaced with a fresh empty one.
 		if (Recipients.HasValue && Recipients.Value.ChildNodesCount > 0)
@@ -1101,8 +1104,30 @@ public abstract class MessageModelGenerated : MVCEntityModelBase
 		{
 			copy.MarkNew();
 			// The new Id is given after the children were cloned, so the parent-link fields inside
-			// the cloned children are not set to this Id by this method.
+			// the cloned children are set to it again here.
 			copy.Id = GenerateRandomId();
+			if (copy.Recipients.HasValue)
+			{
+				foreach (MessageRecipientModelValueNode item in copy.Recipients.Value)
+				{
+					item.Value.MessageRecipientsId.Value = copy.Id.Value;
+				}
+			}
+			if (copy.Questions.HasValue)
+			{
+				foreach (MessageQuestionModelValueNode item in copy.Questions.Value)
+				{
+					item.Value.MessageQuestionsId.Value = copy.Id.Value;
+				}
+			}
+			if (copy.SignedMessage.HasValue)
+			{
+				copy.SignedMessage.Value.MessageSignedMessageId.Value = copy.Id.Value;
+			}
+			if (copy.AsynchronousDocument.HasValue)
+			{
+				copy.AsynchronousDocument.Value.MessageAsynchronousDocumentId.Value = copy.Id.Value;
+			}
 		}
 		return copy;
 	}
