@@ -68,7 +68,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                                                         string replyRequired = CommonLibrarySentences.CommonMessages.ReplyRequired.Value;
                                                         // The message text numbers questions from 1, so
                                                         // question index 0 is reported as line 1.
-                                                        ValidationHelper.AddValidationErrorMessage(questionsValidate.Value.Reply, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this item.Value.Reply (line "+ (i + 1) +")", replyRequired);
+                                                        ValidationHelper.AddValidationErrorMessage((questionsValidate == null || questionsValidate.HasValue == false) ? (Fenlalio.CommonLibrary.MvcLib.TreeModel.INode)node.Questions : questionsValidate.Value.Reply, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this item.Value.Reply (line "+ (i + 1) +")", replyRequired);
                                                     }
                                                 }
                                                 // Returns at once, so on a reply the question type
@@ -89,7 +89,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                                             isValid = false;
                                             // Placeholder for Required validation error message for Questions.
                                             string questionTypeRequired = CommonLibrarySentences.CommonMessages.QuestionTypeRequired.Value;
-                                            ValidationHelper.AddValidationErrorMessage(questionsValidate.Value.QuestionTypeUniqueIdentifier, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this item.Value.QuestionType (line "+ (i + 1) +")", questionTypeRequired);
+                                            ValidationHelper.AddValidationErrorMessage((questionsValidate == null || questionsValidate.HasValue == false) ? (Fenlalio.CommonLibrary.MvcLib.TreeModel.INode)node.Questions : questionsValidate.Value.QuestionTypeUniqueIdentifier, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this item.Value.QuestionType (line "+ (i + 1) +")", questionTypeRequired);
                                         }
                                         // Checked on its own, so a question missing both type and
                                         // description gets two messages.
@@ -98,7 +98,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                                             isValid = false;
                                             // Placeholder for Required validation error message for Questions.
                                             string descriptionRequired = CommonLibrarySentences.CommonMessages.DescriptionRequired.Value;
-                                            ValidationHelper.AddValidationErrorMessage(questionsValidate.Value.Description, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this item.Value.Description (line "+ (i + 1) +")", descriptionRequired);
+                                            ValidationHelper.AddValidationErrorMessage((questionsValidate == null || questionsValidate.HasValue == false) ? (Fenlalio.CommonLibrary.MvcLib.TreeModel.INode)node.Questions : questionsValidate.Value.Description, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredValidationRule, "Fix this item.Value.Description (line "+ (i + 1) +")", descriptionRequired);
                                         }
                                     }
                                 }
