@@ -179,10 +179,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
 
                 element.Controller = this;
                 element.Id = "spnBottomLinkSeparator";
-                // This condition reads ShowSaveButton with .Value.Value, while the Save link below
-                // uses GetValueOrDefault. Keep both conditions aligned so the separator appears
+                // This condition reads ShowSaveButton with GetValueOrDefault, as the Save link below
+                // does. Keep both conditions aligned so the separator appears
                 // exactly when the Save link does and never dangles after Clear Query.
-                element.IsVisible = new DelegateValueWrapper<bool?>(() => Model.SelectedMainBom.HasValue && Model.ShowSaveButton.Value.Value);
+                element.IsVisible = new DelegateValueWrapper<bool?>(() => Model.SelectedMainBom.HasValue && Model.ShowSaveButton.Value.GetValueOrDefault());
                 element.ParentElement = _divBottomButtonsDiv;
                 this._spnBottomLinkSeparator = element;
                 // The separator's padding spaces are part of the text, so trimming them would make
