@@ -171,7 +171,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
         private SelectedColumnModel CreateSelectColumnModel(string title, string path, string labelPath)
         {
             SelectedColumnModel result = new SelectedColumnModel();
-            result.Title.Value = Model.SelectedMainBom.Value.Label.Value;
+            result.Title.Value = title;
             result.LabelPath.Value = labelPath;
             result.Path.Value = path;
             return result;
